@@ -1,0 +1,8 @@
+using System.Data.SqlClient;
+
+namespace lorleVo
+{
+    public partial class QuickBooksIntegration : System.Windows.Forms.UserControl
+    {
+    }
+}

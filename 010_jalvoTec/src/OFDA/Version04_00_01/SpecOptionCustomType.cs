@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.CodeDom.Compiler;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    [Serializable()]
+    [GeneratedCode("xsd", "4.6.1055.0")]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace="http://www.ofdaxml.org/schema")]
+    public class SpecOptionCustomType {
+        public string Code { get; set; }
+        public string Description { get; set; }
+        public decimal Price { get; set; }
+        [XmlIgnore]
+        public bool PriceSpecified { get; set; }
+        public SpecOptionCustomTypeType Type { get; set; }
+        [XmlElement("GroupDescription")]
+        public string[] GroupDescription { get; set; }
+        [XmlElement("CustomOption", typeof(SpecOptionCustomType))]
+        [XmlElement("Option", typeof(SpecOptionType))]
+        public object[] Items { get; set; }
+        [XmlAttribute]
+        public uint Sequence { get; set; }
+        [XmlAttribute]
+        public uint Level { get; set; }
+        [XmlIgnore]
+        public bool LevelSpecified { get; set; }
+    }
+}

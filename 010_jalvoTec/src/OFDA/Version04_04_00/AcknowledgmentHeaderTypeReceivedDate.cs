@@ -1,0 +1,45 @@
+namespace jalvoTec.OFDA.Version04_04_00 {
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ofdaxml.org/schema")]
+    public class AcknowledgmentHeaderTypeReceivedDate {
+        
+        private System.DateTime timeField;
+        
+        private bool timeFieldSpecified;
+        
+        private System.DateTime valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="time")]
+        public System.DateTime Time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TimeSpecified {
+            get {
+                return this.timeFieldSpecified;
+            }
+            set {
+                this.timeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

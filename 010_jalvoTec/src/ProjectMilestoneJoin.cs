@@ -1,0 +1,24 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    /// <summary>
+    /// Joins a project type list item to a milestone list item.
+    /// </summary>
+    public class ProjectMilestoneJoin
+    {
+        [ForeignKey("DropDownListItemId")]
+        public DropDownListItems ProjectType { get; set; }
+        /// <summary>
+        /// The Milestone string is used as the foreign key, so its values must match the key of
+        /// DropDownListItems.
+        /// </summary>
+        [ForeignKey("Milestone")]
+        public DropDownListItems ActionItem { get; set; }
+        [Key]
+        public int ProjectMilestoneJoinId { get; set; }
+        public int DropDownListItemId { get; set; }
+        public string Milestone { get; set; }
+    }
+}

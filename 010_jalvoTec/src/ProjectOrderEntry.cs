@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+namespace jalvoTec
+{
+    /// <summary>
+    /// Customer order for a project, linking quote, customer company, delivery company, line items,
+    /// purchase orders, invoices, installations and one deposit.
+    /// </summary>
+    public class ProjectOrderEntry
+    {
+        public ProjectOrderEntry()
+        {
+        }
+        public int ProjectOrderId { get; set; }
+        public int ProjectId { get; set; }
+        public string Name { get; set; }
+        public string OrderType { get; set; }
+        public string ContractType { get; set; }
+        public string TermsofSale { get; set; }
+        public string ShipVia { get; set; }
+        public string ConfirmedWith { get; set; }
+        public string CustomerPo { get; set; }
+        public DateTime? RequestedShip { get; set; }
+        public DateTime? RequestedInstallStart { get; set; }
+        public DateTime? RequestedComplete { get; set; }
+        public DateTime? InvoiceDate { get; set; }
+        public int UserId { get; set; }
+        public DateTime CreateDate { get; set; }
+        public int? ModBy { get; set; }
+        public DateTime? ModDate { get; set; }
+        public int? CompanyId { get; set; }
+        public string Attention { get; set; }
+        public string AccountingId { get; set; }
+        public string TaxCode { get; set; }
+        public Int16? ProcessedBy { get; set; }
+        public string TrackingNumber { get; set; }
+        /// <summary>
+        /// Nullable int with no navigation here, so nothing in this class ties it to another
+        /// entity.
+        /// </summary>
+        public int? MbobjectId { get; set; }
+        public string CreditCardNum { get; set; }
+        public int? ShipTo { get; set; }
+        public string ShipToAttention { get; set; }
+        public DateTime? ExpectedComplete { get; set; }
+        public string CreditCard { get; set; }
+        public DateTime? OrderBookDate { get; set; }
+        public DateTime? OrderInvoiceDate { get; set; }
+        public int? ProjectQuoteId { get; set; }
+        public DateTime? ImplementationCompletedOn { get; set; }
+        public decimal? BookingCredit { get; set; }
+        /// <summary>
+        /// The three ratings are short? so that null (not rated) stays separate from a score of 0.
+        /// </summary>
+        public short? OverallRating { get; set; }
+        public short? InstallationRating { get; set; }
+        public short? SalesRating { get; set; }
+        public string OverallComments { get; set; }
+        public string InstallationComments { get; set; }
+        public string SalesComments { get; set; }
+        public Int16? RequiresInstallation { get; set; }
+        public Int16? QuickQuoteCreated { get; set; }
+        public Int16? InstallersPerDay { get; set; }
+        public Int16? InstallationDays { get; set; }
+        public Int16? Trucks { get; set; }
+        public string ReferenceDescription { get; set; }
+        public string ReferenceDescriptionNonRtf { get; set; }
+        public Int16? OrderComplete { get; set; }
+        public DateTime? CompletedOn { get; set; }
+        public Int16? PortfolioItem { get; set; }
+        public int? DeliverTo { get; set; }
+        public string DeliverToAttention { get; set; }
+        public string ReferenceDescriptionHtml { get; set; }
+        public string OrderNote { get; set; }
+        public string OrderStatus { get; set; }
+        public int? InvWarehouseId { get; set; }
+        public Int16? OrderLocked { get; set; }
+        public Int16? AllProductReceived { get; set; }
+        public DateTime? AllProductReceivedDate { get; set; }
+        public string QBListID { get; set; }
+        public string QBListIDQBO { get; set; }
+        public short? SentToQB { get; set; }
+        /// <summary>
+        /// Non-nullable, unlike the neighbouring Int16? flags, so a new order always stores a
+        /// value, 0 when left unset.
+        /// </summary>
+        public Int16 UseAutomations { get; set; }
+
+        [ForeignKey("ProjectId")]
+        public Projects Project { get; set; }
+        /// <summary>
+        /// ProjectQuoteId is nullable, so an order can exist without a quote.
+        /// </summary>
+        [ForeignKey("ProjectQuoteId")]
+        public ProjectQuotes Quote { get; set; }
+        /// <summary>
+        /// This class has two Companies navigations, so each needs its own ForeignKey attribute; EF
+        /// cannot tell them apart by convention. Both keys are nullable, so both links are
+        /// optional.
+        /// </summary>
+        [ForeignKey("CompanyId")]
+        public Companies Company { get; set; }
+        [ForeignKey("DeliverTo")]
+        public Companies DeliverToCompany { get; set; }
+
+        /// <summary>
+        /// None of these collections is set in the constructor, so each is null until it is loaded
+        /// or assigned. Guard for null before adding or enumerating.
+        /// </summary>
+        [InverseProperty("ProjectOrder")]
+        public List<ProjectOrderItems> OrderItems { get; set; }
+        [InverseProperty("Order")]
+        public List<ProjectPurchaseOrders> PurchaseOrders { get; set; }
+        [InverseProperty("Order")]
+        public List<ProjectPayments> CustomerInvoices { get; set; }
+        [InverseProperty("Order")]
+        public List<ProjectInstallationSchedule> Installations { get; set; }
+        /// <summary>
+        /// A single reference, not a list. Paired with Deposits.Order, this makes at most one
+        /// deposit per order.
+        /// </summary>
+        [InverseProperty("Order")]
+        public Deposits Deposit { get; set; }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace jalvoTec;
+
+/// <summary>
+/// Header of one vendor acknowledgement on a purchase order. A single order may have several, each
+/// owning its own ack lines.
+/// </summary>
+public class ProjectPurchaseOrderAcknowledgements
+{
+    [Key]
+    [Column("ProjectPOAcknowledgementID")]
+    public int ProjectPoacknowledgementId { get; set; }
+
+    [Column("POID")]
+    public int Poid { get; set; }
+
+    [Required]
+    [StringLength(85)]
+    public string AcknowledgementNumber { get; set; }
+
+    [Column(TypeName = "datetime")]
+    public DateTime? AckShipDate { get; set; }
+
+    [StringLength(1500)]
+    public string AckNote { get; set; }
+
+    [Column(TypeName = "datetime")]
+    public DateTime? ShipDate { get; set; }
+
+    [StringLength(128)]
+    public string TrackingNumber { get; set; }
+
+    [Column(TypeName = "datetime")]
+    public DateTime? ReceivedDate { get; set; }
+
+    [StringLength(50)]
+    public string ReceivedBy { get; set; }
+
+    [Column("UserID")]
+    public int? UserId { get; set; }
+
+    /// <summary>
+    /// Non-nullable, so it must be set before insert. Otherwise the default DateTime is written and
+    /// can fall outside the SQL datetime range.
+    /// </summary>
+    [Column(TypeName = "datetime")]
+    public DateTime CreateDate { get; set; }
+
+    public short TrackOnReceiving { get; set; }
+
+    [StringLength(255)]
+    public string BinLocation { get; set; }
+
+    [Column("POInvoiceID")]
+    public int? PoinvoiceId { get; set; }
+
+    [Column(TypeName = "datetime")]
+    public DateTime? PlannedDeliveryDate { get; set; }
+
+    [Column("ZALVEBEXAckID")]
+    [StringLength(255)]
+    public string HmiackId { get; set; }
+
+    [Column("LynxDocID")]
+    [StringLength(125)]
+    public string LynxDocId { get; set; }
+
+    public double ItemsShipped { get; set; }
+
+    public double ItemsReceived { get; set; }
+
+    public bool Shipped { get; set; }
+
+    public bool Received { get; set; }
+
+    public int? DeliveryGroup { get; set; }
+
+    [StringLength(50)]
+    public string ShipmentType { get; set; }
+
+    [StringLength(50)]
+    public string ShippedBy { get; set; }
+    
+    [ForeignKey("UserId")]
+    public Users CreatedBy { get; set; }
+  
+    [ForeignKey("Poid")]
+    public ProjectPurchaseOrders PurchaseOrder { get; set; }
+    
+    [ForeignKey("PoinvoiceId")]
+    public Poinvoices Invoice { get; set; }
+ 
+    [InverseProperty("Acknowledgement")]
+    public List<ProjectPoitemsAckQty> AcknowledgementItems { get; set; } = new List<ProjectPoitemsAckQty>();
+
+    [NotMapped]
+    public decimal? ReceivableItemsCount { get; set; }
+}

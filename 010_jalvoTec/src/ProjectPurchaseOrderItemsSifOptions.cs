@@ -1,0 +1,50 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    /// <summary>
+    /// One option line from a SIF specification, belonging to a purchase order item through
+    /// ProjectPoitemId.
+    /// </summary>
+    public class ProjectPurchaseOrderItemsSifOptions
+    {
+        public int ProjectPurchaseOrderItemSifOptionsId { get; set; }
+
+        public int ProjectPoitemId { get; set; }
+
+        public string OptionNumber { get; set; }
+
+        public string OptionDescription { get; set; }
+
+        public string OptionGroup { get; set; }
+
+        public bool Error { get; set; }
+
+        public short? Priority { get; set; }
+
+        public double? OptionQty { get; set; }
+
+        public decimal? OptionListPrice { get; set; }
+
+        public double? OptionMfgdisc { get; set; }
+
+        public decimal? OptionCost { get; set; }
+
+        public double? OptionTaxRate { get; set; }
+
+        public decimal? OptionPreTaxSell { get; set; }
+
+        public decimal? OptionLineTotal { get; set; }
+
+        public string GroupCode { get; set; }
+
+        public short? OptionValidated { get; set; }
+
+        public short? OptionLevel { get; set; }
+
+        public short? SourceIndex { get; set; }
+        
+        [ForeignKey("ProjectPoitemId")]
+        public ProjectPurchaseOrderItems ParentItem { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+
+    /// <summary>
+    /// One general-ledger account split of a vendor invoice. Amount is required, while discount and
+    /// credit stay null when not given.
+    /// </summary>
+    public class ProjectVendorInvoiceItemAccount
+    {
+        public int ProjectVendorInvoiceItemAccountId { get; set; }
+        public int VendorInvoiceId { get; set; }
+        public int AccountId { get; set; }
+        public decimal Amount { get; set; }
+        public int? ClassId { get; set; }
+        /// <summary>
+        /// TxnId is free text with no key relationship here.
+        /// </summary>
+        public string? TxnId { get; set; }
+        public decimal? DiscountAmount { get; set; }
+        public decimal? CreditAmount { get; set; }
+
+
+        [ForeignKey("VendorInvoiceId")]
+        public Poinvoices POInvoice { get; set; } = null!;
+        [ForeignKey("AccountId")]
+        public Accounts Account { get; set; } = null!;
+        [ForeignKey("ClassId")]
+        public AccountingClasses? Class { get; set; }
+    }
+}

@@ -1,0 +1,71 @@
+using jalvoTec.BusinessObjects;
+using emanageDataAccess.EMHelper;
+using emanageDataAccess.Interfaces;
+using Microsoft.EntityFrameworkCore;
+using MimeKit;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using emanageDataAccess.EMQuery;
+
+namespace jalvoTec.Repositories
+{
+    public partial class EMOrderRepository : IEMOrderRepository, IEMObjectRepository<EMOrder>
+    {
+        /// <summary>
+        /// Loads every order of the project without change tracking, so edits to the returned
+        /// objects are not saved through this context.
+        /// </summary>
+        public async Task<List<EMOrder>> GetAllProjectOrderRecords(int projId, bool actualLaborComm = false)
+        {
+            // Null booking credit becomes 0.00, so a missing credit and a zero credit look the
+            // same to callers.
+            var orders = await _context.ProjectOrderEntry.AsNoTracking().Where(p=>p.ProjectId == projId).Select(o=>new EMOrder(){
+                ID= o.ProjectOrderId, 
+                Name = o.Name,
+                CreateDate = o.CreateDate,
+                OrderType = o.OrderType,
+                ContractType = o.ContractType,
+                ShipVia = o.ShipVia,
+                BookingCredit = o.BookingCredit??0.00M,
+                RequestedComplete = o.RequestedComplete,
+                RequestedInstallStart=o.RequestedInstallStart,
+                CustomerPO = o.CustomerPo,
+                BillTo = new EMCompany(){ID=o.Company.CompanyId, Name = o.Company.CompanyName},
+                Quote = new EMQuote(){ ID = o.Quote.ProjectQuoteId, Name = o.Quote.QuoteName},
+                OrderBookDate = o.OrderBookDate,
+                Complete = (o.OrderComplete == 1),
+                InstallationCompletedOn = o.ImplementationCompletedOn,
+                FinalInvoiceDate = o.OrderInvoiceDate,
+
+            }).ToListAsync();            
+
+            // Commissions are worked out only after the query has been fully read into memory.
+            // Each call is awaited before the next one starts.
+            foreach(var order in orders)
+            {
+                await this.CalculateCommissions(order, actualLaborComm);
+            }
+
+            return orders;
+        }
+
+        public async Task<EMOrder> GetProjectOrderRecordById(int orderId)
+        {
+            // Returns null when no order has this id. Only the rating, comment and reference
+            // fields are filled; every other EMOrder member keeps its default value.
+            return await _context.ProjectOrderEntry.AsNoTracking().Where(o=>o.ProjectOrderId == orderId).Select(o=>new EMOrder(){
+                ID= o.ProjectOrderId, 
+                InstallRating= o.InstallationRating??0,
+                SalesRating = o.SalesRating??0,
+                OverallRating = o.OverallRating??0,
+                InstallRatingComments= o.InstallationComments,
+                SalesRatingComments = o.SalesComments,
+                OverallRatingComments = o.OverallComments,
+                ReferenceDescription = o.ReferenceDescriptionNonRtf,
+                HTMLReferenceDescription = o.ReferenceDescription,
+            }).FirstOrDefaultAsync();
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.EntityFrameworkCore;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using System.Text.Json;
+
+namespace jalvoTec.Repositories
+{
+    /// <summary>
+    /// Repository for EMQuote operations.
+    /// </summary>
+    public partial class EMQuoteRepository : IEMQuoteRepository, IEMObjectRepository<EMQuote>
+    {
+        /// <summary>
+        /// Lists the project's valid quotes that have at least one option whose NotCurrentVersion
+        /// is 0. Each quote's TotalSalePrice is the sum of its BOM items' TaxedTotal, with a null
+        /// taxed total counted as 0.
+        /// </summary>
+        public async Task<List<EMQuote>> GetFilteredByProjectAsync(int projId)
+        {
+            return await _context.ProjectQuotes
+                .AsNoTracking()
+                .Where(p => p.ProjectId == projId && p.Valid == 1 && p.QuoteOptions.Count(o => o.Option.NotCurrentVersion == 0) >= 1)
+                .Select(p => new EMQuote()
+                {
+                    ID = p.ProjectQuoteId, Name = p.QuoteName, TotalSalePrice = p.QuoteBOMItems.Sum(b => b.BOMItem.TaxedTotal ?? 0),
+                    MostLikely = p.MostLikely == 1, QuotePrintType = p.QuotePrintType
+                })
+                .ToListAsync();
+        }
+
+        /// <summary>
+        /// Lists the valid quotes of the parent project that contain option optId. Totals come from
+        /// a second lookup instead of the quote's BOM sum.
+        /// </summary>
+        public async Task<List<EMQuote>> GetFilteredByOptionAsync(EMProject parent, int optId)
+        {
+            var ret = await _context.ProjectQuotes
+                .AsNoTracking()
+                .Where(p => p.ProjectId == parent.ID && p.Valid == 1 && p.QuoteOptions.Count(o => o.OptionId == optId) >= 1)
+                .Select(p => new EMQuote()
+                {
+                    ID = p.ProjectQuoteId, Name = p.QuoteName, MostLikely = p.MostLikely == 1, QuotePrintType = p.QuotePrintType
+                })
+                .ToListAsync();
+            var idlist = ret.Select(e => e.ID).ToArray();
+            var totals = await GetProjQuotesTotalsAsync(parent, optId, idlist);
+            foreach (var q in ret)
+            {
+                // Options is always left as a new empty list; this method never loads the quote's
+                // options.
+                q.Options = new List<EMOption>();
+                // A quote missing from the totals keeps the TotalSalePrice it was built with,
+                // since it was never set in the projection.
+                if (!totals.ContainsKey(q.ID)) continue;
+                q.TotalSalePrice = totals[q.ID].value;
+            }
+
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,314 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.EntityFrameworkCore;
+using jalvoTec.BusinessObjects;
+using jalvoTec.utils;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.Common;
+using System.ComponentModel;
+
+namespace jalvoTec.Repositories
+{
+    public partial class EMVendorInvoiceRepository : IEMVendorInvoiceRepository, IEMObjectRepository<EMVendorInvoice>
+    {
+        public async Task<List<EMVendorPurchaseOrderItem>?> GetPoItems(int poId)
+        {
+            List<EMVendorPurchaseOrderItem> lItems = await _context.ProjectPurchaseOrderItems
+                .AsNoTracking()
+                .Where(p => p.Poid == poId)
+                .Select(pi=>new EMVendorPurchaseOrderItem()
+                {
+                    ID = pi.ProjectPoitemId,
+                    POID = pi.Poid,
+                    PartNumber = pi.MfgpartNumber,
+                    Description = pi.Description,
+                    ExtendedPartNumber = pi.PartNumber
+                        +string.Join("-",
+                        pi.SifOptions.Select(opt => string.Format("{0}",
+                         opt.OptionNumber))),
+                    ExtendedDescription = pi.Description
+                        +string.Join("-",
+                        pi.SifOptions.Select(opt => string.Format("{0}-{1}",
+                        opt.OptionDescription,
+                         opt.OptionGroup))),
+                    Unit = pi.Unit,
+                    ProductType = pi.ProductType,
+                    PartsCategory = pi.PartsCategory,
+                    LineNumber = pi.LineNumber??0,
+                    Phase = pi.Phase,
+                    Quantity = Convert.ToDecimal(pi.Qty),
+                    ApplyToInvoice = false,
+                    InvoiceThisAmount=0,
+                    InvoiceThisQuantity=0,
+                    PriceEach=pi.PriceEa
+                })
+                .ToListAsync();
+            var invoices = await _context.PoinvoiceItems
+                .AsNoTracking()
+                .Where(p => p.Poid == poId)
+                .Select(i => new EMVendorInvoiceItem()
+                {
+                    Quantity = (decimal)i.InvoiceQty,
+                    Price = (decimal)(i.CostEach ??0),
+                    POItem = new EMVendorPurchaseOrderItem() 
+                    { 
+                        ID=i.POItem.ProjectPoitemId 
+                    }
+
+                })
+                .ToListAsync();
+            List<int> toRemove = new List<int>();
+            foreach (var item in lItems)
+            {
+                // Invoices are matched to items in memory by POItem.ID. This relies on the
+                // projection above filling only the item ID.
+                decimal invoicedTotal = invoices.Where(i => i.POItem.ID == item.ID).Sum(i => i.Quantity);
+                // Items with no invoiced quantity keep InvoicedQty and InvoicedPrice at their
+                // defaults.
+                if (invoicedTotal > 0)
+                {
+                    // The billed amount is the sum of price times quantity for each invoice line,
+                    // so lines billed at different costs are weighted correctly. For example, 2 at
+                    // 5 plus 3 at 6 gives 28.
+                    decimal invoicedPrice = invoices.Where(i => i.POItem.ID == item.ID).Sum(i => i.Price * i.Quantity);
+                    item.InvoicedQty = invoicedTotal;
+                    item.InvoicedPrice = invoicedPrice;
+
+                    // Only an exact match drops the item. An item ordered 10 and invoiced 4 + 6 is
+                    // removed, but one invoiced 12 stays in the list with InvoicedQty 12.
+                    if (item.Quantity == invoicedTotal)
+                    {
+                        toRemove.Add(item.ID);
+                    }
+                }
+            }
+            // Removal happens after the loop so that the list is not changed while it is being
+            // enumerated.
+            lItems.RemoveAll(i => toRemove.Contains(i.ID));
+            return lItems;
+        }
+        public async Task<EMVendorPurchaseOrder> GetPurchaseOrder(int poId)
+        {
+            EMVendorPurchaseOrder po = await _context.ProjectPurchaseOrders
+                .AsNoTracking()
+                .Where(p => p.Poid == poId)
+                .Include(po => po.VendorNameNavigation)
+                .Include(po => po.SubcontractorNameNavigation)
+                .Select(po => new EMVendorPurchaseOrder()
+                {
+                    ID = po.Poid,
+                    PONumber = po.PoNumber,
+                    PurchaseType = po.PurchaseType,
+                    Subcontractor = po.SubcontractorNameNavigation,
+                    Vendor = po.VendorNameNavigation,
+                    InvoiceTotal = (decimal?)
+                    _context.PoinvoiceItems
+                    .Where(i => i.Poid == po.Poid)
+                    .Sum(p => p.InvoiceQty * p.CostEach)??0
+                })
+                .FirstOrDefaultAsync();
+            if (po.PurchaseType == "SERVICE")
+            {
+                List<ProjectPurchaseOrderItems> items = await _context.ProjectPurchaseOrderItems
+                .Where(ppo => ppo.Poid == poId)
+                .ToListAsync();
+                // Service item lines take precedence. Labour hours from a team performer are
+                // consulted only when the order has no item lines at all.
+                if (items.Count > 0)
+                {
+                    po.ServicePOTotal = (decimal?)items.Sum(item => item.Qty * item.PriceEa);
+                }
+                else
+                {
+                    // Only the first matching performer row is used, so other performer rows for
+                    // the same order are not added to the total.
+                    EMTeamPerformer? performer = await _context.TeamPerformers
+                        .Where(p => p.Poid == poId)
+                        .Select(i=>new EMTeamPerformer()
+                        { 
+                            ID = i.TpId,
+                            Workdone = i.Workdone,
+                            Rate1unit= i.Rate1unit,
+                            OtRateUnit = i.OtRateUnit,
+                            OtHours = (decimal?)i.OtHours,
+                            Hours = (decimal?)i.Hours??0,
+                        })
+                        .FirstOrDefaultAsync();
+                    if (performer != null)
+                    {
+                        // Each product is taken as zero when either factor is null. Rate 50 for 8
+                        // hours plus overtime rate 75 for 2 hours gives 400 + 150 = 550. With no
+                        // overtime hours the total is just 400.
+                        po.ServicePOTotal = (decimal)(((performer.Rate1unit * performer.Hours)??0)+((performer.OtRateUnit * performer.OtHours)??0));
+                    }
+                }
+            }
+            return po;
+        }
+        public async Task<List<EMVendorInvoice>?> SearchInvoices(EMInvoiceSearchModel searchModel)
+        {
+            IQueryable<PoinvoiceItems> qry = _context.PoinvoiceItems
+                .AsNoTracking()
+                .Include(i => i.Po)
+                .Include(i => i.Po.SubcontractorNameNavigation)
+                .Where(i => i.Po.ServiceProviderType != null);
+            //vendor info
+            if (searchModel.StoreroomNumber != null)
+            {
+                qry = qry.Where(i => i.Po.VendorNameNavigation.Storeroom == searchModel.StoreroomNumber);
+            }
+            // A vendor name takes precedence over a vendor number. The number is used only when no
+            // name is given. The same rule applies to the subcontractor team name and number
+            // below.
+            if (searchModel.VendorName != null)
+            {
+                // Both sides are upper-cased so that the partial match ignores case regardless of
+                // the column's collation.
+                qry = qry.Where(i => i.Po.VendorNameNavigation.Vendor.ToUpper()
+                  .Contains(searchModel.VendorName.ToUpper()));
+            }
+            else if (searchModel.VendorNumber != null)
+            {
+                qry = qry.Where(i => i.Po.VendorNameNavigation.Vendor == searchModel.VendorNumber);
+            }
+            //Subcontractor
+            if (searchModel.SCTeamName != null)
+            {
+                qry = qry.Where(i => i.Po.SubcontractorNameNavigation.Name.ToUpper()
+                .Contains(searchModel.SCTeamName.ToUpper()));
+            }
+            else if (searchModel.SubcontractorNumber != null)
+            {
+                qry = qry.Where(i => i.Po.SubcontractorNameNavigation.Sc == searchModel.SubcontractorNumber);
+            }
+            //Other Info
+            if (searchModel.PurchaseOrderNumber != null && searchModel.PurchaseOrderNumber.Length > 0)
+            {
+                qry = qry.Where(i => i.Po.PoNumber.ToUpper()
+                .Contains(searchModel.PurchaseOrderNumber.ToUpper()));
+            }
+            if (searchModel.Approved != null)
+            {
+                qry = qry.Where(i => i.Po.Approved == searchModel.Approved);
+            }
+            if (searchModel.InvoiceNumber != null)
+            {
+                qry = qry.Where(i => i.InvoiceNumber != null
+                && i.InvoiceNumber.ToUpper().Contains(searchModel.InvoiceNumber.ToUpper()));
+            }
+            if (searchModel.StartDate != null)
+            {
+                DateTime sDate = Convert.ToDateTime(searchModel.StartDate);
+                // Both bounds are inclusive. If the end date has no time part, lines synced later
+                // on that day fall outside the range.
+                qry = qry.Where(i => i.QbsyncDate >= sDate);
+            }
+            if (searchModel.EndDate != null)
+            {
+                DateTime eDate = Convert.ToDateTime(searchModel.EndDate);
+                qry = qry.Where(i => i.QbsyncDate <= eDate);
+            }
+
+            var data = await qry
+                .Select(i => new EMVendorInvoice()
+                {
+                    ID = i.PoinvoiceItemId,
+                    PurchaseOrderNumber = i.Po.PoNumber,
+                    SERO = i.Po.ServiceProviderType,
+                    PurchaseOrderType = i.Po.PurchaseType,
+                    InvoiceNumber = i.InvoiceNumber,
+                    InvoiceTotal = i.Po.TotalPoamount,
+                    InvoiceDate = i.QbsyncDate,
+                    Vendor = i.Po.VendorNameNavigation,
+                    Subcontractor = i.Po.SubcontractorNameNavigation
+                })
+                .ToListAsync();
+            return data;
+        }
+        
+        public async Task<bool> SaveInvoices(List<EMVendorInvoiceItem> items)
+        {
+            bool retVal = false;
+            // All item inserts share one transaction so that a failure on any line rolls back the
+            // lines already written.
+            using (var transaction = await _context.Database.BeginTransactionAsync())
+            {
+                try
+                {
+                    DbParameter param;
+                    DbParameter retParam;
+                    for (var i = 0; i < items.Count; i++)
+                    {
+                        EMVendorInvoiceItem item = items[i];
+                        // A new command is built for each item so that parameters from one call do
+                        // not carry over to the next.
+                        var command = _context.Database.GetDbConnection().CreateCommand();
+                        command.CommandText = "dbo.usp_create_job_invoice_rec";
+                        command.CommandType = System.Data.CommandType.StoredProcedure;
+                        IDataParameterCollection parameters = command.Parameters;
+            
+                        param = command.CreateParameter();
+                        param.ParameterName = "@po_id";
+                        param.DbType = System.Data.DbType.Int32;
+                        param.Value = item.InvoiceNumber;
+                        parameters.Add(param);
+                        param = command.CreateParameter();
+                        param.ParameterName = "@invoice_number";
+                        param.DbType = System.Data.DbType.String;
+                        param.Value = item.InvoiceNumber;
+                        parameters.Add(param);
+                        param = command.CreateParameter();
+                        param.ParameterName = "@invoice_qty";
+                        param.DbType = System.Data.DbType.Decimal;
+                        param.Value = item.Quantity;
+                        parameters.Add(param);
+                        param = command.CreateParameter();
+                        param.ParameterName = "@cost_each";
+                        param.DbType = System.Data.DbType.Decimal;
+                        param.Value = item.Price;
+                        parameters.Add(param);
+                        param = command.CreateParameter();
+                        param.ParameterName = "@invoice_amount";
+                        param.DbType = System.Data.DbType.Decimal;
+                        // The amount is computed here as price times quantity instead of being
+                        // taken from the item.
+                        param.Value = item.Price * item.Quantity;
+                        parameters.Add(param);
+                        param = command.CreateParameter();
+                        param.ParameterName = "@recorded_by";
+                        param.DbType = System.Data.DbType.Int32;
+                        param.Value = item.RecordedBy.ID;
+                        parameters.Add(param);
+                        param = command.CreateParameter();
+                        param.ParameterName = "@item_id";
+                        param.DbType = System.Data.DbType.Int32;
+                        param.Value = item.POItem.ID;
+                        parameters.Add(param);
+                        retParam = command.CreateParameter();
+                        retParam.ParameterName = "@return";
+                        retParam.DbType = System.Data.DbType.Int32;
+                        retParam.Direction = System.Data.ParameterDirection.Output;
+                        parameters.Add(retParam);
+                        await command.ExecuteNonQueryAsync();
+                        // retVal is overwritten on each pass, so after the loop it holds only the
+                        // result of the last item's procedure call. A null output value leaves the
+                        // previous result in place.
+                        if (retParam.Value != null)
+                            retVal = (int)retParam.Value > 0;
+
+                    }
+                    transaction.Commit();
+                }
+                catch (Exception ex)
+                {
+                    transaction.Rollback();
+                    return false;
+                }
+            }
+            return retVal;
+        }
+    }//class
+}//namespace

@@ -1,0 +1,6 @@
+namespace mirevik
+{
+    public partial class AddNewProject
+    {
+    }
+}

@@ -1,0 +1,268 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+
+namespace mirevik
+{
+    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
+    public class AutoUploadPanel : UserControl
+    {
+
+        public event ReadyForDeletionHandler ReadyForDeletion;
+        public delegate void ReadyForDeletionHandler(AutoUploadPanel pnl);
+
+        public void RecordDocUploaded()
+        {
+            if (ReadyForDeletion != null)
+            {
+                ReadyForDeletion(this);
+            }
+        }
+        //UserControl overrides dispose to clean up the component list.
+        [DebuggerNonUserCode()]  
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        internal Panel Panel1;
+
+        internal Panel Panel2;
+
+        internal UltraButton btnAll;
+        internal UltraButton btnCommit;
+
+        internal UltraLabel lblFilename;
+        internal UltraLabel lblFileSize;
+
+        public DataRow DocRow;
+
+        private ctlV7SearchCriteria ctlSrch;
+
+        public bool DocIsInTransit;
+
+        //Required by the Windows Form Designer
+        private System.ComponentModel.IContainer components;
+
+        //NOTE: The following procedure is required by the Windows Form Designer
+        //It can be modified using the Windows Form Designer.  
+        //Do not modify it using the code editor.
+        [DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            Panel1 = new Panel();
+            lblFileSize = new UltraLabel();
+            lblFilename = new UltraLabel();
+            btnAll = new UltraButton();
+            btnAll.Click += new EventHandler(this.btnAll_Click);
+            btnCommit = new UltraButton();
+            btnCommit.Click += new EventHandler(this.btnCommit_Click);
+            Panel2 = new Panel();
+            Panel2.Paint += new PaintEventHandler(this.Panel2_Paint);
+            Panel1.SuspendLayout();
+            SuspendLayout();
+            //
+            //Panel1
+            //
+            Panel1.AccessibleName = "a";
+            Panel1.Controls.Add(lblFileSize);
+            Panel1.Controls.Add(lblFilename);
+            Panel1.Controls.Add(btnAll);
+            Panel1.Controls.Add(btnCommit);
+            Panel1.Controls.Add(Panel2);
+            Panel1.Dock = DockStyle.Fill;
+            Panel1.Location = new Point(0, 0);
+            Panel1.Name = "Panel1";
+            Panel1.Size = new Size(305, 117);
+            Panel1.TabIndex = 0;
+            //
+            //lblFileSize
+            //
+            lblFileSize.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
+            var _with1 = lblFileSize.Appearance;
+            _with1.BackColor = Color.Gainsboro;
+            _with1.FontData.BoldAsString = "True";
+            _with1.TextHAlignAsString = "Right";
+            _with1.TextTrimming = Infragistics.Win.TextTrimming.Word;
+            lblFileSize.Location = new Point(211, 1);
+            lblFileSize.Name = "lblFileSize";
+            lblFileSize.Size = new Size(93, 19);
+            lblFileSize.TabIndex = 11;
+            lblFileSize.WrapText = false;
+            //
+            //lblFilename
+            //
+            lblFilename.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+            var _with2 = lblFilename.Appearance;
+            _with2.BackColor = Color.Gainsboro;
+            _with2.FontData.BoldAsString = "True";
+            _with2.TextTrimming = Infragistics.Win.TextTrimming.EllipsisWord;
+            lblFilename.Location = new Point(1, 1);
+            lblFilename.Name = "lblFilename";
+            lblFilename.Size = new Size(210, 19);
+            lblFilename.TabIndex = 10;
+            lblFilename.WrapText = false;
+            //
+            //btnAll
+            //
+            btnAll.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
+            btnAll.Enabled = false;
+            btnAll.Location = new Point(9, 89);
+            btnAll.Name = "btnAll";
+            btnAll.Size = new Size(155, 22);
+            btnAll.TabIndex = 9;
+            btnAll.Text = "Upload All Shown Docs";
+            //
+            //btnCommit
+            //
+            btnCommit.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
+            btnCommit.Enabled = false;
+            btnCommit.Location = new Point(171, 89);
+            btnCommit.Name = "btnCommit";
+            btnCommit.Size = new Size(125, 22);
+            btnCommit.TabIndex = 8;
+            btnCommit.Text = "Upload Document";
+            //
+            //Panel2
+            //
+            Panel2.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Panel2.Location = new Point(9, 28);
+            Panel2.Name = "Panel2";
+            Panel2.Size = new Size(287, 54);
+            Panel2.TabIndex = 0;
+            //
+            //AutoUploadPanel
+            //
+            AutoScaleMode = AutoScaleMode.None;
+            Controls.Add(Panel1);
+            Name = "AutoUploadPanel";
+            Size = new Size(305, 117);
+            Panel1.ResumeLayout(false);
+            ResumeLayout(false);
+
+        }
+
+        public AutoUploadPanel(DataRow r)
+        {
+            InitializeComponent();
+            DocRow = r;
+            ctlSrch = new ctlV7SearchCriteria();
+            ctlSrch.Dock = DockStyle.Fill;
+            Panel2.Controls.Add(ctlSrch);
+            ctlSrch.RecordNumberUpdated += IDUpdated;
+            ctlSrch.ControlHeightUpdated += HeightChange;
+            if (((FileInfo)((DataRow)DocRow)["FileInfo"]).Exists)
+            {
+                lblFilename.Text = ((FileInfo)((DataRow)DocRow)["FileInfo"]).Name;
+                lblFilename.Appearance.FontData.Bold = DefaultableBoolean.True;
+                lblFileSize.Text = Math.Round(((FileInfo)((DataRow)DocRow)["FileInfo"]).Length / 1024d, 0).ToString() + " KB";
+                lblFileSize.Appearance.FontData.Bold = DefaultableBoolean.True;
+            }
+            subs.ReccursiveColorChangeRemade(this);
+        }
+
+        public void HeightChange(int height)
+        {
+            Height = height;
+        }
+
+        private void IDUpdated(int rID)
+        {
+            recID = rID;
+            if (rID > 0)
+            {
+                btnCommit.Enabled = true;
+                btnAll.Enabled = true;
+            }
+            else
+            {
+                btnCommit.Enabled = false;
+                btnAll.Enabled = false;
+            }
+        }
+
+        int recID;
+        private void btnCommit_Click(object sender, EventArgs e)
+        {
+            var _with3 = DocRow;
+            _with3.BeginEdit();
+            _with3["DocumentType"] = ctlSrch.DocumentType;
+            _with3["ParentRecordID"] = recID;
+            _with3["TableMapping"] = ctlSrch.DocTable;
+            _with3["ColumnMapping"] = ctlSrch.KeyName;
+            _with3["SecurityLevel"] = ctlSrch.SecurityLevel;
+            _with3["ParentType"] = ctlSrch.cboAttachTo.Value;
+            if (ctlSrch.RetentionDate != Conversions.ToDate("#12:00:00 AM#"))
+            {
+                _with3["RetentionDate"] = ctlSrch.RetentionDate;
+            }
+            else
+            {
+                _with3["RetentionDate"] = DBNull.Value;
+            }
+            if (((FileInfo)((DataRow)DocRow)["FileInfo"]).Exists)
+            {
+                _with3["Size"] = Math.Round(((FileInfo)((DataRow)DocRow)["FileInfo"]).Length / 1024d, 0);
+            }
+            ((AutoUploadPanel)((DataRow)DocRow)["UploadPanel"]).Height = 117;
+            ((AutoUploadPanel)((DataRow)DocRow)["UploadPanel"]).Enabled = false;
+            _with3.EndEdit();
+            _with3.AcceptChanges();
+        }
+
+        private void btnAll_Click(object sender, EventArgs e)
+        {
+            var _table = DocRow.Table;
+            foreach (DataRow dr in _table.Rows)
+            {
+                var _withBlock = dr;
+                _withBlock.BeginEdit();
+                _withBlock["DocumentType"] = ctlSrch.DocumentType;
+                _withBlock["ParentRecordID"] = recID;
+                _withBlock["TableMapping"] = ctlSrch.DocTable;
+                _withBlock["ColumnMapping"] = ctlSrch.KeyName;
+                _withBlock["SecurityLevel"] = ctlSrch.SecurityLevel;
+                _withBlock["ParentType"] = ctlSrch.cboAttachTo.Value;
+                if (ctlSrch.RetentionDate != Conversions.ToDate("#12:00:00 AM#"))
+                {
+                    _withBlock["RetentionDate"] = ctlSrch.RetentionDate;
+                }
+                else
+                {
+                    _withBlock["RetentionDate"] = DBNull.Value;
+                }
+                if (((FileInfo)_withBlock["FileInfo"]).Exists)
+                {
+                    _withBlock["Size"] = Math.Round(((FileInfo)_withBlock["FileInfo"]).Length / 1024d, 0);
+                }
+                ((AutoUploadPanel)_withBlock["UploadPanel"]).Height = 117;
+                ((AutoUploadPanel)_withBlock["UploadPanel"]).Enabled = false;
+                _withBlock.EndEdit();
+            }
+            DocRow.Table.AcceptChanges();
+        }
+
+        private void Panel2_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,159 @@
+using System;
+using System.IO;
+using Microsoft.VisualBasic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Collections;
+
+
+namespace mirevik
+{
+    public class DocumentListener
+    {
+		#region Singleton
+
+
+		//There can only be one of this class, never...
+		private static DocumentListener _instance;
+
+		private FileSystemWatcher _fsw;
+
+		private ArrayList _documents;
+
+		private DocumentListener()
+		{
+			//Set up the FSW
+			_fsw = new FileSystemWatcher(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents");
+			// Only last-write changes raise events, so renames, creation and deletion of tracked
+			// files are ignored.
+			_fsw.NotifyFilter = NotifyFilters.LastWrite;
+			_fsw.Changed +=  new FileSystemEventHandler(OnChanged);
+			_fsw.EnableRaisingEvents = true;
+
+			_documents = new ArrayList(0);
+		}
+		
+		private static DocumentListener GetInstance()
+		{
+			// Creates the watcher lazily on the first added document.
+			if (_instance == null)
+				_instance = new DocumentListener();
+
+			return _instance;
+		}
+		#endregion
+		#region Public Methods
+		public static void AddDocumentToFilter(Document document)
+		{
+			DocumentListener thisInstance = GetInstance();
+
+			thisInstance._documents.Capacity += 1;
+			thisInstance._documents.Add(document);
+		}
+		#endregion
+
+		#region Private Methods
+		private void OnChanged(object source, FileSystemEventArgs e)
+		{			
+			for(int x = 0; x <= _documents.Count - 1; x++)
+			{
+				// Compares the event name as given with the lower-cased stored name, so a match
+				// needs the file on disk to be named in lower case. Only the first matching
+				// document is handled.
+				if ((e.Name ?? "") == (((Document)_documents[x]).DocumentName.ToLower() ?? ""))
+				{
+					DocumentHolder dh = new DocumentHolder();
+					dh.Document = (Document)_documents[x];
+					dh.DocumentActionStart = new UpdateDocumentHanlder(DocumentListener.UpdateDocument);
+
+					// Reads and uploads on a separate thread so the watcher's event thread is not
+					// held up by file and database work.
+					System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(dh.DocumentAction));
+					thread.Start();
+
+					return;
+				}
+			}
+		}
+
+		private class DocumentHolder
+		{
+			public Document Document;
+			public UpdateDocumentHanlder DocumentActionStart;
+
+			public void DocumentAction()
+			{
+				this.DocumentActionStart(this.Document);
+			}
+		}
+		 
+		public static void UpdateDocument(Document doc)
+		{
+			//Create a temp conneciton o the DB
+			SqlConnection conn = new SqlConnection(Functions.ADONet);
+			SqlCommand cmd = new SqlCommand();
+			cmd.Connection = conn;		
+
+			if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName))
+			{
+				//Create the byte array and set its values
+				byte[] buffer;
+				// FileShare.ReadWrite lets the read go ahead while the editing program still has
+				// the file open.
+				FileStream fstream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+				BinaryReader br = new BinaryReader(fstream);
+				// Reads the whole file into memory in one call; the cast to int limits this to
+				// files under 2 GB.
+				buffer = br.ReadBytes((int)fstream.Length);
+				br.Close();
+				fstream.Close();
+
+				// Only MyBriefcase documents are written back; other sources are read and then
+				// dropped.
+				switch(doc.DocumentSource)
+				{
+					case Document.DocumentSources.MyBriefcase:
+				
+						//Prepare the command
+						cmd.CommandText = "UpdateBriefcaseDocumentData";
+						cmd.CommandType = CommandType.StoredProcedure;
+
+						//Prepare the input parameters;
+						SqlParameter parameter = new SqlParameter("@BriefcaseDocumentID", doc.BriefcaseDocumentID);
+						cmd.Parameters.Add(parameter);
+
+						//Prepare the *.image parameters
+						parameter = new SqlParameter("@Document", SqlDbType.Image);
+						parameter.Value = buffer;
+						cmd.Parameters.Add(parameter);
+						
+						//Open the connection
+						conn.Open();
+
+						//Execute the command
+						try
+						{
+							// Only SqlException is caught and shown; any other failure leaves the
+							// worker thread unhandled.
+							cmd.ExecuteNonQuery();
+						}
+						catch (SqlException Ex)
+						{
+							//Notify the user of the error
+							Interaction.MsgBox("Document could not be saved: " + Ex.Message, MsgBoxStyle.OkOnly, null);
+						}
+							
+						//Close the connection
+						conn.Close();
+						break;
+				}				
+			}
+			else
+				//cannot find source file
+				Interaction.MsgBox("File is no longer on the local drive.", MsgBoxStyle.OkOnly, null);
+		}		
+
+		private delegate void UpdateDocumentHanlder(Document doc);		
+		#endregion		
+    }
+}

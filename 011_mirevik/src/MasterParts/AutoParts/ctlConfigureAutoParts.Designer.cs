@@ -1,0 +1,811 @@
+using System;
+
+namespace mirevik.MasterParts.AutoParts
+{
+    partial class ctlConfigureAutoParts
+    {
+        private void InitializeComponentPart2()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctlConfigureAutoParts));
+            this.btnHelpGuide.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnHelpGuide.ImageOptions.SvgImage")));
+            this.btnHelpGuide.Name = "btnHelpGuide";
+            var superHelpGuide = new DevExpress.Utils.SuperToolTip();
+            var helpGuideTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var helpGuideSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var helpGuideBody = new DevExpress.Utils.ToolTipItem();
+            helpGuideTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage6");
+            helpGuideTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            helpGuideTitle.Text = "Help Guide";
+            helpGuideBody.Text = "Open the Configure Auto Parts help article in" + Environment.NewLine + "Confluence.";
+            superHelpGuide.Items.Add(helpGuideTitle);
+            superHelpGuide.Items.Add(helpGuideSeparator);
+            superHelpGuide.Items.Add(helpGuideBody);
+            this.btnHelpGuide.SuperTip = superHelpGuide;
+            this.btnHelpGuide.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnHelpGuide_ItemClick);
+            // 
+            // btnNewLibraryPart
+            // 
+            this.btnNewLibraryPart.Caption = "New";
+            this.btnNewLibraryPart.Id = 8;
+            this.btnNewLibraryPart.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnNewLibraryPart.ImageOptions.SvgImage")));
+            this.btnNewLibraryPart.Name = "btnNewLibraryPart";
+            var superNewLibraryPart = new DevExpress.Utils.SuperToolTip();
+            var newLibraryPartTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var newLibraryPartSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var newLibraryPartBody = new DevExpress.Utils.ToolTipItem();
+            newLibraryPartTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage7");
+            newLibraryPartTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            newLibraryPartTitle.Text = "New";
+            newLibraryPartBody.Text = "Search master parts and create new auto parts in" + Environment.NewLine + "the library, not assigned to any template.";
+            superNewLibraryPart.Items.Add(newLibraryPartTitle);
+            superNewLibraryPart.Items.Add(newLibraryPartSeparator);
+            superNewLibraryPart.Items.Add(newLibraryPartBody);
+            this.btnNewLibraryPart.SuperTip = superNewLibraryPart;
+            this.btnNewLibraryPart.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnNewLibraryPart_ItemClick);
+            // 
+            // btnSaveLibraryPart
+            // 
+            this.btnSaveLibraryPart.Caption = "Save";
+            this.btnSaveLibraryPart.Id = 9;
+            this.btnSaveLibraryPart.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnSaveLibraryPart.ImageOptions.SvgImage")));
+            this.btnSaveLibraryPart.Name = "btnSaveLibraryPart";
+            var superSaveLibraryPart = new DevExpress.Utils.SuperToolTip();
+            var saveLibraryPartTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var saveLibraryPartSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var saveLibraryPartBody = new DevExpress.Utils.ToolTipItem();
+            saveLibraryPartTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage8");
+            saveLibraryPartTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            saveLibraryPartTitle.Text = "Save";
+            saveLibraryPartBody.Text = "Save the changes made to the selected auto part." + Environment.NewLine + "They apply to every template that uses it.";
+            superSaveLibraryPart.Items.Add(saveLibraryPartTitle);
+            superSaveLibraryPart.Items.Add(saveLibraryPartSeparator);
+            superSaveLibraryPart.Items.Add(saveLibraryPartBody);
+            this.btnSaveLibraryPart.SuperTip = superSaveLibraryPart;
+            this.btnSaveLibraryPart.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSaveLibraryPart_ItemClick);
+            // 
+            // btnDeleteLibraryPart
+            // 
+            this.btnDeleteLibraryPart.Caption = "Delete";
+            this.btnDeleteLibraryPart.Id = 10;
+            this.btnDeleteLibraryPart.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnDeleteLibraryPart.ImageOptions.SvgImage")));
+            this.btnDeleteLibraryPart.Name = "btnDeleteLibraryPart";
+            var superDeleteLibraryPart = new DevExpress.Utils.SuperToolTip();
+            var deleteLibraryPartTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var deleteLibraryPartSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var deleteLibraryPartBody = new DevExpress.Utils.ToolTipItem();
+            deleteLibraryPartTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage9");
+            deleteLibraryPartTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            deleteLibraryPartTitle.Text = "Delete";
+            deleteLibraryPartBody.Text = "Delete the selected auto part. A part used on" + Environment.NewLine + "existing quotes is retired instead.";
+            superDeleteLibraryPart.Items.Add(deleteLibraryPartTitle);
+            superDeleteLibraryPart.Items.Add(deleteLibraryPartSeparator);
+            superDeleteLibraryPart.Items.Add(deleteLibraryPartBody);
+            this.btnDeleteLibraryPart.SuperTip = superDeleteLibraryPart;
+            this.btnDeleteLibraryPart.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnDeleteLibraryPart_ItemClick);
+            // 
+            // btnMergeLibraryParts
+            // 
+            this.btnMergeLibraryParts.Caption = "Merge Selected Parts";
+            this.btnMergeLibraryParts.Id = 11;
+            this.btnMergeLibraryParts.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnMergeLibraryParts.ImageOptions.SvgImage")));
+            this.btnMergeLibraryParts.Name = "btnMergeLibraryParts";
+            var superMergeLibraryParts = new DevExpress.Utils.SuperToolTip();
+            var mergeLibraryPartsTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var mergeLibraryPartsSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var mergeLibraryPartsBody = new DevExpress.Utils.ToolTipItem();
+            mergeLibraryPartsTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage10");
+            mergeLibraryPartsTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            mergeLibraryPartsTitle.Text = "Merge Selected Parts";
+            mergeLibraryPartsBody.Text = "Combine two or more selected auto parts for the" + Environment.NewLine + "same master part into one.";
+            superMergeLibraryParts.Items.Add(mergeLibraryPartsTitle);
+            superMergeLibraryParts.Items.Add(mergeLibraryPartsSeparator);
+            superMergeLibraryParts.Items.Add(mergeLibraryPartsBody);
+            this.btnMergeLibraryParts.SuperTip = superMergeLibraryParts;
+            this.btnMergeLibraryParts.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnMergeLibraryParts_ItemClick);
+            // 
+            // btnRefreshLibrary
+            // 
+            this.btnRefreshLibrary.Caption = "Refresh";
+            this.btnRefreshLibrary.Id = 12;
+            this.btnRefreshLibrary.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnRefreshLibrary.ImageOptions.SvgImage")));
+            this.btnRefreshLibrary.Name = "btnRefreshLibrary";
+            var superRefreshLibrary = new DevExpress.Utils.SuperToolTip();
+            var refreshLibraryTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var refreshLibrarySeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var refreshLibraryBody = new DevExpress.Utils.ToolTipItem();
+            refreshLibraryTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage11");
+            refreshLibraryTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            refreshLibraryTitle.Text = "Refresh";
+            refreshLibraryBody.Text = "Reload all auto parts, including master part" + Environment.NewLine + "changes and changes made by other users.";
+            superRefreshLibrary.Items.Add(refreshLibraryTitle);
+            superRefreshLibrary.Items.Add(refreshLibrarySeparator);
+            superRefreshLibrary.Items.Add(refreshLibraryBody);
+            this.btnRefreshLibrary.SuperTip = superRefreshLibrary;
+            this.btnRefreshLibrary.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnRefreshLibrary_ItemClick);
+            // 
+            // btnSaveAssignments
+            // 
+            this.btnSaveAssignments.Caption = "Save";
+            this.btnSaveAssignments.Id = 13;
+            this.btnSaveAssignments.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnSaveAssignments.ImageOptions.SvgImage")));
+            this.btnSaveAssignments.Name = "btnSaveAssignments";
+            var superSaveAssignments = new DevExpress.Utils.SuperToolTip();
+            var saveAssignmentsTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var saveAssignmentsSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var saveAssignmentsBody = new DevExpress.Utils.ToolTipItem();
+            saveAssignmentsTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage12");
+            saveAssignmentsTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            saveAssignmentsTitle.Text = "Save";
+            saveAssignmentsBody.Text = "Save the checked changes for the selected value." + Environment.NewLine + "Only the parts you changed are updated.";
+            superSaveAssignments.Items.Add(saveAssignmentsTitle);
+            superSaveAssignments.Items.Add(saveAssignmentsSeparator);
+            superSaveAssignments.Items.Add(saveAssignmentsBody);
+            this.btnSaveAssignments.SuperTip = superSaveAssignments;
+            this.btnSaveAssignments.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSaveAssignments_ItemClick);
+            // 
+            // btnRefreshAssignments
+            // 
+            this.btnRefreshAssignments.Caption = "Refresh";
+            this.btnRefreshAssignments.Id = 14;
+            this.btnRefreshAssignments.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnRefreshAssignments.ImageOptions.SvgImage")));
+            this.btnRefreshAssignments.Name = "btnRefreshAssignments";
+            var superRefreshAssignments = new DevExpress.Utils.SuperToolTip();
+            var refreshAssignmentsTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var refreshAssignmentsSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var refreshAssignmentsBody = new DevExpress.Utils.ToolTipItem();
+            refreshAssignmentsTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage13");
+            refreshAssignmentsTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            refreshAssignmentsTitle.Text = "Refresh";
+            refreshAssignmentsBody.Text = "Reload all auto parts, CAT codes and classifications," + Environment.NewLine + "including changes made by other users.";
+            superRefreshAssignments.Items.Add(refreshAssignmentsTitle);
+            superRefreshAssignments.Items.Add(refreshAssignmentsSeparator);
+            superRefreshAssignments.Items.Add(refreshAssignmentsBody);
+            this.btnRefreshAssignments.SuperTip = superRefreshAssignments;
+            this.btnRefreshAssignments.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnRefreshAssignments_ItemClick);
+            // 
+            // btnAssignExisting
+            // 
+            this.btnAssignExisting.Caption = "Assign Existing";
+            this.btnAssignExisting.Id = 15;
+            this.btnAssignExisting.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnAssignExisting.ImageOptions.SvgImage")));
+            this.btnAssignExisting.Name = "btnAssignExisting";
+            var superAssignExisting = new DevExpress.Utils.SuperToolTip();
+            var assignExistingTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var assignExistingSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var assignExistingBody = new DevExpress.Utils.ToolTipItem();
+            assignExistingTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage14");
+            assignExistingTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            assignExistingTitle.Text = "Assign Existing";
+            assignExistingBody.Text = "Pick auto parts already in the library and add" + Environment.NewLine + "them to this template.";
+            superAssignExisting.Items.Add(assignExistingTitle);
+            superAssignExisting.Items.Add(assignExistingSeparator);
+            superAssignExisting.Items.Add(assignExistingBody);
+            this.btnAssignExisting.SuperTip = superAssignExisting;
+            this.btnAssignExisting.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnAssignExisting_ItemClick);
+            // 
+            // btnNewAutoPart
+            // 
+            this.btnNewAutoPart.Caption = "New Auto Part";
+            this.btnNewAutoPart.Id = 16;
+            this.btnNewAutoPart.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnNewAutoPart.ImageOptions.SvgImage")));
+            this.btnNewAutoPart.Name = "btnNewAutoPart";
+            var superNewAutoPart = new DevExpress.Utils.SuperToolTip();
+            var newAutoPartTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var newAutoPartSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var newAutoPartBody = new DevExpress.Utils.ToolTipItem();
+            newAutoPartTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage15");
+            newAutoPartTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            newAutoPartTitle.Text = "New Auto Part";
+            newAutoPartBody.Text = "Search master parts and create new library auto" + Environment.NewLine + "parts assigned to this template.";
+            superNewAutoPart.Items.Add(newAutoPartTitle);
+            superNewAutoPart.Items.Add(newAutoPartSeparator);
+            superNewAutoPart.Items.Add(newAutoPartBody);
+            this.btnNewAutoPart.SuperTip = superNewAutoPart;
+            this.btnNewAutoPart.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnNewAutoPart_ItemClick);
+            // 
+            // btnEditInLibrary
+            // 
+            this.btnEditInLibrary.Caption = "Edit in Library";
+            this.btnEditInLibrary.Id = 17;
+            this.btnEditInLibrary.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnEditInLibrary.ImageOptions.SvgImage")));
+            this.btnEditInLibrary.Name = "btnEditInLibrary";
+            var superEditInLibrary = new DevExpress.Utils.SuperToolTip();
+            var editInLibraryTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var editInLibrarySeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var editInLibraryBody = new DevExpress.Utils.ToolTipItem();
+            editInLibraryTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage16");
+            editInLibraryTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            editInLibraryTitle.Text = "Edit in Library";
+            editInLibraryBody.Text = "Open the selected auto part in the Auto Parts" + Environment.NewLine + "Library. You can also double-click a part.";
+            superEditInLibrary.Items.Add(editInLibraryTitle);
+            superEditInLibrary.Items.Add(editInLibrarySeparator);
+            superEditInLibrary.Items.Add(editInLibraryBody);
+            this.btnEditInLibrary.SuperTip = superEditInLibrary;
+            this.btnEditInLibrary.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEditInLibrary_ItemClick);
+            // 
+            // btnRemoveFromTemplate
+            // 
+            this.btnRemoveFromTemplate.Caption = "Remove from Template";
+            this.btnRemoveFromTemplate.Id = 18;
+            this.btnRemoveFromTemplate.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnRemoveFromTemplate.ImageOptions.SvgImage")));
+            this.btnRemoveFromTemplate.Name = "btnRemoveFromTemplate";
+            var superRemoveFromTemplate = new DevExpress.Utils.SuperToolTip();
+            var removeFromTemplateTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var removeFromTemplateSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var removeFromTemplateBody = new DevExpress.Utils.ToolTipItem();
+            removeFromTemplateTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage17");
+            removeFromTemplateTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            removeFromTemplateTitle.Text = "Remove from Template";
+            removeFromTemplateBody.Text = "Remove the selected auto part from this template." + Environment.NewLine + "It stays in the library and in other templates.";
+            superRemoveFromTemplate.Items.Add(removeFromTemplateTitle);
+            superRemoveFromTemplate.Items.Add(removeFromTemplateSeparator);
+            superRemoveFromTemplate.Items.Add(removeFromTemplateBody);
+            this.btnRemoveFromTemplate.SuperTip = superRemoveFromTemplate;
+            this.btnRemoveFromTemplate.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnRemoveFromTemplate_ItemClick);
+            // 
+            // btnEditMasterPart
+            // 
+            this.btnEditMasterPart.Caption = "Edit Master Part";
+            this.btnEditMasterPart.Id = 19;
+            this.btnEditMasterPart.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnEditMasterPart.ImageOptions.SvgImage")));
+            this.btnEditMasterPart.Name = "btnEditMasterPart";
+            var superEditMasterPart = new DevExpress.Utils.SuperToolTip();
+            var editMasterPartTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var editMasterPartSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var editMasterPartBody = new DevExpress.Utils.ToolTipItem();
+            editMasterPartTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage18");
+            editMasterPartTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            editMasterPartTitle.Text = "Edit Master Part";
+            editMasterPartBody.Text = "Open the master part for this auto part. Click" + Environment.NewLine + "Refresh afterwards to see your changes here.";
+            superEditMasterPart.Items.Add(editMasterPartTitle);
+            superEditMasterPart.Items.Add(editMasterPartSeparator);
+            superEditMasterPart.Items.Add(editMasterPartBody);
+            this.btnEditMasterPart.SuperTip = superEditMasterPart;
+            this.btnEditMasterPart.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEditMasterPart_ItemClick);
+            // 
+            // btnChooseOneCalculateFrom
+            // 
+            this.btnChooseOneCalculateFrom.Caption = "Choose Calculate From";
+            this.btnChooseOneCalculateFrom.Id = 20;
+            this.btnChooseOneCalculateFrom.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnChooseOneCalculateFrom.ImageOptions.SvgImage")));
+            this.btnChooseOneCalculateFrom.Name = "btnChooseOneCalculateFrom";
+            var superChooseOne = new DevExpress.Utils.SuperToolTip();
+            var chooseOneTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var chooseOneSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var chooseOneBody = new DevExpress.Utils.ToolTipItem();
+            chooseOneTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage19");
+            chooseOneTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            chooseOneTitle.Text = "Choose Calculate From";
+            chooseOneBody.Text = "Unlock Calculate from so you can replace the" + Environment.NewLine + "legacy settings with a single option.";
+            superChooseOne.Items.Add(chooseOneTitle);
+            superChooseOne.Items.Add(chooseOneSeparator);
+            superChooseOne.Items.Add(chooseOneBody);
+            this.btnChooseOneCalculateFrom.SuperTip = superChooseOne;
+            this.btnChooseOneCalculateFrom.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnChooseOneCalculateFrom_ItemClick);
+            // 
+            // btnTickSuggested
+            // 
+            this.btnTickSuggested.Caption = "Tick Suggested";
+            this.btnTickSuggested.Id = 21;
+            this.btnTickSuggested.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnTickSuggested.ImageOptions.SvgImage")));
+            this.btnTickSuggested.Name = "btnTickSuggested";
+            var superTickSuggested = new DevExpress.Utils.SuperToolTip();
+            var tickSuggestedTitle = new DevExpress.Utils.ToolTipTitleItem();
+            var tickSuggestedSeparator = new DevExpress.Utils.ToolTipSeparatorItem();
+            var tickSuggestedBody = new DevExpress.Utils.ToolTipItem();
+            tickSuggestedTitle.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("resource.SvgImage20");
+            tickSuggestedTitle.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
+            tickSuggestedTitle.Text = "Tick Suggested";
+            tickSuggestedBody.Text = "Check every part that already includes another" + Environment.NewLine + "CAT code from the same manufacturer.";
+            superTickSuggested.Items.Add(tickSuggestedTitle);
+            superTickSuggested.Items.Add(tickSuggestedSeparator);
+            superTickSuggested.Items.Add(tickSuggestedBody);
+            this.btnTickSuggested.SuperTip = superTickSuggested;
+            this.btnTickSuggested.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnTickSuggested_ItemClick);
+            // 
+            // ribbonPageTemplates
+            // 
+            this.ribbonPageTemplates.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.ribbonGroupTemplates,
+            this.ribbonGroupTemplateParts,
+            this.ribbonGroupTemplatesHelp});
+            this.ribbonPageTemplates.Name = "ribbonPageTemplates";
+            this.ribbonPageTemplates.Text = "Templates";
+            // 
+            // ribbonGroupTemplates
+            // 
+            this.ribbonGroupTemplates.ItemLinks.Add(this.btnNewTemplate);
+            this.ribbonGroupTemplates.ItemLinks.Add(this.btnSaveTemplate);
+            this.ribbonGroupTemplates.ItemLinks.Add(this.btnDeleteTemplate);
+            this.ribbonGroupTemplates.ItemLinks.Add(this.btnCopyTemplate);
+            this.ribbonGroupTemplates.ItemLinks.Add(this.btnRefreshTemplates);
+            this.ribbonGroupTemplates.Name = "ribbonGroupTemplates";
+            this.ribbonGroupTemplates.Text = "Templates";
+            // 
+            // ribbonGroupTemplateParts
+            // 
+            this.ribbonGroupTemplateParts.ItemLinks.Add(this.btnAssignExisting);
+            this.ribbonGroupTemplateParts.ItemLinks.Add(this.btnNewAutoPart);
+            this.ribbonGroupTemplateParts.ItemLinks.Add(this.btnEditInLibrary);
+            this.ribbonGroupTemplateParts.ItemLinks.Add(this.btnRemoveFromTemplate);
+            this.ribbonGroupTemplateParts.Name = "ribbonGroupTemplateParts";
+            this.ribbonGroupTemplateParts.Text = "Template Parts";
+            // 
+            // ribbonGroupTemplatesHelp
+            // 
+            this.ribbonGroupTemplatesHelp.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
+            this.ribbonGroupTemplatesHelp.ItemLinks.Add(this.btnWalkthroughGuide);
+            this.ribbonGroupTemplatesHelp.ItemLinks.Add(this.btnHelpGuide);
+            this.ribbonGroupTemplatesHelp.Name = "ribbonGroupTemplatesHelp";
+            this.ribbonGroupTemplatesHelp.Text = "Help";
+            // 
+            // ribbonPageLibrary
+            // 
+            this.ribbonPageLibrary.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.ribbonGroupLibrary,
+            this.ribbonGroupAutoPart,
+            this.ribbonGroupLibraryHelp});
+            this.ribbonPageLibrary.Name = "ribbonPageLibrary";
+            this.ribbonPageLibrary.Text = "Auto Parts Library";
+            // 
+            // ribbonGroupLibrary
+            // 
+            this.ribbonGroupLibrary.ItemLinks.Add(this.btnNewLibraryPart);
+            this.ribbonGroupLibrary.ItemLinks.Add(this.btnSaveLibraryPart);
+            this.ribbonGroupLibrary.ItemLinks.Add(this.btnDeleteLibraryPart);
+            this.ribbonGroupLibrary.ItemLinks.Add(this.btnMergeLibraryParts);
+            this.ribbonGroupLibrary.ItemLinks.Add(this.btnRefreshLibrary);
+            this.ribbonGroupLibrary.Name = "ribbonGroupLibrary";
+            this.ribbonGroupLibrary.Text = "Auto Parts Library";
+            // 
+            // ribbonGroupAutoPart
+            // 
+            this.ribbonGroupAutoPart.ItemLinks.Add(this.btnEditMasterPart);
+            this.ribbonGroupAutoPart.ItemLinks.Add(this.btnChooseOneCalculateFrom);
+            this.ribbonGroupAutoPart.Name = "ribbonGroupAutoPart";
+            this.ribbonGroupAutoPart.Text = "Auto Part";
+            // 
+            // ribbonGroupLibraryHelp
+            // 
+            this.ribbonGroupLibraryHelp.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
+            this.ribbonGroupLibraryHelp.ItemLinks.Add(this.btnWalkthroughGuide);
+            this.ribbonGroupLibraryHelp.ItemLinks.Add(this.btnHelpGuide);
+            this.ribbonGroupLibraryHelp.Name = "ribbonGroupLibraryHelp";
+            this.ribbonGroupLibraryHelp.Text = "Help";
+            // 
+            // ribbonPageAssignments
+            // 
+            this.ribbonPageAssignments.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.ribbonGroupAssignments,
+            this.ribbonGroupAssignmentsHelp});
+            this.ribbonPageAssignments.Name = "ribbonPageAssignments";
+            this.ribbonPageAssignments.Text = "Calculation Assignments";
+            // 
+            // ribbonGroupAssignments
+            // 
+            this.ribbonGroupAssignments.ItemLinks.Add(this.btnSaveAssignments);
+            this.ribbonGroupAssignments.ItemLinks.Add(this.btnRefreshAssignments);
+            this.ribbonGroupAssignments.ItemLinks.Add(this.btnTickSuggested);
+            this.ribbonGroupAssignments.Name = "ribbonGroupAssignments";
+            this.ribbonGroupAssignments.Text = "Assignments";
+            // 
+            // ribbonGroupAssignmentsHelp
+            // 
+            this.ribbonGroupAssignmentsHelp.Alignment = DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment.Far;
+            this.ribbonGroupAssignmentsHelp.ItemLinks.Add(this.btnWalkthroughGuide);
+            this.ribbonGroupAssignmentsHelp.ItemLinks.Add(this.btnHelpGuide);
+            this.ribbonGroupAssignmentsHelp.Name = "ribbonGroupAssignmentsHelp";
+            this.ribbonGroupAssignmentsHelp.Text = "Help";
+            // 
+            // navigationFrameViews
+            // 
+            this.navigationFrameViews.AllowTransitionAnimation = DevExpress.Utils.DefaultBoolean.False;
+            this.navigationFrameViews.Controls.Add(this.navigationPageTemplates);
+            this.navigationFrameViews.Controls.Add(this.navigationPageLibrary);
+            this.navigationFrameViews.Controls.Add(this.navigationPageAssignments);
+            this.navigationFrameViews.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.navigationFrameViews.Location = new System.Drawing.Point(0, 189);
+            this.navigationFrameViews.Name = "navigationFrameViews";
+            this.navigationFrameViews.Pages.AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[] {
+            this.navigationPageTemplates,
+            this.navigationPageLibrary,
+            this.navigationPageAssignments});
+            this.navigationFrameViews.SelectedPage = this.navigationPageTemplates;
+            this.navigationFrameViews.Size = new System.Drawing.Size(1800, 811);
+            this.navigationFrameViews.TabIndex = 1;
+            this.navigationFrameViews.Text = "navigationFrameViews";
+            // 
+            // navigationPageTemplates
+            // 
+            this.navigationPageTemplates.Controls.Add(this.layoutControlTemplates);
+            this.navigationPageTemplates.Name = "navigationPageTemplates";
+            this.navigationPageTemplates.Size = new System.Drawing.Size(1800, 811);
+            // 
+            // layoutControlTemplates
+            //
+            this.layoutControlTemplates.Controls.Add(this.gridTemplateAutoPartTemplateList);
+            this.layoutControlTemplates.Controls.Add(this.txtTemplateName);
+            this.layoutControlTemplates.Controls.Add(this.txtTemplateDescription);
+            this.layoutControlTemplates.Controls.Add(this.cboTemplateCategory);
+            this.layoutControlTemplates.Controls.Add(this.cboTemplateDivision);
+            this.layoutControlTemplates.Controls.Add(this.chkAllDivisions);
+            this.layoutControlTemplates.Controls.Add(this.gridTemplateAutoPartTemplateParts);
+            this.layoutControlTemplates.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControlTemplates.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlTemplates.Name = "layoutControlTemplates";
+            this.layoutControlTemplates.Root = this.Root;
+            this.layoutControlTemplates.Size = new System.Drawing.Size(1800, 811);
+            this.layoutControlTemplates.TabIndex = 0;
+            this.layoutControlTemplates.Text = "layoutControl1";
+            // 
+            // gridTemplateAutoPartTemplateList
+            // 
+            this.gridTemplateAutoPartTemplateList.Location = new System.Drawing.Point(13, 13);
+            this.gridTemplateAutoPartTemplateList.Name = "gridTemplateAutoPartTemplateList";
+            this.gridTemplateAutoPartTemplateList.Size = new System.Drawing.Size(692, 785);
+            this.gridTemplateAutoPartTemplateList.SplitContainer.Collapsed = true;
+            this.gridTemplateAutoPartTemplateList.SplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel1;
+            this.gridTemplateAutoPartTemplateList.SplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridTemplateAutoPartTemplateList.SplitContainer.Location = new System.Drawing.Point(0, 0);
+            this.gridTemplateAutoPartTemplateList.SplitContainer.Name = "SplitContainer";
+            this.gridTemplateAutoPartTemplateList.SplitContainer.Panel1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.gridTemplateAutoPartTemplateList.SplitContainer.Panel1.Text = "Panel1";
+            this.gridTemplateAutoPartTemplateList.SplitContainer.Panel2.Controls.Add(this.gridAutoPartTemplateList);
+            this.gridTemplateAutoPartTemplateList.SplitContainer.Panel2.Text = "Panel2";
+            this.gridTemplateAutoPartTemplateList.SplitContainer.Size = new System.Drawing.Size(692, 785);
+            this.gridTemplateAutoPartTemplateList.SplitContainer.SplitterPosition = 252;
+            this.gridTemplateAutoPartTemplateList.SplitContainer.TabIndex = 1;
+            this.gridTemplateAutoPartTemplateList.TabIndex = 4;
+            // 
+            // gridAutoPartTemplateList
+            // 
+            this.gridAutoPartTemplateList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridAutoPartTemplateList.Location = new System.Drawing.Point(0, 0);
+            this.gridAutoPartTemplateList.MainView = this.viewAutoPartTemplateList;
+            this.gridAutoPartTemplateList.MenuManager = this.ribbonConfigureAutoParts;
+            this.gridAutoPartTemplateList.Name = "gridAutoPartTemplateList";
+            this.gridAutoPartTemplateList.Size = new System.Drawing.Size(692, 785);
+            this.gridAutoPartTemplateList.TabIndex = 0;
+            this.gridAutoPartTemplateList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.viewAutoPartTemplateList });
+            // 
+            // viewAutoPartTemplateList
+            // 
+            this.viewAutoPartTemplateList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colTemplateName,
+            this.colTemplateCategory,
+            this.colTemplateDivision,
+            this.colTemplatePartCount,
+            this.colTemplateID});
+            this.viewAutoPartTemplateList.GridControl = this.gridAutoPartTemplateList;
+            this.viewAutoPartTemplateList.Name = "viewAutoPartTemplateList";
+            this.viewAutoPartTemplateList.OptionsBehavior.Editable = false;
+            this.viewAutoPartTemplateList.OptionsBehavior.ReadOnly = true;
+            this.viewAutoPartTemplateList.OptionsDetail.EnableMasterViewMode = false;
+            this.viewAutoPartTemplateList.OptionsFind.AlwaysVisible = true;
+            this.viewAutoPartTemplateList.OptionsView.ShowGroupPanel = false;
+            this.viewAutoPartTemplateList.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colTemplateName, DevExpress.Data.ColumnSortOrder.Ascending)});
+            this.viewAutoPartTemplateList.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.viewTemplates_FocusedRowChanged);
+            this.viewAutoPartTemplateList.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.viewTemplates_CustomColumnDisplayText);
+            // 
+            // colTemplateName
+            // 
+            this.colTemplateName.Caption = "Template";
+            this.colTemplateName.FieldName = "Name";
+            this.colTemplateName.MinWidth = 30;
+            this.colTemplateName.Name = "colTemplateName";
+            this.colTemplateName.Visible = true;
+            this.colTemplateName.VisibleIndex = 0;
+            this.colTemplateName.Width = 300;
+            // 
+            // colTemplateCategory
+            // 
+            this.colTemplateCategory.Caption = "Category";
+            this.colTemplateCategory.FieldName = "Category";
+            this.colTemplateCategory.MinWidth = 30;
+            this.colTemplateCategory.Name = "colTemplateCategory";
+            this.colTemplateCategory.Visible = true;
+            this.colTemplateCategory.VisibleIndex = 1;
+            this.colTemplateCategory.Width = 160;
+            // 
+            // colTemplateDivision
+            // 
+            this.colTemplateDivision.Caption = "Division";
+            this.colTemplateDivision.FieldName = "CorporateDivisionID";
+            this.colTemplateDivision.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
+            this.colTemplateDivision.MinWidth = 30;
+            this.colTemplateDivision.Name = "colTemplateDivision";
+            this.colTemplateDivision.Visible = true;
+            this.colTemplateDivision.VisibleIndex = 2;
+            this.colTemplateDivision.Width = 130;
+            // 
+            // colTemplatePartCount
+            // 
+            this.colTemplatePartCount.Caption = "Assigned Parts";
+            this.colTemplatePartCount.FieldName = "PartCount";
+            this.colTemplatePartCount.MinWidth = 30;
+            this.colTemplatePartCount.Name = "colTemplatePartCount";
+            this.colTemplatePartCount.Visible = true;
+            this.colTemplatePartCount.VisibleIndex = 3;
+            this.colTemplatePartCount.Width = 100;
+            // 
+            // colTemplateID
+            // 
+            this.colTemplateID.Caption = "Template ID";
+            this.colTemplateID.FieldName = "ID";
+            this.colTemplateID.MinWidth = 30;
+            this.colTemplateID.Name = "colTemplateID";
+            this.colTemplateID.Width = 90;
+            // 
+            // txtTemplateName
+            // 
+            this.txtTemplateName.Location = new System.Drawing.Point(890, 66);
+            this.txtTemplateName.MenuManager = this.ribbonConfigureAutoParts;
+            this.txtTemplateName.Name = "txtTemplateName";
+            this.txtTemplateName.Properties.MaxLength = 255;
+            this.txtTemplateName.Size = new System.Drawing.Size(880, 32);
+            this.txtTemplateName.StyleController = this.layoutControlTemplates;
+            this.txtTemplateName.TabIndex = 5;
+            // 
+            // txtTemplateDescription
+            //
+            this.txtTemplateDescription.Location = new System.Drawing.Point(890, 104);
+            this.txtTemplateDescription.MenuManager = this.ribbonConfigureAutoParts;
+            this.txtTemplateDescription.Name = "txtTemplateDescription";
+            this.txtTemplateDescription.Properties.MaxLength = 800;
+            this.txtTemplateDescription.Size = new System.Drawing.Size(880, 77);
+            this.txtTemplateDescription.StyleController = this.layoutControlTemplates;
+            this.txtTemplateDescription.TabIndex = 6;
+            // 
+            // cboTemplateCategory
+            // 
+            this.cboTemplateCategory.Location = new System.Drawing.Point(890, 187);
+            this.cboTemplateCategory.MenuManager = this.ribbonConfigureAutoParts;
+            this.cboTemplateCategory.Name = "cboTemplateCategory";
+            this.cboTemplateCategory.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.cboTemplateCategory.Properties.MaxLength = 125;
+            this.cboTemplateCategory.Size = new System.Drawing.Size(880, 32);
+            this.cboTemplateCategory.StyleController = this.layoutControlTemplates;
+            this.cboTemplateCategory.TabIndex = 7;
+            // 
+            // cboTemplateDivision
+            // 
+            this.cboTemplateDivision.Location = new System.Drawing.Point(890, 225);
+            this.cboTemplateDivision.MenuManager = this.ribbonConfigureAutoParts;
+            this.cboTemplateDivision.Name = "cboTemplateDivision";
+            this.cboTemplateDivision.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.cboTemplateDivision.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.cboTemplateDivision.Properties.NullText = "";
+            this.cboTemplateDivision.Size = new System.Drawing.Size(540, 32);
+            this.cboTemplateDivision.StyleController = this.layoutControlTemplates;
+            this.cboTemplateDivision.TabIndex = 8;
+            this.cboTemplateDivision.EditValueChanged += new System.EventHandler(this.cboTemplateDivision_EditValueChanged);
+            // 
+            // chkAllDivisions
+            // 
+            this.chkAllDivisions.Location = new System.Drawing.Point(1436, 225);
+            this.chkAllDivisions.MenuManager = this.ribbonConfigureAutoParts;
+            this.chkAllDivisions.Name = "chkAllDivisions";
+            this.chkAllDivisions.Properties.Caption = "All Divisions";
+            this.chkAllDivisions.Size = new System.Drawing.Size(334, 28);
+            this.chkAllDivisions.StyleController = this.layoutControlTemplates;
+            this.chkAllDivisions.TabIndex = 9;
+            // 
+            // gridTemplateAutoPartTemplateParts
+            // 
+            this.gridTemplateAutoPartTemplateParts.Location = new System.Drawing.Point(746, 327);
+            this.gridTemplateAutoPartTemplateParts.Name = "gridTemplateAutoPartTemplateParts";
+            this.gridTemplateAutoPartTemplateParts.Size = new System.Drawing.Size(1024, 454);
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.Collapsed = true;
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel1;
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.Location = new System.Drawing.Point(0, 0);
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.Name = "SplitContainer";
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.Panel1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.Panel1.Text = "Panel1";
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.Panel2.Controls.Add(this.gridAutoPartTemplateParts);
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.Panel2.Text = "Panel2";
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.Size = new System.Drawing.Size(1024, 454);
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.SplitterPosition = 252;
+            this.gridTemplateAutoPartTemplateParts.SplitContainer.TabIndex = 1;
+            this.gridTemplateAutoPartTemplateParts.TabIndex = 15;
+            // 
+            // gridAutoPartTemplateParts
+            // 
+            this.gridAutoPartTemplateParts.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridAutoPartTemplateParts.Location = new System.Drawing.Point(0, 0);
+            this.gridAutoPartTemplateParts.MainView = this.viewAutoPartTemplateParts;
+            this.gridAutoPartTemplateParts.MenuManager = this.ribbonConfigureAutoParts;
+            this.gridAutoPartTemplateParts.Name = "gridAutoPartTemplateParts";
+            this.gridAutoPartTemplateParts.Size = new System.Drawing.Size(1024, 454);
+            this.gridAutoPartTemplateParts.TabIndex = 0;
+            this.gridAutoPartTemplateParts.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.viewAutoPartTemplateParts });
+            // 
+            // viewAutoPartTemplateParts
+            // 
+            this.viewAutoPartTemplateParts.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colPartNumber,
+            this.colPartDescription,
+            this.colPartAddedAs,
+            this.colPartCalculateFrom,
+            this.colPartCalculateOn,
+            this.colPartTemplateCount,
+            this.colPartAutoPartID,
+            this.colPartMasterPartID});
+            this.viewAutoPartTemplateParts.GridControl = this.gridAutoPartTemplateParts;
+            this.viewAutoPartTemplateParts.Name = "viewAutoPartTemplateParts";
+            this.viewAutoPartTemplateParts.OptionsBehavior.Editable = false;
+            this.viewAutoPartTemplateParts.OptionsBehavior.ReadOnly = true;
+            this.viewAutoPartTemplateParts.OptionsDetail.EnableMasterViewMode = false;
+            this.viewAutoPartTemplateParts.OptionsFind.AlwaysVisible = true;
+            this.viewAutoPartTemplateParts.OptionsView.ShowGroupPanel = false;
+            this.viewAutoPartTemplateParts.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.viewTemplateParts_RowClick);
+            this.viewAutoPartTemplateParts.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.viewTemplateParts_FocusedRowChanged);
+            this.viewAutoPartTemplateParts.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.viewAutoParts_CustomUnboundColumnData);
+            // 
+            // colPartNumber
+            // 
+            this.colPartNumber.Caption = "Master Part #";
+            this.colPartNumber.FieldName = "MasterPart.PartNumber";
+            this.colPartNumber.MinWidth = 30;
+            this.colPartNumber.Name = "colPartNumber";
+            this.colPartNumber.Visible = true;
+            this.colPartNumber.VisibleIndex = 0;
+            this.colPartNumber.Width = 180;
+            // 
+            // colPartDescription
+            // 
+            this.colPartDescription.Caption = "Description";
+            this.colPartDescription.FieldName = "MasterPart.Description";
+            this.colPartDescription.MinWidth = 30;
+            this.colPartDescription.Name = "colPartDescription";
+            this.colPartDescription.Visible = true;
+            this.colPartDescription.VisibleIndex = 1;
+            this.colPartDescription.Width = 300;
+            // 
+            // colPartAddedAs
+            // 
+            this.colPartAddedAs.Caption = "Added as";
+            this.colPartAddedAs.FieldName = "AddedAs";
+            this.colPartAddedAs.MinWidth = 30;
+            this.colPartAddedAs.Name = "colPartAddedAs";
+            this.colPartAddedAs.UnboundDataType = typeof(string);
+            this.colPartAddedAs.Visible = true;
+            this.colPartAddedAs.VisibleIndex = 2;
+            this.colPartAddedAs.Width = 100;
+            // 
+            // colPartCalculateFrom
+            // 
+            this.colPartCalculateFrom.Caption = "Calculate from";
+            this.colPartCalculateFrom.FieldName = "CalculateFromLabel";
+            this.colPartCalculateFrom.MinWidth = 30;
+            this.colPartCalculateFrom.Name = "colPartCalculateFrom";
+            this.colPartCalculateFrom.UnboundDataType = typeof(string);
+            this.colPartCalculateFrom.Visible = true;
+            this.colPartCalculateFrom.VisibleIndex = 3;
+            this.colPartCalculateFrom.Width = 130;
+            // 
+            // colPartCalculateOn
+            // 
+            this.colPartCalculateOn.Caption = "Calculate on";
+            this.colPartCalculateOn.FieldName = "CalculateOnSummary";
+            this.colPartCalculateOn.MinWidth = 30;
+            this.colPartCalculateOn.Name = "colPartCalculateOn";
+            this.colPartCalculateOn.Visible = true;
+            this.colPartCalculateOn.VisibleIndex = 4;
+            this.colPartCalculateOn.Width = 220;
+            // 
+            // colPartTemplateCount
+            // 
+            this.colPartTemplateCount.Caption = "Assigned to Templates";
+            this.colPartTemplateCount.FieldName = "TemplateCount";
+            this.colPartTemplateCount.MinWidth = 30;
+            this.colPartTemplateCount.Name = "colPartTemplateCount";
+            this.colPartTemplateCount.Visible = true;
+            this.colPartTemplateCount.VisibleIndex = 5;
+            this.colPartTemplateCount.Width = 140;
+            // 
+            // colPartAutoPartID
+            // 
+            this.colPartAutoPartID.Caption = "Auto Part ID";
+            this.colPartAutoPartID.FieldName = "ID";
+            this.colPartAutoPartID.MinWidth = 30;
+            this.colPartAutoPartID.Name = "colPartAutoPartID";
+            this.colPartAutoPartID.Width = 90;
+            // 
+            // colPartMasterPartID
+            // 
+            this.colPartMasterPartID.Caption = "Master Part ID";
+            this.colPartMasterPartID.FieldName = "PartID";
+            this.colPartMasterPartID.MinWidth = 30;
+            this.colPartMasterPartID.Name = "colPartMasterPartID";
+            this.colPartMasterPartID.Width = 90;
+            //
+            // Root
+            //
+            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.Root.GroupBordersVisible = false;
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutItemTemplates,
+            this.splitterTemplates,
+            this.layoutGroupTemplate,
+            this.layoutGroupTemplateParts});
+            this.Root.Name = "Root";
+            this.Root.Padding = new DevExpress.XtraLayout.Utils.Padding(10, 10, 10, 10);
+            this.Root.Size = new System.Drawing.Size(1800, 811);
+            this.Root.TextVisible = false;
+            // 
+            // layoutItemTemplates
+            //
+            this.layoutItemTemplates.Control = this.gridTemplateAutoPartTemplateList;
+            this.layoutItemTemplates.Location = new System.Drawing.Point(0, 0);
+            this.layoutItemTemplates.Name = "layoutItemTemplates";
+            this.layoutItemTemplates.Size = new System.Drawing.Size(698, 791);
+            this.layoutItemTemplates.TextVisible = false;
+            // 
+            // splitterTemplates
+            //
+            this.splitterTemplates.Location = new System.Drawing.Point(698, 0);
+            this.splitterTemplates.Name = "splitterTemplates";
+            this.splitterTemplates.Size = new System.Drawing.Size(18, 791);
+            // 
+            // layoutGroupTemplate
+            //
+            this.layoutGroupTemplate.CaptionImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("layoutGroupTemplate.CaptionImageOptions.SvgImage")));
+            this.layoutGroupTemplate.CaptionImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
+            this.layoutGroupTemplate.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutItemTemplateName,
+            this.layoutItemTemplateDescription,
+            this.layoutItemTemplateCategory,
+            this.layoutItemTemplateDivision,
+            this.layoutItemAllDivisions});
+            this.layoutGroupTemplate.Location = new System.Drawing.Point(716, 0);
+            this.layoutGroupTemplate.Name = "layoutGroupTemplate";
+            this.layoutGroupTemplate.Size = new System.Drawing.Size(1064, 267);
+            this.layoutGroupTemplate.Text = "Template";
+            //
+            // layoutItemTemplateName
+            //
+            this.layoutItemTemplateName.AllowHtmlStringInCaption = true;
+            this.layoutItemTemplateName.Control = this.txtTemplateName;
+            this.layoutItemTemplateName.Location = new System.Drawing.Point(0, 0);
+            this.layoutItemTemplateName.Name = "layoutItemTemplateName";
+            this.layoutItemTemplateName.Size = new System.Drawing.Size(1030, 38);
+            this.layoutItemTemplateName.Text = "Template Name <color=red>*</color>";
+            this.layoutItemTemplateName.TextSize = new System.Drawing.Size(126, 19);
+            // 
+            // layoutItemTemplateDescription
+            //
+            this.layoutItemTemplateDescription.Control = this.txtTemplateDescription;
+            this.layoutItemTemplateDescription.Location = new System.Drawing.Point(0, 38);
+            this.layoutItemTemplateDescription.Name = "layoutItemTemplateDescription";
+            this.layoutItemTemplateDescription.Size = new System.Drawing.Size(1030, 83);
+            this.layoutItemTemplateDescription.Text = "Description";
+            this.layoutItemTemplateDescription.TextSize = new System.Drawing.Size(126, 19);
+            // 
+            // layoutItemTemplateCategory
+            //
+            this.layoutItemTemplateCategory.Control = this.cboTemplateCategory;
+            this.layoutItemTemplateCategory.Location = new System.Drawing.Point(0, 121);
+            this.layoutItemTemplateCategory.Name = "layoutItemTemplateCategory";
+            this.layoutItemTemplateCategory.Size = new System.Drawing.Size(1030, 38);
+            this.layoutItemTemplateCategory.Text = "Category";
+            this.layoutItemTemplateCategory.TextSize = new System.Drawing.Size(126, 19);
+            // 
+            // layoutItemTemplateDivision
+            //
+            this.layoutItemTemplateDivision.Control = this.cboTemplateDivision;
+            this.layoutItemTemplateDivision.Location = new System.Drawing.Point(0, 159);
+            this.layoutItemTemplateDivision.Name = "layoutItemTemplateDivision";
+            this.layoutItemTemplateDivision.Size = new System.Drawing.Size(690, 38);
+            this.layoutItemTemplateDivision.Text = "Division";
+            this.layoutItemTemplateDivision.TextSize = new System.Drawing.Size(126, 19);
+            // 
+            // layoutItemAllDivisions
+            //
+            this.layoutItemAllDivisions.Control = this.chkAllDivisions;
+            this.layoutItemAllDivisions.Location = new System.Drawing.Point(690, 159);
+            this.layoutItemAllDivisions.Name = "layoutItemAllDivisions";
+        }
+    }
+}

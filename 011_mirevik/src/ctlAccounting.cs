@@ -1,0 +1,73 @@
+using DevExpress.Data;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using jalvoTec.BusinessObjects;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace mirevik
+{
+public partial class ctlAccounting : DevExpress.XtraEditors.XtraUserControl
+{
+    /// <summary>
+    /// Requires the project to have at least one order, because the first order is selected
+    /// immediately and indexing an empty list throws.
+    /// </summary>
+    public ctlAccounting(ref jalvoTec.BusinessObjects.EMProject parent)
+    {
+        InitializeComponent();
+        ParentProject = parent;
+        cboOrders.Properties.DataSource = ParentProject.Orders;
+        var withBlock = cboOrders.Properties;
+        withBlock.DisplayMember = "Name";
+        withBlock.KeyMember = "ID";
+        withBlock.Columns.AddRange(new[] { new LookUpColumnInfo("ID"), new LookUpColumnInfo("Name") });
+        withBlock.SearchMode = SearchMode.AutoFilter;
+        withBlock.AutoSearchColumnIndex = 1;
+        withBlock.SortColumnIndex = 0;
+        withBlock.Columns[0].SortOrder = ColumnSortOrder.Ascending;
+        // Setting EditValue here can already raise EditValueChanged, so the following lines must
+        // leave the grids in the same state the handler would.
+        cboOrders.EditValue = ParentProject.Orders[0];
+        SelectedOrder = ParentProject.Orders[0];
+        GridControl1.DataSource = new BindingList<EMJournalEntry>(SelectedOrder.GeneralLedger.JournalEntries);
+        GridControl2.DataSource = new BindingList<EMAccountSummary>(SelectedOrder.GeneralLedger.GetAccountSummary());
+        // These handlers are attached to the first order's entry list, so later changes to that
+        // list refresh both grids.
+        SelectedOrder.GeneralLedger.JournalEntries.ItemAdded += (_, __) => UpdateData();
+        SelectedOrder.GeneralLedger.JournalEntries.ItemRemoved += (_, __) => UpdateData();
+    }
+    
+    #region Data Functions
+    private void UpdateData()
+    {
+        GridControl1.RefreshDataSource();
+        // The summary is recomputed into a new list, since redrawing the old one would show stale
+        // totals.
+        GridControl2.DataSource = new BindingList<EMAccountSummary>(SelectedOrder.GeneralLedger.GetAccountSummary());
+    }
+    
+    #endregion
+    
+    private jalvoTec.BusinessObjects.EMProject ParentProject;
+    private jalvoTec.BusinessObjects.EMOrder SelectedOrder;
+
+    #region Event Handlers
+    private void cboOrders_EditValueChanged(object sender, EventArgs e)
+    {
+        // Null or non-order values leave the current order and grids unchanged.
+        if (cboOrders.EditValue is not EMOrder order)
+        {
+            return;
+        }
+
+        SelectedOrder = order;
+        GridControl1.DataSource = new BindingList<EMJournalEntry>(SelectedOrder.GeneralLedger.JournalEntries);
+        GridControl2.DataSource = new BindingList<EMAccountSummary>(SelectedOrder.GeneralLedger.GetAccountSummary());
+    }
+    
+    #endregion
+}
+}

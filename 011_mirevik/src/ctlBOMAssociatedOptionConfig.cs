@@ -1,0 +1,517 @@
+using DevExpress.XtraEditors;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using mirevikDataAccess.BusinessObjects;
+using DevExpress.XtraGrid.Views.Grid;
+using mirevik.DevEx;
+using mirevikDataAccess;
+using mirevikDataAccess.Repositories;
+using System.ComponentModel;
+using DevExpress.XtraLayout;
+using DevExpress.XtraBars.Ribbon;
+using Newtonsoft.Json;
+using static mirevikDataAccess.Repositories.EMPartRepository;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraTreeList.Nodes;
+
+namespace mirevik
+{
+    public partial class ctlBOMAssociatedOptionConfig : DevExpress.XtraEditors.XtraUserControl
+    {
+        /// <summary>
+        /// True only while a check is being pushed down the tree; it stops the cascade from
+        /// triggering itself.
+        /// </summary>
+        bool _cascadeGuard;
+        int? _currentAssociatedId;
+        private readonly EMBOMWorkspace BOMWorkspace;
+        DevExpress.Utils.VisualEffects.Guide[] _guideSteps;
+        int _currentGuideStep;
+        Dictionary<DevExpress.Utils.VisualEffects.Guide, (string label, string text)> _guideText;
+
+        DevExpress.XtraEditors.PanelControl _guideFlyout;
+        DevExpress.XtraEditors.LabelControl  _lblGuideTitle;
+        DevExpress.XtraEditors.LabelControl  _lblGuideStep;
+        DevExpress.XtraEditors.LabelControl  _lblGuideDescription;
+        DevExpress.XtraEditors.SimpleButton  _btnGuideBack;
+        DevExpress.XtraEditors.SimpleButton  _btnGuideNext;
+        public ctlBOMAssociatedOptionConfig(List<mirevikDataAccess.BusinessObjects.EMOption> bomOptions,
+                                            HashSet<int> selectedOptIds,
+                                            List<mirevikDataAccess.BusinessObjects.EMPart> bomParts,
+                                            Dictionary<int, string> vendorInfo
+                                              , ctlMainBOMWindow mainBOMWindow
+                                              , EMBOMWorkspace workspace)
+        {
+
+            InitializeComponent();
+            this.BOMOptions = bomOptions;
+            this.BOMParts = bomParts;
+            // The repository shares this control's data context, so the field initializer for
+            // context must have run first, which C# guarantees before the constructor body.
+            PartRepo = new EMMasterPartRepository(context);
+            VendorNamesAndIDs = vendorInfo;
+            MainBOMWindow = mainBOMWindow;
+            BOMWorkspace = workspace;
+
+            cboBOMOptions.Properties.DataSource = BOMOptions;
+            cboBOMOptions.Properties.DisplayMember = "Name";
+            cboBOMOptions.Properties.ValueMember = "ID";
+            // The checked combo takes its initial checks as one string of IDs joined by its own
+            // separator, e.g. IDs 3 and 7 with a comma separator become "3,7"; an empty set checks
+            // nothing.
+            cboBOMOptions.SetEditValue(string.Join(cboBOMOptions.Properties.SeparatorChar.ToString(), selectedOptIds));
+            // Runs from the constructor, before Load has filled the parent-part tree.
+            LoadPartsFromSelectedOptionPhase();
+        }
+        private List<EMOption> BOMOptions = new List<EMOption>();
+        private List<EMPart> BOMParts = new List<EMPart>();
+        private EMDataContext context = new EMDataContext();
+        private EMMasterPartRepository PartRepo = null;
+        private BindingList<mirevikDataAccess.BusinessObjects.EMAssociatedPart> AssociatedParts = new BindingList<mirevikDataAccess.BusinessObjects.EMAssociatedPart>();
+
+        /// <summary>
+        /// Prices as they were when the control loaded, keyed by BOM part ID.
+        /// </summary>
+        private Dictionary<int, decimal> OriginalBOMItemPrices = new Dictionary<int, decimal>();
+        private HashSet<int> PriceMismatchIDs = new HashSet<int>();
+        private readonly Dictionary<int, string> VendorNamesAndIDs = new Dictionary<int, string>();
+
+        private readonly ctlMainBOMWindow MainBOMWindow = null;
+        private bool ShowPriceChanges = false;
+
+        private BindingList<mirevikDataAccess.BusinessObjects.EMPart> SelectedBOMParts = new BindingList<mirevikDataAccess.BusinessObjects.EMPart>();
+
+        private Dictionary<int, HashSet<int>> CalcPartMap = new Dictionary<int, HashSet<int>>();
+        private Dictionary<int, HashSet<string>> CATCodePartMap = new Dictionary<int, HashSet<string>>();
+        private Dictionary<int, HashSet<string>> ProductTypePartMap = new Dictionary<int, HashSet<string>>();
+        private async void ctlBOMAssociatedOptionConfig_Load(object sender, EventArgs e)
+        {
+            // Awaited inside async void, so an exception here is not returned to any caller and
+            // the tree stays unfilled.
+            var partList = await PartRepo.GetAllAssociatedPartsForTreeAsync();
+            // BeginUpdate and EndUpdate bracket the key, parent and source settings so the tree
+            // builds its hierarchy once, after all three are in place.
+            listParentParts.BeginUpdate();
+            // KeyFieldName and ParentFieldName must match the part rows' properties or every part
+            // shows as a root.
+            listParentParts.KeyFieldName = "PartID";
+            listParentParts.ParentFieldName = "ParentPartID";
+            listParentParts.DataSource = partList;
+            listParentParts.EndUpdate();
+
+            // The snapshot of prices is taken once at load and keyed by BOM part ID; duplicate IDs
+            // in BOMParts would throw here.
+            OriginalBOMItemPrices = BOMParts.ToDictionary(p => p.ID, p => p.EndCustomerPrice);
+            DisableOrdered();
+            rbnAssociatedOptions.CommandLayout = mirevik.Updates.UserPreferences.Current.GetEnum("mirevik.associated_options_ribbon_layout", CommandLayout.Simplified);
+
+            // Adding part links needs the "Manage Parts" right; without it the button stays
+            // disabled and its tooltip names the right required.
+            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Parts"))
+            {
+                btnAddPartAssociations.Enabled = true;
+            }
+            else
+            {
+                btnAddPartAssociations.Enabled = false;
+                btnAddPartAssociations.SuperTip = subs.CreateSuperToolTip(
+                    "You require the right:" + Environment.NewLine + "Manage Parts" +
+                    Environment.NewLine + "Please ask your Administrator for this right.", "Right Rquired");
+            }
+            // Both flags are set so the hide-on-associated-options column stays editable whatever
+            // the designer set.
+            viewPartsHideOnAssociatedOptions.OptionsColumn.AllowEdit = true;
+            viewPartsHideOnAssociatedOptions.OptionsColumn.ReadOnly = false;
+        }
+
+        private void btnBreakoutByPhase_DownChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // The phase column is looked up by field name and added only when absent, so repeated
+            // toggles reuse one column instead of stacking copies.
+            var col = viewAssociatedParts.Columns.ColumnByFieldName(colAssociatedPhase.FieldName)
+                      ?? viewAssociatedParts.Columns.AddField(colAssociatedPhase.FieldName);
+
+            col.Caption = colAssociatedPhase.Caption;
+
+            if (btnBreakoutByPhase.Checked)
+            {
+                // Visible index is set before the group index so the column is placed in the view
+                // before it becomes a group.
+                col.VisibleIndex = 1;
+                // Using the current group count appends phase as the innermost grouping and keeps
+                // any groups the user already set.
+                col.GroupIndex = viewAssociatedParts.GroupCount;
+            }
+            else
+            {
+                // Ungroup first, then hide, so the rows are not left grouped under a hidden
+                // column.
+                col.GroupIndex = -1;
+                col.VisibleIndex = -1;
+            }
+
+            // The associated-parts grid is reloaded after every toggle so rows are rebuilt for the
+            // new grouping.
+            btnReloadAssociatedParts_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Reads the checked parts from the tree's data source in order: typed list, then
+        /// BindingSource, then a walk of every node.
+        /// </summary>
+        private static HashSet<int> GetSelectedPartIdsFromTree(DevExpress.XtraTreeList.TreeList tl)
+        {
+            // A HashSet, so a part reached through more than one row is returned once.
+            var ids = new HashSet<int>();
+
+            // ① strongly-typed list – the preferred path
+            if (tl.DataSource is IEnumerable<mirevikDataAccess.BusinessObjects.EMAssociatedPart> pl)
+            {
+                foreach (var p in pl)
+                {
+                    if (!p.Selected) continue;
+                    ids.Add(p.PartID);
+                }
+
+                // A typed list with no checked rows still returns here, so an empty selection
+                // gives an empty set rather than falling through to the other paths; only an empty
+                // list moves on.
+                if (ids.Count > 0 || pl.Any())
+                    return ids;
+            }
+
+            // ② BindingSource
+            if (tl.DataSource is BindingSource bs)
+            {
+                // A BindingSource may hold other item types; only EMAssociatedPart rows that are
+                // checked count.
+                foreach (var item in bs.List)
+                {
+                    if (item is mirevikDataAccess.BusinessObjects.EMAssociatedPart p && p.Selected)
+                    {
+                        ids.Add(p.PartID);
+                    }
+                }
+                return ids;
+            }
+
+            // ③ fallback – plain old node walk
+            tl.NodesIterator.Do(node =>
+            {
+                // Values are read by field name, so a renamed "Selected" or "PartID" field
+                // silently yields an empty set; a null or non-bool check value counts as
+                // unchecked.
+                var sel = node.GetValue("Selected");
+                if (!(sel is bool b) || !b) return;
+
+                var id = node.GetValue("PartID");
+                // The ID is parsed from its string form so a boxed int, long or numeric string all
+                // resolve; anything unparseable is skipped.
+                if (id != null && int.TryParse(id.ToString(), out var val))
+                    ids.Add(val);
+            });
+
+            return ids;
+        }
+
+        /// <summary>
+        /// Runs once every time a checkbox value actually moves.
+        /// We push that value down to every child, recursively.
+        /// </summary>
+        private void listParentParts_CellValueChanging(object sender,
+                                                       DevExpress.XtraTreeList.CellValueChangedEventArgs e)
+        {
+            // The guard is set for the whole cascade because each SetValue on a child can raise
+            // this event again; without it every child change would start its own cascade.
+            if (_cascadeGuard) return;                 // already inside a cascade
+
+            // Only the check column cascades; edits to any other column of the tree pass through
+            // untouched.
+            if (e.Column.FieldName != "Selected") return;
+
+            bool newVal = Convert.ToBoolean(e.Value);
+
+            // The guard is raised before any SetValue so the writes below never re-enter this
+            // handler, and it is cleared in finally so one failed cascade cannot leave the tree
+            // ignoring all later checks.
+            _cascadeGuard = true;
+            var tree = listParentParts;
+            tree.BeginUpdate();                        // suspend repaint while we walk
+            try
+            {
+                // the node we just toggled gets the canonical value …
+                e.Node.SetValue(e.Column, newVal);
+
+                // … and we push it to every descendant
+                CascadeChildren(e.Node, e.Column, newVal);
+            }
+            finally
+            {
+                tree.EndUpdate();
+                _cascadeGuard = false;
+            }
+        }
+
+        private void CascadeChildren(DevExpress.XtraTreeList.Nodes.TreeListNode parent,
+                             DevExpress.XtraTreeList.Columns.TreeListColumn col,
+                             bool val)
+        {
+            // Every descendant gets the parent's value, so unchecking a parent also clears
+            // children that were checked one by one.
+            foreach (DevExpress.XtraTreeList.Nodes.TreeListNode child in parent.Nodes)
+            {
+                child.SetValue(col, val);
+                // Recursion depth equals the tree depth under the toggled node; a leaf ends the
+                // walk.
+                if (child.HasChildren)
+                    CascadeChildren(child, col, val);   // recurse
+            }
+        }
+
+        /// <summary>
+        /// Safe converter: always returns a non-null list.
+        /// </summary>
+        private List<EMOption> GetCheckedOptions(CheckedComboBoxEdit edit)
+        {
+            var checkedIds = GetCheckedComboBoxIds(edit);
+
+            if (checkedIds.Count == 0)
+                return new List<EMOption>();            // ← guarantees non-null
+
+            // ToDictionary throws if two options share an ID, so BOMOptions must hold unique IDs.
+            var byId = BOMOptions.ToDictionary(o => o.ID);
+            var list = new List<EMOption>(checkedIds.Count);
+            foreach (var id in checkedIds)
+                if (byId.TryGetValue(id, out var opt))
+                    list.Add(opt);
+
+            return list;
+        }
+
+        /// <summary>Same guarantee for phases.</summary>
+        private List<EMPhase> GetCheckedPhases(CheckedComboBoxEdit edit)
+        {
+            var checkedIds = GetCheckedComboBoxIds(edit);
+
+            if (checkedIds.Count == 0)
+                return new List<EMPhase>();
+
+            // Phases are gathered from every option, not only the checked ones, so a checked phase
+            // resolves even if its option was unchecked afterwards.
+            var allPhases = BOMOptions.SelectMany(p => p.Phases).ToList();
+            // Throws if two options carry phases with the same ID.
+            var byId = allPhases.ToDictionary(o => o.ID);
+            var list = new List<EMPhase>(checkedIds.Count);
+            foreach (var id in checkedIds)
+                if (byId.TryGetValue(id, out var ph))
+                    list.Add(ph);
+
+            return list;
+        }
+
+        /// <summary>
+        /// Recomputed on every read from the combo's current checks; callers get a new list each
+        /// time.
+        /// </summary>
+        public List<EMOption> CurrentOptions
+            => GetCheckedOptions(cboBOMOptions);
+
+        public List<EMPhase> CurrentPhases
+            => GetCheckedPhases(cboBOMPhases);
+
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraLayout.LayoutControl layoutControlAssociatedOptionConfig;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateAssociatedParts;
+        private DevExpress.XtraGrid.GridControl gridAssociatedOptionAssociatedParts;
+        private DevExpress.XtraGrid.Views.Grid.GridView viewAssociatedParts;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateBOMParts;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemOptions;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemParentAssociatedParts;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemBOMParts;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemAssociatedParts;
+        private DevExpress.XtraLayout.SplitterItem splitterItem1;
+        private DevExpress.XtraBars.Ribbon.RibbonControl rbnAssociatedOptions;
+        private DevExpress.XtraBars.BarButtonItem btnRevertPricingChanges;
+        private DevExpress.XtraBars.BarButtonItem btnSave;
+        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupConfigure;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupAssociatedParts;
+        private DevExpress.XtraEditors.PanelControl pnlMain;
+        private DevExpress.XtraEditors.SimpleButton btnReloadAssociatedParts;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemReloadAssociatedParts;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedPartNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedDescription;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedPicture;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedProductCategory;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedPartsCategory;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedProductType;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedSellPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedVendor;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedQuantityToAdd;
+        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtGridQtyToAdd;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedTotalSale;
+        private DevExpress.XtraEditors.PanelControl pnlChooseAssociatedParents;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemParentPartList;
+        private DevExpress.XtraEditors.PopupContainerControl popupParentParts;
+        private DevExpress.XtraEditors.PopupContainerEdit cboParentAssociatedParts;
+        private DevExpress.XtraTreeList.TreeList listParentParts;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn colParentPartsPartNumber;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn colParentPartsDescription;
+        private DevExpress.XtraTreeList.Columns.TreeListColumn colParentPartsSelected;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkParentPartsSelect;
+        private DevExpress.Utils.FlyoutPanel flyoutPanelSaveInfo;
+        private DevExpress.Utils.FlyoutPanelControl flyoutControlSaveInfo;
+        private DevExpress.XtraLayout.LayoutControl layoutControlAssoicatedOptionSaveInfo;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupCreateOption;
+        private DevExpress.XtraEditors.TextEdit txtOption;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemOptionName;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraEditors.SimpleButton btnCreateOption;
+        private DevExpress.XtraEditors.SimpleButton btnCloseSaveInfo;
+        private DevExpress.XtraEditors.TextEdit txtPhase;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemPhaseName;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemCreateOption;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemCloseSaveInfo;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+        private DevExpress.XtraEditors.CheckEdit chkRemoveZeroQty;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemRemoveZeroQty;
+        private DevExpress.XtraEditors.CheckedComboBoxEdit cboBOMOptions;
+        private DevExpress.XtraGrid.GridControl gridAssociatedOptionBOMParts;
+        private DevExpress.XtraGrid.Views.Grid.GridView viewAssociatedBOMFinishes;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinishesID;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinishesOptionNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinishesOptionDescription;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinishesPriority;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinishesGroupCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinishesListPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinishesError;
+        private DevExpress.XtraGrid.Columns.GridColumn colFinishesGroupDescription;
+        private DevExpress.XtraGrid.Views.Grid.GridView viewAssociatedBOMParts;
+        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsID;
+        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsPartID;
+        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsVendor;
+        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsQty;
+        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsPartNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsInternalPartNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsDescription;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsUnitofMeasure;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsWeightEach;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsCostEach;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsListEach;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsCustomerDiscount;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtCustomerDiscount;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsGSA;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsDiscount;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtDiscount;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTotalWeight;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTotalCost;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTotalList;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsCommissionable;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTaxRate;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTax;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTaxedTotal;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtTaxedTotal;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsProfit;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProfit;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsProfitMargin;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProfitMargin;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsProductType;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPartsCategory;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsAdjustable;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsShowOnQuote;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsManHours;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsUseTaxRate;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPriceEa;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtPriceEa;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsMarkup;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtMarkUp;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsAssemblyParentID;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsQtyMultiplyFactor;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsLineError;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsMFGCode;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPriority;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsUseTax;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTaxable;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsBaseQty;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsGSTTaxRate;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPSTTaxRate;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsGSTTax;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPSTTax;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsVendorRef;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsSpecialTax;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPicture;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsProductCategory;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsLastModification;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsModifiedBy;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsModifiedDate;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT1;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT2;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT3;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT4;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT5;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsCG;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsL1;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsL2;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsL3;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsU1;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsU2;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsU3;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTotalSale;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtTotalSale;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeKey;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeCaption;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeType;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeFromValue;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeToValue;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupSave;
+        private DevExpress.XtraBars.BarCheckItem btnViewChangedItems;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cboGridVendor;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupHelp;
+        private DevExpress.XtraBars.BarButtonItem btnWalkthrough;
+        private DevExpress.XtraEditors.TextEdit txtContractPrice;
+        private DevExpress.XtraEditors.TextEdit txtAssociatedPrice;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemContractPrice;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemAssociatedPrice;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceContractPrice;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceAssociatedPrice;
+        private DevExpress.Utils.VisualEffects.AdornerUIManager adornerUIManagerGuides;
+        private DevExpress.Utils.VisualEffects.Guide guideOptions;
+        private DevExpress.Utils.VisualEffects.Guide guidePhases;
+        private DevExpress.Utils.VisualEffects.Guide guideContractPrice;
+        private DevExpress.Utils.VisualEffects.Guide guideBOMParts;
+        private DevExpress.Utils.VisualEffects.Guide guideExistingOptions;
+        private DevExpress.Utils.VisualEffects.Guide guideParentParts;
+        private DevExpress.Utils.VisualEffects.Guide guideAssociatedPartsActions;
+        private DevExpress.Utils.VisualEffects.Guide guideAssociatedParts;
+        private DevExpress.Utils.VisualEffects.Guide guideAssociatedPrice;
+        private DevExpress.Utils.VisualEffects.Guide guideSave;
+        private DevExpress.XtraEditors.MarqueeProgressBarControl progressCreating;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemProgress;
+        private DevExpress.XtraBars.BarButtonItem btnHelp;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedManufacturer;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedProductLine;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsSquareFootage;
+        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtPartsSquareFoot;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsSquareFootageAdd;
+        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtPartsSquareFootAdd;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsLinealFootage;
+        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtPartsLinealFoot;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsLinealFootageAdd;
+        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtPartsLinealFootAdd;
+        private DevExpress.XtraBars.BarButtonItem btnAddPartAssociations;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsIsCalculatedOn;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPhaseName;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedMFGPartNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedPhase;
+        private DevExpress.XtraBars.BarCheckItem btnBreakoutByPhase;
+        private DevExpress.XtraGrid.Columns.GridColumn viewPartsHideOnAssociatedOptions;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkGridHideOnAssociatedOptions;
+        private DevExpress.XtraEditors.CheckedComboBoxEdit cboBOMPhases;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemPhases;
+        private DevExpress.XtraEditors.CheckEdit chkCreateAutoParts;
+        private DevExpress.XtraLayout.LayoutControlItem layoutItemAutoParts;
+    }
+}

@@ -1,0 +1,374 @@
+using Infragistics.Win.Misc;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+
+namespace mirevik
+{
+	public partial class ctlNewEditPart : UserControl
+	{
+		private void txtCost_ValueChanged(object sender, EventArgs e)
+		{
+			((UltraNumericEditorBase)this.nupProfitPerc).ValueChanged -= this.nupProfitPerc_ValueChanged;
+			((UltraNumericEditorBase)this.txtCustomerPrice).ValueChanged -= this.txtCustomerPrice_ValueChanged;
+			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged -= this.nupMFGDisc_ValueChanged;
+			((UltraNumericEditorBase)this.TextBoxEx1).ValueChanged -= this.TextBoxEx1_ValueChanged;
+			((UltraNumericEditorBase)this.txtList).ValueChanged -= this.txtList_ValueChanged;
+			bool flag = Versioned.IsNumeric(this.txtCost.Value);
+			if (flag)
+			{
+				bool flag2 = Versioned.IsNumeric(this.txtList.Value);
+				if (flag2)
+				{
+					if (this.txtList.Value <= 0m)
+					{
+						this.txtList.Value = Math.Round((decimal)Operators.MultiplyObject(Math.Round(this.txtCost.Value, 2), Operators.AddObject(1, Operators.DivideObject(Operators.SubtractObject(100, this.nupMFGDisc.Value), 100))), 2);
+					}
+					this.nupMFGDisc.Value = (Math.Round(this.txtList.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtList.Value, 2) * 100m;
+					bool flag3 = Versioned.IsNumeric(this.nupProfitPerc.Value);
+					if (flag3)
+					{
+						if (Conversions.ToBoolean((Operators.CompareObjectLess(this.nupProfitPerc.Value, 100, false))))
+						{
+							this.txtCustomerPrice.Value = Math.Round((decimal)Operators.DivideObject(Math.Round(this.txtCost.Value, 2), Operators.DivideObject(Operators.SubtractObject(100, this.nupProfitPerc.Value), 100)), 2);
+						}
+					}
+					else
+					{
+						bool flag5 = Versioned.IsNumeric(this.TextBoxEx1.Value);
+						if (flag5)
+						{
+							this.txtCustomerPrice.Value = Math.Round((decimal)Operators.MultiplyObject(Math.Round(this.txtCost.Value, 2), Operators.AddObject(1, Operators.DivideObject(this.TextBoxEx1.Value, 100))), 2);
+						}
+						else
+						{
+							this.txtCustomerPrice.Value = Math.Round(this.txtList.Value, 2);
+						}
+					}
+				}
+				bool flag6 = this.txtCustomerPrice.Value > 0m;
+				if (flag6)
+				{
+					this.nupProfitPerc.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCustomerPrice.Value, 2) * 100m;
+					this.TextBoxEx1.Value = (1m - Math.Round(this.txtCost.Value, 2) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
+				}
+			}
+			((UltraNumericEditorBase)this.nupProfitPerc).ValueChanged += this.nupProfitPerc_ValueChanged;
+			((UltraNumericEditorBase)this.txtCustomerPrice).ValueChanged += this.txtCustomerPrice_ValueChanged;
+			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged += this.nupMFGDisc_ValueChanged;
+			((UltraNumericEditorBase)this.TextBoxEx1).ValueChanged += this.TextBoxEx1_ValueChanged;
+			((UltraNumericEditorBase)this.txtList).ValueChanged += this.txtList_ValueChanged;
+		}
+
+
+		private void nupProfitPerc_ValueChanged(object sender, EventArgs e)
+		{
+			((UltraNumericEditorBase)this.txtCost).ValueChanged -= this.txtCost_ValueChanged;
+			((UltraNumericEditorBase)this.txtCustomerPrice).ValueChanged -= this.txtCustomerPrice_ValueChanged;
+			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged -= this.nupMFGDisc_ValueChanged;
+			((UltraNumericEditorBase)this.TextBoxEx1).ValueChanged -= this.TextBoxEx1_ValueChanged;
+			((UltraNumericEditorBase)this.txtList).ValueChanged -= this.txtList_ValueChanged;
+			bool flag = Versioned.IsNumeric(this.nupProfitPerc.Value);
+			if (flag)
+			{
+				if (Conversions.ToBoolean((Operators.CompareObjectLess(this.nupProfitPerc.Value, 100, false))))
+				{
+					bool flag2 = Versioned.IsNumeric(this.txtCost.Value);
+					if (flag2)
+					{
+						this.txtCustomerPrice.Value = Math.Round((decimal)Operators.DivideObject(Math.Round(this.txtCost.Value, 2), Operators.DivideObject(Operators.SubtractObject(100, this.nupProfitPerc.Value), 100)), 2);
+						bool flag3 = this.txtCustomerPrice.Value > 0m;
+						if (flag3)
+						{
+							this.TextBoxEx1.Value = (1m - Math.Round(this.txtCost.Value, 2) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
+						}
+					}
+					else
+					{
+						this.txtCustomerPrice.Value = Math.Round(this.txtList.Value, 2);
+						this.TextBoxEx1.Value = (1m - Math.Round(this.txtCost.Value, 2) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
+					}
+				}
+			}
+			((UltraNumericEditorBase)this.txtCost).ValueChanged += this.txtCost_ValueChanged;
+			((UltraNumericEditorBase)this.txtCustomerPrice).ValueChanged += this.txtCustomerPrice_ValueChanged;
+			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged += this.nupMFGDisc_ValueChanged;
+			((UltraNumericEditorBase)this.TextBoxEx1).ValueChanged += this.TextBoxEx1_ValueChanged;
+			((UltraNumericEditorBase)this.txtList).ValueChanged += this.txtList_ValueChanged;
+		}
+		
+		private void TextBoxEx1_ValueChanged(object sender, EventArgs e)
+		{
+			((UltraNumericEditorBase)this.txtCost).ValueChanged -= this.txtCost_ValueChanged;
+			((UltraNumericEditorBase)this.txtCustomerPrice).ValueChanged -= this.txtCustomerPrice_ValueChanged;
+			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged -= this.nupMFGDisc_ValueChanged;
+			((UltraNumericEditorBase)this.nupProfitPerc).ValueChanged -= this.nupProfitPerc_ValueChanged;
+			((UltraNumericEditorBase)this.txtList).ValueChanged -= this.txtList_ValueChanged;
+			bool flag = Versioned.IsNumeric(this.TextBoxEx1.Value);
+			if (flag)
+			{
+				this.txtCustomerPrice.Value = Math.Round((decimal)Operators.MultiplyObject(Math.Round(this.txtCost.Value, 2), Operators.AddObject(1, Operators.DivideObject(this.TextBoxEx1.Value, 100))), 2);
+				bool flag2 = this.txtCustomerPrice.Value > 0m;
+				if (flag2)
+				{
+					this.nupProfitPerc.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCustomerPrice.Value, 2) * 100m;
+				}
+			}
+			((UltraNumericEditorBase)this.txtCost).ValueChanged += this.txtCost_ValueChanged;
+			((UltraNumericEditorBase)this.txtCustomerPrice).ValueChanged += this.txtCustomerPrice_ValueChanged;
+			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged += this.nupMFGDisc_ValueChanged;
+			((UltraNumericEditorBase)this.nupProfitPerc).ValueChanged += this.nupProfitPerc_ValueChanged;
+			((UltraNumericEditorBase)this.txtList).ValueChanged += this.txtList_ValueChanged;
+		}
+
+		private void txtCustomerPrice_ValueChanged(object sender, EventArgs e)
+		{
+			((UltraNumericEditorBase)this.txtCost).ValueChanged -= this.txtCost_ValueChanged;
+			((UltraNumericEditorBase)this.TextBoxEx1).ValueChanged -= this.TextBoxEx1_ValueChanged;
+			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged -= this.nupMFGDisc_ValueChanged;
+			((UltraNumericEditorBase)this.nupProfitPerc).ValueChanged -= this.nupProfitPerc_ValueChanged;
+			((UltraNumericEditorBase)this.txtList).ValueChanged -= this.txtList_ValueChanged;
+			bool flag = this.txtCustomerPrice.Value > 0m;
+			if (flag)
+			{
+				this.nupProfitPerc.Value = (1m - (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
+				this.TextBoxEx1.Value = (1m - Math.Round(this.txtCost.Value, 2) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
+			}
+			((UltraNumericEditorBase)this.txtCost).ValueChanged += this.txtCost_ValueChanged;
+			((UltraNumericEditorBase)this.TextBoxEx1).ValueChanged += this.TextBoxEx1_ValueChanged;
+			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged += this.nupMFGDisc_ValueChanged;
+			((UltraNumericEditorBase)this.nupProfitPerc).ValueChanged += this.nupProfitPerc_ValueChanged;
+			((UltraNumericEditorBase)this.txtList).ValueChanged += this.txtList_ValueChanged;
+		}
+
+		private void txtSmall_EditorButtonClick(object sender, EditorButtonEventArgs e)
+		{
+			string text;
+			if (((e.Button == null) ? null : e.Button.Key) != null)
+			{
+				text = e.Button.Key;
+			}
+			else
+			{
+				text = "";
+			}
+			string b = text;
+			bool flag = b == "Clear";
+			if (flag)
+			{
+				bool flag2 = DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you want to permanently clear this picture?", "Picture Removal Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes;
+				if (flag2)
+				{
+					using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
+					{
+						using (System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand("", sqlConnection))
+						{
+							sqlConnection.Open();
+							sqlCommand.CommandText = "Update PartPictures set PartPictureSmall = Null where PartPictureID = @PartPictureID";
+							sqlCommand.Parameters.AddWithValue("@PartPictureID", this.PartPicID);
+							sqlCommand.ExecuteNonQuery();
+							this.LoadPicSmall.FileName = "";
+							this.smallPic.Image = null;
+							this.txtSmall.Text = "";
+							sqlConnection.Close();
+						}
+					}
+				}
+			}
+			else
+			{
+				bool flag3 = b == "Browse";
+				if (flag3)
+				{
+					this.LoadPicSmall.ShowDialog();
+					bool flag4 = Operators.CompareString(this.LoadPicSmall.FileName, "", false) > 0;
+					if (flag4)
+					{
+						this.smallPic.Image = Image.FromFile(this.LoadPicSmall.FileName);
+						this.txtSmall.Text = this.LoadPicSmall.FileName;
+					}
+				}
+				else
+				{
+					bool flag5 = b == "Apply";
+					if (flag5)
+					{
+						bool flag6 = Operators.CompareString(this.LoadPicSmall.FileName, "", false) > 0;
+						if (flag6)
+						{
+							using (System.Data.SqlClient.SqlConnection sqlConnection2 = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
+							{
+								using (System.Data.SqlClient.SqlCommand sqlCommand2 = new System.Data.SqlClient.SqlCommand("", sqlConnection2))
+								{
+									sqlConnection2.Open();
+									sqlCommand2.CommandText = "Update PartPictures set PartPictureSmall = @Picture2 where PartPictureID = @PartPictureID";
+									Image value = subs.ResizeImagesCustom((Image)this.smallPic.Image, 100, 100, "jpg");
+									ImageConverter imageConverter = new ImageConverter();
+									byte[] value2 = (byte[])imageConverter.ConvertTo(value, typeof(byte[]));
+									System.Data.SqlClient.SqlParameter sqlParameter = new System.Data.SqlClient.SqlParameter("@Picture2", System.Data.SqlDbType.Image);
+									sqlParameter.Value = value2;
+									sqlCommand2.Parameters.Add(sqlParameter);
+									sqlCommand2.Parameters.AddWithValue("@PartPictureID", this.PartPicID);
+									sqlCommand2.ExecuteNonQuery();
+									sqlConnection2.Close();
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+
+		private void txtLarge_EditorButtonClick(object sender, EditorButtonEventArgs e)
+		{
+			string text;
+			if (((e.Button == null) ? null : e.Button.Key) != null)
+			{
+				text = e.Button.Key;
+			}
+			else
+			{
+				text = "";
+			}
+			string b = text;
+			bool flag = b == "Clear";
+			if (flag)
+			{
+				bool flag2 = Interaction.MsgBox("Are you sure you want to permanently clear this picture?", MsgBoxStyle.YesNo, "Picture Removal Confirmation") == MsgBoxResult.Yes;
+				if (flag2)
+				{
+					using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
+					{
+						using (System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand("", sqlConnection))
+						{
+							sqlConnection.Open();
+							sqlCommand.CommandText = "Update PartPictures set PartPictureLarge = Null where PartPictureID = @PartPictureID";
+							sqlCommand.Parameters.AddWithValue("@PartPictureID", this.PartPicID);
+							sqlCommand.ExecuteNonQuery();
+							this.LoadPicLarge.FileName = "";
+							this.largePic.Image = null;
+							this.txtLarge.Text = "";
+							sqlConnection.Close();
+						}
+					}
+				}
+			}
+			else
+			{
+				bool flag3 = b == "Browse";
+				if (flag3)
+				{
+					this.LoadPicLarge.ShowDialog();
+					bool flag4 = this.LoadPicLarge.FileName != "";
+					if (flag4)
+					{
+						this.largePic.Image = Image.FromFile(this.LoadPicLarge.FileName);
+						this.txtLarge.Text = this.LoadPicLarge.FileName;
+					}
+				}
+				else
+				{
+					bool flag5 = b == "Apply";
+					if (flag5)
+					{
+						bool flag6 = this.LoadPicLarge.FileName != "";
+						if (flag6)
+						{
+							using (System.Data.SqlClient.SqlConnection sqlConnection2 = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
+							{
+								using (System.Data.SqlClient.SqlCommand sqlCommand2 = new System.Data.SqlClient.SqlCommand("", sqlConnection2))
+								{
+									sqlConnection2.Open();
+									sqlCommand2.CommandText = "Update PartPictures set PartPictureLarge = @Picture where PartPictureID = @PartPictureID";
+									byte[] value = this.FileToByteArray(this.LoadPicLarge.FileName);
+									System.Data.SqlClient.SqlParameter sqlParameter = new System.Data.SqlClient.SqlParameter("@Picture", System.Data.SqlDbType.Image);
+									sqlParameter.Value = value;
+									sqlCommand2.Parameters.Add(sqlParameter);
+									sqlCommand2.Parameters.AddWithValue("@PartPictureID", this.PartPicID);
+									sqlCommand2.ExecuteNonQuery();
+									sqlConnection2.Close();
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+	
+
+		private byte[] FileToByteArray(string fileName)
+		{
+			FileSystem.FileOpen(1, fileName, OpenMode.Binary, OpenAccess.Read, OpenShare.Shared, -1);
+			byte[] array = new byte[(int)(FileSystem.LOF(1) + 1L)];
+			int num = 0;
+			while (!FileSystem.EOF(1))
+			{
+				FileSystem.FileGet(1, ref array[num], -1L);
+				num++;
+			}
+			FileSystem.FileClose(new int[]
+			{
+			1
+			});
+			return array;
+		}
+
+		
+
+		private void UltraButton1_Click(object sender, EventArgs e)
+		{
+			PartsSearch searchWind = new PartsSearch(CorporateDivisionID, null);
+			subs.AddV7ToolWindow(searchWind, "Find Existing Parts in your Master Parts Listing", null);
+			searchWind.txtPartNum.Focus();
+		}
+
+		private void repGrid_DragDrop(object sender, DragEventArgs e)
+		{
+			using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
+			{
+				using (System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand("", sqlConnection))
+				{
+					sqlConnection.Open();
+					foreach (DictionaryEntry dictionaryEntry in Functions.RecordArray)
+					{
+						sqlCommand.CommandText = "Insert PartReplacementChoices(PartID, CanReplacePartID, UserID) VALUES(@PartID, @CanReplacePartID, @UserID)";
+						sqlCommand.Parameters.Clear();
+						sqlCommand.Parameters.AddWithValue("@PartID", dictionaryEntry.Key);
+						sqlCommand.Parameters.AddWithValue("@CanReplacePartID", this.PartID);
+						sqlCommand.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
+						sqlCommand.ExecuteNonQuery();
+						sqlCommand.Parameters.Clear();
+						sqlCommand.Parameters.AddWithValue("@PartID", this.PartID);
+						sqlCommand.Parameters.AddWithValue("@CanReplacePartID", dictionaryEntry.Key);
+						sqlCommand.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
+						sqlCommand.ExecuteNonQuery();
+					}
+					sqlConnection.Close();
+				}
+			}
+			this.ReloadReplacements();
+		}
+
+		public void ReloadReplacements()
+		{
+			if (this.ReplCTL == null)
+			{
+				this.ReplCTL = new GridTemplate(null, "", DragRecordType.UnattachedPart);
+				this.ReplCTL.Dock = DockStyle.Fill;
+				this.Panel1.Controls.Add(this.ReplCTL);
+				this.RepGrid = this.ReplCTL.grid;
+				this.UltraButton1.BringToFront();
+			}
+			this.RepGrid.DataSource = subs.CreateDataTable(string.Format("Select * from PartReplacementView where CanReplacePartID = {0}", this.PartID));
+			this.ReplCTL.GridName = "Replacement Parts Wind";
+			this.RepGrid.DisplayLayout.Bands[0].Columns["PartReplacementDescription"].CellActivation = Activation.AllowEdit;
+			this.RepGrid.DisplayLayout.Bands[0].Columns["PartReplacementDescription"].CellClickAction = CellClickAction.EditAndSelectText;
+		}
+	}
+}

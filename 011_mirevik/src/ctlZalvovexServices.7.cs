@@ -1,0 +1,234 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using jalvoTec;
+using jalvoTec.Repositories;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.VisualBasic;
+namespace mirevik
+{
+	public partial class ctlZalvovexServices : XtraUserControl
+	{
+		public async Task<IEnumerable<(string source, string recipients, string cc, string content, int contentId, string name)>> ProcessZalvovexDeliveryGroup(string ackNum)
+		{
+			using (var context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+			{
+				var dgsoxes = await ((FurnitureTestContext)context).SavedOfdaxml.Where(sox => sox.AcknowledgmentNumber == ackNum && sox.Xmltype == "DG Acknowledgment").ToListAsync();
+				// Only the newest delivery-group document decides whether processing runs. First
+				// throws when no such document exists for the acknowledgment number.
+				var dgsox = dgsoxes.Where(sox => sox.Xmltype == "DG Acknowledgment").OrderByDescending(sox => sox.CreateDate).First();
+				if (!dgsox.ProcessedDate.HasValue)
+				{
+					var oldacks = await ((FurnitureTestContext)context).ProjectPurchaseOrderAcknowledgements.Where(dgack => dgack.AcknowledgementNumber == dgsox.AcknowledgmentNumber).ToArrayAsync();
+					// If any existing acknowledgment is already tied to an invoice, nothing is
+					// replaced or saved. The documents stay unprocessed, and each unprocessed one
+					// still yields a received notification.
+					if (oldacks.Any(ack => ack.PoinvoiceId.HasValue))
+					{
+						return from sox in dgsoxes.Where(sox => sox.Xmltype == "DG Acknowledgment" && !sox.ProcessedDate.HasValue)
+						select (sox.SentByEdiAddress, "edi.contact1@supplier.example,edi.contact2@supplier.example,edi.contact3@supplier.example,edi.communications@supplier.example,edi.contact4@supplier.example", "cc.contact1@supplier.example,cc.contact2@supplier.example,cc.contact3@supplier.example,cc.contact4@supplier.example,cc.contact5@supplier.example", $"{context.GetEMUser().Attribute1088} Delivery Group {sox.Dgnumber} has been received in emanage", 0, default(string));
+					}
+					// Processing also stops, again saving nothing, when there are no
+					// acknowledgments yet or when the latest regular Acknowledgment document older
+					// than this one has no processed date. FirstAsync throws if no such older
+					// document exists.
+					if (!oldacks.Any() || !(await ((FurnitureTestContext)context).SavedOfdaxml.Where(sox => sox.AcknowledgmentNumber == ackNum && sox.Xmltype == "Acknowledgment" && sox.CreateDate < dgsox.CreateDate).OrderByDescending(sox => sox.CreateDate).Select(sox => sox.ProcessedDate).FirstAsync()).HasValue)
+					{
+						return from sox in dgsoxes.Where(sox => sox.Xmltype == "DG Acknowledgment" && !sox.ProcessedDate.HasValue)
+						select (sox.SentByEdiAddress, "edi.contact1@supplier.example,edi.contact2@supplier.example,edi.contact3@supplier.example,edi.communications@supplier.example,edi.contact4@supplier.example", "cc.contact1@supplier.example,cc.contact2@supplier.example,cc.contact3@supplier.example,cc.contact4@supplier.example,cc.contact5@supplier.example", $"{context.GetEMUser().Attribute1088} Delivery Group {sox.Dgnumber} has been received in emanage", 0, default(string));
+					}
+					// An earlier delivery-group pass is recognised only by the "DG Ack" text in an
+					// acknowledgment note. When it is found, the new notes take the shorter
+					// revision form.
+					var isRevision = oldacks.Any(ack => ack.AckNote?.Contains("DG Ack") ?? false);
+					var oldNotes = oldacks.SelectMany(ack => ack.AckNote?.Split(new string[1] { "\r\n\r\n" }, StringSplitOptions.RemoveEmptyEntries) ?? Array.Empty<string>())
+						.Where(line => !string.IsNullOrWhiteSpace(line) && !line.StartsWith("Previous Notes:"))
+						.Distinct();
+					var dgxdoc = XDocument.Parse(dgsox.Xmlstring);
+					// The PO id comes from an existing acknowledgment when there is one, otherwise
+					// from the PO number in the document. Single throws unless exactly one PO
+					// matches.
+					int poid = oldacks.FirstOrDefault()?.Poid ?? ((FurnitureTestContext)context).ProjectPurchaseOrders.Single(po => po.AssignedPo == dgsox.Ponumber).Poid;
+					// One new acknowledgment is built per ShippingPlan element. Its number is the
+					// current year, a hyphen and the acknowledgment number, and that prefix is
+					// what the lookup below relies on.
+					var dgacks = dgxdoc.Descendants("{http://www.ofdaxml.org/schema}ShippingPlan").Select((XElement packageElem) => new ProjectPurchaseOrderAcknowledgements
+					{
+						Poid = poid,
+						AcknowledgementNumber = DateTime.Now.Year + "-" + dgsox.AcknowledgmentNumber,
+						AckNote = isRevision ? $"DG Ack: Delivery Group {dgsox.Dgnumber} {HtmlConverter.ConvertToRtf(packageElem.Element("{http://www.ofdaxml.org/schema}Description").Value)}" : $"DG Ack: Hello, the attached acknowledgment is for {context.GetEMUser().Attribute1088}'s delivery group #{packageElem.Element("{http://www.ofdaxml.org/schema}DeliveryGroup").Value}. \r\nNote: Please hold for delivery until all other packages/acknowledgments are received. ",
+						UserId = em7User.CurrentUser.UserID,
+						CreateDate = DateTime.Now,
+						AcknowledgementItems = new List<ProjectPoitemsAckQty>(),
+						TrackOnReceiving = 0
+					}).ToList();
+					// The -1 substitute keeps line items with no acknowledgment id from matching
+					// any existing acknowledgment.
+					var acks = await ((FurnitureTestContext)context).ProjectPoitemsAckQty.Include(ackItem => ackItem.PurchaseOrderItem).Include(ackItem => ackItem.Parts).Where(ackItem => oldacks.Select(oldack => oldack.ProjectPoacknowledgementId).Contains(ackItem.ProjectPoacknowledgementId ?? (-1))).ToArrayAsync();
+					IEnumerable<string> portalItemNums = from lineitemxml in dgxdoc.Descendants("{http://www.ofdaxml.org/schema}OrderLineItem")
+						select lineitemxml.Element("{http://www.ofdaxml.org/schema}MfgLineItemNumber").Value;
+					IEnumerable<string> ackItemNums = from ackitem in acks
+						select ackitem.MfglineNumber.ToString();
+					// These are lines in the document whose MfgLineItemNumber has no existing
+					// acknowledgment item. If any exist, processing stops without saving and the
+					// plain received notification is returned.
+					IEnumerable<string> extraXmlItems = from lineitemxml in from portalItemNum in portalItemNums.Except(ackItemNums)
+							select dgxdoc.Descendants("{http://www.ofdaxml.org/schema}OrderLineItem").Where((XElement lineitem) => lineitem.Element("{http://www.ofdaxml.org/schema}MfgLineItemNumber").Value == portalItemNum).Single()
+						select lineitemxml.Descendants("{http://www.ofdaxml.org/schema}Number").First().Value + " (MfgLineItemNumber " + lineitemxml.Element("{http://www.ofdaxml.org/schema}MfgLineItemNumber").Value + ")";
+					if (extraXmlItems.Any())
+					{
+						return from sox in dgsoxes.Where(sox => sox.Xmltype == "DG Acknowledgment" && !sox.ProcessedDate.HasValue)
+						select (sox.SentByEdiAddress, "edi.contact1@supplier.example,edi.contact2@supplier.example,edi.contact3@supplier.example,edi.communications@supplier.example,edi.contact4@supplier.example", "cc.contact1@supplier.example,cc.contact2@supplier.example,cc.contact3@supplier.example,cc.contact4@supplier.example,cc.contact5@supplier.example", $"{context.GetEMUser().Attribute1088} Delivery Group {sox.Dgnumber} has been received in emanage", 0, default(string));
+					}
+					ProjectPoitemsAckQty[] array = acks;
+					for (int dgline = 0; dgline < array.Length; dgline++)
+					{
+						ProjectPoitemsAckQty ackItem = array[dgline];
+						// Line numbers of 890000 and above, known service parts, and part numbers
+						// starting "1-0" are treated as surcharge or service lines. They skip
+						// delivery-group matching.
+						if (ackItem.PurchaseOrderItem.LineNumber >= 890000 || EMMasterPartRepository.ZalvovexServiceParts.Contains(ackItem.PurchaseOrderItem.MfgpartNumber) || ackItem.PurchaseOrderItem.MfgpartNumber.StartsWith("1-0"))
+						{
+							// The miscellaneous acknowledgment keeps the bare acknowledgment
+							// number without the year prefix, so the delivery-group lookup below
+							// never selects it. It is created once and then reused.
+							var miscAck = dgacks.SingleOrDefault(ack => ack.AckNote == "Miscellaneous (surcharges, adjustments, etc.)");
+							if (miscAck == null)
+							{
+								miscAck = new ProjectPurchaseOrderAcknowledgements
+								{
+									Poid = poid,
+									AcknowledgementNumber = dgsox.AcknowledgmentNumber,
+									AckNote = "Miscellaneous (surcharges, adjustments, etc.)",
+									UserId = em7User.CurrentUser.UserID,
+									CreateDate = DateTime.Now,
+									AcknowledgementItems = new List<ProjectPoitemsAckQty>(),
+									TrackOnReceiving = 0
+								};
+								dgacks.Add(miscAck);
+							}
+							miscAck.AcknowledgementItems.Add(ackItem);
+							continue;
+						}
+						IEnumerable<(ProjectPoitemsAckQty, XElement)> dgItems = Array.Empty<(ProjectPoitemsAckQty, XElement)>();
+						try
+						{
+							IEnumerable<XElement> xmlLines = from lineitemxml in dgxdoc.Descendants("{http://www.ofdaxml.org/schema}OrderLineItem")
+								where lineitemxml.Element("{http://www.ofdaxml.org/schema}MfgLineItemNumber").Value == ackItem.MfglineNumber.ToString()
+								select lineitemxml;
+							IEnumerable<ProjectPoitemsAckQty> ackLines = from line in acks
+								where line.MfglineNumber == ackItem.MfglineNumber
+								select line;
+							// With equal counts, the item is paired with the document line whose
+							// Quantity text equals the ordered quantity. Several equal matches
+							// make SingleOrDefault throw, and that lands in the catch below.
+							if (ackLines.Count() == xmlLines.Count())
+							{
+								dgItems = new (ProjectPoitemsAckQty, XElement)[1] { (ackItem, xmlLines.SingleOrDefault((XElement elem) => elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value == ackItem.PurchaseOrderItem.OrderedQty.ToString()) ?? xmlLines.First((XElement elem) => elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value == ackItem.PurchaseOrderItem.OrderedQty.ToString())) };
+							}
+							else if (ackLines.Count() < xmlLines.Count())
+							{
+								// When the document splits one line across more entries than there
+								// are acknowledgment rows, the same item is paired with each
+								// document line. The existing rows for that line number are
+								// removed. The pairs are evaluated lazily, each time they are
+								// enumerated.
+								dgItems = from lineitemxml in xmlLines
+									select (ackItem, lineitemxml);
+								((FurnitureTestContext)context).ProjectPoitemsAckQty.AddRange(from tup in dgItems
+									select tup.Item1);
+								((FurnitureTestContext)context).ProjectPoitemsAckQty.RemoveRange(ackLines);
+							}
+							else if (xmlLines.Count() == 0)
+							{
+								// Single throws when no document line carries this
+								// MfgLineItemNumber, and that is handled by the catch below.
+								XElement lineitemxml2 = dgxdoc.Descendants("{http://www.ofdaxml.org/schema}OrderLineItem").Single((XElement lineitem) => lineitem.Element("{http://www.ofdaxml.org/schema}MfgLineItemNumber").Value == ackItem.MfglineNumber.ToString());
+								dgItems = new (ProjectPoitemsAckQty, XElement)[1] { (ackItem, lineitemxml2) };
+							}
+						}
+						catch (InvalidOperationException)
+						{
+							// Any InvalidOperationException from the line matching abandons the
+							// whole run with nothing saved. It reports a duplicate-part problem
+							// for each unprocessed document.
+							return from sox in dgsoxes.Where(sox => sox.Xmltype == "DG Acknowledgment" && !sox.ProcessedDate.HasValue)
+							select (sox.SentByEdiAddress, "edi.contact1@supplier.example,edi.contact2@supplier.example,edi.contact3@supplier.example,edi.communications@supplier.example,edi.contact4@supplier.example", "cc.contact1@supplier.example,cc.contact2@supplier.example,cc.contact3@supplier.example,cc.contact4@supplier.example,cc.contact5@supplier.example", $"DG Ack: Delivery Group {sox.Dgnumber} - More than one line with the same Part number - Please check emanage", 0, default(string));
+						}
+						foreach (var (ackitem2, xelement) in dgItems)
+						{
+							// The delivery group comes from the UserDefined element whose Type is
+							// "DeliveryGroup". A missing or repeated element, or non-numeric text,
+							// throws and is not caught here.
+							int deliveryGroupNum = int.Parse(xelement.Elements("{http://www.ofdaxml.org/schema}UserDefined").Single((XElement elem) => elem.Attribute("Type").Value == "DeliveryGroup").Value);
+							// Single throws unless exactly one year-prefixed acknowledgment
+							// satisfies the note condition for this delivery group.
+							dgacks.Single((ProjectPurchaseOrderAcknowledgements ack) => ack.AcknowledgementNumber == DateTime.Now.Year + "-" + dgsox.AcknowledgmentNumber && !ack.AckNote.Contains("DG Ack: Delivery Group " + deliveryGroupNum)).AcknowledgementItems.Add(ackitem2);
+							ackitem2.DeliveryGroup = deliveryGroupNum;
+							ackitem2.MfglineNumber = xelement.Element("{http://www.ofdaxml.org/schema}MfgLineItemNumber").Value;
+							ackitem2.AcknowledgedQty = decimal.Parse(xelement.Element("{http://www.ofdaxml.org/schema}Quantity").Value);
+							// Each Position element becomes one part, for example a Position with
+							// Value 3 and Quantity 2 gives ChildLineNumber 3 and Quantity 2.0.
+							ackitem2.Parts = (from elem in xelement.Descendants("{http://www.ofdaxml.org/schema}Position")
+								select new ProjectPOItemsAckQtyParts
+								{
+									ChildLineNumber = int.Parse(elem.Element("{http://www.ofdaxml.org/schema}Value").Value),
+									SpecPartNumber = elem.Element("{http://www.ofdaxml.org/schema}SpecItem").Element("{http://www.ofdaxml.org/schema}Number")
+										.Value,
+									SpecPartDescription = elem.Element("{http://www.ofdaxml.org/schema}SpecItem").Element("{http://www.ofdaxml.org/schema}Description")
+										.Value,
+									Quantity = double.Parse(elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value)
+								}).ToList();
+							// A line without Position elements is recorded as a single part built
+							// from the line itself, using its ShippingLineItemNumber as the child
+							// line number.
+							if (ackitem2.Parts.Count == 0)
+							{
+								ackitem2.Parts.Add(new ProjectPOItemsAckQtyParts
+								{
+									ChildLineNumber = int.Parse(xelement.Element("{http://www.ofdaxml.org/schema}ShippingLineItemNumber").Value),
+									SpecPartNumber = xelement.Element("{http://www.ofdaxml.org/schema}SpecItem").Element("{http://www.ofdaxml.org/schema}Number")
+										.Value,
+									SpecPartDescription = xelement.Element("{http://www.ofdaxml.org/schema}SpecItem").Element("{http://www.ofdaxml.org/schema}Description")
+										.Value,
+									Quantity = double.Parse(xelement.Element("{http://www.ofdaxml.org/schema}Quantity").Value)
+								});
+							}
+							// Shipping and receiving progress starts over, because the item now
+							// belongs to a new acknowledgment.
+							ackitem2.Shipped = false;
+							ackitem2.PartsShipped = 0.0;
+							ackitem2.Received = false;
+							ackitem2.PartsReceived = 0.0;
+						}
+					}
+					((FurnitureTestContext)context).ProjectPurchaseOrderAcknowledgements.AddRange(dgacks);
+					((FurnitureTestContext)context).ProjectPurchaseOrderAcknowledgements.RemoveRange(oldacks);
+					// Dropping the already-processed documents limits the stamping and the
+					// returned notifications to documents handled in this run.
+					dgsoxes.RemoveAll(sox => sox.ProcessedDate.HasValue);
+				}
+				// This is reached both after replacement and when the newest document was already
+				// processed. In the latter case any older unprocessed documents are only stamped.
+				foreach (SavedOfdaxml sox2 in dgsoxes.Where(dg => !dg.ProcessedDate.HasValue))
+				{
+					sox2.ProcessedDate = DateTime.Now;
+					sox2.ProcessedBy = em7User.CurrentUser.UserID;
+				}
+				// Additions, removals and processed stamps are committed together in one save.
+				await context.SaveChangesAsync();
+				// One received notification is returned per delivery-group document still in the
+				// list.
+				return from sox in dgsoxes.Where(sox => sox.Xmltype == "DG Acknowledgment")
+				select (sox.SentByEdiAddress, "edi.contact1@supplier.example,edi.contact2@supplier.example,edi.contact3@supplier.example,edi.communications@supplier.example,edi.contact4@supplier.example", "cc.contact1@supplier.example,cc.contact2@supplier.example,cc.contact3@supplier.example,cc.contact4@supplier.example,cc.contact5@supplier.example", $"DG Ack: Delivery Group {sox.Dgnumber} has been received in emanage", 0, default(string));
+			}
+		}
+	}
+}

@@ -1,0 +1,12 @@
+#pragma warning disable 1591
+
+namespace mirevik
+{
+    /// <summary>
+    /// Holds a single value, 0.
+    /// </summary>
+    public enum  LeadQueryType
+   {
+    	MyCurrentOpenLeads	
+   }
+}
