@@ -187,18 +187,18 @@ public class ChangePassword : UserControl
                 var UserId = Functions.UserID;
                 var NewPassword = txtNewPassword.Text;
 
-                var context = new mirevikDataAccess.EMDataContext(Functions.ADONet,UserId);
+                var context = new jalvoTec.EMDataContext(Functions.ADONet,UserId);
 
                 // Verification runs before the save, so if it throws, ChangePassword is never
                 // reached.
                 var LoggedInUser =
-                    await mirevikDataAccess.Services.Auth.AuthenticationService.Authenticate(
-                        mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.UserName, txtCurrentPassword.Text,
-                        mirevikDataAccess.BusinessObjects.Globals.ConnectionString,
-                        mirevikDataAccess.Services.Auth.Clients.DesktopQuickbooks);
+                    await jalvoTec.Services.Auth.AuthenticationService.Authenticate(
+                        jalvoTec.BusinessObjects.Globals.LoggedInUser.UserName, txtCurrentPassword.Text,
+                        jalvoTec.BusinessObjects.Globals.ConnectionString,
+                        jalvoTec.Services.Auth.Clients.DesktopQuickbooks);
 
 
-                var service = new mirevikDataAccess.Services.User.EMUserService(context);
+                var service = new jalvoTec.Services.User.EMUserService(context);
 
                 await service.ChangePassword(NewPassword);
                 

@@ -6,8 +6,8 @@ using Infragistics.Win.UltraWinSpellChecker;
 using System.Collections;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using mirevikDataAccess.Services.ConnectionProfiles;
-using mirevikDataAccess.BusinessObjects.User;
+using jalvoTec.Services.ConnectionProfiles;
+using jalvoTec.BusinessObjects.User;
 
 namespace lorleVo
 {

@@ -120,7 +120,7 @@ namespace lorleVo
                     }
                     UpdateGridMenuProps();
                     CheckForCustomEditableFields();
-                    if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Configure Editable Fields"))
+                    if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Configure Editable Fields"))
                     {
                         UltraToolbarsManager1.Tools["btnEditable"].SharedProps.Enabled = true;
                     }
@@ -323,7 +323,7 @@ namespace lorleVo
                 cboLayouts.ButtonsRight["MarketDefault"].Visible = true;
             }
 
-            cboLayouts.ButtonsRight["MyCompDefault"].Visible = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Default Layouts For Entire Organization");
+            cboLayouts.ButtonsRight["MyCompDefault"].Visible = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Default Layouts For Entire Organization");
             this.TBar = UltraToolbarsManager1;
             if (PresetDataSet is not null)
             {
@@ -340,7 +340,7 @@ namespace lorleVo
             this.pCol = (ComboBoxTool)this.UltraToolbarsManager1.Tools["cboPreviewColumn"];
             this.cboLayouts.Visible = true;
             this.UltraToolbarsManager1.Tools["Layouts"].SharedProps.Visible = true;
-            this.UltraToolbarsManager1.Tools["popSetExportRights"].SharedProps.Visible = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users");
+            this.UltraToolbarsManager1.Tools["popSetExportRights"].SharedProps.Visible = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users");
             Subs.UserControlBackgroundChanger(this);
             Subs.ReccursiveColorChanger(this);
         }
@@ -358,7 +358,7 @@ namespace lorleVo
                 }
             }
 
-            this.cboLayouts.ButtonsRight["MyCompDefault"].Visible = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Default Layouts For Entire Organization");
+            this.cboLayouts.ButtonsRight["MyCompDefault"].Visible = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Default Layouts For Entire Organization");
             // Add any initialization after the InitializeComponent() call.
             this.grid = UltraGrid1;
             this.TBar = UltraToolbarsManager1;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
-using mirevikDataAccess;
+using jalvoTec;
 using System.IO;
 using static lorleVo.Functions;
 using Infragistics.Win.UltraWinGrid;

@@ -1,11 +1,11 @@
 using System;
-using mirevikDataAccess;
+using jalvoTec;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using em7User = mirevikDataAccess.BusinessObjects.em7User;
-using Globals = mirevikDataAccess.BusinessObjects.Globals;
+using em7User = lorleVo.em7User;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using Infragistics.Win.UltraWinEditors;
 
 namespace lorleVo

@@ -21,13 +21,7 @@ namespace lorleVo
             base.Dispose(disposing);
         }
 
-        // Required by the Windows Form Designer
-        private System.ComponentModel.IContainer components;
-        public Infragistics.Win.UltraWinToolbars.UltraToolbarsManager _UltraToolbarsManager1;
-        private UltraToolbarsDockArea __ProjectInvoice_Toolbars_Dock_Area_Left;
-        private UltraToolbarsDockArea __ProjectInvoice_Toolbars_Dock_Area_Right;
-        private UltraToolbarsDockArea __ProjectInvoice_Toolbars_Dock_Area_Top;
-        private UltraToolbarsDockArea __ProjectInvoice_Toolbars_Dock_Area_Bottom;
+        // Required by the Windows Form Designer; its fields are declared in ProjectInvoice.Designer.cs.
 
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  

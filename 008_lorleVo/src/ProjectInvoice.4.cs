@@ -19,12 +19,6 @@ namespace lorleVo
 {
     public partial class ProjectInvoice : UserControl
     {
-        private int _PendingInvoiceID;
-
-        private int _InvoiceID;
-
-        private double _deposits;
-
         /// <summary>
         /// Shows or hides the class, account-number and tax columns of the account list. Runs again
         /// after every rebind, because assigning a new DataSource can reset the column layout.
@@ -92,24 +86,6 @@ namespace lorleVo
 
         }
 
-        private UltraComboEditor TextComboBox1 { get; set; }
-
-        private UltraLabel UltraLabel14 { get; set; }
-
-        private UltraToolbarsManager UltraToolbarsManager1 { get; set; }
-
-        private UltraComboEditor cboClass { get; set; }
-
-        private UltraCheckEditor chkApplyDeposit { get; set; }
-
-        private UltraComboEditor cboTaxCode { get; set; }
-
-        private bool HideAccountNumber;
-        internal virtual UltraGrid aListGrid { get; set; }
-        private GridTemplate aList;
-        private DataTable GLList;
-        private bool qbTax;
-        private int DepositAccountID;
 
         /// <summary>
         /// Adds or removes the deposit line in GLList. For a saved invoice (_InvoiceID &gt; 0) the

@@ -637,17 +637,5 @@ namespace lorleVo
 			// the end. An exception before this line leaves it open.
 			sqlConnection.Close();
 		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing)
-			{
-				if (components != null)
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

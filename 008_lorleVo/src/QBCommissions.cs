@@ -3,7 +3,7 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using mirevikDataAccess;
+using jalvoTec;
 
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Shared;

@@ -63,7 +63,7 @@ namespace lorleVo
         private async Task SendSelectedReceivables()
         {
             await Subs.GetQBPath(Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
-            SqlConnection dCon = new SqlConnection(mirevikDataAccess.Functions.ADONet);
+            SqlConnection dCon = new SqlConnection(Functions.ADONet);
             SqlCommand dCom = new SqlCommand("", dCon);
 
             QBPIntegration.Vendor Vend = new QBPIntegration.Vendor();

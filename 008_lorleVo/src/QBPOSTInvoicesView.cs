@@ -13,7 +13,7 @@ using Infragistics.Win.Misc;
 using SqlClient = System.Data.SqlClient;
 using Functions = global::QBPIntegration.Functions;
 using QBPIntegration;
-using mirevikDataAccess;
+using jalvoTec;
 
 namespace lorleVo
 {

@@ -3,9 +3,9 @@ namespace lorleVo
     using emAccounting.QuickBooks;
     using DevExpress.Data;
     using DevExpress.Utils;
-    using mirevikDataAccess;
-    using mirevikDataAccess.BusinessObjects;
-    using mirevikDataAccess.Internal.CRM;
+    using jalvoTec;
+    using jalvoTec.BusinessObjects;
+    using jalvoTec.Internal.CRM;
     using Infragistics.Documents.Excel;
     using Infragistics.Win.Printing;
     using Infragistics.Win.UltraWinToolbars;

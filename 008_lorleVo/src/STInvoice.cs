@@ -1,4 +1,4 @@
-using mirevikDataAccess;
+using jalvoTec;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;

@@ -78,7 +78,7 @@ namespace lorleVo
         public static void FillQBDivisionDropDown(ComboBoxTool cbo)
         {
             cbo.ValueList.ValueListItems.Clear();
-            foreach (mirevikDataAccess.BusinessObjects.EMCorporateDivision cdiv in mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CorporateDivisions)
+            foreach (jalvoTec.BusinessObjects.EMCorporateDivision cdiv in jalvoTec.BusinessObjects.Globals.LoggedInUser.CorporateDivisions)
                 cbo.ValueList.ValueListItems.Add(cdiv.ID, cdiv.Name);
         }
 

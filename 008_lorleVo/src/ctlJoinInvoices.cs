@@ -9,9 +9,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Intuit.Ipp.Data;
 using QBPIntegration;
 using DevExpress.XtraBars;
@@ -26,7 +26,7 @@ namespace lorleVo
         /// </summary>
         private static readonly int MAXRESULTS = 1000;  // query max that QBO can handle
 
-        private mirevikDataAccess.EMDataContext _context;
+        private jalvoTec.EMDataContext _context;
         private EMCustomerInvoiceRepository _invoiceRepo;
         private HashSet<string> _changedRows;
 

@@ -5,8 +5,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -20,7 +20,7 @@ using System.Threading.Tasks;
 using mirevik.Updates.ApplicationUpdates.ApplicationUpdates;
 using mirevik.Updates;
 using DevExpress.XtraRichEdit;
-using mirevikDataAccess;
+using jalvoTec;
 using Microsoft.EntityFrameworkCore;
 
 namespace lorleVo

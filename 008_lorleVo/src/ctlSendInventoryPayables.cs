@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using QBPIntegration;
-using mirevikDataAccess;
+using jalvoTec;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 

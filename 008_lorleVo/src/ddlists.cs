@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using Infragistics.Win.UltraWinEditors;
 using System.Collections;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 namespace lorleVo
 {

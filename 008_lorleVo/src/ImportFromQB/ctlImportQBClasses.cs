@@ -8,7 +8,7 @@ using DevExpress.XtraLayout.Utils;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using lorleVo.Subs;
+using static lorleVo.Subs;
 using QBPIntegration;
 using System;
 using System.Collections;

@@ -9,8 +9,8 @@ using DevExpress.XtraBars;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using Subs = lorleVo.SendToQB.Subs;
-using NewExplorer63 = lorleVo.SendToQB.NewExplorer63;
+using Subs = lorleVo.Subs;
+using NewExplorer63 = lorleVo.NewExplorer63;
 using System.Threading.Tasks;
 
 namespace lorleVo.SendToQB

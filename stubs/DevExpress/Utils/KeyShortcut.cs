@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's KeyShortcut (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class KeyShortcut
+    {
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+    }
+}

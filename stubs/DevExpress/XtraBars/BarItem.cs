@@ -1,0 +1,30 @@
+// Stand-in for DevExpress's BarItem (DevExpress is not served): a command of a ribbon or bar: caption, state and click.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraBars
+{
+    public class BarItem : Component
+    {
+        public string Caption { get; set; }
+        public string Name { get; set; }
+        public int Id { get; set; }
+        public bool Enabled { get; set; } = true;
+        public string Hint { get; set; }
+        public object Tag { get; set; }
+        public BarItemVisibility Visibility { get; set; }
+        public BarItemLinkAlignment Alignment { get; set; }
+        public BarItemPaintStyle PaintStyle { get; set; }
+        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public event ItemClickEventHandler ItemClick;
+        public void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
+    }
+}

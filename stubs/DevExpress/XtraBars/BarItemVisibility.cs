@@ -1,0 +1,8 @@
+// Stand-in for DevExpress's BarItemVisibility enum (DevExpress is not served): only the values the code names.
+namespace DevExpress.XtraBars
+{
+    public enum BarItemVisibility
+    {
+        Always, Never, OnlyInCustomizing, OnlyInRuntime
+    }
+}

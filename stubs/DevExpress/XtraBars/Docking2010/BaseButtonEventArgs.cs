@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's BaseButtonEventArgs (DevExpress is not served): an EventArgs; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.ButtonPanel;
+
+namespace DevExpress.XtraBars.Docking2010
+{
+    public class BaseButtonEventArgs : EventArgs
+    {
+        public BaseButtonEventArgs(DevExpress.XtraEditors.ButtonPanel.IBaseButton button) { Button = button; }
+        public DevExpress.XtraEditors.ButtonPanel.IBaseButton Button { get; }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for DevExpress's ButtonEdit (DevExpress is not served): a TextEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class ButtonEdit : TextEdit
+    {
+        public ButtonEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit()) { }
+        protected ButtonEdit(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit properties) : base(properties) { }
+        public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)base.Properties;
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick
+        {
+            add => Properties.ButtonClick += value;
+            remove => Properties.ButtonClick -= value;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's ButtonImageOptions (DevExpress is not served): an ImageOptions; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors.ButtonsPanelControl
+{
+    public class ButtonImageOptions : DevExpress.Utils.ImageOptions
+    {
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for DevExpress's LookUpColumnInfo (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo() { }
+        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
+        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+    }
+}

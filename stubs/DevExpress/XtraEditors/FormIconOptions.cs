@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's FormIconOptions (DevExpress is not served): a form's icon.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class FormIconOptions
+    {
+        readonly Form form;
+        public FormIconOptions(Form form) { this.form = form; }
+        public Icon Icon { get => form.Icon; set => form.Icon = value; }
+        public Image Image { get; set; }
+    }
+}

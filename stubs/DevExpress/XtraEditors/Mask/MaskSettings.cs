@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's MaskSettings (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public class MaskSettings
+    {
+        readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        public void Set(string name, object value) => values[name] = value;
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's PictureEdit (DevExpress is not served): a PictureBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class PictureEdit : PictureBox
+    {
+        public DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+        public object StyleController { get; set; }
+        public object EditValue { get => Image; set => Image = value as Image; }
+    }
+}

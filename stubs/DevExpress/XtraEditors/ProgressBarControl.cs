@@ -1,0 +1,21 @@
+// Stand-in for DevExpress's ProgressBarControl (DevExpress is not served): a ProgressBar; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class ProgressBarControl : ProgressBar
+    {
+        public DevExpress.XtraEditors.Repository.RepositoryItemProgressBar Properties { get; }
+        public ProgressBarControl() { Properties = new DevExpress.XtraEditors.Repository.RepositoryItemProgressBar(this); }
+        public object StyleController { get; set; }
+        public object EditValue { get => Value; set => Value = Convert.ToInt32(value); }
+    }
+}

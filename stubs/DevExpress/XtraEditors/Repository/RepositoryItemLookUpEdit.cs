@@ -1,0 +1,48 @@
+// Stand-in for DevExpress's RepositoryItemLookUpEdit (DevExpress is not served): the rows, columns and members of a look-up editor.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    {
+        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; } = "";
+        public string ValueMember { get; set; } = "";
+        public string KeyMember { get; set; } = "";
+        public int SortColumnIndex { get; set; }
+        public int PopupWidth { get; set; }
+        public bool PopupSizeable { get; set; }
+        public LookUpEditValueType EditValueType { get; set; }
+        public DevExpress.XtraEditors.PopupFilterMode PopupFilterMode { get; set; }
+        public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
+        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
+        public void BestFit() { }
+        IEnumerable<object> Rows()
+        {
+            var src = DataSource is IListSource ls ? ls.GetList() : DataSource as IEnumerable;
+            return src == null ? Enumerable.Empty<object>() : src.Cast<object>();
+        }
+        static object Member(object row, string member) => string.IsNullOrEmpty(member) || row == null ? row : TypeDescriptor.GetProperties(row)[member]?.GetValue(row);
+        public object GetDataSourceRowByKeyValue(object value) => value == null ? null : Rows().FirstOrDefault(r => Equals(Member(r, ValueMember), value) || Equals(r, value));
+        public string GetDisplayText(object value)
+        {
+            var row = GetDataSourceRowByKeyValue(value);
+            var text = row == null ? value : Member(row, DisplayMember);
+            return text == null || text == DBNull.Value ? "" : DisplayFormat.GetDisplayText(text);
+        }
+        public object GetValueByDisplayText(string text)
+        {
+            var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
+            return row == null ? null : Member(row, ValueMember);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of a progress bar control, kept on the bar.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        readonly ProgressBar bar;
+        public RepositoryItemProgressBar(ProgressBar bar) { this.bar = bar; }
+        public int Step { get => bar.Step; set => bar.Step = value; }
+        public int Maximum { get => bar.Maximum; set => bar.Maximum = value; }
+        public int Minimum { get => bar.Minimum; set => bar.Minimum = value; }
+        public bool ShowTitle { get; set; }
+    }
+}

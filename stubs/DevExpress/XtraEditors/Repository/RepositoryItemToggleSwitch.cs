@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's RepositoryItemToggleSwitch (DevExpress is not served): a RepositoryItemCheckEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
+    {
+        public string OnText { get; set; }
+        public string OffText { get; set; }
+        public bool ShowText { get; set; }
+    }
+}

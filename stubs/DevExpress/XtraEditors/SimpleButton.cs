@@ -1,0 +1,22 @@
+// Stand-in for DevExpress's SimpleButton (DevExpress is not served): a Button; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public class SimpleButton : Button
+    {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+    }
+}

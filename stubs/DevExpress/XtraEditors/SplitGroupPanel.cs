@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's SplitGroupPanel (DevExpress is not served): a Panel; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors
+{
+    public class SplitGroupPanel : Panel, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+    }
+}

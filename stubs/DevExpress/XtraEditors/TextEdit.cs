@@ -1,0 +1,22 @@
+// Stand-in for DevExpress's TextEdit (DevExpress is not served): a BaseEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class TextEdit : BaseEdit
+    {
+        readonly DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties;
+        public TextEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit()) { }
+        protected TextEdit(DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties) { this.properties = properties; properties.OwnerEdit = this; }
+        public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties => properties;
+        protected override DevExpress.XtraEditors.Repository.RepositoryItem GetProperties() => properties;
+    }
+}

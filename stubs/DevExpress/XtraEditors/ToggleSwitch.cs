@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's ToggleSwitch (DevExpress is not served): a CheckEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class ToggleSwitch : CheckEdit
+    {
+        public new DevExpress.XtraEditors.Repository.RepositoryItemToggleSwitch Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemToggleSwitch();
+        public bool IsOn { get => Checked; set => Checked = value; }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's XtraForm (DevExpress is not served): a Form; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraForm : Form
+    {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public FormIconOptions IconOptions { get; }
+        public XtraForm() { IconOptions = new FormIconOptions(this); }
+    }
+}

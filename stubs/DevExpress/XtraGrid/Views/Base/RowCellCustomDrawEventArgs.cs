@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's RowCellCustomDrawEventArgs (DevExpress is not served): an EventArgs; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        public RowCellCustomDrawEventArgs(int rowHandle, object cell) { RowHandle = rowHandle; Cell = cell; }
+        public int RowHandle { get; }
+        public object Cell { get; }
+    }
+}

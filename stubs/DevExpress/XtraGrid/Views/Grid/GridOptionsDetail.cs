@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's GridOptionsDetail (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsDetail
+    {
+        public bool ShowDetailTabs { get; set; } = true;
+        public bool EnableMasterViewMode { get; set; } = true;
+        public bool AllowExpandEmptyDetails { get; set; }
+        public DetailMode DetailMode { get; set; }
+    }
+}

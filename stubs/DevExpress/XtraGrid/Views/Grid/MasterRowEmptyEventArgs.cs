@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's MasterRowEmptyEventArgs (DevExpress is not served): an EventArgs; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class MasterRowEmptyEventArgs : EventArgs
+    {
+        public MasterRowEmptyEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public bool IsEmpty { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's GridHitInfo (DevExpress is not served): where a point of a view lies; outside every column here.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridHitInfo
+    {
+        public bool InColumn => Column != null;
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+    }
+}

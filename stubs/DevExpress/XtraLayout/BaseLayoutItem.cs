@@ -1,0 +1,35 @@
+// Stand-in for DevExpress's BaseLayoutItem (DevExpress is not served): an item of a layout control.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraLayout.Utils;
+
+namespace DevExpress.XtraLayout
+{
+    public class BaseLayoutItem : Component
+    {
+        public string Name { get; set; }
+        public string Text { get; set; } = "";
+        public bool TextVisible { get; set; } = true;
+        public Size TextSize { get; set; }
+        public Point Location { get; set; }
+        public Size Size { get; set; }
+        public Size MaxSize { get; set; }
+        public Size MinSize { get; set; }
+        public bool AllowHide { get; set; } = true;
+        public bool AllowHotTrack { get; set; }
+        public bool AllowHtmlStringInCaption { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public DevExpress.Utils.Locations TextLocation { get; set; }
+        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+        public void Update() { }
+    }
+}

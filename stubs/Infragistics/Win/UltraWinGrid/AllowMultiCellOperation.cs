@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's AllowMultiCellOperation enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum AllowMultiCellOperation
+    {
+        All, CopyWithHeaders, Default, None
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's GroupByMode enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum GroupByMode
+    {
+        Date, Default, FirstCharacter, FirstFourCharacters, FirstThreeCharacters, FirstTwoCharacters, Hour, Month, Quarter, Text, Value, Year
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's PropertyCategories enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum PropertyCategories
+    {
+        None, All, AppearanceCollection
+    }
+}
