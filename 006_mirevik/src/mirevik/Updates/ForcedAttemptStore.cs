@@ -17,7 +17,7 @@ namespace mirevik.Updates
 
         public ForcedAttemptStore(string path = null)
         {
-            _path = path ?? MirevikPaths.ForcedAttempts;
+            _path = path ?? EmanagePaths.ForcedAttempts;
         }
 
         public bool HasTried(string key)

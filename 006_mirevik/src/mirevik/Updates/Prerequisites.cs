@@ -98,4 +98,20 @@ namespace mirevik.Updates
             }
         }
     }
+
+    /// <summary>
+    /// The prerequisites the app knows. QBFC 13 serves the QuickBooks desktop integration; its
+    /// installer ships in the Prerequisites folder beside the app.
+    /// </summary>
+    public static class Prerequisites
+    {
+        public static readonly Prerequisite Qbfc13 = new Prerequisite(
+            "QuickBooks Foundation Classes 13",
+            PrerequisiteProbes.Qbfc13Registered,
+            System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Prerequisites", "QBFC13_0Installer.exe"),
+            "QuickBooks can't be reached",
+            "e-manage|ONE needs QuickBooks Foundation Classes 13 to work with QuickBooks, and it isn't on this computer. Please contact e-manage|ONE Support.");
+
+        public static readonly IReadOnlyList<Prerequisite> All = new[] { Qbfc13 };
+    }
 }

@@ -54,7 +54,7 @@ namespace mirevik.Updates
             try
             {
                 cap = _readCap();
-                if (cap.Kind == WaveCapKind.Unknown)
+                if (cap.Kind == WaveCapKind.Unavailable)
                 {
                     Report(() => CheckReport.Failure(CapUnreadable));
                     return new CheckResult { Status = CheckStatus.CapUnavailable };

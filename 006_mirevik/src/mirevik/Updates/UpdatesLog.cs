@@ -13,7 +13,7 @@ namespace mirevik.Updates
         /// One instance per process over a single shared file; separate processes are not
         /// serialized by the lock below.
         /// </summary>
-        public static UpdatesLog Default { get; } = new UpdatesLog(Path.Combine(MirevikPaths.LogsDir, "updates.log"));
+        public static UpdatesLog Default { get; } = new UpdatesLog(Path.Combine(EmanagePaths.LogsDir, "updates.log"));
 
         /// <summary>
         /// 1,048,576 bytes; a file larger than this is copied to ".1" and then restarted with the
