@@ -12,7 +12,12 @@ namespace mirevik.Updates
     {
         private static readonly Lazy<string> VelopackVersion = new Lazy<string>(() =>
         {
-            try { return VelopackLocator.Current.CurrentlyInstalledVersion?.ToString(); }
+            // Programs that never build a VelopackApp (the administrator, …) ask a locator of their own.
+            try
+            {
+                var locator = VelopackLocator.IsCurrentSet ? VelopackLocator.Current : VelopackLocator.CreateDefaultForPlatform();
+                return locator.CurrentlyInstalledVersion?.ToString();
+            }
             catch (Exception ex)
             {
                 UpdatesLog.Default.Error("Velopack locator unavailable; running as the legacy install", ex);
