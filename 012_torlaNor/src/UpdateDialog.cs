@@ -32,7 +32,6 @@ namespace torlaNor
             using (var g = Graphics.FromHwnd(IntPtr.Zero))
                 _scale = g.DpiX / 96f;
 
-            Text = "e-manage|ONE";
             FormBorderStyle = FormBorderStyle.None;
             StartPosition = FormStartPosition.Manual;
             TopMost = true;

@@ -109,7 +109,7 @@ public class RulesTests
         Assert.Empty(FolderHolders.Find(Path.Combine(TempDir(), "missing")));
 
         var notice = UpdatePromptText.ApplyFailed("7.4.0", new[] { "Excel", "Word", "Excel", "Outlook", "Teams", "Zoom" });
-        Assert.Contains("Close Excel, Word, Outlook and 2 more, then close e-manage|ONE", notice.Body);
+        Assert.Contains("Close Excel, Word, Outlook and 2 more, then close " + UpdatePromptText.WindowTitle, notice.Body);
         Assert.Contains("will try again", UpdatePromptText.ApplyFailed(null, null).Body);
     }
 

@@ -110,7 +110,7 @@ namespace mirevik.Updates
             PrerequisiteProbes.Qbfc13Registered,
             System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Prerequisites", "QBFC13_0Installer.exe"),
             "QuickBooks can't be reached",
-            "e-manage|ONE needs QuickBooks Foundation Classes 13 to work with QuickBooks, and it isn't on this computer. Please contact e-manage|ONE Support.");
+            UpdatePromptText.WindowTitle + " needs QuickBooks Foundation Classes 13 to work with QuickBooks, and it isn't on this computer. Please contact " + UpdatePromptText.WindowTitle + " Support.");
 
         public static readonly IReadOnlyList<Prerequisite> All = new[] { Qbfc13 };
     }

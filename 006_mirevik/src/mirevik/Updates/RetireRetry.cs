@@ -12,7 +12,7 @@ namespace mirevik.Updates
 
         /// <summary>
         /// The product code of the legacy Windows Installer product (an uninstall entry named by
-        /// its code, marked WindowsInstaller, whose name starts "e-manage"), or null when none is
+        /// its code, marked WindowsInstaller, whose name starts as the app's window title does), or null when none is
         /// registered.
         /// </summary>
         public static string FindLegacyProductCode()
@@ -28,7 +28,7 @@ namespace mirevik.Updates
                         using (var entry = uninstall.OpenSubKey(code))
                         {
                             var name = entry?.GetValue("DisplayName") as string;
-                            if (name != null && name.StartsWith("e-manage", StringComparison.OrdinalIgnoreCase)
+                            if (name != null && name.StartsWith(UpdatePromptText.WindowTitle.Split('|')[0], StringComparison.OrdinalIgnoreCase)
                                 && Equals(entry.GetValue("WindowsInstaller"), 1))
                                 return code;
                         }
