@@ -116,10 +116,14 @@ public class RulesTests
     [Fact]
     public void SiblingsAreFoundAndKilledWhenTheyWillNotClose()
     {
-        using (var sleeper = Process.Start(new ProcessStartInfo("sleep", "30") { UseShellExecute = false }))
+        // A copy of sleep under a name of its own, so that no other process on the machine is touched.
+        string name = "sib" + Process.GetCurrentProcess().Id, exe = Path.Combine(TempDir(), name);
+        File.Copy("/bin/sleep", exe);
+        Process.Start("chmod", "+x " + exe).WaitForExit();
+        using (var sleeper = Process.Start(new ProcessStartInfo(exe, "30") { UseShellExecute = false }))
         {
-            var siblings = new SiblingProcesses("sleep");
-            Assert.Contains("sleep", siblings.RunningNames());
+            var siblings = new SiblingProcesses(name);
+            Assert.Contains(name, siblings.RunningNames());
             Assert.Empty(siblings.CloseOrKill(TimeSpan.Zero));
             Assert.True(sleeper.HasExited);
             Assert.Empty(siblings.RunningNames());
