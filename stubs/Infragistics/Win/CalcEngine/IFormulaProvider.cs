@@ -1,4 +1,4 @@
-// Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): only called members.
+// Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): what supplies formulas to the builder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-// Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): what supplies formulas to the builder; no member is called yet.
 namespace Infragistics.Win.CalcEngine
 {
     public interface IFormulaProvider
