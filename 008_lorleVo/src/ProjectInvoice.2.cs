@@ -121,7 +121,7 @@ namespace lorleVo
 
                 // Only the entry for this control's division sets the QuickBooks Online and tax
                 // flags.
-                foreach (var div in em7User.CurrentUser.AllCorporateDivisions)
+                foreach (CorporateDivision div in em7User.CurrentUser.AllCorporateDivisions)
                 {
                     if (div.CorporateDivisionID == CorpDivID)
                     {

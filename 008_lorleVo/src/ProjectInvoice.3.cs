@@ -585,7 +585,7 @@ namespace lorleVo
                 {
                     var rpt = new frmReport();
                     rpt.Initialize();
-                    rpt.RunReport("Invoice", Functions.UserID.ToString(), _InvoiceID.ToString(), _ProjectID.ToString());
+                    rpt.RunReport("Invoice", Functions.UserID.ToString(), _InvoiceID.ToString(), _ProjectID.ToString(), default(DateTime), default(DateTime));
                     this.ParentForm.Close();
                 }
 

@@ -881,7 +881,7 @@ namespace lorleVo
 			sqlConnection.Open();
 			checked
 			{
-				bool flag3 = this.AxAeEntryBox3.Value > 0m & !string.IsNullOrEmpty(this.AxAeEntryBox10.Text) & this.AxAeEntrybox6.Value != null & ((global::Infragistics.Win.UltraWinEditors.TextEditorControlBase)this.AxAeEntryBox8).TextLength > 0;
+				bool flag3 = this.AxAeEntryBox3.Value > 0m & !string.IsNullOrEmpty(this.AxAeEntryBox10.Text) & this.AxAeEntrybox6.Value != null & this.AxAeEntryBox8.TextLength > 0;
 				if (flag3)
 				{
 					string fullName = em7User.CurrentUser.FullName ?? "";

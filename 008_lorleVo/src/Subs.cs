@@ -1039,7 +1039,7 @@ namespace lorleVo
         }
 
         // Sub to load LookUpEdit DropDown for DevExpress
-        public static void LoadDevExpressDropDownProperties(LookUpEdit cbo, System.Collections.Generic.IEnumerable<object> datalist, LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn)
+        public static void LoadDevExpressDropDownProperties(LookUpEdit cbo, System.Collections.Generic.IEnumerable<object> datalist, LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn = 0)
         {
             var _with10 = cbo.Properties;
             _with10.Columns.Clear();
@@ -1054,7 +1054,7 @@ namespace lorleVo
             cbo.Properties.PopupWidth = 600; // Set the width of the dropdown
         }
 
-        public static void LoadRepositoryDevExpressDropDownProperties(DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cbo, System.Collections.Generic.IEnumerable<object> datalist, DevExpress.XtraEditors.Controls.LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn)
+        public static void LoadRepositoryDevExpressDropDownProperties(DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cbo, System.Collections.Generic.IEnumerable<object> datalist, DevExpress.XtraEditors.Controls.LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn = 0)
         {
             var _with10 = cbo;
             _with10.Columns.Clear();

@@ -105,7 +105,7 @@ namespace lorleVo
                 .Columns["QBCurrency"].ValueList =
                 ddlists.LoadCurrencies();
             QBGrid.DisplayLayout.Bands["POs"]
-                .Columns["QBCurrency"].Style = ColumnStyle.DropDownList;
+                .Columns["QBCurrency"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
 
 
             Cursor = Cursors.Default;

@@ -345,7 +345,10 @@ namespace lorleVo.My {
 }
 
 namespace lorleVo.My {
-    
+
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer {
+    }
     
     /// <summary>
     /// MyApplication

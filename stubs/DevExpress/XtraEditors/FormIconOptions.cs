@@ -7,6 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils.Svg;
 
 namespace DevExpress.XtraEditors
 {
@@ -14,7 +15,9 @@ namespace DevExpress.XtraEditors
     {
         readonly Form form;
         public FormIconOptions(Form form) { this.form = form; }
-        public Icon Icon { get => form.Icon; set => form.Icon = value; }
+        public Icon Icon { get => form.Icon; set { if (value != null) form.Icon = value; } }
         public Image Image { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public bool ShowIcon { get => form.ShowIcon; set => form.ShowIcon = value; }
     }
 }

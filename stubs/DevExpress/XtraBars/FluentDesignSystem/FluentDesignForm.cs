@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's FluentDesignForm (DevExpress is not served): a Form; only called members.
+// Stand-in for DevExpress's FluentDesignForm (DevExpress is not served): a XtraForm; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,11 +7,13 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars.FluentDesignSystem
 {
-    public class FluentDesignForm : Form
+    public class FluentDesignForm : DevExpress.XtraEditors.XtraForm
     {
+        public FluentDesignFormControl FluentDesignFormControl { get; set; }
         protected virtual bool ExtendNavigationControlToFormTitle => false;
     }
 }

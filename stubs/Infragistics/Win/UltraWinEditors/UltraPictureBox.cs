@@ -12,6 +12,7 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraPictureBox : PictureBox
     {
+        public new UIElementBorderStyle BorderStyle { get; set; }
         public Color BorderShadowColor { get; set; }
         public bool DrawBorderShadow { get; set; }
         public ScaleImage ScaleImage { get; set; }

@@ -12,6 +12,8 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class ColumnFilter
     {
+        public ColumnFilter(UltraGridColumn column) { Column = column; }
+        public UltraGridColumn Column { get; }
         public List<FilterCondition> FilterConditions { get; } = new List<FilterCondition>();
     }
 }

@@ -21,7 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string AutoPreviewField { get; set; }
         public int AutoPreviewMaxLines { get; set; }
         public UltraGridBand ParentBand { get; set; }
-        public Dictionary<UltraGridColumn, ColumnFilter> ColumnFilters { get; } = new Dictionary<UltraGridColumn, ColumnFilter>();
+        public ColumnFiltersCollection ColumnFilters { get; } = new ColumnFiltersCollection();
         public bool CardView { get; set; }
         public bool AutoPreviewEnabled { get; set; }
         public string ScrollTipField { get; set; }

@@ -14,7 +14,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridColumn : Infragistics.Win.CalcEngine.IFormulaProvider
     {
         public UltraGridColumn(string key, UltraGridBand band) { Key = key; Band = band; Header = new ColumnHeader(this); }
-        public string Key { get; }
+        public string Key { get; set; }
         public UltraGridBand Band { get; }
         public ColumnHeader Header { get; }
         public Type DataType { get; set; } = typeof(string);

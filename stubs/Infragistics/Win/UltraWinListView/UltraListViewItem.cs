@@ -13,8 +13,9 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class UltraListViewItem : ListViewItem
     {
-        public UltraListViewItem(object value, UltraListViewSubItem[] subItems) : base(Convert.ToString(value)) { Value = value; SubItems = new UltraListViewSubItemsCollection(this); foreach (var s in subItems ?? new UltraListViewSubItem[0]) SubItems.Add(s); }
-        public object Value { get; }
+        object value;
+        public UltraListViewItem(object value, UltraListViewSubItem[] subItems) : base(Convert.ToString(value)) { this.value = value; SubItems = new UltraListViewSubItemsCollection(this); foreach (var s in subItems ?? new UltraListViewSubItem[0]) SubItems.Add(s); }
+        public object Value { get => value; set { this.value = value; Text = Convert.ToString(value); } }
         public new UltraListViewSubItemsCollection SubItems { get; }
         public void Activate() { Selected = true; Focused = true; }
     }

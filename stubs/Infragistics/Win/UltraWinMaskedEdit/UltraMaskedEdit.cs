@@ -12,6 +12,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public class UltraMaskedEdit : MaskedTextBox, ISupportInitialize
     {
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public EditAsType EditAs { get; set; }
         public string InputMask { get => Mask; set => Mask = value.Replace('#', '0'); }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }

@@ -1,4 +1,4 @@
-// Stand-in for Infragistics's ToolClickEventArgs (Infragistics is not served): an EventArgs; only called members.
+// Stand-in for Infragistics's ToolClickEventArgs (Infragistics is not served): a ToolEventArgs; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,10 +10,9 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public class ToolClickEventArgs : EventArgs
+    public class ToolClickEventArgs : ToolEventArgs
     {
-        public ToolClickEventArgs(ToolBase tool, object listToolItem) { Tool = tool; ListToolItem = listToolItem; }
-        public ToolBase Tool { get; }
+        public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { ListToolItem = listToolItem; }
         public object ListToolItem { get; }
     }
 }
