@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Data;
-using BraviNo;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using lorleVo;
@@ -1079,7 +1078,7 @@ namespace lorleVo
                         // Toggle rule: a cell equal to 1 becomes 0, and any other value, including
                         // 0 or null, becomes 1. For example, 1 writes 0, and null writes 1.
                         dcom.CommandText = Conversions.ToString("Update Accounts set ReceivableAccount = " + Conversions.ToString(Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(gRow.Cells["ReceivableAccount"].Value, 1, false)), 0, 1)) + " where AccountID = " + Conversions.ToString(gRow.Cells["AccountID"].Value));
-                        BraviNo.Subs.PerformUpdateQry(dcom);
+                        Subs.PerformUpdateQry(dcom);
                         // The same expression is evaluated on the unchanged cell, so the grid gets
                         // the value just written to the database. gRow.Update then commits it to
                         // the bound DataRow.
@@ -1101,7 +1100,7 @@ namespace lorleVo
                     if (gRow.IsDataRow)
                     {
                         dcom.CommandText = Conversions.ToString("Update Accounts set PayableAccount = " + Conversions.ToString(Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(gRow.Cells["PayableAccount"].Value, 1, false)), 0, 1)) + " where AccountID = " + Conversions.ToString(gRow.Cells["AccountID"].Value));
-                        BraviNo.Subs.PerformUpdateQry(dcom);
+                        Subs.PerformUpdateQry(dcom);
                         gRow.Cells["PayableAccount"].Value = Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(gRow.Cells["PayableAccount"].Value, 1, false)), 0, 1);
                         gRow.Update();
                     }
@@ -1120,7 +1119,7 @@ namespace lorleVo
                     if (gRow.IsDataRow)
                     {
                         dcom.CommandText = Conversions.ToString("Update Accounts set UseInEmanage = " + Conversions.ToString(Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(gRow.Cells["UseInEmanage"].Value, 1, false)), 0, 1)) + " where AccountID = " + Conversions.ToString(gRow.Cells["AccountID"].Value));
-                        BraviNo.Subs.PerformUpdateQry(dcom);
+                        Subs.PerformUpdateQry(dcom);
                         gRow.Cells["UseInEmanage"].Value = Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(gRow.Cells["UseInEmanage"].Value, 1, false)), 0, 1);
                         gRow.Update();
                     }

@@ -1,3 +1,5 @@
+// DragRecordType (namespace mirevik) is compiled here from 011_mirevik/src/mirevik.DragRecordType.cs.
+global using mirevik;
 using System.Data;
 using System.Security.Cryptography;
 using System.Windows.Forms;

@@ -12,7 +12,6 @@ using Intuit.Ipp.Data;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.Export;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -14,7 +14,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using QBPIntegration;
-using Telerik.WinControls.UI;
 
 namespace lorleVo
 {

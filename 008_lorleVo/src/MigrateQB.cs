@@ -10,7 +10,6 @@ using jalvoTec.BusinessObjects.Utils;
 using Intuit.Ipp.Data;
 using Microsoft.EntityFrameworkCore;
 using QBPIntegration;
-using qbs;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

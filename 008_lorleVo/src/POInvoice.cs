@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using em7User;
 using jalvoTec.BusinessObjects;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using ZalnoNo.Utilities.DataAccess;
 using System.Collections;
 using System.Windows.Forms;
 using System.Diagnostics;

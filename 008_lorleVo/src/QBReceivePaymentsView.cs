@@ -7,7 +7,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Threading.Tasks;
-using AsyncHelper;
 using DevExpress.XtraEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

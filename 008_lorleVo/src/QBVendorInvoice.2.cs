@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout.Utils;
-using em7;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.BusinessObjects.GroupCalculations;

@@ -1,12 +1,10 @@
 namespace lorleVo
 {
-    using emAccounting.QuickBooks;
     using DevExpress.Data;
     using DevExpress.Utils;
     using jalvoTec;
     using jalvoTec.BusinessObjects;
     using jalvoTec.Internal.CRM;
-    using Infragistics.Documents.Excel;
     using Infragistics.Win.Printing;
     using Infragistics.Win.UltraWinToolbars;
     using Intuit.Ipp.Data;

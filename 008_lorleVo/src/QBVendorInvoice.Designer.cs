@@ -103,9 +103,9 @@ namespace lorleVo
             this.txtMemo = new DevExpress.XtraEditors.MemoEdit();
             this.xtraTabControlItems = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabItemsToInvoice = new DevExpress.XtraTab.XtraTabPage();
-            this.gridTemplateItemsToInvoice = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateItemsToInvoice = new mirevik.Grid_Template.GridTemplateControl();
             this.xtraTabItemsOnInvoice = new DevExpress.XtraTab.XtraTabPage();
-            this.gridTemplateItemsOnInvoice = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateItemsOnInvoice = new mirevik.Grid_Template.GridTemplateControl();
             this.gridVendorInvoiceItemsOnInvoice = new DevExpress.XtraGrid.GridControl();
             this.viewVendorInvoiceItemsOnInvoice = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colInvoicedItemsID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -134,7 +134,7 @@ namespace lorleVo
             this.dtDueDate = new DevExpress.XtraEditors.DateEdit();
             this.dtInvoiceDate = new DevExpress.XtraEditors.DateEdit();
             this.txtInvoiceNumber = new DevExpress.XtraEditors.TextEdit();
-            this.gridTemplateAccounts = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateAccounts = new mirevik.Grid_Template.GridTemplateControl();
             this.gridVendorInvoiceAccounts = new DevExpress.XtraGrid.GridControl();
             this.viewVendorInvoiceAccounts = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colAccountsAmount = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -12,12 +12,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using _Interfaces;
 using jalvoTec;
 using jalvoTec.Repositories;
 using DevExpress.XtraGrid.Views.Base;
 using jalvoTec.BusinessObjects;
-using lorleVo.Grid_Template;
+using mirevik.Grid_Template;
 
 namespace lorleVo
 {

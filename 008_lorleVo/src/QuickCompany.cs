@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using emDataAccess;
-using emSecurity;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -1,4 +1,3 @@
-using EntityFormatters;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;

@@ -1,4 +1,3 @@
-using Infragistics.Documents.Excel;
 using Microsoft.VisualBasic;
 using System;
 using System.ComponentModel;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using QuickBooksIntegration;
-using emData;
 using QBPIntegration;
 using System.Data.SqlClient;
 using System.Data;

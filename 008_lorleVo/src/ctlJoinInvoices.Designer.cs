@@ -26,7 +26,7 @@ namespace lorleVo
         {
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.btnApply = new DevExpress.XtraEditors.SimpleButton();
-            this.gridTemplateControlJoinInvoices = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateControlJoinInvoices = new mirevik.Grid_Template.GridTemplateControl();
             this.gridJoinInvoices = new DevExpress.XtraGrid.GridControl();
             this.viewJoinInvoices = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.invoiceId = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -395,7 +395,7 @@ namespace lorleVo
 
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateControlJoinInvoices;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateControlJoinInvoices;
         private DevExpress.XtraLayout.LayoutControlItem layoutGridJoinInvoices;
         private DevExpress.XtraGrid.GridControl gridJoinInvoices;
         private DevExpress.XtraGrid.Views.Grid.GridView viewJoinInvoices;

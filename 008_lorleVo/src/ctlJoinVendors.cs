@@ -489,12 +489,12 @@ namespace lorleVo
 				case "btnCommitChanges":
 					{
 
-						SqlConnection cnNew = new SqlConnection(emMasterDataAccess.Functions.ADONet);
+						SqlConnection cnNew = new SqlConnection(Functions.ADONet);
 						SqlCommand cmmUpdate = new SqlCommand("", cnNew);
 						cnNew.Open();
 
 
-						SqlConnection cnIns = new SqlConnection(emMasterDataAccess.Functions.ADONet);
+						SqlConnection cnIns = new SqlConnection(Functions.ADONet);
 						// This reads the companies that already have a link row before the loop
 						// starts, so rows inserted during this commit are not seen as existing.
 						SqlCommand cmdCheckExists = new SqlCommand("Select CompanyID, CompanyName From Companies WHERE CompanyID IN (Select CompanyID FROM QBCorporateDivisionListID)", cnIns);

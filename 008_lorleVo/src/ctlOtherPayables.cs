@@ -3,7 +3,6 @@ using System.Data;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DevExpress.XtraPrinting;
 using lorleVo;
 using QBPIntegration;
 

@@ -48,7 +48,7 @@ namespace lorleVo
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateControl1 = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateControl1 = new mirevik.Grid_Template.GridTemplateControl();
             this.gridLogs = new DevExpress.XtraGrid.GridControl();
             this.viewLogs = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colLogID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -563,7 +563,7 @@ namespace lorleVo
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupActions;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateControl1;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateControl1;
         private DevExpress.XtraGrid.GridControl gridLogs;
         private DevExpress.XtraGrid.Views.Grid.GridView viewLogs;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;

@@ -27,7 +27,7 @@ namespace lorleVo
             this.pageWageTypes = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.layoutControlQBSendCommissions = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateQBSendCommissions = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateQBSendCommissions = new mirevik.Grid_Template.GridTemplateControl();
             this.gridQBSendCommissions = new DevExpress.XtraGrid.GridControl();
             this.viewSendCommissions = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colCommissionsID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -557,7 +557,7 @@ namespace lorleVo
         private DevExpress.XtraBars.Ribbon.RibbonPage pageCommissions;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupActions;
         private DevExpress.XtraLayout.LayoutControl layoutControlQBSendCommissions;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateQBSendCommissions;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateQBSendCommissions;
         private DevExpress.XtraGrid.GridControl gridQBSendCommissions;
         private DevExpress.XtraGrid.Views.Grid.GridView viewSendCommissions;
         private DevExpress.XtraLayout.LayoutControlGroup Root;

@@ -71,7 +71,7 @@ namespace lorleVo
             this.creditBillToName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.creditBillToLocation = new DevExpress.XtraGrid.Columns.GridColumn();
             this.creditBalanced = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridTemplateControlCustomerCredits = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateControlCustomerCredits = new mirevik.Grid_Template.GridTemplateControl();
             this.pnlCreditsMain = new DevExpress.XtraEditors.PanelControl();
             this.layoutControlQBCredits = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
@@ -864,7 +864,7 @@ namespace lorleVo
 
         #endregion
 
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateControlCustomerCredits;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateControlCustomerCredits;
         private DevExpress.XtraGrid.GridControl gridCustomerCredits;
         private DevExpress.XtraGrid.Views.Grid.GridView viewCustomerCredits;
         private DevExpress.XtraGrid.Columns.GridColumn creditProjectPaymentReceivedId;

@@ -124,7 +124,7 @@ namespace lorleVo
             this.pnlInvoicesMain = new DevExpress.XtraEditors.PanelControl();
             this.layoutControlSendInvoices = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateSendInvoices = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateSendInvoices = new mirevik.Grid_Template.GridTemplateControl();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutItemProgressBar = new DevExpress.XtraLayout.LayoutControlItem();
@@ -1140,7 +1140,7 @@ namespace lorleVo
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupActions;
         private DevExpress.XtraEditors.PanelControl pnlInvoicesMain;
         private DevExpress.XtraLayout.LayoutControl layoutControlSendInvoices;
-        private Grid_Template.GridTemplateControl gridTemplateSendInvoices;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateSendInvoices;
         private DevExpress.XtraGrid.GridControl gridQBSendInvoices;
         private DevExpress.XtraGrid.Views.Grid.GridView viewSendInvoices;
         private DevExpress.XtraLayout.LayoutControlGroup Root;

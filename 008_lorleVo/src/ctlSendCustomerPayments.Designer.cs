@@ -61,7 +61,7 @@ namespace lorleVo
             this.pnlCustomerPaymentsMain = new DevExpress.XtraEditors.PanelControl();
             this.layoutControlSentCustomerPayments = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateSendCustomerPayments = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateSendCustomerPayments = new mirevik.Grid_Template.GridTemplateControl();
             this.gridQBSendCustomerPayments = new DevExpress.XtraGrid.GridControl();
             this.viewCustomerPayments = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colPaymentsID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -703,7 +703,7 @@ namespace lorleVo
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupActions;
         private DevExpress.XtraEditors.PanelControl pnlCustomerPaymentsMain;
         private DevExpress.XtraLayout.LayoutControl layoutControlSentCustomerPayments;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateSendCustomerPayments;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateSendCustomerPayments;
         private DevExpress.XtraGrid.GridControl gridQBSendCustomerPayments;
         private DevExpress.XtraGrid.Views.Grid.GridView viewCustomerPayments;
         private DevExpress.XtraLayout.LayoutControlGroup Root;

@@ -25,7 +25,7 @@ namespace lorleVo
             this.pnlDeposits = new DevExpress.XtraEditors.PanelControl();
             this.layoutControlDeposits = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateControl1 = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateControl1 = new mirevik.Grid_Template.GridTemplateControl();
             this.gridQBSendDeposits = new DevExpress.XtraGrid.GridControl();
             this.viewSendDeposits = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colSendDepositsID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -606,7 +606,7 @@ namespace lorleVo
         private DevExpress.XtraBars.BarButtonItem btnRefresh;
         private DevExpress.XtraEditors.PanelControl pnlDeposits;
         private DevExpress.XtraLayout.LayoutControl layoutControlDeposits;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateControl1;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateControl1;
         private DevExpress.XtraGrid.GridControl gridQBSendDeposits;
         private DevExpress.XtraGrid.Views.Grid.GridView viewSendDeposits;
         private DevExpress.XtraLayout.LayoutControlGroup Root;

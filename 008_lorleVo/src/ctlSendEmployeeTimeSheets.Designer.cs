@@ -23,7 +23,7 @@ namespace lorleVo
             this.pageTimesheets = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.rbnGroupActions = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.layoutControlQBSendTimesheets = new DevExpress.XtraLayout.LayoutControl();
-            this.gridTemplateQBSendTimesheets = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateQBSendTimesheets = new mirevik.Grid_Template.GridTemplateControl();
             this.gridQBSendTimesheets = new DevExpress.XtraGrid.GridControl();
             this.viewSendTimesheets = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colTimesheetsID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -814,7 +814,7 @@ namespace lorleVo
         private DevExpress.XtraLayout.LayoutControlGroup Root;
         private DevExpress.XtraEditors.MarqueeProgressBarControl loadingBar;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemProgressBar;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateQBSendTimesheets;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateQBSendTimesheets;
         private DevExpress.XtraGrid.GridControl gridQBSendTimesheets;
         private DevExpress.XtraGrid.Views.Grid.GridView viewSendTimesheets;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemGrid;

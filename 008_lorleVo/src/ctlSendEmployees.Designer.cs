@@ -36,7 +36,7 @@ namespace lorleVo
             this.rbnGroupActions = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.layoutControlQBSendEmployees = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateQBSendEmployees = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateQBSendEmployees = new mirevik.Grid_Template.GridTemplateControl();
             this.gridQBSendEmployees = new DevExpress.XtraGrid.GridControl();
             this.viewSendEmployees = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colEmployeesID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -518,7 +518,7 @@ namespace lorleVo
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupActions;
         private DevExpress.XtraLayout.LayoutControl layoutControlQBSendEmployees;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateQBSendEmployees;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateQBSendEmployees;
         private DevExpress.XtraGrid.GridControl gridQBSendEmployees;
         private DevExpress.XtraGrid.Views.Grid.GridView viewSendEmployees;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemGrid;

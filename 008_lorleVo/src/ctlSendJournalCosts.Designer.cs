@@ -25,7 +25,7 @@ namespace lorleVo
             this.pnlSendJournalCosts = new DevExpress.XtraEditors.PanelControl();
             this.layoutControlSendJournalCosts = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateSendJournalCosts = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateSendJournalCosts = new mirevik.Grid_Template.GridTemplateControl();
             this.gridQBSendJournalCosts = new DevExpress.XtraGrid.GridControl();
             this.viewJournalCosts = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colJournalID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -855,7 +855,7 @@ namespace lorleVo
         private DevExpress.XtraEditors.PanelControl pnlSendJournalCosts;
         private DevExpress.XtraLayout.LayoutControl layoutControlSendJournalCosts;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateSendJournalCosts;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateSendJournalCosts;
         private DevExpress.XtraGrid.GridControl gridQBSendJournalCosts;
         private DevExpress.XtraGrid.Views.Grid.GridView viewJournalCosts;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemGrid;

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using lorleVo.Grid_Template;
+using mirevik.Grid_Template;
 using jalvoTec.Repositories;
 using QBPIntegration;
 

@@ -22,7 +22,7 @@ namespace lorleVo
 
         #region Component Designer generated code
 
-        private Grid_Template.GridTemplateControl gridTemplateControlProjectOrders;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateControlProjectOrders;
         private DevExpress.XtraGrid.GridControl gridQBProjectOrders;
         private DevExpress.XtraGrid.Views.Grid.GridView viewProjectOrders;
         private DevExpress.XtraGrid.Columns.GridColumn orderProjectID;
@@ -61,7 +61,7 @@ namespace lorleVo
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctlSendProjectOrders));
-            this.gridTemplateControlProjectOrders = new Grid_Template.GridTemplateControl();
+            this.gridTemplateControlProjectOrders = new mirevik.Grid_Template.GridTemplateControl();
             this.gridQBProjectOrders = new DevExpress.XtraGrid.GridControl();
             this.viewProjectOrders = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.orderProjectID = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -14,11 +14,10 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using lorleVo.Grid_Template;
+using mirevik.Grid_Template;
 using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace lorleVo

@@ -82,7 +82,7 @@ namespace lorleVo
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.layoutControlVendorBills = new DevExpress.XtraLayout.LayoutControl();
-            this.gridTemplateSendBills = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateSendBills = new mirevik.Grid_Template.GridTemplateControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutItemProgressBar = new DevExpress.XtraLayout.LayoutControlItem();
@@ -963,7 +963,7 @@ namespace lorleVo
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
         private DevExpress.XtraLayout.LayoutControl layoutControlVendorBills;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateSendBills;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateSendBills;
         private DevExpress.XtraGrid.GridControl gridQBSendBills;
         private DevExpress.XtraGrid.Views.Grid.GridView viewSendBills;
         private DevExpress.XtraEditors.MarqueeProgressBarControl loadingBar;

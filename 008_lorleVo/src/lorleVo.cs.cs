@@ -11,7 +11,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Repository;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -19,14 +18,11 @@ using DevExpress.XtraEditors.Controls;
 using System.Xml.Linq;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Intuit.Ipp.Data;
 using System.Data.Common;
 using static lorleVo.QBVendorInvoice;
-using static mirevik.AssemblyTimeCardControl;
-using Telerik.WinControls.UI;
 namespace lorleVo
 {
     public partial class QBVendorInvoice : XtraUserControl

@@ -36,7 +36,7 @@ namespace lorleVo.ImportFromQB
             this.rbnGroupActions = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.layoutControlImportQBClasses = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateImportQBClasses = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateImportQBClasses = new mirevik.Grid_Template.GridTemplateControl();
             this.gridQBImportClasses = new DevExpress.XtraGrid.GridControl();
             this.viewImportQBClasses = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colClassesID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -402,7 +402,7 @@ namespace lorleVo.ImportFromQB
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupActions;
         private DevExpress.XtraBars.BarButtonItem btnImport;
         private DevExpress.XtraLayout.LayoutControl layoutControlImportQBClasses;
-        private Grid_Template.GridTemplateControl gridTemplateImportQBClasses;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateImportQBClasses;
         private DevExpress.XtraGrid.GridControl gridQBImportClasses;
         private DevExpress.XtraGrid.Views.Grid.GridView viewImportQBClasses;
         private DevExpress.XtraLayout.LayoutControlGroup Root;

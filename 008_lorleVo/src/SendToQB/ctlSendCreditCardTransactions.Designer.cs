@@ -63,7 +63,7 @@ namespace lorleVo.SendToQB
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
             this.layoutControlSendCreditCardTransactions = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateCCTransactions = new lorleVo.Grid_Template.GridTemplateControl();
+            this.gridTemplateCCTransactions = new mirevik.Grid_Template.GridTemplateControl();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutItemGrid = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutItemProgressBar = new DevExpress.XtraLayout.LayoutControlItem();
@@ -735,7 +735,7 @@ namespace lorleVo.SendToQB
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup1;
         private DevExpress.XtraEditors.PanelControl pnlMain;
         private DevExpress.XtraLayout.LayoutControl layoutControlSendCreditCardTransactions;
-        private lorleVo.Grid_Template.GridTemplateControl gridTemplateCCTransactions;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateCCTransactions;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemGrid;
         private DevExpress.XtraEditors.MarqueeProgressBarControl loadingBar;

@@ -7,6 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
@@ -14,6 +15,8 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public FormBorderEffect FormBorderEffect { get; set; }
         public FormIconOptions IconOptions { get; }
         public XtraForm() { IconOptions = new FormIconOptions(this); }
     }

@@ -14,6 +14,9 @@ namespace DevExpress.XtraBars.FluentDesignSystem
     public class FluentDesignForm : DevExpress.XtraEditors.XtraForm
     {
         public FluentDesignFormControl FluentDesignFormControl { get; set; }
+        public FluentDesignFormContainer ControlContainer { get; set; }
+        public Control NavigationControl { get; set; }
+        public SurfaceMaterial SurfaceMaterial { get; set; }
         protected virtual bool ExtendNavigationControlToFormTitle => false;
     }
 }

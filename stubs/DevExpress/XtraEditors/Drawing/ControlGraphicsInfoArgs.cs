@@ -7,16 +7,16 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils.Drawing;
+using DevExpress.Utils;
 using DevExpress.XtraEditors.ViewInfo;
 
 namespace DevExpress.XtraEditors.Drawing
 {
     public class ControlGraphicsInfoArgs
     {
-        public ControlGraphicsInfoArgs(DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo viewInfo, DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { ViewInfo = viewInfo; Cache = cache; Bounds = bounds; }
+        public ControlGraphicsInfoArgs(DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo viewInfo, DevExpress.Utils.GraphicsCache cache, Rectangle bounds) { ViewInfo = viewInfo; Cache = cache; Bounds = bounds; }
         public DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo ViewInfo { get; }
-        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; }
+        public DevExpress.Utils.GraphicsCache Cache { get; }
         public Rectangle Bounds { get; }
     }
 }

@@ -8,7 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace DevExpress.Utils.Drawing
+namespace DevExpress.Utils
 {
     public class GraphicsCache : IDisposable
     {

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's UserLookAndFeel (DevExpress is not served): the skin a control asks for; drawing stays Windows Forms'.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.LookAndFeel
+{
+    public class UserLookAndFeel
+    {
+        public string SkinName { get; set; }
+        public DefaultBoolean TouchUIMode { get; set; }
+    }
+}
