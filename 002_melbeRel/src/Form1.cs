@@ -210,7 +210,7 @@ namespace melbeRel
 
             f2.NotifyIcon2.ShowBalloonTip(4000);
 
-            string emanagePath = lUpdate.emanagePath + "emanage.exe";
+            string emanagePath = lUpdate.emanagePath + "\\emanage.exe";
             if (File.Exists(emanagePath))
             {
                 try { Process.Start(emanagePath); } catch (Exception) { }
@@ -413,7 +413,7 @@ namespace melbeRel
             this.Refresh();
 
             ProgressBarControl1.Properties.Minimum = 0;
-            int updateCount = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\LiveUpdate\\", "*.*").Length;
+            int updateCount = Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\LiveUpdate\\") ? Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\LiveUpdate\\", "*.*").Length : 0;
             ProgressBarControl1.Properties.Maximum = 10 + updateCount;
             ProgressBarControl1.Properties.Step = 1;
             ProgressBarControl1.EditValue = 0;
@@ -429,6 +429,7 @@ namespace melbeRel
             {
                 XtraMessageBox.Show("The path: " + Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\LiveUpdate does not exist. Please consult your system administrator. Operation Aborted.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Close();
+                return;
             }
 
             if (Opacity > 0)

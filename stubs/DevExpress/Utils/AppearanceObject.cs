@@ -1,0 +1,23 @@
+// Stand-in for DevExpress's AppearanceObject (DevExpress is not served): colours and text options a control takes when it is created.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class AppearanceObject
+    {
+        public Color BackColor { get; set; }
+        public Color ForeColor { get; set; }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+
+        internal void ApplyTo(Control control)
+        {
+            if (Options.UseBackColor) control.BackColor = BackColor;
+            if (Options.UseForeColor) control.ForeColor = ForeColor;
+            if (Options.UseTextOptions && control is Label label)
+                label.TextAlign = TextOptions.HAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter
+                    : TextOptions.HAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
+        }
+    }
+}

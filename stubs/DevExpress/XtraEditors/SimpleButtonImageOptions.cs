@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's SimpleButtonImageOptions (DevExpress is not served): image settings a button keeps; the images are missing, so nothing is drawn.
+using System.Drawing;
+using DevExpress.Utils.Svg;
+
+namespace DevExpress.XtraEditors
+{
+    public class SimpleButtonImageOptions
+    {
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+        public int ImageToTextIndent { get; set; }
+        public SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+    }
+}
