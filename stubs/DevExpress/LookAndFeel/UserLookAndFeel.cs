@@ -9,11 +9,13 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
+// Stand-in for DevExpress's UserLookAndFeel (DevExpress is not served): the skin settings a control keeps; no skins are drawn.
 namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
         public string SkinName { get; set; }
         public DefaultBoolean TouchUIMode { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; } = true;
     }
 }

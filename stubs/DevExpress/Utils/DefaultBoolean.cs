@@ -5,4 +5,8 @@ namespace DevExpress.Utils
     {
         Default, False, True
     }
+// Stand-in for DevExpress's DefaultBoolean (DevExpress is not served).
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
 }

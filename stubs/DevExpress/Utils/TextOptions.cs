@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+// Stand-in for DevExpress's TextOptions (DevExpress is not served): the text alignment of an appearance.
 namespace DevExpress.Utils
 {
     public class TextOptions

@@ -8,6 +8,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils.Svg;
+// Stand-in for DevExpress's form icon options (DevExpress is not served): passes the icon settings to the form.
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
@@ -18,6 +21,11 @@ namespace DevExpress.XtraEditors
         public Icon Icon { get => form.Icon; set { if (value != null) form.Icon = value; } }
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        private readonly Form form;
+
+        public FormIconOptions(Form form) { this.form = form; }
+
+        public Icon Icon { get => form.Icon; set { if (value != null) form.Icon = value; } }
         public bool ShowIcon { get => form.ShowIcon; set => form.ShowIcon = value; }
     }
 }

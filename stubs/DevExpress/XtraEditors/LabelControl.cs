@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
@@ -15,5 +16,18 @@ namespace DevExpress.XtraEditors
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public object StyleController { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None; }
+
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+
+        // Mono's Label leaves out a line taller than the label; the text is drawn clipped instead.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            string align = TextAlign.ToString();
+            using (var format = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = align.EndsWith("Center") ? StringAlignment.Center : align.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Near })
+            using (var brush = new SolidBrush(ForeColor))
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+        }
     }
 }

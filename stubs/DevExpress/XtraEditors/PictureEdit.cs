@@ -6,6 +6,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+// Stand-in for DevExpress's PictureEdit (DevExpress is not served): a PictureBox showing the image set as its value.
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -15,6 +17,7 @@ namespace DevExpress.XtraEditors
     {
         public DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
         public object StyleController { get; set; }
+        public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
         public object EditValue { get => Image; set => Image = value as Image; }
     }
 }

@@ -7,6 +7,8 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
@@ -18,5 +20,11 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public IStyleController StyleController { get; set; }
+
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
     }
 }

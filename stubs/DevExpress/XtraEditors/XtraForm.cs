@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
+using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
@@ -19,5 +20,11 @@ namespace DevExpress.XtraEditors
         public FormBorderEffect FormBorderEffect { get; set; }
         public FormIconOptions IconOptions { get; }
         public XtraForm() { IconOptions = new FormIconOptions(this); }
+        public XtraForm() { IconOptions = new FormIconOptions(this); }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public FormIconOptions IconOptions { get; }
+
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
     }
 }

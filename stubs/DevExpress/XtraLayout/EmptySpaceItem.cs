@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+// Stand-in for DevExpress's EmptySpaceItem (DevExpress is not served): an empty layout cell.
 namespace DevExpress.XtraLayout
 {
     public class EmptySpaceItem : BaseLayoutItem

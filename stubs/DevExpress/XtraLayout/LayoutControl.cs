@@ -15,6 +15,17 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup Root { get; set; } = new LayoutControlGroup();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public LayoutControlItem GetItemByControl(Control control) => Root?.AllItems().FirstOrDefault(i => i.Control == control);
+// Stand-in for DevExpress's LayoutControl (DevExpress is not served): a Panel holding its controls where the designer placed them; no automatic layout.
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace DevExpress.XtraLayout
+{
+    public class LayoutControl : Panel, ISupportInitialize, IStyleController
+    {
+        public LayoutControlGroup Root { get; set; }
+
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -10,6 +10,9 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors.ButtonPanel;
+// Stand-in for DevExpress's LayoutControlGroup (DevExpress is not served): a group of layout items.
+using System.Collections.Generic;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraLayout
 {

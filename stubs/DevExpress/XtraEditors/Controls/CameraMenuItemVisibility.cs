@@ -5,4 +5,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         Never, Auto
     }
+// Stand-in for DevExpress's CameraMenuItemVisibility (DevExpress is not served).
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum CameraMenuItemVisibility { Auto, Always, Never }
 }

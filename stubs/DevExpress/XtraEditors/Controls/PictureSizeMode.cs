@@ -5,4 +5,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         Clip, Zoom
     }
+// Stand-in for DevExpress's PictureSizeMode (DevExpress is not served).
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 }

@@ -7,6 +7,8 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+// Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): the settings of a PictureEdit.
+using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
@@ -15,6 +17,12 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
         public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+    public class RepositoryItemPictureEdit : ISupportInitialize
+    {
+        public BorderStyles BorderStyle { get; set; }
+        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public PictureSizeMode SizeMode { get; set; }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
