@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's UserLookAndFeel (DevExpress is not served): the skin a control asks for; drawing stays Windows Forms'.
+// Stand-in for DevExpress's UserLookAndFeel (DevExpress is not served): the skin settings a control keeps; no skins are drawn.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,13 +9,12 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
-// Stand-in for DevExpress's UserLookAndFeel (DevExpress is not served): the skin settings a control keeps; no skins are drawn.
 namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
         public string SkinName { get; set; }
-        public DefaultBoolean TouchUIMode { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
+        public DefaultBoolean TouchUIMode { get; set; }
     }
 }

@@ -3,10 +3,6 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean
     {
-        Default, False, True
+        True, False, Default
     }
-// Stand-in for DevExpress's DefaultBoolean (DevExpress is not served).
-namespace DevExpress.Utils
-{
-    public enum DefaultBoolean { True, False, Default }
 }

@@ -5,8 +5,4 @@ namespace DevExpress.Utils
     {
         Default, Near, Center, Far
     }
-// Stand-in for DevExpress's HorzAlignment (DevExpress is not served).
-namespace DevExpress.Utils
-{
-    public enum HorzAlignment { Default, Near, Center, Far }
 }

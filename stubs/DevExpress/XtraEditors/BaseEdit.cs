@@ -16,7 +16,7 @@ namespace DevExpress.XtraEditors
     {
         object editValue;
         bool syncing;
-        public object StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }

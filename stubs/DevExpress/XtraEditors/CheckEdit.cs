@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : CheckBox
     {
         public DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
-        public object StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public object EditValue { get => Checked; set => Checked = value is bool b ? b : value != null && value != DBNull.Value && Convert.ToBoolean(value); }
         protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, e); }
         public event EventHandler EditValueChanged;

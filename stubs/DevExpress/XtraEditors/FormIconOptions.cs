@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's FormIconOptions (DevExpress is not served): a form's icon.
+// Stand-in for DevExpress's FormIconOptions (DevExpress is not served): passes the icon settings to the form.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,24 +8,16 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils.Svg;
-// Stand-in for DevExpress's form icon options (DevExpress is not served): passes the icon settings to the form.
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
     public class FormIconOptions
     {
-        readonly Form form;
+        private readonly Form form;
         public FormIconOptions(Form form) { this.form = form; }
         public Icon Icon { get => form.Icon; set { if (value != null) form.Icon = value; } }
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        private readonly Form form;
-
-        public FormIconOptions(Form form) { this.form = form; }
-
-        public Icon Icon { get => form.Icon; set { if (value != null) form.Icon = value; } }
         public bool ShowIcon { get => form.ShowIcon; set => form.ShowIcon = value; }
     }
 }

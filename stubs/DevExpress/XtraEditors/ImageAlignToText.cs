@@ -1,5 +1,8 @@
-// Stand-in for DevExpress's ImageAlignToText (DevExpress is not served).
+// Stand-in for DevExpress's ImageAlignToText enum (DevExpress is not served): only the values the code names.
 namespace DevExpress.XtraEditors
 {
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageAlignToText
+    {
+        None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight
+    }
 }

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
@@ -15,12 +14,8 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-        public object StyleController { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None; }
-
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
-
         // Mono's Label leaves out a line taller than the label; the text is drawn clipped instead.
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -29,5 +24,6 @@ namespace DevExpress.XtraEditors
             using (var brush = new SolidBrush(ForeColor))
                 e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
         }
+        public IStyleController StyleController { get; set; }
     }
 }

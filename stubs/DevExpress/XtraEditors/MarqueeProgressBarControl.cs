@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors
     {
         public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; }
         public DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar();
-        public object StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public object MenuManager { get; set; }
         public object EditValue { get => Text; set => Text = Convert.ToString(value); }
     }

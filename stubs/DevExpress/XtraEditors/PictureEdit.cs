@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's PictureEdit (DevExpress is not served): a PictureBox; only called members.
+// Stand-in for DevExpress's PictureEdit (DevExpress is not served): a PictureBox showing the image set as its value.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-// Stand-in for DevExpress's PictureEdit (DevExpress is not served): a PictureBox showing the image set as its value.
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -16,8 +14,7 @@ namespace DevExpress.XtraEditors
     public class PictureEdit : PictureBox
     {
         public DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
-        public object StyleController { get; set; }
-        public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
+        public IStyleController StyleController { get; set; }
         public object EditValue { get => Image; set => Image = value as Image; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's ProgressBarControl (DevExpress is not served): a ProgressBar; only called members.
+// Stand-in for DevExpress's ProgressBarControl (DevExpress is not served): a ProgressBar whose value is its EditValue.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-// Stand-in for DevExpress's ProgressBarControl (DevExpress is not served): a ProgressBar whose value is its EditValue.
-using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -15,14 +13,10 @@ namespace DevExpress.XtraEditors
 {
     public class ProgressBarControl : ProgressBar
     {
-        public DevExpress.XtraEditors.Repository.RepositoryItemProgressBar Properties { get; }
         public ProgressBarControl() { Properties = new DevExpress.XtraEditors.Repository.RepositoryItemProgressBar(this); }
-        public object StyleController { get; set; }
-        public object EditValue { get => Value; set => Value = Convert.ToInt32(value); }
-        public ProgressBarControl() { Properties = new RepositoryItemProgressBar(this); }
-
-        public RepositoryItemProgressBar Properties { get; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemProgressBar Properties { get; }
         public bool ShowProgressInTaskBar { get; set; }
+        public IStyleController StyleController { get; set; }
         public object EditValue { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value))); }
     }
 }

@@ -7,7 +7,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
@@ -16,15 +15,11 @@ namespace DevExpress.XtraEditors
     public class SimpleButton : Button
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
-        public object StyleController { get; set; }
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public IStyleController StyleController { get; set; }
-
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
     }
 }

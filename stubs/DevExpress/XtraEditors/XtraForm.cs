@@ -8,23 +8,17 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
+        public XtraForm() { IconOptions = new FormIconOptions(this); }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public FormIconOptions IconOptions { get; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public FormBorderEffect FormBorderEffect { get; set; }
-        public FormIconOptions IconOptions { get; }
-        public XtraForm() { IconOptions = new FormIconOptions(this); }
-        public XtraForm() { IconOptions = new FormIconOptions(this); }
-
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public FormIconOptions IconOptions { get; }
-
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
     }
 }

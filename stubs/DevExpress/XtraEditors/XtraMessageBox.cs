@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's XtraMessageBox (DevExpress is not served): shows a Windows Forms MessageBox.
+// Stand-in for DevExpress's XtraMessageBox (DevExpress is not served): the Windows Forms message box.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-// Stand-in for DevExpress's XtraMessageBox (DevExpress is not served): the Windows Forms message box.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
@@ -21,6 +20,5 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption) => MessageBox.Show(owner, text, caption);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
     }
 }

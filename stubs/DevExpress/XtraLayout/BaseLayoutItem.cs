@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's BaseLayoutItem (DevExpress is not served): an item of a layout control.
+// Stand-in for DevExpress's BaseLayoutItem (DevExpress is not served): a cell of a layout; it only keeps its place.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,8 +12,10 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
 {
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Name { get; set; }
         public string Text { get; set; } = "";
         public bool TextVisible { get; set; } = true;
@@ -31,20 +33,5 @@ namespace DevExpress.XtraLayout
         public DevExpress.Utils.Locations TextLocation { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         public void Update() { }
-// Stand-in for DevExpress's BaseLayoutItem (DevExpress is not served): a cell of a layout; it only keeps its place.
-using System.ComponentModel;
-using System.Drawing;
-
-namespace DevExpress.XtraLayout
-{
-    public class BaseLayoutItem : Component, ISupportInitialize
-    {
-        public string Name { get; set; }
-        public Point Location { get; set; }
-        public Size Size { get; set; }
-        public bool TextVisible { get; set; } = true;
-
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's LayoutControlGroup (DevExpress is not served): a BaseLayoutItem; only called members.
+// Stand-in for DevExpress's LayoutControlGroup (DevExpress is not served): a group of layout items.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,9 +10,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors.ButtonPanel;
-// Stand-in for DevExpress's LayoutControlGroup (DevExpress is not served): a group of layout items.
-using System.Collections.Generic;
-using DevExpress.Utils;
 
 namespace DevExpress.XtraLayout
 {

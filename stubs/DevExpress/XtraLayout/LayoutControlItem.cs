@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's LayoutControlItem (DevExpress is not served): a layout cell that holds one control; hiding it hides the control.
+// Stand-in for DevExpress's LayoutControlItem (DevExpress is not served): the layout cell of one control; hiding it hides the control.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,8 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
-// Stand-in for DevExpress's LayoutControlItem (DevExpress is not served): the layout cell of one control.
-using System.Windows.Forms;
 
 namespace DevExpress.XtraLayout
 {
@@ -23,6 +21,5 @@ namespace DevExpress.XtraLayout
         public DevExpress.Utils.HorzAlignment ContentHorzAlignment { get; set; }
         public new DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get => base.Visibility; set { base.Visibility = value; ApplyVisibility(); } }
         void ApplyVisibility() { if (control != null) control.Visible = base.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
-        public Control Control { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's SvgImage (DevExpress is not served): an SVG picture from the resources: kept as data, not drawn.
+// Stand-in for DevExpress's SvgImage (DevExpress is not served): an image that nothing draws; the forms' images are missing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-// Stand-in for DevExpress's SvgImage (DevExpress is not served): an image that nothing draws; the forms' images are missing.
 namespace DevExpress.Utils.Svg
 {
     public class SvgImage

@@ -3,10 +3,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum CameraMenuItemVisibility
     {
-        Never, Auto
+        Auto, Always, Never
     }
-// Stand-in for DevExpress's CameraMenuItemVisibility (DevExpress is not served).
-namespace DevExpress.XtraEditors.Controls
-{
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
 }

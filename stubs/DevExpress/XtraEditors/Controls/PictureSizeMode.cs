@@ -3,10 +3,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum PictureSizeMode
     {
-        Clip, Zoom
+        Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze
     }
-// Stand-in for DevExpress's PictureSizeMode (DevExpress is not served).
-namespace DevExpress.XtraEditors.Controls
-{
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): a RepositoryItem; only called members.
+// Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): the settings of a PictureEdit.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,8 +7,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-// Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): the settings of a PictureEdit.
-using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
@@ -17,12 +15,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
         public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-    public class RepositoryItemPictureEdit : ISupportInitialize
-    {
-        public BorderStyles BorderStyle { get; set; }
-        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public PictureSizeMode SizeMode { get; set; }
-
         public void BeginInit() { }
         public void EndInit() { }
     }

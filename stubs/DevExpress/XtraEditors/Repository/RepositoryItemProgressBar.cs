@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of a progress bar control, kept on the bar.
+// Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,30 +6,18 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-// Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemProgressBar : RepositoryItem
-    {
-        readonly ProgressBar bar;
-        public RepositoryItemProgressBar(ProgressBar bar) { this.bar = bar; }
-        public int Step { get => bar.Step; set => bar.Step = value; }
-        public int Maximum { get => bar.Maximum; set => bar.Maximum = value; }
-        public int Minimum { get => bar.Minimum; set => bar.Minimum = value; }
-        public bool ShowTitle { get; set; }
-    public class RepositoryItemProgressBar : ISupportInitialize
+    public class RepositoryItemProgressBar : RepositoryItem, ISupportInitialize
     {
         private readonly ProgressBar bar;
-
         public RepositoryItemProgressBar(ProgressBar bar) { this.bar = bar; }
-
         public int Minimum { get => bar.Minimum; set => bar.Minimum = value; }
         public int Maximum { get => bar.Maximum; set => bar.Maximum = value; }
         public int Step { get => bar.Step; set => bar.Step = value; }
-
+        public bool ShowTitle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
