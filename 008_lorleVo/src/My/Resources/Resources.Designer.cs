@@ -20,6 +20,15 @@ namespace lorleVo.My.Resources {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         internal Resources() {
         }
+
+        /// <summary>
+        ///   The images' resource file is not in the sources: each image reads as a blank 16x16 placeholder.
+        /// </summary>
+        private sealed class BlankImages : global::System.Resources.ResourceManager {
+            public override object GetObject(string name, global::System.Globalization.CultureInfo culture) {
+                return new global::System.Drawing.Bitmap(16, 16);
+            }
+        }
         
         /// <summary>
         ///   Returns the cached ResourceManager instance used by this class.
@@ -28,7 +37,7 @@ namespace lorleVo.My.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("lorleVo.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new BlankImages();
                     resourceMan = temp;
                 }
                 return resourceMan;
