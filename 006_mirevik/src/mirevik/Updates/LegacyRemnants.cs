@@ -19,7 +19,7 @@ namespace mirevik.Updates
                 || !fileExists(Path.Combine(appPath, "LiveUpdate", "melbeRel.exe"));
         }
 
-        private static string RecordedAppPath()
+        internal static string RecordedAppPath()
         {
             using (var key = Registry.CurrentUser.OpenSubKey(EmanagePaths.StartupKeyPath))
                 return key?.GetValue("AppPath") as string;

@@ -96,7 +96,9 @@ namespace mirevik.Updates
             return (created, repaired, failed);
         }
 
-        internal static void WriteShortcut(string shortcutPath, string target)
+        internal static void WriteShortcut(string shortcutPath, string target) => WriteShortcut(shortcutPath, target, target);
+
+        internal static void WriteShortcut(string shortcutPath, string target, string workingDirectory)
         {
             // Late-bound through the ProgID; throws if the script host is not registered, and
             // EnsureCreated records that as a failure.
@@ -116,7 +118,7 @@ namespace mirevik.Updates
                 // The working directory is set to the folder itself, so items sent through the
                 // link land in that folder.
                 shortcutType.InvokeMember("WorkingDirectory", BindingFlags.SetProperty, null, shortcut,
-                    new object[] { target });
+                    new object[] { workingDirectory });
                 shortcutType.InvokeMember("Save", BindingFlags.InvokeMethod, null, shortcut, null);
             }
             finally

@@ -119,6 +119,57 @@ UPDATE TenantInstallations SET
     DownloadedAt = CASE WHEN @result = 'discarded' AND DownloadedVersion IS NOT NULL THEN SYSUTCDATETIME() ELSE DownloadedAt END,
     DownloadedVersion = CASE WHEN @result = 'discarded' THEN NULL ELSE DownloadedVersion END
 WHERE InstallationId = @id;";
+        /// <summary>
+        /// One retire try, counted in the installation's row while tries are left and the crossover has
+        /// not failed; then whether the row exists at all.
+        /// </summary>
+        private const string ClaimRetireSql = @"
+UPDATE TenantInstallations SET CrossoverRetries = ISNULL(CrossoverRetries, 0) + 1
+OUTPUT inserted.CrossoverRetries
+WHERE InstallationId = @id AND ISNULL(CrossoverRetries, 0) < @max AND ISNULL(CrossoverState, '') NOT LIKE 'failed:%';
+SELECT COUNT(*) FROM TenantInstallations WHERE InstallationId = @id;";
+
+        /// <summary>
+        /// Claims the next retire try; <paramref name="tryNumber"/> is its number when claimed. A row
+        /// not yet written, or one that cannot be read, is Unavailable and costs no try.
+        /// </summary>
+        public RetireClaimResult ClaimRetire(Guid installationId, int maxTries, out int tryNumber)
+        {
+            tryNumber = 0;
+            try
+            {
+                var quickConnection = new SqlConnectionStringBuilder(_connectionString) { ConnectTimeout = ReadConnectTimeoutSeconds };
+                using (var connection = new SqlConnection(quickConnection.ConnectionString))
+                using (var command = new SqlCommand(ClaimRetireSql, connection) { CommandTimeout = ReadCommandTimeoutSeconds })
+                {
+                    command.Parameters.Add("@id", SqlDbType.UniqueIdentifier).Value = installationId;
+                    command.Parameters.Add("@max", SqlDbType.Int).Value = maxTries;
+                    connection.Open();
+                    using (var reader = command.ExecuteReader())
+                    {
+                        if (reader.Read())
+                        {
+                            tryNumber = reader.GetInt32(0);
+                            return RetireClaimResult.Claimed;
+                        }
+                        return reader.NextResult() && reader.Read() && reader.GetInt32(0) > 0
+                            ? RetireClaimResult.Exhausted
+                            : RetireClaimResult.Unavailable;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                _log.Error("retire claim failed", ex);
+                return RetireClaimResult.Unavailable;
+            }
+        }
+
+        /// <summary>The tries are spent: the crossover is marked failed until the legacy install is gone.</summary>
+        public void RecordRetireFailed(Guid installationId) =>
+            ExecuteQuickly("UPDATE TenantInstallations SET CrossoverState = 'failed:retire', CrossoverUpdatedAt = SYSUTCDATETIME() WHERE InstallationId = @id;",
+                c => c.Parameters.Add("@id", SqlDbType.UniqueIdentifier).Value = installationId);
+
         public WaveCap ReadCap(Guid installationId, string signedInUpdateId)
         {
             // Every failure, whether connect, query or parse, falls to the catch and becomes

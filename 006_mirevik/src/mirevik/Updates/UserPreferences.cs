@@ -24,7 +24,7 @@ namespace mirevik.Updates
             _path = path;
         }
 
-        public string GetString(string name, string fallback)
+        public string GetString(string name, string fallback = null)
         {
             lock (_gate)
                 return Read().TryGetValue(name, out var value) ? value : fallback;
@@ -47,6 +47,12 @@ namespace mirevik.Updates
                 }
             }
         }
+
+        /// <summary>A stored name of one of the enum's values, else the fallback.</summary>
+        public T GetEnum<T>(string name, T fallback = default) where T : struct, Enum
+            => Enum.TryParse(GetString(name), out T value) ? value : fallback;
+
+        public void SetEnum<T>(string name, T value) where T : struct, Enum => SetString(name, value.ToString());
 
         private Dictionary<string, string> Read()
         {
