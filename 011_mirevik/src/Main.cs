@@ -305,7 +305,7 @@ public partial class Main : Form
 		updateNav.Show(status);
 		if (status.State == Updates.UpdateUiState.UpToDate)
 			updateNoticeTimer.Interval = 4000;
-		else if (status.State == Updates.UpdateUiState.CheckError)
+		else if (status.State == Updates.UpdateUiState.Failed)
 			updateNoticeTimer.Interval = 10000;
 		else
 			return;
@@ -325,14 +325,14 @@ public partial class Main : Form
 				Updates.UpdateSession.CheckNow();
 				break;
 
-			case Updates.UpdateUiState.CheckError:
+			case Updates.UpdateUiState.Failed:
 				DevExpress.XtraEditors.XtraMessageBox.Show(this, status.Message, "Check for updates", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				// Once the error has been shown to the user, the item goes back to Idle so the
 				// next click starts a new check.
 				ShowUpdateStatus(Updates.UpdateStatus.Idle);
 				break;
 
-			case Updates.UpdateUiState.UpdateReady:
+			case Updates.UpdateUiState.Ready:
 				Updates.UpdateSession.RestartNow(
 					(open) => Updates.UpdatePrompts.Show(this, Updates.UpdatePromptText.CloseSiblings(open, Updates.UpdateSession.StagedVersion), null),
 					(stubborn) => Updates.UpdatePrompts.Show(this, Updates.UpdatePromptText.SiblingsStillOpen(stubborn), null));

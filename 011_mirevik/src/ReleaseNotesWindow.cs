@@ -115,7 +115,7 @@ public sealed class ReleaseNotesWindow : XtraForm
 		{
 			Dock = DockStyle.Top, Width = WindowWidth, Height = 58, BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder
 		};
-		var title = new LabelControl { Text = "What's new in e-manage|ONE " + AppInstall.TransitionVersionLabel, Location = new Point(16, 10) };
+		var title = new LabelControl { Text = "What's new in e-manage|ONE " + AppInstall.DisplayVersion, Location = new Point(16, 10) };
 		title.Appearance.Font = new Font("Segoe UI", 13F, FontStyle.Regular);
 		title.Appearance.ForeColor = Color.FromArgb(0, 134, 202);
 		_offline.Location = new Point(18, 36);
@@ -140,7 +140,7 @@ public sealed class ReleaseNotesWindow : XtraForm
 		close.Click += (_, _) => Close();
 		var version = new LabelControl
 		{
-			Text = "Version " + AppInstall.TransitionVersionLabel, AutoSizeMode = LabelAutoSizeMode.None,
+			Text = "Version " + AppInstall.DisplayVersion, AutoSizeMode = LabelAutoSizeMode.None,
 			Size = new Size(240, 18), Anchor = AnchorStyles.Top | AnchorStyles.Right
 		};
 		version.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
@@ -238,7 +238,7 @@ public sealed class ReleaseNotesWindow : XtraForm
 			{
 				// Too large for NavigateToString: write the same page out and navigate to it. The
 				// navigation guard lets exactly this one navigation through.
-				var file = Path.Combine(MirevikPaths.ReleaseNotesDir, "view.html");
+				var file = Path.Combine(EmanagePaths.ReleaseNotesDir, "view.html");
 				File.WriteAllText(file, page, System.Text.Encoding.UTF8);
 				_documentRequested = true;
 				_web.CoreWebView2.Navigate(new Uri(file).AbsoluteUri);
@@ -256,7 +256,7 @@ public sealed class ReleaseNotesWindow : XtraForm
 	{
 		// A null browser folder selects the installed WebView2 runtime; if none is installed this
 		// throws, and Render falls back to the browser.
-		var environment = await CoreWebView2Environment.CreateAsync(null, Path.Combine(MirevikPaths.ReleaseNotesDir, "WebView2"));
+		var environment = await CoreWebView2Environment.CreateAsync(null, Path.Combine(EmanagePaths.ReleaseNotesDir, "WebView2"));
 		await _web.EnsureCoreWebView2Async(environment);
 		_web.DefaultBackgroundColor = ReleaseNotesHtml.BackgroundColor(IsDarkSkin);
 

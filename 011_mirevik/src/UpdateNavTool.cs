@@ -116,7 +116,7 @@ internal sealed class UpdateNavTool : IDisposable
 		{
 			UpdateUiState.Checking => _spinFrames.Value,
 			UpdateUiState.Downloading => Ring(Status.Percent),
-			UpdateUiState.ReadyToInstall => _pulseFrames.Value,
+			UpdateUiState.Ready => _pulseFrames.Value,
 			UpdateUiState.UpToDate => Still(CheckGlyph, Idle),
 			UpdateUiState.Failed => Still(WarningGlyph, Alert),
 			_ => _idleFrame.Value
@@ -130,7 +130,7 @@ internal sealed class UpdateNavTool : IDisposable
 	{
 		UpdateUiState.Checking => "Checking",
 		UpdateUiState.Downloading => "Down-\r\nloading\r\n" + percent + "%",
-		UpdateUiState.ReadyToInstall => "Restart &&\r\nupdate to\r\nv" + version,
+		UpdateUiState.Ready => "Restart &&\r\nupdate to\r\nv" + version,
 		UpdateUiState.UpToDate => "Up to\r\ndate\r\nv" + version,
 		UpdateUiState.Failed => "Check\r\nfailed",
 		_ => "Check for\r\nupdates"

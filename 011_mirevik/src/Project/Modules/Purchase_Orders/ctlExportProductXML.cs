@@ -24,7 +24,7 @@ namespace mirevik.Project.Modules.Purchase_Orders
         EMProject ParentProject;
         List<EMVendorPurchaseOrder> PurchaseOrders;
         List<EMPart> BOMParts;
-        string EMVersion = Updates.AppInstall.ShownVersion;
+        string EMVersion = Updates.AppInstall.DisplayVersion;
         public ctlExportProductXML(EMProject parentProj, List<EMVendorPurchaseOrder> pos, List<EMPart> parts)
         {
             InitializeComponent();
