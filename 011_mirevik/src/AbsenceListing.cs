@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess;
+using jalvoTec.BusinessObjects;
+using jalvoTec;
 
 namespace mirevik
 {

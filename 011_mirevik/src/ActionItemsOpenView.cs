@@ -7,8 +7,8 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using em7UI;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess;
+using jalvoTec.BusinessObjects;
+using jalvoTec;
 
 namespace mirevik
 {
@@ -151,7 +151,7 @@ namespace mirevik
                 // Setting AOGrid through its property also attaches the double-click handler.
                 AOGrid = AO.grid;
                 // Print and export stay disabled unless the logged-in user has this right.
-                AO.UltraToolbarsManager1.Tools["PE"].SharedProps.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Actions Panels");
+                AO.UltraToolbarsManager1.Tools["PE"].SharedProps.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Actions Panels");
                 AO.TBar.Tools["Adv"].SharedProps.Visible = true;
                 // Assigning Adv through its property attaches the Return-key handler that saves
                 // the day count.

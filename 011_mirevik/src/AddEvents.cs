@@ -2,9 +2,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraSpellChecker.Parser;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess.Models.Domain;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
+using jalvoTec.Models.Domain;
 using Infragistics.Win.UltraWinDock;
 
 namespace mirevik

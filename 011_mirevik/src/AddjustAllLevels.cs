@@ -3,7 +3,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik
 {

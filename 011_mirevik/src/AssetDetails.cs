@@ -1,5 +1,5 @@
-using mirevikDataAccess.DataAccessDapper;
-using mirevikDataAccess.Models;
+using jalvoTec.DataAccessDapper;
+using jalvoTec.Models;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

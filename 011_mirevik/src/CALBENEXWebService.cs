@@ -1,4 +1,4 @@
-using mirevikDataAccess.Repositories;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ namespace mirevik
         #region props
         private static CALBENEXWebService _instance;
         private HNIRAuthenticationToken _authToken;
-        private mirevikDataAccess.EMDataContext _context;
+        private jalvoTec.EMDataContext _context;
         public readonly struct Endpoints
         {
             /// <summary>
@@ -62,7 +62,7 @@ namespace mirevik
         /// </summary>
         private CALBENEXWebService()
         {
-            _context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+            _context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
             _authToken = null;
         }
 
@@ -93,9 +93,9 @@ namespace mirevik
                 // discarded local.
                 if (_authToken == null || DateTime.UtcNow > _authToken._expiresOn)
                 {
-                    var userRepo = new mirevikDataAccess.Repositories.EMUserRepository(_context);
+                    var userRepo = new jalvoTec.Repositories.EMUserRepository(_context);
                     var user = userRepo.Get(em7User.CurrentUser.UserID);
-                    var keyVaultClient = new mirevikDataAccess.AzureKeyVaultClient(Functions.ADOHelp, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID);
+                    var keyVaultClient = new jalvoTec.AzureKeyVaultClient(Functions.ADOHelp, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID);
                     var res = await AuthenticationTokenViaOidCredentials(await keyVaultClient.GetKeyVaultSecret("CALBENEX-PROD-CONSUMER-KEY"), user.CALBENEXUser, user.CALBENEXPass);
                 }
             }
@@ -172,7 +172,7 @@ namespace mirevik
         #endregion
 
         #region accounts
-        public async Task<HNIRGetAccounts> GetAccounts(string _customerGroupId, mirevikDataAccess.BusinessObjects.EMCompany _vendor, int _corpDivID)
+        public async Task<HNIRGetAccounts> GetAccounts(string _customerGroupId, jalvoTec.BusinessObjects.EMCompany _vendor, int _corpDivID)
         {
             using (var httpClient = new System.Net.Http.HttpClient())
             {
@@ -194,7 +194,7 @@ namespace mirevik
                 accounts.CheckStatus(Convert.ToString(Endpoints.GetAccounts), accounts.resultStatus.responseStatus, accounts.resultStatus.responseMessage);
 
                 /// get current active manufacturer accounts from database for comparison
-                var ofdaAccountRepo = new mirevikDataAccess.Repositories.EMOFDAAccountRepository(_context);
+                var ofdaAccountRepo = new jalvoTec.Repositories.EMOFDAAccountRepository(_context);
                 int accountsUpdated = 0;
                 int accountsAdded = 0;
                 var calbenexAccountNumsList = accounts.accounts.Select(a => a.accountNumber.ToString()).ToList();
@@ -207,7 +207,7 @@ namespace mirevik
                 {
 
                     //find matching account
-                    mirevikDataAccess.Ofdaaccounts emAcc = emAccountsList.Where(ac => ac.OfdaaccountNum == acc.accountNumber.ToString()).FirstOrDefault();
+                    jalvoTec.Ofdaaccounts emAcc = emAccountsList.Where(ac => ac.OfdaaccountNum == acc.accountNumber.ToString()).FirstOrDefault();
                     if (emAcc != null)
                     {
                         //update and save
@@ -257,7 +257,7 @@ namespace mirevik
             }
 
         }
-        public async Task<List<HNIRGetContracts>> GetContractsForManufacturer(List<string> customerNumbersList, mirevikDataAccess.BusinessObjects.EMCompany vendor, int corpDivID)
+        public async Task<List<HNIRGetContracts>> GetContractsForManufacturer(List<string> customerNumbersList, jalvoTec.BusinessObjects.EMCompany vendor, int corpDivID)
         {
             List<HNIRGetContracts> allContracts = new List<HNIRGetContracts>();
             var accountContracts = new Dictionary<HNIRGetContracts, string>();
@@ -322,7 +322,7 @@ namespace mirevik
                 foreach (var contract in accContractList.Key.contracts)
                 {
                     //find matching contract
-                    mirevikDataAccess.Ofdacontracts emContract = emContractsList.Where(cc => cc.OfdacontractNum == contract.number && cc.OFDAAccountNum == accNum).FirstOrDefault();
+                    jalvoTec.Ofdacontracts emContract = emContractsList.Where(cc => cc.OfdacontractNum == contract.number && cc.OFDAAccountNum == accNum).FirstOrDefault();
                     if (emContract != null)
                     {
                         //update and save
@@ -355,7 +355,7 @@ namespace mirevik
 
 
         #region pricing
-        public async Task<HNIRSubmitPricingInformation> SubmitPricingInformation(CALBENEXPricingInformation _pricingInformation, mirevikDataAccess.BusinessObjects.EMWebServiceSubmssion submission)
+        public async Task<HNIRSubmitPricingInformation> SubmitPricingInformation(CALBENEXPricingInformation _pricingInformation, jalvoTec.BusinessObjects.EMWebServiceSubmssion submission)
         {
             using (var httpClient = new System.Net.Http.HttpClient())
             {
@@ -383,7 +383,7 @@ namespace mirevik
             }
         }
 
-        public async Task<HNIRGetPricingInformation> GetPricingInformation(string _quoteId, mirevikDataAccess.BusinessObjects.EMWebServiceSubmssion submission)
+        public async Task<HNIRGetPricingInformation> GetPricingInformation(string _quoteId, jalvoTec.BusinessObjects.EMWebServiceSubmssion submission)
         {
             using (var httpClient = new System.Net.Http.HttpClient())
             {

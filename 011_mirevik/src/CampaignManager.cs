@@ -2124,7 +2124,7 @@ namespace mirevik
 
 		private void LoadDashboard()
 		{
-			using (mirevikDataAccess.EMDataContext _dataContext = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+			using (jalvoTec.EMDataContext _dataContext = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
 			{
 				// The dashboard is looked up by the name "Marketing Campaigns". When it is missing
 				// or its XML is empty, the user is told how to get it instead.

@@ -64,10 +64,10 @@ namespace mirevik
             if (cboCorp.ValueList.ValueListItems.Count < 2)
                 cboCorp.SelectedIndex = 0;
 
-            mirevikDataAccess.EMDataContext dbContext = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-            mirevikDataAccess.Repositories.EMAccountRepository acctRepo = new mirevikDataAccess.Repositories.EMAccountRepository(dbContext);
+            jalvoTec.EMDataContext dbContext = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+            jalvoTec.Repositories.EMAccountRepository acctRepo = new jalvoTec.Repositories.EMAccountRepository(dbContext);
 
-            foreach (string s in Enum.GetNames(typeof(mirevikDataAccess.BusinessObjects.EMAccountTypes)))
+            foreach (string s in Enum.GetNames(typeof(jalvoTec.BusinessObjects.EMAccountTypes)))
                 cboEMAccountTypes.ValueList.ValueListItems.Add(s, s);
             }
 

@@ -10,15 +10,15 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.Repositories;
+using jalvoTec.BusinessObjects;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Data.SqlClient;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
-using mirevikDataAccess;
+using jalvoTec;
 using Infragistics.Win;
 using DevExpress.XtraSplashScreen;
 

@@ -916,13 +916,13 @@ namespace mirevik
 			IncDelete = " Deleted = 0 AND";
 			CorpDivQuery = " CorporateDivisionID in (" + em7User.CurrentUser.GrantedInCorpDivs + ") AND ";
 			subs.GetUserFields(lblUser1, lblUser2, lblUser3, lblUser4);
-			if (!mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Companies"))
+			if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Companies"))
 			{
 				UserManagerOf = " and companyid in (Select CompanyID from CompanyAccess where userid = " + em7User.CurrentUser.UserID.ToString() + ") AND ";
 			}
 			IncDelete = " Deleted = 0 AND";
 			BuildSubClause();
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Custom Queries Using the new Custom Query Builder / Viewew"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Custom Queries Using the new Custom Query Builder / Viewew"))
 			{
 				TextBox1.ReadOnly = false;
 			}
@@ -1084,7 +1084,7 @@ namespace mirevik
 			{
 				QueryText = QueryText + " WHERE ";
 			}
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Companies"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Companies"))
 			{
 				UserManagerOf = "";
 			}
@@ -1312,7 +1312,7 @@ namespace mirevik
 		}
 		private void Button1_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			if (!mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Analyze Companies in Query Analyzer"))
+			if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Analyze Companies in Query Analyzer"))
 			{
 				Interaction.MsgBox("You do not have sufficient rights to Perform Analysis on Companies");
 			}
@@ -1320,11 +1320,11 @@ namespace mirevik
 			{
 				if (chkPivotGrid.Checked)
 				{
-					subs.AddPivotAnalysisMDIWindow("e-manage Verson 7 Company Location Analysis", "New Company Analysis", TextBox1.Text.Replace("and and", "AND"), "CompanyAnalysisTable", DragRecordType.Company, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Company Location Analysis Window"), "Company", repString);
+					subs.AddPivotAnalysisMDIWindow("e-manage Verson 7 Company Location Analysis", "New Company Analysis", TextBox1.Text.Replace("and and", "AND"), "CompanyAnalysisTable", DragRecordType.Company, jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Company Location Analysis Window"), "Company", repString);
 				}
 				else
 				{
-					subs.AddNewAnalysisMDIWindow("e-manage Verson 7 Company Location Analysis", "New Company Analysis", TextBox1.Text.Replace("and and", "AND"), "CompanyAnalysisTable", DragRecordType.Company, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Company Location Analysis Window"), "Company", repString);
+					subs.AddNewAnalysisMDIWindow("e-manage Verson 7 Company Location Analysis", "New Company Analysis", TextBox1.Text.Replace("and and", "AND"), "CompanyAnalysisTable", DragRecordType.Company, jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Company Location Analysis Window"), "Company", repString);
 				}
 
 				this.ParentForm.Close();

@@ -1,8 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSpellChecker;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using Infragistics.Win.UltraWinSchedule;
 using Newtonsoft.Json;
 using System;

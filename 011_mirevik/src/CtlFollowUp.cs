@@ -24,7 +24,7 @@ using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
-using Page = emanageDataAccess.Page;
+using Page = jalvoTec.Page;
 #endregion
 
 namespace mirevik

@@ -8,9 +8,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.EditForm;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.VisualBasic;
@@ -501,7 +501,7 @@ namespace mirevik
             {
                 var userRepo = new EMUserRepository(context);
 
-                List<mirevikDataAccess.BusinessObjects.EMStartupWindow> windows = await userRepo.GetStartupWindowsForUserAsync();
+                List<jalvoTec.BusinessObjects.EMStartupWindow> windows = await userRepo.GetStartupWindowsForUserAsync();
 
                 gridUserStartupWindows.DataSource = windows;
             }

@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 
 /// <summary>
 /// Maps grid column names to the database columns that a single-cell edit writes. Each plain
@@ -880,7 +880,7 @@ public static class EMGridUpdateMappings
                 entry.Property(x => x.VerifiedDate).IsModified = true;
                 // The user is read when the save happens, so the stamp records whoever is logged
                 // in at that moment.
-                entry.Property(x => x.VerifyingUserId).CurrentValue = verified ? (int?)mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID : null;
+                entry.Property(x => x.VerifyingUserId).CurrentValue = verified ? (int?)jalvoTec.BusinessObjects.Globals.LoggedInUser.ID : null;
                 entry.Property(x => x.VerifyingUserId).IsModified = true;
 
                 await db.SaveChangesAsync();

@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Timers;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik
 {

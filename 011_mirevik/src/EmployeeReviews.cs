@@ -1783,7 +1783,7 @@ namespace mirevik
             dcmd.Connection = dcon;
             // Users with the "Can View All Employee Reviews" right see every employee. Other users
             // get the list scoped to their own UserID.
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can View All Employee Reviews"))
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can View All Employee Reviews"))
             {
                 dcmd.CommandText = "LoadAllEmployeesforReview";
             }

@@ -15,9 +15,9 @@ using mirevik;
 using mirevik.My;
 
 
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Models;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Models;
 
 namespace mirevik
 {
@@ -756,7 +756,7 @@ namespace mirevik
 
                 // Every QuickBooks-sent flag starts at 0. The 60-day recalculation only picks up
                 // records whose SentToQb is 0.
-                var employeeTimeRecord = new mirevikDataAccess.EmployeeTime
+                var employeeTimeRecord = new jalvoTec.EmployeeTime
                 {
                     SentToQb = Convert.ToInt16(0),
                     DtsentToQb = Convert.ToInt16(0),
@@ -812,7 +812,7 @@ namespace mirevik
         /// chosen schedule. LunchHour and endTime are returned through ref for the hours
         /// calculation.
         /// </summary>
-        private mirevikDataAccess.EmployeeTime PopulateEmployeeTimeRecord(ref mirevikDataAccess.EmployeeTime employeeTimeRecord,
+        private jalvoTec.EmployeeTime PopulateEmployeeTimeRecord(ref jalvoTec.EmployeeTime employeeTimeRecord,
             string CurrEmpId, ref double LunchHour, ref DateTime endTime)
         {
             using (EMDataContext context = new(Functions.ADONet, em7User.CurrentUser.UserID))
@@ -1294,10 +1294,10 @@ namespace mirevik
                 // Employees and divisions are loaded once and looked up in memory, which avoids a
                 // query for each sheet.
                 var flatEmployees = context.Employees
-                    .Select(emp => new mirevikDataAccess.Employees { EmployeeId = emp.EmployeeId, OvertimeType = emp.OvertimeType, CorporateDivisionId = emp.CorporateDivisionId })
+                    .Select(emp => new jalvoTec.Employees { EmployeeId = emp.EmployeeId, OvertimeType = emp.OvertimeType, CorporateDivisionId = emp.CorporateDivisionId })
                     .ToList();
                 var corpDivisions = context.CorporateDivision
-                    .Select(c => new mirevikDataAccess.BusinessObjects.EMCorporateDivision { ID = c.CorporateDivisionId, NoDoubleTime = Convert.ToBoolean(c.NoDoubleTime ?? 0) })
+                    .Select(c => new jalvoTec.BusinessObjects.EMCorporateDivision { ID = c.CorporateDivisionId, NoDoubleTime = Convert.ToBoolean(c.NoDoubleTime ?? 0) })
                     .ToList();
 
                 var Prog = progressRecalcHours;

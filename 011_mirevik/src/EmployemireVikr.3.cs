@@ -286,7 +286,7 @@ namespace mirevik
                             }
                         case "NewNote":
                             {
-                                subs.OpenNote(mirevikDataAccess.BusinessObjects.HistoryType.Employee, 0, EmployeeID);
+                                subs.OpenNote(jalvoTec.BusinessObjects.HistoryType.Employee, 0, EmployeeID);
                                 break;
                             }
                         case "EmergencyContact":
@@ -304,7 +304,7 @@ namespace mirevik
                         {
                             if (EmployeeID > 0)
                             {
-                                ctlAttachDocuments frm = new ctlAttachDocuments(new mirevikDataAccess.BusinessObjects.EMEmployee() { ID = EmployeeID }, LoadDocuments);
+                                ctlAttachDocuments frm = new ctlAttachDocuments(new jalvoTec.BusinessObjects.EMEmployee() { ID = EmployeeID }, LoadDocuments);
                                 frm.Text += " to " + subs.GetEmployeeTitle(EmployeeID);
                                 frm.Show();
                             }
@@ -333,7 +333,7 @@ namespace mirevik
         private void noteGrid_DoubleClickCell(object sender, Infragistics.Win.UltraWinGrid.DoubleClickCellEventArgs e)
         {
             if (noteGrid.Rows.Count > 0 && noteGrid.ActiveRow is not null && noteGrid.ActiveRow.IsDataRow)
-                subs.OpenNote(mirevikDataAccess.BusinessObjects.HistoryType.Employee, Conversions.ToInteger(noteGrid.ActiveRow.Cells[0].Value), EmployeeID);
+                subs.OpenNote(jalvoTec.BusinessObjects.HistoryType.Employee, Conversions.ToInteger(noteGrid.ActiveRow.Cells[0].Value), EmployeeID);
         }
 
         private void AxAeEntryBox27_Leave(object sender, EventArgs e)

@@ -434,7 +434,7 @@ namespace mirevik
                 {
                     if (row["ApplicationRightID"] != DBNull.Value)
                     {
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight((int)row["ApplicationRightID"]))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight((int)row["ApplicationRightID"]))
                         {
                             colName = Conversions.ToString(row["ColumnName"]);
                             UltraGrid1.DisplayLayout.Bands[band].Columns[colName].CellActivation = Activation.AllowEdit;

@@ -10,7 +10,7 @@ using global::DevExpress.Utils;
 using global::DevExpress.Utils.CommonDialogs;
 using global::DevExpress.XtraEditors;
 
-using global::mirevikDataAccess.BusinessObjects;
+using global::jalvoTec.BusinessObjects;
 using global::Infragistics.Win;
 using global::Infragistics.Win.Misc;
 using global::Infragistics.Win.Printing;

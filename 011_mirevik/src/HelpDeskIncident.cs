@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using mirevikDataAccess;
+using jalvoTec;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -422,7 +422,7 @@ public partial class HelpDeskIncident : UserControl
             return;
         }
         var ad = new ctlAttachDocuments(
-            new mirevikDataAccess.BusinessObjects.EMSupportIncident() { ID = parentWindow.thisIncident.HelpDeskIncidentId },
+            new jalvoTec.BusinessObjects.EMSupportIncident() { ID = parentWindow.thisIncident.HelpDeskIncidentId },
             loadDocuments);
 
         ad.Text += " to " + Text;

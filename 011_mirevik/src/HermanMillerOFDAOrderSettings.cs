@@ -1313,8 +1313,8 @@ namespace mirevik
             ReloadOFDAContacts();
 
 
-            mirevikDataAccess.EMDataContext ctx = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-            var dropDownValues = new mirevikDataAccess.BusinessObjects.EMDropDownValues(ctx);
+            jalvoTec.EMDataContext ctx = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+            var dropDownValues = new jalvoTec.BusinessObjects.EMDropDownValues(ctx);
 
             // From here on the code runs only when the salespeople query completes.
             // cboDealerSellerNumber has no data source until then, even though LoadDefaultValues

@@ -3,8 +3,8 @@ namespace mirevik
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using mirevikDataAccess;
-    using mirevikDataAccess.BusinessObjects;
+    using jalvoTec;
+    using jalvoTec.BusinessObjects;
 
     public class CALBENEXExport  
     {

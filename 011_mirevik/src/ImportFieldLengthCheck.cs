@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.EntityFrameworkCore.Metadata;
-using mirevikDataAccess;
+using jalvoTec;
 namespace mirevik
 {
     

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -95,7 +95,7 @@ namespace mirevik
             await LoadPending();
         }
 
-        private static void LoadComboEditor(UltraComboEditor comboBox, mirevikDataAccess.BusinessObjects.EMDropDownListItemData list)
+        private static void LoadComboEditor(UltraComboEditor comboBox, jalvoTec.BusinessObjects.EMDropDownListItemData list)
         {
             var items = list?.Items ?? new List<string>();
             var isFreeForm = list?.IsFreeForm == 1;

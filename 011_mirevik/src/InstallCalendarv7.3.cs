@@ -74,7 +74,7 @@ namespace mirevik
                 {
                     // A locked entry opens only for a user who holds the "Manage Users" right.
                     // Every other user gets the message below instead.
-                    if (!MyApp.Locked || mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
+                    if (!MyApp.Locked || jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
                     {
                         if (MyApp.Tag.GetType() == typeof(InstallEvent))
                         {
@@ -104,7 +104,7 @@ namespace mirevik
                             Cursor = Cursors.Default;
                         }
                     }
-                    else if (MyApp.Locked && !mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
+                    else if (MyApp.Locked && !jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
                         Microsoft.VisualBasic.Interaction.MsgBox("The Implementation Item for : " + MyApp.DataKey + " is locked from moving and deleted by anyone but user that is not an administrator because payroll records have already been created for it", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
                 }
             }

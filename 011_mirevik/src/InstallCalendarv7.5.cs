@@ -39,7 +39,7 @@ public partial class InstallCalendarv7 : System.Windows.Forms.UserControl
             return;
         }
 
-        using var db = new mirevikDataAccess.EMDataContext();
+        using var db = new jalvoTec.EMDataContext();
 
         System.Collections.Generic.IEnumerable<string> requestedLists = new System.Collections.Generic.List<string>()
         {
@@ -51,7 +51,7 @@ public partial class InstallCalendarv7 : System.Windows.Forms.UserControl
             "Salespeople"
         };
 
-        var dropDownValues = new mirevikDataAccess.BusinessObjects.EMDropDownValues(db);
+        var dropDownValues = new jalvoTec.BusinessObjects.EMDropDownValues(db);
         // All six lists come back in one call keyed by list name; a missing key leaves its
         // variable null.
         var requestedValues = await dropDownValues.GetActiveDropDownValuesCombinedAsync(requestedLists, CDivID);
@@ -319,7 +319,7 @@ public partial class InstallCalendarv7 : System.Windows.Forms.UserControl
         ReloadCalendar();
     }
 
-    private bool IsCurrentCorporateDivision(mirevikDataAccess.BusinessObjects.EMCorporateDivision c) => c.ID == CDivID;
+    private bool IsCurrentCorporateDivision(jalvoTec.BusinessObjects.EMCorporateDivision c) => c.ID == CDivID;
 
     private void CalendarView_MoreActivityIndicatorClicked(object sender, MoreActivityIndicatorClickedEventArgs e)
     {
@@ -336,10 +336,10 @@ public partial class InstallCalendarv7 : System.Windows.Forms.UserControl
     /// </summary>
     private async void AddPendingAppointment(int PendingSchedID)
     {
-        mirevikDataAccess.BusinessObjects.EMPendingImplementationItem pendingItem;
-        using (var db = new mirevikDataAccess.EMDataContext())
+        jalvoTec.BusinessObjects.EMPendingImplementationItem pendingItem;
+        using (var db = new jalvoTec.EMDataContext())
         {
-            var repository = new mirevikDataAccess.Repositories.EMProjectInstallationRepository(db);
+            var repository = new jalvoTec.Repositories.EMProjectInstallationRepository(db);
             // The item is fetched already filtered by the installation types checked in
             // ListViewEx2; a null result means it is filtered out or does not exist, and nothing
             // is added.
@@ -357,10 +357,10 @@ public partial class InstallCalendarv7 : System.Windows.Forms.UserControl
     {
         System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-        System.Collections.Generic.List<mirevikDataAccess.BusinessObjects.EMProjectInstallationSchedule> installs;
-        using (var db = new mirevikDataAccess.EMDataContext())
+        System.Collections.Generic.List<jalvoTec.BusinessObjects.EMProjectInstallationSchedule> installs;
+        using (var db = new jalvoTec.EMDataContext())
         {
-            var repository = new mirevikDataAccess.Repositories.EMProjectInstallationRepository(db);
+            var repository = new jalvoTec.Repositories.EMProjectInstallationRepository(db);
             installs = await repository.GetInstallationsForCalendarReloadAsync(InstID, PID, CheckedFilter(ListViewEx2));
         }
 

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using em7Security;
 using mirevik.My;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -69,7 +69,7 @@ namespace mirevik
                     }
                 case "DupeSelected":
                     {
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight(("Schedule Project Installation")))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(("Schedule Project Installation")))
                         {
                             if (UltraCalendarInfo1.SelectedAppointments.Count == 0)
                             {

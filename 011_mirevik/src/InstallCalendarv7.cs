@@ -7,9 +7,9 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using mirevik.API.ControlActivities;
 using mirevik.API;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
@@ -565,7 +565,7 @@ namespace mirevik
 
 			// This repeats the assignment above, so automatic creation stays off whether or not
 			// the user has the right.
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Schedule Project Installation") == false) UltraDayView1.AutoAppointmentCreate = false;
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Schedule Project Installation") == false) UltraDayView1.AutoAppointmentCreate = false;
 
 			SelectedAppointmentsCTL = new GridTemplate(null, "", DragRecordType.Project);
 			SelectedAppointmentsCTL.Dock = DockStyle.Fill;
@@ -588,7 +588,7 @@ namespace mirevik
 			chkPrintScope.CheckState = (CheckState)Convert.ToInt32(em7User.CurrentUser.PrintScopeOfWork);
 			chkPrintSubcontractors.CheckState = (CheckState)Convert.ToInt32(em7User.CurrentUser.PrintSubcontractors);
 
-			EMCorporateDivision div = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CorporateDivisions.Where(c => c.ID == this.CDivID).FirstOrDefault();
+			EMCorporateDivision div = jalvoTec.BusinessObjects.Globals.LoggedInUser.CorporateDivisions.Where(c => c.ID == this.CDivID).FirstOrDefault();
 
 			// If the division is not found or has no default times, 8:00 AM to 8:15 AM is used.
 			DefStart = Convert.ToDateTime(div?.DefaultInstallStart ?? "8:00 AM").ToShortTimeString();

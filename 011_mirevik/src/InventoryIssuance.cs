@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraSpellChecker.Native;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,7 +13,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using System.ComponentModel.Design;
-using mirevikDataAccess.Models.Domain;
+using jalvoTec.Models.Domain;
 
 namespace mirevik
 {
@@ -70,7 +70,7 @@ namespace mirevik
                 if (em7User.CurrentUser.GrantedCorporateDivisions.Count > 0)
                 {
 
-                    using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+                    using (var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
                     {
                         var invRepo = new EMInventoryRepository(context);
 
@@ -143,7 +143,7 @@ namespace mirevik
             if (cboWarehouse.EditValue != null && Convert.ToInt32(cboWarehouse.EditValue) != 0)
                 warehouseId = Convert.ToInt32(cboWarehouse.EditValue);
 
-            using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+            using (var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
             {
                 var invRepo = new EMInventoryRepository(context);
                 var inventoryItems = await invRepo.GetPendingIssuanceItemsAsync(orderId, warehouseId);
@@ -193,7 +193,7 @@ namespace mirevik
 
             try
             {
-                using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+                using (var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
                 {
                     var invRepo = new EMInventoryRepository(context);
 

@@ -6,8 +6,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System.Threading.Tasks;
 
 namespace mirevik
@@ -72,7 +72,7 @@ namespace mirevik
         private async Task LoadOrdersForPO()
         {
             // Each operation opens its own data context, which is disposed when the method exits.
-            using var ctx = new mirevikDataAccess.EMDataContext(
+            using var ctx = new jalvoTec.EMDataContext(
                             Functions.ADONet, em7User.CurrentUser.UserID);
             var repo = new EMInventoryRepository(ctx);
 
@@ -117,7 +117,7 @@ namespace mirevik
             {
                 int orderId = Convert.ToInt32(cboCustomerOrder.EditValue);
 
-                using var ctx = new mirevikDataAccess.EMDataContext(
+                using var ctx = new jalvoTec.EMDataContext(
                                 Functions.ADONet, em7User.CurrentUser.UserID);
                 var repo = new EMInventoryRepository(ctx);
 
@@ -222,7 +222,7 @@ namespace mirevik
             string phaseName = Convert.ToString(viewInventoryToAllocate.GetRowCellValue(rowHandle, "PhaseName"));
             string inventoryMethod = em7User.CurrentUser.InventoryMethod;
 
-            using var ctx = new mirevikDataAccess.EMDataContext(
+            using var ctx = new jalvoTec.EMDataContext(
                             Functions.ADONet, em7User.CurrentUser.UserID);
             var repo = new EMInventoryRepository(ctx);
 

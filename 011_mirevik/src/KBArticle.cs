@@ -1,5 +1,5 @@
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Documents;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Documents;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

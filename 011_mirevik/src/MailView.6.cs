@@ -10,8 +10,8 @@ using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using Microsoft.Office.Interop.Outlook;
 using Microsoft.Office.Interop;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik {
 	public partial class MailView : System.Windows.Forms.Form {

@@ -1,5 +1,5 @@
-using mirevikDataAccess.DataHelpers;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.DataHelpers;
+using jalvoTec.BusinessObjects;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;

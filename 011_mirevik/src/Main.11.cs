@@ -11,7 +11,7 @@ using emanage.RenewalProcessor;
 using emanage.Security;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DataModification;
+using jalvoTec.DataModification;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;

@@ -16,8 +16,8 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading.Tasks;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Services.Graph;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Services.Graph;
 using DateTime = System.DateTime;
 using System.Data.SqlClient;
 

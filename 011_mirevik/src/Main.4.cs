@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using DevExpress.XtraBars;
 using System.Data.SqlClient;
 using em7Support2015;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using DevExpress.Utils;
 using mirevik.Updates;
 

@@ -205,7 +205,7 @@ namespace mirevik
 
                                                             if (Operators.CompareString(genNode.SelectSingleNode("LineItemNumber").InnerText ?? "", "", false) > 0)
                                                             {
-                                                                bool servPart = mirevikDataAccess.Repositories.EMMasterPartRepository.ZalvovexServiceParts.Contains(genNode.SelectSingleNode("SpecItem/Number").InnerText);
+                                                                bool servPart = jalvoTec.Repositories.EMMasterPartRepository.ZalvovexServiceParts.Contains(genNode.SelectSingleNode("SpecItem/Number").InnerText);
                                                                 LineItem = Conversions.ToInteger(genNode.SelectSingleNode("LineItemNumber").InnerText);
                                                                 ListEach = Conversions.ToDouble(genNode.SelectSingleNode("Price/PublishedPrice").InnerText);
                                                                 if (genNode.SelectSingleNode("Price/EndCustomerDiscount") != null)
@@ -394,8 +394,8 @@ namespace mirevik
                             {
                                 try
                                 {
-                                    var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-                                    var bomRepo = new mirevikDataAccess.Repositories.EMPartRepository(context);
+                                    var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+                                    var bomRepo = new jalvoTec.Repositories.EMPartRepository(context);
                                     var lineItems = new List<Dictionary<string, object>>();
                                     var databaseData = new Dictionary<int, Dictionary<string, object>>();
                                     short CalcWeightAndCubes;
@@ -686,8 +686,8 @@ namespace mirevik
                                     {
                                         try
                                         {
-                                            var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-                                            var bomRepo = new mirevikDataAccess.Repositories.EMPartRepository(context);
+                                            var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+                                            var bomRepo = new jalvoTec.Repositories.EMPartRepository(context);
                                             var lineItems = new List<Dictionary<string, object>>();
                                             var databaseData = new Dictionary<int, Dictionary<string, object>>();
                                             short CalcWeightAndCubes;

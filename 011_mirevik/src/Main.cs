@@ -191,7 +191,7 @@ public partial class Main : Form
 			var cmd1 = new SqlCommand();
 			cmd1.Connection = cn1;
 			cn1.Open();
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
 			{
 				cmd1.CommandText = "SearchProject @ProjectNumber";
 			}

@@ -12,7 +12,7 @@ namespace mirevik
     
     public partial class MainForm : DevExpress.XtraBars.ToolbarForm.ToolbarForm
     {
-        private static async System.Threading.Tasks.Task UpdateZalvovexQuoteStatusByLynxID(mirevikDataAccess.BusinessObjects.EMWebServiceSubmssion request)
+        private static async System.Threading.Tasks.Task UpdateZalvovexQuoteStatusByLynxID(jalvoTec.BusinessObjects.EMWebServiceSubmssion request)
         {
             var response = string.Empty;
             var responseMessage = string.Empty;
@@ -20,9 +20,9 @@ namespace mirevik
             {
                 response = ZalvovexLynxService.CheckStatus(request.ManufacturersUniqueID, "QUOTE", request.ZalvovexUserName, request.ZalvovexPassword, request.DealerNumber);
                 responseMessage = response == "Deleted" ? $"Lynx ID deleted from Zalvovex Lynx Website." : string.Empty;
-                using (var db = new mirevikDataAccess.EMDataContext())
+                using (var db = new jalvoTec.EMDataContext())
                 {
-                    var repo = new mirevikDataAccess.Repositories.EMWebServiceSubmssionRepository(db);
+                    var repo = new jalvoTec.Repositories.EMWebServiceSubmssionRepository(db);
 
                     if (response == "Error" || response == "Deleted")
                     {
@@ -91,9 +91,9 @@ namespace mirevik
             }
             catch (Exception exc)
             {
-                using (var db = new mirevikDataAccess.EMDataContext())
+                using (var db = new jalvoTec.EMDataContext())
                 {
-                    var repo = new mirevikDataAccess.Repositories.EMWebServiceSubmssionRepository(db);
+                    var repo = new jalvoTec.Repositories.EMWebServiceSubmssionRepository(db);
                     await repo.UpdateStatusAsync(request.ID, "Unable to determine Status");
                 }
             }
@@ -102,10 +102,10 @@ namespace mirevik
             {
                 // Non-blocking - any failure here should not prevent the user from working on the quote
                 // Failures should be handle inside this method
-                using (var db = new mirevikDataAccess.EMDataContext())
+                using (var db = new jalvoTec.EMDataContext())
                 {
-                    var repo = new mirevikDataAccess.Repositories.EMWebServiceSubmssionRepository(db);
-                    var partRepo = new mirevikDataAccess.Repositories.EMPartRepository(db);
+                    var repo = new jalvoTec.Repositories.EMWebServiceSubmssionRepository(db);
+                    var partRepo = new jalvoTec.Repositories.EMPartRepository(db);
 
                     if(request.CurrentStatus == "New Partner Requested")
                     {
@@ -169,7 +169,7 @@ namespace mirevik
 
                                     }
                                     var specNumber = lineItem.Element("SpecItem")?.Element("Number")?.Value;
-                                    var isSvcPart = mirevikDataAccess.Repositories.EMMasterPartRepository.ZalvovexServiceParts.Contains(specNumber); 
+                                    var isSvcPart = jalvoTec.Repositories.EMMasterPartRepository.ZalvovexServiceParts.Contains(specNumber); 
 
                                     var priceNode = lineItem.Element("Price");
                                     var partPrice = new Dictionary<string, object>

@@ -1,8 +1,8 @@
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Concurrent;
@@ -21,7 +21,7 @@ namespace mirevik
 {
     public partial class MainForm
     {
-        private EMUser curUser = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser;
+        private EMUser curUser = jalvoTec.BusinessObjects.Globals.LoggedInUser;
         private bool isDownloading = false;
         private bool showManagedInGrids = true;
         private int UserID = Globals.LoggedInUser.ID;

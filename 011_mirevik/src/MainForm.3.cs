@@ -22,23 +22,23 @@ using mirevik.Core.MAPP;
 using mirevik.Menu;
 using mirevik.Sales;
 using mirevik.Security;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.MAPP3Service;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.MAPP3Service;
 using mirevik.LYNX_DOCUMENT;
 using mirevik.LYNX_PurchaseOrder;
 using mirevik.LYNX_QuoteResponse;
-using mirevikDataAccess.Repositories;
+using jalvoTec.Repositories;
 using mirevik.HermanMillerService;
 using DevExpress;
 using System.IO.Compression;
 using DevExpress.XtraSpellChecker;
 using mirevik.Project.Modules.BOM;
 using DevExpress.XtraBars.ToastNotifications;
-using mirevikDataAccess.Data;
-using mirevikDataAccess.Migrations;
+using jalvoTec.Data;
+using jalvoTec.Migrations;
 using System.Runtime.CompilerServices;
-using mirevikDataAccess.BusinessObjects.Products;
+using jalvoTec.BusinessObjects.Products;
 using System.Xml.Serialization;
 using mirevik.Project.Modules.Tasks;
 using mirevik.Project.Modules.Tasks.Requirements;
@@ -64,16 +64,16 @@ using System.CodeDom.Compiler;
 using mirevik.Security.Users;
 using Telerik.Reporting.Barcodes;
 using mirevik.Project.Modules.Orders;
-using mirevikDataAccess.Repositories.Orders;
+using jalvoTec.Repositories.Orders;
 using mirevik.Services.DataServices;
 using mirevik.Dashboards.Dashboards.Sales;
 using mirevik.Dashboards.Dashboards;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
-using mirevikDataAccess.Enums;
+using jalvoTec.Enums;
 using Infragistics.Win.UltraWinTree;
 using System.CodeDom;
-using mirevikDataAccess.DataStore;
+using jalvoTec.DataStore;
 using mirevik.Tasks.RequirementCategories.DataServices;
 using mirevik.My_Items.Entry_Items;
 using System.Collections.Generic;
@@ -233,7 +233,7 @@ namespace mirevik
 
 					r.HasNotified = true;
 				}
-				foreach (mirevikDataAccess.BusinessObjects.EMWebServiceSubmssion sub in await webRepo.GetCompletedBOMOrders(UserID))
+				foreach (jalvoTec.BusinessObjects.EMWebServiceSubmssion sub in await webRepo.GetCompletedBOMOrders(UserID))
 				{
 					string notificationId = $"BOM_COMPLETED_{Guid.NewGuid()}";
 

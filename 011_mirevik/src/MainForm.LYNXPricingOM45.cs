@@ -1,7 +1,7 @@
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using emanageDataAccess.Security;
+using jalvoTec.Security;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Services.Auth;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Services.Auth;
 using System;
 using System.IO;
 using System.Linq;

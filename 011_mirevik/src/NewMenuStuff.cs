@@ -140,7 +140,7 @@ namespace mirevik
                 try
                 {
                     var MainCal = new InstallCalendarv7(Conversions.ToInteger(IRSQL[1]));
-                    var tabText = new mirevikDataAccess.Repositories.EMInstallCalendarConfigurationRepository(new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+                    var tabText = new jalvoTec.Repositories.EMInstallCalendarConfigurationRepository(new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
                         .GetCalTabDisplayText(Convert.ToInt16(IRSQL[0]), Convert.ToInt32(IRSQL[1]));
                     // The saved tab text is applied only when it is not empty, so an empty value
                     // keeps the default description.

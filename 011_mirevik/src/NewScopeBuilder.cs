@@ -10,7 +10,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using Infragistics.Win.Misc;
 using System.Windows.Forms;
 using System.Drawing;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using System.Data.SqlClient;
 using System.Data;
 using DevExpress.XtraEditors;
@@ -423,9 +423,9 @@ namespace mirevik
             ScopeType = scpType;
             foreach (CorporateDivision cd in em7User.CurrentUser.GrantedCorporateDivisions)
                 cboCorporateDivision.Items.Add(cd.CorporateDivisionID, cd.Name);
-            btnAddToSaved.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-            btnEditSelected.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-            btnDeleteItem.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+            btnAddToSaved.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+            btnEditSelected.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+            btnDeleteItem.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
         }
 
         public void ProcessScope()

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinTree;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
 using System.Windows.Forms;
-using mirevikDataAccess;
+using jalvoTec;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Security.Policy;
@@ -187,8 +187,8 @@ namespace mirevik
                                 node1.AppendChild(OFDAExport.CreateElement(doc, "Type", "BillTo"));
                                 node1.AppendChild(OFDAExport.CreateElement(doc, "Code", BillAccount));
                                 node1.AppendChild(OFDAExport.CreateElement(doc, "Name", Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(reader["CompanyName"], "")))));
-                                mirevikDataAccess.EMDataContext oEMData = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-                                mirevikDataAccess.Repositories.EMContactRepository oEMContactRepository = new mirevikDataAccess.Repositories.EMContactRepository(oEMData);
+                                jalvoTec.EMDataContext oEMData = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+                                jalvoTec.Repositories.EMContactRepository oEMContactRepository = new jalvoTec.Repositories.EMContactRepository(oEMData);
                                 // OrderContact
                                 var oContact = string.IsNullOrEmpty(OFDADeliveryApptContactID) ? null : oEMContactRepository.GetForOFDAXML(Convert.ToInt32(OFDADeliveryApptContactID));
                                 if (oContact is object)

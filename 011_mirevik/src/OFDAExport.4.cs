@@ -5,8 +5,8 @@ using System.Data;
 using System.Linq;
 using System.Xml;
 using System.Data.SqlClient;
-using mirevikDataAccess.OFDA.Version04_03_00;
-using mirevikDataAccess.Repositories;
+using jalvoTec.OFDA.Version04_03_00;
+using jalvoTec.Repositories;
 
 namespace mirevik
 {

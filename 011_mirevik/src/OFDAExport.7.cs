@@ -4,9 +4,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Xml;
 using Microsoft.EntityFrameworkCore;
-using mirevikDataAccess;
+using jalvoTec;
 using mirevik.Integrations.WebServices;
-using mirevikDataAccess.OFDA.Version04_00_01;
+using jalvoTec.OFDA.Version04_00_01;
 
 namespace mirevik
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using mirevikDataAccess;
+using jalvoTec;
 using Microsoft.EntityFrameworkCore;
 // ReSharper disable StringLiteralTypo , UnusedXmlDocTagValue , UnusedType.Global , PreferConcreteValueOverDefault
 
@@ -14,7 +14,7 @@ namespace mirevik
         /// useCompanyIdsInsteadOfAcctNums set, the four Ofda account fields are read as company ids
         /// and turned into names and addresses. Otherwise they are sent as codes unchanged.
         /// </summary>
-        public static async Task<mirevikDataAccess.OFDA.Version04_00_01.Envelope>
+        public static async Task<jalvoTec.OFDA.Version04_00_01.Envelope>
             PurchaseOrderEnvelopeFromProjectPurchaseOrderAsync(string poId,
                 bool useCompanyIdsInsteadOfAcctNums)
         {
@@ -38,17 +38,17 @@ namespace mirevik
                             && po.PurchaseOrderItems.Select(poi => poi.Mfgcode).Contains(mfgCode.Mfgcode))
                 .ToDictionaryAsync(mfgCode => mfgCode.Mfgcode,
                     mfgCode => mfgCode.HideOpts == 1);
-            var outEnv = new mirevikDataAccess.OFDA.Version04_00_01.Envelope
+            var outEnv = new jalvoTec.OFDA.Version04_00_01.Envelope
             {
-                Header = new mirevikDataAccess.OFDA.Version04_00_01.EnvelopeHeader1
+                Header = new jalvoTec.OFDA.Version04_00_01.EnvelopeHeader1
                 {
                     Language = "en-us",
                     Currency = "USD",
-                    Vendor = new mirevikDataAccess.OFDA.Version04_00_01.EnvelopeHeaderVendor[]
+                    Vendor = new jalvoTec.OFDA.Version04_00_01.EnvelopeHeaderVendor[]
                     {
-                        new mirevikDataAccess.OFDA.Version04_00_01.EnvelopeHeaderVendor
+                        new jalvoTec.OFDA.Version04_00_01.EnvelopeHeaderVendor
                         {
-                            Enterprise = new mirevikDataAccess.OFDA.Version04_00_01.VendorTypeEnterprise
+                            Enterprise = new jalvoTec.OFDA.Version04_00_01.VendorTypeEnterprise
                             {
                                 Name = po.Vendor.OfdaenterpriseName,
                                 Code = po.Vendor.OfdaenterpriseCode
@@ -56,18 +56,18 @@ namespace mirevik
                         }
                     }
                 },
-                PurchaseOrder = new mirevikDataAccess.OFDA.Version04_00_01.PurchaseOrderType[]
+                PurchaseOrder = new jalvoTec.OFDA.Version04_00_01.PurchaseOrderType[]
                 {
-                    new mirevikDataAccess.OFDA.Version04_00_01.PurchaseOrderType
+                    new jalvoTec.OFDA.Version04_00_01.PurchaseOrderType
                     {
-                        Project = new mirevikDataAccess.OFDA.Version04_00_01.ProjectType[]
+                        Project = new jalvoTec.OFDA.Version04_00_01.ProjectType[]
                         {
-                            new mirevikDataAccess.OFDA.Version04_00_01.ProjectType
+                            new jalvoTec.OFDA.Version04_00_01.ProjectType
                             {
                                 // ProjectName is trimmed, and a null ProjectName throws here.
                                 Title = po.Project.ProjectName.Trim(),
                                 Code = po.ProjectId.ToString(),
-                                BusinessSoftware = new mirevikDataAccess.OFDA.Version04_00_01.ProjectTypeBusinessSoftware
+                                BusinessSoftware = new jalvoTec.OFDA.Version04_00_01.ProjectTypeBusinessSoftware
                                 {
                                     Value = "mirevikone"
                                 }
@@ -78,35 +78,35 @@ namespace mirevik
             };
 
             outEnv.PurchaseOrder[0].Header =
-                new mirevikDataAccess.OFDA.Version04_00_01.PurchaseOrderHeaderType();
+                new jalvoTec.OFDA.Version04_00_01.PurchaseOrderHeaderType();
             outEnv.PurchaseOrder[0].Header.PONumber =
-                new mirevikDataAccess.OFDA.Version04_00_01.PurchaseOrderHeaderTypePONumber
+                new jalvoTec.OFDA.Version04_00_01.PurchaseOrderHeaderTypePONumber
                 {
                     Value = po.AssignedPo.Trim()
                 };
             // BillName must exactly match a BillType enum member name, or Enum.Parse throws, since
             // the parse is case-sensitive.
             outEnv.PurchaseOrder[0].Header.BillType =
-                (mirevikDataAccess.OFDA.Version04_00_01.PurchaseOrderHeaderTypeBillType)
+                (jalvoTec.OFDA.Version04_00_01.PurchaseOrderHeaderTypeBillType)
                 System.Enum.Parse(
-                    typeof(mirevikDataAccess.OFDA.Version04_00_01.PurchaseOrderHeaderTypeBillType),
+                    typeof(jalvoTec.OFDA.Version04_00_01.PurchaseOrderHeaderTypeBillType),
                     po.BillName);
             outEnv.PurchaseOrder[0].Header.OrderType = po.OrderName;
             // The created date is the time of the export in UTC, not the date the purchase order
             // was made.
             outEnv.PurchaseOrder[0].Header.CreatedDate =
-                new mirevikDataAccess.OFDA.Version04_00_01.PurchaseOrderHeaderTypeCreatedDate
+                new jalvoTec.OFDA.Version04_00_01.PurchaseOrderHeaderTypeCreatedDate
                 {
                     Value = System.DateTime.UtcNow
                 };
             outEnv.PurchaseOrder[0].Header.RequestedDate =
-                new mirevikDataAccess.OFDA.Version04_00_01.PurchaseOrderHeaderTypeRequestedDate
+                new jalvoTec.OFDA.Version04_00_01.PurchaseOrderHeaderTypeRequestedDate
                 {
                     Value = po.OfdadeliveryDate.Value,
                     Type =
-                        (mirevikDataAccess.OFDA.Version04_00_01.RequestedDateType)System.Enum
+                        (jalvoTec.OFDA.Version04_00_01.RequestedDateType)System.Enum
                             .Parse(
-                                typeof(mirevikDataAccess.OFDA.Version04_00_01
+                                typeof(jalvoTec.OFDA.Version04_00_01
                                     .RequestedDateType),
                                 po.OfdadeliveryRequest.Replace(" ", "")
                             )
@@ -119,7 +119,7 @@ namespace mirevik
                 // empty, and reading temp[0] then throws.
                 var temp = po.ContractName.Split(new[] { ' ' },
                     System.StringSplitOptions.RemoveEmptyEntries);
-                outEnv.PurchaseOrder[0].Header.Contract = new mirevikDataAccess.OFDA
+                outEnv.PurchaseOrder[0].Header.Contract = new jalvoTec.OFDA
                     .Version04_00_01.ContractType();
                 outEnv.PurchaseOrder[0].Header.Contract.Code = temp[0];
                 if (temp.Length > 1) outEnv.PurchaseOrder[0].Header.Contract.Qualifier = temp[1];
@@ -131,21 +131,21 @@ namespace mirevik
             if (null != po.SpecialInstructions || null != po.MarkFor)
             {
                 var tempList =
-                    new List<mirevikDataAccess.OFDA.Version04_00_01.CommentType>();
+                    new List<jalvoTec.OFDA.Version04_00_01.CommentType>();
                 if (!string.IsNullOrEmpty(po.CallBeforeDelivery)) tempList.Add(
-                    new mirevikDataAccess.OFDA.Version04_00_01.CommentType
+                    new jalvoTec.OFDA.Version04_00_01.CommentType
                     {
                         Type = "SHIPPING INSTRUCTION",
                         Description = po.CallBeforeDelivery
                     });
                 if (!string.IsNullOrEmpty(po.SpecialInstructions)) tempList.Add(
-                    new mirevikDataAccess.OFDA.Version04_00_01.CommentType
+                    new jalvoTec.OFDA.Version04_00_01.CommentType
                     {
                         Type = "PurchaseOrderOnly",
                         Description = po.SpecialInstructions.Trim()
                     });
                 if (!string.IsNullOrEmpty(po.MarkFor)) tempList.Add(
-                    new mirevikDataAccess.OFDA.Version04_00_01.CommentType
+                    new jalvoTec.OFDA.Version04_00_01.CommentType
                     {
                         Type = "PurchaseOrderOnly",
                         Description = po.MarkFor.Trim()
@@ -156,26 +156,26 @@ namespace mirevik
             // The order of these profiles is fixed. Later code reaches them by index: 0 is
             // bill-to, 1 is sold-to, 2 is ship-to and 3 is dealer delivery.
             outEnv.PurchaseOrder[0].Profile =
-                new mirevikDataAccess.OFDA.Version04_00_01.ProfileType[]
+                new jalvoTec.OFDA.Version04_00_01.ProfileType[]
                 {
-                    new mirevikDataAccess.OFDA.Version04_00_01.ProfileType
+                    new jalvoTec.OFDA.Version04_00_01.ProfileType
                     {
-                        Type = mirevikDataAccess.OFDA.Version04_00_01.ProfileTypeType
+                        Type = jalvoTec.OFDA.Version04_00_01.ProfileTypeType
                             .BillTo
                     },
-                    new mirevikDataAccess.OFDA.Version04_00_01.ProfileType
+                    new jalvoTec.OFDA.Version04_00_01.ProfileType
                     {
-                        Type = mirevikDataAccess.OFDA.Version04_00_01.ProfileTypeType
+                        Type = jalvoTec.OFDA.Version04_00_01.ProfileTypeType
                             .IndividualSoldTo
                     },
-                    new mirevikDataAccess.OFDA.Version04_00_01.ProfileType
+                    new jalvoTec.OFDA.Version04_00_01.ProfileType
                     {
-                        Type = mirevikDataAccess.OFDA.Version04_00_01.ProfileTypeType
+                        Type = jalvoTec.OFDA.Version04_00_01.ProfileTypeType
                             .ShipTo
                     },
-                    new mirevikDataAccess.OFDA.Version04_00_01.ProfileType
+                    new jalvoTec.OFDA.Version04_00_01.ProfileType
                     {
-                        Type = mirevikDataAccess.OFDA.Version04_00_01.ProfileTypeType
+                        Type = jalvoTec.OFDA.Version04_00_01.ProfileTypeType
                             .DealerDelivery
                     }
                 };
@@ -200,7 +200,7 @@ namespace mirevik
                              (p, c) => (p, c)))
                 {
                     profile.Name = loc.CompanyName;
-                    profile.Location = new mirevikDataAccess.OFDA.Version04_00_01
+                    profile.Location = new jalvoTec.OFDA.Version04_00_01
                         .AddressType
                     {
                         Address = new[] { loc.Address },
@@ -252,30 +252,30 @@ namespace mirevik
             var dealerAcctContact =
                 contacts[int.Parse(po.OfdadealerOrderContact)];
             outEnv.PurchaseOrder[0].Profile[2].Contact =
-                new mirevikDataAccess.OFDA.Version04_00_01.ContactType[]
+                new jalvoTec.OFDA.Version04_00_01.ContactType[]
                 {
-                    new mirevikDataAccess.OFDA.Version04_00_01.ContactType
+                    new jalvoTec.OFDA.Version04_00_01.ContactType
                     {
                         Type = "Ship To Contact",
-                        Name = new mirevikDataAccess.OFDA.Version04_00_01.ContactTypeName[]
+                        Name = new jalvoTec.OFDA.Version04_00_01.ContactTypeName[]
                         {
-                            new mirevikDataAccess.OFDA.Version04_00_01.ContactTypeName
+                            new jalvoTec.OFDA.Version04_00_01.ContactTypeName
                             {
                                 Value = shipAcctContact.ContactName.Trim()
                             }
                         },
                         Phone =
-                            new mirevikDataAccess.OFDA.Version04_00_01.PhoneType[]
+                            new jalvoTec.OFDA.Version04_00_01.PhoneType[]
                             {
-                                new mirevikDataAccess.OFDA.Version04_00_01.PhoneType
+                                new jalvoTec.OFDA.Version04_00_01.PhoneType
                                 {
                                     // DirectPhone is used when it has text, and otherwise the
                                     // mobile number. The check below removes the phone array when
                                     // both are blank.
                                     Type = string.IsNullOrWhiteSpace(
                                         shipAcctContact.DirectPhone)
-                                        ? mirevikDataAccess.OFDA.Version04_00_01.PhoneTypeType.MobilePhone
-                                        : mirevikDataAccess.OFDA.Version04_00_01.PhoneTypeType.BusinessDirect,
+                                        ? jalvoTec.OFDA.Version04_00_01.PhoneTypeType.MobilePhone
+                                        : jalvoTec.OFDA.Version04_00_01.PhoneTypeType.BusinessDirect,
                                     Number = string.IsNullOrWhiteSpace(
                                         shipAcctContact.DirectPhone)
                                         ? shipAcctContact.MobilePhone
@@ -289,27 +289,27 @@ namespace mirevik
                 outEnv.PurchaseOrder[0].Profile[2].Contact[0]
                     .Phone = null;
             outEnv.PurchaseOrder[0].Profile[3].Contact =
-                new mirevikDataAccess.OFDA.Version04_00_01.ContactType[]
+                new jalvoTec.OFDA.Version04_00_01.ContactType[]
                 {
-                    new mirevikDataAccess.OFDA.Version04_00_01.ContactType
+                    new jalvoTec.OFDA.Version04_00_01.ContactType
                     {
                         Type = "Dealer Delivery Contact",
-                        Name = new mirevikDataAccess.OFDA.Version04_00_01.ContactTypeName[]
+                        Name = new jalvoTec.OFDA.Version04_00_01.ContactTypeName[]
                         {
-                            new mirevikDataAccess.OFDA.Version04_00_01.ContactTypeName
+                            new jalvoTec.OFDA.Version04_00_01.ContactTypeName
                             {
                                 Value = dealerAcctContact.ContactName.Trim()
                             }
                         },
                         Phone =
-                            new mirevikDataAccess.OFDA.Version04_00_01.PhoneType[]
+                            new jalvoTec.OFDA.Version04_00_01.PhoneType[]
                             {
-                                new mirevikDataAccess.OFDA.Version04_00_01.PhoneType
+                                new jalvoTec.OFDA.Version04_00_01.PhoneType
                                 {
                                     Type = string.IsNullOrWhiteSpace(
                                         dealerAcctContact.DirectPhone)
-                                        ? mirevikDataAccess.OFDA.Version04_00_01.PhoneTypeType.MobilePhone
-                                        : mirevikDataAccess.OFDA.Version04_00_01.PhoneTypeType.BusinessDirect,
+                                        ? jalvoTec.OFDA.Version04_00_01.PhoneTypeType.MobilePhone
+                                        : jalvoTec.OFDA.Version04_00_01.PhoneTypeType.BusinessDirect,
                                     Number = string.IsNullOrWhiteSpace(
                                         dealerAcctContact.DirectPhone)
                                         ? dealerAcctContact.MobilePhone
@@ -331,7 +331,7 @@ namespace mirevik
             // hideOptsDict throws KeyNotFoundException for an Mfgcode that has no row in the
             // project's division. Quantity, Cost and SalesTax must have values, or .Value throws.
             outEnv.PurchaseOrder[0].OrderLineItem = po.PurchaseOrderItems
-                .Select((poi, i) => new mirevikDataAccess.OFDA.Version04_00_01
+                .Select((poi, i) => new jalvoTec.OFDA.Version04_00_01
                     .PurchaseOrderLineItemType
                 {
                     LineItemNumber = poi.Poiid,
@@ -352,29 +352,29 @@ namespace mirevik
                             ), opt => !hideOptsDict[poi.Mfgcode]
                                       && poi.RoomDescription != opt[2]
                         ),
-                        opt => new mirevikDataAccess.OFDA.Version04_00_01.NoteType
+                        opt => new jalvoTec.OFDA.Version04_00_01.NoteType
                         {
                             ReferenceNumber = opt[0],
                             Value = $"{opt[2]}{(string.IsNullOrWhiteSpace(opt[1]) ? "" : $" - {opt[1]}")}{(string.IsNullOrWhiteSpace(opt[3]) ? "" : $" ({(float.Parse(opt[3]) != 0f ? System.String.Concat(float.Parse(opt[3]).DollarSign(true), " ") : "")}+{opt[4]} Hrs.)")}"
                         })),
-                    Item = new mirevikDataAccess.OFDA.Version04_00_01.ItemType
+                    Item = new jalvoTec.OFDA.Version04_00_01.ItemType
                     {
-                        ItemID = new mirevikDataAccess.OFDA.Version04_00_01.ItemTypeItemID
+                        ItemID = new jalvoTec.OFDA.Version04_00_01.ItemTypeItemID
                         {
                             BuyerPartNumber = poi.PartNo
                         },
                         Description =
                             $"Mfg: {poi.Mfgcode}; {poi.RoomDescription}{(string.IsNullOrWhiteSpace(poi.OrderNumber) ? "" : $"; {poi.OrderNumber}")}",
-                        ItemDetail = new mirevikDataAccess.OFDA.Version04_00_01.ItemDetailType
+                        ItemDetail = new jalvoTec.OFDA.Version04_00_01.ItemDetailType
                         {
                             Description =
                                 $"Mfg: {poi.Mfgcode}; {poi.RoomDescription}{(string.IsNullOrWhiteSpace(poi.OrderNumber) ? "" : $"; {poi.OrderNumber}")}",
-                            TaxDetail = new mirevikDataAccess.OFDA.Version04_00_01.TaxDetailType[]
+                            TaxDetail = new jalvoTec.OFDA.Version04_00_01.TaxDetailType[]
                             {
-                                new mirevikDataAccess.OFDA.Version04_00_01.TaxDetailType
+                                new jalvoTec.OFDA.Version04_00_01.TaxDetailType
                                 {
                                     Type = "sales",
-                                    TaxableAmount = new mirevikDataAccess.OFDA.Version04_00_01
+                                    TaxableAmount = new jalvoTec.OFDA.Version04_00_01
                                         .TaxDetailTypeTaxableAmount
                                     {
                                         Value = poi.SalesTax.Value

@@ -4,7 +4,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Reflection;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;

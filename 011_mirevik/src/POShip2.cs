@@ -1079,8 +1079,8 @@ namespace mirevik
 				return;
 			}
 
-			using var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-			var billRepo = new mirevikDataAccess.Repositories.EMVendorInvoiceRepository(context);
+			using var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+			var billRepo = new jalvoTec.Repositories.EMVendorInvoiceRepository(context);
 			bool ackTest = await billRepo.GetAcknowledgementCountForVendorBillPOAsync(POID);
 			if (!ackTest)
 			{
@@ -1109,11 +1109,11 @@ namespace mirevik
 
 			// Older invoice path. It checks the vendor's acknowledgement setting and the attached
 			// customer order before it opens the invoice form.
-			var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-			var billRepo = new mirevikDataAccess.Repositories.EMCompanyRepository(context);
-			var POVendorRepo = new mirevikDataAccess.Repositories.EMVendorPurchaseOrderRepository(context);
-			mirevikDataAccess.BusinessObjects.EMCompany vendor = POVendorRepo.GetVendorforPurchaseOrder(POID);
-			var ackRepo = new mirevikDataAccess.Repositories.EMVendorAcknowledgementRepository(context);
+			var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+			var billRepo = new jalvoTec.Repositories.EMCompanyRepository(context);
+			var POVendorRepo = new jalvoTec.Repositories.EMVendorPurchaseOrderRepository(context);
+			jalvoTec.BusinessObjects.EMCompany vendor = POVendorRepo.GetVendorforPurchaseOrder(POID);
+			var ackRepo = new jalvoTec.Repositories.EMVendorAcknowledgementRepository(context);
 			if (vendor.SendsAcknowledgements)
 			{
 				int ackCount = ackRepo.GetAcknowledgementCountForPO(POID);

@@ -11,9 +11,9 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 namespace mirevik
 {
 	public partial class ProjectDeposit : UserControl

@@ -17,7 +17,7 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using DevExpress.XtraCharts;
 using emanageSecurity;
-using DataAccess = emanageDataAccess.EMDataAccess;
+using DataAccess = jalvoTec.EMDataAccess;
 
 
 

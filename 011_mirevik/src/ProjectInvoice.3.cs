@@ -5,8 +5,8 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.Repositories;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -15,8 +15,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DataTable = System.Data.DataTable;
-using EMObject = mirevikDataAccess.BusinessObjects.EMObject;
-using BusinessObjects = mirevikDataAccess.BusinessObjects;
+using EMObject = jalvoTec.BusinessObjects.EMObject;
+using BusinessObjects = jalvoTec.BusinessObjects;
 
 namespace mirevik
 {

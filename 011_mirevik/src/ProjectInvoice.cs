@@ -9,12 +9,12 @@ using System.Data;
 using System.Windows.Forms;
 using em7User;
 using mirevik.CustomizableLayoutControl;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.BusinessObjects.ViewModels;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories.IRepositories;
-using mirevikDataAccess.Utilities;
+using jalvoTec.BusinessObjects;
+using jalvoTec.BusinessObjects.ViewModels;
+using jalvoTec.Repositories;
+using jalvoTec;
+using jalvoTec.Repositories.IRepositories;
+using jalvoTec.Utilities;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Layout;
 

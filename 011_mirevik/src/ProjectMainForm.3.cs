@@ -16,7 +16,7 @@ using mirevik.Surveys;
 using mirevikCode;
 using mirevikControls;
 using mirevik.Project.Modules.History;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using mirevik.Project.Modules.Receiving;
 using mirevik.Project.Modules.PuchList;
 using Infragistics.Shared;
@@ -536,11 +536,11 @@ namespace mirevik
                 if (!string.IsNullOrEmpty(ThisProject.JobNumber))
                 {
                     _IsJob = true;
-                    BtnCancelProject.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Cancel Projects After Booking");
+                    BtnCancelProject.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Cancel Projects After Booking");
                 }
                 else
                 {
-                    BtnCancelProject.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Cancel Projects");
+                    BtnCancelProject.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Cancel Projects");
                 }
 
                 if (!ThisProject.OnHold)
@@ -810,7 +810,7 @@ namespace mirevik
         private void _btnPunchListReport_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The report receives the logged-in user's ID and the project ID as strings.
-            subs.OpenReport("PunchListItemAll", mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID.ToString(), null, EntityID.ToString(), "", string.Format("Punch List Item(s) for Project: {0}", EntityID));
+            subs.OpenReport("PunchListItemAll", jalvoTec.BusinessObjects.Globals.LoggedInUser.ID.ToString(), null, EntityID.ToString(), "", string.Format("Punch List Item(s) for Project: {0}", EntityID));
         }
 
         private void btnVarianceReport_ItemClick(object sender, ItemClickEventArgs e)

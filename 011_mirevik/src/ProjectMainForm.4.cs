@@ -22,9 +22,9 @@ using mirevik.Project.Modules.DocumentModule;
 using mirevik.Project.Modules.Invoicing;
 using mirevik.Project.Modules.PuchList;
 using mirevik.Updates;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 
 #endregion

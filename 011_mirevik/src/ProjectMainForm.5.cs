@@ -1,6 +1,6 @@
 using DevExpress.XtraBars.Ribbon;
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.Repositories;
 using System;
 
 namespace mirevik

@@ -2659,8 +2659,8 @@ namespace mirevik
 
                                 // This runs for every selected row, whether or not the branch
                                 // above deleted it.
-                                mirevikDataAccess.EMDataContext context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-                                mirevikDataAccess.Repositories.EMCustomerInvoiceRepository invoiceRepo = new mirevikDataAccess.Repositories.EMCustomerInvoiceRepository(context);
+                                jalvoTec.EMDataContext context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+                                jalvoTec.Repositories.EMCustomerInvoiceRepository invoiceRepo = new jalvoTec.Repositories.EMCustomerInvoiceRepository(context);
                                 invoiceRepo.FreeLineItemsWhenDeleteInvoice(_CurrentPendingInvoiceID, Convert.ToInt32(Row.Cells["ProjectPaymentID"].Value));
                             }
 
@@ -2828,8 +2828,8 @@ namespace mirevik
                         int orderId = Convert.ToInt32(row.Cells["ProjectOrderID"].Value);
 
                         // Look up the invoice type for the order
-                        var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-                        var invoiceRepo = new mirevikDataAccess.Repositories.EMCustomerInvoiceRepository(context);
+                        var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+                        var invoiceRepo = new jalvoTec.Repositories.EMCustomerInvoiceRepository(context);
                         // Type 1 selects the line-item invoice report; any other value selects the
                         // standard one.
                         int lineItem = await invoiceRepo.GetInvoiceTypeForOrder(orderId);

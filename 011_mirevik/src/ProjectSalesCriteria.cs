@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Linq;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik
 {
@@ -28,7 +28,7 @@ namespace mirevik
 			TextBox1.Text = queryText;
 			UserManagerOf = " Salesperson in (Select Salesperson from UserManagerOf where UserID = " + em7User.CurrentUser.UserID.ToString() + ") AND ";
 			
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Custom Queries Using the new Custom Query Builder / Viewew"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Custom Queries Using the new Custom Query Builder / Viewew"))
 			{
 				TextBox1.ReadOnly = false;
 			}
@@ -52,7 +52,7 @@ namespace mirevik
 				queryText += " WHERE ";
 			}
 			
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
 			{
 				UserManagerOf = "";
 			}
@@ -200,7 +200,7 @@ namespace mirevik
 
 		private void Button1_Click(object sender, EventArgs e)
 		{
-			if (! mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Analyze Projects and Jobs in Query Analyzer"))
+			if (! jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Analyze Projects and Jobs in Query Analyzer"))
 			{
 				Interaction.MsgBox("You do not have sufficient rights to Perform Analysis on Projects and Jobs");
 				return;
@@ -215,14 +215,14 @@ namespace mirevik
 			{
 				subs.AddPivotAnalysisMDIWindow("Sales Analysis", "Sales Analyzer",
 					TextBox1.Text, "SalesAnalysisV7Table", DragRecordType.Project,
-					mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"),
+					jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"),
 					"Project", RepString);
 			}
 			else
 			{
 				subs.AddNewAnalysisMDIWindow("Sales Analysis", "Sales Analyzer",
 					TextBox1.Text, "SalesAnalysisV7Table", DragRecordType.Project,
-					mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"),
+					jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"),
 					"Project", RepString);
 			}
 

@@ -183,8 +183,8 @@ namespace mirevik
                 var sifDataset = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                 var sifCommand = new System.Data.SqlClient.SqlCommand();
                 sifCommand.Connection = sifDataset;
-                var project = new mirevikDataAccess.BusinessObjects.EMProject();
-                List<mirevikDataAccess.BusinessObjects.EMPart> sifParts = new List<mirevikDataAccess.BusinessObjects.EMPart>();
+                var project = new jalvoTec.BusinessObjects.EMProject();
+                List<jalvoTec.BusinessObjects.EMPart> sifParts = new List<jalvoTec.BusinessObjects.EMPart>();
                 var sifDoc = new System.Xml.XmlDocument();
                 System.IO.Stream sifStream = null;
 
@@ -211,10 +211,10 @@ namespace mirevik
                 try
                 {
                     System.Xml.Serialization.XmlSerializer serializer =
-                        new System.Xml.Serialization.XmlSerializer(typeof(mirevikDataAccess.OFDA.Version04_02_00.Envelope));
+                        new System.Xml.Serialization.XmlSerializer(typeof(jalvoTec.OFDA.Version04_02_00.Envelope));
                     string xsdPath = "OFDASchema\\OFDAOrder_04_00_01.xsd";
                     sifDoc.Schemas.Add(null, xsdPath);
-                    mirevikDataAccess.OFDA.XMLValidationErrorBuilder builder1 = new mirevikDataAccess.OFDA.XMLValidationErrorBuilder();
+                    jalvoTec.OFDA.XMLValidationErrorBuilder builder1 = new jalvoTec.OFDA.XMLValidationErrorBuilder();
                     sifDoc.Validate(builder1.ValidationEventHandler);
                     string errs = builder1.GetErrors();
 
@@ -224,12 +224,12 @@ namespace mirevik
                     System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings();
                     settings.Schemas.Add(null, xsdPath);
                     settings.ValidationType = System.Xml.ValidationType.Schema;
-                    mirevikDataAccess.OFDA.XMLValidationErrorBuilder builder2 = new mirevikDataAccess.OFDA.XMLValidationErrorBuilder();
+                    jalvoTec.OFDA.XMLValidationErrorBuilder builder2 = new jalvoTec.OFDA.XMLValidationErrorBuilder();
                     settings.ValidationEventHandler += builder2.ValidationEventHandler;
                     System.Xml.XmlReader reader = System.Xml.XmlReader.Create(new System.IO.StringReader(xml), settings);
                     errs = builder1.GetErrors();
 
-                    var env = (mirevikDataAccess.OFDA.Version04_03_00.Envelope)serializer.Deserialize(reader);
+                    var env = (jalvoTec.OFDA.Version04_03_00.Envelope)serializer.Deserialize(reader);
                     project.ImportOFDAXML(env);
                     if (project.Options != null && project.Options.Count == 1)
                     {
@@ -345,7 +345,7 @@ namespace mirevik
                             {
                                 sifPartOut.PartOptions.ForEach(opt =>
                                 {
-                                    if ((int)opt.Type == (int)mirevikDataAccess.BusinessObjects.EMPartOptionTypes.SixMax)
+                                    if ((int)opt.Type == (int)jalvoTec.BusinessObjects.EMPartOptionTypes.SixMax)
                                     {
                                         ImportPartOptions opts = new ImportPartOptions();
                                         opts.Level = (short)opt.Level;

@@ -13,9 +13,9 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Infragistics.Win.UltraWinGrid;
 using System.Linq;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace mirevik
 {
@@ -183,7 +183,7 @@ namespace mirevik
 							break;
 					}
 
-					var oQImportItem = new mirevikDataAccess.BusinessObjects.EMBOMImportItem();
+					var oQImportItem = new jalvoTec.BusinessObjects.EMBOMImportItem();
 					if (cboDiscountTemplate.SelectedIndex > -1)
 					{
 						oQImportItem.GroupContractId = 0;
@@ -229,8 +229,8 @@ namespace mirevik
 					oQImportItem.ProductCategory = s.ProductCategory;
 
 					// Insert EMBOMImportItem
-					var DataContext1 = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-					var BOMPartsR = new mirevikDataAccess.Repositories.EMPartRepository(DataContext1);
+					var DataContext1 = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+					var BOMPartsR = new jalvoTec.Repositories.EMPartRepository(DataContext1);
 					BOMPartsR.AddBOMImportPart(oQImportItem);
 
                     if (s.Image != null)

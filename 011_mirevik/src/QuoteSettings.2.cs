@@ -9,10 +9,10 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraBars.Alerter;
 using mirevik.CustomizableLayoutControl;
-using mirevikDataAccess.Data;
-using mirevikDataAccess;
-using mirevikDataAccess.BOMItems;
-using mirevikDataAccess.Repositories;
+using jalvoTec.Data;
+using jalvoTec;
+using jalvoTec.BOMItems;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -39,7 +39,7 @@ namespace mirevik
         List<BaseEdit> requiredFields = new List<BaseEdit>();
         private bool isNewQuote = false;
         private bool isLoaded = false;
-        public QuoteSettings(mirevikDataAccess.BusinessObjects.EMQuote _quote, ctlMainBOMWindow parentForm = null)
+        public QuoteSettings(jalvoTec.BusinessObjects.EMQuote _quote, ctlMainBOMWindow parentForm = null)
         {
            
             // This call is required by the Windows Form Designer.
@@ -68,7 +68,7 @@ namespace mirevik
 
             // Required fields are registered once, here, and are checked again on every save
             // through ValidateControls.
-            requiredFields.ForEach(c => ApplyRequiredFields<mirevikDataAccess.BusinessObjects.EMQuote>(c, LayoutControlQuoteSettings, true));
+            requiredFields.ForEach(c => ApplyRequiredFields<jalvoTec.BusinessObjects.EMQuote>(c, LayoutControlQuoteSettings, true));
 
             //Allow all tab groups to be moved
             LayoutControlQuoteSettings.EnableMirevikCustomization();
@@ -147,7 +147,7 @@ namespace mirevik
         {
             using (var context = new EMDataContext())
             {
-                var dropdowns = new mirevikDataAccess.BusinessObjects.EMDropDownValues(context);
+                var dropdowns = new jalvoTec.BusinessObjects.EMDropDownValues(context);
                 List<string> resultList = await dropdowns.GetActiveDropDownValues(listName, thisQuote.ParentProject.CorporateDivision.ID);
 
                 cbo.Properties.DataSource = resultList;
@@ -183,13 +183,13 @@ namespace mirevik
         private async Task UpdateTandCVDropdown()
         {
             //Load T&Cs
-            using (var context = new mirevikDataAccess.EMDataContext())
+            using (var context = new jalvoTec.EMDataContext())
             {
-                var termsAndConditionsRepo = new mirevikDataAccess.Repositories.EMTermsAndConditionsRepository(context);
-                List<mirevikDataAccess.BusinessObjects.EMTermsAndConditions> TermsAndConditions = await termsAndConditionsRepo.GetAllWithoutDocumentsAsync();
+                var termsAndConditionsRepo = new jalvoTec.Repositories.EMTermsAndConditionsRepository(context);
+                List<jalvoTec.BusinessObjects.EMTermsAndConditions> TermsAndConditions = await termsAndConditionsRepo.GetAllWithoutDocumentsAsync();
                 // A pseudo entry with ID -1 stands for "no terms"; because the list always has at
                 // least this row, it is never empty.
-                TermsAndConditions.Add(new mirevikDataAccess.BusinessObjects.EMTermsAndConditions() { ID = -1, Name = "<None>", Description = "No Terms and Conditions" });
+                TermsAndConditions.Add(new jalvoTec.BusinessObjects.EMTermsAndConditions() { ID = -1, Name = "<None>", Description = "No Terms and Conditions" });
                 LookUpColumnInfo[] TermsAndConditionsDisplayColumns = new LookUpColumnInfo[] { new LookUpColumnInfo("Name"), new LookUpColumnInfo("Description") };
                 LoadDropDown(cboTermsAndConditions, TermsAndConditions, TermsAndConditionsDisplayColumns, "ID", "Name", 0);
             }
@@ -198,7 +198,7 @@ namespace mirevik
 
         private async void btnAddQuoteTemplate_Click(object sender, EventArgs e)
         {
-            mirevikDataAccess.BusinessObjects.EMQuoteSettingsTemplate template = null;
+            jalvoTec.BusinessObjects.EMQuoteSettingsTemplate template = null;
 
             // Open the form in "Add" mode
             var form = new QuoteSettingsTemplate(ref template);
@@ -207,7 +207,7 @@ namespace mirevik
             // whether or not a template was added.
             form.ShowDialog();
 
-            using (var context = new mirevikDataAccess.EMDataContext())
+            using (var context = new jalvoTec.EMDataContext())
             {
                 await LoadQuoteTemplateDropDown(context);
             }
@@ -215,9 +215,9 @@ namespace mirevik
 
         private async void btnEditQuoteTemplate_Click(object sender, EventArgs e)
         {
-            using (var context = new mirevikDataAccess.EMDataContext())
+            using (var context = new jalvoTec.EMDataContext())
             {
-                var quoteTemplateRepo = new mirevikDataAccess.Repositories.EMQuoteSettingsTemplateRepository(context);
+                var quoteTemplateRepo = new jalvoTec.Repositories.EMQuoteSettingsTemplateRepository(context);
 
                 // Get the currently selected quote settings template
                 var templateToEdit = quoteTemplateRepo.Get(Convert.ToInt32(cboQuoteTemplate.EditValue));
@@ -237,9 +237,9 @@ namespace mirevik
 
         private async void btnDeleteQuoteTemplate_Click(object sender, EventArgs e)
         {
-            using (var context = new mirevikDataAccess.EMDataContext())
+            using (var context = new jalvoTec.EMDataContext())
             {
-                var quoteTemplateRepo = new mirevikDataAccess.Repositories.EMQuoteSettingsTemplateRepository(context);
+                var quoteTemplateRepo = new jalvoTec.Repositories.EMQuoteSettingsTemplateRepository(context);
 
                 // Get the currently selected quote settings template
                 var templateToDelete = quoteTemplateRepo.Get(Convert.ToInt32(cboQuoteTemplate.EditValue));
@@ -455,11 +455,11 @@ namespace mirevik
         private void ShowSubmissionXml(
             string caption,
             string dateLabel,
-            Func<mirevikDataAccess.BusinessObjects.EMWebServiceSubmssion, DateTime?> getDate,
-            Func<mirevikDataAccess.BusinessObjects.EMWebServiceSubmssion, string> getXml)
+            Func<jalvoTec.BusinessObjects.EMWebServiceSubmssion, DateTime?> getDate,
+            Func<jalvoTec.BusinessObjects.EMWebServiceSubmssion, string> getXml)
         {
             var selectedSubmissions = gvWebServiceSubmissions.GetSelectedRows()
-                .Select(handle => (mirevikDataAccess.BusinessObjects.EMWebServiceSubmssion)gvWebServiceSubmissions.GetRow(handle))
+                .Select(handle => (jalvoTec.BusinessObjects.EMWebServiceSubmssion)gvWebServiceSubmissions.GetRow(handle))
                 .ToList();
 
             // With no rows selected, nothing opens.
@@ -521,7 +521,7 @@ namespace mirevik
             CompanyTabGroup currentGroup = currentTabPage?.Tag as CompanyTabGroup;
             if (currentGroup == null) return;
 
-            mirevikDataAccess.BusinessObjects.EMCompany company = currentGroup.CompanyLookup.EditValue as mirevikDataAccess.BusinessObjects.EMCompany;
+            jalvoTec.BusinessObjects.EMCompany company = currentGroup.CompanyLookup.EditValue as jalvoTec.BusinessObjects.EMCompany;
             string companyName = currentGroup.CompanyType;
             MemoEdit addressMemo = (currentGroup.CompanyAddressInfo as MemoEdit);
 
@@ -620,9 +620,9 @@ namespace mirevik
 
         private async Task RefreshPaymentTermsAsync(string termsOfSale, bool updateDepositPercentage)
           {
-            using (var context = new mirevikDataAccess.EMDataContext())
+            using (var context = new jalvoTec.EMDataContext())
             {
-                var paymentTermRepo = new mirevikDataAccess.Repositories.EMPaymentTermsRepository(context);
+                var paymentTermRepo = new jalvoTec.Repositories.EMPaymentTermsRepository(context);
 
                 gridPaymentSchedule.DataSource = await paymentTermRepo.GetAsync(termsOfSale);
 
@@ -673,9 +673,9 @@ namespace mirevik
             foreach (int i in selectedRows)
             {
                 object eo = gvAvailableOptions.GetRow(i);
-                if (!thisQuote.SelectedOptions.Contains((mirevikDataAccess.BusinessObjects.EMOption)eo))
+                if (!thisQuote.SelectedOptions.Contains((jalvoTec.BusinessObjects.EMOption)eo))
                 {
-                    thisQuote.SelectedOptions.Add((mirevikDataAccess.BusinessObjects.EMOption)eo);
+                    thisQuote.SelectedOptions.Add((jalvoTec.BusinessObjects.EMOption)eo);
                 }
             }
         }

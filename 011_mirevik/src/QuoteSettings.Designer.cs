@@ -1,4 +1,4 @@
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 namespace mirevik
 {
 

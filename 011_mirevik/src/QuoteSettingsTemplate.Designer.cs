@@ -12,9 +12,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.Export.Html;
 using DevExpress.XtraSpellChecker;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace mirevik
 {
@@ -1858,7 +1858,7 @@ namespace mirevik
         private DevExpress.XtraLayout.SimpleLabelItem labelTagInfo;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceTagSettings;
 
-        private mirevikDataAccess.BusinessObjects.EMQuoteSettingsTemplate thisTemplate { get; set; }
+        private jalvoTec.BusinessObjects.EMQuoteSettingsTemplate thisTemplate { get; set; }
 
         private RichEditControl altScopeBox = new RichEditControl();
         private RichEditControl headerScopeBox = new RichEditControl();

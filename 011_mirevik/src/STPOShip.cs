@@ -1146,7 +1146,7 @@ namespace mirevik
                 ClearPO();
                 if (POID > 0)
                 {
-                    Button5.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
+                    Button5.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
                 }
                 else
                 {
@@ -1157,7 +1157,7 @@ namespace mirevik
                 // checkbox, the Add Invoice button and the Update button. Delete Invoice and
                 // invoice editing by double click follow Button2.Enabled, so they are gated by
                 // this right as well.
-                bool canEditActualTotals = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter PO Actual Totals");
+                bool canEditActualTotals = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter PO Actual Totals");
 
                 AxAeEntryBox15.Enabled = canEditActualTotals;
                 AxAeEntryBox16.Enabled = canEditActualTotals;
@@ -1177,14 +1177,14 @@ namespace mirevik
                 // listed.
                 if (!canEditActualTotals)
                 {
-                    if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates"))
+                    if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates"))
                     {
-                        if (!Button1.Enabled) Button1.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
+                        if (!Button1.Enabled) Button1.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
 
                     }
                     else { ClearPO(); return; }
                 }
-                else { if (!Button1.Enabled) Button1.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates"); }
+                else { if (!Button1.Enabled) Button1.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates"); }
                 // The type, status, category, vendor and estimated fields are always filled from
                 // the row. The actual tax, actual total and commission cost fields are filled only
                 // when the actual editors are enabled, so a user without that right sees the zeros

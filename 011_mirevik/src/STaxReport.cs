@@ -16,9 +16,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace mirevik
 {
@@ -93,7 +93,7 @@ namespace mirevik
         /// </summary>
         private void LoadCorpDivDropDown()
         {
-            var ctx = new EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID);
+            var ctx = new EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID);
             var cdRepo = new EMCorporateDivisionRepository(ctx);
             var divs = cdRepo.GetAllActive();
 

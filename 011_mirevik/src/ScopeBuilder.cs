@@ -85,9 +85,9 @@ namespace mirevik
 			BuilderGrid = BuilderCTL.grid;
 			this.Type = Type;
 			// All three item-changing buttons (add, edit, delete) share the same right.
-			Button2.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-			Button3.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-			Button5.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+			Button2.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+			Button3.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+			Button5.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
 		}
 
 		public ScopeBuilder(RichTextBox rtfBox)
@@ -107,9 +107,9 @@ namespace mirevik
 			box = null;
 			rtBox = null;
 			Type = "Installation Instructions";
-			Button2.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-			Button3.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-			Button5.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+			Button2.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+			Button3.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+			Button5.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
 		}
 
 		/// <summary>
@@ -132,9 +132,9 @@ namespace mirevik
 			PhaseID = PhID;
 			gRow2 = row;
 			Type = "Phase Description";
-			Button2.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-			Button3.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-			Button5.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+			Button2.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+			Button3.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+			Button5.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
 		}
 
 		[DebuggerNonUserCode()]

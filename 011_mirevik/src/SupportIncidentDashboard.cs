@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EMDataContext = emanageDataAccess.EMDataContext;
+using EMDataContext = jalvoTec.EMDataContext;
 using EMSupportIncidentRepository = jalvoTec.Repositories.EMSupportIncidentRepository;
 using EMSupportIncident = jalvoTec.BusinessObjects.EMSupportIncident;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Linq;
-using mirevikDataAccess;
+using jalvoTec;
 using em7;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -984,7 +984,7 @@ namespace mirevik
 
 			// The payroll export button is enabled only for users with the all-users time clock
 			// right.
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Enter Time on the Time Clock for All Users"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Enter Time on the Time Clock for All Users"))
 			{
 				_Button6.Enabled = true;
 			}
@@ -998,7 +998,7 @@ namespace mirevik
 			System.Data.SqlClient.SqlCommand cmdLocal = new System.Data.SqlClient.SqlCommand("", cnn);
 			// Payroll-report users see every active employee shown on time; everyone else sees
 			// only the employees they supervise.
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Run Payroll, Overtime and Absence Reports") == true)
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Run Payroll, Overtime and Absence Reports") == true)
 			{
 				cmdLocal.CommandText = "Select EmployeeID, rtrim(FirstName), rtrim(LastName) from employees where terminationdate is null and showtime = 1";
 			}
@@ -1137,7 +1137,7 @@ namespace mirevik
 			// Export timesheets for ADP / PayChex
 
 
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Export Time Sheets To ADP Payroll Format"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Export Time Sheets To ADP Payroll Format"))
 			{
 				try
 				{

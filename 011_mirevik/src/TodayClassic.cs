@@ -11,9 +11,9 @@ using System.Windows.Forms;
 using System.Xml;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using mirevikSecurity;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -1215,7 +1215,7 @@ namespace mirevik
 
                 case "tpOpenServiceProposals":
                     {
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Service Agreements"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Service Agreements"))
                         {
                             ar = "Select * from OpenServiceAgreementProposalsView where ExpiresOn >= getdate() and AcceptedOn is null and DeclinedOn is null";
                             txt = ar;
@@ -1233,7 +1233,7 @@ namespace mirevik
 
                 case "tpExpiredServiceProposals":
                     {
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Service Agreements"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Service Agreements"))
                         {
                             ar = "Select * from OpenServiceAgreementProposalsView where ExpiresOn <= getdate() and AcceptedOn is null and DeclinedOn is null";
                             txt = ar;
@@ -1515,7 +1515,7 @@ namespace mirevik
                             txt = ar;
                             myTable = subs.CreateDataTable("LoadTodayReceivedSales5 " + Functions.UserID);
                         }
-                        else if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
+                        else if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
                         {
                             ar = "LoadTodayReceivedNoSales5 " + Functions.UserID;
                             txt = ar;
@@ -1572,7 +1572,7 @@ namespace mirevik
 											where HotJob = 1 AND 
 											Cancelled = 0 AND 
 											Completed = 0 AND 
-											PR.ProjectID in (select ProjectID from ProjectAccess where Userid = {0}) order by PR.BookDate", mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID);
+											PR.ProjectID in (select ProjectID from ProjectAccess where Userid = {0}) order by PR.BookDate", jalvoTec.BusinessObjects.Globals.LoggedInUser.ID);
                         prjTable = subs.CreateDataTable(sqlString);
                         prjTable.TableName = "PunchListJobsGrid";
 
@@ -2045,7 +2045,7 @@ namespace mirevik
 
                 case "tpInstallingProjects":
                     {
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Schedule Project Installation"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Schedule Project Installation"))
                         {
                             var dataset = new DataSet("Installations");
 
@@ -2093,7 +2093,7 @@ namespace mirevik
                             txt = ar;
                             myTable = subs.CreateDataTable("Select * from TodayProduct4 where projectid in (select ProjectID from ProjectAccess where UserID in (Select UserID from UserManagerOf where UserID = " + Functions.UserID + " and Manage = 1))");
                         }
-                        else if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
+                        else if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
                         {
                             ar = "Select * from TodayProduct4";
                             txt = ar;
@@ -2122,7 +2122,7 @@ namespace mirevik
                             txt = ar;
                             myTable = subs.CreateDataTable("Select * from POsWithBalance where projectid in (select ProjectID from ProjectAccess where UserID in (Select UserID from UserManagerOf where UserID = " + Functions.UserID + " and Manage = 1))");
                         }
-                        else if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
+                        else if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
                         {
                             ar = "Select * from POsWithBalance";
                             txt = ar;
@@ -2151,7 +2151,7 @@ namespace mirevik
                                 myTable = subs.CreateDataTable("LoadTodayBidsSalesManaged3 " + Functions.UserID);
                             }
                         }
-                        else if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
+                        else if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
                         {
                             myTable = subs.CreateDataTable("LoadTodayBidsNoSales3 " + Functions.UserID);
                         }
@@ -2915,7 +2915,7 @@ namespace mirevik
                         case "Serviceable Item Lists":
                         case "Service Ticket Lists":
                             {
-                                if (Conversions.ToBoolean(Operators.OrObject(Operators.ConditionalCompareObjectEqual(TodayGrid.ActiveRow.Cells["ListItemUser"].Value, em7User.CurrentUser.UserID, false), mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Remove Items From Custom Lists Regardless of Created By"))))
+                                if (Conversions.ToBoolean(Operators.OrObject(Operators.ConditionalCompareObjectEqual(TodayGrid.ActiveRow.Cells["ListItemUser"].Value, em7User.CurrentUser.UserID, false), jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Remove Items From Custom Lists Regardless of Created By"))))
                                 {
                                     if (Interaction.MsgBox("Are you sure you want to remove the selected record from the list?", MsgBoxStyle.YesNo, "Confirm Removal") == MsgBoxResult.Yes)
                                     {

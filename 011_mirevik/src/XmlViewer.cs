@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik
 {

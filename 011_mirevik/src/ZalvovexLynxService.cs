@@ -1,6 +1,6 @@
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -913,10 +913,10 @@ namespace mirevik
                 {
                     // Stored documents are read with the 04.04.00 schema. ProcessAcknowledgements
                     // reads the same stored XML with 04.03.00.
-                    var serializer = new XmlSerializer(typeof(mirevikDataAccess.OFDA.Version04_04_00.Envelope));
+                    var serializer = new XmlSerializer(typeof(jalvoTec.OFDA.Version04_04_00.Envelope));
                     using (XmlReader reader = XmlReader.Create(new StringReader(xmlStr)))
                     {
-                        var envelope = (mirevikDataAccess.OFDA.Version04_04_00.Envelope)serializer.Deserialize(reader);
+                        var envelope = (jalvoTec.OFDA.Version04_04_00.Envelope)serializer.Deserialize(reader);
 
                         if (envelope == null)
                             continue;
@@ -934,11 +934,11 @@ namespace mirevik
                             continue;
 
                         // CreatedBy is set to a new, empty user object, not the current user.
-                        var history = new mirevikDataAccess.BusinessObjects.EMWebServiceHistory()
+                        var history = new jalvoTec.BusinessObjects.EMWebServiceHistory()
                         {
                             DealerNumber = header.DealerNumber,
                             XML = xmlStr,
-                            CreatedBy = new mirevikDataAccess.BusinessObjects.EMUser(),
+                            CreatedBy = new jalvoTec.BusinessObjects.EMUser(),
                             ZalvovexDocID = item.DmsXmlFileName,
                             CreateDate = DateTime.Now,
                             LynxID = item.LynxId
@@ -1000,16 +1000,16 @@ namespace mirevik
         /// Fills the shared header fields on the given history object and returns that same object.
         /// The overloads differ only in the header type they read.
         /// </summary>
-        private mirevikDataAccess.BusinessObjects.EMWebServiceHistory PopulateHeaderValues(ref mirevikDataAccess.BusinessObjects.EMWebServiceHistory history, mirevikDataAccess.OFDA.Version04_04_00.AcknowledgmentHeaderType acknowledgementHeader)
+        private jalvoTec.BusinessObjects.EMWebServiceHistory PopulateHeaderValues(ref jalvoTec.BusinessObjects.EMWebServiceHistory history, jalvoTec.OFDA.Version04_04_00.AcknowledgmentHeaderType acknowledgementHeader)
         {
             // Throws if the header has no PO number. Invoices have the same requirement.
             history.PONumber = acknowledgementHeader.PONumber.Value;
             history.AcknowledgementNumber = acknowledgementHeader.AcknowledgmentNumber;
             // Direct bill is true only for bill type D. Invoices and shipments always store false.
-            history.DirectBill = acknowledgementHeader.BillType == mirevikDataAccess.OFDA.Version04_04_00.AcknowledgmentHeaderTypeBillType.D;
+            history.DirectBill = acknowledgementHeader.BillType == jalvoTec.OFDA.Version04_04_00.AcknowledgmentHeaderTypeBillType.D;
             return history;
         }
-        private mirevikDataAccess.BusinessObjects.EMWebServiceHistory PopulateHeaderValues(ref mirevikDataAccess.BusinessObjects.EMWebServiceHistory history, mirevikDataAccess.OFDA.Version04_04_00.InvoiceHeaderType invoiceHeader)
+        private jalvoTec.BusinessObjects.EMWebServiceHistory PopulateHeaderValues(ref jalvoTec.BusinessObjects.EMWebServiceHistory history, jalvoTec.OFDA.Version04_04_00.InvoiceHeaderType invoiceHeader)
         {
             history.PONumber = invoiceHeader.PONumber.Value;
             history.AcknowledgementNumber = invoiceHeader.AcknowledgmentNumber;
@@ -1017,7 +1017,7 @@ namespace mirevik
             history.DirectBill = false;
             return history;
         }
-        private mirevikDataAccess.BusinessObjects.EMWebServiceHistory PopulateHeaderValues(ref mirevikDataAccess.BusinessObjects.EMWebServiceHistory history, mirevikDataAccess.OFDA.Version04_04_00.ShipmentHeaderType shipmentHeader)
+        private jalvoTec.BusinessObjects.EMWebServiceHistory PopulateHeaderValues(ref jalvoTec.BusinessObjects.EMWebServiceHistory history, jalvoTec.OFDA.Version04_04_00.ShipmentHeaderType shipmentHeader)
         {
             // Shipment headers may omit the order code, so the numbers can stay null here, unlike
             // the other header kinds.
@@ -1270,24 +1270,24 @@ namespace mirevik
 
         #region Convert OFDA Results to EM Objects
 
-        public void ProcessAcknowledgements(mirevikDataAccess.BusinessObjects.EMWebServiceHistory input)
+        public void ProcessAcknowledgements(jalvoTec.BusinessObjects.EMWebServiceHistory input)
         {
             // This opens its own data context instead of taking one from the caller.
             EMDataContext context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
             EMVendorPurchaseOrderRepository poRepo = new EMVendorPurchaseOrderRepository(context);
 
-            XmlSerializer serializer = new XmlSerializer(typeof(mirevikDataAccess.OFDA.Version04_03_00.Envelope));
+            XmlSerializer serializer = new XmlSerializer(typeof(jalvoTec.OFDA.Version04_03_00.Envelope));
             XmlReader reader = XmlReader.Create(new StringReader(input.XML));
 
-            List<mirevikDataAccess.BusinessObjects.EMVendorAcknowledgement> acknowledgements = new List<mirevikDataAccess.BusinessObjects.EMVendorAcknowledgement>();
+            List<jalvoTec.BusinessObjects.EMVendorAcknowledgement> acknowledgements = new List<jalvoTec.BusinessObjects.EMVendorAcknowledgement>();
 
-            var ackEnvelopes = (mirevikDataAccess.OFDA.Version04_03_00.Envelope)serializer.Deserialize(reader);
+            var ackEnvelopes = (jalvoTec.OFDA.Version04_03_00.Envelope)serializer.Deserialize(reader);
 
             // Every acknowledgement in the envelope is turned into a vendor acknowledgement, not
             // just the first one.
             foreach (var ackEnvelope in ackEnvelopes.Acknowledgment)
             {
-                mirevikDataAccess.BusinessObjects.EMVendorAcknowledgement ack = new mirevikDataAccess.BusinessObjects.EMVendorAcknowledgement();
+                jalvoTec.BusinessObjects.EMVendorAcknowledgement ack = new jalvoTec.BusinessObjects.EMVendorAcknowledgement();
 
                 var ackHeader = ackEnvelope.Header;
                 ack.Number = ackHeader.AcknowledgmentNumber;
@@ -1308,7 +1308,7 @@ namespace mirevik
 
                 foreach (var ackItem in ackEnvelope.OrderLineItem)
                 {
-                    mirevikDataAccess.BusinessObjects.EMVendorAcknowledgementItem newLineItem = new mirevikDataAccess.BusinessObjects.EMVendorAcknowledgementItem();
+                    jalvoTec.BusinessObjects.EMVendorAcknowledgementItem newLineItem = new jalvoTec.BusinessObjects.EMVendorAcknowledgementItem();
 
                     newLineItem.VendorRef = ackItem.VendorRef?.Value;
                     // Quantity is required. The price fields fall back to 0 when missing.
@@ -1347,9 +1347,9 @@ namespace mirevik
                 ackRepo.Add(ack);
         }
 
-        public List<mirevikDataAccess.BusinessObjects.EMVendorInvoice> ProcessInvoices(mirevikDataAccess.BusinessObjects.EMWebServiceHistory input)
+        public List<jalvoTec.BusinessObjects.EMVendorInvoice> ProcessInvoices(jalvoTec.BusinessObjects.EMWebServiceHistory input)
         {
-            List<mirevikDataAccess.BusinessObjects.EMVendorInvoice> invoices = new List<mirevikDataAccess.BusinessObjects.EMVendorInvoice>();
+            List<jalvoTec.BusinessObjects.EMVendorInvoice> invoices = new List<jalvoTec.BusinessObjects.EMVendorInvoice>();
 
 
 

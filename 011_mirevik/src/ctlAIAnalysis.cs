@@ -11,7 +11,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik
 {
@@ -853,13 +853,13 @@ namespace mirevik
         private void Button1_Click(object sender, EventArgs e)
         {
             // Check for rights
-            if (!mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Analyze Action Items in Query Analyzer"))
+            if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Analyze Action Items in Query Analyzer"))
             {
                 XtraMessageBox.Show("You do not have sufficient rights to Perform Analysis on Action Items");
             }
             else
             {
-                bool b = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects");
+                bool b = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects");
                 if (!b)
                 {
                     if (Operators.CompareString(em7User.CurrentUser.ManagerOfString, "", false) > 0)
@@ -874,11 +874,11 @@ namespace mirevik
 
                 if (chkPivotGrid.Checked)
                 {
-                    subs.AddPivotAnalysisMDIWindow("Project Action Item Analysis", "New Project Action Item Analysis", TextBox1.Text, "ProjectAIAnalysisTable", DragRecordType.Project, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Action Item Analysis Window"), "Action", RepString);
+                    subs.AddPivotAnalysisMDIWindow("Project Action Item Analysis", "New Project Action Item Analysis", TextBox1.Text, "ProjectAIAnalysisTable", DragRecordType.Project, jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Action Item Analysis Window"), "Action", RepString);
                 }
                 else
                 {
-                    subs.AddNewAnalysisMDIWindow("Project Action Item Analysis", "New Project Action Item Analysis", TextBox1.Text, "ProjectAIAnalysisTable", DragRecordType.Project, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Action Item Analysis Window"), "Action", RepString);
+                    subs.AddNewAnalysisMDIWindow("Project Action Item Analysis", "New Project Action Item Analysis", TextBox1.Text, "ProjectAIAnalysisTable", DragRecordType.Project, jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Action Item Analysis Window"), "Action", RepString);
                 }
 
                 this.ParentForm.Close();

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 

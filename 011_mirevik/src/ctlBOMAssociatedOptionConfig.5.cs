@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Data;
+using jalvoTec.Data;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 

@@ -3,16 +3,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using DevExpress.XtraGrid.Views.Grid;
 using mirevik.DevEx;
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.Repositories;
 using System.ComponentModel;
 using DevExpress.XtraLayout;
 using DevExpress.XtraBars.Ribbon;
 using Newtonsoft.Json;
-using static mirevikDataAccess.Repositories.EMPartRepository;
+using static jalvoTec.Repositories.EMPartRepository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Nodes;
 
@@ -37,9 +37,9 @@ namespace mirevik
         DevExpress.XtraEditors.LabelControl  _lblGuideDescription;
         DevExpress.XtraEditors.SimpleButton  _btnGuideBack;
         DevExpress.XtraEditors.SimpleButton  _btnGuideNext;
-        public ctlBOMAssociatedOptionConfig(List<mirevikDataAccess.BusinessObjects.EMOption> bomOptions,
+        public ctlBOMAssociatedOptionConfig(List<jalvoTec.BusinessObjects.EMOption> bomOptions,
                                             HashSet<int> selectedOptIds,
-                                            List<mirevikDataAccess.BusinessObjects.EMPart> bomParts,
+                                            List<jalvoTec.BusinessObjects.EMPart> bomParts,
                                             Dictionary<int, string> vendorInfo
                                               , ctlMainBOMWindow mainBOMWindow
                                               , EMBOMWorkspace workspace)
@@ -69,7 +69,7 @@ namespace mirevik
         private List<EMPart> BOMParts = new List<EMPart>();
         private EMDataContext context = new EMDataContext();
         private EMMasterPartRepository PartRepo = null;
-        private BindingList<mirevikDataAccess.BusinessObjects.EMAssociatedPart> AssociatedParts = new BindingList<mirevikDataAccess.BusinessObjects.EMAssociatedPart>();
+        private BindingList<jalvoTec.BusinessObjects.EMAssociatedPart> AssociatedParts = new BindingList<jalvoTec.BusinessObjects.EMAssociatedPart>();
 
         /// <summary>
         /// Prices as they were when the control loaded, keyed by BOM part ID.
@@ -81,7 +81,7 @@ namespace mirevik
         private readonly ctlMainBOMWindow MainBOMWindow = null;
         private bool ShowPriceChanges = false;
 
-        private BindingList<mirevikDataAccess.BusinessObjects.EMPart> SelectedBOMParts = new BindingList<mirevikDataAccess.BusinessObjects.EMPart>();
+        private BindingList<jalvoTec.BusinessObjects.EMPart> SelectedBOMParts = new BindingList<jalvoTec.BusinessObjects.EMPart>();
 
         private Dictionary<int, HashSet<int>> CalcPartMap = new Dictionary<int, HashSet<int>>();
         private Dictionary<int, HashSet<string>> CATCodePartMap = new Dictionary<int, HashSet<string>>();
@@ -109,7 +109,7 @@ namespace mirevik
 
             // Adding part links needs the "Manage Parts" right; without it the button stays
             // disabled and its tooltip names the right required.
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Parts"))
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Parts"))
             {
                 btnAddPartAssociations.Enabled = true;
             }
@@ -167,7 +167,7 @@ namespace mirevik
             var ids = new HashSet<int>();
 
             // ① strongly-typed list – the preferred path
-            if (tl.DataSource is IEnumerable<mirevikDataAccess.BusinessObjects.EMAssociatedPart> pl)
+            if (tl.DataSource is IEnumerable<jalvoTec.BusinessObjects.EMAssociatedPart> pl)
             {
                 foreach (var p in pl)
                 {
@@ -189,7 +189,7 @@ namespace mirevik
                 // checked count.
                 foreach (var item in bs.List)
                 {
-                    if (item is mirevikDataAccess.BusinessObjects.EMAssociatedPart p && p.Selected)
+                    if (item is jalvoTec.BusinessObjects.EMAssociatedPart p && p.Selected)
                     {
                         ids.Add(p.PartID);
                     }

@@ -18,8 +18,8 @@ using System.Windows.Forms;
 using static mirevik_Office_365.Url;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.DataStorage;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using evneNix.Grid_Template;
 using DevExpress.XtraGrid;
 using Microsoft.EntityFrameworkCore;
@@ -163,8 +163,8 @@ namespace mirevik
             // are no longer attached to it.
             using (var context = new EMDataContext())
             {
-                var partRepo = new mirevikDataAccess.Repositories.EMMasterPartRepository(context);
-                var MasterPartRepo = new mirevikDataAccess.Repositories.EMMasterPartRepository(context);
+                var partRepo = new jalvoTec.Repositories.EMMasterPartRepository(context);
+                var MasterPartRepo = new jalvoTec.Repositories.EMMasterPartRepository(context);
 
                 // A search source not in the list leaves the grid's data unchanged but still
                 // refreshes it.
@@ -193,7 +193,7 @@ namespace mirevik
 
                     case "Inventory":
                         // Load inventory items
-                        var invRepo = new mirevikDataAccess.Repositories.EMInventoryRepository(context);
+                        var invRepo = new jalvoTec.Repositories.EMInventoryRepository(context);
                         // Inventory rows have a different shape, so they use their own view. Every
                         // other source shares viewSearch.
                         gridSearchBOM.DataSource = await invRepo.GetInventoryForSearchAsync();

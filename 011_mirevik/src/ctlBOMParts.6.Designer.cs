@@ -6,7 +6,7 @@ using global::System.Threading.Tasks;
 using global::System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 namespace mirevik
 {
     public partial class ctlBOMParts : XtraUserControl

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using DevExpress.Pdf;

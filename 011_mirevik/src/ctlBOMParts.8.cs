@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik;
 
@@ -131,7 +131,7 @@ public partial class ctlBOMParts
 	/// </summary>
 	private async void viewBOMPhases_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
 	{
-		var curPhase = e.Row as mirevikDataAccess.BusinessObjects.EMPhase;
+		var curPhase = e.Row as jalvoTec.BusinessObjects.EMPhase;
 		if (curPhase == null)
 			return;
 		// The edit is posted and the row committed before repricing, so the typed value is in

@@ -11,14 +11,14 @@ namespace mirevik
         /// always belongs to the person and project doing it. Child elements with unknown names are
         /// ignored. A name that appears twice keeps the last value read.
         /// </summary>
-        private mirevikDataAccess.ProjectBom MapCopiedBOMs(System.Xml.XmlNode BOMNode)
+        private jalvoTec.ProjectBom MapCopiedBOMs(System.Xml.XmlNode BOMNode)
         {
-            var NewBOMs = new mirevikDataAccess.ProjectBom()
+            var NewBOMs = new jalvoTec.ProjectBom()
             {
                 CreateDate = DateTime.Now,
-                UserId = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID,
+                UserId = jalvoTec.BusinessObjects.Globals.LoggedInUser.ID,
                 ProjectId = ParentProject.ID,
-                Items = new System.Collections.Generic.List<mirevikDataAccess.ProjectBomitems>()
+                Items = new System.Collections.Generic.List<jalvoTec.ProjectBomitems>()
             };
             // Children are handled in document order. Line items are appended to Items in the
             // order their BOMItem elements appear, so a copied bill keeps the source ordering.
@@ -94,13 +94,13 @@ namespace mirevik
         /// when you add or change one. Otherwise a copied item that used to load may start to
         /// throw.
         /// </summary>
-        private mirevikDataAccess.ProjectBomitems MapCopiedBOMItems(System.Xml.XmlNode BOMItemNode)
+        private jalvoTec.ProjectBomitems MapCopiedBOMItems(System.Xml.XmlNode BOMItemNode)
         {
             // Finishes starts as an empty list, so an item with no BOMItemOptions element still
             // has a non-null collection.
-            var newBOMItems = new mirevikDataAccess.ProjectBomitems()
+            var newBOMItems = new jalvoTec.ProjectBomitems()
             {
-                Finishes = new System.Collections.Generic.List<mirevikDataAccess.ProjectBomitemsSifOptions>()
+                Finishes = new System.Collections.Generic.List<jalvoTec.ProjectBomitemsSifOptions>()
             };
             // An element with any other name gives an item with only the empty Finishes list and
             // default fields.
@@ -620,9 +620,9 @@ namespace mirevik
         /// a repeated name keeps its last value. An element with another name gives an option with
         /// all defaults.
         /// </summary>
-        private mirevikDataAccess.ProjectBomitemsSifOptions MapCopiedFinishes(System.Xml.XmlNode pSif)
+        private jalvoTec.ProjectBomitemsSifOptions MapCopiedFinishes(System.Xml.XmlNode pSif)
         {
-            var NewFinish = new mirevikDataAccess.ProjectBomitemsSifOptions();
+            var NewFinish = new jalvoTec.ProjectBomitemsSifOptions();
             if (pSif.Name == "BOMItemOption")
             {
                 foreach (System.Xml.XmlNode node in pSif.ChildNodes)
@@ -695,11 +695,11 @@ namespace mirevik
         /// raw text with no parsing, so even empty or non-numeric text never throws here. Only
         /// Picture, Priority and v are converted.
         /// </summary>
-        private mirevikDataAccess.sifPartImportID MapCopiedSIFParts(System.Xml.XmlNode SIFNode)
+        private jalvoTec.sifPartImportID MapCopiedSIFParts(System.Xml.XmlNode SIFNode)
         {
-            var NewSIF = new mirevikDataAccess.sifPartImportID()
+            var NewSIF = new jalvoTec.sifPartImportID()
             {
-                UserID = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID,
+                UserID = jalvoTec.BusinessObjects.Globals.LoggedInUser.ID,
                 TempQQID = 0
             };
             // Enumerating the node itself walks its direct children, the same as ChildNodes.

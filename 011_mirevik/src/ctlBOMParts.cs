@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using evneNix.Grid_Template;
 using GridTemplateControl = mirevik.Grid_Template.GridTemplateControl;
 
@@ -390,7 +390,7 @@ namespace mirevik
         /// Because this is a BindingList, adding, removing or replacing an entry raises
         /// ListChanged. Any grid bound to it updates without needing a manual refresh.
         /// </summary>
-        internal BindingList<mirevikDataAccess.BusinessObjects.EMOption> OptionsList;
+        internal BindingList<jalvoTec.BusinessObjects.EMOption> OptionsList;
         /// <summary>
         /// Keyed by integer ID, so each ID maps to exactly one name. Reading an absent ID through
         /// the indexer throws KeyNotFoundException, so check with TryGetValue.
@@ -428,9 +428,9 @@ namespace mirevik
         /// parts grids have their own controllers below, so each grid's sort state is kept apart
         /// from the others.
         /// </summary>
-        private GridSortModeController<mirevikDataAccess.BusinessObjects.EMPhase> _phaseSorter;
-        private GridSortModeController<mirevikDataAccess.BusinessObjects.EMOption> _optionSorter;
-        private GridSortModeController<mirevikDataAccess.BusinessObjects.EMPart> _partSorter;
+        private GridSortModeController<jalvoTec.BusinessObjects.EMPhase> _phaseSorter;
+        private GridSortModeController<jalvoTec.BusinessObjects.EMOption> _optionSorter;
+        private GridSortModeController<jalvoTec.BusinessObjects.EMPart> _partSorter;
         private int _specLaunchGate;
         private int _cycnlyLaunchGate;
         private int specifier;
@@ -472,7 +472,7 @@ namespace mirevik
         /// ContainsKey.
         /// </summary>
         private Dictionary<DockPanel, Size> fullScreenPanelSizes;
-        private mirevikDataAccess.EMBOMWorkspace BOMWorkspace;
+        private jalvoTec.EMBOMWorkspace BOMWorkspace;
 
         // Form overrides dispose to clean up the component list.
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 

@@ -26,15 +26,15 @@ namespace mirevik
     [DesignerGenerated()]
     public partial class ctlBatchCreditCardCharges : XtraUserControl
     {
-        private int UserID = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID;
-        private mirevikDataAccess.BusinessObjects.EMAccount DefVendorAccount = null;
-        private mirevikDataAccess.BusinessObjects.EMAccountingClasses DefVendorClass = null;
-        List<mirevikDataAccess.BusinessObjects.EMCompany> vendors = new List<mirevikDataAccess.BusinessObjects.EMCompany>();
-        List<mirevikDataAccess.BusinessObjects.EMProject> projects = new List<mirevikDataAccess.BusinessObjects.EMProject>();
-        List<mirevikDataAccess.BusinessObjects.EMOrder> orders = new List<mirevikDataAccess.BusinessObjects.EMOrder>();
-        List<mirevikDataAccess.BusinessObjects.EMAccount> accounts = new List<mirevikDataAccess.BusinessObjects.EMAccount>();
-        List<mirevikDataAccess.BusinessObjects.EMAccountingClasses> classes = new List<mirevikDataAccess.BusinessObjects.EMAccountingClasses>();
-        List<mirevikDataAccess.BusinessObjects.Accounting.EMCreditCardChargeDetails> curCreditDetails = new List<mirevikDataAccess.BusinessObjects.Accounting.EMCreditCardChargeDetails>();
+        private int UserID = jalvoTec.BusinessObjects.Globals.LoggedInUser.ID;
+        private jalvoTec.BusinessObjects.EMAccount DefVendorAccount = null;
+        private jalvoTec.BusinessObjects.EMAccountingClasses DefVendorClass = null;
+        List<jalvoTec.BusinessObjects.EMCompany> vendors = new List<jalvoTec.BusinessObjects.EMCompany>();
+        List<jalvoTec.BusinessObjects.EMProject> projects = new List<jalvoTec.BusinessObjects.EMProject>();
+        List<jalvoTec.BusinessObjects.EMOrder> orders = new List<jalvoTec.BusinessObjects.EMOrder>();
+        List<jalvoTec.BusinessObjects.EMAccount> accounts = new List<jalvoTec.BusinessObjects.EMAccount>();
+        List<jalvoTec.BusinessObjects.EMAccountingClasses> classes = new List<jalvoTec.BusinessObjects.EMAccountingClasses>();
+        List<jalvoTec.BusinessObjects.Accounting.EMCreditCardChargeDetails> curCreditDetails = new List<jalvoTec.BusinessObjects.Accounting.EMCreditCardChargeDetails>();
         public int CreditCardChargeID = 0;
         List<int> ManagedProjectIDs = new List<int>();
         List<BaseEdit> requiredChargeFields = new List<BaseEdit>();
@@ -47,9 +47,9 @@ namespace mirevik
 
         private async void ctlBatchCreditCardCharges_Load(object sender, EventArgs e)
         {
-            using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, UserID))
+            using (var context = new jalvoTec.EMDataContext(Functions.ADONet, UserID))
             {
-                var corpRepo = new mirevikDataAccess.Repositories.EMCorporateDivisionRepository(context);
+                var corpRepo = new jalvoTec.Repositories.EMCorporateDivisionRepository(context);
                 var corpDivs = await corpRepo.GetAllActiveAsync();
 
                 var corpDisplayColumns = new LookUpColumnInfo[] {
@@ -61,7 +61,7 @@ namespace mirevik
                 if (defaultDiv > 0)
                     cboCorpDiv.EditValue = corpDivs.Where(corpList => corpList.ID == defaultDiv).FirstOrDefault();
 
-                var compRepo = new mirevikDataAccess.Repositories.EMCompanyRepository(context);
+                var compRepo = new jalvoTec.Repositories.EMCompanyRepository(context);
                 vendors = await compRepo.GetVendorsForDropDownAsync();
                 var vendorDisplayColumns = new LookUpColumnInfo[] {
                         new LookUpColumnInfo("ID"),
@@ -103,9 +103,9 @@ namespace mirevik
         {
             if (CreditCardChargeID > 0)
             {
-                using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, UserID))
+                using (var context = new jalvoTec.EMDataContext(Functions.ADONet, UserID))
                 {
-                    mirevikDataAccess.Repositories.EMCreditCardChargesRepository creditRepo = new mirevikDataAccess.Repositories.EMCreditCardChargesRepository(context);
+                    jalvoTec.Repositories.EMCreditCardChargesRepository creditRepo = new jalvoTec.Repositories.EMCreditCardChargesRepository(context);
                     curCreditDetails = await creditRepo.GetCreditCardChargeDetailsAsync(CreditCardChargeID);
                     gridCreditChargeDetails.DataSource = curCreditDetails;
                 }
@@ -121,9 +121,9 @@ namespace mirevik
 
         private async Task LoadUnsentItemsGrid()
         {
-            using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, UserID))
+            using (var context = new jalvoTec.EMDataContext(Functions.ADONet, UserID))
             {
-                mirevikDataAccess.Repositories.EMCreditCardChargesRepository creditRepo = new mirevikDataAccess.Repositories.EMCreditCardChargesRepository(context);
+                jalvoTec.Repositories.EMCreditCardChargesRepository creditRepo = new jalvoTec.Repositories.EMCreditCardChargesRepository(context);
                 var unsentCharges = await creditRepo.GetNotSentToQBChargesAsync();
                 gridProjectCharges.DataSource = unsentCharges;
                 gridProjectCharges.MainView = viewNotSentToQB;
@@ -135,11 +135,11 @@ namespace mirevik
         {
             if (cboCorpDiv.EditValue != null)
             {
-                CorpDivID = Convert.ToInt32((cboCorpDiv.EditValue as mirevikDataAccess.BusinessObjects.EMCorporateDivision).ID);
+                CorpDivID = Convert.ToInt32((cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision).ID);
 
-                using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, UserID))
+                using (var context = new jalvoTec.EMDataContext(Functions.ADONet, UserID))
                 {
-                    mirevikDataAccess.Repositories.EMCreditCardChargesRepository creditRepo = new mirevikDataAccess.Repositories.EMCreditCardChargesRepository(context);
+                    jalvoTec.Repositories.EMCreditCardChargesRepository creditRepo = new jalvoTec.Repositories.EMCreditCardChargesRepository(context);
                     accounts = await creditRepo.GetCreditCardAndExpenseAccountsAsync();
 
                     string accDisp = em7User.CurrentUser.AccountDisplay ? "AccountDisplayByNumber" : "AccountDisplayByName";
@@ -159,7 +159,7 @@ namespace mirevik
                     subs.LoadDevExpressDropDown(cboAccount, accountsList, accountDisplay, "ID", accDisp);
                     subs.LoadDevExpressRepositoryLookUpEdit(cboGridAccount, accountsList, accountDisplay, "ID", accDisp);
 
-                    mirevikDataAccess.Repositories.EMAccountingClassesRepository classRepo = new mirevikDataAccess.Repositories.EMAccountingClassesRepository(context);
+                    jalvoTec.Repositories.EMAccountingClassesRepository classRepo = new jalvoTec.Repositories.EMAccountingClassesRepository(context);
                     classes = classRepo.GetAllAccountingClassesForDropDown(CorpDivID);
                     var classDisplayColumns = new LookUpColumnInfo[] {
                         new LookUpColumnInfo("ClassFullName", "Name")
@@ -167,7 +167,7 @@ namespace mirevik
                     subs.LoadDevExpressDropDown(cboClass, classes, classDisplayColumns, "ID", "ClassFullName");
                     subs.LoadDevExpressRepositoryLookUpEdit(cboGridClass, classes, classDisplayColumns, "ID", "ClassFullName");
 
-                    mirevikDataAccess.Repositories.EMProjectRepository projectRepo = new mirevikDataAccess.Repositories.EMProjectRepository(context);
+                    jalvoTec.Repositories.EMProjectRepository projectRepo = new jalvoTec.Repositories.EMProjectRepository(context);
                     projects = await projectRepo.GetAllDropDownProjectsForCorporateDivisionAsync(CorpDivID);
                     var projectDisplayColumns = new LookUpColumnInfo[] {
                         new LookUpColumnInfo("ID", "ProjectID"),
@@ -195,11 +195,11 @@ namespace mirevik
 
             if (cboProject.EditValue != null)
             {
-                ProjectID = Convert.ToInt32((cboProject.EditValue as mirevikDataAccess.BusinessObjects.EMProject).ID);
+                ProjectID = Convert.ToInt32((cboProject.EditValue as jalvoTec.BusinessObjects.EMProject).ID);
 
-                using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, UserID))
+                using (var context = new jalvoTec.EMDataContext(Functions.ADONet, UserID))
                 {
-                    mirevikDataAccess.Repositories.EMOrderRepository orderRepo = new mirevikDataAccess.Repositories.EMOrderRepository(context);
+                    jalvoTec.Repositories.EMOrderRepository orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
                     orders = await orderRepo.GetForFinanceDropDown(ProjectID);
                     var colBookingCredit = new LookUpColumnInfo("BookingCredit", "Booking Credit") { FormatType = FormatType.Numeric, FormatString = "C2" };
                     var orderDisplayColumns = new LookUpColumnInfo[] {
@@ -255,13 +255,13 @@ namespace mirevik
 
         private async void cboVendor_EditValueChanged(object sender, EventArgs e)
         {
-            using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+            using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
             {
                 if (cboVendor.EditValue != null)
                 {
-                    var vendor = cboVendor.EditValue as mirevikDataAccess.BusinessObjects.EMCompany;
+                    var vendor = cboVendor.EditValue as jalvoTec.BusinessObjects.EMCompany;
 
-                    mirevikDataAccess.Repositories.EMCreditCardChargesRepository creditRepo = new mirevikDataAccess.Repositories.EMCreditCardChargesRepository(context);
+                    jalvoTec.Repositories.EMCreditCardChargesRepository creditRepo = new jalvoTec.Repositories.EMCreditCardChargesRepository(context);
                     var accAndClassInfo = await creditRepo.LoadDefaultCompanyAccountAndClassAsnyc(vendor.ID);
                     if (accAndClassInfo != null)
                     {
@@ -299,19 +299,19 @@ namespace mirevik
             ValidateControls(requiredChargeFields, layoutControlCreditCardCharges);
             if (dxValidationProvider1.GetInvalidControls().Count() > 0) { return; }
 
-            var creditCharge = new mirevikDataAccess.CreditCardCharges
+            var creditCharge = new jalvoTec.CreditCardCharges
             {
-                VendorId = (cboVendor.EditValue as mirevikDataAccess.BusinessObjects.EMCompany).ID,
-                CorporateDivisionId = (cboCorpDiv.EditValue as mirevikDataAccess.BusinessObjects.EMCorporateDivision).ID,
+                VendorId = (cboVendor.EditValue as jalvoTec.BusinessObjects.EMCompany).ID,
+                CorporateDivisionId = (cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision).ID,
                 RefNo = txtReference.Text,
                 TxnDate = dtTransactionDate.EditValue != null ? dtTransactionDate.DateTime : DateTime.Now,
                 Amount = Convert.ToDecimal(txtAmount.EditValue),
                 UserId = em7User.CurrentUser.UserID,
                 PurchaseCharge = tglChargeType.IsOn ? (short)0 : (short)1,
                 RefundCredit = tglChargeType.IsOn ? (short)1 : (short)0,
-                AccountId = (cboCreditCard.EditValue as mirevikDataAccess.BusinessObjects.EMAccount).ID
+                AccountId = (cboCreditCard.EditValue as jalvoTec.BusinessObjects.EMAccount).ID
             };
-            using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, UserID))
+            using (var context = new jalvoTec.EMDataContext(Functions.ADONet, UserID))
             {
                 await context.CreditCardCharges.AddAsync(creditCharge);
                 await context.SaveChangesAsync();
@@ -339,7 +339,7 @@ namespace mirevik
         {
             if (CreditCardChargeID > 0)
             {
-                using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, UserID))
+                using (var context = new jalvoTec.EMDataContext(Functions.ADONet, UserID))
                 {
                     List<int> creditChargeIds = new List<int>();
 

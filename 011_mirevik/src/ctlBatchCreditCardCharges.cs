@@ -14,7 +14,7 @@ using Microsoft.EntityFrameworkCore;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using mirevik.Finance;
-using Functions = emanageDataAccess.Functions;
+using Functions = jalvoTec.Functions;
 
 namespace mirevik
 {

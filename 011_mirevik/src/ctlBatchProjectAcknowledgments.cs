@@ -936,7 +936,7 @@ namespace mirevik
                 corpDivID = Conversions.ToInteger(values[2]);
                 // The verify right is checked again on each selection and controls whether the
                 // qty, price and Verified columns are editable.
-                CanVerify = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
+                CanVerify = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
             }
 
             else

@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using mirevik;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -339,7 +339,7 @@ namespace mirevik
 
         public void LoadQBAccountList()
         {
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
             {
                 Panel1.Enabled = true;
                 var cnt = new SqlConnection(Functions.ADONet);

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using mirevik.My;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

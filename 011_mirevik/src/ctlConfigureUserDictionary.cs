@@ -142,7 +142,7 @@ namespace mirevik
 		{
 			// All three conditions must hold before the prompt shows, so a user without the
 			// removal right presses Delete with no effect.
-			if (e.KeyCode == Keys.Delete && AutoCorrectGrid.Selected.Rows.Count > 0 && mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Remove Custom Dictionary Items"))
+			if (e.KeyCode == Keys.Delete && AutoCorrectGrid.Selected.Rows.Count > 0 && jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Remove Custom Dictionary Items"))
 			{
 				var result =	Interaction.MsgBox("Are you sure you want to delete the selected entries?", MsgBoxStyle.YesNo, "Confirm Delete");
 				if (result == MsgBoxResult.Yes)

@@ -25,13 +25,13 @@ using Microsoft.VisualBasic;
 using mirevikSecurity;
 using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraTab;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Newtonsoft.Json.Linq;
 using static mirevik.vwIvtTransRevision;
 using DevExpress.Pdf;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess;
-using mirevikDataAccess.Services;
+using jalvoTec.Repositories;
+using jalvoTec;
+using jalvoTec.Services;
 using Microsoft.EntityFrameworkCore;
 
 namespace mirevik

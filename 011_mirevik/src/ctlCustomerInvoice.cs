@@ -7,9 +7,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using mirevik.CustomizableLayoutControl;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Infragistics.Win;
 using System;
 using System.Collections.Generic;
@@ -327,7 +327,7 @@ namespace mirevik
             gridGLAccounts.DataSource = AccountPostings;
         }
 
-        private void ShowInvoice(mirevikDataAccess.BusinessObjects.EMCompany orderBillTo, int invoiceTypeForOrder, bool orderHasWIPPostings)
+        private void ShowInvoice(jalvoTec.BusinessObjects.EMCompany orderBillTo, int invoiceTypeForOrder, bool orderHasWIPPostings)
         {
             pnlQBInfo.Enabled = Functions.UseQuickBooks;
             layoutItemQBTaxItem.Enabled = qbTax;

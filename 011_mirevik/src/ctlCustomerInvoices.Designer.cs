@@ -1,7 +1,7 @@
 using DevExpress.XtraGrid.Columns;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Enums;
-using mirevikDataAccess.TableLogic;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Enums;
+using jalvoTec.TableLogic;
 using System;
 using System.Windows.Forms;
 

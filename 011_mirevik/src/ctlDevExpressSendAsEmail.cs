@@ -6,7 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using mirevik.Email.ComposeEmail;
-using mirevikDataAccess.Repositories;
+using jalvoTec.Repositories;
 using bribeRia;
 
 #pragma warning disable IDE1006 // Naming Styles
@@ -80,12 +80,12 @@ namespace mirevik
         private async System.Threading.Tasks.Task<bool> CheckAutomation()
         {
             if (string.IsNullOrEmpty(_automationType)) return false;
-            using var repository = new mirevikDataAccess.EMDataContext();
+            using var repository = new jalvoTec.EMDataContext();
             // A project with no division, or no project row, gives 0, which sends the user to the
             // regular email path.
             _corpDivId = await repository.Projects.AsNoTracking().Where(p => p.ProjectId == _projectId).Select(p => p.CorporateDivisionId).SingleOrDefaultAsync() ?? 0;
             if (_corpDivId == 0) return false;
-            var repo = new mirevikDataAccess.Repositories.EMAutomationConfigRepository(repository);
+            var repo = new jalvoTec.Repositories.EMAutomationConfigRepository(repository);
             // Automation applies only when the division has at least one config for this report
             // type.
             return await repo.GetCountByType(_corpDivId, _automationType) > 0;
@@ -93,12 +93,12 @@ namespace mirevik
 
         private async System.Threading.Tasks.Task SendAutomatedEmails()
         {
-            using var repository = new mirevikDataAccess.EMDataContext();
+            using var repository = new jalvoTec.EMDataContext();
             var projContacts = await new EMProjectContactRepository(repository).GetForAutomatedEmailAsync(_projectId);
             const string poEmail = "PO Email";
             // Purchase order contacts are loaded only for the "PO Email" type; other types get an
             // empty list so the loop reads project contacts instead.
-            var poContacts = _automationType == poEmail ? await new EMContactRepository(repository).GetFromVendorPO(_itemId) : new System.Collections.Generic.List<mirevikDataAccess.BusinessObjects.EMContact>();
+            var poContacts = _automationType == poEmail ? await new EMContactRepository(repository).GetFromVendorPO(_itemId) : new System.Collections.Generic.List<jalvoTec.BusinessObjects.EMContact>();
             var emailConfigs = await new EMAutomationConfigRepository(repository).GetByType(_corpDivId, _automationType);
             var hasDefaultFallback = false;
             // Only the first config with no matching contact opens a plain compose window; later
@@ -149,7 +149,7 @@ namespace mirevik
             }
         }
 
-        private static System.Collections.Generic.List<string> ProjectContactEmails(System.Collections.Generic.List<mirevikDataAccess.BusinessObjects.EMProjectContact> projContacts, string contactType)
+        private static System.Collections.Generic.List<string> ProjectContactEmails(System.Collections.Generic.List<jalvoTec.BusinessObjects.EMProjectContact> projContacts, string contactType)
             => projContacts.Where(pc => !string.IsNullOrEmpty(pc.ProjectContactType) && pc.ProjectContactType.Trim() == contactType?.Trim() && pc.Contact.WorkEmail != null).Select(pc => pc.Contact.WorkEmail.Trim()).ToList();
 
         private void SendRegularEmail()

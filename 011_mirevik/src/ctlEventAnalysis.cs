@@ -39,7 +39,7 @@ namespace mirevik
             // can be appended to it directly.
             TextBox1.Text = "Select * from EventView";
 
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can View All User Events in Analysis Window"))
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can View All User Events in Analysis Window"))
             {
                 // Users with the right can pick from the whole list. The extra entry with value 0
                 // means "All Users", and cboUsers_SelectionChanged never turns it into a filter

@@ -1,7 +1,7 @@
 using DevExpress.Pdf;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraRichEdit.Layout;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
@@ -121,7 +121,7 @@ namespace mirevik
             p2.SiblingPreset = p1;
 
             {
-                if (!mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Custom Table / Views for Graphs"))
+                if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Custom Table / Views for Graphs"))
                 {
                     cboDataViews.ReadOnly = true;
                     cboDataViews.ButtonsRight[0].Enabled = false;
@@ -256,7 +256,7 @@ namespace mirevik
                 {
                     if (string.IsNullOrEmpty(Functions.DashboarSalesFilter))
                     {
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
                             str = str.Replace("#SalespersonCriteria#", "");
                             flag = true;
@@ -435,7 +435,7 @@ namespace mirevik
                 {
                     if (string.IsNullOrEmpty(Functions.DashboarSalesFilter))
                     {
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
                             str = str.Replace("#SalespersonCriteria#", "");
                             flag1 = true;

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

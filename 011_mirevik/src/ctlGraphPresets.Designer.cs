@@ -205,7 +205,7 @@ namespace mirevik
             }
             referForm = RefForm;
             tName = TableName;
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs"))
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs"))
             {
                 cboPresets1.ReadOnly = false;
             }
@@ -274,7 +274,7 @@ namespace mirevik
                 cboPresets1.EditorButtonClick -= cboPresets1_EditorButtonClick;
                 (cboPresets1.ButtonsRight["Pub"] as Infragistics.Win.UltraWinEditors.StateEditorButton).CheckState = (CheckState)Conversions.ToShort(SelectedItem.Tag.ToString().Split('^')[1]);
                 cboPresets1.EditorButtonClick += cboPresets1_EditorButtonClick;
-                if (Conversions.ToDouble(SelectedItem.Tag.ToString().Split('^')[0]) != em7User.CurrentUser.UserID && !mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
+                if (Conversions.ToDouble(SelectedItem.Tag.ToString().Split('^')[0]) != em7User.CurrentUser.UserID && !jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
                 {
                     cboPresets1.ButtonsRight["Pub"].Enabled = false;
                     cboPresets1.ButtonsRight["Delete"].Enabled = false;
@@ -283,16 +283,16 @@ namespace mirevik
                 else
                 {
                     cboPresets1.ButtonsRight["Delete"].Enabled = true;
-                    cboPresets1.ButtonsRight["Save"].Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
-                    cboPresets1.ButtonsRight["Pub"].Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
+                    cboPresets1.ButtonsRight["Save"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
+                    cboPresets1.ButtonsRight["Pub"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
                 }
             }
             else
             {
                 cboPresets1.ButtonsRight["Load"].Enabled = false;
                 cboPresets1.ButtonsRight["Delete"].Enabled = false;
-                cboPresets1.ButtonsRight["Save"].Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
-                cboPresets1.ButtonsRight["Pub"].Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
+                cboPresets1.ButtonsRight["Save"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
+                cboPresets1.ButtonsRight["Pub"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
                 cboPresets1.EditorButtonClick -= cboPresets1_EditorButtonClick;
                 (cboPresets1.ButtonsRight["Pub"] as Infragistics.Win.UltraWinEditors.StateEditorButton).CheckState = CheckState.Unchecked;
                 cboPresets1.EditorButtonClick += cboPresets1_EditorButtonClick;
@@ -314,8 +314,8 @@ namespace mirevik
             else if (cboPresets1.SelectedIndex == -1)
             {
                 cboPresets1.ButtonsRight["Load"].Enabled = false;
-                cboPresets1.ButtonsRight["Save"].Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
-                cboPresets1.ButtonsRight["Pub"].Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
+                cboPresets1.ButtonsRight["Save"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
+                cboPresets1.ButtonsRight["Pub"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Ad-Hoc Graphs");
                 cboPresets1.ButtonsRight["Delete"].Enabled = false;
             }
         }

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.VisualBasic;

@@ -223,9 +223,9 @@ namespace mirevik {
                                     // this company, and later rows with the same code find it
                                     // through the lookup.
                                     if (zipid == 0) {
-                                        var dataContext = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-                                        var repository = new mirevikDataAccess.Repositories.EMZipCodeRepository(dataContext);
-                                        var entity = new mirevikDataAccess.BusinessObjects.EMZipCode {
+                                        var dataContext = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+                                        var repository = new jalvoTec.Repositories.EMZipCodeRepository(dataContext);
+                                        var entity = new jalvoTec.BusinessObjects.EMZipCode {
                                             ZipCode = Strings.Mid(Conversions.ToString(ultraGridRow.Cells[cboZipCode.Text].Value), 1, 7),
                                             City = "<Please update in Administrator>",
                                             State = "",

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using mirevikDataAccess.Services.ConnectionProfiles;
+using jalvoTec.Services.ConnectionProfiles;
 using Microsoft.VisualBasic; // For Interaction.MsgBox and Strings
 
 namespace mirevik

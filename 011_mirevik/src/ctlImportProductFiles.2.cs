@@ -1,8 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -395,7 +395,7 @@ namespace mirevik
         /// created option, or the selected option is returned. When no option is selected but a
         /// phase is, no branch runs and the list comes back empty.
         /// </summary>
-        private async Task<List<EMOption>> CreateOptionsPhasesBOMs(IEnumerable<IGrouping<string, SifPart>> groupedParts, mirevikDataAccess.EMDataContext context, bool importTagsAsOptions,
+        private async Task<List<EMOption>> CreateOptionsPhasesBOMs(IEnumerable<IGrouping<string, SifPart>> groupedParts, jalvoTec.EMDataContext context, bool importTagsAsOptions,
             int currentQuoteId, int projId, string priceType, int? phaseQty)
         {
             var optRepo = new EMOptionRepository(context);

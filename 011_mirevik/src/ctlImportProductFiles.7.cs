@@ -1,11 +1,11 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.EntityRelations;
-using mirevikDataAccess.Models;
-using mirevikDataAccess.Queries;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.EntityRelations;
+using jalvoTec.Models;
+using jalvoTec.Queries;
+using jalvoTec.Repositories;
 using FormattedMessageBoxApplication;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Kiota.Abstractions.Extensions;
@@ -81,7 +81,7 @@ namespace mirevik
 
                 foreach (var toAdd in SIFPartsToAdd)
                 {
-                    var sifImport = new mirevikDataAccess.sifPartImportID()
+                    var sifImport = new jalvoTec.sifPartImportID()
                     {
                         PN = toAdd.partNumber,
                         MC = toAdd.sifMFGCode,
@@ -116,13 +116,13 @@ namespace mirevik
                         NL = toAdd.NL,
                         NE = toAdd.NE,
                         CG = toAdd.CG,
-                        SIFOptions = new List<mirevikDataAccess.SifPartImportOptions>(),
+                        SIFOptions = new List<jalvoTec.SifPartImportOptions>(),
                         VO = toAdd.Cubes > 0 ? toAdd.Cubes.ToString() : "0"
                     };
 
                     foreach (ImportPartOptions opt in toAdd.SifOpts)
                     {
-                        sifImport.SIFOptions.Add(new mirevikDataAccess.SifPartImportOptions()
+                        sifImport.SIFOptions.Add(new jalvoTec.SifPartImportOptions()
                         {
                             ON = opt.OptNum?.Replace("-00", "-").Replace("-0", "-").Replace("&", "and") ?? "",
                             OD = opt.OptDescription ?? "",

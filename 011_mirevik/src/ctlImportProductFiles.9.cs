@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Kiota.Abstractions.Extensions;
 using System;

@@ -93,11 +93,11 @@ public partial class ctlImportSurveys : UserControl
 	public void LoadProfiles()
 	{
 		cboProfiles.Items.Clear();
-		string text = mirevikDataAccess.Services.ConnectionProfiles.ConnectionProfileService.GetLastConnectionProfile();
-		List<mirevikDataAccess.Services.ConnectionProfiles.EncryptedConnection> list = mirevikDataAccess.Services.ConnectionProfiles.ConnectionProfileService.GetConnectionProfiles();
+		string text = jalvoTec.Services.ConnectionProfiles.ConnectionProfileService.GetLastConnectionProfile();
+		List<jalvoTec.Services.ConnectionProfiles.EncryptedConnection> list = jalvoTec.Services.ConnectionProfiles.ConnectionProfileService.GetConnectionProfiles();
 		if (list != null)
 		{
-			foreach (mirevikDataAccess.Services.ConnectionProfiles.EncryptedConnection item in list)
+			foreach (jalvoTec.Services.ConnectionProfiles.EncryptedConnection item in list)
 			{
 				cboProfiles.Items.Add(item, item.name);
 			}
@@ -130,7 +130,7 @@ public partial class ctlImportSurveys : UserControl
 		// is left untouched.
 		if (cboProfiles.SelectedIndex > -1)
 		{
-			Functions.profile = (mirevikDataAccess.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
+			Functions.profile = (jalvoTec.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
 			UltraListView1.Items.Clear();
 			// The stored encrypted text is right-trimmed before decrypting, so trailing padding is
 			// not passed to Decrypt.
@@ -160,7 +160,7 @@ public partial class ctlImportSurveys : UserControl
 		{
 			return;
 		}
-		Functions.profile = (mirevikDataAccess.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
+		Functions.profile = (jalvoTec.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
 		Infragistics.Win.UltraWinListView.UltraListViewStateSpecificItemsCollectionBase.UltraListViewItemEnumerator ultraListViewItemEnumerator = UltraListView1.CheckedItems.GetEnumerator();
 		try
 		{
@@ -190,7 +190,7 @@ public partial class ctlImportSurveys : UserControl
 	{
 		// The selected profile is read again on every call, and the shared Functions.profile is
 		// overwritten to match it.
-		Functions.profile = (mirevikDataAccess.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
+		Functions.profile = (jalvoTec.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
 		string connectionString = Functions.strKey.Decrypt(Strings.RTrim(Functions.profile.encr));
 		SqlConnection sqlConnection = new SqlConnection(connectionString);
 		SqlCommand sqlCommand = new SqlCommand("", sqlConnection);
@@ -235,7 +235,7 @@ public partial class ctlImportSurveys : UserControl
 
 	public void InsertSurveyQuestions(int SID, int NSurveyID)
 	{
-		Functions.profile = (mirevikDataAccess.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
+		Functions.profile = (jalvoTec.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
 		string connectionString = Functions.strKey.Decrypt(Strings.RTrim(Functions.profile.encr));
 		SqlConnection sqlConnection = new SqlConnection(connectionString);
 		SqlCommand sqlCommand = new SqlCommand("", sqlConnection);
@@ -275,7 +275,7 @@ public partial class ctlImportSurveys : UserControl
 
 	public void InsertSurveyAnswers(int QID, int NewQID)
 	{
-		Functions.profile = (mirevikDataAccess.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
+		Functions.profile = (jalvoTec.Services.ConnectionProfiles.EncryptedConnection)cboProfiles.Value;
 		string connectionString = Functions.strKey.Decrypt(Strings.RTrim(Functions.profile.encr));
 		SqlConnection sqlConnection = new SqlConnection(connectionString);
 		SqlCommand sqlCommand = new SqlCommand("", sqlConnection);

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using mirevik;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;

@@ -9,9 +9,9 @@ namespace mirevik
 {
     public partial class ctlNewInstallItem : DevExpress.XtraEditors.XtraUserControl
     {
-        public System.Collections.Generic.List<mirevikDataAccess.BusinessObjects.EMCompany> CheckedSubcontractors 
+        public System.Collections.Generic.List<jalvoTec.BusinessObjects.EMCompany> CheckedSubcontractors 
         {
-            get => (((DevExpress.XtraEditors.BaseListBoxControl)this.listAvailSubs).DataSource as System.Collections.Generic.List<mirevikDataAccess.BusinessObjects.EMCompany>)?.Where(s => this.checkedSubIds.Contains(s.ID)).ToList() ?? new System.Collections.Generic.List<mirevikDataAccess.BusinessObjects.EMCompany>();
+            get => (((DevExpress.XtraEditors.BaseListBoxControl)this.listAvailSubs).DataSource as System.Collections.Generic.List<jalvoTec.BusinessObjects.EMCompany>)?.Where(s => this.checkedSubIds.Contains(s.ID)).ToList() ?? new System.Collections.Generic.List<jalvoTec.BusinessObjects.EMCompany>();
         }
 
 private DevExpress.XtraRichEdit.RichEditControl instructionsBox = new DevExpress.XtraRichEdit.RichEditControl();
@@ -66,7 +66,7 @@ private async void ctlNewInstallItem_Load(object sender, System.EventArgs e)
 }
 private void LoadUIStuff()
 {
-    bool userHasRight = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Schedule Project Installation");
+    bool userHasRight = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Schedule Project Installation");
 
     btnNew.Enabled = userHasRight;
     btnSave.Enabled = userHasRight;
@@ -130,7 +130,7 @@ private void LoadUIStuff()
     layoutControlMainPanel.EnableMirevikCustomization();
     layoutControlSubContractors.EnableMirevikCustomization();
 }
-private void getDropDownList(DevExpress.XtraEditors.LookUpEdit cbo, string listName, int CDivID, System.Collections.Generic.Dictionary<string, mirevikDataAccess.BusinessObjects.EMDropDownListItemData> dropDownDataDict)
+private void getDropDownList(DevExpress.XtraEditors.LookUpEdit cbo, string listName, int CDivID, System.Collections.Generic.Dictionary<string, jalvoTec.BusinessObjects.EMDropDownListItemData> dropDownDataDict)
 {
     dropDownDataDict.TryGetValue(listName, out var listItem);
     if (listItem == null) return;
@@ -155,9 +155,9 @@ private void getDropDownList(DevExpress.XtraEditors.LookUpEdit cbo, string listN
 }
 private async System.Threading.Tasks.Task LoadProjectList()
 {
-    using (var context = new mirevikDataAccess.EMDataContext())
+    using (var context = new jalvoTec.EMDataContext())
     {
-        var projectRepo = new mirevikDataAccess.Repositories.EMProjectRepository(context);
+        var projectRepo = new jalvoTec.Repositories.EMProjectRepository(context);
         var projectlist = await projectRepo.GetAllActiveProjectsForDropDownAsync();
         
         DevExpress.XtraEditors.Controls.LookUpColumnInfo[] projectDisplayColumns = { new DevExpress.XtraEditors.Controls.LookUpColumnInfo("IDAndName", "Project") };
@@ -176,9 +176,9 @@ public async System.Threading.Tasks.Task GetOrdersForProject()
                         new DevExpress.XtraEditors.Controls.LookUpColumnInfo("PONumber", "PO Number"), 
                         new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Description", "SO Description") };
 
-            using (var context = new mirevikDataAccess.EMDataContext())
+            using (var context = new jalvoTec.EMDataContext())
             {
-                var projectRepo = new mirevikDataAccess.Repositories.EMProjectRepository(context);
+                var projectRepo = new jalvoTec.Repositories.EMProjectRepository(context);
                 var Orderlist = await projectRepo.GetOrdersForProjectAsync((System.Convert.ToInt32(cboProjects.EditValue)));
                 subs.LoadDevExpressDropDown(cboOrder, Orderlist, orderDisplayColumns, "ID", "PONumber",0);
                 cboOrder.Properties.PopupWidth = 600;
@@ -195,11 +195,11 @@ public async System.Threading.Tasks.Task LoadAvailablePhases(long projectID, int
 {
     if (projectID > 0)
     {
-        using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+        using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
         {
-            var phaseRepo = new mirevikDataAccess.Repositories.EMPhaseRepository(context);
+            var phaseRepo = new jalvoTec.Repositories.EMPhaseRepository(context);
             var phaseList = await phaseRepo.GetPhasesToInstall(OrderID);
-            mirevikDataAccess.BusinessObjects.EMPhase curPhase = null;
+            jalvoTec.BusinessObjects.EMPhase curPhase = null;
             DevExpress.XtraEditors.Controls.LookUpColumnInfo[] phaseDisplayCols = { new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name") };
 
             if (implementationID > 0)
@@ -214,7 +214,7 @@ public async System.Threading.Tasks.Task LoadAvailablePhases(long projectID, int
 
             subs.LoadDevExpressDropDown(cboPhase, phaseList, phaseDisplayCols, "ID", "Name",0);
 
-            var orderRepo = new mirevikDataAccess.Repositories.EMOrderRepository(context);
+            var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
             var order = await orderRepo.GetInstallationInformation(OrderID);
             if (order != null)
             {
@@ -229,9 +229,9 @@ public async System.Threading.Tasks.Task LoadAvailableInstallers()
 {
     if (Convert.ToInt32(cboInstallerDivisions.EditValue) > 0)
     {
-        using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+        using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
         {
-            var installRepo = new mirevikDataAccess.Repositories.EMProjectInstallationRepository(context);
+            var installRepo = new jalvoTec.Repositories.EMProjectInstallationRepository(context);
             var installerlist = await installRepo.GetSchedulableInstallersByDivisionAsync(Convert.ToInt32(cboInstallerDivisions.EditValue), true);
             
             ((DevExpress.XtraEditors.BaseListBoxControl)listInstallers).DisplayMember = "FullName";
@@ -245,9 +245,9 @@ public async System.Threading.Tasks.Task LoadAssignedInstallers(int newId = 0)
     //CurrentInstID may have been set in the constructor.
     if (newId > 0) this.CurrentInstID = newId;
     
-    using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+    using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
     {
-        var installRepo = new mirevikDataAccess.Repositories.EMProjectInstallationRepository(context);
+        var installRepo = new jalvoTec.Repositories.EMProjectInstallationRepository(context);
         var assignedInstallers = await installRepo.GetScheduledInstallersForItem(CurrentInstID);
         gridScheduledInstallers.DataSource = assignedInstallers;
         gridScheduledInstallers.Refresh();
@@ -258,10 +258,10 @@ public async System.Threading.Tasks.Task LoadSubcontractors(int newId = 0)
     //CurrentInstID may have been set in the constructor.
     if(newId > 0) this.CurrentInstID = newId;
 
-    using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+    using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
     {
-        var compRepo = new mirevikDataAccess.Repositories.EMCompanyRepository(context);
-        var instRepo = new mirevikDataAccess.Repositories.EMProjectInstallationRepository(context);
+        var compRepo = new jalvoTec.Repositories.EMCompanyRepository(context);
+        var instRepo = new jalvoTec.Repositories.EMProjectInstallationRepository(context);
 
         var allSubs = await compRepo.GetSubContractorsForDropDown();
         var thisInstallSubs = await instRepo.GetSubcontractorsForInstallationAsync(CurrentInstID);
@@ -277,9 +277,9 @@ public async System.Threading.Tasks.Task LoadAcksandPOs()
 {
     ((DevExpress.XtraEditors.BaseEdit)cboInstallAckPOs).EditValue = null;
 
-    using (var context = new mirevikDataAccess.EMDataContext())
+    using (var context = new jalvoTec.EMDataContext())
 {
-        var installRepo = new mirevikDataAccess.Repositories.EMProjectInstallationRepository(context);
+        var installRepo = new jalvoTec.Repositories.EMProjectInstallationRepository(context);
         if (!togglePOAcks.IsOn)
         {
             var availableAcks = await installRepo.GetAcksToInstall(this.currentProjectID, this.curOrderId, corpDivId, ((DevExpress.XtraEditors.BaseEdit)cboOrder).EditValue != null);
@@ -310,7 +310,7 @@ public async System.Threading.Tasks.Task LoadInstallPOs()
     }
 
     DataTable dt = new DataTable("ItemPOS");
-    using (System.Data.SqlClient.SqlConnection dCon = new System.Data.SqlClient.SqlConnection(mirevikDataAccess.BusinessObjects.Globals.ConnectionString))
+    using (System.Data.SqlClient.SqlConnection dCon = new System.Data.SqlClient.SqlConnection(jalvoTec.BusinessObjects.Globals.ConnectionString))
     using (System.Data.SqlClient.SqlCommand dCom = new System.Data.SqlClient.SqlCommand())
     using (System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(dCom))
     {
@@ -363,7 +363,7 @@ public async System.Threading.Tasks.Task LoadAvailableInventoryItems()
     {
         loadingPanel.Visible = true;
 
-        using (var con = new System.Data.SqlClient.SqlConnection(mirevikDataAccess.BusinessObjects.Globals.ConnectionString))
+        using (var con = new System.Data.SqlClient.SqlConnection(jalvoTec.BusinessObjects.Globals.ConnectionString))
         {
             await con.OpenAsync();
             string sql = string.Format("Select * from InstAvailInventory where ProjectOrderID = {0} order by PhaseName", curOrderId);
@@ -391,9 +391,9 @@ public async System.Threading.Tasks.Task LoadAvailableInventoryItems()
 }
 public async System.Threading.Tasks.Task LoadAvailableTrucks()
 {
-    using (var context = new mirevikDataAccess.EMDataContext())
+    using (var context = new jalvoTec.EMDataContext())
 {
-        var instRepo = new mirevikDataAccess.Repositories.EMProjectInstallationRepository(context);
+        var instRepo = new jalvoTec.Repositories.EMProjectInstallationRepository(context);
         var trucks = await instRepo.GetAvailableTrucks(corpDivId);
     
         cboTrucks.Properties.DataSource = trucks;
@@ -445,9 +445,9 @@ private async System.Threading.Tasks.Task LoadDropDowns()
         curinstDiv = ((DevExpress.XtraEditors.BaseEdit)cboInstallerDivisions).Text;
     }
 
-    using (var context = new mirevikDataAccess.EMDataContext())
+    using (var context = new jalvoTec.EMDataContext())
     {
-        var dropRepo = new mirevikDataAccess.BusinessObjects.EMDropDownValues(context);
+        var dropRepo = new jalvoTec.BusinessObjects.EMDropDownValues(context);
 
         var dropDownDataDict = await dropRepo.GetActiveDropDownValuesCombinedAsync(listNames, corpDivId);
         
@@ -506,7 +506,7 @@ private async void tabControlMain_SelectedPageChanged(object sender, DevExpress.
 }
 private async void cboCorpDiv_EditValueChanged(object sender, EventArgs e)
 {
-    corpDivId = (cboCorpDiv.EditValue as mirevikDataAccess.BusinessObjects.EMCorporateDivision).ID;
+    corpDivId = (cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision).ID;
 
     //old titled: Refreshing Divisions...Load Phases, Installation Types, Divisions, Truck List
     await System.Threading.Tasks.Task.WhenAll(new[] { LoadAvailableTrucks(), LoadDropDowns() });

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using lib.database;
 using System;
 using System.Data.SqlClient;

@@ -67,9 +67,9 @@ namespace mirevik
 					// Installer rows times hours per day times days. For example, 3 installers × 8
 					// × 2 = 48. authhours adds nothing while it is 0.
 					float hours = (this.viewScheduledInstallers.RowCount + authhours) * Convert.ToSingle(this.txtHoursPerDay.EditValue) * installdays;
-					using (var installCon = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+					using (var installCon = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
 					{
-						var installRepo = new mirevikDataAccess.Repositories.EMProjectInstallationRepository(installCon);
+						var installRepo = new jalvoTec.Repositories.EMProjectInstallationRepository(installCon);
 
 						// save new entry
 						var installItem = BuildInstallationToSave(startdatetime, endatetime);
@@ -142,9 +142,9 @@ namespace mirevik
 						}
 						short authhours = 0;
 						float hours = (this.viewScheduledInstallers.RowCount + authhours) * Convert.ToSingle(this.txtHoursPerDay.EditValue) * installdays;
-						using (var installCon = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+						using (var installCon = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
 						{
-							var installRepo = new mirevikDataAccess.Repositories.EMProjectInstallationRepository(installCon);
+							var installRepo = new jalvoTec.Repositories.EMProjectInstallationRepository(installCon);
 							// save new entry
 							if (CurrentInstID == 0)
 							{
@@ -175,7 +175,7 @@ namespace mirevik
 						}
 
 						// Create the DB connection
-						var mySqlConnection = new SqlConnection(mirevikDataAccess.BusinessObjects.Globals.ConnectionString);
+						var mySqlConnection = new SqlConnection(jalvoTec.BusinessObjects.Globals.ConnectionString);
 
 						// Create the command object with parameters
 						var myCommand = new SqlCommand("", mySqlConnection);
@@ -243,11 +243,11 @@ namespace mirevik
 				// AddAsync above. An empty selection leaves the trucks untouched.
 				if (selectedTrucks != null && selectedTrucks.Count > 0)
 				{
-					var trucks = new List<mirevikDataAccess.BusinessObjects.EMInstallTruck>();
+					var trucks = new List<jalvoTec.BusinessObjects.EMInstallTruck>();
 					foreach (var item in selectedTrucks)
-						trucks.Add(new mirevikDataAccess.BusinessObjects.EMInstallTruck() { TruckID = item.ID, Name = item.AssetName, InstallationID = CurrentInstID });
-					using (var notificationCon = new mirevikDataAccess.EMDataContext())
-						await new mirevikDataAccess.Repositories.EMProjectInstallationRepository(notificationCon).AddTrucksToInstallItem(trucks, CurrentInstID);
+						trucks.Add(new jalvoTec.BusinessObjects.EMInstallTruck() { TruckID = item.ID, Name = item.AssetName, InstallationID = CurrentInstID });
+					using (var notificationCon = new jalvoTec.EMDataContext())
+						await new jalvoTec.Repositories.EMProjectInstallationRepository(notificationCon).AddTrucksToInstallItem(trucks, CurrentInstID);
 				}
 			}
 

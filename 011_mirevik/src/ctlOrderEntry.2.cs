@@ -25,9 +25,9 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraRichEdit.API;
 using DevExpress.XtraRichEdit;
 using DevExpress.Utils;
-using mirevikDataAccess.Services;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.Services;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using mirevikDataSync;
 using DevExpress.XtraEditors.Controls;
 using mirevik.CustomizableLayoutControl;
@@ -42,9 +42,9 @@ namespace mirevik
             // is never empty on first open. The count is set by hand to match, without a reload.
             if (ParentProject.NumberOfOrders == 0)
             {
-                using (var context = new mirevikDataAccess.EMDataContext(Conn, UserID))
+                using (var context = new jalvoTec.EMDataContext(Conn, UserID))
                 {
-                    var orderRepo = new mirevikDataAccess.Repositories.EMOrderRepository(context);
+                    var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
                     await orderRepo.CreateBaseOrder(ParentProject.ID);
                 }
 
@@ -121,9 +121,9 @@ namespace mirevik
 
         private async Task LoadCompanies()
         {
-            using (var context = new mirevikDataAccess.EMDataContext())
+            using (var context = new jalvoTec.EMDataContext())
             {
-                var compRepo = new mirevikDataAccess.Repositories.EMCompanyRepository(context);
+                var compRepo = new jalvoTec.Repositories.EMCompanyRepository(context);
                 var comps = await compRepo.GetAllActiveCompaniesWithTypeForDropDownAsync();
                 // Type is trimmed before the compare, so a padded value such as "Vendor  " still
                 // counts as a vendor.
@@ -151,9 +151,9 @@ namespace mirevik
 
         public async Task LoadQuotes()
         {
-            using (var context = new mirevikDataAccess.EMDataContext())
+            using (var context = new jalvoTec.EMDataContext())
             {
-                var quoteRepo = new mirevikDataAccess.Repositories.EMQuoteRepository(context);
+                var quoteRepo = new jalvoTec.Repositories.EMQuoteRepository(context);
                 var quotes = await quoteRepo.GetQuotesForDropDownAsync(ParentProject.ID);
 
                 var quoteCols = new LookUpColumnInfo[]
@@ -278,9 +278,9 @@ namespace mirevik
                     }
                 }
 
-                using (var context = new mirevikDataAccess.EMDataContext(Conn, UserID))
+                using (var context = new jalvoTec.EMDataContext(Conn, UserID))
                 {
-                    var orderRepo = new mirevikDataAccess.Repositories.EMOrderRepository(context);
+                    var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
                     var orders = await orderRepo.GetOrdersForProjectFinanceGridAsync(ParentProject.ID);
                     Orders = new BindingList<EMOrder>(orders);
 
@@ -337,9 +337,9 @@ namespace mirevik
             // Fetch data via repository
             List<EMOrderItem> items;
         
-            using (var context = new mirevikDataAccess.EMDataContext(Conn, UserID))
+            using (var context = new jalvoTec.EMDataContext(Conn, UserID))
             {
-                var orderRepo = new mirevikDataAccess.Repositories.EMOrderRepository(context);
+                var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
                 items = await orderRepo.GetItemsForOrderAsync(order.ID);
             }
 
@@ -493,7 +493,7 @@ namespace mirevik
             {
                 // The value is cast to EMQuote, so this display text expects a quote object.
                 // Example output: "Spring Retrofit - $12,500.00".
-                var quote = e.Value as mirevikDataAccess.BusinessObjects.EMQuote;
+                var quote = e.Value as jalvoTec.BusinessObjects.EMQuote;
                 e.DisplayText = string.Format("{0} - {1:C}", quote.Name, quote.TotalSalePrice);
             }
         }

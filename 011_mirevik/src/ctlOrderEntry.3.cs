@@ -12,7 +12,7 @@ using DevExpress.XtraLayout;
 using Microsoft.Kiota.Abstractions.Extensions;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Globals;
+using jalvoTec.Globals;
 using jalvoTec.Repositories;
 
 namespace mirevik

@@ -33,11 +33,11 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using mirevik.Globals;
 using mirevik.Portfolio;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.BusinessObjectsMini;
-using mirevikDataAccess.Filters;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.BusinessObjectsMini;
+using jalvoTec.Filters;
+using jalvoTec.Repositories;
 using mirevikSecurity;
 
 namespace mirevik

@@ -24,8 +24,8 @@ using Newtonsoft.Json;
 using DevExpress.XtraBars.Docking2010;
 using mirevik.Core;
 using mirevik.Utilities;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using EMReferenceTables;
 using static mirevik.Quoting.ctlQuoteSummaryEditor;
 

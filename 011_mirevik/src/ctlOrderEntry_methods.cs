@@ -155,9 +155,9 @@ namespace mirevik
 
                 try
                 {
-                    using (var context = new mirevikDataAccess.EMDataContext(Conn, UserID))
+                    using (var context = new jalvoTec.EMDataContext(Conn, UserID))
                     {
-                        var orderRepo = new mirevikDataAccess.Repositories.EMOrderRepository(context);
+                        var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
 
                         await orderRepo.DeleteOrderItemsForOrderAsync(CurrentOrder.ID);
                     }
@@ -196,7 +196,7 @@ namespace mirevik
 
                 foreach (int row in selectedRows)
                 {
-                    mirevikDataAccess.BusinessObjects.EMOrderItem item = this.viewItems.GetRow(row) as mirevikDataAccess.BusinessObjects.EMOrderItem;
+                    jalvoTec.BusinessObjects.EMOrderItem item = this.viewItems.GetRow(row) as jalvoTec.BusinessObjects.EMOrderItem;
                     if (item == null) continue;
 
                     // A HashSet keeps each item ID once even if the same row object is reached
@@ -225,9 +225,9 @@ namespace mirevik
 
                 try
                 {
-                    using (var context = new mirevikDataAccess.EMDataContext(Conn, UserID))
+                    using (var context = new jalvoTec.EMDataContext(Conn, UserID))
                     {
-                        var orderRepo = new mirevikDataAccess.Repositories.EMOrderRepository(context);
+                        var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
                         await orderRepo.DeleteSelectedOrderItemsAsync(CurrentOrder.ID, deleteIds);
                     }
 
@@ -280,7 +280,7 @@ namespace mirevik
 
             foreach (int row in selectedRows)
             {
-                mirevikDataAccess.BusinessObjects.EMPartOption finish = finishesView.GetRow(row) as mirevikDataAccess.BusinessObjects.EMPartOption;
+                jalvoTec.BusinessObjects.EMPartOption finish = finishesView.GetRow(row) as jalvoTec.BusinessObjects.EMPartOption;
                 if (finish == null) continue;
                 finishIds.Add(finish.ID);
             }
@@ -309,9 +309,9 @@ namespace mirevik
 
             try
             {
-                using (var context = new mirevikDataAccess.EMDataContext(Conn, UserID))
+                using (var context = new jalvoTec.EMDataContext(Conn, UserID))
                 {
-                    var orderRepo = new mirevikDataAccess.Repositories.EMOrderRepository(context);
+                    var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
                     await orderRepo.DeleteFinishesAsync(finishIds);
                 }
 
@@ -399,7 +399,7 @@ namespace mirevik
 
                             flyoutProcessPanel.ShowPopup();
 
-                            this.ProjMainForm.BtnCancelProject.Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Cancel Projects After Booking");
+                            this.ProjMainForm.BtnCancelProject.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Cancel Projects After Booking");
                         }
                     }
                 }
@@ -472,7 +472,7 @@ namespace mirevik
             // isRunning is set while cells are being reverted or rewritten in code; skipping here
             // keeps those writes from reloading the order.
             if (isRunning) return;
-            CurrentOrder = this.viewOrders.GetRow(e.FocusedRowHandle) as mirevikDataAccess.BusinessObjects.EMOrder;
+            CurrentOrder = this.viewOrders.GetRow(e.FocusedRowHandle) as jalvoTec.BusinessObjects.EMOrder;
             await LoadOrderItems();
             PopulateOrderDetails();
         }
@@ -481,7 +481,7 @@ namespace mirevik
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
             {
-                mirevikDataAccess.BusinessObjects.EMOrder curOrder = this.viewOrders.GetFocusedRow() as mirevikDataAccess.BusinessObjects.EMOrder;
+                jalvoTec.BusinessObjects.EMOrder curOrder = this.viewOrders.GetFocusedRow() as jalvoTec.BusinessObjects.EMOrder;
                 if (curOrder == null)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Please select an Order to delete.", "Select Order", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -515,7 +515,7 @@ namespace mirevik
         private void viewItems_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
             if (e.Column.FieldName != "VendorId") return;
-            mirevikDataAccess.BusinessObjects.EMCompany vendor;
+            jalvoTec.BusinessObjects.EMCompany vendor;
             // A null VendorId is looked up as key 0; when no company is found the cell shows "[No
             // Vendor]".
             Companies.TryGetValue(((int?)e.Value) ?? 0, out vendor);
@@ -533,7 +533,7 @@ namespace mirevik
         {
             // The vendor editor can hand back a company object; storing its ID keeps the VendorId
             // column holding an int.
-            var vendor = e.Value as mirevikDataAccess.BusinessObjects.EMCompany;
+            var vendor = e.Value as jalvoTec.BusinessObjects.EMCompany;
             if (vendor != null)
             {
                 e.Value = vendor.ID;
@@ -545,7 +545,7 @@ namespace mirevik
             if (e.Column.FieldName != "VendorId") return;
             if (e.Column.FieldName == "VendorId")
             {
-                var vendor = e.Value as mirevikDataAccess.BusinessObjects.EMCompany;
+                var vendor = e.Value as jalvoTec.BusinessObjects.EMCompany;
 
                 if (vendor != null)
                 {
@@ -560,7 +560,7 @@ namespace mirevik
 
             if (e.Column.FieldName != "colOrderItemsIsCommissionable") return;
 
-            var item = e.Row as mirevikDataAccess.BusinessObjects.EMOrderItem;
+            var item = e.Row as jalvoTec.BusinessObjects.EMOrderItem;
             if (item == null) return;
 
             bool isCommissionable;
@@ -590,7 +590,7 @@ namespace mirevik
             if (view == null) return;
             if (!view.IsDataRow(e.RowHandle)) return;
 
-            mirevikDataAccess.BusinessObjects.EMObject dto = view.GetRow(e.RowHandle) as mirevikDataAccess.BusinessObjects.EMObject;
+            jalvoTec.BusinessObjects.EMObject dto = view.GetRow(e.RowHandle) as jalvoTec.BusinessObjects.EMObject;
             if (dto == null) return;
 
             // Edits to a locked or missing order are undone by writing the old value back under
@@ -617,7 +617,7 @@ namespace mirevik
                 // ----------------------------------------------------------
                 if (_pricingFields.Contains(field))
                 {
-                    using (var context = new mirevikDataAccess.EMDataContext())
+                    using (var context = new jalvoTec.EMDataContext())
                     {
                         // Take(2) is enough to tell none, one, or more than one mapping without
                         // counting them all.
@@ -640,7 +640,7 @@ namespace mirevik
                             return;
                         }
 
-                        if (field == "Qty" && (dto as mirevikDataAccess.BusinessObjects.EMOrderItem)?.FromInventory == true)
+                        if (field == "Qty" && (dto as jalvoTec.BusinessObjects.EMOrderItem)?.FromInventory == true)
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show(
                                 "You can not changed the quantity on this item as it was added from Inventory.\n\n" +
@@ -651,7 +651,7 @@ namespace mirevik
                             return;
                         }
 
-                        var orderRepo = new mirevikDataAccess.Repositories.EMOrderRepository(context);
+                        var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
 
                         if (field == "ProductType")
                         {
@@ -666,7 +666,7 @@ namespace mirevik
                                 return;
                             }
                             await orderRepo.UpdateProductTypeAndQBMappingAsync(
-                                dto as mirevikDataAccess.BusinessObjects.EMOrderItem,
+                                dto as jalvoTec.BusinessObjects.EMOrderItem,
                                 ParentProject.CorporateDivision.ID);
                             return;
                         }
@@ -676,7 +676,7 @@ namespace mirevik
                         decimal overRideTax = 0;
                         if (field == "Tax") overRideTax = System.Convert.ToDecimal(e.Value);
                         var updated = await orderRepo.UpdatePricingOnOrderItemAsync(
-                            dto as mirevikDataAccess.BusinessObjects.EMOrderItem, overRideTax);
+                            dto as jalvoTec.BusinessObjects.EMOrderItem, overRideTax);
                         // isRunning covers the SetRowCellValue calls so the rewritten cells do not
                         // trigger this handler again.
                         isRunning = true;
@@ -685,8 +685,8 @@ namespace mirevik
                             // The old line amounts leave the order totals before the new ones are
                             // added. Example: TotalSale 1000 with a line going from 200 to 250
                             // ends at 1050.
-                            CurrentOrder.TotalSale -= (dto as mirevikDataAccess.BusinessObjects.EMOrderItem).LineTotal ?? 0;
-                            CurrentOrder.TotalSaleTax -= (dto as mirevikDataAccess.BusinessObjects.EMOrderItem).Tax;
+                            CurrentOrder.TotalSale -= (dto as jalvoTec.BusinessObjects.EMOrderItem).LineTotal ?? 0;
+                            CurrentOrder.TotalSaleTax -= (dto as jalvoTec.BusinessObjects.EMOrderItem).Tax;
 
                             view.SetRowCellValue(e.RowHandle, "LineTotal", updated.LineTotal);
                             view.SetRowCellValue(e.RowHandle, "Tax", updated.Tax);
@@ -710,7 +710,7 @@ namespace mirevik
                 if (!EMGridUpdateRegistry.TryGetUpdater(dto.GetType(), field, out updater))
                     return;
 
-                using (var context = new mirevikDataAccess.EMDataContext())
+                using (var context = new jalvoTec.EMDataContext())
                 {
                     await updater(context, dto, e.Value);
                 }

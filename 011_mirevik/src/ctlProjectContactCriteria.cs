@@ -5,7 +5,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 using jalvoTec;
 using Infragistics.Win.UltraWinTree;
-using emanageDataAccess.Enums;
+using jalvoTec.Enums;
 using em7Security;
 using jalvoTec.BusinessObjects;
 namespace mirevik

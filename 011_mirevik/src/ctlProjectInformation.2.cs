@@ -26,9 +26,9 @@ namespace mirevik
         {
             if (cboType.EditValue != null)
             {
-                using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+                using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
                 {
-                    var dropRepo = new mirevikDataAccess.BusinessObjects.EMDropDownValues(context);
+                    var dropRepo = new jalvoTec.BusinessObjects.EMDropDownValues(context);
                     // EndEdit commits the pending combo edit before ResetBindings refreshes the
                     // controls, so the updated RequiresInstallation is shown without losing the
                     // type selection.
@@ -91,9 +91,9 @@ namespace mirevik
 
         private async Task UpdateApproxValues()
         {
-            using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+            using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
             {
-                var projRepo = new mirevikDataAccess.Repositories.EMProjectRepository(context);
+                var projRepo = new jalvoTec.Repositories.EMProjectRepository(context);
                 var values = await projRepo.UpdateProjectApproxValuesAsync(ParentProject.ID);
                 // A null result leaves both values at 0 and explains the likely cause. It is not
                 // treated as a crash.
@@ -168,7 +168,7 @@ namespace mirevik
                 // an overlapping request. Each exit path turns it back on.
                 e.Button.Properties.Enabled = false;
                 var usersAdded = 0;
-                using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+                using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
                 {
                     // The member list is built first when it has not been bound yet; otherwise
                     // there would be no checked items to send.
@@ -176,7 +176,7 @@ namespace mirevik
                     {
                         await BuildTeamMembers();
                     }
-                    var projRepo = new mirevikDataAccess.Repositories.EMProjectRepository(context);
+                    var projRepo = new jalvoTec.Repositories.EMProjectRepository(context);
                     // The IDs already checked are sent so the repository returns only users who
                     // are not yet on the team.
                     var curTeam = new HashSet<int>();
@@ -225,12 +225,12 @@ namespace mirevik
 
         private void cboContactSearch_EditValueChanged(object sender, EventArgs e)
         {
-            InsertNewContact(((mirevikDataAccess.BusinessObjects.EMContact)((DevExpress.XtraEditors.LookUpEdit)sender).EditValue).ID, ParentProject.ID, HistoryType.Project);
+            InsertNewContact(((jalvoTec.BusinessObjects.EMContact)((DevExpress.XtraEditors.LookUpEdit)sender).EditValue).ID, ParentProject.ID, HistoryType.Project);
         }
 
         private void btnNewContact_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var newContact = new QuickContact(((mirevikDataAccess.BusinessObjects.EMCompany)cboEndUser.EditValue).ID, ParentProject.ID, HistoryType.Project, ParentProject.CorporateDivision.ID, this);
+            var newContact = new QuickContact(((jalvoTec.BusinessObjects.EMCompany)cboEndUser.EditValue).ID, ParentProject.ID, HistoryType.Project, ParentProject.CorporateDivision.ID, this);
             subs.AddDXToolWindow(newContact, "Add Quick Contact", null);
         }
 
@@ -299,9 +299,9 @@ namespace mirevik
 
         public async void InsertNewContact(int contactId, int projectId, HistoryType parentType)
         {
-            using (var context = new mirevikDataAccess.EMDataContext())
+            using (var context = new jalvoTec.EMDataContext())
             {
-                var projectContactRepo = new mirevikDataAccess.Repositories.EMProjectContactRepository(context);
+                var projectContactRepo = new jalvoTec.Repositories.EMProjectContactRepository(context);
                 bool primary = false;
                 // The first contact added to an empty grid becomes the primary contact.
                 if (viewProjContacts.RowCount == 0)
@@ -328,9 +328,9 @@ namespace mirevik
             DialogResult dialogResult = XtraMessageBox.Show("Are you sure you'd like to remove this contact from this project?", "Remove Contact?", MessageBoxButtons.YesNo);
             if (dialogResult == DialogResult.Yes)
             {
-                using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+                using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
                 {
-                    var contactRepo = new mirevikDataAccess.Repositories.EMProjectContactRepository(context);
+                    var contactRepo = new jalvoTec.Repositories.EMProjectContactRepository(context);
                     foreach (var row in viewProjContacts.GetSelectedRows())
                     {
                         var contactId = Convert.ToInt32(viewProjContacts.GetRowCellValue(row, "ID"));
@@ -369,10 +369,10 @@ namespace mirevik
             // A row with ID 0 has no project-contact record yet, so there is nothing to update.
             if ((int)viewProjContacts.GetRowCellValue(e.RowHandle, "ID") != 0)
             {
-                using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+                using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
                 {
-                    var projContactRepo = new mirevikDataAccess.Repositories.EMProjectContactRepository(context);
-                    var contactRepo = new mirevikDataAccess.Repositories.EMContactRepository(context);
+                    var projContactRepo = new jalvoTec.Repositories.EMProjectContactRepository(context);
+                    var contactRepo = new jalvoTec.Repositories.EMContactRepository(context);
                     var projContact = await projContactRepo.GetAsync((int)viewProjContacts.GetRowCellValue(e.RowHandle, "ID"));
                     var contact = projContact?.Contact;
                     // Only columns on the linked contact need the base contact. It is loaded

@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraRichEdit;
-using emanageDataAccess.HelperClasses;
+using jalvoTec.HelperClasses;
 using HelperOuputWait;
 using DevExpress.XtraEditors.Controls;
 

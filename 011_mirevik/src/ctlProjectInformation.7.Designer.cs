@@ -28,9 +28,9 @@ namespace mirevik
 
                 case "tabPageActivity":
                     {
-                        using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+                        using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
                         {
-                            var projRepo = new  mirevikDataAccess.Repositories.EMProjectRepository(context);
+                            var projRepo = new  jalvoTec.Repositories.EMProjectRepository(context);
                             var activityList = await projRepo.GetProjectActivity(ParentProject.ID);
                             gridProjectActivity.DataSource = activityList;
                         }
@@ -41,8 +41,8 @@ namespace mirevik
                 case "tabPageOrderStatus":
                     {
                         viewProjOrderStatus.LoadingPanelVisible = true;
-                        orderStatusOrders = await LoadDynamicDataAsync(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, GetOrdersQuery(), new { UserID = Functions.UserID, ProjectID = ParentProject.ID });
-                        orderStatusAcks = await LoadDynamicDataAsync(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, GetAckQuery(), new { ProjectID = ParentProject.ID });
+                        orderStatusOrders = await LoadDynamicDataAsync(jalvoTec.BusinessObjects.Globals.ConnectionString, GetOrdersQuery(), new { UserID = Functions.UserID, ProjectID = ParentProject.ID });
+                        orderStatusAcks = await LoadDynamicDataAsync(jalvoTec.BusinessObjects.Globals.ConnectionString, GetAckQuery(), new { ProjectID = ParentProject.ID });
                         gridProjOrderStatus.DataSource = orderStatusOrders;
                         viewProjOrderStatus.RefreshData();
                         viewProjOrderStatus.LoadingPanelVisible = false;
@@ -55,11 +55,11 @@ namespace mirevik
         {
             if (isRunning)
                 return;
-            using (var context = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID))
+            using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
             {
                 int userId = (int)listTeamMembers.GetItemValue(e.Index);
                 string userName = listTeamMembers.GetItemText(e.Index);
-                var projRepo = new  mirevikDataAccess.Repositories.EMProjectRepository(context);
+                var projRepo = new  jalvoTec.Repositories.EMProjectRepository(context);
                 await projRepo.AddRemoveProjectTeamMember(ParentProject.ID, userId, e.State == CheckState.Checked);
             }
         }

@@ -309,7 +309,7 @@ namespace mirevik
 		private DevExpress.XtraGrid.Columns.GridColumn colOSInvoicedTax;
 		private GridColumn colAOSTrackingNumber;
 
-		private mirevikDataAccess.BusinessObjects.EMProject ParentProject;
+		private jalvoTec.BusinessObjects.EMProject ParentProject;
 		public ctlProjectSalespeople pSales;
 		private bool isRunning;
 		private ProjectMainForm MainProjectForm;

@@ -8,9 +8,9 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using mirevik.Projects.MainProjectWindow;
 using mirevik.CustomizableLayoutControl;
 using DevExpress.XtraEditors.Controls;
@@ -23,7 +23,7 @@ using DevExpress.XtraGrid.Data;
 using DevExpress.XtraRichEdit;
 using System.Threading.Tasks;
 using mirevik.Projects.MainProjectWindow.ProjectAutomations;
-using mirevikDataAccess.Models.Projects;
+using jalvoTec.Models.Projects;
 using mirevik.Projects.MainProjectWindow.Dialogs;
 using mirevik.Services;
 using mirevik.Projects.MainProjectWindow.frmProjectQuickQuote.services;
@@ -561,7 +561,7 @@ namespace mirevik
                 this.ParentProject.Company = newCompany;
             // The project object returned for this ID and type receives the new end user, division
             // and child flag.
-            EMProject proj = (EMProject)mirevikDataAccess.BusinessObjects.Globals.GetObject(this.ParentProject.GetType(), this.ParentProject.ID.ToString());
+            EMProject proj = (EMProject)jalvoTec.BusinessObjects.Globals.GetObject(this.ParentProject.GetType(), this.ParentProject.ID.ToString());
             proj.EndUserID = this.ParentProject.Company.ID;
             proj.CorporateDivision = ParentProject.CorporateDivision;
             proj.IsChild = ParentProject.IsChild;
@@ -569,7 +569,7 @@ namespace mirevik
             // binding edit is ended.
             await Task.WhenAll(LoadProjectDropDowns(new EMDataContext()), LoadContacts()).ContinueWith(_ =>
           {
-              mirevikDataAccess.BusinessObjects.Globals.Update(this.ParentProject);
+              jalvoTec.BusinessObjects.Globals.Update(this.ParentProject);
               EMProjectBindingSource.EndEdit();
           });
 

@@ -11,9 +11,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Repository;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace mirevik
 {

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit.Model;
 using mirevik;
-using mirevikDataAccess.BusinessObjects.Classes;
+using jalvoTec.BusinessObjects.Classes;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -1024,11 +1024,11 @@ namespace mirevik
             InitializeComponent();
             subs.LoadCorporateDivisionsInfra(cboCorporateDivision);
             // ReadOnly and the Exempt button's Enabled state are both set from the same right.
-            txtTaxRate.ReadOnly = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            txtTaxRate.ReadOnly = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
             // The matches grid is added inside the group box and filled when the company name
             // field loses focus.
-            MatchesCTL = new GridTemplate(null, "", mirevikDataAccess.BusinessObjects.DragRecordType.Company);
+            MatchesCTL = new GridTemplate(null, "", jalvoTec.BusinessObjects.DragRecordType.Company);
             MatchesCTL.Dock = DockStyle.Fill;
             grpPossibleMatches.Controls.Add(MatchesCTL);
             MatchesGrid = MatchesCTL.grid;
@@ -1047,9 +1047,9 @@ namespace mirevik
             CallerID = refID;
             cLabel = refLabel;
             subs.LoadCorporateDivisionsInfra(cboCorporateDivision);
-            txtTaxRate.ReadOnly = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            MatchesCTL = new GridTemplate(null, "", mirevikDataAccess.BusinessObjects.DragRecordType.Company);
+            txtTaxRate.ReadOnly = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            MatchesCTL = new GridTemplate(null, "", jalvoTec.BusinessObjects.DragRecordType.Company);
             MatchesCTL.Dock = DockStyle.Fill;
             grpPossibleMatches.Controls.Add(MatchesCTL);
             MatchesGrid = MatchesCTL.grid;
@@ -1061,9 +1061,9 @@ namespace mirevik
             CallerID = refID;
             refCTL = refLabel;
             subs.LoadCorporateDivisionsInfra(cboCorporateDivision);
-            txtTaxRate.ReadOnly = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).Enabled = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            MatchesCTL = new GridTemplate(null, "", mirevikDataAccess.BusinessObjects.DragRecordType.Company);
+            txtTaxRate.ReadOnly = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            MatchesCTL = new GridTemplate(null, "", jalvoTec.BusinessObjects.DragRecordType.Company);
             MatchesCTL.Dock = DockStyle.Fill;
             grpPossibleMatches.Controls.Add(MatchesCTL);
             MatchesGrid = MatchesCTL.grid;
@@ -1580,7 +1580,7 @@ namespace mirevik
         {
             string bqSQL;
 
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Companies") == false)
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Companies") == false)
             {
                 bqSQL = "Select * from companynodebuilderview where companyname like '%" + Strings.Replace(txtCompanyName.Text, "'", "''") + "%' and CompanyID in (Select CompanyID from companyaccess where userid = " + em7User.CurrentUser.UserID.ToString() + ")";
             }

@@ -6,7 +6,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 namespace mirevik
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

@@ -1,4 +1,4 @@
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using mirevikDataAccess;
+using jalvoTec;
 
 namespace mirevik
 {

@@ -10,8 +10,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.Repositories;
 
 namespace mirevik
 {

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using mirevik.Email.ComposeEmail;
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections;
@@ -366,7 +366,7 @@ public class ctlTelerikSendAsEmail : System.Windows.Forms.UserControl
 
     var repoAC = new EMAutomationConfigRepository(context);
 
-    var contacts = new List<mirevikDataAccess.BusinessObjects.EMContact>();
+    var contacts = new List<jalvoTec.BusinessObjects.EMContact>();
 
     var repoPC = new EMProjectContactRepository(context);
     var pcs = await repoPC.GetForAutomatedEmailAsync(entityID);
@@ -388,8 +388,8 @@ public class ctlTelerikSendAsEmail : System.Windows.Forms.UserControl
     // several configs give several drafts.
     foreach (var config in configs)
     {
-      var l1 = new List<mirevikDataAccess.BusinessObjects.EMProjectContact>();
-      var l2 = new List<mirevikDataAccess.BusinessObjects.EMContact>();
+      var l1 = new List<jalvoTec.BusinessObjects.EMProjectContact>();
+      var l2 = new List<jalvoTec.BusinessObjects.EMContact>();
 
       // For PO emails the recipients come from the vendor contacts of the PO; for every other type
       // they come from the project contacts. Both sides of the comparison are trimmed so padded

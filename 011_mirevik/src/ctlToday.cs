@@ -5,13 +5,13 @@ using Infragistics.Win.UltraWinEditors;
 using Microsoft.VisualBasic;
 using mirevik.ServicesAndTickets.ServiceContracts;
 using Microsoft.VisualBasic.CompilerServices;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using mirevik.ServicesAndTickets.ServiceTickets;
 using mirevik.CompaniesAndContacts.Leads;
 using mirevik.ordermg;
 using mirevik.ReportableHours;
 using mirevik.HR;
-using mirevikDataAccess.TableObjects;
+using jalvoTec.TableObjects;
 using Task = System.Threading.Tasks.Task;
 
 namespace mirevik

@@ -8,9 +8,9 @@ using Infragistics.Win.UltraWinToolbars;
 using mirevik.My;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using DataAccess = mirevikDataAccess.DataAccess;
-using UI = mirevikDataAccess.UserInterface;
-using mmaClasses = mirevikDataAccess.BusinessObjects;
+using DataAccess = jalvoTec.DataAccess;
+using UI = jalvoTec.UserInterface;
+using mmaClasses = jalvoTec.BusinessObjects;
 
 namespace mirevik
 {

@@ -12,8 +12,8 @@ using System.Data.SqlClient;
 using Microsoft.VisualBasic.CompilerServices;
 using mirevikSecurity.Services;
 using DevExpress.XtraEditors;
-using mirevikDataAccess.ObjectModel;
-using BusinessObjects = mirevikDataAccess.BusinessObjects;
+using jalvoTec.ObjectModel;
+using BusinessObjects = jalvoTec.BusinessObjects;
 
 namespace mirevik
 {
@@ -308,7 +308,7 @@ namespace mirevik
                     {
                         // The right is checked on every refresh. Without it a message box is shown
                         // and the method returns before the grid or window title is touched.
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Service Agreements"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Service Agreements"))
                         {
                             strStatement = "Select * from OpenServiceAgreementProposalsView where ExpiresOn >= getdate() and AcceptedOn is null and DeclinedOn is null";
                         }
@@ -323,7 +323,7 @@ namespace mirevik
 
                 case "tpExpiredServiceProposals":
                     {
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Service Agreements"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Service Agreements"))
                         {
                             // The boundary is inclusive on both views. A proposal whose ExpiresOn
                             // equals the current moment would satisfy both >= and <=, so it can
@@ -581,7 +581,7 @@ namespace mirevik
                         {
                             strStatement = "LoadTodayReceivedSales5 " + Functions.UserID;
                         }
-                        else if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
+                        else if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Receive Product From Purchase Orders and Print Pallet Labels"))
                         {
                             strStatement = "LoadTodayReceivedNoSales5 " + Functions.UserID;
                         }

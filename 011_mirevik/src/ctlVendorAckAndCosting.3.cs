@@ -7,8 +7,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel;
 using System.Windows.Forms;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.Base;
@@ -35,7 +35,7 @@ namespace mirevik
             int? preWarehouseID = InventoryWarehouse?.ID;
             using (var context = new EMDataContext())
             {
-                var repoPO = new mirevikDataAccess.Repositories.EMVendorPurchaseOrderRepository(context);
+                var repoPO = new jalvoTec.Repositories.EMVendorPurchaseOrderRepository(context);
                 var rawResults = new List<EMVendorPurchaseOrder>();
 
                 // A project takes priority: its orders are loaded with no date filter, and the
@@ -138,7 +138,7 @@ namespace mirevik
             {
                 using (var context = new EMDataContext())
                 {
-                    var repoPO = new mirevikDataAccess.Repositories.EMVendorPurchaseOrderRepository(context);
+                    var repoPO = new jalvoTec.Repositories.EMVendorPurchaseOrderRepository(context);
                     // The date is set on the row object as well as in the database, so the grid
                     // shows it without a reload.
                     po.SentToVendorOn = DateTime.Now;
@@ -194,7 +194,7 @@ namespace mirevik
             {
                 // The actual-cost setting is read only after the orders load, before the focused
                 // order's values are shown.
-                this.UseActualCosts = await new mirevikDataAccess.Repositories.EMVendorPurchaseOrderRepository(context).UseActualCostSettingForPOs();
+                this.UseActualCosts = await new jalvoTec.Repositories.EMVendorPurchaseOrderRepository(context).UseActualCostSettingForPOs();
             }
             if (this.viewPOs.RowCount > 0)
             {

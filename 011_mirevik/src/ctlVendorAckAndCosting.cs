@@ -10,9 +10,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Project.Modules.Acks___Costing;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace mirevik {
     public partial class ctlVendorAckAndCosting : DevExpress.XtraEditors.XtraUserControl, IWarehouseModuleTab {
@@ -209,7 +209,7 @@ namespace mirevik {
         private async void ctlVendorAckAndCosting_Load(object sender, EventArgs e) {
             // In ribbon mode the layout control is hidden and the ribbon panel is shown in its
             // place.
-            if (mirevikDataAccess.BusinessObjects.Globals.UILayout == Enums.UILayout.Ribbon) {
+            if (jalvoTec.BusinessObjects.Globals.UILayout == Enums.UILayout.Ribbon) {
                 layoutControlAckAndCosting.Visible = false;
                 pnlMain.Visible = true;
             }

@@ -66,7 +66,7 @@ namespace mirevik
                 return;
 
             Cursor = Cursors.WaitCursor;
-            using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+            using (var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
             {
                 // This takes the first non-deleted purchase order whose assigned number matches
                 // the row's PONumber. With no match pos is null and the next lines throw.
@@ -118,7 +118,7 @@ namespace mirevik
 
         private async void btnDownload_Click(object sender, EventArgs e)
         {
-            using var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+            using var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
             // All stored document IDs are read once and shared by every download step. Duplicates
             // within this run are not caught by it.
             var existingFiles = await context.SavedOfdaxml
@@ -218,7 +218,7 @@ namespace mirevik
                 progDownloaded.EditValue = 0;
 
                 int newDocsCount = 0;
-                using (var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+                using (var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
                 {
                     foreach (var lf in lFile)
                     {
@@ -302,7 +302,7 @@ namespace mirevik
                                         // and its first attribute before parsing. A missing node
                                         // or attribute throws, and the empty catch below then
                                         // silently drops this document.
-                                        context.SavedOfdaxml.Add(new mirevikDataAccess.SavedOfdaxml() {
+                                        context.SavedOfdaxml.Add(new jalvoTec.SavedOfdaxml() {
                                             Xmltype = "Acknowledgment",
                                             UserId = context.CurrentUserID,
                                             VendorId = cboDocsCombo.EditValue.ToString(),
@@ -334,7 +334,7 @@ namespace mirevik
                     }
 
                     // DETECT NEW VS CHANGE ACKS: Use already-tracked entities when possible, minimize extra queries.
-                    var addedAckNums = context.ChangeTracker.Entries<mirevikDataAccess.SavedOfdaxml>()
+                    var addedAckNums = context.ChangeTracker.Entries<jalvoTec.SavedOfdaxml>()
                         .Select(entry => entry.Entity.AcknowledgmentNumber)
                         .Distinct().ToArray();
 
@@ -343,7 +343,7 @@ namespace mirevik
                     .Where(sox => addedAckNums.Contains(sox.AcknowledgmentNumber) &&
                                   sox.Xmltype.Contains("Acknowledgment") &&
                                   !sox.Xmltype.Contains("DG "))
-                        .Select(sox => new mirevikDataAccess.SavedOfdaxml() {
+                        .Select(sox => new jalvoTec.SavedOfdaxml() {
                             Ofdaxmlid = sox.Ofdaxmlid,
                             AcknowledgmentNumber = sox.AcknowledgmentNumber,
                             CreateDate = sox.CreateDate,
@@ -354,7 +354,7 @@ namespace mirevik
                     context.SavedOfdaxml.AttachRange(existingSoxes);
 
                     // GROUP BY AckNum for DocType update.
-                    var groupedByAckNum = context.ChangeTracker.Entries<mirevikDataAccess.SavedOfdaxml>()
+                    var groupedByAckNum = context.ChangeTracker.Entries<jalvoTec.SavedOfdaxml>()
                         .Select(entry => entry.Entity)
                         .GroupBy(sox => sox.AcknowledgmentNumber)
                         .ToArray();

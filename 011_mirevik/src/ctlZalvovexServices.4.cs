@@ -3,7 +3,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using em7Security;
 using mirevik.LYNX_DOCUMENT;
-using mirevikDataAccess;
+using jalvoTec;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.VisualBasic;

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
+using jalvoTec;
 using Microsoft.EntityFrameworkCore;
 namespace mirevik
 {

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Data;
 using System.IO;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Data;
+using jalvoTec.Data;
 using System.Windows.Forms;
 using System.Drawing;
 

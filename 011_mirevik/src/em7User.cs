@@ -11,8 +11,8 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects.User;
+using jalvoTec;
+using jalvoTec.BusinessObjects.User;
 using Microsoft.VisualBasic;
 using Convert = System.Convert;
 

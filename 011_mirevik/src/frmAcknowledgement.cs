@@ -772,7 +772,7 @@ public class frmAcknowledgement : UserControl
 		POID = PurchaseID;
 		AckID = AcknowledgeID;
 		// Editing AckQty, AckPrice and Verified depends on this right.
-		CanVerify = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
+		CanVerify = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
 		ackCTL = new GridTemplate((DataSet)null, "", DragRecordType.None);
 		ackCTL.Dock = DockStyle.Fill;
 		pnlAckGrid.Controls.Add(ackCTL);

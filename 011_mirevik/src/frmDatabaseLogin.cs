@@ -31,7 +31,7 @@ using mirevik.Updates;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.BusinessObjects.User;
-using emanageDataAccess.Interfaces;
+using jalvoTec.Interfaces;
 using jalvoTec.Repositories;
 using jalvoTec.Services.Auth;
 using jalvoTec.Services.ConnectionProfiles;

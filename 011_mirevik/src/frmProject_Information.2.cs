@@ -100,9 +100,9 @@ namespace mirevik
                     if (this.cRow != null)
                     {
                         // Setup corporate division
-                        mirevikDataAccess.EMDataContext dataContext = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-                        mirevikDataAccess.Repositories.EMCorporateDivisionRepository repository = new mirevikDataAccess.Repositories.EMCorporateDivisionRepository(dataContext);
-                        System.Collections.Generic.List<mirevikDataAccess.BusinessObjects.EMCorporateDivision> cDivList = repository.GetAllActive();
+                        jalvoTec.EMDataContext dataContext = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+                        jalvoTec.Repositories.EMCorporateDivisionRepository repository = new jalvoTec.Repositories.EMCorporateDivisionRepository(dataContext);
+                        System.Collections.Generic.List<jalvoTec.BusinessObjects.EMCorporateDivision> cDivList = repository.GetAllActive();
 
                         this.AxAeEntryBox2.Text = value.ToString();
                         this.LinkLabel2.Enabled = true;
@@ -228,7 +228,7 @@ namespace mirevik
                     else if (em7User.CurrentUser.CheckRight("Edit Owned or Managed Projects"))
                     {
                         string projectSalespersonIDs = "";
-                        foreach (mirevikDataAccess.BusinessObjects.EMProjectSalesperson s in this.MainProjWind.ThisProject.ProjectSalespeople)
+                        foreach (jalvoTec.BusinessObjects.EMProjectSalesperson s in this.MainProjWind.ThisProject.ProjectSalespeople)
                         {
                             projectSalespersonIDs += s.Name + ",";
                         }
@@ -258,8 +258,8 @@ namespace mirevik
 
         private void LoadCorpDiv()
         {
-            mirevikDataAccess.EMDataContext dataContext = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-            mirevikDataAccess.Repositories.EMCorporateDivisionRepository repository = new mirevikDataAccess.Repositories.EMCorporateDivisionRepository(dataContext);
+            jalvoTec.EMDataContext dataContext = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+            jalvoTec.Repositories.EMCorporateDivisionRepository repository = new jalvoTec.Repositories.EMCorporateDivisionRepository(dataContext);
             var cDivList = repository.GetAllActive();
 
             var columns = new DevExpress.XtraEditors.Controls.LookUpColumnInfo[]
@@ -301,8 +301,8 @@ namespace mirevik
         private async void DevExpressDropDowns_Load(int CDivID)
         {
             // setup Contacts dropdown
-            var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-            var contactRepo = new mirevikDataAccess.Repositories.EMContactRepository(context);
+            var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+            var contactRepo = new jalvoTec.Repositories.EMContactRepository(context);
             var contactList = contactRepo.GetForDropDown();
 
             var contactDisplayColumns = new DevExpress.XtraEditors.Controls.LookUpColumnInfo[]
@@ -315,7 +315,7 @@ namespace mirevik
             LoadDropDown(this.cboAddContactDrop, contactList, contactDisplayColumns, "ID", "FirstName", 1);
 
             // setup furniture dealer dropdown
-            var companyRepo = new mirevikDataAccess.Repositories.EMCompanyRepository(context);
+            var companyRepo = new jalvoTec.Repositories.EMCompanyRepository(context);
             var furnCompanyList = companyRepo.GetAllFurnitureDealersForDropDown();
 
             var furnCompanyDisplaycolumns = new DevExpress.XtraEditors.Controls.LookUpColumnInfo[]
@@ -386,8 +386,8 @@ namespace mirevik
 
         private async System.Threading.Tasks.Task getDropDownList(LookUpEdit cbo, string listName, int CDivID)
         {
-            var context = new mirevikDataAccess.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-            var dropdowns = new mirevikDataAccess.BusinessObjects.EMDropDownValues(context);
+            var context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+            var dropdowns = new jalvoTec.BusinessObjects.EMDropDownValues(context);
             var resultList = await dropdowns.GetActiveDropDownValues(listName, CDivID);
 
             cbo.Properties.DataSource = resultList;

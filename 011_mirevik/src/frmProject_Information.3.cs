@@ -1,5 +1,5 @@
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Data;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Data;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;

@@ -44,7 +44,7 @@ public partial class frmProject_Information : UserControl {
 		AccessGrid.DataSource = subs.CreateDataTable("Select * from ProjectUserActivityView where RecordType = 'Project' and RecordID = " + ProjID + " Order By Opened desc");
 		AccessCTL.GridName = "Project User Activity View";
 		TeamGrid.AfterCellUpdate -= TeamGrid_AfterCellUpdate;
-		TeamGrid.DataSource = subs.CreateDataTable($"Select Distinct 0 as Active, UsersByDivision.* from UsersByDivision where CorporateDivisionID =  {(_cboCorpDiv.EditValue as mirevikDataAccess.BusinessObjects.EMCorporateDivision).ID} order by FullName");
+		TeamGrid.DataSource = subs.CreateDataTable($"Select Distinct 0 as Active, UsersByDivision.* from UsersByDivision where CorporateDivisionID =  {(_cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision).ID} order by FullName");
 		sqlCommand.CommandText = "Select * from ProjectTeams where projectid = " + MainProjWind.EntityID;
 		SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 		while (sqlDataReader.Read()) {

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using mirevikDataAccess;
+using jalvoTec;
 using DevExpress.Utils;
 
 namespace mirevik
@@ -141,9 +141,9 @@ namespace mirevik
                         {
                             param2 = new SqlParameter("@CorporateDivisionID", DBNull.Value);
                         }                        
-                        else if ((_cboCorpDiv.EditValue as mirevikDataAccess.BusinessObjects.EMCorporateDivision).ID != 0)
+                        else if ((_cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision).ID != 0)
                         {
-                            param2 = new SqlParameter("@CorporateDivisionID", (_cboCorpDiv.EditValue as mirevikDataAccess.BusinessObjects.EMCorporateDivision).ID);
+                            param2 = new SqlParameter("@CorporateDivisionID", (_cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision).ID);
                         }
                         else
                         {
@@ -319,7 +319,7 @@ namespace mirevik
                             // This cast assumes the division combo holds an EMCorporateDivision;
                             // the empty-text check before saving makes a selection likely, but a
                             // null EditValue here would throw.
-                            MainProjWind.CorporateDivisionID = (_cboCorpDiv.EditValue as mirevikDataAccess.BusinessObjects.EMCorporateDivision).ID;
+                            MainProjWind.CorporateDivisionID = (_cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision).ID;
                             // Other project information is loaded now only if the Activity tab is
                             // already showing, since it needs the new ProjectID.
                             if (UltraTabControl1.SelectedTab.Text.Contains("Activity"))

@@ -336,7 +336,7 @@ namespace mirevik
             // 
             // EMTermsAndConditionsBindingSource
             // 
-            EMTermsAndConditionsBindingSource.DataSource = typeof(mirevikDataAccess.BusinessObjects.EMTermsAndConditions);
+            EMTermsAndConditionsBindingSource.DataSource = typeof(jalvoTec.BusinessObjects.EMTermsAndConditions);
             // 
             // btnDownloadSelected
             // 
@@ -526,9 +526,9 @@ namespace mirevik
 
         private void btnUploadChanges_Click(object sender, System.EventArgs e)
         {
-            using (var db = new mirevikDataAccess.EMDataContext())
+            using (var db = new jalvoTec.EMDataContext())
             {
-                var repo = new mirevikDataAccess.Repositories.EMReportConversionRepository(db);
+                var repo = new jalvoTec.Repositories.EMReportConversionRepository(db);
 
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow grow in TermsGrid.Selected.Rows)
                 {
@@ -613,7 +613,7 @@ namespace mirevik
                     var ct = CancellationToken.None;
                     try
                     {
-                        conn = new SqlConnection(mirevikDataAccess.BusinessObjects.Globals.ConnectionString);
+                        conn = new SqlConnection(jalvoTec.BusinessObjects.Globals.ConnectionString);
                         await conn.OpenAsync(ct).ConfigureAwait(false);
 
                         // CommandBehavior.SequentialAccess = stream row data instead of buffering (recommended for large BLOBs) 

@@ -342,7 +342,7 @@ namespace mirevik
 			Document objDocument = DocumentManager.GetDocumentFromMirevikDocument("CompanyDocuments", "CompanyDocumentID", "CompanyID", Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), DocumentMapping.DocumentTypes.Company);
 			// A non-public document may be saved only by users with the
 			// CanManageNonPublicDocuments right; public documents need no right.
-			if (!objDocument.IsPublic && !mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight((int)mirevikSecurity.UserRight.CanManageNonPublicDocuments))
+			if (!objDocument.IsPublic && !jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight((int)mirevikSecurity.UserRight.CanManageNonPublicDocuments))
 			{
                 Interaction.MsgBox("You do not have sufficient rights to manage non-public documents", MsgBoxStyle.OkOnly, null);
                 return;
@@ -355,7 +355,7 @@ namespace mirevik
 		{
 			Document objDocument = DocumentManager.GetDocumentFromMirevikDocument("CompanyDocuments", "CompanyDocumentID", "CompanyID", Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), DocumentMapping.DocumentTypes.Company);
 			// The same rights check as for saving applies before e-mailing.
-			if (!objDocument.IsPublic && !mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight((int)mirevikSecurity.UserRight.CanManageNonPublicDocuments))
+			if (!objDocument.IsPublic && !jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight((int)mirevikSecurity.UserRight.CanManageNonPublicDocuments))
 			{
                 Interaction.MsgBox("You do not have sufficient rights to manage non-public documents", MsgBoxStyle.OkOnly, null);
                 return;

@@ -798,7 +798,7 @@ namespace mirevik
                     {
                         // Without the retention right, the column is also removed from the column
                         // chooser so it cannot be shown again.
-                        if (!mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Set / Modify the Retention Date of Documents"))
+                        if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Set / Modify the Retention Date of Documents"))
                         {
                             b.Columns["RetentionDate"].Hidden = true;
                             b.Columns["RetentionDate"].ExcludeFromColumnChooser = Infragistics.Win.UltraWinGrid.ExcludeFromColumnChooser.True;
@@ -807,7 +807,7 @@ namespace mirevik
                         // The same right unlocks both the current-version flag and the retention
                         // date, so a user with this right but without the retention right can edit
                         // a date that is hidden from them.
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Document Current and Not-Current Version"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Document Current and Not-Current Version"))
                         {
                             b.Columns["CurrentDocument"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
                             b.Columns["CurrentDocument"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
@@ -815,7 +815,7 @@ namespace mirevik
                             b.Columns["RetentionDate"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
                         }
 
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Documents Customer Viewable"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Documents Customer Viewable"))
                         {
                             b.Columns["CustomerViewable"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
                             b.Columns["CustomerViewable"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;

@@ -122,7 +122,7 @@ namespace mirevik
             da.Fill(dt);
             // Pub stays read-only in the table unless the user holds this right, so users without
             // it cannot tick the customer-visible box in the grid.
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Notes Customer Viewable") == true)
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Notes Customer Viewable") == true)
             {
                 dt.Columns["Pub"].ReadOnly = false;
             }
@@ -138,7 +138,7 @@ namespace mirevik
                 Infragistics.Win.DefaultableBoolean.True;
 
 
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Notes Customer Viewable") == true)
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Notes Customer Viewable") == true)
             {
                 hstGrid.DisplayLayout.Bands[0].Columns["Pub"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
                 hstGrid.DisplayLayout.Bands[0].Columns["Pub"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
@@ -228,7 +228,7 @@ namespace mirevik
                     // The customer-viewable item is enabled or disabled on each right-click to
                     // follow the user's current right, in step with the Pub column being editable.
                     UltraToolbarsManager1.Tools["btnCustomerViewable"].SharedProps.Enabled =
-                        mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Notes Customer Viewable");
+                        jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Make Notes Customer Viewable");
                 }
                 else
                 {

@@ -87,7 +87,7 @@ namespace mirevik
                 ((Infragistics.Win.UltraWinToolbars.ToolsCollectionBase)GridTemplate2.TBar.Tools)["Adv"].SharedProps.Visible = false;
                 pnlGrid.Controls.Add(GridTemplate2);
                 // Run main query async directly off the EF DbContext connection.
-                using (var context = new mirevikDataAccess.EMDataContext())
+                using (var context = new jalvoTec.EMDataContext())
                 {
                     var dt = new DataTable();
                     var conn = context.Database.GetDbConnection();
@@ -144,7 +144,7 @@ namespace mirevik
                     // With this right alone, the columns get their styles and value lists but most
                     // of them stay read-only. Only IsCOMShipTo and IsDirectBill become editable
                     // here.
-                    if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Create And Price Bills Of Materials"))
+                    if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Create And Price Bills Of Materials"))
                     {
                         GridTemplate2.grid.DisplayLayout.Bands[tableName].Columns["ChargesFreight"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.TriStateCheckBox;
                         GridTemplate2.grid.DisplayLayout.Bands[tableName].Columns["ChangeVendor"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.TriStateCheckBox;
@@ -171,7 +171,7 @@ namespace mirevik
                         GridTemplate2.grid.DisplayLayout.Bands[tableName].Columns["GSTPSTTemplateID"].ValueList = subs.LoadGSTTemplates();
                         // This second right is what makes the freight, currency, phase and tax
                         // columns editable and gives GSTPSTTemplateID its dropdown style.
-                        if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create Vendor Locations"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create Vendor Locations"))
                         {
                             GridTemplate2.grid.DisplayLayout.Bands[tableName].Columns["GSTPSTTemplateID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
                             GridTemplate2.grid.DisplayLayout.Bands[tableName].Columns["PayableGSTPSTTemplateID"].AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
@@ -249,7 +249,7 @@ namespace mirevik
 				
 				// Replace is the only tool whose visibility depends on a user right rather than on
 				// the analysis type.
-				UltraToolbarsManager1.Tools["btnReplace"].SharedProps.Visible = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Replace Values in Query Analyzer");
+				UltraToolbarsManager1.Tools["btnReplace"].SharedProps.Visible = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Replace Values in Query Analyzer");
 				
 				// Visible = false anyway
 				UltraToolbarsManager1.Tools["btnToggleMail"].SharedProps.Visible = false;

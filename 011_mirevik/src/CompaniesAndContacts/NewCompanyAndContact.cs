@@ -6,9 +6,9 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Project.QuickQuote;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -184,15 +184,15 @@ namespace mirevik.CompaniesAndContacts
         }
         private void LoadCorporateDivisions()
         {
-            var dbDivisions = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CorporateDivisions;
+            var dbDivisions = jalvoTec.BusinessObjects.Globals.LoggedInUser.CorporateDivisions;
 
             LookUpColumnInfo[] displaycolumns = new LookUpColumnInfo[] { new LookUpColumnInfo("Name") };
 
             LoadDropDownProperties(cboCorpDiv, dbDivisions, displaycolumns, "ID", "Name", 0);
 
             // The user's default division is applied only when no division is already selected.
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.DefaultDivision != null && cboCorpDiv.EditValue == null)
-                cboCorpDiv.EditValue = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.DefaultDivision;
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.DefaultDivision != null && cboCorpDiv.EditValue == null)
+                cboCorpDiv.EditValue = jalvoTec.BusinessObjects.Globals.LoggedInUser.DefaultDivision;
         }
         private async Task LoadAllDropDownListValues()
         {
@@ -535,7 +535,7 @@ namespace mirevik.CompaniesAndContacts
                         "There is more than one match for this zip code." + Environment.NewLine + "Please select the relevant City / County / State.",
                         zipList);
 
-                var result = DevExpress.XtraEditors.XtraInputBox.Show(custom) as mirevikDataAccess.BusinessObjects.EMZipCode;
+                var result = DevExpress.XtraEditors.XtraInputBox.Show(custom) as jalvoTec.BusinessObjects.EMZipCode;
                 if (result != null)
                 {
                     // The chosen row is looked up again in zipList by ID, so SetZip always gets an

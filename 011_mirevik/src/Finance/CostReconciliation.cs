@@ -7,7 +7,7 @@ using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.BusinessObjects.Accounting;
 using jalvoTec.BusinessObjects.Dashboard.Project;
-using emanageDataAccess.Concrete;
+using jalvoTec.Concrete;
 using jalvoTec.Repositories;
 using jalvoTec.Repositories.Concrete;
 using System;

@@ -1,5 +1,5 @@
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -20,16 +20,16 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using mirevikDataAccess.BusinessObjects;
-using em_mb = mirevikDataAccess.emMasterBroker;
-using em_mb_cls = mirevikDataAccess.emMasterBroker.classAccess;
-using em_mb_com = mirevikDataAccess.emMasterBroker.companyaccess;
-using em_mb_div = mirevikDataAccess.emMasterBroker.divisionAccess;
-using em_mb_fin = mirevikDataAccess.emMasterBroker.financeAccess;
-using em_mb_proj = mirevikDataAccess.emMasterBroker.projectAccess;
-using em_mb_ser = mirevikDataAccess.emMasterBroker.serviceandWarrantyAccess;
-using em_msg = mirevikDataAccess.emMessageBroker;
-using mirevikDataAccess;
+using jalvoTec.BusinessObjects;
+using em_mb = jalvoTec.emMasterBroker;
+using em_mb_cls = jalvoTec.emMasterBroker.classAccess;
+using em_mb_com = jalvoTec.emMasterBroker.companyaccess;
+using em_mb_div = jalvoTec.emMasterBroker.divisionAccess;
+using em_mb_fin = jalvoTec.emMasterBroker.financeAccess;
+using em_mb_proj = jalvoTec.emMasterBroker.projectAccess;
+using em_mb_ser = jalvoTec.emMasterBroker.serviceandWarrantyAccess;
+using em_msg = jalvoTec.emMessageBroker;
+using jalvoTec;
 
 namespace mirevik.Finance
 {

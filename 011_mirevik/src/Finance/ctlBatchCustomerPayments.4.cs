@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.Utils;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using System;
 using System.Linq;
 using System.Windows.Forms;

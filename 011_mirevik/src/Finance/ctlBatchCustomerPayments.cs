@@ -1,14 +1,14 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using mirevik.CustomizableLayoutControl;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static mirevik.Finance.subs;
-using Globals = mirevikDataAccess.BusinessObjects.Globals;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik.Finance
 {
@@ -205,7 +205,7 @@ namespace mirevik.Finance
         // ---------------------------------------------------------------
 
         private Task<List<EMCollectionsInvoiceRow>> LoadInvoices(HashSet<int> companyIds, bool billTo, int divId) =>
-            Task.Run(() => mirevikDataAccess.BusinessObjects.EMCollectionsBatchInvoiceRow
+            Task.Run(() => jalvoTec.BusinessObjects.EMCollectionsBatchInvoiceRow
                 .GetPageOpenInvoices(companyIds.ToList(), billTo, divId,
                     EMCorporateDivision.GetCorporateDivision(divId)));
 

@@ -9,9 +9,9 @@ using Microsoft.EntityFrameworkCore;
 using mirevik;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using DevExpress.XtraEditors.Controls;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraDataLayout;
@@ -76,7 +76,7 @@ namespace mirevik.Finance
             // so both flags stay false and only the standard path runs.
             if (AccruedLiabilitiesAccount != null && !tglIsCredit.IsOn)
             {
-                using (var context = new mirevikDataAccess.EMDataContext())
+                using (var context = new jalvoTec.EMDataContext())
                 {
                     var orderRepo = new EMOrderRepository(context);
                     isFullyCustomerInvoiced = await orderRepo.CheckIfFullyInvoiced(PurchaseOrder.Order.ID);
@@ -247,7 +247,7 @@ namespace mirevik.Finance
             // credited against COGS so the liability does not stay open.
             if (AccruedLiabilitiesAccount != null && AccruedBalance < 0 && allPurchaseOrdersComplete)
             {
-                using (var context = new mirevikDataAccess.EMDataContext())
+                using (var context = new jalvoTec.EMDataContext())
                 {
                     var orderRepo = new EMOrderRepository(context);
                     var expectedTotalCostPostings = await orderRepo.GetExpectedCostAccountPostingsAsync(PurchaseOrder.Order.ID, cogsAccounts);

@@ -3,8 +3,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using Newtonsoft.Json;
 using System;
 using System.Data;
@@ -16,7 +16,7 @@ using System.Collections;
 using System.Collections.Generic;
 using mirevik.Finance;
 using em = mirevik.Globals;
-using mirevikDataAccess.Repositories;
+using jalvoTec.Repositories;
 
 namespace mirevik.Finance
 {

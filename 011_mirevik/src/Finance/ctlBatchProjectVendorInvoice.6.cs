@@ -4,9 +4,9 @@ namespace mirevik.Finance
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using mirevikDataAccess;
-    using mirevikDataAccess.BusinessObjects;
-    using mirevikDataAccess.Repositories;
+    using jalvoTec;
+    using jalvoTec.BusinessObjects;
+    using jalvoTec.Repositories;
     using System;
     using System.Collections;
     using System.Collections.Generic;

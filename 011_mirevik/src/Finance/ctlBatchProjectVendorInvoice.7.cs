@@ -12,9 +12,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraSpellChecker;
 using mirevik;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace mirevik.Finance
 {

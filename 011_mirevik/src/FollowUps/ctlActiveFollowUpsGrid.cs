@@ -15,9 +15,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Tile;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
+using jalvoTec;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
@@ -123,7 +123,7 @@ namespace mirevik.FollowUps
         /// The user ID is read once when the control is created, and every filter and button rule
         /// below compares against that value.
         /// </summary>
-        private int UserID = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID;
+        private int UserID = jalvoTec.BusinessObjects.Globals.LoggedInUser.ID;
 
         private string CurrentFilter = string.Empty;
         private string CurrentTypeFilter = string.Empty;
@@ -200,7 +200,7 @@ namespace mirevik.FollowUps
 
         private async Task LoadFollowUpTypeDropDown()
         {
-            var follows = await mirevikDataAccess.Repositories.EMFollowUpRepository.GetDistinctFollowUpTypesAsync();
+            var follows = await jalvoTec.Repositories.EMFollowUpRepository.GetDistinctFollowUpTypesAsync();
             cboTypeFilter.DataSource = follows;
             cboTypeFilter.DisplayMember = "FollowUpType";
             cboTypeFilter.ValueMember = "FollowUpType";

@@ -1,9 +1,9 @@
 using componentControls;
 using DevExpress.Utils.Extensions;
 using DevExpress.Utils.Svg;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.BusinessObjects.IBO;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.BusinessObjects.IBO;
 using mirevikNavigation;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Microsoft.EntityFrameworkCore;
@@ -22,8 +22,8 @@ using System.Windows.Forms;
 using WinFormHtmlEditor;
 using static DevExpress.Utils.VisualEffects.Guide;
 using static DevExpress.XtraBars.Docking2010.Customization.DockingCustomizationForm;
-using static mirevikDataAccess.Classes.emGridHelpers;
-using static mirevikDataAccess.Database.DewpointCalc;
+using static jalvoTec.Classes.emGridHelpers;
+using static jalvoTec.Database.DewpointCalc;
 using static mirevikSecurity.Security;
 
 namespace mirevik.Installation

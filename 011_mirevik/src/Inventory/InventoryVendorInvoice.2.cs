@@ -21,7 +21,7 @@ using DevExpress.XtraLayout.Utils;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using emanageDataAccess.Uploads.Shipping;
+using jalvoTec.Uploads.Shipping;
 using emanage.Secure;
 using System;
 using System.Collections.Generic;

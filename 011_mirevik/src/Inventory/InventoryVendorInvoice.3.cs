@@ -4,10 +4,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using mirevikDataAccess;
+using jalvoTec;
 using System.ComponentModel;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.Repositories;
+using jalvoTec.BusinessObjects;
 using DevExpress.XtraEditors.Controls;
 using System.Threading.Tasks;
 

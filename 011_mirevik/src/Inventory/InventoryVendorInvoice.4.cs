@@ -4,9 +4,9 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using mirevik.EMProvider;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -288,7 +288,7 @@ public partial class InventoryVendorInvoice : XtraUserControl
                 item.AccountId = theAccount?.ID;
                 if (em7User.CurrentUser.UseGST && cboGSTPSTTemplate.EditValue != null)
                 {
-                    if (cboGSTPSTTemplate.EditValue is mirevikDataAccess.BusinessObjects.EMCanadianTaxProfile profile)
+                    if (cboGSTPSTTemplate.EditValue is jalvoTec.BusinessObjects.EMCanadianTaxProfile profile)
                     {
                         item.GsthsttaxAccountId = profile.GSTHSTId;
                         item.PstqsttaxAccountId = profile.PSTQSTId;
@@ -359,7 +359,7 @@ public partial class InventoryVendorInvoice : XtraUserControl
                 item.AccountId = theAccount?.ID;
                 if (em7User.CurrentUser.UseGST && cboGSTPSTTemplate.EditValue != null)
                 {
-                    if (cboGSTPSTTemplate.EditValue is mirevikDataAccess.BusinessObjects.EMCanadianTaxProfile profile)
+                    if (cboGSTPSTTemplate.EditValue is jalvoTec.BusinessObjects.EMCanadianTaxProfile profile)
                     {
                         item.GsthsttaxAccountId = profile.GSTHSTId;
                         item.PstqsttaxAccountId = profile.PSTQSTId;

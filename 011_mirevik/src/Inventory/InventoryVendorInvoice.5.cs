@@ -10,10 +10,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using mirevik.viewModels.FixedAssetModels;
 using mirevik.WinUtil;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.DTOs;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.DTOs;
+using jalvoTec.Repositories;
 using mirevik.Helpers;
 using System;
 using System.Collections.Generic;
@@ -23,11 +23,11 @@ using System.Runtime;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
-using static mirevikDataAccess.BusinessObjects.Globals;
-using subs = mirevikDataAccess.BusinessObjects.Subs;
+using static jalvoTec.BusinessObjects.Globals;
+using subs = jalvoTec.BusinessObjects.Subs;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Printing;
-using ControlEntitySecurityAccessLevels = mirevikDataAccess.BusinessObjects.ControlEntitySecurityAccessLevels;
+using ControlEntitySecurityAccessLevels = jalvoTec.BusinessObjects.ControlEntitySecurityAccessLevels;
 
 namespace mirevik.Inventory
 {

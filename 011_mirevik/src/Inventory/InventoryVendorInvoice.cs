@@ -16,9 +16,9 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -35,9 +35,9 @@ namespace mirevik.Inventory
         public int POID;
         public int InvoiceID;
         int CorpDivID;
-        mirevikDataAccess.BusinessObjects.EMVendorPurchaseOrder PurchaseOrder = null;
-        mirevikDataAccess.BusinessObjects.EMCompany RemitTo = null;
-        mirevikDataAccess.BusinessObjects.EMAccountingClasses DefaultClass = null;
+        jalvoTec.BusinessObjects.EMVendorPurchaseOrder PurchaseOrder = null;
+        jalvoTec.BusinessObjects.EMCompany RemitTo = null;
+        jalvoTec.BusinessObjects.EMAccountingClasses DefaultClass = null;
         List<PoinvoiceItems> VendorInvoiceItems = new List<PoinvoiceItems>();
 
         int? TermOfSaleDays = null;

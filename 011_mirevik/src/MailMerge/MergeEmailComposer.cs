@@ -6,7 +6,7 @@ using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
 using DevExpress.XtraRichEdit;
-using mirevikDataAccess.Services.Graph;
+using jalvoTec.Services.Graph;
 using Microsoft.Graph.Models;
 
 namespace mirevik.MailMerge

@@ -6,17 +6,17 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
+using jalvoTec;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using DevExpress.XtraGrid.Views.Base;
 using System.Threading.Tasks;
-using mirevikDataAccess.Views;
+using jalvoTec.Views;
 using mirevik.Report;
 namespace mirevik.MasterParts
 {

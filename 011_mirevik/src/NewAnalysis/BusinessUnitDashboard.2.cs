@@ -19,8 +19,8 @@ using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using mirevikDataAccess.BusinessAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessAccess;
+using jalvoTec.BusinessObjects;
 namespace mirevik.NewAnalysis
 {
     public partial class BusinessUnitDashboard : DevExpress.XtraEditors.XtraUserControl

@@ -13,7 +13,7 @@ using mirevik.Grid_Template;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using emanageDataAccess.ViewModels;
+using jalvoTec.ViewModels;
 
 namespace mirevik.NewAnalysis
 {

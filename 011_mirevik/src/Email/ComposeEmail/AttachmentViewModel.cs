@@ -1,7 +1,7 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.DataAnnotations;
 using DevExpress.Mvvm.POCO;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using mirevik.ViewServices.Navigation;
 using Microsoft.Data.SqlClient;
 using System;

@@ -1,11 +1,11 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.DataAnnotations;
 using DevExpress.Mvvm.POCO;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Controls.Dialogs;
-using mirevikDataAccess.Enums;
-using mirevikDataAccess.Services.Graph;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Controls.Dialogs;
+using jalvoTec.Enums;
+using jalvoTec.Services.Graph;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Graph;

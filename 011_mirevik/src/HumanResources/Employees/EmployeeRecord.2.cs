@@ -3,10 +3,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using mirevik.People.Customers;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.BusinessObjects.HR;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.BusinessObjects.HR;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -73,7 +73,7 @@ namespace mirevik.HumanResources.Employees
         }
 
 
-        void getDropDownListValues(DevExpress.XtraEditors.LookUpEdit cbo, string listName, Dictionary<string, mirevikDataAccess.BusinessObjects.EMDropDownListItemData> dropDownDataDict)
+        void getDropDownListValues(DevExpress.XtraEditors.LookUpEdit cbo, string listName, Dictionary<string, jalvoTec.BusinessObjects.EMDropDownListItemData> dropDownDataDict)
         {
             // TryGetValue leaves dropdownItems null when the list name is missing from the result.
             // The early return then leaves the editor without a data source.
@@ -460,7 +460,7 @@ namespace mirevik.HumanResources.Employees
                 newemp.SMTPServer = editEmailSMTPServer.Text;
                 newemp.SMTPPort = (int?)editEmailSMTPPort.Value;
                 newemp.SMTPSecure = chkEmailSMTPSecure.Checked;
-                newemp.SMTPAuthenticate = (mirevikDataAccess.BusinessObjects.HR.SMTPAuthenticationStyle)Convert.ToInt32(enumSMTPAuthentication.EditValue);
+                newemp.SMTPAuthenticate = (jalvoTec.BusinessObjects.HR.SMTPAuthenticationStyle)Convert.ToInt32(enumSMTPAuthentication.EditValue);
 
 
                 newemp.UpdatedBy = Globals.LoggedInUser.ID;

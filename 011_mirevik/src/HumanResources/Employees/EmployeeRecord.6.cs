@@ -1,7 +1,7 @@
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.BusinessObjects.HR;
-using mirevikDataAccess.Enums;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.BusinessObjects.HR;
+using jalvoTec.Enums;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,31 +21,31 @@ namespace mirevik.HumanResources.Employees
 	{
 		async Task loadDropDowns()
 		{
-			using mirevikDataAccess.EMDataContext ctx = new mirevikDataAccess.EMDataContext();
-			List<mirevikDataAccess.BusinessObjects.EMCompany> availableFarms = await new mirevikDataAccess.Repositories.EMCompanyRepository(ctx).GetAllFarmsForDropDown();
+			using jalvoTec.EMDataContext ctx = new jalvoTec.EMDataContext();
+			List<jalvoTec.BusinessObjects.EMCompany> availableFarms = await new jalvoTec.Repositories.EMCompanyRepository(ctx).GetAllFarmsForDropDown();
 			DevExpress.XtraEditors.Controls.LookUpColumnInfo[] lookUpColumnInfos2 = new DevExpress.XtraEditors.Controls.LookUpColumnInfo[]
 			{
 				new DevExpress.XtraEditors.Controls.LookUpColumnInfo(nameof(EMCompany.ID)),
 				new DevExpress.XtraEditors.Controls.LookUpColumnInfo(nameof(EMCompany.Name))
 			};
-			subs.LoadDevExpressDropDown(cboLocation, availableFarms, lookUpColumnInfos2, nameof(mirevikDataAccess.BusinessObjects.EMCompany.ID), nameof(mirevikDataAccess.BusinessObjects.EMCompany.Name), 1);
+			subs.LoadDevExpressDropDown(cboLocation, availableFarms, lookUpColumnInfos2, nameof(jalvoTec.BusinessObjects.EMCompany.ID), nameof(jalvoTec.BusinessObjects.EMCompany.Name), 1);
 		}
 		async Task loadSupervisorDropDown()
 		{
 
-			using mirevikDataAccess.EMDataContext ctx = new mirevikDataAccess.EMDataContext();
-			List<mirevikDataAccess.BusinessObjects.EMUser> users = await new mirevikDataAccess.Repositories.EMUserRepository(ctx).GetAllActiveUserTypesForDropDownAsync();
+			using jalvoTec.EMDataContext ctx = new jalvoTec.EMDataContext();
+			List<jalvoTec.BusinessObjects.EMUser> users = await new jalvoTec.Repositories.EMUserRepository(ctx).GetAllActiveUserTypesForDropDownAsync();
 
 			DevExpress.XtraEditors.Controls.LookUpColumnInfo[] lookUpColumnInfos = new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-				new DevExpress.XtraEditors.Controls.LookUpColumnInfo(nameof(mirevikDataAccess.BusinessObjects.EMUser.ID)),
-				new DevExpress.XtraEditors.Controls.LookUpColumnInfo(nameof(mirevikDataAccess.BusinessObjects.EMUser.FullName))
+				new DevExpress.XtraEditors.Controls.LookUpColumnInfo(nameof(jalvoTec.BusinessObjects.EMUser.ID)),
+				new DevExpress.XtraEditors.Controls.LookUpColumnInfo(nameof(jalvoTec.BusinessObjects.EMUser.FullName))
 			};
 
-			subs.LoadDevExpressDropDown(cboUser, users, lookUpColumnInfos, nameof(mirevikDataAccess.BusinessObjects.EMUser.ID), nameof(mirevikDataAccess.BusinessObjects.EMUser.FullName), 1);
+			subs.LoadDevExpressDropDown(cboUser, users, lookUpColumnInfos, nameof(jalvoTec.BusinessObjects.EMUser.ID), nameof(jalvoTec.BusinessObjects.EMUser.FullName), 1);
 
 			// Clearing first keeps repeated loads from duplicating supervisor entries.
 			this.cboSupervisors.Properties.Items.Clear();
-			foreach (mirevikDataAccess.BusinessObjects.EMUser u in users)
+			foreach (jalvoTec.BusinessObjects.EMUser u in users)
 			{
 				// The value is stored as an int so the save handler can unbox checked values as
 				// int. Another value type here would make that cast throw.
@@ -81,11 +81,11 @@ namespace mirevik.HumanResources.Employees
 					return;
 				}
 			}
-			using mirevikDataAccess.EMDataContext ctx = new mirevikDataAccess.EMDataContext();
-			EMEmployeeRepository employeeRepo = new mirevikDataAccess.Repositories.EMEmployeeRepository(ctx);
+			using jalvoTec.EMDataContext ctx = new jalvoTec.EMDataContext();
+			EMEmployeeRepository employeeRepo = new jalvoTec.Repositories.EMEmployeeRepository(ctx);
 			// The employee is reloaded in this context so that Save applies the form values to the
 			// tracked record.
-			mirevikDataAccess.BusinessObjects.EMEmployee employee = employeeRepo.Get(this.employeeId); 
+			jalvoTec.BusinessObjects.EMEmployee employee = employeeRepo.Get(this.employeeId); 
 
 			employee.FirstName = this.txtFirstName.Text;
     		employee.MiddleName = this.txtMiddleName.Text?.Trim() ?? "";
@@ -105,7 +105,7 @@ namespace mirevik.HumanResources.Employees
 			employee.EmployeeNumber = this.txtPayrollNumber.Text ?? "";
 			employee.DriverLicense = this.txtLicense.Text ?? "";
 			employee.LicenseClass = this.txtLicenseClass.Text ?? "";
-			employee.CorporateDivisionId = (this.cboCorpDiv.EditValue as mirevikDataAccess.BusinessObjects.EMCorporateDivision)?.ID;
+			employee.CorporateDivisionId = (this.cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision)?.ID;
 			employee.Title = this.cboTitle.Text;
 			employee.EmployeeTypeText = this.cboEmployeeType.Text;
 			// The stored type is the item's position, not its text. Reordering or inserting items
@@ -124,7 +124,7 @@ namespace mirevik.HumanResources.Employees
 			// Clearing the user clears both the linked id and the name, so they never disagree.
 			if (this.cboUser.EditValue != null)
 			{
-		  		employee.MirevikUserId = (this.cboUser.EditValue as mirevikDataAccess.BusinessObjects.EMUser).ID;
+		  		employee.MirevikUserId = (this.cboUser.EditValue as jalvoTec.BusinessObjects.EMUser).ID;
 		  		employee.MirevikUser = this.cboUser.Text ?? "";
 			}
 			else
@@ -168,14 +168,14 @@ namespace mirevik.HumanResources.Employees
 				employee.IsPoolPay = this.chkPerPiece.Checked;
 				// With no schedule chosen, the existing schedule id is kept rather than cleared.
 				if (this.cboPerPieceSchedule.EditValue != null)
-					employee.PerPoolScheduleId = ((this.cboPerPieceSchedule.EditValue) as mirevikDataAccess.BusinessObjects.HR.EMPerPoolPaySchedule).ID;
+					employee.PerPoolScheduleId = ((this.cboPerPieceSchedule.EditValue) as jalvoTec.BusinessObjects.HR.EMPerPoolPaySchedule).ID;
 				// A blank pot box keeps the previous percentage instead of writing zero.
 				if (!string.IsNullOrEmpty(txtPot.Text))
 					employee.PotPercentage = Convert.ToDecimal(this.txtPot.EditValue ?? 0d);
 			}
 			List<object> supervisors = this.cboSupervisors.Properties.Items.GetCheckedValues();
 
-			EMEmployeeSupervisors employeeSupervisor = new mirevikDataAccess.BusinessObjects.HR.EMEmployeeSupervisors();
+			EMEmployeeSupervisors employeeSupervisor = new jalvoTec.BusinessObjects.HR.EMEmployeeSupervisors();
 			// Each checked value unboxes straight to int because the items were added with int
 			// values when the supervisor list was filled.
 			foreach (int supervisorId in supervisors)

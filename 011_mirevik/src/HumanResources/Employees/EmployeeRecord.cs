@@ -1,9 +1,9 @@
 using DevExpress.XtraBars;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.DataRepository;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.DataRepository;
 using mirevikSecurity;
-using mirevikDataAccess.Repositories;
+using jalvoTec.Repositories;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;

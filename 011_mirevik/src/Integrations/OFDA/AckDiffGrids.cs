@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using mirevik.Integrations.OFDA;
-using mirevikDataAccess;
+using jalvoTec;
 using System;
 using System.Collections.Generic;
 using System.Data;

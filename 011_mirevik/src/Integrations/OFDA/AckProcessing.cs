@@ -11,8 +11,8 @@ using DevExpress.XtraLayout;
 
 using Microsoft.EntityFrameworkCore;
 
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.Repositories;
 
 using mirevikWin.Forms;
 using mirevikWin.Includes;

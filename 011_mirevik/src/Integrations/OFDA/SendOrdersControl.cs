@@ -5,8 +5,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -2417,7 +2417,7 @@ namespace mirevik.Integrations.OFDA
             // 
             // bindingSource1
             // 
-            this.bindingSource1.DataSource = typeof(mirevikDataAccess.ProjectPurchaseOrders);
+            this.bindingSource1.DataSource = typeof(jalvoTec.ProjectPurchaseOrders);
             // 
             // SendOrdersControl
             // 

@@ -1,4 +1,4 @@
-using mirevikDataAccess;
+using jalvoTec;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.OFDA.Version04_00_01;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.OFDA.Version04_00_01;
 using Infragistics.Win.UltraWinToolbars;
 using Microsoft.EntityFrameworkCore;
 using System;

@@ -10,7 +10,7 @@ using mirevik.Integrations.Orders;
 using mirevik.Integrations.Routes;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Migrations;
+using jalvoTec.Migrations;
 using jalvoTec.OFDA.Version04_00_01;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;

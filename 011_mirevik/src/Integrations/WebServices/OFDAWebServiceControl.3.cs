@@ -29,11 +29,11 @@ using mirevik.Integrations.WebServices;
 using mirevik.Project.Modules.Acks___Costing;
 using mirevik.Project.Modules.Costing;
 using mirevik.Support;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using ShellBrowser.Extensions;
-using mirevikDataAccess.Repositories.Company;
+using jalvoTec.Repositories.Company;
 
 namespace mirevik.Integrations.WebServices
 {

@@ -27,10 +27,10 @@ namespace mirevik.Integrations.WebServices
     using DevExpress.XtraEditors.Popup;
     using DevExpress.XtraRichEdit.Export;
 
-    using mirevikDataAccess;
-    using mirevikDataAccess.OFDA.Version04_00_01;
+    using jalvoTec;
+    using jalvoTec.OFDA.Version04_00_01;
 
-    using mirevikDataAccess.BusinessObjects;
+    using jalvoTec.BusinessObjects;
     using DevExpress.Data;
     using Microsoft.EntityFrameworkCore;
     using DevExpress.XtraLayout;

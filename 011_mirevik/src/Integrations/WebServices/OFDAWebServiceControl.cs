@@ -20,7 +20,7 @@ using DevExpress.XtraSplashScreen;
 using mirevik.Integrations.WebServices.OrderSettings;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DataHelpers;
+using jalvoTec.DataHelpers;
 
 namespace mirevik.Integrations.WebServices
 {

@@ -3,9 +3,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace mirevik.MasterParts.AutoParts
 {

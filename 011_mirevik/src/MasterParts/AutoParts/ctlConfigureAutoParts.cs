@@ -14,7 +14,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 #endregion
 

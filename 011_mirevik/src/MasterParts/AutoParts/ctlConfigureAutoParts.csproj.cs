@@ -21,8 +21,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.WinExplorer;
 using DevExpress.XtraLayout;
 using mirevik;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json.Linq;
 

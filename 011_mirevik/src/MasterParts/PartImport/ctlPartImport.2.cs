@@ -19,11 +19,11 @@ using mirevik.Engineering;
 using DevExpress.Utils;
 using DevExpress.XtraSpellChecker;
 using System.Data.OleDb;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.DataAccessLayer.DbQueries;
+using jalvoTec.BusinessObjects;
+using jalvoTec.DataAccessLayer.DbQueries;
 using mirevik.Import;
 using mirevik.Reports;
-using mirevikDataAccess.Repositories;
+using jalvoTec.Repositories;
 
 namespace mirevik.MasterParts.PartImport
 {

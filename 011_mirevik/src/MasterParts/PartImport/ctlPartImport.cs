@@ -21,8 +21,8 @@ using DevExpress.XtraLayout.Utils;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
 using mirevik.Import;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik.MasterParts.PartImport
 {

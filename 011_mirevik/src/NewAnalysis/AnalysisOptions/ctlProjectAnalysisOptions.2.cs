@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -31,10 +31,10 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             string completeChecked = chkComplete.Checked ? "Completed = 1" : string.Empty;
             string requiresInstallChecked = chkRequiresInstall.Checked ? "RequiresInstallation = 1" : string.Empty;
             string openReceivablesChecked = chkOpenReceivables.Checked ? "OutstandingReceivables > 0" : string.Empty;
-            string endUserSelected = cboEndUser.EditValue is mirevikDataAccess.BusinessObjects.EMCompany endUser ? $"CompanyID = {endUser.ID}" : string.Empty;
-            string billToSelected = cboBillTo.EditValue is mirevikDataAccess.BusinessObjects.EMCompany billTo ? $"ProjectID IN (SELECT ProjectID FROM ProjectOrderEntry WHERE CompanyID = {billTo.ID})" : string.Empty;
-            string fdSelected = cboFurnitureDealer.EditValue is mirevikDataAccess.BusinessObjects.EMCompany fd ? $"RTRIM(FurnitureDealer) = '" + fd.Name?.Trim().Replace("'", "''") + "'" : string.Empty;
-            string architectSelected = cboArchitect.EditValue is mirevikDataAccess.BusinessObjects.EMCompany ar ? $"RTRIM(Architect) = '" + ar.Name?.Trim().Replace("'", "''") + "'" : string.Empty;
+            string endUserSelected = cboEndUser.EditValue is jalvoTec.BusinessObjects.EMCompany endUser ? $"CompanyID = {endUser.ID}" : string.Empty;
+            string billToSelected = cboBillTo.EditValue is jalvoTec.BusinessObjects.EMCompany billTo ? $"ProjectID IN (SELECT ProjectID FROM ProjectOrderEntry WHERE CompanyID = {billTo.ID})" : string.Empty;
+            string fdSelected = cboFurnitureDealer.EditValue is jalvoTec.BusinessObjects.EMCompany fd ? $"RTRIM(FurnitureDealer) = '" + fd.Name?.Trim().Replace("'", "''") + "'" : string.Empty;
+            string architectSelected = cboArchitect.EditValue is jalvoTec.BusinessObjects.EMCompany ar ? $"RTRIM(Architect) = '" + ar.Name?.Trim().Replace("'", "''") + "'" : string.Empty;
 
             List<string> filters = new List<string>()
             {

@@ -2,9 +2,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using mirevik.UltraWinControls.Components.FormFields.Facade;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -211,8 +211,8 @@ namespace mirevik.NewAnalysis.AnalysisOptions
         {
             // The division list comes from the logged-in user. The user's default division is then
             // selected, so the first tree load already has a division to filter by.
-            subs.LoadDevExpressDropDown(cboCorpDiv, mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CorporateDivisions.ToList(), new LookUpColumnInfo[] { new LookUpColumnInfo("ID"), new LookUpColumnInfo("Name") }, "ID", "Name");
-            cboCorpDiv.EditValue = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.DefaultDivision;
+            subs.LoadDevExpressDropDown(cboCorpDiv, jalvoTec.BusinessObjects.Globals.LoggedInUser.CorporateDivisions.ToList(), new LookUpColumnInfo[] { new LookUpColumnInfo("ID"), new LookUpColumnInfo("Name") }, "ID", "Name");
+            cboCorpDiv.EditValue = jalvoTec.BusinessObjects.Globals.LoggedInUser.DefaultDivision;
 
             // The period boundaries are worked out once, when the control loads. If the control
             // stays open past midnight, the presets still use the day it was loaded.

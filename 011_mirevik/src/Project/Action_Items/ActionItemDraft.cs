@@ -1,4 +1,4 @@
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

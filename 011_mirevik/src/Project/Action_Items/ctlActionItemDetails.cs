@@ -12,7 +12,7 @@ using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Rulez;
+using jalvoTec.Rulez;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

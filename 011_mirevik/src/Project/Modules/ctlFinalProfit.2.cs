@@ -7,8 +7,8 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSplashScreen;
 using mirevik.Modules;
 using mirevik.Imaging;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.Repositories;
+using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -22,10 +22,10 @@ using static mirevik.Global.TimeClockUtils;
 using mirevik.Global;
 using static mirevik.AttachFile;
 using mirevik.Project;
-using mirevikDataAccess.Utils;
+using jalvoTec.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using static mirevik.Global.QBPosting;
-using static mirevikDataAccess.Utils.DB;
+using static jalvoTec.Utils.DB;
 using mirevikCore;
 using static mirevikCore.Globals;
 
@@ -80,7 +80,7 @@ namespace mirevik.Project.Modules
 
             string sql = orderId == 0 ? "Select * from PNLProjectV7 where ProjectID = @Id" : "Select * from PNLV72 where ProjectOrderID = @Id";
 
-            using (var emContext = new mirevikDataAccess.EMDataContext())
+            using (var emContext = new jalvoTec.EMDataContext())
             {
                 using (var connection = emContext.Database.GetDbConnection())
                 {
@@ -204,7 +204,7 @@ namespace mirevik.Project.Modules
             newOrder.Name = "All Orders";
             listOrders.Add(newOrder);
 
-            using (var emContext = new mirevikDataAccess.EMDataContext())
+            using (var emContext = new jalvoTec.EMDataContext())
             {
                 List<EMOrder> listOrdersExtra = await new EMOrderRepository(emContext).GetForProjectDropDown(projectId);
                 listOrders.AddRange(listOrdersExtra);

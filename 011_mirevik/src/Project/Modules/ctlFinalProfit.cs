@@ -14,8 +14,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik.Project.Modules
 {

@@ -6,12 +6,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using mirevik.Project.QuickQuote;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevikDataAccess;
+using jalvoTec;
 
 namespace mirevik.Project.Parts
 {

@@ -20,9 +20,9 @@ using DevExpress.XtraEditors.Repository;
 using Infragistics.Win;
 
 
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace mirevik.Project.QuickQuote
 {
@@ -43,9 +43,9 @@ namespace mirevik.Project.QuickQuote
             isUpdatingGrid = true;
             // A fresh context and repository are built for each edit and stamped with the
             // logged-in user's ID.
-            mirevikDataAccess.EMDataContext ctx = new mirevikDataAccess.EMDataContext(mirevikDataAccess.BusinessObjects.Globals.ConnectionString, ((mirevikDataAccess.BusinessObjects.EMObject)(mirevikDataAccess.BusinessObjects.Globals.LoggedInUser)).ID);
-            mirevikDataAccess.Repositories.EMQuickQuoteRepository repo = new mirevikDataAccess.Repositories.EMQuickQuoteRepository(ctx);
-            mirevikDataAccess.BusinessObjects.EMDropDownValues vals = new mirevikDataAccess.BusinessObjects.EMDropDownValues(ctx);
+            jalvoTec.EMDataContext ctx = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, ((jalvoTec.BusinessObjects.EMObject)(jalvoTec.BusinessObjects.Globals.LoggedInUser)).ID);
+            jalvoTec.Repositories.EMQuickQuoteRepository repo = new jalvoTec.Repositories.EMQuickQuoteRepository(ctx);
+            jalvoTec.BusinessObjects.EMDropDownValues vals = new jalvoTec.BusinessObjects.EMDropDownValues(ctx);
             // The caption, old value and new value are captured before any derived cell changes.
             // The audit text then describes the user's edit, not the recalculated cells.
             string col = e.Column.Caption;
@@ -474,7 +474,7 @@ namespace mirevik.Project.QuickQuote
                 row.Priority = System.Convert.ToInt16(viewParts.GetRowCellValue(e.RowHandle, "Priority") ?? 1);
                 // The Vendor cell must hold an EMCompany. Any other value, or null, makes the cast
                 // give null and the ID read throws.
-                row.CompanyID = System.Convert.ToInt32((viewParts.GetRowCellValue(e.RowHandle, "Vendor") as mirevikDataAccess.BusinessObjects.EMCompany).ID);
+                row.CompanyID = System.Convert.ToInt32((viewParts.GetRowCellValue(e.RowHandle, "Vendor") as jalvoTec.BusinessObjects.EMCompany).ID);
                 row.QQPhaseQty = System.Convert.ToInt32(viewParts.GetRowCellValue(e.RowHandle, "QQPhaseQty"));
                 row.LineError = System.Convert.ToBoolean(viewParts.GetRowCellValue(e.RowHandle, "LineError"));
                 // Only lines that carry a SIF part get these text columns written back.

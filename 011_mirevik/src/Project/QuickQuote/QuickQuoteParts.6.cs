@@ -11,9 +11,9 @@ using DevExpress.XtraTreeList.Filtering;
 using mirevik.Update;
 using DevExpress.XtraPdfViewer;
 using mirevik.Dashboard;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using System.Threading.Tasks;
-using mirevikDataAccess;
+using jalvoTec;
 
 namespace mirevik.Project.QuickQuote
 {

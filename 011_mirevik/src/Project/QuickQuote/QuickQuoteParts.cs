@@ -24,9 +24,9 @@ using mirevik.Grid_Template;
 using mirevik.BarcodeLib;
 using mirevik.CustomizableLayoutControl;
 
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.Repositories;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik.Project.QuickQuote{
     public partial class QuickQuoteParts : DevExpress.XtraEditors.XtraUserControl{

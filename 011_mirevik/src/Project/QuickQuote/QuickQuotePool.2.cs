@@ -8,9 +8,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections;
@@ -259,7 +259,7 @@ namespace mirevik.Project.QuickQuote
 
         private async void cboCorpDiv_EditValueChanged(object sender, EventArgs e)
         {
-            corporateDivisionId = (cboCorpDiv.EditValue as mirevikDataAccess.BusinessObjects.EMCorporateDivision).ID;
+            corporateDivisionId = (cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision).ID;
 
             pSales.CorpDivID = corporateDivisionId;
             if (partsControl != null) partsControl.AssignParentValues();

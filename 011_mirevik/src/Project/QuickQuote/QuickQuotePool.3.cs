@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec.Repositories;
 using jalvoTec.BusinessObjects;
 using jalvoTec;
-using emanageDataAccess.vModels;
+using jalvoTec.vModels;
 using DevExpress.Utils;	
 using DataAccess = jalvoTec.BusinessObjects;
 namespace mirevik.Project.QuickQuote

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
 {

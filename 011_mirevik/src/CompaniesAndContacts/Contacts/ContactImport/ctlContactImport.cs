@@ -15,14 +15,14 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Import;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
 {
     public partial class ctlContactImport : XtraUserControl
     {
         private readonly ContactImportSession session = new ContactImportSession();
-        private readonly ContactImportRunner runner = new ContactImportRunner(delegate() { return new mirevikDataAccess.EMDataContext(); });
+        private readonly ContactImportRunner runner = new ContactImportRunner(delegate() { return new jalvoTec.EMDataContext(); });
 
         // Every target editor, one per field.
         private readonly Dictionary<ImportField, LookUpEdit> fieldEditors;

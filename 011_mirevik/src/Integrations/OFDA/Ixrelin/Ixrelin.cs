@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using mirevik.IxrelinOrdersProduction;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 
 namespace mirevik.Integrations.OFDA.Ixrelin

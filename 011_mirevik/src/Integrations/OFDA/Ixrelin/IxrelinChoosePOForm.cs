@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

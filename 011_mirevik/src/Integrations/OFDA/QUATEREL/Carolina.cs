@@ -6,7 +6,7 @@ namespace mirevik.Integrations.OFDA.QUATEREL
         /// "new" hides the parent constant; code reading QUATEREL.OFDAType still gets "QUATEREL".
         /// </summary>
         public new const string OFDAType = "Carolina (QUATEREL)";
-        public Carolina(mirevikDataAccess.BusinessObjects.EMCorporateDivisionUserSettings corpDivUserSettings, mirevikDataAccess.Companies vendor) : base(corpDivUserSettings, vendor)
+        public Carolina(jalvoTec.BusinessObjects.EMCorporateDivisionUserSettings corpDivUserSettings, jalvoTec.Companies vendor) : base(corpDivUserSettings, vendor)
         {
 
         }

@@ -1,5 +1,5 @@
 using System;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Xml.XPath;
@@ -10,7 +10,7 @@ namespace mirevik.Integrations.OFDA.QUATEREL
     public class QUATEREL : OFDAService
     {
         public const string OFDAType = "QUATEREL";
-        public QUATEREL(EMCorporateDivisionUserSettings corpDivUserSettings, mirevikDataAccess.Companies vendor) : base(corpDivUserSettings, vendor) { }
+        public QUATEREL(EMCorporateDivisionUserSettings corpDivUserSettings, jalvoTec.Companies vendor) : base(corpDivUserSettings, vendor) { }
         /// <summary>
         /// DisplayName reads the constant through this class, so subclasses that hide OFDAType with
         /// "new" must also override DisplayName.

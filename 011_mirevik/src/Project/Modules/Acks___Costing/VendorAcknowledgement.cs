@@ -13,7 +13,7 @@ using mirevik.Grid_Template;
 using mirevik.CustomizableLayoutControl;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using emanageDataAccess.Views;
+using jalvoTec.Views;
 using mirevik.Project.Modules;
 using System;
 using System.Collections;

@@ -12,9 +12,9 @@ namespace mirevik.Project.Modules.Acks___Costing
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraLayout.Utils;
-    using mirevikDataAccess;
-    using mirevikDataAccess.BusinessObjects;
-    using mirevikDataAccess.Repositories;
+    using jalvoTec;
+    using jalvoTec.BusinessObjects;
+    using jalvoTec.Repositories;
     using System;
     using System.Collections.Generic;
     using System.Drawing;

@@ -1,7 +1,7 @@
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using emanageDataAccess.Utils;
+using jalvoTec.Utils;
 using DevExpress.Data.NetCompatibility.Extensions;
 using System;
 using System.Collections.Generic;
