@@ -48,10 +48,6 @@ namespace mirevik
 
         internal virtual Infragistics.Win.UltraWinEditors.UltraTextEditor txtFirstName { get; set; }
 
-        internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboSalutation { get; set; }
-
-        internal virtual Infragistics.Win.Misc.UltraLabel lblWorkEmail { get; set; }
-
         /// <summary>
         /// Only Leave is wired here, so the work e-mail is checked once when focus leaves the
         /// field, not on every keystroke.
@@ -80,11 +76,7 @@ namespace mirevik
 
         internal virtual Infragistics.Win.UltraWinEditors.UltraTextEditor txtLastName { get; set; }
 
-        internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboTitle { get; set; }
-
         internal virtual Infragistics.Win.Misc.UltraLabel UltraLabel13 { get; set; }
-
-        internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboDepartment { get; set; }
 
         internal virtual Infragistics.Win.Misc.UltraLabel UltraLabel14 { get; set; }
 
@@ -239,15 +231,11 @@ namespace mirevik
             }
         }
 
-        internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSMS { get; set; }
-
         internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSynchronize { get; set; }
 
         internal virtual Infragistics.Win.UltraWinEditors.UltraTextEditor txtPin { get; set; }
 
         internal virtual Infragistics.Win.Misc.UltraLabel UltraLabel20 { get; set; }
-
-        internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor chkLeadApproval { get; set; }
 
         /// <summary>
         /// CheckedChanged fires on each change to the checked state, including changes set from
@@ -274,8 +262,6 @@ namespace mirevik
                 }
             }
         }
-
-        internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboSalesperson { get; set; }
 
         internal virtual Infragistics.Win.Misc.UltraLabel lblSalesperson { get; set; }
 
@@ -376,8 +362,6 @@ namespace mirevik
 
         internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor chkWarehouse { get; set; }
 
-        internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor chkMailingList { get; set; }
-
         internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboDefTerms { get; set; }
 
         internal virtual Infragistics.Win.Misc.UltraLabel lblDefaultTerms { get; set; }
@@ -391,8 +375,6 @@ namespace mirevik
         internal virtual Infragistics.Win.Misc.UltraLabel UltraLabel27 { get; set; }
 
         internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboCampaign { get; set; }
-
-        internal virtual Infragistics.Win.Misc.UltraLabel UltraLabel12 { get; set; }
 
         internal virtual Infragistics.Win.UltraWinEditors.UltraTextEditor txtInterest { get; set; }
 

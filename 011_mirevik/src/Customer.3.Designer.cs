@@ -11,8 +11,6 @@ namespace mirevik
 {
     public partial class Customer : System.Windows.Forms.UserControl
     {
-        private int companyID;
-        private int contactID;
         public ZipCode zCode = new ZipCode();
         private bool requireCampaign = false;
         private string Latitude;
@@ -20,55 +18,15 @@ namespace mirevik
         private string Longitude;
         private bool PerformNew;
         private bool emailRequired = false;
-
-        internal virtual UltraComboEditor cboCorporateDivision { get; set; }
-        internal virtual UltraComboEditor cboCompanyType { get; set; }
-        internal virtual UltraComboEditor cboSalesTerritory { get; set; }
-        internal virtual UltraComboEditor cboReferred { get; set; }
-        internal virtual UltraComboEditor cboMarketType { get; set; }
-        internal virtual UltraComboEditor cboStatus { get; set; }
-        internal virtual UltraTextEditor txtURL { get; set; }
-        internal virtual UltraTextEditor txtTollFree { get; set; }
-        internal virtual UltraTextEditor txtFax { get; set; }
-        internal virtual UltraTextEditor txtPhone { get; set; }
-        internal virtual UltraTextEditor txtExtZip { get; set; }
-        internal virtual UltraTextEditor txtZipCode { get; set; }
-        internal virtual UltraTextEditor txtFirstName { get; set; }
         internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboSalutation { get; set; }
         internal virtual Infragistics.Win.Misc.UltraLabel lblWorkEmail { get; set; }
-        internal virtual UltraTextEditor txtWorkEmail { get; set; }
-        internal virtual UltraTextEditor txtLastName { get; set; }
         internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboTitle { get; set; }
         internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboDepartment { get; set; }
-        internal virtual UltraTextEditor txtDirectPhone { get; set; }
-        internal virtual UltraTextEditor txtHome { get; set; }
-        internal virtual UltraTextEditor txtMobile { get; set; }
-        internal virtual UltraTextEditor txtPager { get; set; }
-        internal virtual UltraTextEditor txtOtherEmail { get; set; }
         internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSMS { get; set; }
         internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor chkLeadApproval { get; set; }
-        internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor chkSalesLead { get; set; }
         internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboSalesperson { get; set; }
-        internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboProvider { get; set; }
-        internal virtual UltraComboEditor cboContactType { get; set; }
         internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor chkMailingList { get; set; }
-        internal virtual UltraComboEditor cboDefTerms { get; set; }
-        internal virtual UltraComboEditor cboQBAP { get; set; }
-        internal virtual UltraComboEditor cboLeadType { get; set; }
-        internal virtual UltraComboEditor cboCampaign { get; set; }
         internal virtual Infragistics.Win.Misc.UltraLabel UltraLabel12 { get; set; }
-        internal virtual UltraTextEditor txtInterest { get; set; }
-        internal virtual UltraTextEditor txtAddress { get; set; }
-        internal virtual UltraTextEditor txtLocationName { get; set; }
-        internal virtual UltraTextEditor txtCompanyName { get; set; }
-        internal virtual UltraTextEditor txtAddress2 { get; set; }
-        internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboContactStatus { get; set; }
-        internal virtual UltraComboEditor cboCarrier { get; set; }
-        internal virtual Infragistics.Win.Misc.UltraLabel UltraLabel7 { get; set; }
-        internal virtual UltraTextEditor txtCrossStreets { get; set; }
-        internal virtual UltraComboEditor cboNumEmployees { get; set; }
-        internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboGSTPST { get; set; }
-        internal virtual Infragistics.Win.Misc.UltraLabel lblGST { get; set; }
 
 
         private void Button2_Click(object sender, EventArgs e)

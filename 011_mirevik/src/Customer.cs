@@ -962,30 +962,14 @@ namespace mirevik
         /// CH is public and has no initializer, so it starts at 0.
         /// </summary>
         public short CH;
-        /// <summary>
-        /// Public, so other code can reach the zip lookup helper built in the constructor.
-        /// </summary>
-        public ZipCode zCode;
         private string Prelimgeo;
         private short AccuracyLevel;
         private string ResolveLevel;
-        private bool requireCampaign;
-        private string Latitude;
-        private string MapID;
-        private string Longitude;
         private int ConNumber;
         /// <summary>
         /// Starts as an empty string rather than null, so string operations on it need no null
         /// check.
         /// </summary>
         private string _geoData = "";
-        /// <summary>
-        /// Set to true in the constructor to mark that this form is in new-record mode.
-        /// </summary>
-        private bool PerformNew;
-        /// <summary>
-        /// Has no initializer, so email is not required until some code sets this flag.
-        /// </summary>
-        private bool emailRequired;
     }
 }

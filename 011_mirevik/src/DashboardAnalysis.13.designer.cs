@@ -5,7 +5,6 @@ using Infragistics.UltraChart.Shared.Styles;
 
 namespace mirevik;
 
-[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 public partial class DashboardAnalysis : System.Windows.Forms.UserControl
 {
     [DebuggerStepThrough]

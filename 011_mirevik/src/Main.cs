@@ -24,18 +24,10 @@ public partial class Main : Form
 {
 
 	public event MainRecordWindowOpenedHandler MainRecordWindowOpened;
-
-	public delegate void MainRecordWindowOpenedHandler(string Module, string RecordID, RecordStates RecordState, int WindowHandle);
 	public event MainRecordWindowClosedHandler MainRecordWindowClosed;
-
-	public delegate void MainRecordWindowClosedHandler(string Module, string RecordID, RecordStates RecordState, int WindowHandle);
 	public event TempDocAutoUploadedHandler TempDocumentAutoUploaded;
 
-	public delegate void TempDocAutoUploadedHandler(object sender, SampleEventArgs e);
-
 	public event TempDocLockRemovedHandler TempDocumentLockRemoved;
-
-	public delegate void TempDocLockRemovedHandler(object sender, SampleEventArgs e);
 
 	internal virtual FileTransferManager ftm
 	{

@@ -8,7 +8,6 @@ using DevExpress.XtraBars.Docking2010;
 
 namespace mirevik
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     
     public partial class MainForm : DevExpress.XtraBars.ToolbarForm.ToolbarForm
     {

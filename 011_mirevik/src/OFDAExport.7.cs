@@ -10,7 +10,7 @@ using jalvoTec.OFDA.Version04_00_01;
 
 namespace mirevik
 {
-    abstract class OFDAExport
+    abstract partial class OFDAExport
     {
         /// <param name="useCompanyIdsInsteadOfAcctNums">
         /// True if we are doing vendor to dealer OFDA and want to use the mireVik
@@ -405,10 +405,6 @@ namespace mirevik
 
             return env;
         }
-
-
-        //// the main node for an OFDAExport
-        public static System.Xml.XmlNode envelope;
 
         //// creates an xml element
         private static System.Xml.XmlNode CreateElement(System.Xml.XmlDocument doc, string name, string value)

@@ -8,16 +8,5 @@ namespace mirevik
 	public partial class OrderEntry : System.Windows.Forms.UserControl
 	{
 		private readonly IContainer components = null;
-		[System.Diagnostics.DebuggerStepThrough()]
-		protected override void Dispose(bool disposing)
-		{
-			try {
-				if (disposing && components != null) {
-					components.Dispose();
-				}
-			} finally {
-				base.Dispose(disposing);
-			}
-		}
 	}
 }

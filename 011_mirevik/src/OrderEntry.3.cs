@@ -68,7 +68,6 @@ namespace mirevik
                 _cboVendor = value;
             }
         }
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor _cboVendor;
         internal virtual Infragistics.Win.Misc.UltraLabel UltraLabel43
         {
             [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]

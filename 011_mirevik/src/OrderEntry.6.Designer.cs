@@ -18,24 +18,12 @@ namespace mirevik
 {
     public partial class OrderEntry : UserControl
     {
-        private ProjectMainForm MainProjWindow;
         public GridTemplate OrderListingCTL;
 
         private DevExpress.Utils.FlyoutPanel saveFlyoutPanel;
 
         private Timer panelTimer;
         private int CorpDivID;
-
-        internal virtual UltraNumericEditor txtTaxRate { get; set; }
-        internal virtual UltraGrid LineItemGrid { get; set; }
-        internal virtual UltraComboEditor cboChosenQuote { get; set; }
-
-        internal virtual UltraGrid OrderListingGrid { get; set; }
-
-        internal virtual UltraToolbarsManager UltraToolbarsManager1 { get; set; }
-
-        internal virtual UltraCheckEditor chkPortfolioItem { get; set; }
-        internal virtual UltraComboEditor cboPhase { get; set; }
 
         private async void btnDuplicate_Click(object sender, EventArgs e)
         {
@@ -229,8 +217,6 @@ namespace mirevik
             DefTaxRate();
         }
 
-        public int ProjNumber { get; set; }
-
         public void DefTaxRate()
         {
             var c = new SqlConnection(Functions.ADONet);
@@ -327,8 +313,6 @@ namespace mirevik
         {
             subs.AddDXToolWindow(new OrderSplit(), "Split Order");
         }
-
-        public delegate void OrderDeletedEventHandler(int OrderEntryID);
 
         private void panelTimer_Tick(object sender, EventArgs e)
         {

@@ -16,9 +16,6 @@ namespace mirevik
 {
     public partial class OrderEntry
     {
-        private int CorpDivID;
-
-        public int ProjNumber { get; set; }
 
         private bool SOrder()
         {
@@ -354,9 +351,5 @@ namespace mirevik
                 }
             }
         }
-
-        private bool showMSG;
-
-        public bool CheckInfoLinx;
     }
 }

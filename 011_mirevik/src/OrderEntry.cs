@@ -35,14 +35,6 @@ namespace mirevik
                 _btLabel = value;
             }
         }
-
-        /// <summary>
-        /// Plain field with no accessor, so assignments bypass the instance lock and wire no
-        /// events.
-        /// </summary>
-        DropCompanyLabel stLabel;
-
-        DropCompanyLabel DelToLabel;
         Infragistics.Win.UltraWinEditors.UltraComboEditor _cboOrderType;
 
         internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboOrderType
@@ -485,8 +477,6 @@ namespace mirevik
             }
         }
 
-        Infragistics.Win.UltraWinEditors.UltraCurrencyEditor _AxAeEntryBox8;
-
         internal virtual Infragistics.Win.UltraWinEditors.UltraCurrencyEditor AxAeEntryBox8
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -681,7 +671,6 @@ namespace mirevik
         /// shared between OrderEntry instances.
         /// </summary>
         bool MultipleSelect;
-        int CorpDivID;
         bool UseTCodes;
         /// <summary>
         /// Public, and it has no accessor, so other code can set it at any time without taking the
@@ -822,12 +811,6 @@ namespace mirevik
 
         System.Windows.Forms.Panel _pnlTop;
 
-        ProjectMainForm MainProjWindow;
-        /// <summary>
-        /// Public, so the owning form can reach the order listing directly.
-        /// </summary>
-        public GridTemplate OrderListingCTL;
-
         /// <summary>
         /// decimal holds tax rates without binary floating-point rounding. For example, 0.05m times
         /// 19.99m gives exactly 0.9995m, which a double cannot represent exactly.
@@ -866,31 +849,13 @@ namespace mirevik
         Infragistics.Win.Misc.UltraSplitter _UltraSplitter1;
         Infragistics.Win.Misc.UltraLabel _UltraLabel45;
         Infragistics.Win.Misc.UltraLabel _lblRequiresInstallation;
-
-        /// <summary>
-        /// DevExpress flyout and layout parts sit alongside the Infragistics controls, so this one
-        /// control depends on both libraries.
-        /// </summary>
-        private DevExpress.Utils.FlyoutPanel saveFlyoutPanel;
         private DevExpress.Utils.FlyoutPanelControl saveFlyoutPanelControl;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraEditors.LabelControl lblSaved;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
         private DevExpress.XtraLayout.LayoutControlItem layoutcontrolSave;
 
-        /// <summary>
-        /// System.Windows.Forms.Timer raises Tick on the UI thread, so its handler can touch these
-        /// controls without marshalling.
-        /// </summary>
-        private System.Windows.Forms.Timer panelTimer;
-
         private Infragistics.Win.Misc.UltraLabel lblAutomations;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUseAutomations;
         private Infragistics.Win.Misc.UltraButton btnBetaOE;
-        /// <summary>
-        /// Designer container. Components added to it are disposed when it is disposed, so anything
-        /// created outside it needs its own disposal.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
     }
 }

@@ -355,8 +355,6 @@ namespace mirevik
             }
         }
 
-        private bool running;
-
         /// <summary>
         /// Private function to check if the GL account is the same as the account selected in the
         /// dropdown.

@@ -77,27 +77,6 @@ namespace mirevik
             layoutControQBPanel.EnableMirevikCustomization();
         }
 
-        /// <summary>Initial form load method.  Load data, set defaults, etc.</summary>
-        /// <param name="sender">Sender object.</param>
-        /// <param name="e">Argument for event details</param>
-        private async void ProjectInvoice_Load(object sender, EventArgs e)
-        {
-            // One data context serves the whole load and is disposed when loading finishes.
-            using (var context = new EMDataContext(Functions.ADONet, CurrentUser.UserID))
-            {
-                // A positive invoice ID means the second constructor was used, so the saved
-                // invoice is loaded.
-                if (_InvoiceID > 0)
-                {
-                    await LoadExisting(context);
-                }
-                else
-                {
-                    await LoadNewInvoice(context);
-                }
-            }
-        }
-
         /// <summary>Loads a form from an existing customer invoice.</summary>
         /// <param name="context">The data context.</param>
         private async Task LoadExisting(EMDataContext context)

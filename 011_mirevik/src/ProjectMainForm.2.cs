@@ -54,7 +54,6 @@ using TwoFactorAuth;
 
 namespace mirevik
 {
-    [DesignerGenerated()]
     public partial class ProjectMainForm : RibbonForm
     {
         #region "Window Functions & Declarations"

@@ -21,9 +21,8 @@ namespace mirevik
 {
 	public partial class QQImport : UserControl
 	{
-		#region variable declaration
 
-		public delegate void ImportCompletedHandler(bool Success);
+		#region variable declaration
 
 		public event ImportCompletedHandler ImportCompleted;
 

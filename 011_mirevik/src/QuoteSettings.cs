@@ -46,7 +46,6 @@ using System.Globalization;
 using System.Windows.Forms;
 
 namespace mirevik {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class QuoteSettings : UserControl {
         /// <summary>
         /// Sets the remaining layout items, the spell checker and the control's own properties,

@@ -755,17 +755,6 @@ public partial class ServiceAgreementPayments : UserControl
 		}
 	}
 
-	protected override void Dispose(bool disposing)
-	{
-		if (disposing)
-		{
-			// Disposes designer-owned components only on explicit disposal, not from the finalizer
-			// path.
-			components?.Dispose();
-		}
-		base.Dispose(disposing);
-	}
-
 	internal virtual Panel Panel1
 	{
 		[MethodImpl(MethodImplOptions.Synchronized)]

@@ -119,9 +119,6 @@ namespace mirevik
         /// or any change notification.
         /// </summary>
         public int EndUserID;
-
-        // Required by the Windows Form Designer
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel _Panel1;
         private Infragistics.Win.Misc.UltraSplitter _UltraSplitter1;
         private System.Windows.Forms.Panel _pnlGrid;

@@ -534,7 +534,5 @@ namespace mirevik
             ServiceAgreementProposal tb = new ServiceAgreementProposal(this.ServiceAgreementID, Conversions.ToInteger(e.Row.Cells["ServiceAgreementProposalID"].Value), Conversions.ToInteger(this.cboDivision.Value), (ServiceAgreements)null);
             subs.AddV7ToolWindow(tb, "New Service Agreement Proposal", null);
         }
-
-        public delegate void NewSASavedEventHandler(int serviceAgreementID);
     }
 }

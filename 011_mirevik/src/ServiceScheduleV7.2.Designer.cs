@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 namespace mirevik;
 
-[DesignerGenerated]
 public partial class ServiceScheduleV7 : System.Windows.Forms.UserControl
 {
    [System.Diagnostics.DebuggerStepThrough]

@@ -258,10 +258,5 @@ namespace mirevik
 
             subs.AddV7ToolWindow(builder, "Service Ticket Tech Note Builder", null);
         }
-
-        /// <summary>
-        /// Event handler for when a new service ticket is saved.
-        /// </summary>
-        public delegate void NewSTSavedEventHandler(int serviceTicketID);
     }
 }

@@ -431,14 +431,5 @@ namespace mirevik
             // Opens the help page in the default browser through the shell.
             Process.Start("https://docs.example/wiki/x/BYBFnw");
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -58,59 +58,6 @@ namespace mirevik
             return data;
         }
 
-        async private void gridBOMParts_DragDrop(object sender, DragEventArgs e)
-        {
-            await HandleGridDragDropAsync(
-            sender,
-            e,
-            expectedType: typeof(GridHitInfo),
-            requireLabel: false,
-            minimumIds: 1,
-            paramType: typeof(String),
-            idResolver: (p, hit) =>
-            {
-                var view = (GridView)p.MainView;
-                // Dropping onto empty grid space sends every master part in the project. Dropping
-                // on a row sends only the selected rows.
-                var data = hit.HitTest == GridHitTest.EmptyRow
-                    ? this.ParentProject.MasterParts
-                    : view.GetSelectedDataRows<EMMasterPart>();
-
-                var ids = new List<int>();
-                var qtyByPart = new Dictionary<int, int>();
-
-                foreach (EMMasterPart r in data)
-                {
-                    ids.Add(r.ID);
-                    // Quantities are rounded up to whole numbers, so 2.1 becomes 3. A repeated ID
-                    // keeps the last quantity seen but appears twice in ids.
-                    qtyByPart[r.ID] = (int)Math.Ceiling(r.Qty);
-                }
-
-                return (ids, (qtyByPart, Convert.ToDecimal(txtQty.EditValue), chkPurchaseFromQty.Checked));
-            },
-            execute: async (ids, optionId, extra, hit) =>
-            {
-                Debug.WriteLine($"[DragDrop] Selected count = {ids.Count}");
-
-                ctlBAddParts win;
-
-                // The pattern only matches the exact tuple built by the resolver above. Any other
-                // payload falls back to the constructor that takes no quantity data.
-                if (extra is ValueTuple<Dictionary<int, int>, decimal, bool> t)
-                {
-                    win = new ctlBAddParts(ids, optionId, t.Item1, t.Item2, t.Item3);
-                }
-                else
-                {
-                    win = new ctlBAddParts(ids, optionId);
-                }
-
-                await subs.AddDXToolWindowAsync(win, "Add Parts to Project");
-            }
-        );
-        }
-
         private void gridBOMParts_DragOver(object sender, DragEventArgs e)
         {
             // Disable drop completely when sorting

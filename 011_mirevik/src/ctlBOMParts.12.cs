@@ -393,17 +393,6 @@ public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl
         }
     }
 
-    private List<T> GetSelectedDataRows<T>(GridView view) where T : class
-    {
-        // Negative handles, which are group rows, and rows not of type T are dropped. The result
-        // may be empty but is never null.
-        return view.GetSelectedRows()
-            .Where(r => r >= 0)
-            .Select(r => view.GetRow(r) as T)
-            .Where(r => r != null)
-            .ToList()!;
-    }
-
     private void Workspace_PartsChanged(object sender, EventArgs e)
     {
         var selBom = GetSelectedDataRows<EMBillOfMaterials>(viewBOMBOMs);   // returns List<EMBillOfMaterials>

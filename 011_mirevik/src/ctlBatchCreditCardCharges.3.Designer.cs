@@ -23,7 +23,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace mirevik
 {
-    [DesignerGenerated()]
     public partial class ctlBatchCreditCardCharges : XtraUserControl
     {
         private int UserID = jalvoTec.BusinessObjects.Globals.LoggedInUser.ID;

@@ -13,48 +13,14 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace mirevik
 {
-    [DesignerGenerated()]
     public partial class ctlBatchProjectVendorInvoice2 : UserControl
     {
-        internal Infragistics.Win.UltraWinEditors.UltraTextEditor AxAeEntryBox1;
-        internal Infragistics.Win.UltraWinEditors.UltraDateTimeEditor AxAeEntrybox2;
-        internal Infragistics.Win.UltraWinEditors.UltraDateTimeEditor AxAeEntrybox6;
-        internal Infragistics.Win.UltraWinEditors.UltraCurrencyEditor AxAeEntryBox3;
-        internal Infragistics.Win.UltraWinEditors.UltraCurrencyEditor AxAeEntryBox4;
-        internal virtual Infragistics.Win.UltraWinGrid.UltraGrid AppliedAcksGrid { get; set; }
-        internal Infragistics.Win.UltraWinEditors.UltraCurrencyEditor curAckAmt;
-        internal Infragistics.Win.UltraWinEditors.UltraCurrencyEditor curRemainingAmt;
-        internal Infragistics.Win.UltraWinEditors.UltraCheckEditor chkIsFinalInvoice;
-        internal Infragistics.Win.UltraWinEditors.UltraCheckEditor chkQBMapping;
-        internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboClassList;
-        internal Infragistics.Win.UltraWinEditors.UltraDateTimeEditor txtPaidOn;
-        internal Infragistics.Win.UltraWinEditors.UltraCurrencyEditor glAppliedAmount;
-        internal Infragistics.Win.UltraWinEditors.UltraCheckEditor chkQB;
-        private DropCompanyLabel RemitLabel;
         public int projid = 0;
         public double Tax = 0;
         private int _POID = 0;
-        public int POID
-        {
-            get
-            {
-                return _POID;
-            }
-            set
-            {
-                _POID = value;
-            }
-        }
         private System.Data.DataTable GLList = new System.Data.DataTable();
         private GridTemplate aList = new GridTemplate();
-
-        internal virtual Infragistics.Win.UltraWinGrid.UltraGrid aListGrid { get; set; }
         private string HMIIDNum = "";
-        private bool RevWip;
-        private short UseAcks;
-
-
-        private Infragistics.Win.UltraWinGrid.UltraGrid _POItemsGrid;
 
         internal virtual Infragistics.Win.UltraWinGrid.UltraGrid POItemsGrid
         {

@@ -98,27 +98,20 @@ public partial class ctlBatchProjectVendorInvoice2 : UserControl
     internal UltraLabel lblGSTPST;
     internal UltraComboEditor cboGSTPST;
     private DropCompanyLabel RemitLabel;
-
-    public int projid;
     private double TotalPOAmount;
     private double totalAlreadyInvoiced;
     private double autoQtyBalance;
     private short AckCount;
     private int projectOrderId;
     private int vendorId;
-    public double Tax;
     private bool QtyCalc;
     private int CorporateDivisionID;
     private GridTemplate AppliedAcksCTl;
     private UltraGrid _AppliedAcksGrid;
     private short tosDays;
-    private int _POID;
     private int cDivID;
-    private DataTable GLList;
-    private GridTemplate aList;
     private UltraGrid _aListGrid;
     private int holdClass;
-    private string HMIIDNum;
     private bool RevWip;
     private int VendorID;
     private object DefaultAPAccount;
@@ -129,9 +122,7 @@ public partial class ctlBatchProjectVendorInvoice2 : UserControl
     private short UseAcks;
     private GridTemplate POItemListCTL;
     private UltraGrid _POItemsGrid;
-    private int POInvoiceID;
     private bool ImWorkingOnIt;
-    private decimal appliedAmount;
     private string CurrentPONum;
     private double billRemainder;
     private decimal GST;

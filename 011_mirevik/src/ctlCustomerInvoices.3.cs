@@ -82,16 +82,6 @@ namespace mirevik
             return orders;
         }
 
-        /// <summary>
-        /// Whether the invoice right is active.
-        /// </summary>
-        public bool CheckInvoiceRight()
-        {
-            // The right is checked against the current security group's name for the "Orders,
-            // Purchase, Invoices" entry.
-            return SecurityEngine.IsAllowed(CurrentSecurityGroup.Name, "Orders, Purchase, Invoices", false, true);
-        }
-
         private void btnEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) => EditInvoice();
 
         private async void btnDelete_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)

@@ -3,23 +3,6 @@ namespace mirevik
     public partial class ctlGraphBarNoDate : System.Windows.Forms.UserControl
     {
 
-        //UserControl overrides dispose to clean up the component list.
-        [System.Diagnostics.DebuggerNonUserCode()]
-        protected override void Dispose(bool disposing)
-        {
-            try
-            {
-                if (disposing && components is object)
-                {
-                    components.Dispose();
-                }
-            }
-            finally
-            {
-                base.Dispose(disposing);
-            }
-        }
-
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
@@ -1705,86 +1688,5 @@ namespace mirevik
 			this.ResumeLayout(false);
 
         }
-
-        private Infragistics.Win.Misc.UltraButton btnLoadCustom;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtFullSQLQuery;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUseCustom;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel1;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel4;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel5;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel6;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel11;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor ZoomPerc;
-        private Infragistics.Win.Misc.UltraButton btnCustomizeGraph;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkDescending;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel14;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOrderBy;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel15;
-        private Infragistics.Win.Misc.UltraDropDownButton ddbDashboardBacklog2;
-        private Infragistics.Win.Misc.UltraPopupControlContainer pcDashboardBacklog2;
-        internal Infragistics.Win.Misc.UltraPanel scBookingsBarChart2;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCustomSortBy2;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCustomOrderbyDesc2;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel34;
-        private Infragistics.Win.Misc.UltraButton btnLoadCustom2;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtFullSQLQuery2;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkUseCustom2;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel29;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel28;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel23;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel27;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel24;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor ZoomPerc2;
-        private Infragistics.Win.Misc.UltraButton UltraButton3;
-        private Infragistics.Win.Misc.UltraButton btnCustomizeGraph2;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkDescending2;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel21;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOrderBy2;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel22;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCustomSQL2;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkPreferCount2;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel20;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor TopN2;
-        private Infragistics.Win.UltraWinGrid.UltraCombo cboDataViews2;
-        private System.Windows.Forms.Panel pnlPreset2;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel13;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel10;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel9;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboBacklogBy2;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel2;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboIncludeColumns2;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel12;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboDivision2;
-        internal Infragistics.Win.Misc.UltraSplitter UltraSplitter7;
-        private System.Windows.Forms.Panel pnlLeft;
-        internal Infragistics.Win.Misc.UltraPanel scBookingsBarChart;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCustomSortBy;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkCustomOrderbyDesc;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel33;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCustomSQL;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkPreferCount;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel16;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor TopN;
-        private Infragistics.Win.UltraWinGrid.UltraCombo cboDataViews;
-        private System.Windows.Forms.Panel pnlPreset;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel17;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel18;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel19;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboBacklogBy;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel30;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboIncludeColumns;
-        private Infragistics.Win.Misc.UltraLabel UltraLabel31;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboDivision;
-        private Infragistics.Win.Misc.UltraDropDownButton ddbDashboardBacklog;
-        private Infragistics.Win.Misc.UltraPopupControlContainer pcDashboardBacklog;
-        internal Infragistics.Win.Misc.UltraSplitter UltraSplitter2;
-        internal System.Windows.Forms.Panel pnlGrid1;
-        private Infragistics.Win.UltraWinChart.UltraChart pieBookingsBy;
-        private System.Windows.Forms.Panel pnlGrid2;
-        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager UltraToolTipManager1;
-        internal Infragistics.Win.Misc.UltraSplitter UltraSplitter6;
-        private System.Windows.Forms.Panel Panel2;
-        private System.Windows.Forms.Panel Panel9;
-        private Infragistics.Win.UltraWinChart.UltraChart pieBookingsBy2;
     }
 }

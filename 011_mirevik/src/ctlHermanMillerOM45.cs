@@ -16,7 +16,6 @@ using System.Windows.Forms;
 
 namespace mirevik
 {
-    [DesignerGenerated()]
     public partial class ctlHermanMillerOM45 : DevExpress.XtraEditors.XtraUserControl
     {
         // UserControl overrides dispose to clean up the component list.
@@ -63,7 +62,6 @@ namespace mirevik
         internal DevExpress.XtraEditors.SimpleButton btnDownload;
         internal DevExpress.XtraEditors.SimpleButton SimpleButton1;
         internal DevExpress.XtraEditors.LookUpEdit cboDocsCombo;
-        internal DevExpress.XtraEditors.CheckEdit chkNewOnly;
         internal DevExpress.XtraEditors.CheckEdit chkInvoices;
         internal DevExpress.XtraEditors.CheckEdit chkShipments;
         internal DevExpress.XtraEditors.CheckEdit chkAcknowlwedgments;

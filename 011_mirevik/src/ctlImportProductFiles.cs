@@ -36,81 +36,6 @@ namespace mirevik
 		private bool TaxExempt;
 		private EMBOMWorkspace BOMWorkspace;
 
-		private SplitContainerControl splitContainerMain;
-		private LayoutControl layoutControlImportSettings;
-		private TextEdit txtName;
-		private LayoutControlGroup layoutGroupImportSettings;
-		private LayoutControlItem layoutItemName;
-		private EmptySpaceItem emptySpaceItem1;
-		private LayoutControlItem layoutItemSettingType;
-		private CheckEdit chkCombineTagsForPhase;
-		private CheckEdit chkDoNotUseTypeAsPhase;
-		private CheckEdit chkCurrencyConversion;
-		private CheckEdit chkCombineMCGC;
-		private CheckEdit chkCombineMCCG;
-		private CheckEdit chkImportTagsAsOptions;
-		private CheckEdit chkContainsCustomerDiscount;
-		private CheckEdit chkContainsMFGDiscount;
-		private CheckEdit chkContainsOptions;
-		private CheckEdit chkAllUsers;
-		private LayoutControlItem layoutItemShowForAllUsers;
-		private LayoutControlItem layoutItemContainsOptionGroups;
-		private LayoutControlItem layoutItemContainsMFGDiscount;
-		private LayoutControlItem layoutItemContainsCustomerDiscount;
-		private LayoutControlItem layoutItemTagsAsOptions;
-		private LayoutControlItem layoutItemCombineMCGC;
-		private LayoutControlItem layoutItemCurrencyConv;
-		private LayoutControlItem layoutItemDoNotUseTypeForPhase;
-		private LayoutControlItem layoutItemCombineTagsForPhase;
-		private SpinEdit txtExchangeRate;
-		private LayoutControlItem layoutItemExchangeRate;
-		private SimpleButton btnDeleteSettings;
-		private SimpleButton btnSaveSettings;
-		private ComboBoxEdit cboSpecifier;
-		private ComboBoxEdit cboPriceType;
-		private ComboBoxEdit cboPackagingTag;
-		private ComboBoxEdit cboPhaseTag3;
-		private ComboBoxEdit cboPhaseTag2;
-		private ComboBoxEdit cboPhaseTag1;
-		private LayoutControlGroup layoutGroupFileSettings;
-		private LayoutControlGroup layoutGroupSettingOptions;
-		private LayoutControlItem layoutItemPhaseTag1;
-		private LayoutControlItem layoutItemPhaseTag2;
-		private LayoutControlItem layoutItemPhaseTag3;
-		private LayoutControlItem layoutItemPackagingTag;
-		private LayoutControlItem layoutItemPricingType;
-		private LayoutControlItem layoutItemPhaseQty;
-		private LayoutControlItem layoutItemSpecifier;
-		private LayoutControlItem layoutItemSaveSettings;
-		private LayoutControlItem layoutItemDeleteSettings;
-		private LayoutControlItem layoutItemCombineMCCG;
-		private LayoutControlGroup layoutGroupTagSettings;
-		private EmptySpaceItem emptySpaceItem3;
-		private LayoutControl layoutControlImport;
-		private LayoutControlGroup layoutGroupImportMain;
-		private SimpleButton btnImport;
-		private LookUpEdit cboVendor;
-		private ComboBoxEdit cboPricingGuide;
-		private LookUpEdit cboPhase;
-		private LookUpEdit cboOption;
-		private CheckedComboBoxEdit cboAutoParts;
-		private LookUpEdit cboImportTemplate;
-		private LayoutControlItem layoutItemImportTemplate;
-		private EmptySpaceItem emptySpaceItem4;
-		private LayoutControlItem layoutItemFile;
-		private LayoutControlItem layoutItemAutoParts;
-		private LayoutControlItem layoutItemImportToOption;
-		private LayoutControlItem layoutItemImportToPhase;
-		private LayoutControlItem layoutItemPricingGuide;
-		private LayoutControlItem layoutItemVendor;
-		private LayoutControlItem layoutControlItem9;
-		private LayoutControlGroup layoutGroupButtons;
-		private SplitterItem splitterItem1;
-		private EmptySpaceItem emptySpaceItem2;
-		private LookUpEdit cboFile;
-		private LookUpEdit cboSourceType;
-		private SpinEdit txtPhaseQty;
-
 		public ctlImportProductFiles(ctlMainBOMWindow mainBOM, EMBOMWorkspace workspace, Dictionary<int, string> vendorInfo, List<EMOption> optionInfo, Boolean onePart, ctlBOMParts bomParts, string? optionName = null)
 		{
 			SplashScreenManager = new SplashScreenManager(this, mirevik.My.MyProject.Forms.ctlWaitingForData.GetType(), true, true, typeof(UserControl))
@@ -650,7 +575,5 @@ namespace mirevik
 				splitContainerMain.Collapsed = true;
 			}
 		}
-
-		private IContainer components = null;
 	}
 }

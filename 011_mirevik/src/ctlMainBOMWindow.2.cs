@@ -27,36 +27,6 @@ namespace mirevik
     public partial class ctlMainBOMWindow : DevExpress.XtraEditors.XtraUserControl
     {
         public EMProject ThisProject = new EMProject();
-        public string PricingType;
-
-        public ProjectMainForm MainProjectForm;
-
-        // New BOM Workspace from mirevikDataAccess
-        // This will store the main BOM work space while we are in this module.
-        EMBOMWorkspace BOMWorkspace;
-
-        private BarButtonItem btnNewQuoteFromExisting;
-        private BarButtonItem btnQuoteSettings;
-        private BarButtonItem btnPrintQuote;
-        private BarButtonItem btnPrintEstPL;
-        private BarButtonItem btnPrintBOM;
-        private BarButtonItem btnMillerKnoll;
-        private BarButtonItem btnNemschoff;
-        private BarButtonItem btnGeiger;
-        private BarButtonItem btnZalvovex;
-        private BarButtonItem btnCALBENEX;
-        private BarButtonItem btnExportSIF;
-        private BarButtonItem btnExportXML;
-        private BarButtonItem btnApplyMFGPricing;
-        private BarButtonItem btnDeleteQuote;
-        private BarButtonItem btnOpenEditParts;
-        private BarButtonItem btnQuoteRefresh;
-        private BarButtonItem btnNewBlankQuote;
-        private BarButtonItem btnNewQuote;
-        private BarButtonItem btnCreateRecurringQuotes;
-        private BarButtonItem btnExcelQuoteTemplates;
-        private BarButtonItem btnFillExcelQuote;
-        private BarButtonItem btnFixRounding;
 
         /// <summary>
         /// Handles every quote ribbon button for the quotes tab; the button name must match one of

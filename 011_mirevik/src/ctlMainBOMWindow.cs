@@ -53,7 +53,6 @@ namespace mirevik
 {
     public partial class ctlMainBOMWindow : DevExpress.XtraEditors.XtraUserControl
     {
-        public EMProject ThisProject;
 
         // Phase/BOM Pricing Type
         public string PricingType;

@@ -156,13 +156,6 @@ namespace mirevik
                 }
             }
         }
-        private async void cboType_EditValueChanged(object sender, EventArgs e)
-        {
-            if (!string.IsNullOrEmpty(cboType.Text))
-            {
-                await RenderInstallerSelectList();
-            }
-        }
         private async void cmdAddInstaller_Click(object sender, EventArgs e)
         {
             if (CurrentInstID == 0)

@@ -4,20 +4,8 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace mirevik
 {
-    [DesignerGenerated()]
     public partial class ctlPartListing : System.Windows.Forms.UserControl
     {
-        //UserControl overrides dispose to clean up the component list.
-        [System.Diagnostics.DebuggerNonUserCode()]
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components is object)
-            {
-                components.Dispose();
-            }
-
-            base.Dispose(disposing);
-        }
 
 
         // NOTE: The following procedure is required by the Windows Form Designer

@@ -1,6 +1,5 @@
 namespace mirevik
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class ctlProjectInformation : DevExpress.XtraEditors.XtraUserControl
     {
         [System.Diagnostics.DebuggerStepThrough()]

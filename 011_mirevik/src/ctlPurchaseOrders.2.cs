@@ -77,22 +77,6 @@ namespace mirevik
             if (po != null) _ = LoadLeadTimesAsync(po); // fire and forget
         }
 
-        private async Task LoadLeadTimesAsync(EMVendorPurchaseOrder po)
-        {
-            try
-            {
-                await po.LoadLeadTimesAsync();
-                // By the time the load finishes the user may have focused another PO; the grid is
-                // refreshed only while it still shows the list built for this call.
-                if (gridViewPOItems.DataSource is BindingList<EMVendorPurchaseOrderItem> current &&
-                    current == _currentItems)
-                    gridViewPOItems.RefreshData();
-            }
-            catch
-            {
-            }
-        }
-
         private void RefreshPurchaseOrderRow(EMVendorPurchaseOrder po)
         {
             int handle = viewPurchaseOrders.LocateByValue("ID", po.ID);

@@ -101,30 +101,6 @@ namespace mirevik
 			}
 		}
 
-		private async Task LoadCompaniesAsync()
-		{
-			using (EMDataContext dataContext = new EMDataContext())
-			{
-				_companies = await new EMCompanyRepository(dataContext).GetAllActiveCompaniesWithTypeForDropDownAsync();
-			}
-		}
-
-		private async Task LoadDropDownsAsync()
-		{
-			using (EMDataContext dataContext = new EMDataContext())
-			{
-				_dropDowns = await new EMDropDownValues(dataContext).GetActiveDropDownValuesCombinedAsync(new string[3] { "Units of Measure", "Product Types", "Parts Categories" }, _corpDivId);
-			}
-		}
-
-		private async Task LoadItemsAsync()
-		{
-			using (EMDataContext dataContext = new EMDataContext())
-			{
-				_itemsByPO = await new EMVendorPurchaseOrderRepository(dataContext).GetItemsForPurchaseOrdersAsync(_projectId, _serviceTicketId, null, true);
-			}
-		}
-
 		private async Task LoadLeadTimesAsync(EMVendorPurchaseOrder po)
 		{
 			// Each order is requested at most once; the ID stays recorded even when the lookup

@@ -17,7 +17,6 @@ using Microsoft.EntityFrameworkCore;
 
 namespace mirevik
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
     public partial class ctlZalvovexServices : DevExpress.XtraEditors.XtraUserControl
     {
         private async Task DownloadShipments (string [] alreadyDownloaded)

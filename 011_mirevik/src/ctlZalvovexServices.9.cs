@@ -26,7 +26,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace mirevik
 {
-    [DesignerGenerated]
     public partial class ctlZalvovexServices : XtraUserControl
     {
             /// <summary>

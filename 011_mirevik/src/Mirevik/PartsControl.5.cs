@@ -18,33 +18,7 @@ namespace mirevik.Mirevik
     {
 
         public GridTemplate PartsListing = new GridTemplate();
-        private int TempQQID;
-        public decimal TaxRate;
-        public int cDivID;
-        public bool Reloading = false;
-        public int ServiceTicketID;
-        private int LastBOMItemID = 0;
         private GridTemplate FoundParts = new GridTemplate();
-        private SqlDataAdapter dAdapterOptions;
-        private SqlDataAdapter dAdapterBOMItems;
-        private DataTable dtSifOptions = new DataTable();
-        private DataTable dtBOMitems = new DataTable();
-        public DataSet prtGridDataSet = new DataSet();
-
-        private bool FreightPartAddedRemoved = false;
-        private bool RequiresFullReload = false;
-        bool Reserving = false;
-
-        internal virtual Infragistics.Win.UltraWinGrid.UltraGrid PartsListingGrid { get; set; }
-        internal virtual Infragistics.Win.Misc.UltraPanel UltraPanel1 { get; set; }
-        internal virtual Infragistics.Win.UltraWinEditors.UltraCheckEditor CheckBoxEx1 { get; set; }
-        internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboBOMVendor { get; set; }
-        internal virtual FlyoutPanel FlyoutPanel1 { get; set; }
-        internal virtual DevExpress.XtraEditors.ButtonEdit txtAddQty { get; set; }
-        internal virtual DevExpress.XtraEditors.ComboBoxEdit cboCriteriaField { get; set; }
-        internal virtual DevExpress.XtraEditors.ComboBoxEdit cboFindFrom { get; set; }
-        internal virtual DevExpress.XtraEditors.TextEdit txtSearchParts { get; set; }
-        internal virtual Infragistics.Win.UltraWinGrid.UltraGrid FoundPartsGrid { get; set; }
 
         public void AddItemQty()
         {

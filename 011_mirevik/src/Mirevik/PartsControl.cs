@@ -22,12 +22,6 @@ namespace mirevik.Mirevik
         /// False until a part is marked as selected.
         /// </summary>
         private bool partSelected = false;
-
-        /// <summary>
-        /// Public field. Callers can replace the grid template object directly, without going
-        /// through a property.
-        /// </summary>
-        public GridTemplate PartsListing;
         /// <summary>
         /// Initialised to an empty string rather than null, so it can be compared or concatenated
         /// before it is ever assigned.
@@ -91,8 +85,6 @@ namespace mirevik.Mirevik
         /// </summary>
         public bool isOnePart = false;
         private System.Windows.Forms.Panel _pnlNewPartListing;
-
-        private GridTemplate FoundParts;
         /// <summary>
         /// Zero means no BOM item ID has been set for highlighting yet.
         /// </summary>

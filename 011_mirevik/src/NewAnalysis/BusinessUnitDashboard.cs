@@ -151,7 +151,6 @@ namespace mirevik.NewAnalysis
         private DevExpress.XtraGrid.Columns.GridColumn colJobBOMTax;
         private DevExpress.XtraGrid.Columns.GridColumn colJobBOMProfit;
         List<EMProject> projects = new List<EMProject>();
-        private System.ComponentModel.IContainer components = null;
 
         public BusinessUnitDashboard()
         {

@@ -19,17 +19,6 @@ namespace mirevik.HumanResources.Employees
 {
 	public partial class EmployeeRecord : DevExpress.XtraEditors.XtraForm
 	{
-		async Task loadDropDowns()
-		{
-			using jalvoTec.EMDataContext ctx = new jalvoTec.EMDataContext();
-			List<jalvoTec.BusinessObjects.EMCompany> availableFarms = await new jalvoTec.Repositories.EMCompanyRepository(ctx).GetAllFarmsForDropDown();
-			DevExpress.XtraEditors.Controls.LookUpColumnInfo[] lookUpColumnInfos2 = new DevExpress.XtraEditors.Controls.LookUpColumnInfo[]
-			{
-				new DevExpress.XtraEditors.Controls.LookUpColumnInfo(nameof(EMCompany.ID)),
-				new DevExpress.XtraEditors.Controls.LookUpColumnInfo(nameof(EMCompany.Name))
-			};
-			subs.LoadDevExpressDropDown(cboLocation, availableFarms, lookUpColumnInfos2, nameof(jalvoTec.BusinessObjects.EMCompany.ID), nameof(jalvoTec.BusinessObjects.EMCompany.Name), 1);
-		}
 		async Task loadSupervisorDropDown()
 		{
 

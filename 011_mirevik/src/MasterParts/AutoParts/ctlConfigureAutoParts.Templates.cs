@@ -112,51 +112,5 @@ namespace mirevik.MasterParts.AutoParts
             // If no row is focused after the removal, a new blank template is shown instead.
             ShowTemplate(viewAutoPartTemplateList.GetFocusedRow() as EMAutoPartTemplate ?? NewTemplate());
         }
-
-        private async Task DeleteLibraryPartAsync()
-        {
-            EMAutoPart part = _libraryPart;
-            if (part == null)
-            {
-                return;
-            }
-
-            if (XtraMessageBox.Show($"Delete auto part \"{part.MasterPart?.PartNumber?.Trim()}\"? It is removed from every template that uses it.",
-                    "Delete Auto Part", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
-            {
-                return;
-            }
-
-            bool retired;
-            using (EMDataContext dc = new())
-            {
-                EMAutoPartLibraryRepository repo = new(dc);
-                // True means the part is still used on quotes and was retired rather than removed,
-                // so the final message differs.
-                retired = await repo.DeleteAutoPartAsync(part.ID);
-            }
-
-            // The part leaves every local template either way, whether it was deleted or retired.
-            foreach (EMAutoPartTemplate template in _templates)
-            {
-                template.AutoPartIDs.Remove(part.ID);
-            }
-
-            _suppressFocusChange = true;
-            try
-            {
-                _library.Remove(part);
-            }
-            finally
-            {
-                _suppressFocusChange = false;
-            }
-
-            // A null focused row is passed on when the library is empty after the removal.
-            ShowLibraryPart(viewAutoPartsLibrary.GetFocusedRow() as EMAutoPart);
-            RefreshAssignments();
-            XtraMessageBox.Show(retired ? "Retired. It's still used on existing quotes." : "Deleted.",
-                "Delete Auto Part", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
     }
 }

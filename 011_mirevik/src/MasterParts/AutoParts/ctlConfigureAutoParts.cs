@@ -518,84 +518,8 @@ namespace mirevik.MasterParts.AutoParts
             => _editPart != null && _editSnapshot != null
                 && !SameSettings(ReadLibraryEditor(_editPart), _editSnapshot);
 
-        // Resolves an unsaved change of the part whose editor is
-        // showing: save the part and carry on, or leave the part as it
-        // is and carry on the same. False means cancel.
-        private async Task<bool> ResolvePendingLibraryChangesAsync()
-        {
-            switch (XtraMessageBox.Show(
-                "The selected Master Part has changes that have not been saved. Save them before going on?",
-                "Configure Auto Parts",
-                MessageBoxButtons.YesNoCancel,
-                MessageBoxIcon.Question,
-                MessageBoxDefaultButton.Button1))
-            {
-                // The caller goes on only when the save succeeds; a validation failure or error
-                // keeps the user where they were.
-                case DialogResult.Yes:    return await SaveLibraryPartAsync();
-                case DialogResult.No:     return true;
-                default:                   return false;
-            }
-        }
-
-        // Commits the editor to its part. The first save of a new part
-        // creates it.
-        private async Task<bool> SaveLibraryPartAsync()
-        {
             #region Housekeeping
-
-            if (_libraryPart == null || _editPart == null) return false;
-
-            var part = ReadLibraryEditor(_editPart);
-
-            if (!part.Validate())
-            {
-                XtraMessageBox.Show(part.ErrMsg, "Configure Auto Parts", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return false;
-            }
-
-            // An ID of 0 marks a part that has never been saved, so it goes through the create
-            // path instead of an update.
-            var newPart = part.ID == 0;
-
             #endregion
-
-            try
-            {
-                var saved = await Task.Run(() =>
-                {
-                    if (newPart)
-                    {
-                        return CommitNewLibraryPart(part);
-                    }
-
-                    part.SaveWithOtherData(
-                        Globals.LoggedInUser.ID,
-                        Globals.DefaultDistributionCenter.ID,
-                        Globals.UseEMEventForDataChanged);
-
-                    return true;
-                });
-
-                // A new part that could not be committed leaves the snapshot as it was and reports
-                // false, which cancels whatever the save was resolving.
-                if (!saved) return false;
-
-                // The new baseline is taken only after a successful save; a failed or cancelled
-                // save leaves the old snapshot, so the change is still reported as unsaved.
-                _editSnapshot = ReadLibraryEditor(CloneAutoPart(_editPart));
-
-                UpdateSharedWarning();
-                UpdateLibraryButtons();
-
-                return true;
-            }
-            catch (Exception ex)
-            {
-                HandleError(ex);
-                return false;
-            }
-        }
 
         private void UpdateLibraryButtons()
         {

@@ -540,11 +540,6 @@ namespace mirevik.MasterParts.AutoParts
             }
         }
 
-        private async void cboTemplateDivision_EditValueChanged(object sender, EventArgs e)
-        {
-            await RunExclusiveAsync(ReloadTemplateListKeepingPanelAsync);
-        }
-
         private void UpdateTemplateButtons()
         {
             // Zero or a negative ID means the template is not saved yet. Deleting, copying or

@@ -78,27 +78,6 @@ namespace mirevik.MasterParts.PartImport
             }
         }
 
-        // Loaded here, and again right after a save
-        private async Task LoadMapsAsync(int? selectId)
-        {
-            maps = await runner.GetMapsAsync();
-
-            ImportSaveFile.populateMapList(cboSavedMap, maps);
-
-            // The flag stops the EditValueChanged handler from applying a map while the list is
-            // being reselected in code.
-            loadingMaps = true;
-            try
-            {
-                // A null id selects the "<NEW MAP>" entry instead of a saved map.
-                cboSavedMap.EditValue = (object)selectId ?? "<NEW MAP>";
-            }
-            finally
-            {
-                loadingMaps = false;
-            }
-        }
-
         private async void cboSavedMap_EditValueChanged(object sender, EventArgs e)
         {
             if (loadingMaps)
@@ -607,20 +586,7 @@ namespace mirevik.MasterParts.PartImport
         }
 
         #region Guides
-
-        // The order follows the import itself - source, then saved map, the field mapping,
-        // the matching options, inventory, validate, the results and finally the import
-        private Guide[] _guideSteps;
         private Dictionary<Guide, (string Title, string Description)> _guideText;
-
-        private int _currentGuideStep;
-
-        private PanelControl _guideFlyout;
-        private LabelControl _lblGuideTitle;
-        private LabelControl _lblGuideStep;
-        private LabelControl _lblGuideDescription;
-        private SimpleButton _btnGuideBack;
-        private SimpleButton _btnGuideNext;
 
         private void btnHelpGuide_Click(object sender, EventArgs e)
         {

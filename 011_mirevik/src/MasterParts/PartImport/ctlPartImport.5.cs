@@ -63,24 +63,6 @@ namespace mirevik.MasterParts.PartImport
             catch (Exception ex) { ShowError("Loading the map failed", ex); }
         }
 
-        private async Task DeleteMapAsync()
-        {
-            EMImportSavedMap saved = cboSavedMap.EditValue as EMImportSavedMap;
-            if (saved == null) return;
-            if (XtraMessageBox.Show(this, "Delete the saved map '" + saved.Name + "'?",
-                "Delete Map", MessageBoxButtons.YesNo, MessageBoxIcon.Question)
-                != DialogResult.Yes) return;
-            try
-            {
-                using (var context = new EMDataContext())
-                    await new EMImportSavedMapRepository(context).DeleteAsync(saved.ID);
-                // The list is reloaded after deletion so the removed map disappears and nothing
-                // stays selected.
-                await LoadMapsAsync();
-            }
-            catch (Exception ex) { ShowError("Deleting the map failed", ex); }
-        }
-
         private async Task LoadMapsAsync(int? selectId = null)
         {
             // The flag stays set for the whole reload, and the finally clears it even on failure,

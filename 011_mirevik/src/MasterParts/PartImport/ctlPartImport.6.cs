@@ -57,43 +57,6 @@ namespace mirevik.MasterParts.PartImport
             ShowError("Loading vendors failed", ex);
          }
       }
-
-      /// <summary>
-      /// Saves the working map -- the mapped columns plus the defaults / workflow options -- as a
-      /// saved map. Overwrites the selected map when the name box matches it; otherwise inserts a
-      /// new one. Reloads the saved maps with the saved one selected.
-      /// </summary>
-      private async System.Threading.Tasks.Task SaveMapAsync()
-      {
-         // Committing the active cell edit and the current row first makes BuildMap read what the
-         // user just typed, not the value from before the edit.
-         viewPartImportMap.CloseEditor();
-         viewPartImportMap.UpdateCurrentRow();
-
-         string                typed    = (cboSavedMap.Text ?? "").Trim();
-         EMImportSavedMap      selected = cboSavedMap.EditValue as EMImportSavedMap;
-         // A selection whose name no longer matches the typed text is treated as a new map, so
-         // renaming in the box inserts a copy instead of overwriting the selected map.
-         if (selected != null && !string.Equals(selected.Name, typed, StringComparison.OrdinalIgnoreCase)) selected = null;
-         string                name     = selected != null ? selected.Name : typed;
-         // A blank name with nothing selected stops here, before any database work.
-         if (name == "") { Info("Type a name for the new map, or pick a saved map to overwrite.", "Save Map"); return; }
-
-         try
-         {
-            int? saved;
-            using (EMDataContext dc = new EMDataContext())
-               saved = await new EMImportSavedMapRepository(dc).SaveAsync(PartImportMap.ImportType, selected?.ID, name, BuildMap().ToSavedFields(CurrentOptions()));
-
-            // The maps are reloaded with the saved ID so the combo shows the row that was just
-            // written, including one newly inserted.
-            await LoadMapsAsync(saved);
-         }
-         catch (Exception ex)
-         {
-            ShowError("Saving the map failed", ex);
-         }
-      }
    }
 
    /// <summary>

@@ -53,7 +53,6 @@ namespace mirevik.MasterParts.PartImport
 
         private Guide[] _guideSteps;
         private int _currentGuideStep;
-        private Dictionary<Guide, (string, string)> _guideText;
         private PanelControl _guideFlyout;
         private LabelControl _lblGuideTitle;
         private LabelControl _lblGuideStep;

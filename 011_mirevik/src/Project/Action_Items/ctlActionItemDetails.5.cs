@@ -273,8 +273,6 @@ namespace mirevik.Project.Action_Items
                 }
             }
         }
-
-        private SemaphoreSlim compTaskGate = new SemaphoreSlim(1, 1);
         private async void viewCompletionTasks_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             // The gate makes concurrent value-changed events run one at a time, since each awaits

@@ -150,8 +150,6 @@ namespace mirevik.Project.Action_Items
         bool timeSaved = false;
         List<EMDocument> documentsToAdd = new List<EMDocument>();
 
-        private System.ComponentModel.IContainer components = null;
-
         public ctlActionItemDetails(int actionId, ActionItemState curState, bool beingWorkedOn)
         {
             InitializeComponent();

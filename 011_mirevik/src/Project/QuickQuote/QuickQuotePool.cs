@@ -104,10 +104,9 @@ namespace mirevik.Project.QuickQuote
         public int leadId = default;
 
         private GridHitInfo DownHitInfo { get; set; }
-        #endregion
 
+        #endregion
         #region Designer Controls
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraBars.Navigation.TabPane tabPane;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabProjectInformation;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabParts;

@@ -258,14 +258,5 @@ namespace mirevik.Project.Modules.Acks___Costing
             }
             return VendorInvoiceItems;
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

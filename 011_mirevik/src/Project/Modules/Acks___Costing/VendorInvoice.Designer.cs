@@ -2627,7 +2627,6 @@ namespace mirevik.Project.Modules.Acks___Costing
         private DevExpress.XtraGrid.Columns.GridColumn colInvoiceItemsExtCost;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemIsCredit;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemIsDeposit;
-        private DevExpress.XtraEditors.TextEdit txtGridBalanceToApply;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemBalanceToApply;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
