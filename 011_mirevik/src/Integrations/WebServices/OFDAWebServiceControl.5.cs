@@ -17,7 +17,6 @@ using System.Xml.Serialization;
 
 namespace mirevik.Integrations.WebServices
 {
-    [Obsolete]
     public partial class OFDAWebServiceControl : System.Windows.Forms.UserControl
     {
         /// <summary>

@@ -9,7 +9,6 @@ using jalvoTec.BusinessObjects;
 
 namespace mirevik.Integrations.WebServices
 {
-    [Obsolete]
     public partial class OFDAWebServiceControl : UserControl
     {
         /// <summary>

@@ -15,7 +15,6 @@ using mirevik.Integrations.Properties;
 
 namespace mirevik.Integrations.WebServices;
 
-[Obsolete]
 public partial class OFDAWebServiceControl : UserControl
 {
 	/// <summary>
