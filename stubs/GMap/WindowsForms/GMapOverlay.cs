@@ -1,0 +1,7 @@
+// Stand-in for GMap.NET's GMapOverlay (GMap.NET is not served; no map tiles are fetched here): only the called members.
+namespace GMap.NET.WindowsForms
+{
+    public class GMapOverlay
+    {
+    }
+}

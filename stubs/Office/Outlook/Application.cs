@@ -1,0 +1,7 @@
+// Stand-in for Outlook interop's Application (Office interop is not served; Outlook is not installed here): only the called members.
+namespace Microsoft.Office.Interop.Outlook
+{
+    public interface Application
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for Outlook interop's OlBodyFormat enumeration (Office interop is not served): only the values the code names.
+namespace Microsoft.Office.Interop.Outlook
+{
+    public enum OlBodyFormat
+    {
+        olFormatPlain,
+        olFormatHTML
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Outlook interop's OlItemType enumeration (Office interop is not served): only the values the code names.
+namespace Microsoft.Office.Interop.Outlook
+{
+    public enum OlItemType
+    {
+        olMailItem,
+        olAppointmentItem,
+        olContactItem
+    }
+}

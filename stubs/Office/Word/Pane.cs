@@ -1,0 +1,7 @@
+// Stand-in for Word interop's Pane (Office interop is not served; Word is not installed here): only the called members.
+namespace Microsoft.Office.Interop.Word
+{
+    public interface Pane
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Word interop's WdMailMergeDefaultRecord enumeration (Office interop is not served): only the values the code names.
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdMailMergeDefaultRecord
+    {
+        wdDefaultLastRecord
+    }
+}
