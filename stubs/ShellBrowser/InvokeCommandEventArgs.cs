@@ -1,7 +1,16 @@
-// Stand-in for ShellBrowser's InvokeCommandEventArgs (ShellBrowser is not served; the Windows shell is not there): only the called members.
+// Stand-in for ShellBrowser's InvokeCommandEventArgs (ShellBrowser is not served): the command about to run; setting InvocationProcessed stops it.
+using System;
+
 namespace Jam.Shell
 {
-    public class InvokeCommandEventArgs : System.EventArgs
+    public class InvokeCommandEventArgs : EventArgs
     {
+        public InvokeCommandEventArgs(string command)
+        {
+            Command = command;
+        }
+
+        public string Command { get; }
+        public bool InvocationProcessed { get; set; }
     }
 }

@@ -1,7 +1,16 @@
-// Stand-in for ShellBrowser's LoadPreviewEventArgs (ShellBrowser is not served; the Windows shell is not there): only the called members.
+// Stand-in for ShellBrowser's LoadPreviewEventArgs (ShellBrowser is not served): the path being previewed and the preview handler chosen for it.
+using System;
+
 namespace Jam.Shell
 {
-    public class LoadPreviewEventArgs : System.EventArgs
+    public class LoadPreviewEventArgs : EventArgs
     {
+        public LoadPreviewEventArgs(string path)
+        {
+            Path = path;
+        }
+
+        public string Path { get; }
+        public Guid? PreviewHandlerGuid { get; set; }
     }
 }

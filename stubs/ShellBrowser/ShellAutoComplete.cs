@@ -1,7 +1,8 @@
-// Stand-in for ShellBrowser's ShellAutoComplete (ShellBrowser is not served; the Windows shell is not there): only the called members.
+// Stand-in for ShellBrowser's ShellAutoComplete enumeration (ShellBrowser is not served): only the values the code names.
 namespace Jam.Shell
 {
-    public class ShellAutoComplete : System.ComponentModel.Component
+    public enum ShellAutoComplete
     {
+        None
     }
 }

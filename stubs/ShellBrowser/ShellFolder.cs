@@ -1,8 +1,9 @@
-// Stand-in for ShellBrowser's ShellFolder enumeration (ShellBrowser is not served; the Windows shell is not there): only the values the code names.
+// Stand-in for ShellBrowser's ShellFolder enumeration (ShellBrowser is not served): only the values the code names.
 namespace Jam.Shell
 {
     public enum ShellFolder
     {
+        None,
         Desktop,
         Drives
     }

@@ -1,7 +1,17 @@
-// Stand-in for GMap.NET's GMapOverlay (GMap.NET is not served; no map tiles are fetched here): only the called members.
+// Stand-in for GMap.NET's GMapOverlay (GMap.NET is not served): a named layer of markers and routes.
+using System.Collections.Generic;
+
 namespace GMap.NET.WindowsForms
 {
     public class GMapOverlay
     {
+        public GMapOverlay(string id)
+        {
+            this.id = id;
+        }
+
+        private readonly string id;
+        public List<GMapMarker> Markers { get; } = new List<GMapMarker>();
+        public List<GMapRoute> Routes { get; } = new List<GMapRoute>();
     }
 }

@@ -1,7 +1,10 @@
-// Stand-in for GMap.NET's GMapRoundedToolTip (GMap.NET is not served; no map tiles are fetched here): only the called members.
+// Stand-in for GMap.NET's GMapRoundedToolTip (GMap.NET is not served): a tooltip with rounded corners.
 namespace GMap.NET.WindowsForms.ToolTips
 {
-    public class GMapRoundedToolTip : GMap.NET.WindowsForms.GMapToolTip
+    public class GMapRoundedToolTip : GMapToolTip
     {
+        public GMapRoundedToolTip(GMapMarker marker) : base(marker)
+        {
+        }
     }
 }

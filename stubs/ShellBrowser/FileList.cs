@@ -1,0 +1,19 @@
+// Stand-in for ShellBrowser's FileList (ShellBrowser is not served): a ListView for file search results; only the called members.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Jam.Shell
+{
+    public class FileList : ListView, ISupportInitialize
+    {
+        public int AutoSizeColumn { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
