@@ -1,7 +1,15 @@
-// Stand-in for SpiceLogic HTML editor's PastingHtmlEventArgs (SpiceLogic's HTML editor is not served): only the called members.
+// Stand-in for SpiceLogic's PastingHtmlEventArgs (SpiceLogic's HTML editor is not served): whether the pasted content comes from Word.
+using System;
+
 namespace SpiceLogic.HtmlEditorControl.Domain.BOs.EditorEventArgs
 {
-    public class PastingHtmlEventArgs : System.EventArgs
+    public class PastingHtmlEventArgs : EventArgs
     {
+        public PastingHtmlEventArgs(bool isPastingFromMsWord)
+        {
+            IsPastingFromMsWord = isPastingFromMsWord;
+        }
+
+        public bool IsPastingFromMsWord { get; }
     }
 }
