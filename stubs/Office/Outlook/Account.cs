@@ -1,7 +1,8 @@
-// Stand-in for Outlook interop's Account (Office interop is not served; Outlook is not installed here): only the called members.
+// Stand-in for Outlook interop's Account (Office interop is not served): only the called members.
 namespace Microsoft.Office.Interop.Outlook
 {
     public interface Account
     {
+        string DisplayName { get; }
     }
 }

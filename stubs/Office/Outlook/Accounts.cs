@@ -1,7 +1,9 @@
-// Stand-in for Outlook interop's Accounts (Office interop is not served; Outlook is not installed here): only the called members.
+// Stand-in for Outlook interop's Accounts (Office interop is not served): only the called members.
 namespace Microsoft.Office.Interop.Outlook
 {
-    public interface Accounts
+    public interface Accounts : System.Collections.IEnumerable
     {
+        int Count { get; }
+        Account this[object Index] { get; }
     }
 }

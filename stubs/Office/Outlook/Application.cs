@@ -1,7 +1,10 @@
-// Stand-in for Outlook interop's Application (Office interop is not served; Outlook is not installed here): only the called members.
+// Stand-in for Outlook interop's Application (Office interop is not served): only the called members.
 namespace Microsoft.Office.Interop.Outlook
 {
     public interface Application
     {
+        NameSpace Session { get; }
+        object CreateItem(OlItemType ItemType);
+        void Quit();
     }
 }

@@ -1,7 +1,17 @@
-// Stand-in for Outlook interop's AppointmentItem (Office interop is not served; Outlook is not installed here): only the called members.
+// Stand-in for Outlook interop's AppointmentItem (Office interop is not served): only the called members.
 namespace Microsoft.Office.Interop.Outlook
 {
     public interface AppointmentItem
     {
+        bool AllDayEvent { get; set; }
+        string Body { get; set; }
+        System.DateTime End { get; set; }
+        string EntryID { get; }
+        int ReminderMinutesBeforeStart { get; set; }
+        bool ReminderSet { get; set; }
+        System.DateTime Start { get; set; }
+        string Subject { get; set; }
+        void Delete();
+        void Save();
     }
 }

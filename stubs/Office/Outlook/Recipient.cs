@@ -1,7 +1,10 @@
-// Stand-in for Outlook interop's Recipient (Office interop is not served; Outlook is not installed here): only the called members.
+// Stand-in for Outlook interop's Recipient (Office interop is not served): only the called members.
 namespace Microsoft.Office.Interop.Outlook
 {
     public interface Recipient
     {
+        string Address { get; }
+        string Name { get; }
+        int Type { get; set; }
     }
 }

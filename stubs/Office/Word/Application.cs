@@ -10,5 +10,16 @@ namespace Microsoft.Office.Interop.Word
         {
             throw new COMException("Microsoft Word is not installed on this machine.", unchecked((int)0x80040154));
         }
+
+        public Document ActiveDocument { get; }
+        public Window ActiveWindow { get; }
+        public Documents Documents { get; }
+        public Selection Selection { get; }
+        public string Version { get; }
+        public bool Visible { get; set; }
+
+        public void Activate()
+        {
+        }
     }
 }

@@ -1,7 +1,9 @@
-// Stand-in for Word interop's MailMergeDataSource (Office interop is not served; Word is not installed here): only the called members.
+// Stand-in for Word interop's MailMergeDataSource (Office interop is not served): only the called members.
 namespace Microsoft.Office.Interop.Word
 {
     public interface MailMergeDataSource
     {
+        int FirstRecord { get; set; }
+        int LastRecord { get; set; }
     }
 }

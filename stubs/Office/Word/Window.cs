@@ -1,7 +1,10 @@
-// Stand-in for Word interop's Window (Office interop is not served; Word is not installed here): only the called members.
+// Stand-in for Word interop's Window (Office interop is not served): only the called members.
 namespace Microsoft.Office.Interop.Word
 {
     public interface Window
     {
+        Pane ActivePane { get; }
+        string Caption { get; set; }
+        View View { get; }
     }
 }
