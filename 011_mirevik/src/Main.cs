@@ -24,18 +24,10 @@ public partial class Main : Form
 {
 
 	public event MainRecordWindowOpenedHandler MainRecordWindowOpened;
-
-	public delegate void MainRecordWindowOpenedHandler(string Module, string RecordID, RecordStates RecordState, int WindowHandle);
 	public event MainRecordWindowClosedHandler MainRecordWindowClosed;
-
-	public delegate void MainRecordWindowClosedHandler(string Module, string RecordID, RecordStates RecordState, int WindowHandle);
 	public event TempDocAutoUploadedHandler TempDocumentAutoUploaded;
 
-	public delegate void TempDocAutoUploadedHandler(object sender, SampleEventArgs e);
-
 	public event TempDocLockRemovedHandler TempDocumentLockRemoved;
-
-	public delegate void TempDocLockRemovedHandler(object sender, SampleEventArgs e);
 
 	internal virtual FileTransferManager ftm
 	{
@@ -191,7 +183,7 @@ public partial class Main : Form
 			var cmd1 = new SqlCommand();
 			cmd1.Connection = cn1;
 			cn1.Open();
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
 			{
 				cmd1.CommandText = "SearchProject @ProjectNumber";
 			}
