@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -98,30 +98,6 @@ namespace mirevik
 			finally
 			{
 				_addingParts = false;
-			}
-		}
-
-		private async Task LoadCompaniesAsync()
-		{
-			using (EMDataContext dataContext = new EMDataContext())
-			{
-				_companies = await new EMCompanyRepository(dataContext).GetAllActiveCompaniesWithTypeForDropDownAsync();
-			}
-		}
-
-		private async Task LoadDropDownsAsync()
-		{
-			using (EMDataContext dataContext = new EMDataContext())
-			{
-				_dropDowns = await new EMDropDownValues(dataContext).GetActiveDropDownValuesCombinedAsync(new string[3] { "Units of Measure", "Product Types", "Parts Categories" }, _corpDivId);
-			}
-		}
-
-		private async Task LoadItemsAsync()
-		{
-			using (EMDataContext dataContext = new EMDataContext())
-			{
-				_itemsByPO = await new EMVendorPurchaseOrderRepository(dataContext).GetItemsForPurchaseOrdersAsync(_projectId, _serviceTicketId, null, true);
 			}
 		}
 

@@ -12,7 +12,7 @@ using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Rulez;
+using jalvoTec.Rulez;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -149,8 +149,6 @@ namespace mirevik.Project.Action_Items
         readonly bool currentlyBeingWorkedOn = false;
         bool timeSaved = false;
         List<EMDocument> documentsToAdd = new List<EMDocument>();
-
-        private System.ComponentModel.IContainer components = null;
 
         public ctlActionItemDetails(int actionId, ActionItemState curState, bool beingWorkedOn)
         {
