@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's FluentDesignFormControl (DevExpress is not served): the title bar of a fluent form: shows its title items as buttons.
+// Stand-in for DevExpress's FluentDesignFormControl (DevExpress is not served): the title bar of a fluent form: shows its title items as buttons, a sub-item's links as its menu.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -18,5 +18,26 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public List<BarItem> Items { get; } = new List<BarItem>();
         public List<DevExpress.XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<DevExpress.XtraEditors.Repository.RepositoryItem>();
         public BarItemLinkCollection TitleItemLinks { get; } = new BarItemLinkCollection();
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            foreach (var item in TitleItemLinks.Select(l => l.Item).Where(i => i.Visibility != BarItemVisibility.Never))
+            {
+                var b = new Button { Text = item.Caption, AutoSize = true, Enabled = item.Enabled };
+                if (item is BarSubItem sub)
+                {
+                    var menu = new ContextMenuStrip();
+                    foreach (var link in sub.LinksPersistInfo)
+                    {
+                        var linked = link.Item;
+                        menu.Items.Add(new ToolStripMenuItem(link.Caption ?? linked.Caption, null, (s, e) => linked.PerformClick()) { Enabled = linked.Enabled });
+                    }
+                    b.Click += (s, e) => menu.Show(b, new Point(0, b.Height));
+                }
+                else if (item is BarEditItem) continue;
+                else b.Click += (s, e) => item.PerformClick();
+                Controls.Add(b);
+            }
+        }
     }
 }
