@@ -3,6 +3,6 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface Cells
     {
-
+        Cell this[int Index] { get; }
     }
 }

@@ -5,6 +5,9 @@ namespace Microsoft.Office.Interop.Word
     {
         MailMergeDataSource DataSource { get; }
         WdMailMergeDestination Destination { get; set; }
+        MailMergeFields Fields { get; }
+        bool MailAsAttachment { get; set; }
+        string MailSubject { get; set; }
         string MailAddressFieldName { get; set; }
         WdMailMergeMailFormat MailFormat { get; set; }
         WdMailMergeMainDocType MainDocumentType { get; set; }

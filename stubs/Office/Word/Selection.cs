@@ -6,6 +6,7 @@ namespace Microsoft.Office.Interop.Word
         Cells Cells { get; }
         Find Find { get; }
         Font Font { get; }
+        InlineShapes InlineShapes { get; }
         ParagraphFormat ParagraphFormat { get; }
         Range Range { get; }
         Tables Tables { get; }

@@ -3,6 +3,6 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface Table
     {
-
+        Cell Cell(int Row, int Column);
     }
 }
