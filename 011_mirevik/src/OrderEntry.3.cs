@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using em7 = emanage.subs;
+using em7 = mirevik.subs;
 using dsql = emanage.DataLayer.emanageSqlDB;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;

@@ -15,7 +15,7 @@ using Jam.Shell;
 using System.Data.SqlClient;
 using UserControl = System.Windows.Forms.UserControl;
 using Control = System.Windows.Forms.Control;
-using File = emanage.File;
+using File = mirevik.File;
 using Application = System.Windows.Forms.Application;
 using CheckBox = System.Windows.Forms.CheckBox;
 using ListViewItem = System.Windows.Forms.ListViewItem;

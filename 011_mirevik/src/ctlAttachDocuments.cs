@@ -14,7 +14,7 @@ using DevExpress.XtraEditors.TableLayout;
 using DevExpress.XtraSplashScreen;
 using Microsoft.VisualBasic.CompilerServices;
 using mirevik;
-using em7User = emanage.em7User;
+using em7User = mirevik.em7User;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

@@ -175,7 +175,7 @@ namespace mirevik
         {
             if (this.ProjectInstallationInstallerID > 0)
             {
-                using (EMDataContext context = new EMDataContext(em7Security.Functions.ADONet, em7Security.em7User.CurrentUser.UserID))
+                using (EMDataContext context = new EMDataContext(mirevik.Functions.ADONet, mirevik.em7User.CurrentUser.UserID))
                 {
                     var installer = context.ProjectInstallationInstallers
                                             .Where(i => i.ProjectInstallationInstallerId == this.ProjectInstallationInstallerID)
@@ -519,7 +519,7 @@ namespace mirevik
             // still restored below.
             if (this._projectInstallationID > 0)
             {
-                using (EMDataContext context = new EMDataContext(em7Security.Functions.ADONet, em7Security.em7User.CurrentUser.UserID))
+                using (EMDataContext context = new EMDataContext(mirevik.Functions.ADONet, mirevik.em7User.CurrentUser.UserID))
                 {
                     EMProjectInstallationRepository instRepo = new EMProjectInstallationRepository(context);
                     List<EMProjectInstaller> NewInstallers = new List<EMProjectInstaller>();

@@ -494,7 +494,7 @@ namespace mirevik.Project.QuickQuote
                     row.SifPart.CG = GetStringCellValue(viewParts, e.RowHandle, "CG");
                 }
 
-                row.ModifiedBy = mirevikSecurity.em7User.CurrentUser.FullName;
+                row.ModifiedBy = mirevik.em7User.CurrentUser.FullName;
                 // Local machine time, not UTC.
                 row.ModifiedDate = System.DateTime.Now;
                 // This produces text such as "Qty Changed from 2 to 5", using the column caption
