@@ -286,7 +286,7 @@ namespace mirevik
                             }
                         case "NewNote":
                             {
-                                subs.OpenNote(jalvoTec.BusinessObjects.HistoryType.Employee, 0, EmployeeID);
+                                subs.OpenNote(mirevik.HistoryType.Employee, 0, EmployeeID);
                                 break;
                             }
                         case "EmergencyContact":
@@ -333,7 +333,7 @@ namespace mirevik
         private void noteGrid_DoubleClickCell(object sender, Infragistics.Win.UltraWinGrid.DoubleClickCellEventArgs e)
         {
             if (noteGrid.Rows.Count > 0 && noteGrid.ActiveRow is not null && noteGrid.ActiveRow.IsDataRow)
-                subs.OpenNote(jalvoTec.BusinessObjects.HistoryType.Employee, Conversions.ToInteger(noteGrid.ActiveRow.Cells[0].Value), EmployeeID);
+                subs.OpenNote(mirevik.HistoryType.Employee, Conversions.ToInteger(noteGrid.ActiveRow.Cells[0].Value), EmployeeID);
         }
 
         private void AxAeEntryBox27_Leave(object sender, EventArgs e)

@@ -1028,7 +1028,7 @@ namespace mirevik
             ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
             // The matches grid is added inside the group box and filled when the company name
             // field loses focus.
-            MatchesCTL = new GridTemplate(null, "", jalvoTec.BusinessObjects.DragRecordType.Company);
+            MatchesCTL = new GridTemplate(null, "", mirevik.DragRecordType.Company);
             MatchesCTL.Dock = DockStyle.Fill;
             grpPossibleMatches.Controls.Add(MatchesCTL);
             MatchesGrid = MatchesCTL.grid;
@@ -1049,7 +1049,7 @@ namespace mirevik
             subs.LoadCorporateDivisionsInfra(cboCorporateDivision);
             txtTaxRate.ReadOnly = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
             ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            MatchesCTL = new GridTemplate(null, "", jalvoTec.BusinessObjects.DragRecordType.Company);
+            MatchesCTL = new GridTemplate(null, "", mirevik.DragRecordType.Company);
             MatchesCTL.Dock = DockStyle.Fill;
             grpPossibleMatches.Controls.Add(MatchesCTL);
             MatchesGrid = MatchesCTL.grid;
@@ -1063,7 +1063,7 @@ namespace mirevik
             subs.LoadCorporateDivisionsInfra(cboCorporateDivision);
             txtTaxRate.ReadOnly = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
             ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            MatchesCTL = new GridTemplate(null, "", jalvoTec.BusinessObjects.DragRecordType.Company);
+            MatchesCTL = new GridTemplate(null, "", mirevik.DragRecordType.Company);
             MatchesCTL.Dock = DockStyle.Fill;
             grpPossibleMatches.Controls.Add(MatchesCTL);
             MatchesGrid = MatchesCTL.grid;

@@ -1141,7 +1141,7 @@ namespace mirevik.Project.Action_Items
             if (rows == null) return null;
 
             Type type = typeof(ProjectDocuments);
-            jalvoTec.DocumentMapping.DocumentTypes docType = jalvoTec.DocumentMapping.DocumentTypes.Project;
+            mirevik.DocumentMapping.DocumentTypes docType = mirevik.DocumentMapping.DocumentTypes.Project;
 
             List<mirevik.Document> selectedDocuments = new List<mirevik.Document>();
             using (EMDataContext context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
@@ -1155,7 +1155,7 @@ namespace mirevik.Project.Action_Items
 
                     if (emDoc != null)
                     {
-                        jalvoTec.DocumentMapping docMap = new jalvoTec.DocumentMapping(docType) { MapID = emDoc.ParentObject.ID };
+                        mirevik.DocumentMapping docMap = new mirevik.DocumentMapping(docType) { MapID = emDoc.ParentObject.ID };
                         docMap.DocumentID = emDoc.ID;
                         docMap.ApplyMappings(docType);
 
