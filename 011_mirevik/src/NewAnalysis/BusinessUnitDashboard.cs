@@ -164,44 +164,6 @@ namespace mirevik.NewAnalysis
             barEndDate.EditValue = DateTime.Today;
         }
 
-        private async void btnRun_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            // Both dates must be set, since the range clamp uses both values.
-            if (!(barStartDate.EditValue is DateTime start) || !(barEndDate.EditValue is DateTime end))
-            {
-                WinFormsBase.BaseShowError("Enter start and end dates first.");
-                return;
-            }
-
-            WaitDialogForm waitForm = new WaitDialogForm(
-                "Loading Business Unit dashboard...",
-                "emanage",
-                new System.Drawing.Size(300, 60));
-            try
-            {
-                // The load ignores the dates. The dates only shape the pivots, and the full
-                // project list stays in memory for filter changes.
-                projects = await new SQLData().GetProjectsAsync() ?? new List<EMProject>();
-                // The dates are only stored after a load succeeds. Until then, RefreshPivots does
-                // nothing because loadedStartDate is null.
-                loadedStartDate = start;
-                loadedEndDate = end;
-                // Filter lists are rebuilt before RefreshPivots. That way the selections that no
-                // longer match are dropped before filtering.
-                LoadFilterLists();
-                RefreshPivots();
-            }
-            catch (Exception exception)
-            {
-                WinFormsBase.BaseShowError("Error loading Business Unit dashboard: " + exception.Message);
-            }
-            finally
-            {
-                // The wait form closes on both success and error.
-                waitForm.Close();
-            }
-        }
-
         private void LoadFilterLists()
         {
             // Setting EditValue on each filter raises barFilter_EditValueChanged. This flag stops
