@@ -478,7 +478,7 @@ namespace lorleVo
                     Subs.AddV7ToolWindow(PI, "Modify Existing Invoice");
                     PI.AxAeEntryBox7.Focus();
                 } else if (Conversions.ToString(e.Row.Cells["RecordType"].Value) == "Service Ticket") {
-                    STInvoice STI = new STInvoice(Conversions.ToInteger(QBGrid.ActiveRow.Cells["ProjectPaymentID"].Value), Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
+                    STInvoice STI = new STInvoice(Conversions.ToInteger(QBGrid.ActiveRow.Cells["ProjectPaymentID"].Value), Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value), (ServiceTicketPayments)null);
                     Subs.AddV7ToolWindow(STI, "Modify Existing Invoice");
                     STI.AxAeEntryBox7.Focus();
                 }
