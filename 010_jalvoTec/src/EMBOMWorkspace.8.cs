@@ -1,7 +1,5 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.Metadata;
 using jalvoTec.Repositories;
-using jalvoTec.Repositories.Interfaces;
 using jalvoTec.Services;
 using System;
 using System.Collections.Concurrent;
@@ -17,7 +15,6 @@ namespace jalvoTec
 {
     public partial class EMBOMWorkspace
     {
-        public string PricingType { get; set; }
 
         #region Category Subtotals
         public class BOMVendorTotalsForOption

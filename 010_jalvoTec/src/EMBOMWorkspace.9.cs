@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using jalvoTec.Services.Migration;
 
 namespace jalvoTec
 {

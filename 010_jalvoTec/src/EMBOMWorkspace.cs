@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Old;
-using emanageDataAccess.Old.Services;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;

@@ -1,12 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
-using emanageDataAccess.CustomModels.EMPPEREPORT_sp;
-using emanageDataAccess.CustomModels.usp_COMPANYCATEGORYGET;
-using emanageDataAccess.DocumentObjects;
 using jalvoTec.Models;
-using jalvoTec.Models.Exists;
-using jalvoTec.Models.sp;
 
 
 namespace jalvoTec

@@ -68,7 +68,7 @@ public partial class FurnitureTestContext : DbContext
 
     /// <summary>
     /// The model type is written fully qualified so it binds to the type in
-    /// emanageDataAccess.Models even if another type named ReceivableByPoitem is in scope. Keep the
+    /// jalvoTec.Models even if another type named ReceivableByPoitem is in scope. Keep the
     /// qualification if the usings change.
     /// </summary>
     public virtual DbSet<jalvoTec.Models.ReceivableByPoitem> ReceivableByPoitem { get; set; }

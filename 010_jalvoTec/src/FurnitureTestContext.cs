@@ -123,7 +123,7 @@ namespace jalvoTec
         public virtual DbSet<EmployeeDocuments> EmployeeDocuments { get; set; }
         /// <summary>
         /// The namespace-qualified form resolves to the same type as the unqualified names under
-        /// the using directive for emanageDataAccess.Models. Keep the qualification if another
+        /// the using directive for jalvoTec.Models. Keep the qualification if another
         /// imported namespace declares a type with the same simple name, because otherwise the
         /// reference becomes ambiguous and fails to compile.
         /// </summary>
@@ -189,7 +189,7 @@ namespace jalvoTec
         public virtual DbSet<InventoryWarehouse> InventoryWarehouse { get; set; }
         public virtual DbSet<InventoryWarehouseMinMax> InventoryWarehouseMinMax { get; set; }
         /// <summary>
-        /// This type lives in emanageDataAccess.Models.Extensions, which has no using directive in
+        /// This type lives in jalvoTec.Models.Extensions, which has no using directive in
         /// this file. The full qualification is required here, and a short name will not compile
         /// without adding that directive.
         /// </summary>

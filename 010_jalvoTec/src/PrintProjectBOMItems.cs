@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
-using emanageDataAccess.ReturnObjects;
 
 namespace jalvoTec
 {

@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Infrastructure;
 using System;
 using System.Collections.Generic;
 

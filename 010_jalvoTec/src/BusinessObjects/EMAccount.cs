@@ -1,4 +1,3 @@
-using emanageDataAccess.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -64,7 +63,7 @@ namespace jalvoTec.BusinessObjects
         /// Returns null for null input. Nullable numeric flags count as false when null; only the
         /// stored value 1 maps to true.
         /// </summary>
-        public static EMAccount Convert(DataAccess.Accounts input)
+        public static EMAccount Convert(Accounts input)
         {
             if (input == null)
                 return null;
@@ -86,7 +85,7 @@ namespace jalvoTec.BusinessObjects
         /// Maps the same fields as Convert; corporate division, child accounts and the other ID
         /// fields are left at their defaults.
         /// </summary>
-        public static EMAccount ConvertBaseProperties(DataAccess.Accounts input)
+        public static EMAccount ConvertBaseProperties(Accounts input)
         {
             if (input == null)
                 return null;

@@ -1,4 +1,3 @@
-using MirevikDatabaseCore.EntityModels;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using MirevikDatabaseCore.EntityModels;
 using System;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using Inventory = emTSQLServices.Services.Inventory;
 
 namespace jalvoTec.BusinessObjects
 {

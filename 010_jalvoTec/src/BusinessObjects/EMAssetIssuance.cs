@@ -1,4 +1,3 @@
-using emTSQLServices.Data.Operational;
 using System;
 
 namespace jalvoTec.BusinessObjects

@@ -1,4 +1,3 @@
-using MirevikDatabaseCore.EntityModels;
 using Microsoft.EntityFrameworkCore;
 using System.ComponentModel;
 using System.Linq;

@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emTSQLServices.Data.Operational;
 using System;
 using System.Linq;
 

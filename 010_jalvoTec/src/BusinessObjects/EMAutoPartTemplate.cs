@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using emTSQLServices.Data.Operational;
-using emTSQLServices.Services;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 

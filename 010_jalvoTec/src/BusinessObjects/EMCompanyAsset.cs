@@ -4,7 +4,6 @@ namespace jalvoTec.BusinessObjects
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
-    using emanageDataAccess.DataAccess;
 
     /// <summary>
     /// Company asset such as equipment or a vehicle, with issued quantity and purchase details.
@@ -54,7 +53,7 @@ namespace jalvoTec.BusinessObjects
         /// <summary>
         /// Builds an empty asset; no field is read from the argument.
         /// </summary>
-        public EMCompanyAsset(DataAccess.CompanyAssets dbAssets)
+        public EMCompanyAsset(CompanyAssets dbAssets)
         {
 
         }

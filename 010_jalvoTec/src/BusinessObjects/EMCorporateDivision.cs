@@ -82,7 +82,7 @@ namespace jalvoTec.BusinessObjects
         /// UseOriginSalesTax. The remaining properties, including the credentials and tokens, stay
         /// at their defaults.
         /// </summary>
-        public static EMCorporateDivision ConvertBaseProperties(Database.CorporateDivision input)
+        public static EMCorporateDivision ConvertBaseProperties(CorporateDivision input)
         {
             EMCorporateDivision ret = new EMCorporateDivision()
             {
@@ -105,7 +105,7 @@ namespace jalvoTec.BusinessObjects
         /// the bool? properties filled here are never null after conversion. PayrollIdentity,
         /// CreatedBy and QBCompanyFile are not set.
         /// </summary>
-        public static EMCorporateDivision ConvertAllProperties(Database.CorporateDivision input)
+        public static EMCorporateDivision ConvertAllProperties(CorporateDivision input)
         {
             EMCorporateDivision ret = new EMCorporateDivision()
             {

@@ -1,6 +1,3 @@
-using emanage_database;
-using jalvoTec.BusinessObjects.Accounting;
-using jalvoTec.BusinessObjects.Admin;
 using System;
 using System.Collections.Generic;
 

@@ -59,7 +59,7 @@ namespace jalvoTec.BusinessObjects
         /// Fills only the stored columns and loaded navigations; the previously invoiced totals and
         /// Invoices list are left at their defaults.
         /// </summary>
-        public static EMCustomInvoiceItem ConvertBaseProperties(emanage_database.CustomInvoiceItems input)
+        public static EMCustomInvoiceItem ConvertBaseProperties(CustomInvoiceItems input)
         {
             if (input == null)
             {

@@ -38,7 +38,7 @@ namespace jalvoTec.BusinessObjects
         /// Returns null for null input. This converter never assigns CorporateDivisionID,
         /// ServiceTicketId or DepositId, so those keep their defaults.
         /// </summary>
-        public static EMDeposit Convert(Models.Deposits input)
+        public static EMDeposit Convert(Deposits input)
         {
             if (input == null) return null;
 
@@ -74,7 +74,7 @@ namespace jalvoTec.BusinessObjects
         /// <summary>
         /// Copies the same fields as Convert, including the Class child.
         /// </summary>
-        public static EMDeposit ConvertBaseProperties(Models.Deposits input)
+        public static EMDeposit ConvertBaseProperties(Deposits input)
         {
             if (input == null) return null;
 

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
-using CoreEMDTO.ModelDTO;
-using jalvoTec.Migrations;
 
 namespace jalvoTec.BusinessObjects
 {

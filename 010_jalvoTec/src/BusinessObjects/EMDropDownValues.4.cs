@@ -1,8 +1,4 @@
 using jalvoTec.Models;
-using jalvoTec.Models.AppSettings;
-using jalvoTec.Models.CollectionClass;
-using jalvoTec.Models.SignalR;
-using jalvoTec.Models.Transaction;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace jalvoTec.BusinessObjects
 {
-    public class EMDropDownValues
+    public partial class EMDropDownValues
     {
         EMDataContext _context;
         public EMDropDownValues(EMDataContext context)

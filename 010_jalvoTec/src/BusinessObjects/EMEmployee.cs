@@ -1,4 +1,3 @@
-using emanageDataAccess.DataAccess;
 using System;
 using System.Linq;
 

@@ -231,7 +231,7 @@ namespace jalvoTec.BusinessObjects
         /// Throws on null input instead of returning null. The status flags are copied as stored,
         /// so nothing here keeps them consistent with the matching dates.
         /// </summary>
-        public static EMInventoryItem ConvertBaseProperties(DataAccess.InventoryItems input)
+        public static EMInventoryItem ConvertBaseProperties(InventoryItems input)
         {
             if (input == null)
                 throw new Exception("EMInventoryItem: ConvertBaseProperties - Value to convert is null.");

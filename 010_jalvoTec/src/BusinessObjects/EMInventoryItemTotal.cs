@@ -1,12 +1,6 @@
-using emTSQLServices.BusinessObjects;
-using emTSQLServices.Control;
-using emTSQLServices.Data.Operational;
-using emTSQLServices.Model;
-using emTSQLServices.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Inventory = emTSQLServices.Services.Inventory;
 
 namespace jalvoTec.BusinessObjects
 {

@@ -1,5 +1,3 @@
-using emTSQLServices.Data.Operational;
-using emTSQLServices.Model;
 using System;
 
 namespace jalvoTec.BusinessObjects

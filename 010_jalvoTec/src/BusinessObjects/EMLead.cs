@@ -1,4 +1,3 @@
-using pelbeniaDataAccess;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using emanageDataAccess.DataAccess;
 using System;
 
 namespace jalvoTec.BusinessObjects
@@ -121,7 +120,7 @@ namespace jalvoTec.BusinessObjects
         /// Throws on null input. A null cost becomes 0, a null quantity multiplier becomes 1, and a
         /// null product category becomes "".
         /// </summary>
-        public static EMMasterPart ConvertBaseProperties(DataAccess.Parts input)
+        public static EMMasterPart ConvertBaseProperties(Parts input)
         {
             EMMasterPart newMasterPart = new EMMasterPart();
             newMasterPart.ID = input.PartId;

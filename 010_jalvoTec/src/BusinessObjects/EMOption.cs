@@ -1,5 +1,4 @@
-using jalvoTec.OFDA.Version04_03_00;
-using emanageDataAccess.QuickBooks.Online;
+using jalvoTec.OFDA.Version04_00_01;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using EntityFramework;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -631,7 +631,7 @@ namespace jalvoTec.BusinessObjects
         /// <summary>
         /// A null item leaves a part with only empty option and alias lists.
         /// </summary>
-        public EMPart(OFDA.Version04_03_00.PurchaseOrderLineItemType item)
+        public EMPart(OFDA.Version04_00_01.PurchaseOrderLineItemType item)
         {
             PartOptions = new List<EMPartOption>();
             AliasPartNumber = new List<EMPartNumberAlias>();
@@ -695,7 +695,7 @@ namespace jalvoTec.BusinessObjects
                     break;
 
                 case "SpecItemType":
-                    PopulateSpecItem((OFDA.Version04_03_00.SpecItemType)item.Item);  // this is a required field so shouldn't be null..
+                    PopulateSpecItem((OFDA.Version04_00_01.SpecItemType)item.Item);  // this is a required field so shouldn't be null..
                     break;
 
                 case "SpecMiscType":
@@ -764,24 +764,24 @@ namespace jalvoTec.BusinessObjects
         /// The part number comes from the spec item's Item according to its runtime type name.
         /// Other types leave PartNumber unset.
         /// </summary>
-        private void PopulateSpecItem(OFDA.Version04_03_00.SpecItemType specItem)
+        private void PopulateSpecItem(OFDA.Version04_00_01.SpecItemType specItem)
         {
             switch (specItem.Item.GetType().Name)
             {
                 case "SpecItemTypeNumber":
-                    PartNumber = ((OFDA.Version04_03_00.SpecItemTypeNumber)specItem.Item)?.Value;
+                    PartNumber = ((OFDA.Version04_00_01.SpecItemTypeNumber)specItem.Item)?.Value;
                     break;
                 case "SKU":
-                    PartNumber = ((OFDA.Version04_03_00.ItemSKUType)specItem.Item)?.Number;
+                    PartNumber = ((OFDA.Version04_00_01.ItemSKUType)specItem.Item)?.Number;
                     break;
             }
 
             if (specItem.Alias != null)
             {
-                foreach (OFDA.Version04_03_00.AliasType alias in specItem.Alias)
+                foreach (OFDA.Version04_00_01.AliasType alias in specItem.Alias)
                 {
                     // The alias type is stored by its enum member name.
-                    AliasPartNumber.Add(new EMPartNumberAlias(Enum.GetName(typeof(OFDA.Version04_03_00.AliasTypeType), alias.Type), alias.Number));
+                    AliasPartNumber.Add(new EMPartNumberAlias(Enum.GetName(typeof(OFDA.Version04_00_01.AliasTypeType), alias.Type), alias.Number));
                 }
             }
 
@@ -814,13 +814,13 @@ namespace jalvoTec.BusinessObjects
             // its children. Other item types are ignored.
             foreach (var item in specItem.Items)
             {
-                if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionType))
+                if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionType))
                 {
-                    GetOptions((OFDA.Version04_03_00.SpecOptionType)item, PartOptions);
+                    GetOptions((OFDA.Version04_00_01.SpecOptionType)item, PartOptions);
                 }
-                else if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionCustomType))
+                else if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionCustomType))
                 {
-                    GetOptions((OFDA.Version04_03_00.SpecOptionCustomType)item, PartOptions);
+                    GetOptions((OFDA.Version04_00_01.SpecOptionCustomType)item, PartOptions);
                 }
             }
         }
@@ -829,7 +829,7 @@ namespace jalvoTec.BusinessObjects
         /// This adds the option first and then recurses into its nested options, so the resulting
         /// list order is parent, then each child subtree in document order.
         /// </summary>
-        private void GetOptions(OFDA.Version04_03_00.SpecOptionType option, List<EMPartOption> optionList)
+        private void GetOptions(OFDA.Version04_00_01.SpecOptionType option, List<EMPartOption> optionList)
         {
             // add option to the part
             optionList.Add(new EMPartOption(option));
@@ -838,13 +838,13 @@ namespace jalvoTec.BusinessObjects
             {
                 foreach (var item in option.Items)
                 {
-                    if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionType))
+                    if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionType))
                     {
-                        GetOptions((OFDA.Version04_03_00.SpecOptionType)item, optionList);
+                        GetOptions((OFDA.Version04_00_01.SpecOptionType)item, optionList);
                     }
-                    else if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionCustomType))
+                    else if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionCustomType))
                     {
-                        GetOptions((OFDA.Version04_03_00.SpecOptionCustomType)item, optionList);
+                        GetOptions((OFDA.Version04_00_01.SpecOptionCustomType)item, optionList);
                     }
                 }
                 return;
@@ -856,7 +856,7 @@ namespace jalvoTec.BusinessObjects
         /// This overload for custom options follows the same order rule. Both overloads call each
         /// other, so mixed nesting is flattened into one list.
         /// </summary>
-        private void GetOptions(OFDA.Version04_03_00.SpecOptionCustomType option, List<EMPartOption> optionList)
+        private void GetOptions(OFDA.Version04_00_01.SpecOptionCustomType option, List<EMPartOption> optionList)
         {
             // add option to the part
             optionList.Add(new EMPartOption(option));
@@ -865,13 +865,13 @@ namespace jalvoTec.BusinessObjects
             {
                 foreach (var item in option.Items)
                 {
-                    if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionType))
+                    if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionType))
                     {
-                        GetOptions((OFDA.Version04_03_00.SpecOptionType)item, optionList);
+                        GetOptions((OFDA.Version04_00_01.SpecOptionType)item, optionList);
                     }
-                    else if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionCustomType))
+                    else if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionCustomType))
                     {
-                        GetOptions((OFDA.Version04_03_00.SpecOptionCustomType)item, optionList);
+                        GetOptions((OFDA.Version04_00_01.SpecOptionCustomType)item, optionList);
                     }
                 }
                 return;

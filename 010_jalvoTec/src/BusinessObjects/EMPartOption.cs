@@ -1,4 +1,4 @@
-using jalvoTec.OFDA.Version04_03_00;
+using jalvoTec.OFDA.Version04_00_01;
 using System;
 using System.Linq;
 using System.Xml.Linq;

@@ -1,4 +1,4 @@
-using jalvoTec.OFDA.Version04_03_00;
+using jalvoTec.OFDA.Version04_00_01;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -198,7 +198,7 @@ namespace jalvoTec.BusinessObjects
         /// Salespeople, options, quotes and orders are left as the empty lists the constructor
         /// creates.
         /// </summary>
-        public static jalvoTec.BusinessObjects.EMProject ConvertBaseProperties(jalvoTec.Entities.Projects input)
+        public static jalvoTec.BusinessObjects.EMProject ConvertBaseProperties(jalvoTec.Projects input)
         {
             jalvoTec.BusinessObjects.EMProject Output = new BusinessObjects.EMProject();
             Output.ID = input.ProjectId;

@@ -24,7 +24,7 @@ namespace jalvoTec.BusinessObjects
         /// Text fields are trimmed, and null becomes "". Type and ProjectContactType both read the
         /// ProjectContactType column. PrimaryContact is true only when the stored value is 1.
         /// </summary>
-        public static EMProjectContact ConvertBaseProperties(DataAccess.ProjectContacts input)
+        public static EMProjectContact ConvertBaseProperties(ProjectContacts input)
         {
             var newEntity = new EMProjectContact();
             newEntity.ID = input.ProjectContactId;
@@ -49,9 +49,9 @@ namespace jalvoTec.BusinessObjects
         /// ProjectContactType is written twice, so the value from the ProjectContactType property
         /// wins over Type.
         /// </summary>
-        public static DataAccess.ProjectContacts ConvertBaseProperties(EMProjectContact input)
+        public static ProjectContacts ConvertBaseProperties(EMProjectContact input)
         {
-            var newEntity = new DataAccess.ProjectContacts();
+            var newEntity = new ProjectContacts();
             newEntity.ProjectContactId = input.ID;
             newEntity.PrimaryContact = (short?)(input.PrimaryContact ? 1 : 0);
             newEntity.ProjectContactType = (input.Type?.Trim() ?? string.Empty);

@@ -1,4 +1,3 @@
-using emanageDataAccess.HelperClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -190,7 +189,7 @@ namespace jalvoTec.BusinessObjects
         /// Null flags and amounts become false or 0. Related objects are converted only when they
         /// were loaded.
         /// </summary>
-        public static EMProjectInstallationSchedule ConvertBaseProperties(DataAccess.ProjectInstallationSchedule input)
+        public static EMProjectInstallationSchedule ConvertBaseProperties(ProjectInstallationSchedule input)
         {
             var newEntity = new EMProjectInstallationSchedule();
             newEntity.ID = input.ProjectInstallationId;
@@ -247,9 +246,9 @@ namespace jalvoTec.BusinessObjects
         /// Copies only the core schedule fields; payment, instruction, flag and link fields are
         /// left at their defaults on the record.
         /// </summary>
-        public static DataAccess.ProjectInstallationSchedule ConvertBaseProperties(EMProjectInstallationSchedule input)
+        public static ProjectInstallationSchedule ConvertBaseProperties(EMProjectInstallationSchedule input)
         {
-            var newEntity = new DataAccess.ProjectInstallationSchedule();
+            var newEntity = new ProjectInstallationSchedule();
             newEntity.ProjectInstallationId = input.ID;
             newEntity.StartDate = input.StartDate;
             newEntity.EndDate = input.EndDate;

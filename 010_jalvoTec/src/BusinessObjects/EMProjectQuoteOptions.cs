@@ -1,5 +1,4 @@
 using System;
-using emTSQLServices.Data.Operational;
 
 namespace jalvoTec.BusinessObjects
 {

@@ -1,5 +1,4 @@
 using System;
-using emanageDataAccess.DataAccess;
 
 namespace jalvoTec.BusinessObjects
 {

@@ -1,4 +1,3 @@
-using emanageDataAccess.SQL;
 using System;
 
 namespace jalvoTec.BusinessObjects

@@ -15,7 +15,7 @@ namespace jalvoTec.BusinessObjects
         /// Full mapping, including the stored document bytes; the creator is converted only when it
         /// was loaded.
         /// </summary>
-        public static EMTermsAndConditions ConvertBaseProperties(DataAccess.TandCdefinitions input)
+        public static EMTermsAndConditions ConvertBaseProperties(TandCdefinitions input)
         {
             EMTermsAndConditions newTermsAndConditions = new EMTermsAndConditions();
             newTermsAndConditions.ID = input.PredefinedTermsConditionsId;
@@ -34,9 +34,9 @@ namespace jalvoTec.BusinessObjects
         /// <summary>
         /// Only the creator's ID is copied; the creator is left as null when there is none.
         /// </summary>
-        public static DataAccess.TandCdefinitions ConvertBaseProperties(EMTermsAndConditions input)
+        public static TandCdefinitions ConvertBaseProperties(EMTermsAndConditions input)
         {
-            DataAccess.TandCdefinitions newTermsDefinition = new DataAccess.TandCdefinitions();
+            TandCdefinitions newTermsDefinition = new TandCdefinitions();
             newTermsDefinition.PredefinedTermsConditionsId = input.ID;
             newTermsDefinition.TandCname = input.Name;
             newTermsDefinition.TandCdescription = input.Description;
@@ -53,7 +53,7 @@ namespace jalvoTec.BusinessObjects
         /// Same as ConvertBaseProperties but leaves Document null, for list views that need no file
         /// content.
         /// </summary>
-        public static EMTermsAndConditions ConvertBasePropertiesWithoutDocument(DataAccess.TandCdefinitions input)
+        public static EMTermsAndConditions ConvertBasePropertiesWithoutDocument(TandCdefinitions input)
         {
             EMTermsAndConditions newTermsAndConditions = new EMTermsAndConditions();
             newTermsAndConditions.ID = input.PredefinedTermsConditionsId;

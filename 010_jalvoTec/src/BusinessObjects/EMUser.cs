@@ -1,9 +1,7 @@
-using ExtensionMethods;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using jalvoTec.emConnect;
 
 namespace jalvoTec.BusinessObjects
 {

@@ -1,4 +1,3 @@
-using jalvoTec.Domain;
 using System;
 using System.Collections.Generic;
 using System.Linq;

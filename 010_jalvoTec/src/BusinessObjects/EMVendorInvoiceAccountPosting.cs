@@ -1,4 +1,3 @@
-using emTSQLServices.Data.Operational;
 
 namespace jalvoTec.BusinessObjects
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Context;
 using Microsoft.EntityFrameworkCore;
 
 namespace jalvoTec.Repositories

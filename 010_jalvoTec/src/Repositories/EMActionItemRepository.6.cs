@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Mapper;
 using System.Threading.Tasks;
 
 namespace jalvoTec.Repositories

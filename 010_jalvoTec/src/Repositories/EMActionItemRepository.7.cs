@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DAO;
-using jalvoTec.Misc;
-using jalvoTec.UpdateMaintenance;
-using jalvoTec.Utility;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
 

@@ -1,11 +1,9 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Utilities;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using static jalvoTec.DTOs.AutoPartDtos;
 
 namespace jalvoTec.Repositories
 {

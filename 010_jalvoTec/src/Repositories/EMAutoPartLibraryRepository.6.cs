@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
-using emanageDataAccess.Data;
 using System.Data;
 
 namespace jalvoTec.Repositories

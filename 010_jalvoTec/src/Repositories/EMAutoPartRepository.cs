@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DomainObjects;
-using emanageDataAccess.RepositoryInterfaces;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
 using System.ComponentModel.DataAnnotations;
-using static emanageLibrary.LoggingHelper;
 
 namespace jalvoTec.Repositories
 {

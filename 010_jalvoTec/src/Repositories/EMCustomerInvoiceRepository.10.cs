@@ -1,4 +1,3 @@
-using jalvoTec.BaseRepository;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
 using System.Collections.Generic;

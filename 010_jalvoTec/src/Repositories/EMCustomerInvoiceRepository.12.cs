@@ -6,9 +6,6 @@ namespace jalvoTec.Repositories
     using System.Threading.Tasks;
     using Azure.Core;
     using jalvoTec.BusinessObjects;
-    using emanageDataAccess.Interfaces;
-    using emanageEFDataAccess;
-    using emanageEFDataAccess.Models.EManage;
     using Microsoft.EntityFrameworkCore;
 
     public partial class EMCustomerInvoiceRepository : IEMCustomerInvoiceRepository, IEMObjectRepository<EMCustomerInvoice>

@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.Enumerations;
-using jalvoTec.Helpers;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -1,11 +1,8 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Helpers;
-using emanageDataAccess.Interfaces;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using emanageDataAccess.AttributesPayload;
 
 namespace jalvoTec.Repositories
 {

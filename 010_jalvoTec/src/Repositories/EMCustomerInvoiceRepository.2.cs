@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.Common;
-using jalvoTec.Interfaces;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -12,7 +10,6 @@ namespace jalvoTec.Repositories
 {
     public partial class EMCustomerInvoiceRepository : IEMCustomerInvoiceRepository, IEMObjectRepository<EMCustomerInvoice>
     {
-        private EMDataContext context;
 
         /// <summary>
         /// Links the selected line items of one order to an invoice and unlinks the unselected

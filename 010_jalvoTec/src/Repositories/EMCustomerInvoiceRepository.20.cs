@@ -5,9 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Constants;
-using emanageDataAccess.Extensions;
-using emanageDataAccess.Interfaces;
 using Microsoft.Data.SqlClient;
 
 namespace jalvoTec.Repositories

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
-using jalvoTec.Authentication;
-using jalvoTec.Mappers;
 using System.Security.Cryptography;
 
 namespace jalvoTec.Repositories

@@ -1,9 +1,4 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.data.Access.BusinessObjects;
-using jalvoTec.Interfaces;
-using jalvoTec.utilities;
-using mirevikEntity;
-using mirevikEntity.Models;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

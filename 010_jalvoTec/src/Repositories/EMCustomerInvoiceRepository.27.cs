@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Utilities;
 
 
 namespace jalvoTec.Repositories

@@ -1,4 +1,3 @@
-using emanageApiDatalayer.Models;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
 using System;

@@ -4,12 +4,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DataAccess;
-using emanageInfrastructure.DataAccess;
 
 namespace jalvoTec.Repositories
 {
-    public class EMCustomerInvoiceRepository : IEMCustomerInvoiceRepository, IEMObjectRepository<EMCustomerInvoice>
+    public partial class EMCustomerInvoiceRepository : IEMCustomerInvoiceRepository, IEMObjectRepository<EMCustomerInvoice>
     {
         public async Task<List<EMCustomerInvoice>> GetByOrderIdAsync(int orderId)
         {

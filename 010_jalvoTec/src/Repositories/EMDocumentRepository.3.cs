@@ -8,7 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Extensions;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Storage;
 
@@ -17,7 +16,6 @@ namespace jalvoTec.Repositories
 
     public partial class EMDocumentRepository : IEMDocumentRepository, IEMObjectRepository<EMDocument>
     {
-        private EMDataContext _context;
 
         public void AddRange(List<EMDocument> entities)
         {

@@ -13,7 +13,6 @@ namespace jalvoTec.Repositories
         /// Entities loaded through Get stay attached to this context, while the byte and picture
         /// queries use AsNoTracking and are not tracked.
         /// </summary>
-        private EMDataContext _context;
         
         /// <summary>
         /// Gets the document record for the specified document type and ID

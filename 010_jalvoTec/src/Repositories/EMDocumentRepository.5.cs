@@ -19,7 +19,6 @@ namespace jalvoTec.Repositories
         /// </summary>
         private static readonly Regex SafeSqlIdentifier = new Regex(@"^[A-Za-z0-9_\.\[\]]+$");
 
-        private EMDataContext _context;
 
         /// <summary>
         /// docType picks the table; "Contact" and "Lead" share ContactDocuments. An unknown docType

@@ -1,6 +1,5 @@
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Entities.MainEntities;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.SQLModels;
 using System;
 using System.Data;
 using Microsoft.Data.SqlClient;

@@ -1,8 +1,6 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.Billing;
 using jalvoTec.BusinessObjects.HR;
 using jalvoTec.Models;
-using emanageDataAccess.Utilities;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Linq;

@@ -5,15 +5,11 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DataContext;
 using Microsoft.EntityFrameworkCore;
-using emanageDataAccess.DTO;
-using jalvoTec.BusinessObjects.Base;
 using System.Web;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using System.Data;
 using Microsoft.Data.SqlClient;
-using emanageDataAccess.Common.Extensions;
 
 
 namespace jalvoTec.Repositories

@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 
 namespace jalvoTec.Repositories
 {
-    public class EMEmployeeRepository : IEMEmployeeRepository, IEMObjectRepository<EMEmployee>
+    public partial class EMEmployeeRepository : IEMEmployeeRepository, IEMObjectRepository<EMEmployee>
     {
         private EMDataContext _context;
 

@@ -10,7 +10,7 @@ namespace jalvoTec.Repositories
     /// <summary>
     /// Excel Quote Repository
     ///
-    /// This repository handles the retrieval of proposal data into a <see cref="emanageDataAccess.BusinessObjects.EMExcelQuoteData"/>
+    /// This repository handles the retrieval of proposal data into a <see cref="jalvoTec.BusinessObjects.EMExcelQuoteData"/>
     /// business object instance.  All the necessary data points required to fill out an Excel form are returned in the business
     /// object.  It also stores filled forms as project documents linked to the quote.
     /// </summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
-using emanageDataAccess.Data;
 using jalvoTec.BusinessObjects;
 
 namespace jalvoTec.Repositories

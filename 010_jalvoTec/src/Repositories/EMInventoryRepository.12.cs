@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DataMappers;
-using emanageDataAccess.ExLib;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
-using jalvoTec.Utilities;
 using System.Data.SqlClient;
 using jalvoTec.Models;
-using jalvoTec.mireVikModel;
 
 namespace jalvoTec.Repositories
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Interfaces;
 using jalvoTec.Models; // Import models namespace
 using Microsoft.EntityFrameworkCore;
 

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace jalvoTec.Repositories
 {
-    public class EMInventoryRepository : IEMInventoryRepository, IEMObjectRepository<EMInventoryItem>
+    public partial class EMInventoryRepository : IEMInventoryRepository, IEMObjectRepository<EMInventoryItem>
 	{
 		private EMDataContext _context;
 

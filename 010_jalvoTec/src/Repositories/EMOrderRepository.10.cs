@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DataAccess;
 using Microsoft.EntityFrameworkCore;
 using static jalvoTec.Repositories.EMOrderRepository;
 

@@ -1,7 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Data;
-using emanageDataAccess.Mapping;
-using emanageDataAccess.SQLQuery;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using System;
@@ -31,56 +28,7 @@ namespace jalvoTec.Repositories
 			return anOrder;
 		}
 
-		public async Task<bool> Save(EMOrder orderSave)
-		{
-			return orderSave.Save();
-		}
 		#endregion
-
-		public async Task<EMOrder> CreateBaseOrder(int projectId, string orderName)
-		{
-			var project = await _context.Projects
-			.AsNoTracking()
-			.Where(p => p.ProjectId == projectId)
-			.Select(p => new EMProject
-			{
-				ID = p.ProjectId,
-				RequiresInstallation = p.RequiresInstallation == 1,
-				Company = new EMCompany
-				{
-					ID = p.Company.CompanyId,
-					DefaultBillToRemitTo = p.Company.DefaultBillToRemitTo,
-					DefaultBillToAttention = p.Company.DefaultBillToAttention
-				}
-			}).SingleOrDefaultAsync();
-
-			if(project == null)
-			{
-				throw new Exception(string.Format("EMOrderRepository - CreateBaseOrder: Could not find Project with ID {0}", projectId));
-			}
-
-			var projEntry = new ProjectOrderEntry { ProjectId = projectId };
-			projEntry.Name = (!string.IsNullOrEmpty(orderName) ? orderName : "New Order");
-			projEntry.UserId = _context.CurrentUserID;
-			projEntry.CreateDate = DateTime.Now;
-			// A Company with a zero or missing remit-to falls back to billing the project's own
-			// company.
-			projEntry.CompanyId = (project.Company?.DefaultBillToRemitTo != null && project.Company?.DefaultBillToRemitTo != 0 ? project.Company.DefaultBillToRemitTo : project.Company.ID);
-			projEntry.Attention = !string.IsNullOrEmpty(project.Company.DefaultBillToAttention) ? project.Company.DefaultBillToAttention : "";
-			projEntry.RequiresInstallation = (short?)(project.RequiresInstallation ? 1 : 0);
-			// New orders start with zero booking credit.
-			decimal bookingCredit = default(decimal);
-			projEntry.BookingCredit = bookingCredit;
-
-			var addedEntry = await _context.ProjectOrderEntry.AddAsync(projEntry);
-
-			// Saving first lets the database fill in the generated order id before the entry is
-			// converted.
-			await _context.SaveChangesAsync();
-
-			var emOrder = EMOrder.ConvertBaseProperties(projEntry);
-			return emOrder;
-		}
 
 		public async Task<List<EMOrderStats>> GetOrderStats(DateTime fromDate, DateTime toDate, int? customerPersonId)
 		{

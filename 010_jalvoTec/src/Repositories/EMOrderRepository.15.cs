@@ -1,19 +1,14 @@
-using Emanage_Web_API_v5.Helpers;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Helpers;
-using emanageDataAccess.InterfaceHelpers;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Data.SqlClient;
-using static jalvoTec.Helpers.CommonFullPartsAndSif;
 using Microsoft.EntityFrameworkCore;
 using System.Linq.Expressions;
 using Microsoft.EntityFrameworkCore.Internal;
 using System.Text.Json;
-using emanageDataAccess.DALHelpers;
 using System.Security.AccessControl;
 
 namespace jalvoTec.Repositories
@@ -21,8 +16,8 @@ namespace jalvoTec.Repositories
     /// <summary>
     /// EMOrderRepository
     /// </summary>
-    /// <seealso cref="emanageDataAccess.Repositories.IEMOrderRepository" />
-    /// <seealso cref="emanageDataAccess.Repositories.IEMObjectRepository{emanageDataAccess.BusinessObjects.EMOrder}" />
+    /// <seealso cref="jalvoTec.Repositories.IEMOrderRepository" />
+    /// <seealso cref="jalvoTec.Repositories.IEMObjectRepository{jalvoTec.BusinessObjects.EMOrder}" />
     public partial class EMOrderRepository : IEMOrderRepository, IEMObjectRepository<EMOrder>
     {
         #region Public Methods

@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DbContexts;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Graph.Models;
 using Microsoft.IdentityModel.Tokens;

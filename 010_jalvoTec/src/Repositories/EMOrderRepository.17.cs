@@ -1,13 +1,10 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.EMHelper;
-using emanageDataAccess.Interfaces;
 using Microsoft.EntityFrameworkCore;
 using MimeKit;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using emanageDataAccess.EMQuery;
 
 namespace jalvoTec.Repositories
 {

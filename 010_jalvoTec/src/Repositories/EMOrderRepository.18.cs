@@ -8,7 +8,6 @@ using jalvoTec.BusinessObjects;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
-using emanageDataAccess.Enumerations;
 
 namespace jalvoTec.Repositories
 {

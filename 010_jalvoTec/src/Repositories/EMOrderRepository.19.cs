@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Data;
 
 namespace jalvoTec.Repositories
 {

@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Helpers;
-using emanageDataAccess.Interfaces;
 using jalvoTec.Models;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;

@@ -1,6 +1,5 @@
 using jalvoTec.BusinessObjects;
 using jalvoTec.Models;
-using emanageDataAccess.Translators;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Data.SqlClient;
 using System;

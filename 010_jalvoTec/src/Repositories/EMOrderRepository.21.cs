@@ -1,9 +1,6 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.Interfaces;
 
-using jalvoTec.Utils;
 
-using mirevikTenantsData;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
 

@@ -1,7 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DbModels;
-using emanageDataAccess.Interfaces;
-using emanageDataAccess.ViewModels;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 namespace jalvoTec.Repositories
 {
     using jalvoTec.BusinessObjects;
-    using jalvoTec.Data;
 
     using System;
     using System.Collections.Concurrent;

@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using emanageDataAccess.AppLevel;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
 using System;

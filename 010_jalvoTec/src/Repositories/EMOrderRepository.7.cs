@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
-using static jalvoTec.Repositories.EMOrderStatusCodeRepository;
 
 namespace jalvoTec.Repositories
 {

@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Controllers;
-using emanageDataAccess.EF_DataAccess;
 using jalvoTec.Models;
 using Microsoft.EntityFrameworkCore;
 using System;

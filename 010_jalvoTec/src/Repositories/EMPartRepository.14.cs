@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.CustomHelpers;
-using emanageDataAccess.Data;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
-using emanageDataAccess.ViewModels;
 using System.Text.Json;
 namespace jalvoTec.Repositories
 {

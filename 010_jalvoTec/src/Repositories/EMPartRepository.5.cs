@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.Mappers;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.CadModels;
-using emanageDataAccess.EMDataAccess;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,7 +1,6 @@
 using jalvoTec.Models;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
-using sif4Data;
 using System;
 using System.Collections.Generic;
 using System.Data;

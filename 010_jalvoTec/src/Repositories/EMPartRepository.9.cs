@@ -1,6 +1,5 @@
 using Azure.Identity;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Data;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

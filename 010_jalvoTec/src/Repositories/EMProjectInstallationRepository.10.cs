@@ -7,7 +7,6 @@ using System.Data;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Microsoft.EntityFrameworkCore;
-using emanageDataAccess.Helpers;
 using System.Linq;
 using System.Threading.Tasks;
 

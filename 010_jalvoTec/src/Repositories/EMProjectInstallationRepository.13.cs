@@ -1,9 +1,5 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Connections;
-using emanageDataAccess.Extensions;
-using emanageDataAccess.Mappers;
 using jalvoTec.Models;
-using emanageDataAccess.ModelServices;
 using jalvoTec.Services;
 using Microsoft.EntityFrameworkCore;
 using System;

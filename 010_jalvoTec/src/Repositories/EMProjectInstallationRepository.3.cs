@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
-using emanageDataAccess.DataAccess;
 using jalvoTec.BusinessObjects;
 
 namespace jalvoTec.Repositories

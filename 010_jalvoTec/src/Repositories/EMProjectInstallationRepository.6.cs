@@ -10,68 +10,6 @@ namespace jalvoTec.Repositories
 {
     public partial class EMProjectInstallationRepository : IEMProjectInstallationRepository, IEMObjectRepository<EMProjectInstallationSchedule>
     {
-        /// <summary>
-        /// Retrieves a list of project installation schedules filtered by the provided parameters.
-        /// </summary>
-        /// <param name="corpDivId">The corporate division ID to filter by.</param>
-        /// <param name="start">The start date to filter by.</param>
-        /// <param name="end">The end date to filter by.</param>
-        /// <param name="pms">A list of project managers to filter by.</param>
-        /// <param name="divions">A list of divisions to filter by.</param>
-        /// <param name="types">A list of types to filter by.</param>
-        /// <returns>List of project installation schedules.</returns>
-        public async Task<List<EMProjectInstallationSchedule>> GetProjectInstallationSchedule(
-            int corpDivId, DateTime start, DateTime end, List<string> pms, List<string> divions, List<string> types)
-        {
-            // Every filter below is optional and composed onto one query, so nothing runs against
-            // the database until ToListAsync.
-            IQueryable<EMProjectInstallationSchedule> query = _context.EMProjectInstallationSchedule;
-
-            if (corpDivId > 0)
-            {
-                query = query.Where(x => x.CorpDivId == corpDivId);
-            }
-
-            // DateTime.MinValue means "no bound", so either end of the range can be left open;
-            // both bounds are inclusive.
-            if (start != DateTime.MinValue)
-            {
-                query = query.Where(x => x.InstallationAssignStart >= start);
-            }
-
-            if (end != DateTime.MinValue)
-            {
-                // The end bound is compared to the full timestamp, so an end of midnight excludes
-                // installations later that same day.
-                query = query.Where(x => x.InstallationAssignStart <= end);
-            }
-
-            if (divions != null && divions.Any())
-            {
-                // Trimming the column lets padded values match a trimmed filter; a record with a
-                // null Division cannot match, so it is dropped whenever this filter is active.
-                query = query.Where(x => divions.Contains(x.Division.Trim()));
-            }
-
-            if (pms != null && pms.Any())
-            {
-                query = query.Where(x => pms.Contains(x.Pm.Trim()));
-            }
-
-            if (types != null && types.Any())
-            {
-                types = types.Where(t => !string.IsNullOrWhiteSpace(t)).Select(t => t.Trim()).Distinct().ToList();
-
-                // Only the type list is trimmed, blanked and deduplicated; the division and PM
-                // lists are matched as given, so callers must pass them already trimmed.
-                query = query.Where(x => types.Contains(x.ValueReservedWords.Trim()));
-            }
-
-            // Newest installations come first.
-            return await query
-                            .OrderByDescending(x => x.InstallationAssignStart)
-                            .ToListAsync();
-        }
 
         /// <summary>
         /// Retrieves a dictionary of project installers with their corresponding pay schedules. 

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using jalvoTec.BusinessObjects;
-using jalvoTec.EMDataObjects;
 using jalvoTec.Repositories;
 using jalvoTec.Services;
 using Microsoft.EntityFrameworkCore;

@@ -11,7 +11,7 @@ namespace jalvoTec.Repositories
     /// Class which works to perform CRUD operations against the database.
     /// Its interface is publicly exposed and its methods are used throughout the app. 
     /// </summary>
-    public class EMProjectInstallationRepository : IEMProjectInstallationRepository, IEMObjectRepository<EMProjectInstallationSchedule>
+    public partial class EMProjectInstallationRepository : IEMProjectInstallationRepository, IEMObjectRepository<EMProjectInstallationSchedule>
     {
         #region Private Global Variable(s)
 

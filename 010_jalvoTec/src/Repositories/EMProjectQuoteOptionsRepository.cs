@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.RepositoryInterfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;

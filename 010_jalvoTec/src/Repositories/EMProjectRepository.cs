@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Dynamic;
 using System.Linq;
 using System.Threading.Tasks;
-using static jalvoTec.Constants.StatusTypeValues;
 
 namespace jalvoTec.Repositories
 {

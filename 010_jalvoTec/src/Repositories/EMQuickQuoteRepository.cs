@@ -5,7 +5,6 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.Models;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
-using jalvoTec.EMHelpers;
 using jalvoTec;
 
 namespace jalvoTec.Repositories

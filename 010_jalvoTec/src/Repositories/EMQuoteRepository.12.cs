@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
-using shared_db;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,11 +1,5 @@
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Classes;
-using emanageDataAccess.Controllers;
-using emanageDataAccess.Emailing;
-using emanageDataAccess.Helpers;
-using jalvoTec.Models.ModelExtensionMethods;
-using emanageDataAccess.TransferObjects;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.Graph;

@@ -11,7 +11,6 @@ using jalvoTec.BusinessObjects;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data;
-using emanageDataAccess.Data;
 using Intuit.Ipp.QueryFilter;
 
 namespace jalvoTec.Repositories

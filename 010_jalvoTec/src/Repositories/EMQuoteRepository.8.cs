@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.EmanageEntities;
-using emanageDataAccess.Utilities;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Data;

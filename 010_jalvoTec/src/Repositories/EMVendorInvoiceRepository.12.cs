@@ -1,10 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.CustomException;
-using emanageDataAccess.IRepositories;
-using emanageDataAccess.Utilities;
-using emanageDataAccess.ViewModel.EMEmail;
-using emanageDataAccess.ViewModel.EMVendorInvoice;
-using emanageDataAccess.ViewModel.EMWorkflow;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Concurrent;

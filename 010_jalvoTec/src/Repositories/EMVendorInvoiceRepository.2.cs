@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.Enums;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using System.Threading.Tasks;
 namespace jalvoTec.Repositories
 {
     using jalvoTec.BusinessObjects;
-    using jalvoTec.Enums;
     using Microsoft.EntityFrameworkCore;
     using System;
     using System.Collections.Generic;

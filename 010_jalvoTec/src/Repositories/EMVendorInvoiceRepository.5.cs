@@ -4,11 +4,10 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DataObjects;
 
 namespace jalvoTec.Repositories
 {
-    public class EMVendorInvoiceRepository : IEMVendorInvoiceRepository, IEMObjectRepository<EMVendorInvoice>
+    public partial class EMVendorInvoiceRepository : IEMVendorInvoiceRepository, IEMObjectRepository<EMVendorInvoice>
     {
         #region GENERIC OBJECT REPOSITORY
 

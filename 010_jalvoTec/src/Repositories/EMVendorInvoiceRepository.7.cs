@@ -11,37 +11,6 @@ namespace jalvoTec.Repositories
 {
     public partial class EMVendorInvoiceRepository : IEMVendorInvoiceRepository, IEMObjectRepository<EMVendorInvoice>
     {
-        /// <summary>
-        /// Returns null when no purchase order has the given id.
-        /// </summary>
-        public async Task<EMVendorPurchaseOrder> GetPurchaseOrder(int poId)
-        {
-            var result = await _context.ProjectPurchaseOrders.AsNoTracking()
-                                                             .Where(p => p.Poid == poId)
-                                                             .Select(p => new EMVendorPurchaseOrder
-                                                             {
-                                                                 ID = p.Poid,
-                                                                 Number = p.AssignedPo.Trim(),
-                                                                 QBMapping = Convert.ToBoolean(p.EligibleForApaccountMapping ?? (short)0),
-                                                                 AckCount = p.VendorAcknowledgments.Count(),
-                                                                 Vendor = new EMCompany
-                                                                 {
-                                                                     ID = p.Vendor.CompanyId,
-                                                                     DefaultTermsOfSale = p.Vendor.DefaultTerms.Trim(),
-                                                                     PayableCanadianTaxID = p.Vendor.PayableGstpsttemplateId,
-                                                                     VendorNonWipTaxAccountID = p.Vendor.VendorNonWiptaxAccountId,
-                                                                     VendorWIPTaxAccountID = p.Vendor.VendorWiptaxAccountId,
-                                                                     DefaultBillToAttention = p.Vendor.DefaultBillToAttention.Trim(),
-                                                                     BillTo = new EMCompany
-                                                                     {
-                                                                         ID = p.Vendor.RemitTo.CompanyId,
-                                                                         DefaultBillToAttention = p.Vendor.RemitTo.DefaultBillToAttention
-                                                                     }
-                                                                 }
-                                                             })
-                                                             .FirstOrDefaultAsync();
-            return result;
-        }
 
         /// <summary>
         /// Returns the order's line items with AccruedBalance starting at 0. A row counts as a main

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
-using jalvoTec.utils;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
@@ -89,64 +88,6 @@ namespace jalvoTec.Repositories
             // enumerated.
             lItems.RemoveAll(i => toRemove.Contains(i.ID));
             return lItems;
-        }
-        public async Task<EMVendorPurchaseOrder> GetPurchaseOrder(int poId)
-        {
-            EMVendorPurchaseOrder po = await _context.ProjectPurchaseOrders
-                .AsNoTracking()
-                .Where(p => p.Poid == poId)
-                .Include(po => po.VendorNameNavigation)
-                .Include(po => po.SubcontractorNameNavigation)
-                .Select(po => new EMVendorPurchaseOrder()
-                {
-                    ID = po.Poid,
-                    PONumber = po.PoNumber,
-                    PurchaseType = po.PurchaseType,
-                    Subcontractor = po.SubcontractorNameNavigation,
-                    Vendor = po.VendorNameNavigation,
-                    InvoiceTotal = (decimal?)
-                    _context.PoinvoiceItems
-                    .Where(i => i.Poid == po.Poid)
-                    .Sum(p => p.InvoiceQty * p.CostEach)??0
-                })
-                .FirstOrDefaultAsync();
-            if (po.PurchaseType == "SERVICE")
-            {
-                List<ProjectPurchaseOrderItems> items = await _context.ProjectPurchaseOrderItems
-                .Where(ppo => ppo.Poid == poId)
-                .ToListAsync();
-                // Service item lines take precedence. Labour hours from a team performer are
-                // consulted only when the order has no item lines at all.
-                if (items.Count > 0)
-                {
-                    po.ServicePOTotal = (decimal?)items.Sum(item => item.Qty * item.PriceEa);
-                }
-                else
-                {
-                    // Only the first matching performer row is used, so other performer rows for
-                    // the same order are not added to the total.
-                    EMTeamPerformer? performer = await _context.TeamPerformers
-                        .Where(p => p.Poid == poId)
-                        .Select(i=>new EMTeamPerformer()
-                        { 
-                            ID = i.TpId,
-                            Workdone = i.Workdone,
-                            Rate1unit= i.Rate1unit,
-                            OtRateUnit = i.OtRateUnit,
-                            OtHours = (decimal?)i.OtHours,
-                            Hours = (decimal?)i.Hours??0,
-                        })
-                        .FirstOrDefaultAsync();
-                    if (performer != null)
-                    {
-                        // Each product is taken as zero when either factor is null. Rate 50 for 8
-                        // hours plus overtime rate 75 for 2 hours gives 400 + 150 = 550. With no
-                        // overtime hours the total is just 400.
-                        po.ServicePOTotal = (decimal)(((performer.Rate1unit * performer.Hours)??0)+((performer.OtRateUnit * performer.OtHours)??0));
-                    }
-                }
-            }
-            return po;
         }
         public async Task<List<EMVendorInvoice>?> SearchInvoices(EMInvoiceSearchModel searchModel)
         {

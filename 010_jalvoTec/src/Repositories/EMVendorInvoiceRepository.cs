@@ -9,11 +9,10 @@ using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Statics.CommonCode;
 
 namespace jalvoTec.Repositories
 {
-    public class EMVendorInvoiceRepository: IEMVendorInvoiceRepository, IEMObjectRepository<EMVendorInvoice>
+    public partial class EMVendorInvoiceRepository: IEMVendorInvoiceRepository, IEMObjectRepository<EMVendorInvoice>
     {
         private EMDataContext _context;
 
@@ -31,7 +30,7 @@ namespace jalvoTec.Repositories
             throw new NotSupportedException();
         }
 
-        public EMVendorInvoice Get(int entityID)
+        EMVendorInvoice IEMObjectRepository<EMVendorInvoice>.Get(int entityID)
         {
             throw new NotSupportedException();
         }

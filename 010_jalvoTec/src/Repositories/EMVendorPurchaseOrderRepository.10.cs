@@ -3,8 +3,6 @@ using jalvoTec.BusinessObjects;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using emanageDataAccess.Utility;
-using static jalvoTec.Utility.Enumerator;
 using System;
 
 namespace jalvoTec.Repositories

@@ -1,7 +1,4 @@
-using emanageDataAccess.Common;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Contexts;
-using emanageDataAccess.ProcedureResults;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -4,17 +4,11 @@ using Microsoft.EntityFrameworkCore.ChangeTracking;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using static jalvoTec.BusinessObjects.ProjectPurchaseOrderItems;
-using static ExcelGenericMailLib.Helpers;
-using static jalvoTec.BusinessObjects.EMPartsCategory;
 using System;
 using ClosedXML.Excel;
 using System.Threading.Tasks;
-using emanageDataAccess.DatabaseModel;
 using ClosedXML;
-using jalvoTec.BusinessObjects.EmanageDocs;
 using System.IO;
-using static jalvoTec.Repositories.EMClaimsRepository;
 using Newtonsoft.Json;
 
 namespace jalvoTec.Repositories

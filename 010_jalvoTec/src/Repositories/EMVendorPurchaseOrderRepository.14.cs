@@ -1,6 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Common;
-using emanageDataAccess.Extensions;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

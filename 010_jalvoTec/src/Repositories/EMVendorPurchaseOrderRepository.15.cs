@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Interfaces;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -7,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using Task = System.Threading.Tasks.Task;
-using jalvoTec.Models.QuickBook;
 using System.Net.Http;
 using Azure.Identity;
 using Azure.Security.KeyVault.Secrets;

@@ -1,7 +1,5 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Entities;
 using jalvoTec.Models;
-using emanageDataAccess.Utils;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Context;
-using jalvoTec.EntityModels;
 using Microsoft.EntityFrameworkCore;
 
 namespace jalvoTec.Repositories

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
-using emanage.Repositories;
-using emanage.BusinessObjects;
 
 namespace jalvoTec.Repositories;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 
 using jalvoTec.BusinessObjects;
-using jalvoTec.DataService;
 
 using Microsoft.EntityFrameworkCore;
 

@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Gateways;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -4,12 +4,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BlobStorage;
-using jalvoTec.DataAccess;
 using jalvoTec.Services;
-using jalvoTec.Validations;
 using Microsoft.EntityFrameworkCore;
-using static jalvoTec.Common.Enums.CommonEnums;
 
 namespace jalvoTec.Repositories
 {

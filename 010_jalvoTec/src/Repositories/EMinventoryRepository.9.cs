@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.BusinessServices;
 using Microsoft.EntityFrameworkCore;
 
 namespace jalvoTec.Repositories

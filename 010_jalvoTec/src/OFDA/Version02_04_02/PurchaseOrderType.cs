@@ -1,3 +1,4 @@
+using jalvoTec.OFDA.Version04_00_01;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using jalvoTec.OFDA.Version04_00_01;
 namespace jalvoTec.OFDA.Version04_04_00 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,7 +1,4 @@
-using emanage_database;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.Inventory;
-using emanageDataAccess.Common.Helpers.Constants;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using jalvoTec.Services.Auth;
-using jalvoTec.Services.SalesPerson;
 using System;
 using System.Threading.Tasks;
 

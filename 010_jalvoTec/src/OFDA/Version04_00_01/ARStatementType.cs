@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its callers: the OFDA XML schema's ARStatementType, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class ARStatementType
+    {
+        [XmlElement("Comment")]
+        public CommentType[] Comment { get; set; }
+        [XmlElement("UserDefined")]
+        public UserDefinedType[] UserDefined { get; set; }
+    }
+}

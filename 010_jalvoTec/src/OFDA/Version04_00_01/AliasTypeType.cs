@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its callers: the OFDA XML schema's AliasTypeType, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public enum AliasTypeType
+    {
+        Vendor,
+        Customer,
+        Dealer,
+        Manufacturer,
+        Other
+    }
+}

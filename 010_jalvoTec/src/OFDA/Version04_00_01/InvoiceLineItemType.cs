@@ -1,0 +1,15 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its callers: the OFDA XML schema's InvoiceLineItemType, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class InvoiceLineItemType
+    {
+        public string LineItemNumber { get; set; }
+        public decimal Quantity { get; set; }
+        public SpecItemType SpecItem { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its callers: the OFDA XML schema's MeasurementType, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class MeasurementType
+    {
+        [XmlAttribute]
+        public string Type { get; set; }
+        [XmlAttribute]
+        public string UOM { get; set; }
+        [XmlText]
+        public decimal Value { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its callers: the OFDA XML schema's PurchaseOrderLineItemTypeQuantity, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
+    public class PurchaseOrderLineItemTypeQuantity
+    {
+        [XmlAttribute]
+        public string UOM { get; set; }
+        [XmlText]
+        public decimal Value { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its callers: the OFDA XML schema's ShipmentHeaderTypePlannedDeliveryDate, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
+    public class ShipmentHeaderTypePlannedDeliveryDate
+    {
+        [XmlAttribute(DataType = "time")]
+        public DateTime Time { get; set; }
+        [XmlIgnore]
+        public bool TimeSpecified { get; set; }
+        [XmlText(DataType = "date")]
+        public DateTime Value { get; set; }
+    }
+}

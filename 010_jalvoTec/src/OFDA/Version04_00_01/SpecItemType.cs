@@ -1,0 +1,27 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its callers: the OFDA XML schema's SpecItemType, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class SpecItemType
+    {
+        [XmlElement("Number", typeof(SpecItemTypeNumber))]
+        [XmlElement("SKU", typeof(ItemSKUType))]
+        public object Item { get; set; }
+        public string Catalog { get; set; }
+        [XmlElement("Description")]
+        public string[] Description { get; set; }
+        [XmlElement("Alias")]
+        public AliasType[] Alias { get; set; }
+        [XmlElement("Measurement")]
+        public MeasurementType[] Measurement { get; set; }
+        [XmlElement("CustomOption", typeof(SpecOptionCustomType))]
+        [XmlElement("Option", typeof(SpecOptionType))]
+        public object[] Items { get; set; }
+        [XmlElement("UserDefined")]
+        public UserDefinedType[] UserDefined { get; set; }
+    }
+}

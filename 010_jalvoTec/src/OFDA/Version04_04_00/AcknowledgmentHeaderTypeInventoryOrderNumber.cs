@@ -1,0 +1,15 @@
+using jalvoTec.OFDA.Version04_00_01;
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_04_00
+{
+    // Written from its callers: the OFDA XML schema's AcknowledgmentHeaderTypeInventoryOrderNumber, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
+    public class AcknowledgmentHeaderTypeInventoryOrderNumber
+    {
+        [XmlText]
+        public string Value { get; set; }
+    }
+}

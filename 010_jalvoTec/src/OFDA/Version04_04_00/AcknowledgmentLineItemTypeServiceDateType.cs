@@ -1,0 +1,16 @@
+using jalvoTec.OFDA.Version04_00_01;
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_04_00
+{
+    // Written from its callers: the OFDA XML schema's AcknowledgmentLineItemTypeServiceDateType, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
+    public enum AcknowledgmentLineItemTypeServiceDateType
+    {
+        Item,
+        Install,
+        Delivery
+    }
+}
