@@ -1,7 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
 using System.ComponentModel.DataAnnotations;
-using Intuit.Ipp.Data;
 using System.Diagnostics.Eventing.Reader;
 
 namespace jalvoTec.Repositories

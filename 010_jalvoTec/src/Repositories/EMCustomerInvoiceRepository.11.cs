@@ -8,7 +8,7 @@ namespace jalvoTec.Repositories
 {
     public partial class EMCustomerInvoiceRepository : IEMCustomerInvoiceRepository, IEMObjectRepository<EMCustomerInvoice>
     {
-        async Task<EMCustomerInvoice?> IEMObjectRepository<EMCustomerInvoice>.GetByIdAsync(int invoiceId)
+        public async Task<EMCustomerInvoice?> GetByIdAsync(int invoiceId)
         {
             // Runs as one query against ProjectPayments; the bill-to name, the deposit total and
             // the postings are subqueries in the same projection, so nothing is loaded lazily

@@ -1,3 +1,4 @@
+using System;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
@@ -8,6 +9,18 @@ namespace jalvoTec.Repositories
 {
     public partial class EMDocumentRepository : IEMDocumentRepository, IEMObjectRepository<EMDocument>
     {
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        void IEMObjectRepository<EMDocument>.Delete(EMDocument entity)
+        {
+            throw new NotSupportedException();
+        }
+
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMDocument IEMObjectRepository<EMDocument>.Save(EMDocument entity)
+        {
+            throw new NotSupportedException();
+        }
+
         /// <summary>
         /// Only this part of the partial class sets it.
         /// </summary>

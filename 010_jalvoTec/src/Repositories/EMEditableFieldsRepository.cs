@@ -14,6 +14,12 @@ namespace jalvoTec.Repositories
     /// </summary>
     public class EMEditableFieldsRepository : IEMEditableFieldsRepository, IEMObjectRepository<EMEditableField>
     {
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMEditableField IEMObjectRepository<EMEditableField>.Get(int entityID)
+        {
+            throw new NotSupportedException();
+        }
+
         private EMDataContext _context;
 
         #region constructors

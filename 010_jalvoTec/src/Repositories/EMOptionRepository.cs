@@ -9,6 +9,12 @@ namespace jalvoTec.Repositories
 {
     public class EMOptionRepository : IEMOptionRepository
     {
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        void IEMObjectRepository<EMOption>.Delete(EMOption entity)
+        {
+            throw new NotSupportedException();
+        }
+
         private EMDataContext _context;
 
         public EMOptionRepository(EMDataContext context)

@@ -64,5 +64,37 @@ namespace jalvoTec.Repositories
                 HTMLReferenceDescription = o.ReferenceDescription,
             }).FirstOrDefaultAsync();
         }
+
+        /// <summary>
+        /// Fills the order's commission figures from its lines, purchase orders and journal costs:
+        /// commissionable and non-commissionable sale, commissionable, actual and estimated cost.
+        /// Actual labor counts toward commissionable cost only when the flag is set.
+        /// </summary>
+        public async Task CalculateCommissions(EMOrder selectedOrder, bool ActualLaborCommissionable)
+        {
+            int orderId = selectedOrder.ID;
+            var sale = await _context.ProjectOrderItems.AsNoTracking()
+                .Where(i => i.ProjectOrderId == orderId)
+                .Select(i => new { i.Commissionable, i.NonCommissionable })
+                .ToListAsync();
+            selectedOrder.ActualCommissionableSale = sale.Sum(s => s.Commissionable);
+            selectedOrder.ActualNonCommissionableSale = sale.Sum(s => s.NonCommissionable);
+
+            // Deleted purchase orders and those replaced by a revision add nothing.
+            var pos = await _context.ProjectPurchaseOrders.AsNoTracking()
+                .Where(po => po.ProjectOrderId == orderId && po.Deleted == 0 && po.RevisedPonumber == null)
+                .Select(po => new { po.CommissionableCost, po.ActualTotal, po.Total })
+                .ToListAsync();
+            selectedOrder.ActualCost = pos.Sum(p => p.ActualTotal);
+            selectedOrder.EstimatedCost = pos.Sum(p => p.Total);
+
+            selectedOrder.JournalCost = (await _context.JournalCosts.AsNoTracking()
+                .Where(j => j.ProjectOrderId == orderId && j.CommissionableCost == 1)
+                .Select(j => j.JournalCost)
+                .ToListAsync()).Sum();
+
+            selectedOrder.CommissionableCost = pos.Sum(p => p.CommissionableCost ?? 0M) + selectedOrder.JournalCost
+                + (ActualLaborCommissionable ? selectedOrder.ActualLaborCost : 0M);
+        }
     }
 }

@@ -7,6 +7,30 @@ namespace jalvoTec.Repositories
 {
     public class EMProjectQuoteOptionsRepository : IEMProjectQuoteOptionsRepository
     {
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMProjectQuoteOptions IEMObjectRepository<EMProjectQuoteOptions>.Add(EMProjectQuoteOptions entity)
+        {
+            throw new NotSupportedException();
+        }
+
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        void IEMObjectRepository<EMProjectQuoteOptions>.Delete(EMProjectQuoteOptions entity)
+        {
+            throw new NotSupportedException();
+        }
+
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMProjectQuoteOptions IEMObjectRepository<EMProjectQuoteOptions>.Get(int entityID)
+        {
+            throw new NotSupportedException();
+        }
+
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMProjectQuoteOptions IEMObjectRepository<EMProjectQuoteOptions>.Save(EMProjectQuoteOptions entity)
+        {
+            throw new NotSupportedException();
+        }
+
         private EMDataContext _context;
 
         public EMProjectQuoteOptionsRepository(EMDataContext context)

@@ -252,6 +252,18 @@ public partial class EMProjectRepository : IEMProjectRepository, IEMObjectReposi
         return proj;
     }
 
+    /// <summary>
+    /// Loads a project with its division and company; null when no project has this id.
+    /// </summary>
+    public EMProject Get(int entityID)
+    {
+        var proj = _context.Projects.AsNoTracking()
+            .Include(p => p.CorporateDivision)
+            .Include(p => p.Company)
+            .SingleOrDefault(p => p.ProjectId == entityID);
+        return proj == null ? null : EMProject.ConvertBaseProperties(proj);
+    }
+
     public EMProject Save(EMProject entity)
     {
         // Get dbObject to update

@@ -349,6 +349,9 @@ namespace jalvoTec.Repositories
             return thisQuote;
         }
 
+        private static string HtmlEncode(string value)
+            => WebUtility.HtmlEncode(value ?? string.Empty);
+
         private static decimal ToDecimalPreserve(double? d)
         {
             if (!d.HasValue) return 0m;

@@ -12,6 +12,12 @@ namespace jalvoTec.Repositories
 {
     public partial class EMQuoteRepository : IEMQuoteRepository, IEMObjectRepository<EMQuote>
     {
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        void IEMObjectRepository<EMQuote>.Delete(EMQuote entity)
+        {
+            throw new NotSupportedException();
+        }
+
         EMDataContext _context;
 
         public EMQuoteRepository(EMDataContext context)

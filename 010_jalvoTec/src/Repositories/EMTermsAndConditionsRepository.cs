@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -12,6 +13,30 @@ namespace jalvoTec.Repositories
     /// </summary>
     public class EMTermsAndConditionsRepository : IEMTermsAndConditionsRepository
     {
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMTermsAndConditions IEMObjectRepository<EMTermsAndConditions>.Add(EMTermsAndConditions entity)
+        {
+            throw new NotSupportedException();
+        }
+
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        void IEMObjectRepository<EMTermsAndConditions>.Delete(EMTermsAndConditions entity)
+        {
+            throw new NotSupportedException();
+        }
+
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMTermsAndConditions IEMObjectRepository<EMTermsAndConditions>.Get(int entityID)
+        {
+            throw new NotSupportedException();
+        }
+
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMTermsAndConditions IEMObjectRepository<EMTermsAndConditions>.Save(EMTermsAndConditions entity)
+        {
+            throw new NotSupportedException();
+        }
+
 
         private EMDataContext _context;
 

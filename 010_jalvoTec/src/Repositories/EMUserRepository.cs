@@ -10,6 +10,12 @@ namespace jalvoTec.Repositories
 {
   public class EMUserRepository : IEMUserRepository, IEMObjectRepository<EMUser>
   {
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        void IEMObjectRepository<EMUser>.Delete(EMUser entity)
+        {
+            throw new NotSupportedException();
+        }
+
     private EMDataContext _context;
     public EMUserRepository(EMDataContext context)
     {

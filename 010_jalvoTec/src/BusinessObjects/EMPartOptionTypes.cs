@@ -1,0 +1,10 @@
+namespace jalvoTec.BusinessObjects
+{
+    // Written from its callers: an OFDA part option's kind.
+    public enum EMPartOptionTypes
+    {
+        Option,
+        CustomOption,
+        SixMax
+    }
+}

@@ -1,0 +1,7 @@
+namespace jalvoTec.Repositories
+{
+    // Written from its caller: EMBillOfMaterialsRepository's declaration names this interface; nothing calls through it, so it adds no members.
+    public interface IEMBillOfMaterialsRepository
+    {
+    }
+}
