@@ -252,6 +252,17 @@ public partial class EMProjectRepository : IEMProjectRepository, IEMObjectReposi
         return proj;
     }
 
+    // Nothing calls these through the object repository; like the other unsupported members here they throw.
+    EMProject IEMObjectRepository<EMProject>.Add(EMProject entity)
+    {
+        throw new NotSupportedException();
+    }
+
+    void IEMObjectRepository<EMProject>.Delete(EMProject entity)
+    {
+        throw new NotSupportedException();
+    }
+
     /// <summary>
     /// Loads a project with its division and company; null when no project has this id.
     /// </summary>

@@ -5,23 +5,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Dynamic;
 using System.Linq;
 using System.Threading.Tasks;
+using static jalvoTec.Constants.StatusTypeValues;
 
 namespace jalvoTec.Repositories
 {
     public partial class EMProjectRepository : IEMProjectRepository, IEMObjectRepository<EMProject>
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
-        EMProject IEMObjectRepository<EMProject>.Add(EMProject entity)
-        {
-            throw new NotSupportedException();
-        }
-
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
-        void IEMObjectRepository<EMProject>.Delete(EMProject entity)
-        {
-            throw new NotSupportedException();
-        }
-
 
         /// <summary>
         /// Rewrites issued, invoiced and earned amounts for every salesperson on the project from
