@@ -56,6 +56,8 @@ namespace jalvoTec
 		public string ExternalAccountNumberQBO { get; set; }
 		public string ItemListIDQBO { get; set; }
 		#endregion
+	    // Columns, links and values the data layer's callers use, written from those callers.
+	    public int UseInEmanage { get; set; }
 	}
 
 }

@@ -16,5 +16,8 @@ namespace jalvoTec
         public DropDownListItems PreReq { get; set; }
         [ForeignKey("ProjectMilestoneJoinId")]
         public ProjectMilestoneJoin ActionItemJoin { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Milestone { get; set; }
+        public string Pktype { get; set; }
     }
 }

@@ -7,5 +7,14 @@ namespace jalvoTec
     // Written from its callers: the AutoPartTemplateParts table's row, with the columns the data layer reads and writes.
     public class AutoPartTemplateParts
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public AutoParts AutoPart { get; set; }
+        public int AutoPartID { get; set; }
+        public int AutoPartTemplateID { get; set; }
+        [Key]
+        public int AutoPartTemplatePartID { get; set; }
+        public DateTime CreateDate { get; set; }
+        public AutoPartTemplates Template { get; set; }
+        public int UserID { get; set; }
     }
 }

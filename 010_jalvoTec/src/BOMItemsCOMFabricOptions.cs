@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the BOMItemsCOMFabricOptions table's row, with the columns the data layer reads and writes.
     public class BOMItemsCOMFabricOptions
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int BOMItemId { get; set; }
+        public int COMFabricId { get; set; }
+        public int? POId { get; set; }
     }
 }

@@ -10,5 +10,15 @@ namespace jalvoTec
     {
         [InverseProperty(nameof(jalvoTec.UserBOMLayouts.BOMLayout))]
         public virtual ICollection<UserBOMLayouts> UserBOMLayouts { get; set; } = new HashSet<UserBOMLayouts>();
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int BOMLayoutId { get; set; }
+        public DateTime CreateDate { get; set; }
+        public int CreatedById { get; set; }
+        public bool IsCompanyDefault { get; set; }
+        public bool IsPublic { get; set; }
+        public byte[] LayoutBytes { get; set; }
+        public string LayoutName { get; set; }
+        public DateTime ModifyDate { get; set; }
     }
 }

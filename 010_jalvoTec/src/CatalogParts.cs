@@ -7,5 +7,15 @@ namespace jalvoTec
     // Written from its callers: the CatalogParts table's row, with the columns the data layer reads and writes.
     public class CatalogParts
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public PartsCatalog Catalog { get; set; }
+        [Key]
+        public int CatalogPartID { get; set; }
+        public DateTime CreateDate { get; set; }
+        public Parts MasterPart { get; set; }
+        public int PartID { get; set; }
+        public int PartsCatalogID { get; set; }
+        public short? Priority { get; set; }
+        public int UserID { get; set; }
     }
 }

@@ -230,5 +230,10 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("Company")]
         public List<Contacts> CompanyContacts { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string CommonAddress1 { get; set; }
+        public string ContactLines { get; set; }
+        public string Name { get; set; }
+        public string VendorName { get; set; }
     }
 }

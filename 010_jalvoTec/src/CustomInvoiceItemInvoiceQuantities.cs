@@ -27,5 +27,7 @@ namespace jalvoTec
 
         [ForeignKey("CustomInvoiceItemId")]
         public CustomInvoiceItems CustomInvoiceItem { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal CustomInvoiceQty { get; set; }
     }
 }

@@ -46,5 +46,9 @@ namespace jalvoTec
         [ForeignKey("OrderId")]
         public ProjectOrderEntry? Order { get; set; }
         public ICollection<CustomInvoiceItemInvoiceQuantities> InvoiceQuantities { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [NotMapped] public string CustomerPo { get => CustomerPO; set => CustomerPO = value; }
+        public string Invoiced { get; set; }
+        public int ProjectPaymentId { get; set; }
     }
 }

@@ -28,5 +28,8 @@ namespace jalvoTec
         public int? VendorID { get; set; }
         public decimal? Cost { get; set; }
         public byte[] BasePicture { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string InvWarehouseName { get; set; }
+        public string StockLevel { get; set; }
     }
 }

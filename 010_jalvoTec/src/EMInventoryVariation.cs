@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel.DataAnnotations;
 namespace jalvoTec
 {
     /// <summary>
@@ -9,5 +11,17 @@ namespace jalvoTec
         public string ExtendedDescription { get; set; }
         public int PartID { get; set; }
         public int? InvWarehouseID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public bool Allocated { get; set; }
+        public bool Available { get; set; }
+        public string BinLocation { get; set; }
+        [Key]
+        public int ID { get; set; }
+        public bool Issued { get; set; }
+        public DateTime? ReceivedDate { get; set; }
+        public bool Removed { get; set; }
+        public bool Reserved { get; set; }
+        public string SOReference { get; set; }
+        public string VendorName { get; set; }
     }
 }

@@ -348,5 +348,43 @@ namespace jalvoTec
         /// </summary>
         [ForeignKey("ProjectOrderId")]
         public ProjectOrderEntry Order { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int DoubleJobCodeListId { get; set; }
+        public string DoubleJobCodeListIdQbo { get; set; }
+        public int? DoubleTimeHours { get; set; }
+        public string DoubleTimePayItemDefaultSchedule { get; set; }
+        public int DoubleTimePayItemListId { get; set; }
+        public string DoubleTimePayItemListIdQbo { get; set; }
+        public string DoubleTimePayListId { get; set; }
+        public string DoubleTimePayListIdQbo { get; set; }
+        public int? OvertimeHours { get; set; }
+        public int OvertimeJobCodeListId { get; set; }
+        public string OvertimeJobCodeListIdQbo { get; set; }
+        public string OvertimePayItemDefaultSchedule { get; set; }
+        public int OvertimePayItemListId { get; set; }
+        public string OvertimePayItemListIdQbo { get; set; }
+        public string OvertimePayListId { get; set; }
+        public string OvertimePayListIdQbo { get; set; }
+        public string ProjectName { get; set; }
+        public int RegularJobCodeListId { get; set; }
+        public string RegularJobCodeListIdQbo { get; set; }
+        public string RegularPayItemDefaultSchedule { get; set; }
+        public int RegularPayItemListId { get; set; }
+        public string RegularPayItemListIdQbo { get; set; }
+        public string RegularPayListId { get; set; }
+        public string RegularPayListIdQbo { get; set; }
+        public string ServiceItem { get; set; }
+        public string ServiceItemIdQbd { get; set; }
+        public string ServiceItemIdQbo { get; set; }
+        public int TravelJobCodeListId { get; set; }
+        public string TravelJobCodeListIdQbo { get; set; }
+        public string TravelTimePayItemDefaultSchedule { get; set; }
+        public int TravelTimePayItemListId { get; set; }
+        public string TravelTimePayItemListIdQbo { get; set; }
+        public string TravelTimePayListId { get; set; }
+        public string TravelTimePayListIdQbo { get; set; }
+        public string TravelTimeServiceItem { get; set; }
+        public string TravelTimeServiceItemIdQbo { get; set; }
     }
 }

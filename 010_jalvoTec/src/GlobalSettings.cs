@@ -109,5 +109,7 @@ namespace jalvoTec
         /// Plain bool, so it always has a value, unlike the short flags.
         /// </summary>
         public bool UseNewReports { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Instance { get; set; }
     }
 }

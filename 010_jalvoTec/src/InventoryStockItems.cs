@@ -317,4 +317,18 @@ public partial class InventoryStockItems
     public bool Issued { get; set; }
 
     public bool Removed { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public DateTime AcquiredDate { get; set; }
+    public int BomItemId { get; set; }
+    public string Comments { get; set; }
+    public int CompanyId { get; set; }
+    public string InvWarehouse { get; set; }
+    public int OnHoldForMemberId { get; set; }
+    public string OnHoldForRepairOrder { get; set; }
+    public string OnHoldForWarehouse { get; set; }
+    public string OnHoldForWarehouseTransfer { get; set; }
+    public int OrderId { get; set; }
+    public int OrderItemDetailId { get; set; }
+    public Parts Part { get; set; }
+    public string SalesOrder { get; set; }
 }

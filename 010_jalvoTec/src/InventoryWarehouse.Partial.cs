@@ -64,6 +64,9 @@ namespace jalvoTec
         public string ReservedLength { get; set; }
 
         #endregion
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string BaseInventoryAccount { get; set; }
+        [NotMapped] public int CorporateDivisionId { get => CorporateDivisionID; set => CorporateDivisionID = value; }
     }
     #endregion
 }

@@ -24,5 +24,8 @@ namespace jalvoTec
         public decimal Maximum { get; set; }
 
         public Nullable<DateTime> LastOrderDate { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string InvStockLevel { get; set; }
+        public string InvWarehouse { get; set; }
     }
 }

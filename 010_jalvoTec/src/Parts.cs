@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -201,4 +202,10 @@ public partial class Parts
     public decimal? LinealFootAdd { get; set; }
 
     public bool HideOnAssociatedOptions { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string ChargeType { get; set; }
+    public string LabelType { get; set; }
+    [Key]
+    public int MasterCatId { get; set; }
+    public string PartNum { get; set; }
 }

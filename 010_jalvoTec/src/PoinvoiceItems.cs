@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec;
@@ -59,4 +61,16 @@ public class PoinvoiceItems
     public int? GsthsttaxAccountId { get; set; }
 
     public int? PstqsttaxAccountId { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public int Active { get; set; }
+    public decimal? AmountWithUnitPriceQuantity { get; set; }
+    public string InvoiceNumber { get; set; }
+    public string InvPurchasingAccount { get; set; }
+    public string Po { get; set; }
+    [Key]
+    public int PurchaseOrderInvoiceId { get; set; }
+    public DateTime QbsyncDate { get; set; }
+    public decimal? TaxAmount { get; set; }
+    public bool TaxFlag { get; set; }
+    public bool TaxIncludedCost { get; set; }
 }

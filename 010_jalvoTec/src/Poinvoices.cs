@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -118,4 +119,15 @@ public class Poinvoices
     /// IsCredit defaults to false, so a new invoice starts as a non-credit unless this is set.
     /// </summary>
     public bool IsCredit { get; set; } = false;
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string Acknowledgements { get; set; }
+    public int Active { get; set; }
+    public int FromDownload { get; set; }
+    public int FromPoamendment { get; set; }
+    public int IsInventoryInvoice { get; set; }
+    public bool IsUpdateItems { get; set; }
+    [Key]
+    public int ProjectPurchaseOrderSectionId { get; set; }
+    public int Taxed { get; set; }
+    public int VendorInvoiceRecordType { get; set; }
 }

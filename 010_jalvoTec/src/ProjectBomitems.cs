@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -332,4 +333,22 @@ public class ProjectBomitems
     public bool FromInventory { get; set; }
 
     public int? InvWarehouseId { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public short BomitemSort { get; set; }
+    public ProjectBom Bomname { get; set; }
+    public string CompanyIcreatedFrom { get; set; }
+    public string DifferenceFromOriginal { get; set; }
+    public double? DiscountToApply { get; set; }
+    public bool ExcludeTax { get; set; }
+    public int? GstoverrideC { get; set; }
+    public string HeaderCustom1 { get; set; }
+    public bool IsTaxedTotalChanged { get; set; }
+    public string LineNumber { get; set; }
+    public string LumpSumDisplayText { get; set; }
+    public double? MarginToApply { get; set; }
+    public string Mfr { get; set; }
+    public string Notes { get; set; }
+    [Key]
+    public int ParentOptionId { get; set; }
+    public bool? WarrantyNa { get; set; }
 }

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -90,4 +91,9 @@ public class ProjectCommissions
     /// CalculateForProject defaults to false for new rows.
     /// </summary>
     public bool CalculateForProject { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public decimal CommissionAmount { get; set; }
+    [Key]
+    public int MemberId { get; set; }
+    public int ProjCommId { get; set; }
 }

@@ -36,5 +36,7 @@ namespace jalvoTec
         /// </summary>
         [StringLength(512)]
         public string OutlookId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string VendorName { get; set; }
     }
 }

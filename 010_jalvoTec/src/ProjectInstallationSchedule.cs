@@ -91,5 +91,41 @@ namespace jalvoTec
         public short? PrintContacts { get; set; }
         public string Foreman { get; set; }
         public string GeneralInstructionsHtml { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime EndTime { get; set; }
+        [Key]
+        public int OrderId { get; set; }
+        public int RowId { get; set; }
+        public DateTime? ScheduleDate { get; set; }
+        public bool Truck1 { get; set; }
+        public bool Truck10 { get; set; }
+        public string Truck10No { get; set; }
+        public bool Truck11 { get; set; }
+        public string Truck11No { get; set; }
+        public bool Truck12 { get; set; }
+        public string Truck12No { get; set; }
+        public bool Truck13 { get; set; }
+        public string Truck13No { get; set; }
+        public bool Truck14 { get; set; }
+        public string Truck14No { get; set; }
+        public bool Truck15 { get; set; }
+        public string Truck15No { get; set; }
+        public string Truck1No { get; set; }
+        public bool Truck2 { get; set; }
+        public string Truck2No { get; set; }
+        public bool Truck3 { get; set; }
+        public string Truck3No { get; set; }
+        public bool Truck4 { get; set; }
+        public string Truck4No { get; set; }
+        public bool Truck5 { get; set; }
+        public string Truck5No { get; set; }
+        public bool Truck6 { get; set; }
+        public string Truck6No { get; set; }
+        public bool Truck7 { get; set; }
+        public string Truck7No { get; set; }
+        public bool Truck8 { get; set; }
+        public string Truck8No { get; set; }
+        public bool Truck9 { get; set; }
+        public string Truck9No { get; set; }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec;
@@ -48,4 +50,11 @@ public class ProjectInvoiceItemAccount
     public int? Poid { get; set; }
 
     public int? CreditId { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public DateTime CreateDate { get; set; }
+    [Key]
+    public int DepartmentID { get; set; }
+    public string Memo1 { get; set; }
+    public int QBListID { get; set; }
+    public int QBTxnLineID { get; set; }
 }

@@ -19,5 +19,14 @@ namespace jalvoTec
         public short Acknowledged { get; set; } 
         [Column(TypeName = "datetime")]
         public DateTime? AcknowledgedDate { get; set; } 
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int AlertActive { get; set; }
+        public int AlertTriggered { get; set; }
+        public int ChangedBy { get; set; }
+        public DateTime? ExpirationDate { get; set; }
+        public int NotificationSent { get; set; }
+        public int NotificationTypeActionId { get; set; }
+        public int NotificationTypeId { get; set; }
+        public int ProjectId { get; set; }
     }
 }

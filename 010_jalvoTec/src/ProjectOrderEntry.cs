@@ -123,5 +123,25 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("Order")]
         public Deposits Deposit { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string BillAndShip { get; set; }
+        public string BusinessUnit { get; set; }
+        public DateTime ExtPoDate { get; set; }
+        public int IsCanceled { get; set; }
+        public DateTime IsCanceledChangeDate { get; set; }
+        public bool? IsDoMount { get; set; }
+        public bool? IsDoMountInspectionReady { get; set; }
+        public bool? IsLeadYorstress { get; set; }
+        public bool? LabourPrevailingWage { get; set; }
+        public bool? MechanicalInstallation { get; set; }
+        public string OrderCanceled { get; set; }
+        public DateTime OrderClosedAt { get; set; }
+        public string OrderSent { get; set; }
+        public string OrderStatusCode { get; set; }
+        public int? TargetGmq { get; set; }
+        public int TaxType { get; set; }
+        public int? Tgmqaf { get; set; }
+        public int? Tgmqat { get; set; }
+        public DateTime UsrCompDate { get; set; }
     }
 }

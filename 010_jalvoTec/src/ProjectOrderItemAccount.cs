@@ -62,5 +62,11 @@ namespace jalvoTec
         public Accounts Account { get; set; }
         [ForeignKey("BomitemId")]
         public ProjectBomitems BOMItem { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [NotMapped] public string Bomitem { get => BOMItem; set => BOMItem = value; }
+        public string CurrencyCode { get; set; }
+        [Key]
+        public int DisplayOrderItemAccountId { get; set; }
+        public decimal InvoicedAmount { get; set; }
     }
 }

@@ -40,5 +40,8 @@ namespace jalvoTec
         public ProjectPayments Invoice { get; set; }
 
 
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal InvoiceQty { get; set; }
+        public int OrderItemId { get; set; }
     }
 }

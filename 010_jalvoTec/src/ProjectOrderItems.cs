@@ -100,5 +100,37 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("OrderItem")]
         public virtual List<ProjectOrderItemAccount> ItemAccountMapping { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime? ExpectedDelivery { get; set; }
+        public int? Extra { get; set; }
+        public decimal FinishCreditCollectedTotal { get; set; }
+        public bool HasReturns { get; set; }
+        public int IsService { get; set; }
+        public string LineNotes { get; set; }
+        public int OrderItemId { get; set; }
+        public int? PartId { get; set; }
+        public int Pickable { get; set; }
+        public string Pitem { get; set; }
+        public string Ponumber { get; set; }
+        public int? Pool { get; set; }
+        public string PrintName { get; set; }
+        public int ProductId { get; set; }
+        public int ProductSelected { get; set; }
+        public int? ProjectBuildItemId { get; set; }
+        [Key]
+        public int ProjectOrderItemId { get; set; }
+        public int? ProjectOrderItemParentLineItemId { get; set; }
+        public int ProjectOrderLineItem { get; set; }
+        public string ProjectOrderLineItemGuid { get; set; }
+        public int? ProjectReleaseId { get; set; }
+        public int? ProjectVariableItemID { get; set; }
+        public int? ProjectVariableLineItemId { get; set; }
+        public int QBListID { get; set; }
+        public string QtyOrdered { get; set; }
+        public int Quantity { get; set; }
+        public byte? SerialItemLotSize { get; set; }
+        public decimal ShippingTotal { get; set; }
+        public string Status { get; set; }
+        public int StockPart { get; set; }
     }
 }

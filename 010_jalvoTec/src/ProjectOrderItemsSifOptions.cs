@@ -44,5 +44,13 @@ namespace jalvoTec
 
         [ForeignKey("ProjectOrderLineItemId")]
         public ProjectOrderItems OrderItem { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Allowance { get; set; }
+        public bool Choice { get; set; }
+        [Key]
+        public int PartSifoptionsId { get; set; }
+        public string SIFOption { get; set; }
+        public int SifoptionId { get; set; }
+        public string SIFType { get; set; }
     }
 }

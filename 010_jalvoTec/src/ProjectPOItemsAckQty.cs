@@ -86,4 +86,8 @@ public class ProjectPoitemsAckQty
 
     [InverseProperty("AckItem")]
     public List<PoinvoiceItems> InvoiceItems { get; set; } = new();
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string Description { get; set; }
+    public string ProjectPoacknowledgement { get; set; }
+    public string ProjectPoitem { get; set; }
 }

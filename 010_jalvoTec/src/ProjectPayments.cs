@@ -116,5 +116,23 @@ namespace jalvoTec
         public List<ProjectInvoiceItemAccount> LineItems { get; set; }
         [InverseProperty("Invoice")]
         public List<PhoneMessages> Messages { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [NotMapped] public string CustomerPo { get => CustomerPO; set => CustomerPO = value; }
+        [Key]
+        public int DivisionId { get; set; }
+        public DateTime DueDate { get; set; }
+        public decimal GstHstTax { get; set; }
+        public decimal GstTax { get; set; }
+        public decimal InvoiceTax { get; set; }
+        public bool IsSalesTax { get; set; }
+        public string Notes { get; set; }
+        public DateTime? PaymentDate { get; set; }
+        public string ProjectPaymentSerial { get; set; }
+        public decimal PstQstTax { get; set; }
+        public decimal PstTax { get; set; }
+        public string Qblateinvoice { get; set; }
+        public int SalesMasterId { get; set; }
+        public string Terms { get; set; }
+        public bool UseTax { get; set; }
     }
 }

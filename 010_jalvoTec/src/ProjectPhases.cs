@@ -69,5 +69,8 @@ namespace jalvoTec
         public List<ProjectQuoteBomitems> QuoteItems { get; set; }
         [InverseProperty("ParentPhase")]
         public List<ProjectBomitems> BOMItems { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Name { get; set; }
+        public int Subtotal { get; set; }
     }
 }

@@ -100,4 +100,17 @@ public class ProjectPurchaseOrderAcknowledgements
 
     [NotMapped]
     public decimal? ReceivableItemsCount { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public bool Active { get; set; }
+    public decimal Amount { get; set; }
+    public bool CustomerAccpted { get; set; }
+    public int Deleted { get; set; }
+    public string Po { get; set; }
+    [NotMapped] public int PoId { get => Poid; set => Poid = value; }
+    public string Poidetails { get; set; }
+    public decimal ProjectEventTypeItemsOrderItemQuantity { get; set; }
+    public int ProjectPoid { get; set; }
+    public string ProjectPoitem { get; set; }
+    public int ProjectPoitemId { get; set; }
+    public ProjectVendorInvoiceItemAccount ProjectVendorInvoiceItemAccount { get; set; }
 }

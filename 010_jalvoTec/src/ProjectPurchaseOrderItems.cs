@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -175,5 +176,91 @@ namespace jalvoTec
         
         [InverseProperty("POItem")]
         public List<PoinvoiceItems> InvoiceItems { get; set; } = new();
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int Active { get; set; }
+        public int ApAccountId { get; set; }
+        public int? Bomid { get; set; }
+        public string CatalogNumber { get; set; }
+        public string CategoryNavigation { get; set; }
+        public bool ChangeOrder { get; set; }
+        public int? ChangeOrderId { get; set; }
+        public string ChargeType { get; set; }
+        public bool ChkEstVsAck { get; set; }
+        public string CommitCommissions { get; set; }
+        public string CommittedPriceUpdates { get; set; }
+        public decimal CostAdjustment { get; set; }
+        public string Cwpno { get; set; }
+        public string DateNeeded { get; set; }
+        public int Deleted { get; set; }
+        public string DeliverySchedule1 { get; set; }
+        public int? EMInvoiceItemId { get; set; }
+        public string ForceAccounting { get; set; }
+        public decimal FreightCost { get; set; }
+        public int Id { get; set; }
+        public string InactiveReason { get; set; }
+        public bool IsClosedManually { get; set; }
+        public bool IsCommittedManually { get; set; }
+        public bool IsHardwired { get; set; }
+        public bool IsInitialBillingItem { get; set; }
+        public bool IsOrdered { get; set; }
+        public int IsSubstitute { get; set; }
+        public int? JobCategory { get; set; }
+        public string JobCategoryNavigation { get; set; }
+        public bool LabelComplete { get; set; }
+        public string LabelType { get; set; }
+        public decimal LaborCost { get; set; }
+        public string LastItemStatus { get; set; }
+        public string LeadTime { get; set; }
+        public string LineGroupNumber { get; set; }
+        public string Location { get; set; }
+        public bool LoggingComplete { get; set; }
+        public string ManufacturerName { get; set; }
+        public int MasterCatId { get; set; }
+        public string MasterPart { get; set; }
+        public string MaterialItem { get; set; }
+        public int? MaterialItemId { get; set; }
+        public DateTime ModifyDate { get; set; }
+        public decimal NetPrice { get; set; }
+        public string Number { get; set; }
+        public int ObjId { get; set; }
+        public int OrderedFor { get; set; }
+        public int OriObjId { get; set; }
+        public string PartsIncludesNavigation { get; set; }
+        public int? Poincludes { get; set; }
+        public string PoincludesBomitemNavigation { get; set; }
+        public string PreviousAdjustment { get; set; }
+        public decimal Price { get; set; }
+        public DateTime? PriceLockedDate { get; set; }
+        public string PriceType { get; set; }
+        public int Printed { get; set; }
+        public string ProjectPoi { get; set; }
+        public int ProjectPoId { get; set; }
+        public int ProjectPoitemsId { get; set; }
+        public string ProjectPurchaseOrderAcknowledgementItems { get; set; }
+        [Key]
+        public int ProjectPurchaseOrderItemId { get; set; }
+        public ProjectPurchaseOrderItemsSifOptions ProjectPurchaseOrderItemsSifOptions { get; set; }
+        public string ProjectPurchaseOrderSection { get; set; }
+        public int ProjectPurchaseOrderSectionId { get; set; }
+        public string ProposalItem { get; set; }
+        public int? ProposalItemId { get; set; }
+        public string ProspectItem { get; set; }
+        public int? ProspectItemId { get; set; }
+        public bool QtyComplete { get; set; }
+        public int QtyPackedForShipment { get; set; }
+        public int QtyReceived { get; set; }
+        public int QtyShipped { get; set; }
+        public int Quantity { get; set; }
+        public string QuantityOrdered { get; set; }
+        public int? ReceivedQuantity { get; set; }
+        public string ShipMethod { get; set; }
+        public int? SpecificationSectionItemId { get; set; }
+        public string SpecificationSectionItemNavigation { get; set; }
+        public int SubCostCodeId { get; set; }
+        public string Transfees { get; set; }
+        public string Uid { get; set; }
+        public int? UomId { get; set; }
+        public int? VendorInvoiceItemQuantity { get; set; }
+        public int WarehouseId { get; set; }
     }
 }

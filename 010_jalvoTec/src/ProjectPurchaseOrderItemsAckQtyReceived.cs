@@ -54,5 +54,7 @@ namespace jalvoTec
         public string BinLocation { get; set; }
         [Column("ProjectPOItemID")]
         public int? ProjectPoitemId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ProjectPoacknowledgement { get; set; }
     }
 }

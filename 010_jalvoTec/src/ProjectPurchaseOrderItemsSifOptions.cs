@@ -1,3 +1,5 @@
+using System;
+using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
@@ -46,5 +48,13 @@ namespace jalvoTec
         
         [ForeignKey("ProjectPoitemId")]
         public ProjectPurchaseOrderItems ParentItem { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string AdjustmentPercentage { get; set; }
+        public string AdjustmentValue { get; set; }
+        public DateTime CreateDate { get; set; }
+        public DateTime ModifyDate { get; set; }
+        public string ShippingHandling { get; set; }
+        [Key]
+        public int SifoptionId { get; set; }
     }
 }

@@ -438,5 +438,34 @@ namespace jalvoTec
         
         [NotMapped]
         public Dictionary<int, bool> Documents { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int BillingInvoiceId { get; set; }
+        public string CloseOfdaNotes { get; set; }
+        public string CloseOfdaNotSend { get; set; }
+        public string Comments { get; set; }
+        public string CommitCommissions { get; set; }
+        public string CommittedPriceUpdates { get; set; }
+        public Contacts Contact { get; set; }
+        public int ContactId { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public string Fob { get; set; }
+        public int Free { get; set; }
+        public int FromWarehouseId { get; set; }
+        public string InvoicePo { get; set; }
+        public DateTime? LastPoDate { get; set; }
+        public string LastPoStatus { get; set; }
+        public string LastPoSummary { get; set; }
+        public int ModuleId { get; set; }
+        public string NoSpaceAllocated { get; set; }
+        public bool NotCost { get; set; }
+        public int OrderId { get; set; }
+        public string PoNumber { get; set; }
+        public DateTime? SentTransferPonumberOn { get; set; }
+        public string ShippingMethod { get; set; }
+        public int StandingOrder { get; set; }
+        public string Terms { get; set; }
+        public string ToWarehouse { get; set; }
+        public int ToWarehouseId { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -21,5 +22,8 @@ namespace jalvoTec
         public ProjectQuotes ParentQuote { get; set; } = null!;
         [ForeignKey("ProjectOptionId")]
         public ProjectOptions Option { get; set; } = null!;
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int OptionId { get; set; }
     }
 }

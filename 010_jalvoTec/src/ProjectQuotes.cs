@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -155,5 +156,8 @@ namespace jalvoTec
         public List<ProjectQuoteBomitems> QuoteBOMItems { get; set; } = null!;
         [InverseProperty("Quote")]
         public List<ProjectQuotePaymentBreakdownTerms>? PaymentBreakdownTerms { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ID { get; set; }
     }
 }

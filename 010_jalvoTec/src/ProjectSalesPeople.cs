@@ -91,6 +91,19 @@ namespace jalvoTec
         [Column("GlobalFGKeyCode")]
         [StringLength(15)]
         public string  GlobalFGKeyCode { get; set; } // GlobalFGKeyCode
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string CommissionCredit { get; set; }
+        public int DivisionId { get; set; }
+        public decimal InvoiceGrandTotal { get; set; }
+        public decimal OriginalGrandTotal { get; set; }
+        public string PercentCompleteForProject { get; set; }
+        public string Primary { get; set; }
+        public decimal ProjectInvoiced { get; set; }
+        [Key]
+        public int ProjectSalesPeopleId { get; set; }
+        public int SalespersonId { get; set; }
+        public int SalesPersonOrder { get; set; }
+        public string SequenceNo { get; set; }
     }
 
 

@@ -30,5 +30,7 @@ namespace jalvoTec
         /// </summary>
         [StringLength(650)]
         public string ActionItemInformation { get; set; } // ActionItemInformation (length: 650)
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string DateChange { get; set; }
     }
 }

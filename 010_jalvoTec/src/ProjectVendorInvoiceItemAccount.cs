@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
@@ -28,5 +29,12 @@ namespace jalvoTec
         public Accounts Account { get; set; } = null!;
         [ForeignKey("ClassId")]
         public AccountingClasses? Class { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int AcknowledgementId { get; set; }
+        public int Active { get; set; }
+        public decimal DollarAmount { get; set; }
+        public string ProjectPoacknowledgement { get; set; }
+        public decimal UnitPriceQuantity { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -131,5 +132,31 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("Project")]
         public ProjectScope Scope { get; set; } = null!;
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal ActualPartCost { get; set; }
+        public decimal AdditionsSalesTax { get; set; }
+        public string Address { get; set; }
+        public string BusinessUnit { get; set; }
+        public string City { get; set; }
+        [Key]
+        public int? CoordinatorUserID { get; set; }
+        public string CriticalDeliveryFlag { get; set; }
+        public string Customer { get; set; }
+        public int CustomerId { get; set; }
+        public string DateInstalled { get; set; }
+        public int? DesignerUserID { get; set; }
+        public int IsOpen { get; set; }
+        public string Name { get; set; }
+        public string ProjectAdmin { get; set; }
+        public string ProjectDescription { get; set; }
+        public string ProjectNumber { get; set; }
+        public int? RoomDesignUserID { get; set; }
+        public int? SalesUserID { get; set; }
+        public string State { get; set; }
+        public string StatusCode { get; set; }
+        public int? StatusCodeId { get; set; }
+        public string TotalAmountReceived { get; set; }
+        public decimal TotalSalePrice { get; set; }
+        public string Zip { get; set; }
     }
 }

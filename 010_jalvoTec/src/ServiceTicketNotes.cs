@@ -7,5 +7,16 @@ namespace jalvoTec
     // Written from its callers: the ServiceTicketNotes table's row, with the columns the data layer reads and writes.
     public class ServiceTicketNotes
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime CreateDate { get; set; }
+        public string Note { get; set; }
+        public string NoteHtml { get; set; }
+        public string NoteType { get; set; }
+        public int Pub { get; set; }
+        public int ServiceTicketId { get; set; }
+        [Key]
+        public int ServiceTicketNoteId { get; set; }
+        public bool? UseAsPopUp { get; set; }
+        public int UserId { get; set; }
     }
 }

@@ -112,5 +112,9 @@ namespace jalvoTec
         public string TechNoteHTML { get; set; }
         [StringLength(128)]
         public string QBListIDQBO { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int Cancelled { get; set; }
+        public int Completed { get; set; }
+        public string Name { get; set; }
     }
 }

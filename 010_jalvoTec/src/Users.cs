@@ -402,5 +402,16 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("User")]
         public UserPictures ProfilePicture { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public short ActiveDirectory { get; set; }
+        public int CorporateOfficeId { get; set; }
+        public string Email { get; set; }
+        public bool Enabled { get; set; }
+        public string FirstName { get; set; }
+        public short Hidden { get; set; }
+        public bool IsCommissionWizardAdministrator { get; set; }
+        public string LastName { get; set; }
+        public string OndemandEnabled { get; set; }
+        public short SecurityLevel { get; set; }
     }
 }

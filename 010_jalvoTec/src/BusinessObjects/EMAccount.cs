@@ -104,6 +104,9 @@ namespace jalvoTec.BusinessObjects
             };
         }
 
+        // Values the data layer's callers use, written from those callers.
+        public string AccountDescription { get; set; }
+        public string OldActNumber { get; set; }
     }
     public static class EMAccountTypeExtensions
     {

@@ -299,5 +299,24 @@ namespace jalvoTec.BusinessObjects
             };
         }
 
+        // Values the data layer's callers use, written from those callers.
+        public bool AddStatusToListItems { get; set; }
+        public object AddUsersUponCreation { get; set; }
+        public int? CheckoutOrderStatusId { get; set; }
+        public int? CheckoutProjectStatusId { get; set; }
+        public string Description { get; set; }
+        public bool IsCommissionable { get; set; }
+        public bool IsMilestone { get; set; }
+        public bool IsMultiple { get; set; }
+        public bool IsWindow { get; set; }
+        public int NumberWindowsToCreate { get; set; }
+        public string OrderStatuses { get; set; }
+        public int? OrderStatusId { get; set; }
+        public string ProjectStatuses { get; set; }
+        public string SelectedUser { get; set; }
+        public string Statuses { get; set; }
+        public int StatusId { get; set; }
+        public string StatusName { get; set; }
+        public Users Users { get; set; }
     }
 }

@@ -75,5 +75,14 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
+        // Values the data layer's callers use, written from those callers.
+        public int BomItemId { get => BOMItemID; set => BOMItemID = value; }
+        public int CurrentInventory { get; set; }
+        public string Note { get; set; }
+        public string PartDescription { get; set; }
+        public int PartId { get => PartID; set => PartID = value; }
+        public string PartName { get; set; }
+        public decimal PartQuantity { get; set; }
+        public decimal PendingAllocationsTotal { get; set; }
     }
 }

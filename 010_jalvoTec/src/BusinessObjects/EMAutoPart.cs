@@ -191,5 +191,17 @@ namespace jalvoTec.BusinessObjects {
         /// writing.
         /// </summary>
         private short Flag(EMAutoPartCalculateFrom value) => (short)(CalculateFrom == value ? 1 : 0);
+        // Values the data layer's callers use, written from those callers.
+        public string DescriptionKey { get; set; }
+        public string DescriptionMachineKey { get; set; }
+        public string DescriptionMaterialKey { get; set; }
+        public string Dynamic1 { get; set; }
+        public string Dynamic2 { get; set; }
+        public string Dynamic3 { get; set; }
+        public string Dynamic4 { get; set; }
+        public bool IsAutoCalc { get; set; }
+        public string Name { get; set; }
+        public string PartNumber { get; set; }
+        public string RankOrder { get; set; }
     }
 }

@@ -119,5 +119,9 @@ namespace jalvoTec.BusinessObjects
 
             return newBOM;
         }
+        // Values the data layer's callers use, written from those callers.
+        public EMOption ParentOption { get; set; }
+        public EMPhase ParentPhase { get; set; }
+        public EMQuote ParentQuote { get; set; }
     }
 }

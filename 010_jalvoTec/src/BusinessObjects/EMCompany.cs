@@ -286,5 +286,8 @@ namespace jalvoTec.BusinessObjects
         }
 
         #endregion
+        // Values the data layer's callers use, written from those callers.
+        public string CompanyName { get; set; }
+        public string TaxCode { get; set; }
     }
 }

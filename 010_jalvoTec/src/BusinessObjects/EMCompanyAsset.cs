@@ -112,5 +112,8 @@ namespace jalvoTec.BusinessObjects
                 Active = Convert.ToInt16(input.Active)
             };
         }
+        // Values the data layer's callers use, written from those callers.
+        public int Id { get => ID; set => ID = value; }
+        public string Name { get; set; }
     }
 }

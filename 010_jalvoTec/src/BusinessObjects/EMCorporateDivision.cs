@@ -182,5 +182,7 @@ namespace jalvoTec.BusinessObjects
         public List<EMCorporateDivisionUserSettings> UserAccess { get; set; } = new List<EMCorporateDivisionUserSettings>();
 
         #endregion
+        // Values the data layer's callers use, written from those callers.
+        public string CorporateDivisionName { get; set; }
     }
 }

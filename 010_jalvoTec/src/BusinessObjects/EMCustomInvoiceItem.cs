@@ -147,5 +147,8 @@ namespace jalvoTec.BusinessObjects
 
             SetInvoiceQty(qty);
         }
+        // Values the data layer's callers use, written from those callers.
+        public string BusinessUnitDisplay { get; set; }
+        public int CustomInvoiceItemId { get; set; }
     }
 }

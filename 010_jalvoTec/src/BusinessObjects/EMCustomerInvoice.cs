@@ -370,5 +370,30 @@ namespace jalvoTec.BusinessObjects
 
             return emObject;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string AdditionalBillToNotes { get; set; }
+        public string Comment { get; set; }
+        public EMQBCorporateDivisionListID CorporateDivisionList { get; set; }
+        public string CustomerPO { get; set; }
+        public decimal GstHstTax { get; set; }
+        public decimal GstTax { get; set; }
+        public decimal InvoiceAmount { get; set; }
+        public bool IsSalesTax { get; set; }
+        public string LineItemOrderByList { get; set; }
+        public string Notes { get; set; }
+        public DateTime? PaymentDate { get; set; }
+        public string ProductAccountAmounts { get; set; }
+        public string ProductTypeTotals { get; set; }
+        public string ProjectOrderNumber { get; set; }
+        public int ProjectPaymentId { get; set; }
+        public decimal PstQstTax { get; set; }
+        public decimal PstTax { get; set; }
+        public short QbinvoiceId { get; set; }
+        public QbsalesTaxItems QbsalesTaxItem { get => QBSalesTaxItem; set => QBSalesTaxItem = value; }
+        public string RecordingType { get; set; }
+        public short? ShowPartNumbersOnInvoice { get; set; }
+        public string TermsAndConditions { get; set; }
+        public int UserID { get; set; }
+        public bool UseTax { get; set; }
     }
 }

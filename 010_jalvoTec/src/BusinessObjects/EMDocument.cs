@@ -133,5 +133,7 @@ namespace jalvoTec.BusinessObjects
             }
             return dd;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string DocumentPath { get; set; }
     }
 }

@@ -61,5 +61,7 @@ namespace jalvoTec.BusinessObjects
         }
 
         #endregion
+        // Values the data layer's callers use, written from those callers.
+        public string ListName { get; set; }
     }
 }

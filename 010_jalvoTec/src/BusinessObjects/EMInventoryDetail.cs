@@ -99,5 +99,22 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
+        // Values the data layer's callers use, written from those callers.
+        public decimal AvgCost { get; set; }
+        public string Comments { get; set; }
+        public string Description { get; set; }
+        public int InventoryStockId { get => InventoryStockID; set => InventoryStockID = value; }
+        public int InvWarehouseId { get => InvWarehouseID; set => InvWarehouseID = value; }
+        public string Location { get; set; }
+        public string Minimum { get; set; }
+        public string MinLeadtime { get; set; }
+        public string OnHand { get; set; }
+        public int PartId { get; set; }
+        public int PartID { get => PartId; set => PartId = value; }
+        public string PartNo { get; set; }
+        public string PartNum { get; set; }
+        public decimal Price { get; set; }
+        public string Unit { get; set; }
+        public string WarehouseName { get; set; }
     }
 }

@@ -88,5 +88,15 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
+        // Values the data layer's callers use, written from those callers.
+        public string Comments { get; set; }
+        public int Id { get; set; }
+        public DateTime? LastStatusDate { get; set; }
+        public string Name { get; set; }
+        public int OnHoldForRepairOrder { get; set; }
+        public int ProjectId { get => ProjectID; set => ProjectID = value; }
+        public int ProjectOrderId { get => ProjectOrderID; set => ProjectOrderID = value; }
+        public int ServiceTicketId { get => ServiceTicketID; set => ServiceTicketID = value; }
+        public DateTime? UsedDate { get; set; }
     }
 }

@@ -124,5 +124,17 @@ namespace jalvoTec.BusinessObjects
 
             return _new;
         }
+        // Values the data layer's callers use, written from those callers.
+        public int CorpDivID { get; set; }
+        public string Description { get; set; }
+        public int? InventoryVendorID { get; set; }
+        public bool IsInventory { get; set; }
+        public int MaximumQty { get; set; }
+        public int MinimumQty { get; set; }
+        public int PartID { get => PartId; set => PartId = value; }
+        public string PartNo { get; set; }
+        public decimal? TotalCost { get; set; }
+        public int WarehouseID { get => WarehouseId; set => WarehouseId = value; }
+        public string WarehouseName { get; set; }
     }
 }

@@ -95,5 +95,7 @@ namespace jalvoTec.BusinessObjects
 
             return _new;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string ConvertFromDataModel { get; set; }
     }
 }

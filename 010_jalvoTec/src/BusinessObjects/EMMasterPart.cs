@@ -178,5 +178,9 @@ namespace jalvoTec.BusinessObjects
             }
             return newMasterPart;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string Features { get; set; }
+        public object PartDescription { get; set; }
+        public string VendorPartNumber { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using Microsoft.Data.Sqlite;
 using System.Data.SqlTypes;
 
@@ -72,6 +73,9 @@ namespace jalvoTec.BusinessObjects
         #endregion
 
 
+        // Values the data layer's callers use, written from those callers.
+        public EMNoteTable Table { get; set; }
+        public int TableID { get; set; }
     }
 
     public static class EMNoteTableExtensions

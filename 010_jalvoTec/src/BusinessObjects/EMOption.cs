@@ -234,5 +234,13 @@ namespace jalvoTec.BusinessObjects
 
             return props;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string AddedBy { get; set; }
+        public DateTime? AddedDate { get; set; }
+        public string AddedName { get; set; }
+        public bool IsOptional { get; set; }
+        public EMQuote ParentQuote { get; set; }
+        public string PriceType { get; set; }
+        public string Sort { get; set; }
     }
 }

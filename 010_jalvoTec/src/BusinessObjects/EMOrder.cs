@@ -480,5 +480,62 @@ namespace jalvoTec.BusinessObjects
 
             return result;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string BillingStatus { get; set; }
+        public DateTime BookDate { get; set; }
+        public DateTime? CancelDate { get; set; }
+        public string CommissionableCostMaterial { get; set; }
+        public string CommissionableCostNRECharge { get; set; }
+        public decimal CommissionableEquipmentCost { get; set; }
+        public decimal CommissionableLaborCost { get; set; }
+        public decimal CommissionableLaborTax { get; set; }
+        public decimal CommissionAmount { get; set; }
+        public string Commissions { get; set; }
+        public DateTime? CompletedDate { get; set; }
+        public string CustomerPONumber { get; set; }
+        public decimal DistEquipmentCost { get; set; }
+        public decimal DistLaborCost { get; set; }
+        public decimal DistLaborTax { get; set; }
+        public string EmOrderNo { get; set; }
+        public string EquipmentBilled { get; set; }
+        public string Finance_CompleteEquip { get; set; }
+        public string Finance_LaborCharges { get; set; }
+        public string Finance_LaborNotSched { get; set; }
+        public string Finance_NonLaborCharges { get; set; }
+        public string InstallPONo { get; set; }
+        public decimal? InvoicedAmount { get; set; }
+        public decimal? InvoicedTax { get; set; }
+        public decimal? InvoicedTotal { get; set; }
+        public bool? IsClosed { get; set; }
+        public bool IsDAB { get; set; }
+        public bool IsDoMount { get; set; }
+        public bool IsDoMountInspectionReady { get; set; }
+        public string Items { get; set; }
+        public int ItemsCommissionable { get; set; }
+        public string LaborBilled { get; set; }
+        public string LabourPrevailingWage { get; set; }
+        public string MechanicalInstallation { get; set; }
+        public string OrderClosedAt { get; set; }
+        public string OrderCompletedBy { get; set; }
+        public string OrderEntrySOB { get; set; }
+        public string OrderFinanceDetails { get; set; }
+        public string OrderNumber { get; set; }
+        public string OrderStatus { get; set; }
+        public string OrderTypes { get; set; }
+        public string Pitem { get; set; }
+        public string ProfitMarginState { get; set; }
+        public EMProject Project { get; set; }
+        public decimal? QboInvoiceAmount { get; set; }
+        public decimal? QboInvoiceTax { get; set; }
+        public int QuoteId { get; set; }
+        public EMUser SalesRep { get; set; }
+        public string SifParameters { get; set; }
+        public string TargetGMQ { get; set; }
+        public string TargetGMQAf { get; set; }
+        public string TargetGMQAt { get; set; }
+        public string TargetGP { get; set; }
+        public string TargetGPMInPercentage { get; set; }
+        public string Updated { get; set; }
+        public string VendorOrderNo { get; set; }
     }
 }

@@ -216,5 +216,38 @@ namespace jalvoTec.BusinessObjects
             return result;
         }
 
+        // Values the data layer's callers use, written from those callers.
+        public decimal CommissionableTotal { get; set; }
+        public string ExpectedDelivery { get; set; }
+        public string ExtraItem { get; set; }
+        public decimal FinishCreditCollectedTotal { get; set; }
+        public bool HasReturns { get; set; }
+        public string ItemAccountMapping { get; set; }
+        public string LineNotes { get; set; }
+        public string LotSize { get; set; }
+        public decimal NonCommissionableTotal { get; set; }
+        public int OrderId { get; set; }
+        public int PartID { get; set; }
+        public List<object> PartReplacements { get; set; }
+        public bool Pickable { get; set; }
+        public string PONumber { get; set; }
+        public string Pool { get; set; }
+        public string PrintName { get; set; }
+        public bool ProductSelected { get; set; }
+        public int ProjectBuildItemId { get; set; }
+        public int ProjectOrderItemId { get; set; }
+        public int ProjectOrderItemParentLineItemID { get; set; }
+        public string ProjectOrderLineItemGuid { get; set; }
+        public int ProjectVariableItemId { get; set; }
+        public int QBlistID { get; set; }
+        public string QtyOrdered { get; set; }
+        public int QtyPicked { get; set; }
+        public int Quantity { get; set; }
+        public int ReleaseID { get; set; }
+        public string Status { get; set; }
+        public bool StockPart { get; set; }
+        public string TotalItemShipping { get; set; }
+        public int UserAddedExtra { get; set; }
+        public int VariableLineItemID { get; set; }
     }
 }

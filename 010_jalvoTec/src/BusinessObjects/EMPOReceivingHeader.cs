@@ -34,5 +34,16 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
+        // Values the data layer's callers use, written from those callers.
+        public int ContactId { get; set; }
+        public string ContactName { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public string InvoiceNumber { get; set; }
+        public int ModuleId { get; set; }
+        public int OrderId { get; set; }
+        public string Poid { get => POID; set => POID = value; }
+        public string PoNumber { get; set; }
+        public int VendorId { get; set; }
+        public string VendorName { get; set; }
     }
 }

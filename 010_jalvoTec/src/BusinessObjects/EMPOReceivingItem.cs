@@ -42,5 +42,11 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
+        // Values the data layer's callers use, written from those callers.
+        public string PartDescription { get; set; }
+        public string PartName { get; set; }
+        public int Poid { get => POID; set => POID = value; }
+        public int ProjectPoitemId { get => ProjectPOItemID; set => ProjectPOItemID = value; }
+        public decimal Quantity { get; set; }
     }
 }

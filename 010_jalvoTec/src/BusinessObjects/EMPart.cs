@@ -1041,5 +1041,62 @@ namespace jalvoTec.BusinessObjects
             }
             return newObj;
         }
+        // Values the data layer's callers use, written from those callers.
+        public int AccountID { get; set; }
+        public string AddedOption { get; set; }
+        public bool ApplyMarkup { get; set; }
+        public int AssemblyBomitemId { get; set; }
+        public string AssemblyOrdinal { get; set; }
+        public int BillOfMaterialID { get; set; }
+        public int? BomId { get => BOMID; set => BOMID = value; }
+        public int CategoryID { get; set; }
+        public int ClassID { get; set; }
+        public string Company { get; set; }
+        public decimal Cost { get; set; }
+        public decimal CostPrice { get; set; }
+        public string CostPriceExt { get; set; }
+        public string DifferenceFromOriginal { get; set; }
+        public int EditPartId { get; set; }
+        public decimal ExtendedCost { get; set; }
+        public string ExtendedSell { get; set; }
+        public string ExternalPartNum { get; set; }
+        public string ExtPartNum { get; set; }
+        public string Found { get; set; }
+        public string GroupBy { get; set; }
+        public int? GroupID { get; set; }
+        public string HardwareType { get; set; }
+        public bool HidePhaseRow { get; set; }
+        public string InternalPartNumToShowRcv { get; set; }
+        public string InventoryMethod { get; set; }
+        public string IsFreight { get; set; }
+        public bool IsSet { get; set; }
+        public bool IsTaxedTotalChanged { get; set; }
+        public int ItemAddedID { get; set; }
+        public int ItemOnID { get; set; }
+        public string ItemType { get; set; }
+        public string Line { get; set; }
+        public decimal? LinealFoot { get; set; }
+        public decimal? LinealFootAdd { get; set; }
+        public string LineNum { get; set; }
+        public string LineNumber { get; set; }
+        public decimal LineTotal { get; set; }
+        public double? ManHours { get => Manhours; set => Manhours = value; }
+        public string MfgPartNumber { get; set; }
+        public decimal Multiplier { get; set; }
+        public string Name { get; set; }
+        public string Notes { get; set; }
+        public string Number { get; set; }
+        public string OptionOrdered { get; set; }
+        public string ProductDesc { get; set; }
+        public string SalesPartNum { get; set; }
+        public string Shippable { get; set; }
+        public decimal? SquareFoot { get; set; }
+        public decimal? SquareFootAdd { get; set; }
+        public string Supplied { get; set; }
+        public string VendorDesc { get; set; }
+        public int VendorItemID { get; set; }
+        public string VendorPartNum { get; set; }
+        public int VendorXRefID { get; set; }
+        public string WarrantyNA { get; set; }
     }
 }

@@ -221,5 +221,8 @@ namespace jalvoTec.BusinessObjects
 
         #endregion
 
+        // Values the data layer's callers use, written from those callers.
+        public int Group { get; set; }
+        public DateTime ModifyDate { get; set; }
     }
 }

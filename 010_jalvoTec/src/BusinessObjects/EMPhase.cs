@@ -271,5 +271,11 @@ namespace jalvoTec.BusinessObjects
             return output;
         }
         #endregion
+        // Values the data layer's callers use, written from those callers.
+        public int Id { get; set; }
+        public string Items { get; set; }
+        public string Number { get; set; }
+        public EMOption ParentOption { get; set; }
+        public EMQuote ParentQuote { get; set; }
     }
 }

@@ -345,5 +345,26 @@ namespace jalvoTec.BusinessObjects
                 Options.Add(option);
             }
         }
+        // Values the data layer's callers use, written from those callers.
+        public string AggregatedBOM { get; set; }
+        public decimal Balance { get; set; }
+        public string BaseQuotes { get; set; }
+        public int BillAndShip { get; set; }
+        public string BomItems { get; set; }
+        public string CalculatedStatus { get; set; }
+        public EMCompany CostCenterCompany { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public string CustomerName { get; set; }
+        public string CustomerNumber { get; set; }
+        public int IsInstallation { get; set; }
+        public string Name { get; set; }
+        public string Navigation { get; set; }
+        public string Number { get; set; }
+        public DateTime? OpenDate { get; set; }
+        public string OwnerObj { get; set; }
+        public string ProjectAdmin { get; set; }
+        public string Salesperson { get; set; }
+        public DateTime? SchedCompDate { get; set; }
+        public string StreetAddress { get; set; }
     }
 }

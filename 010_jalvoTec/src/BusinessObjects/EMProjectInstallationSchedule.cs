@@ -264,5 +264,30 @@ namespace jalvoTec.BusinessObjects
             newEntity.CompletedOn = input.CompletedOn;
             return newEntity;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string AlreadyInvoiced { get; set; }
+        public string CriticalDeliveryFlag { get; set; }
+        public int CustomerId { get; set; }
+        public string Description { get; set; }
+        public string EndDateStr { get; set; }
+        public DateTime? EndTime { get; set; }
+        public string EndTimeStr { get; set; }
+        public string FacilityName { get; set; }
+        public string ForemanId { get; set; }
+        public int InstallationId { get; set; }
+        public string ItemsToInstall { get; set; }
+        public string Name { get; set; }
+        public int OrderId { get; set; }
+        public string OrderNumber { get; set; }
+        public string PodName { get; set; }
+        public string ProjectManager { get; set; }
+        public int ProspectId { get; set; }
+        public int RowId { get; set; }
+        public string SalesPerson { get; set; }
+        public string ScheduleDateStr { get; set; }
+        public string StartDateStr { get; set; }
+        public string StartTimeStr { get; set; }
+        public string Subcontractors { get => SubContractors; set => SubContractors = value; }
+        public string Trucks { get; set; }
     }
 }

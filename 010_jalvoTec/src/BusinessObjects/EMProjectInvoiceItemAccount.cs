@@ -74,5 +74,10 @@ namespace jalvoTec.BusinessObjects
 
             return temp;
         }
+        // Values the data layer's callers use, written from those callers.
+        public int DepartmentId { get; set; }
+        public string Description { get; set; }
+        public int LineId { get; set; }
+        public int ListId { get; set; }
     }
 }

@@ -93,5 +93,9 @@ namespace jalvoTec.BusinessObjects
 
             return result;
         }
+        // Values the data layer's callers use, written from those callers.
+        public int ClassID { get; set; }
+        public string EMAccounting { get; set; }
+        public decimal ServiceTaxRate { get; set; }
     }
 }

@@ -695,5 +695,15 @@ namespace jalvoTec.BusinessObjects
 
 			return trimmedName + " - Copy";
 		}
+	    // Values the data layer's callers use, written from those callers.
+	    public string CommissionVendors { get; set; }
+	    public string GroupBy { get; set; }
+	    public string ItemView { get; set; }
+	    public bool NonStocked { get; set; }
+	    public string PaymentBreakdownTerms { get; set; }
+	    public ProjectPhases[] Phases { get; set; }
+	    public string QuoteSalesperson { get; set; }
+	    public string ShippingOption { get; set; }
+	    public bool SpecialOrder { get; set; }
 	}
 }

@@ -118,5 +118,37 @@ namespace jalvoTec.BusinessObjects
         public EMProject Project { get; set; }
         public EMServiceTicket ServiceTicket { get; set; }
         public EMOrder Order { get; set; }
+        // Values the data layer's callers use, written from those callers.
+        public int DoubleJobCodeListId { get; set; }
+        public string DoubleJobCodeListIdQBO { get; set; }
+        public string DoubleTimePayItemDefaultSchedule { get; set; }
+        public int DoubleTimePayItemListId { get; set; }
+        public string DoubleTimePayItemListIdQBO { get; set; }
+        public string EmployeeName { get; set; }
+        public int OvertimeJobCodeListId { get; set; }
+        public string OvertimeJobCodeListIdQBO { get; set; }
+        public string OvertimePayItemDefaultSchedule { get; set; }
+        public int OvertimePayItemListId { get; set; }
+        public string OvertimePayItemListIdQBO { get; set; }
+        public string Projectname { get; set; }
+        public int RegPayItemListId { get; set; }
+        public string RegPayItemListIdQBO { get; set; }
+        public int RegularJobCodeListId { get; set; }
+        public string RegularJobCodeListIDQBO { get; set; }
+        public string RegularPayItemDefaultSchedule { get; set; }
+        public bool SentToQB { get; set; }
+        public string ServiceItem { get; set; }
+        public int ServiceItemIdQBD { get; set; }
+        public int ServiceItemIdQBO { get; set; }
+        public string ServiceItemName { get; set; }
+        public int TravelJobCodeListId { get; set; }
+        public string TravelJobCodeListIDQBO { get; set; }
+        public int TravelTimeChargeItemID { get; set; }
+        public string TravelTimePayItemDefaultSchedule { get; set; }
+        public int TravelTimePayItemListID { get; set; }
+        public string TravelTimePayItemListIDQBO { get; set; }
+        public string TravelTimeServiceItem { get; set; }
+        public int TravelTimeServiceItemIDQBO { get; set; }
+        public string TravelTimeServiceItemName { get; set; }
     }
 }

@@ -249,5 +249,9 @@ namespace jalvoTec.BusinessObjects
         {
             return FullName;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public short OnDemandEnabled { get; set; }
     }
 }

@@ -158,6 +158,52 @@ namespace jalvoTec.BusinessObjects
             AcknowledgementItems.Add(item);
         }
 
+        // Values the data layer's callers use, written from those callers.
+        public string ACacknowledgementStatus { get; set; }
+        public DateTime? AckDate { get; set; }
+        public string AckFilePath { get; set; }
+        public int AckID { get; set; }
+        public DateTime? AcknowledgeDate { get; set; }
+        public string AckNum { get; set; }
+        public string AckNumber { get; set; }
+        public string AckStatus { get; set; }
+        public string Availability { get; set; }
+        public int BomItemID { get; set; }
+        public short CalculatedAckStatus { get; set; }
+        public string CategoryActualName { get; set; }
+        public string CategoryFriendlyName { get; set; }
+        public string Changes { get; set; }
+        public string Comment { get; set; }
+        public string CreatedAt { get; set; }
+        public DateTime? Date { get; set; }
+        public string DateAckPrinted { get; set; }
+        public bool DisplayOnStatement { get; set; }
+        public DateTime? EntryDate { get; set; }
+        public DateTime? ExpectedDate { get; set; }
+        public string ExpectedDeliveryElem { get; set; }
+        public string FacNotes { get; set; }
+        public bool HasFilesOrFolders { get; set; }
+        public bool HasLineItems { get; set; }
+        public bool HasMemo { get; set; }
+        public bool HasPO { get; set; }
+        public string HotelPONum { get; set; }
+        public int Id { get; set; }
+        public decimal Invoiced { get; set; }
+        public string MessageNo { get; set; }
+        public string ModifiedAt { get; set; }
+        public string ModifiedBy { get; set; }
+        public DateTime? OrderDate { get; set; }
+        public string OrderedBy { get; set; }
+        public int OrderId { get => OrderID; set => OrderID = value; }
+        public int PoID { get => POID; set => POID = value; }
+        public string PoNum { get; set; }
+        public string PReportItems { get; set; }
+        public string RelatedReceivableParts { get; set; }
+        public DateTime? StatementDate { get; set; }
+        public string VendorContactName { get; set; }
+        public string VendorDescription { get; set; }
+        public string VendorNumber { get; set; }
+        public string WhoFor { get; set; }
     }
 
     /// <summary>
@@ -419,6 +465,14 @@ namespace jalvoTec.BusinessObjects
                 IsDeposit = (short)(input.IsDeposit == true ? 1 : 0)
             };
         }
+        // Values the data layer's callers use, written from those callers.
+        public decimal InvoiceTotal { get; set; }
+        public int PurchaseOrderID { get; set; }
+        public string PurchaseOrderNumber { get; set; }
+        public string PurchaseOrderType { get; set; }
+        public string SERO { get; set; }
+        public string Subcontractor { get; set; }
+        public string Vendor { get; set; }
     }
 
     /// <summary>
@@ -452,6 +506,12 @@ namespace jalvoTec.BusinessObjects
                 Quantity = input.InvoiceQty
             };
         }
+        // Values the data layer's callers use, written from those callers.
+        public bool IsMainAccount { get; set; }
+        public bool IsTax { get; set; }
+        public int PoappId { get; set; }
+        public decimal PostTax { get; set; }
+        public string RecordedBy { get; set; }
     }
 
     public class EMOFDAOrderSettings : EMObject

@@ -188,5 +188,76 @@ namespace jalvoTec.BusinessObjects
 
             return target;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string AccountBalances { get; set; }
+        public int AccruedBalance { get; set; }
+        public string AckConfirmedQuantity { get; set; }
+        public decimal Amount { get; set; }
+        public string Bom { get; set; }
+        public string BOMItem { get; set; }
+        public int? BomitemId { get => BOMItemID; set => BOMItemID = value; }
+        public string CategoryName { get; set; }
+        public string ChangeOrder { get; set; }
+        public string Code { get; set; }
+        public DateTime? ConfirmationDate { get; set; }
+        public decimal? Cubes { get; set; }
+        public string DateNeeded { get; set; }
+        public DateTime? DeliveryDate { get; set; }
+        public string DescriptionText { get; set; }
+        public string DetailedConfirmationSummary { get; set; }
+        public string DisplayOrder { get; set; }
+        public string EMItem { get; set; }
+        public string EstimatedListPrice { get; set; }
+        public decimal FinalUnitPrice { get; set; }
+        public bool HasChange { get; set; }
+        public string InventoryPull { get; set; }
+        public bool IsHardwired { get; set; }
+        public bool IsMainAccount { get; set; }
+        public bool IsPork { get; set; }
+        public bool IsStrikeCost { get; set; }
+        public bool IsSubstitute { get; set; }
+        public bool IsTax { get; set; }
+        public decimal ItemCost { get; set; }
+        public DateTime ItemDate { get; set; }
+        public string ItemDescription { get; set; }
+        public string ItemNumber { get; set; }
+        public decimal ItemPrice { get; set; }
+        public string ItemStatus { get; set; }
+        public string Location { get; set; }
+        public bool ManualCost { get; set; }
+        public string Markup { get; set; }
+        public string Material { get; set; }
+        public DateTime ModifyDate { get; set; }
+        public DateTime? NeedByDate { get; set; }
+        public string NumberText { get; set; }
+        public EMVendorPurchaseOrderItem PartsInclude { get; set; }
+        public int PlusQtyListed { get; set; }
+        public int PoId { get => POID; set => POID = value; }
+        public int PoitemId { get; set; }
+        public decimal POQuantity { get; set; }
+        public decimal PostAccountIsTax { get; set; }
+        public string Ppid { get; set; }
+        public string PriceRequest { get; set; }
+        public string PriceType { get; set; }
+        public int ProjectPoitemId { get; set; }
+        public string ProposalItem { get; set; }
+        public string Prospect { get; set; }
+        public decimal Qty { get; set; }
+        public string QtyOrdered { get; set; }
+        public string QtyReceived { get; set; }
+        public int QtyStock { get; set; }
+        public string QuantityOrdered { get; set; }
+        public int ReceivedQuantity { get; set; }
+        public string Ref { get; set; }
+        public string ShipMethod { get; set; }
+        public string SifOptions { get; set; }
+        public string SpecificationSection { get; set; }
+        public decimal TaxAmount { get; set; }
+        public bool TaxIncludedCost { get; set; }
+        public decimal TotalPrice { get; set; }
+        public string Type { get; set; }
+        public string UnitOfMeasure { get; set; }
+        public decimal UnitPrice { get; set; }
+        public string VendorPurchaseOrderItemsFromProjectPo { get; set; }
     }
 }

@@ -6,5 +6,13 @@ namespace jalvoTec.BusinessObjects
     // Written from its callers: a vendor invoice line as received.
     public class EMVendorVIReceiving
     {
+        // Values the data layer's callers use, written from those callers.
+        public DateTime Date { get; set; }
+        public string Item { get; set; }
+        public string Number { get; set; }
+        public decimal Qty { get; set; }
+        public string QtyUnit { get; set; }
+        public DateTime VIDate { get; set; }
+        public string VINumber { get; set; }
     }
 }

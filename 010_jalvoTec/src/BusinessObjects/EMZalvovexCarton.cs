@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
@@ -55,5 +56,11 @@ namespace jalvoTec.BusinessObjects
                 Parts.Add(item);
             }
         }
+        // Values the data layer's callers use, written from those callers.
+        public string ACKNumber { get; set; }
+        public string ChildLineNumber { get; set; }
+        public string Location { get; set; }
+        public string PONumber { get; set; }
+        public DateTime ShipDate { get; set; }
     }
 }

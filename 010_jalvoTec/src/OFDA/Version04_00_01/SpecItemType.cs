@@ -23,5 +23,7 @@ namespace jalvoTec.OFDA.Version04_00_01
         public object[] Items { get; set; }
         [XmlElement("UserDefined")]
         public UserDefinedType[] UserDefined { get; set; }
+        // Values the data layer's callers use, written from those callers.
+        public string PackageCount { get; set; }
     }
 }
