@@ -58,6 +58,9 @@ namespace jalvoTec
 		#endregion
 	    // Columns, links and values the data layer's callers use, written from those callers.
 	    public int UseInEmanage { get; set; }
+	    // Columns, links and values the data layer's callers use, written from those callers.
+	    public string AccountDescription { get; set; }
+	    public int OldActNumber { get; set; }
 	}
 
 }

@@ -39,5 +39,13 @@ namespace jalvoTec
         public int UserId { get; set; }
         public decimal? UseThisFactor { get; set; }
         public decimal? UseThisQty { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Dynamic1 { get; set; }
+        public string Dynamic2 { get; set; }
+        public string Dynamic3 { get; set; }
+        public string Dynamic4 { get; set; }
+        public string Name { get; set; }
+        public string PartAssembly { get; set; }
+        public string Partnumber { get; set; }
     }
 }

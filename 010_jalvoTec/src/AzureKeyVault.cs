@@ -9,5 +9,7 @@ namespace jalvoTec
     {
         // Columns, links and values the data layer's callers use, written from those callers.
         public string KeyName { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Value { get; set; }
     }
 }

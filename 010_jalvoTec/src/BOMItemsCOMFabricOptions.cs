@@ -12,5 +12,13 @@ namespace jalvoTec
         public int BOMItemId { get; set; }
         public int COMFabricId { get; set; }
         public int? POId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string BOMPart { get; set; }
+        public double COMQty { get; set; }
+        public string MarkForText { get; set; }
+        public DateTime? RequestedDeliveryDate { get; set; }
+        public int SendToMFGCompanyId { get; set; }
+        public DateTime? SendToMFGOn { get; set; }
+        public string SpecialInstructionsText { get; set; }
     }
 }

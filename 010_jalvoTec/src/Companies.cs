@@ -235,5 +235,7 @@ namespace jalvoTec
         public string ContactLines { get; set; }
         public string Name { get; set; }
         public string VendorName { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string CompanyTaxCode { get; set; }
     }
 }

@@ -12,5 +12,19 @@ namespace jalvoTec
         [Key]
         public int CompanyAssetDocumentId { get; set; }
         public int CompanyAssetId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime CreateDate { get; set; }
+        public string CreatedByUser { get; set; }
+        public int CurrentDocument { get; set; }
+        public int CustomerViewable { get; set; }
+        public string Document { get; set; }
+        public string DocumentName { get; set; }
+        public string DocumentType { get; set; }
+        public string FileExtension { get; set; }
+        public string OriginalFileName { get; set; }
+        public int Pub { get; set; }
+        public DateTime? RetentionDate { get; set; }
+        public string SecurityLevel { get; set; }
+        public int? Size { get; set; }
     }
 }

@@ -220,5 +220,7 @@ namespace jalvoTec
         /// </summary>
         [ForeignKey("UserId")]
         public Users CreatedBy { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string CorporateDivisionName { get; set; }
     }
 }

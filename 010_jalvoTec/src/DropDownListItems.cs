@@ -146,5 +146,8 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         [NotMapped] public int DropDownListItemID { get => DropDownListItemId; set => DropDownListItemId = value; }
         public int Hide_Herman_Miller { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string DropDownListItemName { get; set; }
+        public string HermanMillerEnablerEmail { get; set; }
     }
 }

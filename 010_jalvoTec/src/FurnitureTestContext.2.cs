@@ -222,4 +222,157 @@ public partial class FurnitureTestContext : DbContext
     /// property name, so by the default naming convention it is also part of the table name.
     /// </summary>
     public virtual DbSet<jalvoTec.Models.InitUserSettingsV7> InitUserSettingsV7 { get; set; }
+
+    // Sets the data layer's callers query, written from those callers.
+    public virtual DbSet<ActionItemNotesList> ActionItemNotesList { get; set; }
+
+    public virtual DbSet<ActionItemOrderList> ActionItemOrderList { get; set; }
+
+    public virtual DbSet<ActionUserRoster> ActionUserRoster { get; set; }
+
+    public virtual DbSet<Association> Association { get; set; }
+
+    public virtual DbSet<BomItems> BomItems { get; set; }
+
+    public virtual DbSet<BOMItemToOption> BOMItemToOption { get; set; }
+
+    public virtual DbSet<CompanyCompanyTypes> CompanyCompanyTypes { get; set; }
+
+    public virtual DbSet<CompanyContacts> CompanyContacts { get; set; }
+
+    public virtual DbSet<CompanyTypes> CompanyTypes { get; set; }
+
+    public virtual DbSet<CorporateDivisionSalesTaxSolutions> CorporateDivisionSalesTaxSolutions { get; set; }
+
+    public virtual DbSet<EMActionItemOrderStatuses> EMActionItemOrderStatuses { get; set; }
+
+    public virtual DbSet<EMActionItemProjectStatuses> EMActionItemProjectStatuses { get; set; }
+
+    public virtual DbSet<EMActionItemProjectStatusesFull> EMActionItemProjectStatusesFull { get; set; }
+
+    public virtual DbSet<EMActionItemStatuses> EMActionItemStatuses { get; set; }
+
+    public virtual DbSet<EMActionItemUserListRules> EMActionItemUserListRules { get; set; }
+
+    public virtual DbSet<EMActionItemUserRoster> EMActionItemUserRoster { get; set; }
+
+    public virtual DbSet<EmployeePaySchedules> EmployeePaySchedules { get; set; }
+
+    public virtual DbSet<FeeAccount> FeeAccount { get; set; }
+
+    public virtual DbSet<FilexAssociations> FilexAssociations { get; set; }
+
+    public virtual DbSet<FolderxAssociations> FolderxAssociations { get; set; }
+
+    public virtual DbSet<InstallationDivision> InstallationDivision { get; set; }
+
+    public virtual DbSet<Inventory> Inventory { get; set; }
+
+    public virtual DbSet<InvoiceItem> InvoiceItem { get; set; }
+
+    public virtual DbSet<iStreamInvoice> iStreamInvoice { get; set; }
+
+    public virtual DbSet<MarlinProjOrders> MarlinProjOrders { get; set; }
+
+    public virtual DbSet<Members> Members { get; set; }
+
+    public virtual DbSet<MsgArchive> MsgArchive { get; set; }
+
+    public virtual DbSet<PartList> PartList { get; set; }
+
+    public virtual DbSet<PaymentDistributions> PaymentDistributions { get; set; }
+
+    public virtual DbSet<PaymentReceived> PaymentReceived { get; set; }
+
+    public virtual DbSet<ProductAccounts> ProductAccounts { get; set; }
+
+    public virtual DbSet<ProductCategories> ProductCategories { get; set; }
+
+    public virtual DbSet<ProductCategoryTypes> ProductCategoryTypes { get; set; }
+
+    public virtual DbSet<Products> Products { get; set; }
+
+    public virtual DbSet<ProductTypes> ProductTypes { get; set; }
+
+    public virtual DbSet<ProductTypeTaxCodeIntegrationSolutions> ProductTypeTaxCodeIntegrationSolutions { get; set; }
+
+    public virtual DbSet<ProjectBillingContacts> ProjectBillingContacts { get; set; }
+
+    public virtual DbSet<ProjectBillings> ProjectBillings { get; set; }
+
+    public virtual DbSet<ProjectInstallationItems> ProjectInstallationItems { get; set; }
+
+    public virtual DbSet<ProjectInvoiceItems> ProjectInvoiceItems { get; set; }
+
+    public virtual DbSet<ProjectItemAllocation> ProjectItemAllocation { get; set; }
+
+    public virtual DbSet<ProjectOrderBom> ProjectOrderBom { get; set; }
+
+    public virtual DbSet<ProjectOrderItemsPartReplacement> ProjectOrderItemsPartReplacement { get; set; }
+
+    public virtual DbSet<ProjectOrderLineItemRanks> ProjectOrderLineItemRanks { get; set; }
+
+    public virtual DbSet<ProjectPoackItemsPartsCartons> ProjectPoackItemsPartsCartons { get; set; }
+
+    public virtual DbSet<ProjectPurchaseOrderAcksAttch> ProjectPurchaseOrderAcksAttch { get; set; }
+
+    public virtual DbSet<ProjectPurchaseOrderHeader> ProjectPurchaseOrderHeader { get; set; }
+
+    public virtual DbSet<ProjectPurchaseOrderItemAccount> ProjectPurchaseOrderItemAccount { get; set; }
+
+    public virtual DbSet<ProjectPurchaseOrderItemAccounts> ProjectPurchaseOrderItemAccounts { get; set; }
+
+    public virtual DbSet<ProjectPurchaseOrderReconciliations> ProjectPurchaseOrderReconciliations { get; set; }
+
+    public virtual DbSet<ProjectPurchaseOrderSections> ProjectPurchaseOrderSections { get; set; }
+
+    public virtual DbSet<ProjectStatus> ProjectStatus { get; set; }
+
+    public virtual DbSet<ProjectVendorStatementAcknowledgements> ProjectVendorStatementAcknowledgements { get; set; }
+
+    public virtual DbSet<ProjectWipcog> ProjectWipcog { get; set; }
+
+    public virtual DbSet<Prospect> Prospect { get; set; }
+
+    public virtual DbSet<PurchaseOrder> PurchaseOrder { get; set; }
+
+    public virtual DbSet<QboLogs> Qbologs { get; set; }
+
+    public virtual DbSet<QBOvertimePayItems> QBOvertimePayItems { get; set; }
+
+    public virtual DbSet<QuickBooksTransSetting> QuickBooksTransSetting { get; set; }
+
+    public virtual DbSet<QuickQuoteItems> QuickQuoteItems { get; set; }
+
+    public virtual DbSet<QuickQuotes> QuickQuotes { get; set; }
+
+    public virtual DbSet<QuotePartStaging> QuotePartStaging { get; set; }
+
+    public virtual DbSet<RelatedItems> RelatedItems { get; set; }
+
+    public virtual DbSet<RelatedItemsTargets> RelatedItemsTargets { get; set; }
+
+    public virtual DbSet<SalesLinks> SalesLinks { get; set; }
+
+    public virtual DbSet<SalesOrder> SalesOrder { get; set; }
+
+    public virtual DbSet<StuffToADD> StuffToADD { get; set; }
+
+    public virtual DbSet<TaxLog> TaxLog { get; set; }
+
+    public virtual DbSet<TechnicianPerDay> TechnicianPerDay { get; set; }
+
+    public virtual DbSet<Uoms> Uoms { get; set; }
+
+    public virtual DbSet<UserBasicInformation> UserBasicInformation { get; set; }
+
+    public virtual DbSet<UserManagesRecordForUsers> UserManagesRecordForUsers { get; set; }
+
+    public virtual DbSet<UserNotificationNames> UserNotificationNames { get; set; }
+
+    public virtual DbSet<VendorAcknowledgement> VendorAcknowledgement { get; set; }
+
+    public virtual DbSet<VisibleDropDownListItemsCorporateOfficeSplits> VisibleDropDownListItemsCorporateOfficeSplits { get; set; }
+
+    public virtual DbSet<vwProductCatalogOrderStyleOptions> vwProductCatalogOrderStyleOptions { get; set; }
 }

@@ -67,6 +67,8 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public string BaseInventoryAccount { get; set; }
         [NotMapped] public int CorporateDivisionId { get => CorporateDivisionID; set => CorporateDivisionID = value; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ShippingItem { get; set; }
     }
     #endregion
 }

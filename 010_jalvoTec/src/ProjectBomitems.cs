@@ -351,4 +351,6 @@ public class ProjectBomitems
     [Key]
     public int ParentOptionId { get; set; }
     public bool? WarrantyNa { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public int Ordered { get; set; }
 }

@@ -143,5 +143,30 @@ namespace jalvoTec
         public int? Tgmqaf { get; set; }
         public int? Tgmqat { get; set; }
         public DateTime UsrCompDate { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string BillingStatus { get; set; }
+        public decimal CommissionableEquipmentCost { get; set; }
+        public decimal CommissionableHrlyTax { get; set; }
+        public decimal CommissionableLaborCost { get; set; }
+        public decimal CommissionAmount { get; set; }
+        public string CustomerPoNumber { get; set; }
+        public decimal DistEquipmentCost { get; set; }
+        public decimal DistHourlyTax { get; set; }
+        public decimal DistLaborCost { get; set; }
+        public string EquipmentBilled { get; set; }
+        public string FinActualLabor { get; set; }
+        public string FinComplete { get; set; }
+        public string FinLaborSched { get; set; }
+        public string FinNonLabor { get; set; }
+        public string LaborBilled { get; set; }
+        public string OrderCompletedBy { get; set; }
+        public string OrderEntrySob { get; set; }
+        public string OrderNumber { get; set; }
+        public ProjectCommissions ProjectCommissions { get; set; }
+        [Key]
+        public int QuoteId { get; set; }
+        public string SalesRepUser { get; set; }
+        public bool? UseProjectsNreorCommfield { get; set; }
+        public bool? UsrCommissionableCostMaterial { get; set; }
     }
 }

@@ -68,5 +68,11 @@ namespace jalvoTec
         [Key]
         public int DisplayOrderItemAccountId { get; set; }
         public decimal InvoicedAmount { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Cogsaccount { get; set; }
+        public int? Locked { get; set; }
+        public string Priority { get; set; }
+        public int? TotalTax { get; set; }
+        public string Wipaccount { get; set; }
     }
 }

@@ -132,5 +132,11 @@ namespace jalvoTec
         public decimal ShippingTotal { get; set; }
         public string Status { get; set; }
         public int StockPart { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public Parts Part { get; set; }
+        public int ProjectBomitemId { get; set; }
+        public int? QtyPickedConfirmed { get; set; }
+        public int QuoteBomitemId { get; set; }
+        public int UserAddedExtra { get; set; }
     }
 }

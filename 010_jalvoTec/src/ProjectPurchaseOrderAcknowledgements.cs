@@ -113,4 +113,7 @@ public class ProjectPurchaseOrderAcknowledgements
     public string ProjectPoitem { get; set; }
     public int ProjectPoitemId { get; set; }
     public ProjectVendorInvoiceItemAccount ProjectVendorInvoiceItemAccount { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public DateTime? AckDate { get; set; }
+    public string Pototal { get; set; }
 }

@@ -262,5 +262,16 @@ namespace jalvoTec
         public int? UomId { get; set; }
         public int? VendorInvoiceItemQuantity { get; set; }
         public int WarehouseId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Code { get; set; }
+        public string EstimatedListPrice { get; set; }
+        public decimal FinalUnitPrice { get; set; }
+        public string InventoryPull { get; set; }
+        public bool IsStrikeCost { get; set; }
+        public string LineItem { get; set; }
+        public string OnHand { get; set; }
+        public decimal TaxAmount { get; set; }
+        public string Type { get; set; }
+        public decimal UnitPrice { get; set; }
     }
 }

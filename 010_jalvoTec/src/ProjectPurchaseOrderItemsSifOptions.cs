@@ -56,5 +56,7 @@ namespace jalvoTec
         public string ShippingHandling { get; set; }
         [Key]
         public int SifoptionId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int PurchaseOrderItemsSifOptionsId { get; set; }
     }
 }

@@ -467,5 +467,15 @@ namespace jalvoTec
         public string Terms { get; set; }
         public string ToWarehouse { get; set; }
         public int ToWarehouseId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? AddDate { get; set; }
+        public string ExpDocNum { get; set; }
+        public bool IsPocheck { get; set; }
+        public string Ponum { get; set; }
+        public string Potot { get; set; }
+        public string ReimbursableExpense { get; set; }
+        public string ShipMethod { get; set; }
+        public int? SiteContactId { get; set; }
+        public string TransferPonumber { get; set; }
     }
 }

@@ -104,6 +104,8 @@ namespace jalvoTec
         public int SalespersonId { get; set; }
         public int SalesPersonOrder { get; set; }
         public string SequenceNo { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public Employees Employee { get; set; }
     }
 
 

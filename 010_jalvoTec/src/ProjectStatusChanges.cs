@@ -32,5 +32,8 @@ namespace jalvoTec
         public string ActionItemInformation { get; set; } // ActionItemInformation (length: 650)
         // Columns, links and values the data layer's callers use, written from those callers.
         public string DateChange { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ChangeTo { get; set; }
+        public string ChangeType { get; set; }
     }
 }

@@ -158,5 +158,11 @@ namespace jalvoTec
         public string TotalAmountReceived { get; set; }
         public decimal TotalSalePrice { get; set; }
         public string Zip { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Branch { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public string JobName { get; set; }
+        public DateTime? OpenDate { get; set; }
+        public DateTime? SchedCompDate { get; set; }
     }
 }

@@ -116,5 +116,7 @@ namespace jalvoTec.BusinessObjects
         public decimal Price { get; set; }
         public string Unit { get; set; }
         public string WarehouseName { get; set; }
+        // Values the data layer's callers use, written from those callers.
+        public string Name { get; set; }
     }
 }

@@ -97,5 +97,7 @@ namespace jalvoTec.BusinessObjects
         public int ClassID { get; set; }
         public string EMAccounting { get; set; }
         public decimal ServiceTaxRate { get; set; }
+        // Values the data layer's callers use, written from those callers.
+        public bool IsTaxable { get; set; }
     }
 }

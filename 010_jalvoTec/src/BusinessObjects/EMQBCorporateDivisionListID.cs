@@ -34,5 +34,7 @@ namespace jalvoTec.BusinessObjects
             };
             return returnValue;
         }
+        // Values the data layer's callers use, written from those callers.
+        public int DivisionID { get; set; }
     }
 }

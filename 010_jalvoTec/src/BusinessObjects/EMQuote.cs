@@ -705,5 +705,7 @@ namespace jalvoTec.BusinessObjects
 	    public string QuoteSalesperson { get; set; }
 	    public string ShippingOption { get; set; }
 	    public bool SpecialOrder { get; set; }
+	    // Values the data layer's callers use, written from those callers.
+	    public List<EMOption> Options { get; set; }
 	}
 }

@@ -259,5 +259,8 @@ namespace jalvoTec.BusinessObjects
         public string UnitOfMeasure { get; set; }
         public decimal UnitPrice { get; set; }
         public string VendorPurchaseOrderItemsFromProjectPo { get; set; }
+        // Values the data layer's callers use, written from those callers.
+        public int Poid { get => PoId; set => PoId = value; }
+        public int Status { get; set; }
     }
 }

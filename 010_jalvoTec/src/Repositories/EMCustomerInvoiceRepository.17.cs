@@ -75,7 +75,7 @@ public partial class EMCustomerInvoiceRepository : IEMCustomerInvoiceRepository,
                 }
 
                 // If other payments exist, proceed with getting the latest order
-                var latestOrder = await (from order in context.ProjectOrders
+                var latestOrder = await (from order in context.ProjectOrderEntry
                                         join payment in context.ProjectPayments 
                                             on order.ProjectOrderId equals payment.ProjectOrderId
                                         where order.ProjectOrderId == orderId 

@@ -210,7 +210,7 @@ namespace jalvoTec.Repositories
                                                ProjectOrderId = g.Key.Value,
                                                SalesTaxItem = g.FirstOrDefault() == null || (short)g.First().InvoiceByLineItem == 1
                                                    ? ""
-                                                   : ((from order in context.ProjectOrders
+                                                   : ((from order in context.ProjectOrderEntry
                                                        join sn in context.CorporateDivisionSalesTaxSolutions
                                                            on order.Shippingstateid equals sn.ApplicableStateId
                                                        where order.ProjectOrderId == g.Key.Value
@@ -224,7 +224,7 @@ namespace jalvoTec.Repositories
             {
                 // This runs once per invoice. The types are ordered by LineSort and then
                 // OrderInProduct for the order's division.
-                var rankedItems = await (from order in context.ProjectOrders
+                var rankedItems = await (from order in context.ProjectOrderEntry
                                          join rank in context.ProjectOrderLineItemRanks
                                              on order.DivisionId equals rank.CorporateDivisionId
                                          join pt in context.ProductTypes
@@ -290,7 +290,7 @@ namespace jalvoTec.Repositories
                 }
                 else
                 {
-                    invoice.ProjectOrderNumber = await (from o in context.ProjectOrders
+                    invoice.ProjectOrderNumber = await (from o in context.ProjectOrderEntry
                                                         where o.ProjectOrderId == item.ProjectOrderId
                                                         select o.ProjectOrderNumber).FirstOrDefaultAsync() ?? "";
                     invoice.RecordingType = RecordingType.LineItem;

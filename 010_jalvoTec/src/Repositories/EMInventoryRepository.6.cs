@@ -287,7 +287,7 @@ namespace jalvoTec.Repositories
                                       on m.PartId equals inv.PartId
                                   join p in _context.PartList
                                       on inv.PartId equals p.Id
-                                  join w in _context.InventoryWarehouses
+                                  join w in _context.InventoryWarehouse
                                       on inv.InvWarehouseId equals w.WarehouseId
                                   where m.FromInventory == true && m.InvWarehouseId != null
                                      && m.ParentOptionId != null && m.ParentOption!.ProjectId == projectOrderId

@@ -102,7 +102,7 @@ namespace jalvoTec.Repositories
             // Open means not void, dated strictly after asOfDate (an order dated exactly asOfDate
             // is excluded), and with no Date2 set. Only the ID is loaded, and the commissionable
             // amount is filled in afterwards.
-            var openOrders = await (from o in _context.ProjectOrder
+            var openOrders = await (from o in _context.ProjectOrderEntry
                                     where !o.Void && o.OrderDate > asOfDate && o.Date2 == null
                                     select new EMOrder
                                     {

@@ -132,7 +132,7 @@ namespace jalvoTec.Repositories
         /// </summary>
         public async Task<decimal> GetUnbilledCostAsync(int orderId)
         {
-            decimal savedInvoicedCost = await _context.Poinvoice
+            decimal savedInvoicedCost = await _context.Poinvoices
                 .AsNoTracking()
                 .SelectMany(pi => pi.PoinvoiceItems, (pi, poi) => new { Invoice = pi, Item = poi })
                 .Where(o => o.Invoice.ProjectPurchaseOrder.ProjectOrderId == orderId && 

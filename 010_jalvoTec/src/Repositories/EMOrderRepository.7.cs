@@ -280,7 +280,7 @@ namespace jalvoTec.Repositories
 
             // Parts are matched by ID; IDs with no matching part are skipped without error.
             var partIds = partsToAdd.Keys.ToList();
-            var parts = await _context.Part
+            var parts = await _context.Parts
                         .Include(p => p.PartWarehouse.Where(pw => pw.Warehouse.MainWarehouse == true))
                         .Include(p => p.ProductType)
                         .Include(p => p.ZonesModel)

@@ -91,7 +91,7 @@ namespace jalvoTec.Repositories
         public async Task<BusinessObjects.EMOrder> CreateBaseOrder(int projectId, string orderName = null)
         {
             // Pull the project (needed for JobNumber + RequiresInstallation)
-            var project = await _context.Project
+            var project = await _context.Projects
                 .AsNoTracking()
                 .SingleOrDefaultAsync(p => p.ProjectId == projectId)
                 ?? throw new Exception($"EMOrderRepository - CreateBaseOrder: Could not find Project with ID {projectId}");
@@ -166,7 +166,7 @@ namespace jalvoTec.Repositories
             // Loads the source order's items before any new order is created.
             order.GetOrderItems();
 
-            BusinessObjects.EMProject project = _context.Project.SingleOrDefault(p => p.ProjectId == order.ProjectID);
+            BusinessObjects.EMProject project = _context.Projects.SingleOrDefault(p => p.ProjectId == order.ProjectID);
             if (project is null)
             {
                 throw new Exception($"EMOrderRepository - MoveToNewOrder: Could not find Project with ID {order.ProjectID}");

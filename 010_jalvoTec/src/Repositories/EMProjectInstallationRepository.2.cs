@@ -232,7 +232,7 @@ namespace jalvoTec.Repositories
             var acks = await _context.VendorAcknowledgement
                 .AsNoTracking()
                 .Where(x => !installedAckIds.Contains(x.Id))
-                .GroupJoin(_context.Vendor.AsNoTracking(),
+                .GroupJoin(_context.Companies.AsNoTracking(),
                     v => v.VendorID, ven => ven.Id,
                     (v, ven) => new { v, ven })
                 .SelectMany(x => x.ven.DefaultIfEmpty(), (x, ven) => new { x.v, venDesc = ven.VendorDescription == null ? null : ven.VendorDescription.TrimEnd(), venNum = ven.VendorNumber == null ? null : ven.VendorNumber.TrimEnd() })
@@ -282,7 +282,7 @@ namespace jalvoTec.Repositories
                 .Any(v => (v.OrderId == orderId || _context.Association.Any(a => (a.PrimaryDocType == "SO" && a.SecondaryDocType == "SO" && a.SecondaryCompanyCode == corpDivId
                     && a.PrimaryDocnumber == v.OrderId && a.SecondaryDocumentNumber == orderId) || _context.SalesOrder.Any(s => s.OrderID == v.OrderId && s.ParentOrderID == orderId)))
                     && v.Id == x.VendorAcknowledgementId))
-                .GroupJoin(_context.Vendor.AsNoTracking(),
+                .GroupJoin(_context.Companies.AsNoTracking(),
                     v => v.VendorID, ven => ven.Id,
                     (v, ven) => new { v, ven })
                 .SelectMany(x => x.ven.DefaultIfEmpty(), (x, ven) => new EMVendorPurchaseOrder

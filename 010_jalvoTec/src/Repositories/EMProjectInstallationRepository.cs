@@ -231,7 +231,7 @@ namespace jalvoTec.Repositories
         public async Task<List<EMCompanyAsset>> GetAvailableTrucks(int divId)
         {
             // Only active assets of type 1 in the given division are returned.
-            var trucks = await _context.CompanyAsset
+            var trucks = await _context.CompanyAssets
                 .Where(a => a.AssetType == 1 && a.ActiveStatus == true && a.CorporateDivisionId == divId)
                 .Select(t => new EMCompanyAsset
                 {

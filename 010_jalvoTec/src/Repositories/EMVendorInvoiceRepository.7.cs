@@ -202,7 +202,7 @@ namespace jalvoTec.Repositories
         /// </summary>
         public async Task<List<string>> GetOpenVIs(int vendorId)
         {
-            var result = await _context.ProjectPoinvoices.AsNoTracking()
+            var result = await _context.Poinvoices.AsNoTracking()
                                                          .Where(p => p.ImportedToQb != 1 &&
                                                                      p.ProjectPurchaseOrder.VendorId == vendorId)
                                                         .Select(p => p.ProjectPurchaseOrder.AssignedPo.Trim() + (p.IsLabor == true ? "L" : "M") + "-" + p.InvoiceNumber.Trim())

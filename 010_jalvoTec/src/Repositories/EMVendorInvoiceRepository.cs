@@ -78,7 +78,7 @@ namespace jalvoTec.Repositories
             return await (from p in _context.ProjectPurchaseOrderSections.AsNoTracking()
                          join i in _context.ProjectPurchaseOrderHeader.AsNoTracking() on p.ProjectPurchaseOrderHeaderId equals i.ProjectPurchaseOrderHeaderId
                          join l in _context.Projects.AsNoTracking() on i.ProjectId equals l.ProjectId
-                         join v in _context.Vendors.AsNoTracking() on p.VendorsVendorId equals v.VendorsVendorId
+                         join v in _context.Companies.AsNoTracking() on p.VendorsVendorId equals v.VendorsVendorId
                          join c in _context.CorporateDivision.AsNoTracking() on p.CorporateDivisionId equals c.CorporateDivisionId
                          where p.ProjectPurchaseOrderSectionId == poId &&
                          (
@@ -115,7 +115,7 @@ namespace jalvoTec.Repositories
                           join h in _context.ProjectPurchaseOrderHeader.AsNoTracking() on
                               p.ProjectPurchaseOrderHeaderId equals h.ProjectPurchaseOrderHeaderId
                           join l in _context.Projects.AsNoTracking() on h.ProjectId equals l.ProjectId
-                          join v in _context.Vendors.AsNoTracking() on p.VendorsVendorId equals v.VendorsVendorId
+                          join v in _context.Companies.AsNoTracking() on p.VendorsVendorId equals v.VendorsVendorId
                           join c in _context.CorporateDivision.AsNoTracking() on p.CorporateDivisionId equals c.CorporateDivisionId
                           where p.ProjectPurchaseOrderSectionId == poId &&
                           (
@@ -812,7 +812,7 @@ namespace jalvoTec.Repositories
             return await (from inv in _context.Poinvoices.AsNoTracking()
                           join po in _context.ProjectPurchaseOrderSections.AsNoTracking() on inv.ProjectPurchaseOrderSectionId equals po.ProjectPurchaseOrderSectionId
 
-                          join v in _context.Vendors.AsNoTracking() on po.VendorsVendorId equals v.VendorsVendorId
+                          join v in _context.Companies.AsNoTracking() on po.VendorsVendorId equals v.VendorsVendorId
                           where inv.SendToAccounting == 1 && inv.Qbinvoice == 0 && inv.Active == 1 && po.Active == 1
                           && inv.Poinvoicing == 0 && inv.VendorInvoiceRecordType == (int)EMEnums.EnumVendorInvoiceRecordType.ActiveVendorBill && po.CorporateDivisionId == corpDivId
                           orderby v.QbvendorName, inv.InvoiceNumber

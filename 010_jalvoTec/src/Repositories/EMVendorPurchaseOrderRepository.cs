@@ -715,7 +715,7 @@ namespace jalvoTec.Repositories
 
         public async Task<List<EMVendorPurchaseOrder>> GetIxrelinPOsToSendAsync(IEnumerable<int> vendorIds, IEnumerable<int> corpDivIds)
         {
-            return await _context.Vendors.AsNoTracking()
+            return await _context.Companies.AsNoTracking()
                 .Where(v => v.IsVendor == 1 && v.Accounting == 1 && vendorIds.Contains(v.CompanyId))
                 .Join(_context.ProjectPurchaseOrders.AsNoTracking().Where(p => p.Deleted == 0 && !(p.StandingOrder == 1 && p.IssuedToVendorOn != null) && p.NotCost == false && p.IssuedToVendorOn == null && (p.SentOfda == null || p.SentOfda == 0) && (p.Free != 1 || p.BillingInvoiceId != null) && corpDivIds.Contains(p.Project.CorporateDivisionId)),
                       v => v.CompanyId, p => p.VendorId, (v, p) => new EMVendorPurchaseOrder

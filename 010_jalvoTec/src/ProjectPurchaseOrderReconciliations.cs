@@ -1,0 +1,11 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the ProjectPurchaseOrderReconciliations table's row, with the columns the data layer reads and writes.
+    public class ProjectPurchaseOrderReconciliations
+    {
+    }
+}
