@@ -7,5 +7,12 @@ namespace jalvoTec
     // Written from its callers: the ActionItemNotesList table's row, with the columns the data layer reads and writes.
     public class ActionItemNotesList
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ItemText { get; set; }
+        public DateTime ModifiedDate { get; set; }
+        [Key]
+        public int NoteSortOrderId { get; set; }
+        public int ProjectMilestoneId { get; set; }
+        public int UserId { get; set; }
     }
 }

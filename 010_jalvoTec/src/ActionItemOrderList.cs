@@ -7,5 +7,7 @@ namespace jalvoTec
     // Written from its callers: the ActionItemOrderList table's row, with the columns the data layer reads and writes.
     public class ActionItemOrderList
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ActionItem { get; set; }
     }
 }

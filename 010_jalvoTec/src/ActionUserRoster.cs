@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the ActionUserRoster table's row, with the columns the data layer reads and writes.
     public class ActionUserRoster
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ActionItemId { get; set; }
+        public DateTime AssignmentDate { get; set; }
+        public int UserId { get; set; }
     }
 }

@@ -7,5 +7,11 @@ namespace jalvoTec
     // Written from its callers: the Association table's row, with the columns the data layer reads and writes.
     public class Association
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string PrimaryDocnumber { get; set; }
+        public string PrimaryDocType { get; set; }
+        public int SecondaryCompanyCode { get; set; }
+        public string SecondaryDocType { get; set; }
+        public int SecondaryDocumentNumber { get; set; }
     }
 }

@@ -237,5 +237,17 @@ namespace jalvoTec
         public string VendorName { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string CompanyTaxCode { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int Accounting { get; set; }
+        [Key]
+        public int Id { get; set; }
+        public int IsVendor { get; set; }
+        public int VendorsVendorId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string DefaultShipMethod { get; set; }
+        public string Finchekforshipping { get; set; }
+        public string Fincheknote { get; set; }
+        public string VendorDescription { get; set; }
+        public string VendorNumber { get; set; }
     }
 }

@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the CompanyCompanyTypes table's row, with the columns the data layer reads and writes.
     public class CompanyCompanyTypes
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int CompanyId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? CompanyTypeId { get; set; }
     }
 }

@@ -7,5 +7,13 @@ namespace jalvoTec
     // Written from its callers: the CompanyContacts table's row, with the columns the data layer reads and writes.
     public class CompanyContacts
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int CompanyId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string DefaultContact { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Name { get; set; }
+        public string WorkPhone { get; set; }
     }
 }

@@ -7,5 +7,12 @@ namespace jalvoTec
     // Written from its callers: the CompanyTypes table's row, with the columns the data layer reads and writes.
     public class CompanyTypes
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int CompanyTypeId { get; set; }
+        public short CompanyTypeNumber { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string DefaultValueLines { get; set; }
+        public string Name { get; set; }
     }
 }

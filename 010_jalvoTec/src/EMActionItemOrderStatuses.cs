@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the EMActionItemOrderStatuses table's row, with the columns the data layer reads and writes.
     public class EMActionItemOrderStatuses
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ActionItemId { get; set; }
+        public int DropDownListItemId { get; set; }
+        public int OrderStatusId { get; set; }
     }
 }

@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the EMActionItemProjectStatuses table's row, with the columns the data layer reads and writes.
     public class EMActionItemProjectStatuses
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ActionItemId { get; set; }
+        public int DropDownListItemId { get; set; }
+        public int ProjectStatusId { get; set; }
     }
 }

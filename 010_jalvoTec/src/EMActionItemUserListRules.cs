@@ -7,5 +7,11 @@ namespace jalvoTec
     // Written from its callers: the EMActionItemUserListRules table's row, with the columns the data layer reads and writes.
     public class EMActionItemUserListRules
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ActionItemId { get; set; }
+        public short AddUsersUponCreation { get; set; }
+        public int DropDownListItemId { get; set; }
+        public int ListId { get; set; }
     }
 }

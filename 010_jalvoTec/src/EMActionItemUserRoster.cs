@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the EMActionItemUserRoster table's row, with the columns the data layer reads and writes.
     public class EMActionItemUserRoster
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ActionItemId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int UserId { get; set; }
     }
 }

@@ -7,5 +7,13 @@ namespace jalvoTec
     // Written from its callers: the EmployeePaySchedules table's row, with the columns the data layer reads and writes.
     public class EmployeePaySchedules
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int? EmployeeId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime? DoubleTimePaySchedule { get; set; }
+        public DateTime? OvertimePaySchedule { get; set; }
+        public DateTime? RegularPaySchedule { get; set; }
+        public int? TravelPaySchedule { get; set; }
     }
 }

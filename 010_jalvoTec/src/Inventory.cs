@@ -7,5 +7,13 @@ namespace jalvoTec
     // Written from its callers: the Inventory table's row, with the columns the data layer reads and writes.
     public class Inventory
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int CorporateDivisionId { get; set; }
+        public int QboAccountId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int InventoryItem { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int QboClassId { get; set; }
     }
 }

@@ -331,4 +331,19 @@ public partial class InventoryStockItems
     public int OrderItemDetailId { get; set; }
     public Parts Part { get; set; }
     public string SalesOrder { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public decimal InventoryQty { get; set; }
+    public string PoPart { get; set; }
+    public int PoPartId { get; set; }
+    public int PurchaseLotId { get; set; }
+    public int PurchaseOrderId { get; set; }
+    public decimal Quantity { get; set; }
+    public int SalesLotId { get; set; }
+    public int SalesOrderId { get; set; }
+    public int ShopLotId { get; set; }
+    public int ShopOrderId { get; set; }
+    public string WoPart { get; set; }
+    public int WoPartId { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string WarehouseBin { get; set; }
 }

@@ -69,6 +69,8 @@ namespace jalvoTec
         [NotMapped] public int CorporateDivisionId { get => CorporateDivisionID; set => CorporateDivisionID = value; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string ShippingItem { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int WarehouseId { get; set; }
     }
     #endregion
 }

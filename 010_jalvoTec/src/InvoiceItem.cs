@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the InvoiceItem table's row, with the columns the data layer reads and writes.
     public class InvoiceItem
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public Accounts Account { get; set; }
+        public string Invoice { get; set; }
+        [Key]
+        public int InvoiceId { get; set; }
     }
 }

@@ -7,5 +7,14 @@ namespace jalvoTec
     // Written from its callers: the Members table's row, with the columns the data layer reads and writes.
     public class Members
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int MemberId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int CorporateDivisionId { get; set; }
+        public string FullName { get; set; }
+        public string MemberFirstName { get; set; }
+        public string MemberLastName { get; set; }
+        public bool MemberRepOff { get; set; }
     }
 }

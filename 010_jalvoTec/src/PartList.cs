@@ -7,5 +7,19 @@ namespace jalvoTec
     // Written from its callers: the PartList table's row, with the columns the data layer reads and writes.
     public class PartList
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int Id { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public bool IsInventoryItem { get; set; }
+        public bool IsObsolete { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal AvgCost { get; set; }
+        public string Description { get; set; }
+        public decimal ListPriceQc { get; set; }
+        public string Minimum { get; set; }
+        public string MinLeadTime { get; set; }
+        public string PartNo { get; set; }
+        public string Units { get; set; }
     }
 }

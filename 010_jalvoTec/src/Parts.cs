@@ -208,4 +208,11 @@ public partial class Parts
     [Key]
     public int MasterCatId { get; set; }
     public string PartNum { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string PartWarehouse { get; set; }
+    public string Prepickable { get; set; }
+    public string PrintName { get; set; }
+    public string StockPart { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string Name { get; set; }
 }

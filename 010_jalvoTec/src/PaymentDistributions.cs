@@ -7,5 +7,12 @@ namespace jalvoTec
     // Written from its callers: the PaymentDistributions table's row, with the columns the data layer reads and writes.
     public class PaymentDistributions
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime AppliedDate { get; set; }
+        [Key]
+        public int InvoiceId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string AmountApplied { get; set; }
+        public int IncamingId { get; set; }
     }
 }

@@ -130,4 +130,11 @@ public class Poinvoices
     public int ProjectPurchaseOrderSectionId { get; set; }
     public int Taxed { get; set; }
     public int VendorInvoiceRecordType { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public int ImportedToQb { get; set; }
+    public PoinvoiceItems PoinvoiceItems { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public bool IsLabor { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public int Poinvoicing { get; set; }
 }

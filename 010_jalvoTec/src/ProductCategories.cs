@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the ProductCategories table's row, with the columns the data layer reads and writes.
     public class ProductCategories
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProductCategoryId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int ProductCategoryTypeId { get; set; }
     }
 }

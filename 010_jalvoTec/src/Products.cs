@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the Products table's row, with the columns the data layer reads and writes.
     public class Products
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProductId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int ProductCategoryId { get; set; }
     }
 }

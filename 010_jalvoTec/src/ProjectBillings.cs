@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the ProjectBillings table's row, with the columns the data layer reads and writes.
     public class ProjectBillings
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProjectBillingsId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int BillingCompanyId { get; set; }
     }
 }

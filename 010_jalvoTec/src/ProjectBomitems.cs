@@ -353,4 +353,10 @@ public class ProjectBomitems
     public bool? WarrantyNa { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public int Ordered { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string PoPart { get; set; }
+    public int PoPartId { get; set; }
+    public string QtyAllocated { get; set; }
+    public string QtyOrdered { get; set; }
+    public DateTime? ReservedDate { get; set; }
 }

@@ -127,5 +127,7 @@ namespace jalvoTec
         public string Truck8No { get; set; }
         public bool Truck9 { get; set; }
         public string Truck9No { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public bool IsArchived { get; set; }
     }
 }

@@ -7,5 +7,8 @@ namespace jalvoTec
     // Written from its callers: the ProjectInvoiceItems table's row, with the columns the data layer reads and writes.
     public class ProjectInvoiceItems
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ProjectInvoice { get; set; }
+        public string ProjectReceivingItem { get; set; }
     }
 }

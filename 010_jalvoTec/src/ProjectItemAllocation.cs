@@ -7,5 +7,11 @@ namespace jalvoTec
     // Written from its callers: the ProjectItemAllocation table's row, with the columns the data layer reads and writes.
     public class ProjectItemAllocation
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProjectBomitemId { get; set; }
+        public string Status { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? Quantity { get; set; }
     }
 }

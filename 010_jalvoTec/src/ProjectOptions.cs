@@ -73,5 +73,8 @@ namespace jalvoTec
         public List<ProjectQuoteBomitems> QuoteItems { get; set; }
         [InverseProperty("ParentOption")]
         public List<ProjectBom> BOMs { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int LotId { get; set; }
     }
 }

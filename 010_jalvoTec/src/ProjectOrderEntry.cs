@@ -168,5 +168,17 @@ namespace jalvoTec
         public string SalesRepUser { get; set; }
         public bool? UseProjectsNreorCommfield { get; set; }
         public bool? UsrCommissionableCostMaterial { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Date2 { get; set; }
+        public int DivisionId { get; set; }
+        public DateTime? LastUpdatedDate { get; set; }
+        public DateTime OrderDate { get; set; }
+        public string ProjectOrderNumber { get; set; }
+        public string Shippingstateid { get; set; }
+        public bool Void { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string EMOrderNo { get; set; }
+        public string InstallPONo { get; set; }
+        public string VendorOrderNo { get; set; }
     }
 }

@@ -7,5 +7,12 @@ namespace jalvoTec
     // Written from its callers: the ProjectOrderItemsPartReplacement table's row, with the columns the data layer reads and writes.
     public class ProjectOrderItemsPartReplacement
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Description { get; set; }
+        [Key]
+        public int PartId { get; set; }
+        public int PartToReplaceId { get; set; }
+        public int PartToReplaceWithId { get; set; }
+        public int ProjectOrderLineItemId { get; set; }
     }
 }

@@ -7,5 +7,8 @@ namespace jalvoTec
     // Written from its callers: the ProjectPoackItemsPartsCartons table's row, with the columns the data layer reads and writes.
     public class ProjectPoackItemsPartsCartons
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ProjectPoitemsAckQtyPart { get; set; }
+        public bool Received { get; set; }
     }
 }

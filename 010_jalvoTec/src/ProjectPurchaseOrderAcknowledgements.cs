@@ -116,4 +116,14 @@ public class ProjectPurchaseOrderAcknowledgements
     // Columns, links and values the data layer's callers use, written from those callers.
     public DateTime? AckDate { get; set; }
     public string Pototal { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string ModifiedAt { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string AckNumber { get; set; }
+    public string Comment { get; set; }
+    public DateTime? CreatedAt { get; set; }
+    public string CreatedByNavigation { get; set; }
+    public DateTime? ExpectedDeliveryDate { get; set; }
+    public int? ModifiedBy { get; set; }
+    public string ModifiedByNavigation { get; set; }
 }

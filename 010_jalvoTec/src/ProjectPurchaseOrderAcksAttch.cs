@@ -7,5 +7,13 @@ namespace jalvoTec
     // Written from its callers: the ProjectPurchaseOrderAcksAttch table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderAcksAttch
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProjectPoacknowledgementId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string AttachmentName { get; set; }
+        public string Extension { get; set; }
+        public string FilePath { get; set; }
+        public int PoackAttachId { get; set; }
     }
 }

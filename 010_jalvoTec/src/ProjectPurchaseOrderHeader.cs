@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the ProjectPurchaseOrderHeader table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderHeader
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProjectPurchaseOrderHeaderId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int ProjectId { get; set; }
     }
 }

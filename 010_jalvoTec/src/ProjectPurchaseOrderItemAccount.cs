@@ -7,5 +7,9 @@ namespace jalvoTec
     // Written from its callers: the ProjectPurchaseOrderItemAccount table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderItemAccount
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int AccountId { get; set; }
+        public string POItem { get; set; }
     }
 }

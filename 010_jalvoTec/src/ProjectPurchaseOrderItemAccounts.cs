@@ -7,5 +7,13 @@ namespace jalvoTec
     // Written from its callers: the ProjectPurchaseOrderItemAccounts table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderItemAccounts
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int Active { get; set; }
+        [Key]
+        public int ProjectPurchaseOrderItemId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int AccountId { get; set; }
+        public decimal DollarAmount { get; set; }
+        public int ProjectPurchaseOrderItemAccountId { get; set; }
     }
 }

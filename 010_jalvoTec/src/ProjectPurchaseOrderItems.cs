@@ -273,5 +273,10 @@ namespace jalvoTec
         public decimal TaxAmount { get; set; }
         public string Type { get; set; }
         public decimal UnitPrice { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal Amount { get; set; }
+        public decimal IsPostTax { get; set; }
+        public bool IsTax { get; set; }
+        public string Ppid { get; set; }
     }
 }

@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the ProjectPurchaseOrderReconciliations table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderReconciliations
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Poid { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ItemNumber { get; set; }
+        public decimal ReceivedQuantity { get; set; }
     }
 }

@@ -7,5 +7,14 @@ namespace jalvoTec
     // Written from its callers: the ProjectPurchaseOrderSections table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderSections
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int ProjectPurchaseOrderHeaderId { get; set; }
+        [Key]
+        public int ProjectPurchaseOrderSectionId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int VendorsVendorId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int Active { get; set; }
+        public int CorporateDivisionId { get; set; }
     }
 }

@@ -477,5 +477,18 @@ namespace jalvoTec
         public string ShipMethod { get; set; }
         public int? SiteContactId { get; set; }
         public string TransferPonumber { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? AdjustedCost { get; set; }
+        public decimal AdjustedListPrice { get; set; }
+        public decimal AdjustedTotal { get; set; }
+        public bool CustomerApprovalRequired { get; set; }
+        public bool CustomerApprovedPurchaseOrdersGetAdjusted { get; set; }
+        public string CustomerImpactStatement { get; set; }
+        public string InvoiceNumber { get; set; }
+        public string NoTax { get; set; }
+        public string PonumberForShipping { get; set; }
+        public string PonumberSuppliedBuyer { get; set; }
+        public int? QuotedCost { get; set; }
+        public string SiteContact { get; set; }
     }
 }

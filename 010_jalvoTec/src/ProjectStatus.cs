@@ -7,5 +7,8 @@ namespace jalvoTec
     // Written from its callers: the ProjectStatus table's row, with the columns the data layer reads and writes.
     public class ProjectStatus
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal? ActualCost { get; set; }
+        public string ProjectOrderAvailableStatuses { get; set; }
     }
 }

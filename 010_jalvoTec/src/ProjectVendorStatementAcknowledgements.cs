@@ -7,5 +7,20 @@ namespace jalvoTec
     // Written from its callers: the ProjectVendorStatementAcknowledgements table's row, with the columns the data layer reads and writes.
     public class ProjectVendorStatementAcknowledgements
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProjectOrderId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime? AckDate { get; set; }
+        public string AckNumber { get; set; }
+        public string Comment { get; set; }
+        public string CreatedAt { get; set; }
+        public string CreatedByNavigation { get; set; }
+        public int? DisplayOnStatement { get; set; }
+        public DateTime? ExpectedDeliveryDate { get; set; }
+        public DateTime? ModifiedAt { get; set; }
+        public int? ModifiedBy { get; set; }
+        public string ModifiedByNavigation { get; set; }
+        public string VendorStatement { get; set; }
     }
 }

@@ -7,5 +7,11 @@ namespace jalvoTec
     // Written from its callers: the ProjectWipcog table's row, with the columns the data layer reads and writes.
     public class ProjectWipcog
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProjectOrderId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int AccountId { get; set; }
+        public string WipcogValue { get; set; }
     }
 }

@@ -164,5 +164,9 @@ namespace jalvoTec
         public string JobName { get; set; }
         public DateTime? OpenDate { get; set; }
         public DateTime? SchedCompDate { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string BillAndShip { get; set; }
+        public int ID { get; set; }
+        public DateTime JobBookDate { get; set; }
     }
 }

@@ -7,5 +7,8 @@ namespace jalvoTec
     // Written from its callers: the Prospect table's row, with the columns the data layer reads and writes.
     public class Prospect
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProspectID { get; set; }
     }
 }

@@ -7,5 +7,9 @@ namespace jalvoTec
     // Written from its callers: the PurchaseOrder table's row, with the columns the data layer reads and writes.
     public class PurchaseOrder
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int Id { get; set; }
+        public int VendorAcknowledgementId { get; set; }
     }
 }

@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the RelatedItems table's row, with the columns the data layer reads and writes.
     public class RelatedItems
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int BillOfMaterialsId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string RelatedXref { get; set; }
     }
 }

@@ -7,5 +7,11 @@ namespace jalvoTec
     // Written from its callers: the SalesLinks table's row, with the columns the data layer reads and writes.
     public class SalesLinks
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public bool IsPrimaryContact { get; set; }
+        [Key]
+        public int ProjectId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? UserId { get; set; }
     }
 }

@@ -7,5 +7,11 @@ namespace jalvoTec
     // Written from its callers: the SalesOrder table's row, with the columns the data layer reads and writes.
     public class SalesOrder
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int OrderID { get; set; }
+        public int ParentOrderID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int ProspectID { get; set; }
     }
 }

@@ -7,5 +7,10 @@ namespace jalvoTec
     // Written from its callers: the TechnicianPerDay table's row, with the columns the data layer reads and writes.
     public class TechnicianPerDay
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime PayrollDate { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int Count { get; set; }
+        public string Technicians { get; set; }
     }
 }

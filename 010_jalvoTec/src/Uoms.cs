@@ -7,5 +7,8 @@ namespace jalvoTec
     // Written from its callers: the Uoms table's row, with the columns the data layer reads and writes.
     public class Uoms
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int UomId { get; set; }
     }
 }

@@ -7,5 +7,11 @@ namespace jalvoTec
     // Written from its callers: the UserNotificationNames table's row, with the columns the data layer reads and writes.
     public class UserNotificationNames
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int UserId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int ActionItem { get; set; }
+        public int EnotesAi { get; set; }
     }
 }

@@ -413,5 +413,7 @@ namespace jalvoTec
         public string LastName { get; set; }
         public string OndemandEnabled { get; set; }
         public short SecurityLevel { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ManagedBy { get; set; }
     }
 }

@@ -7,5 +7,11 @@ namespace jalvoTec
     // Written from its callers: the VisibleDropDownListItemsCorporateOfficeSplits table's row, with the columns the data layer reads and writes.
     public class VisibleDropDownListItemsCorporateOfficeSplits
     {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int CorporateOfficeId { get; set; }
+        public int DropDownListId { get; set; }
+        public int DropDownListItemId { get; set; }
+        public bool Visible { get; set; }
     }
 }
