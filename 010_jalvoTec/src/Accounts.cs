@@ -57,10 +57,12 @@ namespace jalvoTec
 		public string ItemListIDQBO { get; set; }
 		#endregion
 	    // Columns, links and values the data layer's callers use, written from those callers.
-	    public int UseInEmanage { get; set; }
+	    public int? UseInEmanage { get; set; }
 	    // Columns, links and values the data layer's callers use, written from those callers.
 	    public string AccountDescription { get; set; }
 	    public int OldActNumber { get; set; }
+	    // Columns, links and values the data layer's callers use, written from those callers.
+	    public int Parent { get; set; }
 	}
 
 }

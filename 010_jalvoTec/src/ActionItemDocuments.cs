@@ -34,6 +34,6 @@ namespace jalvoTec
         public ProjectMilestones ActionItem { get; set; }
 
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Document { get; set; }
+        public CustomReports Document { get; set; }
     }
 }

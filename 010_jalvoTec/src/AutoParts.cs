@@ -45,7 +45,7 @@ namespace jalvoTec
         public string Dynamic3 { get; set; }
         public string Dynamic4 { get; set; }
         public string Name { get; set; }
-        public string PartAssembly { get; set; }
+        public PartAssembly PartAssembly { get; set; }
         public string Partnumber { get; set; }
     }
 }

@@ -11,6 +11,6 @@ namespace jalvoTec
         public string Bomitem { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string Option { get; set; }
-        public string Phase { get; set; }
+        public Phase Phase { get; set; }
     }
 }

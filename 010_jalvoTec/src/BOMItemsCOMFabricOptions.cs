@@ -13,7 +13,7 @@ namespace jalvoTec
         public int COMFabricId { get; set; }
         public int? POId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string BOMPart { get; set; }
+        public ProjectBomitems BOMPart { get; set; }
         public double COMQty { get; set; }
         public string MarkForText { get; set; }
         public DateTime? RequestedDeliveryDate { get; set; }

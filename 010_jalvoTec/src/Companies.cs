@@ -249,5 +249,7 @@ namespace jalvoTec
         public string Fincheknote { get; set; }
         public string VendorDescription { get; set; }
         public string VendorNumber { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string QbvendorName { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace jalvoTec
         public int CompanyAssetId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public DateTime CreateDate { get; set; }
-        public string CreatedByUser { get; set; }
+        public Users CreatedByUser { get; set; }
         public int CurrentDocument { get; set; }
         public int CustomerViewable { get; set; }
         public string Document { get; set; }

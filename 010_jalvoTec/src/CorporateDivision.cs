@@ -222,5 +222,7 @@ namespace jalvoTec
         public Users CreatedBy { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string CorporateDivisionName { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string PurchaseOrderCode { get; set; }
     }
 }

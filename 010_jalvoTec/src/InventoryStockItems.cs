@@ -322,15 +322,15 @@ public partial class InventoryStockItems
     public int BomItemId { get; set; }
     public string Comments { get; set; }
     public int CompanyId { get; set; }
-    public string InvWarehouse { get; set; }
+    public InvWarehouse InvWarehouse { get; set; }
     public int OnHoldForMemberId { get; set; }
     public string OnHoldForRepairOrder { get; set; }
     public string OnHoldForWarehouse { get; set; }
     public string OnHoldForWarehouseTransfer { get; set; }
     public int OrderId { get; set; }
-    public int OrderItemDetailId { get; set; }
+    public int? OrderItemDetailId { get; set; }
     public Parts Part { get; set; }
-    public string SalesOrder { get; set; }
+    public SalesOrder SalesOrder { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public decimal InventoryQty { get; set; }
     public string PoPart { get; set; }
@@ -342,8 +342,10 @@ public partial class InventoryStockItems
     public int SalesOrderId { get; set; }
     public int ShopLotId { get; set; }
     public int ShopOrderId { get; set; }
-    public string WoPart { get; set; }
+    public WoPart WoPart { get; set; }
     public int WoPartId { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public string WarehouseBin { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public DateTime? AllocatedOn { get; set; }
 }

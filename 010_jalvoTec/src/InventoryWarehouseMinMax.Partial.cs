@@ -25,7 +25,7 @@ namespace jalvoTec
 
         public Nullable<DateTime> LastOrderDate { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string InvStockLevel { get; set; }
-        public string InvWarehouse { get; set; }
+        public EMInvMinMaxInfo InvStockLevel { get; set; }
+        public InvWarehouse InvWarehouse { get; set; }
     }
 }

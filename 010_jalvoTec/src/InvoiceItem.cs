@@ -9,8 +9,12 @@ namespace jalvoTec
     {
         // Columns, links and values the data layer's callers use, written from those callers.
         public Accounts Account { get; set; }
-        public string Invoice { get; set; }
+        public Invoice Invoice { get; set; }
         [Key]
         public int InvoiceId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal Amount { get; set; }
+        public decimal Quantity { get; set; }
+        public decimal UnitPrice { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace jalvoTec
         [Key]
         public int MemberId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public int CorporateDivisionId { get; set; }
+        public int? CorporateDivisionId { get; set; }
         public string FullName { get; set; }
         public string MemberFirstName { get; set; }
         public string MemberLastName { get; set; }

@@ -66,7 +66,7 @@ public class PoinvoiceItems
     public decimal? AmountWithUnitPriceQuantity { get; set; }
     public string InvoiceNumber { get; set; }
     public string InvPurchasingAccount { get; set; }
-    public string Po { get; set; }
+    public Po Po { get; set; }
     [Key]
     public int PurchaseOrderInvoiceId { get; set; }
     public DateTime QbsyncDate { get; set; }

@@ -10,5 +10,10 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
         public int ProductId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int DivisionId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int AccountId { get; set; }
+        public string TaxCode { get; set; }
     }
 }

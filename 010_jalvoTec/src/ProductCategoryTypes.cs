@@ -10,5 +10,7 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
         public int ProductCategoryTypeId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int DivisionId { get; set; }
     }
 }

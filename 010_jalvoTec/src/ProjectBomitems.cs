@@ -336,7 +336,7 @@ public class ProjectBomitems
     // Columns, links and values the data layer's callers use, written from those callers.
     public short BomitemSort { get; set; }
     public ProjectBom Bomname { get; set; }
-    public string CompanyIcreatedFrom { get; set; }
+    public CompanyIcreatedFrom CompanyIcreatedFrom { get; set; }
     public string DifferenceFromOriginal { get; set; }
     public double? DiscountToApply { get; set; }
     public bool ExcludeTax { get; set; }
@@ -354,9 +354,11 @@ public class ProjectBomitems
     // Columns, links and values the data layer's callers use, written from those callers.
     public int Ordered { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
-    public string PoPart { get; set; }
+    public PoPart PoPart { get; set; }
     public int PoPartId { get; set; }
     public string QtyAllocated { get; set; }
     public string QtyOrdered { get; set; }
     public DateTime? ReservedDate { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string CompanyName { get; set; }
 }

@@ -92,7 +92,7 @@ public class ProjectCommissions
     /// </summary>
     public bool CalculateForProject { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
-    public decimal CommissionAmount { get; set; }
+    public decimal? CommissionAmount { get; set; }
     [Key]
     public int MemberId { get; set; }
     public int ProjCommId { get; set; }

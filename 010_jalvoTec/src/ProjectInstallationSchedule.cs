@@ -129,5 +129,10 @@ namespace jalvoTec
         public string Truck9No { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public bool IsArchived { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int IncludeInvoiceDate { get; set; }
+        public string OrderNumber { get; set; }
+        public string PodName { get; set; }
+        public string Prefix { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace jalvoTec
     public class ProjectInvoiceItems
     {
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ProjectInvoice { get; set; }
-        public string ProjectReceivingItem { get; set; }
+        public ProjectInvoice ProjectInvoice { get; set; }
+        public ProjectReceivingItem ProjectReceivingItem { get; set; }
     }
 }

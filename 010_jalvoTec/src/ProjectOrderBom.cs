@@ -19,7 +19,7 @@ namespace jalvoTec
         public string ItemNote { get; set; }
         public string ItemNotes { get; set; }
         public string ItemPropertyList { get; set; }
-        public int PartId { get; set; }
+        public int? PartId { get; set; }
         public decimal Quantity { get; set; }
     }
 }

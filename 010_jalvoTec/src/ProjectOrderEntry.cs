@@ -135,9 +135,9 @@ namespace jalvoTec
         public bool? LabourPrevailingWage { get; set; }
         public bool? MechanicalInstallation { get; set; }
         public string OrderCanceled { get; set; }
-        public DateTime OrderClosedAt { get; set; }
+        public DateTime? OrderClosedAt { get; set; }
         public string OrderSent { get; set; }
-        public string OrderStatusCode { get; set; }
+        public OrderStatusCode OrderStatusCode { get; set; }
         public int? TargetGmq { get; set; }
         public int TaxType { get; set; }
         public int? Tgmqaf { get; set; }
@@ -165,7 +165,7 @@ namespace jalvoTec
         public ProjectCommissions ProjectCommissions { get; set; }
         [Key]
         public int QuoteId { get; set; }
-        public string SalesRepUser { get; set; }
+        public Users SalesRepUser { get; set; }
         public bool? UseProjectsNreorCommfield { get; set; }
         public bool? UsrCommissionableCostMaterial { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.

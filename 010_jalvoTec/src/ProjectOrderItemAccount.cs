@@ -69,10 +69,10 @@ namespace jalvoTec
         public int DisplayOrderItemAccountId { get; set; }
         public decimal InvoicedAmount { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Cogsaccount { get; set; }
+        public Accounts Cogsaccount { get; set; }
         public int? Locked { get; set; }
         public string Priority { get; set; }
         public int? TotalTax { get; set; }
-        public string Wipaccount { get; set; }
+        public Accounts Wipaccount { get; set; }
     }
 }

@@ -56,7 +56,7 @@ namespace jalvoTec
         public double? Psttax { get; set; }
         public int? VendorId { get; set; }
         public string OriginalPhaseName { get; set; }
-        public string ProductType { get; set; }
+        public ProductType ProductType { get; set; }
         public int? ProjectOptionId { get; set; }
         public string OptSort { get; set; }
         public string PhaseSort { get; set; }
@@ -134,9 +134,11 @@ namespace jalvoTec
         public int StockPart { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public Parts Part { get; set; }
-        public int ProjectBomitemId { get; set; }
+        public int? ProjectBomitemId { get; set; }
         public int? QtyPickedConfirmed { get; set; }
-        public int QuoteBomitemId { get; set; }
+        public int? QuoteBomitemId { get; set; }
         public int UserAddedExtra { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal Total { get; set; }
     }
 }

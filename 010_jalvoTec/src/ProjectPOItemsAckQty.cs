@@ -88,6 +88,6 @@ public class ProjectPoitemsAckQty
     public List<PoinvoiceItems> InvoiceItems { get; set; } = new();
     // Columns, links and values the data layer's callers use, written from those callers.
     public string Description { get; set; }
-    public string ProjectPoacknowledgement { get; set; }
-    public string ProjectPoitem { get; set; }
+    public ProjectPoacknowledgement ProjectPoacknowledgement { get; set; }
+    public ProjectPoitem ProjectPoitem { get; set; }
 }

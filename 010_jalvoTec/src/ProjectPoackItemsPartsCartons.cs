@@ -8,7 +8,13 @@ namespace jalvoTec
     public class ProjectPoackItemsPartsCartons
     {
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ProjectPoitemsAckQtyPart { get; set; }
+        public ProjectPoitemsAckQtyPart ProjectPoitemsAckQtyPart { get; set; }
         public bool Received { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Huid { get; set; }
+        public string Location { get; set; }
+        [Key]
+        public int PoackItemsPartsCartonsId { get; set; }
+        public decimal Qty { get; set; }
     }
 }

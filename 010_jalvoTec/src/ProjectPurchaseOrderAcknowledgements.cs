@@ -110,7 +110,7 @@ public class ProjectPurchaseOrderAcknowledgements
     public string Poidetails { get; set; }
     public decimal ProjectEventTypeItemsOrderItemQuantity { get; set; }
     public int ProjectPoid { get; set; }
-    public string ProjectPoitem { get; set; }
+    public ProjectPoitem ProjectPoitem { get; set; }
     public int ProjectPoitemId { get; set; }
     public ProjectVendorInvoiceItemAccount ProjectVendorInvoiceItemAccount { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
@@ -122,8 +122,8 @@ public class ProjectPurchaseOrderAcknowledgements
     public string AckNumber { get; set; }
     public string Comment { get; set; }
     public DateTime? CreatedAt { get; set; }
-    public string CreatedByNavigation { get; set; }
+    public Users CreatedByNavigation { get; set; }
     public DateTime? ExpectedDeliveryDate { get; set; }
     public int? ModifiedBy { get; set; }
-    public string ModifiedByNavigation { get; set; }
+    public Users ModifiedByNavigation { get; set; }
 }

@@ -12,5 +12,10 @@ namespace jalvoTec
         public int ProjectPurchaseOrderHeaderId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int ProjectId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public bool IsProjectOrderTemplate { get; set; }
+        public bool IsRealOrder { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string OrderStatusHeader { get; set; }
     }
 }

@@ -10,6 +10,13 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
         public int AccountId { get; set; }
-        public string POItem { get; set; }
+        public POItem POItem { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ItemDisplayOrder { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal Amount { get; set; }
+        public int EccPercentage { get; set; }
+        public int? Item { get; set; }
+        public int PoappId { get; set; }
     }
 }

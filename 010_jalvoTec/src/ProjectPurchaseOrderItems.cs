@@ -178,10 +178,10 @@ namespace jalvoTec
         public List<PoinvoiceItems> InvoiceItems { get; set; } = new();
         // Columns, links and values the data layer's callers use, written from those callers.
         public int Active { get; set; }
-        public int ApAccountId { get; set; }
+        public int? ApAccountId { get; set; }
         public int? Bomid { get; set; }
         public string CatalogNumber { get; set; }
-        public string CategoryNavigation { get; set; }
+        public Category CategoryNavigation { get; set; }
         public bool ChangeOrder { get; set; }
         public int? ChangeOrderId { get; set; }
         public string ChargeType { get; set; }
@@ -205,7 +205,7 @@ namespace jalvoTec
         public bool IsOrdered { get; set; }
         public int IsSubstitute { get; set; }
         public int? JobCategory { get; set; }
-        public string JobCategoryNavigation { get; set; }
+        public JobCategory JobCategoryNavigation { get; set; }
         public bool LabelComplete { get; set; }
         public string LabelType { get; set; }
         public decimal LaborCost { get; set; }
@@ -216,8 +216,8 @@ namespace jalvoTec
         public bool LoggingComplete { get; set; }
         public string ManufacturerName { get; set; }
         public int MasterCatId { get; set; }
-        public string MasterPart { get; set; }
-        public string MaterialItem { get; set; }
+        public Parts MasterPart { get; set; }
+        public MaterialItem MaterialItem { get; set; }
         public int? MaterialItemId { get; set; }
         public DateTime ModifyDate { get; set; }
         public decimal NetPrice { get; set; }
@@ -225,9 +225,9 @@ namespace jalvoTec
         public int ObjId { get; set; }
         public int OrderedFor { get; set; }
         public int OriObjId { get; set; }
-        public string PartsIncludesNavigation { get; set; }
+        public PartsIncludes PartsIncludesNavigation { get; set; }
         public int? Poincludes { get; set; }
-        public string PoincludesBomitemNavigation { get; set; }
+        public PoincludesBomitem PoincludesBomitemNavigation { get; set; }
         public string PreviousAdjustment { get; set; }
         public decimal Price { get; set; }
         public DateTime? PriceLockedDate { get; set; }
@@ -236,15 +236,15 @@ namespace jalvoTec
         public string ProjectPoi { get; set; }
         public int ProjectPoId { get; set; }
         public int ProjectPoitemsId { get; set; }
-        public string ProjectPurchaseOrderAcknowledgementItems { get; set; }
+        public ProjectPurchaseOrderItems ProjectPurchaseOrderAcknowledgementItems { get; set; }
         [Key]
         public int ProjectPurchaseOrderItemId { get; set; }
         public ProjectPurchaseOrderItemsSifOptions ProjectPurchaseOrderItemsSifOptions { get; set; }
-        public string ProjectPurchaseOrderSection { get; set; }
+        public ProjectPurchaseOrderSection ProjectPurchaseOrderSection { get; set; }
         public int ProjectPurchaseOrderSectionId { get; set; }
-        public string ProposalItem { get; set; }
+        public ProposalItem ProposalItem { get; set; }
         public int? ProposalItemId { get; set; }
-        public string ProspectItem { get; set; }
+        public ProspectItem ProspectItem { get; set; }
         public int? ProspectItemId { get; set; }
         public bool QtyComplete { get; set; }
         public int QtyPackedForShipment { get; set; }
@@ -255,7 +255,7 @@ namespace jalvoTec
         public int? ReceivedQuantity { get; set; }
         public string ShipMethod { get; set; }
         public int? SpecificationSectionItemId { get; set; }
-        public string SpecificationSectionItemNavigation { get; set; }
+        public SpecificationSectionItem SpecificationSectionItemNavigation { get; set; }
         public int SubCostCodeId { get; set; }
         public string Transfees { get; set; }
         public string Uid { get; set; }

@@ -55,6 +55,10 @@ namespace jalvoTec
         [Column("ProjectPOItemID")]
         public int? ProjectPoitemId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ProjectPoacknowledgement { get; set; }
+        public ProjectPoacknowledgement ProjectPoacknowledgement { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ProjectPoacknowledgementItem { get; set; }
+        public ProjectPoitem ProjectPoitem { get; set; }
+        public Users User { get; set; }
     }
 }

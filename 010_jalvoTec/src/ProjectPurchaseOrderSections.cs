@@ -16,5 +16,12 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public int Active { get; set; }
         public int CorporateDivisionId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Code { get; set; }
+        public decimal? RealOrderAmount { get; set; }
+        public decimal RealOrderSectionSubTotal { get; set; }
+        public decimal RealOrderSectionTaxTotal { get; set; }
+        public int? ShowOptionalFeeTypes { get; set; }
+        public string Taxable { get; set; }
     }
 }

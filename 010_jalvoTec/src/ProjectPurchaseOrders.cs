@@ -51,7 +51,7 @@ namespace jalvoTec
 
         public DateTime? LastDatePrinted { get; set; }
 
-        public decimal Total { get; set; }
+        public decimal? Total { get; set; }
 
         public decimal Tax { get; set; }
 
@@ -452,7 +452,7 @@ namespace jalvoTec
         public string Fob { get; set; }
         public int Free { get; set; }
         public int FromWarehouseId { get; set; }
-        public string InvoicePo { get; set; }
+        public InvoicePo InvoicePo { get; set; }
         public DateTime? LastPoDate { get; set; }
         public string LastPoStatus { get; set; }
         public string LastPoSummary { get; set; }
@@ -462,10 +462,10 @@ namespace jalvoTec
         public int OrderId { get; set; }
         public string PoNumber { get; set; }
         public DateTime? SentTransferPonumberOn { get; set; }
-        public string ShippingMethod { get; set; }
+        public ShippingMethod ShippingMethod { get; set; }
         public int StandingOrder { get; set; }
         public string Terms { get; set; }
-        public string ToWarehouse { get; set; }
+        public ToWarehouse ToWarehouse { get; set; }
         public int ToWarehouseId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int? AddDate { get; set; }
@@ -489,6 +489,6 @@ namespace jalvoTec
         public string PonumberForShipping { get; set; }
         public string PonumberSuppliedBuyer { get; set; }
         public int? QuotedCost { get; set; }
-        public string SiteContact { get; set; }
+        public SiteContact SiteContact { get; set; }
     }
 }

@@ -9,6 +9,6 @@ namespace jalvoTec
     {
         // Columns, links and values the data layer's callers use, written from those callers.
         public decimal? ActualCost { get; set; }
-        public string ProjectOrderAvailableStatuses { get; set; }
+        public ProjectOrderAvailableStatuses ProjectOrderAvailableStatuses { get; set; }
     }
 }

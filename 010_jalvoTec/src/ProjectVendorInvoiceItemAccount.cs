@@ -34,7 +34,7 @@ namespace jalvoTec
         public int AcknowledgementId { get; set; }
         public int Active { get; set; }
         public decimal DollarAmount { get; set; }
-        public string ProjectPoacknowledgement { get; set; }
+        public ProjectPurchaseOrderAcknowledgements ProjectPoacknowledgement { get; set; }
         public decimal UnitPriceQuantity { get; set; }
     }
 }

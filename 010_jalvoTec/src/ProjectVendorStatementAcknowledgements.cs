@@ -15,12 +15,12 @@ namespace jalvoTec
         public string AckNumber { get; set; }
         public string Comment { get; set; }
         public string CreatedAt { get; set; }
-        public string CreatedByNavigation { get; set; }
+        public Users CreatedByNavigation { get; set; }
         public int? DisplayOnStatement { get; set; }
         public DateTime? ExpectedDeliveryDate { get; set; }
         public DateTime? ModifiedAt { get; set; }
         public int? ModifiedBy { get; set; }
-        public string ModifiedByNavigation { get; set; }
-        public string VendorStatement { get; set; }
+        public Users ModifiedByNavigation { get; set; }
+        public jalvoTec.BusinessObjects.EMVendorAcknowledgement VendorStatement { get; set; }
     }
 }

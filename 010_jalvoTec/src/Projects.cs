@@ -153,13 +153,13 @@ namespace jalvoTec
         public int? RoomDesignUserID { get; set; }
         public int? SalesUserID { get; set; }
         public string State { get; set; }
-        public string StatusCode { get; set; }
+        public StatusCode StatusCode { get; set; }
         public int? StatusCodeId { get; set; }
         public string TotalAmountReceived { get; set; }
         public decimal TotalSalePrice { get; set; }
         public string Zip { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Branch { get; set; }
+        public Companies Branch { get; set; }
         public DateTime? CreatedDate { get; set; }
         public string JobName { get; set; }
         public DateTime? OpenDate { get; set; }
@@ -168,5 +168,8 @@ namespace jalvoTec
         public string BillAndShip { get; set; }
         public int ID { get; set; }
         public DateTime JobBookDate { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Code { get; set; }
+        public DateTime ProjectDate { get; set; }
     }
 }

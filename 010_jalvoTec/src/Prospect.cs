@@ -10,5 +10,13 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
         public int ProspectID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string FacilityName { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? DateChosen { get; set; }
+        public string Name { get; set; }
+        public string Sequence { get; set; }
     }
 }

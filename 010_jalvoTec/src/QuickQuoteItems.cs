@@ -11,6 +11,10 @@ namespace jalvoTec
         public string Type { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
-        public int WarehouseId { get; set; }
+        public int? WarehouseId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? PartId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string QtyRequired { get; set; }
     }
 }

@@ -13,5 +13,10 @@ namespace jalvoTec
         public int ParentOrderID { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int ProspectID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string PMTem1 { get; set; }
+        public string PMTem2 { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ReferenceNumber { get; set; }
     }
 }

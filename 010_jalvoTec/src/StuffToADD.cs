@@ -8,7 +8,7 @@ namespace jalvoTec
     public class StuffToADD
     {
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ProjectPo { get; set; }
+        public ProjectPo ProjectPo { get; set; }
         public string Vendor { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int? DateAckPrinted { get; set; }

@@ -404,7 +404,7 @@ namespace jalvoTec
         public UserPictures ProfilePicture { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public short ActiveDirectory { get; set; }
-        public int CorporateOfficeId { get; set; }
+        public int? CorporateOfficeId { get; set; }
         public string Email { get; set; }
         public bool Enabled { get; set; }
         public string FirstName { get; set; }
@@ -415,5 +415,7 @@ namespace jalvoTec
         public short SecurityLevel { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string ManagedBy { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public object ID { get; set; }
     }
 }

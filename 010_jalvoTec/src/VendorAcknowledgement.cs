@@ -13,5 +13,8 @@ namespace jalvoTec
         public int OrderId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int VendorID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime? AckDate { get; set; }
+        public string AckNumber { get; set; }
     }
 }

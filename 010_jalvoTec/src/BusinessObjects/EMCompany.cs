@@ -289,5 +289,7 @@ namespace jalvoTec.BusinessObjects
         // Values the data layer's callers use, written from those callers.
         public string CompanyName { get; set; }
         public string TaxCode { get; set; }
+        // Values the data layer's callers use, written from those callers.
+        public string TaxCodeDesc { get; set; }
     }
 }

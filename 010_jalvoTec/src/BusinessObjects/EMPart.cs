@@ -1051,7 +1051,7 @@ namespace jalvoTec.BusinessObjects
         public int? BomId { get => BOMID; set => BOMID = value; }
         public int CategoryID { get; set; }
         public int ClassID { get; set; }
-        public string Company { get; set; }
+        public Company Company { get; set; }
         public decimal Cost { get; set; }
         public decimal CostPrice { get; set; }
         public string CostPriceExt { get; set; }

@@ -511,7 +511,7 @@ namespace jalvoTec.BusinessObjects
         public bool IsTax { get; set; }
         public int PoappId { get; set; }
         public decimal PostTax { get; set; }
-        public string RecordedBy { get; set; }
+        public Users RecordedBy { get; set; }
     }
 
     public class EMOFDAOrderSettings : EMObject

@@ -675,6 +675,6 @@ namespace jalvoTec.BusinessObjects
         public int WaitingOnAckCount { get; set; }
         public string WaitingOnAckDetails { get; set; }
         public string Warehouse { get; set; }
-        public string WarehouseTo { get; set; }
+        public WarehouseTo WarehouseTo { get; set; }
     }
 }

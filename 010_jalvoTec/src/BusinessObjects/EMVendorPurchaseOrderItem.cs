@@ -193,11 +193,11 @@ namespace jalvoTec.BusinessObjects
         public int AccruedBalance { get; set; }
         public string AckConfirmedQuantity { get; set; }
         public decimal Amount { get; set; }
-        public string Bom { get; set; }
-        public string BOMItem { get; set; }
+        public EMBOMItemCOMFabricOption Bom { get; set; }
+        public BOMItem BOMItem { get; set; }
         public int? BomitemId { get => BOMItemID; set => BOMItemID = value; }
         public string CategoryName { get; set; }
-        public string ChangeOrder { get; set; }
+        public ChangeOrder ChangeOrder { get; set; }
         public string Code { get; set; }
         public DateTime? ConfirmationDate { get; set; }
         public decimal? Cubes { get; set; }
@@ -226,7 +226,7 @@ namespace jalvoTec.BusinessObjects
         public string Location { get; set; }
         public bool ManualCost { get; set; }
         public string Markup { get; set; }
-        public string Material { get; set; }
+        public Material Material { get; set; }
         public DateTime ModifyDate { get; set; }
         public DateTime? NeedByDate { get; set; }
         public string NumberText { get; set; }
@@ -237,11 +237,11 @@ namespace jalvoTec.BusinessObjects
         public decimal POQuantity { get; set; }
         public decimal PostAccountIsTax { get; set; }
         public string Ppid { get; set; }
-        public string PriceRequest { get; set; }
+        public PriceRequest PriceRequest { get; set; }
         public string PriceType { get; set; }
         public int ProjectPoitemId { get; set; }
-        public string ProposalItem { get; set; }
-        public string Prospect { get; set; }
+        public ProposalItem ProposalItem { get; set; }
+        public Prospect Prospect { get; set; }
         public decimal Qty { get; set; }
         public string QtyOrdered { get; set; }
         public string QtyReceived { get; set; }

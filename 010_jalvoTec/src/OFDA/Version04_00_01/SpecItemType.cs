@@ -11,7 +11,7 @@ namespace jalvoTec.OFDA.Version04_00_01
         [XmlElement("Number", typeof(SpecItemTypeNumber))]
         [XmlElement("SKU", typeof(ItemSKUType))]
         public object Item { get; set; }
-        public string Catalog { get; set; }
+        public SpecItemTypeCatalog Catalog { get; set; }
         [XmlElement("Description")]
         public string[] Description { get; set; }
         [XmlElement("Alias")]

@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row EMVendorPurchaseOrderItem.ChangeOrder links to, with the columns the data layer reads.
+    public class ChangeOrder
+    {
+        [Key]
+        public int ChangeOrderId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ID { get; set; }
+    }
+}

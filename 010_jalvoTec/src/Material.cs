@@ -1,0 +1,18 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row EMVendorPurchaseOrderItem.Material links to, with the columns the data layer reads.
+    public class Material
+    {
+        [Key]
+        public int MaterialId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Name { get; set; }
+        public string Sequence { get; set; }
+    }
+}

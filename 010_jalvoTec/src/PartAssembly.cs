@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row AutoParts.PartAssembly links to, with the columns the data layer reads.
+    public class PartAssembly
+    {
+        [Key]
+        public int PartAssemblyId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string CategoryKey { get; set; }
+        public bool IsAutoCalc { get; set; }
+    }
+}

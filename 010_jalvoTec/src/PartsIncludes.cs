@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row ProjectPurchaseOrderItems.PartsIncludesNavigation links to, with the columns the data layer reads.
+    public class PartsIncludes
+    {
+        [Key]
+        public int PartsIncludesId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int Id { get; set; }
+        public string PartDescription { get; set; }
+        public string PartNumber { get; set; }
+        public string QuantityBackordered { get; set; }
+        public string QuantityOrdered { get; set; }
+        public string QuantityReceived { get; set; }
+        public decimal TotalPrice { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row PoinvoiceItems.Po links to, with the columns the data layer reads.
+    public class Po
+    {
+        [Key]
+        public int PoId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Approved { get; set; }
+        public string PoNumber { get; set; }
+        public string PurchaseType { get; set; }
+        public string ServiceProviderType { get; set; }
+        public string SubcontractorNameNavigation { get; set; }
+        public decimal TotalPoamount { get; set; }
+        public string VendorNameNavigation { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row ProjectBomitems.PoPart links to, with the columns the data layer reads.
+    public class PoPart
+    {
+        [Key]
+        public int PoPartId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int PartId { get; set; }
+        public string WorkOrder { get; set; }
+        public int WorkOrderId { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row ProjectPurchaseOrderItems.PoincludesBomitemNavigation links to, with the columns the data layer reads.
+    public class PoincludesBomitem
+    {
+        [Key]
+        public int PoincludesBomitemId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Bomitem { get; set; }
+        public string Bomitemid { get; set; }
+        public string QuantityBackOrdered { get; set; }
+        public string QuantityOrdered { get; set; }
+        public string QuantityReceived { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row ProjectPoitemsAckQty.ProjectPoacknowledgement links to, with the columns the data layer reads.
+    public class ProjectPoacknowledgement
+    {
+        [Key]
+        public int ProjectPoacknowledgementId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int Poid { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public ProjectPo ProjectPo { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row ProjectPoitemsAckQty.ProjectPoitem links to, with the columns the data layer reads.
+    public class ProjectPoitem
+    {
+        [Key]
+        public int ProjectPoitemId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Item { get; set; }
+        public string LineNumber { get; set; }
+        public DateTime? Needby { get; set; }
+        public int ProjectPurchaseOrderSectionId { get; set; }
+        public ProjectVendorInvoiceItemAccount ProjectVendorInvoiceItemAccount { get; set; }
+        public decimal Qty { get; set; }
+        public double Received { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? ProjectPoId { get; set; }
+    }
+}
