@@ -8,7 +8,7 @@ namespace jalvoTec
     public class Association
     {
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string PrimaryDocnumber { get; set; }
+        public int PrimaryDocnumber { get; set; }
         public string PrimaryDocType { get; set; }
         public int SecondaryCompanyCode { get; set; }
         public string SecondaryDocType { get; set; }

@@ -9,7 +9,7 @@ namespace jalvoTec
     {
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
-        public int? AutoPartPhaseID { get; set; }
+        public int AutoPartPhaseID { get; set; }
         public DateTime CreateDate { get; set; }
         public string PhaseDescriptionCombined { get; set; }
         public string PhaseDescriptionHTML { get; set; }

@@ -14,7 +14,7 @@ namespace jalvoTec
         public string Category { get; set; }
         public int CorporateDivisionID { get; set; }
         public DateTime CreateDate { get; set; }
-        public int QuickQuote { get; set; }
+        public short QuickQuote { get; set; }
         public string TemplateDescription { get; set; }
         public string TemplateName { get; set; }
         public short? UseFilters { get; set; }

@@ -8,12 +8,12 @@ namespace jalvoTec
     public class AutoParts
     {
         // Columns, links and values the data layer's callers use, written from those callers.
-        public int AddAsBOM { get; set; }
-        public int? AddAsPhase { get; set; }
+        public short? AddAsBOM { get; set; }
+        public short? AddAsPhase { get; set; }
         [Key]
-        public int? AutoPartId { get; set; }
+        public int AutoPartId { get; set; }
         public int? AutoPartPhaseId { get; set; }
-        public int AutoPartTemplateId { get; set; }
+        public int? AutoPartTemplateId { get; set; }
         public int? CalcFromBaseQty { get; set; }
         public int? CalcQtyFromCost { get; set; }
         public int? CalcQtyFromCubes { get; set; }

@@ -16,7 +16,7 @@ namespace jalvoTec
         public string NoteHtml { get; set; }
         public string NoteType { get; set; }
         public bool PopUpOnChild { get; set; }
-        public int Pub { get; set; }
+        public short Pub { get; set; }
         public bool UseAsPopUp { get; set; }
         public int UserId { get; set; }
     }

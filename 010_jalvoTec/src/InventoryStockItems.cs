@@ -337,7 +337,7 @@ public partial class InventoryStockItems
     public int PoPartId { get; set; }
     public int PurchaseLotId { get; set; }
     public int PurchaseOrderId { get; set; }
-    public decimal Quantity { get; set; }
+    public string Quantity { get; set; }
     public int SalesLotId { get; set; }
     public int SalesOrderId { get; set; }
     public int ShopLotId { get; set; }

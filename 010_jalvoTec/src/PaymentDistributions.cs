@@ -10,7 +10,7 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public DateTime AppliedDate { get; set; }
         [Key]
-        public int InvoiceId { get; set; }
+        public int? InvoiceId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string AmountApplied { get; set; }
         public int IncamingId { get; set; }

@@ -177,7 +177,7 @@ namespace jalvoTec
         [InverseProperty("POItem")]
         public List<PoinvoiceItems> InvoiceItems { get; set; } = new();
         // Columns, links and values the data layer's callers use, written from those callers.
-        public int Active { get; set; }
+        public bool Active { get; set; }
         public int? ApAccountId { get; set; }
         public int? Bomid { get; set; }
         public string CatalogNumber { get; set; }
@@ -250,7 +250,7 @@ namespace jalvoTec
         public int QtyPackedForShipment { get; set; }
         public int QtyReceived { get; set; }
         public int QtyShipped { get; set; }
-        public int Quantity { get; set; }
+        public int? Quantity { get; set; }
         public string QuantityOrdered { get; set; }
         public int? ReceivedQuantity { get; set; }
         public string ShipMethod { get; set; }

@@ -8,7 +8,7 @@ namespace jalvoTec
     public class ProjectPurchaseOrderReconciliations
     {
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Poid { get; set; }
+        public int Poid { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string ItemNumber { get; set; }
         public decimal ReceivedQuantity { get; set; }

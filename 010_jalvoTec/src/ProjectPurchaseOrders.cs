@@ -466,7 +466,7 @@ namespace jalvoTec
         public int StandingOrder { get; set; }
         public string Terms { get; set; }
         public ToWarehouse ToWarehouse { get; set; }
-        public int ToWarehouseId { get; set; }
+        public int? ToWarehouseId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int? AddDate { get; set; }
         public string ExpDocNum { get; set; }
@@ -480,7 +480,7 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public int? AdjustedCost { get; set; }
         public decimal AdjustedListPrice { get; set; }
-        public decimal AdjustedTotal { get; set; }
+        public decimal? AdjustedTotal { get; set; }
         public bool CustomerApprovalRequired { get; set; }
         public bool CustomerApprovedPurchaseOrdersGetAdjusted { get; set; }
         public string CustomerImpactStatement { get; set; }

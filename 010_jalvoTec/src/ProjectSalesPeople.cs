@@ -96,7 +96,7 @@ namespace jalvoTec
         public int DivisionId { get; set; }
         public decimal InvoiceGrandTotal { get; set; }
         public decimal OriginalGrandTotal { get; set; }
-        public string PercentCompleteForProject { get; set; }
+        public decimal PercentCompleteForProject { get; set; }
         public string Primary { get; set; }
         public decimal ProjectInvoiced { get; set; }
         [Key]

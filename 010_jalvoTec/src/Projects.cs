@@ -156,7 +156,7 @@ namespace jalvoTec
         public StatusCode StatusCode { get; set; }
         public int? StatusCodeId { get; set; }
         public string TotalAmountReceived { get; set; }
-        public decimal TotalSalePrice { get; set; }
+        public string TotalSalePrice { get; set; }
         public string Zip { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public Companies Branch { get; set; }

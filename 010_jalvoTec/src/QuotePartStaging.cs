@@ -9,7 +9,7 @@ namespace jalvoTec
     public class QuotePartStaging
     {
         // Columns, links and values the data layer's callers use, written from those callers.
-        public bool OptionOrdered { get; set; }
+        public bool? OptionOrdered { get; set; }
         [Key]
         public int QuoteID { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.

@@ -106,7 +106,7 @@ namespace jalvoTec.BusinessObjects
 
         // Values the data layer's callers use, written from those callers.
         public string AccountDescription { get; set; }
-        public string OldActNumber { get; set; }
+        public int OldActNumber { get; set; }
         // Values the data layer's callers use, written from those callers.
         public int QboAccountTypeId { get; set; }
     }

@@ -192,9 +192,9 @@ namespace jalvoTec.BusinessObjects {
         /// </summary>
         private short Flag(EMAutoPartCalculateFrom value) => (short)(CalculateFrom == value ? 1 : 0);
         // Values the data layer's callers use, written from those callers.
-        public string DescriptionKey { get; set; }
-        public string DescriptionMachineKey { get; set; }
-        public string DescriptionMaterialKey { get; set; }
+        public int? DescriptionKey { get; set; }
+        public int? DescriptionMachineKey { get; set; }
+        public int? DescriptionMaterialKey { get; set; }
         public string Dynamic1 { get; set; }
         public string Dynamic2 { get; set; }
         public string Dynamic3 { get; set; }

@@ -94,9 +94,9 @@ namespace jalvoTec.BusinessObjects
         public DateTime? LastStatusDate { get; set; }
         public string Name { get; set; }
         public int OnHoldForRepairOrder { get; set; }
-        public int ProjectId { get => ProjectID; set => ProjectID = value; }
-        public int ProjectOrderId { get => ProjectOrderID; set => ProjectOrderID = value; }
-        public int ServiceTicketId { get => ServiceTicketID; set => ServiceTicketID = value; }
+        public int? ProjectId { get => ProjectID; set => ProjectID = value; }
+        public int? ProjectOrderId { get => ProjectOrderID; set => ProjectOrderID = value; }
+        public int? ServiceTicketId { get => ServiceTicketID; set => ServiceTicketID = value; }
         public DateTime? UsedDate { get; set; }
     }
 }

@@ -483,9 +483,9 @@ namespace jalvoTec.BusinessObjects
         // Values the data layer's callers use, written from those callers.
         public string BillingStatus { get; set; }
         public DateTime BookDate { get; set; }
-        public DateTime? CancelDate { get; set; }
-        public string CommissionableCostMaterial { get; set; }
-        public string CommissionableCostNRECharge { get; set; }
+        public string CancelDate { get; set; }
+        public bool CommissionableCostMaterial { get; set; }
+        public bool CommissionableCostNRECharge { get; set; }
         public decimal CommissionableEquipmentCost { get; set; }
         public decimal CommissionableLaborCost { get; set; }
         public decimal CommissionableLaborTax { get; set; }
@@ -513,9 +513,9 @@ namespace jalvoTec.BusinessObjects
         public string Items { get; set; }
         public int ItemsCommissionable { get; set; }
         public string LaborBilled { get; set; }
-        public string LabourPrevailingWage { get; set; }
-        public string MechanicalInstallation { get; set; }
-        public string OrderClosedAt { get; set; }
+        public bool LabourPrevailingWage { get; set; }
+        public bool MechanicalInstallation { get; set; }
+        public DateTime OrderClosedAt { get; set; }
         public string OrderCompletedBy { get; set; }
         public string OrderEntrySOB { get; set; }
         public string OrderFinanceDetails { get; set; }
@@ -530,11 +530,11 @@ namespace jalvoTec.BusinessObjects
         public int QuoteId { get; set; }
         public EMUser SalesRep { get; set; }
         public string SifParameters { get; set; }
-        public string TargetGMQ { get; set; }
-        public string TargetGMQAf { get; set; }
-        public string TargetGMQAt { get; set; }
-        public string TargetGP { get; set; }
-        public string TargetGPMInPercentage { get; set; }
+        public int TargetGMQ { get; set; }
+        public int TargetGMQAf { get; set; }
+        public int TargetGMQAt { get; set; }
+        public int TargetGP { get; set; }
+        public int TargetGPMInPercentage { get; set; }
         public string Updated { get; set; }
         public string VendorOrderNo { get; set; }
     }

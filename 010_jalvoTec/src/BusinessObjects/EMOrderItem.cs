@@ -218,20 +218,20 @@ namespace jalvoTec.BusinessObjects
 
         // Values the data layer's callers use, written from those callers.
         public decimal CommissionableTotal { get; set; }
-        public string ExpectedDelivery { get; set; }
-        public string ExtraItem { get; set; }
+        public DateTime ExpectedDelivery { get; set; }
+        public int ExtraItem { get; set; }
         public decimal FinishCreditCollectedTotal { get; set; }
         public bool HasReturns { get; set; }
         public string ItemAccountMapping { get; set; }
         public string LineNotes { get; set; }
-        public string LotSize { get; set; }
+        public byte LotSize { get; set; }
         public decimal NonCommissionableTotal { get; set; }
         public int OrderId { get; set; }
         public int PartID { get; set; }
         public List<object> PartReplacements { get; set; }
         public bool Pickable { get; set; }
         public string PONumber { get; set; }
-        public string Pool { get; set; }
+        public int Pool { get; set; }
         public string PrintName { get; set; }
         public bool ProductSelected { get; set; }
         public int ProjectBuildItemId { get; set; }
@@ -246,7 +246,7 @@ namespace jalvoTec.BusinessObjects
         public int ReleaseID { get; set; }
         public string Status { get; set; }
         public bool StockPart { get; set; }
-        public string TotalItemShipping { get; set; }
+        public decimal TotalItemShipping { get; set; }
         public int UserAddedExtra { get; set; }
         public int VariableLineItemID { get; set; }
     }

@@ -41,7 +41,7 @@ namespace jalvoTec.BusinessObjects
         public string InvoiceNumber { get; set; }
         public int ModuleId { get; set; }
         public int OrderId { get; set; }
-        public string Poid { get => POID; set => POID = value; }
+        public int Poid { get => POID; set => POID = value; }
         public string PoNumber { get; set; }
         public int VendorId { get; set; }
         public string VendorName { get; set; }

@@ -1043,7 +1043,7 @@ namespace jalvoTec.BusinessObjects
         }
         // Values the data layer's callers use, written from those callers.
         public int AccountID { get; set; }
-        public string AddedOption { get; set; }
+        public bool AddedOption { get; set; }
         public bool ApplyMarkup { get; set; }
         public int AssemblyBomitemId { get; set; }
         public string AssemblyOrdinal { get; set; }
@@ -1054,11 +1054,11 @@ namespace jalvoTec.BusinessObjects
         public Company Company { get; set; }
         public decimal Cost { get; set; }
         public decimal CostPrice { get; set; }
-        public string CostPriceExt { get; set; }
+        public decimal CostPriceExt { get; set; }
         public string DifferenceFromOriginal { get; set; }
         public int EditPartId { get; set; }
         public decimal ExtendedCost { get; set; }
-        public string ExtendedSell { get; set; }
+        public int ExtendedSell { get; set; }
         public string ExternalPartNum { get; set; }
         public string ExtPartNum { get; set; }
         public string Found { get; set; }
@@ -1089,7 +1089,7 @@ namespace jalvoTec.BusinessObjects
         public string OptionOrdered { get; set; }
         public string ProductDesc { get; set; }
         public string SalesPartNum { get; set; }
-        public string Shippable { get; set; }
+        public bool Shippable { get; set; }
         public decimal? SquareFoot { get; set; }
         public decimal? SquareFootAdd { get; set; }
         public string Supplied { get; set; }
@@ -1097,6 +1097,6 @@ namespace jalvoTec.BusinessObjects
         public int VendorItemID { get; set; }
         public string VendorPartNum { get; set; }
         public int VendorXRefID { get; set; }
-        public string WarrantyNA { get; set; }
+        public bool WarrantyNA { get; set; }
     }
 }

@@ -355,7 +355,7 @@ namespace jalvoTec.BusinessObjects
         public EMCompany CostCenterCompany { get; set; }
         public DateTime? CreatedDate { get; set; }
         public string CustomerName { get; set; }
-        public string CustomerNumber { get; set; }
+        public int CustomerNumber { get; set; }
         public int IsInstallation { get; set; }
         public string Name { get; set; }
         public string Navigation { get; set; }

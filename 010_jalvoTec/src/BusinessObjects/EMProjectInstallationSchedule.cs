@@ -265,7 +265,7 @@ namespace jalvoTec.BusinessObjects
             return newEntity;
         }
         // Values the data layer's callers use, written from those callers.
-        public string AlreadyInvoiced { get; set; }
+        public bool AlreadyInvoiced { get; set; }
         public string CriticalDeliveryFlag { get; set; }
         public int CustomerId { get; set; }
         public string Description { get; set; }
@@ -287,7 +287,7 @@ namespace jalvoTec.BusinessObjects
         public string ScheduleDateStr { get; set; }
         public string StartDateStr { get; set; }
         public string StartTimeStr { get; set; }
-        public string Subcontractors { get => SubContractors; set => SubContractors = value; }
-        public string Trucks { get; set; }
+        public List<string> Subcontractors { get => SubContractors; set => SubContractors = value; }
+        public List<string> Trucks { get; set; }
     }
 }

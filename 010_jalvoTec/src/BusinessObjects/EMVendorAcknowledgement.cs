@@ -169,12 +169,12 @@ namespace jalvoTec.BusinessObjects
         public string AckStatus { get; set; }
         public string Availability { get; set; }
         public int BomItemID { get; set; }
-        public short CalculatedAckStatus { get; set; }
+        public string CalculatedAckStatus { get; set; }
         public string CategoryActualName { get; set; }
         public string CategoryFriendlyName { get; set; }
         public string Changes { get; set; }
         public string Comment { get; set; }
-        public string CreatedAt { get; set; }
+        public DateTime CreatedAt { get; set; }
         public DateTime? Date { get; set; }
         public string DateAckPrinted { get; set; }
         public bool DisplayOnStatement { get; set; }
@@ -190,7 +190,7 @@ namespace jalvoTec.BusinessObjects
         public int Id { get; set; }
         public decimal Invoiced { get; set; }
         public string MessageNo { get; set; }
-        public string ModifiedAt { get; set; }
+        public DateTime ModifiedAt { get; set; }
         public string ModifiedBy { get; set; }
         public DateTime? OrderDate { get; set; }
         public string OrderedBy { get; set; }
@@ -510,7 +510,7 @@ namespace jalvoTec.BusinessObjects
         public bool IsMainAccount { get; set; }
         public bool IsTax { get; set; }
         public int PoappId { get; set; }
-        public decimal PostTax { get; set; }
+        public bool? PostTax { get; set; }
         public Users RecordedBy { get; set; }
     }
 

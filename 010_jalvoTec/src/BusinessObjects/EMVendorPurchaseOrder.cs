@@ -548,7 +548,7 @@ namespace jalvoTec.BusinessObjects
         public int ChartOfAccountsId { get; set; }
         public string CloseOfdaNotes { get; set; }
         public bool CloseOfdaNotSend { get; set; }
-        public DateTime? CloseOfdaNotSentDate { get; set; }
+        public string CloseOfdaNotSentDate { get; set; }
         public string Comments { get; set; }
         public string ContainingText { get; set; }
         public decimal ConvertedCost { get; set; }
@@ -561,7 +561,7 @@ namespace jalvoTec.BusinessObjects
         public bool EditDisabled { get; set; }
         public EMProject EMProject { get; set; }
         public string FOB { get; set; }
-        public string Freight { get; set; }
+        public int Freight { get; set; }
         public int GDPCount { get; set; }
         public bool HideAllOptions { get; set; }
         public bool Holder { get; set; }
@@ -587,7 +587,7 @@ namespace jalvoTec.BusinessObjects
         public string ListQty { get; set; }
         public string NewOrInStock { get; set; }
         public string NoSpaceAllocatedCategories { get; set; }
-        public decimal NotAProductCost { get; set; }
+        public bool NotAProductCost { get; set; }
         public string NumberPO { get; set; }
         public DateTime? OrderDate { get; set; }
         public string OrderedVia { get; set; }
@@ -614,7 +614,7 @@ namespace jalvoTec.BusinessObjects
         public int PoPlusProjectQty { get; set; }
         public int PoPlusQty { get; set; }
         public int PoPlusRejectedQty { get; set; }
-        public string PoPlusStock { get; set; }
+        public int PoPlusStock { get; set; }
         public string PoStatusDate { get; set; }
         public string PoStatusNote { get; set; }
         public decimal PretaxTotal { get => PreTaxTotal; set => PreTaxTotal = value; }
@@ -643,7 +643,7 @@ namespace jalvoTec.BusinessObjects
         public string ShipToLine2 { get; set; }
         public string ShipToLine3 { get; set; }
         public string ShipToWarehouseDescription { get; set; }
-        public bool ShowCMC { get; set; }
+        public int ShowCMC { get; set; }
         public int SiteContactId { get; set; }
         public bool StandingOrder { get; set; }
         public string Status { get; set; }
@@ -653,13 +653,13 @@ namespace jalvoTec.BusinessObjects
         public decimal TaxTotal { get; set; }
         public string Terms { get; set; }
         public string TermsOfSale { get; set; }
-        public decimal Total { get; set; }
+        public decimal? Total { get; set; }
         public string TotalAmount { get; set; }
         public string TotalDue { get; set; }
         public decimal TotalPO { get; set; }
         public int ToWarehouseId { get; set; }
         public string TransferPONumber { get; set; }
-        public string UpdateHost { get; set; }
+        public bool UpdateHost { get; set; }
         public int VendorAckId { get; set; }
         public string VendorAddress { get; set; }
         public string VendorCreditLimit { get; set; }

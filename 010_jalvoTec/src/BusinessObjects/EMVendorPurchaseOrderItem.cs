@@ -191,7 +191,7 @@ namespace jalvoTec.BusinessObjects
         // Values the data layer's callers use, written from those callers.
         public string AccountBalances { get; set; }
         public int AccruedBalance { get; set; }
-        public string AckConfirmedQuantity { get; set; }
+        public int AckConfirmedQuantity { get; set; }
         public decimal Amount { get; set; }
         public EMBOMItemCOMFabricOption Bom { get; set; }
         public BOMItem BOMItem { get; set; }
@@ -202,7 +202,7 @@ namespace jalvoTec.BusinessObjects
         public DateTime? ConfirmationDate { get; set; }
         public decimal? Cubes { get; set; }
         public string DateNeeded { get; set; }
-        public DateTime? DeliveryDate { get; set; }
+        public string DeliveryDate { get; set; }
         public string DescriptionText { get; set; }
         public string DetailedConfirmationSummary { get; set; }
         public string DisplayOrder { get; set; }
@@ -225,7 +225,7 @@ namespace jalvoTec.BusinessObjects
         public string ItemStatus { get; set; }
         public string Location { get; set; }
         public bool ManualCost { get; set; }
-        public string Markup { get; set; }
+        public int Markup { get; set; }
         public Material Material { get; set; }
         public DateTime ModifyDate { get; set; }
         public DateTime? NeedByDate { get; set; }
