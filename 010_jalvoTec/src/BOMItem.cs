@@ -14,5 +14,20 @@ namespace jalvoTec
         [NotMapped] public int BOMItemID { get => BOMItemId; set => BOMItemId = value; }
         public string MakeMethod { get; set; }
         public string MakeMethodAssembly { get; set; }
+        public int Estimated { get; set; }
+        public decimal ItemCost { get; set; }
+        public string ItemDescription { get; set; }
+        public decimal ItemPrice { get; set; }
+        public int ManualCost { get; set; }
+        public int ManualPrice { get; set; }
+        public string ParentBom { get; set; }
+        public Purchasing Purchasing { get; set; }
+        public string QuantityOrdered { get; set; }
+        public string QuantityReceived { get; set; }
+        public string SectionName { get; set; }
+        public string SectionNumber { get; set; }
+        public int SpecificationSectionId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public Parts Part { get; set; }
     }
 }

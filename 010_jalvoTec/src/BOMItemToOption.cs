@@ -8,9 +8,12 @@ namespace jalvoTec
     public class BOMItemToOption
     {
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Bomitem { get; set; }
+        public BOMItem Bomitem { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Option { get; set; }
+        public Option Option { get; set; }
         public Phase Phase { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int QuoteId { get; set; }
     }
 }

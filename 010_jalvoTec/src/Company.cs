@@ -11,5 +11,7 @@ namespace jalvoTec
         public int CompanyId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int ID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ProjectLocation { get; set; }
     }
 }

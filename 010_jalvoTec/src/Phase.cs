@@ -10,6 +10,6 @@ namespace jalvoTec
         [Key]
         public int PhaseId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ParentPhase { get; set; }
+        public ParentPhase ParentPhase { get; set; }
     }
 }

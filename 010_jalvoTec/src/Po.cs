@@ -14,8 +14,8 @@ namespace jalvoTec
         public string PoNumber { get; set; }
         public string PurchaseType { get; set; }
         public string ServiceProviderType { get; set; }
-        public string SubcontractorNameNavigation { get; set; }
+        public SubcontractorName SubcontractorNameNavigation { get; set; }
         public decimal TotalPoamount { get; set; }
-        public string VendorNameNavigation { get; set; }
+        public VendorName VendorNameNavigation { get; set; }
     }
 }

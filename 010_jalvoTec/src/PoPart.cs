@@ -11,7 +11,7 @@ namespace jalvoTec
         public int PoPartId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int PartId { get; set; }
-        public string WorkOrder { get; set; }
+        public WorkOrder WorkOrder { get; set; }
         public int WorkOrderId { get; set; }
     }
 }

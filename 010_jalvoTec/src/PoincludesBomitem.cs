@@ -10,7 +10,7 @@ namespace jalvoTec
         [Key]
         public int PoincludesBomitemId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Bomitem { get; set; }
+        public BOMItem Bomitem { get; set; }
         public string Bomitemid { get; set; }
         public string QuantityBackOrdered { get; set; }
         public string QuantityOrdered { get; set; }

@@ -10,7 +10,7 @@ namespace jalvoTec
         [Key]
         public int ProjectPoId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ReportsProjectPoNavigation { get; set; }
+        public ReportsProjectPo ReportsProjectPoNavigation { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int ProjectId { get; set; }
     }

@@ -10,7 +10,7 @@ namespace jalvoTec
         [Key]
         public int ProjectPoitemId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Item { get; set; }
+        public Item Item { get; set; }
         public string LineNumber { get; set; }
         public DateTime? Needby { get; set; }
         public int ProjectPurchaseOrderSectionId { get; set; }

@@ -117,7 +117,7 @@ public class ProjectPurchaseOrderAcknowledgements
     public DateTime? AckDate { get; set; }
     public string Pototal { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
-    public DateTime ModifiedAt { get; set; }
+    public DateTime? ModifiedAt { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public string AckNumber { get; set; }
     public string Comment { get; set; }

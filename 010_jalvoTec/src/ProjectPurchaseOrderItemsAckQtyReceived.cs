@@ -57,7 +57,7 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public ProjectPoacknowledgement ProjectPoacknowledgement { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ProjectPoacknowledgementItem { get; set; }
+        public ProjectPoacknowledgementItem ProjectPoacknowledgementItem { get; set; }
         public ProjectPoitem ProjectPoitem { get; set; }
         public Users User { get; set; }
     }

@@ -18,7 +18,7 @@ namespace jalvoTec
         public string Name { get; set; }
         public string Number { get; set; }
         public decimal Price { get; set; }
-        public string Proposal { get; set; }
+        public Proposal Proposal { get; set; }
         public int ProposalId { get; set; }
         public string Subnumber { get; set; }
     }

@@ -10,7 +10,7 @@ namespace jalvoTec
         [Key]
         public int ProspectItemId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Bomitem { get; set; }
+        public PoincludesBomitem Bomitem { get; set; }
         public string LineItemNumber { get; set; }
         public Prospect Prospect { get; set; }
         public int ProspectId { get; set; }

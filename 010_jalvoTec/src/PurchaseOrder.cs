@@ -11,5 +11,10 @@ namespace jalvoTec
         [Key]
         public int Id { get; set; }
         public int VendorAcknowledgementId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int VendorID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int OrderId { get; set; }
+        public string PoNumber { get; set; }
     }
 }

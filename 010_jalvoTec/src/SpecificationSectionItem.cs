@@ -10,12 +10,12 @@ namespace jalvoTec
         [Key]
         public int SpecificationSectionItemId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Bomitem { get; set; }
+        public BOMItem Bomitem { get; set; }
         public int? BomitemId { get; set; }
         public int? PartsCategory { get; set; }
         public string PartsDescription { get; set; }
         public string PartsNumber { get; set; }
         public string PriceListed { get; set; }
-        public string SpecificationSection { get; set; }
+        public SpecificationSection SpecificationSection { get; set; }
     }
 }

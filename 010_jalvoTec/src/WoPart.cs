@@ -14,7 +14,7 @@ namespace jalvoTec
         public int PartId { get; set; }
         public decimal PlusQty { get; set; }
         public string ProcessedBy { get; set; }
-        public string WorkOrder { get; set; }
+        public WorkOrder WorkOrder { get; set; }
         public int WorkOrderId { get; set; }
     }
 }

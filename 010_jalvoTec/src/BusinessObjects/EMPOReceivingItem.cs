@@ -47,6 +47,6 @@ namespace jalvoTec.BusinessObjects
         public string PartName { get; set; }
         public int Poid { get => POID; set => POID = value; }
         public int ProjectPoitemId { get => ProjectPOItemID; set => ProjectPOItemID = value; }
-        public decimal Quantity { get; set; }
+        public int? Quantity { get; set; }
     }
 }

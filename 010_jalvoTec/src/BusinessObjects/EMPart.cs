@@ -1086,7 +1086,7 @@ namespace jalvoTec.BusinessObjects
         public string Name { get; set; }
         public string Notes { get; set; }
         public string Number { get; set; }
-        public string OptionOrdered { get; set; }
+        public bool OptionOrdered { get; set; }
         public string ProductDesc { get; set; }
         public string SalesPartNum { get; set; }
         public bool Shippable { get; set; }

@@ -471,8 +471,8 @@ namespace jalvoTec.BusinessObjects
         public string PurchaseOrderNumber { get; set; }
         public string PurchaseOrderType { get; set; }
         public string SERO { get; set; }
-        public string Subcontractor { get; set; }
-        public string Vendor { get; set; }
+        public SubcontractorName Subcontractor { get; set; }
+        public VendorName Vendor { get; set; }
     }
 
     /// <summary>

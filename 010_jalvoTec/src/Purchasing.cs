@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row BOMItem.Purchasing links to, with the columns the data layer reads.
+    public class Purchasing
+    {
+        [Key]
+        public int PurchasingId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal StockedQuantity { get; set; }
+    }
+}

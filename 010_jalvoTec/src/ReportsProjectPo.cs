@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row ProjectPo.ReportsProjectPoNavigation links to, with the columns the data layer reads.
+    public class ReportsProjectPo
+    {
+        [Key]
+        public int ReportsProjectPoId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string PurReportItemNavigation { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public Company Company { get; set; }
+    }
+}
