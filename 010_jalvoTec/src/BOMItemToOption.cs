@@ -15,5 +15,7 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
         public int QuoteId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int BomitemId { get; set; }
     }
 }

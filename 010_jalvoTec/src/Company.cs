@@ -12,6 +12,6 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public int ID { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ProjectLocation { get; set; }
+        public ProjectLocation ProjectLocation { get; set; }
     }
 }

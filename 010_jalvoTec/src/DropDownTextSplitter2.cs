@@ -10,7 +10,7 @@ namespace jalvoTec
         [Key]
         public int DropDownTextSplitter2Id { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ListItem { get; set; }
+        public ListItem ListItem { get; set; }
         public string Number { get; set; }
     }
 }

@@ -10,6 +10,8 @@ namespace jalvoTec
         [Key]
         public int OptionId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Template { get; set; }
+        public ExcelQuoteTemplateFields Template { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int OrderId { get; set; }
     }
 }

@@ -215,4 +215,6 @@ public partial class Parts
     public string StockPart { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public string Name { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public bool Taxable { get; set; }
 }

@@ -518,7 +518,7 @@ namespace jalvoTec.BusinessObjects
         public DateTime OrderClosedAt { get; set; }
         public string OrderCompletedBy { get; set; }
         public string OrderEntrySOB { get; set; }
-        public string OrderFinanceDetails { get; set; }
+        public List<EMOrderFinanceDetails> OrderFinanceDetails { get; set; }
         public string OrderNumber { get; set; }
         public string OrderStatus { get; set; }
         public string OrderTypes { get; set; }

@@ -222,13 +222,13 @@ namespace jalvoTec.BusinessObjects
         public int ExtraItem { get; set; }
         public decimal FinishCreditCollectedTotal { get; set; }
         public bool HasReturns { get; set; }
-        public string ItemAccountMapping { get; set; }
+        public List<EMItemAccountMapping> ItemAccountMapping { get; set; }
         public string LineNotes { get; set; }
         public byte LotSize { get; set; }
         public decimal NonCommissionableTotal { get; set; }
         public int OrderId { get; set; }
         public int PartID { get; set; }
-        public List<object> PartReplacements { get; set; }
+        public List<EMPartReplacement> PartReplacements { get; set; }
         public bool Pickable { get; set; }
         public string PONumber { get; set; }
         public int Pool { get; set; }

@@ -638,7 +638,7 @@ namespace jalvoTec.BusinessObjects
         public decimal ServicePrice { get; set; }
         public string ServicePriceShortTerm { get; set; }
         public string ShipMethod { get; set; }
-        public string ShippingMethod { get; set; }
+        public PurchaseOrderShippingMethod ShippingMethod { get; set; }
         public string ShipTo { get; set; }
         public string ShipToLine2 { get; set; }
         public string ShipToLine3 { get; set; }
@@ -675,6 +675,6 @@ namespace jalvoTec.BusinessObjects
         public int WaitingOnAckCount { get; set; }
         public string WaitingOnAckDetails { get; set; }
         public string Warehouse { get; set; }
-        public WarehouseTo WarehouseTo { get; set; }
+        public EMWarehouse WarehouseTo { get; set; }
     }
 }

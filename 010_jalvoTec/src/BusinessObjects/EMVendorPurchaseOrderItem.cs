@@ -189,11 +189,11 @@ namespace jalvoTec.BusinessObjects
             return target;
         }
         // Values the data layer's callers use, written from those callers.
-        public string AccountBalances { get; set; }
+        public List<EMVendorInvoiceItemAccount> AccountBalances { get; set; }
         public int AccruedBalance { get; set; }
         public int AckConfirmedQuantity { get; set; }
         public decimal Amount { get; set; }
-        public EMBOMItemCOMFabricOption Bom { get; set; }
+        public EMProjectBOMItem Bom { get; set; }
         public BOMItem BOMItem { get; set; }
         public int? BomitemId { get => BOMItemID; set => BOMItemID = value; }
         public string CategoryName { get; set; }
@@ -206,7 +206,7 @@ namespace jalvoTec.BusinessObjects
         public string DescriptionText { get; set; }
         public string DetailedConfirmationSummary { get; set; }
         public string DisplayOrder { get; set; }
-        public string EMItem { get; set; }
+        public EMItem EMItem { get; set; }
         public string EstimatedListPrice { get; set; }
         public decimal FinalUnitPrice { get; set; }
         public bool HasChange { get; set; }
@@ -226,7 +226,7 @@ namespace jalvoTec.BusinessObjects
         public string Location { get; set; }
         public bool ManualCost { get; set; }
         public int Markup { get; set; }
-        public Material Material { get; set; }
+        public EMMaterialItem Material { get; set; }
         public DateTime ModifyDate { get; set; }
         public DateTime? NeedByDate { get; set; }
         public string NumberText { get; set; }
@@ -251,12 +251,12 @@ namespace jalvoTec.BusinessObjects
         public string Ref { get; set; }
         public string ShipMethod { get; set; }
         public string SifOptions { get; set; }
-        public string SpecificationSection { get; set; }
+        public EMSpecificationSection SpecificationSection { get; set; }
         public decimal TaxAmount { get; set; }
         public bool TaxIncludedCost { get; set; }
         public decimal TotalPrice { get; set; }
         public string Type { get; set; }
-        public string UnitOfMeasure { get; set; }
+        public EMUnitOfMeasure UnitOfMeasure { get; set; }
         public decimal UnitPrice { get; set; }
         public string VendorPurchaseOrderItemsFromProjectPo { get; set; }
         // Values the data layer's callers use, written from those callers.

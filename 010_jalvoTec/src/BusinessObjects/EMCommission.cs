@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+
+namespace jalvoTec.BusinessObjects
+{
+    // Written from its callers: the values the data layer fills in and reads back.
+    public class EMCommission
+    {
+        // Values the data layer's callers use, written from those callers.
+        public string AmountPaid { get; set; }
+        public DateTime? AssignedDateTime { get; set; }
+        public decimal CommissionAmount { get; set; }
+        public decimal CommissionCost { get; set; }
+        public int EMMemberID { get; set; }
+        public int ID { get; set; }
+        public EMMember Member { get; set; }
+        public int ProjectID { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace jalvoTec.BusinessObjects
+{
+    // Written from its callers: the values the data layer fills in and reads back.
+    public class EMDropDownSummary
+    {
+        // Values the data layer's callers use, written from those callers.
+        public int ListID { get; set; }
+        public int ListItemID { get; set; }
+        public string ListItemText { get; set; }
+        public string ListName { get; set; }
+    }
+}

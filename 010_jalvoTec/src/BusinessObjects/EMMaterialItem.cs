@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace jalvoTec.BusinessObjects
+{
+    // Written from its callers: the values the data layer fills in and reads back.
+    public class EMMaterialItem
+    {
+        // Values the data layer's callers use, written from those callers.
+        public decimal EstimatedListPrice { get; set; }
+        public int ID { get; set; }
+        public string ItemNumber { get; set; }
+        public EMMaterial Material { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace jalvoTec.BusinessObjects
+{
+    // Written from its callers: the values the data layer fills in and reads back.
+    public class EMShipToPO
+    {
+    }
+}

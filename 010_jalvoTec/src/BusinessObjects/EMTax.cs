@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace jalvoTec.BusinessObjects
+{
+    // Written from its callers: the values the data layer fills in and reads back.
+    public class EMTax
+    {
+        // Values the data layer's callers use, written from those callers.
+        public int GST { get; set; }
+        public int PST { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace jalvoTec.BusinessObjects
+{
+    // Written from its callers: the values the data layer fills in and reads back.
+    public class EMVendor
+    {
+        // Values the data layer's callers use, written from those callers.
+        public EMContact Contact1 { get; set; }
+        public int ID { get; set; }
+        public string Name { get; set; }
+    }
+}

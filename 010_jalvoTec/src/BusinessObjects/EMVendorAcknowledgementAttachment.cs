@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace jalvoTec.BusinessObjects
+{
+    // Written from its callers: the values the data layer fills in and reads back.
+    public class EMVendorAcknowledgementAttachment
+    {
+        // Values the data layer's callers use, written from those callers.
+        public string AttachmentName { get; set; }
+        public string FilePath { get; set; }
+        public int ID { get; set; }
+        public int ParentAcknowledgementID { get; set; }
+    }
+}

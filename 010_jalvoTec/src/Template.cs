@@ -1,0 +1,13 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row Option.Template links to, with the columns the data layer reads.
+    public class Template
+    {
+        [Key]
+        public int TemplateId { get; set; }
+    }
+}
