@@ -24,18 +24,10 @@ public partial class Main : Form
 {
 
 	public event MainRecordWindowOpenedHandler MainRecordWindowOpened;
-
-	public delegate void MainRecordWindowOpenedHandler(string Module, string RecordID, RecordStates RecordState, int WindowHandle);
 	public event MainRecordWindowClosedHandler MainRecordWindowClosed;
-
-	public delegate void MainRecordWindowClosedHandler(string Module, string RecordID, RecordStates RecordState, int WindowHandle);
 	public event TempDocAutoUploadedHandler TempDocumentAutoUploaded;
 
-	public delegate void TempDocAutoUploadedHandler(object sender, SampleEventArgs e);
-
 	public event TempDocLockRemovedHandler TempDocumentLockRemoved;
-
-	public delegate void TempDocLockRemovedHandler(object sender, SampleEventArgs e);
 
 	internal virtual FileTransferManager ftm
 	{
@@ -191,7 +183,7 @@ public partial class Main : Form
 			var cmd1 = new SqlCommand();
 			cmd1.Connection = cn1;
 			cn1.Open();
-			if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
 			{
 				cmd1.CommandText = "SearchProject @ProjectNumber";
 			}
@@ -305,7 +297,7 @@ public partial class Main : Form
 		updateNav.Show(status);
 		if (status.State == Updates.UpdateUiState.UpToDate)
 			updateNoticeTimer.Interval = 4000;
-		else if (status.State == Updates.UpdateUiState.CheckError)
+		else if (status.State == Updates.UpdateUiState.Failed)
 			updateNoticeTimer.Interval = 10000;
 		else
 			return;
@@ -325,14 +317,14 @@ public partial class Main : Form
 				Updates.UpdateSession.CheckNow();
 				break;
 
-			case Updates.UpdateUiState.CheckError:
+			case Updates.UpdateUiState.Failed:
 				DevExpress.XtraEditors.XtraMessageBox.Show(this, status.Message, "Check for updates", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				// Once the error has been shown to the user, the item goes back to Idle so the
 				// next click starts a new check.
 				ShowUpdateStatus(Updates.UpdateStatus.Idle);
 				break;
 
-			case Updates.UpdateUiState.UpdateReady:
+			case Updates.UpdateUiState.Ready:
 				Updates.UpdateSession.RestartNow(
 					(open) => Updates.UpdatePrompts.Show(this, Updates.UpdatePromptText.CloseSiblings(open, Updates.UpdateSession.StagedVersion), null),
 					(stubborn) => Updates.UpdatePrompts.Show(this, Updates.UpdatePromptText.SiblingsStillOpen(stubborn), null));

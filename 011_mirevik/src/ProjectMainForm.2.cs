@@ -42,9 +42,9 @@ using mirevik.Project.SlideControl;
 using mirevik.Project.TimeSheets;
 using mirevik.SERVICES;
 using mirevik.Updates;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using mirevikSecurity;
 using Infragistics.Win.UltraWinSchedule;
 using Microsoft.VisualBasic;
@@ -54,7 +54,6 @@ using TwoFactorAuth;
 
 namespace mirevik
 {
-    [DesignerGenerated()]
     public partial class ProjectMainForm : RibbonForm
     {
         #region "Window Functions & Declarations"

@@ -12,8 +12,8 @@ using DevExpress.XtraGrid.Views.Base;
 using mirevik.Grid_Template;
 using System.Data.Entity;
 using mirevikSecurity.BusinessObjects;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess;
+using jalvoTec.BusinessObjects;
+using jalvoTec;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Collections.Generic;
@@ -42,7 +42,7 @@ using System.Runtime.Remoting.Messaging;
 using DevExpress.XtraRichEdit.Commands;
 using System.Security.Cryptography;
 using mirevik.Administration.ZalvovexProcessing;
-using mirevikDataAccess.Repositories;
+using jalvoTec.Repositories;
 using System.Threading.Tasks;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Immutable;
@@ -53,7 +53,6 @@ namespace mirevik
 {
     public partial class ctlMainBOMWindow : DevExpress.XtraEditors.XtraUserControl
     {
-        public EMProject ThisProject;
 
         // Phase/BOM Pricing Type
         public string PricingType;

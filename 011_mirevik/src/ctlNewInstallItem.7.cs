@@ -6,10 +6,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.DTO;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.DTO;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections;
@@ -154,13 +154,6 @@ namespace mirevik
                         loadingPanel.Visible = false;
                     }
                 }
-            }
-        }
-        private async void cboType_EditValueChanged(object sender, EventArgs e)
-        {
-            if (!string.IsNullOrEmpty(cboType.Text))
-            {
-                await RenderInstallerSelectList();
             }
         }
         private async void cmdAddInstaller_Click(object sender, EventArgs e)

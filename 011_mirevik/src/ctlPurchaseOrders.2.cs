@@ -4,9 +4,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -75,22 +75,6 @@ namespace mirevik
             // Lead times load after the detail fields are filled and outside the isRunning guard.
             // Failures are swallowed in LoadLeadTimesAsync, so an unobserved task never faults.
             if (po != null) _ = LoadLeadTimesAsync(po); // fire and forget
-        }
-
-        private async Task LoadLeadTimesAsync(EMVendorPurchaseOrder po)
-        {
-            try
-            {
-                await po.LoadLeadTimesAsync();
-                // By the time the load finishes the user may have focused another PO; the grid is
-                // refreshed only while it still shows the list built for this call.
-                if (gridViewPOItems.DataSource is BindingList<EMVendorPurchaseOrderItem> current &&
-                    current == _currentItems)
-                    gridViewPOItems.RefreshData();
-            }
-            catch
-            {
-            }
         }
 
         private void RefreshPurchaseOrderRow(EMVendorPurchaseOrder po)

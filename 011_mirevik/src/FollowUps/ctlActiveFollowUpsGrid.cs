@@ -15,9 +15,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Tile;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
+using jalvoTec;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
@@ -31,99 +31,11 @@ namespace mirevik.FollowUps
         private const int _expandedWidth = 160;
         private const int _collapsedWidth = 52;
 
-        private DevExpress.XtraBars.Ribbon.RibbonControl rbnFollowUps;
-        private DevExpress.XtraBars.Ribbon.RibbonPage rbnPageFollowUps;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupActions;
-        private DevExpress.XtraGrid.GridControl gridActiveFollowUps;
-        private DevExpress.XtraGrid.Views.Tile.TileView viewActiveFollowUps;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpsID;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpsFollowUpID;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpsFollowUpDate;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpsDueDate;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpsType;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpsDescription;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpsHighPriority;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpTasks;
-        private DevExpress.Utils.SvgImageCollection svgImageCollection1;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpTypeIcon;
-        private DevExpress.XtraEditors.Repository.RepositoryItemProgressBar progGridTasks;
-        private DevExpress.XtraBars.BarButtonItem btnOpen;
-        private DevExpress.XtraBars.BarButtonItem btnComplete;
-        private DevExpress.XtraBars.BarButtonItem btnAcknowledge;
-        private DevExpress.XtraBars.BarButtonItem btnDelete;
-        private DevExpress.XtraBars.BarButtonItem btnOpenParent;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpParentRecord;
-        private DevExpress.XtraEditors.SplitContainerControl splitContainerControlFollowUps;
-        private DevExpress.XtraLayout.LayoutControl layoutControlFollowUpGridDetails;
-        private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private DevExpress.XtraEditors.MemoEdit txtDescription;
-        private DevExpress.XtraEditors.MemoEdit txtParentRecord;
-        private DevExpress.XtraEditors.TextEdit txtType;
-        private DevExpress.XtraEditors.DateEdit dtDueDate;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemDueDate;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemType;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemParentRecord;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemDescription;
-        private DevExpress.XtraEditors.CheckEdit chkHighPriority;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemHighPriority;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupParentRecord;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupRegarding;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupInfo;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private mirevik.Grid_Template.GridTemplateControl gridTemplateTasks;
-        private DevExpress.XtraGrid.GridControl gridActiveFollowUpTasks;
-        private DevExpress.XtraGrid.Views.Grid.GridView viewActiveFollowUpTasks;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemTaskGrid;
-        private DevExpress.XtraGrid.Columns.GridColumn colTasksID;
-        private DevExpress.XtraGrid.Columns.GridColumn colTasksComplete;
-        private DevExpress.XtraGrid.Columns.GridColumn colTasksDescription;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkTaskGridComplete;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit txtTaskGriDescription;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupCheckList;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
-        private DevExpress.XtraBars.BarButtonItem btnHelpGuide;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupHelp;
-        private DevExpress.XtraBars.Navigation.AccordionControl accFollowUpTypes;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement accView;
-        private DevExpress.XtraLayout.LayoutControl layoutControlMainFollowups;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupLeftPanel;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemViewMenu;
-        private DevExpress.XtraEditors.PanelControl pnlMainFollowups;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemGrid;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement accAll;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement accHighPrioirty;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement accAssignedToMe;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement accOverdue;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement accDueThisWeek;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement accDueToday;
-        private DevExpress.XtraBars.Navigation.AccordionControlElement accReplies;
-        private DevExpress.XtraBars.BarEditItem barTypeFilter;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cboTypeFilter;
-        private DevExpress.XtraBars.BarEditItem barRecordType;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cboRecordType;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupFilters;
-        private DevExpress.XtraBars.BarEditItem barDaysInAdvance;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtDaysInAdvance;
-        private DevExpress.XtraBars.BarButtonItem btnClearFilters;
-        private DevExpress.XtraBars.BarButtonItem barShowDetailPanel;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupView;
-        private DevExpress.XtraBars.BarButtonItem btnRefresh;
-        private DevExpress.XtraEditors.MarqueeProgressBarControl progresBar;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemProgressBar;
-        private DevExpress.XtraGrid.Columns.TileViewColumn colFollowUpDueStatusText;
-        private DevExpress.XtraEditors.TokenEdit tknAssignedto;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemAssignedto;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupAssignedTo;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
-
-        private System.ComponentModel.IContainer components = null;
-
         /// <summary>
         /// The user ID is read once when the control is created, and every filter and button rule
         /// below compares against that value.
         /// </summary>
-        private int UserID = mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.ID;
+        private int UserID = jalvoTec.BusinessObjects.Globals.LoggedInUser.ID;
 
         private string CurrentFilter = string.Empty;
         private string CurrentTypeFilter = string.Empty;
@@ -200,7 +112,7 @@ namespace mirevik.FollowUps
 
         private async Task LoadFollowUpTypeDropDown()
         {
-            var follows = await mirevikDataAccess.Repositories.EMFollowUpRepository.GetDistinctFollowUpTypesAsync();
+            var follows = await jalvoTec.Repositories.EMFollowUpRepository.GetDistinctFollowUpTypesAsync();
             cboTypeFilter.DataSource = follows;
             cboTypeFilter.DisplayMember = "FollowUpType";
             cboTypeFilter.ValueMember = "FollowUpType";

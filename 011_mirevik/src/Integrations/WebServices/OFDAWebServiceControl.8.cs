@@ -6,16 +6,15 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.OFDA.Version04_00_01;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.OFDA.Version04_00_01;
 using Microsoft.EntityFrameworkCore;
 using System.Windows.Forms;
 using mirevik.Integrations.Properties;
 
 namespace mirevik.Integrations.WebServices;
 
-[Obsolete]
 public partial class OFDAWebServiceControl : UserControl
 {
 	/// <summary>

@@ -12,7 +12,7 @@ using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Rulez;
+using jalvoTec.Rulez;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -149,8 +149,6 @@ namespace mirevik.Project.Action_Items
         readonly bool currentlyBeingWorkedOn = false;
         bool timeSaved = false;
         List<EMDocument> documentsToAdd = new List<EMDocument>();
-
-        private System.ComponentModel.IContainer components = null;
 
         public ctlActionItemDetails(int actionId, ActionItemState curState, bool beingWorkedOn)
         {
@@ -590,79 +588,6 @@ namespace mirevik.Project.Action_Items
             path.AddArc(rect.X, rect.Bottom - diameter, diameter, diameter, 90, 90); // bottom-left
             path.CloseFigure();
             return path;
-        }
-
-        async private void viewCompletionTasks_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
-        {
-            GridView view = sender as GridView;
-            if (view == null) return;
-
-            var row = view.GetRow(e.RowHandle) as EMCompletionTask;
-            if (row == null || e.Column.FieldName != nameof(EMCompletionTask.Complete)) return;
-
-            bool newValue = Convert.ToBoolean(e.Value);
-
-            // If the grid gives no boolean old value, the previous state is taken as the opposite
-            // of the new one. A failed save then flips the checkbox back to where it was.
-            var prevState = e.OldValue is bool b ? b : !newValue;
-
-            // Only one checkbox change is handled at a time. A second toggle waits here, so the
-            // fetch, the save and the rollback of one row never interleave with another's and
-            // corrupt the completed count.
-            await compTaskGate.WaitAsync();
-
-            try
-            {
-                // Recount before anything else so that unticking a task immediately shows on the
-                // progress bar and disables Complete, even though nothing is saved on that path.
-                HandleTaskProgress();
-
-                // Only ticking a task is saved to the database. Unticking changes the row in the
-                // grid and blocks completion, but the stored task keeps its earlier Complete flag.
-                if (!newValue)
-                {
-                    ((System.Windows.Forms.Control)btnComplete).Enabled = false;
-                    return;
-                }
-
-                EMCompletionTask task;
-                // The task is re-read by ID and the fresh copy is saved rather than the grid row.
-                // When the fetch fails, the checkbox reverts and nothing is written.
-                if ((task = new EMCompletionTask(row.CompletionID)).Fetch())
-                {
-                    task.Complete = newValue;
-                    task.CompletedBy = LoggedInUser.DisplayName;
-                    task.CompletedDate = DateTime.Now;
-
-                    // Save changes to individual completion tasks
-                    if (!await task.SaveAsyncLight() || ActionItem == null)
-                    {
-                        row.Complete = prevState;
-                        return;
-                    }
-
-                    // These two assignments are overwritten by the HandleTaskProgress call below,
-                    // which recounts from the bound list. The list is the source of truth for the
-                    // counts.
-                    tasksCompleted++;
-                    totalTasks = ActionItem.CompletionTasks.Count;
-
-                    HandleTaskProgress();
-
-                    // The row gets the same user and timestamp that were saved, so the grid
-                    // matches the database without being reloaded.
-                    row.CompletedBy = task.CompletedBy;
-                    row.CompletedDate = task.CompletedDate;
-                }
-                else
-                {
-                    row.Complete = prevState;
-                }
-            }
-            finally
-            {
-                compTaskGate.Release();
-            }
         }
 
         private void viewCompletionTasks_RowStyle(object sender, RowStyleEventArgs e)
