@@ -29,5 +29,7 @@ namespace jalvoTec
         public int SpecificationSectionId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public Parts Part { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int PartId { get; set; }
     }
 }

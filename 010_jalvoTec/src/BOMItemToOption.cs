@@ -17,5 +17,7 @@ namespace jalvoTec
         public int QuoteId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int BomitemId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string PriceEach { get; set; }
     }
 }

@@ -329,7 +329,7 @@ namespace jalvoTec
 
             // Freight is added before the removal check so an option whose part total has dropped
             // to zero ends with no freight.
-            await AddFreightParts(optId, CurrentQuoteID, quote);
+            await AddFreightPartsToBOMWorkspace(optId, quote, CurrentQuoteID);
 
             // If total part qty is 0 and freight is applying to that opt, then remove the freight
             await RemoveFreightParts(optId);

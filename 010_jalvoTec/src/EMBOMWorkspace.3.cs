@@ -42,7 +42,7 @@ namespace jalvoTec {
             foreach (var optId in optIds) {
                 // Adding runs before removing for every option. One pass then settles each option
                 // whether its parts were just included or just excluded.
-                await AddFreightParts(optId, CurrentQuoteID, quote);
+                await AddFreightPartsToBOMWorkspace(optId, quote, CurrentQuoteID);
                 await RemoveFreightParts(optId);
             }
         }

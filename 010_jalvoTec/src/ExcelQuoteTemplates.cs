@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 
@@ -32,5 +33,8 @@ namespace jalvoTec
         public Nullable<System.DateTime> ModifiedDate { get; set; }
     
         public virtual ICollection<ExcelQuoteTemplateFields> Fields { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int MapToMergePartId { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace jalvoTec
     {
         [Key]
         public int ManufacturerId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int ID { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace jalvoTec
         public int ParentPhaseId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string ChildPhases { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Name { get; set; }
     }
 }

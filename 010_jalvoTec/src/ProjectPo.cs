@@ -13,5 +13,7 @@ namespace jalvoTec
         public ReportsProjectPo ReportsProjectPoNavigation { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int ProjectId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string AssignedPo { get; set; }
     }
 }

@@ -177,7 +177,7 @@ namespace jalvoTec
         [InverseProperty("POItem")]
         public List<PoinvoiceItems> InvoiceItems { get; set; } = new();
         // Columns, links and values the data layer's callers use, written from those callers.
-        public bool Active { get; set; }
+        public int Active { get; set; }
         public int? ApAccountId { get; set; }
         public int? Bomid { get; set; }
         public string CatalogNumber { get; set; }

@@ -9,10 +9,23 @@ namespace jalvoTec
     {
         // Columns, links and values the data layer's callers use, written from those callers.
         public ProjectPo ProjectPo { get; set; }
-        public string Vendor { get; set; }
+        public Vendor Vendor { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int? DateAckPrinted { get; set; }
         [Key]
         public int SaId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string AckNum { get; set; }
+        public string Availability { get; set; }
+        public DateTime? EnteredOn { get; set; }
+        public string ExpectedDelivery { get; set; }
+        public string FacNotes { get; set; }
+        public string MessageNo { get; set; }
+        public DateTime? OrderDate { get; set; }
+        public string OrderedBy { get; set; }
+        public int PoId { get; set; }
+        public DateTime? ShipDate { get; set; }
+        public int VendorId { get; set; }
+        public string WhoFor { get; set; }
     }
 }

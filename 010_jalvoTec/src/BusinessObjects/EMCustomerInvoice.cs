@@ -390,7 +390,7 @@ namespace jalvoTec.BusinessObjects
         public decimal PstTax { get; set; }
         public short QbinvoiceId { get; set; }
         public QbsalesTaxItems QbsalesTaxItem { get => QBSalesTaxItem; set => QBSalesTaxItem = value; }
-        public string RecordingType { get; set; }
+        public RecordingType RecordingType { get; set; }
         public short? ShowPartNumbersOnInvoice { get; set; }
         public string TermsAndConditions { get; set; }
         public int UserID { get; set; }

@@ -108,7 +108,7 @@ namespace jalvoTec.BusinessObjects
         public string Location { get; set; }
         public string Minimum { get; set; }
         public string MinLeadtime { get; set; }
-        public decimal OnHand { get; set; }
+        public string OnHand { get; set; }
         public int PartId { get; set; }
         public int PartID { get => PartId; set => PartId = value; }
         public string PartNo { get; set; }

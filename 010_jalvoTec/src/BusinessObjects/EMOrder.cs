@@ -523,7 +523,7 @@ namespace jalvoTec.BusinessObjects
         public string OrderStatus { get; set; }
         public string OrderTypes { get; set; }
         public string Pitem { get; set; }
-        public string ProfitMarginState { get; set; }
+        public EMOrderRatingType ProfitMarginState { get; set; }
         public EMProject Project { get; set; }
         public decimal? QboInvoiceAmount { get; set; }
         public decimal? QboInvoiceTax { get; set; }

@@ -138,17 +138,17 @@ namespace jalvoTec.BusinessObjects
         public string RegularPayItemDefaultSchedule { get; set; }
         public bool SentToQB { get; set; }
         public string ServiceItem { get; set; }
-        public string ServiceItemIdQBD { get; set; }
-        public string ServiceItemIdQBO { get; set; }
+        public int ServiceItemIdQBD { get; set; }
+        public int ServiceItemIdQBO { get; set; }
         public string ServiceItemName { get; set; }
         public int TravelJobCodeListId { get; set; }
         public string TravelJobCodeListIDQBO { get; set; }
-        public string TravelTimeChargeItemID { get; set; }
+        public int TravelTimeChargeItemID { get; set; }
         public string TravelTimePayItemDefaultSchedule { get; set; }
         public int TravelTimePayItemListID { get; set; }
         public string TravelTimePayItemListIDQBO { get; set; }
         public string TravelTimeServiceItem { get; set; }
-        public string TravelTimeServiceItemIDQBO { get; set; }
+        public int TravelTimeServiceItemIDQBO { get; set; }
         public string TravelTimeServiceItemName { get; set; }
     }
 }

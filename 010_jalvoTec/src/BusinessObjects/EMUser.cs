@@ -252,6 +252,6 @@ namespace jalvoTec.BusinessObjects
         // Values the data layer's callers use, written from those callers.
         public string FirstName { get; set; }
         public string LastName { get; set; }
-        public string OnDemandEnabled { get; set; }
+        public short OnDemandEnabled { get; set; }
     }
 }

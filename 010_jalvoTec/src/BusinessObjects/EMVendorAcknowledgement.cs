@@ -174,9 +174,9 @@ namespace jalvoTec.BusinessObjects
         public string CategoryFriendlyName { get; set; }
         public string Changes { get; set; }
         public string Comment { get; set; }
-        public DateTime CreatedAt { get; set; }
+        public string CreatedAt { get; set; }
         public DateTime? Date { get; set; }
-        public string DateAckPrinted { get; set; }
+        public int? DateAckPrinted { get; set; }
         public bool DisplayOnStatement { get; set; }
         public DateTime? EntryDate { get; set; }
         public DateTime? ExpectedDate { get; set; }
@@ -194,7 +194,7 @@ namespace jalvoTec.BusinessObjects
         public string ModifiedBy { get; set; }
         public DateTime? OrderDate { get; set; }
         public string OrderedBy { get; set; }
-        public int OrderId { get => OrderID; set => OrderID = value; }
+        public int OrderId { get; set; }
         public int PoID { get => POID; set => POID = value; }
         public string PoNum { get; set; }
         public string PReportItems { get; set; }

@@ -580,7 +580,7 @@ namespace jalvoTec.BusinessObjects
         public bool IsFreight { get; set; }
         public bool IsOverdue { get; set; }
         public string IssuedToVendor { get; set; }
-        public string Items { get; set; }
+        public List<EMVendorPurchaseOrderItem> Items { get; set; }
         public DateTime? LastPoDate { get; set; }
         public string LastPoStatus { get; set; }
         public string LastStatus { get; set; }

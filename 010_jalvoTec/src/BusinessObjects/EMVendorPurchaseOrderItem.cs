@@ -237,7 +237,7 @@ namespace jalvoTec.BusinessObjects
         public decimal POQuantity { get; set; }
         public decimal PostAccountIsTax { get; set; }
         public string Ppid { get; set; }
-        public PriceRequest PriceRequest { get; set; }
+        public EMSpecificationSectionItem PriceRequest { get; set; }
         public string PriceType { get; set; }
         public int ProjectPoitemId { get; set; }
         public ProposalItem ProposalItem { get; set; }

@@ -1,0 +1,13 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the row StuffToADD.Vendor links to, with the columns the data layer reads.
+    public class Vendor
+    {
+        [Key]
+        public int VendorId { get; set; }
+    }
+}
