@@ -20,7 +20,7 @@ namespace jalvoTec
 
         public int   ProjectSalespersonId { get; set; } // ProjectSalespersonID (Primary key)
         public int   ProjectId { get; set; } // ProjectID
-        public string  Salesperson{ get; set; } // Salesperson
+        public Salesperson  Salesperson{ get; set; } // Salesperson
         public string  Division{ get; set; } // Division
         public System.DateTime?  BookDate{ get; set; } // BookDate
         /// <summary>
@@ -91,6 +91,21 @@ namespace jalvoTec
         [Column("GlobalFGKeyCode")]
         [StringLength(15)]
         public string  GlobalFGKeyCode { get; set; } // GlobalFGKeyCode
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string CommissionCredit { get; set; }
+        public int DivisionId { get; set; }
+        public decimal InvoiceGrandTotal { get; set; }
+        public decimal OriginalGrandTotal { get; set; }
+        public decimal PercentCompleteForProject { get; set; }
+        public string Primary { get; set; }
+        public decimal ProjectInvoiced { get; set; }
+        [Key]
+        public int ProjectSalesPeopleId { get; set; }
+        public int SalespersonId { get; set; }
+        public int SalesPersonOrder { get; set; }
+        public string SequenceNo { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public Employees Employee { get; set; }
     }
 
 

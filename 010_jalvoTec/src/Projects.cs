@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -131,5 +132,44 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("Project")]
         public ProjectScope Scope { get; set; } = null!;
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public decimal ActualPartCost { get; set; }
+        public decimal AdditionsSalesTax { get; set; }
+        public string Address { get; set; }
+        public string BusinessUnit { get; set; }
+        public string City { get; set; }
+        [Key]
+        public int? CoordinatorUserID { get; set; }
+        public string CriticalDeliveryFlag { get; set; }
+        public string Customer { get; set; }
+        public int CustomerId { get; set; }
+        public string DateInstalled { get; set; }
+        public int? DesignerUserID { get; set; }
+        public int IsOpen { get; set; }
+        public string Name { get; set; }
+        public string ProjectAdmin { get; set; }
+        public string ProjectDescription { get; set; }
+        public string ProjectNumber { get; set; }
+        public int? RoomDesignUserID { get; set; }
+        public int? SalesUserID { get; set; }
+        public string State { get; set; }
+        public StatusCode StatusCode { get; set; }
+        public int? StatusCodeId { get; set; }
+        public string TotalAmountReceived { get; set; }
+        public string TotalSalePrice { get; set; }
+        public string Zip { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public Companies Branch { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public string JobName { get; set; }
+        public DateTime? OpenDate { get; set; }
+        public DateTime? SchedCompDate { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string BillAndShip { get; set; }
+        public int ID { get; set; }
+        public DateTime JobBookDate { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Code { get; set; }
+        public DateTime ProjectDate { get; set; }
     }
 }

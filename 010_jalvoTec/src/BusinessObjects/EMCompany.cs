@@ -286,5 +286,10 @@ namespace jalvoTec.BusinessObjects
         }
 
         #endregion
+        // Values the data layer's callers use, written from those callers.
+        public string CompanyName { get; set; }
+        public string TaxCode { get; set; }
+        // Values the data layer's callers use, written from those callers.
+        public string TaxCodeDesc { get; set; }
     }
 }

@@ -4,7 +4,6 @@ namespace jalvoTec.BusinessObjects
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
-    using emanageDataAccess.DataAccess;
 
     /// <summary>
     /// Company asset such as equipment or a vehicle, with issued quantity and purchase details.
@@ -54,7 +53,7 @@ namespace jalvoTec.BusinessObjects
         /// <summary>
         /// Builds an empty asset; no field is read from the argument.
         /// </summary>
-        public EMCompanyAsset(DataAccess.CompanyAssets dbAssets)
+        public EMCompanyAsset(CompanyAssets dbAssets)
         {
 
         }
@@ -113,5 +112,8 @@ namespace jalvoTec.BusinessObjects
                 Active = Convert.ToInt16(input.Active)
             };
         }
+        // Values the data layer's callers use, written from those callers.
+        public int Id { get => ID; set => ID = value; }
+        public string Name { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-using jalvoTec.OFDA.Version04_03_00;
+using jalvoTec.OFDA.Version04_00_01;
 using System;
 using System.Linq;
 using System.Xml.Linq;
@@ -221,5 +221,8 @@ namespace jalvoTec.BusinessObjects
 
         #endregion
 
+        // Values the data layer's callers use, written from those callers.
+        public int Group { get; set; }
+        public DateTime ModifyDate { get; set; }
     }
 }

@@ -1,4 +1,3 @@
-using emanageDataAccess.HelperClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -190,7 +189,7 @@ namespace jalvoTec.BusinessObjects
         /// Null flags and amounts become false or 0. Related objects are converted only when they
         /// were loaded.
         /// </summary>
-        public static EMProjectInstallationSchedule ConvertBaseProperties(DataAccess.ProjectInstallationSchedule input)
+        public static EMProjectInstallationSchedule ConvertBaseProperties(ProjectInstallationSchedule input)
         {
             var newEntity = new EMProjectInstallationSchedule();
             newEntity.ID = input.ProjectInstallationId;
@@ -247,9 +246,9 @@ namespace jalvoTec.BusinessObjects
         /// Copies only the core schedule fields; payment, instruction, flag and link fields are
         /// left at their defaults on the record.
         /// </summary>
-        public static DataAccess.ProjectInstallationSchedule ConvertBaseProperties(EMProjectInstallationSchedule input)
+        public static ProjectInstallationSchedule ConvertBaseProperties(EMProjectInstallationSchedule input)
         {
-            var newEntity = new DataAccess.ProjectInstallationSchedule();
+            var newEntity = new ProjectInstallationSchedule();
             newEntity.ProjectInstallationId = input.ID;
             newEntity.StartDate = input.StartDate;
             newEntity.EndDate = input.EndDate;
@@ -265,5 +264,30 @@ namespace jalvoTec.BusinessObjects
             newEntity.CompletedOn = input.CompletedOn;
             return newEntity;
         }
+        // Values the data layer's callers use, written from those callers.
+        public bool AlreadyInvoiced { get; set; }
+        public string CriticalDeliveryFlag { get; set; }
+        public int CustomerId { get; set; }
+        public string Description { get; set; }
+        public string EndDateStr { get; set; }
+        public DateTime? EndTime { get; set; }
+        public string EndTimeStr { get; set; }
+        public string FacilityName { get; set; }
+        public string ForemanId { get; set; }
+        public int InstallationId { get; set; }
+        public string ItemsToInstall { get; set; }
+        public string Name { get; set; }
+        public int OrderId { get; set; }
+        public string OrderNumber { get; set; }
+        public string PodName { get; set; }
+        public string ProjectManager { get; set; }
+        public int ProspectId { get; set; }
+        public int RowId { get; set; }
+        public string SalesPerson { get; set; }
+        public string ScheduleDateStr { get; set; }
+        public string StartDateStr { get; set; }
+        public string StartTimeStr { get; set; }
+        public List<string> Subcontractors { get => SubContractors; set => SubContractors = value; }
+        public List<string> Trucks { get; set; }
     }
 }

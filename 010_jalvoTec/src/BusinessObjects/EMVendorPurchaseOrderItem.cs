@@ -188,5 +188,79 @@ namespace jalvoTec.BusinessObjects
 
             return target;
         }
+        // Values the data layer's callers use, written from those callers.
+        public List<EMVendorInvoiceItemAccount> AccountBalances { get; set; }
+        public int AccruedBalance { get; set; }
+        public int AckConfirmedQuantity { get; set; }
+        public decimal Amount { get; set; }
+        public EMProjectBOMItem Bom { get; set; }
+        public BOMItem BOMItem { get; set; }
+        public int? BomitemId { get => BOMItemID; set => BOMItemID = value; }
+        public string CategoryName { get; set; }
+        public ChangeOrder ChangeOrder { get; set; }
+        public string Code { get; set; }
+        public DateTime? ConfirmationDate { get; set; }
+        public decimal? Cubes { get; set; }
+        public string DateNeeded { get; set; }
+        public string DeliveryDate { get; set; }
+        public string DescriptionText { get; set; }
+        public string DetailedConfirmationSummary { get; set; }
+        public string DisplayOrder { get; set; }
+        public EMItem EMItem { get; set; }
+        public string EstimatedListPrice { get; set; }
+        public decimal FinalUnitPrice { get; set; }
+        public bool HasChange { get; set; }
+        public string InventoryPull { get; set; }
+        public bool IsHardwired { get; set; }
+        public bool IsMainAccount { get; set; }
+        public bool IsPork { get; set; }
+        public bool IsStrikeCost { get; set; }
+        public bool IsSubstitute { get; set; }
+        public bool IsTax { get; set; }
+        public decimal ItemCost { get; set; }
+        public DateTime ItemDate { get; set; }
+        public string ItemDescription { get; set; }
+        public string ItemNumber { get; set; }
+        public decimal ItemPrice { get; set; }
+        public string ItemStatus { get; set; }
+        public string Location { get; set; }
+        public bool ManualCost { get; set; }
+        public int Markup { get; set; }
+        public EMMaterialItem Material { get; set; }
+        public DateTime ModifyDate { get; set; }
+        public DateTime? NeedByDate { get; set; }
+        public string NumberText { get; set; }
+        public EMVendorPurchaseOrderItem PartsInclude { get; set; }
+        public int PlusQtyListed { get; set; }
+        public int PoId { get => POID; set => POID = value; }
+        public int PoitemId { get; set; }
+        public decimal POQuantity { get; set; }
+        public decimal PostAccountIsTax { get; set; }
+        public string Ppid { get; set; }
+        public EMSpecificationSectionItem PriceRequest { get; set; }
+        public string PriceType { get; set; }
+        public int ProjectPoitemId { get; set; }
+        public ProposalItem ProposalItem { get; set; }
+        public Prospect Prospect { get; set; }
+        public decimal Qty { get; set; }
+        public string QtyOrdered { get; set; }
+        public string QtyReceived { get; set; }
+        public int QtyStock { get; set; }
+        public string QuantityOrdered { get; set; }
+        public int ReceivedQuantity { get; set; }
+        public string Ref { get; set; }
+        public string ShipMethod { get; set; }
+        public string SifOptions { get; set; }
+        public EMSpecificationSection SpecificationSection { get; set; }
+        public decimal TaxAmount { get; set; }
+        public bool TaxIncludedCost { get; set; }
+        public decimal TotalPrice { get; set; }
+        public string Type { get; set; }
+        public EMUnitOfMeasure UnitOfMeasure { get; set; }
+        public decimal UnitPrice { get; set; }
+        public string VendorPurchaseOrderItemsFromProjectPo { get; set; }
+        // Values the data layer's callers use, written from those callers.
+        public int Poid { get => PoId; set => PoId = value; }
+        public int Status { get; set; }
     }
 }

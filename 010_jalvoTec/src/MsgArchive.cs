@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the MsgArchive table's row, with the columns the data layer reads and writes.
+    public class MsgArchive
+    {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int AssocId { get; set; }
+        public int TableId { get; set; }
+    }
+}
