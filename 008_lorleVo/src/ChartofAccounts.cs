@@ -648,7 +648,7 @@ namespace lorleVo
         {
             // Awaited first, before the account listing is fetched for the division selected in
             // the combo.
-            await BraviNo.Subs.GetQBPath(Conversions.ToInteger(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
+            await Subs.GetQBPath(Conversions.ToInteger(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
 
             var dCon = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             System.Data.SqlClient.SqlCommand dCom = new System.Data.SqlClient.SqlCommand();
@@ -763,7 +763,7 @@ namespace lorleVo
         /// </summary>
         private async Task ImportChartOfAccounts_Online()
         {
-            await BraviNo.Subs.GetQBPath(Conversions.ToInteger(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
+            await Subs.GetQBPath(Conversions.ToInteger(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
 
             var dCon = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             System.Data.SqlClient.SqlCommand dCom = new System.Data.SqlClient.SqlCommand();
@@ -875,7 +875,7 @@ namespace lorleVo
         /// </summary>
         private async Task updateChartOfAccounts_Desktop()
         {
-            await BraviNo.Subs.GetQBPath(Conversions.ToInteger(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
+            await Subs.GetQBPath(Conversions.ToInteger(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
 
             var dCon = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             System.Data.SqlClient.SqlCommand dCom = new System.Data.SqlClient.SqlCommand();
@@ -948,7 +948,7 @@ namespace lorleVo
         /// </summary>
         private async Task updateChartOfAccounts_Online()
         {
-            await BraviNo.Subs.GetQBPath(Conversions.ToInteger(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
+            await Subs.GetQBPath(Conversions.ToInteger(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
 
             var dCon = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             System.Data.SqlClient.SqlCommand dCom = new System.Data.SqlClient.SqlCommand();

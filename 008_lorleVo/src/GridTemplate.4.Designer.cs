@@ -6,6 +6,7 @@ using System;
 using System.Data;
 using jalvoTec.BusinessObjects;
 
+using Globals = jalvoTec.BusinessObjects.Globals;
 namespace lorleVo
 {
     public partial class GridTemplate : System.Windows.Forms.UserControl

@@ -5,11 +5,11 @@ using DevExpress.XtraLayout;
 using mirevik;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.Queries;
-using jalvoTec.BusinessObjects.Utils;
 using Intuit.Ipp.Data;
 using Microsoft.EntityFrameworkCore;
 using QBPIntegration;
+using Customer = Intuit.Ipp.Data.Customer;
+using Vendor = Intuit.Ipp.Data.Vendor;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -122,7 +122,7 @@ namespace lorleVo
 								if (confirm == DialogResult.Yes)
 								{
 										ctlJoinCustomers currControl = new ctlJoinCustomers();
-										mirevik.Subs.AddV7ToolWindow(currControl, "Join EM Cust to QB Cust");
+										Subs.AddV7ToolWindow(currControl, "Join EM Cust to QB Cust");
 								}
 						}
 
@@ -136,7 +136,7 @@ namespace lorleVo
 								if (confirm == DialogResult.Yes)
 								{
 										ctlJoinInvoices currControl = new ctlJoinInvoices();
-										mirevik.Subs.AddV7ToolWindow(currControl, "Join EM Invoices to QB Invoices");
+										Subs.AddV7ToolWindow(currControl, "Join EM Invoices to QB Invoices");
 								}
 
 						}

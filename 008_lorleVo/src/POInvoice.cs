@@ -1,9 +1,11 @@
 using System;
+using static lorleVo.em7User;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -3,7 +3,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraRichEdit;
-using GridTemplate = mirevik.GridTemplate;
+using GridTemplate = lorleVo.GridTemplate;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout.Utils;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.GroupCalculations;
 using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;

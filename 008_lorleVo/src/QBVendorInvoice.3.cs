@@ -4,7 +4,7 @@ namespace lorleVo
     using DevExpress.Utils;
     using jalvoTec;
     using jalvoTec.BusinessObjects;
-    using jalvoTec.Internal.CRM;
+    using Globals = jalvoTec.BusinessObjects.Globals;
     using Infragistics.Win.Printing;
     using Infragistics.Win.UltraWinToolbars;
     using Intuit.Ipp.Data;

@@ -252,7 +252,7 @@ namespace lorleVo
             // against EMVendorInvoice.
             RequiredFields.ForEach(c => ApplyRequiredFields<EMVendorInvoice>(c, layoutControlVendorInvoice, true));
 
-            await LoadBaseInformation();
+            await Subs_LoadAsync();
             
             // The confirmation mode is fixed by the base data, so the toggle only displays it and
             // is disabled in both branches. The final-bill switch is hidden when billing against

@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Intuit.Ipp.Core;
 using Intuit.Ipp.QueryFilter;
 using Intuit.Ipp.Data;
-using Intuit.Ipp.DataService;
 using QBPIntegration;
 
 namespace lorleVo

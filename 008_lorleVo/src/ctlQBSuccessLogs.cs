@@ -13,7 +13,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using System.Threading.Tasks;
-using mirevik.Updates.ApplicationUpdates.ApplicationUpdates;
 using mirevik.Updates;
 using DevExpress.XtraRichEdit;
 using jalvoTec;

@@ -7,7 +7,6 @@ using QBPIntegration;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static jalvoTec.BusinessObjects.enums;
 
 namespace lorleVo
 {

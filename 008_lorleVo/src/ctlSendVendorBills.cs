@@ -12,7 +12,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using DevExpress.Utils.Drawing;
 using System.Threading.Tasks;
 using DevExpress.XtraGrid.Columns;
 using jalvoTec.Repositories;
