@@ -66,7 +66,7 @@ namespace mirevik
         /// <summary>Raised when a temporary document has been filed with a record.</summary>
         public static event TempDocumentMovedToRecordEventHandler TempDocumentMovedToRecord;
 
-        /// <summary>Error numbers shown to the user and not yet reported (the help request takes them off).</summary>
+        /// <summary>The numbers of the screenshots taken at errors and not yet sent with a help request (which takes them off).</summary>
         public static List<int> ErrorList { get; } = new List<int>();
 
         /// <summary>The last HTML body with its images linked for Outlook (see LinkImages).</summary>
@@ -1146,11 +1146,15 @@ namespace mirevik
             return tip;
         }
 
-        private static readonly UltraToolTipManager toolTipManager = new UltraToolTipManager();
+        private static UltraToolTipManager toolTipManager;
 
         /// <summary>Shows a tool tip for a control at a screen point (schedule views show the appointment under the pointer).</summary>
         public static void DisplayToolTip(Control owner, string title, string text, Point location, ToolTipImage toolTipImage = ToolTipImage.Default, Image image = null, double opacity = 1, int autoPopDelay = 0, ToolTipDisplayStyle displayStyle = ToolTipDisplayStyle.Standard)
         {
+            if (toolTipManager == null)
+            {
+                toolTipManager = new UltraToolTipManager();
+            }
             var tip = new UltraToolTipInfo(text, toolTipImage, title, DefaultableBoolean.True);
             if (image != null)
             {
