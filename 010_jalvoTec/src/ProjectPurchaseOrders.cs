@@ -51,7 +51,7 @@ namespace jalvoTec
 
         public DateTime? LastDatePrinted { get; set; }
 
-        public decimal Total { get; set; }
+        public decimal? Total { get; set; }
 
         public decimal Tax { get; set; }
 
@@ -438,5 +438,57 @@ namespace jalvoTec
         
         [NotMapped]
         public Dictionary<int, bool> Documents { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int BillingInvoiceId { get; set; }
+        public string CloseOfdaNotes { get; set; }
+        public string CloseOfdaNotSend { get; set; }
+        public string Comments { get; set; }
+        public string CommitCommissions { get; set; }
+        public string CommittedPriceUpdates { get; set; }
+        public Contacts Contact { get; set; }
+        public int ContactId { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public string Fob { get; set; }
+        public int Free { get; set; }
+        public int FromWarehouseId { get; set; }
+        public InvoicePo InvoicePo { get; set; }
+        public DateTime? LastPoDate { get; set; }
+        public string LastPoStatus { get; set; }
+        public string LastPoSummary { get; set; }
+        public int ModuleId { get; set; }
+        public string NoSpaceAllocated { get; set; }
+        public bool NotCost { get; set; }
+        public int OrderId { get; set; }
+        public string PoNumber { get; set; }
+        public DateTime? SentTransferPonumberOn { get; set; }
+        public ShippingMethod ShippingMethod { get; set; }
+        public int StandingOrder { get; set; }
+        public string Terms { get; set; }
+        public ToWarehouse ToWarehouse { get; set; }
+        public int? ToWarehouseId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? AddDate { get; set; }
+        public string ExpDocNum { get; set; }
+        public bool IsPocheck { get; set; }
+        public string Ponum { get; set; }
+        public string Potot { get; set; }
+        public string ReimbursableExpense { get; set; }
+        public string ShipMethod { get; set; }
+        public int? SiteContactId { get; set; }
+        public string TransferPonumber { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? AdjustedCost { get; set; }
+        public decimal AdjustedListPrice { get; set; }
+        public decimal? AdjustedTotal { get; set; }
+        public bool CustomerApprovalRequired { get; set; }
+        public bool CustomerApprovedPurchaseOrdersGetAdjusted { get; set; }
+        public string CustomerImpactStatement { get; set; }
+        public string InvoiceNumber { get; set; }
+        public string NoTax { get; set; }
+        public string PonumberForShipping { get; set; }
+        public string PonumberSuppliedBuyer { get; set; }
+        public int? QuotedCost { get; set; }
+        public SiteContact SiteContact { get; set; }
     }
 }

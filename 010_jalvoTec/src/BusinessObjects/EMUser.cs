@@ -1,9 +1,7 @@
-using ExtensionMethods;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using jalvoTec.emConnect;
 
 namespace jalvoTec.BusinessObjects
 {
@@ -251,5 +249,9 @@ namespace jalvoTec.BusinessObjects
         {
             return FullName;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public short OnDemandEnabled { get; set; }
     }
 }
