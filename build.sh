@@ -15,7 +15,8 @@ if [ -z "${DISPLAY:-}" ]; then
   sleep 1
 fi
 
-mapfile -t projects < <(find tests -name '*.csproj' 2>/dev/null | sort)
+# The test projects that Program.slnx lists (a part's tests join with the part).
+mapfile -t projects < <(grep -o 'tests/[^"]*\.csproj' Program.slnx | sort)
 passed=0; failed=0; status=0
 if [ ${#projects[@]} -gt 0 ]; then
   packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
