@@ -12,8 +12,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseEdit : TextBox
+    public class BaseEdit : TextBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         object editValue;
         bool syncing;
         public IStyleController StyleController { get; set; }

@@ -11,8 +11,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class CheckEdit : CheckBox
+    public class CheckEdit : CheckBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
         public IStyleController StyleController { get; set; }
         public object EditValue { get => Checked; set => Checked = value is bool b ? b : value != null && value != DBNull.Value && Convert.ToBoolean(value); }

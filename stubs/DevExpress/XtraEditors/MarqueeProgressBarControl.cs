@@ -11,8 +11,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class MarqueeProgressBarControl : ProgressBar
+    public class MarqueeProgressBarControl : ProgressBar, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; }
         public DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar();
         public IStyleController StyleController { get; set; }

@@ -11,8 +11,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class ProgressBarControl : ProgressBar
+    public class ProgressBarControl : ProgressBar, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ProgressBarControl() { Properties = new DevExpress.XtraEditors.Repository.RepositoryItemProgressBar(this); }
         public DevExpress.XtraEditors.Repository.RepositoryItemProgressBar Properties { get; }
         public bool ShowProgressInTaskBar { get; set; }

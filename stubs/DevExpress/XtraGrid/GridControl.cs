@@ -12,8 +12,10 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : DataGridView
+    public class GridControl : DataGridView, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public const int NewItemRowHandle = -2147483647;
         public const int InvalidRowHandle = -2147483648;
         BaseView mainView;

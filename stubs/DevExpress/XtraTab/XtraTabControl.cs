@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
     }
 }

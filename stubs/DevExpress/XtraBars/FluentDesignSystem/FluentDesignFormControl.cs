@@ -11,8 +11,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.FluentDesignSystem
 {
-    public class FluentDesignFormControl : FlowLayoutPanel
+    public class FluentDesignFormControl : FlowLayoutPanel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public FluentDesignFormControl() { Dock = DockStyle.Top; AutoSize = true; }
         public Form FluentDesignForm { get; set; }
         public List<BarItem> Items { get; } = new List<BarItem>();

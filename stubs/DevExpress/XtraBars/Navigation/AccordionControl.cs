@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public class AccordionControl : FlowLayoutPanel
+    public class AccordionControl : FlowLayoutPanel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AccordionControl() { FlowDirection = FlowDirection.TopDown; AutoScroll = true; }
         public List<AccordionControlElement> Elements { get; } = new List<AccordionControlElement>();
         public bool AllowItemSelection { get; set; }

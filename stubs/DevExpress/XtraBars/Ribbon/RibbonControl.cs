@@ -12,8 +12,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonControl : FlowLayoutPanel
+    public class RibbonControl : FlowLayoutPanel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public RibbonControl() { Dock = DockStyle.Top; AutoSize = true; }
         public List<BarItem> Items { get; } = new List<BarItem>();
         public List<RibbonPage> Pages { get; } = new List<RibbonPage>();

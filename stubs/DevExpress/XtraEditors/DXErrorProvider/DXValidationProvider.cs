@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly Dictionary<Control, ValidationRule> rules = new Dictionary<Control, ValidationRule>();
         readonly HashSet<Control> invalid = new HashSet<Control>();
         readonly ErrorProvider errors = new ErrorProvider();

@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraButton : Button
+    public class UltraButton : Button, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
         public bool AcceptsFocus { get; set; } = true;

@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraDesktopAlert : Component
+    public class UltraDesktopAlert : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { container.Add(this); }
         public void Show(string caption, string text)

@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraLabel : Label
+    public class UltraLabel : Label, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
         public bool UseAppStyling { get; set; }

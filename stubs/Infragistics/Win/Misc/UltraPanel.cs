@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraPanel : Panel
+    public class UltraPanel : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Control ClientArea => this;
     }
 }

@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraOptionSet : FlowLayoutPanel
+    public class UltraOptionSet : FlowLayoutPanel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         int checkedIndex = -1;
         ValueList valueList;
         public UltraOptionSet() { Items.Changed += (s, e) => Build(); }

@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraPictureBox : PictureBox
+    public class UltraPictureBox : PictureBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Color BorderShadowColor { get; set; }
         public bool DrawBorderShadow { get; set; }

@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraCombo : ComboBox
+    public class UltraCombo : ComboBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
     }

@@ -11,8 +11,10 @@ using Infragistics.Win.UltraWinSpellChecker;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : DataGridView
+    public class UltraGrid : DataGridView, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         object dataSource;
         string dataMember = "";
         RowsCollection rows;

@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabbedMdi
 {
-    public class UltraTabbedMdiManager : Component
+    public class UltraTabbedMdiManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public UltraTabbedMdiManager() { }
         public UltraTabbedMdiManager(IContainer container) { container.Add(this); }
         public Form MdiParent { get; set; }

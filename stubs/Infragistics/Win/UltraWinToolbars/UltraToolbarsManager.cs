@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public class UltraToolbarsManager : Component
+    public class UltraToolbarsManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public UltraToolbarsManager() { Tools = new ToolsCollection(this); }
         public UltraToolbarsManager(IContainer container) : this() { container?.Add(this); }
         public ToolsCollection Tools { get; }

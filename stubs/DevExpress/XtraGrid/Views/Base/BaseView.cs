@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component
+    public class BaseView : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Name { get; set; }
         public DevExpress.XtraGrid.GridControl GridControl { get; set; }
         public int DetailLevel { get; set; }
