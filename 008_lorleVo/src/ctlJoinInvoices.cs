@@ -14,6 +14,7 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using Intuit.Ipp.Data;
 using QBPIntegration;
+using Invoice = Intuit.Ipp.Data.Invoice;
 using DevExpress.XtraBars;
 using Task = System.Threading.Tasks.Task;
 

@@ -13,6 +13,7 @@ using Infragistics.Win.UltraWinGrid;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using QBPIntegration;
+using Invoice = QBPIntegration.Invoice;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

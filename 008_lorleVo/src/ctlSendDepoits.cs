@@ -16,6 +16,7 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using QBPIntegration;
+using Invoice = QBPIntegration.Invoice;
 
 namespace lorleVo
 {
