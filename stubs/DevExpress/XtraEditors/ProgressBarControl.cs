@@ -2,6 +2,12 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
@@ -12,5 +18,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemProgressBar Properties { get; }
         public bool ShowProgressInTaskBar { get; set; }
         public object EditValue { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value))); }
+        public IStyleController StyleController { get; set; }
     }
 }

@@ -1,6 +1,13 @@
 // Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
 using System.ComponentModel;
 using System.Windows.Forms;
+// Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -16,5 +23,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public void BeginInit() { }
         public void EndInit() { }
+        public bool ShowTitle { get; set; }
     }
 }

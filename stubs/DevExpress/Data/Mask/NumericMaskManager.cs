@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's NumericMaskManager (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.Data.Mask
+{
+    public class NumericMaskManager
+    {
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's ToolTipItem (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.Utils
+{
+    public class ToolTipItem
+    {
+        public string Text { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+// Stand-in for DevExpress's GroupBoxButton (DevExpress is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Utils;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors.ButtonPanel;
+
+namespace DevExpress.XtraEditors.ButtonsPanelControl
+{
+    public class GroupBoxButton
+: DevExpress.XtraEditors.ButtonPanel.IBaseButton
+    {
+        public GroupBoxButton() { }
+        public GroupBoxButton(string caption, bool isChecked, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, DevExpress.Utils.SuperToolTip superTip, bool useCaption, bool isLeft, bool visible, object tag, int visibleIndex) { Caption = caption; Checked = isChecked; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Tag = tag; Properties = new DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties { Caption = caption, Tag = tag, Enabled = enabled, Visible = visible }; }
+        public string Caption { get; set; }
+        public bool Checked { get; set; }
+        public ButtonImageOptions ImageOptions { get; set; }
+        public DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
+        public string ToolTip { get; set; }
+        public bool Enabled { get; set; }
+        public bool Visible { get; set; }
+        public object Tag { get; set; }
+        public DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties Properties { get; set; }
+        DevExpress.XtraEditors.ButtonPanel.IButtonProperties DevExpress.XtraEditors.ButtonPanel.IBaseButton.Properties { get => Properties; set => Properties = (DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties)value; }
+    }
+}

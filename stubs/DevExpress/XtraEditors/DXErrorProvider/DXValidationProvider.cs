@@ -1,0 +1,36 @@
+// Stand-in for DevExpress's DXValidationProvider (DevExpress is not served): a Component; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public class DXValidationProvider : Component
+    {
+        public void RemoveControlError(object p0) { }
+        public void SetValidationRule(object p0, object p1) { }
+        public bool Validate() => false;
+        public void Validate(object p0) { }
+        public bool ValidateHiddenControls { get; set; }
+        public DXValidationProvider() { }
+        public DXValidationProvider(IContainer container) { container?.Add(this); }
+        public List<Control> GetInvalidControls() => new List<Control>();
+        readonly Dictionary<Control, ValidationRule> rules = new Dictionary<Control, ValidationRule>();
+        readonly HashSet<Control> invalid = new HashSet<Control>();
+        readonly ErrorProvider errors = new ErrorProvider();
+        public void SetValidationRule(Control control, ValidationRule rule) { if (rule == null) rules.Remove(control); else rules[control] = rule; }
+        public bool Validate(Control control)
+        {
+            if (!rules.TryGetValue(control, out var rule)) return true;
+            var value = control is BaseEdit be ? be.EditValue : control is CheckEdit ce ? ce.EditValue : control.Text;
+            var ok = rule.Validate(control, value);
+            if (ok) { invalid.Remove(control); errors.SetError(control, ""); } else { invalid.Add(control); errors.SetError(control, rule.ErrorText ?? ""); }
+            return ok;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for DevExpress's LookUpEdit (DevExpress is not served): a ButtonEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class LookUpEdit : ButtonEdit
+    {
+        public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        public object GetColumnValue(string p0) => null;
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { }
+        protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
+        protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
+        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
+    }
+}

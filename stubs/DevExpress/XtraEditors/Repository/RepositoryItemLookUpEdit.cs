@@ -1,0 +1,56 @@
+// Stand-in for DevExpress's RepositoryItemLookUpEdit (DevExpress is not served): a RepositoryItemButtonEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    {
+        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
+        public DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public bool AutoHeight { get; set; }
+        public int AutoSearchColumnIndex { get; set; }
+        public void BestFit() { }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public string KeyMember { get; set; }
+        public string Name { get; set; }
+        public string NullText { get; set; }
+        public string NullValuePrompt { get; set; }
+        public object PopupFilterMode { get; set; }
+        public bool PopupSizeable { get; set; }
+        public int PopupWidth { get; set; }
+        public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
+        public int SortColumnIndex { get; set; }
+        public string ValueMember { get; set; }
+        public LookUpEditValueType EditValueType { get; set; }
+        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
+        IEnumerable<object> Rows()
+        {
+            var src = DataSource is IListSource ls ? ls.GetList() : DataSource as IEnumerable;
+            return src == null ? Enumerable.Empty<object>() : src.Cast<object>();
+        }
+        static object Member(object row, string member) => string.IsNullOrEmpty(member) || row == null ? row : TypeDescriptor.GetProperties(row)[member]?.GetValue(row);
+        public object GetDataSourceRowByKeyValue(object value) => value == null ? null : Rows().FirstOrDefault(r => Equals(Member(r, ValueMember), value) || Equals(r, value));
+        public string GetDisplayText(object value)
+        {
+            var row = GetDataSourceRowByKeyValue(value);
+            var text = row == null ? value : Member(row, DisplayMember);
+            return text == null || text == DBNull.Value ? "" : DisplayFormat.GetDisplayText(text);
+        }
+        public object GetValueByDisplayText(string text)
+        {
+            var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
+            return row == null ? null : Member(row, ValueMember);
+        }
+    }
+}

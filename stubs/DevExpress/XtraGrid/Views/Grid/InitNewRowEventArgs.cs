@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's InitNewRowEventArgs (DevExpress is not served): an EventArgs; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public int RowHandle { get; set; }
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's XtraTabControl (DevExpress is not served): a TabControl; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabControl : TabControl
+    {
+        public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
+        public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
+        public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
+        public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
+    }
+}

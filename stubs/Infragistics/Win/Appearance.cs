@@ -1,0 +1,42 @@
+// Stand-in for Infragistics's Appearance (Infragistics is not served): colours, images and alignment of an element.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    public class Appearance
+    {
+        public Appearance() { }
+        public Appearance(string key) { Key = key; }
+        public string Key { get; }
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color BackColorDisabled { get; set; }
+        public Color ForeColor { get; set; }
+        public Color BorderColor { get; set; }
+        public GradientAlignment BackGradientAlignment { get; set; }
+        public GradientStyle BackGradientStyle { get; set; }
+        public Alpha BorderAlpha { get; set; }
+        public Alpha ForegroundAlpha { get; set; }
+        public Alpha ImageAlpha { get; set; }
+        public Alpha ImageBackgroundAlpha { get; set; }
+        public object Image { get; set; }
+        public Image ImageBackground { get; set; }
+        public ImageBackgroundStyle ImageBackgroundStyle { get; set; }
+        public HAlign ImageHAlign { get; set; }
+        public VAlign ImageVAlign { get; set; }
+        public HAlign TextHAlign { get; set; }
+        public VAlign TextVAlign { get; set; }
+        public string TextHAlignAsString { get => TextHAlign.ToString(); set => TextHAlign = (HAlign)Enum.Parse(typeof(HAlign), value); }
+        public TextTrimming TextTrimming { get; set; }
+        public FontData FontData { get; } = new FontData();
+        public int AlphaLevel { get; set; }
+        public Infragistics.Win.Alpha BackColorAlpha { get; set; }
+    }
+}

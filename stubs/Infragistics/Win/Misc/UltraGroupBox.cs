@@ -1,0 +1,20 @@
+// Stand-in for Infragistics's UltraGroupBox (Infragistics is not served): a GroupBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabbedMdi;
+
+namespace Infragistics.Win.Misc
+{
+    public class UltraGroupBox : GroupBox
+    {
+        public GroupBoxHeaderPosition HeaderPosition { get; set; }
+        public GroupBoxViewStyle ViewStyle { get; set; }
+        public TextRenderingMode TextRenderingMode { get; set; }
+    }
+}

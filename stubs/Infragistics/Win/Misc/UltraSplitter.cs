@@ -1,0 +1,18 @@
+// Stand-in for Infragistics's UltraSplitter (Infragistics is not served): a Splitter; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+    public class UltraSplitter : Splitter
+    {
+        public bool Collapsed { get; set; }
+        public int RestoreExtent { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Infragistics's ButtonToolClickEventHandler delegate (Infragistics is not served): the event handler the code hooks up.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.SupportDialogs.FilterUIProvider
+{
+    public delegate void ButtonToolClickEventHandler(object sender, ButtonToolClickEventArgs e);
+}

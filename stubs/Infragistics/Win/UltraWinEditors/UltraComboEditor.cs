@@ -1,0 +1,67 @@
+// Stand-in for Infragistics's UltraComboEditor (Infragistics is not served): a combo box of value-list items; its value is the selected item's data value.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class UltraComboEditor : ComboBox, ISupportInitialize
+    {
+        ValueList valueList;
+        public UltraComboEditor() { Items = new ValueListItemsCollection(); Items.Changed += (s, e) => SyncItems(); }
+        public new ValueListItemsCollection Items { get; }
+        public ValueList ValueList { get => valueList; set { valueList = value; SyncItems(); } }
+        void SyncItems()
+        {
+            base.Items.Clear();
+            foreach (var i in Items) base.Items.Add(i);
+            if (valueList != null) foreach (var i in valueList.ValueListItems) base.Items.Add(i);
+        }
+        public new ValueListItem SelectedItem { get => base.SelectedItem as ValueListItem; set => base.SelectedItem = value; }
+        public object Value
+        {
+            get => SelectedItem != null ? SelectedItem.DataValue : (string.IsNullOrEmpty(Text) ? null : Text);
+            set
+            {
+                var item = base.Items.Cast<ValueListItem>().FirstOrDefault(i => Equals(i.DataValue, value) || Convert.ToString(i.DataValue) == Convert.ToString(value));
+                if (item != null) base.SelectedItem = item; else { SelectedIndex = -1; Text = Convert.ToString(value); }
+            }
+        }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); SelectionChanged?.Invoke(this, e); ValueChanged?.Invoke(this, e); }
+        public event EventHandler SelectionChanged;
+        public event EventHandler ValueChanged;
+        public event EditorButtonEventHandler EditorButtonClick;
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
+        public Infragistics.Win.Appearance ItemAppearance { get; set; }
+        public bool AutoCompleteIgnoreDiacritics { get; set; }
+        public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
+        public new AutoCompleteMode AutoCompleteMode { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
+        public new Infragistics.Win.DropDownStyle DropDownStyle { get; set; }
+        public bool HideSelection { get; set; }
+        public bool LimitToList { get; set; }
+        public string NullText { get; set; }
+        public bool ReadOnly { get => !Enabled; set => Enabled = !value; }
+        public bool ShowOverflowIndicator { get; set; }
+        public ValueListSortStyle SortStyle { get; set; }
+        public bool SyncWithCurrencyManager { get; set; }
+        public int TextLength => Text.Length;
+        public TextRenderingMode TextRenderingMode { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public void DataBind() { }
+        public void BeginInit() { }
+        public void EndInit() { }
+        private Infragistics.Win.ValueList _valueList = new Infragistics.Win.ValueList();
+        public int DropDownListWidth { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+// Stand-in for Infragistics's UltraDateTimeEditor (Infragistics is not served): a DateTimePicker; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    {
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public string MaskInput { get; set; }
+        public TextRenderingMode TextRenderingMode { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DateTime DateTime { get => base.Value; set => base.Value = value < MinDate ? MinDate : value; }
+        public new dynamic Value
+        {
+            get => base.Value;
+            set { if (value is DateTime d || DateTime.TryParse(Convert.ToString((object)value), out d)) DateTime = d; }
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for Infragistics's UltraPictureBox (Infragistics is not served): a PictureBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class UltraPictureBox : PictureBox
+    {
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public Color BorderShadowColor { get; set; }
+        public bool DrawBorderShadow { get; set; }
+        public ScaleImage ScaleImage { get; set; }
+    }
+}

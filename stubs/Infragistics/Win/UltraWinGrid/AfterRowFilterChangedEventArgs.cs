@@ -1,0 +1,16 @@
+// Stand-in for Infragistics's AfterRowFilterChangedEventArgs (Infragistics is not served): an EventArgs; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class AfterRowFilterChangedEventArgs : EventArgs
+    {
+    }
+}

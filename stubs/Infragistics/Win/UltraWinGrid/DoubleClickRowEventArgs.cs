@@ -1,0 +1,18 @@
+// Stand-in for Infragistics's DoubleClickRowEventArgs (Infragistics is not served): an EventArgs; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class DoubleClickRowEventArgs : EventArgs
+    {
+        public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
+        public UltraGridRow Row { get; }
+    }
+}

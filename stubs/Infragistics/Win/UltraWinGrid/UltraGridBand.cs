@@ -1,0 +1,30 @@
+// Stand-in for Infragistics's UltraGridBand (Infragistics is not served): a level of a grid's data: its key and columns.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraGridBand
+    {
+        public UltraGridBand(string key, int index) { Key = key; Index = index; Columns = new ColumnsCollection(this); }
+        public string Key { get; }
+        public int Index { get; }
+        public ColumnsCollection Columns { get; }
+        public UltraGridOverride Override { get; } = new UltraGridOverride();
+        public SortedColumnsCollection SortedColumns { get; } = new SortedColumnsCollection();
+        public string AutoPreviewField { get; set; }
+        public int AutoPreviewMaxLines { get; set; }
+        public UltraGridBand ParentBand { get; set; }
+        public ColumnFiltersCollection ColumnFilters { get; } = new ColumnFiltersCollection();
+        public bool CardView { get; set; }
+        public bool AutoPreviewEnabled { get; set; }
+        public string ScrollTipField { get; set; }
+        public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, bool includeHeader) { }
+    }
+}

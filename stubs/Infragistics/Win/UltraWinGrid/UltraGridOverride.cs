@@ -1,0 +1,54 @@
+// Stand-in for Infragistics's UltraGridOverride (Infragistics is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraGridOverride
+    {
+        public Infragistics.Win.DefaultableBoolean ActiveAppearancesEnabled { get; set; }
+        public int ActiveCellBorderThickness { get; set; }
+        public AllowColSizing AllowColSizing { get; set; }
+        public AllowColSwapping AllowColSwapping { get; set; }
+        public Infragistics.Win.DefaultableBoolean AllowDelete { get; set; }
+        public AllowMultiCellOperation AllowMultiCellOperations { get; set; }
+        public Infragistics.Win.DefaultableBoolean AllowRowFiltering { get; set; }
+        public AllowRowSummaries AllowRowSummaries { get; set; }
+        public Infragistics.Win.DefaultableBoolean AllowUpdate { get; set; }
+        public CellClickAction CellClickAction { get; set; }
+        public Infragistics.Win.DefaultableBoolean CellMultiLine { get; set; }
+        public int CellPadding { get; set; }
+        public ColumnAutoSizeMode ColumnAutoSizeMode { get; set; }
+        public ColumnSizingArea ColumnSizingArea { get; set; }
+        public object FilterUIProvider { get; set; }
+        public FilterUIType FilterUIType { get; set; }
+        public FixedRowIndicator FixedRowIndicator { get; set; }
+        public GroupBySummaryDisplayStyle GroupBySummaryDisplayStyle { get; set; }
+        public HeaderClickAction HeaderClickAction { get; set; }
+        public Infragistics.Win.HeaderStyle HeaderStyle { get; set; }
+        public MultiCellSelectionMode MultiCellSelectionMode { get; set; }
+        public RowSelectorHeaderStyle RowSelectorHeaderStyle { get; set; }
+        public RowSelectorNumberStyle RowSelectorNumberStyle { get; set; }
+        public Infragistics.Win.DefaultableBoolean RowSelectors { get; set; }
+        public RowSizing RowSizing { get; set; }
+        public RowSizingArea RowSizingArea { get; set; }
+        public int RowSizingAutoMaxLines { get; set; }
+        public SelectType SelectTypeCell { get; set; }
+        public SelectType SelectTypeRow { get; set; }
+        public Infragistics.Win.DefaultableBoolean SelectedAppearancesEnabled { get; set; }
+        public Infragistics.Win.DefaultableBoolean ShowCalculatingText { get; set; }
+        public SpecialRowSeparator SpecialRowSeparator { get; set; }
+        public SummaryDisplayAreas SummaryDisplayArea { get; set; }
+        public Infragistics.Win.DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
+        public TipStyle TipStyleHeader { get; set; }
+        public TipStyle TipStyleRowConnector { get; set; }
+        public DefaultableBoolean AutoEditMode { get; set; }
+        public Infragistics.Win.UltraWinGrid.SupportDataErrorInfo SupportDataErrorInfo { get; set; }
+    }
+}

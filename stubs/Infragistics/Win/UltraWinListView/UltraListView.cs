@@ -1,0 +1,37 @@
+// Stand-in for Infragistics's UltraListView (Infragistics is not served): a details list view with keyed sub-item columns.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinListView
+{
+    public class UltraListView : ListView
+    {
+        public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
+        public UltraListViewItem ActiveItem => SelectedItems.Count > 0 ? SelectedItems[0] as UltraListViewItem : null;
+        public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);
+        public UltraListViewSubItemColumn MainColumn { get; } = new UltraListViewSubItemColumn("Main");
+        public UltraListViewSubItemColumnsCollection SubItemColumns { get; } = new UltraListViewSubItemColumnsCollection();
+        public DefaultableBoolean GroupHeadersVisible { get; set; }
+        public ItemSettings ItemSettings { get; } = new ItemSettings();
+        public ViewSettingsDetails ViewSettingsDetails { get; } = new ViewSettingsDetails();
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public new UltraListViewStyle View { get => base.View == System.Windows.Forms.View.Details ? UltraListViewStyle.Details : UltraListViewStyle.List; set => base.View = value == UltraListViewStyle.Details ? System.Windows.Forms.View.Details : System.Windows.Forms.View.List; }
+        public event ItemActivatingEventHandler ItemActivating;
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (Columns.Count == 0) { Columns.Add(MainColumn.Text ?? "", MainColumn.Width); foreach (var c in SubItemColumns) Columns.Add(c.Text ?? c.Key, c.Width); }
+        }
+        protected override void OnItemActivate(EventArgs e) { base.OnItemActivate(e); if (ActiveItem != null) ItemActivating?.Invoke(this, new ItemActivatingEventArgs(ActiveItem)); }
+        public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+    }
+}

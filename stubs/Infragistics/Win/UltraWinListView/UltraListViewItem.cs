@@ -1,0 +1,28 @@
+// Stand-in for Infragistics's UltraListViewItem (Infragistics is not served): an item and its sub-items by column key.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+
+namespace Infragistics.Win.UltraWinListView
+{
+    public class UltraListViewItem : ListViewItem
+    {
+        object value;
+        public UltraListViewItem(object value, UltraListViewSubItem[] subItems) : base(Convert.ToString(value)) { this.value = value; SubItems = new UltraListViewSubItemsCollection(this); foreach (var s in subItems ?? new UltraListViewSubItem[0]) SubItems.Add(s); }
+        public object Value { get => value; set { this.value = value; Text = Convert.ToString(value); } }
+        public new UltraListViewSubItemsCollection SubItems { get; }
+        public void Activate() { Selected = true; Focused = true; }
+        public object Tag { get; set; }
+        public CheckState CheckState { get; set; }
+        public bool IsSelected { get; set; }
+        public UltraListViewItem() { }
+        public UltraListViewItem(object value) { Value = value; }
+        public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
+    }
+}

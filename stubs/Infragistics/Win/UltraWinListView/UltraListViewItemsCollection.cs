@@ -1,0 +1,24 @@
+// Stand-in for Infragistics's UltraListViewItemsCollection (Infragistics is not served): an IEnumerable<UltraListViewItem>; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinListView
+{
+    public class UltraListViewItemsCollection : IEnumerable<UltraListViewItem>
+    {
+        readonly ListView view;
+        public UltraListViewItemsCollection(ListView view) { this.view = view; }
+        public int Count => view.Items.Count;
+        public UltraListViewItem this[int index] => (UltraListViewItem)view.Items[index];
+        public UltraListViewItem Add(UltraListViewItem item) { view.Items.Add(item); return item; }
+        public void Clear() => view.Items.Clear();
+        public IEnumerator<UltraListViewItem> GetEnumerator() => view.Items.Cast<UltraListViewItem>().GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for Infragistics's UltraMaskedEdit (Infragistics is not served): a MaskedTextBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinMaskedEdit
+{
+    public class UltraMaskedEdit : MaskedTextBox, ISupportInitialize
+    {
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public EditAsType EditAs { get; set; }
+        public string InputMask { get => Mask; set => Mask = value.Replace('#', '0'); }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public int NonAutoSizeHeight { get; set; }
+    }
+}

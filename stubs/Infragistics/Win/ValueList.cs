@@ -1,0 +1,25 @@
+// Stand-in for Infragistics's ValueList (Infragistics is not served): a list of data values with their display texts.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    public class ValueList
+    {
+        public DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
+        public ValueList() { }
+        public ValueList(int key) { Key = Convert.ToString(key); }
+        public string Key { get; set; }
+        public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
+        public Size PreferredDropDownSize { get; set; }
+        public ValueListSortStyle SortStyle { get; set; }
+        public ValueListItem FindByDataValue(object dataValue) => ValueListItems.FindByDataValue(dataValue);
+        public ValueList Clone() { var v = new ValueList { Key = Key }; foreach (var i in ValueListItems) v.ValueListItems.Add(i.DataValue, i.DisplayText); return v; }
+    }
+}

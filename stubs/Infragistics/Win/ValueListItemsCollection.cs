@@ -1,0 +1,44 @@
+// Stand-in for Infragistics's ValueListItemsCollection (Infragistics is not served): the items of a value list; adding one tells the list's owner.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    public class ValueListItemsCollection : System.Collections.ObjectModel.Collection<ValueListItem>
+    {
+        public event EventHandler Changed;
+        public ValueListItem Add(object dataValue) => Add(dataValue, Convert.ToString(dataValue));
+        public ValueListItem Add(object dataValue, string displayText) { var item = new ValueListItem(dataValue, displayText); Add(item); return item; }
+        public void AddRange(IEnumerable<ValueListItem> items) { foreach (var i in items) Add(i); }
+        public ValueListItem Insert(int index, object dataValue, string displayText) { var item = new ValueListItem(dataValue, displayText); Insert(index, item); return item; }
+        public ValueListItem FindByDataValue(object dataValue) => this.FirstOrDefault(i => Equals(i.DataValue, dataValue) || Convert.ToString(i.DataValue) == Convert.ToString(dataValue));
+        protected override void InsertItem(int index, ValueListItem item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
+
+        public new void Add(ValueListItem item)
+        {
+            base.Add(item);
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+
+        public new void Clear()
+        {
+            base.Clear();
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+
+        public new bool Remove(ValueListItem item)
+        {
+            bool removed = base.Remove(item);
+            Changed?.Invoke(this, EventArgs.Empty);
+            return removed;
+        }
+    }
+}
