@@ -1,7 +1,5 @@
-using emanage.Properties;
 using jalvoTec;
 using jalvoTec.Repositories;
-using emanageSecuritySDK.models;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
@@ -15,7 +13,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using static mirevik.AUtilities;
 
 namespace mirevik
 {

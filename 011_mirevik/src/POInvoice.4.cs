@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using sqldataaccess;
 using Infragistics.Win;
 
 using Infragistics.Win.UltraWinGrid;

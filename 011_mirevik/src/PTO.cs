@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit.Fields;
-using emanage.BusinessObjects;
 using jalvoTec;
 using jalvoTec.Repositories;
 using System;

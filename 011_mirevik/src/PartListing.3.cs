@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using Infragistics.Win.Misc;
-using emanage.Functions;
 using Infragistics.Win.UltraWinToolbars;
 using DevExpress.XtraEditors;
 using Infragistics.Win.UltraWinEditors;

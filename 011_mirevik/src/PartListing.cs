@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using emdmData;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using emanageSecurity;
 using Telerik.WinControls.UI.Export;
 using Telerik.WinControls.UI.Data;
 

@@ -21,7 +21,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinSchedule;
 using Microsoft.Data.SqlClient;
-using static mirevik.modGlobals;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using static Microsoft.VisualBasic.Conversion;

@@ -1,6 +1,5 @@
 using Microsoft.Office.Interop.Word;
 using System;
-using static mirevik.modGlobals;
 using System.Windows.Forms;
 
 namespace mirevik

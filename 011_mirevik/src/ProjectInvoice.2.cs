@@ -7,16 +7,11 @@ using System.Collections;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraSpellChecker.Native;
 using DevExpress.XtraEditors.Controls;
-using emanage.Accounting;
-using emanage.Administration;
-using emanage.Proposals;
-using emanage.Service_Calls;
 using System.Collections.Generic;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using DevExpress.XtraCharts;
-using emanageSecurity;
 using DataAccess = jalvoTec.EMDataAccess;
 
 

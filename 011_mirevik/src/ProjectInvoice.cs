@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using em7User;
 using mirevik.CustomizableLayoutControl;
 using jalvoTec.BusinessObjects;
 using jalvoTec.BusinessObjects.ViewModels;

@@ -19,7 +19,6 @@ using DevExpress.XtraSpellChecker;
 
 using DevExpress.XtraTreeList;
 
-using emanage.Custom_Reports;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
@@ -27,12 +26,6 @@ using jalvoTec.DataExport.Models;
 using jalvoTec.FileIO;
 using jalvoTec.HTMLConverter;
 using jalvoTec.ProductionPlanner;
-using emanageFactory;
-using emanageFactory.Emails;
-using emanageSecurity;
-using emanageUtilities;
-using emanageUtilities.Db;
-using ePdm.BBG;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -41,7 +34,6 @@ using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
-using emanage.Services;
 using Microsoft.VisualBasic.CompilerServices;
 using Newtonsoft.Json;
 using ShellBrowser;
@@ -72,19 +64,12 @@ using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
 using Telerik.Reporting;
 using DevExpress.Pdf.Native;
-using emanageMain.Grids;
 using System.Collections.Immutable;
 using System.Reflection.Emit;
 using jalvoTec.BLL.Orders;
-using emanage.VendorPortal;
-using emanage.DataAccess;
 using System.Linq.Expressions;
 using DevExpress.XtraRichEdit.Import.Html;
 using jalvoTec.Services;
-using ArWords;
-using emanageMain.InteriorExterior;
-using emanage.Historical;
-using emanage.Scheduler;
 
 namespace mirevik
 {

@@ -22,7 +22,6 @@ using Microsoft.VisualBasic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using mirevik.Classes.Reporting;
 using static Microsoft.EntityFrameworkCore.DbLoggerCategory.Database;
 using static mirevik.XmlViewer;
 

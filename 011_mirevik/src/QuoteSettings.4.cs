@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraRichEdit;
 using Newtonsoft.Json;
-using emanage.BOMOptions;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using mirevik.Models;
 using Infragistics.Win.Misc;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinTabControl;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using SQLDataAccess;
 
 namespace mirevik;
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using Microsoft.VisualBasic;
-using emanage.net.teletrac.xmlgateway;
+using mirevik.net.teletrac.xmlgateway;
 
 namespace mirevik
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using _mirevik;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using jalvoTec;
-using em7;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

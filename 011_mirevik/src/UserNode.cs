@@ -2,7 +2,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
-using static mirevik.Globals;
+using static jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

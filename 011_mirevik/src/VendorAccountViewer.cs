@@ -10,7 +10,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using static mirevik.Globals;
+using static jalvoTec.BusinessObjects.Globals;
 namespace mirevik
 {
     [DesignerGenerated]

@@ -3,7 +3,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using static mirevik.Globals;
+using static jalvoTec.BusinessObjects.Globals;
 namespace mirevik
 {
     internal static class VersionSpecificCode

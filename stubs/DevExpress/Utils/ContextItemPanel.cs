@@ -4,9 +4,10 @@ using System;
 namespace DevExpress.Utils
 {
     public enum ContextItemPanel
-    {
-        Bottom,
-        Top,
-        Center
-    }
+{
+    Bottom,
+    Top,
+    Center,
+    Inside
+}
 }

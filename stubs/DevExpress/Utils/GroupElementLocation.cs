@@ -2,7 +2,9 @@
 namespace DevExpress.Utils
 {
     public enum GroupElementLocation
-    {
-        Default, AfterText
-    }
+{
+    Default,
+    AfterText,
+    BeforeText
+}
 }

@@ -13,5 +13,6 @@ namespace DevExpress.Utils
     public class ToolTipItem
     {
         public string Text { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlText { get; set; }
     }
 }

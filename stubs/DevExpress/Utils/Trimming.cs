@@ -2,7 +2,9 @@
 namespace DevExpress.Utils
 {
     public enum Trimming
-    {
-        Default, Character
-    }
+{
+    Default,
+    Character,
+    EllipsisCharacter
+}
 }

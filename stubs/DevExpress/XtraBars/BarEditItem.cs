@@ -25,5 +25,6 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         object editValue;
+        public int CaptionToEditorIndent { get; set; }
     }
 }

@@ -18,5 +18,6 @@ namespace DevExpress.XtraBars
         public bool BeginGroup { get; set; }
         public Rectangle ScreenBounds { get; set; }
         public BarItemLink(BarItem item) { Item = item; }
+        public bool Visible { get; set; }
     }
 }

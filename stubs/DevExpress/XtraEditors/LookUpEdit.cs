@@ -23,5 +23,7 @@ namespace DevExpress.XtraEditors
         protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
         protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public int ItemIndex { get; set; }
     }
 }

@@ -17,5 +17,6 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public MemoEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit()) { Multiline = true; }
+        public DevExpress.XtraEditors.MemoEditLayoutControlAutoHeightMode LayoutControlAutoHeightMode { get; set; }
     }
 }

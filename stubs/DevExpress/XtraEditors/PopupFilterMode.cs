@@ -2,7 +2,9 @@
 namespace DevExpress.XtraEditors
 {
     public enum PopupFilterMode
-    {
-        Default, StartsWith
-    }
+{
+    Default,
+    StartsWith,
+    Contains
+}
 }

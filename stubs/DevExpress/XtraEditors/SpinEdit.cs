@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors
         protected override object ParseEditText(string text) => decimal.TryParse(text, out var d) ? (object)d : null;
         public SpinEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit()) { }
         protected override object ParseEditValue(string text) => decimal.TryParse(text, System.Globalization.NumberStyles.Any, null, out var d) ? d : 0m;
+        public object SuperTip { get; set; }
     }
 }

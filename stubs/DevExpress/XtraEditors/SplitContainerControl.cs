@@ -23,5 +23,7 @@ namespace DevExpress.XtraEditors
         public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
         public void BeginInit() { }
         public void EndInit() { }
+        public bool Horizontal { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
     }
 }

@@ -20,5 +20,6 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public FormBorderEffect FormBorderEffect { get; set; }
+        public void AddControl(object p0) { }
     }
 }

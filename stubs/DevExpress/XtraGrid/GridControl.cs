@@ -49,5 +49,10 @@ namespace DevExpress.XtraGrid
                 mainView?.RefreshData();
             }
         }
+        public void BeginUpdate() { }
+        public object DefaultView { get; set; }
+        public void EndUpdate() { }
+        public void ForceInitialize() { }
+        public event System.Windows.Forms.KeyEventHandler ProcessGridKey;
     }
 }

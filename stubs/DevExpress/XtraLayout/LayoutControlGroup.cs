@@ -34,5 +34,7 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public IEnumerable<LayoutControlItem> AllItems() => Items.SelectMany(i => i is LayoutControlGroup g ? g.AllItems() : i is LayoutControlItem c ? new[] { c } : Enumerable.Empty<LayoutControlItem>());
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+        public object Tag { get; set; }
     }
 }

@@ -38,5 +38,10 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem() { }
         public LayoutControlItem(LayoutControl layout, Control control) { Control = control; }
         void ApplyVisibility() { if (control != null) control.Visible = base.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
+        public bool FillControlToClientArea { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public object Tag { get; set; }
+        public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
+        public int TextToControlDistance { get; set; }
     }
 }

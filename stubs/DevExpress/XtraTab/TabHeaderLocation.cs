@@ -4,7 +4,8 @@ using System;
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation
-    {
-        Left
-    }
+{
+    Left,
+    Top
+}
 }

@@ -27,5 +27,6 @@ namespace DevExpress.XtraTab
                 else if (value && owner != null) owner.TabPages.Insert(Math.Min(index, owner.TabPages.Count), this);
             }
         }
+        public bool PageEnabled { get; set; }
     }
 }

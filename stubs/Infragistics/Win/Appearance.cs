@@ -38,5 +38,11 @@ namespace Infragistics.Win
         public FontData FontData { get; } = new FontData();
         public int AlphaLevel { get; set; }
         public Infragistics.Win.Alpha BackColorAlpha { get; set; }
+        public object BackHatchStyle { get; set; }
+        public System.Drawing.Color BorderColor2 { get; set; }
+        public System.Drawing.Color BorderColor3DBase { get; set; }
+        public System.Windows.Forms.Cursor Cursor { get; set; }
+        public string TextVAlignAsString { get; set; }
+        public Infragistics.Win.Alpha ThemedElementAlpha { get; set; }
     }
 }

@@ -2,7 +2,9 @@
 namespace Infragistics.Win
 {
     public enum EmbeddableElementDisplayStyle
-    {
-        Default, Office2007
-    }
+{
+    Default,
+    Office2007,
+    Flat
+}
 }

@@ -16,5 +16,8 @@ namespace Infragistics.Win
         public float SizeInPoints { get; set; }
         public DefaultableBoolean Bold { get; set; }
         public string BoldAsString { get => Bold.ToString(); set => Bold = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), value); }
+        public string ItalicAsString { get; set; }
+        public string StrikeoutAsString { get; set; }
+        public string UnderlineAsString { get; set; }
     }
 }

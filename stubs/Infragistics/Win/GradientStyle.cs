@@ -2,7 +2,11 @@
 namespace Infragistics.Win
 {
     public enum GradientStyle
-    {
-        Default, None, Horizontal, Vertical
-    }
+{
+    Default,
+    None,
+    Horizontal,
+    Vertical,
+    Elliptical
+}
 }

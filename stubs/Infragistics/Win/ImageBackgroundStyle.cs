@@ -2,7 +2,9 @@
 namespace Infragistics.Win
 {
     public enum ImageBackgroundStyle
-    {
-        Default, Stretched
-    }
+{
+    Default,
+    Stretched,
+    Centered
+}
 }

@@ -2,7 +2,9 @@
 namespace Infragistics.Win
 {
     public enum ScaleImage
-    {
-        Default, Never
-    }
+{
+    Default,
+    Never,
+    OnlyWhenNeeded
+}
 }

@@ -2,7 +2,11 @@
 namespace Infragistics.Win
 {
     public enum TextRenderingMode
-    {
-        Default, GDI, GDIPlus, GdiPlus
-    }
+{
+    Default,
+    GDI,
+    GDIPlus,
+    GdiPlus,
+    Auto
+}
 }

@@ -2,7 +2,11 @@
 namespace Infragistics.Win
 {
     public enum TextTrimming
-    {
-        Default, EllipsisCharacter, None, NoneWithLineLimit
-    }
+{
+    Default,
+    EllipsisCharacter,
+    None,
+    NoneWithLineLimit,
+    EllipsisWord
+}
 }

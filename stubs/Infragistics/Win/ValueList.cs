@@ -21,5 +21,6 @@ namespace Infragistics.Win
         public ValueListSortStyle SortStyle { get; set; }
         public ValueListItem FindByDataValue(object dataValue) => ValueListItems.FindByDataValue(dataValue);
         public ValueList Clone() { var v = new ValueList { Key = Key }; foreach (var i in ValueListItems) v.ValueListItems.Add(i.DataValue, i.DisplayText); return v; }
+        public Infragistics.Win.ValueListItem FindByDataValue(int p0) => default;
     }
 }

@@ -20,5 +20,6 @@ namespace Infragistics.Win
         public object Tag { get; set; }
         public Appearance Appearance { get; set; }
         public override string ToString() => DisplayText ?? Convert.ToString(DataValue);
+        public System.Windows.Forms.CheckState CheckState { get; set; }
     }
 }

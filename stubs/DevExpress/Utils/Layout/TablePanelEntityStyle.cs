@@ -4,7 +4,8 @@ using System;
 namespace DevExpress.Utils.Layout
 {
     public enum TablePanelEntityStyle
-    {
-        Relative
-    }
+{
+    Relative,
+    AutoSize
+}
 }

@@ -4,12 +4,13 @@ using System;
 namespace DevExpress.Utils.Win
 {
     public enum PopupToolWindowAnchor
-    {
-        Bottom,
-        BottomLeft,
-        Center,
-        Manual,
-        Top,
-        TopRight
-    }
+{
+    Bottom,
+    BottomLeft,
+    Center,
+    Manual,
+    Top,
+    TopRight,
+    BottomRight
+}
 }

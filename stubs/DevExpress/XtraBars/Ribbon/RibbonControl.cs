@@ -53,5 +53,9 @@ namespace DevExpress.XtraBars.Ribbon
                         Controls.Add(b);
                     }
         }
+        public event DevExpress.XtraBars.Ribbon.CommandLayoutChangedEventHandler CommandLayoutChanged;
+        public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
+        public object Manager { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
     }
 }

@@ -2,14 +2,15 @@
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonControlStyle
-    {
-        Default,
-        MacOffice,
-        Microsoft365,
-        Office2019,
-        Office365,
-        Office2013,
-        Office2022,
-        TabletOfficeEx
-    }
+{
+    Default,
+    MacOffice,
+    Microsoft365,
+    Office2019,
+    Office365,
+    Office2013,
+    Office2022,
+    TabletOfficeEx,
+    TabletOfficeSlim
+}
 }

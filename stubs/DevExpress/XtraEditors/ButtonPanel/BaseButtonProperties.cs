@@ -15,5 +15,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
         public string Caption { get; set; }
         public bool Enabled { get; set; }
         public bool Visible { get; set; }
+        public object Tag { get; set; }
     }
 }

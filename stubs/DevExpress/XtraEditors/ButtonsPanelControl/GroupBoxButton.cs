@@ -28,5 +28,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public object Tag { get; set; }
         public DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties Properties { get; set; }
         DevExpress.XtraEditors.ButtonPanel.IButtonProperties DevExpress.XtraEditors.ButtonPanel.IBaseButton.Properties { get => Properties; set => Properties = (DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties)value; }
+        public object SuperTip { get; set; }
     }
 }

@@ -2,12 +2,13 @@
 namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines
-    {
-        Ellipsis,
-        Combo,
-        Delete,
-        Glyph,
-        Clear,
-        DropDown
-    }
+{
+    Ellipsis,
+    Combo,
+    Delete,
+    Glyph,
+    Clear,
+    DropDown,
+    Plus
+}
 }

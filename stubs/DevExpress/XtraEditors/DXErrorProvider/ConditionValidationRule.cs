@@ -27,5 +27,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 default: return true;
             }
         }
+        public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorType { get; set; }
     }
 }

@@ -23,5 +23,8 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
         public char PasswordChar { get; set; }
         public void PerformButtonClick(DevExpress.XtraEditors.Controls.EditorButton button) => ButtonClick?.Invoke(OwnerEdit ?? (object)this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
+        public event System.EventHandler Click;
+        public object DataSource { get; set; }
     }
 }

@@ -29,5 +29,6 @@ namespace DevExpress.XtraEditors.Repository
         public Int16 ValueUnchecked { get; set; }
         public DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo CreateViewInfo() => new DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo(this);
         public DevExpress.XtraEditors.Drawing.CheckEditPainter CreatePainter() => new DevExpress.XtraEditors.Drawing.CheckEditPainter();
+        public DevExpress.Utils.HorzAlignment ContentAlignment { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public bool UseReadOnlyAppearance { get; set; }
     }
 }

@@ -24,5 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         public event System.ComponentModel.CancelEventHandler Validating;
         public decimal Maximum { get; set; }
         public decimal Minimum { get; set; }
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+        public decimal Increment { get; set; }
     }
 }

@@ -31,5 +31,13 @@ namespace DevExpress.XtraEditors.Repository
         int maxLength;
         char passwordChar;
         public char PasswordChar { get => passwordChar; set { passwordChar = value; if (OwnerEdit is TextBox t) t.PasswordChar = value; } }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public DevExpress.XtraEditors.TokenEditMode EditMode { get; set; }
+        public int EditValueChangedDelay { get; set; }
+        public int MaxExpandLines { get; set; }
+        public bool UseReadOnlyAppearance { get; set; }
+        public string ValueMember { get; set; }
     }
 }

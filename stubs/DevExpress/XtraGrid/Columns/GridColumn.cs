@@ -43,5 +43,7 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View { get; internal set; }
         public DevExpress.Utils.FormatInfo GroupFormat { get; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
+        public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
     }
 }

@@ -19,5 +19,8 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseOsThemes { get; set; }
         public string StyleLibraryName { get; set; }
         public string StyleSetName { get; set; }
+        public Infragistics.Win.AlphaBlendMode AlphaBlendMode { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
+        public bool WrapText { get; set; }
     }
 }

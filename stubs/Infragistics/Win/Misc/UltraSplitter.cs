@@ -14,5 +14,7 @@ namespace Infragistics.Win.Misc
     {
         public bool Collapsed { get; set; }
         public int RestoreExtent { get; set; }
+        public event System.EventHandler CollapsedChanged;
+        public event Infragistics.Win.Misc.SplitterDragCompletedEventHandler SplitterDragCompleted;
     }
 }

@@ -15,5 +15,7 @@ namespace Infragistics.Win.UltraWinCalcManager
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container.Add(this); }
         public Control ContainingControl { get; set; }
+        public void ResumeCalc() { }
+        public void SuspendCalc() { }
     }
 }

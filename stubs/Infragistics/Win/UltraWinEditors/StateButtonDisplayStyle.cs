@@ -4,7 +4,8 @@ using System;
 namespace Infragistics.Win.UltraWinEditors
 {
     public enum StateButtonDisplayStyle
-    {
-        ForegroundImage
-    }
+{
+    ForegroundImage,
+    OSStateButton
+}
 }

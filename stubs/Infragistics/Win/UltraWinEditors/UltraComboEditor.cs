@@ -63,5 +63,6 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
         private Infragistics.Win.ValueList _valueList = new Infragistics.Win.ValueList();
         public int DropDownListWidth { get; set; }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler AfterEditorButtonCheckStateChanged;
     }
 }

@@ -27,5 +27,6 @@ namespace Infragistics.Win.UltraWinEditors
         }
         public void BeginInit() { }
         public void EndInit() { }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
     }
 }

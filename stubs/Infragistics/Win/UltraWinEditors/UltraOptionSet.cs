@@ -53,5 +53,9 @@ namespace Infragistics.Win.UltraWinEditors
         public int ItemSpacingVertical { get; set; }
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public System.Drawing.Point ItemOrigin { get; set; }
+        public int TextIndentation { get; set; }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
     }
 }

@@ -15,5 +15,6 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnFilter(UltraGridColumn column) { Column = column; }
         public UltraGridColumn Column { get; }
         public List<FilterCondition> FilterConditions { get; } = new List<FilterCondition>();
+        public ColumnFilter() { }
     }
 }

@@ -2,7 +2,11 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ColumnStyle
-    {
-        Default, CheckBox, DropDownList, ImageWithShadow
-    }
+{
+    Default,
+    CheckBox,
+    DropDownList,
+    ImageWithShadow,
+    DropDownValidate
+}
 }

@@ -4,7 +4,8 @@ using System;
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum SupportDataErrorInfo
-    {
-        RowsAndCells
-    }
+{
+    RowsAndCells,
+    RowsOnly
+}
 }

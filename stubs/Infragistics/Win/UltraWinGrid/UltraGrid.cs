@@ -101,5 +101,13 @@ namespace Infragistics.Win.UltraWinGrid
         public void PerformAction(object p0) { }
         public void PerformAction(object p0, bool p1, bool p2) { }
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
+        public Infragistics.Win.UltraWinGrid.UltraGridRow ActiveRow { get; set; }
+        public event System.EventHandler AfterRowsDeleted;
+        public event Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventHandler BeforeExitEditMode;
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public bool IsUpdating { get; set; }
+        public void SetDataBinding(System.Data.DataSet p0, string p1) { }
+        public void UpdateData() { }
     }
 }

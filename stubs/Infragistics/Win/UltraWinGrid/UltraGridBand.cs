@@ -26,5 +26,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool AutoPreviewEnabled { get; set; }
         public string ScrollTipField { get; set; }
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, bool includeHeader) { }
+        public void PerformAutoResizeColumns(bool p0, object p1, bool p2) { }
+        public void GetRowEnumerator(object p0) { }
     }
 }

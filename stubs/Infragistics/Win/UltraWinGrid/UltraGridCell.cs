@@ -46,5 +46,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             Row.Grid.RaiseAfterCellUpdate(this);
         }
+        public object OriginalValue { get; set; }
+        public Infragistics.Win.ValueList ValueList { get; set; }
     }
 }

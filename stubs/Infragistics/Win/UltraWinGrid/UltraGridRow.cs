@@ -39,5 +39,7 @@ namespace Infragistics.Win.UltraWinGrid
             return i >= 0 && i < grid.Rows.Count ? grid.Rows[i] : null;
         }
         internal void Delete() { if (ListObject is DataRowView drv) drv.Delete(); else if (!list.IsFixedSize && !list.IsReadOnly) list.Remove(ListObject); }
+        public bool Expanded { get; set; }
+        public void GetCellValue(string p0) { }
     }
 }

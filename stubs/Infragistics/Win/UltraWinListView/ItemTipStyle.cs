@@ -2,7 +2,10 @@
 namespace Infragistics.Win.UltraWinListView
 {
     public enum ItemTipStyle
-    {
-        Default, ShowAlways
-    }
+{
+    Default,
+    ShowAlways,
+    Disabled,
+    ShowCustomTip
+}
 }

@@ -2,7 +2,10 @@
 namespace Infragistics.Win.UltraWinListView
 {
     public enum SubItemTipStyle
-    {
-        Default, ShowAlways
-    }
+{
+    Default,
+    ShowAlways,
+    Disabled,
+    ShowCustomTip
+}
 }

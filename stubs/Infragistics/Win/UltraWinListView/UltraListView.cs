@@ -33,5 +33,6 @@ namespace Infragistics.Win.UltraWinListView
         protected override void OnItemActivate(EventArgs e) { base.OnItemActivate(e); if (ActiveItem != null) ItemActivating?.Invoke(this, new ItemActivatingEventArgs(ActiveItem)); }
         public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public event Infragistics.Win.UltraWinListView.ItemActivatedEventHandler ItemActivated;
     }
 }

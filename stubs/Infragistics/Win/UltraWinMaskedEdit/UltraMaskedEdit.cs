@@ -19,5 +19,9 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public void BeginInit() { }
         public void EndInit() { }
         public int NonAutoSizeHeight { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskMode DisplayMode { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
+        public object Value { get; set; }
     }
 }

@@ -2,7 +2,9 @@
 namespace Infragistics.Win.UltraWinTabs
 {
     public enum TabCloseButtonLocation
-    {
-        Default, Tab
-    }
+{
+    Default,
+    Tab,
+    None
+}
 }

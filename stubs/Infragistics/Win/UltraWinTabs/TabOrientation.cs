@@ -4,8 +4,9 @@ using System;
 namespace Infragistics.Win.UltraWinTabs
 {
     public enum TabOrientation
-    {
-        BottomLeft,
-        TopLeft
-    }
+{
+    BottomLeft,
+    TopLeft,
+    LeftTop
+}
 }

@@ -39,5 +39,6 @@ namespace Infragistics.Win.UltraWinToolbars
             return c;
         }
         public ComboBoxTool() { }
+        public Infragistics.Win.Appearance EditAppearance { get; set; }
     }
 }

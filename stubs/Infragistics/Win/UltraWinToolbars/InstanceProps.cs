@@ -15,5 +15,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool IsFirstInGroup { get; set; }
         public int Width { get; set; }
         public RibbonToolSize MinimumSizeOnRibbon { get; set; }
+        public object PreferredSizeOnRibbon { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public Infragistics.Win.SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public MaskedEditTool() { }
+        public Infragistics.Win.Appearance EditAppearance { get; set; }
+        public string SelectedText { get; set; }
+        public object Value { get; set; }
     }
 }

@@ -2,7 +2,9 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum RibbonToolSize
-    {
-        Default, Normal
-    }
+{
+    Default,
+    Normal,
+    Large
+}
 }

@@ -59,5 +59,6 @@ namespace Infragistics.Win.UltraWinToolbars
         }
         public void SetContextMenuUltra(object p0, string p1) { }
         public void ShowPopup(string p0, object p1) { }
+        public event System.EventHandler<Infragistics.Win.UltraWinToolbars.AfterToolExitEditModeEventArgs> AfterToolExitEditMode;
     }
 }

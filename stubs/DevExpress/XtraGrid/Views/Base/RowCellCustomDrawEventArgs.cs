@@ -20,5 +20,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowHandle { get; set; }
         public RowCellCustomDrawEventArgs(int rowHandle, object cell) { RowHandle = rowHandle; Cell = cell; }
         public object Cell { get; }
+        public string DisplayText { get; set; }
     }
 }

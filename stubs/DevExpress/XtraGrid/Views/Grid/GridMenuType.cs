@@ -4,10 +4,11 @@ using System;
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum GridMenuType
-    {
-        GroupRow,
-        Column,
-        GroupFooter,
-        Row
-    }
+{
+    GroupRow,
+    Column,
+    GroupFooter,
+    Row,
+    User
+}
 }

@@ -27,5 +27,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GroupFooterShowMode { get; set; }
         public int RowAutoHeight { get; set; }
         public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridBestFitMode BestFitMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowHorizontalLines { get; set; }
+        public bool ShowPreview { get; set; }
     }
 }

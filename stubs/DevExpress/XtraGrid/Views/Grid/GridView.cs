@@ -94,5 +94,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Base.BaseView GetVisibleDetailView(int rowHandle) => null;
         public void InvalidateColumnHeader(DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
         public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
+        public void BeginDataUpdate() { }
+        public void BestFitColumns() { }
+        public event DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChanging;
+        public event DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler CustomDrawRowPreview;
+        public object DataSource { get; set; }
+        public void EndDataUpdate() { }
+        public void GetFocusedValue() { }
+        public void GetListSourceRowCellValue(object p0, string p1) { }
+        public bool IsEditing { get; set; }
+        public bool IsMasterRow(int p0) => default;
+        public string LevelName { get; set; }
+        public string PreviewFieldName { get; set; }
+        public event System.EventHandler RowCountChanged;
+        public void SelectAll() { }
+        public void SetMasterRowExpanded(int p0, bool p1) { }
     }
 }

@@ -4,7 +4,8 @@ using System;
 namespace Infragistics.UltraChart.Shared.Styles
 {
     public enum AxisLabelLayoutBehaviors
-    {
-        Auto
-    }
+{
+    Auto,
+    None
+}
 }

@@ -4,8 +4,9 @@ using System;
 namespace Infragistics.UltraChart.Shared.Styles
 {
     public enum TextOrientation
-    {
-        Horizontal,
-        VerticalLeftFacing
-    }
+{
+    Horizontal,
+    VerticalLeftFacing,
+    VerticalRightFacing
+}
 }

@@ -1,0 +1,13 @@
+// Stand-in for Infragistics's UltraTimelineView (Infragistics is not served): a timeline view of the appointments; only called members.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinSchedule
+{
+    public class UltraTimelineView : Control
+    {
+    }
+}
