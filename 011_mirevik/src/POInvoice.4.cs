@@ -10,8 +10,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using Infragistics.Win;
 
 using Infragistics.Win.UltraWinGrid;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraSpellChecker.Parser;
 
 namespace mirevik
 {

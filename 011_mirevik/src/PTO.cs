@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.Fields;
 using jalvoTec;
 using jalvoTec.Repositories;
 using System;

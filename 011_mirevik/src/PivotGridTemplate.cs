@@ -11,7 +11,6 @@ using Infragistics.Win.Misc;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Telerik.WinControls.UI.Export;
-using Telerik.WinControls.UI.Data;
 
 namespace mirevik
 {

@@ -11,6 +11,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace mirevik
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraSpellChecker.Native;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;
 using jalvoTec;

@@ -1,20 +1,15 @@
-using DevExpress.Dashboard.Win;
-using DevExpress.Pdf;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.XtraMessageBox.Args;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using DevExpress.XtraPdfViewer;
 using DevExpress.XtraSpellChecker;
 
 using DevExpress.XtraTreeList;
@@ -48,7 +43,6 @@ using System.Linq;
 using System.Security.Principal;
 using System.Windows.Forms;
 
-using Document = DevExpress.Docs.Document;
 
 using Control = System.Windows.Forms.Control;
 using DevExpress.XtraEditors.Repository;
@@ -56,19 +50,15 @@ using jalvoTec.BLL;
 using System.Text.Json;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Chat;
 using WinFormHtmlEditor;
 using Microsoft.Web.WebView2.Core;
 using MsgReader.Outlook;
 using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
-using Telerik.Reporting;
-using DevExpress.Pdf.Native;
 using System.Collections.Immutable;
 using System.Reflection.Emit;
 using jalvoTec.BLL.Orders;
 using System.Linq.Expressions;
-using DevExpress.XtraRichEdit.Import.Html;
 using jalvoTec.Services;
 
 namespace mirevik

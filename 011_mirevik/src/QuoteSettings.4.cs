@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

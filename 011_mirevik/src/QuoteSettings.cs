@@ -1,5 +1,3 @@
-using DevExpress.Data.Filtering;
-using DevExpress.Docs;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -7,10 +5,8 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
@@ -150,10 +146,10 @@ namespace mirevik {
             // 
             layoutGroupDepositNote.CaptionImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("layoutGroupDepositNote.CaptionImageOptions.SvgImage");
             layoutGroupDepositNote.CaptionImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
-            ButtonsPanelControl.ButtonImageOptions buttonImageOptions4 = new ButtonsPanelControl.ButtonImageOptions();
+            DevExpress.XtraEditors.ButtonsPanelControl.ButtonImageOptions buttonImageOptions4 = new DevExpress.XtraEditors.ButtonsPanelControl.ButtonImageOptions();
             buttonImageOptions4.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("buttonImageOptions4.SvgImage")));
             buttonImageOptions4.SvgImageSize = new System.Drawing.Size(20, 20);
-            layoutGroupDepositNote.CustomHeaderButtons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] { new ButtonsPanelControl.GroupBoxButton("Builder", true, buttonImageOptions4, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, true, null, true, false, true, "btnBuilder", -1) });
+            layoutGroupDepositNote.CustomHeaderButtons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] { new DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButton("Builder", true, buttonImageOptions4, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, true, null, true, false, true, "btnBuilder", -1) });
             layoutGroupDepositNote.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
             layoutGroupDepositNote.Items.AddRange(new LayoutControlItem[] { layoutItemDepositNote });
             layoutGroupDepositNote.Location = new System.Drawing.Point(389, 273);
@@ -197,10 +193,10 @@ namespace mirevik {
             // 
             layoutGroupSignOffNote.CaptionImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("layoutGroupSignOffNote.CaptionImageOptions.SvgImage");
             layoutGroupSignOffNote.CaptionImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
-            ButtonsPanelControl.ButtonImageOptions buttonImageOptions5 = new ButtonsPanelControl.ButtonImageOptions();
+            DevExpress.XtraEditors.ButtonsPanelControl.ButtonImageOptions buttonImageOptions5 = new DevExpress.XtraEditors.ButtonsPanelControl.ButtonImageOptions();
             buttonImageOptions5.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("buttonImageOptions5.SvgImage")));
             buttonImageOptions5.SvgImageSize = new System.Drawing.Size(20, 20);
-            layoutGroupSignOffNote.CustomHeaderButtons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] { new ButtonsPanelControl.GroupBoxButton("Builder", true, buttonImageOptions5, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, true, null, true, false, true, "btnBuilder", -1) });
+            layoutGroupSignOffNote.CustomHeaderButtons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] { new DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButton("Builder", true, buttonImageOptions5, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, true, null, true, false, true, "btnBuilder", -1) });
             layoutGroupSignOffNote.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
             layoutGroupSignOffNote.Items.AddRange(new LayoutControlItem[] { layoutItemSignOffNote });
             layoutGroupSignOffNote.Location = new System.Drawing.Point(664, 273);

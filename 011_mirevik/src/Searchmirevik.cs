@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using DevExpress.Utils;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Telerik.WinControls.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;

@@ -15,6 +15,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using DateInterval = Microsoft.VisualBasic.DateInterval;
 
 namespace mirevik
 {

@@ -2259,7 +2259,7 @@ namespace mirevik
                     TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].ValueList = subs.LoadDropDownValueListNoDivision("Project Order Status");
                     TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
                     TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].AutoSuggestFilterMode = AutoSuggestFilterMode.Contains;
-                    TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].Style = ColumnStyle.DropDownValidate;
+                    TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
                 }
 
                 if (TodayGrid.DisplayLayout.Bands["Today"].Columns.Exists("EligibleForAPAccountMapping"))

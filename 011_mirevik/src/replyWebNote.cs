@@ -15,7 +15,6 @@ using System.Linq;
 using Infragistics.Win.UltraWinListView;
 using Microsoft.Office.Interop.Outlook;
 using System.Data.SqlClient;
-using DevExpress.Data.Filtering;
 
 namespace mirevik
 {

@@ -15,5 +15,11 @@ namespace Jam.Shell
         public void EndInit()
         {
         }
+        public FileSearchOptions SearchOptions { get; } = new FileSearchOptions();
+        public System.Drawing.Color ShowColorCompressed { get; set; }
+        public System.Drawing.Color ShowColorEncrypted { get; set; }
+        public System.Drawing.Color ThumbnailBorderColor { get; set; }
+        public System.Drawing.Size ThumbnailSize { get; set; }
+        public bool UseSystemFont { get; set; }
     }
 }

@@ -16,5 +16,6 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public DefaultBoolean TouchUIMode { get; set; }
+        public object ActiveLookAndFeel { get; set; }
     }
 }

@@ -33,5 +33,6 @@ namespace DevExpress.Utils
         public object GetStringFormat() => null;
         public void Reset() { }
         public static object DefaultFont { get; set; }
+        public System.Drawing.Color BackColor2 { get; set; }
     }
 }

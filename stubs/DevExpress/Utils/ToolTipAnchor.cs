@@ -2,7 +2,8 @@
 namespace DevExpress.Utils
 {
     public enum ToolTipAnchor
-    {
-        Default
-    }
+{
+    Default,
+    Cursor
+}
 }

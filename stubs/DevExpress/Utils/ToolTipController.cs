@@ -11,5 +11,9 @@ namespace DevExpress.Utils
     public class ToolTipController : System.ComponentModel.Component
     {
         public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
+        public int AutoPopDelay { get; set; }
+        public DevExpress.Utils.DefaultBoolean CloseOnClick { get; set; }
+        public void SetSuperTip(System.Windows.Forms.Control arg0, DevExpress.Utils.SuperToolTip arg1) { }
+        public DevExpress.Utils.ToolTipType ToolTipType { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace DevExpress.Utils
 {
     Default,
     Character,
-    EllipsisCharacter
+    EllipsisCharacter,
+    Word
 }
 }

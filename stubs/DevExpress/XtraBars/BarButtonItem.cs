@@ -23,5 +23,7 @@ namespace DevExpress.XtraBars
         public object SuperTip { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
+        public bool RememberLastCommand { get; set; }
+        public bool VisibleInSearchMenu { get; set; }
     }
 }

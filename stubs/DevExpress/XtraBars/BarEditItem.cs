@@ -26,5 +26,6 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         object editValue;
         public int CaptionToEditorIndent { get; set; }
+        public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
     }
 }

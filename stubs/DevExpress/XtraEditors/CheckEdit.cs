@@ -26,5 +26,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
+        public bool ReadOnly { get; set; }
     }
 }

@@ -12,5 +12,8 @@ namespace DevExpress.XtraEditors
     {
         public void RefreshEditValue() { }
         public void SetEditValue(string p0) { }
+        public event System.ComponentModel.CancelEventHandler QueryPopUp;
+        public CheckedListBoxControl InternalListBox { get; set; }
+        public event System.EventHandler Popup;
     }
 }

@@ -2,9 +2,10 @@
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation
-    {
-        Default,
-        MiddleRight,
-        TopRight
-    }
+{
+    Default,
+    MiddleRight,
+    TopRight,
+    MiddleLeft
+}
 }

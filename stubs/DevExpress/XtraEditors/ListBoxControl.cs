@@ -11,5 +11,7 @@ namespace DevExpress.XtraEditors
     public class ListBoxControl : BaseListBoxControl
     {
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
+        public object GetItemValue(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
+        public void UnSelectAll() => ClearSelected();
     }
 }

@@ -25,5 +25,6 @@ namespace DevExpress.XtraEditors
         public bool AutoWidthInLayoutControl { get; set; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public DevExpress.Utils.ToolTipAnchor ToolTipAnchor { get; set; }
     }
 }

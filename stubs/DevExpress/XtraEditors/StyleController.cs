@@ -10,5 +10,7 @@ namespace DevExpress.XtraEditors
 {
     public class StyleController : Component
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
     }
 }

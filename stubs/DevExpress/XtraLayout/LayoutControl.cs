@@ -42,5 +42,6 @@ namespace DevExpress.XtraLayout
         public void EnableMirevikCustomization() { }
         public void RestoreLayoutFromStream(System.IO.MemoryStream p0) { }
         public void SaveLayoutToStream(System.IO.MemoryStream p0) { }
+        public DevExpress.XtraLayout.CustomizationModes CustomizationMode { get; set; }
     }
 }

@@ -43,5 +43,10 @@ namespace DevExpress.XtraLayout
         public object Tag { get; set; }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
         public int TextToControlDistance { get; set; }
+        public System.Drawing.ContentAlignment ControlAlignment { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceItemCaptionDisabled { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip OptionsToolTip { get; set; } = new DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip();
+        public LayoutControlItemOptionsPrint OptionsPrint { get; set; }
+        public OptionsTableLayoutItem OptionsTableLayoutItem { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraLayout
     public class OptionsItemText
     {
         public DevExpress.XtraLayout.TextAlignMode TextAlignMode { get; set; }
+        public int TextToControlDistance { get; set; }
     }
 }

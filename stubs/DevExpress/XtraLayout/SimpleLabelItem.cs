@@ -19,5 +19,6 @@ namespace DevExpress.XtraLayout
         public Size TextSize { get; set; }
         public void Update() { }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
     }
 }

@@ -2,7 +2,9 @@
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType
-    {
-        Default, Custom
-    }
+{
+    Default,
+    Custom,
+    SupportHorzAlignment
+}
 }

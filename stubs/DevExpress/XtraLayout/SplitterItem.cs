@@ -16,5 +16,6 @@ namespace DevExpress.XtraLayout
         public string Name { get; set; }
         public Size Size { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public DevExpress.XtraLayout.SplitterItemResizeMode ResizeMode { get; set; }
     }
 }

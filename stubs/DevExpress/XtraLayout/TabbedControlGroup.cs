@@ -17,5 +17,7 @@ namespace DevExpress.XtraLayout
         public object SelectedTabPage { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
         public Size Size { get; set; }
+        public void AddTabPage(DevExpress.XtraLayout.LayoutControlGroup arg0) { }
+        public string CustomizationFormText { get; set; }
     }
 }

@@ -4,8 +4,9 @@ using System;
 namespace DevExpress.XtraLayout
 {
     public enum TextAlignMode
-    {
-        AlignInGroups,
-        AlignInLayoutControl
-    }
+{
+    AlignInGroups,
+    AlignInLayoutControl,
+    AutoSize
+}
 }

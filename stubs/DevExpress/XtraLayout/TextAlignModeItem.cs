@@ -9,7 +9,8 @@ using System.Windows.Forms;
 namespace DevExpress.XtraLayout
 {
     public enum TextAlignModeItem
-    {
-        CustomSize,
-    }
+{
+    CustomSize,
+    AutoSize
+}
 }

@@ -14,5 +14,7 @@ namespace DevExpress.XtraSplashScreen
         public void CloseWaitForm() { }
         public bool IsSplashFormVisible { get; set; }
         public void ShowWaitForm() { }
+        public static void CloseForm() { }
+        public static void ShowForm(System.Type arg0) { }
     }
 }

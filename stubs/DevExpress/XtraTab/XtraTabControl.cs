@@ -16,5 +16,7 @@ namespace DevExpress.XtraTab
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
         public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
         public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
     }
 }

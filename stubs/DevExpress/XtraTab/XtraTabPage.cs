@@ -28,5 +28,7 @@ namespace DevExpress.XtraTab
             }
         }
         public bool PageEnabled { get; set; }
+        public void AddControl(object arg0) { }
+        public DevExpress.XtraTab.PageAppearance Appearance { get; set; } = new DevExpress.XtraTab.PageAppearance();
     }
 }

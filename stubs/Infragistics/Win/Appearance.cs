@@ -44,5 +44,6 @@ namespace Infragistics.Win
         public System.Windows.Forms.Cursor Cursor { get; set; }
         public string TextVAlignAsString { get; set; }
         public Infragistics.Win.Alpha ThemedElementAlpha { get; set; }
+        public string StyleLibraryName { get; set; }
     }
 }

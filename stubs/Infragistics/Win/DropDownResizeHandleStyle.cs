@@ -14,6 +14,8 @@ namespace Infragistics.Win
     None,
     ResizeAnywhere,
     UpAndDown,
-    WindowsVista
+    WindowsVista,
+    DragBothSides,
+    MoveGrab
 }
 }

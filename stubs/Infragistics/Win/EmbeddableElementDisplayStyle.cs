@@ -5,6 +5,9 @@ namespace Infragistics.Win
 {
     Default,
     Office2007,
-    Flat
+    Flat,
+    ScenicRibbon,
+    StandardAllowEdit,
+    VisualStudio2005
 }
 }

@@ -7,6 +7,7 @@ namespace Infragistics.Win
     GDI,
     GDIPlus,
     GdiPlus,
-    Auto
+    Auto,
+    ClearTypeGridFit
 }
 }

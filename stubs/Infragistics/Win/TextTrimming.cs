@@ -7,6 +7,9 @@ namespace Infragistics.Win
     EllipsisCharacter,
     None,
     NoneWithLineLimit,
-    EllipsisWord
+    EllipsisWord,
+    CharacterWithLineLimit,
+    EllipsisCharacterWithLineLimit,
+    EllipsisRight
 }
 }

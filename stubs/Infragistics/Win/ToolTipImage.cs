@@ -4,7 +4,8 @@ using System;
 namespace Infragistics.Win
 {
     public enum ToolTipImage
-    {
-        Default
-    }
+{
+    Default,
+    Info
+}
 }

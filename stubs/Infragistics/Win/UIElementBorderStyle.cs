@@ -16,6 +16,9 @@ namespace Infragistics.Win
     Solid,
     WindowsVista,
     Etched,
-    Dotted4
+    Dotted4,
+    Dashed,
+    Raised,
+    TwoColor
 }
 }

@@ -18,6 +18,8 @@ namespace Infragistics.Win
     WindowsVista,
     WindowsVistaButton,
     WindowsVistaRibbonToolbarButton,
-    WindowsXPCommandButton
+    WindowsXPCommandButton,
+    Borderless,
+    FlatBorder
 }
 }

@@ -22,5 +22,7 @@ namespace Infragistics.Win
         public ValueListItem FindByDataValue(object dataValue) => ValueListItems.FindByDataValue(dataValue);
         public ValueList Clone() { var v = new ValueList { Key = Key }; foreach (var i in ValueListItems) v.ValueListItems.Add(i.DataValue, i.DisplayText); return v; }
         public Infragistics.Win.ValueListItem FindByDataValue(int p0) => default;
+        public System.Collections.Generic.List<Infragistics.Win.ValueListItem> CheckedItems { get; set; } = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
+        public Infragistics.Win.ValueListItem SelectedItem { get; set; } = new Infragistics.Win.ValueListItem();
     }
 }

@@ -2,6 +2,7 @@
 namespace Microsoft.Office.Interop.Outlook
 {
     public interface NameSpace
+: _NameSpace
     {
         Accounts Accounts { get; }
         Application Application { get; }

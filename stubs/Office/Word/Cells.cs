@@ -3,6 +3,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface Cells
     {
+        Cell this[int Index] { get; }
 
     }
 }

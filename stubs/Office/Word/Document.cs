@@ -4,5 +4,6 @@ namespace Microsoft.Office.Interop.Word
     public interface Document
     {
         MailMerge MailMerge { get; }
+        Tables Tables { get; }
     }
 }

@@ -13,5 +13,8 @@ namespace Microsoft.Office.Interop.Word
         void EditMainDocument();
         void Execute(object Pause = null);
         void OpenDataSource(string Name, object Format = null, object ConfirmConversions = null, object ReadOnly = null, object LinkToSource = null, object AddToRecentFiles = null, object PasswordDocument = null, object PasswordTemplate = null, object Revert = null, object WritePasswordDocument = null, object WritePasswordTemplate = null, object Connection = null, object SQLStatement = null, object SQLStatement1 = null, object OpenExclusive = null, object SubType = null);
+        MailMergeFields Fields { get; }
+        bool MailAsAttachment { get; set; }
+        string MailSubject { get; set; }
     }
 }

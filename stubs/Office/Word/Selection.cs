@@ -17,5 +17,6 @@ namespace Microsoft.Office.Interop.Word
         void Paste();
         void TypeParagraph();
         void TypeText(string Text);
+        InlineShapes InlineShapes { get; }
     }
 }

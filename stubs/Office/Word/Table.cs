@@ -3,6 +3,7 @@ namespace Microsoft.Office.Interop.Word
 {
     public interface Table
     {
+        Cell Cell(int Row, int Column);
 
     }
 }

@@ -2,6 +2,7 @@
 namespace Microsoft.Office.Interop.Word
 {
     public interface Tables
+: System.Collections.IEnumerable
     {
         Table Add(Range Range, int NumRows, int NumColumns, object DefaultTableBehavior = null, object AutoFitBehavior = null);
     }

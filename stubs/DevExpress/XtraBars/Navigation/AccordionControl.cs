@@ -45,5 +45,7 @@ namespace DevExpress.XtraBars.Navigation
             }
             foreach (var el in Elements) Add(el, 0);
         }
+        public event System.EventHandler StateChanged;
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
     }
 }

@@ -27,5 +27,8 @@ namespace DevExpress.XtraBars.Navigation
         public string Hint { get; set; }
         public bool Visible { get; set; } = true;
         public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
+        public bool Enabled { get; set; }
+        public object SuperTip { get; set; }
+        public HeaderElementInfoCollection HeaderTemplate { get; set; }
     }
 }

@@ -6,6 +6,7 @@ namespace DevExpress.XtraBars.Navigation
     public enum AccordionControlViewType
 {
     HamburgerMenu,
-    Standard
+    Standard,
+    ExplorerBar
 }
 }

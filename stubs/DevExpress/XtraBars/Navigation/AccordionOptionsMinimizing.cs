@@ -11,5 +11,8 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionOptionsMinimizing
     {
         public DevExpress.Utils.DefaultBoolean AllowMinimizeMode { get; set; }
+        public int NormalWidth { get; set; }
+        public AccordionPopupFormAutoHeightMode PopupFormAutoHeightMode { get; set; }
+        public AccordionControlState State { get; set; }
     }
 }

@@ -2,9 +2,10 @@
 namespace DevExpress.XtraBars.Navigation
 {
     public enum ScrollBarMode
-    {
-        Default,
-        TouchOverlap,
-        Hide
-    }
+{
+    Default,
+    TouchOverlap,
+    Hide,
+    Touch
+}
 }

@@ -11,6 +11,8 @@ namespace DevExpress.XtraBars.Ribbon
     Office2013,
     Office2022,
     TabletOfficeEx,
-    TabletOfficeSlim
+    TabletOfficeSlim,
+    Office2010,
+    OfficeUniversal
 }
 }

@@ -9,8 +9,9 @@ using System.Windows.Forms;
 namespace DevExpress.XtraBars.Ribbon
 {
     [Flags]
-    public enum RibbonItemStyles
-    {
-        SmallWithText = 0,
-    }
+public enum RibbonItemStyles
+{
+    SmallWithText = 0,
+    Large
+}
 }

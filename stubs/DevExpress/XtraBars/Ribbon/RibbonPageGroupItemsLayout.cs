@@ -4,7 +4,8 @@ using System;
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonPageGroupItemsLayout
-    {
-        ThreeRows
-    }
+{
+    ThreeRows,
+    TwoRows
+}
 }

@@ -2,7 +2,9 @@
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonQuickAccessToolbarLocation
-    {
-        Default, Hidden
-    }
+{
+    Default,
+    Hidden,
+    Below
+}
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public System.Windows.Forms.CheckState CheckState { get; set; }
         public object Value { get; set; }
+        public bool Enabled { get; set; }
     }
 }

@@ -4,7 +4,8 @@ using System;
 namespace DevExpress.XtraEditors.Controls
 {
     public enum PictureStoreMode
-    {
-        ByteArray
-    }
+{
+    ByteArray,
+    Image
+}
 }

@@ -9,7 +9,8 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors.Controls
 {
     public enum ResizeMode
-    {
-        FrameResize,
-    }
+{
+    FrameResize,
+    LiveResize
+}
 }

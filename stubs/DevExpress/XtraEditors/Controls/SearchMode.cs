@@ -2,10 +2,11 @@
 namespace DevExpress.XtraEditors.Controls
 {
     public enum SearchMode
-    {
-        OnlyInPopup,
-        AutoComplete,
-        AutoFilter,
-        AutoSearch
-    }
+{
+    OnlyInPopup,
+    AutoComplete,
+    AutoFilter,
+    AutoSearch,
+    AutoSuggest
+}
 }

@@ -32,5 +32,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (ok) { invalid.Remove(control); errors.SetError(control, ""); } else { invalid.Add(control); errors.SetError(control, rule.ErrorText ?? ""); }
             return ok;
         }
+        public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
     }
 }

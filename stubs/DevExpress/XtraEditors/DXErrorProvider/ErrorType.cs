@@ -2,7 +2,10 @@
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType
-    {
-        None, Default, Critical
-    }
+{
+    None,
+    Default,
+    Critical,
+    Warning
+}
 }

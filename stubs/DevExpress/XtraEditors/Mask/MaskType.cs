@@ -2,7 +2,10 @@
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType
-    {
-        None, DateTime, Numeric
-    }
+{
+    None,
+    DateTime,
+    Numeric,
+    Regular
+}
 }

@@ -31,5 +31,11 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection GetItems() => default;
         public bool Sorted { get; set; }
         public string ValueMember { get; set; }
+        public int DropDownRows { get; set; }
+        public bool HideSelection { get; set; }
+        public System.Drawing.Color NullValuePromptForeColor { get; set; }
+        public System.Drawing.Size PopupFormMinSize { get; set; }
+        public bool SelectAllItemVisible { get; set; }
+        public DevExpress.XtraEditors.Controls.ResizeMode PopupResizeMode { get; set; }
     }
 }

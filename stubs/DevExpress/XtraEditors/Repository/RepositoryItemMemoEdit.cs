@@ -18,5 +18,6 @@ namespace DevExpress.XtraEditors.Repository
         public ScrollBars ScrollBars { get; set; }
         public bool UseReadOnlyAppearance { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
+        public bool WordWrap { get; set; }
     }
 }

@@ -24,5 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         public void BeginInit() { }
         public void EndInit() { }
         public bool ShowTitle { get; set; }
+        public string Name { get; set; }
+        public bool PercentView { get; set; }
     }
 }

@@ -45,5 +45,7 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
         public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

@@ -20,5 +20,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
         public void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) Add(c); }
         protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); }
+        public GridColumn AddVisible(string fieldName, string caption) { var column = AddField(fieldName); column.Caption = caption; column.Visible = true; column.VisibleIndex = this.Count(c => c.Visible) - 1; return column; }
     }
 }

@@ -11,5 +11,8 @@ namespace Infragistics.Documents.Excel
     public class Worksheet
     {
         public object Name { get; set; }
+        public Infragistics.Documents.Excel.WorksheetRowCollection Rows { get; set; } = new Infragistics.Documents.Excel.WorksheetRowCollection();
+        public WorksheetColumnCollection Columns { get; set; }
+        public Workbook Workbook { get; set; }
     }
 }

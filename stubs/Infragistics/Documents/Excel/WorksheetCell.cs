@@ -11,6 +11,7 @@ namespace Infragistics.Documents.Excel
     public class WorksheetCell
     {
         public object ColumnIndex { get; set; }
-        public System.DBNull Value { get; set; }
+        public object Value { get; set; }
+        public string GetText(object textFormat) => Convert.ToString(Value);
     }
 }

@@ -10,6 +10,9 @@ namespace Infragistics.Win.Misc
     RightOutsideBorder,
     TopLeft,
     TopOnBorder,
-    TopOutsideBorder
+    TopOutsideBorder,
+    BottomOutsideBorder,
+    LeftInsideBorder,
+    LeftTop
 }
 }

@@ -15,5 +15,6 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.Misc.UltraPopupControlContainer PopupItemProvider { get; set; }
         public Infragistics.Win.DefaultableBoolean RightAlignPopup { get; set; }
         public Infragistics.Win.Misc.SplitButtonDisplayStyle Style { get; set; }
+        public Infragistics.Win.Misc.UltraPopupControlContainer PopupItem { get; set; }
     }
 }

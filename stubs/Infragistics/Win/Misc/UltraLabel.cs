@@ -22,5 +22,10 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.AlphaBlendMode AlphaBlendMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
         public bool WrapText { get; set; }
+        public System.Drawing.Color BackColorInternal { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyleInner { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyleOuter { get; set; }
+        public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
+        public System.Drawing.Size ImageSize { get; set; }
     }
 }

@@ -13,5 +13,7 @@ namespace Infragistics.Win.Misc
     public class UltraPanel : Panel
     {
         public Control ClientArea => this;
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public event System.Windows.Forms.PaintEventHandler PaintClient;
     }
 }

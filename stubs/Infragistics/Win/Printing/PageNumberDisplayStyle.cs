@@ -4,6 +4,8 @@ namespace Infragistics.Win.Printing
     public enum PageNumberDisplayStyle
 {
     PageNofM,
-    Default
+    Default,
+    Both,
+    XofY
 }
 }

@@ -4,6 +4,8 @@ namespace Infragistics.Win.Printing
     public enum ViewBoxDragMode
 {
     AutoDragScroll,
-    ShiftKeyOnly
+    ShiftKeyOnly,
+    Manual,
+    ScrollOnlyOnDrag
 }
 }

@@ -2,7 +2,8 @@
 namespace Infragistics.Win.Printing
 {
     public enum ZoomMode
-    {
-        PageWidth
-    }
+{
+    PageWidth,
+    FitWholePage
+}
 }

@@ -10,5 +10,9 @@ namespace Infragistics.Win.UltraWinDock
 {
     public class DockableControlPane
     {
+        public System.Windows.Forms.Panel Control { get; set; }
+        public System.Drawing.Rectangle OriginalControlBounds { get; set; }
+        public System.Drawing.Size Size { get; set; }
+        public string Text { get; set; }
     }
 }

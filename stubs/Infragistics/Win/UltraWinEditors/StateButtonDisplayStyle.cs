@@ -6,6 +6,8 @@ namespace Infragistics.Win.UltraWinEditors
     public enum StateButtonDisplayStyle
 {
     ForegroundImage,
-    OSStateButton
+    OSStateButton,
+    ImageAndText,
+    None
 }
 }

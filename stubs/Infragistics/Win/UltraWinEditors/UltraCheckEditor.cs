@@ -20,5 +20,9 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
         public Infragistics.Win.EditCheckStyle Style { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public event Infragistics.Win.ToggleEditorBase.AfterCheckStateChangedHandler AfterCheckStateChanged;
+        public System.Drawing.Color BackColorInternal { get; set; }
+        public bool UseAppStyling { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
     }
 }

@@ -64,5 +64,11 @@ namespace Infragistics.Win.UltraWinEditors
         private Infragistics.Win.ValueList _valueList = new Infragistics.Win.ValueList();
         public int DropDownListWidth { get; set; }
         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler AfterEditorButtonCheckStateChanged;
+        public bool AlwaysInEditMode { get; set; }
+        public void CloseUp() { }
+        public Infragistics.Win.ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public Infragistics.Win.Appearance NullTextAppearance { get; set; }
+        public System.Collections.Generic.List<Infragistics.Win.ValueListItem> CheckedItems { get; set; } = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
+        public Infragistics.Win.CheckedListSettings CheckedListSettings { get; set; } = new Infragistics.Win.CheckedListSettings();
     }
 }

@@ -28,5 +28,10 @@ namespace Infragistics.Win.UltraWinEditors
         public void BeginInit() { }
         public void EndInit() { }
         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
+        public Infragistics.Win.ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public bool ReadOnly { get; set; }
+        public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
     }
 }

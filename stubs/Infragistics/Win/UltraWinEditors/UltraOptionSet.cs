@@ -57,5 +57,8 @@ namespace Infragistics.Win.UltraWinEditors
         public System.Drawing.Point ItemOrigin { get; set; }
         public int TextIndentation { get; set; }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public System.Drawing.Color ImageTransparentColor { get; set; }
     }
 }

@@ -26,5 +26,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void ExpandAll(bool recursive) { }
         public IEnumerator<UltraGridRow> GetEnumerator() => rows.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public UltraGridRow[] GetAllNonGroupByRows() => rows.ToArray();
+        public IEnumerable<UltraGridRow> GetRowEnumerator(Infragistics.Win.UltraWinGrid.GridRowType rowType, object band, object lowestBand) => rowType == GridRowType.DataRow ? rows : Enumerable.Empty<UltraGridRow>();
     }
 }

@@ -22,7 +22,6 @@ namespace Infragistics.Win.UltraWinGrid
             Selected = new Selected(this);
             AllowUserToAddRows = false;
         }
-        public UltraGridLayout DisplayLayout { get; }
         public Selected Selected { get; }
         public override object DataSource { get => dataSource; set { dataSource = value; DataBind(); } }
         public new string DataMember { get => dataMember; set { dataMember = value ?? ""; DataBind(); } }
@@ -109,5 +108,6 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsUpdating { get; set; }
         public void SetDataBinding(System.Data.DataSet p0, string p1) { }
         public void UpdateData() { }
+        public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
     }
 }

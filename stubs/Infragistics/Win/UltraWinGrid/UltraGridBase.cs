@@ -14,5 +14,6 @@ namespace Infragistics.Win.UltraWinGrid
         public new virtual RowsCollection Rows => null;
         public UltraGridRow ActiveRow { get; set; }
         public UltraGridRow GetRow(ChildRow child) => Rows.Count == 0 ? null : (child == ChildRow.First ? Rows[0] : Rows[Rows.Count - 1]);
+        public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; protected set; }
     }
 }

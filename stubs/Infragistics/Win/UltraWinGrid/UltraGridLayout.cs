@@ -73,5 +73,8 @@ namespace Infragistics.Win.UltraWinGrid
         public void LoadFromXml(System.IO.MemoryStream p0, object p1) { }
         public void Save(object p0, PropertyCategories p1) { }
         public void SaveAsXml(object p0, object p1) { }
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public Infragistics.Win.UltraWinGrid.ScrollBounds ScrollBounds { get; set; }
+        public Infragistics.Win.UltraWinGrid.ScrollStyle ScrollStyle { get; set; }
     }
 }

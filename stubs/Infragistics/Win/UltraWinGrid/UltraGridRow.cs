@@ -41,5 +41,9 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Delete() { if (ListObject is DataRowView drv) drv.Delete(); else if (!list.IsFixedSize && !list.IsReadOnly) list.Remove(ListObject); }
         public bool Expanded { get; set; }
         public void GetCellValue(string p0) { }
+        public bool HasParent() => ParentRow != null;
+        public Infragistics.Win.UltraWinGrid.DataErrorInfo DataErrorInfo { get; set; } = new Infragistics.Win.UltraWinGrid.DataErrorInfo();
+        public UltraGridRow ParentRow { get; set; }
+        public void ExpandAll() { }
     }
 }

@@ -9,8 +9,10 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinListView
 {
     [Flags]
-    public enum ColumnAutoSizeMode
-    {
-        HeaderAndItems = 0,
-    }
+public enum ColumnAutoSizeMode
+{
+    HeaderAndItems = 0,
+    AllItems,
+    VisibleItems
+}
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class ItemActivatedEventArgs : EventArgs
     {
+        public UltraListViewItem Item { get; set; }
     }
 }

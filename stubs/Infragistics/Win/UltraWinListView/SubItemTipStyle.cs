@@ -6,6 +6,8 @@ namespace Infragistics.Win.UltraWinListView
     Default,
     ShowAlways,
     Disabled,
-    ShowCustomTip
+    ShowCustomTip,
+    Show,
+    ShowTruncatedText
 }
 }

@@ -34,5 +34,9 @@ namespace Infragistics.Win.UltraWinListView
         public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public event Infragistics.Win.UltraWinListView.ItemActivatedEventHandler ItemActivated;
+        public event Infragistics.Win.UltraWinListView.ItemCheckStateChangingEventHandler ItemCheckStateChanging;
+        public event Infragistics.Win.UltraWinListView.ItemDoubleClickEventHandler ItemDoubleClick;
+        public Infragistics.Win.UltraWinListView.UltraListViewItem ItemFromPoint(int x, int y, bool includeSubItems) => GetItemAt(x, y) as UltraListViewItem;
+        public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
     }
 }

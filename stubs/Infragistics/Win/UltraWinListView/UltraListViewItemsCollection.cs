@@ -20,5 +20,8 @@ namespace Infragistics.Win.UltraWinListView
         public void Clear() => view.Items.Clear();
         public IEnumerator<UltraListViewItem> GetEnumerator() => view.Items.Cast<UltraListViewItem>().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public void AddRange(Infragistics.Win.UltraWinListView.UltraListViewItem[] items) => view.Items.AddRange(items);
+        public bool Exists(string key) => view.Items.Cast<ListViewItem>().Any(i => (i as UltraListViewItem)?.Key == key || i.Name == key);
+        public void Remove(Infragistics.Win.UltraWinListView.UltraListViewItem item) => view.Items.Remove(item);
     }
 }

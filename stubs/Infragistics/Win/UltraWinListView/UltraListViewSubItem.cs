@@ -19,5 +19,6 @@ namespace Infragistics.Win.UltraWinListView
         internal ListViewItem.ListViewSubItem Shown { get; set; }
         public object Value { get => value; set { this.value = value; if (Shown != null) Shown.Text = Convert.ToString(value); } }
         public object Tag { get; set; }
+        public string Text { get; set; }
     }
 }

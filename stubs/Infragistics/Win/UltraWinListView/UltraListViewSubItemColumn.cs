@@ -24,5 +24,7 @@ namespace Infragistics.Win.UltraWinListView
         public DefaultableBoolean AllowMoving { get; set; }
         public Infragistics.Win.Appearance HeaderAppearance { get; set; }
         public Infragistics.Win.Appearance SubItemAppearance { get; set; }
+        public Infragistics.Win.UltraWinListView.ColumnAutoSizeMode AutoSizeMode { get; set; }
+        public Infragistics.Win.UltraWinListView.Sorting Sorting { get; set; }
     }
 }

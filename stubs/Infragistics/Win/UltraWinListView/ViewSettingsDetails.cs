@@ -15,5 +15,7 @@ namespace Infragistics.Win.UltraWinListView
         public bool FullRowSelect { get; set; }
         public Infragistics.Win.Appearance SubItemAppearance { get; set; }
         public SubItemTipStyle SubItemTipStyle { get; set; }
+        public Infragistics.Win.UltraWinListView.AutoFitColumns AutoFitColumns { get; set; }
+        public Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
     }
 }

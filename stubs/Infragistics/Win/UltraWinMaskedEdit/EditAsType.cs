@@ -6,6 +6,8 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     UseSpecifiedMask,
     Numeric,
     Number,
-    Double
+    Double,
+    String,
+    TreatAsNumber
 }
 }

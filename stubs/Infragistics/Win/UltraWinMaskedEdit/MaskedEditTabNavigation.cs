@@ -2,7 +2,8 @@
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public enum MaskedEditTabNavigation
-    {
-        NextControl
-    }
+{
+    NextControl,
+    NextSection
+}
 }

@@ -23,5 +23,6 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode DisplayMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         public object Value { get; set; }
+        public string NullText { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Infragistics's BeforeAppointmentToolTipDisplayedEventArgs (Infragistics is not served): event data; only called members.
+// Stand-in for Infragistics's BeforeAppointmentToolTipDisplayedEventArgs (Infragistics is not served): the appointment the event is about; only called members.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,5 +9,7 @@ namespace Infragistics.Win.UltraWinSchedule
 {
     public class BeforeAppointmentToolTipDisplayedEventArgs : CancelEventArgs
     {
+        public Appointment Appointment { get; set; }
+        public object ToolTipText { get; set; }
     }
 }

@@ -1,13 +1,11 @@
-// Stand-in for Infragistics's DisplayAppointmentDialogEventArgs (Infragistics is not served): event data; only called members.
+// Stand-in for Infragistics's DisplayAppointmentDialogEventArgs (Infragistics is not served): the appointment whose dialog is about to open; only called members.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
     public class DisplayAppointmentDialogEventArgs : CancelEventArgs
     {
+        public Appointment Appointment { get; set; }
     }
 }

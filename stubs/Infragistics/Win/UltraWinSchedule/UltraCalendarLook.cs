@@ -9,5 +9,7 @@ namespace Infragistics.Win.UltraWinSchedule
 {
     public class UltraCalendarLook : Component
     {
+        public Infragistics.Win.Appearance AppointmentAppearance { get; set; }
+        public Infragistics.Win.UltraWinSchedule.ViewStyle ViewStyle { get; set; }
     }
 }

@@ -9,5 +9,9 @@ namespace Infragistics.Win.UltraWinSchedule
 {
     public class UltraSchedulePrintDocument : System.Drawing.Printing.PrintDocument
     {
+        public bool ExcludeNonWorkingDays { get; set; }
+        public Infragistics.Win.UltraWinSchedule.SchedulePrintStyle PrintStyle { get; set; }
+        public void Reset(bool arg0) { }
+        public Infragistics.Win.UltraWinSchedule.WeeklyLayoutStyle WeeklyLayoutStyle { get; set; }
     }
 }

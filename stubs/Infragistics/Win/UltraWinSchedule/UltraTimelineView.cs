@@ -9,5 +9,10 @@ namespace Infragistics.Win.UltraWinSchedule
 {
     public class UltraTimelineView : Control
     {
+        public event Infragistics.Win.UltraWinSchedule.AppointmentsDragDropHandler AppointmentsDragDrop;
+        public Infragistics.Win.UltraWinSchedule.UltraCalendarInfo CalendarInfo { get; set; }
+        public Infragistics.Win.UltraWinSchedule.UltraCalendarLook CalendarLook { get; set; }
+        public Infragistics.Win.UltraWinSchedule.TimeInterval PrimaryInterval { get; set; }
+        public DateIntervalsCollection AdditionalIntervals { get; set; }
     }
 }

@@ -5,6 +5,8 @@ namespace Infragistics.Win.UltraWinScrollBar
 {
     Deferred,
     Immediate,
-    ThumbTracking
+    ThumbTracking,
+    ByPixel,
+    PagesOnly
 }
 }

@@ -5,6 +5,8 @@ namespace Infragistics.Win.UltraWinScrollBar
 {
     Default,
     Show,
-    TipOnly
+    TipOnly,
+    ShowButtonTooltipsIfAvailable,
+    Standard
 }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class SelectedTabChangingEventArgs : CancelEventArgs
     {
+        public object Tab { get; set; }
     }
 }

@@ -26,5 +26,9 @@ namespace Infragistics.Win.UltraWinTabControl
         public event Infragistics.Win.UltraWinTabControl.ActiveTabChangingEventHandler ActiveTabChanging;
         public object CloseButtonLocation { get; set; }
         public event Infragistics.Win.UltraWinTabControl.SelectedTabChangingEventHandler SelectedTabChanging;
+        public event Infragistics.Win.UltraWinTabControl.ActiveTabChangedEventHandler ActiveTabChanged;
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

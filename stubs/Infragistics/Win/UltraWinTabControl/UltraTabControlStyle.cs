@@ -4,8 +4,10 @@ using System;
 namespace Infragistics.Win.UltraWinTabControl
 {
     public enum UltraTabControlStyle
-    {
-        Excel,
-        Wizard
-    }
+{
+    Excel,
+    Wizard,
+    Office2010ribbonDarked,
+    VisualStudio2005
+}
 }

@@ -4,7 +4,9 @@ using System;
 namespace Infragistics.Win.UltraWinTabControl
 {
     public enum ViewStyle
-    {
-        Office2007
-    }
+{
+    Office2007,
+    Office2003,
+    VisualStudio2005
+}
 }

@@ -14,5 +14,8 @@ namespace Infragistics.Win.UltraWinToolTip
         public void SetUltraToolTip(object p0, object p1) { }
         public UltraToolTipManager() { }
         public UltraToolTipManager(IContainer container) { container?.Add(this); }
+        public int AutoPopDelay { get; set; }
+        public Infragistics.Win.ToolTipDisplayStyle DisplayStyle { get; set; }
+        public int InitialDelay { get; set; }
     }
 }

@@ -8,6 +8,7 @@ namespace Infragistics.Win.UltraWinToolbars
     Standard,
     MenuToolArrow,
     DropDown,
-    None
+    None,
+    Split
 }
 }

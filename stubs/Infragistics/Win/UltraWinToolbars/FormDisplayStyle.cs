@@ -8,6 +8,7 @@ namespace Infragistics.Win.UltraWinToolbars
     RoundedSizable,
     Standard,
     StandardSkinned,
-    StandardMdiChildForms
+    StandardMdiChildForms,
+    StandardSingleDocumentInterface
 }
 }

@@ -21,5 +21,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.Appearance EditAppearance { get; set; }
         public string SelectedText { get; set; }
         public object Value { get; set; }
+        public event Infragistics.Win.UltraWinToolbars.ToolKeyEventHandler ToolKeyDown;
+        public event Infragistics.Win.UltraWinToolbars.ToolEventHandler ToolValueChanged;
     }
 }

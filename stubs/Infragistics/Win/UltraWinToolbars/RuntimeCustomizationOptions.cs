@@ -5,6 +5,9 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     HideNewMenu,
     None,
-    AllowRenaming
+    AllowRenaming,
+    AllowAltClickToolDragging,
+    AllowCustomizeDialog,
+    AllowImageEditing
 }
 }

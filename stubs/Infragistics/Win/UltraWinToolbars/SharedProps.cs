@@ -27,5 +27,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public string Category { get; set; }
         public string ToolTipTextFormatted { get; set; }
         public string ToolTipTitle { get; set; }
+        public System.Windows.Forms.Shortcut Shortcut { get; set; }
+        public string ToolTipText { get; set; }
+        public Infragistics.Win.UltraWinToolbars.AppearancesSmall AppearancesLarge { get; set; } = new Infragistics.Win.UltraWinToolbars.AppearancesSmall();
     }
 }

@@ -19,5 +19,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
         public StateButtonToolbarDisplayStyle ToolbarDisplayStyle { get; set; }
         public StateButtonTool() { }
+        public event Infragistics.Win.UltraWinToolbars.ToolClickEventHandler ToolClick;
     }
 }

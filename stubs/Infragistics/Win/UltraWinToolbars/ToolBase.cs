@@ -26,5 +26,7 @@ namespace Infragistics.Win.UltraWinToolbars
             return b;
         }
         public ToolBase() { }
+        public bool IsActiveTool { get; set; }
+        public System.Windows.Forms.Control Control { get; set; }
     }
 }

@@ -2,7 +2,13 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum ToolbarStyle
-    {
-        Default, Office2003, Office2007, Office2010, Office2013, WindowsXP
-    }
+{
+    Default,
+    Office2003,
+    Office2007,
+    Office2010,
+    Office2013,
+    WindowsXP,
+    VisualStudio2005
+}
 }

@@ -15,5 +15,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolBase this[string key] => this.FirstOrDefault(t => t.Key == key);
         public bool Exists(string key) => this.Any(t => t.Key == key);
         public void AddRange(IEnumerable<ToolBase> tools) { foreach (var t in tools) Add(t); }
+        public void InsertTool(int arg0, string arg1) { }
     }
 }

@@ -26,5 +26,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
         public ToolsCollectionBase NonInheritedTools { get; } = new ToolsCollectionBase();
         public ToolsCollectionBase Tools => NonInheritedTools;
+        public bool IsMainMenuBar { get; set; }
     }
 }

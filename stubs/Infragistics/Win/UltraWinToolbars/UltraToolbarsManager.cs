@@ -60,5 +60,13 @@ namespace Infragistics.Win.UltraWinToolbars
         public void SetContextMenuUltra(object p0, string p1) { }
         public void ShowPopup(string p0, object p1) { }
         public event System.EventHandler<Infragistics.Win.UltraWinToolbars.AfterToolExitEditModeEventArgs> AfterToolExitEditMode;
+        public void BeginInit() { }
+        public void BeginUpdate() { }
+        public void EndInit() { }
+        public void EndUpdate() { }
+        public void LoadFromBinary(System.IO.FileStream arg0) { }
+        public void SaveAsXml(System.IO.FileStream arg0, bool arg1) { }
+        public bool ShowShortcutsInToolTips { get; set; }
+        public Infragistics.Win.UltraWinToolbars.Ribbon Ribbon { get; set; } = new Infragistics.Win.UltraWinToolbars.Ribbon();
     }
 }

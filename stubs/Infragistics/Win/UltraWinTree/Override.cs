@@ -16,5 +16,6 @@ namespace Infragistics.Win.UltraWinTree
         public int NodeSpacingAfter { get; set; }
         public int NodeSpacingBefore { get; set; }
         public Infragistics.Win.UltraWinTree.SelectType SelectionType { get; set; }
+        public Infragistics.Win.UltraWinTree.AllowAutoDragExpand AllowAutoDragExpand { get; set; }
     }
 }

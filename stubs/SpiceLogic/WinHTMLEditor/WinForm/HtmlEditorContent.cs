@@ -39,5 +39,33 @@ namespace SpiceLogic.WinHTMLEditor.WinForm
         {
             body.Clear();
         }
+
+        /// <summary>The body's text without tags, or null when the body is empty.</summary>
+        public string GetBodyText()
+        {
+            string text = GetFormattedPlainText();
+            return text.Length == 0 ? null : text;
+        }
+
+        public bool ElementExists(string id)
+        {
+            return Regex.IsMatch(body.Text, "<[^>]*\\bid\\s*=\\s*[\"']?" + Regex.Escape(id) + "[\"'\\s>]", RegexOptions.IgnoreCase);
+        }
+
+        /// <summary>Removes the element with this id, from its start tag to the matching end tag.</summary>
+        public void RemoveHtmlElementByID(string id)
+        {
+            var start = Regex.Match(body.Text, "<(\\w+)[^>]*\\bid\\s*=\\s*[\"']?" + Regex.Escape(id) + "[\"'\\s>][^>]*>", RegexOptions.IgnoreCase);
+            if (!start.Success) return;
+            string tag = start.Groups[1].Value;
+            int depth = 1, pos = start.Index + start.Length;
+            var tags = new Regex("<(/?)" + tag + "\\b[^>]*>", RegexOptions.IgnoreCase);
+            for (var m = tags.Match(body.Text, pos); m.Success; m = m.NextMatch())
+            {
+                depth += m.Groups[1].Value == "/" ? -1 : 1;
+                if (depth == 0) { body.Text = body.Text.Remove(start.Index, m.Index + m.Length - start.Index); return; }
+            }
+            body.Text = body.Text.Remove(start.Index, start.Length);
+        }
     }
 }

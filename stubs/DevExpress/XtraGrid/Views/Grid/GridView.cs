@@ -109,5 +109,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event System.EventHandler RowCountChanged;
         public void SelectAll() { }
         public void SetMasterRowExpanded(int p0, bool p1) { }
+        public void ClearFindFilter() { }
+        public event DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
+        public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
+        public DevExpress.Data.DataController DataController { get; set; } = new DevExpress.Data.DataController();
+        public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; set; }
     }
 }

@@ -9,8 +9,9 @@ using System.Windows.Forms;
 namespace Infragistics.Win.AppStyling.Runtime
 {
     public enum ApplyAppStyling
-    {
-        None,
-        Default,
-    }
+{
+    None,
+    Default,
+    UseOnlySpecifiedSettings
+}
 }

@@ -9,5 +9,6 @@ namespace Infragistics.Win.UltraWinSchedule.MonthViewSingle
 {
     public class AppointmentUIElement : Infragistics.Win.UIElement
     {
+        public Infragistics.Win.UltraWinSchedule.Appointment Appointment { get; set; }
     }
 }
