@@ -69,7 +69,7 @@ public partial class ProjectMainForm : RibbonForm
     internal RibbonPageGroup RibbonPageGroupProjectActions;
     internal RibbonPage RibbonPage2;
     internal DockManager DockManager1;
-    internal DocumentManager DocManagerControl;
+    internal DevExpress.XtraBars.Docking2010.DocumentManager DocManagerControl;
     internal NoDocumentsView NoDocumentsView1;
     internal TabbedView TabbedView1;
     internal BarButtonItem BtnNewActionItem;

@@ -10,6 +10,8 @@ namespace DevExpress.Utils
 {
     public class ToolTipController : System.ComponentModel.Component
     {
+        public ToolTipController() { }
+        public ToolTipController(System.ComponentModel.IContainer container) { container?.Add(this); }
         public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
         public int AutoPopDelay { get; set; }
         public DevExpress.Utils.DefaultBoolean CloseOnClick { get; set; }

@@ -10,12 +10,58 @@ namespace DevExpress.XtraEditors
 {
     public class RadioGroup : Panel
     {
+        int selectedIndex = -1;
+        bool syncing;
         public new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup();
         public object MenuManager { get; set; }
-        public int SelectedIndex { get; set; }
         public event EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
-        public short EditValue { get; set; }
         public event System.EventHandler EditValueChanged;
+        /// <summary>The index of the checked item; setting it checks that item's radio button.</summary>
+        public int SelectedIndex
+        {
+            get => selectedIndex;
+            set
+            {
+                if (selectedIndex == value) return;
+                selectedIndex = value;
+                SyncButtons();
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+        /// <summary>The checked item's value; setting it checks the item whose value matches.</summary>
+        public object EditValue
+        {
+            get => selectedIndex >= 0 && selectedIndex < Properties.Items.Count ? Properties.Items[selectedIndex].Value : null;
+            set
+            {
+                var index = -1;
+                for (var i = 0; i < Properties.Items.Count; i++)
+                    if (Equals(Properties.Items[i].Value, value) || Convert.ToString(Properties.Items[i].Value) == Convert.ToString(value)) { index = i; break; }
+                SelectedIndex = index;
+            }
+        }
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Controls.Clear();
+            var columns = Math.Max(1, Properties.Columns > 0 ? Properties.Columns : Properties.Items.Count);
+            var width = Math.Max(1, ClientSize.Width / columns);
+            for (var i = 0; i < Properties.Items.Count; i++)
+            {
+                var item = Properties.Items[i];
+                var button = new RadioButton { Text = item.Description, Tag = i, Enabled = item.Enabled, AutoSize = true, Location = new Point((i % columns) * width + 2, (i / columns) * 22 + 2) };
+                button.CheckedChanged += (s, e) => { var b = (RadioButton)s; if (b.Checked && !syncing) SelectedIndex = (int)b.Tag; };
+                Controls.Add(button);
+            }
+            SyncButtons();
+        }
+        void SyncButtons()
+        {
+            syncing = true;
+            foreach (Control c in Controls) if (c is RadioButton b) b.Checked = (int)b.Tag == selectedIndex;
+            syncing = false;
+        }
     }
 }

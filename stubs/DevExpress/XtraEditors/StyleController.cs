@@ -10,6 +10,8 @@ namespace DevExpress.XtraEditors
 {
     public class StyleController : Component
     {
+        public StyleController() { }
+        public StyleController(System.ComponentModel.IContainer container) { container?.Add(this); }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
     }

@@ -12,5 +12,7 @@ namespace DevExpress.XtraEditors
 {
     public class XtraUserControl : UserControl
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
     }
 }

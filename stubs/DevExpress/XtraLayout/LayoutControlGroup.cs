@@ -13,7 +13,7 @@ using DevExpress.XtraEditors.ButtonPanel;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControlGroup : BaseLayoutItem
+    public class LayoutControlGroup : LayoutGroup
     {
         public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }

@@ -10,6 +10,6 @@ namespace Infragistics.Shared
 {
     public class KeyedSubObjectBase
     {
-        public string Key { get; set; }
+        public virtual string Key { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Shared
 {
     public class SparseCollectionBase
     {
+        public virtual int Count { get; }
     }
 }

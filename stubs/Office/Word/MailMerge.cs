@@ -1,6 +1,10 @@
 // Stand-in for Word interop's MailMerge (Office interop is not served): only the called members.
+using System.Runtime.InteropServices;
+
 namespace Microsoft.Office.Interop.Word
 {
+    // A COM interface, as in Word's interop: callers may pass its optional object parameters by reference or leave them out.
+    [ComImport, Guid("1B321C45-7CCF-4C76-B38E-83C7B40C0B90")]
     public interface MailMerge
     {
         MailMergeDataSource DataSource { get; }
@@ -11,8 +15,8 @@ namespace Microsoft.Office.Interop.Word
         WdMailMergeState State { get; }
         bool SuppressBlankLines { get; set; }
         void EditMainDocument();
-        void Execute(object Pause = null);
-        void OpenDataSource(string Name, object Format = null, object ConfirmConversions = null, object ReadOnly = null, object LinkToSource = null, object AddToRecentFiles = null, object PasswordDocument = null, object PasswordTemplate = null, object Revert = null, object WritePasswordDocument = null, object WritePasswordTemplate = null, object Connection = null, object SQLStatement = null, object SQLStatement1 = null, object OpenExclusive = null, object SubType = null);
+        void Execute([Optional] ref object Pause);
+        void OpenDataSource(string Name, [Optional] ref object Format, [Optional] ref object ConfirmConversions, [Optional] ref object ReadOnly, [Optional] ref object LinkToSource, [Optional] ref object AddToRecentFiles, [Optional] ref object PasswordDocument, [Optional] ref object PasswordTemplate, [Optional] ref object Revert, [Optional] ref object WritePasswordDocument, [Optional] ref object WritePasswordTemplate, [Optional] ref object Connection, [Optional] ref object SQLStatement, [Optional] ref object SQLStatement1, [Optional] ref object OpenExclusive, [Optional] ref object SubType);
         MailMergeFields Fields { get; }
         bool MailAsAttachment { get; set; }
         string MailSubject { get; set; }

@@ -1,6 +1,10 @@
 // Stand-in for Word interop's Selection (Office interop is not served): only the called members.
+using System.Runtime.InteropServices;
+
 namespace Microsoft.Office.Interop.Word
 {
+    // A COM interface, as in Word's interop: callers may pass its optional object parameters by reference or leave them out.
+    [ComImport, Guid("4CE07BC0-CE1F-49BC-9D3C-5F76157CBE20")]
     public interface Selection
     {
         Cells Cells { get; }
@@ -9,7 +13,7 @@ namespace Microsoft.Office.Interop.Word
         ParagraphFormat ParagraphFormat { get; }
         Range Range { get; }
         Tables Tables { get; }
-        int Delete(object Unit = null, object Count = null);
+        int Delete([Optional] ref object Unit, [Optional] ref object Count);
         void InsertBreak(object Type = null);
         int MoveDown(object Unit = null, object Count = null, object Extend = null);
         int MoveRight(object Unit = null, object Count = null, object Extend = null);

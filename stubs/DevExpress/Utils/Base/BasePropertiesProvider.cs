@@ -9,6 +9,6 @@ namespace DevExpress.Utils.Base
 {
     public class BasePropertiesProvider
     {
-        public static void Attach(System.Windows.Forms.Control arg0, DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings arg1) { }
+        public static void Attach(System.Windows.Forms.Control control, DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings settings) => DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings.Attach(control, settings);
     }
 }

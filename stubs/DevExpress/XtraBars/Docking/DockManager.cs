@@ -9,6 +9,8 @@ namespace DevExpress.XtraBars.Docking
 {
     public class DockManager : Component
     {
+        public DockManager() { }
+        public DockManager(IContainer container) { container?.Add(this); }
         public System.Windows.Forms.ContainerControl Form { get; set; }
         public System.Collections.Specialized.StringCollection TopZIndexControls { get; set; }
     }

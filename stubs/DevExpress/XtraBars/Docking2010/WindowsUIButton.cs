@@ -7,7 +7,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Docking2010
 {
-    public class WindowsUIButton
+    public class WindowsUIButton : DevExpress.XtraEditors.ButtonPanel.IBaseButton
     {
+        public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; } = new DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties();
     }
 }

@@ -9,5 +9,7 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class HeaderElementInfo
     {
+        public HeaderElementInfo(HeaderElementType type) { Type = type; }
+        public HeaderElementType Type { get; }
     }
 }

@@ -58,7 +58,7 @@ namespace DevExpress.XtraBars.Ribbon
         public object Manager { get; set; }
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle MdiMergeStyle { get; set; }
-        public object SearchEditItem { get; set; }
+        public DevExpress.XtraBars.BarItem SearchEditItem { get; set; } = new DevExpress.XtraBars.BarButtonItem();
         public DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu OptionsExpandCollapseMenu { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu();
         public DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories OptionsPageCategories { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories();
         public DevExpress.XtraBars.BarItemLinkCollection PageHeaderItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();

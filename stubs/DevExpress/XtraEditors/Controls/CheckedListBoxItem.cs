@@ -10,6 +10,11 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class CheckedListBoxItem
     {
+        public CheckedListBoxItem() { }
+        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
+        public CheckedListBoxItem(object value, string description, System.Windows.Forms.CheckState checkState) : this(value, description) { CheckState = checkState; }
+        public string Description { get; set; }
+        public override string ToString() => Description ?? Convert.ToString(Value);
         public System.Windows.Forms.CheckState CheckState { get; set; }
         public object Value { get; set; }
         public bool Enabled { get; set; }

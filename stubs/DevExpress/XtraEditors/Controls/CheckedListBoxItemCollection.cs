@@ -10,5 +10,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class CheckedListBoxItemCollection : System.Collections.ObjectModel.Collection<CheckedListBoxItem>
     {
+        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
+        public CheckedListBoxItem Add(object value, string description) { var item = new CheckedListBoxItem(value, description); Add(item); return item; }
     }
 }

@@ -12,6 +12,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
+        public RadioGroupItem(object value, string description, bool enabled, object tag, string tagDescription) : this(value, description) { Enabled = enabled; Tag = tag; }
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
         public object Value { get; set; }
         public string Description { get; set; }
     }

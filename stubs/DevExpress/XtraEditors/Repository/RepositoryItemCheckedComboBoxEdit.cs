@@ -7,10 +7,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemButtonEdit
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemComboBox
     {
         public bool AllowMultiSelect { get; set; }
         public bool SelectAllItemVisible { get; set; }
-        public DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection Items { get; set; }
+        public new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection();
     }
 }

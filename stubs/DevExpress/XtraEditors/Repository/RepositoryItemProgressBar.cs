@@ -11,10 +11,11 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemProgressBar : ISupportInitialize
+    public class RepositoryItemProgressBar : RepositoryItem, ISupportInitialize
     {
         private readonly ProgressBar bar;
 
+        public RepositoryItemProgressBar() : this(new ProgressBar()) { }
         public RepositoryItemProgressBar(ProgressBar bar) { this.bar = bar; }
 
         public int Minimum { get => bar.Minimum; set => bar.Minimum = value; }
@@ -24,7 +25,6 @@ namespace DevExpress.XtraEditors.Repository
         public void BeginInit() { }
         public void EndInit() { }
         public bool ShowTitle { get; set; }
-        public string Name { get; set; }
         public bool PercentView { get; set; }
     }
 }

@@ -12,7 +12,7 @@ namespace Infragistics.Win.Misc
     public class NavigationBarPreviousLocationsSettings
     {
         public string DropDownButtonToolTipText { get; set; }
-        public bool DropDownButtonVisible { get; set; } = true;
+        public Infragistics.Win.DefaultableBoolean DropDownButtonVisible { get; set; }
         public int MaximumItems { get; set; } = 10;
     }
 }

@@ -12,6 +12,7 @@ namespace Infragistics.Win.Misc
 {
     public class UltraButton : Button
     {
+        public new Size Padding { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
         public bool AcceptsFocus { get; set; } = true;

@@ -12,6 +12,7 @@ namespace Infragistics.Win.Misc
 {
     public class UltraLabel : Label
     {
+        public new Size Padding { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
         public bool UseAppStyling { get; set; }

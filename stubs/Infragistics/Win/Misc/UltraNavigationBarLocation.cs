@@ -9,6 +9,8 @@ namespace Infragistics.Win.Misc
 {
     public class UltraNavigationBarLocation
     {
+        public UltraNavigationBarLocation() { }
+        public UltraNavigationBarLocation(string key, string text) { Key = key; Text = text; }
         public object Tag { get; set; }
         public string ToolTipText { get; set; }
         public string Key { get; set; }

@@ -12,6 +12,7 @@ namespace Infragistics.Win.Misc
 {
     public class UltraPanel : Panel
     {
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Control ClientArea => this;
         public Infragistics.Win.Appearance Appearance { get; set; }
         public event System.Windows.Forms.PaintEventHandler PaintClient;

@@ -9,6 +9,8 @@ namespace Infragistics.Win.UltraWinDock
 {
     public class DockAreaPane : DockablePaneBase
     {
+        public DockAreaPane(DockedLocation location, Guid id) { DockedLocation = location; }
+        public DockedLocation DockedLocation { get; }
         public System.Guid DockedBefore { get; set; }
         public System.Drawing.Point FloatingLocation { get; set; }
         public int SelectedTabIndex { get; set; }

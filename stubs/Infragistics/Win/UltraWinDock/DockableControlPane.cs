@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinDock
 {
-    public class DockableControlPane
+    public class DockableControlPane : DockablePaneBase
     {
+        public DockableControlPane() { }
+        public DockableControlPane(Guid id, Guid parentId, int index, Guid floatingParentId, int floatingIndex) { }
         public System.Windows.Forms.Panel Control { get; set; }
         public System.Drawing.Rectangle OriginalControlBounds { get; set; }
         public System.Drawing.Size Size { get; set; }

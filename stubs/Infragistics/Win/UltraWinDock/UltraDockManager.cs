@@ -9,6 +9,8 @@ namespace Infragistics.Win.UltraWinDock
 {
     public class UltraDockManager : Component
     {
+        public UltraDockManager() { }
+        public UltraDockManager(System.ComponentModel.IContainer container) { container?.Add(this); }
         public bool CompressUnpinnedTabs { get; set; }
         public DockAreasCollection DockAreas { get; set; }
         public System.Windows.Forms.ContainerControl HostControl { get; set; }

@@ -14,5 +14,7 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public EditorButton this[string key] => this.FirstOrDefault(b => b.Key == key);
         public void AddRange(IEnumerable<EditorButton> buttons) { foreach (var b in buttons) Add(b); }
+        public void AddRange(EditorButtonBase[] buttons) { foreach (var b in buttons) Add((EditorButton)b); }
+        public void Add(EditorButtonBase button) => Add((EditorButton)button);
     }
 }

@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraColorPicker : TextBox
     {
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public System.Drawing.Color Color { get; set; }
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }

@@ -12,6 +12,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class ColumnsCollection : System.Collections.ObjectModel.Collection<UltraGridColumn>
     {
+        public bool Contains(string key) => this.Any(c => c.Key == key);
         readonly UltraGridBand band;
         public ColumnsCollection(UltraGridBand band) { this.band = band; }
         public UltraGridColumn this[string key] => GetOrAdd(key);

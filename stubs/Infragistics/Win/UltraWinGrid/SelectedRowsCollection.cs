@@ -12,6 +12,14 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class SelectedRowsCollection : List<UltraGridRow>
     {
+        /// <summary>The collection seen as Infragistics' sparse collection: its Count is the number of selected rows.</summary>
+        public static explicit operator Infragistics.Shared.SparseCollectionBase(SelectedRowsCollection rows) => new Counted(rows);
+        sealed class Counted : Infragistics.Shared.SparseCollectionBase
+        {
+            readonly SelectedRowsCollection rows;
+            public Counted(SelectedRowsCollection rows) { this.rows = rows; }
+            public override int Count => rows.Count;
+        }
         public new void Clear() { foreach (var r in ToArray()) r.Selected = false; base.Clear(); }
     }
 }

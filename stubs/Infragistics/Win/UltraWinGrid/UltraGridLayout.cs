@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinGrid
         public BandsCollection Bands { get; } = new BandsCollection();
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public GroupByBox GroupByBox { get; } = new GroupByBox();
-        public Infragistics.Win.Appearance Appearance { get; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public bool UseFixedHeaders { get; set; }
         public Infragistics.Win.DefaultableBoolean CaptionVisible { get; set; }
         public Infragistics.Win.DefaultableInteger InterBandSpacing { get; set; }

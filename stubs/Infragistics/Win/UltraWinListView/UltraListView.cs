@@ -13,8 +13,12 @@ namespace Infragistics.Win.UltraWinListView
     public class UltraListView : ListView
     {
         public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
-        public UltraListViewItem ActiveItem => SelectedItems.Count > 0 ? SelectedItems[0] as UltraListViewItem : null;
+        public UltraListViewItem ActiveItem => base.SelectedItems.Count > 0 ? base.SelectedItems[0] as UltraListViewItem : null;
         public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);
+        public new UltraListViewCheckedItemsCollection CheckedItems => new UltraListViewCheckedItemsCollection(this);
+        public new UltraListViewSelectedItemsCollection SelectedItems => new UltraListViewSelectedItemsCollection(this);
+        public new event ItemSelectionChangedEventHandler ItemSelectionChanged;
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); ItemSelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs()); }
         public UltraListViewSubItemColumn MainColumn { get; } = new UltraListViewSubItemColumn("Main");
         public UltraListViewSubItemColumnsCollection SubItemColumns { get; } = new UltraListViewSubItemColumnsCollection();
         public DefaultableBoolean GroupHeadersVisible { get; set; }

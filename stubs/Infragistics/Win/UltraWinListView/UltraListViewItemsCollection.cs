@@ -18,8 +18,15 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewItem this[int index] => (UltraListViewItem)view.Items[index];
         public UltraListViewItem Add(UltraListViewItem item) { view.Items.Add(item); return item; }
         public void Clear() => view.Items.Clear();
-        public IEnumerator<UltraListViewItem> GetEnumerator() => view.Items.Cast<UltraListViewItem>().GetEnumerator();
+        public UltraListViewItem Add(string text) => Add(new UltraListViewItem { Text = text });
+        public UltraListViewItem Add(string key, object value) => Add(new UltraListViewItem { Key = key, Name = key, Value = value });
+        public UltraListViewItemEnumerator GetEnumerator() => new UltraListViewItemEnumerator(view.Items.Cast<UltraListViewItem>().ToList());
+        IEnumerator<UltraListViewItem> IEnumerable<UltraListViewItem>.GetEnumerator() => GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public class UltraListViewItemEnumerator : UltraListViewStateSpecificItemsCollectionBase.UltraListViewItemEnumerator
+        {
+            public UltraListViewItemEnumerator(IList<UltraListViewItem> items) : base(items) { }
+        }
         public void AddRange(Infragistics.Win.UltraWinListView.UltraListViewItem[] items) => view.Items.AddRange(items);
         public bool Exists(string key) => view.Items.Cast<ListViewItem>().Any(i => (i as UltraListViewItem)?.Key == key || i.Name == key);
         public void Remove(Infragistics.Win.UltraWinListView.UltraListViewItem item) => view.Items.Remove(item);

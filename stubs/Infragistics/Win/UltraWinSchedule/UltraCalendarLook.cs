@@ -9,6 +9,8 @@ namespace Infragistics.Win.UltraWinSchedule
 {
     public class UltraCalendarLook : Component
     {
+        public UltraCalendarLook() { }
+        public UltraCalendarLook(IContainer container) { container?.Add(this); }
         public Infragistics.Win.Appearance AppointmentAppearance { get; set; }
         public Infragistics.Win.UltraWinSchedule.ViewStyle ViewStyle { get; set; }
     }

@@ -9,6 +9,8 @@ namespace Infragistics.Win.UltraWinSchedule
 {
     public class UltraSchedulePrintDocument : System.Drawing.Printing.PrintDocument
     {
+        public UltraSchedulePrintDocument() { }
+        public UltraSchedulePrintDocument(IContainer container) { container?.Add(this); }
         public bool ExcludeNonWorkingDays { get; set; }
         public Infragistics.Win.UltraWinSchedule.SchedulePrintStyle PrintStyle { get; set; }
         public void Reset(bool arg0) { }

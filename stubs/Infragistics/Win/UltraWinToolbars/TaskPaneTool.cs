@@ -9,6 +9,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class TaskPaneTool : ToolBase
     {
+        public TaskPaneTool(string key) : base(key) { }
         public Infragistics.Win.DefaultableBoolean AutoActivateControl { get; set; }
         public Infragistics.Win.UltraWinToolbars.TaskPaneToolResizeMode ResizeMode { get; set; }
     }

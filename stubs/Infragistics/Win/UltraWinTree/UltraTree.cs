@@ -22,7 +22,7 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.UltraWinTree.UltraTreeDisplayStyle DisplayStyle { get; set; }
         public Infragistics.Win.DefaultableBoolean DrawsFocusRect { get; set; }
         public System.Drawing.Color ExpansionIndicatorColor { get; set; }
-        public void GetNodeFromPoint(System.Drawing.Point p0) { }
+        public UltraTreeNode GetNodeFromPoint(System.Drawing.Point point) => GetNodeAt(point) as UltraTreeNode;
         public int ImagePadding { get; set; }
         public Infragistics.Win.DefaultableBoolean IncludeCollapsedDescendantsOnRangeSelection { get; set; }
         public Infragistics.Win.UltraWinTree.Override Override { get; set; }
@@ -33,7 +33,9 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UltraWinTree.ViewStyle ViewStyle { get; set; }
-        public Infragistics.Win.UltraWinTree.UltraTreeNode ActiveNode { get; set; } = new Infragistics.Win.UltraWinTree.UltraTreeNode();
+        public Infragistics.Win.UltraWinTree.UltraTreeNode ActiveNode { get => SelectedNode as UltraTreeNode; set => SelectedNode = value; }
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes);
         public Infragistics.Win.UltraWinTree.SelectedNodesCollection SelectedNodes { get; set; } = new Infragistics.Win.UltraWinTree.SelectedNodesCollection();
     }
 }

@@ -10,8 +10,19 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class UltraTreeNode : TreeNode
     {
+        /// <summary>The node seen as Infragistics' keyed object: its Key reads and writes the node's Key.</summary>
+        public static explicit operator Infragistics.Shared.KeyedSubObjectBase(UltraTreeNode node) => new KeyedNode(node);
+        sealed class KeyedNode : Infragistics.Shared.KeyedSubObjectBase
+        {
+            readonly UltraTreeNode node;
+            public KeyedNode(UltraTreeNode node) { this.node = node; }
+            public override string Key { get => node.Key; set { node.Key = value; node.Name = value; } }
+        }
         public Infragistics.Win.UltraWinTree.Override Override { get; set; } = new Infragistics.Win.UltraWinTree.Override();
-        public CheckState CheckedState { get; set; }
+        public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes);
+        public ImagesCollection RightImages { get; } = new ImagesCollection();
+        public void BringIntoView() => EnsureVisible();
+        public CheckState CheckedState { get => Checked ? CheckState.Checked : CheckState.Unchecked; set => Checked = value == CheckState.Checked; }
         public bool Expanded { get; set; }
         public string Key { get; set; }
         public UltraTreeNode() { }

@@ -101,7 +101,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object DataSource { get; set; }
         public void EndDataUpdate() { }
         public void GetFocusedValue() { }
-        public void GetListSourceRowCellValue(object p0, string p1) { }
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => listSourceRowIndex >= 0 && listSourceRowIndex < Rows.Count ? GetRowCellValue(listSourceRowIndex, fieldName) : null;
         public bool IsEditing { get; set; }
         public bool IsMasterRow(int p0) => default;
         public string LevelName { get; set; }

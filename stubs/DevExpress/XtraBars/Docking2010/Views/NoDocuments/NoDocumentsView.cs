@@ -2,12 +2,15 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
+using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Docking2010.Views.NoDocuments
 {
     public class NoDocumentsView : DevExpress.XtraBars.Docking2010.Views.BaseView
     {
+        public NoDocumentsView() { }
+        public NoDocumentsView(IContainer container) : base(container) { }
     }
 }
