@@ -4,6 +4,5 @@ namespace Microsoft.Office.Interop.Word
     public interface Cells
     {
         Cell this[int Index] { get; }
-
     }
 }

@@ -1,15 +1,15 @@
 // Stand-in for Word interop's Selection (Office interop is not served): only the called members.
 using System.Runtime.InteropServices;
-
 namespace Microsoft.Office.Interop.Word
 {
     // A COM interface, as in Word's interop: callers may pass its optional object parameters by reference or leave them out.
-    [ComImport, Guid("4CE07BC0-CE1F-49BC-9D3C-5F76157CBE20")]
+    [ComImport, Guid("D4867D70-4380-4168-A4F1-DC6D36DFFBA6")]
     public interface Selection
     {
         Cells Cells { get; }
         Find Find { get; }
         Font Font { get; }
+        InlineShapes InlineShapes { get; }
         ParagraphFormat ParagraphFormat { get; }
         Range Range { get; }
         Tables Tables { get; }
@@ -21,6 +21,5 @@ namespace Microsoft.Office.Interop.Word
         void Paste();
         void TypeParagraph();
         void TypeText(string Text);
-        InlineShapes InlineShapes { get; }
     }
 }

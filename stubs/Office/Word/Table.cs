@@ -4,6 +4,5 @@ namespace Microsoft.Office.Interop.Word
     public interface Table
     {
         Cell Cell(int Row, int Column);
-
     }
 }

@@ -35,11 +35,6 @@ namespace SpiceLogic.WinHTMLEditor.WinForm
             if (selectAfterInsert) body.Select(start, (html ?? "").Length);
         }
 
-        public void ClearContent()
-        {
-            body.Clear();
-        }
-
         /// <summary>The body's text without tags, or null when the body is empty.</summary>
         public string GetBodyText()
         {
@@ -66,6 +61,11 @@ namespace SpiceLogic.WinHTMLEditor.WinForm
                 if (depth == 0) { body.Text = body.Text.Remove(start.Index, m.Index + m.Length - start.Index); return; }
             }
             body.Text = body.Text.Remove(start.Index, start.Length);
+        }
+
+        public void ClearContent()
+        {
+            body.Clear();
         }
     }
 }
