@@ -157,7 +157,7 @@ namespace mirevik
 		private GridTemplate StatusCTL;
 		private Infragistics.Win.UltraWinGrid.UltraGrid StatusGrid;
 		private FileTransferManager _ftm;
-		public Searchemanage SearchControl;
+		public Searchmirevik SearchControl;
 		private CustomerOrdersView _CustomerOrdersView1;
 		private ActionItemsOpenView _ActionItemsOpenView1;
 		private short NewMessageCount;

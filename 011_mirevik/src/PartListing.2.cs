@@ -9,6 +9,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 
 namespace mirevik

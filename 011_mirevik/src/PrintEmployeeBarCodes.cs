@@ -134,7 +134,7 @@ namespace mirevik
         private void btnPrint_Click(object sender, EventArgs e)
         {
             Microsoft.Office.Interop.Word.Application Appl = new Microsoft.Office.Interop.Word.Application();
-            Documents objDocs;
+            Microsoft.Office.Interop.Word.Documents objDocs;
             Appl.Visible = true;
             objDocs = Appl.Documents;
             objDocs.Add();

@@ -428,12 +428,12 @@ namespace mirevik
             }
         }
 
-        private ProjectPayments MapInvoiceObject(int invId)
+        private jalvoTec.ProjectPayments MapInvoiceObject(int invId)
         {
             var proj = MainProjWindow?.ThisProject;
             decimal aPercent = Convert.ToDecimal(txtPercentOfBalance.Value);
             
-            var pendOrder = new ProjectPayments();
+            var pendOrder = new jalvoTec.ProjectPayments();
             // An existing invoice is loaded and then overwritten with the screen values, so fields
             // not set below keep their stored values.
             if (invId > 0)

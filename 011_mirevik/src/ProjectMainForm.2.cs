@@ -24,7 +24,7 @@ using Infragistics.Win.UltraWinSchedule;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Web.WebView2.Core;
-using TwoFactorAuth;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -329,7 +329,7 @@ namespace mirevik
 								// store bitmap collection of bytes to save temp space
 								if (!string.IsNullOrEmpty(value))
 								{
-									if (File.Exists(value))
+									if (System.IO.File.Exists(value))
 									{
 										FileStream imageStream = new FileStream(value, FileMode.Open, FileAccess.Read, FileShare.Read);
 

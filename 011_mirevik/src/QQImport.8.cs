@@ -277,16 +277,16 @@ namespace mirevik {
 						PasteDT.Columns.Clear();
 						if (Interaction.MsgBox("Does the copied data contain column headers?", MsgBoxStyle.YesNo) == MsgBoxResult.Yes)
 						{
-							this.subs.GetClipboardHeaderColumns(srcReader, this.PasteDT, csvReader);
+							subs.GetClipboardHeaderColumns(srcReader, this.PasteDT, csvReader);
 						}
 						else
 						{
-							this.subs.GetClipboardData(srcReader, this.PasteDT, csvReader);
+							subs.GetClipboardData(srcReader, this.PasteDT, csvReader);
 						}
 					}
 					else
 					{
-						this.subs.GetClipboardData(srcReader, this.PasteDT, csvReader);
+						subs.GetClipboardData(srcReader, this.PasteDT, csvReader);
 					}
 					this.PasteGrid.DataSource = this.PasteDT;
 				}
@@ -294,11 +294,11 @@ namespace mirevik {
 				{
 					if (Interaction.MsgBox("Does the copied data contain column headers?", MsgBoxStyle.YesNo) == MsgBoxResult.Yes)
 					{
-						this.subs.GetClipboardHeaderColumns(srcReader, this.PasteDT, csvReader);
+						subs.GetClipboardHeaderColumns(srcReader, this.PasteDT, csvReader);
 					}
 					else
 					{
-						this.subs.GetClipboardData(srcReader, this.PasteDT, csvReader);
+						subs.GetClipboardData(srcReader, this.PasteDT, csvReader);
 					}
 					this.PasteGrid.DataSource = this.PasteDT;
 					foreach (UltraGridColumn col in this.PasteGrid.DisplayLayout.Bands[0].Columns)
@@ -380,7 +380,7 @@ namespace mirevik {
 		/// </summary>
 		public void AttachMFGCodeCombo()
 		{
-			cboMFGCode.DataSource = this.subs.CreateDataTable("Select * from mfgcodesConfigView Where CorporateDivisionID = " + CDivID.ToString());
+			cboMFGCode.DataSource = subs.CreateDataTable("Select * from mfgcodesConfigView Where CorporateDivisionID = " + CDivID.ToString());
 			cboMFGCode.DisplayMember = "MFGCode";
 		}
 		

@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Win32;
-using ShellBrowser;
 
 namespace mirevik
 {

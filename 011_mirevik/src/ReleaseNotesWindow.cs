@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using DevExpress.Utils;
+using DevExpress.Utils.Frames;
 using DevExpress.XtraEditors;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
@@ -238,7 +239,7 @@ public sealed class ReleaseNotesWindow : XtraForm
 				// Too large for NavigateToString: write the same page out and navigate to it. The
 				// navigation guard lets exactly this one navigation through.
 				var file = Path.Combine(EmanagePaths.ReleaseNotesDir, "view.html");
-				File.WriteAllText(file, page, System.Text.Encoding.UTF8);
+				System.IO.File.WriteAllText(file, page, System.Text.Encoding.UTF8);
 				_documentRequested = true;
 				_web.CoreWebView2.Navigate(new Uri(file).AbsoluteUri);
 			}

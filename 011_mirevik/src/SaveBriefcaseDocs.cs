@@ -118,8 +118,8 @@ namespace mirevik
                                     // The folder path is joined with a backslash. A file of the
                                     // same name already in the folder is replaced.
                                     string fileDest = $"{txtFileLocation.Text}\\{reader["FileName"]}";
-                                    if (File.Exists(fileDest)) File.Delete(fileDest);
-                                    File.WriteAllBytes(fileDest, (byte[])(reader["Document"]));
+                                    if (System.IO.File.Exists(fileDest)) System.IO.File.Delete(fileDest);
+                                    System.IO.File.WriteAllBytes(fileDest, (byte[])(reader["Document"]));
                                     reader.Close();
                                 }
                             }
@@ -169,7 +169,7 @@ namespace mirevik
 
                             // The text box holds a full file path here, not a folder, because
                             // Browse used the save dialog when the second option is checked.
-                            File.WriteAllBytes(txtFileLocation.Text, ms.ToArray());
+                            System.IO.File.WriteAllBytes(txtFileLocation.Text, ms.ToArray());
                         }
                     }
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace mirevik
 {
-    public partial class Searchemanage : UserControl
+    public partial class Searchmirevik : UserControl
     {
         /// <summary>
         /// Designer-generated layout; Searchemanage_Load and event handlers depend on these control
@@ -739,8 +739,8 @@ namespace mirevik
             Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             Name = "Searchemanage";
             Size = new Size(1296, 760);
-            Load += Searchemanage_Load;
-            VisibleChanged += Searchemanage_VisibleChanged;
+            Load += Searchmirevik_Load;
+            VisibleChanged += Searchmirevik_VisibleChanged;
             dcSearchEM.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(UltraExpandableGroupBox1)).EndInit();
             UltraExpandableGroupBox1.ResumeLayout(false);

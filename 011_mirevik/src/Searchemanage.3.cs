@@ -14,10 +14,10 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace mirevik
 {
-    public partial class Searchemanage : UserControl
+    public partial class Searchmirevik : UserControl
     {
 
-        public Searchemanage()
+        public Searchmirevik()
         {
             InitializeComponent();
             this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 
 namespace mirevik {
-public partial class Searchemanage : System.Windows.Forms.UserControl{
+public partial class Searchmirevik : System.Windows.Forms.UserControl{
 
     public void ProjectContactLookup()
     {

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace mirevik
 {
   [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-  public partial class Searchemanage : System.Windows.Forms.UserControl
+  public partial class Searchmirevik : System.Windows.Forms.UserControl
   {        //UserControl overrides dispose to clean up the component list.
     /// <summary>
     /// Keeps the debugger from stepping into this designer-managed cleanup, so stepping through

@@ -14,7 +14,7 @@ namespace mirevik
         /// Runs the saved quick search for the selected navigation bar location and switches the
         /// results grid to the layout for its search type.
         /// </summary>
-        private void UltraNavigationBar1_ActionButtonClicked(object sender, UltraWinNavigationBar.ActionButtonEventArgs e)
+        private void UltraNavigationBar1_ActionButtonClicked(object sender, Infragistics.Win.Misc.UltraWinNavigationBar.ActionButtonEventArgs e)
         {
             // Without a location or a stored query there is nothing to run, so the click is
             // ignored.

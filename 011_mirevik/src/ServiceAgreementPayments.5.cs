@@ -86,7 +86,7 @@ namespace mirevik
             this._dtBillingDate.Focus();
             // Clear the invoice number only when CheckSAAsInvoice returns false; otherwise the
             // number already in the box is kept.
-            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(this.subs.CheckSAAsInvoice(), false, false)))
+            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(subs.CheckSAAsInvoice(), false, false)))
             {
                 this._txtInvoiceNumber.Text = "";
             }
@@ -99,7 +99,7 @@ namespace mirevik
         private void btnTextBuilder_Click(object sender, EventArgs e)
         {
             NewScopeBuilder builder = new NewScopeBuilder(this._txtSpecialText, "", "SAGInvoice");
-            this.subs.AddV7ToolWindow(builder, "Service Agreement Invoice Special Text", null);
+            subs.AddV7ToolWindow(builder, "Service Agreement Invoice Special Text", null);
         }
 
         private void btnSavePayment_Click(object sender, EventArgs e)
@@ -228,7 +228,7 @@ namespace mirevik
                             command.Parameters.Clear();
                             command.Parameters.AddWithValue("@NewAccountID", this._cboAccount.Value ?? DBNull.Value);
                             command.Parameters.AddWithValue("@AccountID", row.Cells["AccountID"].Value ?? DBNull.Value);
-                            this.subs.PerformUpdateQry(command);
+                            subs.PerformUpdateQry(command);
                         }
                         row.Cells["AccountID"].Value = this._cboAccount.Value;
                         row.Cells["Name"].Value = this._cboAccount.Text;
@@ -261,7 +261,7 @@ namespace mirevik
                             command.Parameters.Clear();
                             command.Parameters.AddWithValue("@ClassID", this._cboClass.Value ?? DBNull.Value);
                             command.Parameters.AddWithValue("@AccountID", row.Cells["AccountID"].Value ?? DBNull.Value);
-                            this.subs.PerformUpdateQry(command);
+                            subs.PerformUpdateQry(command);
                         }
                         row.Cells["ClassID"].Value = this._cboClass.Value;
                         row.Cells["ClassName"].Value = this._cboClass.Text;
@@ -336,7 +336,7 @@ namespace mirevik
                 // Marks the invoice as sent to accounting. CheckState is written as 0, 1 or 2, so
                 // an indeterminate state is stored as 2.
                 command.CommandText = "Update Projectpayments set SentToAccounting = " + ((int)this._CheckBoxEx1.CheckState).ToString() + " where ProjectpaymentID = " + this.currentInvoiceID.ToString();
-                this.subs.PerformUpdateQry(command);
+                subs.PerformUpdateQry(command);
             }
         }
 
@@ -351,7 +351,7 @@ namespace mirevik
                 SqlCommand command = new SqlCommand();
                 // Same as CheckBoxEx1_CheckedChanged, but for the payment flag SentToAccounting2.
                 command.CommandText = "Update ProjectPayments set SentToAccounting2 = " + ((int)this._chkPaymentSentToAccounting.CheckState).ToString() + " where ProjectPaymentID = " + this.currentInvoiceID.ToString();
-                this.subs.PerformUpdateQry(command);
+                subs.PerformUpdateQry(command);
             }
         }
 
@@ -412,8 +412,8 @@ namespace mirevik
                         this.LoadServiceAgreementInvoices(InvoiceDisplayType.History);
                         // Reload the history, then notify listeners that both invoice and payment
                         // lists changed, since payments go with their invoice.
-                        this.subs.OnInvoiceListChanged();
-                        this.subs.OnPaymentListChanged();
+                        subs.OnInvoiceListChanged();
+                        subs.OnPaymentListChanged();
                     }
                     break;
 
@@ -423,7 +423,7 @@ namespace mirevik
                         if (row != null)
                         {
                             ProjectPayment payment = new ProjectPayment(Conversions.ToInteger(row.Cells["ProjectPaymentID"].Value), 0, this.serviceAgreementID, this.serviceAgreementID, this.cDivID, this);
-                            this.subs.AddV7ToolWindow(payment, "Apply A Received Payment", null);
+                            subs.AddV7ToolWindow(payment, "Apply A Received Payment", null);
                             payment.Button5.Text = "Save";
                             payment.AxAeEntrybox6.Value = DateTime.Now;
                             // For a Final invoice, tick CheckBoxEx1 on the payment window. This
@@ -444,7 +444,7 @@ namespace mirevik
                             // Passing the received-payment ID opens an existing payment for
                             // editing. Passing 0, as in Apply Payment, creates a new one.
                             ProjectPayment payment = new ProjectPayment(Conversions.ToInteger(row.Cells["ProjectPaymentID"].Value), Conversions.ToInteger(row.Cells["ProjectPaymentReceivedID"].Value), this.serviceAgreementID, this.serviceAgreementID, this.cDivID, this);
-                            this.subs.AddV7ToolWindow(payment, "Edit A Received Payment", null);
+                            subs.AddV7ToolWindow(payment, "Edit A Received Payment", null);
                             payment.Button5.Text = "Save";
                             payment.AxAeEntrybox6.Value = DateTime.Now;
                         }
@@ -457,7 +457,7 @@ namespace mirevik
                         if (row.IsDataRow)
                         {
                             ProjectCredit credit = new ProjectCredit(Conversions.ToInteger(row.Cells["ProjectPaymentID"].Value), 0, this.serviceAgreementID, this);
-                            this.subs.AddV7ToolWindow(credit, "Apply Service Agreement Credit", null);
+                            subs.AddV7ToolWindow(credit, "Apply Service Agreement Credit", null);
                         }
                     }
                     break;
@@ -468,7 +468,7 @@ namespace mirevik
                         if (row.IsDataRow)
                         {
                             ProjectCredit credit = new ProjectCredit(Conversions.ToInteger(row.Cells["ProjectPaymentID"].Value), Conversions.ToInteger(row.Cells["ProjectPaymentReceivedID"].Value), this.serviceAgreementID, this);
-                            this.subs.AddV7ToolWindow(credit, "Edit Service Agreement Credit", null);
+                            subs.AddV7ToolWindow(credit, "Edit Service Agreement Credit", null);
                         }
                     }
                     break;

@@ -124,7 +124,7 @@ namespace mirevik
 		{
 			// A missing file on load returns silently with no message. On save, FileMode.Create
 			// truncates any existing file.
-			if (load && !File.Exists(fileName))
+			if (load && !System.IO.File.Exists(fileName))
 			{
 				return;
 			}

@@ -16,6 +16,7 @@ using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using DateInterval = Microsoft.VisualBasic.DateInterval;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -15,6 +15,7 @@ using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinTabControl;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik;
 

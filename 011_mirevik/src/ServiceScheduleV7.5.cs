@@ -13,6 +13,7 @@ using Strings = Microsoft.VisualBasic.Strings;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Collections.Generic;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

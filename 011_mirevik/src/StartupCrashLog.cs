@@ -30,7 +30,7 @@ namespace mirevik {
                 Directory.CreateDirectory(logDir);
                 // The chain summary comes first, then the full ToString with stack, then a blank
                 // line separating entries.
-                File.AppendAllText(Path.Combine(logDir, "crash.log"),
+                System.IO.File.AppendAllText(Path.Combine(logDir, "crash.log"),
                     string.Format("{0:yyyy-MM-dd HH:mm:ss} unhandled: {1}{2}{3}{4}{5}",
                         DateTime.Now, Describe(e.ExceptionObject as Exception),
                         Environment.NewLine, e.ExceptionObject,
@@ -52,7 +52,7 @@ namespace mirevik {
         /// unless an instance of its process is already running.</summary>
         private static void StartLiveUpdate() {
             string liveUpdate = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LiveUpdate", "melbeRel.exe");
-            if (!File.Exists(liveUpdate)) return;
+            if (!System.IO.File.Exists(liveUpdate)) return;
 
             System.Diagnostics.Process[] running = System.Diagnostics.Process.GetProcessesByName("melbeRel");
             // The array is only counted, so each Process handle is released at once rather than

@@ -56,7 +56,7 @@ namespace mirevik
 					string sPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\e-manage One SIF Exports\";
 					// File.Exists is false for a directory, so this branch runs every time;
 					// CreateDirectory returns without error when the folder already exists.
-					if (!File.Exists(sPath)) System.IO.Directory.CreateDirectory(sPath);
+					if (!System.IO.File.Exists(sPath)) System.IO.Directory.CreateDirectory(sPath);
 
 					int _POID = Conversions.ToInteger(row.Cells["POID"].Value);
 					// The name is the local date as yyyyMMdd, a dash, then AssignedPO, for example
@@ -64,7 +64,7 @@ namespace mirevik
 					// replaces the earlier file because File.Create truncates it.
 					string sFile = Conversions.ToString(((((DateTime.Now.Year.ToString("0000") + DateTime.Now.Month.ToString("00")) + DateTime.Now.Day.ToString("00")) + "-") + row.Cells["AssignedPO"].Value) + ".sif");
 					string fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\e-manage One SIF Exports\" + sFile;
-					FileStream fs = File.Create(fileName);
+					FileStream fs = System.IO.File.Create(fileName);
 
 					// The UTF8Encoding(true) instance only emits a byte order mark through
 					// GetPreamble. GetBytes does not include it, so the file is written with no

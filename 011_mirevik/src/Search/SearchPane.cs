@@ -613,7 +613,7 @@ namespace mirevik.Search {
         private void oldSearchButton_Click(object sender, EventArgs e) {
             // Opens the other search control in its own tool window, styled like the rest of the
             // app.
-            Searchemanage oldSearchNode = new Searchemanage() { Dock = DockStyle.Fill };
+            Searchmirevik oldSearchNode = new Searchmirevik() { Dock = DockStyle.Fill };
             subs.ReccursiveColorChangeRemade(oldSearchNode);
             subs.AddV7ToolWindow(oldSearchNode, "Old Search", null);
         }

@@ -16,6 +16,9 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public DefaultBoolean TouchUIMode { get; set; }
-        public object ActiveLookAndFeel { get; set; }
+        /// <summary>The application-wide look that controls using the default look follow.</summary>
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel { UseDefaultLookAndFeel = false };
+        /// <summary>The look in effect: the application's default when this one follows it, else this one.</summary>
+        public UserLookAndFeel ActiveLookAndFeel => UseDefaultLookAndFeel && this != Default ? Default : this;
     }
 }

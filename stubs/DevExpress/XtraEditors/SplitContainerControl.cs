@@ -15,7 +15,9 @@ namespace DevExpress.XtraEditors
     {
         public DevExpress.XtraEditors.SplitCollapsePanel CollapsePanel { get; set; }
         public bool Collapsed { get; set; }
-        public event EventHandler SplitGroupPanelCollapsed;
+        public event DevExpress.XtraEditors.SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;
+        /// <summary>Which panel keeps its size when the control resizes (the split container's fixed panel).</summary>
+        public new DevExpress.XtraEditors.SplitFixedPanel FixedPanel { get => (DevExpress.XtraEditors.SplitFixedPanel)(int)base.FixedPanel; set => base.FixedPanel = (System.Windows.Forms.FixedPanel)(int)value; }
         public int SplitterPosition { get; set; }
         /// <summary>The two sides; each fills its half of the split container.</summary>
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };

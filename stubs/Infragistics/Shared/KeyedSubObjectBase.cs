@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Shared
 {
-    public class KeyedSubObjectBase
+    public class KeyedSubObjectBase : SubObjectBase
     {
         public virtual string Key { get; set; }
     }

@@ -12,6 +12,9 @@ namespace Infragistics.Win
 {
     public class UIElement
     {
+        internal object Context { get; set; }
+        /// <summary>The object of the given type the element stands for (a grid row under the point), or null.</summary>
+        public object GetContext(Type type) => type.IsInstanceOfType(Context) ? Context : null;
         public object SelectableItem { get; set; }
     }
 }

@@ -9,5 +9,6 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonForm : DevExpress.XtraEditors.XtraForm
     {
+        public RibbonControl Ribbon { get; set; }
     }
 }

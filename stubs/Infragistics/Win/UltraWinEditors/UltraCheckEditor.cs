@@ -24,5 +24,6 @@ namespace Infragistics.Win.UltraWinEditors
         public System.Drawing.Color BackColorInternal { get; set; }
         public bool UseAppStyling { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public bool UseMnemonics { get; set; }
     }
 }

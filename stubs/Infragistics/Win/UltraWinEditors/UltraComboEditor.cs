@@ -70,5 +70,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.Appearance NullTextAppearance { get; set; }
         public System.Collections.Generic.List<Infragistics.Win.ValueListItem> CheckedItems { get; set; } = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
         public Infragistics.Win.CheckedListSettings CheckedListSettings { get; set; } = new Infragistics.Win.CheckedListSettings();
+        public event System.ComponentModel.CancelEventHandler BeforeDropDown;
     }
 }

@@ -60,5 +60,6 @@ namespace Infragistics.Win.UltraWinEditors
         public void BeginInit() { }
         public void EndInit() { }
         public System.Drawing.Color ImageTransparentColor { get; set; }
+        public bool UseMnemonics { get; set; }
     }
 }

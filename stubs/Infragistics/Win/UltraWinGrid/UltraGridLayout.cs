@@ -14,6 +14,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly UltraGrid grid;
         public UltraGridLayout(UltraGrid grid) { this.grid = grid; }
+        public UltraGridUIElement UIElement => new UltraGridUIElement(grid);
         public BandsCollection Bands { get; } = new BandsCollection();
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public GroupByBox GroupByBox { get; } = new GroupByBox();

@@ -13,5 +13,14 @@ namespace Infragistics.Win.UltraWinSchedule
         public UltraCalendarLook(IContainer container) { container?.Add(this); }
         public Infragistics.Win.Appearance AppointmentAppearance { get; set; }
         public Infragistics.Win.UltraWinSchedule.ViewStyle ViewStyle { get; set; }
+        /// <summary>Writes the look's view style to the stream as XML.</summary>
+        public void Save(System.IO.Stream stream, CalendarLookCategories categories)
+            => new System.Xml.Linq.XElement("CalendarLook", new System.Xml.Linq.XAttribute("ViewStyle", ViewStyle)).Save(stream);
+        /// <summary>Reads a look that Save wrote.</summary>
+        public void Load(System.IO.Stream stream, CalendarLookCategories categories)
+        {
+            var e = System.Xml.Linq.XElement.Load(stream);
+            if (Enum.TryParse((string)e.Attribute("ViewStyle"), out Infragistics.Win.UltraWinSchedule.ViewStyle style)) ViewStyle = style;
+        }
     }
 }

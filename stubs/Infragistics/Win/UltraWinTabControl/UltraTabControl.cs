@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public Infragistics.Win.DefaultableInteger InterTabSpacing { get; set; }
         public event Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler SelectedTabChanged;
         public object SharedControlsPage { get; set; }
+        public List<Control> SharedControls { get; } = new List<Control>();
         public Infragistics.Win.DefaultableBoolean ShowTabListButton { get; set; }
         public Infragistics.Win.UltraWinTabControl.UltraTabControlStyle Style { get; set; }
         public UIElementButtonStyle TabButtonStyle { get; set; }
@@ -30,5 +31,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public Infragistics.Win.Appearance Appearance { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+        public System.Drawing.Color BackColorInternal { get; set; }
     }
 }

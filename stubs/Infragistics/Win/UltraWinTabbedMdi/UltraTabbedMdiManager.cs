@@ -23,5 +23,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public TabGroupSettings TabGroupSettings { get; } = new TabGroupSettings();
         public TabSettings TabSettings { get; } = new TabSettings();
         public List<MdiTabGroup> TabGroups { get; } = new List<MdiTabGroup>();
+        /// <summary>The tab of the MDI parent's active child form, or null.</summary>
+        public MdiTab ActiveTab => MdiParent?.ActiveMdiChild == null ? null : TabGroups.SelectMany(g => g.Tabs).FirstOrDefault(t => t.Form == MdiParent.ActiveMdiChild) ?? new MdiTab { Form = MdiParent.ActiveMdiChild };
     }
 }

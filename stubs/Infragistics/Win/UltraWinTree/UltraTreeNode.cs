@@ -12,11 +12,13 @@ namespace Infragistics.Win.UltraWinTree
     {
         /// <summary>The node seen as Infragistics' keyed object: its Key reads and writes the node's Key.</summary>
         public static explicit operator Infragistics.Shared.KeyedSubObjectBase(UltraTreeNode node) => new KeyedNode(node);
+        public static explicit operator Infragistics.Shared.SubObjectBase(UltraTreeNode node) => new KeyedNode(node);
         sealed class KeyedNode : Infragistics.Shared.KeyedSubObjectBase
         {
             readonly UltraTreeNode node;
             public KeyedNode(UltraTreeNode node) { this.node = node; }
             public override string Key { get => node.Key; set { node.Key = value; node.Name = value; } }
+            public override object Tag { get => node.Tag; set => node.Tag = value; }
         }
         public Infragistics.Win.UltraWinTree.Override Override { get; set; } = new Infragistics.Win.UltraWinTree.Override();
         public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes);
