@@ -16,6 +16,54 @@ namespace mirevik
 {
 	public partial class ServiceTicket : UserControl
 	{
+		// The ticket's state: its record, project, service agreement, temporary quick quote
+		// (which holds the parts until the ticket is saved) and division, the tax rate the
+		// parts use, and the child controls the constructor places on the tabs.
+		private int _STicketID;
+		private int _projectID;
+		private int SAGID;
+		private int TempQQID;
+		private int CorpDivID;
+		private float taxrate;
+		private bool DirtyTicket;
+		private DropCompanyLabel BTLabel;
+		private DropCompanyLabel EULabel;
+		private mirevik.Mirevik.PartsControl ServiceParts;
+		private ctlProjectSalespeople psales;
+		private GridTemplate RatingCTL;
+		private Infragistics.Win.UltraWinGrid.UltraGrid RatingGrid;
+
+		public ServiceTicket(MainTicketWindow ticketWindow)
+		{
+			InitializeComponent();
+			CorpDivID = ticketWindow.CorporateDivisionID;
+			using (var cmd = new System.Data.SqlClient.SqlCommand("Insert TempQQ(UserID) VALUES(@UserID); Select @@IDENTITY"))
+			{
+				cmd.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
+				TempQQID = Conversions.ToInteger(subs.PerformScalarQry(cmd));
+			}
+			BTLabel = new DropCompanyLabel("Service Ticket Bill To", false) { Dock = DockStyle.Fill };
+			pnlBT.Controls.Add(BTLabel);
+			EULabel = new DropCompanyLabel("Service Ticket End User", true) { Dock = DockStyle.Fill };
+			pnlEU.Controls.Add(EULabel);
+			ServiceParts = new mirevik.Mirevik.PartsControl(TempQQID, this, null, null) { Dock = DockStyle.Fill };
+			pnlParts.Controls.Add(ServiceParts);
+			RatingCTL = new GridTemplate(null, "", DragRecordType.None) { Dock = DockStyle.Fill };
+			pnlForeman.Controls.Add(RatingCTL);
+			RatingGrid = RatingCTL.grid;
+			psales = new ctlProjectSalespeople(false, "Service Ticket", 0) { Dock = DockStyle.Fill };
+			_UltraTabPageControl5.Controls.Add(psales);
+			ReloadDropDowns();
+		}
+
+		internal virtual SpiceLogic.WinHTMLEditor.WinForm.WinFormHtmlEditor SOWHTML { get => _SOWHTML; set => _SOWHTML = value; }
+		internal virtual SpiceLogic.WinHTMLEditor.WinForm.WinFormHtmlEditor TechNoteHTML { get => _TechNoteHTML; set => _TechNoteHTML = value; }
+		internal virtual RichTextBox RichTextBox1 { get => _RichTextBox1; set => _RichTextBox1 = value; }
+		internal virtual RichTextBox RichTextBox2 { get => _RichTextBox2; set => _RichTextBox2 = value; }
+		internal virtual UltraCheckEditor chkRequiresImplementation { get => _chkRequiresImplementation; set => _chkRequiresImplementation = value; }
+		internal virtual UltraComboEditor textboxex4 { get => _textboxex4; set => _textboxex4 = value; }
+		internal virtual Panel pnlSOW { get => _pnlSOW; set => _pnlSOW = value; }
+
 		/// <summary>
 		/// This property wraps the backing field so that reassigning the control also moves its
 		/// SelectionChanged subscription. Assign through this setter rather than _TextComboBox2, or
