@@ -794,7 +794,7 @@ namespace mirevik
 				ClearPO();
 				if (POID > 0)
 				{
-					Button5.Enabled = em7User.CurrentUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
+					Button5.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
 				}
 				else
 				{
@@ -803,17 +803,17 @@ namespace mirevik
 
 				// The return value of CheckRight is ignored here. The lines below read the outcome
 				// from Functions.ReturnRights, so that check has to stay right before them.
-				em7User.CurrentUser.CheckRight(38);
+				jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(38);
 				AxAeEntryBox15.Enabled = Functions.ReturnRights;
 				AxAeEntryBox16.Enabled = Functions.ReturnRights;
 				Button2.Enabled = Functions.ReturnRights;
-				AckGrid.Enabled = em7User.CurrentUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
+				AckGrid.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
 				AxAeEntryBox12.Enabled = Functions.ReturnRights;
 				CheckBox1.Enabled = Functions.ReturnRights;
 				Button1.Enabled = Functions.ReturnRights;
 				if (Functions.ReturnRights)
 				{
-					em7User.CurrentUser.CheckRight(87);
+					jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(87);
 					if (!Button1.Enabled)
 					{
 						Button1.Enabled = Functions.ReturnRights;
@@ -823,7 +823,7 @@ namespace mirevik
 				{
 					// A user who fails both right 38 and right 87 sees an empty panel. The method
 					// returns before any PO data is read.
-					em7User.CurrentUser.CheckRight(87);
+					jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(87);
 					if (Functions.ReturnRights)
 					{
 					}
@@ -833,7 +833,7 @@ namespace mirevik
 						return;
 					}
 
-					em7User.CurrentUser.CheckRight(87);
+					jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(87);
 					if (Button1.Enabled)
 					{
 					}
@@ -1157,7 +1157,7 @@ namespace mirevik
 					// with the bookkeeping right may go on, and only after a warning.
 					if (InvGrid.ActiveRow.Cells["TxnID"].Value != DBNull.Value)
 					{
-						if (em7User.CurrentUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
+						if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
 						{
 							XtraMessageBox.Show("This Vendor Invoice has already been sent to QuickBooks. Deleting it can cause serious damage to this project. If you have any questions, please call e-manage Support for Guidance.");
 						}
@@ -1410,8 +1410,8 @@ namespace mirevik
 					}
 					else
 					{
-						Button2.Enabled = em7User.CurrentUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
-						Button5.Enabled = em7User.CurrentUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
+						Button2.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
+						Button5.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter Acknowledgement Numbers and Ship Dates");
 					}
 				}
 			}

@@ -42,9 +42,9 @@ namespace mirevik
             RecType = T;
             if (row is not null)
                 gRow2 = row;
-            btnSaveForLater.Enabled = em7User.CurrentUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-            btnEdit.Enabled = em7User.CurrentUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-            btnDelete.Enabled = em7User.CurrentUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+            btnSaveForLater.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+            btnEdit.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+            btnDelete.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
 
             htmlEditor1.SpellCheckOptions.CurlyUnderlineImageFilePath = System.Windows.Forms.Application.StartupPath + @"\curly_underline_for_spell_checker.gif";
             htmlEditor1.SpellCheckOptions.DictionaryFile.UserDictionaryFilePath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + "Dictionary.txt";
@@ -89,9 +89,9 @@ namespace mirevik
             QuoteLevel = qLevel;
             if (row is not null)
                 gRow2 = row;
-            btnSaveForLater.Enabled = em7User.CurrentUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-            btnEdit.Enabled = em7User.CurrentUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-            btnDelete.Enabled = em7User.CurrentUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+            btnSaveForLater.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+            btnEdit.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+            btnDelete.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
 
             ProcessScope();
             LoadExistingPic();

@@ -36,7 +36,7 @@ namespace mirevik
             RepString = subs.LoadDropDownLists("LoadProjectDropDownsV7", UltraTree1);
             QueryText = "SELECT * FROM ProjectViewV7 ";
             TextBox1.Text = "Select * from ProjectViewV7";
-            if (em7User.CurrentUser.CheckRight("Can Create / Modify Custom Queries Using the new Custom Query Builder / Viewew"))
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Custom Queries Using the new Custom Query Builder / Viewew"))
             {
                 TextBox1.ReadOnly = false;
             }
@@ -673,7 +673,7 @@ namespace mirevik
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            if (!em7User.CurrentUser.CheckRight("View All Projects"))
+            if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
             {
                 if (!em7User.CurrentUser.CheckRight(FixedRights.Can_Perform_Analysis_Project))
                 {
@@ -700,7 +700,7 @@ namespace mirevik
                 TextBox1.Text = Strings.Mid(TextBox1.Text, 1, Strings.Len(TextBox1.Text) - 4);
             }
 
-            bool bViewAll = em7User.CurrentUser.CheckRight("View All Projects");
+            bool bViewAll = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects");
             if (!bViewAll)
             {
                 if (em7User.CurrentUser.ManagerOfString.Length > 0)
@@ -716,9 +716,9 @@ namespace mirevik
                 }
             }
             if (chkPivotGrid.Checked)
-                subs.AddPivotAnalysisMDIWindow("Project / Job Analysis", "New Project / Job Analysis", TextBox1.Text, "ProjectAnalysisTable", DragRecordType.Project, em7User.CurrentUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"), "Project", RepString);
+                subs.AddPivotAnalysisMDIWindow("Project / Job Analysis", "New Project / Job Analysis", TextBox1.Text, "ProjectAnalysisTable", DragRecordType.Project, jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"), "Project", RepString);
             else
-                subs.AddNewAnalysisMDIWindow("Project / Job Analysis", "New Project / Job Analysis", TextBox1.Text, "ProjectAnalysisTable", DragRecordType.Project, em7User.CurrentUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"), "Project", RepString);
+                subs.AddNewAnalysisMDIWindow("Project / Job Analysis", "New Project / Job Analysis", TextBox1.Text, "ProjectAnalysisTable", DragRecordType.Project, jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"), "Project", RepString);
             ParentForm.Close();
         }
 

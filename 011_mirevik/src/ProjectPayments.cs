@@ -2351,7 +2351,7 @@ namespace mirevik
         {
             if (e.Row.IsDataRow)
             {
-                if (em7User.CurrentUser.CheckRight("Can Enter / Edit Reference Description and Ratings"))
+                if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Enter / Edit Reference Description and Ratings"))
                 {
                     ctlOrderRatings ctl = new ctlOrderRatings(Conversions.ToInteger(e.Row.Cells["ProjectOrderID"].Value));
                     subs.AddDXToolWindow(ctl, $"Enter / Edit Ratings and Reference Description for {e.Row.Cells["Name"].Value}");
@@ -2608,7 +2608,7 @@ namespace mirevik
                             {
                                 // Invoices with no QBTxnID can be deleted by anyone. Invoices that
                                 // have one need the Manage Users right.
-                                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(Row.Cells["QBTxnID"].Value, ""), "", false)) || em7User.CurrentUser.CheckRight("Manage Users"))
+                                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(Row.Cells["QBTxnID"].Value, ""), "", false)) || jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
                                 {
                                     DBCmd.Parameters.Clear();
                                     DBCmd.Parameters.AddWithValue("@ProjectPaymentID", Row.Cells["ProjectPaymentID"].Value ?? DBNull.Value);

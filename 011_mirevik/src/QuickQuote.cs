@@ -1753,7 +1753,7 @@ namespace mirevik
         {
             if (CheckBox4.Enabled)
             {
-                em7User.CurrentUser.CheckRight(24);
+                jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
                 // CheckRight reports its result through Functions.ReturnRights, so the value is
                 // read straight after each call.
                 CheckBox4.Enabled = Functions.ReturnRights;
@@ -1771,7 +1771,7 @@ namespace mirevik
 
             if (CheckBox2.Enabled)
             {
-                em7User.CurrentUser.CheckRight(16);
+                jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(16);
                 CheckBox2.Enabled = Functions.ReturnRights;
                 if (!Functions.ReturnRights)
                 {

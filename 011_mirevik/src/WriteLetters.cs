@@ -3017,7 +3017,7 @@ namespace mirevik
                 }
                 else
                 {
-                    Button7.Enabled = em7User.CurrentUser.CheckRight("Manage Users");
+                    Button7.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users");
                 }
 
                 cnn.Close();

@@ -207,7 +207,7 @@ namespace mirevik
             }
             else
             {
-                if (em7User.CurrentUser.CheckRight("Manage Users"))
+                if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
                 {
                     var conn = new SqlConnection(Functions.ADONet);
                     var Command = new SqlCommand();

@@ -1,0 +1,19 @@
+// Stand-in for Infragistics's TriFoldSection (Infragistics is not served): only the values the code names.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinSchedule
+{
+    public enum TriFoldSection
+    {
+        DailyCalendar,
+        WeeklyCalendar,
+        MonthlyCalendar,
+        Notes,
+        LinedNotes,
+        BlankNotes
+    }
+}
