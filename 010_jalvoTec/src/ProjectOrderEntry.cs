@@ -123,5 +123,62 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("Order")]
         public Deposits Deposit { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string BillAndShip { get; set; }
+        public string BusinessUnit { get; set; }
+        public DateTime ExtPoDate { get; set; }
+        public int IsCanceled { get; set; }
+        public DateTime IsCanceledChangeDate { get; set; }
+        public bool? IsDoMount { get; set; }
+        public bool? IsDoMountInspectionReady { get; set; }
+        public bool? IsLeadYorstress { get; set; }
+        public bool? LabourPrevailingWage { get; set; }
+        public bool? MechanicalInstallation { get; set; }
+        public string OrderCanceled { get; set; }
+        public DateTime? OrderClosedAt { get; set; }
+        public string OrderSent { get; set; }
+        public OrderStatusCode OrderStatusCode { get; set; }
+        public int? TargetGmq { get; set; }
+        public int TaxType { get; set; }
+        public int? Tgmqaf { get; set; }
+        public int? Tgmqat { get; set; }
+        public DateTime UsrCompDate { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string BillingStatus { get; set; }
+        public decimal CommissionableEquipmentCost { get; set; }
+        public decimal CommissionableHrlyTax { get; set; }
+        public decimal CommissionableLaborCost { get; set; }
+        public decimal CommissionAmount { get; set; }
+        public string CustomerPoNumber { get; set; }
+        public decimal DistEquipmentCost { get; set; }
+        public decimal DistHourlyTax { get; set; }
+        public decimal DistLaborCost { get; set; }
+        public string EquipmentBilled { get; set; }
+        public string FinActualLabor { get; set; }
+        public string FinComplete { get; set; }
+        public string FinLaborSched { get; set; }
+        public string FinNonLabor { get; set; }
+        public string LaborBilled { get; set; }
+        public string OrderCompletedBy { get; set; }
+        public string OrderEntrySob { get; set; }
+        public string OrderNumber { get; set; }
+        public ProjectCommissions ProjectCommissions { get; set; }
+        [Key]
+        public int QuoteId { get; set; }
+        public Users SalesRepUser { get; set; }
+        public bool? UseProjectsNreorCommfield { get; set; }
+        public bool? UsrCommissionableCostMaterial { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string Date2 { get; set; }
+        public int DivisionId { get; set; }
+        public DateTime? LastUpdatedDate { get; set; }
+        public DateTime OrderDate { get; set; }
+        public string ProjectOrderNumber { get; set; }
+        public string Shippingstateid { get; set; }
+        public bool Void { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string EMOrderNo { get; set; }
+        public string InstallPONo { get; set; }
+        public string VendorOrderNo { get; set; }
     }
 }
