@@ -257,6 +257,11 @@ namespace mirevik
                 frmSTPOShip.UpdateActualTotals();
 
             }
+            if (frmPOShipTo != null)
+            {
+                frmPOShipTo.ListInvoices(POID);
+                frmPOShipTo.UpdateActualTotals();
+            }
             subs.OnPOInvoiceListChanged();
             if (ParentForm != null)
             {

@@ -424,6 +424,10 @@ namespace mirevik
 							frmSTPOShip.ListInvoices(POID);
 							frmSTPOShip.UpdateActualTotals();
 						}
+						if (frmPOShipTo != null) {
+							frmPOShipTo.ListInvoices(POID);
+							frmPOShipTo.UpdateActualTotals();
+						}
 						subs.OnPOInvoiceListChanged();
 						// The hosting form is closed once the deposit bill has been created.
 						if (this.ParentForm != null) this.ParentForm.Close();

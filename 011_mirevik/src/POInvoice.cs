@@ -782,6 +782,7 @@ namespace mirevik
         private decimal appliedAmount;
         private System.ComponentModel.IContainer components;
 		public STPOShip frmSTPOShip;
+		public POShip2 frmPOShipTo;
 		public int CorporateDivisionID; 
 
 		private GridTemplate AppliedAcksCTl;

@@ -60,7 +60,7 @@ namespace mirevik
         /// <param name="invoiceID">ProjectPayments.PrimaryKeyID</param>
         /// <param name="corpId">Current Corporate Division ID</param>
         /// <param name="prjMainForm">The project window.</param>
-        public ProjectInvoice(int invoiceID, int corpId, ProjectMainForm prjMainForm)
+        public ProjectInvoice(int invoiceID, int corpId, ProjectMainForm prjMainForm = null)
         {
             InitializeComponent();
             existingInvoice = true;
@@ -277,7 +277,7 @@ namespace mirevik
         private async Task LoadNewInvoice(EMDataContext context)
         {
             // P20-000925 - Updating the tax rate for new invoice
-            if (!CurrentUser.UseGST && MainProjWindow != null && !MainProjWindow.TaxExempt)
+            if (!em7User.CurrentUser.UseGST && MainProjWindow != null && !MainProjWindow.TaxExempt)
             {
                 EMCustomerInvoiceRepository invRepo = new EMCustomerInvoiceRepository(context);
                 decimal? invTaxRateTemp = await invRepo.GetOrderLineItemTaxRateForProject(_PendingInvoiceID);
@@ -487,10 +487,10 @@ namespace mirevik
                 }
                 gridCustomerInvoiceGLAccs.DataSource = GLList;
 
-                EMDataContext context = new EMDataContext(Functions.ADONet, CurrentUser.UserID);
+                EMDataContext context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
                 EMAccountRepository accountRepo = new EMAccountRepository(context);
-                allAccounts = await accountRepo.GetActiveRevenueAccountsForDropDownAsync(CorpDivID, CurrentUser.AccountDisplay);
-                string accDisp = CurrentUser.AccountDisplay ? "AccountDisplayByNumber" : "AccountDisplayByName";
+                allAccounts = await accountRepo.GetActiveRevenueAccountsForDropDownAsync(CorpDivID, em7User.CurrentUser.AccountDisplay);
+                string accDisp = em7User.CurrentUser.AccountDisplay ? "AccountDisplayByNumber" : "AccountDisplayByName";
                 LookUpColumnInfo[] accountDisplay = { new LookUpColumnInfo(accDisp, "Account") };
                 subs.LoadDevExpressDropDown(cboGLAccount, allAccounts, accountDisplay, "ID", accDisp);
                 subs.LoadDevExpressRepositoryLookUpEdit(cboGridAccounts, allAccounts, accountDisplay, "ID", accDisp);

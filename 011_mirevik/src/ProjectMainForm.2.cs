@@ -223,7 +223,7 @@ namespace mirevik
             // The project is reloaded only when it is missing or belongs to another ID. This
             // allows the caller to hand in an already loaded project.
             if (ThisProject == null || ThisProject.ID != _EntityID)
-                LoadProject();
+                LoadProjectValues();
             if (ThisProject != null)
             {
                 // First show the company on credit hold status

@@ -112,7 +112,7 @@ namespace mirevik
                 {
                     // The project is loaded lazily, on the first module opened, so the checks
                     // below have data to read.
-                    LoadProject();
+                    LoadProjectValues();
                 }
 
                 // A single usage-log entry exists for each visit. It is created on the first
@@ -327,9 +327,7 @@ namespace mirevik
                     break;
 
                 case "qtReceiving":
-                    // A cast with no null check: the Receiving module needs the project to have a
-                    // corporate division.
-                    var receiving = new Receiving(EntityID, (int)ThisProject.CorporateDivision.ID, this);
+                    var receiving = new Receiving(EntityID);
                     StandardControlSettings(receiving);
                     CreateNewTab(receiving, windowCaption, windowName);
                     break;

@@ -30,7 +30,7 @@ namespace mirevik
                     if (ThisProject.Company?.ZipCodeInfo == null)
                         await FixInvalidZipCode();
                     if (ThisProject.PopUpNotes > 0)
-                        await ShowPopUpNotes();
+                        await ImportantNotesAsync();
                 }
             }
         }

@@ -106,7 +106,7 @@ namespace mirevik
 
 
         //Loads the dropdown lists
-        private void LoadDropDown(LookUpEdit cbo, IEnumerable<object> datalist, LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn)
+        private void LoadDropDown(LookUpEdit cbo, IEnumerable<object> datalist, LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn = 0)
         {
             var repoCbo = cbo.Properties;
             repoCbo.DataSource = datalist;

@@ -688,6 +688,8 @@ namespace mirevik
             }
         }
 
+        internal virtual DevExpress.XtraEditors.MemoEdit txtSpecialText { get => _txtSpecialText; set => _txtSpecialText = value; }
+
         internal virtual Infragistics.Win.UltraWinEditors.UltraTextEditor txtInvoiceNumber
         {
             [MethodImpl(MethodImplOptions.Synchronized)]

@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class LookUpColumnInfoCollection : List<DevExpress.XtraEditors.Controls.LookUpColumnInfo>
     {
+        public LookUpColumnInfo this[string fieldName] => Find(c => c.FieldName == fieldName);
     }
 }

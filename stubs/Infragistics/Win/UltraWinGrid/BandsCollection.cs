@@ -12,11 +12,12 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class BandsCollection : System.Collections.ObjectModel.Collection<UltraGridBand>
     {
+        internal UltraGrid Grid { get; set; }
         public UltraGridBand this[string key] => GetOrAdd(key);
         internal UltraGridBand GetOrAdd(string key)
         {
             var band = this.FirstOrDefault(b => b.Key == key);
-            if (band == null) { band = new UltraGridBand(key, Count); Add(band); }
+            if (band == null) { band = new UltraGridBand(key, Count) { Grid = Grid }; Add(band); }
             return band;
         }
         public new BandEnumerator GetEnumerator() => new BandEnumerator(this);

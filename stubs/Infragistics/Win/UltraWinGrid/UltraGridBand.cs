@@ -27,6 +27,8 @@ namespace Infragistics.Win.UltraWinGrid
         public string ScrollTipField { get; set; }
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, bool includeHeader) { }
         public void PerformAutoResizeColumns(bool p0, object p1, bool p2) { }
-        public void GetRowEnumerator(object p0) { }
+        public UltraGrid Grid { get; internal set; }
+        /// <summary>The band's rows of the given kind in the grid (data rows; the stand-in has no group-by rows).</summary>
+        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType rowType) => rowType == GridRowType.DataRow && Grid != null ? Grid.Rows.Where(r => r.Band == this) : Enumerable.Empty<UltraGridRow>();
     }
 }

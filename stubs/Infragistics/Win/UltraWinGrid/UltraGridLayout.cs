@@ -13,7 +13,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridLayout
     {
         readonly UltraGrid grid;
-        public UltraGridLayout(UltraGrid grid) { this.grid = grid; }
+        public UltraGridLayout(UltraGrid grid) { this.grid = grid; Bands.Grid = grid; }
         public UltraGridUIElement UIElement => new UltraGridUIElement(grid);
         public BandsCollection Bands { get; } = new BandsCollection();
         public UltraGridOverride Override { get; } = new UltraGridOverride();
