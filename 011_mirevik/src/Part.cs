@@ -730,4 +730,9 @@ namespace mirevik
 
         public delegate void PartPropertyChangedEventHandler(Part part, PropertyInfo[] prop);
     }
+
+    /// <summary>What every kind of part line (BOM, service ticket, time billing) is: a Part.</summary>
+    public interface IPart
+    {
+    }
 }

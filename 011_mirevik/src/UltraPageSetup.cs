@@ -149,6 +149,13 @@ namespace mirevik
             tabControlFormat.SelectedTab = tabControlFormat.Tabs.Cast<UltraTab>().FirstOrDefault(t => t.TabPage == page);
         }
 
+        /// <summary>Copies the settings last accepted for the print style onto the print document, if there are any.</summary>
+        internal static void LoadSavedStyleSettings(UltraSchedulePrintDocument printDocument, SchedulePrintStyle printStyle)
+        {
+            if (savedStyleSettings.TryGetValue(printStyle, out var saved))
+                CopySettings(saved, printDocument);
+        }
+
         private void SavePrintStyleSettings()
         {
             var copy = new UltraSchedulePrintDocument();

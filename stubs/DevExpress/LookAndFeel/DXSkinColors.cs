@@ -13,6 +13,8 @@ namespace DevExpress.LookAndFeel
         public static class ForeColors
         {
             public static Color DisabledText => SystemColors.GrayText;
+            public static Color Critical => Color.Firebrick;
+            public static Color Information => Color.RoyalBlue;
         }
     }
 }

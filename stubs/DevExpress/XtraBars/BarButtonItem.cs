@@ -25,5 +25,7 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public bool RememberLastCommand { get; set; }
         public bool VisibleInSearchMenu { get; set; }
+        public BarButtonItem() { }
+        public BarButtonItem(DevExpress.XtraBars.BarManager manager, string caption) { Caption = caption; }
     }
 }

@@ -14,7 +14,18 @@ namespace DevExpress.XtraSplashScreen
         public void CloseWaitForm() { }
         public bool IsSplashFormVisible { get; set; }
         public void ShowWaitForm() { }
-        public static void CloseForm() { }
-        public static void ShowForm(System.Type arg0) { }
+        static System.Windows.Forms.Form shown;
+        /// <summary>Closes the form ShowForm opened.</summary>
+        public static void CloseForm() { shown?.Close(); shown?.Dispose(); shown = null; }
+        /// <summary>Creates a form of the type and shows it until CloseForm.</summary>
+        public static void ShowForm(System.Type formType)
+        {
+            CloseForm();
+            shown = (System.Windows.Forms.Form)System.Activator.CreateInstance(formType);
+            shown.Show();
+            shown.Refresh();
+        }
+        public SplashScreenManager() { }
+        public SplashScreenManager(System.Windows.Forms.Control parent, System.Type splashFormType, bool useFadeIn, bool useFadeOut, System.Type parentType) { }
     }
 }

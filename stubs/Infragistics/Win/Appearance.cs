@@ -11,6 +11,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win
 {
     public class Appearance
+: AppearanceBase
     {
         public Appearance() { }
         public Appearance(string key) { Key = key; }

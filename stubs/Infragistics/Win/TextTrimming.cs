@@ -10,6 +10,7 @@ namespace Infragistics.Win
     EllipsisWord,
     CharacterWithLineLimit,
     EllipsisCharacterWithLineLimit,
-    EllipsisRight
+    EllipsisRight,
+    Character
 }
 }

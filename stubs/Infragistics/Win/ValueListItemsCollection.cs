@@ -40,5 +40,7 @@ namespace Infragistics.Win
             Changed?.Invoke(this, EventArgs.Empty);
             return removed;
         }
+
+        public bool Contains(object dataValue) => this.Any(i => Equals(i.DataValue, dataValue) || (dataValue is string s && i.DisplayText == s));
     }
 }

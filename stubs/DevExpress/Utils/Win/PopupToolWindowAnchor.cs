@@ -11,6 +11,7 @@ namespace DevExpress.Utils.Win
     Manual,
     Top,
     TopRight,
-    BottomRight
+    BottomRight,
+    Left
 }
 }

@@ -18,5 +18,6 @@ namespace DevExpress.XtraEditors.Controls
         public System.Windows.Forms.CheckState CheckState { get; set; }
         public object Value { get; set; }
         public bool Enabled { get; set; }
+        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; }
     }
 }

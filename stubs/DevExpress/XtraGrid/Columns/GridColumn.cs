@@ -47,5 +47,6 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public void Group() { }
     }
 }

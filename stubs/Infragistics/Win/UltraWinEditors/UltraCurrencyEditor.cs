@@ -23,5 +23,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public event System.EventHandler ValueChanged;
         public object ValueObject { get; set; }
+        decimal value;
     }
 }

@@ -33,5 +33,6 @@ namespace Infragistics.Win.UltraWinEditors
         public string NullText { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         public event System.EventHandler ValueChanged;
+        object value;
     }
 }

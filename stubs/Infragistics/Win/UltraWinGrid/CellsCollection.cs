@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridCell this[UltraGridColumn column] => new UltraGridCell(row, column.Key);
         public IEnumerator<UltraGridCell> GetEnumerator() => Keys.Select(k => new UltraGridCell(row, k)).GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public bool Exists(string key) => this[key] != null;
     }
 }

@@ -77,5 +77,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Infragistics.Win.UltraWinGrid.ScrollBounds ScrollBounds { get; set; }
         public Infragistics.Win.UltraWinGrid.ScrollStyle ScrollStyle { get; set; }
+        public void LoadFromXml(string fileName) { if (System.IO.File.Exists(fileName)) using (var s = System.IO.File.OpenRead(fileName)) LoadFromXml(s, default(PropertyCategories)); }
     }
 }

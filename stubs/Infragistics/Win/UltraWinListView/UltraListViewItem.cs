@@ -26,5 +26,6 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
         public string Key { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public string Text { get; set; }
     }
 }

@@ -4,6 +4,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using System.ComponentModel;
+using System.Drawing;
 
 namespace Infragistics.Win.UltraWinListView
 {

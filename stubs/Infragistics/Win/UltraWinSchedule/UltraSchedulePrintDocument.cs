@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {

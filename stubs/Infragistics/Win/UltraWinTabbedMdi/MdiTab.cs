@@ -14,5 +14,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     {
         public Form Form { get; set; }
         public void Activate() => Form?.Activate();
+        public string Text { get; set; }
     }
 }

@@ -25,5 +25,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public List<MdiTabGroup> TabGroups { get; } = new List<MdiTabGroup>();
         /// <summary>The tab of the MDI parent's active child form, or null.</summary>
         public MdiTab ActiveTab => MdiParent?.ActiveMdiChild == null ? null : TabGroups.SelectMany(g => g.Tabs).FirstOrDefault(t => t.Form == MdiParent.ActiveMdiChild) ?? new MdiTab { Form = MdiParent.ActiveMdiChild };
+        public Infragistics.Win.UltraWinTabbedMdi.MdiTab TabFromForm(System.Windows.Forms.Form p0) => default;
     }
 }

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinToolbars
 {
     public class UltraToolbar
+: UltraToolbarBase
     {
         public UltraToolbar() { }
         public UltraToolbar(string key) { Key = key; }

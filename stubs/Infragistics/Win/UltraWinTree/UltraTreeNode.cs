@@ -32,5 +32,8 @@ namespace Infragistics.Win.UltraWinTree
         public bool IsRootLevelNode { get; set; }
         public System.Collections.Generic.List<object> LeftImages { get; set; } = new System.Collections.Generic.List<object>();
         public Infragistics.Win.UltraWinTree.UltraTreeNode RootNode { get; set; }
+        public new UltraTreeNode Parent => base.Parent as UltraTreeNode;
+        public UltraTreeNode(string key) : this(key, key) { }
+        public bool Selected { get; set; }
     }
 }

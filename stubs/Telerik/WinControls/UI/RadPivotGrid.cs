@@ -6,6 +6,8 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace Telerik.WinControls.UI
 {
@@ -49,5 +51,7 @@ namespace Telerik.WinControls.UI
             };
             using (var dialog = new PrintPreviewDialog { Document = document }) dialog.ShowDialog(this);
         }
+        public void LoadLayout(object arg0) { }
+        public void SaveLayout(object arg0) { }
     }
 }

@@ -114,5 +114,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
         public DevExpress.Data.DataController DataController { get; set; } = new DevExpress.Data.DataController();
         public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; set; }
+        public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
+        public void GetListSourceRowCellValue(object p0, string p1) { }
     }
 }

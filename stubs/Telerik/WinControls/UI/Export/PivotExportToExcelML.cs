@@ -3,6 +3,10 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Xml.Linq;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI.Export
 {

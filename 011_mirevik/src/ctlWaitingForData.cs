@@ -1,0 +1,20 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace mirevik
+{
+    /// <summary>The wait form shown while a screen loads its data.</summary>
+    public class ctlWaitingForData : Form
+    {
+        public ctlWaitingForData()
+        {
+            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            StartPosition = FormStartPosition.CenterScreen;
+            ControlBox = false;
+            ShowInTaskbar = false;
+            ClientSize = new Size(260, 70);
+            Text = "Please wait";
+            Controls.Add(new Label { Text = "Loading data...", AutoSize = false, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
+        }
+    }
+}
