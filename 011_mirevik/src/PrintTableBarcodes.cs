@@ -22,7 +22,6 @@ using Microsoft.VisualBasic;
 using static Microsoft.VisualBasic.Conversion;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Office.Interop.Word;
-using ATTACHCONTROL = mirevik.ctlAttachmentText;
 namespace mirevik {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class PrintTableBarcodes: System.Windows.Forms.UserControl {

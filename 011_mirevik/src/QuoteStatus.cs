@@ -294,4 +294,32 @@ namespace mirevik {
         public List<MillerKnollRQuoteStatusMeasurement> Measurements { get; set; }
     }
 
+
+    // The elements below are read only as far as the accessors above use them: a comment's type
+    // and text, a measurement's unit; the others are kept as elements of the response.
+    public class MillerKnollRQuoteStatusComment {
+        [XmlAttribute("Type")]
+        public string Type { get; set; }
+
+        [XmlText]
+        public string Description { get; set; }
+    }
+
+    public class MillerKnollRQuoteStatusMeasurement {
+        [XmlAttribute("Unit")]
+        public string Unit { get; set; }
+
+        [XmlText]
+        public string Value { get; set; }
+    }
+
+    public class MillerKnollRQuoteStatusEnterprise { }
+
+    public class MillerKnollRQuoteStatusProfile { }
+
+    public class MillerKnollRQuoteStatusContract { }
+
+    public class MillerKnollRQuoteStatusAlias { }
+
+    public class MillerKnollRQuoteStatusOption { }
 }

@@ -131,4 +131,9 @@ namespace mirevik {
             Errors = envelope.Errors ?? new List<MillerKnollRSendQuoteError>();
         }
     }
+
+    // Kept as elements of the acknowledgment; nothing reads their content.
+    public class MillerKnollRSendQuoteVendor { }
+
+    public class MillerKnollRSendQuoteReference { }
 }
