@@ -20,7 +20,7 @@ namespace mirevik
     public partial class PartsSearch : UserControl
     {
 
-        public PartsSearch(int CorpDiv, emanageBOM nEst)
+        public PartsSearch(int CorpDiv, mirevikBOM nEst)
         {
             // Designer controls must exist before the grid template is added to Panel1 and the
             // combos are filled.
@@ -78,7 +78,7 @@ namespace mirevik
         }
 
         private int cDivID;
-        public emanageBOM newEst;
+        public mirevikBOM newEst;
         public int BOMID
         {
             get

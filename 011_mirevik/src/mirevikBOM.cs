@@ -1,0 +1,41 @@
+using System;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+
+namespace mirevik
+{
+    /// <summary>
+    /// The estimate (BOM) window that the parts search, auto-part and import screens can work
+    /// for. No screen of this version creates one: their callers hand in null, and the screens
+    /// check for it before they reach these members.
+    /// </summary>
+    public interface mirevikBOM
+    {
+        int ProjID { get; }
+        ProjectMainForm MPForm { get; }
+        bool DirectBill { get; set; }
+        decimal SalesTax { get; set; }
+        Control STax { get; }
+        string CurrentPricingType { get; }
+        object defProfit { get; }
+        bool isOnePart { get; }
+        DateTime started { get; set; }
+        short ItemsImported { get; set; }
+        bool NewPartAdded { get; set; }
+        int highlightNewBOMItemID { get; set; }
+        int CurrentPartID { get; set; }
+        DragRecordType currentRowType { get; set; }
+        UltraGridRow CurrentBOMRow { get; }
+        UltraGridRow CurrentPhaseRow { get; }
+        UltraToolbarsManager UltraToolbarsManager1 { get; }
+        mirevik.Mirevik.PartsControl pListing { get; }
+        void AddQty(decimal qty, UltraGridRow partRow, bool isAssociatedPart);
+        void AddFreightParts(int optionID);
+        void RemoveFreightParts(int optionID);
+        void InsertAutoParts(int optionID, int phaseID);
+        void InsertAutoPartsOption(int optionID);
+        void LoadMainGrid(UltraGridRow selectRow, int phaseID);
+        void qImp_ImportCompleted(int temporaryQQID, int optionID);
+    }
+}
