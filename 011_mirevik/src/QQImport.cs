@@ -208,7 +208,7 @@ namespace mirevik
         /// Created with the control, so this template and grid exist before any import data is
         /// loaded.
         /// </summary>
-        GridTemplate ImpParts = new GridTemplate();
+        GridTemplate ImpParts = new GridTemplate((DataSet)null, "", DragRecordType.None);
         UltraGrid _ImpPartsGrid = new UltraGrid();
         public decimal taxrate;
         int ImportQueueID;
@@ -216,7 +216,7 @@ namespace mirevik
         public bool HasSpecialTaxLine;
         public bool HasSpecialTaxTotal;
         mirevikBOM nEst;
-        GridTemplate APG = new GridTemplate();
+        GridTemplate APG = new GridTemplate((DataSet)null, "", DragRecordType.None);
         public short OverridePriority;
         bool APartRight = false;
         string HoldNewTypeOf;

@@ -54,19 +54,19 @@ namespace mirevik
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
 			
-			invPOCTl = new GridTemplate();
+			invPOCTl = new GridTemplate((DataSet)null, "", DragRecordType.None);
 			invPOCTl.Dock = DockStyle.Fill;
 			this.pnlResults.Controls.Add(this.invPOCTl);
 			
 			this.invPOGrid = this.invPOCTl.grid;
 			ddlists.LoadVendorDropDown(cboGridVendor);
 			ddlists.GetVendorList();
-			AckList = new GridTemplate();
+			AckList = new GridTemplate((DataSet)null, "", DragRecordType.None);
 			AckList.Dock = DockStyle.Fill;
 			this.UltraGroupBox2.Controls.Add(this.AckList);
 			
 			this.AckGrid = this.AckList.grid;
-			InvList = new GridTemplate();
+			InvList = new GridTemplate((DataSet)null, "", DragRecordType.None);
 			InvList.Dock = DockStyle.Fill;
 			this.UltraGroupBox3.Controls.Add(this.InvList);
 			

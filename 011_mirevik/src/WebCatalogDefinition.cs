@@ -46,7 +46,7 @@ namespace mirevik
             // The grid template starts with no data set, an empty source name and no drag record
             // type, so it shows nothing until a catalog node is chosen. The cast on null picks the
             // constructor overload that takes a DataSet.
-            WebCatCTL = new((DataSet)null, "", global::DragRecordType.None)
+            WebCatCTL = new((DataSet)null, "", global::mirevik.DragRecordType.None)
             {
                 Dock = DockStyle.Fill
             };
@@ -57,7 +57,7 @@ namespace mirevik
             Panel2.Controls.Add(WebCatCTL);
             // A second, separate template is used for sorting so that editing priorities does not
             // disturb the category grid above it.
-            SortingCTL = new((DataSet)null, "", global::DragRecordType.None)
+            SortingCTL = new((DataSet)null, "", global::mirevik.DragRecordType.None)
             {
                 Dock = DockStyle.Fill
             };
