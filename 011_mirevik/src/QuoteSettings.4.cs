@@ -24,7 +24,7 @@ using jalvoTec.Repositories;
 namespace mirevik {
     partial class QuoteSettings {
 
-        public async void SetupBindings(string quoteNumber, BOMOptionParent _ParentBOMWindow)
+        public async void SetupBindings(string quoteNumber, ctlMainBOMWindow _ParentBOMWindow)
         {
             this.ParentBOMWindow = _ParentBOMWindow;
 
