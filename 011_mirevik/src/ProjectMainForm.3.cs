@@ -4,17 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using mirevik.AccessingLogic;
-using mirevik.Controls;
-using mirevik.Privacy;
 using mirevik.Project;
-using mirevik.Project.Documents;
 using mirevik.Project.Modules;
-using mirevik.Project.Quick_Quote;
 using mirevik.Project.QuickQuote;
-using mirevik.Surveys;
-using mirevikCode;
-using mirevikControls;
 using mirevik.Project.Modules.History;
 using jalvoTec.BusinessObjects;
 using mirevik.Project.Modules.Receiving;
@@ -120,7 +112,7 @@ namespace mirevik
                 {
                     // The project is loaded lazily, on the first module opened, so the checks
                     // below have data to read.
-                    LoadProject();
+                    LoadProjectValues();
                 }
 
                 // A single usage-log entry exists for each visit. It is created on the first
@@ -335,9 +327,7 @@ namespace mirevik
                     break;
 
                 case "qtReceiving":
-                    // A cast with no null check: the Receiving module needs the project to have a
-                    // corporate division.
-                    var receiving = new Receiving(EntityID, (int)ThisProject.CorporateDivision.ID, this);
+                    var receiving = new Receiving(EntityID);
                     StandardControlSettings(receiving);
                     CreateNewTab(receiving, windowCaption, windowName);
                     break;

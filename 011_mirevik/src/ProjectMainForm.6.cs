@@ -1,25 +1,18 @@
-using DevExpress.Dashboard.Win;
-using DevExpress.Pdf;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraEditors.XtraMessageBox.Args;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using DevExpress.XtraPdfViewer;
 using DevExpress.XtraSpellChecker;
 
 using DevExpress.XtraTreeList;
 
-using emanage.Custom_Reports;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
@@ -27,12 +20,6 @@ using jalvoTec.DataExport.Models;
 using jalvoTec.FileIO;
 using jalvoTec.HTMLConverter;
 using jalvoTec.ProductionPlanner;
-using emanageFactory;
-using emanageFactory.Emails;
-using emanageSecurity;
-using emanageUtilities;
-using emanageUtilities.Db;
-using ePdm.BBG;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -41,10 +28,8 @@ using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
-using emanage.Services;
 using Microsoft.VisualBasic.CompilerServices;
 using Newtonsoft.Json;
-using ShellBrowser;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -56,7 +41,6 @@ using System.Linq;
 using System.Security.Principal;
 using System.Windows.Forms;
 
-using Document = DevExpress.Docs.Document;
 
 using Control = System.Windows.Forms.Control;
 using DevExpress.XtraEditors.Repository;
@@ -64,27 +48,15 @@ using jalvoTec.BLL;
 using System.Text.Json;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Chat;
-using WinFormHtmlEditor;
 using Microsoft.Web.WebView2.Core;
 using MsgReader.Outlook;
 using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
-using Telerik.Reporting;
-using DevExpress.Pdf.Native;
-using emanageMain.Grids;
 using System.Collections.Immutable;
 using System.Reflection.Emit;
 using jalvoTec.BLL.Orders;
-using emanage.VendorPortal;
-using emanage.DataAccess;
 using System.Linq.Expressions;
-using DevExpress.XtraRichEdit.Import.Html;
 using jalvoTec.Services;
-using ArWords;
-using emanageMain.InteriorExterior;
-using emanage.Historical;
-using emanage.Scheduler;
 
 namespace mirevik
 {

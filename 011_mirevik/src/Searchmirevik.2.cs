@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using mirevik.Models;
 using Infragistics.Win.Misc;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -15,7 +14,7 @@ namespace mirevik
         /// Runs the saved quick search for the selected navigation bar location and switches the
         /// results grid to the layout for its search type.
         /// </summary>
-        private void UltraNavigationBar1_ActionButtonClicked(object sender, UltraWinNavigationBar.ActionButtonEventArgs e)
+        private void UltraNavigationBar1_ActionButtonClicked(object sender, Infragistics.Win.Misc.UltraWinNavigationBar.ActionButtonEventArgs e)
         {
             // Without a location or a stored query there is nothing to run, so the click is
             // ignored.

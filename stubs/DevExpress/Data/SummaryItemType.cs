@@ -4,5 +4,9 @@ namespace DevExpress.Data
     public enum SummaryItemType
     {
         None, Count, Sum
+        None,
+        Count,
+        Sum,
+        Average
     }
 }

@@ -7,6 +7,12 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
@@ -27,5 +33,15 @@ namespace DevExpress.Utils
                 label.TextAlign = TextOptions.HAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter
                     : TextOptions.HAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
         }
+        public Color BorderColor { get; set; }
+        public Font Font { get; set; }
+        public int FontSizeDelta { get; set; }
+        public FontStyle FontStyleDelta { get; set; }
+        public object GetBackBrush(object p0) => null;
+        public object GetForeBrush(object p0) => null;
+        public object GetStringFormat() => null;
+        public void Reset() { }
+        public static object DefaultFont { get; set; }
+        public System.Drawing.Color BackColor2 { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's FormatInfo (DevExpress is not served): how a value is turned into text: a format string or an IFormatProvider/ICustomFormatter.
+// Stand-in for DevExpress's FormatInfo (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
@@ -15,6 +20,9 @@ namespace DevExpress.Utils
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
         public IFormatProvider Format { get; set; }
+        public IFormatProvider Format { get; set; }
+        public string FormatString { get; set; }
+        public DevExpress.Utils.FormatType FormatType { get; set; }
         public string GetDisplayText(object value)
         {
             if (value == null || value == DBNull.Value) return "";

@@ -5,4 +5,10 @@ namespace DevExpress.Utils
     {
         Default, AfterText
     }
+    public enum GroupElementLocation
+{
+    Default,
+    AfterText,
+    BeforeText
+}
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's ImageOptions (DevExpress is not served): the image settings of an item: kept, shown as plain images where a control can.
+// Stand-in for DevExpress's ImageOptions (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils.Svg;
 
 namespace DevExpress.Utils
@@ -18,5 +23,16 @@ namespace DevExpress.Utils
         public Size SvgImageSize { get; set; }
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public Padding ImagePadding { get; set; }
+        public object Image { get; set; }
+        public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
+        public int ImageWidth { get; set; }
+        public DevExpress.XtraEditors.ImageLocation Location { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+        public Padding ImagePadding { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
+        public System.Drawing.Image LargeImage { get; set; }
+        public DevExpress.Utils.DxImageUri ImageUri { get; set; } = new DevExpress.Utils.DxImageUri();
+        public System.Drawing.StringAlignment Alignment { get; set; }
     }
 }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
@@ -14,5 +18,9 @@ namespace DevExpress.Utils
     {
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; }
+        public KeyShortcut() { }
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; set; }
+        public static object Empty { get; set; }
     }
 }

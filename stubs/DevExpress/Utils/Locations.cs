@@ -4,5 +4,9 @@ namespace DevExpress.Utils
     public enum Locations
     {
         Default, Left
+        Default,
+        Left,
+        Right,
+        Top
     }
 }

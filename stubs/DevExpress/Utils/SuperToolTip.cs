@@ -7,11 +7,16 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
     public class SuperToolTip
     {
         public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
+        public DevExpress.Utils.ToolTipItemCollection Items { get; } = new DevExpress.Utils.ToolTipItemCollection();
     }
 }

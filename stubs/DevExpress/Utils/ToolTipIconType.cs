@@ -4,5 +4,8 @@ namespace DevExpress.Utils
     public enum ToolTipIconType
     {
         None, Information
+        None,
+        Information,
+        Hand
     }
 }

@@ -7,11 +7,18 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
     public class ToolTipItem
     {
         public string Text { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlText { get; set; }
+        public int LeftIndent { get; set; }
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

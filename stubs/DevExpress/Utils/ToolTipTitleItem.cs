@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's ToolTipTitleItem (DevExpress is not served): a ToolTipItem; only called members.
+// Stand-in for DevExpress's ToolTipTitleItem (DevExpress is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,5 +14,18 @@ namespace DevExpress.Utils
     public class ToolTipTitleItem : ToolTipItem
     {
         public ImageOptions ImageOptions { get; } = new ImageOptions();
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.Utils
+{
+    public class ToolTipTitleItem
+: ToolTipItem
+    {
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public string Text { get; set; }
+        public int LeftIndent { get; set; }
     }
 }

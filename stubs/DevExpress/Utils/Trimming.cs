@@ -5,4 +5,11 @@ namespace DevExpress.Utils
     {
         Default, Character
     }
+    public enum Trimming
+{
+    Default,
+    Character,
+    EllipsisCharacter,
+    Word
+}
 }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars
 {
@@ -16,5 +20,16 @@ namespace DevExpress.XtraBars
         public CheckBoxVisibility CheckBoxVisibility { get; set; }
         public bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
         public event ItemClickEventHandler CheckedChanged;
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public bool Checked { get; set; }
+        public bool BindableChecked { get; set; }
+        public string Caption { get; set; }
+        public DevExpress.XtraBars.CheckBoxVisibility CheckBoxVisibility { get; set; }
+        public event DevExpress.XtraBars.ItemClickEventHandler CheckedChanged;
+        public bool Enabled { get; set; }
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public object SuperTip { get; set; }
+        bool isChecked;
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's BarEditItem (DevExpress is not served): an editor on a bar: its value and the repository item that edits it.
+// Stand-in for DevExpress's BarEditItem (DevExpress is not served): a BarItem; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
@@ -18,5 +23,19 @@ namespace DevExpress.XtraBars
         public int EditWidth { get; set; }
         public object EditValue { get => editValue; set { if (Equals(editValue, value)) return; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public event EventHandler EditValueChanged;
+        public object EditValue { get; set; }
+        public string Caption { get; set; }
+        public object Edit { get; set; }
+        public event System.EventHandler EditValueChanged;
+        public int EditWidth { get; set; }
+        public bool Enabled { get; set; }
+        public int Id { get; set; }
+        public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
+        public string Name { get; set; }
+        public DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
+        public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
+        object editValue;
+        public int CaptionToEditorIndent { get; set; }
+        public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
     }
 }

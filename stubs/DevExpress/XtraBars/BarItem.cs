@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's BarItem (DevExpress is not served): a command of a ribbon or bar: caption, state and click.
+// Stand-in for DevExpress's BarItem (DevExpress is not served): a Component; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
@@ -20,6 +25,14 @@ namespace DevExpress.XtraBars
         public string Hint { get; set; }
         public object Tag { get; set; }
         public BarItemVisibility Visibility { get; set; }
+        public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public BarItemVisibility Visibility { get; set; }
+        public bool Enabled { get; set; } = true;
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public int Id { get; set; }
+        public string Hint { get; set; }
+        public object Tag { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();

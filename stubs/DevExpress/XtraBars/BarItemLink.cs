@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's BarItemLink (DevExpress is not served): only called members.
+// Stand-in for DevExpress's BarItemLink (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars
 {
@@ -14,5 +19,12 @@ namespace DevExpress.XtraBars
     {
         public BarItemLink(BarItem item) { Item = item; }
         public BarItem Item { get; }
+        public BarItem Item { get; set; }
+        public BarItemLink() { }
+        public string Caption { get; set; }
+        public bool BeginGroup { get; set; }
+        public Rectangle ScreenBounds { get; set; }
+        public BarItemLink(BarItem item) { Item = item; }
+        public bool Visible { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's BarItemLinkCollection (DevExpress is not served): a List<BarItemLink>; only called members.
+// Stand-in for DevExpress's BarItemLinkCollection (DevExpress is not served): a list of BarItemLink; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,11 +8,19 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars
 {
     public class BarItemLinkCollection : List<BarItemLink>
     {
         public BarItemLink Add(BarItem item) { var link = new BarItemLink(item); Add(link); return link; }
+        public BarItemLink Add(BarItem item) { var link = new BarItemLink { Item = item }; Add(link); return link; }
+        public BarItemLink Add(BarItem item, bool beginGroup) { var link = new BarItemLink { Item = item, BeginGroup = beginGroup }; Add(link); return link; }
+        public BarItemLink Add(BarItem item, string keyTip) => Add(item);
+        public BarItemLink Add(BarItem item, bool beginGroup, string keyTip) => Add(item, beginGroup);
     }
 }

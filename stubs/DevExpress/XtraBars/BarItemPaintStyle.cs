@@ -5,4 +5,15 @@ namespace DevExpress.XtraBars
     {
         Standard, Caption, CaptionGlyph
     }
+// Stand-in for DevExpress's BarItemPaintStyle (DevExpress is not served): an enum; only called members.
+using System;
+
+namespace DevExpress.XtraBars
+{
+    public enum BarItemPaintStyle
+{
+    CaptionGlyph,
+    Standard,
+    Caption
+}
 }

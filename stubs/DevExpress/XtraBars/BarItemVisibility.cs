@@ -5,4 +5,16 @@ namespace DevExpress.XtraBars
     {
         Always, Never, OnlyInCustomizing, OnlyInRuntime
     }
+// Stand-in for DevExpress's BarItemVisibility (DevExpress is not served): an enum; only called members.
+using System;
+
+namespace DevExpress.XtraBars
+{
+    public enum BarItemVisibility
+{
+    Always,
+    Never,
+    OnlyInCustomizing,
+    OnlyInRuntime
+}
 }

@@ -4,5 +4,8 @@ namespace DevExpress.XtraBars
     public enum CheckBoxVisibility
     {
         None, BeforeText
+        None,
+        BeforeText,
+        AfterText
     }
 }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars
 {
@@ -14,6 +18,8 @@ namespace DevExpress.XtraBars
     {
         public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
         public BarItem Item { get; }
+        public BarItem Item { get; set; }
+        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
         public BarItemLink Link { get; }
     }
 }

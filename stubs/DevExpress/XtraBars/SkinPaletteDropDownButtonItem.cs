@@ -7,10 +7,17 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars
 {
     public class SkinPaletteDropDownButtonItem : BarItem
     {
+        public DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
+        public int Id { get; set; }
+        public string Name { get; set; }
     }
 }

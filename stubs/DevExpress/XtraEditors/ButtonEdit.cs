@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
@@ -22,5 +26,13 @@ namespace DevExpress.XtraEditors
             add => Properties.ButtonClick += value;
             remove => Properties.ButtonClick -= value;
         }
+        public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public ButtonEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit()) { }
+        protected ButtonEdit(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit properties) : base(properties) { }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's CheckEdit (DevExpress is not served): a check box whose edit value is its checked state.
+// Stand-in for DevExpress's CheckEdit (DevExpress is not served): a CheckBox; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -20,5 +25,29 @@ namespace DevExpress.XtraEditors
         public object EditValue { get => Checked; set => Checked = value is bool b ? b : value != null && value != DBNull.Value && Convert.ToBoolean(value); }
         protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, e); }
         public event EventHandler EditValueChanged;
+    public class CheckEdit : CheckBox
+    {
+        /// <summary>The box seen as an editor: setting the editor's Enabled sets the box's.</summary>
+        public static implicit operator BaseEdit(CheckEdit edit) => new CheckEditAsBaseEdit(edit);
+        sealed class CheckEditAsBaseEdit : BaseEdit
+        {
+            readonly CheckEdit edit;
+            public CheckEditAsBaseEdit(CheckEdit edit) { this.edit = edit; base.Enabled = edit.Enabled; }
+            protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); edit.Enabled = Enabled; }
+        }
+        public new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        private bool _syncing;
+        /// <summary>The box's value: its Checked state.</summary>
+        public object EditValue { get => Checked; set { _syncing = true; try { Checked = value is bool b ? b : (value != null && !(value is DBNull) && Convert.ToBoolean(value)); } finally { _syncing = false; } EditValueChanged?.Invoke(this, EventArgs.Empty); } }
+        public event EventHandler EditValueChanged;
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); if (!_syncing) EditValueChanged?.Invoke(this, e); }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+        public bool ReadOnly { get; set; }
     }
 }

@@ -7,6 +7,13 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+// Stand-in for DevExpress's FormIconOptions (DevExpress is not served): passes the icon settings to the form.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils.Svg;
 
 namespace DevExpress.XtraEditors
@@ -19,5 +26,7 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public bool ShowIcon { get => form.ShowIcon; set => form.ShowIcon = value; }
+        public Image Image { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
     }
 }

@@ -5,4 +5,11 @@ namespace DevExpress.XtraEditors
     {
         Default, MiddleRight
     }
+    public enum ImageLocation
+{
+    Default,
+    MiddleRight,
+    TopRight,
+    MiddleLeft
+}
 }

@@ -8,6 +8,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
@@ -25,5 +31,11 @@ namespace DevExpress.XtraEditors
                 e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
         }
         public IStyleController StyleController { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public bool AllowHtmlString { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's LookUpEdit (DevExpress is not served): picks a row of its data source; shows the row's display member.
+// Stand-in for DevExpress's LookUpEdit (DevExpress is not served): a ButtonEdit; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -18,5 +23,17 @@ namespace DevExpress.XtraEditors
         protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
         protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
+        public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        public object GetColumnValue(string p0) => null;
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { }
+        protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
+        protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
+        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public int ItemIndex { get; set; }
     }
 }

@@ -15,6 +15,8 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+    public class MarqueeProgressBarControl : ProgressBar
+    {
         public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; }
         public DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar();
         public IStyleController StyleController { get; set; }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -15,5 +19,10 @@ namespace DevExpress.XtraEditors
     {
         public MemoEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit()) { Multiline = true; }
         public new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)base.Properties;
+        public new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public MemoEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit()) { Multiline = true; }
+        public DevExpress.XtraEditors.MemoEditLayoutControlAutoHeightMode LayoutControlAutoHeightMode { get; set; }
     }
 }

@@ -14,5 +14,16 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraEditors
+{
+    public class PanelControl : Panel
+    {
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

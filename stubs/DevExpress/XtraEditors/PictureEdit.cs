@@ -8,6 +8,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
@@ -16,5 +22,8 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
         public IStyleController StyleController { get; set; }
         public object EditValue { get => Image; set => Image = value as Image; }
+        public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
+        public object StyleController { get; set; }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

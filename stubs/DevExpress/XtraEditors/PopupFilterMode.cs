@@ -5,4 +5,10 @@ namespace DevExpress.XtraEditors
     {
         Default, StartsWith
     }
+    public enum PopupFilterMode
+{
+    Default,
+    StartsWith,
+    Contains
+}
 }

@@ -8,6 +8,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
@@ -20,5 +26,8 @@ namespace DevExpress.XtraEditors
         public bool ShowProgressInTaskBar { get; set; }
         public IStyleController StyleController { get; set; }
         public object EditValue { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value))); }
+        public IStyleController StyleController { get; set; }
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public int Position { get; set; }
     }
 }

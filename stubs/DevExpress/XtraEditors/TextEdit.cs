@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -17,6 +21,14 @@ namespace DevExpress.XtraEditors
         public TextEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit()) { }
         protected TextEdit(DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties) { this.properties = properties; properties.OwnerEdit = this; }
         public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties => properties;
+        public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        readonly DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties;
+        public TextEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit()) { }
+        protected TextEdit(DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties) { this.properties = properties; properties.OwnerEdit = this; }
         protected override DevExpress.XtraEditors.Repository.RepositoryItem GetProperties() => properties;
     }
 }

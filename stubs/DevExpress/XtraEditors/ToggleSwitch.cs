@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -15,5 +19,11 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemToggleSwitch Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemToggleSwitch();
         public bool IsOn { get => Checked; set => Checked = value; }
+        public object MenuManager { get; set; }
+        public bool ReadOnly { get; set; }
+        public object StyleController { get; set; }
+        public event EventHandler Toggled;
+        public bool IsOn { get => Checked; set => Checked = value; }
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); Toggled?.Invoke(this, e); }
     }
 }

@@ -9,6 +9,13 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Linq;
+using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraEditors
 {
@@ -19,6 +26,11 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public FormBorderEffect FormBorderEffect { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public FormIconOptions IconOptions { get; }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public FormBorderEffect FormBorderEffect { get; set; }
+        public void AddControl(object p0) { }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridControl (DevExpress is not served): the data grid: a DataGridView bound to the data source; its views read rows from it.
+// Stand-in for DevExpress's GridControl (DevExpress is not served): a DataGridView; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -18,6 +23,26 @@ namespace DevExpress.XtraGrid
         public void EndInit() { }
         public const int NewItemRowHandle = -2147483647;
         public const int InvalidRowHandle = -2147483648;
+    public class GridControl : DataGridView
+    {
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public new DevExpress.XtraEditors.ControlNavigator EmbeddedNavigator { get; } = new DevExpress.XtraEditors.ControlNavigator();
+        public DevExpress.XtraGrid.Views.Base.BaseView FocusedView { get; set; }
+        public DevExpress.XtraGrid.GridLevelNode LevelTree { get; set; } = new DevExpress.XtraGrid.GridLevelNode();
+        public DevExpress.XtraGrid.ViewRepositoryCollection ViewCollection { get; } = new DevExpress.XtraGrid.ViewRepositoryCollection();
+        public void ExportToXls(object p0, object p1) { }
+        public void ExportToXlsx(object p0, object p1) { }
+        public event EventHandler FocusedViewChanged;
+
+        public event EventHandler Load;
+        public DevExpress.XtraGrid.Views.Base.BaseView MainView { get; set; }
+        public object MenuManager { get; set; }
+        public void PrintDialog() { }
+        public void RefreshDataSource() { }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public const int NewItemRowHandle = int.MinValue + 1;
+        protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); MainView?.RefreshData(); }
+        public const int InvalidRowHandle = int.MinValue;
         BaseView mainView;
         public GridControl()
         {
@@ -43,5 +68,10 @@ namespace DevExpress.XtraGrid
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public object MenuManager { get; set; }
         public void RefreshDataSource() { if (BindingContext != null && base.DataSource != null) (BindingContext[base.DataSource, DataMember] as CurrencyManager)?.Refresh(); mainView?.RefreshData(); }
+        public void BeginUpdate() { }
+        public object DefaultView { get; set; }
+        public void EndUpdate() { }
+        public void ForceInitialize() { }
+        public event System.Windows.Forms.KeyEventHandler ProcessGridKey;
     }
 }

@@ -7,6 +7,12 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
 
@@ -25,6 +31,17 @@ namespace DevExpress.XtraLayout
         public Size MaxSize { get; set; }
         public Size MinSize { get; set; }
         public bool AllowHide { get; set; } = true;
+        public string Name { get; set; }
+        public Point Location { get; set; }
+        public Size Size { get; set; }
+        public bool TextVisible { get; set; } = true;
+        public void BeginInit() { }
+        public void EndInit() { }
+        public bool AllowHide { get; set; }
+        public string Text { get; set; }
+        public Size TextSize { get; set; }
+        public Size MaxSize { get; set; }
+        public Size MinSize { get; set; }
         public bool AllowHotTrack { get; set; }
         public bool AllowHtmlStringInCaption { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }

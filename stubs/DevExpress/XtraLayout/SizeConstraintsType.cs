@@ -5,4 +5,10 @@ namespace DevExpress.XtraLayout
     {
         Default, Custom
     }
+    public enum SizeConstraintsType
+{
+    Default,
+    Custom,
+    SupportHorzAlignment
+}
 }

@@ -7,10 +7,19 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraLayout
 {
     public class SplitterItem : BaseLayoutItem
     {
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public Size Size { get; set; }
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public DevExpress.XtraLayout.SplitterItemResizeMode ResizeMode { get; set; }
     }
 }

@@ -15,5 +15,20 @@ namespace DevExpress.XtraTab
         public void BeginInit() { }
         public void EndInit() { }
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabControl : TabControl
+    {
+        public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
+        public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
+        public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
+        public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's XtraTabPage (DevExpress is not served): a tab page; hiding it takes it off its tab control.
+// Stand-in for DevExpress's XtraTabPage (DevExpress is not served): a TabPage; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,11 +8,16 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraTab
 {
     public class XtraTabPage : TabPage
     {
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         TabControl owner;
         int index;
         bool pageVisible = true;
@@ -26,5 +32,8 @@ namespace DevExpress.XtraTab
                 else if (value && owner != null) owner.TabPages.Insert(Math.Min(index, owner.TabPages.Count), this);
             }
         }
+        public bool PageEnabled { get; set; }
+        public void AddControl(object arg0) { }
+        public DevExpress.XtraTab.PageAppearance Appearance { get; set; } = new DevExpress.XtraTab.PageAppearance();
     }
 }

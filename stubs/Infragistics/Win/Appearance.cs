@@ -11,6 +11,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win
 {
     public class Appearance
+: AppearanceBase
     {
         public Appearance() { }
         public Appearance(string key) { Key = key; }
@@ -36,5 +37,14 @@ namespace Infragistics.Win
         public string TextHAlignAsString { get => TextHAlign.ToString(); set => TextHAlign = (HAlign)Enum.Parse(typeof(HAlign), value); }
         public TextTrimming TextTrimming { get; set; }
         public FontData FontData { get; } = new FontData();
+        public int AlphaLevel { get; set; }
+        public Infragistics.Win.Alpha BackColorAlpha { get; set; }
+        public object BackHatchStyle { get; set; }
+        public System.Drawing.Color BorderColor2 { get; set; }
+        public System.Drawing.Color BorderColor3DBase { get; set; }
+        public System.Windows.Forms.Cursor Cursor { get; set; }
+        public string TextVAlignAsString { get; set; }
+        public Infragistics.Win.Alpha ThemedElementAlpha { get; set; }
+        public string StyleLibraryName { get; set; }
     }
 }

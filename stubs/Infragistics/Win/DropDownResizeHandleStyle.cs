@@ -5,4 +5,21 @@ namespace Infragistics.Win
     {
         Default, DiagonalResize, ResizeBottomRight, VerticalResize
     }
+    public enum DropDownResizeHandleStyle
+{
+    Default,
+    DiagonalResize,
+    ResizeBottomRight,
+    VerticalResize,
+    SizingGrip,
+    AllEdges,
+    AllowResizingAndFixedResultsSize,
+    Both,
+    None,
+    ResizeAnywhere,
+    UpAndDown,
+    WindowsVista,
+    DragBothSides,
+    MoveGrab
+}
 }

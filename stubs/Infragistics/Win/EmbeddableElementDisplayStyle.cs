@@ -5,4 +5,13 @@ namespace Infragistics.Win
     {
         Default, Office2007
     }
+    public enum EmbeddableElementDisplayStyle
+{
+    Default,
+    Office2007,
+    Flat,
+    ScenicRibbon,
+    StandardAllowEdit,
+    VisualStudio2005
+}
 }

@@ -5,4 +5,12 @@ namespace Infragistics.Win
     {
         Default, None, Horizontal, Vertical
     }
+    public enum GradientStyle
+{
+    Default,
+    None,
+    Horizontal,
+    Vertical,
+    Elliptical
+}
 }

@@ -5,4 +5,10 @@ namespace Infragistics.Win
     {
         Default, Stretched
     }
+    public enum ImageBackgroundStyle
+{
+    Default,
+    Stretched,
+    Centered
+}
 }

@@ -5,4 +5,10 @@ namespace Infragistics.Win
     {
         Default, Never
     }
+    public enum ScaleImage
+{
+    Default,
+    Never,
+    OnlyWhenNeeded
+}
 }

@@ -5,4 +5,13 @@ namespace Infragistics.Win
     {
         Default, GDI, GDIPlus, GdiPlus
     }
+    public enum TextRenderingMode
+{
+    Default,
+    GDI,
+    GDIPlus,
+    GdiPlus,
+    Auto,
+    ClearTypeGridFit
+}
 }

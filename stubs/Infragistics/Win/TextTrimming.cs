@@ -5,4 +5,16 @@ namespace Infragistics.Win
     {
         Default, EllipsisCharacter, None, NoneWithLineLimit
     }
+    public enum TextTrimming
+{
+    Default,
+    EllipsisCharacter,
+    None,
+    NoneWithLineLimit,
+    EllipsisWord,
+    CharacterWithLineLimit,
+    EllipsisCharacterWithLineLimit,
+    EllipsisRight,
+    Character
+}
 }

@@ -5,4 +5,24 @@ namespace Infragistics.Win
     {
         Default, Dotted, Dotted3, Inset, InsetSoft, None, RaisedSoft, Rounded1, Rounded1Etched, Rounded4, Solid, WindowsVista
     }
+    public enum UIElementBorderStyle
+{
+    Default,
+    Dotted,
+    Dotted3,
+    Inset,
+    InsetSoft,
+    None,
+    RaisedSoft,
+    Rounded1,
+    Rounded1Etched,
+    Rounded4,
+    Solid,
+    WindowsVista,
+    Etched,
+    Dotted4,
+    Dashed,
+    Raised,
+    TwoColor
+}
 }

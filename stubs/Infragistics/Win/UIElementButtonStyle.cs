@@ -5,4 +5,25 @@ namespace Infragistics.Win
     {
         Default, Flat, Button, Office2007RibbonButton, OfficeXPToolbarButton
     }
+    public enum UIElementButtonStyle
+{
+    Default,
+    Flat,
+    Button,
+    Office2007RibbonButton,
+    OfficeXPToolbarButton,
+    FlatBorderless,
+    ButtonUnithemed,
+    Office2013SemiFlatButton,
+    Office2013ToolbarButton,
+    VisualStudio2005,
+    VisualStudio2005ToggleButton,
+    VisualStudio2013Button,
+    WindowsVista,
+    WindowsVistaButton,
+    WindowsVistaRibbonToolbarButton,
+    WindowsXPCommandButton,
+    Borderless,
+    FlatBorder
+}
 }

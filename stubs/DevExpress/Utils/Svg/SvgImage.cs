@@ -7,10 +7,15 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils.Svg
 {
     public class SvgImage
     {
+
     }
 }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.ButtonPanel;
 
 namespace DevExpress.XtraBars.Docking2010
@@ -15,5 +19,7 @@ namespace DevExpress.XtraBars.Docking2010
     {
         public BaseButtonEventArgs(DevExpress.XtraEditors.ButtonPanel.IBaseButton button) { Button = button; }
         public DevExpress.XtraEditors.ButtonPanel.IBaseButton Button { get; }
+        public DevExpress.XtraEditors.ButtonPanel.IBaseButton Button { get; set; }
+        public BaseButtonEventArgs(DevExpress.XtraEditors.ButtonPanel.IBaseButton button) { Button = button; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's FluentDesignForm (DevExpress is not served): a XtraForm; only called members.
+// Stand-in for DevExpress's FluentDesignForm (DevExpress is not served): an XtraForm; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars.FluentDesignSystem
@@ -18,5 +23,11 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public Control NavigationControl { get; set; }
         public SurfaceMaterial SurfaceMaterial { get; set; }
         protected virtual bool ExtendNavigationControlToFormTitle => false;
+         protected virtual bool ExtendNavigationControlToFormTitle => false;
+        /// <summary>The panel that shows the current screen; the designer docks it to fill the form.</summary>
+        public FluentDesignFormContainer ControlContainer { get; set; }
+        public FluentDesignFormControl FluentDesignFormControl { get; set; }
+        public Control NavigationControl { get; set; }
+        public DevExpress.XtraEditors.SurfaceMaterial SurfaceMaterial { get; set; }
     }
 }

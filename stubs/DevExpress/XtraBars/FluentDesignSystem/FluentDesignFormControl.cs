@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's FluentDesignFormControl (DevExpress is not served): the title bar of a fluent form: shows its title items as buttons, a sub-item's links as its menu.
+// Stand-in for DevExpress's FluentDesignFormControl (DevExpress is not served): a Control; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.FluentDesignSystem
@@ -41,5 +46,12 @@ namespace DevExpress.XtraBars.FluentDesignSystem
                 Controls.Add(b);
             }
         }
+    public class FluentDesignFormControl : Control
+    {
+        public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
+        public DevExpress.XtraBars.BarItemLinkCollection TitleItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public object FluentDesignForm { get; set; }
+        public FluentDesignFormControl() { Dock = DockStyle.Top; AutoSize = true; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's AccordionControlElement (DevExpress is not served): a group or item of the side menu.
+// Stand-in for DevExpress's AccordionControlElement (DevExpress is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Navigation
@@ -26,5 +31,22 @@ namespace DevExpress.XtraBars.Navigation
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         public event EventHandler Click;
         public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
+        public DevExpress.Utils.ContextItemCollection ContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
+        public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public event System.EventHandler Click;
+        public bool Expanded { get; set; }
+        public string Name { get; set; }
+        public DevExpress.XtraBars.Navigation.ElementStyle Style { get; set; }
+        public object Tag { get; set; }
+        public string Text { get; set; }
+        public AccordionControlElement() { }
+        public AccordionControlElement(ElementStyle style) { Style = style; }
+        public string Hint { get; set; }
+        public bool Visible { get; set; } = true;
+        public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
+        public bool Enabled { get; set; }
+        public object SuperTip { get; set; }
+        public HeaderElementInfoCollection HeaderTemplate { get; set; }
     }
 }

@@ -5,4 +5,15 @@ namespace DevExpress.XtraBars.Navigation
     {
         Standard, HamburgerMenu
     }
+// Stand-in for DevExpress's AccordionControlViewType (DevExpress is not served): an enum; only called members.
+using System;
+
+namespace DevExpress.XtraBars.Navigation
+{
+    public enum AccordionControlViewType
+{
+    HamburgerMenu,
+    Standard,
+    ExplorerBar
+}
 }

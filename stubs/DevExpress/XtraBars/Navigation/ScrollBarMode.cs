@@ -5,4 +5,11 @@ namespace DevExpress.XtraBars.Navigation
     {
         Default, TouchOverlap
     }
+    public enum ScrollBarMode
+{
+    Default,
+    TouchOverlap,
+    Hide,
+    Touch
+}
 }

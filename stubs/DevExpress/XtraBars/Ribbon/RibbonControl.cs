@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's RibbonControl (DevExpress is not served): the command ribbon: a panel that shows each item of its pages as a button.
+// Stand-in for DevExpress's RibbonControl (DevExpress is not served): a Control; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 
@@ -36,6 +41,33 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowQatLocationSelector { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+    public class RibbonControl : Control
+    {
+        public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public DevExpress.XtraBars.Ribbon.RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonEmptyAreaImageOptions();
+        public DevExpress.XtraBars.BarButtonItem ExpandCollapseItem { get; set; } = new DevExpress.XtraBars.BarButtonItem();
+        public DevExpress.XtraBars.Ribbon.RibbonPageCollection Pages { get; } = new DevExpress.XtraBars.Ribbon.RibbonPageCollection();
+        public DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbar Toolbar { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbar();
+        public bool AllowMdiChildButtons { get; set; }
+        public bool AllowMinimizeRibbon { get; set; }
+        public DevExpress.XtraBars.Ribbon.CommandLayout CommandLayout { get; set; }
+        public int MaxItemId { get; set; }
+        public int OptionsMenuMinWidth { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonControlStyle RibbonStyle { get; set; }
+        public object SelectedPage { get; set; }
+        public event EventHandler SelectedPageChanged;
+        public event DevExpress.XtraBars.Ribbon.RibbonPageChangingEventHandler SelectedPageChanging;
+        public DevExpress.Utils.DefaultBoolean ShowApplicationButton { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowExpandCollapseButton { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowMoreCommandsButton { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowPageHeadersInFormCaption { get; set; }
+        public DevExpress.XtraBars.Ribbon.ShowPageHeadersMode ShowPageHeadersMode { get; set; }
+        public bool ShowQatLocationSelector { get; set; }
+        public bool ShowToolbarCustomizeItem { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public RibbonControl() { Dock = DockStyle.Top; AutoSize = true; }
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
@@ -50,5 +82,14 @@ namespace DevExpress.XtraBars.Ribbon
                         Controls.Add(b);
                     }
         }
+        public event DevExpress.XtraBars.Ribbon.CommandLayoutChangedEventHandler CommandLayoutChanged;
+        public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
+        public object Manager { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle MdiMergeStyle { get; set; }
+        public DevExpress.XtraBars.BarItem SearchEditItem { get; set; } = new DevExpress.XtraBars.BarButtonItem();
+        public DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu OptionsExpandCollapseMenu { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu();
+        public DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories OptionsPageCategories { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories();
+        public DevExpress.XtraBars.BarItemLinkCollection PageHeaderItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
     }
 }

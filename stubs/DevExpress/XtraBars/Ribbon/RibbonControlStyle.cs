@@ -5,4 +5,18 @@ namespace DevExpress.XtraBars.Ribbon
     {
         Default, MacOffice, Microsoft365, Office2019, Office365
     }
+    public enum RibbonControlStyle
+{
+    Default,
+    MacOffice,
+    Microsoft365,
+    Office2019,
+    Office365,
+    Office2013,
+    Office2022,
+    TabletOfficeEx,
+    TabletOfficeSlim,
+    Office2010,
+    OfficeUniversal
+}
 }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars.Ribbon
 {
@@ -15,5 +19,10 @@ namespace DevExpress.XtraBars.Ribbon
         public string Name { get; set; }
         public string Text { get; set; }
         public List<RibbonPageGroup> Groups { get; } = new List<RibbonPageGroup>();
+        public DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection Groups { get; } = new DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection();
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public string Tag { get; set; }
+        public bool Visible { get; set; }
     }
 }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars.Ribbon
 {
@@ -15,5 +19,11 @@ namespace DevExpress.XtraBars.Ribbon
         public string Name { get; set; }
         public string Text { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public DevExpress.XtraBars.BarItemLinkCollection ItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment Alignment { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonPageGroupItemsLayout ItemsLayout { get; set; }
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public bool Visible { get; set; }
     }
 }

@@ -5,4 +5,10 @@ namespace DevExpress.XtraBars.Ribbon
     {
         Default, Hidden
     }
+    public enum RibbonQuickAccessToolbarLocation
+{
+    Default,
+    Hidden,
+    Below
+}
 }

@@ -7,11 +7,16 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.ButtonPanel
 {
     public interface IBaseButton
     {
         BaseButtonProperties Properties { get; }
+        public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; }
     }
 }

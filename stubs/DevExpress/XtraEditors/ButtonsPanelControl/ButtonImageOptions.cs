@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's ButtonImageOptions (DevExpress is not served): an ImageOptions; only called members.
+// Stand-in for DevExpress's ButtonImageOptions (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,11 +8,21 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions : DevExpress.Utils.ImageOptions
     {
+    public class ButtonImageOptions
+: DevExpress.Utils.ImageOptions
+    {
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+        public DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
     }
 }

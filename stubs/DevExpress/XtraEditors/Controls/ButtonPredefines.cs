@@ -5,4 +5,14 @@ namespace DevExpress.XtraEditors.Controls
     {
         Ellipsis, Combo, Delete, Glyph
     }
+    public enum ButtonPredefines
+{
+    Ellipsis,
+    Combo,
+    Delete,
+    Glyph,
+    Clear,
+    DropDown,
+    Plus
+}
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's EditorButton (DevExpress is not served): a button of a button editor.
+// Stand-in for DevExpress's EditorButton (DevExpress is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
@@ -18,6 +23,7 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions, DevExpress.Utils.KeyShortcut shortcut, DevExpress.Utils.SerializableAppearanceObject appearance, DevExpress.Utils.SerializableAppearanceObject appearanceHovered, DevExpress.Utils.SerializableAppearanceObject appearancePressed, DevExpress.Utils.SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, DevExpress.Utils.SuperToolTip superTip, DevExpress.Utils.ToolTipAnchor toolTipAnchor)
         {
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; Tag = tag;
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; ImageOptions = imageOptions; ToolTip = toolTip; Tag = tag;
         }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; }
@@ -25,5 +31,10 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public object Tag { get; set; }
+        public bool IsLeft { get; set; }
+        public EditorButtonImageOptions ImageOptions { get; set; }
+        public string ToolTip { get; set; }
+        public object Tag { get; set; }
+        public int Index { get; set; }
     }
 }

@@ -7,17 +7,23 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Data;
 
 namespace DevExpress.XtraEditors.Controls
 {
     public class LookUpColumnInfo
     {
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public int Width { get; set; }
     }
 }

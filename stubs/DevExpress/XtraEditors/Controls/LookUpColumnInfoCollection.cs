@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's LookUpColumnInfoCollection (DevExpress is not served): a List<LookUpColumnInfo>; only called members.
+// Stand-in for DevExpress's LookUpColumnInfoCollection (DevExpress is not served): a list of LookUpColumnInfo; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,5 +13,15 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
     {
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class LookUpColumnInfoCollection : List<DevExpress.XtraEditors.Controls.LookUpColumnInfo>
+    {
+        public LookUpColumnInfo this[string fieldName] => Find(c => c.FieldName == fieldName);
     }
 }

@@ -5,4 +5,12 @@ namespace DevExpress.XtraEditors.Controls
     {
         OnlyInPopup, AutoComplete
     }
+    public enum SearchMode
+{
+    OnlyInPopup,
+    AutoComplete,
+    AutoFilter,
+    AutoSearch,
+    AutoSuggest
+}
 }

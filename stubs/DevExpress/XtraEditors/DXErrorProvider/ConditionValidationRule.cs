@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's ConditionValidationRule (DevExpress is not served): checks an editor's value against a condition.
+// Stand-in for DevExpress's ConditionValidationRule (DevExpress is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,6 +14,18 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public class ConditionValidationRule : ValidationRule
     {
         public ConditionOperator ConditionOperator { get; set; }
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public class ConditionValidationRule
+: ValidationRule
+    {
+        public DevExpress.XtraEditors.DXErrorProvider.ConditionOperator ConditionOperator { get; set; }
+        public string ErrorText { get; set; }
         public object Value1 { get; set; }
         public object Value2 { get; set; }
         public override bool Validate(Control control, object value)
@@ -25,5 +38,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 default: return true;
             }
         }
+        public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorType { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's DXValidationProvider (DevExpress is not served): validates editors by their rules and marks the invalid ones with an ErrorProvider.
+// Stand-in for DevExpress's DXValidationProvider (DevExpress is not served): a Component; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,6 +20,26 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         readonly ErrorProvider errors = new ErrorProvider();
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container.Add(this); }
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public class DXValidationProvider : Component
+    {
+        public void RemoveControlError(object p0) { }
+        public void SetValidationRule(object p0, object p1) { }
+        public bool Validate() => false;
+        public void Validate(object p0) { }
+        public bool ValidateHiddenControls { get; set; }
+        public DXValidationProvider() { }
+        public DXValidationProvider(IContainer container) { container?.Add(this); }
+        public List<Control> GetInvalidControls() => new List<Control>();
+        readonly Dictionary<Control, ValidationRule> rules = new Dictionary<Control, ValidationRule>();
+        readonly HashSet<Control> invalid = new HashSet<Control>();
+        readonly ErrorProvider errors = new ErrorProvider();
         public void SetValidationRule(Control control, ValidationRule rule) { if (rule == null) rules.Remove(control); else rules[control] = rule; }
         public bool Validate(Control control)
         {
@@ -30,5 +51,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
         public bool Validate() => rules.Keys.ToList().Select(Validate).ToList().All(v => v);
         public IList<Control> GetInvalidControls() => invalid.ToList();
+        public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
     }
 }

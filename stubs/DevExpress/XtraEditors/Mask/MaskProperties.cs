@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's MaskProperties (DevExpress is not served): only called members.
+// Stand-in for DevExpress's MaskProperties (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Data.Mask;
 
 namespace DevExpress.XtraEditors.Mask
@@ -15,6 +20,8 @@ namespace DevExpress.XtraEditors.Mask
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; }
+        public string EditMask { get; set; }
+        public DevExpress.XtraEditors.Mask.MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
         public object NumericMaskManager { get; set; }
     }

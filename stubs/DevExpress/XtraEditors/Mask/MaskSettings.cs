@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's MaskSettings (DevExpress is not served): only called members.
+// Stand-in for DevExpress's MaskSettings (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.Mask
 {
@@ -14,5 +19,7 @@ namespace DevExpress.XtraEditors.Mask
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         public void Set(string name, object value) => values[name] = value;
+        public void Set(string p0, object p1) { }
+        readonly Dictionary<string, object> values = new Dictionary<string, object>();
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's RepositoryItem (DevExpress is not served): the settings of an editor, shared by a control or grid column.
+// Stand-in for DevExpress's RepositoryItem (DevExpress is not served): a Component; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
@@ -16,6 +21,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         public void BeginInit() { }
         public void EndInit() { }
+    public class RepositoryItem : Component
+    {
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public string Name { get; set; }
         public bool AutoHeight { get; set; }
         public bool ReadOnly { get; set; }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
@@ -17,5 +21,21 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
         public void PerformButtonClick(DevExpress.XtraEditors.Controls.EditorButton button) => ButtonClick?.Invoke(OwnerEdit ?? (object)this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+        public bool AutoHeight { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+        public string Name { get; set; }
+        public string NullText { get; set; }
+        public string NullValuePrompt { get; set; }
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
+        public char PasswordChar { get; set; }
+        public void PerformButtonClick(DevExpress.XtraEditors.Controls.EditorButton button) => ButtonClick?.Invoke(OwnerEdit ?? (object)this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
+        public event System.EventHandler Click;
+        public object DataSource { get; set; }
+        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
+        public bool PopupSizeable { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get; set; }
+        public DevExpress.Utils.ImageOptions ContextImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's RepositoryItemLookUpEdit (DevExpress is not served): the rows, columns and members of a look-up editor.
+// Stand-in for DevExpress's RepositoryItemLookUpEdit (DevExpress is not served): a RepositoryItemButtonEdit; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
@@ -26,6 +31,26 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
         public void BestFit() { }
+        public DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public bool AutoHeight { get; set; }
+        public int AutoSearchColumnIndex { get; set; }
+        public void BestFit() { }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public string KeyMember { get; set; }
+        public string Name { get; set; }
+        public string NullText { get; set; }
+        public string NullValuePrompt { get; set; }
+        public object PopupFilterMode { get; set; }
+        public bool PopupSizeable { get; set; }
+        public int PopupWidth { get; set; }
+        public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
+        public int SortColumnIndex { get; set; }
+        public string ValueMember { get; set; }
+        public LookUpEditValueType EditValueType { get; set; }
+        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
         IEnumerable<object> Rows()
         {
             var src = DataSource is IListSource ls ? ls.GetList() : DataSource as IEnumerable;
@@ -44,5 +69,13 @@ namespace DevExpress.XtraEditors.Repository
             var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
             return row == null ? null : Member(row, ValueMember);
         }
+        public int ActionButtonIndex { get; set; }
+        public bool AllowMouseWheel { get; set; }
+        public int DropDownRows { get; set; }
+        public bool HideSelection { get; set; }
+        public System.Drawing.Color NullValuePromptForeColor { get; set; }
+        public DevExpress.XtraEditors.Controls.ResizeMode PopupResizeMode { get; set; }
+        public bool ShowFooter { get; set; }
+        public bool ShowHeader { get; set; }
     }
 }

@@ -7,11 +7,22 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
         public ScrollBars ScrollBars { get; set; }
+        public int MaxLength { get; set; }
+        public string Name { get; set; }
+        public bool ReadOnly { get; set; }
+        public ScrollBars ScrollBars { get; set; }
+        public bool UseReadOnlyAppearance { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
+        public bool WordWrap { get; set; }
     }
 }

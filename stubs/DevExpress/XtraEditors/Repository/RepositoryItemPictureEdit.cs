@@ -8,6 +8,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -15,7 +22,14 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
         public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public BorderStyles BorderStyle { get; set; }
+        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public PictureSizeMode SizeMode { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+        public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool ShowMenu { get; set; }
+        public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
     }
 }

@@ -14,6 +14,17 @@ namespace DevExpress.XtraEditors.Repository
     {
         public string OnText { get; set; }
         public string OffText { get; set; }
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemToggleSwitch : DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit
+    {
+        public string OffText { get; set; }
+        public string OnText { get; set; }
         public bool ShowText { get; set; }
     }
 }

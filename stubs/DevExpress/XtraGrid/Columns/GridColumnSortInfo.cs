@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Data;
 
 namespace DevExpress.XtraGrid.Columns
@@ -16,5 +20,9 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
         public GridColumn Column { get; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; }
+        public GridColumnSortInfo() { }
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
     }
 }

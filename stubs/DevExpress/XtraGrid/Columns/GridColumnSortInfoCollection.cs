@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridColumnSortInfoCollection (DevExpress is not served): a List<GridColumnSortInfo>; only called members.
+// Stand-in for DevExpress's GridColumnSortInfoCollection (DevExpress is not served): a list of GridColumnSortInfo; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,5 +13,16 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class GridColumnSortInfoCollection : List<GridColumnSortInfo>
     {
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class GridColumnSortInfoCollection : List<DevExpress.XtraGrid.Columns.GridColumnSortInfo>
+    {
+        public void ClearAndAddRange(object p0, int p1) { }
+        public void ClearAndAddRange(object p0) { }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's OptionsColumn (DevExpress is not served): only called members.
+// Stand-in for DevExpress's OptionsColumn (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Columns
 {
@@ -14,5 +19,12 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
+        public bool AllowEdit { get; set; }
+        public bool AllowFocus { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
+        public bool FixedWidth { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool ShowCaption { get; set; }
+        public bool ShowInCustomizationForm { get; set; }
     }
 }

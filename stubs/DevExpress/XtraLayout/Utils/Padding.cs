@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraLayout.Utils
 {
@@ -17,5 +21,11 @@ namespace DevExpress.XtraLayout.Utils
         public int Right { get; }
         public int Top { get; }
         public int Bottom { get; }
+        public Padding(int all) { Left = Right = Top = Bottom = all; }
+        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
+        public int Left { get; set; }
+        public int Right { get; set; }
+        public int Top { get; set; }
+        public int Bottom { get; set; }
     }
 }

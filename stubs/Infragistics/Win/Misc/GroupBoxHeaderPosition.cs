@@ -5,4 +5,18 @@ namespace Infragistics.Win.Misc
     {
         Default, LeftOutsideBorder, TopCenter, TopInsideBorder
     }
+    public enum GroupBoxHeaderPosition
+{
+    Default,
+    LeftOutsideBorder,
+    TopCenter,
+    TopInsideBorder,
+    RightOutsideBorder,
+    TopLeft,
+    TopOnBorder,
+    TopOutsideBorder,
+    BottomOutsideBorder,
+    LeftInsideBorder,
+    LeftTop
+}
 }

@@ -5,4 +5,10 @@ namespace Infragistics.Win.Misc
     {
         Default, Office2007
     }
+    public enum GroupBoxViewStyle
+{
+    Default,
+    Office2007,
+    Office2003
+}
 }

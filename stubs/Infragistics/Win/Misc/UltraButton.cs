@@ -14,6 +14,9 @@ namespace Infragistics.Win.Misc
     {
         public void BeginInit() { }
         public void EndInit() { }
+    public class UltraButton : Button
+    {
+        public new Size Padding { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
         public bool AcceptsFocus { get; set; } = true;
@@ -27,5 +30,7 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseHotTracking { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
+        public Color BackColorInternal { get; set; }
+        public Color ImageTransparentColor { get; set; }
     }
 }

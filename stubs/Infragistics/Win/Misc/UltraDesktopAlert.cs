@@ -1,4 +1,5 @@
 // Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component whose Show opens a small window with the alert at the screen's corner.
+// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,5 +25,10 @@ namespace Infragistics.Win.Misc
             form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
             form.Show();
         }
+    public class UltraDesktopAlert : Component
+    {
+        public UltraDesktopAlert() { }
+        public UltraDesktopAlert(IContainer container) { container.Add(this); }
+        public void Show(string caption, string text) => System.Windows.Forms.MessageBox.Show(text, caption);
     }
 }

@@ -5,4 +5,11 @@ namespace Infragistics.Win.Printing
     {
         PageNofM
     }
+    public enum PageNumberDisplayStyle
+{
+    PageNofM,
+    Default,
+    Both,
+    XofY
+}
 }

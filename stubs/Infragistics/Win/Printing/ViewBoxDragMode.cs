@@ -5,4 +5,11 @@ namespace Infragistics.Win.Printing
     {
         AutoDragScroll
     }
+    public enum ViewBoxDragMode
+{
+    AutoDragScroll,
+    ShiftKeyOnly,
+    Manual,
+    ScrollOnlyOnDrag
+}
 }

@@ -5,4 +5,9 @@ namespace Infragistics.Win.Printing
     {
         PageWidth
     }
+    public enum ZoomMode
+{
+    PageWidth,
+    FitWholePage
+}
 }

@@ -17,5 +17,12 @@ namespace Infragistics.Win.UltraWinCalcManager
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container.Add(this); }
         public Control ContainingControl { get; set; }
+    public class UltraCalcManager : Component
+    {
+        public UltraCalcManager() { }
+        public UltraCalcManager(IContainer container) { container.Add(this); }
+        public Control ContainingControl { get; set; }
+        public void ResumeCalc() { }
+        public void SuspendCalc() { }
     }
 }

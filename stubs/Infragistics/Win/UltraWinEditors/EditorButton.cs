@@ -11,6 +11,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinEditors
 {
     public class EditorButton
+    public class EditorButton : EditorButtonBase
     {
         public EditorButton() { }
         public EditorButton(string key) { Key = key; }

@@ -16,5 +16,12 @@ namespace Infragistics.Win.UltraWinEditors
         public StateEditorButton(string key) : base(key) { }
         public bool Checked { get => CheckState == CheckState.Checked; set => CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
         public CheckState CheckState { get; set; }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler AfterCheckStateChanged;
+        public object Appearance { get; set; }
+        public Infragistics.Win.UIElementButtonStyle ButtonStyle { get; set; }
+        public Infragistics.Win.UltraWinEditors.StateButtonDisplayStyle DisplayStyle { get; set; }
+        public string Key { get; set; }
+        public string Text { get; set; }
+        public int Width { get; set; }
     }
 }

@@ -12,5 +12,18 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraCheckEditor : UltraToggleEditorBase
     {
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public new Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public void BeginInit() { }
+        public object ButtonStyle { get; set; }
+        public event System.EventHandler CheckedValueChanged;
+        public void EndInit() { }
+        public Infragistics.Win.EditCheckStyle Style { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public event Infragistics.Win.ToggleEditorBase.AfterCheckStateChangedHandler AfterCheckStateChanged;
+        public System.Drawing.Color BackColorInternal { get; set; }
+        public bool UseAppStyling { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public bool UseMnemonics { get; set; }
     }
 }

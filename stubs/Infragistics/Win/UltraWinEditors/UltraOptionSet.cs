@@ -14,6 +14,8 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
+    public class UltraOptionSet : FlowLayoutPanel
+    {
         int checkedIndex = -1;
         ValueList valueList;
         public UltraOptionSet() { Items.Changed += (s, e) => Build(); }
@@ -55,5 +57,13 @@ namespace Infragistics.Win.UltraWinEditors
         public int ItemSpacingVertical { get; set; }
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public System.Drawing.Point ItemOrigin { get; set; }
+        public int TextIndentation { get; set; }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public System.Drawing.Color ImageTransparentColor { get; set; }
+        public bool UseMnemonics { get; set; }
     }
 }

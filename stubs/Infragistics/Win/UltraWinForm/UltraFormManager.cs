@@ -14,6 +14,8 @@ namespace Infragistics.Win.UltraWinForm
     {
         public void BeginInit() { }
         public void EndInit() { }
+    public class UltraFormManager : Component
+    {
         public UltraFormManager() { }
         public UltraFormManager(IContainer container) { container.Add(this); }
         public Form Form { get; set; }

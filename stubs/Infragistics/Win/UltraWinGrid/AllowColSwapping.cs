@@ -5,4 +5,11 @@ namespace Infragistics.Win.UltraWinGrid
     {
         Default, NotAllowed, WithinGroup
     }
+    public enum AllowColSwapping
+{
+    Default,
+    NotAllowed,
+    WithinGroup,
+    WithinBand
+}
 }

@@ -5,4 +5,10 @@ namespace Infragistics.Win.UltraWinGrid
     {
         Default, Always
     }
+    public enum CellHottrackInvalidationStyle
+{
+    Default,
+    Always,
+    Never
+}
 }

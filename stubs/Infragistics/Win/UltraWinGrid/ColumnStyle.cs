@@ -5,4 +5,12 @@ namespace Infragistics.Win.UltraWinGrid
     {
         Default, CheckBox, DropDownList, ImageWithShadow
     }
+    public enum ColumnStyle
+{
+    Default,
+    CheckBox,
+    DropDownList,
+    ImageWithShadow,
+    DropDownValidate
+}
 }

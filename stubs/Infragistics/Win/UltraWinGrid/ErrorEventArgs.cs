@@ -12,5 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class ErrorEventArgs : CancelEventArgs
     {
+        public bool Cancel { get; set; }
     }
 }

@@ -5,4 +5,18 @@ namespace Infragistics.Win.UltraWinGrid
     {
         None, Appearances, Description, Expanded, Height, Hidden, Selected, StyleInfo
     }
+    public enum RowPropertyCategories
+{
+    None,
+    Appearances,
+    Description,
+    Expanded,
+    Height,
+    Hidden,
+    Selected,
+    StyleInfo,
+    EditingConstraints,
+    RowState,
+    SizingConstraints
+}
 }

@@ -5,4 +5,12 @@ namespace Infragistics.Win.UltraWinGrid
     {
         Default, Extended, None, SingleAutoDrag
     }
+    public enum SelectType
+{
+    Default,
+    Extended,
+    None,
+    SingleAutoDrag,
+    Single
+}
 }

@@ -5,4 +5,14 @@ namespace Infragistics.Win.UltraWinGrid
     {
         None, BottomFixed, Default, GroupByRowsFooter, InGroupByRows, TopFixed
     }
+    public enum SummaryDisplayAreas
+{
+    None,
+    BottomFixed,
+    Default,
+    GroupByRowsFooter,
+    InGroupByRows,
+    TopFixed,
+    HideDataRowFooters
+}
 }

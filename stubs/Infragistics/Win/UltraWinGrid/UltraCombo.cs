@@ -16,5 +16,22 @@ namespace Infragistics.Win.UltraWinGrid
         public void EndInit() { }
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
+    public class UltraCombo : ComboBox
+    {
+        public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
+        public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
+        public Infragistics.Win.AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
+        public bool IsDroppedDown { get; set; }
+        public bool ReadOnly { get; set; }
+        public event Infragistics.Win.UltraWinGrid.RowSelectedEventHandler RowSelected;
+        public void ToggleDropdown() { }
+        public object Value { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
+        public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout(null);
+        public Infragistics.Win.UltraWinGrid.UltraGridRow SelectedRow { get; set; }
+        public System.Windows.Forms.TextBox Textbox { get; set; }
     }
 }

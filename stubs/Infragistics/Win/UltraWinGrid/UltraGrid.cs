@@ -15,6 +15,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public void BeginInit() { }
         public void EndInit() { }
+    public class UltraGrid : UltraGridBase
+    {
         object dataSource;
         string dataMember = "";
         RowsCollection rows;
@@ -27,6 +29,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridLayout DisplayLayout { get; }
         public Selected Selected { get; }
         public new object DataSource { get => dataSource; set { dataSource = value; DataBind(); } }
+        public Selected Selected { get; }
+        public override object DataSource { get => dataSource; set { dataSource = value; DataBind(); } }
         public new string DataMember { get => dataMember; set { dataMember = value ?? ""; DataBind(); } }
         internal IList ListOf(object source, string member)
         {
@@ -46,6 +50,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow ActiveRow { get; set; }
         public UltraGridCell ActiveCell { get; set; }
         public UltraGridRow GetRow(ChildRow which) => Rows.Count == 0 ? null : which == ChildRow.Last ? Rows[Rows.Count - 1] : Rows[0];
+        public override RowsCollection Rows => rows ?? (rows = new RowsCollection(this, DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null, ListOf(dataSource, dataMember)));
+        public UltraGridCell ActiveCell { get; set; }
         public void DeleteSelectedRows(bool displayPrompt) => DeleteSelectedRows();
         public void DeleteSelectedRows()
         {
@@ -100,5 +106,19 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnSelectionChanged(e);
             if (base.CurrentRow != null && base.CurrentRow.Index < Rows.Count) ActiveRow = Rows[base.CurrentRow.Index];
         }
+        public event Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler AfterSelectChange;
+        public object GetRow(object p0) => null;
+        public void PerformAction(object p0) { }
+        public void PerformAction(object p0, bool p1, bool p2) { }
+        public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
+        public Infragistics.Win.UltraWinGrid.UltraGridRow ActiveRow { get; set; }
+        public event System.EventHandler AfterRowsDeleted;
+        public event Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventHandler BeforeExitEditMode;
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public bool IsUpdating { get; set; }
+        public void SetDataBinding(System.Data.DataSet p0, string p1) { }
+        public void UpdateData() { }
+        public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
     }
 }

@@ -39,5 +39,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool AllowDBNull { get; set; }
         public object DefaultValue { get; set; }
         public bool ReadOnly { get; set; }
+        public Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
+        public Infragistics.Win.AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
     }
 }

@@ -18,6 +18,12 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public GroupByBox GroupByBox { get; } = new GroupByBox();
         public Infragistics.Win.Appearance Appearance { get; } = new Infragistics.Win.Appearance();
+        public UltraGridLayout(UltraGrid grid) { this.grid = grid; Bands.Grid = grid; }
+        public UltraGridUIElement UIElement => new UltraGridUIElement(grid);
+        public BandsCollection Bands { get; } = new BandsCollection();
+        public UltraGridOverride Override { get; } = new UltraGridOverride();
+        public GroupByBox GroupByBox { get; } = new GroupByBox();
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public bool UseFixedHeaders { get; set; }
         public Infragistics.Win.DefaultableBoolean CaptionVisible { get; set; }
         public Infragistics.Win.DefaultableInteger InterBandSpacing { get; set; }
@@ -69,5 +75,13 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
         }
+        public void Load(object p0, object p1) { }
+        public void LoadFromXml(System.IO.MemoryStream p0, object p1) { }
+        public void Save(object p0, PropertyCategories p1) { }
+        public void SaveAsXml(object p0, object p1) { }
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public Infragistics.Win.UltraWinGrid.ScrollBounds ScrollBounds { get; set; }
+        public Infragistics.Win.UltraWinGrid.ScrollStyle ScrollStyle { get; set; }
+        public void LoadFromXml(string fileName) { if (System.IO.File.Exists(fileName)) using (var s = System.IO.File.OpenRead(fileName)) LoadFromXml(s, default(PropertyCategories)); }
     }
 }

@@ -39,5 +39,12 @@ namespace Infragistics.Win.UltraWinGrid
             return i >= 0 && i < grid.Rows.Count ? grid.Rows[i] : null;
         }
         internal void Delete() { if (ListObject is DataRowView drv) drv.Delete(); else if (!list.IsFixedSize && !list.IsReadOnly) list.Remove(ListObject); }
+        public void Delete() { if (ListObject is DataRowView drv) drv.Delete(); else if (!list.IsFixedSize && !list.IsReadOnly) list.Remove(ListObject); }
+        public bool Expanded { get; set; }
+        public object GetCellValue(string key) => Cells[key].Value;
+        public bool HasParent() => ParentRow != null;
+        public Infragistics.Win.UltraWinGrid.DataErrorInfo DataErrorInfo { get; set; } = new Infragistics.Win.UltraWinGrid.DataErrorInfo();
+        public UltraGridRow ParentRow { get; set; }
+        public void ExpandAll() { }
     }
 }

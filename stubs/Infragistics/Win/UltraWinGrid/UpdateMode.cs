@@ -5,4 +5,9 @@ namespace Infragistics.Win.UltraWinGrid
     {
         OnCellChange
     }
+    public enum UpdateMode
+{
+    OnCellChange,
+    OnUpdate
+}
 }

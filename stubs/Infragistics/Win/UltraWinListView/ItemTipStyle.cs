@@ -5,4 +5,13 @@ namespace Infragistics.Win.UltraWinListView
     {
         Default, ShowAlways
     }
+    public enum ItemTipStyle
+{
+    Default,
+    ShowAlways,
+    Disabled,
+    ShowCustomTip,
+    Show,
+    ShowTruncatedText
+}
 }

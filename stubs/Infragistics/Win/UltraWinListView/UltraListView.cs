@@ -17,6 +17,15 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
         public UltraListViewItem ActiveItem => SelectedItems.Count > 0 ? SelectedItems[0] as UltraListViewItem : null;
         public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);
+    public class UltraListView : ListView
+    {
+        public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
+        public UltraListViewItem ActiveItem => base.SelectedItems.Count > 0 ? base.SelectedItems[0] as UltraListViewItem : null;
+        public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);
+        public new UltraListViewCheckedItemsCollection CheckedItems => new UltraListViewCheckedItemsCollection(this);
+        public new UltraListViewSelectedItemsCollection SelectedItems => new UltraListViewSelectedItemsCollection(this);
+        public new event ItemSelectionChangedEventHandler ItemSelectionChanged;
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); ItemSelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs()); }
         public UltraListViewSubItemColumn MainColumn { get; } = new UltraListViewSubItemColumn("Main");
         public UltraListViewSubItemColumnsCollection SubItemColumns { get; } = new UltraListViewSubItemColumnsCollection();
         public DefaultableBoolean GroupHeadersVisible { get; set; }
@@ -33,5 +42,12 @@ namespace Infragistics.Win.UltraWinListView
             if (Columns.Count == 0) { Columns.Add(MainColumn.Text ?? "", MainColumn.Width); foreach (var c in SubItemColumns) Columns.Add(c.Text ?? c.Key, c.Width); }
         }
         protected override void OnItemActivate(EventArgs e) { base.OnItemActivate(e); if (ActiveItem != null) ItemActivating?.Invoke(this, new ItemActivatingEventArgs(ActiveItem)); }
+        public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public event Infragistics.Win.UltraWinListView.ItemActivatedEventHandler ItemActivated;
+        public event Infragistics.Win.UltraWinListView.ItemCheckStateChangingEventHandler ItemCheckStateChanging;
+        public event Infragistics.Win.UltraWinListView.ItemDoubleClickEventHandler ItemDoubleClick;
+        public Infragistics.Win.UltraWinListView.UltraListViewItem ItemFromPoint(int x, int y, bool includeSubItems) => GetItemAt(x, y) as UltraListViewItem;
+        public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
     }
 }

@@ -18,5 +18,14 @@ namespace Infragistics.Win.UltraWinListView
         public object Value { get => value; set { this.value = value; Text = Convert.ToString(value); } }
         public new UltraListViewSubItemsCollection SubItems { get; }
         public void Activate() { Selected = true; Focused = true; }
+        public object Tag { get; set; }
+        public CheckState CheckState { get; set; }
+        public bool IsSelected { get; set; }
+        public UltraListViewItem() { }
+        public UltraListViewItem(object value) { Value = value; }
+        public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
+        public string Key { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public string Text { get; set; }
     }
 }

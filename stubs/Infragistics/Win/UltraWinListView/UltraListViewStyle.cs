@@ -5,4 +5,10 @@ namespace Infragistics.Win.UltraWinListView
     {
         List, Details
     }
+    public enum UltraListViewStyle
+{
+    List,
+    Details,
+    SingleColumn
+}
 }

@@ -5,4 +5,13 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     {
         UseSpecifiedMask, Numeric
     }
+    public enum EditAsType
+{
+    UseSpecifiedMask,
+    Numeric,
+    Number,
+    Double,
+    String,
+    TreatAsNumber
+}
 }

@@ -18,5 +18,11 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+        public int NonAutoSizeHeight { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskMode DisplayMode { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
+        public object Value { get; set; }
+        public string NullText { get; set; }
     }
 }

@@ -5,4 +5,12 @@ namespace Infragistics.Win.UltraWinScrollBar
     {
         Deferred, Immediate
     }
+    public enum ScrollMode
+{
+    Deferred,
+    Immediate,
+    ThumbTracking,
+    ByPixel,
+    PagesOnly
+}
 }

@@ -5,4 +5,12 @@ namespace Infragistics.Win.UltraWinScrollBar
     {
         Default, Show
     }
+    public enum ScrollTipStyle
+{
+    Default,
+    Show,
+    TipOnly,
+    ShowButtonTooltipsIfAvailable,
+    Standard
+}
 }

@@ -19,5 +19,7 @@ namespace Infragistics.Win.UltraWinSpellChecker
         public void AddWordToUserDictionary(string word) => userWords.Add(word);
         public void IgnoreAll(string word) => ignored.Add(word);
         public Error GetErrorAtPoint(object control, Point point) => null;
+        public void AddWordToUserDictionary(object p0) { }
+        public void IgnoreAll(object p0) { }
     }
 }

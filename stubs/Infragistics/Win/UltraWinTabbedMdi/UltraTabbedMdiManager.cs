@@ -14,6 +14,8 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     {
         public void BeginInit() { }
         public void EndInit() { }
+    public class UltraTabbedMdiManager : Component
+    {
         public UltraTabbedMdiManager() { }
         public UltraTabbedMdiManager(IContainer container) { container.Add(this); }
         public Form MdiParent { get; set; }
@@ -25,5 +27,8 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public TabGroupSettings TabGroupSettings { get; } = new TabGroupSettings();
         public TabSettings TabSettings { get; } = new TabSettings();
         public List<MdiTabGroup> TabGroups { get; } = new List<MdiTabGroup>();
+        /// <summary>The tab of the MDI parent's active child form, or null.</summary>
+        public MdiTab ActiveTab => MdiParent?.ActiveMdiChild == null ? null : TabGroups.SelectMany(g => g.Tabs).FirstOrDefault(t => t.Form == MdiParent.ActiveMdiChild) ?? new MdiTab { Form = MdiParent.ActiveMdiChild };
+        public Infragistics.Win.UltraWinTabbedMdi.MdiTab TabFromForm(System.Windows.Forms.Form p0) => default;
     }
 }

@@ -5,4 +5,10 @@ namespace Infragistics.Win.UltraWinTabs
     {
         Default, Tab
     }
+    public enum TabCloseButtonLocation
+{
+    Default,
+    Tab,
+    None
+}
 }

@@ -13,5 +13,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class ButtonTool : ToolBase
     {
         public ButtonTool(string key) : base(key) { }
+        public ButtonTool() { }
     }
 }

@@ -38,5 +38,7 @@ namespace Infragistics.Win.UltraWinToolbars
             c.SelectedIndexChanged += (s, e) => SelectedIndex = c.SelectedIndex;
             return c;
         }
+        public ComboBoxTool() { }
+        public Infragistics.Win.Appearance EditAppearance { get; set; }
     }
 }

@@ -16,5 +16,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public Control Control { get; set; }
         public string ControlName { get; set; }
         public bool CanSetWidth { get; set; }
+        public ControlContainerTool() { }
     }
 }

@@ -5,4 +5,14 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         Default, Segmented, Standard
     }
+    public enum DropDownArrowStyle
+{
+    Default,
+    Segmented,
+    Standard,
+    MenuToolArrow,
+    DropDown,
+    None,
+    Split
+}
 }

@@ -13,5 +13,8 @@ namespace Infragistics.Win.UltraWinToolbars
     public class FontListTool : ComboBoxTool
     {
         public FontListTool(string key) : base(key) { }
+        public int SelectedIndex { get; set; }
+        public string Text { get; set; }
+        public FontListTool() { }
     }
 }

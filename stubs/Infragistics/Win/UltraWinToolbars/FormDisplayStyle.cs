@@ -5,4 +5,14 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         Default, RoundedCorners, RoundedSizable, Standard, StandardSkinned
     }
+    public enum FormDisplayStyle
+{
+    Default,
+    RoundedCorners,
+    RoundedSizable,
+    Standard,
+    StandardSkinned,
+    StandardMdiChildForms,
+    StandardSingleDocumentInterface
+}
 }

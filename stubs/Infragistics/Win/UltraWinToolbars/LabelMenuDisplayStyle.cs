@@ -5,4 +5,10 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         Default, Header
     }
+    public enum LabelMenuDisplayStyle
+{
+    Default,
+    Header,
+    Normal
+}
 }

@@ -14,5 +14,6 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public LabelTool(string key) : base(key) { }
         internal override Control CreateControl(UltraToolbarsManager manager) => new Label { Text = SharedProps.Caption, AutoSize = true };
+        public LabelTool() { }
     }
 }

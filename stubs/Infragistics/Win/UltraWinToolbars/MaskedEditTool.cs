@@ -17,5 +17,11 @@ namespace Infragistics.Win.UltraWinToolbars
         public string MaskInput { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public Infragistics.Win.SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public MaskedEditTool() { }
+        public Infragistics.Win.Appearance EditAppearance { get; set; }
+        public string SelectedText { get; set; }
+        public object Value { get; set; }
+        public event Infragistics.Win.UltraWinToolbars.ToolKeyEventHandler ToolKeyDown;
+        public event Infragistics.Win.UltraWinToolbars.ToolEventHandler ToolValueChanged;
     }
 }

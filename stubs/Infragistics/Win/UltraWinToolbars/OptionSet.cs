@@ -15,5 +15,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public OptionSet(string key) { Key = key; }
         public string Key { get; }
         public bool AllowAllUp { get; set; }
+        public OptionSet() { }
     }
 }

@@ -17,5 +17,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public string ControlName { get; set; }
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
         public void DropDown() { if (Control != null) { Control.Visible = true; Control.BringToFront(); } }
+        public PopupControlContainerTool() { }
     }
 }

@@ -35,5 +35,6 @@ namespace Infragistics.Win.UltraWinToolbars
             b.Click += (s, e) => { manager.RaiseBeforeToolDropdown(this); CreateMenu(manager).Show(b, new Point(0, b.Height)); };
             return b;
         }
+        public PopupMenuTool() { }
     }
 }

@@ -5,4 +5,10 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         Default, Normal
     }
+    public enum RibbonToolSize
+{
+    Default,
+    Normal,
+    Large
+}
 }

@@ -5,4 +5,13 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         HideNewMenu, None
     }
+    public enum RuntimeCustomizationOptions
+{
+    HideNewMenu,
+    None,
+    AllowRenaming,
+    AllowAltClickToolDragging,
+    AllowCustomizeDialog,
+    AllowImageEditing
+}
 }

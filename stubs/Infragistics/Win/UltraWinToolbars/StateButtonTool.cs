@@ -18,5 +18,11 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Checked { get; set; }
         public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
         public StateButtonToolbarDisplayStyle ToolbarDisplayStyle { get; set; }
+        public string OptionSetKey { get; set; }
+        public bool Checked { get; set; }
+        public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
+        public StateButtonToolbarDisplayStyle ToolbarDisplayStyle { get; set; }
+        public StateButtonTool() { }
+        public event Infragistics.Win.UltraWinToolbars.ToolClickEventHandler ToolClick;
     }
 }

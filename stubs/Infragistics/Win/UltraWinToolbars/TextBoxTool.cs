@@ -23,5 +23,6 @@ namespace Infragistics.Win.UltraWinToolbars
             t.KeyDown += (s, e) => ToolKeyDown?.Invoke(this, new ToolKeyEventArgs(this, e));
             return t;
         }
+        public TextBoxTool() { }
     }
 }

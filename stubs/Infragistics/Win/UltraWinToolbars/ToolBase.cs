@@ -25,5 +25,8 @@ namespace Infragistics.Win.UltraWinToolbars
             b.Click += (s, e) => manager.PerformToolClick(this);
             return b;
         }
+        public ToolBase() { }
+        public bool IsActiveTool { get; set; }
+        public System.Windows.Forms.Control Control { get; set; }
     }
 }

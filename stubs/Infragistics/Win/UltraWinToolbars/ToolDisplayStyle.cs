@@ -5,4 +5,14 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         Default, ImageAndText, ImageOnlyAlways, ImageOnlyOnToolbars, TextOnlyAlways, TextOnlyInMenus
     }
+    public enum ToolDisplayStyle
+{
+    Default,
+    ImageAndText,
+    ImageOnlyAlways,
+    ImageOnlyOnToolbars,
+    TextOnlyAlways,
+    TextOnlyInMenus,
+    DefaultForToolType
+}
 }

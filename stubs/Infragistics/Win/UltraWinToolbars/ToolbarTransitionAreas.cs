@@ -5,4 +5,13 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         None, Menus, Popups, Toolbars
     }
+    public enum ToolbarTransitionAreas
+{
+    None,
+    Menus,
+    Popups,
+    Toolbars,
+    FloatedToolbarResize,
+    ToolbarReflow
+}
 }

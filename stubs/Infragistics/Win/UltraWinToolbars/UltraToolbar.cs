@@ -11,6 +11,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinToolbars
 {
     public class UltraToolbar
+: UltraToolbarBase
     {
         public UltraToolbar() { }
         public UltraToolbar(string key) { Key = key; }
@@ -26,5 +27,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
         public ToolsCollectionBase NonInheritedTools { get; } = new ToolsCollectionBase();
         public ToolsCollectionBase Tools => NonInheritedTools;
+        public bool IsMainMenuBar { get; set; }
     }
 }

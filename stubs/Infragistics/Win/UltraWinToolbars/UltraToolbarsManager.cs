@@ -14,6 +14,8 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public void BeginInit() { }
         public void EndInit() { }
+    public class UltraToolbarsManager : Component
+    {
         public UltraToolbarsManager() { Tools = new ToolsCollection(this); }
         public UltraToolbarsManager(IContainer container) : this() { container?.Add(this); }
         public ToolsCollection Tools { get; }
@@ -59,5 +61,16 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             if (Tools[popupMenuKey] is PopupMenuTool menu) menu.CreateMenu(this).Show(owner, owner.PointToClient(Cursor.Position));
         }
+        public void SetContextMenuUltra(object p0, string p1) { }
+        public void ShowPopup(string p0, object p1) { }
+        public event System.EventHandler<Infragistics.Win.UltraWinToolbars.AfterToolExitEditModeEventArgs> AfterToolExitEditMode;
+        public void BeginInit() { }
+        public void BeginUpdate() { }
+        public void EndInit() { }
+        public void EndUpdate() { }
+        public void LoadFromBinary(System.IO.FileStream arg0) { }
+        public void SaveAsXml(System.IO.FileStream arg0, bool arg1) { }
+        public bool ShowShortcutsInToolTips { get; set; }
+        public Infragistics.Win.UltraWinToolbars.Ribbon Ribbon { get; set; } = new Infragistics.Win.UltraWinToolbars.Ribbon();
     }
 }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -19,5 +23,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
         public object Value { get; }
         public object OldValue { get; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public object OldValue { get; set; }
+        public int RowHandle { get; set; }
+        public object Value { get; set; }
+        public CellValueChangedEventArgs(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public CellValueChangedEventArgs(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, object value, object oldValue) : this(rowHandle, column, value) { OldValue = oldValue; }
     }
 }

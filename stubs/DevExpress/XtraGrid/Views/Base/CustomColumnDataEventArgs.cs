@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -20,5 +24,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; set; }
         public bool IsGetData { get; }
         public bool IsSetData => !IsGetData;
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public bool IsGetData { get; set; }
+        public bool IsSetData { get; set; }
+        public object Row { get; set; }
+        public int ListSourceRowIndex { get; set; }
+        public int ListSourceRow { get; set; }
+        public object Value { get; set; }
+        public Type ValueType { get; set; }
+        public CustomColumnDataEventArgs(DevExpress.XtraGrid.Columns.GridColumn column, int listSourceRowIndex, object row, object value, bool isGetData) { Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; Value = value; IsGetData = isGetData; }
     }
 }

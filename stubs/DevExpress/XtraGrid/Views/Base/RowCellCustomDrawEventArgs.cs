@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
@@ -15,5 +19,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public RowCellCustomDrawEventArgs(int rowHandle, object cell) { RowHandle = rowHandle; Cell = cell; }
         public int RowHandle { get; }
         public object Cell { get; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public Rectangle Bounds { get; set; }
+        public Graphics Graphics { get; set; }
+        public void DefaultDraw() { }
+        public bool Handled { get; set; }
+        public int RowHandle { get; set; }
+        public RowCellCustomDrawEventArgs(int rowHandle, object cell) { RowHandle = rowHandle; Cell = cell; }
+        public object Cell { get; }
+        public string DisplayText { get; set; }
     }
 }

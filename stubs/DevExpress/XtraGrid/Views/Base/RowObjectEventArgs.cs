@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
@@ -15,5 +19,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
         public int RowHandle { get; }
         public object Row { get; }
+        public object Row { get; set; }
+        public int RowHandle { get; set; }
+        public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
     }
 }

@@ -4,5 +4,8 @@ namespace DevExpress.XtraGrid.Views.Base
     public enum ShowFilterPanelMode
     {
         Default, ShowAlways
+        Default,
+        ShowAlways,
+        Never
     }
 }

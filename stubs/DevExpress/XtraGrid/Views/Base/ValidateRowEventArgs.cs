@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
@@ -17,5 +21,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
         public bool Valid { get; set; } = true;
         public string ErrorText { get; set; }
+        public string ErrorText { get; set; }
+        public int RowHandle { get; set; }
+        public bool Valid { get; set; }
+        public ValidateRowEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public object Row { get; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridOptionsBehavior (DevExpress is not served): only called members.
+// Stand-in for DevExpress's GridOptionsBehavior (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -16,5 +21,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
         public DefaultBoolean AllowDeleteRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
+        public bool AllowIncrementalSearch { get; set; }
+        public bool AutoExpandAllGroups { get; set; }
+        public bool AutoPopulateColumns { get; set; }
+        public bool Editable { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridEditingMode EditingMode { get; set; }
+        public bool ReadOnly { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridOptionsCustomization (DevExpress is not served): only called members.
+// Stand-in for DevExpress's GridOptionsCustomization (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,11 +8,18 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsCustomization
     {
+        public bool AllowFilter { get; set; }
+        public bool AllowGroup { get; set; }
+        public bool AllowSort { get; set; }
         public bool AllowRowSizing { get; set; }
     }
 }

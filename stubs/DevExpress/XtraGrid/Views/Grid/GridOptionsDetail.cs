@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridOptionsDetail (DevExpress is not served): only called members.
+// Stand-in for DevExpress's GridOptionsDetail (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -14,6 +19,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ShowDetailTabs { get; set; } = true;
         public bool EnableMasterViewMode { get; set; } = true;
+        public bool EnableMasterViewMode { get; set; }
+        public bool ShowDetailTabs { get; set; } = true;
         public bool AllowExpandEmptyDetails { get; set; }
         public DetailMode DetailMode { get; set; }
     }

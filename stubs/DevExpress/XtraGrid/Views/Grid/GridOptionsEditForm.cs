@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridOptionsEditForm (DevExpress is not served): only called members.
+// Stand-in for DevExpress's GridOptionsEditForm (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,11 +8,19 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsEditForm
     {
         public int PopupEditFormWidth { get; set; }
+        public int EditFormColumnCount { get; set; }
+        public int PopupEditFormWidth { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowOnDoubleClick { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowUpdateCancelPanel { get; set; }
     }
 }

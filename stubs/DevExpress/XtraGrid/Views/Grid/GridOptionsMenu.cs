@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridOptionsMenu (DevExpress is not served): only called members.
+// Stand-in for DevExpress's GridOptionsMenu (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -19,5 +24,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowConditionalFormattingItem { get; set; }
         public DefaultBoolean ShowAddNewSummaryItem { get; set; }
         public DefaultBoolean ShowSummaryItemMode { get; set; }
+        public bool EnableFooterMenu { get; set; }
+        public bool EnableGroupPanelMenu { get; set; }
+        public bool EnableGroupRowMenu { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowAddNewSummaryItem { get; set; }
+        public bool ShowConditionalFormattingItem { get; set; }
+        public bool ShowFooterItem { get; set; }
+        public bool ShowGroupSummaryEditorItem { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowSummaryItemMode { get; set; }
     }
 }

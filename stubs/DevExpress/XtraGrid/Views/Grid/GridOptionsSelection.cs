@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridOptionsSelection (DevExpress is not served): only called members.
+// Stand-in for DevExpress's GridOptionsSelection (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -14,5 +19,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedCell { get; set; }
+        public bool MultiSelect { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
+        public string CheckBoxSelectorField { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInPrintExport { get; set; }
     }
 }

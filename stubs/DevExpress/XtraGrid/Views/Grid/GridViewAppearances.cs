@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridViewAppearances (DevExpress is not served): only called members.
+// Stand-in for DevExpress's GridViewAppearances (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -14,6 +19,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridViewAppearances
     {
         public DevExpress.Utils.AppearanceObject TopNewRow { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject EvenRow { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject TopNewRow { get; set; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject Row { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject HeaderPanel { get; } = new DevExpress.Utils.AppearanceObject();
     }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -14,5 +18,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
+        public int RowHandle { get; set; }
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
     }
 }

@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -15,5 +19,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public MasterRowGetChildListEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
         public IList ChildList { get; set; }
+        public object ChildList { get; set; }
+        public int RowHandle { get; set; }
+        public MasterRowGetChildListEventArgs(int rowHandle) { RowHandle = rowHandle; }
     }
 }

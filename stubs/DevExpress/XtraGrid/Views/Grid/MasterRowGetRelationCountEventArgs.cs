@@ -7,6 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -15,5 +19,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public MasterRowGetRelationCountEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
         public int RelationCount { get; set; }
+        public int RelationCount { get; set; }
+        public MasterRowGetRelationCountEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
     }
 }

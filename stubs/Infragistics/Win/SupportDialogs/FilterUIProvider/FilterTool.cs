@@ -16,5 +16,6 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
         public string Key { get; }
         public string DisplayText { get; set; }
         public object Tag { get; set; }
+        public FilterTool() { }
     }
 }

@@ -5,4 +5,10 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
     {
         Default, Office2013
     }
+    public enum FilterUIProviderViewStyle
+{
+    Default,
+    Office2013,
+    VisualStudio2005
+}
 }

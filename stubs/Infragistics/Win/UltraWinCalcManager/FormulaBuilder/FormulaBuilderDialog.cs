@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinCalcManager.FormulaBuilder
             Controls.Add(box); Controls.Add(ok); AcceptButton = ok;
         }
         public string Formula => box.Text;
+        public Infragistics.Win.CalcEngine.IFormulaProvider FormulaProvider { get; }
     }
 }

@@ -22,5 +22,6 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
             lines.AddRange(grid.Rows.Select(r => string.Join("\t", cols.Select(c => Convert.ToString(r.Cells[c.Key].Value)))));
             System.IO.File.WriteAllLines(fileName, lines);
         }
+        public void Export(object p0, object p1) { }
     }
 }

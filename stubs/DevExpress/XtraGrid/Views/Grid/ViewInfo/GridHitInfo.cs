@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's GridHitInfo (DevExpress is not served): where a point of a view lies; outside every column here.
+// Stand-in for DevExpress's GridHitInfo (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +8,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
@@ -15,6 +20,12 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public bool InColumn => Column != null;
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public Point HitPoint { get; set; }
+        public bool HitTest { get; set; }
+        public bool InColumn { get; set; }
+        public bool InColumnPanel { get; set; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public bool InRow { get; set; }
         public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
     }
 }

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's ComboBoxItemCollection (DevExpress is not served): a list of object; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Linq;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class ComboBoxItemCollection : List<object>
+    {
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public void GetCheckedValues() { }
+    }
+}
