@@ -3,7 +3,6 @@ namespace DevExpress.Data
 {
     public enum SummaryItemType
     {
-        None, Count, Sum
         None,
         Count,
         Sum,

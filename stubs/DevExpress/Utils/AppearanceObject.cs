@@ -1,11 +1,5 @@
 // Stand-in for DevExpress's AppearanceObject (DevExpress is not served): colours and text options a control takes when it is created.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using System;
 using System.Collections;
@@ -20,15 +14,12 @@ namespace DevExpress.Utils
     {
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
-        public Font Font { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
         internal void ApplyTo(Control control)
         {
             if (Options.UseBackColor) control.BackColor = BackColor;
             if (Options.UseForeColor) control.ForeColor = ForeColor;
-            if (Options.UseFont && Font != null) control.Font = Font;
             if (Options.UseTextOptions && control is Label label)
                 label.TextAlign = TextOptions.HAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter
                     : TextOptions.HAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;

@@ -1,11 +1,9 @@
-// Stand-in for DevExpress's DefaultBoolean enum (DevExpress is not served): only the values the code names.
 // Stand-in for DevExpress's DefaultBoolean (DevExpress is not served).
 
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean
     {
-        True, False, Default
         True,
         False,
         Default

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's FormatInfo (DevExpress is not served): how a value is turned into text: a format string or an IFormatProvider/ICustomFormatter.
 // Stand-in for DevExpress's FormatInfo (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,9 +12,6 @@ namespace DevExpress.Utils
 {
     public class FormatInfo
     {
-        public FormatType FormatType { get; set; }
-        public string FormatString { get; set; } = "";
-        public IFormatProvider Format { get; set; }
         public IFormatProvider Format { get; set; }
         public string FormatString { get; set; }
         public DevExpress.Utils.FormatType FormatType { get; set; }

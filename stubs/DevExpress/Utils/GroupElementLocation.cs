@@ -2,10 +2,6 @@
 namespace DevExpress.Utils
 {
     public enum GroupElementLocation
-    {
-        Default, AfterText
-    }
-    public enum GroupElementLocation
 {
     Default,
     AfterText,

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's ImageOptions (DevExpress is not served): the image settings of an item: kept, shown as plain images where a control can.
 // Stand-in for DevExpress's ImageOptions (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,11 +13,6 @@ namespace DevExpress.Utils
 {
     public class ImageOptions
     {
-        public Image Image { get; set; }
-        public Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
-        public DevExpress.XtraEditors.ImageLocation Location { get; set; }
-        public Padding ImagePadding { get; set; }
         public object Image { get; set; }
         public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageWidth { get; set; }

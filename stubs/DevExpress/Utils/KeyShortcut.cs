@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,8 +12,6 @@ namespace DevExpress.Utils
 {
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
         public KeyShortcut() { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; set; }

@@ -3,7 +3,6 @@ namespace DevExpress.Utils
 {
     public enum Locations
     {
-        Default, Left
         Default,
         Left,
         Right,

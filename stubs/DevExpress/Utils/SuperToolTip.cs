@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,7 +12,6 @@ namespace DevExpress.Utils
 {
     public class SuperToolTip
     {
-        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
         public DevExpress.Utils.ToolTipItemCollection Items { get; } = new DevExpress.Utils.ToolTipItemCollection();
     }
 }

@@ -2,10 +2,6 @@
 namespace DevExpress.Utils
 {
     public enum ToolTipAnchor
-    {
-        Default
-    }
-    public enum ToolTipAnchor
 {
     Default,
     Cursor

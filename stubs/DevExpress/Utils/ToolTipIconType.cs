@@ -3,7 +3,6 @@ namespace DevExpress.Utils
 {
     public enum ToolTipIconType
     {
-        None, Information
         None,
         Information,
         Hand

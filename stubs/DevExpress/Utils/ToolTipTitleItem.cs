@@ -1,19 +1,8 @@
-// Stand-in for DevExpress's ToolTipTitleItem (DevExpress is not served): a ToolTipItem; only called members.
 // Stand-in for DevExpress's ToolTipTitleItem (DevExpress is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
-
-namespace DevExpress.Utils
-{
-    public class ToolTipTitleItem : ToolTipItem
-    {
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;

@@ -2,10 +2,6 @@
 namespace DevExpress.Utils
 {
     public enum Trimming
-    {
-        Default, Character
-    }
-    public enum Trimming
 {
     Default,
     Character,

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,10 +12,6 @@ namespace DevExpress.XtraBars
 {
     public class BarCheckItem : BarItem
     {
-        bool isChecked;
-        public CheckBoxVisibility CheckBoxVisibility { get; set; }
-        public bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
-        public event ItemClickEventHandler CheckedChanged;
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public bool Checked { get; set; }
         public bool BindableChecked { get; set; }

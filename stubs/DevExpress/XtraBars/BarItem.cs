@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's BarItem (DevExpress is not served): a command of a ribbon or bar: caption, state and click.
 // Stand-in for DevExpress's BarItem (DevExpress is not served): a Component; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,13 +13,6 @@ namespace DevExpress.XtraBars
 {
     public class BarItem : Component
     {
-        public string Caption { get; set; }
-        public string Name { get; set; }
-        public int Id { get; set; }
-        public bool Enabled { get; set; } = true;
-        public string Hint { get; set; }
-        public object Tag { get; set; }
-        public BarItemVisibility Visibility { get; set; }
         public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public BarItemVisibility Visibility { get; set; }
         public bool Enabled { get; set; } = true;

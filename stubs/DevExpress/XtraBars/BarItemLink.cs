@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's BarItemLink (DevExpress is not served): only called members.
 // Stand-in for DevExpress's BarItemLink (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,8 +12,6 @@ namespace DevExpress.XtraBars
 {
     public class BarItemLink
     {
-        public BarItemLink(BarItem item) { Item = item; }
-        public BarItem Item { get; }
         public BarItem Item { get; set; }
         public BarItemLink() { }
         public string Caption { get; set; }

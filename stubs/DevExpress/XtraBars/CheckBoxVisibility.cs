@@ -3,7 +3,6 @@ namespace DevExpress.XtraBars
 {
     public enum CheckBoxVisibility
     {
-        None, BeforeText
         None,
         BeforeText,
         AfterText

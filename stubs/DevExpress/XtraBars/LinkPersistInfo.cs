@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's LinkPersistInfo (DevExpress is not served): only called members.
 // Stand-in for DevExpress's LinkPersistInfo (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,11 +12,6 @@ namespace DevExpress.XtraBars
 {
     public class LinkPersistInfo
     {
-        public LinkPersistInfo(BarItem item) { Item = item; }
-        public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
-        public LinkPersistInfo(BarLinkUserDefines userDefines, BarItem item, string caption, bool beginGroup, bool mostRecentlyUsed, bool visible, int width, string keyTip, BarItemPaintStyle paintStyle) : this(item, beginGroup) { Caption = caption; }
-        public string Caption { get; }
-        public BarItem Item { get; }
         public LinkPersistInfo() { }
         public LinkPersistInfo(BarItem item) { Item = item; }
         public BarItem Item { get; set; }

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,14 +14,6 @@ namespace DevExpress.XtraEditors
 {
     public class ButtonEdit : TextEdit
     {
-        public ButtonEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit()) { }
-        protected ButtonEdit(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit properties) : base(properties) { }
-        public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)base.Properties;
-        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick
-        {
-            add => Properties.ButtonClick += value;
-            remove => Properties.ButtonClick -= value;
-        }
         public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
         public object MenuManager { get; set; }

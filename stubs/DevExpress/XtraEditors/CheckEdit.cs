@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's CheckEdit (DevExpress is not served): a check box whose edit value is its checked state.
 // Stand-in for DevExpress's CheckEdit (DevExpress is not served): a CheckBox; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,15 +12,6 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     public class CheckEdit : CheckBox, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
-        public IStyleController StyleController { get; set; }
-        public object EditValue { get => Checked; set => Checked = value is bool b ? b : value != null && value != DBNull.Value && Convert.ToBoolean(value); }
-        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, e); }
-        public event EventHandler EditValueChanged;
-    public class CheckEdit : CheckBox
     {
         /// <summary>The box seen as an editor: setting the editor's Enabled sets the box's.</summary>
         public static implicit operator BaseEdit(CheckEdit edit) => new CheckEditAsBaseEdit(edit);
@@ -49,5 +35,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
         public bool ReadOnly { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

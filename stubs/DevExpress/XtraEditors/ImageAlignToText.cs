@@ -1,8 +1,5 @@
-// Stand-in for DevExpress's ImageAlignToText enum (DevExpress is not served): only the values the code names.
+// Stand-in for DevExpress's ImageAlignToText (DevExpress is not served).
 namespace DevExpress.XtraEditors
 {
-    public enum ImageAlignToText
-    {
-        None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight
-    }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 }

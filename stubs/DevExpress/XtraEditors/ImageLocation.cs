@@ -2,10 +2,6 @@
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation
-    {
-        Default, MiddleRight
-    }
-    public enum ImageLocation
 {
     Default,
     MiddleRight,

@@ -1,8 +1,5 @@
-// Stand-in for DevExpress's LabelAutoSizeMode enum (DevExpress is not served): only the values the code names.
+// Stand-in for DevExpress's LabelAutoSizeMode (DevExpress is not served).
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode
-    {
-        Default, None, Horizontal, Vertical
-    }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 }

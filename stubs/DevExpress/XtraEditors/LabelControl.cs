@@ -1,11 +1,5 @@
 // Stand-in for DevExpress's LabelControl (DevExpress is not served): a Label; only called members.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using System;
@@ -19,7 +13,7 @@ namespace DevExpress.XtraEditors
 {
     public class LabelControl : Label
     {
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None; }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         // Mono's Label leaves out a line taller than the label; the text is drawn clipped instead.
@@ -30,7 +24,6 @@ namespace DevExpress.XtraEditors
             using (var brush = new SolidBrush(ForeColor))
                 e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
         }
-        public IStyleController StyleController { get; set; }
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }

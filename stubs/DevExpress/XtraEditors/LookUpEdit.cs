@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's LookUpEdit (DevExpress is not served): picks a row of its data source; shows the row's display member.
 // Stand-in for DevExpress's LookUpEdit (DevExpress is not served): a ButtonEdit; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,11 +13,6 @@ namespace DevExpress.XtraEditors
 {
     public class LookUpEdit : ButtonEdit
     {
-        public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { }
-        public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)base.Properties;
-        protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
-        protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
         public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
         public object GetColumnValue(string p0) => null;
         public object MenuManager { get; set; }

@@ -13,14 +13,12 @@ namespace DevExpress.XtraEditors
 {
     public class MarqueeProgressBarControl : ProgressBar, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class MarqueeProgressBarControl : ProgressBar
-    {
         public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; }
         public DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMarqueeProgressBar();
         public IStyleController StyleController { get; set; }
         public object MenuManager { get; set; }
         public object EditValue { get => Text; set => Text = Convert.ToString(value); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

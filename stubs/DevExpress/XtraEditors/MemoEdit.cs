@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,8 +13,6 @@ namespace DevExpress.XtraEditors
 {
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit()) { Multiline = true; }
-        public new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)base.Properties;
         public new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
         public object StyleController { get; set; }
         public string ToolTip { get; set; }

@@ -3,27 +3,18 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
     public class PanelControl : Panel, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-using System.Drawing;
-using System.Windows.Forms;
-using System.Data;
-using System.Linq;
-
-namespace DevExpress.XtraEditors
-{
-    public class PanelControl : Panel
-    {
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

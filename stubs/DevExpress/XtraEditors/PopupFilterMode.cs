@@ -2,10 +2,6 @@
 namespace DevExpress.XtraEditors
 {
     public enum PopupFilterMode
-    {
-        Default, StartsWith
-    }
-    public enum PopupFilterMode
 {
     Default,
     StartsWith,

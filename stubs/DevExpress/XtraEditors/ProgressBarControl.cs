@@ -1,11 +1,5 @@
 // Stand-in for DevExpress's ProgressBarControl (DevExpress is not served): a ProgressBar whose value is its EditValue.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using System.Collections;
@@ -19,15 +13,15 @@ namespace DevExpress.XtraEditors
 {
     public class ProgressBarControl : ProgressBar, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public ProgressBarControl() { Properties = new DevExpress.XtraEditors.Repository.RepositoryItemProgressBar(this); }
-        public DevExpress.XtraEditors.Repository.RepositoryItemProgressBar Properties { get; }
+        public ProgressBarControl() { Properties = new RepositoryItemProgressBar(this); }
+
+        public RepositoryItemProgressBar Properties { get; }
         public bool ShowProgressInTaskBar { get; set; }
-        public IStyleController StyleController { get; set; }
         public object EditValue { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value))); }
         public IStyleController StyleController { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int Position { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -1,9 +1,4 @@
 // Stand-in for DevExpress's SimpleButtonImageOptions (DevExpress is not served): image settings a button keeps; the images are missing, so nothing is drawn.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using DevExpress.Utils.Svg;
 // Stand-in for DevExpress's SimpleButtonImageOptions (DevExpress is not served): image settings a button keeps; the images are missing, so nothing is drawn.
@@ -18,10 +13,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public class SimpleButtonImageOptions : DevExpress.Utils.ImageOptions
-    {
-        public ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; }
     public class SimpleButtonImageOptions
 : DevExpress.Utils.ImageOptions
     {

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's SpinEdit (DevExpress is not served): a ButtonEdit; only called members.
 // Stand-in for DevExpress's SpinEdit (DevExpress is not served): a TextEdit; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,12 +11,6 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class SpinEdit : ButtonEdit
-    {
-        public SpinEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit()) { }
-        public new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit)base.Properties;
-        public decimal Value { get => EditValue == null || EditValue == DBNull.Value ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
-        protected override object ParseEditValue(string text) => decimal.TryParse(text, System.Globalization.NumberStyles.Any, null, out var d) ? d : 0m;
     public class SpinEdit : TextEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();

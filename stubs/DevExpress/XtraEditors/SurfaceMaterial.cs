@@ -5,6 +5,6 @@ namespace DevExpress.XtraEditors
 {
     public enum SurfaceMaterial
     {
-        SolidColor
+        SolidColor, Acrylic
     }
 }

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,10 +13,6 @@ namespace DevExpress.XtraEditors
 {
     public class TextEdit : BaseEdit
     {
-        readonly DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties;
-        public TextEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit()) { }
-        protected TextEdit(DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties) { this.properties = properties; properties.OwnerEdit = this; }
-        public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties => properties;
         public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
         public object MenuManager { get; set; }
         public object StyleController { get; set; }

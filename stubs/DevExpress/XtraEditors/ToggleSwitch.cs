@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,7 +14,6 @@ namespace DevExpress.XtraEditors
     public class ToggleSwitch : CheckEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemToggleSwitch Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemToggleSwitch();
-        public bool IsOn { get => Checked; set => Checked = value; }
         public object MenuManager { get; set; }
         public bool ReadOnly { get; set; }
         public object StyleController { get; set; }

@@ -1,13 +1,6 @@
 // Stand-in for DevExpress's XtraForm (DevExpress is not served): a Form; only called members.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,10 +15,6 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public XtraForm() { IconOptions = new FormIconOptions(this); }
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-        public FormIconOptions IconOptions { get; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public FormBorderEffect FormBorderEffect { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's GridControl (DevExpress is not served): the data grid: a DataGridView bound to the data source; its views read rows from it.
 // Stand-in for DevExpress's GridControl (DevExpress is not served): a DataGridView; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,12 +13,6 @@ using DevExpress.XtraGrid.Views.Base;
 namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public const int NewItemRowHandle = -2147483647;
-        public const int InvalidRowHandle = -2147483648;
-    public class GridControl : DataGridView
     {
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public new DevExpress.XtraEditors.ControlNavigator EmbeddedNavigator { get; } = new DevExpress.XtraEditors.ControlNavigator();
@@ -60,18 +49,12 @@ namespace DevExpress.XtraGrid
                 mainView?.RefreshData();
             }
         }
-        public BaseView MainView { get => mainView; set { mainView = value; if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); } } }
-        public BaseView FocusedView => mainView;
-        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
-        public List<DevExpress.XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<DevExpress.XtraEditors.Repository.RepositoryItem>();
-        public GridLevelNode LevelTree { get; } = new GridLevelNode();
-        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public object MenuManager { get; set; }
-        public void RefreshDataSource() { if (BindingContext != null && base.DataSource != null) (BindingContext[base.DataSource, DataMember] as CurrencyManager)?.Refresh(); mainView?.RefreshData(); }
         public void BeginUpdate() { }
         public object DefaultView { get; set; }
         public void EndUpdate() { }
         public void ForceInitialize() { }
         public event System.Windows.Forms.KeyEventHandler ProcessGridKey;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

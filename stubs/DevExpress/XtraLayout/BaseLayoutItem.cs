@@ -1,12 +1,6 @@
 // Stand-in for DevExpress's BaseLayoutItem (DevExpress is not served): a cell of a layout; it only keeps its place.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,17 +14,6 @@ namespace DevExpress.XtraLayout
 {
     public class BaseLayoutItem : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public string Name { get; set; }
-        public string Text { get; set; } = "";
-        public bool TextVisible { get; set; } = true;
-        public Size TextSize { get; set; }
-        public Point Location { get; set; }
-        public Size Size { get; set; }
-        public Size MaxSize { get; set; }
-        public Size MinSize { get; set; }
-        public bool AllowHide { get; set; } = true;
         public string Name { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }

@@ -1,11 +1,5 @@
-// Stand-in for DevExpress's LayoutControl (DevExpress is not served): a Panel holding its controls where the designer placed them; its items are found by control.
-using System;
-using System.Collections;
-using System.Collections.Generic;
+// Stand-in for DevExpress's LayoutControl (DevExpress is not served): a Panel holding its controls where the designer placed them; no automatic layout.
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System;
@@ -17,11 +11,8 @@ using System.Linq;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
+    public class LayoutControl : Panel, ISupportInitialize, IStyleController
     {
-        public LayoutControlGroup Root { get; set; } = new LayoutControlGroup();
-        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
-        public LayoutControlItem GetItemByControl(Control control) => Root?.AllItems().FirstOrDefault(i => i.Control == control);
         public LayoutControlGroup Root { get; set; }
         public void BeginInit() { }
         public void EndInit() { }

@@ -1,11 +1,4 @@
-// Stand-in for DevExpress's LayoutControlItem (DevExpress is not served): the layout cell of one control; hiding it hides the control.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
+// Stand-in for DevExpress's LayoutControlItem (DevExpress is not served): the layout cell of one control.
 using System.Windows.Forms;
 using System;
 using System.Collections;
@@ -21,13 +14,6 @@ namespace DevExpress.XtraLayout
 {
     public class LayoutControlItem : BaseLayoutItem
     {
-        Control control;
-        public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl layout, Control control) { Control = control; }
-        public Control Control { get => control; set { control = value; ApplyVisibility(); } }
-        public DevExpress.Utils.HorzAlignment ContentHorzAlignment { get; set; }
-        public new DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get => base.Visibility; set { base.Visibility = value; ApplyVisibility(); } }
-        void ApplyVisibility() { if (control != null) control.Visible = base.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
         public Control Control { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; set; } = new DevExpress.Utils.AppearanceObject();

@@ -2,10 +2,6 @@
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType
-    {
-        Default, Custom
-    }
-    public enum SizeConstraintsType
 {
     Default,
     Custom,

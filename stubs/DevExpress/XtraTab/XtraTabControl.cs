@@ -3,26 +3,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraTab
 {
     public class XtraTabControl : TabControl, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
-using System.Drawing;
-using System.Windows.Forms;
-using System.Data;
-using System.Linq;
-
-namespace DevExpress.XtraTab
-{
-    public class XtraTabControl : TabControl
     {
         public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
@@ -30,5 +18,7 @@ namespace DevExpress.XtraTab
         public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

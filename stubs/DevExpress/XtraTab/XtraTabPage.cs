@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's XtraTabPage (DevExpress is not served): a tab page; hiding it takes it off its tab control.
 // Stand-in for DevExpress's XtraTabPage (DevExpress is not served): a TabPage; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;

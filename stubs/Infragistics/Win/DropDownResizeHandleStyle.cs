@@ -2,10 +2,6 @@
 namespace Infragistics.Win
 {
     public enum DropDownResizeHandleStyle
-    {
-        Default, DiagonalResize, ResizeBottomRight, VerticalResize
-    }
-    public enum DropDownResizeHandleStyle
 {
     Default,
     DiagonalResize,

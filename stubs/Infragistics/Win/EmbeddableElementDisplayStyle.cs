@@ -2,10 +2,6 @@
 namespace Infragistics.Win
 {
     public enum EmbeddableElementDisplayStyle
-    {
-        Default, Office2007
-    }
-    public enum EmbeddableElementDisplayStyle
 {
     Default,
     Office2007,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win
 {
     public enum GradientStyle
-    {
-        Default, None, Horizontal, Vertical
-    }
-    public enum GradientStyle
 {
     Default,
     None,

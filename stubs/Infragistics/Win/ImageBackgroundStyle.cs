@@ -2,10 +2,6 @@
 namespace Infragistics.Win
 {
     public enum ImageBackgroundStyle
-    {
-        Default, Stretched
-    }
-    public enum ImageBackgroundStyle
 {
     Default,
     Stretched,

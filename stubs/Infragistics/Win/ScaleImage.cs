@@ -2,10 +2,6 @@
 namespace Infragistics.Win
 {
     public enum ScaleImage
-    {
-        Default, Never
-    }
-    public enum ScaleImage
 {
     Default,
     Never,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win
 {
     public enum TextRenderingMode
-    {
-        Default, GDI, GDIPlus, GdiPlus
-    }
-    public enum TextRenderingMode
 {
     Default,
     GDI,

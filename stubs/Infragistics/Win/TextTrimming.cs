@@ -2,10 +2,6 @@
 namespace Infragistics.Win
 {
     public enum TextTrimming
-    {
-        Default, EllipsisCharacter, None, NoneWithLineLimit
-    }
-    public enum TextTrimming
 {
     Default,
     EllipsisCharacter,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win
 {
     public enum UIElementBorderStyle
-    {
-        Default, Dotted, Dotted3, Inset, InsetSoft, None, RaisedSoft, Rounded1, Rounded1Etched, Rounded4, Solid, WindowsVista
-    }
-    public enum UIElementBorderStyle
 {
     Default,
     Dotted,

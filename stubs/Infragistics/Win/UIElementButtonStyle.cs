@@ -2,10 +2,6 @@
 namespace Infragistics.Win
 {
     public enum UIElementButtonStyle
-    {
-        Default, Flat, Button, Office2007RibbonButton, OfficeXPToolbarButton
-    }
-    public enum UIElementButtonStyle
 {
     Default,
     Flat,

@@ -13,10 +13,6 @@ namespace Infragistics.Win
     public class ValueListItemsCollection : System.Collections.ObjectModel.Collection<ValueListItem>
     {
         public event EventHandler Changed;
-        public ValueListItem Add(object dataValue) => dataValue is ValueListItem item ? AddItem(item) : Add(dataValue, Convert.ToString(dataValue));
-        ValueListItem AddItem(ValueListItem item) { base.Add(item); return item; }
-        public ValueListItem Add(object dataValue, string displayText) { var item = new ValueListItem(dataValue, displayText); base.Add(item); return item; }
-        public void AddRange(IEnumerable<ValueListItem> items) { foreach (var i in items) base.Add(i); }
         public ValueListItem Add(object dataValue) => Add(dataValue, Convert.ToString(dataValue));
         public ValueListItem Add(object dataValue, string displayText) { var item = new ValueListItem(dataValue, displayText); Add(item); return item; }
         public void AddRange(IEnumerable<ValueListItem> items) { foreach (var i in items) Add(i); }

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,8 +13,6 @@ namespace DevExpress.XtraBars.Docking2010
 {
     public class BaseButtonEventArgs : EventArgs
     {
-        public BaseButtonEventArgs(DevExpress.XtraEditors.ButtonPanel.IBaseButton button) { Button = button; }
-        public DevExpress.XtraEditors.ButtonPanel.IBaseButton Button { get; }
         public DevExpress.XtraEditors.ButtonPanel.IBaseButton Button { get; set; }
         public BaseButtonEventArgs(DevExpress.XtraEditors.ButtonPanel.IBaseButton button) { Button = button; }
     }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's FluentDesignForm (DevExpress is not served): a XtraForm; only called members.
 // Stand-in for DevExpress's FluentDesignForm (DevExpress is not served): an XtraForm; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,11 +13,6 @@ namespace DevExpress.XtraBars.FluentDesignSystem
 {
     public class FluentDesignForm : DevExpress.XtraEditors.XtraForm
     {
-        public FluentDesignFormControl FluentDesignFormControl { get; set; }
-        public FluentDesignFormContainer ControlContainer { get; set; }
-        public Control NavigationControl { get; set; }
-        public SurfaceMaterial SurfaceMaterial { get; set; }
-        protected virtual bool ExtendNavigationControlToFormTitle => false;
          protected virtual bool ExtendNavigationControlToFormTitle => false;
         /// <summary>The panel that shows the current screen; the designer docks it to fill the form.</summary>
         public FluentDesignFormContainer ControlContainer { get; set; }

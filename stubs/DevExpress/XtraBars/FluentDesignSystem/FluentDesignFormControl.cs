@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's FluentDesignFormControl (DevExpress is not served): the title bar of a fluent form: shows its title items as buttons, a sub-item's links as its menu.
 // Stand-in for DevExpress's FluentDesignFormControl (DevExpress is not served): a Control; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,13 +13,13 @@ namespace DevExpress.XtraBars.FluentDesignSystem
 {
     public class FluentDesignFormControl : FlowLayoutPanel, ISupportInitialize
     {
+        public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
+        public DevExpress.XtraBars.BarItemLinkCollection TitleItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public object FluentDesignForm { get; set; }
+        public FluentDesignFormControl() { Dock = DockStyle.Top; AutoSize = true; }
         public void BeginInit() { }
         public void EndInit() { }
-        public FluentDesignFormControl() { Dock = DockStyle.Top; AutoSize = true; }
-        public Form FluentDesignForm { get; set; }
-        public List<BarItem> Items { get; } = new List<BarItem>();
-        public List<DevExpress.XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<DevExpress.XtraEditors.Repository.RepositoryItem>();
-        public BarItemLinkCollection TitleItemLinks { get; } = new BarItemLinkCollection();
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
@@ -46,12 +41,5 @@ namespace DevExpress.XtraBars.FluentDesignSystem
                 Controls.Add(b);
             }
         }
-    public class FluentDesignFormControl : Control
-    {
-        public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
-        public DevExpress.XtraBars.BarItemLinkCollection TitleItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
-        public object FluentDesignForm { get; set; }
-        public FluentDesignFormControl() { Dock = DockStyle.Top; AutoSize = true; }
     }
 }

@@ -1,35 +1,16 @@
-// Stand-in for DevExpress's AccordionControl (DevExpress is not served): the side menu: a panel that lists its elements as buttons.
 // Stand-in for DevExpress's AccordionControl (DevExpress is not served): a Panel; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars.Navigation
 {
     public class AccordionControl : FlowLayoutPanel, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public AccordionControl() { FlowDirection = FlowDirection.TopDown; AutoScroll = true; }
-        public List<AccordionControlElement> Elements { get; } = new List<AccordionControlElement>();
-        public bool AllowItemSelection { get; set; }
-        public AccordionAppearance Appearance { get; } = new AccordionAppearance();
-        public ScrollBarMode ScrollBarMode { get; set; }
-        public AccordionControlViewType ViewType { get; set; }
-        public AccordionControlElement SelectedElement { get; set; }
-using System.Drawing;
-using System.Windows.Forms;
-using System.Data;
-using System.Linq;
-
-namespace DevExpress.XtraBars.Navigation
-{
-    public class AccordionControl : FlowLayoutPanel
     {
         public DevExpress.Utils.ContextItemCollection ItemContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
@@ -66,5 +47,7 @@ namespace DevExpress.XtraBars.Navigation
         }
         public event System.EventHandler StateChanged;
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -11,5 +11,7 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionControlAppearances
     {
         public DevExpress.XtraBars.Navigation.AccordionElementStateAppearances Group { get; set; } = new DevExpress.XtraBars.Navigation.AccordionElementStateAppearances();
+        public DevExpress.XtraBars.Navigation.AccordionElementStateAppearances Item { get; set; } = new DevExpress.XtraBars.Navigation.AccordionElementStateAppearances();
+        public DevExpress.XtraBars.Navigation.AccordionElementStateAppearances ItemWithContainer { get; set; } = new DevExpress.XtraBars.Navigation.AccordionElementStateAppearances();
     }
 }

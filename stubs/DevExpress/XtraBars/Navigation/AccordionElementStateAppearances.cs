@@ -11,5 +11,7 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionElementStateAppearances
     {
         public DevExpress.Utils.AppearanceObject Default { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject Hovered { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject Pressed { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

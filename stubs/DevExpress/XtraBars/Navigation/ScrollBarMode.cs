@@ -2,10 +2,6 @@
 namespace DevExpress.XtraBars.Navigation
 {
     public enum ScrollBarMode
-    {
-        Default, TouchOverlap
-    }
-    public enum ScrollBarMode
 {
     Default,
     TouchOverlap,

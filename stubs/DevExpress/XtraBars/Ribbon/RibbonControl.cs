@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's RibbonControl (DevExpress is not served): the command ribbon: a panel that shows each item of its pages as a button.
 // Stand-in for DevExpress's RibbonControl (DevExpress is not served): a Control; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,30 +13,6 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonControl : FlowLayoutPanel, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public RibbonControl() { Dock = DockStyle.Top; AutoSize = true; }
-        public List<BarItem> Items { get; } = new List<BarItem>();
-        public List<RibbonPage> Pages { get; } = new List<RibbonPage>();
-        public List<DevExpress.XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<DevExpress.XtraEditors.Repository.RepositoryItem>();
-        public BarItem ExpandCollapseItem { get; } = new BarButtonItem();
-        public DevExpress.Utils.ImageOptions EmptyAreaImageOptions { get; } = new DevExpress.Utils.ImageOptions();
-        public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
-        public int MaxItemId { get; set; }
-        public int OptionsMenuMinWidth { get; set; }
-        public CommandLayout CommandLayout { get; set; }
-        public RibbonControlStyle RibbonStyle { get; set; }
-        public DefaultBoolean ShowApplicationButton { get; set; }
-        public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
-        public DefaultBoolean ShowExpandCollapseButton { get; set; }
-        public DefaultBoolean ShowMoreCommandsButton { get; set; }
-        public DefaultBoolean ShowPageHeadersInFormCaption { get; set; }
-        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public bool ShowQatLocationSelector { get; set; }
-        public bool ShowToolbarCustomizeItem { get; set; }
-        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
-    public class RibbonControl : Control
     {
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
@@ -91,5 +62,7 @@ namespace DevExpress.XtraBars.Ribbon
         public DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu OptionsExpandCollapseMenu { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu();
         public DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories OptionsPageCategories { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories();
         public DevExpress.XtraBars.BarItemLinkCollection PageHeaderItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -2,10 +2,6 @@
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonControlStyle
-    {
-        Default, MacOffice, Microsoft365, Office2019, Office365
-    }
-    public enum RibbonControlStyle
 {
     Default,
     MacOffice,

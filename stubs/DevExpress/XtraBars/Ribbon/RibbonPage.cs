@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,9 +12,6 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonPage
     {
-        public string Name { get; set; }
-        public string Text { get; set; }
-        public List<RibbonPageGroup> Groups { get; } = new List<RibbonPageGroup>();
         public DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection Groups { get; } = new DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection();
         public string Name { get; set; }
         public string Text { get; set; }

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,9 +12,6 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonPageGroup
     {
-        public string Name { get; set; }
-        public string Text { get; set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public DevExpress.XtraBars.BarItemLinkCollection ItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment Alignment { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonPageGroupItemsLayout ItemsLayout { get; set; }

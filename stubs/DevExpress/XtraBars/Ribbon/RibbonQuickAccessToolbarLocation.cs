@@ -2,10 +2,6 @@
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonQuickAccessToolbarLocation
-    {
-        Default, Hidden
-    }
-    public enum RibbonQuickAccessToolbarLocation
 {
     Default,
     Hidden,

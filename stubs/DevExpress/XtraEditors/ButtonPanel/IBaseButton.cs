@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,7 +12,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
 {
     public interface IBaseButton
     {
-        BaseButtonProperties Properties { get; }
         public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; }
     }
 }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's ButtonImageOptions (DevExpress is not served): an ImageOptions; only called members.
 // Stand-in for DevExpress's ButtonImageOptions (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,8 +11,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
-    public class ButtonImageOptions : DevExpress.Utils.ImageOptions
-    {
     public class ButtonImageOptions
 : DevExpress.Utils.ImageOptions
     {

@@ -2,10 +2,6 @@
 namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines
-    {
-        Ellipsis, Combo, Delete, Glyph
-    }
-    public enum ButtonPredefines
 {
     Ellipsis,
     Combo,

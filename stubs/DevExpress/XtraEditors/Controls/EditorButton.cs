@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's EditorButton (DevExpress is not served): a button of a button editor.
 // Stand-in for DevExpress's EditorButton (DevExpress is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -22,7 +17,6 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions, DevExpress.Utils.KeyShortcut shortcut, DevExpress.Utils.SerializableAppearanceObject appearance, DevExpress.Utils.SerializableAppearanceObject appearanceHovered, DevExpress.Utils.SerializableAppearanceObject appearancePressed, DevExpress.Utils.SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, DevExpress.Utils.SuperToolTip superTip, DevExpress.Utils.ToolTipAnchor toolTipAnchor)
         {
-            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; Tag = tag;
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; ImageOptions = imageOptions; ToolTip = toolTip; Tag = tag;
         }
         public ButtonPredefines Kind { get; set; }
@@ -30,7 +24,6 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public object Tag { get; set; }
         public bool IsLeft { get; set; }
         public EditorButtonImageOptions ImageOptions { get; set; }
         public string ToolTip { get; set; }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's EditorButtonImageOptions (DevExpress is not served): an ImageOptions; only called members.
 // Stand-in for DevExpress's EditorButtonImageOptions (DevExpress is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,8 +11,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class EditorButtonImageOptions : DevExpress.Utils.ImageOptions
-    {
     public class EditorButtonImageOptions
 : DevExpress.Utils.ImageOptions
     {

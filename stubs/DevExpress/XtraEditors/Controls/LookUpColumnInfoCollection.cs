@@ -1,18 +1,8 @@
-// Stand-in for DevExpress's LookUpColumnInfoCollection (DevExpress is not served): a List<LookUpColumnInfo>; only called members.
 // Stand-in for DevExpress's LookUpColumnInfoCollection (DevExpress is not served): a list of LookUpColumnInfo; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
-
-namespace DevExpress.XtraEditors.Controls
-{
-    public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
-    {
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;

@@ -2,10 +2,6 @@
 namespace DevExpress.XtraEditors.Controls
 {
     public enum SearchMode
-    {
-        OnlyInPopup, AutoComplete
-    }
-    public enum SearchMode
 {
     OnlyInPopup,
     AutoComplete,

@@ -1,19 +1,8 @@
-// Stand-in for DevExpress's ConditionValidationRule (DevExpress is not served): checks an editor's value against a condition.
 // Stand-in for DevExpress's ConditionValidationRule (DevExpress is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
-
-namespace DevExpress.XtraEditors.DXErrorProvider
-{
-    public class ConditionValidationRule : ValidationRule
-    {
-        public ConditionOperator ConditionOperator { get; set; }
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;

@@ -1,33 +1,16 @@
-// Stand-in for DevExpress's DXValidationProvider (DevExpress is not served): validates editors by their rules and marks the invalid ones with an ErrorProvider.
 // Stand-in for DevExpress's DXValidationProvider (DevExpress is not served): a Component; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public class DXValidationProvider : Component, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-        readonly Dictionary<Control, ValidationRule> rules = new Dictionary<Control, ValidationRule>();
-        readonly HashSet<Control> invalid = new HashSet<Control>();
-        readonly ErrorProvider errors = new ErrorProvider();
-        public DXValidationProvider() { }
-        public DXValidationProvider(IContainer container) { container.Add(this); }
-using System.Drawing;
-using System.Windows.Forms;
-using System.Data;
-using System.Linq;
-
-namespace DevExpress.XtraEditors.DXErrorProvider
-{
-    public class DXValidationProvider : Component
     {
         public void RemoveControlError(object p0) { }
         public void SetValidationRule(object p0, object p1) { }
@@ -49,8 +32,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (ok) { invalid.Remove(control); errors.SetError(control, ""); } else { invalid.Add(control); errors.SetError(control, rule.ErrorText ?? ""); }
             return ok;
         }
-        public bool Validate() => rules.Keys.ToList().Select(Validate).ToList().All(v => v);
-        public IList<Control> GetInvalidControls() => invalid.ToList();
         public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

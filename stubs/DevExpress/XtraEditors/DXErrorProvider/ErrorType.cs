@@ -2,10 +2,6 @@
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType
-    {
-        None, Default, Critical
-    }
-    public enum ErrorType
 {
     None,
     Default,

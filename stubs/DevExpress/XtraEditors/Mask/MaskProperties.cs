@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's MaskProperties (DevExpress is not served): only called members.
 // Stand-in for DevExpress's MaskProperties (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,8 +13,6 @@ namespace DevExpress.XtraEditors.Mask
 {
     public class MaskProperties
     {
-        public MaskType MaskType { get; set; }
-        public string EditMask { get; set; }
         public string EditMask { get; set; }
         public DevExpress.XtraEditors.Mask.MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's MaskSettings (DevExpress is not served): only called members.
 // Stand-in for DevExpress's MaskSettings (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,8 +12,6 @@ namespace DevExpress.XtraEditors.Mask
 {
     public class MaskSettings
     {
-        readonly Dictionary<string, object> values = new Dictionary<string, object>();
-        public void Set(string name, object value) => values[name] = value;
         public void Set(string p0, object p1) { }
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
     }

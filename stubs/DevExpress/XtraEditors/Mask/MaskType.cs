@@ -2,10 +2,6 @@
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType
-    {
-        None, DateTime, Numeric
-    }
-    public enum MaskType
 {
     None,
     DateTime,

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's RepositoryItem (DevExpress is not served): the settings of an editor, shared by a control or grid column.
 // Stand-in for DevExpress's RepositoryItem (DevExpress is not served): a Component; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -19,16 +14,11 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItem : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class RepositoryItem : Component
-    {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public string Name { get; set; }
         public bool AutoHeight { get; set; }
         public bool ReadOnly { get; set; }
         public object Tag { get; set; }
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.FormatInfo EditFormat { get; } = new DevExpress.Utils.FormatInfo();
@@ -40,5 +30,7 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get; set; }
         public DevExpress.XtraEditors.ShowNullValuePromptOptions ShowNullValuePrompt { get; set; }
         public Control OwnerEdit { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's RepositoryItemCheckEdit (DevExpress is not served): a check box editor for grid cells: caption, checked values and its painter.
 // Stand-in for DevExpress's RepositoryItemCheckEdit (DevExpress is not served): a RepositoryItem; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -20,12 +15,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemCheckEdit : RepositoryItem
     {
-        public string Caption { get; set; }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
-        public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
-        public DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo CreateViewInfo() => new DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo(this);
-        public DevExpress.XtraEditors.Drawing.CheckEditPainter CreatePainter() => new DevExpress.XtraEditors.Drawing.CheckEditPainter();
         public bool AutoHeight { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public string Caption { get; set; }

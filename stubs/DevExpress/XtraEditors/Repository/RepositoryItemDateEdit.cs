@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,9 +13,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
-        public RepositoryItemDateEdit CalendarTimeProperties => this;
-        public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; }
         public bool AutoHeight { get; set; }
         public string Name { get; set; }

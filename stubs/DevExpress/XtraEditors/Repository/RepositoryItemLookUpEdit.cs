@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's RepositoryItemLookUpEdit (DevExpress is not served): the rows, columns and members of a look-up editor.
 // Stand-in for DevExpress's RepositoryItemLookUpEdit (DevExpress is not served): a RepositoryItemButtonEdit; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -19,18 +14,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
     {
         public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; } = "";
-        public string ValueMember { get; set; } = "";
-        public string KeyMember { get; set; } = "";
-        public int SortColumnIndex { get; set; }
-        public int PopupWidth { get; set; }
-        public bool PopupSizeable { get; set; }
-        public LookUpEditValueType EditValueType { get; set; }
-        public DevExpress.XtraEditors.PopupFilterMode PopupFilterMode { get; set; }
-        public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
-        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
-        public void BestFit() { }
         public DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         public bool AutoHeight { get; set; }

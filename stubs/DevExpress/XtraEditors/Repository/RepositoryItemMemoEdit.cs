@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,7 +12,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        public ScrollBars ScrollBars { get; set; }
         public int MaxLength { get; set; }
         public string Name { get; set; }
         public bool ReadOnly { get; set; }

@@ -1,12 +1,5 @@
 // Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): the settings of a PictureEdit.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using System;
 using System.Collections;
@@ -18,10 +11,8 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemPictureEdit : RepositoryItem, ISupportInitialize
+    public class RepositoryItemPictureEdit : ISupportInitialize
     {
-        public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
-        public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public PictureSizeMode SizeMode { get; set; }

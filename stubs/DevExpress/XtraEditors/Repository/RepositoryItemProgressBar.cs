@@ -1,11 +1,5 @@
 // Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 // Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
 using System;
@@ -23,10 +17,11 @@ namespace DevExpress.XtraEditors.Repository
 
         public RepositoryItemProgressBar() : this(new ProgressBar()) { }
         public RepositoryItemProgressBar(ProgressBar bar) { this.bar = bar; }
+
         public int Minimum { get => bar.Minimum; set => bar.Minimum = value; }
         public int Maximum { get => bar.Maximum; set => bar.Maximum = value; }
         public int Step { get => bar.Step; set => bar.Step = value; }
-        public bool ShowTitle { get; set; }
+
         public void BeginInit() { }
         public void EndInit() { }
         public bool ShowTitle { get; set; }

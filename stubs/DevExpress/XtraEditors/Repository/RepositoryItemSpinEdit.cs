@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,8 +12,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
-        public decimal Maximum { get; set; }
-        public decimal Minimum { get; set; }
         public DevExpress.XtraEditors.Mask.MaskSettings MaskSettings { get; set; } = new DevExpress.XtraEditors.Mask.MaskSettings();
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         public bool AutoHeight { get; set; }

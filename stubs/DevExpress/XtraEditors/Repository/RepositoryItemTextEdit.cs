@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,13 +13,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemTextEdit : RepositoryItem
     {
-        int maxLength;
-        char passwordChar;
-        public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
-        public DevExpress.XtraEditors.Mask.MaskSettings MaskSettings { get; } = new DevExpress.XtraEditors.Mask.MaskSettings();
-        public bool UseMaskAsDisplayFormat { get; set; }
-        public int MaxLength { get => maxLength; set { maxLength = value; if (OwnerEdit is TextBox t) t.MaxLength = value > 0 ? value : 32767; } }
-        public char PasswordChar { get => passwordChar; set { passwordChar = value; if (OwnerEdit is TextBox t) t.PasswordChar = value; } }
         public DevExpress.Utils.FormatInfo DisplayFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.FormatInfo EditFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.XtraEditors.Mask.MaskSettings MaskSettings { get; set; } = new DevExpress.XtraEditors.Mask.MaskSettings();

@@ -3,17 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
-
-namespace DevExpress.XtraEditors.Repository
-{
-    public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
-    {
-        public string OnText { get; set; }
-        public string OffText { get; set; }
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;

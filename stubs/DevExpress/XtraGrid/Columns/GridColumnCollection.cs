@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's GridColumnCollection (DevExpress is not served): a view's columns, found by field name.
 // Stand-in for DevExpress's GridColumnCollection (DevExpress is not served): a list of GridColumn; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -24,8 +19,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnCollection(ColumnView view) { this.view = view; }
         public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
         public void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) Add(c); }
-        public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
-        protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); }
         protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); }
         public GridColumn AddVisible(string fieldName, string caption) { var column = AddField(fieldName); column.Caption = caption; column.Visible = true; column.VisibleIndex = this.Count(c => c.Visible) - 1; return column; }
     }

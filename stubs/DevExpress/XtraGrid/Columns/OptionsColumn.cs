@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's OptionsColumn (DevExpress is not served): only called members.
 // Stand-in for DevExpress's OptionsColumn (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,8 +12,6 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
         public bool AllowEdit { get; set; }
         public bool AllowFocus { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }

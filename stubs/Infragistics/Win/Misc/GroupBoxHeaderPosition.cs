@@ -2,10 +2,6 @@
 namespace Infragistics.Win.Misc
 {
     public enum GroupBoxHeaderPosition
-    {
-        Default, LeftOutsideBorder, TopCenter, TopInsideBorder
-    }
-    public enum GroupBoxHeaderPosition
 {
     Default,
     LeftOutsideBorder,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.Misc
 {
     public enum GroupBoxViewStyle
-    {
-        Default, Office2007
-    }
-    public enum GroupBoxViewStyle
 {
     Default,
     Office2007,

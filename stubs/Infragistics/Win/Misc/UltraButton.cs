@@ -12,10 +12,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraButton : Button, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class UltraButton : Button
-    {
         public new Size Padding { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
@@ -32,5 +28,7 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseOsThemes { get; set; }
         public Color BackColorInternal { get; set; }
         public Color ImageTransparentColor { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -1,4 +1,3 @@
-// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component whose Show opens a small window with the alert at the screen's corner.
 // Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component; only called members.
 using System;
 using System.Collections;
@@ -13,22 +12,10 @@ namespace Infragistics.Win.Misc
 {
     public class UltraDesktopAlert : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public UltraDesktopAlert() { }
-        public UltraDesktopAlert(IContainer container) { container.Add(this); }
-        public void Show(string caption, string text)
-        {
-            var form = new Form { Text = caption, Size = new Size(320, 140), FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, TopMost = true, StartPosition = FormStartPosition.Manual };
-            form.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill });
-            var area = Screen.PrimaryScreen.WorkingArea;
-            form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
-            form.Show();
-        }
-    public class UltraDesktopAlert : Component
-    {
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { container.Add(this); }
         public void Show(string caption, string text) => System.Windows.Forms.MessageBox.Show(text, caption);
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -13,13 +13,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraGroupBox : GroupBox, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public GroupBoxHeaderPosition HeaderPosition { get; set; }
-        public GroupBoxViewStyle ViewStyle { get; set; }
-        public TextRenderingMode TextRenderingMode { get; set; }
-    public class UltraGroupBox : GroupBox
-    {
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
@@ -32,5 +25,7 @@ namespace Infragistics.Win.Misc
         public bool UseMnemonic { get; set; }
         public Infragistics.Win.Misc.GroupBoxVerticalTextOrientation VerticalTextOrientation { get; set; }
         public Infragistics.Win.Margins ContentPadding { get; set; } = new Infragistics.Win.Margins();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -12,10 +12,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraLabel : Label, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class UltraLabel : Label
-    {
         public new Size Padding { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
@@ -32,5 +28,7 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.UIElementBorderStyle BorderStyleOuter { get; set; }
         public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
         public System.Drawing.Size ImageSize { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -12,14 +12,11 @@ namespace Infragistics.Win.Misc
 {
     public class UltraPanel : Panel, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public Control ClientArea => this;
-    public class UltraPanel : Panel
-    {
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Control ClientArea => this;
         public Infragistics.Win.Appearance Appearance { get; set; }
         public event System.Windows.Forms.PaintEventHandler PaintClient;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.Printing
 {
     public enum PageNumberDisplayStyle
-    {
-        PageNofM
-    }
-    public enum PageNumberDisplayStyle
 {
     PageNofM,
     Default,

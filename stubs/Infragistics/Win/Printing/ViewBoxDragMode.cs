@@ -2,10 +2,6 @@
 namespace Infragistics.Win.Printing
 {
     public enum ViewBoxDragMode
-    {
-        AutoDragScroll
-    }
-    public enum ViewBoxDragMode
 {
     AutoDragScroll,
     ShiftKeyOnly,

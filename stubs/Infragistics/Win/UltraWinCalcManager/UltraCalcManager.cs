@@ -12,17 +12,12 @@ namespace Infragistics.Win.UltraWinCalcManager
 {
     public class UltraCalcManager : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public UltraCalcManager() { }
-        public UltraCalcManager(IContainer container) { container.Add(this); }
-        public Control ContainingControl { get; set; }
-    public class UltraCalcManager : Component
-    {
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container.Add(this); }
         public Control ContainingControl { get; set; }
         public void ResumeCalc() { }
         public void SuspendCalc() { }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

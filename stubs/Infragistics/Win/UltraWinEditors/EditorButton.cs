@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class EditorButton
     public class EditorButton : EditorButtonBase
     {
         public EditorButton() { }
@@ -18,10 +17,10 @@ namespace Infragistics.Win.UltraWinEditors
         public string Key { get; set; }
         public string Text { get; set; }
         public int Width { get; set; }
-        public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public object Tag { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
+        public bool Enabled { get; set; } = true;
     }
 }

@@ -12,10 +12,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraOptionSet : FlowLayoutPanel, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class UltraOptionSet : FlowLayoutPanel
-    {
         int checkedIndex = -1;
         ValueList valueList;
         public UltraOptionSet() { Items.Changed += (s, e) => Build(); }

@@ -12,14 +12,12 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraPictureBox : PictureBox, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class UltraPictureBox : PictureBox
-    {
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Color BorderShadowColor { get; set; }
         public bool DrawBorderShadow { get; set; }
         public ScaleImage ScaleImage { get; set; }
         public new object Image { get => base.Image; set => base.Image = value is byte[] b ? (b.Length == 0 ? null : System.Drawing.Image.FromStream(new System.IO.MemoryStream(b))) : value as System.Drawing.Image; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

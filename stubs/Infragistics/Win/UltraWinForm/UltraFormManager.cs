@@ -12,13 +12,11 @@ namespace Infragistics.Win.UltraWinForm
 {
     public class UltraFormManager : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class UltraFormManager : Component
-    {
         public UltraFormManager() { }
         public UltraFormManager(IContainer container) { container.Add(this); }
         public Form Form { get; set; }
         public FormStyleSettings FormStyleSettings { get; } = new FormStyleSettings();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

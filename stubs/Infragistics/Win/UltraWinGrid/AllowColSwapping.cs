@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum AllowColSwapping
-    {
-        Default, NotAllowed, WithinGroup
-    }
-    public enum AllowColSwapping
 {
     Default,
     NotAllowed,

@@ -17,7 +17,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridBand GetOrAdd(string key)
         {
             var band = this.FirstOrDefault(b => b.Key == key);
-            if (band == null) { band = new UltraGridBand(key, Count); Add(band); }
             if (band == null) { band = new UltraGridBand(key, Count) { Grid = Grid }; Add(band); }
             return band;
         }

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum CellHottrackInvalidationStyle
-    {
-        Default, Always
-    }
-    public enum CellHottrackInvalidationStyle
 {
     Default,
     Always,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ColumnStyle
-    {
-        Default, CheckBox, DropDownList, ImageWithShadow
-    }
-    public enum ColumnStyle
 {
     Default,
     CheckBox,

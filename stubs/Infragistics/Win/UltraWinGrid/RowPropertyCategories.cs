@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum RowPropertyCategories
-    {
-        None, Appearances, Description, Expanded, Height, Hidden, Selected, StyleInfo
-    }
-    public enum RowPropertyCategories
 {
     None,
     Appearances,

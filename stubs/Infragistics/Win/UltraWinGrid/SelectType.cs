@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum SelectType
-    {
-        Default, Extended, None, SingleAutoDrag
-    }
-    public enum SelectType
 {
     Default,
     Extended,

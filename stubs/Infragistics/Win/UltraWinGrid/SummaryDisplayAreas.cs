@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum SummaryDisplayAreas
-    {
-        None, BottomFixed, Default, GroupByRowsFooter, InGroupByRows, TopFixed
-    }
-    public enum SummaryDisplayAreas
 {
     None,
     BottomFixed,

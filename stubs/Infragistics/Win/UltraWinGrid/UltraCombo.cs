@@ -12,12 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraCombo : ComboBox, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
-        public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
-    public class UltraCombo : ComboBox
-    {
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
         public Infragistics.Win.AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }

@@ -11,11 +11,7 @@ using Infragistics.Win.UltraWinSpellChecker;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : DataGridView, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class UltraGrid : UltraGridBase
+    public class UltraGrid : UltraGridBase, ISupportInitialize
     {
         object dataSource;
         string dataMember = "";
@@ -26,9 +22,6 @@ namespace Infragistics.Win.UltraWinGrid
             Selected = new Selected(this);
             AllowUserToAddRows = false;
         }
-        public UltraGridLayout DisplayLayout { get; }
-        public Selected Selected { get; }
-        public new object DataSource { get => dataSource; set { dataSource = value; DataBind(); } }
         public Selected Selected { get; }
         public override object DataSource { get => dataSource; set { dataSource = value; DataBind(); } }
         public new string DataMember { get => dataMember; set { dataMember = value ?? ""; DataBind(); } }
@@ -46,10 +39,6 @@ namespace Infragistics.Win.UltraWinGrid
             try { base.DataMember = dataSource is DataSet && dataMember == "" ? ((DataSet)dataSource).Tables.Count > 0 ? ((DataSet)dataSource).Tables[0].TableName : "" : dataMember; base.DataSource = dataSource; } catch (ArgumentException) { } catch (InvalidOperationException) { }
             InitializeLayout?.Invoke(this, EventArgs.Empty);
         }
-        public RowsCollection Rows => rows ?? (rows = new RowsCollection(this, DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null, ListOf(dataSource, dataMember)));
-        public UltraGridRow ActiveRow { get; set; }
-        public UltraGridCell ActiveCell { get; set; }
-        public UltraGridRow GetRow(ChildRow which) => Rows.Count == 0 ? null : which == ChildRow.Last ? Rows[Rows.Count - 1] : Rows[0];
         public override RowsCollection Rows => rows ?? (rows = new RowsCollection(this, DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null, ListOf(dataSource, dataMember)));
         public UltraGridCell ActiveCell { get; set; }
         public void DeleteSelectedRows(bool displayPrompt) => DeleteSelectedRows();
@@ -107,11 +96,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (base.CurrentRow != null && base.CurrentRow.Index < Rows.Count) ActiveRow = Rows[base.CurrentRow.Index];
         }
         public event Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler AfterSelectChange;
-        public object GetRow(object p0) => null;
-        public void PerformAction(object p0) { }
-        public void PerformAction(object p0, bool p1, bool p2) { }
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
-        public Infragistics.Win.UltraWinGrid.UltraGridRow ActiveRow { get; set; }
         public event System.EventHandler AfterRowsDeleted;
         public event Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventHandler BeforeExitEditMode;
         public void BeginUpdate() { }
@@ -120,5 +105,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void SetDataBinding(System.Data.DataSet p0, string p1) { }
         public void UpdateData() { }
         public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -13,11 +13,6 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridLayout
     {
         readonly UltraGrid grid;
-        public UltraGridLayout(UltraGrid grid) { this.grid = grid; }
-        public BandsCollection Bands { get; } = new BandsCollection();
-        public UltraGridOverride Override { get; } = new UltraGridOverride();
-        public GroupByBox GroupByBox { get; } = new GroupByBox();
-        public Infragistics.Win.Appearance Appearance { get; } = new Infragistics.Win.Appearance();
         public UltraGridLayout(UltraGrid grid) { this.grid = grid; Bands.Grid = grid; }
         public UltraGridUIElement UIElement => new UltraGridUIElement(grid);
         public BandsCollection Bands { get; } = new BandsCollection();
@@ -76,7 +71,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
         public void Load(object p0, object p1) { }
-        public void LoadFromXml(System.IO.MemoryStream p0, object p1) { }
         public void Save(object p0, PropertyCategories p1) { }
         public void SaveAsXml(object p0, object p1) { }
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }

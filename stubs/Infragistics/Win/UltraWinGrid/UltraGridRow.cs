@@ -38,7 +38,6 @@ namespace Infragistics.Win.UltraWinGrid
             var i = which == SiblingRow.First ? 0 : which == SiblingRow.Last ? grid.Rows.Count - 1 : which == SiblingRow.Next ? Index + 1 : Index - 1;
             return i >= 0 && i < grid.Rows.Count ? grid.Rows[i] : null;
         }
-        internal void Delete() { if (ListObject is DataRowView drv) drv.Delete(); else if (!list.IsFixedSize && !list.IsReadOnly) list.Remove(ListObject); }
         public void Delete() { if (ListObject is DataRowView drv) drv.Delete(); else if (!list.IsFixedSize && !list.IsReadOnly) list.Remove(ListObject); }
         public bool Expanded { get; set; }
         public object GetCellValue(string key) => Cells[key].Value;

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum UpdateMode
-    {
-        OnCellChange
-    }
-    public enum UpdateMode
 {
     OnCellChange,
     OnUpdate

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinListView
 {
     public enum ItemTipStyle
-    {
-        Default, ShowAlways
-    }
-    public enum ItemTipStyle
 {
     Default,
     ShowAlways,

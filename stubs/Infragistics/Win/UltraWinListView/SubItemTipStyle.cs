@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinListView
 {
     public enum SubItemTipStyle
-    {
-        Default, ShowAlways
-    }
-    public enum SubItemTipStyle
 {
     Default,
     ShowAlways,

@@ -12,13 +12,6 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class UltraListView : ListView, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
-        public UltraListViewItem ActiveItem => SelectedItems.Count > 0 ? SelectedItems[0] as UltraListViewItem : null;
-        public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);
-    public class UltraListView : ListView
-    {
         public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
         public UltraListViewItem ActiveItem => base.SelectedItems.Count > 0 ? base.SelectedItems[0] as UltraListViewItem : null;
         public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);
@@ -49,5 +42,7 @@ namespace Infragistics.Win.UltraWinListView
         public event Infragistics.Win.UltraWinListView.ItemDoubleClickEventHandler ItemDoubleClick;
         public Infragistics.Win.UltraWinListView.UltraListViewItem ItemFromPoint(int x, int y, bool includeSubItems) => GetItemAt(x, y) as UltraListViewItem;
         public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -18,8 +18,6 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewItem this[int index] => (UltraListViewItem)view.Items[index];
         public UltraListViewItem Add(UltraListViewItem item) { view.Items.Add(item); return item; }
         public void Clear() => view.Items.Clear();
-        public IEnumerator<UltraListViewItem> GetEnumerator() => view.Items.Cast<UltraListViewItem>().GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         public UltraListViewItem Add(string text) => Add(new UltraListViewItem { Text = text });
         public UltraListViewItem Add(string key, object value) => Add(new UltraListViewItem { Key = key, Name = key, Value = value });
         public UltraListViewItemEnumerator GetEnumerator() => new UltraListViewItemEnumerator(view.Items.Cast<UltraListViewItem>().ToList());

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinListView
 {
     public enum UltraListViewStyle
-    {
-        List, Details
-    }
-    public enum UltraListViewStyle
 {
     List,
     Details,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public enum EditAsType
-    {
-        UseSpecifiedMask, Numeric
-    }
-    public enum EditAsType
 {
     UseSpecifiedMask,
     Numeric,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinScrollBar
 {
     public enum ScrollMode
-    {
-        Deferred, Immediate
-    }
-    public enum ScrollMode
 {
     Deferred,
     Immediate,

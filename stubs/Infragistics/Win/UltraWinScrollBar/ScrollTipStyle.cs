@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinScrollBar
 {
     public enum ScrollTipStyle
-    {
-        Default, Show
-    }
-    public enum ScrollTipStyle
 {
     Default,
     Show,

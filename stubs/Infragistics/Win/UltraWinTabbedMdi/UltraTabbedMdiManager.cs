@@ -12,10 +12,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 {
     public class UltraTabbedMdiManager : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class UltraTabbedMdiManager : Component
-    {
         public UltraTabbedMdiManager() { }
         public UltraTabbedMdiManager(IContainer container) { container.Add(this); }
         public Form MdiParent { get; set; }
@@ -30,5 +26,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         /// <summary>The tab of the MDI parent's active child form, or null.</summary>
         public MdiTab ActiveTab => MdiParent?.ActiveMdiChild == null ? null : TabGroups.SelectMany(g => g.Tabs).FirstOrDefault(t => t.Form == MdiParent.ActiveMdiChild) ?? new MdiTab { Form = MdiParent.ActiveMdiChild };
         public Infragistics.Win.UltraWinTabbedMdi.MdiTab TabFromForm(System.Windows.Forms.Form p0) => default;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

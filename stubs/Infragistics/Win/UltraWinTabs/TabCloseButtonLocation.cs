@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinTabs
 {
     public enum TabCloseButtonLocation
-    {
-        Default, Tab
-    }
-    public enum TabCloseButtonLocation
 {
     Default,
     Tab,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DropDownArrowStyle
-    {
-        Default, Segmented, Standard
-    }
-    public enum DropDownArrowStyle
 {
     Default,
     Segmented,

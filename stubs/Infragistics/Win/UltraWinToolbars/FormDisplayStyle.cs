@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum FormDisplayStyle
-    {
-        Default, RoundedCorners, RoundedSizable, Standard, StandardSkinned
-    }
-    public enum FormDisplayStyle
 {
     Default,
     RoundedCorners,

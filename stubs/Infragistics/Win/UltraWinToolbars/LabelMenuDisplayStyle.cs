@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum LabelMenuDisplayStyle
-    {
-        Default, Header
-    }
-    public enum LabelMenuDisplayStyle
 {
     Default,
     Header,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum RibbonToolSize
-    {
-        Default, Normal
-    }
-    public enum RibbonToolSize
 {
     Default,
     Normal,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum RuntimeCustomizationOptions
-    {
-        HideNewMenu, None
-    }
-    public enum RuntimeCustomizationOptions
 {
     HideNewMenu,
     None,

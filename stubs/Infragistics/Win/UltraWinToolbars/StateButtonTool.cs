@@ -14,10 +14,6 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public StateButtonTool(string key) : base(key) { }
         public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = optionSetKey; }
-        public string OptionSetKey { get; }
-        public bool Checked { get; set; }
-        public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
-        public StateButtonToolbarDisplayStyle ToolbarDisplayStyle { get; set; }
         public string OptionSetKey { get; set; }
         public bool Checked { get; set; }
         public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }

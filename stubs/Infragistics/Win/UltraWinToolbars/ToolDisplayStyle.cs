@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum ToolDisplayStyle
-    {
-        Default, ImageAndText, ImageOnlyAlways, ImageOnlyOnToolbars, TextOnlyAlways, TextOnlyInMenus
-    }
-    public enum ToolDisplayStyle
 {
     Default,
     ImageAndText,

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum ToolbarTransitionAreas
-    {
-        None, Menus, Popups, Toolbars
-    }
-    public enum ToolbarTransitionAreas
 {
     None,
     Menus,

@@ -12,10 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class UltraToolbarsManager : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
-    public class UltraToolbarsManager : Component
-    {
         public UltraToolbarsManager() { Tools = new ToolsCollection(this); }
         public UltraToolbarsManager(IContainer container) : this() { container?.Add(this); }
         public ToolsCollection Tools { get; }

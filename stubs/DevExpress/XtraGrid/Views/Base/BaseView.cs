@@ -1,32 +1,16 @@
-// Stand-in for DevExpress's BaseView (DevExpress is not served): a view of a grid's data.
 // Stand-in for DevExpress's BaseView (DevExpress is not served): a Component; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
     public class BaseView : Component, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public string Name { get; set; }
-        public DevExpress.XtraGrid.GridControl GridControl { get; set; }
-        public int DetailLevel { get; set; }
-        public virtual void RefreshData() { }
-using System.Drawing;
-using System.Windows.Forms;
-using System.Data;
-using System.Linq;
-
-namespace DevExpress.XtraGrid.Views.Base
-{
-    public class BaseView : Component
     {
         private GridControl _grid;
 
@@ -54,5 +38,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RestoreLayoutFromXml(object p0, object p1) { }
         public void SaveLayoutToStream(object p0, object p1) { }
         public void SaveLayoutToXml(object p0, object p1) { }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,12 +13,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public CellValueChangedEventArgs(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, object value, object oldValue) : this(rowHandle, column, value) { OldValue = oldValue; }
-        public int RowHandle { get; }
-        public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
-        public object Value { get; }
-        public object OldValue { get; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public object OldValue { get; set; }
         public int RowHandle { get; set; }

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,13 +13,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class CustomColumnDataEventArgs : EventArgs
     {
-        public CustomColumnDataEventArgs(DevExpress.XtraGrid.Columns.GridColumn column, int listSourceRowIndex, object row, object value, bool isGetData) { Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; Value = value; IsGetData = isGetData; }
-        public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
-        public int ListSourceRowIndex { get; }
-        public object Row { get; }
-        public object Value { get; set; }
-        public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public bool IsGetData { get; set; }
         public bool IsSetData { get; set; }

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,9 +12,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class RowCellCustomDrawEventArgs : EventArgs
     {
-        public RowCellCustomDrawEventArgs(int rowHandle, object cell) { RowHandle = rowHandle; Cell = cell; }
-        public int RowHandle { get; }
-        public object Cell { get; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public Rectangle Bounds { get; set; }
         public Graphics Graphics { get; set; }

@@ -1,5 +1,3 @@
-// Stand-in for DevExpress's RowObjectEventHandler delegate (DevExpress is not served): the event handler the code hooks up.
-using System;
 // Stand-in for DevExpress's RowObjectEventHandler (DevExpress is not served): a delegate; only called members.
 using System;
 using System.Collections;

@@ -3,7 +3,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ShowFilterPanelMode
     {
-        Default, ShowAlways
         Default,
         ShowAlways,
         Never

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,11 +12,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class ValidateRowEventArgs : EventArgs
     {
-        public ValidateRowEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
-        public int RowHandle { get; }
-        public object Row { get; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
         public string ErrorText { get; set; }
         public int RowHandle { get; set; }
         public bool Valid { get; set; }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's GridOptionsBehavior (DevExpress is not served): only called members.
 // Stand-in for DevExpress's GridOptionsBehavior (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,9 +13,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public DefaultBoolean AllowDeleteRows { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
         public bool AllowIncrementalSearch { get; set; }

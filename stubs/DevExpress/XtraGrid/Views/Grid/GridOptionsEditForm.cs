@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's GridOptionsEditForm (DevExpress is not served): only called members.
 // Stand-in for DevExpress's GridOptionsEditForm (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,7 +12,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsEditForm
     {
-        public int PopupEditFormWidth { get; set; }
         public int EditFormColumnCount { get; set; }
         public int PopupEditFormWidth { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowOnDoubleClick { get; set; }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's GridOptionsMenu (DevExpress is not served): only called members.
 // Stand-in for DevExpress's GridOptionsMenu (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,12 +13,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsMenu
     {
-        public bool EnableGroupRowMenu { get; set; }
-        public bool ShowFooterItem { get; set; }
-        public bool ShowGroupSummaryEditorItem { get; set; }
-        public bool ShowConditionalFormattingItem { get; set; }
-        public DefaultBoolean ShowAddNewSummaryItem { get; set; }
-        public DefaultBoolean ShowSummaryItemMode { get; set; }
         public bool EnableFooterMenu { get; set; }
         public bool EnableGroupPanelMenu { get; set; }
         public bool EnableGroupRowMenu { get; set; }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's GridOptionsSelection (DevExpress is not served): only called members.
 // Stand-in for DevExpress's GridOptionsSelection (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -17,8 +12,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsSelection
     {
-        public bool MultiSelect { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedCell { get; set; }
         public bool MultiSelect { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }

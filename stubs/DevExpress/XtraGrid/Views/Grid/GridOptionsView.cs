@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's GridOptionsView (DevExpress is not served): only called members.
 // Stand-in for DevExpress's GridOptionsView (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -19,12 +14,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsView
     {
-        public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowFooter { get; set; }
-        public bool ShowGroupedColumns { get; set; }
-        public NewItemRowPosition NewItemRowPosition { get; set; }
-        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
         public bool ColumnAutoWidth { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
         public DevExpress.XtraGrid.Views.Grid.NewItemRowPosition NewItemRowPosition { get; set; }

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's GridViewAppearances (DevExpress is not served): only called members.
 // Stand-in for DevExpress's GridViewAppearances (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,7 +13,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridViewAppearances
     {
-        public DevExpress.Utils.AppearanceObject TopNewRow { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject EvenRow { get; set; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject TopNewRow { get; set; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject Row { get; } = new DevExpress.Utils.AppearanceObject();

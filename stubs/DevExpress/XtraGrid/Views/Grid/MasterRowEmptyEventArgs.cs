@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,9 +12,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class MasterRowEmptyEventArgs : EventArgs
     {
-        public MasterRowEmptyEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-        public bool IsEmpty { get; set; }
         public bool IsEmpty { get; set; }
         public int RowHandle { get; set; }
         public MasterRowEmptyEventArgs(int rowHandle) { RowHandle = rowHandle; }

@@ -3,10 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -16,9 +12,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class MasterRowGetChildListEventArgs : EventArgs
     {
-        public MasterRowGetChildListEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-        public IList ChildList { get; set; }
         public object ChildList { get; set; }
         public int RowHandle { get; set; }
         public MasterRowGetChildListEventArgs(int rowHandle) { RowHandle = rowHandle; }

@@ -2,10 +2,6 @@
 namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public enum FilterUIProviderViewStyle
-    {
-        Default, Office2013
-    }
-    public enum FilterUIProviderViewStyle
 {
     Default,
     Office2013,

@@ -1,13 +1,8 @@
-// Stand-in for DevExpress's GridHitInfo (DevExpress is not served): where a point of a view lies; outside every column here.
 // Stand-in for DevExpress's GridHitInfo (DevExpress is not served): a plain class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -18,8 +13,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public class GridHitInfo
     {
-        public bool InColumn => Column != null;
-        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public Point HitPoint { get; set; }
         public bool HitTest { get; set; }
         public bool InColumn { get; set; }
