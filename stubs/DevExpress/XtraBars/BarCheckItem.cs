@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars
     public class BarCheckItem : BarItem
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-        public bool Checked { get; set; }
+        public bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
         public bool BindableChecked { get; set; }
         public string Caption { get; set; }
         public DevExpress.XtraBars.CheckBoxVisibility CheckBoxVisibility { get; set; }

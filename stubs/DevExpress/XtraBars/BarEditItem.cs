@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars
 {
     public class BarEditItem : BarItem
     {
-        public object EditValue { get; set; }
+        public object EditValue { get => editValue; set { if (Equals(editValue, value)) return; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public string Caption { get; set; }
         public object Edit { get; set; }
         public event System.EventHandler EditValueChanged;

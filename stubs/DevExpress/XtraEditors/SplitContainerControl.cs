@@ -14,11 +14,15 @@ namespace DevExpress.XtraEditors
 ,ISupportInitialize
     {
         public DevExpress.XtraEditors.SplitCollapsePanel CollapsePanel { get; set; }
-        public bool Collapsed { get; set; }
+        public bool Collapsed
+        {
+            get => CollapsePanel == SplitCollapsePanel.Panel2 ? Panel2Collapsed : Panel1Collapsed;
+            set { if (CollapsePanel == SplitCollapsePanel.Panel2) Panel2Collapsed = value; else Panel1Collapsed = value; }
+        }
         public event DevExpress.XtraEditors.SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;
         /// <summary>Which panel keeps its size when the control resizes (the split container's fixed panel).</summary>
         public new DevExpress.XtraEditors.SplitFixedPanel FixedPanel { get => (DevExpress.XtraEditors.SplitFixedPanel)(int)base.FixedPanel; set => base.FixedPanel = (System.Windows.Forms.FixedPanel)(int)value; }
-        public int SplitterPosition { get; set; }
+        public int SplitterPosition { get => SplitterDistance; set { try { SplitterDistance = value; } catch (InvalidOperationException) { } catch (ArgumentException) { } } }
         /// <summary>The two sides; each fills its half of the split container.</summary>
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };

@@ -24,10 +24,10 @@ namespace DevExpress.XtraGrid
         public event EventHandler FocusedViewChanged;
 
         public event EventHandler Load;
-        public DevExpress.XtraGrid.Views.Base.BaseView MainView { get; set; }
+        public BaseView MainView { get => mainView; set { mainView = value; if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); } } }
         public object MenuManager { get; set; }
         public void PrintDialog() { }
-        public void RefreshDataSource() { }
+        public void RefreshDataSource() { if (BindingContext != null && base.DataSource != null) (BindingContext[base.DataSource, DataMember] as CurrencyManager)?.Refresh(); mainView?.RefreshData(); }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public const int NewItemRowHandle = int.MinValue + 1;
         protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); MainView?.RefreshData(); }
