@@ -1,4 +1,13 @@
 // Stand-in for DevExpress's AppearanceOptions (DevExpress is not served): which appearance settings are in use.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
 namespace DevExpress.Utils
 {
     public class AppearanceOptions
@@ -7,5 +16,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
+        public bool UseBorderColor { get; set; }
     }
 }

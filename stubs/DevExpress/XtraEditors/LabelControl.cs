@@ -2,6 +2,10 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace DevExpress.XtraEditors
 {
@@ -9,9 +13,7 @@ namespace DevExpress.XtraEditors
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None; }
-
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
-
         // Mono's Label leaves out a line taller than the label; the text is drawn clipped instead.
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -20,5 +22,10 @@ namespace DevExpress.XtraEditors
             using (var brush = new SolidBrush(ForeColor))
                 e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
         }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

@@ -2,6 +2,10 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace DevExpress.XtraEditors
 {
@@ -9,5 +13,8 @@ namespace DevExpress.XtraEditors
     {
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
         public object EditValue { get => Image; set => Image = value as Image; }
+        public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
+        public object StyleController { get; set; }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

@@ -2,6 +2,11 @@
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
 
 namespace DevExpress.XtraEditors
 {
@@ -11,7 +16,9 @@ namespace DevExpress.XtraEditors
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public IStyleController StyleController { get; set; }
-
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

@@ -2,16 +2,18 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
 
 namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
         public XtraForm() { IconOptions = new FormIconOptions(this); }
-
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; }
-
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
     }
 }

@@ -1,7 +1,19 @@
 // Stand-in for DevExpress's EmptySpaceItem (DevExpress is not served): an empty layout cell.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace DevExpress.XtraLayout
 {
     public class EmptySpaceItem : BaseLayoutItem
     {
+        public bool AllowHotTrack { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public Size Size { get; set; }
+        public Size TextSize { get; set; }
     }
 }

@@ -1,6 +1,11 @@
 // Stand-in for DevExpress's LayoutControlGroup (DevExpress is not served): a group of layout items.
 using System.Collections.Generic;
 using DevExpress.Utils;
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraLayout
 {
@@ -9,5 +14,20 @@ namespace DevExpress.XtraLayout
         public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
+        public DevExpress.Utils.ImageOptions CaptionImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection();
+        public bool AllowHtmlStringInCaption { get; set; }
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+        public string CustomizationFormText { get; set; }
+        public DevExpress.XtraLayout.Utils.LayoutType DefaultLayoutType { get; set; }
+        public bool Enabled { get; set; }
+        public DevExpress.Utils.GroupElementLocation HeaderButtonsLocation { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public Size Size { get; set; }
+        public string Text { get; set; }
+        public bool TextVisible { get; set; }
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
     }
 }

@@ -1,5 +1,11 @@
 // Stand-in for DevExpress's CameraMenuItemVisibility (DevExpress is not served).
+
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
+    public enum CameraMenuItemVisibility
+    {
+        Auto,
+        Always,
+        Never
+    }
 }

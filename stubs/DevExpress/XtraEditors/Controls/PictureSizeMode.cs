@@ -1,5 +1,14 @@
 // Stand-in for DevExpress's PictureSizeMode (DevExpress is not served).
+
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum PictureSizeMode
+    {
+        Clip,
+        Stretch,
+        Zoom,
+        StretchHorizontal,
+        StretchVertical,
+        Squeeze
+    }
 }

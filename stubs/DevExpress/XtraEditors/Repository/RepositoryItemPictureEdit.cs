@@ -1,6 +1,11 @@
 // Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): the settings of a PictureEdit.
 using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -9,8 +14,11 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public PictureSizeMode SizeMode { get; set; }
-
         public void BeginInit() { }
         public void EndInit() { }
+        public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool ShowMenu { get; set; }
+        public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
     }
 }

@@ -1,7 +1,15 @@
-// Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): what supplies formulas to the builder; no member is called yet.
+// Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): what supplies formulas to the builder; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace Infragistics.Win.CalcEngine
 {
     public interface IFormulaProvider
     {
+        string Formula { get; set; }
     }
 }

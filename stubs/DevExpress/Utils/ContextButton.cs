@@ -1,0 +1,22 @@
+// Stand-in for DevExpress's ContextButton (DevExpress is not served): a ContextItem; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class ContextButton : DevExpress.Utils.ContextItem
+    {
+        public DevExpress.Utils.ContextItemAlignmentOptions AlignmentOptions { get; set; } = new DevExpress.Utils.ContextItemAlignmentOptions();
+        public DevExpress.Utils.ContextItemImageOptionsCollection ImageOptionsCollection { get; set; } = new DevExpress.Utils.ContextItemImageOptionsCollection();
+        public System.Guid Id { get; set; }
+        public string Name { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+        public DevExpress.Utils.ContextItemVisibility Visibility { get; set; }
+    }
+}

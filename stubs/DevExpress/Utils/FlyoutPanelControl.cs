@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's FlyoutPanelControl (DevExpress is not served): a Panel; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class FlyoutPanelControl : Panel
+    {
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public object FlyoutPanel { get; set; }
+    }
+}

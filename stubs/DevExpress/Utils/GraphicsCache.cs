@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's GraphicsCache (DevExpress is not served): an IDisposable; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class GraphicsCache : IDisposable
+    {
+        public GraphicsCache(Graphics graphics) { Graphics = graphics; }
+        public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
+        public Graphics Graphics { get; }
+        public void Dispose() { }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's BarItemLink (DevExpress is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class BarItemLink
+    {
+        public object Item { get; set; }
+        public string Caption { get; set; }
+        public bool BeginGroup { get; set; }
+        public Rectangle ScreenBounds { get; set; }
+    }
+}

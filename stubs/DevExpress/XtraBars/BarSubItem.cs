@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's BarSubItem (DevExpress is not served): a BarItem; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class BarSubItem : BarItem
+    {
+        public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's FluentDesignFormControl (DevExpress is not served): a Control; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.FluentDesignSystem
+{
+    public class FluentDesignFormControl : Control
+    {
+        public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
+        public DevExpress.XtraBars.BarItemLinkCollection TitleItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public object FluentDesignForm { get; set; }
+    }
+}

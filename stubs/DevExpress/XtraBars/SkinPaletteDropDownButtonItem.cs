@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's SkinPaletteDropDownButtonItem (DevExpress is not served): a BarItem; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class SkinPaletteDropDownButtonItem : BarItem
+    {
+        public DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
+        public int Id { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's ButtonEdit (DevExpress is not served): a TextEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class ButtonEdit : TextEdit
+    {
+        public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for DevExpress's CheckEdit (DevExpress is not served): a CheckBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class CheckEdit : CheckBox
+    {
+        public new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        private bool _syncing;
+        /// <summary>The box's value: its Checked state.</summary>
+        public object EditValue { get => Checked; set { _syncing = true; try { Checked = value is bool b ? b : (value != null && !(value is DBNull) && Convert.ToBoolean(value)); } finally { _syncing = false; } EditValueChanged?.Invoke(this, EventArgs.Empty); } }
+        public event EventHandler EditValueChanged;
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); if (!_syncing) EditValueChanged?.Invoke(this, e); }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for DevExpress's CheckedListBoxControl (DevExpress is not served): a CheckedListBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class CheckedListBoxControl : CheckedListBox
+    {
+        public void CheckAll() { }
+        public string CheckMember { get; set; }
+        public int CheckedItemsCount { get; set; }
+        public object GetItem(object p0) => null;
+        public object GetItemValue(object p0) => null;
+        public event EventHandler ResetItemsCheck;
+        public object SortOrder { get; set; }
+        public object StyleController { get; set; }
+        public object UnCheckAll() => null;
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public int ItemCount => Items.Count;
+        public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's ComboBoxEdit (DevExpress is not served): a ButtonEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class ComboBoxEdit : ButtonEdit
+    {
+        public new DevExpress.XtraEditors.Repository.RepositoryItemComboBox Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+        public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
+        public object MenuManager { get; set; }
+        public int SelectedIndex { get; set; }
+        public event System.EventHandler SelectedIndexChanged;
+        public object StyleController { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's EditorButtonImageOptions (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class EditorButtonImageOptions
+    {
+        public DevExpress.XtraEditors.ImageLocation Location { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's LookUpColumnInfo (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class LookUpColumnInfo
+    {
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public LookUpColumnInfo() { }
+        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
+        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's RadioGroupItem (DevExpress is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class RadioGroupItem
+    {
+        public RadioGroupItem() { }
+        public RadioGroupItem(object value, string description) { Value = value; Description = description; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's DateEdit (DevExpress is not served): a ButtonEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class DateEdit : ButtonEdit
+    {
+        public new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+        public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
+    }
+}

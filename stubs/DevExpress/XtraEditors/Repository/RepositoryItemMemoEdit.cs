@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's RepositoryItemMemoEdit (DevExpress is not served): a RepositoryItemTextEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        public int MaxLength { get; set; }
+        public string Name { get; set; }
+        public bool ReadOnly { get; set; }
+        public ScrollBars ScrollBars { get; set; }
+        public bool UseReadOnlyAppearance { get; set; }
+    }
+}

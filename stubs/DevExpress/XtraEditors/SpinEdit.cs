@@ -1,0 +1,21 @@
+// Stand-in for DevExpress's SpinEdit (DevExpress is not served): a TextEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class SpinEdit : TextEdit
+    {
+        public new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        /// <summary>The number shown; EditValue holds the same decimal.</summary>
+        public decimal Value { get => EditValue == null ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
+        protected override object ParseEditText(string text) => decimal.TryParse(text, out var d) ? (object)d : null;
+    }
+}

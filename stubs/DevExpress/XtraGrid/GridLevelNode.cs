@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's GridLevelNode (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridLevelNode
+    {
+        public object LevelTemplate { get; set; }
+        public string RelationName { get; set; }
+        public DevExpress.XtraGrid.GridLevelNodeCollection Nodes { get; } = new DevExpress.XtraGrid.GridLevelNodeCollection();
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's RowCellCustomDrawEventArgs (DevExpress is not served): an EventArgs; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public Rectangle Bounds { get; set; }
+        public Graphics Graphics { get; set; }
+        public void DefaultDraw() { }
+        public bool Handled { get; set; }
+        public int RowHandle { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's ValidateRowEventArgs (DevExpress is not served): an EventArgs; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class ValidateRowEventArgs : EventArgs
+    {
+        public string ErrorText { get; set; }
+        public int RowHandle { get; set; }
+        public bool Valid { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's HeaderPainter (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class HeaderPainter
+    {
+        public void DrawObject(HeaderObjectInfoArgs info) { }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's GridCellInfo (DevExpress is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridCellInfo
+    {
+        public Rectangle CellButtonRect { get; set; }
+    }
+}

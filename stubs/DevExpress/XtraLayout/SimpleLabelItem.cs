@@ -1,0 +1,21 @@
+// Stand-in for DevExpress's SimpleLabelItem (DevExpress is not served): a BaseLayoutItem; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraLayout
+{
+    public class SimpleLabelItem : BaseLayoutItem
+    {
+        public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public bool AllowHotTrack { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public Size Size { get; set; }
+        public string Text { get; set; }
+        public Size TextSize { get; set; }
+    }
+}

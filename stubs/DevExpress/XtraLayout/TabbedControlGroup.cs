@@ -1,0 +1,21 @@
+// Stand-in for DevExpress's TabbedControlGroup (DevExpress is not served): a BaseLayoutItem; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraLayout
+{
+    public class TabbedControlGroup : BaseLayoutItem
+    {
+        public DevExpress.XtraLayout.TabbedGroupsCollection TabPages { get; } = new DevExpress.XtraLayout.TabbedGroupsCollection();
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public object SelectedTabPage { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
+        public Size Size { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's RichEditControl (DevExpress is not served): a RichTextBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraRichEdit
+{
+    public class RichEditControl : RichTextBox
+    {
+        public RichEditViewType ActiveViewType { get; set; }
+    }
+}

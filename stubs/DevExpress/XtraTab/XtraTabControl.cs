@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's XtraTabControl (DevExpress is not served): a TabControl; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabControl : TabControl
+    {
+        public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
+        public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
+        public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
+        public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
+    }
+}

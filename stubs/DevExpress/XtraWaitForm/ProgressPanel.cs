@@ -1,0 +1,21 @@
+// Stand-in for DevExpress's ProgressPanel (DevExpress is not served): a busy message: its caption and description as text.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraWaitForm
+{
+    public class ProgressPanel : Label
+    {
+        string caption, description;
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public string Caption { get => caption; set { caption = value; Text = caption + Environment.NewLine + description; } }
+        public string Description { get => description; set { description = value; Text = caption + Environment.NewLine + description; } }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's GroupBoxHeaderPosition enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.Misc
+{
+    public enum GroupBoxHeaderPosition
+    {
+        Default, LeftOutsideBorder, TopCenter, TopInsideBorder
+    }
+}

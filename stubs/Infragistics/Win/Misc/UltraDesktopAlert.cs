@@ -1,0 +1,18 @@
+// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+    public class UltraDesktopAlert : Component
+    {
+        public UltraDesktopAlert() { }
+        public UltraDesktopAlert(IContainer container) { container.Add(this); }
+    }
+}

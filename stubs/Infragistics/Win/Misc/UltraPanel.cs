@@ -1,0 +1,17 @@
+// Stand-in for Infragistics's UltraPanel (Infragistics is not served): a panel whose client area is itself.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+    public class UltraPanel : Panel
+    {
+        public Control ClientArea => this;
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Infragistics's UltraCombo (Infragistics is not served): a ComboBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraCombo : ComboBox
+    {
+        public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
+        public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for Infragistics's ItemSettings (Infragistics is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+
+namespace Infragistics.Win.UltraWinListView
+{
+    public class ItemSettings
+    {
+        public DefaultableBoolean AllowEdit { get; set; }
+        public bool HideSelection { get; set; }
+        public bool HotTracking { get; set; }
+        public bool SubItemsVisibleInToolTipByDefault { get; set; }
+        public ItemTipStyle TipStyle { get; set; }
+    }
+}

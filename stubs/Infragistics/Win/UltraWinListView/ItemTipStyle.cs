@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's ItemTipStyle enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinListView
+{
+    public enum ItemTipStyle
+    {
+        Default, ShowAlways
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's SubItemTipStyle enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinListView
+{
+    public enum SubItemTipStyle
+    {
+        Default, ShowAlways
+    }
+}

@@ -1,0 +1,28 @@
+// Stand-in for Infragistics's UltraListViewSubItemColumn (Infragistics is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinListView
+{
+    public class UltraListViewSubItemColumn
+    {
+        public UltraListViewSubItemColumn() { }
+        public UltraListViewSubItemColumn(string key) { Key = key; }
+        public string Key { get; set; }
+        public string Text { get; set; }
+        public int Width { get; set; } = 100;
+        public Type DataType { get; set; }
+        public string Format { get; set; }
+        public int VisiblePositionInDetailsView { get; set; }
+        public DefaultableBoolean VisibleInDetailsView { get; set; }
+        public DefaultableBoolean AllowMoving { get; set; }
+        public Infragistics.Win.Appearance HeaderAppearance { get; set; }
+        public Infragistics.Win.Appearance SubItemAppearance { get; set; }
+    }
+}

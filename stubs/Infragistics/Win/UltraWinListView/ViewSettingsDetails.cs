@@ -1,0 +1,19 @@
+// Stand-in for Infragistics's ViewSettingsDetails (Infragistics is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinListView
+{
+    public class ViewSettingsDetails
+    {
+        public bool FullRowSelect { get; set; }
+        public Infragistics.Win.Appearance SubItemAppearance { get; set; }
+        public SubItemTipStyle SubItemTipStyle { get; set; }
+    }
+}

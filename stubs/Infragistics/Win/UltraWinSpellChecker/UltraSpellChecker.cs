@@ -1,0 +1,18 @@
+// Stand-in for Infragistics's UltraSpellChecker (Infragistics is not served): a Component; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinSpellChecker
+{
+    public class UltraSpellChecker : Component
+    {
+        public void AddWordToUserDictionary(object p0) { }
+        public void IgnoreAll(object p0) { }
+        public object Mode { get; set; }
+        public bool ShowDialogsModal { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for Infragistics's UltraTab (Infragistics is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinTabControl
+{
+    public class UltraTab
+    {
+        public bool Active { get; set; }
+        public int Index { get; set; }
+        public string Key { get; set; }
+        public bool Selected { get; set; }
+        public object TabPage { get; set; }
+        public object Tag { get; set; }
+        public string Text { get; set; }
+        public bool Visible { get; set; }
+    }
+}

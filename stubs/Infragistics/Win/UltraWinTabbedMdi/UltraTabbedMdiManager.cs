@@ -1,0 +1,27 @@
+// Stand-in for Infragistics's UltraTabbedMdiManager (Infragistics is not served): a Component; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinTabbedMdi
+{
+    public class UltraTabbedMdiManager : Component
+    {
+        public UltraTabbedMdiManager() { }
+        public UltraTabbedMdiManager(IContainer container) { container.Add(this); }
+        public Form MdiParent { get; set; }
+        public bool AllowMaximize { get; set; }
+        public DefaultableBoolean AllowNestedTabGroups { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public MdiClientBorderStyle BorderStyle { get; set; }
+        public ViewStyle ViewStyle { get; set; }
+        public TabGroupSettings TabGroupSettings { get; } = new TabGroupSettings();
+        public TabSettings TabSettings { get; } = new TabSettings();
+        public List<MdiTabGroup> TabGroups { get; } = new List<MdiTabGroup>();
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Infragistics's FontListTool (Infragistics is not served): a ComboBoxTool; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public class FontListTool : ComboBoxTool
+    {
+        public int SelectedIndex { get; set; }
+        public string Text { get; set; }
+        public FontListTool() { }
+        public FontListTool(string key) : base(key) { }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Infragistics's UltraToolbarsCollection (Infragistics is not served): a Collection<UltraToolbar>; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public class UltraToolbarsCollection : System.Collections.ObjectModel.Collection<UltraToolbar>
+    {
+        public UltraToolbar this[string key] => this.FirstOrDefault(t => t.Key == key);
+        public void AddRange(IEnumerable<UltraToolbar> toolbars) { foreach (var t in toolbars) Add(t); }
+    }
+}
