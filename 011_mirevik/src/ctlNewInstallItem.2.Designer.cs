@@ -511,5 +511,7 @@ private async void cboCorpDiv_EditValueChanged(object sender, EventArgs e)
     //old titled: Refreshing Divisions...Load Phases, Installation Types, Divisions, Truck List
     await System.Threading.Tasks.Task.WhenAll(new[] { LoadAvailableTrucks(), LoadDropDowns() });
 }
+
+        private System.Collections.ArrayList MultiDaySaveIDs;
     }
 }

@@ -30,5 +30,6 @@ namespace DevExpress.Utils
         public object GetForeBrush(object p0) => null;
         public object GetStringFormat() => null;
         public void Reset() { }
+        public static object DefaultFont { get; set; }
     }
 }

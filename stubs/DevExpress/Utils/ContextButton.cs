@@ -18,5 +18,7 @@ namespace DevExpress.Utils
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
         public DevExpress.Utils.ContextItemVisibility Visibility { get; set; }
+        public DevExpress.Utils.AnchorAlignment AnchorAlignment { get; set; }
+        public string Caption { get; set; }
     }
 }

@@ -7,6 +7,7 @@ namespace DevExpress.Utils
     {
         Bottom,
         Top,
-        Center
+        Center,
+        Inside,
     }
 }

@@ -17,5 +17,6 @@ namespace DevExpress.Utils
         public object ShowBeakForm() => null;
         public void ShowPopup() { }
         public Control OwnerControl { get; set; }
+        public bool IsPopupOpen { get; set; }
     }
 }

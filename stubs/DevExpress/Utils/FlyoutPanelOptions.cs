@@ -13,5 +13,7 @@ namespace DevExpress.Utils
         public DevExpress.Utils.Win.PopupToolWindowAnchor AnchorType { get; set; }
         public bool CloseOnOuterClick { get; set; }
         public Point Location { get; set; }
+        public int HorzIndent { get; set; }
+        public int VertIndent { get; set; }
     }
 }

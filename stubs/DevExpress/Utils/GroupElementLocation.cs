@@ -3,6 +3,7 @@ namespace DevExpress.Utils
 {
     public enum GroupElementLocation
     {
-        Default, AfterText
+        Default, AfterText,
+        BeforeText,
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.Utils
     public class ToolTipItem
     {
         public string Text { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlText { get; set; }
     }
 }

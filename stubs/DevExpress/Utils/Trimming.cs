@@ -3,6 +3,7 @@ namespace DevExpress.Utils
 {
     public enum Trimming
     {
-        Default, Character
+        Default, Character,
+        EllipsisCharacter,
     }
 }

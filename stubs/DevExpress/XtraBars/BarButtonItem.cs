@@ -20,5 +20,6 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public object SuperTip { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
     }
 }

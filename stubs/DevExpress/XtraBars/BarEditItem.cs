@@ -21,5 +21,6 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
+        public int CaptionToEditorIndent { get; set; }
     }
 }

@@ -14,5 +14,6 @@ namespace DevExpress.XtraBars
         public object Visibility { get; set; }
         public bool Enabled { get; set; } = true;
         public string Name { get; set; }
+        public object SuperTip { get; set; }
     }
 }

@@ -14,5 +14,6 @@ namespace DevExpress.XtraBars
         public string Caption { get; set; }
         public bool BeginGroup { get; set; }
         public Rectangle ScreenBounds { get; set; }
+        public bool Visible { get; set; }
     }
 }

@@ -13,5 +13,11 @@ namespace DevExpress.XtraBars
     public class BarSubItem : BarItem
     {
         public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
+        public void AddItem(DevExpress.XtraBars.BarButtonItem p0) { }
+        public string Caption { get; set; }
+        public void ClearLinks() { }
+        public event System.EventHandler GetItemData;
+        public int Id { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
     }
 }

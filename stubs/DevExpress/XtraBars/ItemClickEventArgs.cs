@@ -11,5 +11,6 @@ namespace DevExpress.XtraBars
     public class ItemClickEventArgs : EventArgs
     {
         public BarItem Item { get; set; }
+        public object Link { get; set; }
     }
 }

@@ -20,5 +20,6 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.BarItemLinkCollection ItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
+        public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; set; }
     }
 }

@@ -20,5 +20,8 @@ namespace DevExpress.XtraEditors
         public object EditValue { get => Checked; set { _syncing = true; try { Checked = value is bool b ? b : (value != null && !(value is DBNull) && Convert.ToBoolean(value)); } finally { _syncing = false; } EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public event EventHandler EditValueChanged;
         protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); if (!_syncing) EditValueChanged?.Invoke(this, e); }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

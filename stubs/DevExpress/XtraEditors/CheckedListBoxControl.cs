@@ -22,5 +22,10 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public int ItemCount => Items.Count;
         public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+        public DevExpress.XtraEditors.CheckMode CheckMode { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool ShowToolTips { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

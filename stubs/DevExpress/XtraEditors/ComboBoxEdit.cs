@@ -16,5 +16,6 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex { get; set; }
         public event System.EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
+        public object SelectedItem { get; set; }
     }
 }

@@ -15,5 +15,9 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
+        public event System.EventHandler Closed;
+        public event System.EventHandler QueryPopUp;
+        public object SuperTip { get; set; }
+        public object Value { get; set; }
     }
 }

@@ -27,5 +27,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public bool AllowHtmlString { get; set; }
     }
 }

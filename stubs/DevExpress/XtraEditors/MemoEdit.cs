@@ -13,5 +13,6 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
+        public DevExpress.XtraEditors.MemoEditLayoutControlAutoHeightMode LayoutControlAutoHeightMode { get; set; }
     }
 }

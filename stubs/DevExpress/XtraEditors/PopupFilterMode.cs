@@ -3,6 +3,7 @@ namespace DevExpress.XtraEditors
 {
     public enum PopupFilterMode
     {
-        Default, StartsWith
+        Default, StartsWith,
+        Contains,
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemProgressBar Properties { get; }
         public bool ShowProgressInTaskBar { get; set; }
         public object EditValue { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value))); }
+        public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
     }
 }

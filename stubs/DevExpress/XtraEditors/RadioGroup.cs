@@ -15,5 +15,7 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex { get; set; }
         public event EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
+        public short EditValue { get; set; }
+        public event System.EventHandler EditValueChanged;
     }
 }

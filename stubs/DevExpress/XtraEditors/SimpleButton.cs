@@ -20,5 +20,8 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
+        public bool AutoWidthInLayoutControl { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
     }
 }

@@ -17,5 +17,6 @@ namespace DevExpress.XtraEditors
         /// <summary>The number shown; EditValue holds the same decimal.</summary>
         public decimal Value { get => EditValue == null ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
         protected override object ParseEditText(string text) => decimal.TryParse(text, out var d) ? (object)d : null;
+        public object SuperTip { get; set; }
     }
 }

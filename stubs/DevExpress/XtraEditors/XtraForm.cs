@@ -15,5 +15,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        public void AddControl(object p0) { }
     }
 }

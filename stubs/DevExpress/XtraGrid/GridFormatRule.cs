@@ -14,5 +14,6 @@ namespace DevExpress.XtraGrid
         public object ColumnApplyTo { get; set; }
         public string Name { get; set; }
         public object Rule { get; set; }
+        public bool ApplyToRow { get; set; }
     }
 }

@@ -18,5 +18,6 @@ namespace DevExpress.XtraLayout
         public void EndInit() { }
         public bool AllowHide { get; set; }
         public string Text { get; set; }
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
     }
 }

@@ -37,5 +37,8 @@ namespace DevExpress.XtraLayout
             }
             return null;
         }
+        public void EnableMirevikCustomization() { }
+        public void RestoreLayoutFromStream(System.IO.MemoryStream p0) { }
+        public void SaveLayoutToStream(System.IO.MemoryStream p0) { }
     }
 }

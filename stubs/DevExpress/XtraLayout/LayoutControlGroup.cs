@@ -29,5 +29,7 @@ namespace DevExpress.XtraLayout
         public string Text { get; set; }
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+        public object Tag { get; set; }
     }
 }

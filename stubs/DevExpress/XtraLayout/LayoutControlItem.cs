@@ -30,5 +30,10 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public int Width { get; set; }
+        public bool FillControlToClientArea { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public object Tag { get; set; }
+        public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
+        public int TextToControlDistance { get; set; }
     }
 }

@@ -17,5 +17,7 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public string Text { get; set; }
         public Size TextSize { get; set; }
+        public void Update() { }
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
     }
 }

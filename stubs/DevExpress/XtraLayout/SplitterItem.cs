@@ -13,5 +13,6 @@ namespace DevExpress.XtraLayout
         public Point Location { get; set; }
         public string Name { get; set; }
         public Size Size { get; set; }
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
     }
 }

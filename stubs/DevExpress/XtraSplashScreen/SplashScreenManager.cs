@@ -10,5 +10,9 @@ namespace DevExpress.XtraSplashScreen
 {
     public class SplashScreenManager
     {
+        public DevExpress.XtraSplashScreen.TypeInfo ActiveSplashFormTypeInfo { get; set; }
+        public void CloseWaitForm() { }
+        public bool IsSplashFormVisible { get; set; }
+        public void ShowWaitForm() { }
     }
 }

@@ -5,6 +5,7 @@ namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation
     {
-        Left
+        Left,
+        Top,
     }
 }

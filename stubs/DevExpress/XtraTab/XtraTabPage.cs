@@ -11,5 +11,6 @@ namespace DevExpress.XtraTab
     public class XtraTabPage : TabPage
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public bool PageEnabled { get; set; }
     }
 }

@@ -17,5 +17,6 @@ namespace DevExpress.XtraWaitForm
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public string Caption { get => caption; set { caption = value; Text = caption + Environment.NewLine + description; } }
         public string Description { get => description; set { description = value; Text = caption + Environment.NewLine + description; } }
+        public System.Drawing.ContentAlignment ContentAlignment { get; set; }
     }
 }

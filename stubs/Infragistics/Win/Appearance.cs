@@ -31,5 +31,15 @@ namespace Infragistics.Win
         public Appearance() { }
         public Appearance(string key) { Key = key; }
         public string Key { get; set; }
+        public Infragistics.Win.GradientAlignment BackGradientAlignment { get; set; }
+        public object BackHatchStyle { get; set; }
+        public System.Drawing.Color BorderColor2 { get; set; }
+        public System.Drawing.Color BorderColor3DBase { get; set; }
+        public System.Windows.Forms.Cursor Cursor { get; set; }
+        public Infragistics.Win.Alpha ImageBackgroundAlpha { get; set; }
+        public object ImageBackgroundStyle { get; set; }
+        public Infragistics.Win.TextTrimming TextTrimming { get; set; }
+        public string TextVAlignAsString { get; set; }
+        public Infragistics.Win.Alpha ThemedElementAlpha { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace Infragistics.Win
 {
     public enum ButtonDisplayStyle
     {
-        Always
+        Always,
+        OnMouseEnter,
     }
 }

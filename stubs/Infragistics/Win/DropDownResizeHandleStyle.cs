@@ -7,6 +7,13 @@ namespace Infragistics.Win
         DiagonalResize,
         ResizeBottomRight,
         VerticalResize,
-        SizingGrip
+        SizingGrip,
+        AllEdges,
+        AllowResizingAndFixedResultsSize,
+        Both,
+        None,
+        ResizeAnywhere,
+        UpAndDown,
+        WindowsVista,
     }
 }

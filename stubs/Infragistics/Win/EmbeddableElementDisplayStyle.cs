@@ -3,6 +3,7 @@ namespace Infragistics.Win
 {
     public enum EmbeddableElementDisplayStyle
     {
-        Default, Office2007
+        Default, Office2007,
+        Flat,
     }
 }

@@ -12,5 +12,9 @@ namespace Infragistics.Win
     {
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
+        public string BoldAsString { get; set; }
+        public string ItalicAsString { get; set; }
+        public string StrikeoutAsString { get; set; }
+        public string UnderlineAsString { get; set; }
     }
 }

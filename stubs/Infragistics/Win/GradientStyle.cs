@@ -3,6 +3,7 @@ namespace Infragistics.Win
 {
     public enum GradientStyle
     {
-        Default, None, Horizontal, Vertical
+        Default, None, Horizontal, Vertical,
+        Elliptical,
     }
 }

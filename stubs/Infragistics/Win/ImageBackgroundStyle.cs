@@ -3,6 +3,7 @@ namespace Infragistics.Win
 {
     public enum ImageBackgroundStyle
     {
-        Default, Stretched
+        Default, Stretched,
+        Centered,
     }
 }

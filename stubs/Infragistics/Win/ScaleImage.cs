@@ -3,6 +3,7 @@ namespace Infragistics.Win
 {
     public enum ScaleImage
     {
-        Default, Never
+        Default, Never,
+        OnlyWhenNeeded,
     }
 }

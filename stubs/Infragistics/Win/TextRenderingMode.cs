@@ -3,6 +3,7 @@ namespace Infragistics.Win
 {
     public enum TextRenderingMode
     {
-        Default, GDI, GDIPlus, GdiPlus
+        Default, GDI, GDIPlus, GdiPlus,
+        Auto,
     }
 }

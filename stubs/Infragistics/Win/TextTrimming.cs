@@ -3,6 +3,7 @@ namespace Infragistics.Win
 {
     public enum TextTrimming
     {
-        Default, EllipsisCharacter, None, NoneWithLineLimit
+        Default, EllipsisCharacter, None, NoneWithLineLimit,
+        EllipsisWord,
     }
 }

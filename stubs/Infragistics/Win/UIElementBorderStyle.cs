@@ -15,6 +15,7 @@ namespace Infragistics.Win
         Rounded4,
         Solid,
         WindowsVista,
-        Etched
+        Etched,
+        Dotted4,
     }
 }

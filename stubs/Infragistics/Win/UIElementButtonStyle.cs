@@ -8,6 +8,16 @@ namespace Infragistics.Win
         Flat,
         Office2007RibbonButton,
         OfficeXPToolbarButton,
-        FlatBorderless
+        FlatBorderless,
+        ButtonUnithemed,
+        Office2013SemiFlatButton,
+        Office2013ToolbarButton,
+        VisualStudio2005,
+        VisualStudio2005ToggleButton,
+        VisualStudio2013Button,
+        WindowsVista,
+        WindowsVistaButton,
+        WindowsVistaRibbonToolbarButton,
+        WindowsXPCommandButton,
     }
 }

@@ -14,5 +14,7 @@ namespace Infragistics.Win
         public ValueList() { }
         public ValueList(int key) { }
         public ValueList Clone() { var copy = new ValueList(); copy.ValueListItems.AddRange(ValueListItems); return copy; }
+        public Infragistics.Win.ValueListItem FindByDataValue(int p0) => default;
+        public Infragistics.Win.ValueListSortStyle SortStyle { get; set; }
     }
 }

@@ -16,5 +16,6 @@ namespace Infragistics.Win
         public ValueListItem(object dataValue) { DataValue = dataValue; DisplayText = dataValue?.ToString(); }
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
         public override string ToString() => DisplayText;
+        public System.Windows.Forms.CheckState CheckState { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace DevExpress.Utils.Layout
 {
     public enum TablePanelEntityStyle
     {
-        Relative
+        Relative,
+        AutoSize,
     }
 }

@@ -10,6 +10,7 @@ namespace DevExpress.Utils.Win
         Center,
         Manual,
         Top,
-        TopRight
+        TopRight,
+        BottomRight,
     }
 }

@@ -34,5 +34,9 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowQatLocationSelector { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public event DevExpress.XtraBars.Ribbon.CommandLayoutChangedEventHandler CommandLayoutChanged;
+        public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
+        public object Manager { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
     }
 }

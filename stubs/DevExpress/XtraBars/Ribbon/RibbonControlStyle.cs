@@ -10,6 +10,7 @@ namespace DevExpress.XtraBars.Ribbon
         Office365,
         Office2013,
         Office2022,
-        TabletOfficeEx
+        TabletOfficeEx,
+        TabletOfficeSlim,
     }
 }

@@ -13,5 +13,7 @@ namespace DevExpress.XtraBars.Ribbon
         public DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection Groups { get; } = new DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection();
         public string Name { get; set; }
         public string Text { get; set; }
+        public string Tag { get; set; }
+        public bool Visible { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace DevExpress.XtraEditors.ButtonPanel
     public class IButtonProperties
     {
         public object Tag { get; set; }
+        public bool Enabled { get; set; }
+        public object SuperTip { get; set; }
     }
 }

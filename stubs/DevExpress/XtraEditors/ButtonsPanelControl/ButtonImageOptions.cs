@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
     {
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
+        public DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
     }
 }

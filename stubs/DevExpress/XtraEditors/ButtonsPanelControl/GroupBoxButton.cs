@@ -20,5 +20,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public bool Enabled { get; set; }
         public bool Visible { get; set; }
         public object Tag { get; set; }
+        public object SuperTip { get; set; }
     }
 }

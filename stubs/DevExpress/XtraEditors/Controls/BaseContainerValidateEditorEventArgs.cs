@@ -10,5 +10,9 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class BaseContainerValidateEditorEventArgs : EventArgs
     {
+        public string DisplayText { get; set; }
+        public string ErrorText { get; set; }
+        public bool Valid { get; set; }
+        public System.DBNull Value { get; set; }
     }
 }

@@ -8,6 +8,7 @@ namespace DevExpress.XtraEditors.Controls
         Delete,
         Glyph,
         Clear,
-        DropDown
+        DropDown,
+        Plus,
     }
 }

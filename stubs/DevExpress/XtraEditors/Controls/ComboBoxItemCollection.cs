@@ -10,5 +10,8 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class ComboBoxItemCollection : List<object>
     {
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public void GetCheckedValues() { }
     }
 }

@@ -13,5 +13,6 @@ namespace DevExpress.XtraEditors.Controls
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
+        public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
     }
 }

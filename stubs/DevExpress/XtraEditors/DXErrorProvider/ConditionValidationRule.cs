@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         public DevExpress.XtraEditors.DXErrorProvider.ConditionOperator ConditionOperator { get; set; }
         public string ErrorText { get; set; }
+        public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorType { get; set; }
     }
 }

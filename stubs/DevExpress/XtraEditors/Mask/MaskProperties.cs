@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.Mask
     {
         public string EditMask { get; set; }
         public DevExpress.XtraEditors.Mask.MaskType MaskType { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
     }
 }

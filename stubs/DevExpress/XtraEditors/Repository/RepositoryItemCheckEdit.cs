@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public Int16 ValueChecked { get; set; }
         public Int16 ValueUnchecked { get; set; }
+        public DevExpress.Utils.HorzAlignment ContentAlignment { get; set; }
     }
 }

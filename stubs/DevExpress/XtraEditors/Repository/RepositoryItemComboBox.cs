@@ -21,5 +21,12 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get; set; }
         public bool PopupSizeable { get; set; }
         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public DevExpress.XtraEditors.Repository.EditValueTypeCollection EditValueType { get; set; }
+        public DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection GetItems() => default;
+        public bool Sorted { get; set; }
+        public string ValueMember { get; set; }
     }
 }

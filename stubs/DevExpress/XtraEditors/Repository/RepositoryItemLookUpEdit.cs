@@ -29,5 +29,13 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
         public string ValueMember { get; set; }
+        public int ActionButtonIndex { get; set; }
+        public bool AllowMouseWheel { get; set; }
+        public int DropDownRows { get; set; }
+        public bool HideSelection { get; set; }
+        public System.Drawing.Color NullValuePromptForeColor { get; set; }
+        public DevExpress.XtraEditors.Controls.ResizeMode PopupResizeMode { get; set; }
+        public bool ShowFooter { get; set; }
+        public bool ShowHeader { get; set; }
     }
 }

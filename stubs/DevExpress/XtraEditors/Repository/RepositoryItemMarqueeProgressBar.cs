@@ -13,5 +13,9 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
         public bool ShowTitle { get; set; }
+        public System.Drawing.Color EndColor { get; set; }
+        public DevExpress.Utils.Drawing.ProgressAnimationMode ProgressAnimationMode { get; set; }
+        public System.Drawing.Color StartColor { get; set; }
+        public bool Stopped { get; set; }
     }
 }

@@ -15,5 +15,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public ScrollBars ScrollBars { get; set; }
         public bool UseReadOnlyAppearance { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
     }
 }

@@ -13,5 +13,7 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public object Client { get; set; }
         public int FindDelay { get; set; }
+        public DevExpress.XtraEditors.Controls.ShowDropDown ShowDropDown { get; set; }
+        public bool ShowPopupShadow { get; set; }
     }
 }

@@ -20,5 +20,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
         public event System.ComponentModel.CancelEventHandler Validating;
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+        public decimal Increment { get; set; }
     }
 }

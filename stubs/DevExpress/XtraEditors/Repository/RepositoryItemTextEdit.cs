@@ -25,5 +25,13 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool UseSystemPasswordChar { get; set; }
         public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; set; } = new DevExpress.XtraEditors.Mask.MaskProperties();
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public DevExpress.XtraEditors.TokenEditMode EditMode { get; set; }
+        public int EditValueChangedDelay { get; set; }
+        public int MaxExpandLines { get; set; }
+        public bool UseReadOnlyAppearance { get; set; }
+        public string ValueMember { get; set; }
     }
 }

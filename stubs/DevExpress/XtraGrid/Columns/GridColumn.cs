@@ -34,5 +34,7 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; }
         public Type UnboundDataType { get; set; }
         public int GetHeaderBestWidth() => Math.Max(MinWidth, TextRenderer.MeasureText(Caption ?? FieldName ?? "", SystemFonts.DefaultFont).Width + 16);
+        public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
+        public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
     }
 }

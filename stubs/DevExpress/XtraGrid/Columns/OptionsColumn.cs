@@ -15,5 +15,7 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
+        public bool ShowCaption { get; set; }
+        public bool ShowInCustomizationForm { get; set; }
     }
 }

@@ -3,6 +3,10 @@ namespace Infragistics.Win.Misc
 {
     public enum GroupBoxHeaderPosition
     {
-        Default, LeftOutsideBorder, TopCenter, TopInsideBorder
+        Default, LeftOutsideBorder, TopCenter, TopInsideBorder,
+        RightOutsideBorder,
+        TopLeft,
+        TopOnBorder,
+        TopOutsideBorder,
     }
 }

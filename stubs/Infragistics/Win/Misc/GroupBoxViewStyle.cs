@@ -3,6 +3,7 @@ namespace Infragistics.Win.Misc
 {
     public enum GroupBoxViewStyle
     {
-        Default, Office2007
+        Default, Office2007,
+        Office2003,
     }
 }

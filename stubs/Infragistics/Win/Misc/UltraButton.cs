@@ -23,5 +23,6 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public bool AcceptsFocus { get; set; }
     }
 }

@@ -16,5 +16,9 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
+        public Infragistics.Win.AlphaBlendMode AlphaBlendMode { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
+        public bool WrapText { get; set; }
     }
 }

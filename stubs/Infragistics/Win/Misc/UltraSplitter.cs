@@ -11,5 +11,8 @@ namespace Infragistics.Win.Misc
     public class UltraSplitter : Splitter
     {
         public int RestoreExtent { get; set; }
+        public bool Collapsed { get; set; }
+        public event System.EventHandler CollapsedChanged;
+        public event Infragistics.Win.Misc.SplitterDragCompletedEventHandler SplitterDragCompleted;
     }
 }

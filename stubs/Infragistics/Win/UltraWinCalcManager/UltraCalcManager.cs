@@ -13,5 +13,7 @@ namespace Infragistics.Win.UltraWinCalcManager
         public object ContainingControl { get; set; }
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container?.Add(this); }
+        public void ResumeCalc() { }
+        public void SuspendCalc() { }
     }
 }

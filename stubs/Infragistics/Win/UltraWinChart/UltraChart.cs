@@ -14,5 +14,12 @@ namespace Infragistics.Win.UltraWinChart
         public Infragistics.UltraChart.Resources.Appearance.ColorAppearance ColorModel { get; set; } = new Infragistics.UltraChart.Resources.Appearance.ColorAppearance();
         public Infragistics.UltraChart.Resources.Appearance.EffectsAppearance Effects { get; set; } = new Infragistics.UltraChart.Resources.Appearance.EffectsAppearance();
         public Infragistics.UltraChart.Resources.Appearance.WinTooltipAppearance Tooltips { get; set; } = new Infragistics.UltraChart.Resources.Appearance.WinTooltipAppearance();
+        public Infragistics.UltraChart.Shared.Styles.ChartType ChartType { get; set; }
+        public System.Data.DataTable DataSource { get; set; }
+        public string EmptyChartText { get; set; }
+        public void LoadPreset(System.IO.MemoryStream p0, bool p1) { }
+        public void SavePreset(System.IO.MemoryStream p0, string p1, string p2, object p3) { }
+        public void SaveTo(System.IO.MemoryStream p0, System.Drawing.Imaging.ImageFormat p1) { }
+        public System.Drawing.Text.TextRenderingHint TextRenderingHint { get; set; }
     }
 }

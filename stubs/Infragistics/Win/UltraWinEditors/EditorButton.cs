@@ -18,5 +18,6 @@ namespace Infragistics.Win.UltraWinEditors
         public int Width { get; set; }
         public EditorButton() { }
         public EditorButton(string key) { Key = key; }
+        public object ButtonStyle { get; set; }
     }
 }

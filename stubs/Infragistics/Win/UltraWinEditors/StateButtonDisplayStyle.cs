@@ -5,6 +5,7 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public enum StateButtonDisplayStyle
     {
-        ForegroundImage
+        ForegroundImage,
+        OSStateButton,
     }
 }

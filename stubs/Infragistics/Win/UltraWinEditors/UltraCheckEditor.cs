@@ -12,5 +12,11 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public new Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public void BeginInit() { }
+        public object ButtonStyle { get; set; }
+        public event System.EventHandler CheckedValueChanged;
+        public void EndInit() { }
+        public Infragistics.Win.EditCheckStyle Style { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
     }
 }

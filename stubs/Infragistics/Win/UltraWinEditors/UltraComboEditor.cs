@@ -84,5 +84,13 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler AfterEditorButtonCheckStateChanged;
+        public void BeginInit() { }
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public void EndInit() { }
+        public bool ReadOnly { get; set; }
+        public Infragistics.Win.ValueListSortStyle SortStyle { get; set; }
+        public bool SyncWithCurrencyManager { get; set; }
+        public int TextLength { get; set; }
     }
 }

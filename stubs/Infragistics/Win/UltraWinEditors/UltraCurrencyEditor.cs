@@ -11,5 +11,9 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraCurrencyEditor : TextBox
     {
         public object Value { get; set; }
+        public string MaskInput { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public event System.EventHandler ValueChanged;
     }
 }

@@ -13,5 +13,13 @@ namespace Infragistics.Win.UltraWinEditors
         public DateTime DateTime { get; set; }
         public string MaskInput { get; set; }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public void BeginInit() { }
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
+        public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
+        public void EndInit() { }
+        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
     }
 }

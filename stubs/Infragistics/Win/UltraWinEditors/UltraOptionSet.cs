@@ -14,5 +14,12 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.ValueListItemsCollection Items { get; } = new Infragistics.Win.ValueListItemsCollection();
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public int CheckedIndex { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public System.Drawing.Point ItemOrigin { get; set; }
+        public int ItemSpacingHorizontal { get; set; }
+        public int ItemSpacingVertical { get; set; }
+        public int TextIndentation { get; set; }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public event System.EventHandler ValueChanged;
     }
 }

@@ -12,5 +12,6 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public Color BorderShadowColor { get; set; }
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public object ScaleImage { get; set; }
     }
 }

@@ -18,5 +18,10 @@ namespace Infragistics.Win.UltraWinEditors
         public bool ShowOverflowIndicator { get; set; }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public bool AlwaysInEditMode { get; set; }
+        public void BeginInit() { }
+        public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public void EndInit() { }
+        public Infragistics.Win.Appearance NullTextAppearance { get; set; }
     }
 }

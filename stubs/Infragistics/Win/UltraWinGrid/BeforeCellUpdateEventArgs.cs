@@ -11,5 +11,6 @@ namespace Infragistics.Win.UltraWinGrid
     public class BeforeCellUpdateEventArgs : CancelEventArgs
     {
         public Infragistics.Win.UltraWinGrid.UltraGridCell Cell { get; set; }
+        public System.DBNull NewValue { get; set; }
     }
 }

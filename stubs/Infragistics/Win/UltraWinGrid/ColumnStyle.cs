@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum ColumnStyle
     {
-        Default, CheckBox, DropDownList, ImageWithShadow
+        Default, CheckBox, DropDownList, ImageWithShadow,
+        DropDownValidate,
     }
 }

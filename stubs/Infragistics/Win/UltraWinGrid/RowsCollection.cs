@@ -11,5 +11,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class RowsCollection : List<UltraGridRow>
     {
         public List<UltraGridRow> FixedRows { get; } = new List<UltraGridRow>();
+        public object All { get; set; }
+        public void ExpandAll(bool p0) { }
     }
 }

@@ -14,5 +14,12 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
+        public Infragistics.Win.AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
+        public bool IsDroppedDown { get; set; }
+        public bool ReadOnly { get; set; }
+        public event Infragistics.Win.UltraWinGrid.RowSelectedEventHandler RowSelected;
+        public void ToggleDropdown() { }
+        public object Value { get; set; }
     }
 }

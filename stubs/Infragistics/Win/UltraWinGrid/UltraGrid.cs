@@ -39,5 +39,12 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.UpdateMode UpdateMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
+        public event System.EventHandler AfterRowsDeleted;
+        public event Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventHandler BeforeExitEditMode;
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public bool IsUpdating { get; set; }
+        public void SetDataBinding(System.Data.DataSet p0, string p1) { }
+        public void UpdateData() { }
     }
 }

@@ -16,5 +16,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.UltraGridColumn Column { get; set; }
         public Infragistics.Win.UltraWinGrid.UltraGridRow Row { get; set; }
         public object Value { get; set; }
+        public object OriginalValue { get; set; }
+        public Infragistics.Win.ValueList ValueList { get; set; }
     }
 }

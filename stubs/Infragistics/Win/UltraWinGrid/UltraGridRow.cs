@@ -17,5 +17,9 @@ namespace Infragistics.Win.UltraWinGrid
         public void Update() { }
         public void Activate() { }
         public UltraGridRow GetSibling(SiblingRow sibling) => null;
+        public bool Expanded { get; set; }
+        public void GetCellValue(string p0) { }
+        public object Index { get; set; }
+        public object ListObject { get; set; }
     }
 }

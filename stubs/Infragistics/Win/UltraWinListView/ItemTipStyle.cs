@@ -3,6 +3,8 @@ namespace Infragistics.Win.UltraWinListView
 {
     public enum ItemTipStyle
     {
-        Default, ShowAlways
+        Default, ShowAlways,
+        Disabled,
+        ShowCustomTip,
     }
 }

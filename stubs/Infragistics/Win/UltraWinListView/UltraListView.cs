@@ -16,5 +16,8 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public new UltraListViewStyle View { get; set; }
         public new UltraListViewItemsCollection Items { get; } = new UltraListViewItemsCollection();
+        public Infragistics.Win.DefaultableBoolean GroupHeadersVisible { get; set; }
+        public event Infragistics.Win.UltraWinListView.ItemActivatedEventHandler ItemActivated;
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
     }
 }

@@ -12,5 +12,7 @@ namespace Infragistics.Win.UltraWinListView
     {
         public Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
         public bool FullRowSelect { get; set; }
+        public Infragistics.Win.Appearance SubItemAppearance { get; set; }
+        public object SubItemTipStyle { get; set; }
     }
 }

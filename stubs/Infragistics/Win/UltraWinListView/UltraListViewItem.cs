@@ -17,5 +17,6 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewItem() { }
         public UltraListViewItem(object value) { Value = value; }
         public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
+        public object Text { get; set; }
     }
 }

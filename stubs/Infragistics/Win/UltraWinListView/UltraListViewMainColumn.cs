@@ -13,5 +13,10 @@ namespace Infragistics.Win.UltraWinListView
         public Type DataType { get; set; }
         public string Text { get; set; }
         public int Width { get; set; }
+        public Infragistics.Win.DefaultableBoolean AllowMoving { get; set; }
+        public Infragistics.Win.DefaultableBoolean AllowSizing { get; set; }
+        public Infragistics.Win.UltraWinListView.ColumnAutoSizeMode AutoSizeMode { get; set; }
+        public string Key { get; set; }
+        public int VisiblePositionInDetailsView { get; set; }
     }
 }

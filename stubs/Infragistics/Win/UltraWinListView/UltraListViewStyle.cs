@@ -4,6 +4,7 @@ namespace Infragistics.Win.UltraWinListView
     public enum UltraListViewStyle
     {
         Details,
-        SingleColumn
+        SingleColumn,
+        List,
     }
 }

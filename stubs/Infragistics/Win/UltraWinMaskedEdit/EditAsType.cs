@@ -5,6 +5,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     {
         UseSpecifiedMask,
         Numeric,
-        Number
+        Number,
+        Double,
     }
 }

@@ -13,5 +13,9 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public Infragistics.Win.UltraWinMaskedEdit.EditAsType EditAs { get; set; }
         public string InputMask { get; set; }
         public int NonAutoSizeHeight { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskMode DisplayMode { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
+        public object Value { get; set; }
     }
 }

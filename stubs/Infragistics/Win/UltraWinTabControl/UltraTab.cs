@@ -18,5 +18,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public object Tag { get; set; }
         public string Text { get; set; }
         public bool Visible { get; set; }
+        public bool Enabled { get; set; }
     }
 }

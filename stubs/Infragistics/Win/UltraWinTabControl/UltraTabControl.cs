@@ -23,5 +23,8 @@ namespace Infragistics.Win.UltraWinTabControl
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public Infragistics.Win.UltraWinTabControl.ViewStyle ViewStyle { get; set; }
+        public event Infragistics.Win.UltraWinTabControl.ActiveTabChangingEventHandler ActiveTabChanging;
+        public object CloseButtonLocation { get; set; }
+        public event Infragistics.Win.UltraWinTabControl.SelectedTabChangingEventHandler SelectedTabChanging;
     }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinTabs
 {
     public enum TabCloseButtonLocation
     {
-        Default, Tab
+        Default, Tab,
+        None,
     }
 }

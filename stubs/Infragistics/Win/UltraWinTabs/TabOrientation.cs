@@ -6,6 +6,7 @@ namespace Infragistics.Win.UltraWinTabs
     public enum TabOrientation
     {
         BottomLeft,
-        TopLeft
+        TopLeft,
+        LeftTop,
     }
 }

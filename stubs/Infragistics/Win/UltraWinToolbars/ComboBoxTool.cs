@@ -17,5 +17,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public int SelectedIndex { get; set; }
         public ComboBoxTool() { }
         public ComboBoxTool(string key) : base(key) { }
+        public Infragistics.Win.Appearance EditAppearance { get; set; }
+        public string Text { get; set; }
     }
 }

@@ -6,6 +6,8 @@ namespace Infragistics.Win.UltraWinToolbars
         Default,
         Segmented,
         Standard,
-        MenuToolArrow
+        MenuToolArrow,
+        DropDown,
+        None,
     }
 }

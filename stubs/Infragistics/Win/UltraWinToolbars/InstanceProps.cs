@@ -13,5 +13,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool IsFirstInGroup { get; set; }
         public Infragistics.Win.UltraWinToolbars.RibbonToolSize MinimumSizeOnRibbon { get; set; }
         public int Width { get; set; }
+        public object PreferredSizeOnRibbon { get; set; }
     }
 }

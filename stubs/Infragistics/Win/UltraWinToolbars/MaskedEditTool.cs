@@ -15,5 +15,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public MaskedEditTool() { }
         public MaskedEditTool(string key) : base(key) { }
+        public Infragistics.Win.Appearance EditAppearance { get; set; }
+        public string SelectedText { get; set; }
+        public object Value { get; set; }
     }
 }

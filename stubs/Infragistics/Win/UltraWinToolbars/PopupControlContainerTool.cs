@@ -14,5 +14,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.UltraWinToolbars.DropDownArrowStyle DropDownArrowStyle { get; set; }
         public PopupControlContainerTool() { }
         public PopupControlContainerTool(string key) : base(key) { }
+        public object Control { get; set; }
     }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum RibbonToolSize
     {
-        Default, Normal
+        Default, Normal,
+        Large,
     }
 }

@@ -22,5 +22,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public int Width { get; set; }
         public Infragistics.Win.UltraWinToolbars.AppearancesSmall AppearancesSmall { get; set; } = new Infragistics.Win.UltraWinToolbars.AppearancesSmall();
         public bool Enabled { get; set; }
+        public string Category { get; set; }
+        public string ToolTipTextFormatted { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

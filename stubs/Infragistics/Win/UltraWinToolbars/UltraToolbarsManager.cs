@@ -43,5 +43,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public UltraToolbarsManager() { }
         public UltraToolbarsManager(IContainer container) { container?.Add(this); }
+        public event System.EventHandler<Infragistics.Win.UltraWinToolbars.AfterToolExitEditModeEventArgs> AfterToolExitEditMode;
+        public string SettingsKey { get; set; }
     }
 }

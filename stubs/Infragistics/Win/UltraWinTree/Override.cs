@@ -11,5 +11,10 @@ namespace Infragistics.Win.UltraWinTree
     public class Override
     {
         public Infragistics.Win.UltraWinTree.NodeStyle NodeStyle { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyleNode { get; set; }
+        public Infragistics.Win.DefaultableBoolean Multiline { get; set; }
+        public int NodeSpacingAfter { get; set; }
+        public int NodeSpacingBefore { get; set; }
+        public Infragistics.Win.UltraWinTree.SelectType SelectionType { get; set; }
     }
 }

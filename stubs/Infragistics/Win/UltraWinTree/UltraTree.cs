@@ -17,5 +17,21 @@ namespace Infragistics.Win.UltraWinTree
         public new event AfterNodeSelectEventHandler AfterSelect;
         public new event AfterNodeChangedEventHandler AfterCheck;
         public new event BeforeCheckEventHandler BeforeCheck;
+        public bool AllowKeyboardSearch { get; set; }
+        public Infragistics.Win.DefaultableBoolean AutoScrollHorizontal { get; set; }
+        public Infragistics.Win.UltraWinTree.UltraTreeDisplayStyle DisplayStyle { get; set; }
+        public Infragistics.Win.DefaultableBoolean DrawsFocusRect { get; set; }
+        public System.Drawing.Color ExpansionIndicatorColor { get; set; }
+        public void GetNodeFromPoint(System.Drawing.Point p0) { }
+        public int ImagePadding { get; set; }
+        public Infragistics.Win.DefaultableBoolean IncludeCollapsedDescendantsOnRangeSelection { get; set; }
+        public Infragistics.Win.UltraWinTree.Override Override { get; set; }
+        public event Infragistics.Win.UltraWinTree.TreeScrollEventHandler Scroll;
+        public Infragistics.Win.UltraWinTree.SelectionBehavior SelectionBehavior { get; set; }
+        public event System.EventHandler SelectionDragStart;
+        public object UpdateMode { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public Infragistics.Win.UltraWinTree.ViewStyle ViewStyle { get; set; }
     }
 }

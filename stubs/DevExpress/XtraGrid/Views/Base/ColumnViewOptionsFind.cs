@@ -16,5 +16,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
         public string FindFilterColumns { get; set; }
         public string FindNullPrompt { get; set; }
+        public object Condition { get; set; }
     }
 }

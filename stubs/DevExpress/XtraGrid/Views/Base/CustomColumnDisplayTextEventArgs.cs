@@ -13,5 +13,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public string DisplayText { get; set; }
         public object Value { get; set; }
+        public bool IsForGroupRow { get; set; }
+        public object ListSourceRowIndex { get; set; }
     }
 }

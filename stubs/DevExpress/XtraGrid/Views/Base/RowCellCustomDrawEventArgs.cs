@@ -16,5 +16,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void DefaultDraw() { }
         public bool Handled { get; set; }
         public int RowHandle { get; set; }
+        public string DisplayText { get; set; }
     }
 }

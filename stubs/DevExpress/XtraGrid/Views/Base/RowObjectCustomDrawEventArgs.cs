@@ -12,5 +12,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Info { get; set; }
         public int RowHandle { get; set; }
+        public bool Handled { get; set; }
     }
 }

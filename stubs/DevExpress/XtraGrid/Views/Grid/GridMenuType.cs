@@ -8,6 +8,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         GroupRow,
         Column,
         GroupFooter,
-        Row
+        Row,
+        User,
     }
 }

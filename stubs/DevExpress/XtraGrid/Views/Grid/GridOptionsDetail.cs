@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; }
+        public bool ShowDetailTabs { get; set; }
     }
 }

@@ -22,5 +22,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.DefaultBoolean ShowVerticalLines { get; set; }
         public object GroupFooterShowMode { get; set; }
         public int RowAutoHeight { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridBestFitMode BestFitMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowHorizontalLines { get; set; }
+        public bool ShowPreview { get; set; }
     }
 }

@@ -83,5 +83,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GetChildRowHandle(int rowHandle, int childIndex) => DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public bool IsEditorFocused { get; set; }
         public bool EditingValueModified { get; set; }
+        public void BeginDataUpdate() { }
+        public void BestFitColumns() { }
+        public event DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChanging;
+        public event DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler CustomDrawRowPreview;
+        public object DataSource { get; set; }
+        public void EndDataUpdate() { }
+        public DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
+        public void GetFocusedValue() { }
+        public void GetListSourceRowCellValue(object p0, string p1) { }
+        public bool IsEditing { get; set; }
+        public bool IsMasterRow(int p0) => default;
+        public string LevelName { get; set; }
+        public string PreviewFieldName { get; set; }
+        public event System.EventHandler RowCountChanged;
+        public void SelectAll() { }
+        public void SetMasterRowExpanded(int p0, bool p1) { }
     }
 }

@@ -13,5 +13,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public new DevExpress.Utils.Menu.DXPopupMenu Menu { get; } = new DevExpress.Utils.Menu.DXPopupMenu();
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo HitInfo { get; set; }
         public GridMenuType MenuType { get; set; }
+        public bool Allow { get; set; }
+        public object Point { get; set; }
     }
 }

@@ -12,5 +12,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public int RowHandle { get; set; }
+        public object CellValue { get; set; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
     }
 }

@@ -17,5 +17,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public Infragistics.UltraChart.Resources.Appearance.AxisLabelAppearance Labels { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisLabelAppearance();
         public Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance MajorGridLines { get; set; } = new Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance();
         public Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance MinorGridLines { get; set; } = new Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance();
+        public int Extent { get; set; }
+        public System.Drawing.Color LineColor { get; set; }
     }
 }

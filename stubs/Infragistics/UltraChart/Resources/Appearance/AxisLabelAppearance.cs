@@ -19,5 +19,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public bool Visible { get; set; }
         public Infragistics.UltraChart.Resources.Appearance.LabelLayoutAppearance Layout { get; set; } = new Infragistics.UltraChart.Resources.Appearance.LabelLayoutAppearance();
         public Infragistics.UltraChart.Resources.Appearance.AxisSeriesLabelAppearance SeriesLabels { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisSeriesLabelAppearance();
+        public int OrientationAngle { get; set; }
     }
 }

@@ -17,5 +17,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public StringAlignment VerticalAlign { get; set; }
         public bool Visible { get; set; }
         public Infragistics.UltraChart.Resources.Appearance.LabelLayoutAppearance Layout { get; set; } = new Infragistics.UltraChart.Resources.Appearance.LabelLayoutAppearance();
+        public string FormatString { get; set; }
+        public int OrientationAngle { get; set; }
     }
 }

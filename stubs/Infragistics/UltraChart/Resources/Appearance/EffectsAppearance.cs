@@ -11,5 +11,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
     public class EffectsAppearance
     {
         public Infragistics.UltraChart.Resources.Appearance.EffectsCollection Effects { get; } = new Infragistics.UltraChart.Resources.Appearance.EffectsCollection();
+        public bool Enabled { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
     public class LabelLayoutAppearance
     {
         public Infragistics.UltraChart.Shared.Styles.AxisLabelLayoutBehaviors Behavior { get; set; }
+        public int Padding { get; set; }
     }
 }

@@ -12,5 +12,8 @@ namespace Infragistics.UltraChart.Resources.Appearance
     {
         public Color HighlightFillColor { get; set; }
         public Color HighlightOutlineColor { get; set; }
+        public Infragistics.UltraChart.Shared.Styles.LineDrawStyle BorderStyle { get; set; }
+        public System.Drawing.Font Font { get; set; }
+        public string FormatString { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace Infragistics.UltraChart.Shared.Styles
 {
     public enum AxisLabelLayoutBehaviors
     {
-        Auto
+        Auto,
+        None,
     }
 }

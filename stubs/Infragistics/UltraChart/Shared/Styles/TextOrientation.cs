@@ -6,6 +6,7 @@ namespace Infragistics.UltraChart.Shared.Styles
     public enum TextOrientation
     {
         Horizontal,
-        VerticalLeftFacing
+        VerticalLeftFacing,
+        VerticalRightFacing,
     }
 }

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's ChartControl (DevExpress is not served): a Control; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraCharts
+{
+    public class ChartControl : Control
+    {
+        public event DevExpress.XtraCharts.CustomDrawCrosshairEventHandler CustomDrawCrosshair;
+        public object DataSource { get; set; }
+        public object Diagram { get; set; }
+        public DevExpress.XtraCharts.Series[] SeriesSerializable { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's CustomDrawCrosshairEventArgs (DevExpress is not served): event data; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraCharts
+{
+    public class CustomDrawCrosshairEventArgs : EventArgs
+    {
+    }
+}

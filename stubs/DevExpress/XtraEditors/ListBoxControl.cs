@@ -1,0 +1,15 @@
+// Stand-in for DevExpress's ListBoxControl (DevExpress is not served): a BaseListBoxControl; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class ListBoxControl : BaseListBoxControl
+    {
+        public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
+    }
+}

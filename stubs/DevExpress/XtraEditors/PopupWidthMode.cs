@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's PopupWidthMode (DevExpress is not served): an enumeration; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public enum PopupWidthMode
+    {
+        ContentWidth,
+        UseEditorWidth,
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for DevExpress's XtraInputBox (DevExpress is not served): a static class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public static class XtraInputBox
+    {
+        public static void Show(DevExpress.XtraEditors.XtraInputBoxArgs p0) { }
+    }
+}

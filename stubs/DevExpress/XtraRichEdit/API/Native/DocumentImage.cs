@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's DocumentImage (DevExpress is not served): a class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraRichEdit.API.Native
+{
+    public class DocumentImage
+    {
+        public float ScaleX { get; set; }
+        public float ScaleY { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's SchedulerControl (DevExpress is not served): a Control; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraScheduler
+{
+    public class SchedulerControl : Control
+    {
+        public DevExpress.XtraScheduler.SchedulerViewType ActiveViewType { get; set; }
+        public DevExpress.XtraScheduler.SchedulerStorage DataStorage { get; set; }
+        public System.DateTime Start { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's TimeRuler (DevExpress is not served): a class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraScheduler
+{
+    public class TimeRuler
+    {
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for Infragistics's Workbook (Infragistics is not served): a class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Documents.Excel
+{
+    public class Workbook
+    {
+        public void SetCurrentFormat(object p0) { }
+        public static Infragistics.Documents.Excel.Workbook Load(string p0) => default;
+        public static Infragistics.Documents.Excel.Workbook Load(string p0, object p1) => default;
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for Infragistics's WorksheetCell (Infragistics is not served): a class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Documents.Excel
+{
+    public class WorksheetCell
+    {
+        public object ColumnIndex { get; set; }
+        public System.DBNull Value { get; set; }
+    }
+}

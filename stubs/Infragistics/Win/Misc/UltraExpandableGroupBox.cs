@@ -1,0 +1,20 @@
+// Stand-in for Infragistics's UltraExpandableGroupBox (Infragistics is not served): a GroupBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+    public class UltraExpandableGroupBox : GroupBox
+    {
+        public bool Expanded { get; set; }
+        public System.Drawing.Size ExpandedSize { get; set; }
+        public Infragistics.Win.Misc.GroupBoxExpansionIndicator ExpansionIndicator { get; set; }
+        public Infragistics.Win.Misc.GroupBoxHeaderClickAction HeaderClickAction { get; set; }
+        public object HeaderPosition { get; set; }
+        public object ViewStyle { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for Infragistics's UltraTouchProvider (Infragistics is not served): a Component; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Touch
+{
+    public class UltraTouchProvider : Component
+    {
+        public object ContainingControl { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for Infragistics's UltraExplorerBar (Infragistics is not served): a Panel; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinExplorerBar
+{
+    public class UltraExplorerBar : Panel
+    {
+        public Infragistics.Win.DefaultableBoolean AcceptsFocus { get; set; }
+        public object AutoScrollStyle { get; set; }
+        public void GetItemByKey(string p0) { }
+        public int GroupSpacing { get; set; }
+        public event Infragistics.Win.UltraWinExplorerBar.ItemClickEventHandler ItemClick;
+        public int NavigationCurrentGroupAreaMinHeight { get; set; }
+        public object NavigationPaneExpansionMode { get; set; }
+        public object StateButtonCheckStyle { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public object ViewStyle { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for Infragistics's RadialMenuColorWellTool (Infragistics is not served): a RadialMenuTool; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinRadialMenu
+{
+    public class RadialMenuColorWellTool : RadialMenuTool
+    {
+        public bool Checked { get; set; }
+        public Infragistics.Win.UltraWinRadialMenu.ChildToolCheckBehavior ChildToolCheckBehavior { get; set; }
+        public Infragistics.Win.UltraWinRadialMenu.ChildToolRelativeOrigin ChildToolRelativeOrigin { get; set; }
+        public System.Drawing.Color Color { get; set; }
+        public void FindAncestor(System.Type p0) { }
+        public int LastToggledChildToolIndex { get; set; }
+    }
+}

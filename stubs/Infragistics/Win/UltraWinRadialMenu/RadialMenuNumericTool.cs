@@ -1,0 +1,18 @@
+// Stand-in for Infragistics's RadialMenuNumericTool (Infragistics is not served): a RadialMenuTool; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinRadialMenu
+{
+    public class RadialMenuNumericTool : RadialMenuTool
+    {
+        public string Key { get; set; }
+        public string Text { get; set; }
+        public int Value { get; set; }
+        public int VisiblePosition { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for Infragistics's RadialMenuTool (Infragistics is not served): a class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinRadialMenu
+{
+    public class RadialMenuTool
+    {
+        public bool Checkable { get; set; }
+        public bool Checked { get; set; }
+        public Infragistics.Win.UltraWinRadialMenu.ChildToolCheckBehavior ChildToolCheckBehavior { get; set; }
+        public Infragistics.Win.UltraWinRadialMenu.ChildToolRelativeOrigin ChildToolRelativeOrigin { get; set; }
+        public Infragistics.Win.UltraWinRadialMenu.RadialMenuTool FindToolByKey(string p0) => default;
+        public string Key { get; set; }
+        public object LastToggledChildTool { get; set; }
+        public int LastToggledChildToolIndex { get; set; }
+        public void SetChecked(bool p0, bool p1) { }
+        public string Text { get; set; }
+        public bool UseAppearanceOfLastToggledChildTool { get; set; }
+        public bool UseToolTipTextOfLastToggledChildTool { get; set; }
+        public int VisiblePosition { get; set; }
+    }
+}

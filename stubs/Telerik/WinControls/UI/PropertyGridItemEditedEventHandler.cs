@@ -1,0 +1,12 @@
+// Stand-in for Telerik's PropertyGridItemEditedEventHandler (Telerik is not served): a delegate; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Telerik.WinControls.UI
+{
+    public delegate void PropertyGridItemEditedEventHandler(object sender, PropertyGridItemEditedEventArgs e);
+}

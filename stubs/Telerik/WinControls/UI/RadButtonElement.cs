@@ -1,0 +1,15 @@
+// Stand-in for Telerik's RadButtonElement (Telerik is not served): a class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Telerik.WinControls.UI
+{
+    public class RadButtonElement
+    {
+        public object AccessibleName { get; set; }
+    }
+}
