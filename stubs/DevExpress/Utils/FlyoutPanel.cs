@@ -18,5 +18,6 @@ namespace DevExpress.Utils
         public void ShowPopup() { }
         public Control OwnerControl { get; set; }
         public bool IsPopupOpen { get; set; }
+        public DevExpress.Utils.FlyoutPanelBeakOptions OptionsBeakPanel { get; set; } = new DevExpress.Utils.FlyoutPanelBeakOptions();
     }
 }

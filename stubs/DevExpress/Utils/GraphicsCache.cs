@@ -16,5 +16,7 @@ namespace DevExpress.Utils
         public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
         public Graphics Graphics { get; }
         public void Dispose() { }
+        public void DrawString(object p0, System.Drawing.Font p1, object p2, System.Drawing.Rectangle p3, object p4) { }
+        public void FillRectangle(object p0, System.Drawing.Rectangle p1) { }
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.Utils
     {
         public string Text { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowHtmlText { get; set; }
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

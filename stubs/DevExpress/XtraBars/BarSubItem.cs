@@ -19,5 +19,7 @@ namespace DevExpress.XtraBars
         public event System.EventHandler GetItemData;
         public int Id { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public DevExpress.XtraBars.BarItemLinkCollection ItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
     }
 }

@@ -14,5 +14,10 @@ namespace DevExpress.XtraCharts
         public object DataSource { get; set; }
         public object Diagram { get; set; }
         public DevExpress.XtraCharts.Series[] SeriesSerializable { get; set; }
+        public DevExpress.XtraCharts.BorderOptions BorderOptions { get; set; } = new DevExpress.XtraCharts.BorderOptions();
+        public DevExpress.XtraCharts.CrosshairOptions CrosshairOptions { get; set; } = new DevExpress.XtraCharts.CrosshairOptions();
+        public DevExpress.XtraCharts.Legend Legend { get; set; } = new DevExpress.XtraCharts.Legend();
+        public DevExpress.XtraCharts.SeriesCollection Series { get; set; } = new DevExpress.XtraCharts.SeriesCollection();
+        public DevExpress.XtraCharts.ChartToolTipOptions ToolTipOptions { get; set; } = new DevExpress.XtraCharts.ChartToolTipOptions();
     }
 }

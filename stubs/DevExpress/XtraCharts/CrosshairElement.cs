@@ -10,5 +10,8 @@ namespace DevExpress.XtraCharts
 {
     public class CrosshairElement
     {
+        public DevExpress.XtraCharts.CrosshairLabelElement LabelElement { get; set; } = new DevExpress.XtraCharts.CrosshairLabelElement();
+        public DevExpress.XtraCharts.Series Series { get; set; } = new DevExpress.XtraCharts.Series();
+        public DevExpress.XtraCharts.SeriesPoint SeriesPoint { get; set; } = new DevExpress.XtraCharts.SeriesPoint();
     }
 }

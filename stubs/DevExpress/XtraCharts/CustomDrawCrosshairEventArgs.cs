@@ -10,5 +10,6 @@ namespace DevExpress.XtraCharts
 {
     public class CustomDrawCrosshairEventArgs : EventArgs
     {
+        public System.Collections.Generic.List<DevExpress.XtraCharts.CrosshairElementGroup> CrosshairElementGroups { get; set; } = new System.Collections.Generic.List<DevExpress.XtraCharts.CrosshairElementGroup>();
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraCharts
 {
     public class Series
     {
+        public object Name { get; set; }
     }
 }

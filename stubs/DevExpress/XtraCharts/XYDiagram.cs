@@ -10,5 +10,6 @@ namespace DevExpress.XtraCharts
 {
     public class XYDiagram
     {
+        public DevExpress.XtraCharts.AxisY AxisY { get; set; } = new DevExpress.XtraCharts.AxisY();
     }
 }

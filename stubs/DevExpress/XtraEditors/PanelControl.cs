@@ -11,5 +11,6 @@ namespace DevExpress.XtraEditors
     public class PanelControl : Panel
     {
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

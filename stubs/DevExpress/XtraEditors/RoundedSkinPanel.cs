@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors
 {
     public class RoundedSkinPanel : Panel
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

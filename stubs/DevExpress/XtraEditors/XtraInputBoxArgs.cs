@@ -14,5 +14,6 @@ namespace DevExpress.XtraEditors
         public int DefaultButtonIndex { get; set; }
         public object DefaultResponse { get; set; }
         public string Prompt { get; set; }
+        public DevExpress.XtraEditors.BaseEdit Editor { get; set; } = new DevExpress.XtraEditors.BaseEdit();
     }
 }

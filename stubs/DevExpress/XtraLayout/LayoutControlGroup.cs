@@ -31,5 +31,6 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         public object Tag { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceGroup { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

@@ -35,5 +35,7 @@ namespace DevExpress.XtraLayout
         public object Tag { get; set; }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
         public int TextToControlDistance { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceItemCaptionDisabled { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip OptionsToolTip { get; set; } = new DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip();
     }
 }

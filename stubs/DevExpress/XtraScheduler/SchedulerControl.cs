@@ -13,5 +13,6 @@ namespace DevExpress.XtraScheduler
         public DevExpress.XtraScheduler.SchedulerViewType ActiveViewType { get; set; }
         public DevExpress.XtraScheduler.SchedulerStorage DataStorage { get; set; }
         public System.DateTime Start { get; set; }
+        public DevExpress.XtraScheduler.SchedulerViewRepository Views { get; set; } = new DevExpress.XtraScheduler.SchedulerViewRepository();
     }
 }

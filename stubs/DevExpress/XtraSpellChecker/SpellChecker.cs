@@ -17,5 +17,6 @@ namespace DevExpress.XtraSpellChecker
         public DevExpress.XtraSpellChecker.SpellCheckMode SpellCheckMode { get; set; }
         public SpellChecker() { }
         public SpellChecker(IContainer container) { container?.Add(this); }
+        public DevExpress.XtraSpellChecker.CheckAsYouTypeOptions CheckAsYouTypeOptions { get; set; } = new DevExpress.XtraSpellChecker.CheckAsYouTypeOptions();
     }
 }

@@ -16,5 +16,6 @@ namespace DevExpress.XtraTab
         public void DefaultDrawImage() { }
         public object Graphics { get; set; }
         public bool Handled { get; set; }
+        public DevExpress.XtraTab.ViewInfo.BaseTabHeaderViewInfo TabHeaderInfo { get; set; } = new DevExpress.XtraTab.ViewInfo.BaseTabHeaderViewInfo();
     }
 }

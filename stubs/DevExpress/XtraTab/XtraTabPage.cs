@@ -12,5 +12,6 @@ namespace DevExpress.XtraTab
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public bool PageEnabled { get; set; }
+        public DevExpress.XtraTab.PageAppearance Appearance { get; set; } = new DevExpress.XtraTab.PageAppearance();
     }
 }

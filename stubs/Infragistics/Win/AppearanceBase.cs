@@ -11,5 +11,6 @@ namespace Infragistics.Win
     public class AppearanceBase
     {
         public Infragistics.Win.Alpha ImageAlpha { get; set; }
+        public Infragistics.Win.FontData FontData { get; set; } = new Infragistics.Win.FontData();
     }
 }

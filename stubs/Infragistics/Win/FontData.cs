@@ -16,5 +16,7 @@ namespace Infragistics.Win
         public string ItalicAsString { get; set; }
         public string StrikeoutAsString { get; set; }
         public string UnderlineAsString { get; set; }
+        public Infragistics.Win.DefaultableBoolean Italic { get; set; }
+        public Infragistics.Win.DefaultableBoolean Strikeout { get; set; }
     }
 }

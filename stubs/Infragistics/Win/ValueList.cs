@@ -16,5 +16,7 @@ namespace Infragistics.Win
         public ValueList Clone() { var copy = new ValueList(); copy.ValueListItems.AddRange(ValueListItems); return copy; }
         public Infragistics.Win.ValueListItem FindByDataValue(int p0) => default;
         public Infragistics.Win.ValueListSortStyle SortStyle { get; set; }
+        public System.Collections.Generic.List<Infragistics.Win.ValueListItem> CheckedItems { get; set; } = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
+        public Infragistics.Win.ValueListItem SelectedItem { get; set; } = new Infragistics.Win.ValueListItem();
     }
 }

@@ -17,5 +17,6 @@ namespace Infragistics.Win
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
         public override string ToString() => DisplayText;
         public System.Windows.Forms.CheckState CheckState { get; set; }
+        public object Tag { get; set; }
     }
 }

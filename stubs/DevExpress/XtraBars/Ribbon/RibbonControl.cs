@@ -38,5 +38,8 @@ namespace DevExpress.XtraBars.Ribbon
         public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
         public object Manager { get; set; }
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu OptionsExpandCollapseMenu { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu();
+        public DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories OptionsPageCategories { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories();
+        public DevExpress.XtraBars.BarItemLinkCollection PageHeaderItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
     }
 }

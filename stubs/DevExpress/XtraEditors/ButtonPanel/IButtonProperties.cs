@@ -13,5 +13,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
         public object Tag { get; set; }
         public bool Enabled { get; set; }
         public object SuperTip { get; set; }
+        public string Caption { get; set; }
     }
 }

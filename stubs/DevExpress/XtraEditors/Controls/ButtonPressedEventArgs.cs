@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class ButtonPressedEventArgs : EventArgs
     {
+        public DevExpress.XtraEditors.Controls.EditorButton Button { get; set; } = new DevExpress.XtraEditors.Controls.EditorButton();
     }
 }

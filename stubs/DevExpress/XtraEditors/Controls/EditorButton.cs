@@ -25,5 +25,6 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButtonImageOptions ImageOptions { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
+        public int Index { get; set; }
     }
 }

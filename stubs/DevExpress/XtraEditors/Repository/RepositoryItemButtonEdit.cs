@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
         public event System.EventHandler Click;
         public object DataSource { get; set; }
+        public DevExpress.Utils.ImageOptions ContextImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

@@ -33,5 +33,8 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxExpandLines { get; set; }
         public bool UseReadOnlyAppearance { get; set; }
         public string ValueMember { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceDisabled { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public System.Collections.Generic.List<string> Separators { get; set; } = new System.Collections.Generic.List<string>();
     }
 }

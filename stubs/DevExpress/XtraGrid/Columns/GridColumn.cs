@@ -36,5 +36,7 @@ namespace DevExpress.XtraGrid.Columns
         public int GetHeaderBestWidth() => Math.Max(MinWidth, TextRenderer.MeasureText(Caption ?? FieldName ?? "", SystemFonts.DefaultFont).Width + 16);
         public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
         public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
+        public DevExpress.Utils.FormatInfo GroupFormat { get; set; } = new DevExpress.Utils.FormatInfo();
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

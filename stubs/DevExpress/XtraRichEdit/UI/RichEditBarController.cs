@@ -11,5 +11,6 @@ namespace DevExpress.XtraRichEdit.UI
     public class RichEditBarController : Component
     {
         public DevExpress.XtraRichEdit.RichEditControl Control { get; set; }
+        public System.Collections.Generic.List<DevExpress.XtraBars.BarItem> BarItems { get; set; } = new System.Collections.Generic.List<DevExpress.XtraBars.BarItem>();
     }
 }

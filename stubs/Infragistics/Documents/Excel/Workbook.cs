@@ -13,5 +13,6 @@ namespace Infragistics.Documents.Excel
         public void SetCurrentFormat(object p0) { }
         public static Infragistics.Documents.Excel.Workbook Load(string p0) => default;
         public static Infragistics.Documents.Excel.Workbook Load(string p0, object p1) => default;
+        public Infragistics.Documents.Excel.WorksheetCollection Worksheets { get; set; } = new Infragistics.Documents.Excel.WorksheetCollection();
     }
 }

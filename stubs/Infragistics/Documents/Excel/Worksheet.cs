@@ -11,5 +11,6 @@ namespace Infragistics.Documents.Excel
     public class Worksheet
     {
         public object Name { get; set; }
+        public Infragistics.Documents.Excel.WorksheetRowCollection Rows { get; set; } = new Infragistics.Documents.Excel.WorksheetRowCollection();
     }
 }

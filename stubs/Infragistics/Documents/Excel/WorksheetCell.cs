@@ -12,5 +12,6 @@ namespace Infragistics.Documents.Excel
     {
         public object ColumnIndex { get; set; }
         public System.DBNull Value { get; set; }
+        public object GetText(object p0) => default;
     }
 }

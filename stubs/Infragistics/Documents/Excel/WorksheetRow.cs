@@ -11,5 +11,6 @@ namespace Infragistics.Documents.Excel
     public class WorksheetRow
     {
         public int Index { get; set; }
+        public Infragistics.Documents.Excel.WorksheetCellCollection Cells { get; set; } = new Infragistics.Documents.Excel.WorksheetCellCollection();
     }
 }

@@ -15,5 +15,6 @@ namespace Infragistics.Win.Layout
         public int OriginX { get; set; }
         public int OriginY { get; set; }
         public int SpanX { get; set; }
+        public Infragistics.Win.Layout.Insets Insets { get; set; } = new Infragistics.Win.Layout.Insets();
     }
 }

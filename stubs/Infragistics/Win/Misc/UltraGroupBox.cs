@@ -11,5 +11,7 @@ namespace Infragistics.Win.Misc
     public class UltraGroupBox : GroupBox
     {
         public object HeaderPosition { get; set; }
+        public Infragistics.Win.Margins ContentPadding { get; set; } = new Infragistics.Win.Margins();
+        public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -11,5 +11,6 @@ namespace Infragistics.Win.Misc
     public class UltraTilePanel : Panel
     {
         public System.Drawing.Size NormalModeDimensions { get; set; }
+        public Infragistics.Win.Misc.TilesCollection Tiles { get; set; } = new Infragistics.Win.Misc.TilesCollection();
     }
 }

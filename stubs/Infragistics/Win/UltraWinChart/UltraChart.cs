@@ -21,5 +21,13 @@ namespace Infragistics.Win.UltraWinChart
         public void SavePreset(System.IO.MemoryStream p0, string p1, string p2, object p3) { }
         public void SaveTo(System.IO.MemoryStream p0, System.Drawing.Imaging.ImageFormat p1) { }
         public System.Drawing.Text.TextRenderingHint TextRenderingHint { get; set; }
+        public Infragistics.UltraChart.Resources.Appearance.BorderAppearance Border { get; set; } = new Infragistics.UltraChart.Resources.Appearance.BorderAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.DataAppearance Data { get; set; } = new Infragistics.UltraChart.Resources.Appearance.DataAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.LegendAppearance Legend { get; set; } = new Infragistics.UltraChart.Resources.Appearance.LegendAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.PieChartAppearance PieChart { get; set; } = new Infragistics.UltraChart.Resources.Appearance.PieChartAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleBottom { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleLeft { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleRight { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleTop { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
     }
 }

@@ -92,5 +92,7 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.ValueListSortStyle SortStyle { get; set; }
         public bool SyncWithCurrencyManager { get; set; }
         public int TextLength { get; set; }
+        public System.Collections.Generic.List<Infragistics.Win.ValueListItem> CheckedItems { get; set; } = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
+        public Infragistics.Win.CheckedListSettings CheckedListSettings { get; set; } = new Infragistics.Win.CheckedListSettings();
     }
 }

@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinEditors
         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
         public void EndInit() { }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
     }
 }

@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinEditors
         public int TextIndentation { get; set; }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public event System.EventHandler ValueChanged;
+        public Infragistics.Win.ValueListItem CheckedItem { get; set; } = new Infragistics.Win.ValueListItem();
     }
 }

@@ -23,5 +23,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public void EndInit() { }
         public Infragistics.Win.Appearance NullTextAppearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
 {
     public class ItemEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItem Item { get; set; } = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItem();
     }
 }

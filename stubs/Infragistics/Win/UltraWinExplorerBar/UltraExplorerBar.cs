@@ -20,5 +20,9 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public object StateButtonCheckStyle { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public object ViewStyle { get; set; }
+        public Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarGroupSettings GroupSettings { get; set; } = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarGroupSettings();
+        public Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarGroupsCollection Groups { get; set; } = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarGroupsCollection();
+        public Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItemSettings ItemSettings { get; set; } = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItemSettings();
+        public Infragistics.Win.Margins Margins { get; set; } = new Infragistics.Win.Margins();
     }
 }

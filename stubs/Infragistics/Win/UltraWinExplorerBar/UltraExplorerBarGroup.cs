@@ -13,5 +13,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public bool Expanded { get; set; }
         public string Key { get; set; }
         public string Text { get; set; }
+        public Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItemsCollection Items { get; set; } = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItemsCollection();
     }
 }

@@ -15,5 +15,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public string Text { get; set; }
         public string ToolTipText { get; set; }
         public bool Visible { get; set; }
+        public Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItemSettings Settings { get; set; } = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItemSettings();
     }
 }

@@ -21,5 +21,9 @@ namespace Infragistics.Win.UltraWinGrid
         public event Infragistics.Win.UltraWinGrid.RowSelectedEventHandler RowSelected;
         public void ToggleDropdown() { }
         public object Value { get; set; }
+        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
+        public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout();
+        public Infragistics.Win.UltraWinGrid.UltraGridRow SelectedRow { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridRow();
+        public System.Windows.Forms.TextBox Textbox { get; set; }
     }
 }

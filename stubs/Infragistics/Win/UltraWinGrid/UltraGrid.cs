@@ -46,5 +46,6 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsUpdating { get; set; }
         public void SetDataBinding(System.Data.DataSet p0, string p1) { }
         public void UpdateData() { }
+        public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
     }
 }

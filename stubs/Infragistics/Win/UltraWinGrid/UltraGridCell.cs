@@ -18,5 +18,6 @@ namespace Infragistics.Win.UltraWinGrid
         public object Value { get; set; }
         public object OriginalValue { get; set; }
         public Infragistics.Win.ValueList ValueList { get; set; }
+        public string Text { get; set; }
     }
 }

@@ -29,5 +29,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.BandsCollection Bands { get; } = new Infragistics.Win.UltraWinGrid.BandsCollection();
         public Infragistics.Win.UltraWinGrid.GroupByBox GroupByBox { get; set; } = new Infragistics.Win.UltraWinGrid.GroupByBox();
         public int InterBandSpacing { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public Infragistics.Win.UltraWinGrid.ScrollBounds ScrollBounds { get; set; }
+        public Infragistics.Win.UltraWinGrid.ScrollStyle ScrollStyle { get; set; }
     }
 }

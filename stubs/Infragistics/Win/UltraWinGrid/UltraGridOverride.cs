@@ -47,5 +47,15 @@ namespace Infragistics.Win.UltraWinGrid
         public int RowSizingAutoMaxLines { get; set; }
         public MultiCellSelectionMode MultiCellSelectionMode { get; set; }
         public AllowMultiCellOperation AllowMultiCellOperations { get; set; }
+        public Infragistics.Win.Appearance ActiveCellAppearance { get; set; }
+        public Infragistics.Win.Appearance ActiveRowAppearance { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyleCell { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyleRow { get; set; }
+        public Infragistics.Win.Appearance CardAreaAppearance { get; set; }
+        public Infragistics.Win.Appearance CellAppearance { get; set; }
+        public Infragistics.Win.Appearance GroupByRowAppearance { get; set; }
+        public Infragistics.Win.Appearance HeaderAppearance { get; set; }
+        public Infragistics.Win.Appearance RowAppearance { get; set; }
+        public Infragistics.Win.Appearance TemplateAddRowAppearance { get; set; }
     }
 }

@@ -21,5 +21,8 @@ namespace Infragistics.Win.UltraWinGrid
         public void GetCellValue(string p0) { }
         public object Index { get; set; }
         public object ListObject { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.UltraWinGrid.ChildBandsCollection ChildBands { get; set; } = new Infragistics.Win.UltraWinGrid.ChildBandsCollection();
+        public Infragistics.Win.UltraWinGrid.DataErrorInfo DataErrorInfo { get; set; } = new Infragistics.Win.UltraWinGrid.DataErrorInfo();
     }
 }

@@ -18,5 +18,6 @@ namespace Infragistics.Win.UltraWinListView
         public bool HotTracking { get; set; }
         public bool SubItemsVisibleInToolTipByDefault { get; set; }
         public ItemTipStyle TipStyle { get; set; }
+        public Infragistics.Win.UltraWinListView.SelectionType SelectionType { get; set; }
     }
 }

@@ -19,5 +19,7 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.DefaultableBoolean GroupHeadersVisible { get; set; }
         public event Infragistics.Win.UltraWinListView.ItemActivatedEventHandler ItemActivated;
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public Infragistics.Win.UltraWinListView.ItemSettings ItemSettings { get; set; } = new Infragistics.Win.UltraWinListView.ItemSettings();
+        public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
     }
 }

@@ -18,5 +18,6 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewItem(object value) { Value = value; }
         public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
         public object Text { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -13,5 +13,6 @@ namespace Infragistics.Win.UltraWinLiveTileView
         public Infragistics.Win.UltraWinLiveTileView.TileSize CurrentSize { get; set; }
         public string Key { get; set; }
         public string ToolTipText { get; set; }
+        public Infragistics.Win.UltraWinLiveTileView.StaticTileView DefaultView { get; set; } = new Infragistics.Win.UltraWinLiveTileView.StaticTileView();
     }
 }

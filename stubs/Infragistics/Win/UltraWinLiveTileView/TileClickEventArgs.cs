@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinLiveTileView
 {
     public class TileClickEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinLiveTileView.StaticTile Tile { get; set; } = new Infragistics.Win.UltraWinLiveTileView.StaticTile();
     }
 }

@@ -12,5 +12,7 @@ namespace Infragistics.Win.UltraWinLiveTileView
     {
         public string Key { get; set; }
         public string Text { get; set; }
+        public Infragistics.Win.AppearanceHolder TextAreaAppearance { get; set; } = new Infragistics.Win.AppearanceHolder();
+        public Infragistics.Win.UltraWinLiveTileView.TilesCollection Tiles { get; set; } = new Infragistics.Win.UltraWinLiveTileView.TilesCollection();
     }
 }

@@ -17,5 +17,6 @@ namespace Infragistics.Win.UltraWinLiveTileView
         public Infragistics.Win.UltraWinLiveTileView.TileSelection TileSelection { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public Infragistics.Win.UltraWinLiveTileView.TileGroupsCollection Groups { get; set; } = new Infragistics.Win.UltraWinLiveTileView.TileGroupsCollection();
     }
 }

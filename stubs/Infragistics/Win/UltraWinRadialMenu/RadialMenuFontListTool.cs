@@ -13,5 +13,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public string Key { get; set; }
         public string Text { get; set; }
         public int VisiblePosition { get; set; }
+        public object SelectedValue { get; set; }
     }
 }

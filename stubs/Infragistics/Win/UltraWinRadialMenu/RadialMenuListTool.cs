@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuListTool : RadialMenuTool
     {
+        public object SelectedValue { get; set; }
+        public Infragistics.Win.ValueList ValueList { get; set; } = new Infragistics.Win.ValueList();
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuListToolSelectedValueChangedEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinRadialMenu.RadialMenuListTool Tool { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuListTool();
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuToolCheckedChangingEventArgs : CancelEventArgs
     {
+        public Infragistics.Win.UltraWinRadialMenu.RadialMenuTool Tool { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuTool();
     }
 }

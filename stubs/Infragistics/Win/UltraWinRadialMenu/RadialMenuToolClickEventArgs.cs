@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuToolClickEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinRadialMenu.RadialMenuTool Tool { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuTool();
     }
 }

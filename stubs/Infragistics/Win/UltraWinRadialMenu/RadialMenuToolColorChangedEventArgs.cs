@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuToolColorChangedEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinRadialMenu.RadialMenuColorTool Tool { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuColorTool();
     }
 }

@@ -22,5 +22,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public event System.EventHandler<Infragistics.Win.UltraWinRadialMenu.RadialMenuToolCheckedChangingEventArgs> ToolCheckedChanging;
         public event System.EventHandler<Infragistics.Win.UltraWinRadialMenu.RadialMenuToolClickEventArgs> ToolClick;
         public event System.EventHandler<Infragistics.Win.UltraWinRadialMenu.RadialMenuToolValueChangedEventArgs> ToolValueChanged;
+        public Infragistics.Win.UltraWinRadialMenu.RadialMenuTool CenterTool { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuTool();
     }
 }

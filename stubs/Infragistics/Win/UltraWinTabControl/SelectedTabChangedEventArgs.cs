@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class SelectedTabChangedEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinTabControl.UltraTab Tab { get; set; } = new Infragistics.Win.UltraWinTabControl.UltraTab();
     }
 }

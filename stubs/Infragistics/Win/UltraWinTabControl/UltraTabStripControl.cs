@@ -16,5 +16,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage SharedControlsPage { get; set; }
         public object TabOrientation { get; set; }
         public System.Drawing.Size TabPadding { get; set; }
+        public Infragistics.Win.UltraWinTabControl.UltraTabsCollection Tabs { get; set; } = new Infragistics.Win.UltraWinTabControl.UltraTabsCollection();
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class AfterToolExitEditModeEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinToolbars.ToolBase Tool { get; set; } = new Infragistics.Win.UltraWinToolbars.ToolBase();
     }
 }

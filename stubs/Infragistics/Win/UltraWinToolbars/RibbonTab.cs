@@ -11,5 +11,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class RibbonTab
     {
         public string Caption { get; set; }
+        public Infragistics.Win.UltraWinToolbars.RibbonGroupCollection Groups { get; set; } = new Infragistics.Win.UltraWinToolbars.RibbonGroupCollection();
     }
 }

@@ -25,5 +25,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public string Category { get; set; }
         public string ToolTipTextFormatted { get; set; }
         public string ToolTipTitle { get; set; }
+        public Infragistics.Win.UltraWinToolbars.AppearancesSmall AppearancesLarge { get; set; } = new Infragistics.Win.UltraWinToolbars.AppearancesSmall();
     }
 }

@@ -16,5 +16,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.UltraWinToolbars.SharedProps SharedProps { get; set; }
         public ToolBase() { }
         public ToolBase(string key) { Key = key; }
+        public bool IsActiveTool { get; set; }
     }
 }

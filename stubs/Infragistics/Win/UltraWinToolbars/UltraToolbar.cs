@@ -23,5 +23,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public UltraToolbar() { }
         public UltraToolbar(string key) { Key = key; }
         public string Key { get; set; }
+        public Infragistics.Win.UltraWinToolbars.ToolsCollection Tools { get; set; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection();
     }
 }

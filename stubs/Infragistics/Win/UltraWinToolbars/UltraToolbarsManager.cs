@@ -45,5 +45,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public UltraToolbarsManager(IContainer container) { container?.Add(this); }
         public event System.EventHandler<Infragistics.Win.UltraWinToolbars.AfterToolExitEditModeEventArgs> AfterToolExitEditMode;
         public string SettingsKey { get; set; }
+        public Infragistics.Win.UltraWinToolbars.Ribbon Ribbon { get; set; } = new Infragistics.Win.UltraWinToolbars.Ribbon();
     }
 }

@@ -33,5 +33,7 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UltraWinTree.ViewStyle ViewStyle { get; set; }
+        public Infragistics.Win.UltraWinTree.UltraTreeNode ActiveNode { get; set; } = new Infragistics.Win.UltraWinTree.UltraTreeNode();
+        public Infragistics.Win.UltraWinTree.SelectedNodesCollection SelectedNodes { get; set; } = new Infragistics.Win.UltraWinTree.SelectedNodesCollection();
     }
 }

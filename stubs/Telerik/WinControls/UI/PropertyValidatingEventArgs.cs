@@ -11,5 +11,6 @@ namespace Telerik.WinControls.UI
     public class PropertyValidatingEventArgs : CancelEventArgs
     {
         public object Item { get; set; }
+        public object NewValue { get; set; }
     }
 }

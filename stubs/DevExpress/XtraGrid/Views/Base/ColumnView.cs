@@ -205,5 +205,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExpandAllGroups() { }
 
         public void CollapseAllGroups() { }
+        public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn { get; set; } = new DevExpress.XtraGrid.Columns.GridColumn();
     }
 }

@@ -13,5 +13,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Info { get; set; }
         public int RowHandle { get; set; }
         public bool Handled { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public System.Drawing.Rectangle Bounds { get; set; }
+        public DevExpress.Utils.GraphicsCache Cache { get; set; }
     }
 }

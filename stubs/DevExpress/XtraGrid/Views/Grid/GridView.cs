@@ -99,5 +99,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event System.EventHandler RowCountChanged;
         public void SelectAll() { }
         public void SetMasterRowExpanded(int p0, bool p1) { }
+        public DevExpress.Data.DataController DataController { get; set; } = new DevExpress.Data.DataController();
     }
 }

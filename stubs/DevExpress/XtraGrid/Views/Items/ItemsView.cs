@@ -17,5 +17,7 @@ namespace DevExpress.XtraGrid.Views.Items
         public event DevExpress.XtraGrid.Views.Items.QueryItemTemplateEventHandler QueryItemTemplate;
         public void ScrollToEnd() { }
         public string SelectedText { get; set; }
+        public DevExpress.Utils.Html.HtmlTemplate HtmlTemplate { get; set; } = new DevExpress.Utils.Html.HtmlTemplate();
+        public DevExpress.XtraGrid.Views.Items.ItemsViewOptionsSelection OptionsSelection { get; set; } = new DevExpress.XtraGrid.Views.Items.ItemsViewOptionsSelection();
     }
 }

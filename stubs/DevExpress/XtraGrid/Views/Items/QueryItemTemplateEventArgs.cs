@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid.Views.Items
     public class QueryItemTemplateEventArgs : EventArgs
     {
         public object Row { get; set; }
+        public DevExpress.Utils.Html.HtmlTemplate Template { get; set; } = new DevExpress.Utils.Html.HtmlTemplate();
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraRichEdit.API.Native
     {
         public float ScaleX { get; set; }
         public float ScaleY { get; set; }
+        public DevExpress.XtraRichEdit.API.Native.OfficeImage Image { get; set; } = new DevExpress.XtraRichEdit.API.Native.OfficeImage();
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraRichEdit.API.Native
     public class DocumentText
     {
         public object Position { get; set; }
+        public string Text { get; set; }
     }
 }

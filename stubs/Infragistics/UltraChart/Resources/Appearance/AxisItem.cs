@@ -19,5 +19,8 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance MinorGridLines { get; set; } = new Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance();
         public int Extent { get; set; }
         public System.Drawing.Color LineColor { get; set; }
+        public Infragistics.UltraChart.Resources.Appearance.AxisMargin Margin { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisMargin();
+        public Infragistics.UltraChart.Resources.Appearance.ScrollScaleAppearance ScrollScale { get; set; } = new Infragistics.UltraChart.Resources.Appearance.ScrollScaleAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.StripLineAppearance StripLines { get; set; } = new Infragistics.UltraChart.Resources.Appearance.StripLineAppearance();
     }
 }

@@ -12,5 +12,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
     {
         public Infragistics.UltraChart.Shared.Styles.AxisLabelLayoutBehaviors Behavior { get; set; }
         public int Padding { get; set; }
+        public Infragistics.UltraChart.Resources.Appearance.AxisLabelLayoutBehaviorCollection BehaviorCollection { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisLabelLayoutBehaviorCollection();
     }
 }

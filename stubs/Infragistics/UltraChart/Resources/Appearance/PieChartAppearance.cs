@@ -11,5 +11,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
     public class PieChartAppearance
     {
         public bool BreakAllSlices { get; set; }
+        public Infragistics.UltraChart.Resources.Appearance.PieLabelAppearance Labels { get; set; } = new Infragistics.UltraChart.Resources.Appearance.PieLabelAppearance();
     }
 }

@@ -11,5 +11,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridGroupRowInfo
     {
         public string GroupText { get; set; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; } = new DevExpress.XtraGrid.Columns.GridColumn();
+        public object EditValue { get; set; }
     }
 }

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's CrosshairOptions (DevExpress is not served): a class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraCharts
+{
+    public class CrosshairOptions
+    {
+        public DevExpress.XtraCharts.CrosshairLabelMode CrosshairLabelMode { get; set; }
+        public bool ShowOnlyInFocusedPane { get; set; }
+    }
+}

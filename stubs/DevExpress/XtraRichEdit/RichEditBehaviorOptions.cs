@@ -1,0 +1,15 @@
+// Stand-in for DevExpress's RichEditBehaviorOptions (DevExpress is not served): a class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraRichEdit
+{
+    public class RichEditBehaviorOptions
+    {
+        public bool UseThemeFonts { get; set; }
+    }
+}

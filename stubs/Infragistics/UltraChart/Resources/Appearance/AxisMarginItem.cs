@@ -1,0 +1,15 @@
+// Stand-in for Infragistics's AxisMarginItem (Infragistics is not served): a class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.UltraChart.Resources.Appearance
+{
+    public class AxisMarginItem
+    {
+        public double Value { get; set; }
+    }
+}

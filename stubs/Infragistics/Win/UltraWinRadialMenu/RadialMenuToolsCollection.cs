@@ -1,0 +1,14 @@
+// Stand-in for Infragistics's RadialMenuToolsCollection (Infragistics is not served): a List<RadialMenuTool>; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinRadialMenu
+{
+    public class RadialMenuToolsCollection : System.Collections.Generic.List<RadialMenuTool>
+    {
+    }
+}
