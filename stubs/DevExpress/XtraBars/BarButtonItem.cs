@@ -21,5 +21,7 @@ namespace DevExpress.XtraBars
         public object SuperTip { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
+        public BarButtonItem() { }
+        public BarButtonItem(DevExpress.XtraBars.BarManager manager, string caption) { Caption = caption; }
     }
 }

@@ -14,5 +14,7 @@ namespace DevExpress.XtraSplashScreen
         public void CloseWaitForm() { }
         public bool IsSplashFormVisible { get; set; }
         public void ShowWaitForm() { }
+        public SplashScreenManager() { }
+        public SplashScreenManager(System.Windows.Forms.Control parent, System.Type splashFormType, bool useFadeIn, bool useFadeOut, System.Type parentType) { }
     }
 }

@@ -10,5 +10,8 @@ namespace DevExpress.XtraSplashScreen
 {
     public class TypeInfo
     {
+        public TypeInfo(string typeName, DevExpress.XtraSplashScreen.Mode mode) { TypeName = typeName; Mode = mode; }
+        public string TypeName { get; set; }
+        public DevExpress.XtraSplashScreen.Mode Mode { get; set; }
     }
 }

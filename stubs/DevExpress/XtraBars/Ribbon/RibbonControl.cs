@@ -36,7 +36,7 @@ namespace DevExpress.XtraBars.Ribbon
         public DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public event DevExpress.XtraBars.Ribbon.CommandLayoutChangedEventHandler CommandLayoutChanged;
         public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
-        public object Manager { get; set; }
+        public DevExpress.XtraBars.BarManager Manager { get; set; } = new DevExpress.XtraBars.BarManager();
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu OptionsExpandCollapseMenu { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu();
         public DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories OptionsPageCategories { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories();

@@ -14,5 +14,8 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }
+        public RadioGroupItem(object value, string description, bool enabled, object tag, string tag2) : this(value, description) { Enabled = enabled; Tag = tag2 ?? tag; }
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
     }
 }

@@ -15,5 +15,7 @@ namespace Infragistics.Win.Misc
         public int HorizontalGap { get; set; }
         public Infragistics.Win.Layout.DefaultableFlowLayoutAlignment VerticalAlignment { get; set; }
         public int VerticalGap { get; set; }
+        public UltraFlowLayoutManager() { }
+        public UltraFlowLayoutManager(IContainer container) { container?.Add(this); }
     }
 }

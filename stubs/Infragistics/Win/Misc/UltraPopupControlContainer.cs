@@ -12,5 +12,7 @@ namespace Infragistics.Win.Misc
     {
         public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
         public object PopupControl { get; set; }
+        public UltraPopupControlContainer() { }
+        public UltraPopupControlContainer(IContainer container) { container?.Add(this); }
     }
 }

@@ -11,5 +11,7 @@ namespace Infragistics.Win.Touch
     public class UltraTouchProvider : Component
     {
         public object ContainingControl { get; set; }
+        public UltraTouchProvider() { }
+        public UltraTouchProvider(IContainer container) { container?.Add(this); }
     }
 }

@@ -11,6 +11,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
     public class NumericGaugeToolTickmark
     {
         public bool ShowLabel { get; set; }
-        public int Value { get; set; }
+        public double Value { get; set; }
+        public NumericGaugeToolTickmark(double value) { Value = value; }
     }
 }

@@ -18,5 +18,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public string Key { get; set; }
         public int LastToggledChildToolIndex { get; set; }
         public string Text { get; set; }
+        public RadialMenuColorTool(string key, System.Drawing.Color color) : base(key) { Color = color; }
+        public RadialMenuColorTool() { }
     }
 }

@@ -16,5 +16,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public System.Drawing.Color Color { get; set; }
         public void FindAncestor(System.Type p0) { }
         public int LastToggledChildToolIndex { get; set; }
+        public RadialMenuColorWellTool(System.Drawing.Color color) : base(color.Name) { Color = color; }
+        public RadialMenuColorWellTool() { }
     }
 }

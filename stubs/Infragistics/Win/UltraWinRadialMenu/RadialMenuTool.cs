@@ -23,9 +23,11 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public bool UseAppearanceOfLastToggledChildTool { get; set; }
         public bool UseToolTipTextOfLastToggledChildTool { get; set; }
         public int VisiblePosition { get; set; }
-        public Infragistics.Win.UltraWinRadialMenu.RadialMenuTool ParentTool { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuTool();
+        public Infragistics.Win.UltraWinRadialMenu.RadialMenuTool ParentTool { get; set; }
         public Infragistics.Win.UltraWinRadialMenu.RadialMenuToolSettings ToolSettings { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuToolSettings();
         public Infragistics.Win.UltraWinRadialMenu.RadialMenuToolsCollection Tools { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuToolsCollection();
         public void FindRootTool() { }
+        public RadialMenuTool() { }
+        public RadialMenuTool(string key) { Key = key; }
     }
 }

@@ -12,5 +12,8 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public string Caption { get; set; }
         public Infragistics.Win.UltraWinToolbars.ToolsCollection Tools { get; set; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection();
+        public RibbonGroup() { }
+        public RibbonGroup(string key) { Key = key; }
+        public string Key { get; set; }
     }
 }

@@ -18,6 +18,6 @@ namespace Infragistics.Win.UltraWinTree
         public UltraTreeNode(string key, string text) : base(text) { Key = key; Name = key; }
         public bool IsRootLevelNode { get; set; }
         public System.Collections.Generic.List<object> LeftImages { get; set; } = new System.Collections.Generic.List<object>();
-        public Infragistics.Win.UltraWinTree.UltraTreeNode RootNode { get; set; } = new Infragistics.Win.UltraWinTree.UltraTreeNode();
+        public Infragistics.Win.UltraWinTree.UltraTreeNode RootNode { get; set; }
     }
 }

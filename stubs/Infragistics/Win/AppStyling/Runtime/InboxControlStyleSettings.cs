@@ -10,5 +10,7 @@ namespace Infragistics.Win.AppStyling.Runtime
 {
     public class InboxControlStyleSettings
     {
+        public InboxControlStyleSettings() { }
+        public InboxControlStyleSettings(Infragistics.Win.DefaultableBoolean hasStyleSettings) { }
     }
 }

@@ -12,5 +12,7 @@ namespace Infragistics.Win.AppStyling.Runtime
     {
         public Infragistics.Win.AppStyling.Runtime.ApplyAppStyling ApplyAppStyling { get; set; }
         public void SetStyleSettings(object p0, Infragistics.Win.AppStyling.Runtime.InboxControlStyleSettings p1) { }
+        public InboxControlStyler() { }
+        public InboxControlStyler(IContainer container) { container?.Add(this); }
     }
 }
