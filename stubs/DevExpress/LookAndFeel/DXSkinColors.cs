@@ -1,10 +1,5 @@
-// Stand-in for DevExpress's DXSkinColors (DevExpress is not served): a static class; only called members.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
+// Stand-in for DevExpress's DXSkinColors (DevExpress is not served): the skin's named colors, as fixed system-like colors; only called members.
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace DevExpress.LookAndFeel
 {
@@ -12,7 +7,8 @@ namespace DevExpress.LookAndFeel
     {
         public static class ForeColors
         {
-            public static Color DisabledText => SystemColors.GrayText;
+            public static Color Critical => Color.Firebrick;
+            public static Color Information => Color.RoyalBlue;
         }
     }
 }

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControlGroup : BaseLayoutItem
+    public class LayoutControlGroup : LayoutGroup
     {
         public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }

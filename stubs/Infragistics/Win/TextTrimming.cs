@@ -5,5 +5,6 @@ namespace Infragistics.Win
     {
         Default, EllipsisCharacter, None, NoneWithLineLimit,
         EllipsisWord,
+        Character,
     }
 }

@@ -16,6 +16,7 @@ namespace Infragistics.Win
             return item;
         }
 
+        public bool Contains(object dataValue) => Exists(i => Equals(i.DataValue, dataValue) || (dataValue is string s && i.DisplayText == s));
         public ValueListItem Add(object dataValue)
         {
             var item = new ValueListItem(dataValue);

@@ -12,5 +12,6 @@ namespace DevExpress.Utils.Win
         Top,
         TopRight,
         BottomRight,
+        Left,
     }
 }

@@ -8,10 +8,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
-    public class GroupBoxButton
+    public class GroupBoxButton : DevExpress.XtraEditors.ButtonPanel.IBaseButton
     {
         public GroupBoxButton() { }
-        public GroupBoxButton(string caption, bool isChecked, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, DevExpress.Utils.SuperToolTip superTip, bool useCaption, bool isLeft, bool visible, object tag, int visibleIndex) { Caption = caption; Checked = isChecked; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Tag = tag; }
+        public GroupBoxButton(string caption, bool isChecked, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, DevExpress.Utils.SuperToolTip superTip, bool useCaption, bool isLeft, bool visible, object tag, int visibleIndex) { Caption = caption; Checked = isChecked; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Tag = tag; Properties.Caption = caption; Properties.Enabled = enabled; Properties.Tag = tag; }
+        public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; } = new DevExpress.XtraEditors.ButtonPanel.IButtonProperties();
         public string Caption { get; set; }
         public bool Checked { get; set; }
         public ButtonImageOptions ImageOptions { get; set; }

@@ -10,6 +10,7 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class GridColumnCollection : List<DevExpress.XtraGrid.Columns.GridColumn>
     {
+        public GridColumn this[string name] => Find(c => c.FieldName == name || c.Name == name);
         public GridColumn ColumnByFieldName(string fieldName) => Find(c => c.FieldName == fieldName);
         public GridColumn AddField(string fieldName) { var column = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(column); return column; }
     }

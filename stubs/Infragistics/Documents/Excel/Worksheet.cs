@@ -10,7 +10,7 @@ namespace Infragistics.Documents.Excel
 {
     public class Worksheet
     {
-        public object Name { get; set; }
+        public string Name { get; set; }
         public Infragistics.Documents.Excel.WorksheetRowCollection Rows { get; set; } = new Infragistics.Documents.Excel.WorksheetRowCollection();
     }
 }

@@ -10,6 +10,7 @@ namespace Infragistics.Win.Misc
 {
     public class UltraLabel : Label
     {
+        public new System.Drawing.Size Padding { get => new System.Drawing.Size(base.Padding.Left, base.Padding.Top); set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public string StyleLibraryName { get; set; }
         public string StyleSetName { get; set; }

@@ -13,5 +13,6 @@ namespace Infragistics.Win.Misc
     public class UltraPanel : Panel
     {
         public Control ClientArea => this;
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraCurrencyEditor : TextBox
     {
-        public object Value { get; set; }
+        public decimal Value { get; set; }
         public string MaskInput { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }

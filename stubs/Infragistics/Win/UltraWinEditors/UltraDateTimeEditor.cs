@@ -10,7 +10,8 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraDateTimeEditor : DateTimePicker
     {
-        public DateTime DateTime { get; set; }
+        public DateTime DateTime { get => base.Value; set => base.Value = value; }
+        public new object Value { get => base.Value; set { if (value is DateTime d) base.Value = d; else if (value != null && value != DBNull.Value) base.Value = Convert.ToDateTime(value); } }
         public string MaskInput { get; set; }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }

@@ -16,8 +16,8 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskClipMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public string MaskInput { get; set; }
-        public int MaxValue { get; set; }
-        public int MinValue { get; set; }
+        public object MaxValue { get; set; }
+        public object MinValue { get; set; }
         public bool Nullable { get; set; }
         public Infragistics.Win.UltraWinEditors.NumericType NumericType { get; set; }
         public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }

@@ -11,6 +11,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class CellsCollection : List<Infragistics.Win.UltraWinGrid.UltraGridCell>
     {
         public UltraGridCell this[string key] => Find(c => c.Column?.Key == key);
+        public bool Exists(string key) => this[key] != null;
         public UltraGridCell this[UltraGridColumn column] => Find(c => c.Column == column);
     }
 }

@@ -22,6 +22,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int AutoPreviewMaxLines { get; set; }
         public ColumnsCollection Columns { get; } = new ColumnsCollection();
         public List<ColumnFilter> ColumnFilters { get; } = new List<ColumnFilter>();
-        public void GetRowEnumerator(object p0) { }
+        public System.Collections.Generic.IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType rowType) => System.Linq.Enumerable.Empty<UltraGridRow>();
     }
 }

@@ -15,7 +15,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Color DefaultSelectedBackColor { get; set; }
         public Color DefaultSelectedForeColor { get; set; }
         public void Load(object p0, object p1) { }
-        public void LoadFromXml(System.IO.MemoryStream p0, object p1) { }
+        public void LoadFromXml(System.IO.Stream stream, PropertyCategories categories) { }
+        public void LoadFromXml(string fileName) { if (System.IO.File.Exists(fileName)) using (var s = System.IO.File.OpenRead(fileName)) LoadFromXml(s, default(PropertyCategories)); }
         public int MaxColScrollRegions { get; set; }
         public int MaxRowScrollRegions { get; set; }
         public void ResetAppearance() { }

@@ -16,6 +16,7 @@ namespace Infragistics.Win.UltraWinListView
         public object Value { get; set; }
         public UltraListViewItem() { }
         public UltraListViewItem(object value) { Value = value; }
+        public string Key { get; set; }
         public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
         public object Text { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();

@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class UltraListViewItemsCollection : List<UltraListViewItem>
     {
+        public UltraListViewItem Add(string key, object value) { var item = new UltraListViewItem(value) { Key = key }; Add(item); return item; }
+        public UltraListViewItem Add(string text) => Add(text, text);
     }
 }

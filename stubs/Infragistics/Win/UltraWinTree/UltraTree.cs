@@ -11,9 +11,10 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class UltraTree : TreeView
     {
+        public new UltraTreeNodesCollection Nodes => new UltraTreeNodesCollection(base.Nodes);
         public Color ImageTransparentColor { get; set; }
         public Color NodeConnectorColor { get; set; }
-        public UltraTreeNode GetNodeByKey(string key) => Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;
+        public UltraTreeNode GetNodeByKey(string key) => base.Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;
         public new event AfterNodeSelectEventHandler AfterSelect;
         public new event AfterNodeChangedEventHandler AfterCheck;
         public new event BeforeCheckEventHandler BeforeCheck;

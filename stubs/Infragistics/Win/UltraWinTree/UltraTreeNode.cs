@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinTree
         public bool Expanded { get; set; }
         public string Key { get; set; }
         public UltraTreeNode() { }
+        public UltraTreeNode(string key) : this(key, key) { }
         public UltraTreeNode(string key, string text) : base(text) { Key = key; Name = key; }
         public bool IsRootLevelNode { get; set; }
         public System.Collections.Generic.List<object> LeftImages { get; set; } = new System.Collections.Generic.List<object>();

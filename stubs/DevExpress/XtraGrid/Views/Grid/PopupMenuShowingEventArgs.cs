@@ -14,6 +14,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo HitInfo { get; set; }
         public GridMenuType MenuType { get; set; }
         public bool Allow { get; set; }
-        public object Point { get; set; }
+        public System.Drawing.Point Point { get; set; }
     }
 }
