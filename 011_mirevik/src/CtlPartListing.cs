@@ -86,7 +86,7 @@ namespace mirevik
 
                 // exeName already starts with a backslash, so the path contains a doubled
                 // separator. Windows path handling accepts this.
-                if (File.Exists(em7User.CurrentUser.PMPath + @"\" + exeName))
+                if (System.IO.File.Exists(em7User.CurrentUser.PMPath + @"\" + exeName))
                 {
                     pMat.Enabled = true;
                     try

@@ -399,13 +399,13 @@ namespace mirevik {
             GSTTemplateGrid.DisplayLayout.Bands[0].Columns["GSTHSTTaxAccountID"].AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
             // DropDownValidate limits entries to the value list items, so only account IDs for the
             // current division can be chosen.
-            GSTTemplateGrid.DisplayLayout.Bands[0].Columns["GSTHSTTaxAccountID"].Style = ColumnStyle.DropDownValidate;
+            GSTTemplateGrid.DisplayLayout.Bands[0].Columns["GSTHSTTaxAccountID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
 
             GSTTemplateGrid.DisplayLayout.Bands[0].Columns["PSTQSTTaxAccountID"].CellActivation = Activation.AllowEdit;
             GSTTemplateGrid.DisplayLayout.Bands[0].Columns["PSTQSTTaxAccountID"].ValueList = hvallist;
             GSTTemplateGrid.DisplayLayout.Bands[0].Columns["PSTQSTTaxAccountID"].AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
             GSTTemplateGrid.DisplayLayout.Bands[0].Columns["PSTQSTTaxAccountID"].AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
-            GSTTemplateGrid.DisplayLayout.Bands[0].Columns["PSTQSTTaxAccountID"].Style = ColumnStyle.DropDownValidate;
+            GSTTemplateGrid.DisplayLayout.Bands[0].Columns["PSTQSTTaxAccountID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
 
             GSTTemplateGrid.DisplayLayout.Bands[0].Columns["GSTDisplayAs"].CellActivation = Activation.AllowEdit;
             GSTTemplateGrid.DisplayLayout.Bands[0].Columns["GSTDisplayAs"].CellClickAction = CellClickAction.EditAndSelectText;

@@ -842,7 +842,7 @@ namespace mirevik
 			sr.Close();
 			con.Close();
 			
-			if (Strings.Compare(x, "", false) > 0)
+			if (string.Compare(x, "", false) > 0)
 			{
 				GQGrid.DataSource = subs.CreateDataTable(x);
 				GQControl.GridName = x2;

@@ -422,7 +422,7 @@ namespace mirevik
                 // gives a cell its per-type list. DropDownValidate rejects values that are not in
                 // the list.
                 BookConfigGrid.DisplayLayout.Bands["Presets"].Columns["SecondaryGraphPresetID"].ValueList = FullList;
-                BookConfigGrid.DisplayLayout.Bands["Presets"].Columns["SecondaryGraphPresetID"].Style = ColumnStyle.DropDownValidate;
+                BookConfigGrid.DisplayLayout.Bands["Presets"].Columns["SecondaryGraphPresetID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
                 BookConfigGrid.DisplayLayout.Bands["Presets"].Columns["Category"].CellActivation = Activation.AllowEdit;
                 BookConfigGrid.DisplayLayout.Bands["Presets"].Columns["Category"].CellClickAction = CellClickAction.EditAndSelectText;
                 BookConfigGrid.Rows.ExpandAll(true);

@@ -60,7 +60,7 @@ namespace mirevik
         {
             // The confirmation prompt is shown only for the Delete key with at least one row
             // selected.
-            if (e.KeyCode == Keys.Delete && ((Infragistics.Shared.SparseCollectionBase)AckInvGrid.Selected.Rows).Count > 0 && Interaction.MsgBox("Are you sure you want to delete the selected Item(s)?", MsgBoxStyle.YesNo, "Confirm Delete") == MsgBoxResult.Yes)
+            if (e.KeyCode == Keys.Delete && AckInvGrid.Selected.Rows.Count > 0 && Interaction.MsgBox("Are you sure you want to delete the selected Item(s)?", MsgBoxStyle.YesNo, "Confirm Delete") == MsgBoxResult.Yes)
             {
                 string testres = null;
                 System.Collections.Generic.List<string> ids = new System.Collections.Generic.List<string>();

@@ -157,7 +157,7 @@ public partial class ctlImportContacts : UserControl
 				{
 					// The last matching division wins. If none matches, the earlier credentials
 					// and dealer number are kept.
-					if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(allCorporateDivision.CorporateDivisionID, ((TextEditorControlBase)cboCorporateDivision).Value, TextCompare: false)))
+					if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(allCorporateDivision.CorporateDivisionID, cboCorporateDivision.Value, TextCompare: false)))
 					{
 						localZalvovexPassword = allCorporateDivision.LynxPassword;
 						localZalvovexUserID = allCorporateDivision.LynxUsername;
@@ -175,28 +175,28 @@ public partial class ctlImportContacts : UserControl
 		// LoadDropDownInfra takes the editor by ref, so each one goes through a local and is
 		// written back afterwards.
 		UltraComboEditor let = cboCompanyStatus;
-		subs.LoadDropDownInfra(Conversions.ToInteger(((TextEditorControlBase)cboCorporateDivision).Value), ref let, "Company Statuses");
+		subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref let, "Company Statuses");
 		cboCompanyStatus = let;
 		UltraComboEditor let2 = cboCompanyType;
-		subs.LoadDropDownInfra(Conversions.ToInteger(((TextEditorControlBase)cboCorporateDivision).Value), ref let2, "Company Types");
+		subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref let2, "Company Types");
 		cboCompanyType = let2;
 		UltraComboEditor let3 = cboContactType;
-		subs.LoadDropDownInfra(Conversions.ToInteger(((TextEditorControlBase)cboCorporateDivision).Value), ref let3, "Contact Types");
+		subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref let3, "Contact Types");
 		cboContactType = let3;
 		UltraComboEditor let4 = cboContactStatus;
-		subs.LoadDropDownInfra(Conversions.ToInteger(((TextEditorControlBase)cboCorporateDivision).Value), ref let4, "Contact Statuses");
+		subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref let4, "Contact Statuses");
 		cboContactStatus = let4;
 		UltraComboEditor let5 = cboMarketType;
-		subs.LoadDropDownInfra(Conversions.ToInteger(((TextEditorControlBase)cboCorporateDivision).Value), ref let5, "Market Types");
+		subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref let5, "Market Types");
 		cboMarketType = let5;
 		UltraComboEditor let6 = cboReferredBy;
-		subs.LoadDropDownInfra(Conversions.ToInteger(((TextEditorControlBase)cboCorporateDivision).Value), ref let6, "Referred By");
+		subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref let6, "Referred By");
 		cboReferredBy = let6;
 		UltraComboEditor let7 = cboSalesperson;
-		subs.LoadDropDownInfra(Conversions.ToInteger(((TextEditorControlBase)cboCorporateDivision).Value), ref let7, "Salespeople");
+		subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref let7, "Salespeople");
 		cboSalesperson = let7;
 		UltraComboEditor let8 = cboSalesTerritory;
-		subs.LoadDropDownInfra(Conversions.ToInteger(((TextEditorControlBase)cboCorporateDivision).Value), ref let8, "Sales Territories");
+		subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref let8, "Sales Territories");
 		cboSalesTerritory = let8;
 	}
 
@@ -464,7 +464,7 @@ public partial class ctlImportContacts : UserControl
 			case "Excel":
 				if (cboTableName.SelectedIndex > -1)
 				{
-					xlSheet = (Worksheet)((TextEditorControlBase)cboTableName).Value;
+					xlSheet = (Worksheet)cboTableName.Value;
 					ArrayList arrayList = new ArrayList();
 					WorksheetRow worksheetRow = null;
 					// The second sheet row (index 1) is the sample that decides each column's
@@ -636,7 +636,7 @@ public partial class ctlImportContacts : UserControl
 			}
 			// Only this branch builds a table with CapitalCase. A query result has no such column,
 			// so it gets none of the check box setup.
-			if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(((TextEditorControlBase)cboDatasource).Value, "e-manage", TextCompare: false)))
+			if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(cboDatasource.Value, "e-manage", TextCompare: false)))
 			{
 				// Excel rows were already copied by hand above. Only Access and Text go through
 				// the adapter.

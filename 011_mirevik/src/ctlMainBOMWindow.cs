@@ -149,7 +149,7 @@ namespace mirevik
                 else
                 {
                     var exePath = Path.Combine(em7User.CurrentUser.CynclyPath, "CAPItemSpecifier.exe");
-                    if (!File.Exists(exePath))
+                    if (!System.IO.File.Exists(exePath))
                         btnBOMPartsAddFromCyncly.Enabled = false;
                 }
 

@@ -11,7 +11,7 @@ namespace mirevik
     {
         public System.Collections.Generic.List<jalvoTec.BusinessObjects.EMCompany> CheckedSubcontractors 
         {
-            get => (((DevExpress.XtraEditors.BaseListBoxControl)this.listAvailSubs).DataSource as System.Collections.Generic.List<jalvoTec.BusinessObjects.EMCompany>)?.Where(s => this.checkedSubIds.Contains(s.ID)).ToList() ?? new System.Collections.Generic.List<jalvoTec.BusinessObjects.EMCompany>();
+            get => (this.listAvailSubs.DataSource as System.Collections.Generic.List<jalvoTec.BusinessObjects.EMCompany>)?.Where(s => this.checkedSubIds.Contains(s.ID)).ToList() ?? new System.Collections.Generic.List<jalvoTec.BusinessObjects.EMCompany>();
         }
 
 private DevExpress.XtraRichEdit.RichEditControl instructionsBox = new DevExpress.XtraRichEdit.RichEditControl();
@@ -267,9 +267,9 @@ public async System.Threading.Tasks.Task LoadSubcontractors(int newId = 0)
         var thisInstallSubs = await instRepo.GetSubcontractorsForInstallationAsync(CurrentInstID);
         var toAddSubs = allSubs.Where(s => !thisInstallSubs.Any(i => i.SubContractor.ID == s.ID)).ToList();
         checkedSubIds.Clear();
-        ((DevExpress.XtraEditors.BaseListBoxControl)listAvailSubs).DisplayMember = "CompanyAndLocation";
-        ((DevExpress.XtraEditors.BaseListBoxControl)listAvailSubs).ValueMember = "ID";
-        ((DevExpress.XtraEditors.BaseListBoxControl)listAvailSubs).DataSource = toAddSubs;
+        listAvailSubs.DisplayMember = "CompanyAndLocation";
+        listAvailSubs.ValueMember = "ID";
+        listAvailSubs.DataSource = toAddSubs;
         gridScheduledSubcontractors.DataSource = thisInstallSubs;
     }
 }

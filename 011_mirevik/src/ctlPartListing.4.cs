@@ -270,13 +270,13 @@ namespace mirevik
                     this.FlyoutPanel1.HidePopup();
                 var h = new Process();
                 var psi = new ProcessStartInfo();
-                if (File.Exists(Functions.pth + "\\BOMSifs\\BOM" + NewEst.newMainOptionGrid.Selected.Rows[0].Cells["ProjectBOMID"].Value + ".sif"))
-                    File.Delete(Functions.pth + "\\BOMSifs\\BOM" + NewEst.newMainOptionGrid.Selected.Rows[0].Cells["ProjectBOMID"].Value + ".sif");
+                if (System.IO.File.Exists(Functions.pth + "\\BOMSifs\\BOM" + NewEst.newMainOptionGrid.Selected.Rows[0].Cells["ProjectBOMID"].Value + ".sif"))
+                    System.IO.File.Delete(Functions.pth + "\\BOMSifs\\BOM" + NewEst.newMainOptionGrid.Selected.Rows[0].Cells["ProjectBOMID"].Value + ".sif");
                 string[] args = Strings.Split(Functions.pth + "\\blank.sif%" + Functions.pth + "\\BOMSifs\\BOM" + NewEst.newMainOptionGrid.Selected.Rows[0].Cells["ProjectBOMID"].Value + ".sif", "%", -1, CompareMethod.Binary);
                 // If a sInf has been initiated then we need to make sure that when we go in to show a part that there isn't a fragment of the last part left over in the document, which will confuse the item matching routine so we need to clear out the old one.
                 if ((this.sInf != null) && Operators.CompareString(this.sInf.FullName, "", false) > 0)
                 {
-                    File.Delete(this.sInf.FullName);
+                    System.IO.File.Delete(this.sInf.FullName);
                     this.sInf = null;
                 }
                 // set watcher to create a new file event

@@ -17,7 +17,7 @@ namespace mirevik
 		public ctlProjectContactCriteria() : base()
 		{
 			InitializeComponent();
-			if (Strings.Compare(Functions.CustomerID, "2fX@ibn!&^89", false) == 0)
+			if (string.Compare(Functions.CustomerID, "2fX@ibn!&^89", false) == 0)
 			{
 				TextComboBox1.Visible = true;
 				Label146.Text = "Carrier";
@@ -872,7 +872,7 @@ namespace mirevik
 
 			string b = TextBox1.Text;
 
-			if (Strings.Compare(Strings.Mid(TextBox1.Text, 1, Strings.Len(TextBox1.Text) - 4), "AND ", false) == 0) {
+			if (string.Compare(Strings.Mid(TextBox1.Text, 1, Strings.Len(TextBox1.Text) - 4), "AND ", false) == 0) {
 				TextBox1.Text = Strings.Mid(TextBox1.Text, 1, Strings.Len(TextBox1.Text) - 4);
 			}
 

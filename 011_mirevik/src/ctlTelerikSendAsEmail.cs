@@ -461,7 +461,7 @@ public class ctlTelerikSendAsEmail : System.Windows.Forms.UserControl
 
         try
         {
-          File.WriteAllBytes(saveFileName, result1.DocumentBytes);
+          System.IO.File.WriteAllBytes(saveFileName, result1.DocumentBytes);
         }
         catch (Exception ex)
         {
@@ -523,7 +523,7 @@ public class ctlTelerikSendAsEmail : System.Windows.Forms.UserControl
 
     try
     {
-      File.WriteAllBytes(saveFileName, result1.DocumentBytes);
+      System.IO.File.WriteAllBytes(saveFileName, result1.DocumentBytes);
     }
     catch (Exception e)
     {

@@ -409,9 +409,9 @@ namespace mirevik
                 subs.PerformUpdateQry(command);
                 em7User.CurrentUser.PMSifPath = this.txtSifPath.Text;
                 Functions.pth = this.txtSifPath.Text;
-                if (!File.Exists(Functions.pth + @"\blank.sif"))
+                if (!System.IO.File.Exists(Functions.pth + @"\blank.sif"))
                 {
-                    File.Copy(Application.StartupPath + @"\blank.sif", Functions.pth + @"\blank.sif");
+                    System.IO.File.Copy(Application.StartupPath + @"\blank.sif", Functions.pth + @"\blank.sif");
                 }
                 if (!Directory.Exists(em7User.CurrentUser.PMSifPath + @"\BOMSifs"))
                 {

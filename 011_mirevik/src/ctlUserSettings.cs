@@ -334,7 +334,7 @@ namespace mirevik
                                 bool keepPngIfPng = ext == ".png"; // set false if you want everything as JPEG
 
                                 // Read file fully into memory, then close source
-                                byte[] allBytes = File.ReadAllBytes(dialog.FileName);
+                                byte[] allBytes = System.IO.File.ReadAllBytes(dialog.FileName);
 
                                 Image loaded;
                                 // validateImageData is false, so a broken file may only fail later

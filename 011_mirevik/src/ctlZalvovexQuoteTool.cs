@@ -558,7 +558,7 @@ namespace mirevik
             using var _context = new EMDataContext();
             // Quote Submit
             new ZalvovexLynxService(CID);
-            string[] st = ZalvovexLynxService.SubmitOFDA(File.ReadAllBytes(path), Path.GetFileName(path), cboSubmissionType.EditValue?.ToString(), oldLynxID);
+            string[] st = ZalvovexLynxService.SubmitOFDA(System.IO.File.ReadAllBytes(path), Path.GetFileName(path), cboSubmissionType.EditValue?.ToString(), oldLynxID);
 
             // A result with fewer than two entries is taken as a failure message held in st[0].
             if (st.Length > 1)

@@ -325,7 +325,7 @@ namespace mirevik
                                     // as a message box. The XML file has already been saved to
                                     // disk by this point.
                                     var lynx = new ZalvovexLynxService(hldc.CorporateDivisionID);
-                                    string[] st = ZalvovexLynxService.SubmitOFDA(File.ReadAllBytes(Path.Combine(XMLSAVEPATH, fName)), fName, r.Cells["SubmissionType"].Text, r.Cells["LynxID"].Text);
+                                    string[] st = ZalvovexLynxService.SubmitOFDA(System.IO.File.ReadAllBytes(Path.Combine(XMLSAVEPATH, fName)), fName, r.Cells["SubmissionType"].Text, r.Cells["LynxID"].Text);
                                     if (st.Length != 0)
                                     {
                                         // The first reply element is expected to look like

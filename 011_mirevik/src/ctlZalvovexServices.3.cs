@@ -269,7 +269,7 @@ namespace mirevik
                                                 StringComparison.OrdinalIgnoreCase))
                                             continue;
 
-                                        File.WriteAllBytes(docPath, hwDocsByIDResp);
+                                        System.IO.File.WriteAllBytes(docPath, hwDocsByIDResp);
                                         var hwtRetXMLDoc = new XmlDocument();
                                         hwtRetXMLDoc.Load(docPath);
 
@@ -321,7 +321,7 @@ namespace mirevik
                                         // The XML is kept in Xmlstring, so the temporary file is
                                         // only needed for loading. It is not deleted when parsing
                                         // fails.
-                                        File.Delete(docPath);
+                                        System.IO.File.Delete(docPath);
 
                                         newDocsCount++;
                                     }

@@ -131,7 +131,7 @@ namespace mirevik
                                                 {
                                                     continue;
                                                 }
-                                                File.WriteAllBytes(docPath, hwDocsByIDResp);
+                                                System.IO.File.WriteAllBytes(docPath, hwDocsByIDResp);
                                                 hwtRetXMLDoc.Load(docPath);
                                                 string xString = hwtRetXMLDoc.InnerXml;
 
@@ -182,7 +182,7 @@ namespace mirevik
                                                     DealerNumber = cboDocsCombo.EditValue.ToString()
                                                 });
 
-                                                File.Delete(docPath);
+                                                System.IO.File.Delete(docPath);
 
                                                 newDocsCount++;
                                             }

@@ -10,6 +10,6 @@ namespace DevExpress.Utils
 {
     public class HyperlinkClickEventArgs : EventArgs
     {
-        public object Link { get; set; }
+        public string Link { get; set; }
     }
 }

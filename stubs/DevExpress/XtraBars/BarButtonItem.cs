@@ -18,7 +18,6 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
         public string Name { get; set; }
-        public object SuperTip { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public BarButtonItem() { }

@@ -12,7 +12,7 @@ namespace DevExpress.XtraBars
     {
         public object EditValue { get; set; }
         public string Caption { get; set; }
-        public object Edit { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public event System.EventHandler EditValueChanged;
         public int EditWidth { get; set; }
         public bool Enabled { get; set; }

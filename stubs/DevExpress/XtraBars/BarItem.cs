@@ -14,6 +14,6 @@ namespace DevExpress.XtraBars
         public object Visibility { get; set; }
         public bool Enabled { get; set; } = true;
         public string Name { get; set; }
-        public object SuperTip { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; } = new DevExpress.Utils.SuperToolTip();
     }
 }

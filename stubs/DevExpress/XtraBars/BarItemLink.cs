@@ -10,7 +10,7 @@ namespace DevExpress.XtraBars
 {
     public class BarItemLink
     {
-        public object Item { get; set; }
+        public DevExpress.XtraBars.BarItem Item { get; set; }
         public string Caption { get; set; }
         public bool BeginGroup { get; set; }
         public Rectangle ScreenBounds { get; set; }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraCharts
 {
     public class CrosshairElementGroup
     {
-        public object CrosshairElements { get; set; }
+        public System.Collections.Generic.List<DevExpress.XtraCharts.CrosshairElement> CrosshairElements { get; set; } = new System.Collections.Generic.List<DevExpress.XtraCharts.CrosshairElement>();
     }
 }

@@ -10,5 +10,7 @@ namespace DevExpress.XtraEditors
 {
     public class FormatConditionRuleExpression
     {
+        public string PredefinedName { get; set; }
+        public string Expression { get; set; }
     }
 }

@@ -15,6 +15,7 @@ namespace DevExpress.XtraEditors
         public string Title { get; set; }
         public XtraOpenFileDialog() { }
         public XtraOpenFileDialog(IContainer container) { container?.Add(this); }
+        public DialogResult ShowDialog() => ShowDialog(null);
         public DialogResult ShowDialog(IWin32Window owner) { using (var dialog = new OpenFileDialog { Filter = Filter, Title = Title }) { var result = dialog.ShowDialog(owner); FileName = dialog.FileName; return result; } }
         public bool Multiselect { get; set; }
     }

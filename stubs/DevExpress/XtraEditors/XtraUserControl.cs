@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors
 {
     public class XtraUserControl : UserControl
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

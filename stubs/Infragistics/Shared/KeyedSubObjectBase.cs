@@ -10,5 +10,6 @@ namespace Infragistics.Shared
 {
     public class KeyedSubObjectBase
     {
+        public string Key { get; set; }
     }
 }

@@ -8,9 +8,8 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win
 {
-    public class Appearance
+    public class Appearance : AppearanceBase
     {
-        public Infragistics.Win.FontData FontData { get; set; } = new Infragistics.Win.FontData();
         public int AlphaLevel { get; set; }
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
@@ -21,7 +20,6 @@ namespace Infragistics.Win
         public Color ForeColor { get; set; }
         public Alpha ForegroundAlpha { get; set; }
         public object Image { get; set; }
-        public Infragistics.Win.Alpha ImageAlpha { get; set; }
         public object ImageBackground { get; set; }
         public Infragistics.Win.HAlign ImageHAlign { get; set; }
         public Infragistics.Win.VAlign ImageVAlign { get; set; }

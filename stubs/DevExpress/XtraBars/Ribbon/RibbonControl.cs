@@ -22,7 +22,7 @@ namespace DevExpress.XtraBars.Ribbon
         public int MaxItemId { get; set; }
         public int OptionsMenuMinWidth { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonControlStyle RibbonStyle { get; set; }
-        public object SelectedPage { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonPage SelectedPage { get; set; }
         public event EventHandler SelectedPageChanged;
         public event DevExpress.XtraBars.Ribbon.RibbonPageChangingEventHandler SelectedPageChanging;
         public DevExpress.Utils.DefaultBoolean ShowApplicationButton { get; set; }

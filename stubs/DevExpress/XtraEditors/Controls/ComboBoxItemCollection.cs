@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Controls
@@ -12,6 +13,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void BeginUpdate() { }
         public void EndUpdate() { }
-        public void GetCheckedValues() { }
+        public List<object> GetCheckedValues() => this.OfType<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
     }
 }

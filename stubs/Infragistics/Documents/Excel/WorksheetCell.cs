@@ -10,7 +10,7 @@ namespace Infragistics.Documents.Excel
 {
     public class WorksheetCell
     {
-        public object ColumnIndex { get; set; }
+        public int ColumnIndex { get; set; }
         public System.DBNull Value { get; set; }
         public object GetText(object p0) => default;
     }

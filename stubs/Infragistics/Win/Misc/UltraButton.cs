@@ -11,7 +11,7 @@ namespace Infragistics.Win.Misc
     public class UltraButton : Button
     {
         public new System.Drawing.Size Padding { get => new System.Drawing.Size(base.Padding.Left, base.Padding.Top); set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
-        public object Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Color BackColorInternal { get; set; }
         public Infragistics.Win.UIElementButtonStyle ButtonStyle { get; set; }
         public Size ImageSize { get; set; }

@@ -8,10 +8,9 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class EditorButton
+    public class EditorButton : EditorButtonBase
     {
         public object Appearance { get; set; }
-        public bool Enabled { get; set; }
         public string Key { get; set; }
         public string Text { get; set; }
         public bool Visible { get; set; }

@@ -13,5 +13,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Color BorderShadowColor { get; set; }
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public object ScaleImage { get; set; }
+        public new object Image { get => base.Image; set => base.Image = value is byte[] b ? (b.Length == 0 ? null : System.Drawing.Image.FromStream(new System.IO.MemoryStream(b))) : value as System.Drawing.Image; }
     }
 }

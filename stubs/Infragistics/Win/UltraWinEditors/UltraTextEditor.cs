@@ -24,5 +24,6 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
         public Infragistics.Win.Appearance NullTextAppearance { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

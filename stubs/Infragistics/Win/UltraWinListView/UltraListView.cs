@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UltraWinListView.ItemSettings ItemSettings { get; set; } = new Infragistics.Win.UltraWinListView.ItemSettings();
         public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

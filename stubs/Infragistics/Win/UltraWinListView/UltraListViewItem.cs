@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public class UltraListViewItem
+    public class UltraListViewItem : Infragistics.Shared.KeyedSubObjectBase
     {
         public object Tag { get; set; }
         public CheckState CheckState { get; set; }
@@ -16,9 +16,8 @@ namespace Infragistics.Win.UltraWinListView
         public object Value { get; set; }
         public UltraListViewItem() { }
         public UltraListViewItem(object value) { Value = value; }
-        public string Key { get; set; }
         public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
-        public object Text { get; set; }
+        public string Text { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

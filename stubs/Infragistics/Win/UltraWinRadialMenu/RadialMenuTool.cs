@@ -26,7 +26,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public Infragistics.Win.UltraWinRadialMenu.RadialMenuTool ParentTool { get; set; }
         public Infragistics.Win.UltraWinRadialMenu.RadialMenuToolSettings ToolSettings { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuToolSettings();
         public Infragistics.Win.UltraWinRadialMenu.RadialMenuToolsCollection Tools { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuToolsCollection();
-        public void FindRootTool() { }
+        public RadialMenuTool FindRootTool() { var t = this; while (t.ParentTool != null) t = t.ParentTool; return t; }
         public RadialMenuTool() { }
         public RadialMenuTool(string key) { Key = key; }
     }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuToolsCollection : System.Collections.Generic.List<RadialMenuTool>
     {
+        public RadialMenuTool this[string key] => Find(t => t.Key == key);
     }
 }

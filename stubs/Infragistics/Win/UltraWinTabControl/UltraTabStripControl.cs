@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class UltraTabStripControl : Panel
     {
-        public object ActiveTab { get; set; }
+        public Infragistics.Win.UltraWinTabControl.UltraTab ActiveTab { get; set; }
         public event Infragistics.Win.UltraWinTabControl.ActiveTabChangingEventHandler ActiveTabChanging;
         public Infragistics.Win.UltraWinTabControl.UltraTab SelectedTab { get; set; }
         public Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage SharedControlsPage { get; set; }

@@ -8,9 +8,8 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public class UltraToolbar
+    public class UltraToolbar : UltraToolbarBase
     {
-        public Infragistics.Win.UltraWinToolbars.ToolsCollection NonInheritedTools { get; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection();
         public Infragistics.Win.UltraWinToolbars.ToolbarSettings Settings { get; set; } = new Infragistics.Win.UltraWinToolbars.ToolbarSettings();
         public int DockedColumn { get; set; }
         public Infragistics.Win.UltraWinToolbars.DockedPosition DockedPosition { get; set; }

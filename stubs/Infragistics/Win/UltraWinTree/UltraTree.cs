@@ -36,5 +36,6 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.UltraWinTree.ViewStyle ViewStyle { get; set; }
         public Infragistics.Win.UltraWinTree.UltraTreeNode ActiveNode { get; set; } = new Infragistics.Win.UltraWinTree.UltraTreeNode();
         public Infragistics.Win.UltraWinTree.SelectedNodesCollection SelectedNodes { get; set; } = new Infragistics.Win.UltraWinTree.SelectedNodesCollection();
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

@@ -14,6 +14,8 @@ namespace Infragistics.Win.UltraWinTree
         public CheckState CheckedState { get; set; }
         public bool Expanded { get; set; }
         public string Key { get; set; }
+        public new UltraTreeNodesCollection Nodes => new UltraTreeNodesCollection(base.Nodes);
+        public new UltraTreeNode Parent => base.Parent as UltraTreeNode;
         public UltraTreeNode() { }
         public UltraTreeNode(string key) : this(key, key) { }
         public UltraTreeNode(string key, string text) : base(text) { Key = key; Name = key; }

@@ -22,5 +22,6 @@ namespace Infragistics.Win.UltraWinTree
         public bool Exists(string key) => this[key] != null;
         public IEnumerator<UltraTreeNode> GetEnumerator() => nodes.Cast<TreeNode>().OfType<UltraTreeNode>().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public void Insert(int index, UltraTreeNode node) => nodes.Insert(index, node);
     }
 }

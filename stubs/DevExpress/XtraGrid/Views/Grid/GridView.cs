@@ -73,7 +73,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler ValidateRow;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public object AddUnboundColumn() => null;
-        public object FocusedColumn { get; set; }
+        public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn { get; set; }
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point) => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point };
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseMove;
