@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using WinFormHtmlEditor;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Data.SqlClient;

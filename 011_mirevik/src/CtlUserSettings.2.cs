@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.EditForm;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

@@ -1,6 +1,3 @@
-using DevExpress.XtraRichEdit.Fields;
-using DevExpress.XtraRichEdit.Import.Docx;
-using emanage.OM45Orders;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
@@ -10,7 +7,6 @@ using System.Runtime.Remoting.Contexts;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Xml;
-using Telerik.Reporting.Drawing;
 using Infragistics.Win.UltraWinGrid;
 
 namespace mirevik

@@ -2,9 +2,6 @@
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraGrid.Views.Layout;
-using emanage.Mod_Functions;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic.CompilerServices;

@@ -2,11 +2,9 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinSchedule;
-using ShellBrowserLib;
 using System.Data;
 using jalvoTec;
 using System.Data.SqlClient;
-using emanageSecurity;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
@@ -16,7 +14,6 @@ using Infragistics.Win.UltraWinProgressBar;
 using Infragistics.Win.UltraWinTabControl;
 using DevExpress.XtraEditors;
 using Telerik.WinControls.UI;
-using GoogleMaps;
 namespace mirevik
 {
 	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

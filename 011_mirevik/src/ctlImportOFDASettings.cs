@@ -1,7 +1,3 @@
-using EmanageDataAccessLayer.Classes;
-using EmanageDataAccessLayer.Classes.SettingsAndConfiguration;
-using EmanageDataAccessLayer.enums;
-using EmanageDataAccessLayer.Helper;
 using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

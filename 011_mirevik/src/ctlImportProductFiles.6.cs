@@ -1,5 +1,4 @@
 using System;
-using emanage.ModelsM;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSpellChecker.Dialogs;
-using DevExpress.XtraTab.Buttons;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

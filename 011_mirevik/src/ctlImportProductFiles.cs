@@ -11,7 +11,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraSplashScreen;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Operations;
 using jalvoTec.Repositories;
 using Infragistics.Win;
 using Infragistics.Win.AppStyling;

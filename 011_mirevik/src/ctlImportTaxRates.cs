@@ -13,7 +13,6 @@ using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.LiveUpdateBusinessObjects;
 using jalvoTec.LiveUpdateRepositories;
-using emanageSecurity;
 
 namespace mirevik
 {

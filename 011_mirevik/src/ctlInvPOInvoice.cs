@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using emanageSecurity.User;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
-using emanage.Emails;
 using Infragistics.Win.UltraWinLiveTileView;
 using Microsoft.VisualBasic;
 using MailItem = Microsoft.Office.Interop.Outlook.MailItem;

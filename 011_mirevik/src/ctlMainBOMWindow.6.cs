@@ -1,7 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Docking2010.Views;
-using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

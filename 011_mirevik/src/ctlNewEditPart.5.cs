@@ -1,4 +1,3 @@
-using ControlTemplate; 
 using DevExpress.XtraEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

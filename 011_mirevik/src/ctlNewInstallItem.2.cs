@@ -1,9 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using emanage.Properties;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using Infragistics.Win.UltraWinSchedule;

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
 using jalvoTec.BusinessObjects;
-using lib.database;
 using System;
 using System.Data.SqlClient;
 using System.Linq;

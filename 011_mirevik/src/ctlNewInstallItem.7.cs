@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DTO;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;

@@ -12,7 +12,6 @@ using DevExpress.XtraLayout;
 using Microsoft.Kiota.Abstractions.Extensions;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Globals;
 using jalvoTec.Repositories;
 
 namespace mirevik

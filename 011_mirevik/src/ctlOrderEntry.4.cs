@@ -7,15 +7,12 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using DevExpress.Utils.Menu;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -31,14 +28,9 @@ using Color = System.Drawing.Color;
 using Point = System.Drawing.Point;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using mirevik.Globals;
-using mirevik.Portfolio;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjectsMini;
-using jalvoTec.Filters;
 using jalvoTec.Repositories;
-using mirevikSecurity;
 
 namespace mirevik
 {

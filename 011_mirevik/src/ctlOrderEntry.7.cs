@@ -3,7 +3,6 @@ using System;
 using System.Data.Common;
 using DevExpress.XtraEditors.Repository;
 using System.Threading.Tasks;
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
@@ -15,27 +14,15 @@ using DevExpress.XtraLayout.Utils;
 using Microsoft.Web.WebView2.WinForms;
 using System.Data.SqlClient;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Queries;
-using jalvoTec.BusinessObjectGeneration;
 using static jalvoTec.emDAFuncs;
-using DevExpress.XtraDialogs.Native;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraTreeList.Filtering;
 using jalvoTec;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Linq;
-using DevExpress.XtraGrid.Views.WinExplorer;
 using jalvoTec.Repositories;
-using DevExpress.XtraRichEdit.Utils;
-using mirevikSecurity;
-using Infragistics.Win.UltraWinChart.DrawingUtilities;
 using Newtonsoft.Json;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
-using emFileHandler;
-using Mirevik.Classes;
-using Telerik.Reporting.Expressions;
-using Telerik.Reporting.Drawing;
 
 namespace mirevik
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using emanage.UserPermissions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,7 +20,6 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Commands;
 
 
 namespace mirevik

@@ -5,8 +5,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout.Customization;
-using mirevik.Core;
 using jalvoTec.BusinessObjects;
 using Infragistics.Win.UltraWinEditors;
 

@@ -14,7 +14,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -22,11 +21,8 @@ using DevExpress.XtraLayout;
 using Infragistics.Win.UltraWinEditors;
 using Newtonsoft.Json;
 using DevExpress.XtraBars.Docking2010;
-using mirevik.Core;
-using mirevik.Utilities;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using EMReferenceTables;
 using static mirevik.Quoting.ctlQuoteSummaryEditor;
 
 #endregion

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraPdfViewer;
 using Microsoft.EntityFrameworkCore;
 
 namespace mirevik

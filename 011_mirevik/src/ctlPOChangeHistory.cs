@@ -1,5 +1,4 @@
 using DevExpress.Data;
-using DevExpress.Data.Browsing;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

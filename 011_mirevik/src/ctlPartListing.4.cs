@@ -13,7 +13,6 @@ namespace mirevik
     using System.Linq;
     using System.Text;
     using System.Threading;
-    using DevExpress.Data.Async;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using Infragistics.Win;

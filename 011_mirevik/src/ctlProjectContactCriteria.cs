@@ -5,8 +5,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 using jalvoTec;
 using Infragistics.Win.UltraWinTree;
-using jalvoTec.Enums;
-using em7Security;
 using jalvoTec.BusinessObjects;
 namespace mirevik
 {

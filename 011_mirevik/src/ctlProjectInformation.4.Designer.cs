@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using GridSettingsSave_DataAccess;
 using Microsoft.EntityFrameworkCore;
 using System.Collections.Generic;
 using System;
@@ -10,11 +9,8 @@ using System.Net.Http;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraRichEdit;
-using jalvoTec.HelperClasses;
-using HelperOuputWait;
 using DevExpress.XtraEditors.Controls;
 
 

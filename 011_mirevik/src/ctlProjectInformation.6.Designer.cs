@@ -1,8 +1,6 @@
-using emanage.ctlGrid;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
-using emanage.ctlEmail;
 using Infragistics.Win.UltraWinListView;
 using Telerik.WinControls.UI;
 

@@ -11,29 +11,14 @@ using DevExpress.XtraGrid;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using mirevik.Projects.MainProjectWindow;
 using mirevik.CustomizableLayoutControl;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
-using mirevik.Projects.MainProjectWindow.frmProjectQuickQuote;
 using System.Drawing;
-using DevExpress.XtraGrid.Data;
 using DevExpress.XtraRichEdit;
 using System.Threading.Tasks;
-using mirevik.Projects.MainProjectWindow.ProjectAutomations;
-using jalvoTec.Models.Projects;
-using mirevik.Projects.MainProjectWindow.Dialogs;
-using mirevik.Services;
-using mirevik.Projects.MainProjectWindow.frmProjectQuickQuote.services;
-using ShellBrowser;
-using mirevik.DxExtensions;
-using mirevik.Services.ProjectProducts;
-using mirevik.Services.Notifications.ProjectInformation;
-using mirevik.Services.Projects;
-using mirevik.Services.Ordering;
-using ShellBrowser.Models;
 
 namespace mirevik
 {

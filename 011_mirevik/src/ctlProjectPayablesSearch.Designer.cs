@@ -17,7 +17,6 @@ using DevExpress.Utils;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinToolTip;
-using WinService;
 
 namespace mirevik
 {

@@ -11,20 +11,16 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.Utils;
 using DevExpress.XtraRichEdit;
 using Infragistics.Win.UltraWinChart;
-using Popup_Windows;
 using jalvoTec.Repositories;
 using System.Data;
 using Microsoft.Data.SqlClient;
 using Infragistics.Win.UltraWinTree;
 using jalvoTec.BusinessObjects;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Spreadsheet;
 
 namespace mirevik
 {

@@ -3,15 +3,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.VisualBasic;
-using mirevik.ServicesAndTickets.ServiceContracts;
 using Microsoft.VisualBasic.CompilerServices;
 using jalvoTec.BusinessObjects;
-using mirevik.ServicesAndTickets.ServiceTickets;
 using mirevik.CompaniesAndContacts.Leads;
-using mirevik.ordermg;
-using mirevik.ReportableHours;
-using mirevik.HR;
-using jalvoTec.TableObjects;
 using Task = System.Threading.Tasks.Task;
 
 namespace mirevik

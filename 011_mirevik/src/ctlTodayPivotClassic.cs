@@ -10,9 +10,7 @@ using Infragistics.Win;
 using Microsoft.VisualBasic;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic.CompilerServices;
-using mirevikSecurity.Services;
 using DevExpress.XtraEditors;
-using jalvoTec.ObjectModel;
 using BusinessObjects = jalvoTec.BusinessObjects;
 
 namespace mirevik

@@ -2,7 +2,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using mirevik.Forms;
-using mirevik.Forms.CombinedUserControls;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Models;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using em7Security;
 using mirevik.LYNX_DOCUMENT;
 using jalvoTec;
 using Infragistics.Win.UltraWinGrid;

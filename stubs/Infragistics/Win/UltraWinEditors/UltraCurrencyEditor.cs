@@ -8,12 +8,12 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraCurrencyEditor : TextBox
+    public class UltraCurrencyEditor : UltraNumericEditorBase
     {
-        public decimal Value { get; set; }
+        decimal value;
+        public decimal Value { get => value; set { this.value = value; Text = value.ToString("C"); OnValueChanged(); } }
         public string MaskInput { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-        public event System.EventHandler ValueChanged;
     }
 }

@@ -8,9 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraNumericEditor : TextBox
+    public class UltraNumericEditor : UltraNumericEditorBase
     {
-        public object Value { get; set; }
+        object value;
+        public object Value { get => value; set { this.value = value; Text = Convert.ToString(value); OnValueChanged(); } }
         public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskClipMode { get; set; }
@@ -25,6 +26,5 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public string NullText { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
-        public event System.EventHandler ValueChanged;
     }
 }

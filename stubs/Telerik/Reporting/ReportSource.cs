@@ -1,0 +1,7 @@
+// Stand-in for Telerik Reporting's ReportSource (Telerik is not served): names the report to render; only called members.
+namespace Telerik.Reporting
+{
+    public class ReportSource
+    {
+    }
+}
