@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's control extension methods (DevExpress is not served): only called members.
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils.Extensions
+{
+    public static class ControlExtensions
+    {
+        /// <summary>Every control below the given one, depth first.</summary>
+        public static IEnumerable<Control> CollectControls(this Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (var c in child.CollectControls()) yield return c;
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's TabbedView (DevExpress is not served): a view that shows documents as tabs; only called members.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
+{
+    public class TabbedView : DevExpress.XtraBars.Docking2010.Views.BaseView
+    {
+        public TabbedView() { }
+        public TabbedView(IContainer container) : base(container) { }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's HeaderElementType (DevExpress is not served): only the values the code names.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Navigation
+{
+    public enum HeaderElementType
+    {
+        ExpandStateButton,
+        Padding,
+        Text,
+        Image,
+        ContextButtons,
+        HeaderControl
+    }
+}

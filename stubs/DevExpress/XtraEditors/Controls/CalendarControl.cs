@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's CalendarControl (DevExpress is not served): a calendar; only called members.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class CalendarControl : MonthCalendar
+    {
+        public event System.EventHandler DateTimeChanged;
+        public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; }
+        public DateRangeCollection SelectedRanges { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's RepositoryItemCheckedComboBoxEdit (DevExpress is not served): settings of a checked combo box editor; only called members.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemComboBox
+    {
+        public bool AllowMultiSelect { get; set; }
+        public bool SelectAllItemVisible { get; set; }
+        public new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection();
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for Infragistics's OwnerNavigationStyle (Infragistics is not served): only the values the code names.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinSchedule
+{
+    public enum OwnerNavigationStyle
+    {
+        Buttons,
+        DropDown
+    }
+}

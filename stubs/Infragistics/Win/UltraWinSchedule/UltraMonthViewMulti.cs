@@ -1,0 +1,22 @@
+// Stand-in for Infragistics's UltraMonthViewMulti (Infragistics is not served): a multi-month date picker; only called members.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinSchedule
+{
+    public class UltraMonthViewMulti : Control
+    {
+        public void BeginUpdate() { }
+        public Infragistics.Win.UltraWinSchedule.UltraCalendarInfo CalendarInfo { get; set; }
+        public Infragistics.Win.UltraWinSchedule.UltraCalendarLook CalendarLook { get; set; }
+        public void EndUpdate() { }
+        public System.Drawing.Size MonthDimensions { get; set; }
+        public Infragistics.Win.UltraWinSchedule.ResizeMode ResizeMode { get; set; }
+        public Infragistics.Win.UltraWinSchedule.TipStyleDay TipStyle { get; set; }
+        public bool TrailingDaysVisible { get; set; }
+        public object WeekNumbersVisible { get; set; }
+    }
+}
