@@ -124,7 +124,7 @@ namespace mirevik
         public static DragRecordType PublicDragType;
         public static DragRecordType ReturnDragType;
         public static string DragSource;
-        public static ArrayList RecordArray = new ArrayList();
+        public static Hashtable RecordArray = new Hashtable();
         public static CopiedCompany curCop;
         public static ArrayList CopiedMaterials = new ArrayList();
         public static string CopiedMaterialsType;

@@ -48,5 +48,6 @@ namespace Infragistics.Win
             Changed?.Invoke(this, EventArgs.Empty);
             return removed;
         }
+        public ValueListItem Insert(int index, object dataValue, string displayText) { var item = new ValueListItem(dataValue, displayText); Insert(index, item); Changed?.Invoke(this, EventArgs.Empty); return item; }
     }
 }

@@ -14,5 +14,6 @@ namespace Infragistics.Win.Misc
     {
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { container.Add(this); }
+        public void Show(string caption, string text) => System.Windows.Forms.MessageBox.Show(text, caption);
     }
 }
