@@ -10,5 +10,6 @@ namespace DevExpress.XtraLayout
 {
     public class LayoutGroup : BaseLayoutItem
     {
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItem : Component
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public bool ReadOnly { get; set; }
     }
 }

@@ -38,5 +38,6 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
         public DevExpress.Utils.FormatInfo GroupFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public void Group() { }
     }
 }

@@ -12,5 +12,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     {
         public Form Form { get; set; }
         public void Activate() => Form?.Activate();
+        public string Text { get; set; }
     }
 }

@@ -23,5 +23,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public TabGroupSettings TabGroupSettings { get; } = new TabGroupSettings();
         public TabSettings TabSettings { get; } = new TabSettings();
         public List<MdiTabGroup> TabGroups { get; } = new List<MdiTabGroup>();
+        public Infragistics.Win.UltraWinTabbedMdi.MdiTab TabFromForm(System.Windows.Forms.Form p0) => default;
+        public Infragistics.Win.UltraWinTabbedMdi.MdiTab ActiveTab { get; set; } = new Infragistics.Win.UltraWinTabbedMdi.MdiTab();
     }
 }

@@ -22,5 +22,7 @@ namespace Infragistics.Win.UltraWinTree
         public bool IsRootLevelNode { get; set; }
         public System.Collections.Generic.List<object> LeftImages { get; set; } = new System.Collections.Generic.List<object>();
         public Infragistics.Win.UltraWinTree.UltraTreeNode RootNode { get; set; }
+        public void BringIntoView() { }
+        public bool Selected { get; set; }
     }
 }

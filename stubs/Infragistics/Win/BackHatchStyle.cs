@@ -1,0 +1,17 @@
+// Stand-in for Infragistics's BackHatchStyle (Infragistics is not served): an enumeration; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    public enum BackHatchStyle
+    {
+        LightHorizontal,
+        WideDownwardDiagonal,
+        None,
+    }
+}
