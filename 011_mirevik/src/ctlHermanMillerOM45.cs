@@ -118,11 +118,11 @@ namespace mirevik
         /// Each GridTemplate below is paired with an UltraGrid field; the template is created with
         /// the control while the grid field starts null until assigned.
         /// </summary>
-        GridTemplate zalvebexOrderCtl = new GridTemplate();
+        GridTemplate zalvebexOrderCtl = new GridTemplate(null, "", DragRecordType.None);
 
         Infragistics.Win.UltraWinGrid.UltraGrid _ZalvebexOrderGrid;
 
-        GridTemplate ackInvCtl = new GridTemplate();
+        GridTemplate ackInvCtl = new GridTemplate(null, "", DragRecordType.None);
 
         Infragistics.Win.UltraWinGrid.UltraGrid _AckInvGrid;
 
@@ -131,11 +131,11 @@ namespace mirevik
         /// </summary>
         private string POIDs;
 
-        GridTemplate zalvebexStatusCtl = new GridTemplate();
+        GridTemplate zalvebexStatusCtl = new GridTemplate(null, "", DragRecordType.None);
 
         internal Infragistics.Win.UltraWinGrid.UltraGrid zalvebexStatusGrid;
 
-        GridTemplate CurrentPOsCTL = new GridTemplate();
+        GridTemplate CurrentPOsCTL = new GridTemplate(null, "", DragRecordType.None);
 
         /// <summary>
         /// Public and starts at zero, so zero is the value before any order is chosen.
@@ -144,7 +144,7 @@ namespace mirevik
 
         Infragistics.Win.UltraWinGrid.UltraGrid _CurrentPOsGrid;
 
-        GridTemplate HistoryPOsCTL = new GridTemplate();
+        GridTemplate HistoryPOsCTL = new GridTemplate(null, "", DragRecordType.None);
 
         internal Infragistics.Win.UltraWinGrid.UltraGrid HistoryPOsGrid;
 

@@ -240,7 +240,7 @@ namespace mirevik
 					// The report parameter joins the acknowledgment ID and assigned PO with "@",
 					// for example "42@PO1001". One receiver window opens per selected
 					// acknowledgment.
-					var pdfPreview = new NewReport("Receiver", em7User.CurrentUser.UserID.ToString(), Operators.ConcatenateObject(Operators.ConcatenateObject(row.Cells["ProjectPOAcknowledgementID"].Value, "@"), row.Cells["AssignedPO"].Value).ToString());
+					var pdfPreview = new NewReport("Receiver", em7User.CurrentUser.UserID.ToString(), Operators.ConcatenateObject(Operators.ConcatenateObject(row.Cells["ProjectPOAcknowledgementID"].Value, "@"), row.Cells["AssignedPO"].Value).ToString(), "", null, null);
 					pdfPreview.AccessibleDescription = Operators.ConcatenateObject("Receiver for PO # ", row.Cells["AssignedPO"].Value).ToString();
 					subs.AddNewMDIWindow(pdfPreview);
 				}
@@ -253,7 +253,7 @@ namespace mirevik
 			{
 				foreach (UltraGridRow row in POGrid.Selected.Rows)
 				{
-					var pdfPreview = new NewReport("Pallet", Functions.UserID.ToString(), Conversions.ToString(row.Cells["ProjectPOAcknowledgementID"].Value), 0.ToString());
+					var pdfPreview = new NewReport("Pallet", Functions.UserID.ToString(), Conversions.ToString(row.Cells["ProjectPOAcknowledgementID"].Value), 0.ToString(), null, null);
 					pdfPreview.AccessibleDescription = Operators.ConcatenateObject("Pallet Label for Ack # ", row.Cells["AcknowledgementNumber"].Value).ToString();
 					subs.AddNewMDIWindow(pdfPreview);
 				}

@@ -457,7 +457,7 @@ public class ctlInventoryPOReceiving : UserControl
         {
             foreach (UltraGridRow p in POGrid.Selected.Rows)
             {
-                var epwindow = new NewReport("InventoryReceiver", em7User.CurrentUser.UserID.ToString(), Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(p.Cells["POID"].Value, "@"), p.Cells["AssignedPO"].Value)));
+                var epwindow = new NewReport("InventoryReceiver", em7User.CurrentUser.UserID.ToString(), Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(p.Cells["POID"].Value, "@"), p.Cells["AssignedPO"].Value)), "", null, null);
                 epwindow.AccessibleDescription = Conversions.ToString(Operators.ConcatenateObject("Receiver for PO # ", p.Cells["AssignedPO"].Value));
                 subs.AddNewMDIWindow(epwindow);
             }
@@ -470,7 +470,7 @@ public class ctlInventoryPOReceiving : UserControl
         {
             foreach (UltraGridRow p in POGrid.Selected.Rows)
             {
-                var epwindow = new NewReport("Pallet", Functions.UserID.ToString(), Conversions.ToString(p.Cells["ProjectPOAcknowledgementID"].Value), 0.ToString());
+                var epwindow = new NewReport("Pallet", Functions.UserID.ToString(), Conversions.ToString(p.Cells["ProjectPOAcknowledgementID"].Value), 0.ToString(), null, null);
                 epwindow.AccessibleDescription = Conversions.ToString(Operators.ConcatenateObject("Pallet Label for Ack # ", p.Cells["AcknowledgementNumber"].Value));
                 subs.AddNewMDIWindow(epwindow);
             }

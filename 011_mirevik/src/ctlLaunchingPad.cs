@@ -316,7 +316,7 @@ namespace mirevik
 
                 case "Backlog Report":
                     {
-                        var z = new NewReport("Backlog", Functions.UserID.ToString());
+                        var z = new NewReport("Backlog", Functions.UserID.ToString(), "", "", null, null);
                         z.AccessibleDescription = "Backlog Report";
                         subs.AddNewMDIWindow(z);
                         break;
@@ -340,7 +340,7 @@ namespace mirevik
 
                 case "Vendor Projections":
                     {
-                        var z = new NewReport("VendorProjections", Functions.UserID.ToString());
+                        var z = new NewReport("VendorProjections", Functions.UserID.ToString(), "", "", null, null);
                         z.AccessibleDescription = "Vendor Projections Report";
                         subs.AddNewMDIWindow(z);
                         break;

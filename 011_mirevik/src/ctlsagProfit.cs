@@ -811,21 +811,21 @@ namespace mirevik
 
             // Each GridTemplate fills its tile panel, and its inner grid is kept so that the load
             // methods can bind data to it.
-            IncomeCTL = new GridTemplate(null, "");
+            IncomeCTL = new GridTemplate(null, "", DragRecordType.None);
             IncomeCTL.Dock = DockStyle.Fill;
             pnlIncome.Controls.Add(IncomeCTL);
             IncomeGrid = IncomeCTL.grid;
 
-            ExpenseCTL = new GridTemplate(null, "");
+            ExpenseCTL = new GridTemplate(null, "", DragRecordType.None);
             ExpenseCTL.Dock = DockStyle.Fill;
             pnlExpense.Controls.Add(ExpenseCTL);
             ExpenseGrid = ExpenseCTL.grid;
 
-            CommissionCTL = new GridTemplate(null, "");
+            CommissionCTL = new GridTemplate(null, "", DragRecordType.None);
             CommissionCTL.Dock = DockStyle.Fill;
             pnlCommission.Controls.Add(CommissionCTL);
             CommissionGrid = CommissionCTL.grid;
-            TimeSheetCTL = new GridTemplate(null, "");
+            TimeSheetCTL = new GridTemplate(null, "", DragRecordType.None);
             TimeSheetCTL.Dock = DockStyle.Fill;
             pnlTimeSheets.Controls.Add(TimeSheetCTL);
             TimeSheetGrid = TimeSheetCTL.grid;

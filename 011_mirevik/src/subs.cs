@@ -529,13 +529,13 @@ namespace mirevik
         public static void StartToolWindow(Control x) => AddV7ToolWindow(x, x.Text);
 
         /// <summary>Shows a control in a DevExpress tool window owned by the main window.</summary>
-        public static void AddDXToolWindow(Control x, string Title, Func<Task> closeEventAsync = null)
+        public static void AddDXToolWindow(Control x, string Title, FormClosedEventHandler closed = null)
         {
             var f = new DevExpreessToolWindow { Text = string.IsNullOrEmpty(Title) ? x.AccessibleDescription : Title, Owner = Functions.ShowExplorer };
             f.ClientSize = x.Size;
             f.WindowPanel.Controls.Add(x);
             x.Dock = DockStyle.Fill;
-            if (closeEventAsync != null) f.FormClosed += async (sender, e) => await closeEventAsync();
+            if (closed != null) f.FormClosed += closed;
             f.Show();
             f.BringToFront();
         }
@@ -544,16 +544,17 @@ namespace mirevik
         public static void AddDXToolWindow(Control x, string description, string caption, int interestID) =>
             AddDXToolWindow(x, string.IsNullOrEmpty(caption) ? description : caption);
 
-        static void OpenRecordWindow<T>(int id, Func<T, bool> isThis, Func<T> create) where T : Form
+        static T OpenRecordWindow<T>(int id, Func<T, bool> isThis, Func<T> create) where T : Form
         {
             var open = Functions.ShowExplorer?.MdiChildren.OfType<T>().FirstOrDefault(isThis);
-            if (open != null) { open.Activate(); return; }
+            if (open != null) { open.Activate(); return open; }
             var form = create();
             form.MdiParent = Functions.ShowExplorer;
             form.Show();
+            return form;
         }
 
-        public static void OpenProjectSubWindow(int projectID, string subWindow) => OpenRecordWindow(projectID, f => f.EntityID == projectID, () => new ProjectMainForm(projectID));
+        public static ProjectMainForm OpenProjectSubWindow(int projectID, string subWindow) => OpenRecordWindow(projectID, f => f.EntityID == projectID, () => new ProjectMainForm(projectID));
         public static void openProject(int projectID) => OpenProjectSubWindow(projectID, "");
         public static void OpenCompanySubWindow(int companyID, string subWindow) => OpenRecordWindow(companyID, f => f.EntityID == companyID, () => new CompanyTools2(companyID));
         public static void OpenCompanySubWindow() => OpenCompanySubWindow(Functions.CompanyID, "");
@@ -567,13 +568,14 @@ namespace mirevik
             OpenRecordWindow(incidentID, f => f.thisIncident?.HelpDeskIncidentId == incidentID, () => new MainHelpDeskWindow(new IncidentService(), incidentID));
 
         /// <summary>Opens a new, empty record window of a kind ("prj" for a project), or the given record.</summary>
-        public static void OpenNewBaseWindow(string kind, int id = 0)
+        public static Form OpenNewBaseWindow(string kind, int id = 0)
         {
             switch (kind)
             {
-                case "prj": OpenProjectSubWindow(id, ""); break;
-                case "comp": OpenCompanySubWindow(id, ""); break;
-                case "cont": OpenContactSubWindow(id, ""); break;
+                case "prj": return OpenProjectSubWindow(id, "");
+                case "comp": return OpenRecordWindow(id, f => f.EntityID == id, () => new CompanyTools2(id));
+                case "cont": return OpenRecordWindow(id, f => f.EntityID == id, () => new MainContactWindow(id));
+                default: return null;
             }
         }
 

@@ -11,5 +11,7 @@ namespace DevExpress.Utils
     public class ToolTipController : System.ComponentModel.Component
     {
         public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
+        public ToolTipController() { }
+        public ToolTipController(IContainer container) { container?.Add(this); }
     }
 }

@@ -10,5 +10,7 @@ namespace DevExpress.XtraEditors
 {
     public class StyleController : Component
     {
+        public StyleController() { }
+        public StyleController(IContainer container) { container?.Add(this); }
     }
 }

@@ -23,7 +23,7 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.UltraWinTree.UltraTreeDisplayStyle DisplayStyle { get; set; }
         public Infragistics.Win.DefaultableBoolean DrawsFocusRect { get; set; }
         public System.Drawing.Color ExpansionIndicatorColor { get; set; }
-        public void GetNodeFromPoint(System.Drawing.Point p0) { }
+        public UltraTreeNode GetNodeFromPoint(System.Drawing.Point point) => GetNodeAt(point) as UltraTreeNode;
         public int ImagePadding { get; set; }
         public Infragistics.Win.DefaultableBoolean IncludeCollapsedDescendantsOnRangeSelection { get; set; }
         public Infragistics.Win.UltraWinTree.Override Override { get; set; }

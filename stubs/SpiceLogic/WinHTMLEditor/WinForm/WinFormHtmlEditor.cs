@@ -15,6 +15,9 @@ namespace SpiceLogic.WinHTMLEditor.WinForm
     {
         private readonly TextBox body = new TextBox { Multiline = true, AcceptsReturn = true, AcceptsTab = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill };
 
+        /// <summary>The text colour a new document starts with.</summary>
+        public new System.Drawing.Color DefaultForeColor { get => body.ForeColor; set => body.ForeColor = value; }
+
         public WinFormHtmlEditor()
         {
             Toolbar1.Items.AddRange(new ToolStripItem[] { BtnAlignCenter, BtnAlignLeft, BtnAlignRight, BtnBodyStyle, BtnBold, BtnCopy, BtnCut, BtnFontColor, BtnFormatRedo, BtnFormatReset, BtnFormatUndo, BtnHighlightColor, BtnHorizontalRule, BtnHyperlink, BtnImage, BtnIndent, BtnInsertYouTubeVideo, BtnItalic, CmbFontName, CmbFontSize, CmbTitleInsert });

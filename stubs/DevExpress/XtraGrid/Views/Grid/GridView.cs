@@ -57,7 +57,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
         public string Name { get; set; }
         public string NewItemRowText { get; set; }
-        public void PopulateColumns(object p0) { }
+        public void PopulateColumns(object dataSource) { }
+        public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
         public event DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler PopupMenuShowing;
         public event DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyle;
         public event DevExpress.XtraGrid.Views.Grid.RowClickEventHandler RowClick;
