@@ -631,7 +631,7 @@ namespace jalvoTec.BusinessObjects
         /// <summary>
         /// A null item leaves a part with only empty option and alias lists.
         /// </summary>
-        public EMPart(OFDA.Version04_03_00.PurchaseOrderLineItemType item)
+        public EMPart(OFDA.Version04_00_01.PurchaseOrderLineItemType item)
         {
             PartOptions = new List<EMPartOption>();
             AliasPartNumber = new List<EMPartNumberAlias>();
@@ -695,7 +695,7 @@ namespace jalvoTec.BusinessObjects
                     break;
 
                 case "SpecItemType":
-                    PopulateSpecItem((OFDA.Version04_03_00.SpecItemType)item.Item);  // this is a required field so shouldn't be null..
+                    PopulateSpecItem((OFDA.Version04_00_01.SpecItemType)item.Item);  // this is a required field so shouldn't be null..
                     break;
 
                 case "SpecMiscType":
@@ -764,24 +764,24 @@ namespace jalvoTec.BusinessObjects
         /// The part number comes from the spec item's Item according to its runtime type name.
         /// Other types leave PartNumber unset.
         /// </summary>
-        private void PopulateSpecItem(OFDA.Version04_03_00.SpecItemType specItem)
+        private void PopulateSpecItem(OFDA.Version04_00_01.SpecItemType specItem)
         {
             switch (specItem.Item.GetType().Name)
             {
                 case "SpecItemTypeNumber":
-                    PartNumber = ((OFDA.Version04_03_00.SpecItemTypeNumber)specItem.Item)?.Value;
+                    PartNumber = ((OFDA.Version04_00_01.SpecItemTypeNumber)specItem.Item)?.Value;
                     break;
                 case "SKU":
-                    PartNumber = ((OFDA.Version04_03_00.ItemSKUType)specItem.Item)?.Number;
+                    PartNumber = ((OFDA.Version04_00_01.ItemSKUType)specItem.Item)?.Number;
                     break;
             }
 
             if (specItem.Alias != null)
             {
-                foreach (OFDA.Version04_03_00.AliasType alias in specItem.Alias)
+                foreach (OFDA.Version04_00_01.AliasType alias in specItem.Alias)
                 {
                     // The alias type is stored by its enum member name.
-                    AliasPartNumber.Add(new EMPartNumberAlias(Enum.GetName(typeof(OFDA.Version04_03_00.AliasTypeType), alias.Type), alias.Number));
+                    AliasPartNumber.Add(new EMPartNumberAlias(Enum.GetName(typeof(OFDA.Version04_00_01.AliasTypeType), alias.Type), alias.Number));
                 }
             }
 
@@ -814,13 +814,13 @@ namespace jalvoTec.BusinessObjects
             // its children. Other item types are ignored.
             foreach (var item in specItem.Items)
             {
-                if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionType))
+                if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionType))
                 {
-                    GetOptions((OFDA.Version04_03_00.SpecOptionType)item, PartOptions);
+                    GetOptions((OFDA.Version04_00_01.SpecOptionType)item, PartOptions);
                 }
-                else if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionCustomType))
+                else if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionCustomType))
                 {
-                    GetOptions((OFDA.Version04_03_00.SpecOptionCustomType)item, PartOptions);
+                    GetOptions((OFDA.Version04_00_01.SpecOptionCustomType)item, PartOptions);
                 }
             }
         }
@@ -829,7 +829,7 @@ namespace jalvoTec.BusinessObjects
         /// This adds the option first and then recurses into its nested options, so the resulting
         /// list order is parent, then each child subtree in document order.
         /// </summary>
-        private void GetOptions(OFDA.Version04_03_00.SpecOptionType option, List<EMPartOption> optionList)
+        private void GetOptions(OFDA.Version04_00_01.SpecOptionType option, List<EMPartOption> optionList)
         {
             // add option to the part
             optionList.Add(new EMPartOption(option));
@@ -838,13 +838,13 @@ namespace jalvoTec.BusinessObjects
             {
                 foreach (var item in option.Items)
                 {
-                    if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionType))
+                    if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionType))
                     {
-                        GetOptions((OFDA.Version04_03_00.SpecOptionType)item, optionList);
+                        GetOptions((OFDA.Version04_00_01.SpecOptionType)item, optionList);
                     }
-                    else if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionCustomType))
+                    else if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionCustomType))
                     {
-                        GetOptions((OFDA.Version04_03_00.SpecOptionCustomType)item, optionList);
+                        GetOptions((OFDA.Version04_00_01.SpecOptionCustomType)item, optionList);
                     }
                 }
                 return;
@@ -856,7 +856,7 @@ namespace jalvoTec.BusinessObjects
         /// This overload for custom options follows the same order rule. Both overloads call each
         /// other, so mixed nesting is flattened into one list.
         /// </summary>
-        private void GetOptions(OFDA.Version04_03_00.SpecOptionCustomType option, List<EMPartOption> optionList)
+        private void GetOptions(OFDA.Version04_00_01.SpecOptionCustomType option, List<EMPartOption> optionList)
         {
             // add option to the part
             optionList.Add(new EMPartOption(option));
@@ -865,13 +865,13 @@ namespace jalvoTec.BusinessObjects
             {
                 foreach (var item in option.Items)
                 {
-                    if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionType))
+                    if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionType))
                     {
-                        GetOptions((OFDA.Version04_03_00.SpecOptionType)item, optionList);
+                        GetOptions((OFDA.Version04_00_01.SpecOptionType)item, optionList);
                     }
-                    else if (item.GetType() == typeof(OFDA.Version04_03_00.SpecOptionCustomType))
+                    else if (item.GetType() == typeof(OFDA.Version04_00_01.SpecOptionCustomType))
                     {
-                        GetOptions((OFDA.Version04_03_00.SpecOptionCustomType)item, optionList);
+                        GetOptions((OFDA.Version04_00_01.SpecOptionCustomType)item, optionList);
                     }
                 }
                 return;
@@ -1041,5 +1041,62 @@ namespace jalvoTec.BusinessObjects
             }
             return newObj;
         }
+        // Values the data layer's callers use, written from those callers.
+        public int AccountID { get; set; }
+        public bool AddedOption { get; set; }
+        public bool ApplyMarkup { get; set; }
+        public int AssemblyBomitemId { get; set; }
+        public string AssemblyOrdinal { get; set; }
+        public int BillOfMaterialID { get; set; }
+        public int? BomId { get => BOMID; set => BOMID = value; }
+        public int CategoryID { get; set; }
+        public int ClassID { get; set; }
+        public Company Company { get; set; }
+        public decimal Cost { get; set; }
+        public decimal CostPrice { get; set; }
+        public decimal CostPriceExt { get; set; }
+        public string DifferenceFromOriginal { get; set; }
+        public int EditPartId { get; set; }
+        public decimal ExtendedCost { get; set; }
+        public int ExtendedSell { get; set; }
+        public string ExternalPartNum { get; set; }
+        public string ExtPartNum { get; set; }
+        public string Found { get; set; }
+        public string GroupBy { get; set; }
+        public int? GroupID { get; set; }
+        public string HardwareType { get; set; }
+        public bool HidePhaseRow { get; set; }
+        public string InternalPartNumToShowRcv { get; set; }
+        public string InventoryMethod { get; set; }
+        public string IsFreight { get; set; }
+        public bool IsSet { get; set; }
+        public bool IsTaxedTotalChanged { get; set; }
+        public int ItemAddedID { get; set; }
+        public int ItemOnID { get; set; }
+        public string ItemType { get; set; }
+        public string Line { get; set; }
+        public decimal? LinealFoot { get; set; }
+        public decimal? LinealFootAdd { get; set; }
+        public string LineNum { get; set; }
+        public string LineNumber { get; set; }
+        public decimal LineTotal { get; set; }
+        public double? ManHours { get => Manhours; set => Manhours = value; }
+        public string MfgPartNumber { get; set; }
+        public decimal Multiplier { get; set; }
+        public string Name { get; set; }
+        public string Notes { get; set; }
+        public string Number { get; set; }
+        public bool OptionOrdered { get; set; }
+        public string ProductDesc { get; set; }
+        public string SalesPartNum { get; set; }
+        public bool Shippable { get; set; }
+        public decimal? SquareFoot { get; set; }
+        public decimal? SquareFootAdd { get; set; }
+        public string Supplied { get; set; }
+        public string VendorDesc { get; set; }
+        public int VendorItemID { get; set; }
+        public string VendorPartNum { get; set; }
+        public int VendorXRefID { get; set; }
+        public bool WarrantyNA { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-using jalvoTec.OFDA.Version04_03_00;
+using jalvoTec.OFDA.Version04_00_01;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -198,7 +198,7 @@ namespace jalvoTec.BusinessObjects
         /// Salespeople, options, quotes and orders are left as the empty lists the constructor
         /// creates.
         /// </summary>
-        public static jalvoTec.BusinessObjects.EMProject ConvertBaseProperties(jalvoTec.Entities.Projects input)
+        public static jalvoTec.BusinessObjects.EMProject ConvertBaseProperties(jalvoTec.Projects input)
         {
             jalvoTec.BusinessObjects.EMProject Output = new BusinessObjects.EMProject();
             Output.ID = input.ProjectId;
@@ -345,5 +345,26 @@ namespace jalvoTec.BusinessObjects
                 Options.Add(option);
             }
         }
+        // Values the data layer's callers use, written from those callers.
+        public string AggregatedBOM { get; set; }
+        public decimal Balance { get; set; }
+        public string BaseQuotes { get; set; }
+        public int BillAndShip { get; set; }
+        public string BomItems { get; set; }
+        public string CalculatedStatus { get; set; }
+        public EMCompany CostCenterCompany { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public string CustomerName { get; set; }
+        public int CustomerNumber { get; set; }
+        public int IsInstallation { get; set; }
+        public string Name { get; set; }
+        public string Navigation { get; set; }
+        public string Number { get; set; }
+        public DateTime? OpenDate { get; set; }
+        public string OwnerObj { get; set; }
+        public string ProjectAdmin { get; set; }
+        public Salesperson Salesperson { get; set; }
+        public DateTime? SchedCompDate { get; set; }
+        public string StreetAddress { get; set; }
     }
 }

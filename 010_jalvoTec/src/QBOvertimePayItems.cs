@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the QBOvertimePayItems table's row, with the columns the data layer reads and writes.
+    public class QBOvertimePayItems
+    {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string DefaultOvertimePaySchedule { get; set; }
+        [Key]
+        public int QBOvertimePayItemId { get; set; }
+    }
+}

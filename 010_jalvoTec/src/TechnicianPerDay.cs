@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the TechnicianPerDay table's row, with the columns the data layer reads and writes.
+    public class TechnicianPerDay
+    {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public DateTime PayrollDate { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int Count { get; set; }
+        public string Technicians { get; set; }
+    }
+}
