@@ -23,6 +23,7 @@ using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using TwoFactorAuthNet;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace mirevik

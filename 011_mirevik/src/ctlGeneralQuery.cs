@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

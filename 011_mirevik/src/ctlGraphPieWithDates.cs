@@ -15,6 +15,7 @@ using System.Text.Json.Nodes;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -13,6 +13,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -10,6 +10,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 
 namespace mirevik

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using jalvoTec.BusinessObjects;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -6,6 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using jalvoTec;
 using Infragistics.Win.UltraWinTree;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 namespace mirevik
 {
 	[DesignerGenerated()]

@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

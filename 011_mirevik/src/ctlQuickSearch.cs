@@ -7,6 +7,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 namespace mirevik
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

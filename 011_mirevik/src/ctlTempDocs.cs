@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -6,6 +6,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using jalvoTec.BusinessObjects;
 using mirevik.CompaniesAndContacts.Leads;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using Task = System.Threading.Tasks.Task;
 
 namespace mirevik

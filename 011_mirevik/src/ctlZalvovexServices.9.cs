@@ -22,6 +22,7 @@ using DevExpress.XtraGrid;
 using jalvoTec.BusinessObjects;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 
 namespace mirevik
