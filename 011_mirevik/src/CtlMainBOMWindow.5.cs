@@ -251,7 +251,7 @@ namespace mirevik
                     break;
 
                 case "btnNewMasterPart":
-                    var newMasterPart = new ctlNewEditPart(ThisProject.CorporateDivision.ID);
+                    var newMasterPart = new ctlNewEditPart(ThisProject.CorporateDivision.ID, null);
                     // PartID 0 together with clearing the form opens the control in new-part mode
                     // rather than for editing an existing part.
                     newMasterPart.PartID = 0;

@@ -48,7 +48,7 @@ namespace mirevik
 
                 case "New Service Ticket":
                     {
-                        Functions.ShowExplorer.NewServiceTicket();
+                        Functions.ShowExplorer.NewServiceTicket(0);
                         break;
                     }
 
@@ -80,7 +80,7 @@ namespace mirevik
 
                 case "Events Calendar":
                     {
-                        ContactMenu.EventSchedule(0);
+                        ContactMenu.EventSchedule(0, 0, 0);
                         break;
                     }
 

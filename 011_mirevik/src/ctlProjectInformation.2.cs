@@ -624,7 +624,7 @@ namespace mirevik
         /// marker (validate false). The method does nothing if there is no layout control or the
         /// edit has no layout item. TEntity is not used in the body.
         /// </summary>
-        public static void ApplyRequiredFields<TEntity>(DevExpress.XtraEditors.BaseEdit edit, DevExpress.XtraLayout.LayoutControl layoutControl, bool validate)
+        public static void ApplyRequiredFields<TEntity>(DevExpress.XtraEditors.BaseEdit edit, DevExpress.XtraLayout.LayoutControl layoutControl, bool validate = true)
         {
             if (layoutControl != null)
             {

@@ -182,7 +182,7 @@ namespace mirevik
 
             if (button == "btnFilterColumns")
             {
-                var result = await frmAnalysisFieldChooser.ChooseColumnsAsync(this, primaryQuery);
+                var result = await frmAnalysisFieldChooser.ChooseColumnsAsync(this, primaryQuery, DragRecordType.None, "");
 
                 // A null result leaves the current column selection unchanged.
                 if (result != null)

@@ -547,7 +547,7 @@ namespace mirevik
 
         #region Commands
 
-        public async Task ReloadPurchaseOrdersAsync()
+        public async Task ReloadPurchaseOrdersAsync(int? focusOnId = null)
         {
             data.PauseHeavyWork();
             viewPurchaseOrders.ShowLoadingPanel();
@@ -555,7 +555,7 @@ namespace mirevik
             {
                 if (IsProject && _project?.ID > 0 && !_project.IsUnassigned) await _project.AddAutoBilledVendorPOsAsync();
                 IEnumerable<EMVendorPurchaseOrder> orders = await data.GetVendorPurchaseOrdersAsync(IsProject, _projectId.GetValueOrDefault(), _serviceTicketId.GetValueOrDefault(), showDeleted, showRevisedPOs);
-                int? focusId = CurrentPO?.ID;
+                int? focusId = focusOnId ?? CurrentPO?.ID;
                 // Focus and selection handlers are detached while the data source is swapped, so
                 // intermediate focus changes do not load details or reset rights; the finally
                 // block reattaches them and runs the same steps once.

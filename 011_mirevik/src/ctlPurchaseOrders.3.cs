@@ -135,7 +135,7 @@ namespace mirevik
             // Export is offered only on a project screen. On a service ticket, _project is null
             // and nothing happens.
             if (selectedPurchaseOrders.Count > 0 && _project != null)
-                subs.AddDXToolWindow(new ctlExportProductXML(_project, selectedPurchaseOrders), "Export XML for Selected PO(s)");
+                subs.AddDXToolWindow(new ctlExportProductXML(_project, selectedPurchaseOrders, null), "Export XML for Selected PO(s)");
         }
 
         private async void btnZeroCost_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -38,12 +38,12 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl
 		cboTermsOfSale.SelectionChanged += cboTermsOfSale_SelectionChanged;
 		cboQuoteTemplates.ButtonsRight["Pub"].Enabled = em7User.CurrentUser.CheckRight("Can Create / Modify Default Layouts For Entire Organization");
 
-		PaymentTermsCTL = new GridTemplate();
+		PaymentTermsCTL = new GridTemplate(null, "", DragRecordType.None);
 		PaymentTermsCTL.Dock = DockStyle.Fill;
 		pnlPaymentSchedule.Controls.Add(PaymentTermsCTL);
 		PaymentTermsGrid = PaymentTermsCTL.grid;
 
-		PriceReqCTL = new GridTemplate();
+		PriceReqCTL = new GridTemplate(null, "", DragRecordType.None);
 		PriceReqCTL.Dock = DockStyle.Fill;
 		pnlPriceReqHistory.Controls.Add(PriceReqCTL);
 		PriceReqGrid = PriceReqCTL.grid;
@@ -97,7 +97,7 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl
 		rdr.Close();
 
 
-		BuilderCTL = new GridTemplate();
+		BuilderCTL = new GridTemplate(null, "", DragRecordType.None);
 		BuilderCTL.Dock = DockStyle.Fill;
 		pnlSavedItemsGrid.Controls.Add(BuilderCTL);
 		BuilderGrid = BuilderCTL.grid;
@@ -146,7 +146,7 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl
 
 		PaymentTermsCTL.GridName = "Q Payment Schedule";
 
-		btLabel = new DropCompanyLabel("Quote Bill To");
+		btLabel = new DropCompanyLabel("Quote Bill To", false);
 		btLabel.qSettings = this;
 		btLabel.UltraGroupBox1.Text = "Bill To";
 		btLabel.CorporateDivisionID = CorpDivID;
@@ -161,14 +161,14 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl
 			btLabel.txtBillToAttention.Text = Conversions.ToString(billToValue);
 
 
-		stLabel = new DropCompanyLabel("Quote Ship To");
+		stLabel = new DropCompanyLabel("Quote Ship To", false);
 		stLabel.UltraGroupBox1.Text = "Ship To";
 		stLabel.CorporateDivisionID = CorpDivID;
 		stLabel.Dock = DockStyle.Fill;
 		pnlShipTo.Controls.Add(stLabel);
 
 		// The end-user label holds references to the ship-to and bill-to labels.
-		eulabel = new DropCompanyLabel("Quote Install To");
+		eulabel = new DropCompanyLabel("Quote Install To", false);
 		eulabel.UltraGroupBox1.Text = "End User";
 		eulabel.CorporateDivisionID = CorpDivID;
 		eulabel.Dock = DockStyle.Fill;
@@ -176,7 +176,7 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl
 		eulabel.BTLabel = btLabel;
 		pnlEndUser.Controls.Add(eulabel);
 
-		delToLabel = new DropCompanyLabel("Quote Deliver To");
+		delToLabel = new DropCompanyLabel("Quote Deliver To", false);
 		delToLabel.UltraGroupBox1.Text = "Deliver To";
 		delToLabel.CorporateDivisionID = CorpDivID;
 		delToLabel.Dock = DockStyle.Fill;

@@ -476,7 +476,7 @@ namespace mirevik
 
         private void cboTandC_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
-            var f = new frmTandCConfiguration(this);
+            var f = new frmTandCConfiguration();
             f.Show();
         }
 

@@ -70,7 +70,7 @@ namespace mirevik
                             // Rows[0] throws when the view has no row for this ID. That exception
                             // lands in the empty catch, so nothing is added. The label uses the
                             // local clock at the moment of the call.
-                            var compNode = new CompanyNode(subs.CreateDataTable("Select * from CompanyNodeBuilderView where CompanyID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")");
+                            var compNode = new CompanyNode(subs.CreateDataTable("Select * from CompanyNodeBuilderView where CompanyID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")", null);
                             // Inserting at index 0 keeps the most recently opened record first,
                             // which matches the "order by recentdate desc" used by the loaders.
                             root.Nodes.Insert(0, compNode);
@@ -85,7 +85,7 @@ namespace mirevik
                                 root.Nodes.Remove(root.Nodes["Cont" + RecordID]);
                             }
 
-                            var contNode = new ContactNode(subs.CreateDataTable("Select * from ContactNodeBuilderView where ContactID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")");
+                            var contNode = new ContactNode(subs.CreateDataTable("Select * from ContactNodeBuilderView where ContactID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")", null);
                             root.Nodes.Insert(0, contNode);
                             break;
                         }
@@ -98,7 +98,7 @@ namespace mirevik
                                 root.Nodes.Remove(root.Nodes["Proj" + RecordID]);
                             }
 
-                            var projNode = new ProjectNode(subs.CreateDataTable("Select * from ProjectNodeBuilderView where ProjectID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")");
+                            var projNode = new ProjectNode(subs.CreateDataTable("Select * from ProjectNodeBuilderView where ProjectID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")", null);
                             root.Nodes.Insert(0, projNode);
                             break;
                         }
@@ -111,7 +111,7 @@ namespace mirevik
                                 root.Nodes.Remove(root.Nodes["SA" + RecordID]);
                             }
 
-                            var serviceagreemnetNode = new ServiceAgreementNode(subs.CreateDataTable("Select * from ServiceAgreementNodeBuilderView where ServiceAgreementID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")");
+                            var serviceagreemnetNode = new ServiceAgreementNode(subs.CreateDataTable("Select * from ServiceAgreementNodeBuilderView where ServiceAgreementID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")", null);
                             root.Nodes.Insert(0, serviceagreemnetNode);
                             break;
                         }
@@ -126,7 +126,7 @@ namespace mirevik
 
                             // Serviceable items are looked up by EquipmentID, while the group and
                             // node key still use "SI".
-                            var serviceableItemNode = new ServiceableItemNode(subs.CreateDataTable("Select * from ServiceableItemNodeBuilderView where EquipmentID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")");
+                            var serviceableItemNode = new ServiceableItemNode(subs.CreateDataTable("Select * from ServiceableItemNodeBuilderView where EquipmentID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")", null);
                             root.Nodes.Insert(0, serviceableItemNode);
                             break;
                         }
@@ -139,7 +139,7 @@ namespace mirevik
                                 root.Nodes.Remove(root.Nodes["ST" + RecordID]);
                             }
 
-                            var stNode = new ServiceTicketNode( subs.CreateDataTable("Select * from ServiceTicketNodeBuilderView where ServiceTicketID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")");
+                            var stNode = new ServiceTicketNode( subs.CreateDataTable("Select * from ServiceTicketNodeBuilderView where ServiceTicketID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")", null);
                             // A ticket node is appended at the end of its group instead of being
                             // inserted at position 0.
                             root.Nodes.Add(stNode);
@@ -154,7 +154,7 @@ namespace mirevik
                                 root.Nodes.Remove(root.Nodes["HD" + RecordID]);
                             }
 
-                            var hdNode = new HelpDeskNode(subs.CreateDataTable("Select * from HelpDeskNodeBuilderView where HelpDeskIncidentID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")");
+                            var hdNode = new HelpDeskNode(subs.CreateDataTable("Select * from HelpDeskNodeBuilderView where HelpDeskIncidentID = " + RecordID).Rows[0], "(Last Accessed: " + DateTime.Now + ")", null);
                             root.Nodes.Insert(0, hdNode);
                             break;
                         }
@@ -234,7 +234,7 @@ namespace mirevik
                                     // so its numbering has to stay in line with the switch above.
                                     doc.RecentRecordType = (Document.RecentTypes)Conversions.ToShort(docIndex);
 
-                                    var docNode = new DocumentNode(doc, "(Last Accessed: " + DateTime.Now + ")", Conversions.ToShort(docIndex));
+                                    var docNode = new DocumentNode(doc, "(Last Accessed: " + DateTime.Now + ")", Conversions.ToShort(docIndex), null);
                                     root.Nodes.Insert(0, docNode);
                                 }
                             }
@@ -293,7 +293,7 @@ namespace mirevik
                         foreach (DataRow currentRow in tbl.Rows)
                         {
                             row = currentRow;
-                            company = new CompanyNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                            company = new CompanyNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                             UltraTree1.Nodes["Comp"].Nodes.Add(company);
                         }
 
@@ -306,7 +306,7 @@ namespace mirevik
                         foreach (DataRow currentRow1 in tbl.Rows)
                         {
                             row = currentRow1;
-                            contact = new ContactNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                            contact = new ContactNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                             UltraTree1.Nodes["Cont"].Nodes.Add(contact);
                         }
 
@@ -319,7 +319,7 @@ namespace mirevik
                         foreach (DataRow currentRow2 in tbl.Rows)
                         {
                             row = currentRow2;
-                            proj = new ProjectNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                            proj = new ProjectNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                             UltraTree1.Nodes["Proj"].Nodes.Add(proj);
                         }
 
@@ -332,7 +332,7 @@ namespace mirevik
                         foreach (DataRow currentRow3 in tbl.Rows)
                         {
                             row = currentRow3;
-                            sag = new ServiceAgreementNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                            sag = new ServiceAgreementNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                             UltraTree1.Nodes["SA"].Nodes.Add(sag);
                         }
 
@@ -345,7 +345,7 @@ namespace mirevik
                         foreach (DataRow currentRow4 in tbl.Rows)
                         {
                             row = currentRow4;
-                            si = new ServiceableItemNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                            si = new ServiceableItemNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                             UltraTree1.Nodes["SI"].Nodes.Add(si);
                         }
 
@@ -358,7 +358,7 @@ namespace mirevik
                         foreach (DataRow currentRow5 in tbl.Rows)
                         {
                             row = currentRow5;
-                            st = new ServiceTicketNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                            st = new ServiceTicketNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                             UltraTree1.Nodes["ST"].Nodes.Add(st);
                         }
 
@@ -371,7 +371,7 @@ namespace mirevik
                         foreach (DataRow currentRow6 in tbl.Rows)
                         {
                             row = currentRow6;
-                            hd = new HelpDeskNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                            hd = new HelpDeskNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                             UltraTree1.Nodes["HD"].Nodes.Add(hd);
                         }
 
@@ -441,7 +441,7 @@ namespace mirevik
                             {
                                 // The lowercase column name also works, because DataRow column
                                 // lookup ignores case.
-                                doc = new DocumentNode(newDoc, "(Last Accessed: " + row["RecentDate"] + ")", Conversions.ToShort(row["documentindex"]));
+                                doc = new DocumentNode(newDoc, "(Last Accessed: " + row["RecentDate"] + ")", Conversions.ToShort(row["documentindex"]), null);
                                 UltraTree1.Nodes["Docs"].Nodes.Add(doc);
                             }
 
@@ -481,7 +481,7 @@ namespace mirevik
             foreach (DataRow currentRow8 in tbl.Rows)
             {
                 row = currentRow8;
-                proj = new ProjectNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                proj = new ProjectNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                 // A view may return the same record more than once. Newest-first order plus this
                 // key check keeps only the latest access for each record.
                 if (!UltraTree1.Nodes["Proj"].Nodes.Exists(proj.Key))
@@ -494,7 +494,7 @@ namespace mirevik
             foreach (DataRow currentRow9 in tbl.Rows)
             {
                 row = currentRow9;
-                company = new CompanyNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                company = new CompanyNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                 if (!UltraTree1.Nodes["Comp"].Nodes.Exists(company.Key))
                 {
                     UltraTree1.Nodes["Comp"].Nodes.Add(company);
@@ -505,7 +505,7 @@ namespace mirevik
             foreach (DataRow currentRow10 in tbl.Rows)
             {
                 row = currentRow10;
-                contact = new ContactNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                contact = new ContactNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                 if (!UltraTree1.Nodes["Cont"].Nodes.Exists(contact.Key))
                 {
                     UltraTree1.Nodes["Cont"].Nodes.Add(contact);
@@ -516,7 +516,7 @@ namespace mirevik
             foreach (DataRow currentRow11 in tbl.Rows)
             {
                 row = currentRow11;
-                sag = new ServiceAgreementNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                sag = new ServiceAgreementNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                 if (!UltraTree1.Nodes["SA"].Nodes.Exists(sag.Key))
                 {
                     UltraTree1.Nodes["SA"].Nodes.Add(sag);
@@ -527,7 +527,7 @@ namespace mirevik
             foreach (DataRow currentRow12 in tbl.Rows)
             {
                 row = currentRow12;
-                si = new ServiceableItemNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                si = new ServiceableItemNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                 UltraTree1.Nodes["SI"].Nodes.Add(si);
             }
 
@@ -535,7 +535,7 @@ namespace mirevik
             foreach (DataRow currentRow13 in tbl.Rows)
             {
                 row = currentRow13;
-                st = new ServiceTicketNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                st = new ServiceTicketNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                 UltraTree1.Nodes["ST"].Nodes.Add(st);
             }
 
@@ -543,7 +543,7 @@ namespace mirevik
             foreach (DataRow currentRow14 in tbl.Rows)
             {
                 row = currentRow14;
-                hd = new HelpDeskNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]));
+                hd = new HelpDeskNode(row, Conversions.ToString("Last Accessed: " + row["RecentDate"]), null);
                 // This checks the root collection, not the HD group. The try/catch absorbs the
                 // duplicate-key error if the same incident appears twice.
                 if (!UltraTree1.Nodes.Exists(hd.Key))
@@ -613,7 +613,7 @@ namespace mirevik
                 Document newDoc = subs.BuildDocument(moduleName + "Documents", Conversions.ToInteger(row["RecordID"]));
                 if (newDoc != null)
                 {
-                    doc = new DocumentNode(newDoc, "(Last Accessed: " + row["RecentDate"] + ")", Conversions.ToShort(row["documentindex"]));
+                    doc = new DocumentNode(newDoc, "(Last Accessed: " + row["RecentDate"] + ")", Conversions.ToShort(row["documentindex"]), null);
                     UltraTree1.Nodes["Docs"].Nodes.Add(doc);
                 }
             }

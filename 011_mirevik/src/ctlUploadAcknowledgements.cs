@@ -304,7 +304,7 @@ namespace mirevik
                             }
                             else
                             {
-                                var chooseacknowledgement = new ctlChoosePOForUpload(this, null, PONumber);
+                                var chooseacknowledgement = new ctlChoosePOForUpload(this, null, PONumber, null, null, null);
                                 subs.AddV7ToolWindowDialog(chooseacknowledgement, "No PO Matches Found. Manual Choice.");
                             }
 
@@ -617,7 +617,7 @@ namespace mirevik
                             }
                             else
                             {
-                                var chooseacknowledgement = new ctlChoosePOForUpload(this, null, PONumber);
+                                var chooseacknowledgement = new ctlChoosePOForUpload(this, null, PONumber, null, null, null);
                                 subs.AddV7ToolWindowDialog(chooseacknowledgement, "No PO Matches Found. Manual Choice.");
                             }
 

@@ -351,11 +351,11 @@ namespace mirevik {
                 // Projects use the project invoice form and warehouses use the inventory invoice
                 // form. Both are given this control as parent so they can call back into it.
                 if (ParentProject != null) {
-                    VendorInvoice vinv = new VendorInvoice(curPO.ID, CorpDivID);
+                    VendorInvoice vinv = new VendorInvoice(curPO.ID, CorpDivID, 0);
                     vinv.NewParentForm = this;
                     subs.AddDXToolWindow(vinv, title);
                 } else if (InventoryWarehouse != null) {
-                    mirevik.Inventory.InventoryVendorInvoice vinv = new mirevik.Inventory.InventoryVendorInvoice(curPO.ID, CorpDivID);
+                    mirevik.Inventory.InventoryVendorInvoice vinv = new mirevik.Inventory.InventoryVendorInvoice(curPO.ID, CorpDivID, 0);
                     vinv.NewParentForm = this;
                     subs.AddDXToolWindow(vinv, title);
                 }

@@ -854,26 +854,26 @@ namespace mirevik
 
         public void LoadTimeSheetGrid()
         {
-            TimeSheetGrid.DataSource = subs.CreateDataTable("Select * from TimeSheetViewV7 where ServiceTicketID = " + STID.ToString());
+            TimeSheetGrid.DataSource = subs.CreateDataTable("Select * from TimeSheetViewV7 where ServiceTicketID = " + STID.ToString(), default, default);
             TimeSheetCTL.GridName = "Profit Time Sheet V7";
         }
 
         public void LoadInternalCostGrid()
         {
-            InternalCostGrid.DataSource = subs.CreateDataTable("Select * from InternalCostViewV7 where ServiceTicketID = " + STID.ToString());
+            InternalCostGrid.DataSource = subs.CreateDataTable("Select * from InternalCostViewV7 where ServiceTicketID = " + STID.ToString(), default, default);
             InternalCostCTL.GridName = "Internal Cost V7 PNL";
         }
 
         public void LoadIncome()
         {
             // The ticket ID is appended to the procedure name as its only argument.
-            IncomeGrid.DataSource = subs.CreateDataTable("LoadSTIncome3 " + STID.ToString());
+            IncomeGrid.DataSource = subs.CreateDataTable("LoadSTIncome3 " + STID.ToString(), default, default);
             IncomeCTL.GridName = "Profit Income V7";
         }
 
         public void LoadCommissions()
         {
-            CommissionGrid.DataSource = subs.CreateDataTable("LoadSTCommPay " + STID.ToString());
+            CommissionGrid.DataSource = subs.CreateDataTable("LoadSTCommPay " + STID.ToString(), default, default);
             CommissionCTL.GridName = "Profit Commission V7";
         }
 
@@ -975,11 +975,11 @@ namespace mirevik
             // "Category" loads the vendor view.
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(UltraOptionSet1.Value, "Category", false)))
             {
-                ExpenseGrid.DataSource = subs.CreateDataTable("LoadSTExpensesByPartsCategory " + STID.ToString());
+                ExpenseGrid.DataSource = subs.CreateDataTable("LoadSTExpensesByPartsCategory " + STID.ToString(), default, default);
             }
             else
             {
-                ExpenseGrid.DataSource = subs.CreateDataTable("LoadSTExpensesByVendor " + STID.ToString());
+                ExpenseGrid.DataSource = subs.CreateDataTable("LoadSTExpensesByVendor " + STID.ToString(), default, default);
             }
 
             // The grid name follows the same choice as the data source, so that each view keeps
@@ -1009,11 +1009,11 @@ namespace mirevik
             // of the standard one.
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Command.ExecuteScalar(), 0, false)))
             {
-                frmReport.RunReport2("FinalSTProfitQB", Functions.UserID.ToString(), null, STID.ToString());
+                frmReport.RunReport2("FinalSTProfitQB", Functions.UserID.ToString(), null, STID.ToString(), default, default);
             }
             else
             {
-                frmReport.RunReport2("FinalSTProfit", Functions.UserID.ToString(), null, STID.ToString());
+                frmReport.RunReport2("FinalSTProfit", Functions.UserID.ToString(), null, STID.ToString(), default, default);
             }
 
             // The description names the ticket, so the report window can be identified among MDI

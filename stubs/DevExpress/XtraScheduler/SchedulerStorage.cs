@@ -10,5 +10,7 @@ namespace DevExpress.XtraScheduler
 {
     public class SchedulerStorage : Component
     {
+        public SchedulerStorage() { }
+        public SchedulerStorage(IContainer container) { container?.Add(this); }
     }
 }

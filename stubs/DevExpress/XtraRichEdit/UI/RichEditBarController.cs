@@ -12,5 +12,7 @@ namespace DevExpress.XtraRichEdit.UI
     {
         public DevExpress.XtraRichEdit.RichEditControl Control { get; set; }
         public System.Collections.Generic.List<DevExpress.XtraBars.BarItem> BarItems { get; set; } = new System.Collections.Generic.List<DevExpress.XtraBars.BarItem>();
+        public RichEditBarController() { }
+        public RichEditBarController(IContainer container) { container?.Add(this); }
     }
 }

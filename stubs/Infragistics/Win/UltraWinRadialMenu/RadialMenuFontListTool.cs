@@ -14,5 +14,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public string Text { get; set; }
         public int VisiblePosition { get; set; }
         public object SelectedValue { get; set; }
+        public RadialMenuFontListTool() { }
+        public RadialMenuFontListTool(string key) : base(key) { }
     }
 }

@@ -12,5 +12,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
     {
         public object SelectedValue { get; set; }
         public Infragistics.Win.ValueList ValueList { get; set; } = new Infragistics.Win.ValueList();
+        public RadialMenuListTool() { }
+        public RadialMenuListTool(string key) : base(key) { }
     }
 }

@@ -14,5 +14,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public string Text { get; set; }
         public float Value { get; set; }
         public int VisiblePosition { get; set; }
+        public RadialMenuNumericTool() { }
+        public RadialMenuNumericTool(string key) : base(key) { }
     }
 }

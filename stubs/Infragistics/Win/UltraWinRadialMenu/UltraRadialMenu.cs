@@ -23,5 +23,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public event System.EventHandler<Infragistics.Win.UltraWinRadialMenu.RadialMenuToolClickEventArgs> ToolClick;
         public event System.EventHandler<Infragistics.Win.UltraWinRadialMenu.RadialMenuToolValueChangedEventArgs> ToolValueChanged;
         public Infragistics.Win.UltraWinRadialMenu.RadialMenuTool CenterTool { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuTool();
+        public UltraRadialMenu() { }
+        public UltraRadialMenu(IContainer container) { container?.Add(this); }
     }
 }

@@ -12,5 +12,8 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public string Caption { get; set; }
         public Infragistics.Win.UltraWinToolbars.RibbonGroupCollection Groups { get; set; } = new Infragistics.Win.UltraWinToolbars.RibbonGroupCollection();
+        public RibbonTab() { }
+        public RibbonTab(string key) { Key = key; }
+        public string Key { get; set; }
     }
 }
