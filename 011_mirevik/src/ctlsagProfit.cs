@@ -854,26 +854,26 @@ namespace mirevik
 
         public void LoadTimeSheetGrid()
         {
-            TimeSheetGrid.DataSource = subs.CreateDataTable("Select * from TimeSheetViewV7 where ServiceTicketID = " + STID.ToString(), default, default);
+            TimeSheetGrid.DataSource = subs.CreateDataTable("Select * from TimeSheetViewV7 where ServiceTicketID = " + STID.ToString());
             TimeSheetCTL.GridName = "Profit Time Sheet V7";
         }
 
         public void LoadInternalCostGrid()
         {
-            InternalCostGrid.DataSource = subs.CreateDataTable("Select * from InternalCostViewV7 where ServiceTicketID = " + STID.ToString(), default, default);
+            InternalCostGrid.DataSource = subs.CreateDataTable("Select * from InternalCostViewV7 where ServiceTicketID = " + STID.ToString());
             InternalCostCTL.GridName = "Internal Cost V7 PNL";
         }
 
         public void LoadIncome()
         {
             // The ticket ID is appended to the procedure name as its only argument.
-            IncomeGrid.DataSource = subs.CreateDataTable("LoadSTIncome3 " + STID.ToString(), default, default);
+            IncomeGrid.DataSource = subs.CreateDataTable("LoadSTIncome3 " + STID.ToString());
             IncomeCTL.GridName = "Profit Income V7";
         }
 
         public void LoadCommissions()
         {
-            CommissionGrid.DataSource = subs.CreateDataTable("LoadSTCommPay " + STID.ToString(), default, default);
+            CommissionGrid.DataSource = subs.CreateDataTable("LoadSTCommPay " + STID.ToString());
             CommissionCTL.GridName = "Profit Commission V7";
         }
 
@@ -975,11 +975,11 @@ namespace mirevik
             // "Category" loads the vendor view.
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(UltraOptionSet1.Value, "Category", false)))
             {
-                ExpenseGrid.DataSource = subs.CreateDataTable("LoadSTExpensesByPartsCategory " + STID.ToString(), default, default);
+                ExpenseGrid.DataSource = subs.CreateDataTable("LoadSTExpensesByPartsCategory " + STID.ToString());
             }
             else
             {
-                ExpenseGrid.DataSource = subs.CreateDataTable("LoadSTExpensesByVendor " + STID.ToString(), default, default);
+                ExpenseGrid.DataSource = subs.CreateDataTable("LoadSTExpensesByVendor " + STID.ToString());
             }
 
             // The grid name follows the same choice as the data source, so that each view keeps

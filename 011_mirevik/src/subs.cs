@@ -392,17 +392,24 @@ namespace mirevik
             cbo.DropDownRows = DropDownRows;
         }
 
-        /// <summary>Fills a look-up editor from the loaded drop-down lists, by list name.</summary>
-        public static void ConfigureDevXDropDownFromDictionary(LookUpEdit cbo, string listName, IDictionary<string, List<jalvoTec.BusinessObjects.EMDropDownListItemData>> lists)
+        /// <summary>Gives a look-up editor the items of one of the loaded drop-down lists (by name): free-form lists accept typed text, and an empty editor takes the list's default.</summary>
+        public static void ConfigureDevXDropDownFromDictionary(LookUpEdit cbo, string listName, IDictionary<string, jalvoTec.BusinessObjects.EMDropDownListItemData> lists)
         {
-            var items = lists != null && lists.TryGetValue(listName, out var l) ? l : new List<jalvoTec.BusinessObjects.EMDropDownListItemData>();
-            LoadDevExpressDropDown(cbo, items, new[] { new LookUpColumnInfo("DropDownListItemText") }, "DropDownListItemText", "DropDownListItemText");
+            var data = lists != null && lists.TryGetValue(listName, out var d) ? d : null;
+            cbo.Properties.DataSource = data?.Items ?? new List<string>();
+            cbo.Properties.Columns.Clear();
+            cbo.Properties.ShowHeader = false;
+            cbo.Properties.TextEditStyle = data?.IsFreeForm == 1 ? TextEditStyles.Standard : TextEditStyles.DisableTextEditor;
+            if (cbo.EditValue == null && data?.DefaultValue != null) cbo.EditValue = data.DefaultValue;
         }
 
-        public static void ConfigureDevXRepositoryEditFromDictionary(RepositoryItemLookUpEdit cbo, string listName, IDictionary<string, List<jalvoTec.BusinessObjects.EMDropDownListItemData>> lists)
+        public static void ConfigureDevXRepositoryEditFromDictionary(RepositoryItemLookUpEdit cbo, string listName, IDictionary<string, jalvoTec.BusinessObjects.EMDropDownListItemData> lists)
         {
-            var items = lists != null && lists.TryGetValue(listName, out var l) ? l : new List<jalvoTec.BusinessObjects.EMDropDownListItemData>();
-            LoadDevExpressRepositoryLookUpEdit(cbo, items, new[] { new LookUpColumnInfo("DropDownListItemText") }, "DropDownListItemText", "DropDownListItemText");
+            var data = lists != null && lists.TryGetValue(listName, out var d) ? d : null;
+            cbo.DataSource = data?.Items ?? new List<string>();
+            cbo.Columns.Clear();
+            cbo.ShowHeader = false;
+            cbo.TextEditStyle = data?.IsFreeForm == 1 ? TextEditStyles.Standard : TextEditStyles.DisableTextEditor;
         }
 
         public static void FormatCombo(Infragistics.Win.UltraWinGrid.UltraCombo combo, string layoutName, string displayMember)

@@ -24,5 +24,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarGroupsCollection Groups { get; set; } = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarGroupsCollection();
         public Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItemSettings ItemSettings { get; set; } = new Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItemSettings();
         public Infragistics.Win.Margins Margins { get; set; } = new Infragistics.Win.Margins();
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }
