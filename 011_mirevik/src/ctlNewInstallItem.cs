@@ -23,6 +23,31 @@ namespace mirevik
 {
     public partial class ctlNewInstallItem : DevExpress.XtraEditors.XtraUserControl
     {
+        // The item's state: which install item, project, division and order it is for, the
+        // calendar and appointment it was opened from, and the grids built at run time.
+        private System.ComponentModel.IContainer components;
+        internal int CurrentInstID;
+        private int OrigInstEvent;
+        private int currentProjectID;
+        private int corpDivId;
+        private int curOrderId;
+        private int currentPO;
+        private int investigationId;
+        private int duration;
+        private int LastFocusedRowHandle;
+        private bool isRunning;
+        private bool resettingSubChecks;
+        private InstallCalendarv7 inst;
+        private InstallEvent instEvent;
+        private Infragistics.Win.UltraWinSchedule.Appointment RealAppt;
+        private GridTemplate ItemPOCTL;
+        private GridTemplate AvailInvCTL;
+        private Infragistics.Win.UltraWinGrid.UltraGrid ItemPOGrid;
+        private Infragistics.Win.UltraWinGrid.UltraGrid AvailInvGrid;
+        public short Trucks { get; set; }
+        public short InstallersPerDay { get; set; }
+        public short InstallationDays { get; set; }
+
         #region "Grid/Calendar Events"
 
         /// <summary>
