@@ -60,7 +60,7 @@ private async void ctlNewInstallItem_Load(object sender, System.EventArgs e)
         if (instEvent != null)
         {
             //at this point EditValue might not have been set yet. Set directly from instEvent
-            ((DevExpress.XtraEditors.BaseEdit)cboProjects).EditValue = instEvent.Project;
+            ((DevExpress.XtraEditors.BaseEdit)cboProjectsDropDown).EditValue = instEvent.Project;
         }
     }
 }
@@ -167,10 +167,10 @@ private async System.Threading.Tasks.Task LoadProjectList()
 }
 public async System.Threading.Tasks.Task GetOrdersForProject()
 {
-    if (Convert.ToInt32(cboProjects.EditValue) > 0)
+    if (Convert.ToInt32(cboProjectsDropDown.EditValue) > 0)
     {
         cboOrder.Enabled = true;
-        if (cboOrder != null && cboProjects != null)
+        if (cboOrder != null && cboProjectsDropDown != null)
         {
             DevExpress.XtraEditors.Controls.LookUpColumnInfo[] orderDisplayColumns = { new DevExpress.XtraEditors.Controls.LookUpColumnInfo("ID"), 
                         new DevExpress.XtraEditors.Controls.LookUpColumnInfo("PONumber", "PO Number"), 
@@ -179,7 +179,7 @@ public async System.Threading.Tasks.Task GetOrdersForProject()
             using (var context = new jalvoTec.EMDataContext())
             {
                 var projectRepo = new jalvoTec.Repositories.EMProjectRepository(context);
-                var Orderlist = await projectRepo.GetOrdersForProjectAsync((System.Convert.ToInt32(cboProjects.EditValue)));
+                var Orderlist = await projectRepo.GetOrdersForProjectAsync((System.Convert.ToInt32(cboProjectsDropDown.EditValue)));
                 subs.LoadDevExpressDropDown(cboOrder, Orderlist, orderDisplayColumns, "ID", "PONumber",0);
                 cboOrder.Properties.PopupWidth = 600;
             }
@@ -234,9 +234,7 @@ public async System.Threading.Tasks.Task LoadAvailableInstallers()
             var installRepo = new jalvoTec.Repositories.EMProjectInstallationRepository(context);
             var installerlist = await installRepo.GetSchedulableInstallersByDivisionAsync(Convert.ToInt32(cboInstallerDivisions.EditValue), true);
             
-            ((DevExpress.XtraEditors.BaseListBoxControl)listInstallers).DisplayMember = "FullName";
-            ((DevExpress.XtraEditors.BaseListBoxControl)listInstallers).ValueMember = "ID";
-            ((DevExpress.XtraEditors.BaseListBoxControl)listInstallers).DataSource = installerlist;
+            gridAvailableInstallers.DataSource = installerlist;
         }
     }
 }

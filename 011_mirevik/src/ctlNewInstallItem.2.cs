@@ -256,7 +256,7 @@ namespace mirevik
             }
             // The save popup and its timer start only when SaveItem reports success. The loading
             // panel is hidden after either outcome.
-            if (await SaveItem())
+            if (await tsbSave_Click())
             {
                 this.saveFlyoutPanel.ShowPopup();
                 this.saveTimer.Start();

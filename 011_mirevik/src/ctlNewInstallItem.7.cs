@@ -28,7 +28,7 @@ namespace mirevik
             // is assigned.
             if (CurrentInstID == 0)
             {
-                if (await SaveItem() == false)
+                if (await tsbSave_Click() == false)
                     return;
             }
             // This is checked again rather than using else, so a save that still leaves no
@@ -159,7 +159,7 @@ namespace mirevik
         {
             if (CurrentInstID == 0)
             {
-                if (await SaveItem() == false)
+                if (await tsbSave_Click() == false)
                     return;
             }
             // Delete is turned off while the list is rebuilt. repCheckInstaller_CheckedChanged
@@ -197,8 +197,8 @@ namespace mirevik
                 }
 
                 RenderInstallerEditor(LastFocusedRowHandle);
-                if (gridInstallerAssignment.DataRowCount > 0)
-                    gridInstallerAssignment.FocusedRowHandle = + 1;
+                if (viewScheduledInstallers.DataRowCount > 0)
+                    viewScheduledInstallers.FocusedRowHandle = + 1;
             }
         }
 
@@ -216,7 +216,7 @@ namespace mirevik
                 else if (e.Button.Kind == ButtonPredefines.Delete)
                 {
                     Console.WriteLine(LastFocusedRowHandle);
-                    gridViewInstallers.DeleteRow(LastFocusedRowHandle);
+                    viewScheduledInstallers.DeleteRow(LastFocusedRowHandle);
                 }
             }
         }
@@ -227,9 +227,9 @@ namespace mirevik
             cmdDelInstaller.Enabled = false;
             int selectedCount = 0;
 
-            for (int i = 0; i < gridViewInstallers.DataRowCount; i++)
+            for (int i = 0; i < viewScheduledInstallers.DataRowCount; i++)
             {
-                var row = gridViewInstallers.GetRow(i) as EMProjectInstaller;
+                var row = viewScheduledInstallers.GetRow(i) as EMProjectInstaller;
                 if (row != null && row.Selected)
                 {
                     selectedCount++;
@@ -249,14 +249,14 @@ namespace mirevik
             {
                 // Pressing Enter in the new-item row's Installer column opens the new-installer
                 // window with the typed text. e.Handled keeps the grid from committing the row.
-                if (gridViewInstallers.FocusedRowHandle == GridControl.NewItemRowHandle)
+                if (viewScheduledInstallers.FocusedRowHandle == GridControl.NewItemRowHandle)
                 {
-                    if (gridViewInstallers.FocusedColumn.FieldName == "Installer")
+                    if (viewScheduledInstallers.FocusedColumn.FieldName == "Installer")
                     {
                         e.Handled = true;
                         investigationId = CommonFunctions.AddToInterestList(InteractionTypes.Installation, "Add New Installer", "Create a new installer for install");
                         subs.AddDXToolWindow(new ctlNewInstaller(InteractionTypes.Installation, true, repInstallerCombo.Text), "", "New Installer", investigationId);
-                        gridViewInstallers.HideEditor();
+                        viewScheduledInstallers.HideEditor();
                     }
                 }
             }
@@ -267,7 +267,7 @@ namespace mirevik
             // The job is saved first if it is new. A failed save leaves the edited row unsaved.
             if (CurrentInstID == 0)
             {
-                if (await SaveItem() == false)
+                if (await tsbSave_Click() == false)
                     return;
             }
             if (CurrentInstID > 0)
@@ -281,10 +281,10 @@ namespace mirevik
                         // dropdown link to 0 before saving.
                         if (!string.IsNullOrEmpty(cbClear.Text))
                         {
-                            for (int i = 0; i < gridViewInstallers.DataRowCount - 1; i++)
+                            for (int i = 0; i < viewScheduledInstallers.DataRowCount - 1; i++)
                             {
-                                ((EMProjectInstaller)gridViewInstallers.GetRow(i)).Installing = cbClear.Text;
-                                ((EMProjectInstaller)gridViewInstallers.GetRow(i)).DropDownListID = 0;
+                                ((EMProjectInstaller)viewScheduledInstallers.GetRow(i)).Installing = cbClear.Text;
+                                ((EMProjectInstaller)viewScheduledInstallers.GetRow(i)).DropDownListID = 0;
                             }
                         }
                         using (var dataContext = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
@@ -318,7 +318,7 @@ namespace mirevik
             // the user agrees to create the missing item, so the cell keeps focus while that
             // window is open.
             e.Valid = true; 
-            if (gridViewInstallers.FocusedColumn.FieldName == "Installer")
+            if (viewScheduledInstallers.FocusedColumn.FieldName == "Installer")
             { 
                 // "<empty>" is the display text when no existing installer matches. New installers
                 // can only be made in System Manager.
@@ -335,7 +335,7 @@ namespace mirevik
                     }
                 }
             }
-            else if (gridViewInstallers.FocusedColumn.FieldName == "Installing")
+            else if (viewScheduledInstallers.FocusedColumn.FieldName == "Installing")
             {
                 // Install process items follow the same rule: a missing one is created in System
                 // Manager, not typed into the grid.

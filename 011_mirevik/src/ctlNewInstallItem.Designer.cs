@@ -436,7 +436,7 @@ namespace mirevik
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "Add", -1, true, true, false, editorButtonImageOptions2, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, "", "btnAdd", null, DevExpress.Utils.ToolTipAnchor.Default),
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cboInstallAckPOs.Properties.NullText = "";
-            this.cboInstallAckPOs.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.cboInstallAckPOs_Properties_ButtonClick);
+            this.cboInstallAckPOs.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btnAdd_Click);
             this.cboInstallAckPOs.Size = new System.Drawing.Size(512, 32);
             this.cboInstallAckPOs.StyleController = this.layoutControlAssignedItems;
             this.cboInstallAckPOs.TabIndex = 635;
@@ -1885,7 +1885,7 @@ namespace mirevik
             this.btnAddSelectedInstallers.StyleController = this.layoutControlInstallers;
             this.btnAddSelectedInstallers.TabIndex = 615;
             this.btnAddSelectedInstallers.Text = "Add Selected";
-            this.btnAddSelectedInstallers.Click += new System.EventHandler(this.btnAddSelectedInstallers_Click);
+            this.btnAddSelectedInstallers.Click += new System.EventHandler(this.cmdDone_Click);
             // 
             // btnAddAllInstallers
             // 
