@@ -532,7 +532,7 @@ namespace mirevik
                         server.Text = message.Note ?? string.Empty;
                     else
                         server.HtmlText = "<body style=\"font-family:'Segoe UI';font-size:10pt\">" + message.NoteHtml + "</body>";
-                    Document document = server.Document;
+                    DevExpress.XtraRichEdit.API.Native.Document document = server.Document;
                     var builder = new StringBuilder();
                     var positions = new List<int>();
                     using (var iterator = new DocumentIterator(document, true))
@@ -596,7 +596,7 @@ namespace mirevik
             else
                 FitImages(txtMessage.Document);
         }
-        private void FitImages(Document document)
+        private void FitImages(DevExpress.XtraRichEdit.API.Native.Document document)
         {
             _fittingImages = true;
             try

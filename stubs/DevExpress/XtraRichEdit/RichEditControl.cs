@@ -14,7 +14,7 @@ namespace DevExpress.XtraRichEdit
     {
         public RichEditViewType ActiveViewType { get; set; }
         public event System.EventHandler ContentChanged;
-        public object HtmlText { get; set; }
+        public string HtmlText { get; set; }
         public object LayoutUnit { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get; set; }
         public DevExpress.XtraSpellChecker.SpellChecker SpellChecker { get; set; }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class ColumnViewHyperlinkClickEventArgs : EventArgs
     {
-        public object Href { get; set; }
+        public string Href { get; set; }
     }
 }

@@ -101,5 +101,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void SelectAll() { }
         public void SetMasterRowExpanded(int p0, bool p1) { }
         public DevExpress.Data.DataController DataController { get; set; } = new DevExpress.Data.DataController();
+        public void HideEditor() { }
     }
 }

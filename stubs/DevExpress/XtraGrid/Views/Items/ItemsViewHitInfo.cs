@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Items
 {
     public class ItemsViewHitInfo
     {
-        public object RowHandle { get; set; }
+        public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
     }
 }

@@ -1,14 +1,10 @@
-// Stand-in for DevExpress's DocumentRange (DevExpress is not served): a class; only called members.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+// Stand-in for DevExpress's DocumentRange (DevExpress is not served): a start and length in the document's text.
 namespace DevExpress.XtraRichEdit.API.Native
 {
     public class DocumentRange
     {
+        public DocumentRange(int start, int length) { Start = start; Length = length; }
+        public int Start { get; }
+        public int Length { get; }
     }
 }

@@ -1,16 +1,9 @@
-// Stand-in for DevExpress's DocumentText (DevExpress is not served): a class; only called members.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+// Stand-in for DevExpress's DocumentText (DevExpress is not served): a run of the document's text and where it starts.
 namespace DevExpress.XtraRichEdit.API.Native
 {
     public class DocumentText
     {
-        public object Position { get; set; }
+        public int Position { get; set; }
         public string Text { get; set; }
     }
 }
