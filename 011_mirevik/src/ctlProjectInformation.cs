@@ -20,6 +20,7 @@ using System.Drawing;
 using DevExpress.XtraRichEdit;
 using System.Threading.Tasks;
 
+using DevExpress.XtraLayout.Utils;
 namespace mirevik
 {
     public partial class ctlProjectInformation
@@ -623,6 +624,15 @@ namespace mirevik
                     Clipboard.SetText(this.ParentProject.ID.ToString());
                     break;
             }
+        }
+
+        /// <summary>Adds one stacked bar of the dollar chart: the value column it shows per stage, its caption and colour.</summary>
+        private void AddStackedSeries(string valueMember, string caption, Color color)
+        {
+            var series = new DevExpress.XtraCharts.Series(caption, DevExpress.XtraCharts.ViewType.StackedBar) { ArgumentDataMember = "Stage" };
+            series.ValueDataMembers.Add(valueMember);
+            series.View.Color = color;
+            chartDollarInfo.Series.Add(series);
         }
     }
 }

@@ -10,6 +10,11 @@ namespace DevExpress.XtraCharts
 {
     public class Series
     {
-        public object Name { get; set; }
+        public Series() { }
+        public Series(string name, DevExpress.XtraCharts.ViewType viewType) { Name = name; View = new SeriesViewBase { ViewType = viewType }; }
+        public string Name { get; set; }
+        public string ArgumentDataMember { get; set; }
+        public System.Collections.Generic.List<string> ValueDataMembers { get; } = new System.Collections.Generic.List<string>();
+        public SeriesViewBase View { get; set; } = new SeriesViewBase();
     }
 }

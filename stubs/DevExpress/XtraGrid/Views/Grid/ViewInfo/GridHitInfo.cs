@@ -11,7 +11,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridHitInfo
     {
         public Point HitPoint { get; set; }
-        public bool HitTest { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest HitTest { get; set; }
         public bool InColumn { get; set; }
         public bool InColumnPanel { get; set; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
