@@ -649,7 +649,7 @@ public partial class ctlImportContacts : UserControl
 				LoadGridColumns();
 				((UltraGridBase)importGrid).DisplayLayout.Bands[0].Columns["CapitalCase"].CellActivation = Activation.AllowEdit;
 				((UltraGridBase)importGrid).DisplayLayout.Bands[0].Columns["CapitalCase"].CellClickAction = CellClickAction.Edit;
-				((UltraGridBase)importGrid).DisplayLayout.Bands[0].Columns["CapitalCase"].Style = ColumnStyle.CheckBox;
+				((UltraGridBase)importGrid).DisplayLayout.Bands[0].Columns["CapitalCase"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
 			}
 			else
 			{

@@ -502,7 +502,7 @@ namespace mirevik
             // 
             // htmlEditor1.CmbFontName
             // 
-            this.htmlEditor1.CmbFontName.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            this.htmlEditor1.CmbFontName.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             this.htmlEditor1.CmbFontName.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.htmlEditor1.CmbFontName.MaxDropDownItems = 17;
             this.htmlEditor1.CmbFontName.Name = "_factoryCmbFontName";

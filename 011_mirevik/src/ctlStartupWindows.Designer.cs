@@ -89,7 +89,7 @@ namespace mirevik
 				((System.Windows.Forms.Control)withBlock).TabIndex = 349;
 				((System.Windows.Forms.Control)withBlock).TabStop = false;
 				((System.Windows.Forms.Control)withBlock).Text = "Move Down";
-				((Infragistics.Win.UltraControlBase)withBlock).UseFlatMode = DefaultableBoolean.False;
+				withBlock.UseFlatMode = DefaultableBoolean.False;
 			}
 			//
 			//btnProfiles
@@ -106,7 +106,7 @@ namespace mirevik
 				((System.Windows.Forms.Control)withBlock).TabIndex = 347;
 				((System.Windows.Forms.Control)withBlock).TabStop = false;
 				((System.Windows.Forms.Control)withBlock).Text = "Move Up";
-				((Infragistics.Win.UltraControlBase)withBlock).UseFlatMode = DefaultableBoolean.False;
+				withBlock.UseFlatMode = DefaultableBoolean.False;
 			}
 			//
 			//btnLogin
@@ -124,7 +124,7 @@ namespace mirevik
 				((System.Windows.Forms.Control)withBlock).TabIndex = 348;
 				((System.Windows.Forms.Control)withBlock).TabStop = false;
 				((System.Windows.Forms.Control)withBlock).Text = "&Login";
-				((Infragistics.Win.UltraControlBase)withBlock).UseFlatMode = DefaultableBoolean.False;
+				withBlock.UseFlatMode = DefaultableBoolean.False;
 			}
 			//
 			//UltraPanel1

@@ -22,7 +22,7 @@ namespace mirevik
                 System.Collections.Generic.IEnumerable<string>   _addrs = System.Linq.Enumerable.Select(_accounts, account => account.Address);
                 // OrderBy uses the default string comparer, which is culture-sensitive, so
                 // ordering follows the current culture rather than ordinal.
-                System.Collections.Generic.IOrderedEnumerable<string> _addrsSorted = System.Linq.Enumerable.OrderBy(_addrs, email => email);
+                System.Linq.IOrderedEnumerable<string> _addrsSorted = System.Linq.Enumerable.OrderBy(_addrs, email => email);
                 string[]                                 _arr      = System.Linq.Enumerable.ToArray(_addrsSorted);
                 DevExpress.XtraEditors.Controls.ComboBoxItemCollection _items = cboDefaultEmail.Properties.Items;
                 object[]                                 items    = _arr;

@@ -15,6 +15,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
-        public void AddControl(object p0) { }
+        public void AddControl<T>(T control) where T : Control { Controls.Add(control); }
+        public DevExpress.XtraEditors.FormBorderEffect FormBorderEffect { get; set; }
     }
 }

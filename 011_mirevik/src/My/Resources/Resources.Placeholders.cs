@@ -41,7 +41,7 @@ namespace mirevik.My.Resources
         internal static Bitmap Send_32x321 => new Bitmap(16, 16);
         internal static Bitmap Sharing2 => new Bitmap(16, 16);
         internal static Bitmap Shipped => new Bitmap(16, 16);
-        internal static Bitmap SpecIcon => new Bitmap(16, 16);
+        internal static DevExpress.Utils.Svg.SvgImage SpecIcon => new DevExpress.Utils.Svg.SvgImage();
         internal static Bitmap Symbol_Delete1 => new Bitmap(16, 16);
         internal static Bitmap Team_16x16 => new Bitmap(16, 16);
         internal static Bitmap TimeLineView_16x16 => new Bitmap(16, 16);
@@ -61,7 +61,7 @@ namespace mirevik.My.Resources
         internal static Bitmap settingsImage => new Bitmap(16, 16);
         internal static Bitmap sharedFile => new Bitmap(16, 16);
         internal static Bitmap smfolder => new Bitmap(16, 16);
-        internal static Bitmap spec2 => new Bitmap(16, 16);
+        internal static DevExpress.Utils.Svg.SvgImage spec2 => new DevExpress.Utils.Svg.SvgImage();
         internal static Bitmap stopwtchIM => new Bitmap(16, 16);
         internal static string Tool_Caption_Align_Left => "Align Left";
         internal static string Tool_Caption_Align_Right => "Align Right";

@@ -14,5 +14,6 @@ namespace Infragistics.Win.UltraWinEditors
         public int MinValue { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UltraWinEditors.TrackBarViewStyle ViewStyle { get; set; }
+        public new System.Drawing.Size Padding { get => new System.Drawing.Size(base.Padding.Left, base.Padding.Top); set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
     }
 }

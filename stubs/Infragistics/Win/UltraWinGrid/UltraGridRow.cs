@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow GetSibling(SiblingRow sibling) => null;
         public bool Expanded { get; set; }
         public void GetCellValue(string p0) { }
-        public object Index { get; set; }
+        public int Index { get; set; }
         public object ListObject { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinGrid.ChildBandsCollection ChildBands { get; set; } = new Infragistics.Win.UltraWinGrid.ChildBandsCollection();

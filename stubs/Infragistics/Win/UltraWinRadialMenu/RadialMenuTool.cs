@@ -29,5 +29,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public RadialMenuTool FindRootTool() { var t = this; while (t.ParentTool != null) t = t.ParentTool; return t; }
         public RadialMenuTool() { }
         public RadialMenuTool(string key) { Key = key; }
+        public RadialMenuTool FindAncestor(System.Type type) { for (var t = ParentTool; t != null; t = t.ParentTool) if (type.IsInstanceOfType(t)) return t; return null; }
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class RowObjectCustomDrawEventArgs : EventArgs
     {
-        public bool Info { get; set; }
+        public object Info { get; set; }
         public int RowHandle { get; set; }
         public bool Handled { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();

@@ -91,7 +91,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object DataSource { get; set; }
         public void EndDataUpdate() { }
         public DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
-        public void GetFocusedValue() { }
+        public object GetFocusedValue() => GetRowCellValue(FocusedRowHandle, FocusedColumn);
         public void GetListSourceRowCellValue(object p0, string p1) { }
         public bool IsEditing { get; set; }
         public bool IsMasterRow(int p0) => default;

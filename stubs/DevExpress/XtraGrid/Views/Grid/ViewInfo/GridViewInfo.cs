@@ -10,5 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public class GridViewInfo
     {
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo GetGridCellInfo(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => null;
     }
 }
