@@ -275,7 +275,7 @@ namespace mirevik
                             dsRow["City"] = yahooRow["City"];
                             dsRow["State"] = yahooRow["State"];
                             lsrItem = ls.GetResultByID(Conversions.ToInteger(yahooRow["ID"]));
-                            ProspectingStart = (int)((long)ProspectingStart + 1L);
+                            ProspectingStart = (short)((long)ProspectingStart + 1L);
                             FinalizedDataTable.Rows.Add(dsRow);
                             BackgroundWorker1.ReportProgress(4);
                         }

@@ -177,7 +177,7 @@ public partial class ctlImportContacts : UserControl
                         Operators.ConcatenateObject(
                             "https://maps.googleapis.com/maps/api/place/radarsearch/xml?location=" + this.sLocation.Lat + "," +
                             this.sLocation.Lng + "&radius=", Operators.MultiplyObject(txtRadius.Value, 1609.34)), searchString),
-                    "&key="), this.em7User.CurrentUser.GoogleKey));
+                    "&key="), em7User.CurrentUser.GoogleKey));
             this.GetSearchResults(add2);
         }
     }
@@ -323,7 +323,7 @@ public partial class ctlImportContacts : UserControl
         var ds = new DataSet();
         HttpWebResponse httpWebResponse = null;
             System.IO.Stream stream = null;
-            var uri = new Uri("https://maps.googleapis.com/maps/api/place/details/xml?placeid=" + c.GooglePlaceID + "&key=" + this.em7User.CurrentUser.GoogleKey);
+            var uri = new Uri("https://maps.googleapis.com/maps/api/place/details/xml?placeid=" + c.GooglePlaceID + "&key=" + em7User.CurrentUser.GoogleKey);
             var httpWebRequest = (HttpWebRequest)WebRequest.Create(uri);
             httpWebRequest.Method = "POST";
             httpWebRequest.ContentType = "application/x-www-form-urlencoded";
@@ -487,7 +487,7 @@ public partial class ctlImportContacts : UserControl
             }
 
             this.NextPageLink = "";
-            add2 = "https://maps.googleapis.com/maps/api/place/textsearch/xml?query=" + searchString + "&key=" + this.em7User.CurrentUser.GoogleKey;
+            add2 = "https://maps.googleapis.com/maps/api/place/textsearch/xml?query=" + searchString + "&key=" + em7User.CurrentUser.GoogleKey;
             this.GetSearchResults(add2);
         }
     }

@@ -424,7 +424,7 @@ namespace mirevik
                                                  elapsedTime.Minutes, elapsedTime.Seconds);
             }
         }
-        private Crypto strKey = new Crypto();
+        private Telerik.Controls32.Crypto strKey = new Telerik.Controls32.Crypto();
 
         public async Task LoadAvailableStates()
         {

@@ -35,7 +35,6 @@ using Microsoft.Web.WebView2.Core;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 using static mirevik.Main;
-using static mirevik.UtilitiesDM;
 using FontStyle = System.Drawing.FontStyle;
 using View = DevExpress.XtraGrid.Views.Grid.GridView;
 namespace mirevik

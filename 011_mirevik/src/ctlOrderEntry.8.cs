@@ -18,7 +18,6 @@ using System.Runtime.Remoting;
 using System.Text.Json;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static mirevik.emUtilities;
 namespace mirevik
 {
     public partial class ctlOrderEntry : DevExpress.XtraEditors.XtraUserControl

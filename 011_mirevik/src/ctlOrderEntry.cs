@@ -23,7 +23,6 @@ using Newtonsoft.Json;
 using DevExpress.XtraBars.Docking2010;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using static mirevik.Quoting.ctlQuoteSummaryEditor;
 
 #endregion
 

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using DevExpress.XtraBars;
-using static mirevik.Effort.MainModule;
 
 namespace mirevik
 {

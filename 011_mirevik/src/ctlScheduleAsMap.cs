@@ -10,7 +10,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using static mirevik.ProjectForm;
 
 namespace mirevik
 {

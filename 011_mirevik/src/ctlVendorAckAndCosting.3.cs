@@ -12,7 +12,6 @@ using jalvoTec.BusinessObjects;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.Base;
-using static mirevik.POType;
 
 namespace mirevik
 {

@@ -11,8 +11,9 @@ namespace Infragistics.Documents.Excel
     public class Workbook
     {
         public void SetCurrentFormat(object p0) { }
-        public static Infragistics.Documents.Excel.Workbook Load(string p0) => default;
-        public static Infragistics.Documents.Excel.Workbook Load(string p0, object p1) => default;
+        /// <summary>Reading a workbook file needs the Excel engine, which is not rebuilt here.</summary>
+        public static Infragistics.Documents.Excel.Workbook Load(string fileName) => Load(fileName, null);
+        public static Infragistics.Documents.Excel.Workbook Load(string fileName, WorkbookLoadOptions options) => throw new NotSupportedException("Reading the workbook " + fileName + " needs the Excel engine, which this build does not include.");
         public Infragistics.Documents.Excel.WorksheetCollection Worksheets { get; set; } = new Infragistics.Documents.Excel.WorksheetCollection();
     }
 }

@@ -8,9 +8,8 @@ using System.Windows.Forms;
 
 namespace Infragistics.Documents.Excel
 {
-    public class Worksheet
+    public class Worksheet : Sheet
     {
-        public string Name { get; set; }
         public Infragistics.Documents.Excel.WorksheetRowCollection Rows { get; set; } = new Infragistics.Documents.Excel.WorksheetRowCollection();
     }
 }

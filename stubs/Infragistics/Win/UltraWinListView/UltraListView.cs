@@ -22,5 +22,6 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.UltraWinListView.ItemSettings ItemSettings { get; set; } = new Infragistics.Win.UltraWinListView.ItemSettings();
         public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public UltraListViewCheckedItemsCollection CheckedItems => new UltraListViewCheckedItemsCollection(Items);
     }
 }

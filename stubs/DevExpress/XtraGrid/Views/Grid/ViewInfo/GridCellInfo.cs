@@ -13,5 +13,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridCellInfo
     {
         public Rectangle CellButtonRect { get; set; }
+        public System.Drawing.Rectangle Bounds { get; set; }
     }
 }
