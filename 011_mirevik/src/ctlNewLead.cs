@@ -1493,6 +1493,17 @@ namespace mirevik
             calNextTouchDate.EditValue = Lead.NextTouchDate;
         }
 
+        /// <summary>Fills another screen's campaign combo with the active marketing campaigns (name shown, ID as value).</summary>
+        public static async void LoadActiveCampaigns(Infragistics.Win.UltraWinEditors.UltraComboEditor box)
+        {
+            using (var context = new jalvoTec.EMDataContext())
+            {
+                var camps = await new jalvoTec.Repositories.EMMarketingCampaignRepository(context).GetAllActiveAsync();
+                box.Items.Clear();
+                foreach (var camp in camps) box.Items.Add(camp.ID, camp.Name);
+            }
+        }
+
         public async Task LoadActiveCampaigns()
         {
             using (var context = new jalvoTec.EMDataContext())
