@@ -2034,7 +2034,7 @@ namespace mirevik
             this.docManagerBOM.View = this.tabbedView1;
             this.docManagerBOM.ViewCollection.AddRange(new DevExpress.XtraBars.Docking2010.Views.BaseView[] {
             this.tabbedView1});
-            this.docManagerBOM.DocumentActivate += new DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler(this.docManagerBOM_DocumentActivate);
+            this.docManagerBOM.DocumentActivate += new DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler(this.tabbedView1_DocumentActivated);
             // 
             // tabbedView1
             // 

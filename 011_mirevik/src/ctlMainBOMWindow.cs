@@ -27,7 +27,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data.Mask;
 using static mirevik.Functions;
-using static mirevik.ProjectList;
 using System.Net.Http;
 using System.Security.Policy;
 using System.Runtime.Remoting.Messaging;
@@ -462,7 +461,7 @@ namespace mirevik
                     {
                         CorporateDivision granted = null;
 
-                        foreach (var cd in em7User.CurrentUser.GrantedCorporateDivisions)
+                        foreach (CorporateDivision cd in em7User.CurrentUser.GrantedCorporateDivisions)
                         {
                             if (cd.CorporateDivisionID == ThisProject.CorporateDivision.ID)
                             {

@@ -14,7 +14,7 @@ namespace DevExpress.XtraTab
         public void DefaultDrawBackground() { }
         public void DefaultDrawButtons() { }
         public void DefaultDrawImage() { }
-        public object Graphics { get; set; }
+        public System.Drawing.Graphics Graphics { get; set; }
         public bool Handled { get; set; }
         public DevExpress.XtraTab.ViewInfo.BaseTabHeaderViewInfo TabHeaderInfo { get; set; } = new DevExpress.XtraTab.ViewInfo.BaseTabHeaderViewInfo();
     }

@@ -59,6 +59,6 @@ namespace DevExpress.XtraBars.Docking2010
             page.Controls.Remove(document.Control);
             tabs.TabPages.Remove(page);
         }
-        public event System.EventHandler DocumentActivate;
+        public event DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler DocumentActivate;
     }
 }

@@ -18,6 +18,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public BaseDocumentCollection FloatDocuments { get; } = new BaseDocumentCollection();
         public BaseDocument ActiveDocument { get; private set; }
         /// <summary>Adds a control as a document, captioned by the DocumentSettings attached to it (or its Text).</summary>
+        public BaseDocument AddDocument(Control control, string caption) { var document = AddDocument(control); if (caption != null) document.Caption = caption; return document; }
         public BaseDocument AddDocument(Control control)
         {
             var document = new BaseDocument { Control = control, Caption = DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings.GetCaption(control) ?? control.Text };

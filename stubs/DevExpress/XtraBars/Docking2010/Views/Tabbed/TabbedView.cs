@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public TabbedView() { }
         public TabbedView(IContainer container) : base(container) { }
         public event DevExpress.XtraTab.TabHeaderCustomDrawEventHandler CustomDrawTabHeader;
-        public event System.EventHandler DocumentClosing;
+        public event DevExpress.XtraBars.Docking2010.Views.DocumentCancelEventHandler DocumentClosing;
         public DevExpress.XtraTab.PageAppearance AppearancePage { get; set; } = new DevExpress.XtraTab.PageAppearance();
     }
 }
