@@ -22,7 +22,6 @@ using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
-using Expression = DevExpress.Data.Filtering.Expression;
 using Path = System.IO.Path;
 // ReSharper disable LocalizableElement
 
