@@ -11,5 +11,6 @@ namespace DevExpress.Data
     public class DataController
     {
         public System.Collections.IList ListSource { get; set; }
+        public int ListSourceRowCount { get; set; }
     }
 }

@@ -5,6 +5,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
@@ -31,5 +33,6 @@ namespace DevExpress.Utils
         public object GetStringFormat() => null;
         public void Reset() { }
         public static object DefaultFont { get; set; }
+        public System.Drawing.Color BackColor2 { get; set; }
     }
 }

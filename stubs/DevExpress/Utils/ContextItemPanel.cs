@@ -10,4 +10,11 @@ namespace DevExpress.Utils
         Center,
         Inside,
     }
+    public enum ContextItemPanel
+{
+    Bottom,
+    Top,
+    Center,
+    Inside
+}
 }

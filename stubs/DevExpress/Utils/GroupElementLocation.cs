@@ -6,4 +6,10 @@ namespace DevExpress.Utils
         Default, AfterText,
         BeforeText,
     }
+    public enum GroupElementLocation
+{
+    Default,
+    AfterText,
+    BeforeText
+}
 }

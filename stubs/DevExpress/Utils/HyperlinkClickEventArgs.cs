@@ -11,5 +11,6 @@ namespace DevExpress.Utils
     public class HyperlinkClickEventArgs : EventArgs
     {
         public string Link { get; set; }
+        public object Link { get; set; }
     }
 }

@@ -5,4 +5,9 @@ namespace DevExpress.Utils
     {
         Default
     }
+    public enum ToolTipAnchor
+{
+    Default,
+    Cursor
+}
 }

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
@@ -12,6 +14,7 @@ namespace DevExpress.Utils
     {
         public string Text { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowHtmlText { get; set; }
+        public int LeftIndent { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

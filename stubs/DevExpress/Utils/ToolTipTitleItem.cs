@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
@@ -12,5 +14,10 @@ namespace DevExpress.Utils
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public string Text { get; set; }
+: ToolTipItem
+    {
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public string Text { get; set; }
+        public int LeftIndent { get; set; }
     }
 }

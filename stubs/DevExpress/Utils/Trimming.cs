@@ -6,4 +6,11 @@ namespace DevExpress.Utils
         Default, Character,
         EllipsisCharacter,
     }
+    public enum Trimming
+{
+    Default,
+    Character,
+    EllipsisCharacter,
+    Word
+}
 }

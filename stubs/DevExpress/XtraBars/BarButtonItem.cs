@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars
 {
@@ -20,6 +22,11 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
+        public object SuperTip { get; set; }
+        public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
+        public bool RememberLastCommand { get; set; }
+        public bool VisibleInSearchMenu { get; set; }
         public BarButtonItem() { }
         public BarButtonItem(DevExpress.XtraBars.BarManager manager, string caption) { Caption = caption; }
     }

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars
 {
@@ -20,5 +22,6 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public string Name { get; set; }
         public object SuperTip { get; set; }
+        bool isChecked;
     }
 }

@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
@@ -13,6 +16,7 @@ namespace DevExpress.XtraBars
         public object EditValue { get; set; }
         public string Caption { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
+        public object Edit { get; set; }
         public event System.EventHandler EditValueChanged;
         public int EditWidth { get; set; }
         public bool Enabled { get; set; }
@@ -22,5 +26,8 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         public int CaptionToEditorIndent { get; set; }
+        object editValue;
+        public int CaptionToEditorIndent { get; set; }
+        public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
     }
 }

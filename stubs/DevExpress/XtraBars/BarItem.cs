@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
@@ -15,5 +18,18 @@ namespace DevExpress.XtraBars
         public bool Enabled { get; set; } = true;
         public string Name { get; set; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; } = new DevExpress.Utils.SuperToolTip();
+        public BarItemVisibility Visibility { get; set; }
+        public bool Enabled { get; set; } = true;
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public int Id { get; set; }
+        public string Hint { get; set; }
+        public object Tag { get; set; }
+        public BarItemLinkAlignment Alignment { get; set; }
+        public BarItemPaintStyle PaintStyle { get; set; }
+        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public event ItemClickEventHandler ItemClick;
+        public void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
     }
 }

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars
 {
@@ -14,6 +16,12 @@ namespace DevExpress.XtraBars
         public string Caption { get; set; }
         public bool BeginGroup { get; set; }
         public Rectangle ScreenBounds { get; set; }
+        public BarItem Item { get; set; }
+        public BarItemLink() { }
+        public string Caption { get; set; }
+        public bool BeginGroup { get; set; }
+        public Rectangle ScreenBounds { get; set; }
+        public BarItemLink(BarItem item) { Item = item; }
         public bool Visible { get; set; }
     }
 }

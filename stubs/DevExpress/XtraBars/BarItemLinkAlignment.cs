@@ -7,4 +7,10 @@ namespace DevExpress.XtraBars
     {
         Right
     }
+    public enum BarItemLinkAlignment
+{
+    Right,
+    Default,
+    Left
+}
 }

@@ -7,4 +7,10 @@ namespace DevExpress.XtraBars
     {
         CaptionGlyph
     }
+    public enum BarItemPaintStyle
+{
+    CaptionGlyph,
+    Standard,
+    Caption
+}
 }

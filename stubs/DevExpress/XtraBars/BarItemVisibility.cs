@@ -8,4 +8,11 @@ namespace DevExpress.XtraBars
         Always,
         Never
     }
+    public enum BarItemVisibility
+{
+    Always,
+    Never,
+    OnlyInCustomizing,
+    OnlyInRuntime
+}
 }

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraBars
 {
@@ -12,5 +14,7 @@ namespace DevExpress.XtraBars
     {
         public BarItem Item { get; set; }
         public object Link { get; set; }
+        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public BarItemLink Link { get; }
     }
 }

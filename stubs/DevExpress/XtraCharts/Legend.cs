@@ -11,5 +11,6 @@ namespace DevExpress.XtraCharts
     public class Legend
     {
         public DevExpress.Utils.DefaultBoolean Visibility { get; set; }
+        public string Name { get; set; }
     }
 }

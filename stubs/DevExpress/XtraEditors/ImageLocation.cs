@@ -7,4 +7,11 @@ namespace DevExpress.XtraEditors
         MiddleRight,
         TopRight
     }
+    public enum ImageLocation
+{
+    Default,
+    MiddleRight,
+    TopRight,
+    MiddleLeft
+}
 }

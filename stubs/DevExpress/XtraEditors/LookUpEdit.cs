@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
@@ -16,6 +19,10 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
+        public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { }
+        protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
+        protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
+        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int ItemIndex { get; set; }
     }

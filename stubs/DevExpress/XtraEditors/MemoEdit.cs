@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
@@ -13,6 +16,7 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
+        public MemoEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit()) { Multiline = true; }
         public DevExpress.XtraEditors.MemoEditLayoutControlAutoHeightMode LayoutControlAutoHeightMode { get; set; }
     }
 }

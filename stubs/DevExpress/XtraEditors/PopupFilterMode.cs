@@ -6,4 +6,10 @@ namespace DevExpress.XtraEditors
         Default, StartsWith,
         Contains,
     }
+    public enum PopupFilterMode
+{
+    Default,
+    StartsWith,
+    Contains
+}
 }

@@ -7,6 +7,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
@@ -23,5 +25,6 @@ namespace DevExpress.XtraEditors
         public bool AutoWidthInLayoutControl { get; set; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public DevExpress.Utils.ToolTipAnchor ToolTipAnchor { get; set; }
     }
 }

@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
@@ -18,5 +21,9 @@ namespace DevExpress.XtraEditors
         public decimal Value { get => EditValue == null ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
         protected override object ParseEditText(string text) => decimal.TryParse(text, out var d) ? (object)d : null;
         public object SuperTip { get; set; }
+        public SpinEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit()) { }
+        protected override object ParseEditValue(string text) => decimal.TryParse(text, System.Globalization.NumberStyles.Any, null, out var d) ? d : 0m;
+        public object SuperTip { get; set; }
+        public event System.EventHandler ValueChanged;
     }
 }

@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
@@ -15,5 +18,9 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
+        readonly DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties;
+        public TextEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit()) { }
+        protected TextEdit(DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties) { this.properties = properties; properties.OwnerEdit = this; }
+        protected override DevExpress.XtraEditors.Repository.RepositoryItem GetProperties() => properties;
     }
 }

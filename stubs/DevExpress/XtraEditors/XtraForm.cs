@@ -6,6 +6,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Linq;
+using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraEditors
 {
@@ -17,5 +20,8 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public void AddControl<T>(T control) where T : Control { Controls.Add(control); }
         public DevExpress.XtraEditors.FormBorderEffect FormBorderEffect { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public FormBorderEffect FormBorderEffect { get; set; }
+        public void AddControl(object p0) { }
     }
 }

@@ -5,6 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
@@ -28,6 +32,23 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = int.MinValue + 1;
         protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); MainView?.RefreshData(); }
         public const int InvalidRowHandle = int.MinValue;
+        BaseView mainView;
+        public GridControl()
+        {
+            ReadOnly = true;
+            AllowUserToAddRows = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            SelectionChanged += (s, e) => (mainView as DevExpress.XtraGrid.Views.Base.ColumnView)?.SyncSelection(SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+        }
+        public new object DataSource
+        {
+            get => base.DataSource;
+            set
+            {
+                try { base.DataSource = value; } catch (ArgumentException) { }
+                mainView?.RefreshData();
+            }
+        }
         public void BeginUpdate() { }
         public object DefaultView { get; set; }
         public void EndUpdate() { }

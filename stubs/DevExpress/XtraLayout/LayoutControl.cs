@@ -6,6 +6,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraLayout
 {
@@ -40,5 +42,6 @@ namespace DevExpress.XtraLayout
         public void EnableMirevikCustomization() { }
         public void RestoreLayoutFromStream(System.IO.MemoryStream p0) { }
         public void SaveLayoutToStream(System.IO.MemoryStream p0) { }
+        public DevExpress.XtraLayout.CustomizationModes CustomizationMode { get; set; }
     }
 }

@@ -6,6 +6,10 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors.ButtonPanel;
 
 namespace DevExpress.XtraLayout
 {
@@ -32,5 +36,11 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         public object Tag { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceGroup { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public IEnumerable<LayoutControlItem> AllItems() => Items.SelectMany(i => i is LayoutControlGroup g ? g.AllItems() : i is LayoutControlItem c ? new[] { c } : Enumerable.Empty<LayoutControlItem>());
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+        public object Tag { get; set; }
+        public bool IsHidden { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceGroup { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public OptionsItemText OptionsItemText { get; set; }
     }
 }

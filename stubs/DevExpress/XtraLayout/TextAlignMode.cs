@@ -8,4 +8,10 @@ namespace DevExpress.XtraLayout
         AlignInGroups,
         AlignInLayoutControl
     }
+    public enum TextAlignMode
+{
+    AlignInGroups,
+    AlignInLayoutControl,
+    AutoSize
+}
 }

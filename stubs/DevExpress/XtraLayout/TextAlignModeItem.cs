@@ -12,4 +12,9 @@ namespace DevExpress.XtraLayout
     {
         CustomSize,
     }
+    public enum TextAlignModeItem
+{
+    CustomSize,
+    AutoSize
+}
 }

@@ -8,4 +8,9 @@ namespace DevExpress.XtraTab
         Left,
         Top,
     }
+    public enum TabHeaderLocation
+{
+    Left,
+    Top
+}
 }

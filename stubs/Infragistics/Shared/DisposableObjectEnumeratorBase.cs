@@ -15,5 +15,7 @@ namespace Infragistics.Shared
         public object Current => CurrentObject;
         public virtual void Reset() => throw new NotSupportedException();
         public virtual void Dispose() { }
+    public class DisposableObjectEnumeratorBase
+    {
     }
 }

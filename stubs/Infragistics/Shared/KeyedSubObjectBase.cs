@@ -11,5 +11,8 @@ namespace Infragistics.Shared
     public class KeyedSubObjectBase
     {
         public string Key { get; set; }
+    public class KeyedSubObjectBase : SubObjectBase
+    {
+        public virtual string Key { get; set; }
     }
 }

@@ -8,4 +8,9 @@ namespace Infragistics.Win
         Always,
         OnMouseEnter,
     }
+    public enum ButtonDisplayStyle
+{
+    Always,
+    OnMouseEnter
+}
 }

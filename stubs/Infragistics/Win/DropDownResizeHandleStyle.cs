@@ -16,4 +16,21 @@ namespace Infragistics.Win
         UpAndDown,
         WindowsVista,
     }
+    public enum DropDownResizeHandleStyle
+{
+    Default,
+    DiagonalResize,
+    ResizeBottomRight,
+    VerticalResize,
+    SizingGrip,
+    AllEdges,
+    AllowResizingAndFixedResultsSize,
+    Both,
+    None,
+    ResizeAnywhere,
+    UpAndDown,
+    WindowsVista,
+    DragBothSides,
+    MoveGrab
+}
 }

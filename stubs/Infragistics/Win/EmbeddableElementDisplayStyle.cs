@@ -6,4 +6,13 @@ namespace Infragistics.Win
         Default, Office2007,
         Flat,
     }
+    public enum EmbeddableElementDisplayStyle
+{
+    Default,
+    Office2007,
+    Flat,
+    ScenicRibbon,
+    StandardAllowEdit,
+    VisualStudio2005
+}
 }

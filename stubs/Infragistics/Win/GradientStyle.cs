@@ -6,4 +6,12 @@ namespace Infragistics.Win
         Default, None, Horizontal, Vertical,
         Elliptical,
     }
+    public enum GradientStyle
+{
+    Default,
+    None,
+    Horizontal,
+    Vertical,
+    Elliptical
+}
 }

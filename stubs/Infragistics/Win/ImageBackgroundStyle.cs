@@ -6,4 +6,10 @@ namespace Infragistics.Win
         Default, Stretched,
         Centered,
     }
+    public enum ImageBackgroundStyle
+{
+    Default,
+    Stretched,
+    Centered
+}
 }

@@ -6,4 +6,10 @@ namespace Infragistics.Win
         Default, Never,
         OnlyWhenNeeded,
     }
+    public enum ScaleImage
+{
+    Default,
+    Never,
+    OnlyWhenNeeded
+}
 }

@@ -6,4 +6,13 @@ namespace Infragistics.Win
         Default, GDI, GDIPlus, GdiPlus,
         Auto,
     }
+    public enum TextRenderingMode
+{
+    Default,
+    GDI,
+    GDIPlus,
+    GdiPlus,
+    Auto,
+    ClearTypeGridFit
+}
 }

@@ -7,4 +7,16 @@ namespace Infragistics.Win
         EllipsisWord,
         Character,
     }
+    public enum TextTrimming
+{
+    Default,
+    EllipsisCharacter,
+    None,
+    NoneWithLineLimit,
+    EllipsisWord,
+    CharacterWithLineLimit,
+    EllipsisCharacterWithLineLimit,
+    EllipsisRight,
+    Character
+}
 }

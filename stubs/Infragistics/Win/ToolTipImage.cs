@@ -7,4 +7,9 @@ namespace Infragistics.Win
     {
         Default
     }
+    public enum ToolTipImage
+{
+    Default,
+    Info
+}
 }

@@ -18,4 +18,24 @@ namespace Infragistics.Win
         Etched,
         Dotted4,
     }
+    public enum UIElementBorderStyle
+{
+    Default,
+    Dotted,
+    Dotted3,
+    Inset,
+    InsetSoft,
+    None,
+    RaisedSoft,
+    Rounded1,
+    Rounded1Etched,
+    Rounded4,
+    Solid,
+    WindowsVista,
+    Etched,
+    Dotted4,
+    Dashed,
+    Raised,
+    TwoColor
+}
 }

@@ -3,7 +3,7 @@ using System.Drawing;
 namespace mirevik.My.Resources
 {
     /// <summary>
-    /// Resources the range-E screens name that no resource file of this snapshot holds: images are blank 16x16
+    /// Resources the screens name that no resource file of this snapshot holds: images are blank 16x16
     /// placeholders (no art is made up), and the radial menu's tool captions are the words their names spell.
     /// </summary>
     internal partial class Resources
@@ -81,5 +81,20 @@ namespace mirevik.My.Resources
         internal static string Tool_Caption_Italic => "Italic";
         internal static string Tool_Caption_Paste => "Paste";
         internal static string Tool_Caption_Redo => "Redo";
+        // Range C screens.
+        internal static Bitmap Cancel_16x16 => new Bitmap(16, 16);
+        internal static Bitmap DeleteMPlace => new Bitmap(16, 16);
+        internal static Bitmap Delete_16x16 => new Bitmap(16, 16);
+        internal static Bitmap Info_16x16 => new Bitmap(16, 16);
+        internal static Bitmap LoadBw => new Bitmap(16, 16);
+        internal static Bitmap LoadFrom_16x16 => new Bitmap(16, 16);
+        internal static Bitmap Next_16x16 => new Bitmap(16, 16);
+        internal static Bitmap Previous_16x16 => new Bitmap(16, 16);
+        internal static Bitmap SearchImage => new Bitmap(16, 16);
+        internal static Bitmap deletemarketplacelayout => new Bitmap(16, 16);
+        internal static Bitmap gridbreakoutbw => new Bitmap(16, 16);
+        internal static Bitmap mapof => new Bitmap(16, 16);
+        internal static Bitmap mplaceDefault => new Bitmap(16, 16);
+        internal static Bitmap stackimage => new Bitmap(16, 16);
     }
 }

@@ -8,4 +8,9 @@ namespace DevExpress.Utils.Layout
         Relative,
         AutoSize,
     }
+    public enum TablePanelEntityStyle
+{
+    Relative,
+    AutoSize
+}
 }

@@ -14,4 +14,15 @@ namespace DevExpress.Utils.Win
         BottomRight,
         Left,
     }
+    public enum PopupToolWindowAnchor
+{
+    Bottom,
+    BottomLeft,
+    Center,
+    Manual,
+    Top,
+    TopRight,
+    BottomRight,
+    Left
+}
 }

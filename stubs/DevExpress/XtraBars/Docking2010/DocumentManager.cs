@@ -60,5 +60,6 @@ namespace DevExpress.XtraBars.Docking2010
             tabs.TabPages.Remove(page);
         }
         public event DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler DocumentActivate;
+        public event System.EventHandler DocumentActivate;
     }
 }

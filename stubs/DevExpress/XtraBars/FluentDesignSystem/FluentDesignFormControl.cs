@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.FluentDesignSystem
 {
@@ -14,5 +17,6 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public DevExpress.XtraBars.BarItemLinkCollection TitleItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public object FluentDesignForm { get; set; }
+        public FluentDesignFormControl() { Dock = DockStyle.Top; AutoSize = true; }
     }
 }

@@ -9,6 +9,12 @@ using System.Windows.Forms;
 namespace DevExpress.XtraBars.Navigation
 {
     public class AccordionControl : Panel
+using System.Data;
+using System.Linq;
+
+namespace DevExpress.XtraBars.Navigation
+{
+    public class AccordionControl : FlowLayoutPanel
     {
         public DevExpress.Utils.ContextItemCollection ItemContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
@@ -27,5 +33,23 @@ namespace DevExpress.XtraBars.Navigation
         public bool ShowItemExpandButtons { get; set; }
         public object StyleController { get; set; }
         public DevExpress.XtraBars.Navigation.AccordionControlViewType ViewType { get; set; }
+        public AccordionControl() { FlowDirection = FlowDirection.TopDown; AutoScroll = true; }
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            void Add(AccordionControlElement el, int depth)
+            {
+                if (!(el is AccordionControlSeparator))
+                {
+                    var b = new Button { Text = new string(' ', depth * 2) + el.Text, AutoSize = true, Visible = el.Visible, TextAlign = ContentAlignment.MiddleLeft };
+                    b.Click += (s, e) => { if (el.Style == ElementStyle.Item) SelectedElement = el; el.PerformClick(); };
+                    Controls.Add(b);
+                }
+                foreach (var child in el.Elements) Add(child, depth + 1);
+            }
+            foreach (var el in Elements) Add(el, 0);
+        }
+        public event System.EventHandler StateChanged;
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
     }
 }

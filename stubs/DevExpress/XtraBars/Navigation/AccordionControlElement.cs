@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Navigation
 {
@@ -21,5 +24,11 @@ namespace DevExpress.XtraBars.Navigation
         public string Text { get; set; }
         public AccordionControlElement() { }
         public AccordionControlElement(ElementStyle style) { Style = style; }
+        public string Hint { get; set; }
+        public bool Visible { get; set; } = true;
+        public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
+        public bool Enabled { get; set; }
+        public object SuperTip { get; set; }
+        public HeaderElementInfoCollection HeaderTemplate { get; set; }
     }
 }

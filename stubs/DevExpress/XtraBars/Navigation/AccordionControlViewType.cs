@@ -7,4 +7,10 @@ namespace DevExpress.XtraBars.Navigation
     {
         HamburgerMenu
     }
+    public enum AccordionControlViewType
+{
+    HamburgerMenu,
+    Standard,
+    ExplorerBar
+}
 }

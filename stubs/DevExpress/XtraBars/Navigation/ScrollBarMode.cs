@@ -7,4 +7,11 @@ namespace DevExpress.XtraBars.Navigation
         TouchOverlap,
         Hide
     }
+    public enum ScrollBarMode
+{
+    Default,
+    TouchOverlap,
+    Hide,
+    Touch
+}
 }

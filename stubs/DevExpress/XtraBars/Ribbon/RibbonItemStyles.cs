@@ -13,4 +13,10 @@ namespace DevExpress.XtraBars.Ribbon
     {
         SmallWithText = 0,
     }
+    [Flags]
+public enum RibbonItemStyles
+{
+    SmallWithText = 0,
+    Large
+}
 }

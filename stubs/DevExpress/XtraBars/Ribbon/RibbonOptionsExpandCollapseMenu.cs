@@ -11,5 +11,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonOptionsExpandCollapseMenu
     {
         public DevExpress.Utils.DefaultBoolean ShowQuickAccessToolbarItem { get; set; }
+        public DevExpress.Utils.DefaultBoolean EnableExpandCollapseMenu { get; set; }
     }
 }

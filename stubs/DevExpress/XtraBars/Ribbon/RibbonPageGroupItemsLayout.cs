@@ -7,4 +7,9 @@ namespace DevExpress.XtraBars.Ribbon
     {
         ThreeRows
     }
+    public enum RibbonPageGroupItemsLayout
+{
+    ThreeRows,
+    TwoRows
+}
 }

@@ -16,5 +16,11 @@ namespace DevExpress.XtraEditors.ButtonPanel
         public object Tag { get; set; }
         public bool Enabled { get; set; }
         public bool Visible { get; set; }
+    public class BaseButtonProperties : IButtonProperties
+    {
+        public string Caption { get; set; }
+        public bool Enabled { get; set; }
+        public bool Visible { get; set; }
+        public object Tag { get; set; }
     }
 }

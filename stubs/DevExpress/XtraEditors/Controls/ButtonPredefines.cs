@@ -11,4 +11,14 @@ namespace DevExpress.XtraEditors.Controls
         DropDown,
         Plus,
     }
+    public enum ButtonPredefines
+{
+    Ellipsis,
+    Combo,
+    Delete,
+    Glyph,
+    Clear,
+    DropDown,
+    Plus
+}
 }

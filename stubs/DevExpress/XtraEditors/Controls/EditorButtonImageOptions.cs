@@ -5,10 +5,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
     public class EditorButtonImageOptions
+: DevExpress.Utils.ImageOptions
     {
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }

@@ -7,4 +7,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         ByteArray
     }
+    public enum PictureStoreMode
+{
+    ByteArray,
+    Image
+}
 }

@@ -12,4 +12,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         FrameResize,
     }
+    public enum ResizeMode
+{
+    FrameResize,
+    LiveResize
+}
 }

@@ -8,4 +8,12 @@ namespace DevExpress.XtraEditors.Controls
         AutoFilter,
         AutoSearch
     }
+    public enum SearchMode
+{
+    OnlyInPopup,
+    AutoComplete,
+    AutoFilter,
+    AutoSearch,
+    AutoSuggest
+}
 }

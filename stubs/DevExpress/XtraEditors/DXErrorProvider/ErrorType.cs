@@ -5,4 +5,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         None, Default, Critical
     }
+    public enum ErrorType
+{
+    None,
+    Default,
+    Critical,
+    Warning
+}
 }

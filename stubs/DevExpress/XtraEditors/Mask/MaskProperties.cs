@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Data.Mask;
 
 namespace DevExpress.XtraEditors.Mask
 {
@@ -13,5 +16,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; }
         public DevExpress.XtraEditors.Mask.MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
+        public object NumericMaskManager { get; set; }
     }
 }

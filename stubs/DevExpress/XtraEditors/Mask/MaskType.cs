@@ -5,4 +5,11 @@ namespace DevExpress.XtraEditors.Mask
     {
         None, DateTime, Numeric
     }
+    public enum MaskType
+{
+    None,
+    DateTime,
+    Numeric,
+    Regular
+}
 }

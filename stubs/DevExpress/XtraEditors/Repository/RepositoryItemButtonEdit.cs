@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -22,6 +25,13 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
         public event System.EventHandler Click;
         public object DataSource { get; set; }
+        public void PerformButtonClick(DevExpress.XtraEditors.Controls.EditorButton button) => ButtonClick?.Invoke(OwnerEdit ?? (object)this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
+        public event System.EventHandler Click;
+        public object DataSource { get; set; }
+        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
+        public bool PopupSizeable { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get; set; }
         public DevExpress.Utils.ImageOptions ContextImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

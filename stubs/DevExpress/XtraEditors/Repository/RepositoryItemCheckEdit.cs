@@ -5,6 +5,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.ViewInfo;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -22,6 +27,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public Int16 ValueChecked { get; set; }
         public Int16 ValueUnchecked { get; set; }
+        public DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo CreateViewInfo() => new DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo(this);
+        public DevExpress.XtraEditors.Drawing.CheckEditPainter CreatePainter() => new DevExpress.XtraEditors.Drawing.CheckEditPainter();
         public DevExpress.Utils.HorzAlignment ContentAlignment { get; set; }
     }
 }

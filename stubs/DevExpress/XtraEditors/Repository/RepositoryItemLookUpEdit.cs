@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -29,6 +32,26 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
         public string ValueMember { get; set; }
+        public LookUpEditValueType EditValueType { get; set; }
+        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
+        IEnumerable<object> Rows()
+        {
+            var src = DataSource is IListSource ls ? ls.GetList() : DataSource as IEnumerable;
+            return src == null ? Enumerable.Empty<object>() : src.Cast<object>();
+        }
+        static object Member(object row, string member) => string.IsNullOrEmpty(member) || row == null ? row : TypeDescriptor.GetProperties(row)[member]?.GetValue(row);
+        public object GetDataSourceRowByKeyValue(object value) => value == null ? null : Rows().FirstOrDefault(r => Equals(Member(r, ValueMember), value) || Equals(r, value));
+        public string GetDisplayText(object value)
+        {
+            var row = GetDataSourceRowByKeyValue(value);
+            var text = row == null ? value : Member(row, DisplayMember);
+            return text == null || text == DBNull.Value ? "" : DisplayFormat.GetDisplayText(text);
+        }
+        public object GetValueByDisplayText(string text)
+        {
+            var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
+            return row == null ? null : Member(row, ValueMember);
+        }
         public int ActionButtonIndex { get; set; }
         public bool AllowMouseWheel { get; set; }
         public int DropDownRows { get; set; }

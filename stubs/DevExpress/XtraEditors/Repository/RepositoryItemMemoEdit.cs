@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -16,5 +18,6 @@ namespace DevExpress.XtraEditors.Repository
         public ScrollBars ScrollBars { get; set; }
         public bool UseReadOnlyAppearance { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
+        public bool WordWrap { get; set; }
     }
 }

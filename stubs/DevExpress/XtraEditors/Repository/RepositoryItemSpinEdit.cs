@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -20,6 +22,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
         public event System.ComponentModel.CancelEventHandler Validating;
+        public decimal Maximum { get; set; }
+        public decimal Minimum { get; set; }
         public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public decimal Increment { get; set; }
     }

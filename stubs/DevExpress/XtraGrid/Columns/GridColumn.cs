@@ -5,6 +5,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
 {
@@ -37,6 +43,12 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
         public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
         public DevExpress.Utils.FormatInfo GroupFormat { get; set; } = new DevExpress.Utils.FormatInfo();
+        public ColumnView View { get; internal set; }
+        public DevExpress.Utils.FormatInfo GroupFormat { get; } = new DevExpress.Utils.FormatInfo();
+        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
+        public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public void Group() { }
     }

@@ -1,10 +1,13 @@
 // Stand-in for Infragistics's WorkbookFormat (Infragistics is not served): an enumeration; only called members.
 using System;
 using System.Collections;
+// Stand-in for Infragistics's WorkbookFormat (Infragistics is not served): only the values the code names.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Collections;
 
 namespace Infragistics.Documents.Excel
 {
@@ -12,5 +15,6 @@ namespace Infragistics.Documents.Excel
     {
         Excel97To2003,
         Excel2007,
+        Excel2007
     }
 }

@@ -13,5 +13,8 @@ namespace Infragistics.Documents.Excel
         public int ColumnIndex { get; set; }
         public System.DBNull Value { get; set; }
         public object GetText(object p0) => default;
+        public object ColumnIndex { get; set; }
+        public object Value { get; set; }
+        public string GetText(object textFormat) => Convert.ToString(Value);
     }
 }

@@ -9,4 +9,18 @@ namespace Infragistics.Win.Misc
         TopOnBorder,
         TopOutsideBorder,
     }
+    public enum GroupBoxHeaderPosition
+{
+    Default,
+    LeftOutsideBorder,
+    TopCenter,
+    TopInsideBorder,
+    RightOutsideBorder,
+    TopLeft,
+    TopOnBorder,
+    TopOutsideBorder,
+    BottomOutsideBorder,
+    LeftInsideBorder,
+    LeftTop
+}
 }

@@ -6,4 +6,10 @@ namespace Infragistics.Win.Misc
         Default, Office2007,
         Office2003,
     }
+    public enum GroupBoxViewStyle
+{
+    Default,
+    Office2007,
+    Office2003
+}
 }

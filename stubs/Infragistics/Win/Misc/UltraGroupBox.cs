@@ -5,6 +5,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabbedMdi;
 
 namespace Infragistics.Win.Misc
 {
@@ -13,5 +18,17 @@ namespace Infragistics.Win.Misc
         public object HeaderPosition { get; set; }
         public Infragistics.Win.Margins ContentPadding { get; set; } = new Infragistics.Win.Margins();
         public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public GroupBoxHeaderPosition HeaderPosition { get; set; }
+        public GroupBoxViewStyle ViewStyle { get; set; }
+        public TextRenderingMode TextRenderingMode { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Misc.GroupBoxBorderStyle BorderStyle { get; set; }
+        public Infragistics.Win.Misc.GroupBoxCaptionAlignment CaptionAlignment { get; set; }
+        public Infragistics.Win.Appearance ContentAreaAppearance { get; set; }
+        public Infragistics.Win.Appearance HeaderAppearance { get; set; }
+        public Infragistics.Win.UIElementBorderStyle HeaderBorderStyle { get; set; }
+        public bool UseMnemonic { get; set; }
+        public Infragistics.Win.Misc.GroupBoxVerticalTextOrientation VerticalTextOrientation { get; set; }
+        public Infragistics.Win.Margins ContentPadding { get; set; } = new Infragistics.Win.Margins();
     }
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
@@ -21,5 +24,21 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
         public bool WrapText { get; set; }
+        public new Size Padding { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public TextRenderingMode TextRenderingMode { get; set; }
+        public bool UseAppStyling { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public string StyleLibraryName { get; set; }
+        public string StyleSetName { get; set; }
+        public Infragistics.Win.AlphaBlendMode AlphaBlendMode { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
+        public bool WrapText { get; set; }
+        public System.Drawing.Color BackColorInternal { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyleInner { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyleOuter { get; set; }
+        public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
+        public System.Drawing.Size ImageSize { get; set; }
     }
 }

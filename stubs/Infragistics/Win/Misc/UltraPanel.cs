@@ -14,5 +14,9 @@ namespace Infragistics.Win.Misc
     {
         public Control ClientArea => this;
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public Control ClientArea => this;
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public event System.Windows.Forms.PaintEventHandler PaintClient;
     }
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
@@ -12,6 +15,8 @@ namespace Infragistics.Win.Misc
     {
         public int RestoreExtent { get; set; }
         public bool Collapsed { get; set; }
+        public bool Collapsed { get; set; }
+        public int RestoreExtent { get; set; }
         public event System.EventHandler CollapsedChanged;
         public event Infragistics.Win.Misc.SplitterDragCompletedEventHandler SplitterDragCompleted;
     }

@@ -6,4 +6,11 @@ namespace Infragistics.Win.Printing
         PageNofM,
         Default
     }
+    public enum PageNumberDisplayStyle
+{
+    PageNofM,
+    Default,
+    Both,
+    XofY
+}
 }

@@ -5,6 +5,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinToolbars;
 
 namespace Infragistics.Win.Printing
 {
@@ -15,5 +20,10 @@ namespace Infragistics.Win.Printing
         public Infragistics.Win.Printing.ViewBoxDragMode ThumbnailViewBoxDragMode { get; set; }
         public UltraPrintPreviewDialog() { }
         public UltraPrintPreviewDialog(IContainer container) { container?.Add(this); }
+        public UltraPrintPreviewDialog() { }
+        public UltraPrintPreviewDialog(IContainer container) { container.Add(this); }
+        public PreviewSettings PreviewSettings { get; } = new PreviewSettings();
+        public Infragistics.Win.UltraWinToolbars.ToolbarStyle Style { get; set; }
+        public ViewBoxDragMode ThumbnailViewBoxDragMode { get; set; }
     }
 }

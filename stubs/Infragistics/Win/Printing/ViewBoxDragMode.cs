@@ -6,4 +6,11 @@ namespace Infragistics.Win.Printing
         AutoDragScroll,
         ShiftKeyOnly
     }
+    public enum ViewBoxDragMode
+{
+    AutoDragScroll,
+    ShiftKeyOnly,
+    Manual,
+    ScrollOnlyOnDrag
+}
 }

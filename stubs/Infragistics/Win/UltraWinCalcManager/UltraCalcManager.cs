@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinCalcManager
@@ -13,6 +16,9 @@ namespace Infragistics.Win.UltraWinCalcManager
         public object ContainingControl { get; set; }
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container?.Add(this); }
+        public UltraCalcManager() { }
+        public UltraCalcManager(IContainer container) { container.Add(this); }
+        public Control ContainingControl { get; set; }
         public void ResumeCalc() { }
         public void SuspendCalc() { }
     }

@@ -11,5 +11,6 @@ namespace Infragistics.Win.UltraWinEditors
     public class EditorButtonBase
     {
         public bool Enabled { get; set; }
+        public bool Enabled { get; set; } = true;
     }
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -11,5 +14,8 @@ namespace Infragistics.Win.UltraWinEditors
     public class EditorButtonEventArgs : EventArgs
     {
         public Infragistics.Win.UltraWinEditors.EditorButton Button { get; set; }
+        public EditorButtonEventArgs(EditorButton button, object context) { Button = button; Context = context; }
+        public EditorButton Button { get; }
+        public object Context { get; }
     }
 }

@@ -8,4 +8,11 @@ namespace Infragistics.Win.UltraWinEditors
         ForegroundImage,
         OSStateButton,
     }
+    public enum StateButtonDisplayStyle
+{
+    ForegroundImage,
+    OSStateButton,
+    ImageAndText,
+    None
+}
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -18,5 +21,10 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
         public Infragistics.Win.EditCheckStyle Style { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public event Infragistics.Win.ToggleEditorBase.AfterCheckStateChangedHandler AfterCheckStateChanged;
+        public System.Drawing.Color BackColorInternal { get; set; }
+        public bool UseAppStyling { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public bool UseMnemonics { get; set; }
     }
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -22,6 +25,28 @@ namespace Infragistics.Win.UltraWinEditors
         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
         public void EndInit() { }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    {
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public string MaskInput { get; set; }
+        public TextRenderingMode TextRenderingMode { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DateTime DateTime { get => base.Value; set => base.Value = value < MinDate ? MinDate : value; }
+        public new dynamic Value
+        {
+            get => base.Value;
+            set { if (value is DateTime d || DateTime.TryParse(Convert.ToString((object)value), out d)) DateTime = d; }
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
+        public Infragistics.Win.ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public bool ReadOnly { get; set; }
+        public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
     }
 }

@@ -5,6 +5,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinSpellChecker;
 
 namespace Infragistics.Win.UltraWinEditors
 {
@@ -15,6 +20,13 @@ namespace Infragistics.Win.UltraWinEditors
         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
         public string NullText { get; set; }
         public ScrollBars Scrollbars { get; set; }
+        public Infragistics.Win.UltraWinSpellChecker.UltraSpellChecker SpellChecker { get; set; }
+        public ScrollBars Scrollbars { get => ScrollBars; set => ScrollBars = value; }
+        public EditorWithText Editor => new EditorWithText(this);
+        public object Value { get => Text; set => Text = Convert.ToString(value); }
+        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
+        public string NullText { get; set; }
         public bool ShowOverflowIndicator { get; set; }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }

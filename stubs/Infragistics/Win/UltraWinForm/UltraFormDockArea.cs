@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinForm
@@ -12,6 +15,8 @@ namespace Infragistics.Win.UltraWinForm
     {
         public Infragistics.Win.UltraWinForm.DockedPosition DockedPosition { get; set; }
         public object FormManager { get; set; }
+        public DockedPosition DockedPosition { get; set; }
+        public UltraFormManager FormManager { get; set; }
         public int InitialResizeAreaExtent { get; set; }
     }
 }

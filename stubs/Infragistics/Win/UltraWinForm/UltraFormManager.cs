@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinForm
@@ -14,5 +17,9 @@ namespace Infragistics.Win.UltraWinForm
         public object Form { get; set; }
         public UltraFormManager() { }
         public UltraFormManager(IContainer container) { container?.Add(this); }
+        public UltraFormManager() { }
+        public UltraFormManager(IContainer container) { container.Add(this); }
+        public Form Form { get; set; }
+        public FormStyleSettings FormStyleSettings { get; } = new FormStyleSettings();
     }
 }

@@ -8,4 +8,11 @@ namespace Infragistics.Win.UltraWinGrid
         WithinGroup,
         WithinBand
     }
+    public enum AllowColSwapping
+{
+    Default,
+    NotAllowed,
+    WithinGroup,
+    WithinBand
+}
 }

@@ -17,4 +17,20 @@ namespace Infragistics.Win.UltraWinGrid
         All,
         Default
     }
+// Stand-in for Infragistics's AllowMultiCellOperation enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum AllowMultiCellOperation
+{
+    All,
+    CopyWithHeaders,
+    Default,
+    None,
+    Copy,
+    Cut,
+    Delete,
+    Paste,
+    Undo,
+    Redo
+}
 }

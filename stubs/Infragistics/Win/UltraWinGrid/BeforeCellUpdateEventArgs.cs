@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -12,5 +15,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public Infragistics.Win.UltraWinGrid.UltraGridCell Cell { get; set; }
         public System.DBNull NewValue { get; set; }
+        public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) { Cell = cell; NewValue = newValue; }
+        public UltraGridCell Cell { get; }
+        public object NewValue { get; }
     }
 }

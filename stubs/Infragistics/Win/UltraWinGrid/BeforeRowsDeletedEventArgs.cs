@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -11,5 +14,8 @@ namespace Infragistics.Win.UltraWinGrid
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
         public bool DisplayPromptMsg { get; set; }
+        public BeforeRowsDeletedEventArgs(UltraGridRow[] rows) { Rows = rows; }
+        public UltraGridRow[] Rows { get; }
+        public bool DisplayPromptMsg { get; set; } = true;
     }
 }

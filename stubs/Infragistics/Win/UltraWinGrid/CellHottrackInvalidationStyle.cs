@@ -7,4 +7,10 @@ namespace Infragistics.Win.UltraWinGrid
         Always,
         Never
     }
+    public enum CellHottrackInvalidationStyle
+{
+    Default,
+    Always,
+    Never
+}
 }

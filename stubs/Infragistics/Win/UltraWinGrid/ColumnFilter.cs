@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -14,5 +17,9 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnFilter(UltraGridColumn column) { Column = column; }
         public UltraGridColumn Column { get; set; }
         public List<FilterCondition> FilterConditions { get; } = new List<FilterCondition>();
+        public ColumnFilter(UltraGridColumn column) { Column = column; }
+        public UltraGridColumn Column { get; }
+        public List<FilterCondition> FilterConditions { get; } = new List<FilterCondition>();
+        public ColumnFilter() { }
     }
 }

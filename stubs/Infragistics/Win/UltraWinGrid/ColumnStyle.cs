@@ -6,4 +6,12 @@ namespace Infragistics.Win.UltraWinGrid
         Default, CheckBox, DropDownList, ImageWithShadow,
         DropDownValidate,
     }
+    public enum ColumnStyle
+{
+    Default,
+    CheckBox,
+    DropDownList,
+    ImageWithShadow,
+    DropDownValidate
+}
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -11,5 +14,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class DoubleClickRowEventArgs : EventArgs
     {
         public Infragistics.Win.UltraWinGrid.UltraGridRow Row { get; set; }
+        public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
+        public UltraGridRow Row { get; }
     }
 }

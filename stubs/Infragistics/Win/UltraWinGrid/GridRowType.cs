@@ -1,15 +1,19 @@
 // Stand-in for Infragistics's GridRowType (Infragistics is not served): an enumeration; only called members.
 using System;
 using System.Collections;
+// Stand-in for Infragistics's GridRowType (Infragistics is not served): only the values the code names.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Collections;
 
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum GridRowType
     {
         DataRow,
+        GroupByRow
     }
 }

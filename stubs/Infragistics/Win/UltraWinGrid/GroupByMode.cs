@@ -18,4 +18,25 @@ namespace Infragistics.Win.UltraWinGrid
         Value,
         Year
     }
+// Stand-in for Infragistics's GroupByMode enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum GroupByMode
+{
+    Date,
+    Default,
+    FirstCharacter,
+    FirstFourCharacters,
+    FirstThreeCharacters,
+    FirstTwoCharacters,
+    Hour,
+    Month,
+    Quarter,
+    Text,
+    Value,
+    Year,
+    FirstFourChars,
+    FirstThreeChars,
+    FirstTwoChars
+}
 }

@@ -9,4 +9,13 @@ namespace Infragistics.Win.UltraWinGrid
         Standard,
         Snaking
     }
+// Stand-in for Infragistics's MultiCellSelectionMode enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum MultiCellSelectionMode
+{
+    Default,
+    Standard,
+    Snaking
+}
 }

@@ -7,5 +7,11 @@ namespace Infragistics.Win.UltraWinGrid
     public enum PropertyCategories
     {
         None = 0
+// Stand-in for Infragistics's PropertyCategories enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum PropertyCategories
+    {
+        None, All, AppearanceCollection
     }
 }

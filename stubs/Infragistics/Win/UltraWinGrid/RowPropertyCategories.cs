@@ -15,4 +15,18 @@ namespace Infragistics.Win.UltraWinGrid
         RowState,
         SizingConstraints
     }
+    public enum RowPropertyCategories
+{
+    None,
+    Appearances,
+    Description,
+    Expanded,
+    Height,
+    Hidden,
+    Selected,
+    StyleInfo,
+    EditingConstraints,
+    RowState,
+    SizingConstraints
+}
 }

@@ -9,4 +9,12 @@ namespace Infragistics.Win.UltraWinGrid
         SingleAutoDrag,
         Single
     }
+    public enum SelectType
+{
+    Default,
+    Extended,
+    None,
+    SingleAutoDrag,
+    Single
+}
 }

@@ -1,6 +1,7 @@
 // Stand-in for Infragistics's SiblingRow (Infragistics is not served): an enum; only called members.
 using System;
 
+// Stand-in for Infragistics's SiblingRow enum (Infragistics is not served): only the values the code names.
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum SiblingRow
@@ -9,5 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
         Last,
         Next,
         Previous
+        First, Last, Previous, Next
     }
 }

@@ -11,4 +11,14 @@ namespace Infragistics.Win.UltraWinGrid
         TopFixed,
         HideDataRowFooters
     }
+    public enum SummaryDisplayAreas
+{
+    None,
+    BottomFixed,
+    Default,
+    GroupByRowsFooter,
+    InGroupByRows,
+    TopFixed,
+    HideDataRowFooters
+}
 }

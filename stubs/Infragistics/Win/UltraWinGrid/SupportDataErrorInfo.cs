@@ -8,4 +8,9 @@ namespace Infragistics.Win.UltraWinGrid
         RowsAndCells,
         RowsOnly,
     }
+    public enum SupportDataErrorInfo
+{
+    RowsAndCells,
+    RowsOnly
+}
 }

@@ -24,6 +24,11 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
         public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout();
         public Infragistics.Win.UltraWinGrid.UltraGridRow SelectedRow { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridRow();
+        public void BeginInit() { }
+        public void EndInit() { }
+        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
+        public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout(null);
+        public Infragistics.Win.UltraWinGrid.UltraGridRow SelectedRow { get; set; }
         public System.Windows.Forms.TextBox Textbox { get; set; }
     }
 }

@@ -14,5 +14,10 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow ActiveRow { get; set; }
         public UltraGridRow GetRow(ChildRow child) => Rows.Count == 0 ? null : (child == ChildRow.First ? Rows[0] : Rows[Rows.Count - 1]);
         public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout();
+        public new virtual object DataSource { get => base.DataSource; set => base.DataSource = value; }
+        public new virtual RowsCollection Rows => null;
+        public UltraGridRow ActiveRow { get; set; }
+        public UltraGridRow GetRow(ChildRow child) => Rows.Count == 0 ? null : (child == ChildRow.First ? Rows[0] : Rows[Rows.Count - 1]);
+        public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; protected set; }
     }
 }

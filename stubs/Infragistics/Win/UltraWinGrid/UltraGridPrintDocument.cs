@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -15,5 +18,10 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.RowPropertyCategories RowProperties { get; set; }
         public UltraGridPrintDocument() { }
         public UltraGridPrintDocument(IContainer container) { container?.Add(this); }
+        public UltraGridPrintDocument() { }
+        public UltraGridPrintDocument(IContainer container) { container.Add(this); }
+        public UltraGrid Grid { get; set; }
+        public PageSection PageBody { get; } = new PageSection();
+        public RowPropertyCategories RowProperties { get; set; }
     }
 }

@@ -6,4 +6,9 @@ namespace Infragistics.Win.UltraWinGrid
         OnCellChange,
         OnUpdate
     }
+    public enum UpdateMode
+{
+    OnCellChange,
+    OnUpdate
+}
 }

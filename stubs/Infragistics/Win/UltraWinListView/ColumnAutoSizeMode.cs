@@ -13,4 +13,11 @@ namespace Infragistics.Win.UltraWinListView
     {
         HeaderAndItems = 0,
     }
+    [Flags]
+public enum ColumnAutoSizeMode
+{
+    HeaderAndItems = 0,
+    AllItems,
+    VisibleItems
+}
 }

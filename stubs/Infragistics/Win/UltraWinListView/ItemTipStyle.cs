@@ -7,4 +7,13 @@ namespace Infragistics.Win.UltraWinListView
         Disabled,
         ShowCustomTip,
     }
+    public enum ItemTipStyle
+{
+    Default,
+    ShowAlways,
+    Disabled,
+    ShowCustomTip,
+    Show,
+    ShowTruncatedText
+}
 }

@@ -7,4 +7,10 @@ namespace Infragistics.Win.UltraWinListView
         SingleColumn,
         List,
     }
+    public enum UltraListViewStyle
+{
+    List,
+    Details,
+    SingleColumn
+}
 }

@@ -8,4 +8,13 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         Number,
         Double,
     }
+    public enum EditAsType
+{
+    UseSpecifiedMask,
+    Numeric,
+    Number,
+    Double,
+    String,
+    TreatAsNumber
+}
 }

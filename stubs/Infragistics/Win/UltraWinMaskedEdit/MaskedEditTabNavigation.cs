@@ -5,4 +5,9 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     {
         NextControl
     }
+    public enum MaskedEditTabNavigation
+{
+    NextControl,
+    NextSection
+}
 }

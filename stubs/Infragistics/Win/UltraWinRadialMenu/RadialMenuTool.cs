@@ -30,5 +30,8 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public RadialMenuTool() { }
         public RadialMenuTool(string key) { Key = key; }
         public RadialMenuTool FindAncestor(System.Type type) { for (var t = ParentTool; t != null; t = t.ParentTool) if (type.IsInstanceOfType(t)) return t; return null; }
+        public void FindRootTool() { }
+        public RadialMenuTool() { }
+        public RadialMenuTool(string key) { Key = key; }
     }
 }

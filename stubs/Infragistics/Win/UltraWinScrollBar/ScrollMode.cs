@@ -7,4 +7,12 @@ namespace Infragistics.Win.UltraWinScrollBar
         Immediate,
         ThumbTracking
     }
+    public enum ScrollMode
+{
+    Deferred,
+    Immediate,
+    ThumbTracking,
+    ByPixel,
+    PagesOnly
+}
 }

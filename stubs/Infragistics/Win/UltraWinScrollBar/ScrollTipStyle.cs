@@ -7,4 +7,12 @@ namespace Infragistics.Win.UltraWinScrollBar
         Show,
         TipOnly
     }
+    public enum ScrollTipStyle
+{
+    Default,
+    Show,
+    TipOnly,
+    ShowButtonTooltipsIfAvailable,
+    Standard
+}
 }

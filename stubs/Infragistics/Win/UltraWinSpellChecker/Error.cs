@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSpellChecker
@@ -14,5 +17,9 @@ namespace Infragistics.Win.UltraWinSpellChecker
         public object CheckedWord { get; set; }
         public int EndIndex { get; set; }
         public int StartIndex { get; set; }
+        public string CheckedWord { get; set; }
+        public int StartIndex { get; set; }
+        public int EndIndex { get; set; }
+        public List<string> Suggestions { get; } = new List<string>();
     }
 }

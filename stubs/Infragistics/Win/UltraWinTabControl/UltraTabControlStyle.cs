@@ -8,4 +8,11 @@ namespace Infragistics.Win.UltraWinTabControl
         Excel,
         Wizard
     }
+    public enum UltraTabControlStyle
+{
+    Excel,
+    Wizard,
+    Office2010ribbonDarked,
+    VisualStudio2005
+}
 }

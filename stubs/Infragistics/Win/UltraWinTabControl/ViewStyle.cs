@@ -7,4 +7,10 @@ namespace Infragistics.Win.UltraWinTabControl
     {
         Office2007
     }
+    public enum ViewStyle
+{
+    Office2007,
+    Office2003,
+    VisualStudio2005
+}
 }

@@ -4,12 +4,16 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabbedMdi
 {
     public class MdiTabGroup
     {
+        public List<MdiTabGroup> TabGroups { get; } = new List<MdiTabGroup>();
         public List<MdiTab> Tabs { get; } = new List<MdiTab>();
     }
 }

@@ -6,4 +6,10 @@ namespace Infragistics.Win.UltraWinTabs
         Default, Tab,
         None,
     }
+    public enum TabCloseButtonLocation
+{
+    Default,
+    Tab,
+    None
+}
 }

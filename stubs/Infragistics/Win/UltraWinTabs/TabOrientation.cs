@@ -9,4 +9,10 @@ namespace Infragistics.Win.UltraWinTabs
         TopLeft,
         LeftTop,
     }
+    public enum TabOrientation
+{
+    BottomLeft,
+    TopLeft,
+    LeftTop
+}
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
@@ -12,5 +15,7 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public ButtonTool() { }
         public ButtonTool(string key) : base(key) { }
+        public ButtonTool(string key) : base(key) { }
+        public ButtonTool() { }
     }
 }

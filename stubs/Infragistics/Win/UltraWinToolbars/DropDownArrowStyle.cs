@@ -10,4 +10,14 @@ namespace Infragistics.Win.UltraWinToolbars
         DropDown,
         None,
     }
+    public enum DropDownArrowStyle
+{
+    Default,
+    Segmented,
+    Standard,
+    MenuToolArrow,
+    DropDown,
+    None,
+    Split
+}
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
@@ -14,5 +17,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public string Text { get; set; }
         public FontListTool() { }
         public FontListTool(string key) : base(key) { }
+        public FontListTool(string key) : base(key) { }
+        public int SelectedIndex { get; set; }
+        public string Text { get; set; }
+        public FontListTool() { }
     }
 }

@@ -10,4 +10,14 @@ namespace Infragistics.Win.UltraWinToolbars
         StandardSkinned,
         StandardMdiChildForms
     }
+    public enum FormDisplayStyle
+{
+    Default,
+    RoundedCorners,
+    RoundedSizable,
+    Standard,
+    StandardSkinned,
+    StandardMdiChildForms,
+    StandardSingleDocumentInterface
+}
 }

@@ -7,4 +7,10 @@ namespace Infragistics.Win.UltraWinToolbars
         Header,
         Normal
     }
+    public enum LabelMenuDisplayStyle
+{
+    Default,
+    Header,
+    Normal
+}
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
@@ -12,5 +15,8 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public LabelTool() { }
         public LabelTool(string key) : base(key) { }
+        public LabelTool(string key) : base(key) { }
+        internal override Control CreateControl(UltraToolbarsManager manager) => new Label { Text = SharedProps.Caption, AutoSize = true };
+        public LabelTool() { }
     }
 }

@@ -5,6 +5,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
@@ -18,5 +23,15 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.Appearance EditAppearance { get; set; }
         public string SelectedText { get; set; }
         public object Value { get; set; }
+        public MaskedEditTool(string key) : base(key) { }
+        public string MaskInput { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
+        public Infragistics.Win.SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public MaskedEditTool() { }
+        public Infragistics.Win.Appearance EditAppearance { get; set; }
+        public string SelectedText { get; set; }
+        public object Value { get; set; }
+        public event Infragistics.Win.UltraWinToolbars.ToolKeyEventHandler ToolKeyDown;
+        public event Infragistics.Win.UltraWinToolbars.ToolEventHandler ToolValueChanged;
     }
 }

@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
@@ -14,5 +17,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public OptionSet() { }
         public OptionSet(string key) { Key = key; }
         public string Key { get; set; }
+        public OptionSet(string key) { Key = key; }
+        public string Key { get; }
+        public bool AllowAllUp { get; set; }
+        public OptionSet() { }
     }
 }

@@ -15,5 +15,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public ProgressBarTool(string key) : base(key) { }
         public int Maximum { get; set; } = 100;
         public int Value { get; set; }
+        internal override Control CreateControl(UltraToolbarsManager manager) => new ProgressBar { Width = 100, Maximum = Maximum, Value = Math.Min(Value, Maximum) };
     }
 }

@@ -6,4 +6,10 @@ namespace Infragistics.Win.UltraWinToolbars
         Default, Normal,
         Large,
     }
+    public enum RibbonToolSize
+{
+    Default,
+    Normal,
+    Large
+}
 }

@@ -7,4 +7,13 @@ namespace Infragistics.Win.UltraWinToolbars
         None,
         AllowRenaming
     }
+    public enum RuntimeCustomizationOptions
+{
+    HideNewMenu,
+    None,
+    AllowRenaming,
+    AllowAltClickToolDragging,
+    AllowCustomizeDialog,
+    AllowImageEditing
+}
 }

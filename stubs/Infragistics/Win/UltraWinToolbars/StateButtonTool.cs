@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
@@ -17,5 +20,13 @@ namespace Infragistics.Win.UltraWinToolbars
         public StateButtonTool(string key) : base(key) { }
         public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = optionSetKey; }
         public string OptionSetKey { get; set; }
+        public StateButtonTool(string key) : base(key) { }
+        public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = optionSetKey; }
+        public string OptionSetKey { get; set; }
+        public bool Checked { get; set; }
+        public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
+        public StateButtonToolbarDisplayStyle ToolbarDisplayStyle { get; set; }
+        public StateButtonTool() { }
+        public event Infragistics.Win.UltraWinToolbars.ToolClickEventHandler ToolClick;
     }
 }

@@ -11,4 +11,14 @@ namespace Infragistics.Win.UltraWinToolbars
         TextOnlyInMenus,
         DefaultForToolType
     }
+    public enum ToolDisplayStyle
+{
+    Default,
+    ImageAndText,
+    ImageOnlyAlways,
+    ImageOnlyOnToolbars,
+    TextOnlyAlways,
+    TextOnlyInMenus,
+    DefaultForToolType
+}
 }

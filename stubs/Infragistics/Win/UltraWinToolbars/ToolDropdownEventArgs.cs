@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
@@ -11,5 +14,7 @@ namespace Infragistics.Win.UltraWinToolbars
     public class ToolDropdownEventArgs : EventArgs
     {
         public Infragistics.Win.UltraWinToolbars.ToolBase Tool { get; set; }
+        public ToolDropdownEventArgs(ToolBase tool) { Tool = tool; }
+        public ToolBase Tool { get; }
     }
 }

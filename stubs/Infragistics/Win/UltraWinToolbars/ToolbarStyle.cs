@@ -5,4 +5,14 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         Default, Office2003, Office2007, Office2010, Office2013, WindowsXP
     }
+    public enum ToolbarStyle
+{
+    Default,
+    Office2003,
+    Office2007,
+    Office2010,
+    Office2013,
+    WindowsXP,
+    VisualStudio2005
+}
 }

@@ -10,4 +10,13 @@ namespace Infragistics.Win.UltraWinToolbars
         FloatedToolbarResize,
         ToolbarReflow
     }
+    public enum ToolbarTransitionAreas
+{
+    None,
+    Menus,
+    Popups,
+    Toolbars,
+    FloatedToolbarResize,
+    ToolbarReflow
+}
 }

@@ -15,6 +15,9 @@ namespace Infragistics.Win.UltraWinTree
         public Color ImageTransparentColor { get; set; }
         public Color NodeConnectorColor { get; set; }
         public UltraTreeNode GetNodeByKey(string key) => base.Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;
+        public Color ImageTransparentColor { get; set; }
+        public Color NodeConnectorColor { get; set; }
+        public UltraTreeNode GetNodeByKey(string key) => Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;
         public new event AfterNodeSelectEventHandler AfterSelect;
         public new event AfterNodeChangedEventHandler AfterCheck;
         public new event BeforeCheckEventHandler BeforeCheck;
@@ -37,5 +40,9 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.UltraWinTree.UltraTreeNode ActiveNode { get; set; } = new Infragistics.Win.UltraWinTree.UltraTreeNode();
         public Infragistics.Win.UltraWinTree.SelectedNodesCollection SelectedNodes { get; set; } = new Infragistics.Win.UltraWinTree.SelectedNodesCollection();
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public Infragistics.Win.UltraWinTree.UltraTreeNode ActiveNode { get => SelectedNode as UltraTreeNode; set => SelectedNode = value; }
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes);
+        public Infragistics.Win.UltraWinTree.SelectedNodesCollection SelectedNodes { get; set; } = new Infragistics.Win.UltraWinTree.SelectedNodesCollection();
     }
 }

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
@@ -206,5 +207,62 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void CollapseAllGroups() { }
         public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn { get; set; } = new DevExpress.XtraGrid.Columns.GridColumn();
+        int focusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        readonly SortedSet<int> selected = new SortedSet<int>();
+        int lastCount = -1;
+        public ColumnView() { Columns = new GridColumnCollection(this); }
+        public GridColumnCollection Columns { get; }
+        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
+        public bool LoadingPanelVisible { get; set; }
+        public GridColumn FocusedColumn { get; set; }
+        protected IList List
+        {
+            get
+            {
+                object ds = GridControl?.DataSource;
+                if (ds is DataSet set) ds = string.IsNullOrEmpty(GridControl.DataMember) ? (set.Tables.Count > 0 ? set.Tables[0] : null) : set.Tables[GridControl.DataMember];
+                if (ds is IListSource ls) ds = ls.GetList();
+                if (ds is BindingSource bs) ds = bs.List;
+                return ds as IList ?? (ds is IEnumerable e ? e.Cast<object>().ToList() : (IList)Array.Empty<object>());
+            }
+        }
+        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+        static object ReadPath(object row, string path)
+        {
+            foreach (var part in path.Split('.'))
+            {
+                if (row == null || row == DBNull.Value) return null;
+                var p = TypeDescriptor.GetProperties(row)[part];
+                if (p == null) return null;
+                row = p.GetValue(row);
+            }
+            return row;
+        }
+        bool IsUnbound(string fieldName) => Columns[fieldName]?.UnboundDataType != null || !string.IsNullOrEmpty(Columns[fieldName]?.UnboundExpression);
+        public int LocateByValue(int startRowHandle, GridColumn column, object value)
+        {
+            for (var i = Math.Max(0, startRowHandle); i < List.Count; i++)
+                if (Equals(GetRowCellValue(i, column), value) || Convert.ToString(GetRowCellValue(i, column)) == Convert.ToString(value)) return i;
+            return DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        }
+        protected virtual bool MultiSelect => false;
+        public void SelectAll() { for (var i = 0; i < List.Count; i++) selected.Add(i); }
+        internal void SyncSelection(IEnumerable<int> rows) { selected.Clear(); foreach (var r in rows) selected.Add(r); }
+        public void BeginDataUpdate() { }
+        public void EndDataUpdate() => RefreshData();
+        public override void RefreshData()
+        {
+            GridControl?.Invalidate();
+            var count = List.Count;
+            if (count != lastCount) { lastCount = count; RowCountChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event ValidateRowEventHandler ValidateRow;
+        public event RowObjectEventHandler RowUpdated;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler RowCountChanged;
+        public event MouseEventHandler MouseUp;
     }
 }

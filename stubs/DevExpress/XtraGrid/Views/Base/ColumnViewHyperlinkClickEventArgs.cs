@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewHyperlinkClickEventArgs : EventArgs
     {
         public string Href { get; set; }
+        public object Href { get; set; }
     }
 }

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
@@ -13,5 +15,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public string ErrorText { get; set; }
         public int RowHandle { get; set; }
         public bool Valid { get; set; }
+        public ValidateRowEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public object Row { get; }
     }
 }

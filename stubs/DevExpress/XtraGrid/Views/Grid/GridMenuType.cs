@@ -11,4 +11,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         Row,
         User,
     }
+    public enum GridMenuType
+{
+    GroupRow,
+    Column,
+    GroupFooter,
+    Row,
+    User
+}
 }

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -13,5 +15,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowFilter { get; set; }
         public bool AllowGroup { get; set; }
         public bool AllowSort { get; set; }
+        public bool AllowRowSizing { get; set; }
     }
 }

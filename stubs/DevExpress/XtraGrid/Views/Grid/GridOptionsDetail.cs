@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -12,5 +14,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool EnableMasterViewMode { get; set; }
         public bool ShowDetailTabs { get; set; }
+        public bool ShowDetailTabs { get; set; } = true;
+        public bool AllowExpandEmptyDetails { get; set; }
+        public DetailMode DetailMode { get; set; }
     }
 }

@@ -5,6 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -22,6 +26,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.DefaultBoolean ShowVerticalLines { get; set; }
         public object GroupFooterShowMode { get; set; }
         public bool RowAutoHeight { get; set; }
+        public int RowAutoHeight { get; set; }
+        public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridBestFitMode BestFitMode { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowHorizontalLines { get; set; }
         public bool ShowPreview { get; set; }

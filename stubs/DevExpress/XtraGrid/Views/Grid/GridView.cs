@@ -6,6 +6,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -59,6 +63,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string NewItemRowText { get; set; }
         public void PopulateColumns(object dataSource) { }
         public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
+        public void PopulateColumns(object p0) { }
         public event DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler PopupMenuShowing;
         public event DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyle;
         public event DevExpress.XtraGrid.Views.Grid.RowClickEventHandler RowClick;
@@ -75,6 +80,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public object AddUnboundColumn() => null;
         public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn { get; set; }
+        public object FocusedColumn { get; set; }
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point) => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point };
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseMove;
@@ -84,6 +90,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GetChildRowHandle(int rowHandle, int childIndex) => DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public bool IsEditorFocused { get; set; }
         public bool EditingValueModified { get; set; }
+        public GridView() { }
+        public GridView(DevExpress.XtraGrid.GridControl grid) { if (grid != null) grid.MainView = this; }
+        protected override bool MultiSelect => OptionsSelection.MultiSelect;
+        public List<DevExpress.XtraGrid.GridSummaryItem> GroupSummary { get; } = new List<DevExpress.XtraGrid.GridSummaryItem>();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public DevExpress.XtraGrid.Views.Base.BaseView GetVisibleDetailView(int rowHandle) => null;
+        public void InvalidateColumnHeader(DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
+        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
         public void BeginDataUpdate() { }
         public void BestFitColumns() { }
         public event DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChanging;
@@ -93,6 +107,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
         public object GetFocusedValue() => GetRowCellValue(FocusedRowHandle, FocusedColumn);
         public void GetListSourceRowCellValue(object p0, string p1) { }
+        public void GetFocusedValue() { }
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => listSourceRowIndex >= 0 && listSourceRowIndex < Rows.Count ? GetRowCellValue(listSourceRowIndex, fieldName) : null;
         public bool IsEditing { get; set; }
         public bool IsMasterRow(int p0) => default;
         public string LevelName { get; set; }
@@ -102,5 +118,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void SetMasterRowExpanded(int p0, bool p1) { }
         public DevExpress.Data.DataController DataController { get; set; } = new DevExpress.Data.DataController();
         public void HideEditor() { }
+        public void ClearFindFilter() { }
+        public event DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
+        public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
+        public DevExpress.Data.DataController DataController { get; set; } = new DevExpress.Data.DataController();
+        public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; set; }
+        public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
+        public void GetListSourceRowCellValue(object p0, string p1) { }
     }
 }

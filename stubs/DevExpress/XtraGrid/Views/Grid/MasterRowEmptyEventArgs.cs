@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -12,5 +14,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool IsEmpty { get; set; }
         public int RowHandle { get; set; }
+        public MasterRowEmptyEventArgs(int rowHandle) { RowHandle = rowHandle; }
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid.Views.Items
     public class ItemsViewHitInfo
     {
         public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public object RowHandle { get; set; }
     }
 }

@@ -8,4 +8,9 @@ namespace Infragistics.UltraChart.Shared.Styles
         Auto,
         None,
     }
+    public enum AxisLabelLayoutBehaviors
+{
+    Auto,
+    None
+}
 }

@@ -8,4 +8,9 @@ namespace Infragistics.UltraChart.Shared.Styles
         Dot,
         Solid,
     }
+    public enum LineDrawStyle
+{
+    Dot,
+    Solid
+}
 }

@@ -9,4 +9,10 @@ namespace Infragistics.UltraChart.Shared.Styles
         VerticalLeftFacing,
         VerticalRightFacing,
     }
+    public enum TextOrientation
+{
+    Horizontal,
+    VerticalLeftFacing,
+    VerticalRightFacing
+}
 }

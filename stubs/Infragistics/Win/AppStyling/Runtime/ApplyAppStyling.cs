@@ -13,4 +13,10 @@ namespace Infragistics.Win.AppStyling.Runtime
         None,
         Default,
     }
+    public enum ApplyAppStyling
+{
+    None,
+    Default,
+    UseOnlySpecifiedSettings
+}
 }

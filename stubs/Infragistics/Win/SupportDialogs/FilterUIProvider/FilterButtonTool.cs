@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.SupportDialogs.FilterUIProvider
@@ -12,5 +15,7 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
     {
         public string DisplayText { get; set; }
         public FilterButtonTool(string key) : base(key) { }
+        public FilterButtonTool(string key) : base(key) { }
+        public string DisplayText { get; set; }
     }
 }

@@ -7,4 +7,10 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
         Office2013,
         VisualStudio2005
     }
+    public enum FilterUIProviderViewStyle
+{
+    Default,
+    Office2013,
+    VisualStudio2005
+}
 }

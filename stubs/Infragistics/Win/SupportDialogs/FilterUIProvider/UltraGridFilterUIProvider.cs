@@ -5,6 +5,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabbedMdi;
 
 namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
@@ -16,5 +21,11 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
         public Infragistics.Win.SupportDialogs.FilterUIProvider.FilterUIProviderViewStyle ViewStyle { get; set; }
         public UltraGridFilterUIProvider() { }
         public UltraGridFilterUIProvider(IContainer container) { container?.Add(this); }
+        public UltraGridFilterUIProvider() { }
+        public UltraGridFilterUIProvider(IContainer container) { container.Add(this); }
+        public TreeSettings TreeSettings { get; } = new TreeSettings();
+        public FilterUIProviderViewStyle ViewStyle { get; set; }
+        public event AfterMenuPopulateEventHandler AfterMenuPopulate;
+        public event ButtonToolClickEventHandler ButtonToolClick;
     }
 }

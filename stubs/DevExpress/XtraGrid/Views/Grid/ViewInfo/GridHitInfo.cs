@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
@@ -12,6 +15,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public Point HitPoint { get; set; }
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest HitTest { get; set; }
+        public bool HitTest { get; set; }
         public bool InColumn { get; set; }
         public bool InColumnPanel { get; set; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
