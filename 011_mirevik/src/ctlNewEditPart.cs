@@ -168,7 +168,7 @@ namespace mirevik
         /// This is a public field, so any holder of the control can replace it at any time. Code
         /// here should read it when needed rather than assume it still holds an earlier instance.
         /// </summary>
-        public emanageBOM NewEst;
+        public mirevikBOM NewEst;
         private int pID;
 
         private int PartPicID;

@@ -28,7 +28,7 @@ namespace mirevik
 
         private int PrID;
 
-        private emanageBOM NewEst;
+        private mirevikBOM NewEst;
 
         private mirevik.ProjectMainForm MainProjectForm;
 
@@ -137,7 +137,7 @@ namespace mirevik
 
         #region Constructors
 
-        public ctlQuotesOld(int pID, emanageBOM nEst)
+        public ctlQuotesOld(int pID, mirevikBOM nEst)
         {
 
             InitializeComponent();

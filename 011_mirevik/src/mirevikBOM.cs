@@ -19,7 +19,7 @@ namespace mirevik
         Control STax { get; }
         string CurrentPricingType { get; }
         object defProfit { get; }
-        bool isOnePart { get; }
+        bool isOnePart { get; set; }
         DateTime started { get; set; }
         short ItemsImported { get; set; }
         bool NewPartAdded { get; set; }
@@ -35,7 +35,25 @@ namespace mirevik
         void RemoveFreightParts(int optionID);
         void InsertAutoParts(int optionID, int phaseID);
         void InsertAutoPartsOption(int optionID);
-        void LoadMainGrid(UltraGridRow selectRow, int phaseID);
+        void LoadMainGrid(UltraGridRow selectRow, int phaseID = 0);
         void qImp_ImportCompleted(int temporaryQQID, int optionID);
+        // Members the parts listing, price-by, part editor and quote screens of range E call.
+        UltraGrid newMainOptionGrid { get; }
+        string CurrentPriceQry { get; }
+        decimal defcustdisc { get; }
+        decimal DefMarkup { get; }
+        int CorpDivID { get; }
+        decimal GSTTaxRate { get; }
+        decimal PSTTaxRate { get; }
+        bool RequiresFullReload { get; set; }
+        bool NeedsRowReload { get; set; }
+        DevExpress.XtraEditors.SplitContainerControl spltBOMItemHistory { get; }
+        void ReloadRowValues();
+        void ReloadPriceBys(bool reloadAll, string priceByType, UltraGridRow row);
+        void UpdateVendorCommisison();
+        void LoadHistoryForSelected();
+        void AddAssociatedParts(int partID);
+        void SpecImporter(System.IO.FileInfo sifFile);
+        System.Threading.Tasks.Task delBOMItems();
     }
 }
