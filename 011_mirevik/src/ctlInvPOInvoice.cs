@@ -396,7 +396,7 @@ namespace mirevik
 		{
 			// Account and class lists, and the account panel, are only enabled for users with this
 			// right; other users cannot post accounts.
-			if (em7User.CurrentUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003")) {
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003")) {
 				Panel1.Enabled = true;
 				SqlConnection anConnection = new SqlConnection(Functions.ADONet);
 				SqlCommand anCommand = new SqlCommand();

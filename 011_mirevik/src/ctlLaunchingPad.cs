@@ -253,7 +253,7 @@ namespace mirevik
                 case "Manage Employees":
                     {
                         // Without the right, the break leaves the switch before any window check.
-                        if (em7User.CurrentUser.CheckRight("Manage Employees Using HR Package") == false)
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Employees Using HR Package") == false)
                         {
                             Interaction.MsgBox("You do not have the right to manage employees. Please see your administrator if you feel you should have this right.");
                             break;
@@ -271,7 +271,7 @@ namespace mirevik
                     {
                         // The right's name is repeated in the message below, so keep the two
                         // strings the same.
-                        if (em7User.CurrentUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003") == true)
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003") == true)
                         {
                             // The user ID goes to the integration program as an encrypted
                             // command-line argument. The program is looked up in the application's
@@ -288,7 +288,7 @@ namespace mirevik
 
                 case "Time Sheet Search":
                     {
-                        if (em7User.CurrentUser.CheckRight("Can Enter Time on the Time Clock for All Users") == true)
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Enter Time on the Time Clock for All Users") == true)
                         {
                             // This check applies only to users with the right, and at most one
                             // search window is opened.

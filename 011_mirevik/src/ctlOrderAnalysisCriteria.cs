@@ -1306,7 +1306,7 @@ namespace mirevik
             this.queryText = "SELECT * FROM OrderBookings ";
             this.TextBox1.Text = "Select * from OrderBookings";
             this.BuildSubClause();
-            if (em7User.CurrentUser.CheckRight("Can Create / Modify Custom Queries Using the new Custom Query Builder / Viewew"))
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Custom Queries Using the new Custom Query Builder / Viewew"))
             {
                 this.TextBox1.ReadOnly = false;
             }
@@ -1713,9 +1713,9 @@ namespace mirevik
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            if (!em7User.CurrentUser.CheckRight("View All Projects"))
+            if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
             {
-                if (!em7User.CurrentUser.CheckRight(54))
+                if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(54))
                 {
                     Interaction.MsgBox("You do not have sufficient rights to Perform Analysis on Projects and Jobs", MsgBoxStyle.OkOnly, null);
                     return;
@@ -1737,7 +1737,7 @@ namespace mirevik
                 this.TextBox1.Text = Strings.Mid(this.TextBox1.Text, 1, Strings.Len(this.TextBox1.Text) - 4);
             }
 
-            bool isGranted = em7User.CurrentUser.CheckRight("View All Projects");
+            bool isGranted = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects");
             if (!isGranted)
             {
                 if (em7User.CurrentUser.ManagerOfString.Length > 0)
@@ -1754,11 +1754,11 @@ namespace mirevik
             }
             if (chkPivotGrid.Checked)
             {
-                subs.AddPivotAnalysisMDIWindow("Order Booking Analysis", "New Order Booking Analysis", this.TextBox1.Text, "OrderAnalysisTable", DragRecordType.Project, em7User.CurrentUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"), "Order", RepString);
+                subs.AddPivotAnalysisMDIWindow("Order Booking Analysis", "New Order Booking Analysis", this.TextBox1.Text, "OrderAnalysisTable", DragRecordType.Project, jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"), "Order", RepString);
             }
             else
             {
-                subs.AddNewAnalysisMDIWindow("Order Booking Analysis", "New Order Booking Analysis", this.TextBox1.Text, "OrderAnalysisTable", DragRecordType.Project, em7User.CurrentUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"), "Order", RepString);
+                subs.AddNewAnalysisMDIWindow("Order Booking Analysis", "New Order Booking Analysis", this.TextBox1.Text, "OrderAnalysisTable", DragRecordType.Project, jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Analysis Window"), "Order", RepString);
             }
             Cursor.Current = Cursors.Default;
             this.ParentForm.Close();

@@ -36,7 +36,7 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl
 		grid2 = grd;
 
 		cboTermsOfSale.SelectionChanged += cboTermsOfSale_SelectionChanged;
-		cboQuoteTemplates.ButtonsRight["Pub"].Enabled = em7User.CurrentUser.CheckRight("Can Create / Modify Default Layouts For Entire Organization");
+		cboQuoteTemplates.ButtonsRight["Pub"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Default Layouts For Entire Organization");
 
 		PaymentTermsCTL = new GridTemplate(null, "", DragRecordType.None);
 		PaymentTermsCTL.Dock = DockStyle.Fill;
@@ -115,7 +115,7 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl
 		// restoring saved state does not run lvwQuoteOptions_ItemCheckStateChanged; it is
 		// reattached once the reader closes.
 		lvwQuoteOptions.ItemCheckStateChanged -= lvwQuoteOptions_ItemCheckStateChanged;
-		cboQuoteTemplates.ButtonsRight["DefaultAll"].Visible = em7User.CurrentUser.CheckRight("Can Create / Modify Default Layouts For Entire Organization");
+		cboQuoteTemplates.ButtonsRight["DefaultAll"].Visible = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create / Modify Default Layouts For Entire Organization");
 		cmd.CommandText = "Select ProjectOptionID, OptionName, NotCurrentVersion, isnull(OptionalItem,0) as OptionalItem " + (QuoteID > 0 ? ",(Select Count(ProjectOptionID) from ProjectQuoteOptions where ProjectQuoteID = " + QuoteID.ToString() + " and ProjectOptionID = ProjectOptions.ProjectOptionID) as OnQuote" : "") + " from ProjectOptions where projectID = " + PID.ToString() + " Order By NotCurrentVersion, RowHeight, OptionName";
 		rdr = cmd.ExecuteReader(CommandBehavior.Default);
 		while (rdr.Read())
@@ -486,9 +486,9 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl
 			cnn2.Close();
 		}
 
-		Button2.Enabled = em7User.CurrentUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-		Button3.Enabled = em7User.CurrentUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
-		Button5.Enabled = em7User.CurrentUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+		Button2.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+		Button3.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
+		Button5.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
 
 		HTMLEditor1.SpellCheckOptions.CurlyUnderlineImageFilePath = Application.StartupPath + "\\curly_underline_for_spell_checker.gif";
 		HTMLEditor1.SpellCheckOptions.DictionaryFile.UserDictionaryFilePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\mirevik\\Documents\\Dictionary.txt";

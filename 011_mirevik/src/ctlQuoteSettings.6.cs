@@ -44,7 +44,7 @@ namespace mirevik
                     (cboQuoteTemplates.ButtonsRight["Pub"] as Infragistics.Win.UltraWinEditors.StateEditorButton).Checked = Conversions.ToBoolean(rd["Pub"]);
                     // Only the template's owner, or a user with the "Manage Users" right, can save
                     // over or delete it. Anyone else can still load it and see its Pub flag.
-                    if (Conversions.ToBoolean(Operators.OrObject(Operators.ConditionalCompareObjectEqual(rd["UserID"], em7User.CurrentUser.UserID, false), em7User.CurrentUser.CheckRight("Manage Users"))))
+                    if (Conversions.ToBoolean(Operators.OrObject(Operators.ConditionalCompareObjectEqual(rd["UserID"], em7User.CurrentUser.UserID, false), jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))))
                     {
                         (cboQuoteTemplates.ButtonsRight["Delete"] as Infragistics.Win.UltraWinEditors.EditorButton).Enabled = true;
                         (cboQuoteTemplates.ButtonsRight["Save"] as Infragistics.Win.UltraWinEditors.EditorButton).Enabled = true;

@@ -169,9 +169,9 @@ namespace mirevik
 			cn.Close();
 			
 			// Without "Manage Users" the key is still shown, but its button is disabled.
-			txtGoogleKey.ButtonsRight[0].Enabled = em7User.CurrentUser.CheckRight("Manage Users");
+			txtGoogleKey.ButtonsRight[0].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users");
 			txtGoogleKey.Text = em7User.CurrentUser.GoogleKey;
-			txtGalleryCode.ButtonsRight[0].Enabled = em7User.CurrentUser.CheckRight("Manage Users");
+			txtGalleryCode.ButtonsRight[0].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users");
 			txtGalleryCode.Text = em7User.CurrentUser.GalleryCode;
 			SchedCTL = new GridTemplate(null, "", DragRecordType.None);
 			SchedCTL.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -197,7 +197,7 @@ namespace mirevik
 			
 			chkAutoUpdateInternalPartNo.Checked = Conversions.ToBoolean(Functions.AutoUpdateIntPartNoOnMFGPartNoChange);
 			chkAutoUpdateInternalPartNo.CheckedChanged += chkAutoUpdateInternalPartNo_CheckedChanged;
-			chkAutoUpdateInternalPartNo.Enabled = em7User.CurrentUser.CheckRight("Manage Users");
+			chkAutoUpdateInternalPartNo.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users");
 			// The default "1" means a missing setting shows as checked. Only an explicit "0"
 			// unchecks it.
 			if (Interaction.GetSetting("emanage", "Startup", "UseVisualEffects", "1") == "0")
@@ -221,7 +221,7 @@ namespace mirevik
 			chkAutoUpdateActual.CheckState = (CheckState) Functions.AutoAdjustPOCost;
 			chkAutoUpdateActual.CheckedChanged += chkAutoUpdateActual_CheckedChanged;
 			
-			if (em7User.CurrentUser.CheckRight("Enter PO Actual Totals"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Enter PO Actual Totals"))
 			{
 				chkAutoUpdateActual.Enabled = true;
 			}
@@ -256,7 +256,7 @@ namespace mirevik
 			DELGrid.DisplayLayout.Bands[0].Columns["GrantedState"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
 			DELGrid.DisplayLayout.Bands[0].Columns["GrantedState"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
 			// The PO and inventory settings can only be changed by users holding "Manage Users".
-			grpPOInvSettings.Enabled = em7User.CurrentUser.CheckRight("Manage Users");
+			grpPOInvSettings.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users");
 			LoadEVColorLegend();
 			LoadColorLegend();
 			sLocation = new DropCompanyLabel("User Starting Location", true);
@@ -355,7 +355,7 @@ namespace mirevik
 			
 			// The QuickBooks tab is only built when the feature is on and the user holds this
 			// right. Otherwise the "qb" tab is disabled and qbGrid is never assigned.
-			if (Functions.UseQuickBooks == true && em7User.CurrentUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
+			if (Functions.UseQuickBooks == true && jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
 			{
 				qbCTL = new GridTemplate(null, "", DragRecordType.None);
 				qbCTL.Dock = System.Windows.Forms.DockStyle.Fill;
