@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.LookAndFeel
@@ -14,9 +13,9 @@ namespace DevExpress.LookAndFeel
     {
         public static class ForeColors
         {
-            public static Color DisabledText => SystemColors.GrayText;
             public static Color Critical => Color.Firebrick;
             public static Color Information => Color.RoyalBlue;
+            public static Color DisabledText => SystemColors.GrayText;
         }
     }
 }

@@ -10,11 +10,4 @@ namespace DevExpress.Utils
         Center,
         Inside,
     }
-    public enum ContextItemPanel
-{
-    Bottom,
-    Top,
-    Center,
-    Inside
-}
 }

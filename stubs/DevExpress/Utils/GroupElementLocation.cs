@@ -6,10 +6,4 @@ namespace DevExpress.Utils
         Default, AfterText,
         BeforeText,
     }
-    public enum GroupElementLocation
-{
-    Default,
-    AfterText,
-    BeforeText
-}
 }

@@ -11,6 +11,5 @@ namespace DevExpress.Utils
     public class HyperlinkClickEventArgs : EventArgs
     {
         public string Link { get; set; }
-        public object Link { get; set; }
     }
 }

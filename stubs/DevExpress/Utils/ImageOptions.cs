@@ -19,10 +19,10 @@ namespace DevExpress.Utils
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
+        public DevExpress.Utils.DxImageUri ImageUri { get; set; } = new DevExpress.Utils.DxImageUri();
+        public System.Drawing.StringAlignment Alignment { get; set; }
         public Padding ImagePadding { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
         public System.Drawing.Image LargeImage { get; set; }
-        public DevExpress.Utils.DxImageUri ImageUri { get; set; } = new DevExpress.Utils.DxImageUri();
-        public System.Drawing.StringAlignment Alignment { get; set; }
     }
 }

@@ -4,10 +4,5 @@ namespace DevExpress.Utils
     public enum ToolTipAnchor
     {
         Default
-    }
-    public enum ToolTipAnchor
-{
-    Default,
-    Cursor
-}
+,Cursor    }
 }

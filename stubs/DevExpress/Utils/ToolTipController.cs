@@ -13,9 +13,6 @@ namespace DevExpress.Utils
         public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
-        public ToolTipController() { }
-        public ToolTipController(System.ComponentModel.IContainer container) { container?.Add(this); }
-        public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
         public int AutoPopDelay { get; set; }
         public DevExpress.Utils.DefaultBoolean CloseOnClick { get; set; }
         public void SetSuperTip(System.Windows.Forms.Control arg0, DevExpress.Utils.SuperToolTip arg1) { }

@@ -14,7 +14,7 @@ namespace DevExpress.Utils
     {
         public string Text { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowHtmlText { get; set; }
-        public int LeftIndent { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
+        public int LeftIndent { get; set; }
     }
 }

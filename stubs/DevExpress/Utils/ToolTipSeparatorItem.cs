@@ -10,8 +10,7 @@ using System.Linq;
 
 namespace DevExpress.Utils
 {
-    public class ToolTipSeparatorItem
-: ToolTipItem
+    public class ToolTipSeparatorItem  : ToolTipItem
     {
     }
 }

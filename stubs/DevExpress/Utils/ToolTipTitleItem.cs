@@ -10,11 +10,7 @@ using System.Linq;
 
 namespace DevExpress.Utils
 {
-    public class ToolTipTitleItem
-    {
-        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-        public string Text { get; set; }
-: ToolTipItem
+    public class ToolTipTitleItem  : ToolTipItem
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public string Text { get; set; }

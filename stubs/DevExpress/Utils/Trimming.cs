@@ -5,12 +5,5 @@ namespace DevExpress.Utils
     {
         Default, Character,
         EllipsisCharacter,
-    }
-    public enum Trimming
-{
-    Default,
-    Character,
-    EllipsisCharacter,
-    Word
-}
+Word    }
 }

@@ -22,12 +22,10 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
-        public object SuperTip { get; set; }
-        public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
-        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
-        public bool RememberLastCommand { get; set; }
-        public bool VisibleInSearchMenu { get; set; }
         public BarButtonItem() { }
         public BarButtonItem(DevExpress.XtraBars.BarManager manager, string caption) { Caption = caption; }
+        public object SuperTip { get; set; }
+        public bool RememberLastCommand { get; set; }
+        public bool VisibleInSearchMenu { get; set; }
     }
 }

@@ -16,7 +16,6 @@ namespace DevExpress.XtraBars
         public object EditValue { get; set; }
         public string Caption { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
-        public object Edit { get; set; }
         public event System.EventHandler EditValueChanged;
         public int EditWidth { get; set; }
         public bool Enabled { get; set; }
@@ -27,7 +26,6 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         public int CaptionToEditorIndent { get; set; }
         object editValue;
-        public int CaptionToEditorIndent { get; set; }
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
     }
 }

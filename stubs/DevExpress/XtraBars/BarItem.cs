@@ -14,13 +14,10 @@ namespace DevExpress.XtraBars
     public class BarItem : Component
     {
         public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
-        public object Visibility { get; set; }
-        public bool Enabled { get; set; } = true;
-        public string Name { get; set; }
-        public DevExpress.Utils.SuperToolTip SuperTip { get; set; } = new DevExpress.Utils.SuperToolTip();
         public BarItemVisibility Visibility { get; set; }
         public bool Enabled { get; set; } = true;
         public string Name { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; } = new DevExpress.Utils.SuperToolTip();
         public string Caption { get; set; }
         public int Id { get; set; }
         public string Hint { get; set; }
@@ -28,7 +25,6 @@ namespace DevExpress.XtraBars
         public BarItemLinkAlignment Alignment { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
-        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public event ItemClickEventHandler ItemClick;
         public void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
     }

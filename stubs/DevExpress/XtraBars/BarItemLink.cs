@@ -16,12 +16,8 @@ namespace DevExpress.XtraBars
         public string Caption { get; set; }
         public bool BeginGroup { get; set; }
         public Rectangle ScreenBounds { get; set; }
-        public BarItem Item { get; set; }
-        public BarItemLink() { }
-        public string Caption { get; set; }
-        public bool BeginGroup { get; set; }
-        public Rectangle ScreenBounds { get; set; }
-        public BarItemLink(BarItem item) { Item = item; }
         public bool Visible { get; set; }
+        public BarItemLink() { }
+        public BarItemLink(BarItem item) { Item = item; }
     }
 }

@@ -6,11 +6,5 @@ namespace DevExpress.XtraBars
     public enum BarItemLinkAlignment
     {
         Right
-    }
-    public enum BarItemLinkAlignment
-{
-    Right,
-    Default,
-    Left
-}
+,Default,Left    }
 }

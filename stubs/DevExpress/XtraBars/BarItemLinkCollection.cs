@@ -16,8 +16,5 @@ namespace DevExpress.XtraBars
         public BarItemLink Add(BarItem item, string keyTip) => Add(item);
         public BarItemLink Add(BarItem item, bool beginGroup, string keyTip) => Add(item, beginGroup);
         public BarItemLink Add(BarItem item, bool beginGroup) { var link = new BarItemLink { Item = item, BeginGroup = beginGroup }; Add(link); return link; }
-        public BarItemLink Add(BarItem item, bool beginGroup) { var link = new BarItemLink { Item = item, BeginGroup = beginGroup }; Add(link); return link; }
-        public BarItemLink Add(BarItem item, string keyTip) => Add(item);
-        public BarItemLink Add(BarItem item, bool beginGroup, string keyTip) => Add(item, beginGroup);
     }
 }

@@ -6,11 +6,5 @@ namespace DevExpress.XtraBars
     public enum BarItemPaintStyle
     {
         CaptionGlyph
-    }
-    public enum BarItemPaintStyle
-{
-    CaptionGlyph,
-    Standard,
-    Caption
-}
+,Standard,Caption    }
 }

@@ -7,12 +7,5 @@ namespace DevExpress.XtraBars
     {
         Always,
         Never
-    }
-    public enum BarItemVisibility
-{
-    Always,
-    Never,
-    OnlyInCustomizing,
-    OnlyInRuntime
-}
+,OnlyInCustomizing,OnlyInRuntime    }
 }

@@ -15,6 +15,5 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; set; }
         public object Link { get; set; }
         public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
-        public BarItemLink Link { get; }
     }
 }

@@ -11,6 +11,5 @@ namespace DevExpress.XtraCharts
     public class CrosshairElementGroup
     {
         public System.Collections.Generic.List<DevExpress.XtraCharts.CrosshairElement> CrosshairElements { get; set; } = new System.Collections.Generic.List<DevExpress.XtraCharts.CrosshairElement>();
-        public object CrosshairElements { get; set; }
     }
 }

@@ -16,6 +16,5 @@ namespace DevExpress.XtraCharts
         public string ArgumentDataMember { get; set; }
         public System.Collections.Generic.List<string> ValueDataMembers { get; } = new System.Collections.Generic.List<string>();
         public SeriesViewBase View { get; set; } = new SeriesViewBase();
-        public object Name { get; set; }
     }
 }

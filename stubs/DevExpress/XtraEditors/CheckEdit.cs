@@ -13,14 +13,6 @@ namespace DevExpress.XtraEditors
 {
     public class CheckEdit : CheckBox
     {
-        /// <summary>The box seen as an editor: setting the editor's Enabled sets the box's.</summary>
-        public static implicit operator BaseEdit(CheckEdit edit) => new CheckEditAsBaseEdit(edit);
-        sealed class CheckEditAsBaseEdit : BaseEdit
-        {
-            readonly CheckEdit edit;
-            public CheckEditAsBaseEdit(CheckEdit edit) { this.edit = edit; base.Enabled = edit.Enabled; }
-            protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); edit.Enabled = Enabled; }
-        }
         public new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
@@ -34,6 +26,14 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
+        /// <summary>The box seen as an editor: setting the editor's Enabled sets the box's.</summary>
+        public static implicit operator BaseEdit(CheckEdit edit) => new CheckEditAsBaseEdit(edit);
+        sealed class CheckEditAsBaseEdit : BaseEdit
+        {
+            readonly CheckEdit edit;
+            public CheckEditAsBaseEdit(CheckEdit edit) { this.edit = edit; base.Enabled = edit.Enabled; }
+            protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); edit.Enabled = Enabled; }
+        }
         public bool ReadOnly { get; set; }
     }
 }

@@ -15,14 +15,12 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
-        public DateEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit()) { }
-        public new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)base.Properties;
-        public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
-        protected override string GetDisplayText(object value) => value is DateTime d ? d.ToShortDateString() : base.GetDisplayText(value);
-        protected override object ParseEditValue(string text) => DateTime.TryParse(text, out var d) ? (object)d : null;
         public event System.EventHandler Closed;
         public event System.EventHandler QueryPopUp;
         public object SuperTip { get; set; }
         public object Value { get; set; }
+        public DateEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit()) { }
+        protected override string GetDisplayText(object value) => value is DateTime d ? d.ToShortDateString() : base.GetDisplayText(value);
+        protected override object ParseEditValue(string text) => DateTime.TryParse(text, out var d) ? (object)d : null;
     }
 }

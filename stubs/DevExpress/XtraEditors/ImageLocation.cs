@@ -6,12 +6,5 @@ namespace DevExpress.XtraEditors
         Default,
         MiddleRight,
         TopRight
-    }
-    public enum ImageLocation
-{
-    Default,
-    MiddleRight,
-    TopRight,
-    MiddleLeft
-}
+,MiddleLeft    }
 }

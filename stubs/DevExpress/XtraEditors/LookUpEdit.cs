@@ -19,11 +19,11 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public int ItemIndex { get; set; }
         public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { }
         protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
         protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
-        public int ItemIndex { get; set; }
     }
 }

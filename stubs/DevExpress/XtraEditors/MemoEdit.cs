@@ -16,7 +16,7 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
-        public MemoEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit()) { Multiline = true; }
         public DevExpress.XtraEditors.MemoEditLayoutControlAutoHeightMode LayoutControlAutoHeightMode { get; set; }
+        public MemoEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit()) { Multiline = true; }
     }
 }

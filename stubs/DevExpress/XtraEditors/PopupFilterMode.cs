@@ -6,10 +6,4 @@ namespace DevExpress.XtraEditors
         Default, StartsWith,
         Contains,
     }
-    public enum PopupFilterMode
-{
-    Default,
-    StartsWith,
-    Contains
-}
 }

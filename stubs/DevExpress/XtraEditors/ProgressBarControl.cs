@@ -19,7 +19,6 @@ namespace DevExpress.XtraEditors
         public bool ShowProgressInTaskBar { get; set; }
         public object EditValue { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value))); }
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
-        public IStyleController StyleController { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int Position { get; set; }
     }

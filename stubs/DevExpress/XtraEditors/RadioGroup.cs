@@ -19,36 +19,6 @@ namespace DevExpress.XtraEditors
         public event System.EventHandler EditValueChanged;
         int selectedIndex = -1;
         bool syncing;
-        public new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup();
-        public object MenuManager { get; set; }
-        public event EventHandler SelectedIndexChanged;
-        public object StyleController { get; set; }
-        public event System.EventHandler EditValueChanged;
-        /// <summary>The index of the checked item; setting it checks that item's radio button.</summary>
-        public int SelectedIndex
-        {
-            get => selectedIndex;
-            set
-            {
-                if (selectedIndex == value) return;
-                selectedIndex = value;
-                SyncButtons();
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-        /// <summary>The checked item's value; setting it checks the item whose value matches.</summary>
-        public object EditValue
-        {
-            get => selectedIndex >= 0 && selectedIndex < Properties.Items.Count ? Properties.Items[selectedIndex].Value : null;
-            set
-            {
-                var index = -1;
-                for (var i = 0; i < Properties.Items.Count; i++)
-                    if (Equals(Properties.Items[i].Value, value) || Convert.ToString(Properties.Items[i].Value) == Convert.ToString(value)) { index = i; break; }
-                SelectedIndex = index;
-            }
-        }
         protected override void OnCreateControl()
         {
             base.OnCreateControl();

@@ -13,8 +13,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public class SimpleButtonImageOptions
-: DevExpress.Utils.ImageOptions
+    public class SimpleButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; }

@@ -23,7 +23,6 @@ namespace DevExpress.XtraEditors
         public object SuperTip { get; set; }
         public SpinEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit()) { }
         protected override object ParseEditValue(string text) => decimal.TryParse(text, System.Globalization.NumberStyles.Any, null, out var d) ? d : 0m;
-        public object SuperTip { get; set; }
         public event System.EventHandler ValueChanged;
     }
 }

@@ -11,25 +11,21 @@ using System.Linq;
 namespace DevExpress.XtraEditors
 {
     public class SplitContainerControl : SplitContainer
-    {
-        public DevExpress.XtraEditors.SplitCollapsePanel CollapsePanel { get; set; }
-        public bool Collapsed { get; set; }
-        public event EventHandler SplitGroupPanelCollapsed;
 ,ISupportInitialize
     {
         public DevExpress.XtraEditors.SplitCollapsePanel CollapsePanel { get; set; }
         public bool Collapsed { get; set; }
-        public event DevExpress.XtraEditors.SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;
-        /// <summary>Which panel keeps its size when the control resizes (the split container's fixed panel).</summary>
-        public new DevExpress.XtraEditors.SplitFixedPanel FixedPanel { get => (DevExpress.XtraEditors.SplitFixedPanel)(int)base.FixedPanel; set => base.FixedPanel = (System.Windows.Forms.FixedPanel)(int)value; }
+        public event EventHandler SplitGroupPanelCollapsed;
         public int SplitterPosition { get; set; }
         /// <summary>The two sides; each fills its half of the split container.</summary>
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
-        public void BeginInit() { }
-        public void EndInit() { }
         public bool Horizontal { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
+        /// <summary>Which panel keeps its size when the control resizes (the split container's fixed panel).</summary>
+        public new DevExpress.XtraEditors.SplitFixedPanel FixedPanel { get => (DevExpress.XtraEditors.SplitFixedPanel)(int)base.FixedPanel; set => base.FixedPanel = (System.Windows.Forms.FixedPanel)(int)value; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -12,7 +12,6 @@ namespace DevExpress.XtraEditors
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
-        public StyleController(System.ComponentModel.IContainer container) { container?.Add(this); }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
     }

@@ -21,7 +21,6 @@ namespace DevExpress.XtraEditors
         public void AddControl<T>(T control) where T : Control { Controls.Add(control); }
         public DevExpress.XtraEditors.FormBorderEffect FormBorderEffect { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public FormBorderEffect FormBorderEffect { get; set; }
         public void AddControl(object p0) { }
     }
 }

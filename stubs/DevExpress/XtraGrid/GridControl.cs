@@ -32,6 +32,11 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = int.MinValue + 1;
         protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); MainView?.RefreshData(); }
         public const int InvalidRowHandle = int.MinValue;
+        public void BeginUpdate() { }
+        public object DefaultView { get; set; }
+        public void EndUpdate() { }
+        public void ForceInitialize() { }
+        public event System.Windows.Forms.KeyEventHandler ProcessGridKey;
         BaseView mainView;
         public GridControl()
         {
@@ -49,10 +54,5 @@ namespace DevExpress.XtraGrid
                 mainView?.RefreshData();
             }
         }
-        public void BeginUpdate() { }
-        public object DefaultView { get; set; }
-        public void EndUpdate() { }
-        public void ForceInitialize() { }
-        public event System.Windows.Forms.KeyEventHandler ProcessGridKey;
     }
 }

@@ -29,7 +29,6 @@ namespace DevExpress.XtraLayout
         public bool AllowHotTrack { get; set; }
         public bool AllowHtmlStringInCaption { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
-        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public DevExpress.Utils.Locations TextLocation { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();

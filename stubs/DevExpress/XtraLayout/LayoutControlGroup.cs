@@ -37,10 +37,7 @@ namespace DevExpress.XtraLayout
         public object Tag { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceGroup { get; set; } = new DevExpress.Utils.AppearanceObject();
         public IEnumerable<LayoutControlItem> AllItems() => Items.SelectMany(i => i is LayoutControlGroup g ? g.AllItems() : i is LayoutControlItem c ? new[] { c } : Enumerable.Empty<LayoutControlItem>());
-        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
-        public object Tag { get; set; }
         public bool IsHidden { get; set; }
-        public DevExpress.Utils.AppearanceObject AppearanceGroup { get; set; } = new DevExpress.Utils.AppearanceObject();
         public OptionsItemText OptionsItemText { get; set; }
     }
 }

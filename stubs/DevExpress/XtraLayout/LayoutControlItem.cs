@@ -34,10 +34,6 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public int Width { get; set; }
-        Control control;
-        public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl layout, Control control) { Control = control; }
-        void ApplyVisibility() { if (control != null) control.Visible = base.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
         public bool FillControlToClientArea { get; set; }
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public object Tag { get; set; }
@@ -45,9 +41,11 @@ namespace DevExpress.XtraLayout
         public int TextToControlDistance { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceItemCaptionDisabled { get; set; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip OptionsToolTip { get; set; } = new DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip();
+        Control control;
+        public LayoutControlItem() { }
+        public LayoutControlItem(LayoutControl layout, Control control) { Control = control; }
+        void ApplyVisibility() { if (control != null) control.Visible = base.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
         public System.Drawing.ContentAlignment ControlAlignment { get; set; }
-        public DevExpress.Utils.AppearanceObject AppearanceItemCaptionDisabled { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip OptionsToolTip { get; set; } = new DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip();
         public LayoutControlItemOptionsPrint OptionsPrint { get; set; }
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; set; }
     }

@@ -4,11 +4,5 @@ namespace DevExpress.XtraLayout
     public enum SizeConstraintsType
     {
         Default, Custom
-    }
-    public enum SizeConstraintsType
-{
-    Default,
-    Custom,
-    SupportHorzAlignment
-}
+,SupportHorzAlignment    }
 }

@@ -7,11 +7,5 @@ namespace DevExpress.XtraLayout
     {
         AlignInGroups,
         AlignInLayoutControl
-    }
-    public enum TextAlignMode
-{
-    AlignInGroups,
-    AlignInLayoutControl,
-    AutoSize
-}
+,AutoSize    }
 }

@@ -11,10 +11,5 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem
     {
         CustomSize,
-    }
-    public enum TextAlignModeItem
-{
-    CustomSize,
-    AutoSize
-}
+AutoSize    }
 }

@@ -15,21 +15,11 @@ namespace DevExpress.XtraRichEdit
         public RichEditViewType ActiveViewType { get; set; }
         public event System.EventHandler ContentChanged;
         public string HtmlText { get; set; }
-        string html, htmlShownAs;
-        /// <summary>The text as HTML. The box shows its words (tags dropped); once edited, the HTML is the edited text, a paragraph a line.</summary>
-        public string HtmlText
-        {
-            get => html != null && Text == htmlShownAs ? html : string.Join("", Text.Split('\n').Select(l => "<p>" + System.Net.WebUtility.HtmlEncode(l.TrimEnd('\r')) + "</p>"));
-            set
-            {
-                html = value ?? "";
-                Text = htmlShownAs = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(html, @"<(br|/p|/div)\s*/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^>]+>", "")).Trim();
-            }
-        }
         public object LayoutUnit { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get; set; }
         public DevExpress.XtraSpellChecker.SpellChecker SpellChecker { get; set; }
         public DevExpress.XtraRichEdit.API.Native.Document Document { get; set; } = new DevExpress.XtraRichEdit.API.Native.Document();
         public DevExpress.XtraRichEdit.RichEditControlOptions Options { get; set; } = new DevExpress.XtraRichEdit.RichEditControlOptions();
+        string html, htmlShownAs;
     }
 }

@@ -14,6 +14,8 @@ namespace DevExpress.XtraSplashScreen
         public void CloseWaitForm() { }
         public bool IsSplashFormVisible { get; set; }
         public void ShowWaitForm() { }
+        public SplashScreenManager() { }
+        public SplashScreenManager(System.Windows.Forms.Control parent, System.Type splashFormType, bool useFadeIn, bool useFadeOut, System.Type parentType) { }
         static System.Windows.Forms.Form shown;
         /// <summary>Closes the form ShowForm opened.</summary>
         public static void CloseForm() { shown?.Close(); shown?.Dispose(); shown = null; }
@@ -25,7 +27,5 @@ namespace DevExpress.XtraSplashScreen
             shown.Show();
             shown.Refresh();
         }
-        public SplashScreenManager() { }
-        public SplashScreenManager(System.Windows.Forms.Control parent, System.Type splashFormType, bool useFadeIn, bool useFadeOut, System.Type parentType) { }
     }
 }

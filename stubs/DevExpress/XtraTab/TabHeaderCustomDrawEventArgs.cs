@@ -15,7 +15,6 @@ namespace DevExpress.XtraTab
         public void DefaultDrawButtons() { }
         public void DefaultDrawImage() { }
         public System.Drawing.Graphics Graphics { get; set; }
-        public object Graphics { get; set; }
         public bool Handled { get; set; }
         public DevExpress.XtraTab.ViewInfo.BaseTabHeaderViewInfo TabHeaderInfo { get; set; } = new DevExpress.XtraTab.ViewInfo.BaseTabHeaderViewInfo();
     }

@@ -8,9 +8,4 @@ namespace DevExpress.XtraTab
         Left,
         Top,
     }
-    public enum TabHeaderLocation
-{
-    Left,
-    Top
-}
 }

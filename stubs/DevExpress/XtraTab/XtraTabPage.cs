@@ -14,6 +14,7 @@ namespace DevExpress.XtraTab
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public bool PageEnabled { get; set; }
+        public DevExpress.XtraTab.PageAppearance Appearance { get; set; } = new DevExpress.XtraTab.PageAppearance();
         TabControl owner;
         int index;
         bool pageVisible = true;
@@ -28,8 +29,6 @@ namespace DevExpress.XtraTab
                 else if (value && owner != null) owner.TabPages.Insert(Math.Min(index, owner.TabPages.Count), this);
             }
         }
-        public bool PageEnabled { get; set; }
         public void AddControl(object arg0) { }
-        public DevExpress.XtraTab.PageAppearance Appearance { get; set; } = new DevExpress.XtraTab.PageAppearance();
     }
 }

@@ -8,14 +8,12 @@ using System.Windows.Forms;
 
 namespace Infragistics.Shared
 {
-    public abstract class DisposableObjectEnumeratorBase : IEnumerator, IDisposable
+    public abstract class DisposableObjectEnumeratorBase  : IEnumerator, IDisposable
     {
         public abstract bool MoveNext();
         protected abstract object CurrentObject { get; }
         public object Current => CurrentObject;
         public virtual void Reset() => throw new NotSupportedException();
         public virtual void Dispose() { }
-    public class DisposableObjectEnumeratorBase
-    {
     }
 }

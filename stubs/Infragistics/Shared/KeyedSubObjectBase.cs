@@ -8,9 +8,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Shared
 {
-    public class KeyedSubObjectBase
-    {
-        public string Key { get; set; }
     public class KeyedSubObjectBase : SubObjectBase
     {
         public virtual string Key { get; set; }

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's Appearance (Infragistics is not served): only called members.
 // Stand-in for Infragistics's Appearance (Infragistics is not served): colours, images and alignment of an element.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,28 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win
 {
-    public class Appearance : AppearanceBase
-    {
-        public int AlphaLevel { get; set; }
-        public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
-        public Infragistics.Win.Alpha BackColorAlpha { get; set; }
-        public Infragistics.Win.GradientStyle BackGradientStyle { get; set; }
-        public Infragistics.Win.Alpha BorderAlpha { get; set; }
-        public Color BorderColor { get; set; }
-        public Color ForeColor { get; set; }
-        public Alpha ForegroundAlpha { get; set; }
-        public object Image { get; set; }
-        public object ImageBackground { get; set; }
-        public Infragistics.Win.HAlign ImageHAlign { get; set; }
-        public Infragistics.Win.VAlign ImageVAlign { get; set; }
-        public HAlign TextHAlign { get; set; }
-        public string TextHAlignAsString { get; set; }
-        public VAlign TextVAlign { get; set; }
-        public Appearance() { }
-        public Appearance(string key) { Key = key; }
-        public string Key { get; set; }
-        public Infragistics.Win.GradientAlignment BackGradientAlignment { get; set; }
     public class Appearance
 : AppearanceBase
     {
@@ -67,11 +43,6 @@ namespace Infragistics.Win
         public System.Drawing.Color BorderColor2 { get; set; }
         public System.Drawing.Color BorderColor3DBase { get; set; }
         public System.Windows.Forms.Cursor Cursor { get; set; }
-        public Infragistics.Win.Alpha ImageBackgroundAlpha { get; set; }
-        public object ImageBackgroundStyle { get; set; }
-        public Infragistics.Win.TextTrimming TextTrimming { get; set; }
-        public string TextVAlignAsString { get; set; }
-        public Infragistics.Win.Alpha ThemedElementAlpha { get; set; }
         public string TextVAlignAsString { get; set; }
         public Infragistics.Win.Alpha ThemedElementAlpha { get; set; }
         public string StyleLibraryName { get; set; }

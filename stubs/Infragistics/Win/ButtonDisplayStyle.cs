@@ -4,11 +4,6 @@ using System;
 namespace Infragistics.Win
 {
     public enum ButtonDisplayStyle
-    {
-        Always,
-        OnMouseEnter,
-    }
-    public enum ButtonDisplayStyle
 {
     Always,
     OnMouseEnter

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,7 +13,6 @@ namespace Infragistics.Win
     public struct DefaultableInteger
     {
         public DefaultableInteger(int value) { Value = value; }
-        public int Value { get; set; }
         public int Value { get; }
         public static implicit operator DefaultableInteger(int value) => new DefaultableInteger(value);
         public static implicit operator int(DefaultableInteger value) => value.Value;

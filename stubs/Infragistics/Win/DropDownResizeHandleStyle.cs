@@ -2,21 +2,6 @@
 namespace Infragistics.Win
 {
     public enum DropDownResizeHandleStyle
-    {
-        Default,
-        DiagonalResize,
-        ResizeBottomRight,
-        VerticalResize,
-        SizingGrip,
-        AllEdges,
-        AllowResizingAndFixedResultsSize,
-        Both,
-        None,
-        ResizeAnywhere,
-        UpAndDown,
-        WindowsVista,
-    }
-    public enum DropDownResizeHandleStyle
 {
     Default,
     DiagonalResize,

@@ -2,11 +2,6 @@
 namespace Infragistics.Win
 {
     public enum EmbeddableElementDisplayStyle
-    {
-        Default, Office2007,
-        Flat,
-    }
-    public enum EmbeddableElementDisplayStyle
 {
     Default,
     Office2007,

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's FontData (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's FontData (Infragistics is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -16,7 +14,6 @@ namespace Infragistics.Win
     {
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
-        public string BoldAsString { get; set; }
         public DefaultableBoolean Bold { get; set; }
         public string BoldAsString { get => Bold.ToString(); set => Bold = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), value); }
         public string ItalicAsString { get; set; }

@@ -2,11 +2,6 @@
 namespace Infragistics.Win
 {
     public enum GradientStyle
-    {
-        Default, None, Horizontal, Vertical,
-        Elliptical,
-    }
-    public enum GradientStyle
 {
     Default,
     None,

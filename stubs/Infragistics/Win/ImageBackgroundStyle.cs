@@ -2,11 +2,6 @@
 namespace Infragistics.Win
 {
     public enum ImageBackgroundStyle
-    {
-        Default, Stretched,
-        Centered,
-    }
-    public enum ImageBackgroundStyle
 {
     Default,
     Stretched,

@@ -2,11 +2,6 @@
 namespace Infragistics.Win
 {
     public enum ScaleImage
-    {
-        Default, Never,
-        OnlyWhenNeeded,
-    }
-    public enum ScaleImage
 {
     Default,
     Never,

@@ -2,11 +2,6 @@
 namespace Infragistics.Win
 {
     public enum TextRenderingMode
-    {
-        Default, GDI, GDIPlus, GdiPlus,
-        Auto,
-    }
-    public enum TextRenderingMode
 {
     Default,
     GDI,

@@ -2,12 +2,6 @@
 namespace Infragistics.Win
 {
     public enum TextTrimming
-    {
-        Default, EllipsisCharacter, None, NoneWithLineLimit,
-        EllipsisWord,
-        Character,
-    }
-    public enum TextTrimming
 {
     Default,
     EllipsisCharacter,

@@ -4,10 +4,6 @@ using System;
 namespace Infragistics.Win
 {
     public enum ToolTipImage
-    {
-        Default
-    }
-    public enum ToolTipImage
 {
     Default,
     Info

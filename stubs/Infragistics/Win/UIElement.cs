@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UIElement (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's UIElement (Infragistics is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;

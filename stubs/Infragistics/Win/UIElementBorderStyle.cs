@@ -2,23 +2,6 @@
 namespace Infragistics.Win
 {
     public enum UIElementBorderStyle
-    {
-        Default,
-        Dotted,
-        Dotted3,
-        Inset,
-        InsetSoft,
-        None,
-        RaisedSoft,
-        Rounded1,
-        Rounded1Etched,
-        Rounded4,
-        Solid,
-        WindowsVista,
-        Etched,
-        Dotted4,
-    }
-    public enum UIElementBorderStyle
 {
     Default,
     Dotted,

@@ -2,25 +2,6 @@
 namespace Infragistics.Win
 {
     public enum UIElementButtonStyle
-    {
-        Default,
-        Button,
-        Flat,
-        Office2007RibbonButton,
-        OfficeXPToolbarButton,
-        FlatBorderless,
-        ButtonUnithemed,
-        Office2013SemiFlatButton,
-        Office2013ToolbarButton,
-        VisualStudio2005,
-        VisualStudio2005ToggleButton,
-        VisualStudio2013Button,
-        WindowsVista,
-        WindowsVistaButton,
-        WindowsVistaRibbonToolbarButton,
-        WindowsXPCommandButton,
-    }
-    public enum UIElementButtonStyle
 {
     Default,
     Flat,

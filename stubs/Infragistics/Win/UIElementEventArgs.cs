@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,7 +12,6 @@ namespace Infragistics.Win
 {
     public class UIElementEventArgs : EventArgs
     {
-        public Infragistics.Win.UIElement Element { get; set; } = new Infragistics.Win.UIElement();
         public UIElementEventArgs(UIElement element) { Element = element; }
         public UIElement Element { get; }
     }

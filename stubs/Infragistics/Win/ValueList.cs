@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ValueList (Infragistics is not served): only called members.
 // Stand-in for Infragistics's ValueList (Infragistics is not served): a list of data values with their display texts.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,12 +12,6 @@ namespace Infragistics.Win
 {
     public class ValueList
     {
-        public Infragistics.Win.ValueListItemsCollection ValueListItems { get; } = new Infragistics.Win.ValueListItemsCollection();
-        public ValueList() { }
-        public ValueList(int key) { }
-        public ValueList Clone() { var copy = new ValueList(); copy.ValueListItems.AddRange(ValueListItems); return copy; }
-        public Infragistics.Win.ValueListItem FindByDataValue(int p0) => default;
-        public Infragistics.Win.ValueListSortStyle SortStyle { get; set; }
         public DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
         public ValueList() { }
         public ValueList(int key) { Key = Convert.ToString(key); }

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ValueListItem (Infragistics is not served): only called members.
 // Stand-in for Infragistics's ValueListItem (Infragistics is not served): a data value and the text shown for it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,14 +12,6 @@ namespace Infragistics.Win
 {
     public class ValueListItem
     {
-        public object DataValue { get; set; }
-        public string DisplayText { get; set; }
-        public ValueListItem() { }
-        public ValueListItem(object dataValue) { DataValue = dataValue; DisplayText = dataValue?.ToString(); }
-        public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
-        public override string ToString() => DisplayText;
-        public System.Windows.Forms.CheckState CheckState { get; set; }
-        public object Tag { get; set; }
         public ValueListItem() { }
         public ValueListItem(object dataValue) { DataValue = dataValue; DisplayText = Convert.ToString(dataValue); }
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }

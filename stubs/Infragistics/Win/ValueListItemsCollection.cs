@@ -1,28 +1,3 @@
-// Stand-in for Infragistics's ValueListItemsCollection (Infragistics is not served): a list of ValueListItem that tells its owner of changes; only called members.
-using System;
-using System.Collections.Generic;
-
-namespace Infragistics.Win
-{
-    public class ValueListItemsCollection : List<ValueListItem>
-    {
-        /// <summary>Raised after items are added, removed or cleared.</summary>
-        public event EventHandler Changed;
-
-        public ValueListItem Add(object dataValue, string displayText)
-        {
-            var item = new ValueListItem(dataValue, displayText);
-            Add(item);
-            return item;
-        }
-
-        public bool Contains(object dataValue) => Exists(i => Equals(i.DataValue, dataValue) || (dataValue is string s && i.DisplayText == s));
-        public ValueListItem Add(object dataValue)
-        {
-            var item = new ValueListItem(dataValue);
-            Add(item);
-            return item;
-        }
 // Stand-in for Infragistics's ValueListItemsCollection (Infragistics is not served): the items of a value list; adding one tells the list's owner.
 using System;
 using System.Collections;
@@ -53,12 +28,6 @@ namespace Infragistics.Win
             Changed?.Invoke(this, EventArgs.Empty);
         }
 
-        public new void AddRange(IEnumerable<ValueListItem> items)
-        {
-            base.AddRange(items);
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
-
         public new void Clear()
         {
             base.Clear();
@@ -71,7 +40,6 @@ namespace Infragistics.Win
             Changed?.Invoke(this, EventArgs.Empty);
             return removed;
         }
-        public ValueListItem Insert(int index, object dataValue, string displayText) { var item = new ValueListItem(dataValue, displayText); Insert(index, item); Changed?.Invoke(this, EventArgs.Empty); return item; }
 
         public bool Contains(object dataValue) => this.Any(i => Equals(i.DataValue, dataValue) || (dataValue is string s && i.DisplayText == s));
     }

@@ -8,9 +8,4 @@ namespace DevExpress.Utils.Layout
         Relative,
         AutoSize,
     }
-    public enum TablePanelEntityStyle
-{
-    Relative,
-    AutoSize
-}
 }

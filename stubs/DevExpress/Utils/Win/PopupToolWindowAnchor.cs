@@ -14,15 +14,4 @@ namespace DevExpress.Utils.Win
         BottomRight,
         Left,
     }
-    public enum PopupToolWindowAnchor
-{
-    Bottom,
-    BottomLeft,
-    Center,
-    Manual,
-    Top,
-    TopRight,
-    BottomRight,
-    Left
-}
 }

@@ -60,6 +60,5 @@ namespace DevExpress.XtraBars.Docking2010
             tabs.TabPages.Remove(page);
         }
         public event DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler DocumentActivate;
-        public event System.EventHandler DocumentActivate;
     }
 }

@@ -10,6 +10,5 @@ namespace DevExpress.XtraBars.Docking2010
     public class WindowsUIButton : DevExpress.XtraEditors.ButtonPanel.IBaseButton
     {
         public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; } = new DevExpress.XtraEditors.ButtonPanel.IButtonProperties();
-        public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; } = new DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties();
     }
 }

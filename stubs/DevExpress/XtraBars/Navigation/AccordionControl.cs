@@ -5,10 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-
-namespace DevExpress.XtraBars.Navigation
-{
-    public class AccordionControl : Panel
 using System.Data;
 using System.Linq;
 

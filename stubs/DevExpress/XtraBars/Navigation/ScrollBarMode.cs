@@ -6,12 +6,5 @@ namespace DevExpress.XtraBars.Navigation
         Default,
         TouchOverlap,
         Hide
-    }
-    public enum ScrollBarMode
-{
-    Default,
-    TouchOverlap,
-    Hide,
-    Touch
-}
+,Touch    }
 }

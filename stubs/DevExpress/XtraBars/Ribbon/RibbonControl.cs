@@ -27,7 +27,6 @@ namespace DevExpress.XtraBars.Ribbon
         public int OptionsMenuMinWidth { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonControlStyle RibbonStyle { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonPage SelectedPage { get; set; }
-        public object SelectedPage { get; set; }
         public event EventHandler SelectedPageChanged;
         public event DevExpress.XtraBars.Ribbon.RibbonPageChangingEventHandler SelectedPageChanging;
         public DevExpress.Utils.DefaultBoolean ShowApplicationButton { get; set; }
@@ -43,6 +42,9 @@ namespace DevExpress.XtraBars.Ribbon
         public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
         public DevExpress.XtraBars.BarManager Manager { get; set; } = new DevExpress.XtraBars.BarManager();
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu OptionsExpandCollapseMenu { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu();
+        public DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories OptionsPageCategories { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories();
+        public DevExpress.XtraBars.BarItemLinkCollection PageHeaderItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public RibbonControl() { Dock = DockStyle.Top; AutoSize = true; }
         protected override void OnCreateControl()
         {
@@ -58,14 +60,7 @@ namespace DevExpress.XtraBars.Ribbon
                         Controls.Add(b);
                     }
         }
-        public event DevExpress.XtraBars.Ribbon.CommandLayoutChangedEventHandler CommandLayoutChanged;
-        public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
-        public object Manager { get; set; }
-        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         public DevExpress.XtraBars.BarItem SearchEditItem { get; set; } = new DevExpress.XtraBars.BarButtonItem();
-        public DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu OptionsExpandCollapseMenu { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsExpandCollapseMenu();
-        public DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories OptionsPageCategories { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonOptionsPageCategories();
-        public DevExpress.XtraBars.BarItemLinkCollection PageHeaderItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
     }
 }

@@ -12,19 +12,5 @@ namespace DevExpress.XtraBars.Ribbon
         Office2022,
         TabletOfficeEx,
         TabletOfficeSlim,
-    }
-    public enum RibbonControlStyle
-{
-    Default,
-    MacOffice,
-    Microsoft365,
-    Office2019,
-    Office365,
-    Office2013,
-    Office2022,
-    TabletOfficeEx,
-    TabletOfficeSlim,
-    Office2010,
-    OfficeUniversal
-}
+Office2010,OfficeUniversal    }
 }

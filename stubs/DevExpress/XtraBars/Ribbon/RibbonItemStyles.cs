@@ -12,11 +12,5 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonItemStyles
     {
         SmallWithText = 0,
-    }
-    [Flags]
-public enum RibbonItemStyles
-{
-    SmallWithText = 0,
-    Large
-}
+Large    }
 }

@@ -11,6 +11,5 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonPageChangingEventArgs : CancelEventArgs
     {
         public DevExpress.XtraBars.Ribbon.RibbonPage Page { get; set; }
-        public object Page { get; set; }
     }
 }

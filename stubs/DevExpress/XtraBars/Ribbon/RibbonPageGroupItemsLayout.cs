@@ -6,10 +6,5 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonPageGroupItemsLayout
     {
         ThreeRows
-    }
-    public enum RibbonPageGroupItemsLayout
-{
-    ThreeRows,
-    TwoRows
-}
+,TwoRows    }
 }

@@ -4,11 +4,5 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonQuickAccessToolbarLocation
     {
         Default, Hidden
-    }
-    public enum RibbonQuickAccessToolbarLocation
-{
-    Default,
-    Hidden,
-    Below
-}
+,Below    }
 }

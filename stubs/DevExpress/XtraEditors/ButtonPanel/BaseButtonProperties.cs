@@ -10,17 +10,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.ButtonPanel
 {
-    public class BaseButtonProperties
+    public class BaseButtonProperties  : IButtonProperties
     {
         public string Caption { get; set; }
         public object Tag { get; set; }
         public bool Enabled { get; set; }
         public bool Visible { get; set; }
-    public class BaseButtonProperties : IButtonProperties
-    {
-        public string Caption { get; set; }
-        public bool Enabled { get; set; }
-        public bool Visible { get; set; }
-        public object Tag { get; set; }
     }
 }

@@ -11,8 +11,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
-    public class ButtonImageOptions
-: DevExpress.Utils.ImageOptions
+    public class ButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }

@@ -5,14 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-
-namespace DevExpress.XtraEditors.ButtonsPanelControl
-{
-    public class GroupBoxButton : DevExpress.XtraEditors.ButtonPanel.IBaseButton
-    {
-        public GroupBoxButton() { }
-        public GroupBoxButton(string caption, bool isChecked, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, DevExpress.Utils.SuperToolTip superTip, bool useCaption, bool isLeft, bool visible, object tag, int visibleIndex) { Caption = caption; Checked = isChecked; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Tag = tag; Properties.Caption = caption; Properties.Enabled = enabled; Properties.Tag = tag; }
-        public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; } = new DevExpress.XtraEditors.ButtonPanel.IButtonProperties();
 using System.Data;
 using System.Linq;
 using DevExpress.Utils;
@@ -21,11 +13,11 @@ using DevExpress.XtraEditors.ButtonPanel;
 
 namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
-    public class GroupBoxButton
-: DevExpress.XtraEditors.ButtonPanel.IBaseButton
+    public class GroupBoxButton : DevExpress.XtraEditors.ButtonPanel.IBaseButton
     {
         public GroupBoxButton() { }
-        public GroupBoxButton(string caption, bool isChecked, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, DevExpress.Utils.SuperToolTip superTip, bool useCaption, bool isLeft, bool visible, object tag, int visibleIndex) { Caption = caption; Checked = isChecked; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Tag = tag; Properties = new DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties { Caption = caption, Tag = tag, Enabled = enabled, Visible = visible }; }
+        public GroupBoxButton(string caption, bool isChecked, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, DevExpress.Utils.SuperToolTip superTip, bool useCaption, bool isLeft, bool visible, object tag, int visibleIndex) { Caption = caption; Checked = isChecked; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Tag = tag; Properties.Caption = caption; Properties.Enabled = enabled; Properties.Tag = tag; }
+        public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; } = new DevExpress.XtraEditors.ButtonPanel.IButtonProperties();
         public string Caption { get; set; }
         public bool Checked { get; set; }
         public ButtonImageOptions ImageOptions { get; set; }
@@ -34,8 +26,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public bool Enabled { get; set; }
         public bool Visible { get; set; }
         public object Tag { get; set; }
-        public DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties Properties { get; set; }
-        DevExpress.XtraEditors.ButtonPanel.IButtonProperties DevExpress.XtraEditors.ButtonPanel.IBaseButton.Properties { get => Properties; set => Properties = (DevExpress.XtraEditors.ButtonPanel.BaseButtonProperties)value; }
         public object SuperTip { get; set; }
     }
 }

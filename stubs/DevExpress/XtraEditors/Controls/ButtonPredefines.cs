@@ -11,14 +11,4 @@ namespace DevExpress.XtraEditors.Controls
         DropDown,
         Plus,
     }
-    public enum ButtonPredefines
-{
-    Ellipsis,
-    Combo,
-    Delete,
-    Glyph,
-    Clear,
-    DropDown,
-    Plus
-}
 }

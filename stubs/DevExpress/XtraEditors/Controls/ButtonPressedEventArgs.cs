@@ -14,6 +14,5 @@ namespace DevExpress.XtraEditors.Controls
     {
         public DevExpress.XtraEditors.Controls.EditorButton Button { get; set; } = new DevExpress.XtraEditors.Controls.EditorButton();
         public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; }
     }
 }

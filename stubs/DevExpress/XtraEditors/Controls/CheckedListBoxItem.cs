@@ -18,14 +18,6 @@ namespace DevExpress.XtraEditors.Controls
         public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; }
         public string Description { get; set; }
         public override string ToString() => Description ?? System.Convert.ToString(Value);
-        public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
-        public CheckedListBoxItem(object value, string description, System.Windows.Forms.CheckState checkState) : this(value, description) { CheckState = checkState; }
-        public string Description { get; set; }
-        public override string ToString() => Description ?? Convert.ToString(Value);
-        public System.Windows.Forms.CheckState CheckState { get; set; }
-        public object Value { get; set; }
         public bool Enabled { get; set; }
-        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; }
     }
 }

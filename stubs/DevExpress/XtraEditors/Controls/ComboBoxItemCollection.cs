@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Forms;
-using System.Linq;
 
 namespace DevExpress.XtraEditors.Controls
 {
@@ -16,6 +14,5 @@ namespace DevExpress.XtraEditors.Controls
         public void BeginUpdate() { }
         public void EndUpdate() { }
         public List<object> GetCheckedValues() => this.OfType<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
-        public void GetCheckedValues() { }
     }
 }

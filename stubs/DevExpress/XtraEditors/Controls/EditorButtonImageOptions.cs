@@ -11,8 +11,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class EditorButtonImageOptions
-: DevExpress.Utils.ImageOptions
+    public class EditorButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }

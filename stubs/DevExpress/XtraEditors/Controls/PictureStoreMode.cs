@@ -6,10 +6,5 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureStoreMode
     {
         ByteArray
-    }
-    public enum PictureStoreMode
-{
-    ByteArray,
-    Image
-}
+,Image    }
 }

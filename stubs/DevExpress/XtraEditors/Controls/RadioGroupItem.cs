@@ -17,10 +17,5 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem(object value, string description, bool enabled, object tag, string tag2) : this(value, description) { Enabled = enabled; Tag = tag2 ?? tag; }
         public bool Enabled { get; set; } = true;
         public object Tag { get; set; }
-        public RadioGroupItem(object value, string description, bool enabled, object tag, string tagDescription) : this(value, description) { Enabled = enabled; Tag = tag; }
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
-        public object Value { get; set; }
-        public string Description { get; set; }
     }
 }

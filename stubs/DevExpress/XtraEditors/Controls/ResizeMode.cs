@@ -11,10 +11,5 @@ namespace DevExpress.XtraEditors.Controls
     public enum ResizeMode
     {
         FrameResize,
-    }
-    public enum ResizeMode
-{
-    FrameResize,
-    LiveResize
-}
+LiveResize    }
 }

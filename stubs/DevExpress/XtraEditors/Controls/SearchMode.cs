@@ -7,13 +7,5 @@ namespace DevExpress.XtraEditors.Controls
         AutoComplete,
         AutoFilter,
         AutoSearch
-    }
-    public enum SearchMode
-{
-    OnlyInPopup,
-    AutoComplete,
-    AutoFilter,
-    AutoSearch,
-    AutoSuggest
-}
+,AutoSuggest    }
 }

@@ -10,14 +10,11 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public class ConditionValidationRule
+    public class ConditionValidationRule  : ValidationRule
     {
         public DevExpress.XtraEditors.DXErrorProvider.ConditionOperator ConditionOperator { get; set; }
         public string ErrorText { get; set; }
-: ValidationRule
-    {
-        public DevExpress.XtraEditors.DXErrorProvider.ConditionOperator ConditionOperator { get; set; }
-        public string ErrorText { get; set; }
+        public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorType { get; set; }
         public object Value1 { get; set; }
         public object Value2 { get; set; }
         public override bool Validate(Control control, object value)
@@ -30,6 +27,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 default: return true;
             }
         }
-        public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorType { get; set; }
     }
 }

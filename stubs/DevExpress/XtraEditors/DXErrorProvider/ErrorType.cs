@@ -4,12 +4,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public enum ErrorType
     {
         None, Default, Critical
-    }
-    public enum ErrorType
-{
-    None,
-    Default,
-    Critical,
-    Warning
-}
+,Warning    }
 }

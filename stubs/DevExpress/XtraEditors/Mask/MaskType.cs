@@ -4,12 +4,5 @@ namespace DevExpress.XtraEditors.Mask
     public enum MaskType
     {
         None, DateTime, Numeric
-    }
-    public enum MaskType
-{
-    None,
-    DateTime,
-    Numeric,
-    Regular
-}
+,Regular    }
 }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public string Name { get; set; }
         public bool AutoHeight { get; set; }
-        public bool ReadOnly { get; set; }
         public object Tag { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();

@@ -25,13 +25,10 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
         public event System.EventHandler Click;
         public object DataSource { get; set; }
+        public DevExpress.Utils.ImageOptions ContextImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public void PerformButtonClick(DevExpress.XtraEditors.Controls.EditorButton button) => ButtonClick?.Invoke(OwnerEdit ?? (object)this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
-        public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
-        public event System.EventHandler Click;
-        public object DataSource { get; set; }
         public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
         public bool PopupSizeable { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get; set; }
-        public DevExpress.Utils.ImageOptions ContextImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

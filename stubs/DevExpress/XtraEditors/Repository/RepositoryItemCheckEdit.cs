@@ -27,8 +27,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public Int16 ValueChecked { get; set; }
         public Int16 ValueUnchecked { get; set; }
+        public DevExpress.Utils.HorzAlignment ContentAlignment { get; set; }
         public DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo CreateViewInfo() => new DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo(this);
         public DevExpress.XtraEditors.Drawing.CheckEditPainter CreatePainter() => new DevExpress.XtraEditors.Drawing.CheckEditPainter();
-        public DevExpress.Utils.HorzAlignment ContentAlignment { get; set; }
     }
 }

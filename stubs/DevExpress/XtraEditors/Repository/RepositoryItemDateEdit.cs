@@ -16,10 +16,10 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; }
         public bool AutoHeight { get; set; }
         public string Name { get; set; }
-        public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         public bool UseReadOnlyAppearance { get; set; }
+        public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
+        public DefaultBoolean VistaDisplayMode { get; set; }
     }
 }

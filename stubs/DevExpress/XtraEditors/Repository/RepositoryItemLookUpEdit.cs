@@ -32,6 +32,14 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
         public string ValueMember { get; set; }
+        public int ActionButtonIndex { get; set; }
+        public bool AllowMouseWheel { get; set; }
+        public int DropDownRows { get; set; }
+        public bool HideSelection { get; set; }
+        public System.Drawing.Color NullValuePromptForeColor { get; set; }
+        public DevExpress.XtraEditors.Controls.ResizeMode PopupResizeMode { get; set; }
+        public bool ShowFooter { get; set; }
+        public bool ShowHeader { get; set; }
         public LookUpEditValueType EditValueType { get; set; }
         public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
         IEnumerable<object> Rows()
@@ -52,13 +60,5 @@ namespace DevExpress.XtraEditors.Repository
             var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
             return row == null ? null : Member(row, ValueMember);
         }
-        public int ActionButtonIndex { get; set; }
-        public bool AllowMouseWheel { get; set; }
-        public int DropDownRows { get; set; }
-        public bool HideSelection { get; set; }
-        public System.Drawing.Color NullValuePromptForeColor { get; set; }
-        public DevExpress.XtraEditors.Controls.ResizeMode PopupResizeMode { get; set; }
-        public bool ShowFooter { get; set; }
-        public bool ShowHeader { get; set; }
     }
 }

@@ -22,9 +22,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
         public event System.ComponentModel.CancelEventHandler Validating;
-        public decimal Maximum { get; set; }
-        public decimal Minimum { get; set; }
         public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public decimal Increment { get; set; }
+        public decimal Maximum { get; set; }
+        public decimal Minimum { get; set; }
     }
 }

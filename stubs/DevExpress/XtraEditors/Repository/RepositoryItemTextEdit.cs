@@ -28,9 +28,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool UseSystemPasswordChar { get; set; }
         public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; set; } = new DevExpress.XtraEditors.Mask.MaskProperties();
-        int maxLength;
-        char passwordChar;
-        public char PasswordChar { get => passwordChar; set { passwordChar = value; if (OwnerEdit is TextBox t) t.PasswordChar = value; } }
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
@@ -39,9 +36,12 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxExpandLines { get; set; }
         public bool UseReadOnlyAppearance { get; set; }
         public string ValueMember { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceDisabled { get; set; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; set; } = new DevExpress.Utils.AppearanceObject();
         public System.Collections.Generic.List<string> Separators { get; set; } = new System.Collections.Generic.List<string>();
+        int maxLength;
+        char passwordChar;
+        public char PasswordChar { get => passwordChar; set { passwordChar = value; if (OwnerEdit is TextBox t) t.PasswordChar = value; } }
+        public bool NullValuePromptShowForEmptyValue { get; set; }
     }
 }

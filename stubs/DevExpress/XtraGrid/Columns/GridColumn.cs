@@ -43,13 +43,10 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
         public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
         public DevExpress.Utils.FormatInfo GroupFormat { get; set; } = new DevExpress.Utils.FormatInfo();
-        public ColumnView View { get; internal set; }
-        public DevExpress.Utils.FormatInfo GroupFormat { get; } = new DevExpress.Utils.FormatInfo();
-        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
-        public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
-        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public void Group() { }
+        public ColumnView View { get; internal set; }
+        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
     }
 }

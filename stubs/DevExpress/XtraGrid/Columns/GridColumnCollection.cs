@@ -5,14 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-
-namespace DevExpress.XtraGrid.Columns
-{
-    public class GridColumnCollection : List<DevExpress.XtraGrid.Columns.GridColumn>
-    {
-        public GridColumn this[string name] => Find(c => c.FieldName == name || c.Name == name);
-        public GridColumn ColumnByFieldName(string fieldName) => Find(c => c.FieldName == fieldName);
-        public GridColumn AddField(string fieldName) { var column = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(column); return column; }
 using System.Data;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;

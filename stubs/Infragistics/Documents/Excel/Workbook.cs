@@ -11,13 +11,10 @@ namespace Infragistics.Documents.Excel
     public class Workbook
     {
         public void SetCurrentFormat(object p0) { }
-        /// <summary>Reading a workbook file needs the Excel engine, which is not rebuilt here.</summary>
-        public static Infragistics.Documents.Excel.Workbook Load(string fileName) => Load(fileName, null);
-        public static Infragistics.Documents.Excel.Workbook Load(string fileName, WorkbookLoadOptions options) => throw new NotSupportedException("Reading the workbook " + fileName + " needs the Excel engine, which this build does not include.");
-        public Infragistics.Documents.Excel.WorksheetCollection Worksheets { get; set; } = new Infragistics.Documents.Excel.WorksheetCollection();
         public static Infragistics.Documents.Excel.Workbook Load(string p0) => default;
         public static Infragistics.Documents.Excel.Workbook Load(string p0, object p1) => default;
         public Infragistics.Documents.Excel.WorksheetCollection Worksheets { get; set; } = new Infragistics.Documents.Excel.WorksheetCollection();
         public NamedReferencesCollection NamedReferences { get; set; }
+        public static Infragistics.Documents.Excel.Workbook Load(string fileName, WorkbookLoadOptions options) => throw new NotSupportedException("Reading the workbook " + fileName + " needs the Excel engine, which this build does not include.");
     }
 }

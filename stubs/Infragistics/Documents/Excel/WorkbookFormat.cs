@@ -1,6 +1,3 @@
-// Stand-in for Infragistics's WorkbookFormat (Infragistics is not served): an enumeration; only called members.
-using System;
-using System.Collections;
 // Stand-in for Infragistics's WorkbookFormat (Infragistics is not served): only the values the code names.
 using System;
 using System.Collections.Generic;
@@ -14,7 +11,6 @@ namespace Infragistics.Documents.Excel
     public enum WorkbookFormat
     {
         Excel97To2003,
-        Excel2007,
         Excel2007
     }
 }

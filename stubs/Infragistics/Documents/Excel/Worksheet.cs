@@ -8,10 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Documents.Excel
 {
-    public class Worksheet : Sheet
-    {
-        public Infragistics.Documents.Excel.WorksheetRowCollection Rows { get; set; } = new Infragistics.Documents.Excel.WorksheetRowCollection();
-    public class Worksheet
+    public class Worksheet  : Sheet
     {
         public object Name { get; set; }
         public Infragistics.Documents.Excel.WorksheetRowCollection Rows { get; set; } = new Infragistics.Documents.Excel.WorksheetRowCollection();

@@ -10,9 +10,6 @@ namespace Infragistics.Documents.Excel
 {
     public class WorksheetCell
     {
-        public int ColumnIndex { get; set; }
-        public System.DBNull Value { get; set; }
-        public object GetText(object p0) => default;
         public object ColumnIndex { get; set; }
         public object Value { get; set; }
         public string GetText(object textFormat) => Convert.ToString(Value);

@@ -8,9 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Documents.Excel
 {
-    public class WorksheetRow : RowColumnBase
-    {
-    public class WorksheetRow
+    public class WorksheetRow  : RowColumnBase
     {
         public int Index { get; set; }
         public Infragistics.Documents.Excel.WorksheetCellCollection Cells { get; set; } = new Infragistics.Documents.Excel.WorksheetCellCollection();

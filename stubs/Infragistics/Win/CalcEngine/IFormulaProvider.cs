@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): what supplies formulas to the builder; only called members.
 // Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): what supplies formulas to the builder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;

@@ -2,14 +2,6 @@
 namespace Infragistics.Win.Misc
 {
     public enum GroupBoxHeaderPosition
-    {
-        Default, LeftOutsideBorder, TopCenter, TopInsideBorder,
-        RightOutsideBorder,
-        TopLeft,
-        TopOnBorder,
-        TopOutsideBorder,
-    }
-    public enum GroupBoxHeaderPosition
 {
     Default,
     LeftOutsideBorder,

@@ -2,11 +2,6 @@
 namespace Infragistics.Win.Misc
 {
     public enum GroupBoxViewStyle
-    {
-        Default, Office2007,
-        Office2003,
-    }
-    public enum GroupBoxViewStyle
 {
     Default,
     Office2007,

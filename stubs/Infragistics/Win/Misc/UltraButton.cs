@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,21 +12,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraButton : Button
     {
-        public new System.Drawing.Size Padding { get => new System.Drawing.Size(base.Padding.Left, base.Padding.Top); set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
-        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
-        public Color BackColorInternal { get; set; }
-        public Infragistics.Win.UIElementButtonStyle ButtonStyle { get; set; }
-        public Size ImageSize { get; set; }
-        public Color ImageTransparentColor { get; set; }
-        public object ShapeImage { get; set; }
-        public bool ShowFocusRect { get; set; }
-        public bool ShowOutline { get; set; }
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-        public bool UseAppStyling { get; set; }
-        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
-        public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
-        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
-        public bool AcceptsFocus { get; set; }
         public new Size Padding { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public Infragistics.Win.Appearance HotTrackAppearance { get; set; }

@@ -3,8 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -15,9 +13,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraGroupBox : GroupBox
     {
-        public object HeaderPosition { get; set; }
-        public Infragistics.Win.Margins ContentPadding { get; set; } = new Infragistics.Win.Margins();
-        public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }

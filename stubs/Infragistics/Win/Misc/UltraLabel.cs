@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,17 +12,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraLabel : Label
     {
-        public new System.Drawing.Size Padding { get => new System.Drawing.Size(base.Padding.Left, base.Padding.Top); set => base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
-        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
-        public string StyleLibraryName { get; set; }
-        public string StyleSetName { get; set; }
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-        public bool UseAppStyling { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public Infragistics.Win.AlphaBlendMode AlphaBlendMode { get; set; }
-        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
-        public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
-        public bool WrapText { get; set; }
         public new Size Padding { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }

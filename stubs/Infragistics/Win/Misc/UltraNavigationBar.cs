@@ -9,7 +9,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraNavigationBar : Control
     {
-        public event System.EventHandler ActionButtonClicked;
         public event EventHandler<Infragistics.Win.Misc.UltraWinNavigationBar.ActionButtonEventArgs> ActionButtonClicked;
         public Infragistics.Win.DefaultableBoolean DrawsFocusRect { get; set; }
         public int NonAutoSizeHeight { get; set; }

@@ -12,8 +12,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraPanel : Panel
     {
-        public Control ClientArea => this;
-        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Control ClientArea => this;
         public Infragistics.Win.Appearance Appearance { get; set; }

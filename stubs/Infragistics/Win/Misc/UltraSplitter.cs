@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,8 +12,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraSplitter : Splitter
     {
-        public int RestoreExtent { get; set; }
-        public bool Collapsed { get; set; }
         public bool Collapsed { get; set; }
         public int RestoreExtent { get; set; }
         public event System.EventHandler CollapsedChanged;

@@ -2,11 +2,6 @@
 namespace Infragistics.Win.Printing
 {
     public enum PageNumberDisplayStyle
-    {
-        PageNofM,
-        Default
-    }
-    public enum PageNumberDisplayStyle
 {
     PageNofM,
     Default,

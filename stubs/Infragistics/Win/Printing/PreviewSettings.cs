@@ -1,11 +1,8 @@
-// Stand-in for Infragistics's PreviewSettings (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's PreviewSettings (Infragistics is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -16,11 +13,6 @@ namespace Infragistics.Win.Printing
 {
     public class PreviewSettings
     {
-        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
-        public Infragistics.Win.Printing.PageNumberDisplayStyle PageNumberDisplayStyle { get; set; }
-        public Infragistics.Win.UltraWinScrollBar.ScrollMode ScrollMode { get; set; }
-        public Infragistics.Win.UltraWinScrollBar.ScrollTipStyle ScrollTipStyle { get; set; }
-        public Infragistics.Win.Printing.ZoomMode ZoomMode { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public PageNumberDisplayStyle PageNumberDisplayStyle { get; set; }
         public Infragistics.Win.UltraWinScrollBar.ScrollMode ScrollMode { get; set; }

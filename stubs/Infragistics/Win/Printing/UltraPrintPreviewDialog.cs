@@ -3,8 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -15,11 +13,6 @@ namespace Infragistics.Win.Printing
 {
     public class UltraPrintPreviewDialog : PrintPreviewDialog
     {
-        public Infragistics.Win.Printing.PreviewSettings PreviewSettings { get; set; } = new Infragistics.Win.Printing.PreviewSettings();
-        public Infragistics.Win.UltraWinToolbars.ToolbarStyle Style { get; set; }
-        public Infragistics.Win.Printing.ViewBoxDragMode ThumbnailViewBoxDragMode { get; set; }
-        public UltraPrintPreviewDialog() { }
-        public UltraPrintPreviewDialog(IContainer container) { container?.Add(this); }
         public UltraPrintPreviewDialog() { }
         public UltraPrintPreviewDialog(IContainer container) { container.Add(this); }
         public PreviewSettings PreviewSettings { get; } = new PreviewSettings();

@@ -2,11 +2,6 @@
 namespace Infragistics.Win.Printing
 {
     public enum ViewBoxDragMode
-    {
-        AutoDragScroll,
-        ShiftKeyOnly
-    }
-    public enum ViewBoxDragMode
 {
     AutoDragScroll,
     ShiftKeyOnly,

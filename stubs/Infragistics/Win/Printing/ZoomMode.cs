@@ -2,10 +2,6 @@
 namespace Infragistics.Win.Printing
 {
     public enum ZoomMode
-    {
-        PageWidth
-    }
-    public enum ZoomMode
 {
     PageWidth,
     FitWholePage

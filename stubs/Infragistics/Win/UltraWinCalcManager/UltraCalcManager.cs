@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,9 +12,6 @@ namespace Infragistics.Win.UltraWinCalcManager
 {
     public class UltraCalcManager : Component
     {
-        public object ContainingControl { get; set; }
-        public UltraCalcManager() { }
-        public UltraCalcManager(IContainer container) { container?.Add(this); }
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container.Add(this); }
         public Control ContainingControl { get; set; }

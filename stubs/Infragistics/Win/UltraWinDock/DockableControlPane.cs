@@ -8,8 +8,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinDock
 {
-    public class DockableControlPane
-    {
     public class DockableControlPane : DockablePaneBase
     {
         public DockableControlPane() { }

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's EditorButton (Infragistics is not served): only called members.
 // Stand-in for Infragistics's EditorButton (Infragistics is not served): a button inside an editor.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,14 +12,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class EditorButton : EditorButtonBase
     {
-        public object Appearance { get; set; }
-        public string Key { get; set; }
-        public string Text { get; set; }
-        public bool Visible { get; set; }
-        public int Width { get; set; }
-        public EditorButton() { }
-        public EditorButton(string key) { Key = key; }
-        public object ButtonStyle { get; set; }
         public EditorButton() { }
         public EditorButton(string key) { Key = key; }
         public string Key { get; set; }

@@ -10,7 +10,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class EditorButtonBase
     {
-        public bool Enabled { get; set; }
         public bool Enabled { get; set; } = true;
     }
 }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,7 +12,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class EditorButtonEventArgs : EventArgs
     {
-        public Infragistics.Win.UltraWinEditors.EditorButton Button { get; set; }
         public EditorButtonEventArgs(EditorButton button, object context) { Button = button; Context = context; }
         public EditorButton Button { get; }
         public object Context { get; }

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's EditorButtonsCollection (Infragistics is not served): a list of EditorButton; only called members.
 // Stand-in for Infragistics's EditorButtonsCollection (Infragistics is not served): an editor's buttons, found by key.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,9 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class EditorButtonsCollection : List<Infragistics.Win.UltraWinEditors.EditorButton>
-    {
-        public EditorButton this[string key] => Find(b => b.Key == key);
     public class EditorButtonsCollection : System.Collections.ObjectModel.Collection<EditorButton>
     {
         public EditorButton this[string key] => this.FirstOrDefault(b => b.Key == key);

@@ -4,11 +4,6 @@ using System;
 namespace Infragistics.Win.UltraWinEditors
 {
     public enum StateButtonDisplayStyle
-    {
-        ForegroundImage,
-        OSStateButton,
-    }
-    public enum StateButtonDisplayStyle
 {
     ForegroundImage,
     OSStateButton,

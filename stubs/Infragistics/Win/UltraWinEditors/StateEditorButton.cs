@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,11 +12,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class StateEditorButton : EditorButton
     {
-        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler AfterCheckStateChanged;
-        public object Appearance { get; set; }
-        public Infragistics.Win.UIElementButtonStyle ButtonStyle { get; set; }
-        public CheckState CheckState { get; set; }
-        public bool Checked { get; set; }
         public StateEditorButton() { }
         public StateEditorButton(string key) : base(key) { }
         public bool Checked { get => CheckState == CheckState.Checked; set => CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
@@ -29,7 +23,5 @@ namespace Infragistics.Win.UltraWinEditors
         public string Key { get; set; }
         public string Text { get; set; }
         public int Width { get; set; }
-        public StateEditorButton() { }
-        public StateEditorButton(string key) : base(key) { }
     }
 }

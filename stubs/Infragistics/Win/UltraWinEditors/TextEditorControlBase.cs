@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's TextEditorControlBase (Infragistics is not served): a TextBox; only called members.
 // Stand-in for Infragistics's TextEditorControlBase (Infragistics is not served): a text editor with buttons.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,8 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class TextEditorControlBase : TextBox
-    {
     public class TextEditorControlBase : TextBox, ISupportInitialize
     {
         public Infragistics.Win.Appearance Appearance { get; set; }

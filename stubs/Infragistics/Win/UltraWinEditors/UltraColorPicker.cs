@@ -15,6 +15,5 @@ namespace Infragistics.Win.UltraWinEditors
         public System.Drawing.Color Color { get; set; }
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public object Value { get; set; }
-        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

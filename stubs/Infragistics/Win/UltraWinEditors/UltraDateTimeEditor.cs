@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -11,20 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraDateTimeEditor : DateTimePicker
-    {
-        public DateTime DateTime { get => base.Value; set => base.Value = value; }
-        public new object Value { get => base.Value; set { if (value is DateTime d) base.Value = d; else if (value != null && value != DBNull.Value) base.Value = Convert.ToDateTime(value); } }
-        public string MaskInput { get; set; }
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
-        public void BeginInit() { }
-        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
-        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
-        public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
-        public void EndInit() { }
-        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
         public Infragistics.Win.Appearance Appearance { get; set; }

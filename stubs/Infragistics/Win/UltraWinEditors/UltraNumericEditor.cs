@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UltraNumericEditor (Infragistics is not served): a TextBox; only called members.
 // Stand-in for Infragistics's UltraNumericEditor (Infragistics is not served): a number in a text box.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,10 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraNumericEditor : UltraNumericEditorBase
-    {
-        object value;
-        public object Value { get => value; set { this.value = value; Text = Convert.ToString(value); OnValueChanged(); } }
     public class UltraNumericEditor : TextEditorControlBase
     {
         public UIElementButtonStyle ButtonStyle { get; set; }
@@ -32,16 +26,6 @@ namespace Infragistics.Win.UltraWinEditors
         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskClipMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
-        public string MaskInput { get; set; }
-        public object MaxValue { get; set; }
-        public object MinValue { get; set; }
-        public bool Nullable { get; set; }
-        public Infragistics.Win.UltraWinEditors.NumericType NumericType { get; set; }
-        public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
-        public object SpinIncrement { get; set; }
-        public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public string NullText { get; set; }
-        public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         public bool Nullable { get; set; }
         public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public int SpinIncrement { get; set; }

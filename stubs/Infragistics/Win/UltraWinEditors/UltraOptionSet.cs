@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UltraOptionSet (Infragistics is not served): a GroupBox; only called members.
 // Stand-in for Infragistics's UltraOptionSet (Infragistics is not served): one radio button an item; the value is the checked item's data value.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,20 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraOptionSet : GroupBox
-    {
-        public object Value { get; set; }
-        public Infragistics.Win.ValueListItemsCollection Items { get; } = new Infragistics.Win.ValueListItemsCollection();
-        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
-        public int CheckedIndex { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
-        public System.Drawing.Point ItemOrigin { get; set; }
-        public int ItemSpacingHorizontal { get; set; }
-        public int ItemSpacingVertical { get; set; }
-        public int TextIndentation { get; set; }
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-        public event System.EventHandler ValueChanged;
-        public Infragistics.Win.ValueListItem CheckedItem { get; set; } = new Infragistics.Win.ValueListItem();
     public class UltraOptionSet : FlowLayoutPanel
     {
         int checkedIndex = -1;

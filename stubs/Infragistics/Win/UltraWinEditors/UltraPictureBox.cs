@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,9 +12,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraPictureBox : PictureBox
     {
-        public Color BorderShadowColor { get; set; }
-        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
-        public object ScaleImage { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Color BorderShadowColor { get; set; }
         public bool DrawBorderShadow { get; set; }

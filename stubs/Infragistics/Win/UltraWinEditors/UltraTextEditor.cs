@@ -3,8 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -15,11 +13,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraTextEditor : TextEditorControlBase
     {
-        public object Value { get; set; }
-        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
-        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
-        public string NullText { get; set; }
-        public ScrollBars Scrollbars { get; set; }
         public Infragistics.Win.UltraWinSpellChecker.UltraSpellChecker SpellChecker { get; set; }
         public ScrollBars Scrollbars { get => ScrollBars; set => ScrollBars = value; }
         public EditorWithText Editor => new EditorWithText(this);

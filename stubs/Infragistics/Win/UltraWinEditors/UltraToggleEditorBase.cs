@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -11,8 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraToggleEditorBase : CheckBox
-    {
     public class UltraToggleEditorBase : CheckBox, ISupportInitialize
     {
         public new Infragistics.Win.Appearance Appearance { get; set; }

@@ -12,7 +12,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
     {
         public Infragistics.Win.DefaultableBoolean AcceptsFocus { get; set; }
         public object AutoScrollStyle { get; set; }
-        public UltraExplorerBarItem GetItemByKey(string key) { foreach (var g in Groups) foreach (var i in g.Items) if (i.Key == key) return i; return null; }
         public void GetItemByKey(string p0) { }
         public int GroupSpacing { get; set; }
         public event Infragistics.Win.UltraWinExplorerBar.ItemClickEventHandler ItemClick;

@@ -1,11 +1,8 @@
-// Stand-in for Infragistics's FormStyleSettings (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's FormStyleSettings (Infragistics is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -16,8 +13,6 @@ namespace Infragistics.Win.UltraWinForm
 {
     public class FormStyleSettings
     {
-        public Infragistics.Win.UltraWinToolbars.FormDisplayStyle FormDisplayStyle { get; set; }
-        public object Style { get; set; }
         public UltraFormStyle Style { get; set; }
         public Infragistics.Win.UltraWinToolbars.FormDisplayStyle FormDisplayStyle { get; set; }
     }

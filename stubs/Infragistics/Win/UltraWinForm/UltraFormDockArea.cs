@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,8 +12,6 @@ namespace Infragistics.Win.UltraWinForm
 {
     public class UltraFormDockArea : Control
     {
-        public Infragistics.Win.UltraWinForm.DockedPosition DockedPosition { get; set; }
-        public object FormManager { get; set; }
         public DockedPosition DockedPosition { get; set; }
         public UltraFormManager FormManager { get; set; }
         public int InitialResizeAreaExtent { get; set; }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,10 +12,6 @@ namespace Infragistics.Win.UltraWinForm
 {
     public class UltraFormManager : Component
     {
-        public Infragistics.Win.UltraWinForm.FormStyleSettings FormStyleSettings { get; set; } = new Infragistics.Win.UltraWinForm.FormStyleSettings();
-        public object Form { get; set; }
-        public UltraFormManager() { }
-        public UltraFormManager(IContainer container) { container?.Add(this); }
         public UltraFormManager() { }
         public UltraFormManager(IContainer container) { container.Add(this); }
         public Form Form { get; set; }

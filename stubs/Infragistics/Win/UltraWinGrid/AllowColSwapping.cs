@@ -2,13 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum AllowColSwapping
-    {
-        Default,
-        NotAllowed,
-        WithinGroup,
-        WithinBand
-    }
-    public enum AllowColSwapping
 {
     Default,
     NotAllowed,

@@ -1,22 +1,5 @@
 // Stand-in for Infragistics's AllowMultiCellOperation (Infragistics is not served): an enum; only called members.
 using System;
-
-namespace Infragistics.Win.UltraWinGrid
-{
-    [Flags]
-    public enum AllowMultiCellOperation
-    {
-        None,
-        Copy,
-        CopyWithHeaders,
-        Cut,
-        Delete,
-        Paste,
-        Undo,
-        Redo,
-        All,
-        Default
-    }
 // Stand-in for Infragistics's AllowMultiCellOperation enum (Infragistics is not served): only the values the code names.
 namespace Infragistics.Win.UltraWinGrid
 {

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's BandsCollection (Infragistics is not served): a list of UltraGridBand; only called members.
 // Stand-in for Infragistics's BandsCollection (Infragistics is not served): a grid's bands by index or key.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,9 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class BandsCollection : List<Infragistics.Win.UltraWinGrid.UltraGridBand>
-    {
-        public UltraGridBand this[string key] => Find(b => b.Key == key);
     public class BandsCollection : System.Collections.ObjectModel.Collection<UltraGridBand>
     {
         internal UltraGrid Grid { get; set; }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,8 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class BeforeCellUpdateEventArgs : CancelEventArgs
     {
-        public Infragistics.Win.UltraWinGrid.UltraGridCell Cell { get; set; }
-        public System.DBNull NewValue { get; set; }
         public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) { Cell = cell; NewValue = newValue; }
         public UltraGridCell Cell { get; }
         public object NewValue { get; }

@@ -1,4 +1,3 @@
-// Stand-in for Infragistics's BeforeCellUpdateEventHandler (Infragistics is not served): a delegate; only called members.
 // Stand-in for Infragistics's BeforeCellUpdateEventHandler delegate (Infragistics is not served): the event handler the code hooks up.
 using System;
 using System.Collections;

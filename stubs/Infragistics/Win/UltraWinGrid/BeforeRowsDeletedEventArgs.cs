@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,7 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
-        public bool DisplayPromptMsg { get; set; }
         public BeforeRowsDeletedEventArgs(UltraGridRow[] rows) { Rows = rows; }
         public UltraGridRow[] Rows { get; }
         public bool DisplayPromptMsg { get; set; } = true;

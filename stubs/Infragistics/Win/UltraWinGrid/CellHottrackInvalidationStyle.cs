@@ -2,12 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum CellHottrackInvalidationStyle
-    {
-        Default,
-        Always,
-        Never
-    }
-    public enum CellHottrackInvalidationStyle
 {
     Default,
     Always,

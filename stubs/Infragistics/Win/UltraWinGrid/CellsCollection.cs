@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's CellsCollection (Infragistics is not served): a list of UltraGridCell; only called members.
 // Stand-in for Infragistics's CellsCollection (Infragistics is not served): a row's cells by column key.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,11 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class CellsCollection : List<Infragistics.Win.UltraWinGrid.UltraGridCell>
-    {
-        public UltraGridCell this[string key] => Find(c => c.Column?.Key == key);
-        public bool Exists(string key) => this[key] != null;
-        public UltraGridCell this[UltraGridColumn column] => Find(c => c.Column == column);
     public class CellsCollection : IEnumerable<UltraGridCell>
     {
         readonly UltraGridRow row;

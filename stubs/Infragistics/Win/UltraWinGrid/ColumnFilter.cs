@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,10 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class ColumnFilter
     {
-        public ColumnFilter() { }
-        public ColumnFilter(UltraGridColumn column) { Column = column; }
-        public UltraGridColumn Column { get; set; }
-        public List<FilterCondition> FilterConditions { get; } = new List<FilterCondition>();
         public ColumnFilter(UltraGridColumn column) { Column = column; }
         public UltraGridColumn Column { get; }
         public List<FilterCondition> FilterConditions { get; } = new List<FilterCondition>();

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,11 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class ColumnHeader
     {
-        public DefaultableBoolean FixOnRight { get; set; }
-        public bool Fixed { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
-        public Infragistics.Win.UltraWinGrid.UltraGridColumn Column { get; set; }
-        public string Caption { get; set; }
         public ColumnHeader(UltraGridColumn column) { Column = column; Caption = column.Key; }
         public UltraGridColumn Column { get; }
         public string Caption { get; set; }

@@ -2,11 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ColumnStyle
-    {
-        Default, CheckBox, DropDownList, ImageWithShadow,
-        DropDownValidate,
-    }
-    public enum ColumnStyle
 {
     Default,
     CheckBox,

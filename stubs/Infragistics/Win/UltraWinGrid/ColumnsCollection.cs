@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ColumnsCollection (Infragistics is not served): a list of UltraGridColumn; only called members.
 // Stand-in for Infragistics's ColumnsCollection (Infragistics is not served): a band's columns by index or key.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,12 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class ColumnsCollection : List<UltraGridColumn>
-    {
-        public UltraGridColumn this[string key] => Find(c => c.Key == key);
-        public bool Exists(string key) => Exists(c => c.Key == key);
-        public UltraGridColumn Add(string key) { var column = new UltraGridColumn { Key = key }; Add(column); return column; }
-        public UltraGridColumn Add(string key, string caption) { var column = Add(key); column.Header.Caption = caption; return column; }
     public class ColumnsCollection : System.Collections.ObjectModel.Collection<UltraGridColumn>
     {
         public bool Contains(string key) => this.Any(c => c.Key == key);

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,7 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class DoubleClickRowEventArgs : EventArgs
     {
-        public Infragistics.Win.UltraWinGrid.UltraGridRow Row { get; set; }
         public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
         public UltraGridRow Row { get; }
     }

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ErrorEventArgs (Infragistics is not served): an EventArgs; only called members.
 // Stand-in for Infragistics's ErrorEventArgs (Infragistics is not served): a CancelEventArgs; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,7 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class ErrorEventArgs : EventArgs
     public class ErrorEventArgs : CancelEventArgs
     {
         public bool Cancel { get; set; }

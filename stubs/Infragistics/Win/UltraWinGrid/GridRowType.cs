@@ -1,6 +1,3 @@
-// Stand-in for Infragistics's GridRowType (Infragistics is not served): an enumeration; only called members.
-using System;
-using System.Collections;
 // Stand-in for Infragistics's GridRowType (Infragistics is not served): only the values the code names.
 using System;
 using System.Collections.Generic;

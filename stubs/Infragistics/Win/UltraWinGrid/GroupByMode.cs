@@ -1,23 +1,5 @@
 // Stand-in for Infragistics's GroupByMode (Infragistics is not served): an enum; only called members.
 using System;
-
-namespace Infragistics.Win.UltraWinGrid
-{
-    public enum GroupByMode
-    {
-        Default,
-        Date,
-        FirstCharacter,
-        FirstFourChars,
-        FirstThreeChars,
-        FirstTwoChars,
-        Hour,
-        Month,
-        Quarter,
-        Text,
-        Value,
-        Year
-    }
 // Stand-in for Infragistics's GroupByMode enum (Infragistics is not served): only the values the code names.
 namespace Infragistics.Win.UltraWinGrid
 {

@@ -2,20 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum RowPropertyCategories
-    {
-        None,
-        Appearances,
-        Description,
-        Expanded,
-        Height,
-        Hidden,
-        Selected,
-        StyleInfo,
-        EditingConstraints,
-        RowState,
-        SizingConstraints
-    }
-    public enum RowPropertyCategories
 {
     None,
     Appearances,

@@ -10,7 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class RowSelectedEventArgs : EventArgs
     {
-        public Infragistics.Win.UltraWinGrid.UltraGridRow Row { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridRow();
         public Infragistics.Win.UltraWinGrid.UltraGridRow Row { get; set; }
     }
 }

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's RowsCollection (Infragistics is not served): a list of UltraGridRow; only called members.
 // Stand-in for Infragistics's RowsCollection (Infragistics is not served): the rows of a band, one per item of the data source.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,11 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class RowsCollection : List<UltraGridRow>
-    {
-        public List<UltraGridRow> FixedRows { get; } = new List<UltraGridRow>();
-        public object All { get; set; }
-        public void ExpandAll(bool p0) { }
     public class RowsCollection : IEnumerable<UltraGridRow>
     {
         readonly List<UltraGridRow> rows;

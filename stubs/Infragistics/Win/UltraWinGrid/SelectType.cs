@@ -2,14 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum SelectType
-    {
-        Default,
-        Extended,
-        None,
-        SingleAutoDrag,
-        Single
-    }
-    public enum SelectType
 {
     Default,
     Extended,

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's Selected (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's Selected (Infragistics is not served): what is selected in a grid.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,7 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class Selected
     {
-        public Infragistics.Win.UltraWinGrid.SelectedRowsCollection Rows { get; } = new Infragistics.Win.UltraWinGrid.SelectedRowsCollection();
         public Selected(UltraGrid grid) { }
         public SelectedRowsCollection Rows { get; } = new SelectedRowsCollection();
     }

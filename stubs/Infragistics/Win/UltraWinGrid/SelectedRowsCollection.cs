@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's SelectedRowsCollection (Infragistics is not served): a list of UltraGridRow; only called members.
 // Stand-in for Infragistics's SelectedRowsCollection (Infragistics is not served): a List<UltraGridRow>; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,8 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class SelectedRowsCollection : List<Infragistics.Win.UltraWinGrid.UltraGridRow>
-    {
     public class SelectedRowsCollection : List<UltraGridRow>
     {
         /// <summary>The collection seen as Infragistics' sparse collection: its Count is the number of selected rows.</summary>

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's SortedColumnsCollection (Infragistics is not served): a list of UltraGridColumn; only called members.
 // Stand-in for Infragistics's SortedColumnsCollection (Infragistics is not served): the columns a band sorts or groups by.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,10 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class SortedColumnsCollection : List<Infragistics.Win.UltraWinGrid.UltraGridColumn>
-    {
-        public void RefreshSort(bool p0) { }
-        public void Add(UltraGridColumn column, bool descending, bool groupBy) => Add(column);
     public class SortedColumnsCollection : List<UltraGridColumn>
     {
         public void Add(UltraGridColumn column, bool descending, bool groupBy)

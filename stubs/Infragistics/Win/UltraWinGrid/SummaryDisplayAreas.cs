@@ -2,16 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum SummaryDisplayAreas
-    {
-        None,
-        BottomFixed,
-        Default,
-        GroupByRowsFooter,
-        InGroupByRows,
-        TopFixed,
-        HideDataRowFooters
-    }
-    public enum SummaryDisplayAreas
 {
     None,
     BottomFixed,

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's SummarySettings (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's SummarySettings (Infragistics is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -15,8 +13,6 @@ namespace Infragistics.Win.UltraWinGrid
     public class SummarySettings
     {
         public string DisplayFormat { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
-        public Infragistics.Win.UltraWinGrid.UltraGridColumn SourceColumn { get; set; }
         public Infragistics.Win.Appearance Appearance { get; } = new Infragistics.Win.Appearance();
         public UltraGridColumn SourceColumn { get; set; }
         public SummaryType SummaryType { get; set; }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,7 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class SummaryValueChangedEventArgs : EventArgs
     {
-        public Infragistics.Win.UltraWinGrid.SummaryValue SummaryValue { get; set; } = new Infragistics.Win.UltraWinGrid.SummaryValue();
         public SummaryValueChangedEventArgs(SummaryValue summaryValue) { SummaryValue = summaryValue; }
         public SummaryValue SummaryValue { get; }
     }

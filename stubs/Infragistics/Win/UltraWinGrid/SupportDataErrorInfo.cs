@@ -4,11 +4,6 @@ using System;
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum SupportDataErrorInfo
-    {
-        RowsAndCells,
-        RowsOnly,
-    }
-    public enum SupportDataErrorInfo
 {
     RowsAndCells,
     RowsOnly

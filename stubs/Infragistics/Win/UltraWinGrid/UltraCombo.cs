@@ -21,9 +21,6 @@ namespace Infragistics.Win.UltraWinGrid
         public event Infragistics.Win.UltraWinGrid.RowSelectedEventHandler RowSelected;
         public void ToggleDropdown() { }
         public object Value { get; set; }
-        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
-        public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout();
-        public Infragistics.Win.UltraWinGrid.UltraGridRow SelectedRow { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridRow();
         public void BeginInit() { }
         public void EndInit() { }
         public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();

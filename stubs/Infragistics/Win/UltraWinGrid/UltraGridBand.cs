@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UltraGridBand (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's UltraGridBand (Infragistics is not served): a level of a grid's data: its key and columns.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,19 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridBand
     {
-        public bool AutoPreviewEnabled { get; set; }
-        public object AutoPreviewField { get; set; }
-        public bool CardView { get; set; }
-        public object ScrollTipField { get; set; }
-        public Infragistics.Win.UltraWinGrid.UltraGridOverride Override { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridOverride();
-        public Infragistics.Win.UltraWinGrid.SortedColumnsCollection SortedColumns { get; } = new Infragistics.Win.UltraWinGrid.SortedColumnsCollection();
-        public int Index { get; set; }
-        public string Key { get; set; }
-        public void PerformAutoResizeColumns(bool p0, object p1, bool p2) { }
-        public int AutoPreviewMaxLines { get; set; }
-        public ColumnsCollection Columns { get; } = new ColumnsCollection();
-        public List<ColumnFilter> ColumnFilters { get; } = new List<ColumnFilter>();
-        public System.Collections.Generic.IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType rowType) => System.Linq.Enumerable.Empty<UltraGridRow>();
         public UltraGridBand(string key, int index) { Key = key; Index = index; Columns = new ColumnsCollection(this); }
         public string Key { get; }
         public int Index { get; }

@@ -10,10 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridBase : DataGridView
     {
-        public new RowsCollection Rows { get; } = new RowsCollection();
-        public UltraGridRow ActiveRow { get; set; }
-        public UltraGridRow GetRow(ChildRow child) => Rows.Count == 0 ? null : (child == ChildRow.First ? Rows[0] : Rows[Rows.Count - 1]);
-        public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout();
         public new virtual object DataSource { get => base.DataSource; set => base.DataSource = value; }
         public new virtual RowsCollection Rows => null;
         public UltraGridRow ActiveRow { get; set; }

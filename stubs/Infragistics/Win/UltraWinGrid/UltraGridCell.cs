@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UltraGridCell (Infragistics is not served): only called members.
 // Stand-in for Infragistics's UltraGridCell (Infragistics is not served): a cell: reads and writes its column's value on the row's data item.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,15 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridCell
     {
-        public bool CanEnterEditMode { get; set; }
-        public bool IsInEditMode { get; set; }
-        public Infragistics.Win.UltraWinGrid.UltraGridBand Band { get; set; }
-        public Infragistics.Win.UltraWinGrid.UltraGridColumn Column { get; set; }
-        public Infragistics.Win.UltraWinGrid.UltraGridRow Row { get; set; }
-        public object Value { get; set; }
-        public object OriginalValue { get; set; }
-        public Infragistics.Win.ValueList ValueList { get; set; }
-        public string Text { get; set; }
         public UltraGridCell(UltraGridRow row, string key) { Row = row; Key = key; }
         public UltraGridRow Row { get; }
         public string Key { get; }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,11 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridPrintDocument : System.Drawing.Printing.PrintDocument
     {
-        public Infragistics.Win.Printing.PageSection PageBody { get; set; } = new Infragistics.Win.Printing.PageSection();
-        public object Grid { get; set; }
-        public Infragistics.Win.UltraWinGrid.RowPropertyCategories RowProperties { get; set; }
-        public UltraGridPrintDocument() { }
-        public UltraGridPrintDocument(IContainer container) { container?.Add(this); }
         public UltraGridPrintDocument() { }
         public UltraGridPrintDocument(IContainer container) { container.Add(this); }
         public UltraGrid Grid { get; set; }

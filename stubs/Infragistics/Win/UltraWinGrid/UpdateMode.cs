@@ -2,11 +2,6 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum UpdateMode
-    {
-        OnCellChange,
-        OnUpdate
-    }
-    public enum UpdateMode
 {
     OnCellChange,
     OnUpdate

@@ -9,11 +9,6 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinListView
 {
     [Flags]
-    public enum ColumnAutoSizeMode
-    {
-        HeaderAndItems = 0,
-    }
-    [Flags]
 public enum ColumnAutoSizeMode
 {
     HeaderAndItems = 0,

@@ -2,12 +2,6 @@
 namespace Infragistics.Win.UltraWinListView
 {
     public enum ItemTipStyle
-    {
-        Default, ShowAlways,
-        Disabled,
-        ShowCustomTip,
-    }
-    public enum ItemTipStyle
 {
     Default,
     ShowAlways,

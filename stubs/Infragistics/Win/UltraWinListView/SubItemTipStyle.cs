@@ -2,12 +2,6 @@
 namespace Infragistics.Win.UltraWinListView
 {
     public enum SubItemTipStyle
-    {
-        Default, ShowAlways,
-        Disabled,
-        ShowCustomTip,
-    }
-    public enum SubItemTipStyle
 {
     Default,
     ShowAlways,

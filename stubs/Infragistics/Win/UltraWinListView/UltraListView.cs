@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UltraListView (Infragistics is not served): a ListView; only called members.
 // Stand-in for Infragistics's UltraListView (Infragistics is not served): a details list view with keyed sub-item columns.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,19 +12,6 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class UltraListView : ListView
     {
-        public Infragistics.Win.UltraWinListView.UltraListViewMainColumn MainColumn { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewMainColumn();
-        public Infragistics.Win.UltraWinListView.UltraListViewDetailsViewSettings ViewSettingsDetails { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewDetailsViewSettings();
-        public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-        public new UltraListViewStyle View { get; set; }
-        public new UltraListViewItemsCollection Items { get; } = new UltraListViewItemsCollection();
-        public Infragistics.Win.DefaultableBoolean GroupHeadersVisible { get; set; }
-        public event Infragistics.Win.UltraWinListView.ItemActivatedEventHandler ItemActivated;
-        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
-        public Infragistics.Win.UltraWinListView.ItemSettings ItemSettings { get; set; } = new Infragistics.Win.UltraWinListView.ItemSettings();
-        public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
-        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
-        public UltraListViewCheckedItemsCollection CheckedItems => new UltraListViewCheckedItemsCollection(Items);
         public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
         public UltraListViewItem ActiveItem => base.SelectedItems.Count > 0 ? base.SelectedItems[0] as UltraListViewItem : null;
         public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);

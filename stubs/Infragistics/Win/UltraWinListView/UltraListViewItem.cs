@@ -1,25 +1,8 @@
-// Stand-in for Infragistics's UltraListViewItem (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's UltraListViewItem (Infragistics is not served): an item and its sub-items by column key.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-namespace Infragistics.Win.UltraWinListView
-{
-    public class UltraListViewItem : Infragistics.Shared.KeyedSubObjectBase
-    {
-        public object Tag { get; set; }
-        public CheckState CheckState { get; set; }
-        public bool IsSelected { get; set; }
-        public object Value { get; set; }
-        public UltraListViewItem() { }
-        public UltraListViewItem(object value) { Value = value; }
-        public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
-        public string Text { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
 using System.Data;
 using System.Drawing;
 using System.Linq;

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UltraListViewItemsCollection (Infragistics is not served): a list of UltraListViewItem; only called members.
 // Stand-in for Infragistics's UltraListViewItemsCollection (Infragistics is not served): an IEnumerable<UltraListViewItem>; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,10 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public class UltraListViewItemsCollection : List<UltraListViewItem>
-    {
-        public UltraListViewItem Add(string key, object value) { var item = new UltraListViewItem(value) { Key = key }; Add(item); return item; }
-        public UltraListViewItem Add(string text) => Add(text, text);
     public class UltraListViewItemsCollection : IEnumerable<UltraListViewItem>
     {
         readonly ListView view;

@@ -2,12 +2,6 @@
 namespace Infragistics.Win.UltraWinListView
 {
     public enum UltraListViewStyle
-    {
-        Details,
-        SingleColumn,
-        List,
-    }
-    public enum UltraListViewStyle
 {
     List,
     Details,

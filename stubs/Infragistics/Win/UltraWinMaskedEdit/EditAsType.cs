@@ -2,13 +2,6 @@
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public enum EditAsType
-    {
-        UseSpecifiedMask,
-        Numeric,
-        Number,
-        Double,
-    }
-    public enum EditAsType
 {
     UseSpecifiedMask,
     Numeric,

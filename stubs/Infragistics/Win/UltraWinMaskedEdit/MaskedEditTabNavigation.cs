@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public enum MaskedEditTabNavigation
-    {
-        NextControl
-    }
-    public enum MaskedEditTabNavigation
 {
     NextControl,
     NextSection

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -11,10 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
-    public class UltraMaskedEdit : MaskedTextBox
-    {
-        public Infragistics.Win.UltraWinMaskedEdit.EditAsType EditAs { get; set; }
-        public string InputMask { get; set; }
     public class UltraMaskedEdit : MaskedTextBox, ISupportInitialize
     {
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }

@@ -10,7 +10,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class CenterButtonClickEventArgs : EventArgs
     {
-        public CenterButtonClickAction Action { get; set; }
         public object Action { get; set; }
     }
 }

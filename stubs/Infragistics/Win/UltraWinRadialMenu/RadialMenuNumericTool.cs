@@ -12,7 +12,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
     {
         public string Key { get; set; }
         public string Text { get; set; }
-        public float Value { get; set; }
         public int Value { get; set; }
         public int VisiblePosition { get; set; }
         public RadialMenuNumericTool() { }

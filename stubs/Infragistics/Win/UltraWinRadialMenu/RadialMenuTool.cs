@@ -26,12 +26,9 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public Infragistics.Win.UltraWinRadialMenu.RadialMenuTool ParentTool { get; set; }
         public Infragistics.Win.UltraWinRadialMenu.RadialMenuToolSettings ToolSettings { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuToolSettings();
         public Infragistics.Win.UltraWinRadialMenu.RadialMenuToolsCollection Tools { get; set; } = new Infragistics.Win.UltraWinRadialMenu.RadialMenuToolsCollection();
-        public RadialMenuTool FindRootTool() { var t = this; while (t.ParentTool != null) t = t.ParentTool; return t; }
-        public RadialMenuTool() { }
-        public RadialMenuTool(string key) { Key = key; }
-        public RadialMenuTool FindAncestor(System.Type type) { for (var t = ParentTool; t != null; t = t.ParentTool) if (type.IsInstanceOfType(t)) return t; return null; }
         public void FindRootTool() { }
         public RadialMenuTool() { }
         public RadialMenuTool(string key) { Key = key; }
+        public RadialMenuTool FindAncestor(System.Type type) { for (var t = ParentTool; t != null; t = t.ParentTool) if (type.IsInstanceOfType(t)) return t; return null; }
     }
 }

@@ -2,12 +2,6 @@
 namespace Infragistics.Win.UltraWinScrollBar
 {
     public enum ScrollMode
-    {
-        Deferred,
-        Immediate,
-        ThumbTracking
-    }
-    public enum ScrollMode
 {
     Deferred,
     Immediate,

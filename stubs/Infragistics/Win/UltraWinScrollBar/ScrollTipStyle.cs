@@ -2,12 +2,6 @@
 namespace Infragistics.Win.UltraWinScrollBar
 {
     public enum ScrollTipStyle
-    {
-        Default,
-        Show,
-        TipOnly
-    }
-    public enum ScrollTipStyle
 {
     Default,
     Show,

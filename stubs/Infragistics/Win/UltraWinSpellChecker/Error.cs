@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,10 +12,6 @@ namespace Infragistics.Win.UltraWinSpellChecker
 {
     public class Error
     {
-        public List<string> Suggestions { get; set; } = new List<string>();
-        public object CheckedWord { get; set; }
-        public int EndIndex { get; set; }
-        public int StartIndex { get; set; }
         public string CheckedWord { get; set; }
         public int StartIndex { get; set; }
         public int EndIndex { get; set; }

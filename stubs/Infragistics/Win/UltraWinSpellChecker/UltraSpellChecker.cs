@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UltraSpellChecker (Infragistics is not served): a Component; only called members.
 // Stand-in for Infragistics's UltraSpellChecker (Infragistics is not served): the spell checker: keeps the user's words; finds no errors, since no dictionary ships.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,10 +12,6 @@ namespace Infragistics.Win.UltraWinSpellChecker
 {
     public class UltraSpellChecker : Component
     {
-        public void AddWordToUserDictionary(object p0) { }
-        public void IgnoreAll(object p0) { }
-        public object Mode { get; set; }
-        public bool ShowDialogsModal { get; set; }
         readonly HashSet<string> userWords = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         readonly HashSet<string> ignored = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         public SpellCheckingMode Mode { get; set; }

@@ -10,7 +10,6 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class SelectedTabChangingEventArgs : CancelEventArgs
     {
-        public Infragistics.Win.UltraWinTabControl.UltraTab Tab { get; set; } = new Infragistics.Win.UltraWinTabControl.UltraTab();
         public object Tab { get; set; }
     }
 }

@@ -4,11 +4,6 @@ using System;
 namespace Infragistics.Win.UltraWinTabControl
 {
     public enum UltraTabControlStyle
-    {
-        Excel,
-        Wizard
-    }
-    public enum UltraTabControlStyle
 {
     Excel,
     Wizard,

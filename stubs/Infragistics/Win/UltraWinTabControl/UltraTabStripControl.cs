@@ -10,7 +10,6 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class UltraTabStripControl : Panel
     {
-        public Infragistics.Win.UltraWinTabControl.UltraTab ActiveTab { get; set; }
         public object ActiveTab { get; set; }
         public event Infragistics.Win.UltraWinTabControl.ActiveTabChangingEventHandler ActiveTabChanging;
         public Infragistics.Win.UltraWinTabControl.UltraTab SelectedTab { get; set; }

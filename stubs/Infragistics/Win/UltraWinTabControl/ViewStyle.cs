@@ -4,10 +4,6 @@ using System;
 namespace Infragistics.Win.UltraWinTabControl
 {
     public enum ViewStyle
-    {
-        Office2007
-    }
-    public enum ViewStyle
 {
     Office2007,
     Office2003,

@@ -23,8 +23,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public TabGroupSettings TabGroupSettings { get; } = new TabGroupSettings();
         public TabSettings TabSettings { get; } = new TabSettings();
         public List<MdiTabGroup> TabGroups { get; } = new List<MdiTabGroup>();
-        public Infragistics.Win.UltraWinTabbedMdi.MdiTab TabFromForm(System.Windows.Forms.Form p0) => default;
-        public Infragistics.Win.UltraWinTabbedMdi.MdiTab ActiveTab { get; set; } = new Infragistics.Win.UltraWinTabbedMdi.MdiTab();
         /// <summary>The tab of the MDI parent's active child form, or null.</summary>
         public MdiTab ActiveTab => MdiParent?.ActiveMdiChild == null ? null : TabGroups.SelectMany(g => g.Tabs).FirstOrDefault(t => t.Form == MdiParent.ActiveMdiChild) ?? new MdiTab { Form = MdiParent.ActiveMdiChild };
         public Infragistics.Win.UltraWinTabbedMdi.MdiTab TabFromForm(System.Windows.Forms.Form p0) => default;

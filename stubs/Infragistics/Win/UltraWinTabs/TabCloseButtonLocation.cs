@@ -2,11 +2,6 @@
 namespace Infragistics.Win.UltraWinTabs
 {
     public enum TabCloseButtonLocation
-    {
-        Default, Tab,
-        None,
-    }
-    public enum TabCloseButtonLocation
 {
     Default,
     Tab,

@@ -4,12 +4,6 @@ using System;
 namespace Infragistics.Win.UltraWinTabs
 {
     public enum TabOrientation
-    {
-        BottomLeft,
-        TopLeft,
-        LeftTop,
-    }
-    public enum TabOrientation
 {
     BottomLeft,
     TopLeft,

@@ -10,7 +10,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class AppearancesSmall
     {
-        public object Appearance { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,7 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class BeforeToolDropdownEventArgs : CancelEventArgs
     {
-        public Infragistics.Win.UltraWinToolbars.ToolBase Tool { get; set; }
         public BeforeToolDropdownEventArgs(ToolBase tool) { Tool = tool; }
         public ToolBase Tool { get; }
     }

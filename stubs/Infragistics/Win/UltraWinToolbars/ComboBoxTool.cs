@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ComboBoxTool (Infragistics is not served): a ToolBase; only called members.
 // Stand-in for Infragistics's ComboBoxTool (Infragistics is not served): a drop-down of value-list items; its value is the selected item's data value.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,15 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ComboBoxTool : ToolBase
     {
-        public object Value { get; set; }
-        public Infragistics.Win.ValueList ValueList { get; set; }
-        public bool AutoComplete { get; set; }
-        public Infragistics.Win.DropDownStyle DropDownStyle { get; set; }
-        public int SelectedIndex { get; set; }
-        public ComboBoxTool() { }
-        public ComboBoxTool(string key) : base(key) { }
-        public Infragistics.Win.Appearance EditAppearance { get; set; }
-        public string Text { get; set; }
         int selectedIndex = -1;
         string text;
         public ComboBoxTool(string key) : base(key) { }

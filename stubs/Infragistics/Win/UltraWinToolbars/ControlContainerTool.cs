@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ControlContainerTool (Infragistics is not served): a ToolBase; only called members.
 // Stand-in for Infragistics's ControlContainerTool (Infragistics is not served): a tool that shows a control of the form.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,10 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ControlContainerTool : ToolBase
     {
-        public bool CanSetWidth { get; set; }
-        public string ControlName { get; set; }
-        public ControlContainerTool() { }
-        public ControlContainerTool(string key) : base(key) { }
         public ControlContainerTool(string key) : base(key) { }
         public Control Control { get; set; }
         public string ControlName { get; set; }

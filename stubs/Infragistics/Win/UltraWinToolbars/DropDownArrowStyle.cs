@@ -2,15 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DropDownArrowStyle
-    {
-        Default,
-        Segmented,
-        Standard,
-        MenuToolArrow,
-        DropDown,
-        None,
-    }
-    public enum DropDownArrowStyle
 {
     Default,
     Segmented,

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,10 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class FontListTool : ComboBoxTool
     {
-        public int SelectedIndex { get; set; }
-        public string Text { get; set; }
-        public FontListTool() { }
-        public FontListTool(string key) : base(key) { }
         public FontListTool(string key) : base(key) { }
         public int SelectedIndex { get; set; }
         public string Text { get; set; }

@@ -2,15 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum FormDisplayStyle
-    {
-        Default,
-        RoundedCorners,
-        RoundedSizable,
-        Standard,
-        StandardSkinned,
-        StandardMdiChildForms
-    }
-    public enum FormDisplayStyle
 {
     Default,
     RoundedCorners,

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's InstanceProps (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's InstanceProps (Infragistics is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -15,8 +13,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class InstanceProps
     {
         public bool IsFirstInGroup { get; set; }
-        public Infragistics.Win.UltraWinToolbars.RibbonToolSize MinimumSizeOnRibbon { get; set; }
-        public int Width { get; set; }
         public int Width { get; set; }
         public RibbonToolSize MinimumSizeOnRibbon { get; set; }
         public object PreferredSizeOnRibbon { get; set; }

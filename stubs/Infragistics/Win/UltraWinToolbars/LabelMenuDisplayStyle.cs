@@ -2,12 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum LabelMenuDisplayStyle
-    {
-        Default,
-        Header,
-        Normal
-    }
-    public enum LabelMenuDisplayStyle
 {
     Default,
     Header,

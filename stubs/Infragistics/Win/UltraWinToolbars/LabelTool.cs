@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,8 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class LabelTool : ToolBase
     {
-        public LabelTool() { }
-        public LabelTool(string key) : base(key) { }
         public LabelTool(string key) : base(key) { }
         internal override Control CreateControl(UltraToolbarsManager manager) => new Label { Text = SharedProps.Caption, AutoSize = true };
         public LabelTool() { }

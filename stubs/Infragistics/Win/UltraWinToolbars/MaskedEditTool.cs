@@ -3,8 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -15,14 +13,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class MaskedEditTool : ToolBase
     {
-        public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
-        public string MaskInput { get; set; }
-        public Infragistics.Win.SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
-        public MaskedEditTool() { }
-        public MaskedEditTool(string key) : base(key) { }
-        public Infragistics.Win.Appearance EditAppearance { get; set; }
-        public string SelectedText { get; set; }
-        public object Value { get; set; }
         public MaskedEditTool(string key) : base(key) { }
         public string MaskInput { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,10 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class OptionSet
     {
-        public bool AllowAllUp { get; set; }
-        public OptionSet() { }
-        public OptionSet(string key) { Key = key; }
-        public string Key { get; set; }
         public OptionSet(string key) { Key = key; }
         public string Key { get; }
         public bool AllowAllUp { get; set; }

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's PopupControlContainerTool (Infragistics is not served): a ToolBase; only called members.
 // Stand-in for Infragistics's PopupControlContainerTool (Infragistics is not served): a drop-down that shows a control.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,11 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class PopupControlContainerTool : ToolBase
     {
-        public string ControlName { get; set; }
-        public Infragistics.Win.UltraWinToolbars.DropDownArrowStyle DropDownArrowStyle { get; set; }
-        public PopupControlContainerTool() { }
-        public PopupControlContainerTool(string key) : base(key) { }
-        public object Control { get; set; }
         public PopupControlContainerTool(string key) : base(key) { }
         public Control Control { get; set; }
         public string ControlName { get; set; }

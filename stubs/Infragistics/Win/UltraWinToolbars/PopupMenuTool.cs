@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's PopupMenuTool (Infragistics is not served): a ToolBase; only called members.
 // Stand-in for Infragistics's PopupMenuTool (Infragistics is not served): a menu of tools, shown as a context menu.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,11 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class PopupMenuTool : ToolBase
     {
-        public Infragistics.Win.UltraWinToolbars.PopupMenuSettings Settings { get; set; } = new Infragistics.Win.UltraWinToolbars.PopupMenuSettings();
-        public Infragistics.Win.UltraWinToolbars.ToolsCollection Tools { get; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection();
-        public Infragistics.Win.UltraWinToolbars.DropDownArrowStyle DropDownArrowStyle { get; set; }
-        public PopupMenuTool() { }
-        public PopupMenuTool(string key) : base(key) { }
         public PopupMenuTool(string key) : base(key) { }
         public ToolsCollectionBase Tools { get; } = new ToolsCollectionBase();
         public ToolbarSettings Settings { get; } = new ToolbarSettings();

@@ -11,7 +11,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class RibbonGroup
     {
         public string Caption { get; set; }
-        public Infragistics.Win.UltraWinToolbars.ToolsCollection Tools { get; set; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection();
         public Infragistics.Win.UltraWinToolbars.ToolsCollection Tools { get; set; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection(null);
         public RibbonGroup() { }
         public RibbonGroup(string key) { Key = key; }

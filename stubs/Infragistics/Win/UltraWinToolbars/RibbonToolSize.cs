@@ -2,11 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum RibbonToolSize
-    {
-        Default, Normal,
-        Large,
-    }
-    public enum RibbonToolSize
 {
     Default,
     Normal,

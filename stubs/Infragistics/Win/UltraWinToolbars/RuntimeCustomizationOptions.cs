@@ -2,12 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum RuntimeCustomizationOptions
-    {
-        HideNewMenu,
-        None,
-        AllowRenaming
-    }
-    public enum RuntimeCustomizationOptions
 {
     HideNewMenu,
     None,

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's SharedProps (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's SharedProps (Infragistics is not served): a ToolPropsBase; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,7 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public class SharedProps
     public class SharedProps : ToolPropsBase
     {
         public bool AllowMultipleInstances { get; set; }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,13 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class StateButtonTool : ButtonTool
     {
-        public bool Checked { get; set; }
-        public Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
-        public Infragistics.Win.UltraWinToolbars.StateButtonToolbarDisplayStyle ToolbarDisplayStyle { get; set; }
-        public StateButtonTool() { }
-        public StateButtonTool(string key) : base(key) { }
-        public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = optionSetKey; }
-        public string OptionSetKey { get; set; }
         public StateButtonTool(string key) : base(key) { }
         public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = optionSetKey; }
         public string OptionSetKey { get; set; }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,10 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class TextBoxTool : ToolBase
     {
-        public bool Locked { get; set; }
-        public string Text { get; set; }
-        public TextBoxTool() { }
-        public TextBoxTool(string key) : base(key) { }
         public TextBoxTool(string key) : base(key) { }
         public string Text { get; set; }
         public bool Locked { get; set; }

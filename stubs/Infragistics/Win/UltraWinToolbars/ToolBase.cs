@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ToolBase (Infragistics is not served): only called members.
 // Stand-in for Infragistics's ToolBase (Infragistics is not served): a tool of a toolbars manager, known by its key.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,13 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ToolBase
     {
-        public Infragistics.Win.UltraWinToolbars.InstanceProps InstanceProps { get; set; } = new Infragistics.Win.UltraWinToolbars.InstanceProps();
-        public Infragistics.Win.UltraWinToolbars.SharedProps SharedPropsInternal { get; set; } = new Infragistics.Win.UltraWinToolbars.SharedProps();
-        public string Key { get; set; }
-        public Infragistics.Win.UltraWinToolbars.SharedProps SharedProps { get; set; }
-        public ToolBase() { }
-        public ToolBase(string key) { Key = key; }
-        public bool IsActiveTool { get; set; }
         public ToolBase(string key) { Key = key; }
         public string Key { get; }
         public object Tag { get; set; }

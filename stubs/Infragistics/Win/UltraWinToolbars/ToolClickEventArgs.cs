@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ToolClickEventArgs (Infragistics is not served): an EventArgs; only called members.
 // Stand-in for Infragistics's ToolClickEventArgs (Infragistics is not served): a ToolEventArgs; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,8 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public class ToolClickEventArgs : EventArgs
-    {
     public class ToolClickEventArgs : ToolEventArgs
     {
         public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { ListToolItem = listToolItem; }

@@ -2,16 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum ToolDisplayStyle
-    {
-        Default,
-        ImageAndText,
-        ImageOnlyAlways,
-        ImageOnlyOnToolbars,
-        TextOnlyAlways,
-        TextOnlyInMenus,
-        DefaultForToolType
-    }
-    public enum ToolDisplayStyle
 {
     Default,
     ImageAndText,

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ToolbarSettings (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's ToolbarSettings (Infragistics is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,11 +12,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ToolbarSettings
     {
-        public Infragistics.Win.UIElementBorderStyle BorderStyleDocked { get; set; }
-        public Infragistics.Win.DefaultableBoolean FillEntireRow { get; set; }
-        public Infragistics.Win.DefaultableBoolean ShowToolTips { get; set; }
-        public Infragistics.Win.UltraWinToolbars.ToolDisplayStyle ToolDisplayStyle { get; set; }
-        public int ToolSpacing { get; set; }
         public Infragistics.Win.DefaultableBoolean ShowToolTips { get; set; }
         public Infragistics.Win.UIElementBorderStyle BorderStyleDocked { get; set; }
         public Infragistics.Win.DefaultableBoolean FillEntireRow { get; set; }

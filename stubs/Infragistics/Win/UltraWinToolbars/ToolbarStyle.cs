@@ -2,10 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum ToolbarStyle
-    {
-        Default, Office2003, Office2007, Office2010, Office2013, WindowsXP
-    }
-    public enum ToolbarStyle
 {
     Default,
     Office2003,

@@ -2,15 +2,6 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum ToolbarTransitionAreas
-    {
-        None,
-        Menus,
-        Popups,
-        Toolbars,
-        FloatedToolbarResize,
-        ToolbarReflow
-    }
-    public enum ToolbarTransitionAreas
 {
     None,
     Menus,

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's ToolsCollection (Infragistics is not served): a list of ToolBase; only called members.
 // Stand-in for Infragistics's ToolsCollection (Infragistics is not served): the root tools of a manager.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,9 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public class ToolsCollection : List<Infragistics.Win.UltraWinToolbars.ToolBase>
-    {
-        public ToolBase this[string key] => Find(t => t.Key == key);
     public class ToolsCollection : ToolsCollectionBase
     {
         readonly UltraToolbarsManager manager;

@@ -10,7 +10,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class UltraToolbarBase
     {
-        public Infragistics.Win.UltraWinToolbars.ToolsCollection NonInheritedTools { get; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection();
         public Infragistics.Win.UltraWinToolbars.ToolsCollection NonInheritedTools { get; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection(null);
     }
 }

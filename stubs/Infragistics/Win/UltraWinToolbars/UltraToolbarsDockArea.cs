@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UltraToolbarsDockArea (Infragistics is not served): a Control; only called members.
 // Stand-in for Infragistics's UltraToolbarsDockArea (Infragistics is not served): the strip at one side of a form that shows the manager's toolbars docked there.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,10 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public class UltraToolbarsDockArea : Control
-    {
-        public Infragistics.Win.UltraWinToolbars.DockedPosition DockedPosition { get; set; }
-        public object ToolbarsManager { get; set; }
     public class UltraToolbarsDockArea : FlowLayoutPanel
     {
         UltraToolbarsManager manager;

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's SelectedNodesCollection (Infragistics is not served): a list of UltraTreeNode; only called members.
 // Stand-in for Infragistics's SelectedNodesCollection (Infragistics is not served): a List<TreeNode>; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -12,7 +10,6 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public class SelectedNodesCollection : List<Infragistics.Win.UltraWinTree.UltraTreeNode>
     public class SelectedNodesCollection : List<TreeNode>
     {
     }

@@ -11,10 +11,6 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class UltraTree : TreeView
     {
-        public new UltraTreeNodesCollection Nodes => new UltraTreeNodesCollection(base.Nodes);
-        public Color ImageTransparentColor { get; set; }
-        public Color NodeConnectorColor { get; set; }
-        public UltraTreeNode GetNodeByKey(string key) => base.Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;
         public Color ImageTransparentColor { get; set; }
         public Color NodeConnectorColor { get; set; }
         public UltraTreeNode GetNodeByKey(string key) => Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;
@@ -37,9 +33,6 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UltraWinTree.ViewStyle ViewStyle { get; set; }
-        public Infragistics.Win.UltraWinTree.UltraTreeNode ActiveNode { get; set; } = new Infragistics.Win.UltraWinTree.UltraTreeNode();
-        public Infragistics.Win.UltraWinTree.SelectedNodesCollection SelectedNodes { get; set; } = new Infragistics.Win.UltraWinTree.SelectedNodesCollection();
-        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Infragistics.Win.UltraWinTree.UltraTreeNode ActiveNode { get => SelectedNode as UltraTreeNode; set => SelectedNode = value; }
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes);

@@ -10,14 +10,6 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class UltraTreeNode : TreeNode
     {
-        public Infragistics.Win.UltraWinTree.Override Override { get; set; } = new Infragistics.Win.UltraWinTree.Override();
-        public CheckState CheckedState { get; set; }
-        public bool Expanded { get; set; }
-        public string Key { get; set; }
-        public new UltraTreeNodesCollection Nodes => new UltraTreeNodesCollection(base.Nodes);
-        public new UltraTreeNode Parent => base.Parent as UltraTreeNode;
-        public UltraTreeNode() { }
-        public UltraTreeNode(string key) : this(key, key) { }
         /// <summary>The node seen as Infragistics' keyed object: its Key reads and writes the node's Key.</summary>
         public static explicit operator Infragistics.Shared.KeyedSubObjectBase(UltraTreeNode node) => new KeyedNode(node);
         public static explicit operator Infragistics.Shared.SubObjectBase(UltraTreeNode node) => new KeyedNode(node);
@@ -40,7 +32,6 @@ namespace Infragistics.Win.UltraWinTree
         public bool IsRootLevelNode { get; set; }
         public System.Collections.Generic.List<object> LeftImages { get; set; } = new System.Collections.Generic.List<object>();
         public Infragistics.Win.UltraWinTree.UltraTreeNode RootNode { get; set; }
-        public void BringIntoView() { }
         public new UltraTreeNode Parent => base.Parent as UltraTreeNode;
         public UltraTreeNode(string key) : this(key, key) { }
         public bool Selected { get; set; }

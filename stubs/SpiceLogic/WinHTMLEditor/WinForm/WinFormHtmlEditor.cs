@@ -137,8 +137,5 @@ namespace SpiceLogic.WinHTMLEditor.WinForm
                 BodyHtml = m.Success ? m.Groups[1].Value : value;
             }
         }
-
-        /// <summary>The text colour a new document starts with.</summary>
-        public new System.Drawing.Color DefaultForeColor { get => body.ForeColor; set => body.ForeColor = value; }
     }
 }

@@ -4,16 +4,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-// Stand-in for Telerik's RadPivotGrid (Telerik is not served): shows its data source's rows in a grid; layout saved as XML; only called members.
-using System;
 using System.Data;
-using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Windows.Forms;
 using System.Xml.Linq;
-using System.Collections.Generic;
-using System.ComponentModel;
 
 namespace Telerik.WinControls.UI
 {
@@ -27,8 +21,6 @@ namespace Telerik.WinControls.UI
         readonly DataGridView view = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
         DataTable dataSource;
         public RadPivotGrid() { Controls.Add(view); }
-        public DataTable DataSource { get => dataSource; set { dataSource = value; view.DataSource = value; } }
-        public string ThemeName { get; set; }
         /// <summary>Writes the grid's layout (its theme and column order) to an XML file.</summary>
         public void SaveLayout(string fileName) { using (var f = System.IO.File.Create(fileName)) SaveLayout(f); }
         public void SaveLayout(System.IO.Stream stream)
@@ -47,22 +39,5 @@ namespace Telerik.WinControls.UI
                 if (column != null) column.DisplayIndex = Math.Min(i++, view.Columns.Count - 1);
             }
         }
-        /// <summary>Previews the rows as printed text, one line a row.</summary>
-        public void PrintPreview()
-        {
-            var rows = dataSource?.Rows.Cast<DataRow>().ToList() ?? new System.Collections.Generic.List<DataRow>();
-            var next = 0;
-            var document = new PrintDocument();
-            document.PrintPage += (s, e) =>
-            {
-                var y = e.MarginBounds.Top;
-                for (; next < rows.Count && y < e.MarginBounds.Bottom; next++, y += Font.Height)
-                    e.Graphics.DrawString(string.Join("  ", rows[next].ItemArray), Font, Brushes.Black, e.MarginBounds.Left, y);
-                e.HasMorePages = next < rows.Count;
-            };
-            using (var dialog = new PrintPreviewDialog { Document = document }) dialog.ShowDialog(this);
-        }
-        public void LoadLayout(object arg0) { }
-        public void SaveLayout(object arg0) { }
     }
 }

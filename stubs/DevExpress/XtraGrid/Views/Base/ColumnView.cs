@@ -214,7 +214,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
         public bool LoadingPanelVisible { get; set; }
-        public GridColumn FocusedColumn { get; set; }
         protected IList List
         {
             get

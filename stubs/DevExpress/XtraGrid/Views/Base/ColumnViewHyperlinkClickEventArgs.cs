@@ -11,6 +11,5 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewHyperlinkClickEventArgs : EventArgs
     {
         public string Href { get; set; }
-        public object Href { get; set; }
     }
 }

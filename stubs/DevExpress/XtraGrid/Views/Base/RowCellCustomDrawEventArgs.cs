@@ -18,8 +18,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void DefaultDraw() { }
         public bool Handled { get; set; }
         public int RowHandle { get; set; }
+        public string DisplayText { get; set; }
         public RowCellCustomDrawEventArgs(int rowHandle, object cell) { RowHandle = rowHandle; Cell = cell; }
         public object Cell { get; }
-        public string DisplayText { get; set; }
     }
 }

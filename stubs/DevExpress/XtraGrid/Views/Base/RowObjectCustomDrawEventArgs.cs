@@ -11,7 +11,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class RowObjectCustomDrawEventArgs : EventArgs
     {
         public object Info { get; set; }
-        public bool Info { get; set; }
         public int RowHandle { get; set; }
         public bool Handled { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();

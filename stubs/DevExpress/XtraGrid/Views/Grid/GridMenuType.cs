@@ -11,12 +11,4 @@ namespace DevExpress.XtraGrid.Views.Grid
         Row,
         User,
     }
-    public enum GridMenuType
-{
-    GroupRow,
-    Column,
-    GroupFooter,
-    Row,
-    User
-}
 }

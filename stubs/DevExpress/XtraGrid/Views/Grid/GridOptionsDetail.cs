@@ -14,7 +14,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool EnableMasterViewMode { get; set; }
         public bool ShowDetailTabs { get; set; }
-        public bool ShowDetailTabs { get; set; } = true;
         public bool AllowExpandEmptyDetails { get; set; }
         public DetailMode DetailMode { get; set; }
     }

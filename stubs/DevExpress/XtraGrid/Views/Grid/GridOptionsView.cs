@@ -26,10 +26,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.DefaultBoolean ShowVerticalLines { get; set; }
         public object GroupFooterShowMode { get; set; }
         public bool RowAutoHeight { get; set; }
-        public int RowAutoHeight { get; set; }
-        public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridBestFitMode BestFitMode { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowHorizontalLines { get; set; }
         public bool ShowPreview { get; set; }
+        public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
     }
 }

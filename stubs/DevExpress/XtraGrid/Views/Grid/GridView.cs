@@ -18,7 +18,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public Rectangle ViewRect { get; set; }
         public DevExpress.XtraGrid.Views.Base.ViewFilter ActiveFilter { get; set; } = new DevExpress.XtraGrid.Views.Base.ViewFilter();
         public DevExpress.XtraGrid.Views.Grid.GridViewAppearances Appearance { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridViewAppearances();
-        public DevExpress.XtraGrid.Columns.GridColumnCollection Columns { get; } = new DevExpress.XtraGrid.Columns.GridColumnCollection();
+        DevExpress.XtraGrid.Columns.GridColumnCollection columns;
+        public DevExpress.XtraGrid.Columns.GridColumnCollection Columns => columns ?? (columns = new DevExpress.XtraGrid.Columns.GridColumnCollection(this));
         public DevExpress.XtraGrid.GridFormatRuleCollection FormatRules { get; } = new DevExpress.XtraGrid.GridFormatRuleCollection();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior OptionsBehavior { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization OptionsCustomization { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization();
@@ -63,7 +64,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string NewItemRowText { get; set; }
         public void PopulateColumns(object dataSource) { }
         public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
-        public void PopulateColumns(object p0) { }
         public event DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler PopupMenuShowing;
         public event DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyle;
         public event DevExpress.XtraGrid.Views.Grid.RowClickEventHandler RowClick;
@@ -80,7 +80,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public object AddUnboundColumn() => null;
         public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn { get; set; }
-        public object FocusedColumn { get; set; }
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point) => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point };
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseMove;
@@ -90,14 +89,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GetChildRowHandle(int rowHandle, int childIndex) => DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public bool IsEditorFocused { get; set; }
         public bool EditingValueModified { get; set; }
-        public GridView() { }
-        public GridView(DevExpress.XtraGrid.GridControl grid) { if (grid != null) grid.MainView = this; }
-        protected override bool MultiSelect => OptionsSelection.MultiSelect;
-        public List<DevExpress.XtraGrid.GridSummaryItem> GroupSummary { get; } = new List<DevExpress.XtraGrid.GridSummaryItem>();
-        public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public DevExpress.XtraGrid.Views.Base.BaseView GetVisibleDetailView(int rowHandle) => null;
-        public void InvalidateColumnHeader(DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
-        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
         public void BeginDataUpdate() { }
         public void BestFitColumns() { }
         public event DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChanging;
@@ -107,8 +98,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
         public object GetFocusedValue() => GetRowCellValue(FocusedRowHandle, FocusedColumn);
         public void GetListSourceRowCellValue(object p0, string p1) { }
-        public void GetFocusedValue() { }
-        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => listSourceRowIndex >= 0 && listSourceRowIndex < Rows.Count ? GetRowCellValue(listSourceRowIndex, fieldName) : null;
         public bool IsEditing { get; set; }
         public bool IsMasterRow(int p0) => default;
         public string LevelName { get; set; }
@@ -118,12 +107,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void SetMasterRowExpanded(int p0, bool p1) { }
         public DevExpress.Data.DataController DataController { get; set; } = new DevExpress.Data.DataController();
         public void HideEditor() { }
+        public GridView() { }
+        public GridView(DevExpress.XtraGrid.GridControl grid) { if (grid != null) grid.MainView = this; }
+        protected override bool MultiSelect => OptionsSelection.MultiSelect;
+        public List<DevExpress.XtraGrid.GridSummaryItem> GroupSummary { get; } = new List<DevExpress.XtraGrid.GridSummaryItem>();
+        public DevExpress.XtraGrid.Views.Base.BaseView GetVisibleDetailView(int rowHandle) => null;
+        public void InvalidateColumnHeader(DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
+        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => listSourceRowIndex >= 0 && listSourceRowIndex < Rows.Count ? GetRowCellValue(listSourceRowIndex, fieldName) : null;
         public void ClearFindFilter() { }
         public event DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
-        public DevExpress.Data.DataController DataController { get; set; } = new DevExpress.Data.DataController();
         public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; set; }
-        public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
-        public void GetListSourceRowCellValue(object p0, string p1) { }
     }
 }

@@ -15,6 +15,5 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridMenuType MenuType { get; set; }
         public bool Allow { get; set; }
         public System.Drawing.Point Point { get; set; }
-        public object Point { get; set; }
     }
 }

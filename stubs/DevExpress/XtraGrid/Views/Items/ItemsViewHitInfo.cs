@@ -11,6 +11,5 @@ namespace DevExpress.XtraGrid.Views.Items
     public class ItemsViewHitInfo
     {
         public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
-        public object RowHandle { get; set; }
     }
 }

@@ -1,5 +1,10 @@
 // Stand-in for DevExpress's DocumentIterator (DevExpress is not served): walks a document's elements; the text model holds one text run.
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraRichEdit.API.Native
 {
@@ -17,19 +22,6 @@ namespace DevExpress.XtraRichEdit.API.Native
             return true;
         }
         public void Dispose() { }
-// Stand-in for DevExpress's DocumentIterator (DevExpress is not served): a class; only called members.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-namespace DevExpress.XtraRichEdit.API.Native
-{
-    public class DocumentIterator
-    {
-        public object Current { get; set; }
         public void MoveNext(object p0) { }
     }
 }

@@ -1,4 +1,6 @@
 // Stand-in for DevExpress's DocumentRange (DevExpress is not served): a start and length in the document's text.
+namespace DevExpress.XtraRichEdit.API.Native
+{
 // Stand-in for DevExpress's DocumentRange (DevExpress is not served): a class; only called members.
 using System;
 using System.Collections;
@@ -6,9 +8,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-
-namespace DevExpress.XtraRichEdit.API.Native
-{
     public class DocumentRange
     {
         public DocumentRange(int start, int length) { Start = start; Length = length; }

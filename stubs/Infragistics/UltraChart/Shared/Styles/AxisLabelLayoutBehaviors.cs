@@ -4,11 +4,6 @@ using System;
 namespace Infragistics.UltraChart.Shared.Styles
 {
     public enum AxisLabelLayoutBehaviors
-    {
-        Auto,
-        None,
-    }
-    public enum AxisLabelLayoutBehaviors
 {
     Auto,
     None

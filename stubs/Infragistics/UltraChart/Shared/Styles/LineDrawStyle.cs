@@ -4,11 +4,6 @@ using System;
 namespace Infragistics.UltraChart.Shared.Styles
 {
     public enum LineDrawStyle
-    {
-        Dot,
-        Solid,
-    }
-    public enum LineDrawStyle
 {
     Dot,
     Solid

@@ -4,12 +4,6 @@ using System;
 namespace Infragistics.UltraChart.Shared.Styles
 {
     public enum TextOrientation
-    {
-        Horizontal,
-        VerticalLeftFacing,
-        VerticalRightFacing,
-    }
-    public enum TextOrientation
 {
     Horizontal,
     VerticalLeftFacing,

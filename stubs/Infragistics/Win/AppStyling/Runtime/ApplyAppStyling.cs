@@ -9,11 +9,6 @@ using System.Windows.Forms;
 namespace Infragistics.Win.AppStyling.Runtime
 {
     public enum ApplyAppStyling
-    {
-        None,
-        Default,
-    }
-    public enum ApplyAppStyling
 {
     None,
     Default,

@@ -3,8 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -15,8 +13,6 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class AfterMenuPopulateEventArgs : EventArgs
     {
-        public Infragistics.Win.UltraWinGrid.ColumnFilter ColumnFilter { get; set; }
-        public IList<FilterTool> MenuItems { get; } = new List<FilterTool>();
         public AfterMenuPopulateEventArgs(Infragistics.Win.UltraWinGrid.ColumnFilter columnFilter, IList<FilterTool> menuItems) { ColumnFilter = columnFilter; MenuItems = menuItems; }
         public Infragistics.Win.UltraWinGrid.ColumnFilter ColumnFilter { get; }
         public IList<FilterTool> MenuItems { get; }

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -13,8 +12,6 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class FilterButtonTool : FilterTool
     {
-        public string DisplayText { get; set; }
-        public FilterButtonTool(string key) : base(key) { }
         public FilterButtonTool(string key) : base(key) { }
         public string DisplayText { get; set; }
     }

@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's FilterTool (Infragistics is not served): a plain class; only called members.
 // Stand-in for Infragistics's FilterTool (Infragistics is not served): an item of a column's filter menu.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,9 +12,6 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class FilterTool
     {
-        public FilterTool() { }
-        public FilterTool(string key) { Key = key; }
-        public string Key { get; set; }
         public FilterTool(string key) { Key = key; }
         public string Key { get; }
         public string DisplayText { get; set; }

@@ -2,12 +2,6 @@
 namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public enum FilterUIProviderViewStyle
-    {
-        Default,
-        Office2013,
-        VisualStudio2005
-    }
-    public enum FilterUIProviderViewStyle
 {
     Default,
     Office2013,

@@ -3,8 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -15,12 +13,6 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class UltraGridFilterUIProvider : Component
     {
-        public Infragistics.Win.SupportDialogs.FilterUIProvider.TreeSettings TreeSettings { get; set; } = new Infragistics.Win.SupportDialogs.FilterUIProvider.TreeSettings();
-        public event Infragistics.Win.SupportDialogs.FilterUIProvider.AfterMenuPopulateEventHandler AfterMenuPopulate;
-        public event Infragistics.Win.SupportDialogs.FilterUIProvider.ButtonToolClickEventHandler ButtonToolClick;
-        public Infragistics.Win.SupportDialogs.FilterUIProvider.FilterUIProviderViewStyle ViewStyle { get; set; }
-        public UltraGridFilterUIProvider() { }
-        public UltraGridFilterUIProvider(IContainer container) { container?.Add(this); }
         public UltraGridFilterUIProvider() { }
         public UltraGridFilterUIProvider(IContainer container) { container.Add(this); }
         public TreeSettings TreeSettings { get; } = new TreeSettings();

@@ -1,11 +1,8 @@
-// Stand-in for Infragistics's FormulaBuilderDialog (Infragistics is not served): a Form; only called members.
 // Stand-in for Infragistics's FormulaBuilderDialog (Infragistics is not served): lets the user type a formula for a column.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -16,8 +13,6 @@ namespace Infragistics.Win.UltraWinCalcManager.FormulaBuilder
 {
     public class FormulaBuilderDialog : Form
     {
-        public object Formula { get; set; }
-        public FormulaBuilderDialog(Infragistics.Win.CalcEngine.IFormulaProvider formulaProvider) { FormulaProvider = formulaProvider; Text = "Formula Builder"; }
         readonly TextBox box = new TextBox { Dock = DockStyle.Top };
         public FormulaBuilderDialog(Infragistics.Win.CalcEngine.IFormulaProvider provider)
         {

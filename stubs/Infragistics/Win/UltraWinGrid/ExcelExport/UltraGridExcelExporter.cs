@@ -1,10 +1,8 @@
-// Stand-in for Infragistics's UltraGridExcelExporter (Infragistics is not served): a Component; only called members.
 // Stand-in for Infragistics's UltraGridExcelExporter (Infragistics is not served): writes a grid's rows as a tab-separated file that Excel opens.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -14,9 +12,6 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 {
     public class UltraGridExcelExporter : Component
     {
-        public void Export(object p0, object p1) { }
-        public UltraGridExcelExporter() { }
-        public UltraGridExcelExporter(IContainer container) { container?.Add(this); }
         public UltraGridExcelExporter() { }
         public UltraGridExcelExporter(IContainer container) { container.Add(this); }
         public void Export(UltraGrid grid, string fileName)

@@ -14,7 +14,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public TabbedView(IContainer container) : base(container) { }
         public event DevExpress.XtraTab.TabHeaderCustomDrawEventHandler CustomDrawTabHeader;
         public event DevExpress.XtraBars.Docking2010.Views.DocumentCancelEventHandler DocumentClosing;
-        public event System.EventHandler DocumentClosing;
         public DevExpress.XtraTab.PageAppearance AppearancePage { get; set; } = new DevExpress.XtraTab.PageAppearance();
     }
 }

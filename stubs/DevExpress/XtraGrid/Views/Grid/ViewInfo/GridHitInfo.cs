@@ -15,7 +15,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public Point HitPoint { get; set; }
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest HitTest { get; set; }
-        public bool HitTest { get; set; }
         public bool InColumn { get; set; }
         public bool InColumnPanel { get; set; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
