@@ -1,9 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using emanage.Properties;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using Infragistics.Win.UltraWinSchedule;
@@ -258,7 +256,7 @@ namespace mirevik
             }
             // The save popup and its timer start only when SaveItem reports success. The loading
             // panel is hidden after either outcome.
-            if (await SaveItem())
+            if (await tsbSave_Click())
             {
                 this.saveFlyoutPanel.ShowPopup();
                 this.saveTimer.Start();

@@ -5,9 +5,8 @@ using Microsoft.VisualBasic.CompilerServices;
 
 using jalvoTec;
 using Infragistics.Win.UltraWinTree;
-using jalvoTec.Enums;
-using em7Security;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 namespace mirevik
 {
 	[DesignerGenerated()]
@@ -17,7 +16,7 @@ namespace mirevik
 		public ctlProjectContactCriteria() : base()
 		{
 			InitializeComponent();
-			if (Strings.Compare(Functions.CustomerID, "2fX@ibn!&^89", false) == 0)
+			if (string.Compare(Functions.CustomerID, "2fX@ibn!&^89", false) == 0)
 			{
 				TextComboBox1.Visible = true;
 				Label146.Text = "Carrier";
@@ -872,7 +871,7 @@ namespace mirevik
 
 			string b = TextBox1.Text;
 
-			if (Strings.Compare(Strings.Mid(TextBox1.Text, 1, Strings.Len(TextBox1.Text) - 4), "AND ", false) == 0) {
+			if (string.Compare(Strings.Mid(TextBox1.Text, 1, Strings.Len(TextBox1.Text) - 4), "AND ", false) == 0) {
 				TextBox1.Text = Strings.Mid(TextBox1.Text, 1, Strings.Len(TextBox1.Text) - 4);
 			}
 

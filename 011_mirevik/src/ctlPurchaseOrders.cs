@@ -14,22 +14,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using mirevik.Brushes;
-using mirevik.BusinessUtilities;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
-using mirevik.WindowsFormsEditors;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Extensions;
 using jalvoTec.Repositories;
-using mirevikSecurity;
-using mirevikSecurity.Extensions;
 using Microsoft.EntityFrameworkCore;
-using Expression = DevExpress.Data.Filtering.Expression;
 using Path = System.IO.Path;
 // ReSharper disable LocalizableElement
 

@@ -1,9 +1,10 @@
+// Stand-in for DevExpress's DXSkinColors (DevExpress is not served): the skin's named colors, as fixed system-like colors; only called members.
+using System.Drawing;
 // Stand-in for DevExpress's DXSkinColors (DevExpress is not served): a static class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.LookAndFeel
@@ -12,9 +13,9 @@ namespace DevExpress.LookAndFeel
     {
         public static class ForeColors
         {
-            public static Color DisabledText => SystemColors.GrayText;
             public static Color Critical => Color.Firebrick;
             public static Color Information => Color.RoyalBlue;
+            public static Color DisabledText => SystemColors.GrayText;
         }
     }
 }

@@ -4,10 +4,10 @@ using System;
 namespace DevExpress.Utils
 {
     public enum ContextItemPanel
-{
-    Bottom,
-    Top,
-    Center,
-    Inside
-}
+    {
+        Bottom,
+        Top,
+        Center,
+        Inside,
+    }
 }

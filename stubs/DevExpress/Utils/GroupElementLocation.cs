@@ -2,9 +2,9 @@
 namespace DevExpress.Utils
 {
     public enum GroupElementLocation
-{
-    Default,
-    AfterText,
-    BeforeText
-}
+    {
+        Default,
+        AfterText,
+        BeforeText
+    }
 }

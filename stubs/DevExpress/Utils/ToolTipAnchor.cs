@@ -2,8 +2,8 @@
 namespace DevExpress.Utils
 {
     public enum ToolTipAnchor
-{
-    Default,
-    Cursor
-}
+    {
+        Default,
+        Cursor
+    }
 }

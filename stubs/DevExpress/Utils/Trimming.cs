@@ -2,10 +2,10 @@
 namespace DevExpress.Utils
 {
     public enum Trimming
-{
-    Default,
-    Character,
-    EllipsisCharacter,
-    Word
-}
+    {
+        Default,
+        Character,
+        EllipsisCharacter,
+        Word
+    }
 }

@@ -15,7 +15,7 @@ namespace DevExpress.XtraBars
     {
         public object EditValue { get => editValue; set { if (Equals(editValue, value)) return; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public string Caption { get; set; }
-        public object Edit { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public event System.EventHandler EditValueChanged;
         public int EditWidth { get; set; }
         public bool Enabled { get; set; }
@@ -24,8 +24,8 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
-        object editValue;
         public int CaptionToEditorIndent { get; set; }
+        object editValue;
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
     }
 }

@@ -12,12 +12,12 @@ namespace DevExpress.XtraBars
 {
     public class BarItemLink
     {
-        public BarItem Item { get; set; }
-        public BarItemLink() { }
+        public DevExpress.XtraBars.BarItem Item { get; set; }
         public string Caption { get; set; }
         public bool BeginGroup { get; set; }
         public Rectangle ScreenBounds { get; set; }
-        public BarItemLink(BarItem item) { Item = item; }
         public bool Visible { get; set; }
+        public BarItemLink() { }
+        public BarItemLink(BarItem item) { Item = item; }
     }
 }

@@ -4,9 +4,9 @@ using System;
 namespace DevExpress.XtraBars
 {
     public enum BarItemLinkAlignment
-{
-    Right,
-    Default,
-    Left
-}
+    {
+        Right,
+        Default,
+        Left
+    }
 }

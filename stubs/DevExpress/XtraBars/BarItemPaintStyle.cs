@@ -4,9 +4,9 @@ using System;
 namespace DevExpress.XtraBars
 {
     public enum BarItemPaintStyle
-{
-    CaptionGlyph,
-    Standard,
-    Caption
-}
+    {
+        CaptionGlyph,
+        Standard,
+        Caption
+    }
 }

@@ -4,10 +4,10 @@ using System;
 namespace DevExpress.XtraBars
 {
     public enum BarItemVisibility
-{
-    Always,
-    Never,
-    OnlyInCustomizing,
-    OnlyInRuntime
-}
+    {
+        Always,
+        Never,
+        OnlyInCustomizing,
+        OnlyInRuntime
+    }
 }

@@ -2,10 +2,10 @@
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation
-{
-    Default,
-    MiddleRight,
-    TopRight,
-    MiddleLeft
-}
+    {
+        Default,
+        MiddleRight,
+        TopRight,
+        MiddleLeft
+    }
 }

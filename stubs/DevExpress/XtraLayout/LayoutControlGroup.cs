@@ -33,11 +33,11 @@ namespace DevExpress.XtraLayout
         public string Text { get; set; }
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
-        public IEnumerable<LayoutControlItem> AllItems() => Items.SelectMany(i => i is LayoutControlGroup g ? g.AllItems() : i is LayoutControlItem c ? new[] { c } : Enumerable.Empty<LayoutControlItem>());
         public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         public object Tag { get; set; }
-        public bool IsHidden { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceGroup { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public IEnumerable<LayoutControlItem> AllItems() => Items.SelectMany(i => i is LayoutControlGroup g ? g.AllItems() : i is LayoutControlItem c ? new[] { c } : Enumerable.Empty<LayoutControlItem>());
+        public bool IsHidden { get; set; }
         public OptionsItemText OptionsItemText { get; set; }
     }
 }

@@ -2,9 +2,9 @@
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType
-{
-    Default,
-    Custom,
-    SupportHorzAlignment
-}
+    {
+        Default,
+        Custom,
+        SupportHorzAlignment
+    }
 }

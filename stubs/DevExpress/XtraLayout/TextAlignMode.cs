@@ -4,9 +4,8 @@ using System;
 namespace DevExpress.XtraLayout
 {
     public enum TextAlignMode
-{
-    AlignInGroups,
-    AlignInLayoutControl,
-    AutoSize
-}
+    {
+        AlignInGroups,
+        AlignInLayoutControl
+,AutoSize    }
 }

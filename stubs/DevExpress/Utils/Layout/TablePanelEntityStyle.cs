@@ -4,8 +4,8 @@ using System;
 namespace DevExpress.Utils.Layout
 {
     public enum TablePanelEntityStyle
-{
-    Relative,
-    AutoSize
-}
+    {
+        Relative,
+        AutoSize,
+    }
 }

@@ -4,14 +4,14 @@ using System;
 namespace DevExpress.Utils.Win
 {
     public enum PopupToolWindowAnchor
-{
-    Bottom,
-    BottomLeft,
-    Center,
-    Manual,
-    Top,
-    TopRight,
-    BottomRight,
-    Left
-}
+    {
+        Bottom,
+        BottomLeft,
+        Center,
+        Manual,
+        Top,
+        TopRight,
+        BottomRight,
+        Left,
+    }
 }

@@ -2,10 +2,10 @@
 namespace DevExpress.XtraBars.Navigation
 {
     public enum ScrollBarMode
-{
-    Default,
-    TouchOverlap,
-    Hide,
-    Touch
-}
+    {
+        Default,
+        TouchOverlap,
+        Hide,
+        Touch
+    }
 }

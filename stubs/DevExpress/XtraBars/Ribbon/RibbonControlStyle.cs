@@ -2,17 +2,17 @@
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonControlStyle
-{
-    Default,
-    MacOffice,
-    Microsoft365,
-    Office2019,
-    Office365,
-    Office2013,
-    Office2022,
-    TabletOfficeEx,
-    TabletOfficeSlim,
-    Office2010,
-    OfficeUniversal
-}
+    {
+        Default,
+        MacOffice,
+        Microsoft365,
+        Office2019,
+        Office365,
+        Office2013,
+        Office2022,
+        TabletOfficeEx,
+        TabletOfficeSlim,
+        Office2010,
+        OfficeUniversal
+    }
 }

@@ -4,8 +4,7 @@ using System;
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonPageGroupItemsLayout
-{
-    ThreeRows,
-    TwoRows
-}
+    {
+        ThreeRows
+,TwoRows    }
 }

@@ -2,13 +2,13 @@
 namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines
-{
-    Ellipsis,
-    Combo,
-    Delete,
-    Glyph,
-    Clear,
-    DropDown,
-    Plus
-}
+    {
+        Ellipsis,
+        Combo,
+        Delete,
+        Glyph,
+        Clear,
+        DropDown,
+        Plus
+    }
 }

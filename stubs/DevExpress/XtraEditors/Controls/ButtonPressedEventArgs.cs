@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class ButtonPressedEventArgs : EventArgs
     {
+        public DevExpress.XtraEditors.Controls.EditorButton Button { get; set; } = new DevExpress.XtraEditors.Controls.EditorButton();
         public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; }
     }
 }

@@ -9,8 +9,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors.Controls
 {
     public enum ResizeMode
-{
-    FrameResize,
-    LiveResize
-}
+    {
+        FrameResize,
+LiveResize    }
 }

@@ -2,10 +2,10 @@
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType
-{
-    None,
-    Default,
-    Critical,
-    Warning
-}
+    {
+        None,
+        Default,
+        Critical,
+        Warning
+    }
 }

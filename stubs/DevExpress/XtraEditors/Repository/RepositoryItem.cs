@@ -15,9 +15,9 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItem : Component, ISupportInitialize
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public bool ReadOnly { get; set; }
         public string Name { get; set; }
         public bool AutoHeight { get; set; }
-        public bool ReadOnly { get; set; }
         public object Tag { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();

@@ -15,5 +15,6 @@ namespace Infragistics.Documents.Excel
         public static Infragistics.Documents.Excel.Workbook Load(string p0, object p1) => default;
         public Infragistics.Documents.Excel.WorksheetCollection Worksheets { get; set; } = new Infragistics.Documents.Excel.WorksheetCollection();
         public NamedReferencesCollection NamedReferences { get; set; }
+        public static Infragistics.Documents.Excel.Workbook Load(string fileName, WorkbookLoadOptions options) => throw new NotSupportedException("Reading the workbook " + fileName + " needs the Excel engine, which this build does not include.");
     }
 }

@@ -29,5 +29,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
         public void FindRootTool() { }
         public RadialMenuTool() { }
         public RadialMenuTool(string key) { Key = key; }
+        public RadialMenuTool FindAncestor(System.Type type) { for (var t = ParentTool; t != null; t = t.ParentTool) if (type.IsInstanceOfType(t)) return t; return null; }
     }
 }

@@ -206,6 +206,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExpandAllGroups() { }
 
         public void CollapseAllGroups() { }
+        public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn { get; set; } = new DevExpress.XtraGrid.Columns.GridColumn();
         int focusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         readonly SortedSet<int> selected = new SortedSet<int>();
         int lastCount = -1;
@@ -213,7 +214,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
         public bool LoadingPanelVisible { get; set; }
-        public GridColumn FocusedColumn { get; set; }
         protected IList List
         {
             get
