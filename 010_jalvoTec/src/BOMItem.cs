@@ -10,8 +10,9 @@ namespace jalvoTec
         [Key]
         public int BOMItemId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Bomid { get; set; }
+        public int? Bomid { get; set; }
         [NotMapped] public int BOMItemID { get => BOMItemId; set => BOMItemId = value; }
+        [NotMapped] public int Id { get => BOMItemId; set => BOMItemId = value; }
         public string MakeMethod { get; set; }
         public string MakeMethodAssembly { get; set; }
         public int Estimated { get; set; }
@@ -23,7 +24,7 @@ namespace jalvoTec
         public string ParentBom { get; set; }
         public Purchasing Purchasing { get; set; }
         public string QuantityOrdered { get; set; }
-        public string QuantityReceived { get; set; }
+        public int? QuantityReceived { get; set; }
         public string SectionName { get; set; }
         public string SectionNumber { get; set; }
         public int SpecificationSectionId { get; set; }

@@ -11,5 +11,9 @@ namespace jalvoTec
         public int ChangeOrderId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string ID { get; set; }
+        public string Ponumber { get; set; }
+        public decimal Total { get; set; }
+        public decimal Tax { get; set; }
+
     }
 }

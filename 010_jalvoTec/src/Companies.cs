@@ -251,5 +251,7 @@ namespace jalvoTec
         public string VendorNumber { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string QbvendorName { get; set; }
+        public int? ChartOfAccountsId { get; set; }
     }
 }
+

@@ -110,6 +110,10 @@ namespace jalvoTec
         /// </summary>
         public bool UseNewReports { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Instance { get; set; }
+        // The settings the program runs with; the values below are not columns.
+        public static GlobalSettings Instance { get; set; } = new GlobalSettings();
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public string DefaultTermsOfSale { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public string CurrencySymbol { get; set; } = "";
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public string ProposalsMoneyCurrency { get; set; } = "USD";
     }
 }

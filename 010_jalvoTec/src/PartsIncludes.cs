@@ -13,9 +13,9 @@ namespace jalvoTec
         public int Id { get; set; }
         public string PartDescription { get; set; }
         public string PartNumber { get; set; }
-        public string QuantityBackordered { get; set; }
-        public string QuantityOrdered { get; set; }
-        public string QuantityReceived { get; set; }
+        public decimal? QuantityBackordered { get; set; }
+        public decimal? QuantityOrdered { get; set; }
+        public decimal? QuantityReceived { get; set; }
         public decimal TotalPrice { get; set; }
     }
 }

@@ -12,8 +12,8 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public BOMItem Bomitem { get; set; }
         public string Bomitemid { get; set; }
-        public string QuantityBackOrdered { get; set; }
-        public string QuantityOrdered { get; set; }
-        public string QuantityReceived { get; set; }
+        public decimal? QuantityBackOrdered { get; set; }
+        public decimal? QuantityOrdered { get; set; }
+        public decimal? QuantityReceived { get; set; }
     }
 }

@@ -103,7 +103,8 @@ public class ProjectPurchaseOrderAcknowledgements
     // Columns, links and values the data layer's callers use, written from those callers.
     public bool Active { get; set; }
     public decimal Amount { get; set; }
-    public bool CustomerAccpted { get; set; }
+    public bool? CustomerAccpted { get; set; }
+    public DateTime? IssuedToCustomerOn { get; set; }
     public int Deleted { get; set; }
     public string Po { get; set; }
     [NotMapped] public int PoId { get => Poid; set => Poid = value; }
@@ -115,7 +116,7 @@ public class ProjectPurchaseOrderAcknowledgements
     public ProjectVendorInvoiceItemAccount ProjectVendorInvoiceItemAccount { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public DateTime? AckDate { get; set; }
-    public string Pototal { get; set; }
+    public decimal? Pototal { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public DateTime? ModifiedAt { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.

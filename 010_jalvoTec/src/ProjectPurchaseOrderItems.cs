@@ -182,7 +182,7 @@ namespace jalvoTec
         public int? Bomid { get; set; }
         public string CatalogNumber { get; set; }
         public Category CategoryNavigation { get; set; }
-        public bool ChangeOrder { get; set; }
+        public ChangeOrder ChangeOrder { get; set; }
         public int? ChangeOrderId { get; set; }
         public string ChargeType { get; set; }
         public bool ChkEstVsAck { get; set; }
@@ -221,7 +221,7 @@ namespace jalvoTec
         public int? MaterialItemId { get; set; }
         public DateTime ModifyDate { get; set; }
         public decimal NetPrice { get; set; }
-        public string Number { get; set; }
+        public int Number { get; set; }
         public int ObjId { get; set; }
         public int OrderedFor { get; set; }
         public int OriObjId { get; set; }
@@ -236,13 +236,12 @@ namespace jalvoTec
         public string ProjectPoi { get; set; }
         public int ProjectPoId { get; set; }
         public int ProjectPoitemsId { get; set; }
-        public ProjectPurchaseOrderItems ProjectPurchaseOrderAcknowledgementItems { get; set; }
         [Key]
         public int ProjectPurchaseOrderItemId { get; set; }
         public ProjectPurchaseOrderItemsSifOptions ProjectPurchaseOrderItemsSifOptions { get; set; }
         public ProjectPurchaseOrderSection ProjectPurchaseOrderSection { get; set; }
         public int ProjectPurchaseOrderSectionId { get; set; }
-        public ProposalItem ProposalItem { get; set; }
+        public ProposalChosenItem ProposalItem { get; set; }
         public int? ProposalItemId { get; set; }
         public ProspectItem ProspectItem { get; set; }
         public int? ProspectItemId { get; set; }
@@ -251,7 +250,7 @@ namespace jalvoTec
         public int QtyReceived { get; set; }
         public int QtyShipped { get; set; }
         public int? Quantity { get; set; }
-        public string QuantityOrdered { get; set; }
+        public decimal QuantityOrdered { get; set; }
         public int? ReceivedQuantity { get; set; }
         public string ShipMethod { get; set; }
         public int? SpecificationSectionItemId { get; set; }
@@ -269,7 +268,7 @@ namespace jalvoTec
         public string InventoryPull { get; set; }
         public bool IsStrikeCost { get; set; }
         public string LineItem { get; set; }
-        public string OnHand { get; set; }
+        public int OnHand { get; set; }
         public decimal TaxAmount { get; set; }
         public string Type { get; set; }
         public decimal UnitPrice { get; set; }

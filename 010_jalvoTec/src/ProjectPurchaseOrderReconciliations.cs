@@ -10,7 +10,7 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public int Poid { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ItemNumber { get; set; }
+        public decimal ItemNumber { get; set; }
         public decimal ReceivedQuantity { get; set; }
     }
 }

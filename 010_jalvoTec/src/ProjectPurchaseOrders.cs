@@ -51,7 +51,7 @@ namespace jalvoTec
 
         public DateTime? LastDatePrinted { get; set; }
 
-        public decimal? Total { get; set; }
+        public decimal Total { get; set; }
 
         public decimal Tax { get; set; }
 
@@ -442,7 +442,7 @@ namespace jalvoTec
         [Key]
         public int BillingInvoiceId { get; set; }
         public string CloseOfdaNotes { get; set; }
-        public string CloseOfdaNotSend { get; set; }
+        public DateTime? CloseOfdaNotSend { get; set; }
         public string Comments { get; set; }
         public string CommitCommissions { get; set; }
         public string CommittedPriceUpdates { get; set; }
@@ -490,5 +490,9 @@ namespace jalvoTec
         public string PonumberSuppliedBuyer { get; set; }
         public int? QuotedCost { get; set; }
         public SiteContact SiteContact { get; set; }
+
+        /// <summary>A live PO not yet received whose acknowledged (else requested) ship date has passed.</summary>
+        public bool IsOverdue() => Deleted == 0 && ReceivedDate == null && (AckShipDate ?? RequestedShipDate) < DateTime.Today;
     }
 }
+

@@ -171,5 +171,13 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public string Code { get; set; }
         public DateTime ProjectDate { get; set; }
+
+        /// <summary>
+        /// The purchase-order grid's service-price text for the project, "+" for its long-term and
+        /// "-" for its short-term service. No column of this model holds a service price, so the
+        /// text is empty; nothing reads it back.
+        /// </summary>
+        public string Average(string sign) => "";
     }
 }
+

@@ -11,5 +11,6 @@ namespace jalvoTec
         public int SiteContactId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string SiteName { get; set; }
+        public string Address { get; set; }
     }
 }

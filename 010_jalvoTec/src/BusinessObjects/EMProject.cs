@@ -346,11 +346,11 @@ namespace jalvoTec.BusinessObjects
             }
         }
         // Values the data layer's callers use, written from those callers.
-        public string AggregatedBOM { get; set; }
+        public List<EMProjectBOMItem> AggregatedBOM { get; set; }
         public decimal Balance { get; set; }
         public string BaseQuotes { get; set; }
         public int BillAndShip { get; set; }
-        public string BomItems { get; set; }
+        public List<BOMItem> BomItems { get; set; }
         public string CalculatedStatus { get; set; }
         public EMCompany CostCenterCompany { get; set; }
         public DateTime? CreatedDate { get; set; }

@@ -17,7 +17,7 @@ namespace jalvoTec.BusinessObjects
         public bool ManualCost { get; set; }
         public bool ManualPrice { get; set; }
         public string QtyOrdered { get; set; }
-        public string QtyReceived { get; set; }
+        public int? QtyReceived { get; set; }
         public decimal QtyStock { get; set; }
         public EMProjectOptionSet Section { get; set; }
     }

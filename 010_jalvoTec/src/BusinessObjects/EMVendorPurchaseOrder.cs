@@ -348,7 +348,9 @@ namespace jalvoTec.BusinessObjects
         }
 
         [NotMapped]
-        public string VendorName => Vendor?.Name?.Trim();
+        // A list query sets the name alone, with no Vendor loaded.
+        public string VendorName { get => _vendorName ?? Vendor?.Name?.Trim(); set => _vendorName = value; }
+        private string _vendorName;
 
         [NotMapped]
         public string ProjectIDAndName
@@ -596,7 +598,7 @@ namespace jalvoTec.BusinessObjects
         public int PoAckedQtyFound { get; set; }
         public string PoAckListQty { get; set; }
         public string POCode { get; set; }
-        public DateTime? PoDate { get; set; }
+        public string PoDate { get; set; }
         public int PoGdpAckedQty { get; set; }
         public int PoGdpEstimateQty { get; set; }
         public string PoGdpListQty { get; set; }
@@ -635,7 +637,7 @@ namespace jalvoTec.BusinessObjects
         public string RequiredBy { get; set; }
         public string RevisedPonumber { get => RevisedPONumber; set => RevisedPONumber = value; }
         public string RevisedPOnumber { get => RevisedPONumber; set => RevisedPONumber = value; }
-        public decimal ServicePrice { get; set; }
+        public string ServicePrice { get; set; }
         public string ServicePriceShortTerm { get; set; }
         public string ShipMethod { get; set; }
         public PurchaseOrderShippingMethod ShippingMethod { get; set; }
@@ -676,5 +678,16 @@ namespace jalvoTec.BusinessObjects
         public string WaitingOnAckDetails { get; set; }
         public string Warehouse { get; set; }
         public EMWarehouse WarehouseTo { get; set; }
+        // The warehouse grid's item and acknowledgement columns.
+        public bool HasGdp { get; set; }
+        public bool NotProductCost { get; set; }
+        public string GdpAckStatus { get; set; }
+        public string PartialAckMark { get; set; }
+        public int QtyBackorder { get; set; }
+        public int QtyReceived { get; set; }
+        public bool HasGdpLine { get; set; }
+        public string GdpLine { get; set; }
+        public string PoAckStatus { get; set; }
     }
 }
+

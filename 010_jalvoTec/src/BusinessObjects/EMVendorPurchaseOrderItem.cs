@@ -191,13 +191,13 @@ namespace jalvoTec.BusinessObjects
         // Values the data layer's callers use, written from those callers.
         public List<EMVendorInvoiceItemAccount> AccountBalances { get; set; }
         public int AccruedBalance { get; set; }
-        public int AckConfirmedQuantity { get; set; }
+        public int? AckConfirmedQuantity { get; set; }
         public decimal Amount { get; set; }
         public EMProjectBOMItem Bom { get; set; }
         public BOMItem BOMItem { get; set; }
         public int? BomitemId { get => BOMItemID; set => BOMItemID = value; }
         public string CategoryName { get; set; }
-        public ChangeOrder ChangeOrder { get; set; }
+        public EMChangeOrder ChangeOrder { get; set; }
         public string Code { get; set; }
         public DateTime? ConfirmationDate { get; set; }
         public decimal? Cubes { get; set; }
@@ -240,14 +240,14 @@ namespace jalvoTec.BusinessObjects
         public EMSpecificationSectionItem PriceRequest { get; set; }
         public string PriceType { get; set; }
         public int ProjectPoitemId { get; set; }
-        public ProposalItem ProposalItem { get; set; }
-        public Prospect Prospect { get; set; }
+        public EMProposalChosenItem ProposalItem { get; set; }
+        public EMProspectItem Prospect { get; set; }
         public decimal Qty { get; set; }
-        public string QtyOrdered { get; set; }
-        public string QtyReceived { get; set; }
+        public decimal? QtyOrdered { get; set; }
+        public decimal? QtyReceived { get; set; }
         public int QtyStock { get; set; }
-        public string QuantityOrdered { get; set; }
-        public int ReceivedQuantity { get; set; }
+        public decimal QuantityOrdered { get; set; }
+        public int? ReceivedQuantity { get; set; }
         public string Ref { get; set; }
         public string ShipMethod { get; set; }
         public string SifOptions { get; set; }
@@ -259,6 +259,15 @@ namespace jalvoTec.BusinessObjects
         public EMUnitOfMeasure UnitOfMeasure { get; set; }
         public decimal UnitPrice { get; set; }
         public string VendorPurchaseOrderItemsFromProjectPo { get; set; }
+        // The purchase-order grid's acknowledgement columns: AckConfirmed is null with no
+        // acknowledgement, 1 when it covers the line and 0 when it falls short.
+        public double? AckConfirmed { get; set; }
+        public int AckQtyListed { get; set; }
+        public int QtyProjects { get; set; }
+        public int OrderedFor { get; set; }
+        public List<string> LocationOptions { get; set; }
+        public List<int> UomOptions { get; set; }
+
         // Values the data layer's callers use, written from those callers.
         public int Poid { get => PoId; set => PoId = value; }
         public int Status { get; set; }

@@ -316,7 +316,7 @@ namespace jalvoTec.Repositories
                     EstimatedTax = tax,
                     TotalAmount = totalDollarsStr,
                     ReceiptMark = receiptMark,
-                    IssuedToVendorOn = po.IssuedToVendorOn.ToString(),
+                    IssuedToVendorOn = po.IssuedToVendorOn,
                     qtyProjects = qtyProjects,
                     qtyBackorder = qtyBackorder,
                     ListQty = poGdpListQty,
@@ -481,7 +481,8 @@ namespace jalvoTec.Repositories
 
             // If fetching the confirmations fails, issued POs get a blank ack line with status "0"
             // instead of the whole grid failing.
-            var (submittedConfirmations, confirmationsFetchFailed) = await GetSubmittedConfirmationsAsync();
+            var (submittedConfirmations, confirmationsFetchFailed) = await GetSubmittedConfirmationsAsync(ids);
+
 
             var catByLowerName = await _context.CorporateDivisionDropDown.AsNoTracking()
                 .Where(d => d.CorporateDivisionId == corpDivId && d.IsReceivable != 0 && d.Active == 1)
@@ -552,14 +553,14 @@ namespace jalvoTec.Repositories
             // query.
             var joined = _context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => poIds.Contains(i.Poid))
                 .Select(i => new { i.Poid, i.Number, i.QuantityOrdered, Received = i.ReceivedQuantity ?? 0, BuyCategory = i.JobCategoryNavigation.PartsCategoryName,
-                    Includes = i.PoincludesBomitemNavigation.QuantityOrdered, Conf = i.ProjectPurchaseOrderAcknowledgementItems.QuantityOrdered, Pars = i.PoincludesBomitemNavigation.QuantityBackOrdered, OnHand = i.PoincludesBomitemNavigation.QuantityReceived })
+                    Includes = i.PoincludesBomitemNavigation.QuantityOrdered, Conf = i.AckItem.AcknowledgedQty, Pars = i.PoincludesBomitemNavigation.QuantityBackOrdered, OnHand = i.PoincludesBomitemNavigation.QuantityReceived })
                 .Select(x => new { x.Poid, x.Number, x.QuantityOrdered, x.Received, x.BuyCategory, x.Includes, x.Conf, x.Pars, x.OnHand });
             var byBom = _context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => poIds.Contains(i.Poid) && i.Bomid.HasValue && i.Bomid > 0)
                 .Select(i => new { i.Poid, i.Number, i.QuantityOrdered, Received = i.ReceivedQuantity ?? 0, BuyCategory = i.JobCategoryNavigation.PartsCategoryName,
-                    Includes = i.PoincludesBomitemNavigation.QuantityOrdered, Conf = i.ProjectPurchaseOrderAcknowledgementItems.QuantityOrdered, Pars = i.PoincludesBomitemNavigation.QuantityBackOrdered, OnHand = i.PoincludesBomitemNavigation.QuantityReceived });
+                    Includes = i.PoincludesBomitemNavigation.QuantityOrdered, Conf = i.AckItem.AcknowledgedQty, Pars = i.PoincludesBomitemNavigation.QuantityBackOrdered, OnHand = i.PoincludesBomitemNavigation.QuantityReceived });
             var byPart = _context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => poIds.Contains(i.Poid))
                 .Select(i => new { i.Poid, i.Number, i.QuantityOrdered, Received = i.ReceivedQuantity ?? 0, BuyCategory = i.JobCategoryNavigation.PartsCategoryName,
-                    Includes = i.PartsIncludesNavigation.QuantityOrdered, Conf = i.ProjectPurchaseOrderAcknowledgementItems.QuantityOrdered, Pars = i.PartsIncludesNavigation.QuantityBackordered, OnHand = i.PartsIncludesNavigation.QuantityReceived });
+                    Includes = i.PartsIncludesNavigation.QuantityOrdered, Conf = i.AckItem.AcknowledgedQty, Pars = i.PartsIncludesNavigation.QuantityBackordered, OnHand = i.PartsIncludesNavigation.QuantityReceived });
             // Union removes duplicate projections across the three joins, while Concat adds the
             // lines that have neither an include nor a BOM id with null link columns. The final
             // GroupBy over every column collapses any rows that are still identical, so each
@@ -603,7 +604,8 @@ namespace jalvoTec.Repositories
                            VendorID = po.VendorId, VendorName = po.Vendor.CompanyName, DefaultShipMethod = po.Vendor.DefaultShipMethod, OrderedVia = (project != null && (po.ProjectOrderId ?? 0) == 0) ? "Vendor" : "Warehouse",
                            VendorCreditLimit = po.Vendor.Fincheknote, VendorDefaultTerm = po.Vendor.DefaultTerms, VendorLocation = po.Vendor.LocationName, VendorLeadName = (VendorLead != null ? VendorLead.Name : ""), VendorLeadPhone = (VendorLead != null ? VendorLead.WorkPhone : ""), AdjustedListPrice = po.AdjustedListPrice, StandingOrder = po.StandingOrder == 1,
                            CustomersPONumber = po.PonumberSuppliedBuyer, NewOrInStock = "", ShipTo = AppUtility.Sanitize(AppUtility.GetSiteNameAndStreetLine(po.SiteContact, po.ToWarehouse)), ShipToLine2 = po.SiteContact != null ? (po.SiteContact.SiteName ?? "") : "", ShipToLine3 = po.ToWarehouse != null ? $"WHS - {po.ToWarehouse.WarehouseCode}" : "Normal warehouse is " + (po.Vendor.Finchekforshipping ?? ""),
-                           ListQty = po.Total.ToString(), CurrentDate = today, IssuedToVendorOn = (po.IssuedToVendorOn.HasValue && (po.ProjectOrderId ?? 0) == 0) ? po.LastPoDate.ToString() : po.IssuedToVendorOn.ToString(),
+                           ListQty = po.Total.ToString(), CurrentDate = today, IssuedToVendorOn = (po.IssuedToVendorOn.HasValue && (po.ProjectOrderId ?? 0) == 0) ? po.LastPoDate : po.IssuedToVendorOn,
+
                            InvoiceNumber = po.InvoiceNumber ?? "", TransferPONumber = po.TransferPonumber, PONumberForShipping = po.PonumberForShipping, ServicePrice = project != null ? po.Project.Average("+") : "",
                            ServicePriceShortTerm = project != null ? po.Project.Average("-") : "", RevisedPOnumber = po.RevisedPonumber, NoSpaceAllocatedCategories = po.NoSpaceAllocated, CustomerAccepted = po.NotCost == true ? "NA" : po.CustomerApprovalRequired == true ? (po.CustomerImpactStatement != null ? "Yes" : "No") : "Not Required",
                            QuotedCost = po.QuotedCost ?? 0, EstimatedCost = po.Total, AdjustedCost = po.AdjustedTotal ?? po.QuotedCost ?? 0, EstimatedTax = po.Tax, ActualCost = (25 < po.CreateDate.Month && po.CreateDate.Month < 31 && po.CreateDate.Year < 2023) ? po.Total : po.ActualTotal, ActualTax = (25 < po.CreateDate.Month && po.CreateDate.Month < 31 && po.CreateDate.Year < 2023) ? po.Tax : po.ActualTax, UpdateHost = !po.AdjustedCost.HasValue || !po.CustomerApprovedPurchaseOrdersGetAdjusted,
@@ -717,13 +719,13 @@ namespace jalvoTec.Repositories
         {
             return await _context.Companies.AsNoTracking()
                 .Where(v => v.IsVendor == 1 && v.Accounting == 1 && vendorIds.Contains(v.CompanyId))
-                .Join(_context.ProjectPurchaseOrders.AsNoTracking().Where(p => p.Deleted == 0 && !(p.StandingOrder == 1 && p.IssuedToVendorOn != null) && p.NotCost == false && p.IssuedToVendorOn == null && (p.SentOfda == null || p.SentOfda == 0) && (p.Free != 1 || p.BillingInvoiceId != null) && corpDivIds.Contains(p.Project.CorporateDivisionId)),
+                .Join(_context.ProjectPurchaseOrders.AsNoTracking().Where(p => p.Deleted == 0 && !(p.StandingOrder == 1 && p.IssuedToVendorOn != null) && p.NotCost == false && p.IssuedToVendorOn == null && (p.SentOfda == null || p.SentOfda == 0) && (p.Free != 1 || p.BillingInvoiceId != null) && corpDivIds.Contains(p.Project.CorporateDivisionId ?? 0)),
                       v => v.CompanyId, p => p.VendorId, (v, p) => new EMVendorPurchaseOrder
                       {
                           ID = p.Poid, Number = p.AssignedPo.Trim(), PoDate = (p.LastPoDate ?? p.CreateDate).ToString("d"),
                           VendorName = v.CompanyName.Trim(), ChartOfAccountsId = v.ChartOfAccountsId ?? 0,
                           TermsOfSale = p.Terms, LastStatus = (p.LastPoStatus ?? "").Replace("Reconfirm/", ""),
-                          ProjectID = p.ProjectId, ProjectOrderId = p.ProjectOrderId
+                          ProjectID = p.ProjectId, ProjectOrderId = p.ProjectOrderId ?? 0
                       }).ToListAsync();
         }
 
@@ -868,7 +870,7 @@ namespace jalvoTec.Repositories
                         ShipMethod = i.ShipMethod,
                         LeadTime = i.LeadTime,
 
-                        NumberText = i.Number,
+                        NumberText = i.Number.ToString(),
                         DescriptionText = i.Description,
                         Location = i.Location,
 
@@ -969,7 +971,7 @@ namespace jalvoTec.Repositories
                         },
                     },
 
-                    VendorAcknowledged = i.ProjectPurchaseOrderAcknowledgementItems.Where(av => av.Acknowledgement.CustomerAccpted == null && av.Acknowledgement.Deleted == 0)
+                    VendorAcknowledged = i.AckItems.Where(av => av.Acknowledgement.CustomerAccpted == null && av.Acknowledgement.Deleted == 0)
                         .Select(av => new
                         {
                             ConfirmationDate = (DateTime?)av.Acknowledgement.IssuedToCustomerOn,
@@ -1098,5 +1100,91 @@ namespace jalvoTec.Repositories
                 throw new EMObjectNotFoundException(string.Format("EMVendorPurchaseOrderRepository - UpdateActualCostAsync: Purchase Order ID {0} was not found.", poId));
             }
         }
+
+        // The suppliers' confirmations of the given POs: each PO's latest live acknowledgement and
+        // its lines. A failed read is reported, so the grid can show blank acknowledgement lines.
+        private async Task<(List<EMSupplierConfirmation> Confirmations, bool Failed)> GetSubmittedConfirmationsAsync(int[] poIds)
+        {
+            try
+            {
+                var acks = await _context.ProjectPurchaseOrderAcknowledgements.AsNoTracking()
+                    .Where(a => poIds.Contains(a.Poid) && a.Deleted == 0)
+                    .Select(a => new
+                    {
+                        a.Poid, a.ProjectPoacknowledgementId, a.PurchaseOrder.AssignedPo, a.PurchaseOrder.LastPoStatus,
+                        Lines = a.AcknowledgementItems.Select(i => new { i.AcknowledgedQty, Ordered = i.PurchaseOrderItem.Qty }).ToList()
+                    })
+                    .ToListAsync();
+                return (acks.GroupBy(a => a.Poid).Select(g => g.OrderByDescending(a => a.ProjectPoacknowledgementId).First())
+                    .Select(a => new EMSupplierConfirmation
+                    {
+                        PONumber = a.AssignedPo,
+                        LastPOStatus = a.LastPoStatus,
+                        BackOrdered = a.Lines.Any(l => (double)(l.AcknowledgedQty ?? 0) < l.Ordered),
+                        PartialAvailability = a.Lines.Any(l => (l.AcknowledgedQty ?? 0) > 0) && a.Lines.Any(l => (l.AcknowledgedQty ?? 0) <= 0),
+                        Items = a.Lines.Select(l => new EMSupplierConfirmation.Item { AvailableQty = l.AcknowledgedQty }).ToList()
+                    }).ToList(), false);
+            }
+            catch (Exception)
+            {
+                return (new List<EMSupplierConfirmation>(), true);
+            }
+        }
+
+        // The purchase-order grid's item lines, scoped by project or service ticket, or by the POs given.
+        private IQueryable<EMVendorPurchaseOrderItem> ScopedDetailItems(EMProject project, int? serviceTicketId) =>
+            DetailItems(ScopedItems(project?.ID, serviceTicketId, null));
+
+        private IQueryable<EMVendorPurchaseOrderItem> ScopedDetailItems(IEnumerable<int> poIds) =>
+            DetailItems(ScopedItems(null, null, poIds.ToArray()));
+
+        private static IQueryable<EMVendorPurchaseOrderItem> DetailItems(IQueryable<ProjectPurchaseOrderItems> items) =>
+            items.OrderBy(i => i.LineNumber).Select(i => new EMVendorPurchaseOrderItem
+            {
+                ID = i.ProjectPoitemId,
+                PoId = i.Poid,
+                Ref = "",
+                CategoryName = i.CategoryNavigation.PartsCategoryName,
+                OrderedFor = i.OrderedFor,
+                QtyProjects = (int)i.QuantityOrdered,
+                ReceivedQuantity = i.ReceivedQuantity,
+                EstimatedListPrice = i.EstimatedListPrice,
+                AckConfirmedQuantity = (int?)i.AckItem.AcknowledgedQty,
+                AckConfirmed = i.AckItem == null ? (double?)null : i.AckItem.AcknowledgedQty >= i.QuantityOrdered ? 1 : 0,
+                AckQtyListed = i.AckItem != null && i.AckItem.AcknowledgedQty > 0 ? 1 : 0,
+            });
+
+        // Reads the acknowledgement details' wording: each flag is set when some detail line names
+        // that request or confirmation; marker letters are the "No Ack (today)" marker.
+        private static VendorAcknowledgementRollup AggregateAckDetails(string details, string noAck)
+        {
+            bool Has(string text) => details != null && details.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0;
+            return new VendorAcknowledgementRollup
+            {
+                DirectOrderForAcceptance = Has("Direct Order for Acceptance"),
+                ForAcceptance = Has("for Acceptance"),
+                ForConfirmation = Has("for Confirmation"),
+                DirectOrderConfirmation = Has("Direct Order Confirmation"),
+                EmailRequestToApproveAvailability = Has("Request to Approve Availability"),
+                EmailRequestToBackorder = Has("Request to Backorder"),
+                EmailConfirmationOfPo = Has("Confirmation of PO"),
+                EmailRequestToShort = Has("Request to Short"),
+                HasMarkerLetters = !string.IsNullOrEmpty(noAck) && Has(noAck),
+            };
+        }
+
+        // The item locations already used on each PO, for the location choices of its lines.
+        private async Task<Dictionary<int, List<string>>> GetLocationOptionsByPoAsync(int[] poIds) =>
+            (await _context.ProjectPurchaseOrderItems.AsNoTracking()
+                .Where(i => poIds.Contains(i.Poid) && i.Location != null && i.Location != "")
+                .Select(i => new { i.Poid, i.Location }).Distinct().ToListAsync())
+            .GroupBy(i => i.Poid).ToDictionary(g => g.Key, g => g.Select(i => i.Location.Trim()).Distinct().OrderBy(l => l).ToList());
+
+        private static void FillLocationOptions(List<EMVendorPurchaseOrderItem> items, List<string> locations) =>
+            items.ForEach(i => i.LocationOptions = locations.ToList());
+
+        private static void FillUomOptions(List<EMVendorPurchaseOrderItem> items, IEnumerable<int> uoms) =>
+            items.ForEach(i => i.UomOptions = uoms.ToList());
     }
 }
+
