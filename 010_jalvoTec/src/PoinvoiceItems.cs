@@ -65,7 +65,7 @@ public class PoinvoiceItems
     public int Active { get; set; }
     public decimal? AmountWithUnitPriceQuantity { get; set; }
     public string InvoiceNumber { get; set; }
-    public string InvPurchasingAccount { get; set; }
+    public int InvPurchasingAccount { get; set; }
     public Po Po { get; set; }
     [Key]
     public int PurchaseOrderInvoiceId { get; set; }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -14,7 +15,8 @@ namespace jalvoTec
         public string LineNumber { get; set; }
         public DateTime? Needby { get; set; }
         public int ProjectPurchaseOrderSectionId { get; set; }
-        public ProjectVendorInvoiceItemAccount ProjectVendorInvoiceItemAccount { get; set; }
+        public List<ProjectVendorInvoiceItemAccount> ProjectVendorInvoiceItemAccount { get; set; }
+        public decimal? Amount { get; set; }
         public decimal Qty { get; set; }
         public double Received { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.

@@ -105,15 +105,19 @@ public class ProjectPurchaseOrderAcknowledgements
     public decimal Amount { get; set; }
     public bool? CustomerAccpted { get; set; }
     public DateTime? IssuedToCustomerOn { get; set; }
+    public DateTime? RealOrderDate { get; set; }
+    public string SlaconfirmationNumber { get; set; }
+    public ProjectEventsCateringOrder ProjectEventsCateringOrder { get; set; }
+
     public int Deleted { get; set; }
     public string Po { get; set; }
     [NotMapped] public int PoId { get => Poid; set => Poid = value; }
     public string Poidetails { get; set; }
-    public decimal ProjectEventTypeItemsOrderItemQuantity { get; set; }
+    public ProjectEventTypeItemsOrderItemQuantity ProjectEventTypeItemsOrderItemQuantity { get; set; }
     public int ProjectPoid { get; set; }
     public ProjectPoitem ProjectPoitem { get; set; }
     public int ProjectPoitemId { get; set; }
-    public ProjectVendorInvoiceItemAccount ProjectVendorInvoiceItemAccount { get; set; }
+    public List<ProjectVendorInvoiceItemAccount> ProjectVendorInvoiceItemAccount { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public DateTime? AckDate { get; set; }
     public decimal? Pototal { get; set; }

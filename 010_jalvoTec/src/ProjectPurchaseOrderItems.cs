@@ -264,14 +264,14 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public string Code { get; set; }
         public string EstimatedListPrice { get; set; }
-        public decimal FinalUnitPrice { get; set; }
+        public decimal? FinalUnitPrice { get; set; }
         public string InventoryPull { get; set; }
         public bool IsStrikeCost { get; set; }
         public string LineItem { get; set; }
         public int OnHand { get; set; }
-        public decimal TaxAmount { get; set; }
+        public decimal? TaxAmount { get; set; }
         public string Type { get; set; }
-        public decimal UnitPrice { get; set; }
+        public decimal? UnitPrice { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public decimal Amount { get; set; }
         public decimal IsPostTax { get; set; }

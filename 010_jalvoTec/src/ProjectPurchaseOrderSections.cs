@@ -22,6 +22,6 @@ namespace jalvoTec
         public decimal RealOrderSectionSubTotal { get; set; }
         public decimal RealOrderSectionTaxTotal { get; set; }
         public int? ShowOptionalFeeTypes { get; set; }
-        public string Taxable { get; set; }
+        public bool? Taxable { get; set; }
     }
 }

@@ -30,11 +30,10 @@ namespace jalvoTec
         [ForeignKey("ClassId")]
         public AccountingClasses? Class { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        [Key]
         public int AcknowledgementId { get; set; }
         public int Active { get; set; }
-        public decimal DollarAmount { get; set; }
+        public decimal? DollarAmount { get; set; }
         public ProjectPurchaseOrderAcknowledgements ProjectPoacknowledgement { get; set; }
-        public decimal UnitPriceQuantity { get; set; }
+        public decimal? UnitPriceQuantity { get; set; }
     }
 }

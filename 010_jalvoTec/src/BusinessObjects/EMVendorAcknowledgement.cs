@@ -188,7 +188,9 @@ namespace jalvoTec.BusinessObjects
         public bool HasPO { get; set; }
         public string HotelPONum { get; set; }
         public int Id { get; set; }
+        public decimal Amount { get; set; }
         public decimal Invoiced { get; set; }
+
         public string MessageNo { get; set; }
         public DateTime ModifiedAt { get; set; }
         public string ModifiedBy { get; set; }
@@ -387,6 +389,23 @@ namespace jalvoTec.BusinessObjects
             InvoiceItems = new List<EMVendorInvoiceItem>();
         }
 
+        /// <summary>
+        /// A bill as saved: its header, the lines given (none when null) and its account postings.
+        /// A null header gives an empty invoice.
+        /// </summary>
+        public EMVendorInvoice(Poinvoices invoice, List<PoinvoiceItems> items, List<ProjectVendorInvoiceItemAccount> glAccounts) : this()
+        {
+            if (invoice != null)
+            {
+                EMVendorInvoice header
+ = ConvertBaseProperties(invoice);
+                foreach (var p in typeof(EMVendorInvoice).GetProperties().Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0))
+                    p.SetValue(this, p.GetValue(header));
+            }
+            InvoiceItems = items?.Select(EMVendorInvoiceItem.ConvertBaseProperties).ToList() ?? new List<EMVendorInvoiceItem>();
+            AccountPostings = glAccounts?.Select(EMVendorInvoiceAccountPosting.ConvertBaseProperties).ToList() ?? new List<EMVendorInvoiceAccountPosting>();
+        }
+
         public decimal AmountApplied
         {
             get
@@ -473,7 +492,9 @@ namespace jalvoTec.BusinessObjects
         public string SERO { get; set; }
         public SubcontractorName Subcontractor { get; set; }
         public VendorName Vendor { get; set; }
+        public string VendorName { get; set; }
     }
+
 
     /// <summary>
     /// This is one invoice line; LineTotal is Quantity × Price. Only the key, the price and the

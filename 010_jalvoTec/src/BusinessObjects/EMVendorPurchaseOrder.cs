@@ -649,7 +649,7 @@ namespace jalvoTec.BusinessObjects
         public int SiteContactId { get; set; }
         public bool StandingOrder { get; set; }
         public string Status { get; set; }
-        public string Taxable { get; set; }
+        public bool? Taxable { get; set; }
         public string TaxExempt { get; set; }
         public decimal TaxRate { get; set; }
         public decimal TaxTotal { get; set; }

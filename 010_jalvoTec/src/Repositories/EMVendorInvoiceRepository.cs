@@ -295,7 +295,8 @@ namespace jalvoTec.Repositories
                          select a.ProjectVendorInvoiceItemAccount).Sum(i => i.Sum(p => (int?)p.UnitPriceQuantity) ?? 0)),
                               UnitPrice = i.UnitPrice ?? 0,
                               Markup = i.ProjectPurchaseOrderSection.Markup ?? 0,
-                              TotalPrice = i.TotalPrice ?? 0,
+                              TotalPrice = (decimal)(i.TotalPrice ?? 0),
+
                               TaxAmount = i.TaxAmount ?? 0,
                               FinalUnitPrice = i.FinalUnitPrice ?? 0,
                               Description = i.Description,

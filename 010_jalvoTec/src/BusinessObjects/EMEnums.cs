@@ -1,0 +1,13 @@
+namespace jalvoTec.BusinessObjects
+{
+    // Written from its callers, the vendor-bill reads.
+    public static class EMEnums
+    {
+        /// <summary>Poinvoices.VendorInvoiceRecordType. Nothing here writes the column, so the bills
+        /// this program saves keep 0 and count as active vendor bills.</summary>
+        public enum EnumVendorInvoiceRecordType
+        {
+            ActiveVendorBill = 0,
+        }
+    }
+}
