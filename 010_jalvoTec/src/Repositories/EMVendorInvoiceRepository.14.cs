@@ -80,8 +80,9 @@ namespace jalvoTec.Repositories
                         .GroupBy(_ => 1)
                         .Select(g => new
                         {
-                            Amount = g.Sum(x => x.Amount) ?? 0,
-                            Tax = g.Sum(x => x.Tax) ?? 0,
+                            Amount = g.Sum(x => (decimal?)x.Amount) ?? 0,
+                            Tax = g.Sum(x => (decimal?)x.Tax) ?? 0,
+
                             Gst = g.Sum(x => x.Gsttax) ?? 0,
                             Pst = g.Sum(x => x.Psttax) ?? 0
                         })

@@ -41,7 +41,7 @@ namespace jalvoTec.Repositories
             // the items loaded above, and a null sum becomes zero.
             var poinvoiceLookup = await _context.PoinvoiceItems.AsNoTracking()
                 .GroupBy(i => i.ProjectPoitemId)
-                .Select(g => new { ProjectPoitemId = g.Key, InvoicedQty = g.Sum(x => x.InvoiceQty) ?? 0 })
+                .Select(g => new { ProjectPoitemId = g.Key, InvoicedQty = g.Sum(x => (decimal?)x.InvoiceQty) ?? 0 })
                 .ToListAsync();
 
             var invoicedQtyLookup = poinvoiceLookup.ToDictionary(x => x.ProjectPoitemId, x => x.InvoicedQty);

@@ -55,7 +55,7 @@ namespace jalvoTec.Repositories
                 .Select(g => new
                 {
                     ProjectPoitemId = g.Key,
-                    InvoicedQty = g.Sum(x => x.InvoiceQty) ?? 0
+                    InvoicedQty = g.Sum(x => (decimal?)x.InvoiceQty) ?? 0
                 })
                 .ToListAsync();
 

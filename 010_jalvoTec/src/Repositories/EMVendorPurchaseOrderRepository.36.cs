@@ -62,7 +62,7 @@ namespace jalvoTec.Repositories
             // The cast to decimal? makes the sum null rather than failing when there are no items,
             // and null then becomes 0.
             var total = (await _context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => i.Poid == poId).SumAsync(i => (decimal?)i.TotalPrice)) ?? 0;
-            var tax = (await _context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => i.Poid == poId).SumAsync(i => i.Tax)) ?? 0;
+            var tax = (await _context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => i.Poid == poId).SumAsync(i => (decimal?)i.Tax)) ?? 0;
             // update po with the new cost
             var existingPo = await _context.ProjectPurchaseOrders.FirstOrDefaultAsync(p => p.Poid == poId);
             if (existingPo != null)

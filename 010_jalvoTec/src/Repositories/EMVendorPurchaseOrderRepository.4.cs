@@ -134,7 +134,8 @@ namespace jalvoTec.Repositories
                     Description = part.Description.Trim(),
                     Unit = part.PurchaseUom ?? "Ea",
                     PriceEa = group.First().PriceEachPaid is decimal p && p != 0m ? p : (part.PurchaseCost ?? 0m),
-                    WeightEa = (double?)(orderQty * (double)(part.Weight ?? 0)),
+                    WeightEa = (double)(orderQty * (double)(part.Weight ?? 0)),
+
                     Tax = 0,
                     CreateDate = DateTime.Now,
                     ProductType = part.ProductType?.Trim(),
