@@ -232,7 +232,7 @@ namespace jalvoTec
         public List<Contacts> CompanyContacts { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string CommonAddress1 { get; set; }
-        public string ContactLines { get; set; }
+        public List<ContactLine> ContactLines { get; set; }
         public string Name { get; set; }
         public string VendorName { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
@@ -252,6 +252,8 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public string QbvendorName { get; set; }
         public int? ChartOfAccountsId { get; set; }
+        public string CommonName { get; set; }
+
     }
 }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -12,7 +13,7 @@ namespace jalvoTec
         public int CompanyTypeId { get; set; }
         public short CompanyTypeNumber { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string DefaultValueLines { get; set; }
+        public List<DefaultValueLine> DefaultValueLines { get; set; }
         public string Name { get; set; }
     }
 }

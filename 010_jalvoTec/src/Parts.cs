@@ -206,7 +206,7 @@ public partial class Parts
     public string ChargeType { get; set; }
     public string LabelType { get; set; }
     [Key]
-    public int MasterCatId { get; set; }
+    public int? MasterCatId { get; set; }
     public string PartNum { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public string PartWarehouse { get; set; }

@@ -148,7 +148,7 @@ namespace jalvoTec
         [ForeignKey("PartId")]
         public Parts Part { get; set; }
         
-        public List<ProjectPurchaseOrderItemsSifOptions> SifOptions { get; set; }
+        public List<ProjectPurchaseOrderItemsSifOptions> SifOptions { get; set; } = new List<ProjectPurchaseOrderItemsSifOptions>();
         
         public List<ProjectPoitemsAckQty> AckItems { get; set; }
         
@@ -182,7 +182,8 @@ namespace jalvoTec
         public int? Bomid { get; set; }
         public string CatalogNumber { get; set; }
         public Category CategoryNavigation { get; set; }
-        public ChangeOrder ChangeOrder { get; set; }
+        public bool ChangeOrder { get; set; }
+        public ChangeOrder ChangeOrderNavigation { get; set; }
         public int? ChangeOrderId { get; set; }
         public string ChargeType { get; set; }
         public bool ChkEstVsAck { get; set; }
@@ -238,7 +239,6 @@ namespace jalvoTec
         public int ProjectPoitemsId { get; set; }
         [Key]
         public int ProjectPurchaseOrderItemId { get; set; }
-        public ProjectPurchaseOrderItemsSifOptions ProjectPurchaseOrderItemsSifOptions { get; set; }
         public ProjectPurchaseOrderSection ProjectPurchaseOrderSection { get; set; }
         public int ProjectPurchaseOrderSectionId { get; set; }
         public ProposalChosenItem ProposalItem { get; set; }

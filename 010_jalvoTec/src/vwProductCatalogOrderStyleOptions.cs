@@ -13,6 +13,6 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public string NewDescription { get; set; }
         public string NewGroupDescription { get; set; }
-        public string Sequence { get; set; }
+        public int? Sequence { get; set; }
     }
 }

@@ -273,7 +273,7 @@ namespace jalvoTec.BusinessObjects
         #endregion
         // Values the data layer's callers use, written from those callers.
         public int Id { get; set; }
-        public string Items { get; set; }
+        public List<EMVendorPurchaseOrderItem> Items { get; set; } = new List<EMVendorPurchaseOrderItem>();
         public string Number { get; set; }
         public EMOption ParentOption { get; set; }
         public EMQuote ParentQuote { get; set; }

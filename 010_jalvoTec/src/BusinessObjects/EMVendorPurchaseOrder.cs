@@ -626,6 +626,8 @@ namespace jalvoTec.BusinessObjects
         public string ProjectJobNumber { get; set; }
         public int ProjectOrderId { get; set; }
         public int ProjectPOID { get; set; }
+        public int POID { get => ID; set => ID = value; }
+
         public string PurchaseOrderStatus { get; set; }
         public decimal qtyBackorder { get; set; }
         public decimal qtyProjects { get; set; }

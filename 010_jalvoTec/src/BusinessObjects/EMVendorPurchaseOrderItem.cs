@@ -267,6 +267,10 @@ namespace jalvoTec.BusinessObjects
         public int OrderedFor { get; set; }
         public List<string> LocationOptions { get; set; }
         public List<int> UomOptions { get; set; }
+        // The line's PO and whether the line is active, as the PO screen's line list reads them.
+        public EMVendorPurchaseOrder PurchaseOrder { get; set; }
+        public bool? Active { get; set; }
+
 
         // Values the data layer's callers use, written from those callers.
         public int Poid { get => PoId; set => PoId = value; }

@@ -50,7 +50,32 @@ namespace jalvoTec.Repositories
                 .ToListAsync();
         }
 
+        // The lines of the given POs as the PO screen's items.
+        private IQueryable<EMVendorPurchaseOrderItem> GetPoItemsQuery(int[] poIds) =>
+            _context.ProjectPurchaseOrderItems.AsNoTracking()
+                .Where(i => poIds.Contains(i.Poid))
+                .Select(i => new EMVendorPurchaseOrderItem
+                {
+                    ID = i.ProjectPoitemId,
+                    POID = i.Poid,
+                    PurchaseOrder = new EMVendorPurchaseOrder { POID = i.Poid },
+                    Active = i.Active != 0,
+                    LineNumber = i.LineNumber,
+                    Quantity = (decimal)i.Qty,
+                    PriceEach = i.PriceEa,
+                    Tax = i.Tax,
+                    PriceType = i.PriceType,
+                    IsHardwired = i.IsHardwired,
+                    PartNumber = i.PartNumber,
+                    Description = i.Description,
+                    Phase = i.Phase,
+                });
+
+        // The query above already yields the screen's items, so each maps to itself.
+        private static readonly System.Linq.Expressions.Expression<Func<EMVendorPurchaseOrderItem, EMVendorPurchaseOrderItem>> MapPoItem = i => i;
+
         // Stages the parent PO's Total/Tax as scalar updates.
+
         private async Task StageTotalsAsync(int[] poIds, IEnumerable<EMVendorPurchaseOrderItem> items,
                                             bool useActualCost, bool autoAdjustActual)
         {
@@ -562,7 +587,7 @@ namespace jalvoTec.Repositories
                     QtyShipped = 0,
                     IsHardwired = false,
                     ChkEstVsAck = false,
-                    Active = true,
+                    Active = 1,
                     InactiveReason = "",
                     ChangeOrder = false,
                     Deleted = 0,
@@ -592,7 +617,7 @@ namespace jalvoTec.Repositories
                 {
                     // The options are added through the navigation collection, so they are
                     // inserted with their line in the same save and need no item id here.
-                    lineItem.ProjectPurchaseOrderItemsSifOptions.Add(new ProjectPurchaseOrderItemsSifOptions
+                    lineItem.SifOptions.Add(new ProjectPurchaseOrderItemsSifOptions
                     {
                         OptionNumber = option.Code,
                         OptionDescription = option.Description,

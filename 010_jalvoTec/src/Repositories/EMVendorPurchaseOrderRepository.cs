@@ -877,7 +877,7 @@ namespace jalvoTec.Repositories
                         UnitOfMeasure = new EMUnitOfMeasure { ID = i.UomId ?? 0 },
                         SpecificationSection = i.JobCategory.HasValue == false ? null : new EMSpecificationSection { ID = i.JobCategory ?? 0, Name = i.CategoryNavigation.PartsCategoryName },
 
-                        ChangeOrder = i.ChangeOrderId.HasValue == false ? null : new EMChangeOrder { ID = i.ChangeOrderId ?? 0, Name = i.ChangeOrder.Ponumber, Price = i.ChangeOrder.Total + i.ChangeOrder.Tax },
+                        ChangeOrder = i.ChangeOrderId.HasValue == false ? null : new EMChangeOrder { ID = i.ChangeOrderId ?? 0, Name = i.ChangeOrderNavigation.Ponumber, Price = i.ChangeOrderNavigation.Total + i.ChangeOrderNavigation.Tax },
                         Prospect = i.ProspectItemId.HasValue == false ? null : new EMProspectItem
                         {
                             ID = i.ProspectItemId ?? 0,

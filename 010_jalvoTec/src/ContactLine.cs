@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace jalvoTec
+{
+    // Written from its caller (the default ship-to of a purchase order): a company's labelled contact line.
+    public class ContactLine
+    {
+        [Key]
+        public int ContactLineId { get; set; }
+        public int CompanyId { get; set; }
+        public string Label { get; set; }
+    }
+}
