@@ -18,5 +18,9 @@ namespace jalvoTec.BusinessObjects
             AddressPrefix = addressPrefix;
             Name = name;
         }
+
+        // A purchase order keeps its ship-to as the text shown for it, the company's name.
+        public static implicit operator string(EMShipToPO shipTo) => shipTo?.Name;
+
     }
 }
