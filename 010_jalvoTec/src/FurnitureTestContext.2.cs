@@ -233,6 +233,7 @@ public partial class FurnitureTestContext : DbContext
     public virtual DbSet<Association> Association { get; set; }
 
     public virtual DbSet<BomItems> BomItems { get; set; }
+    public virtual DbSet<ProjectPOId> ProjectPOId { get; set; }
 
     public virtual DbSet<BOMItemToOption> BOMItemToOption { get; set; }
 

@@ -178,6 +178,10 @@ namespace jalvoTec
         /// text is empty; nothing reads it back.
         /// </summary>
         public string Average(string sign) => "";
+
+        // Written from the PO pieces that read them: the project's work type and its soonest labor rate.
+        public WorkType WorkType { get; set; }
+        public decimal? RateScheduleSoonest { get; set; }
     }
 }
 

@@ -380,6 +380,21 @@ namespace jalvoTec.BusinessObjects
             PurchaseOrderItems = new List<EMVendorPurchaseOrderItem>();
         }
 
+        /// <summary>A PO header of the history list, with its vendor, project and lines when loaded.</summary>
+        public EMVendorPurchaseOrder(ProjectPOId po, string phase) : this()
+        {
+            ID = po.ProjectPoid;
+            Number = po.PurchaseOrderNumber?.Trim();
+            CreateDate = po.CreateDate;
+            ProjectID = po.ProjectId ?? 0;
+            ServiceTicketID = po.ServiceTicketId;
+            Phase = phase;
+            if (po.Vendor != null) Vendor = EMCompany.ConvertBaseProperties(po.Vendor);
+            if (po.Project != null) Project = EMProject.ConvertBaseProperties(po.Project);
+            if (po.ProjectPurchaseOrderItems != null)
+                PurchaseOrderItems.AddRange(po.ProjectPurchaseOrderItems.Select(EMVendorPurchaseOrderItem.ConvertBaseProperties));
+        }
+
         // Converts a partial purchase order to an EM version of this object
         public static EMVendorPurchaseOrder ConvertBaseProperties(ProjectPurchaseOrders input)
         {
@@ -593,7 +608,7 @@ namespace jalvoTec.BusinessObjects
         public string NumberPO { get; set; }
         public DateTime? OrderDate { get; set; }
         public string OrderedVia { get; set; }
-        public int OrderId { get => OrderID; set => OrderID = value; }
+        public int OrderId { get => OrderID ?? 0; set => OrderID = value; }
         public string OrderStatus { get; set; }
         public int PoAckedQtyFound { get; set; }
         public string PoAckListQty { get; set; }
@@ -619,7 +634,7 @@ namespace jalvoTec.BusinessObjects
         public int PoPlusStock { get; set; }
         public string PoStatusDate { get; set; }
         public string PoStatusNote { get; set; }
-        public decimal PretaxTotal { get => PreTaxTotal; set => PreTaxTotal = value; }
+        public decimal PretaxTotal { get; set; }
         public string ProjectCode { get; set; }
         public DateTime ProjectDate { get; set; }
         public string ProjectJobName { get; set; }

@@ -232,7 +232,7 @@ namespace jalvoTec.BusinessObjects
         public string NumberText { get; set; }
         public EMVendorPurchaseOrderItem PartsInclude { get; set; }
         public int PlusQtyListed { get; set; }
-        public int PoId { get => POID; set => POID = value; }
+        public int PoId { get => POID ?? 0; set => POID = value; }
         public int PoitemId { get; set; }
         public decimal POQuantity { get; set; }
         public decimal PostAccountIsTax { get; set; }
@@ -258,7 +258,21 @@ namespace jalvoTec.BusinessObjects
         public string Type { get; set; }
         public EMUnitOfMeasure UnitOfMeasure { get; set; }
         public decimal UnitPrice { get; set; }
-        public string VendorPurchaseOrderItemsFromProjectPo { get; set; }
+        // A PO line as the PO screen's item, inside a database query.
+        public static readonly System.Linq.Expressions.Expression<Func<ProjectPurchaseOrderItems, EMVendorPurchaseOrderItem>> VendorPurchaseOrderItemsFromProjectPo = i => new EMVendorPurchaseOrderItem
+        {
+            ID = i.ProjectPoitemId,
+            POID = i.ProjectPoId,
+            LineNumber = i.LineNumber,
+            Quantity = (decimal)i.Qty,
+            PriceEach = i.PriceEa,
+            Tax = i.Tax,
+            PartNumber = i.PartNumber,
+            MFGPartNumber = i.MfgpartNumber,
+            Description = i.Description,
+            PriceType = i.PriceType,
+            IsHardwired = i.IsHardwired,
+        };
         // The purchase-order grid's acknowledgement columns: AckConfirmed is null with no
         // acknowledgement, 1 when it covers the line and 0 when it falls short.
         public double? AckConfirmed { get; set; }

@@ -87,7 +87,8 @@ namespace jalvoTec.Repositories
             decimal total = 0m;
             decimal tax = 0m;
 
-            foreach (EMVendorPurchaseOrderItem item in items)
+            // With no lines given, the PO's current lines are read.
+            foreach (EMVendorPurchaseOrderItem item in items ?? await LoadPoLinesAsync(poIds))
             {
                 // Estimated lines count only when not hardwired. Billed lines count whether
                 // hardwired or not. Any other price type adds nothing.

@@ -94,7 +94,7 @@ namespace jalvoTec.Repositories
             // First() throws on an empty copy set, so at least one item is required. Every clone
             // has the same ProjectPoId, so the first one stands for all. If no project is found,
             // null rates go to ResolveLaborCostRate.
-            var soonestRates = (await _context.EMProject.AsNoTracking().FirstOrDefaultAsync(p => p.Id == clones.First().ProjectPoId))?.RateScheduleSoonest;
+            var soonestRates = (await _context.Projects.AsNoTracking().FirstOrDefaultAsync(p => p.ProjectId == clones.First().ProjectPoId))?.RateScheduleSoonest;
             foreach (var clone in clones)
             {
                 // The description is tried before the catalog number. The catalog number is used
@@ -118,7 +118,7 @@ namespace jalvoTec.Repositories
             // in both. The final SaveChanges writes everything together.
             await _context.ProjectPurchaseOrderItems.AddRangeAsync(clones);
             await AutoRenumberLinesAsync(poId);
-            await StageTotalsAsync(new[] { poId }, fetched: null, useActualCost, autoAdjustActual);
+            await StageTotalsAsync(new[] { poId }, items: null, useActualCost, autoAdjustActual);
             await _context.SaveChangesAsync();
 
             // The ids are read after SaveChanges, when the database has assigned them.
@@ -448,8 +448,8 @@ namespace jalvoTec.Repositories
             if (deleted.Count < pos.Count)
             {
                 validation
-                    .Where(kv => kv.Value != null && _context.EMInvoiceItem.AsNoTracking()
-                        .Any(ii => ii.ProjectPo == kv.Key && ii.IsInitialBillingItem == true))
+                    .Where(kv => kv.Value != null && _context.ProjectPurchaseOrderItems.AsNoTracking()
+                        .Any(ii => ii.ProjectPoId == kv.Key && ii.IsInitialBillingItem == true))
                     .ToList()
                     .ForEach(kv => validation[kv.Key] = "This purchase order was converted to the client. You cannot delete it.");
             }
@@ -496,5 +496,45 @@ namespace jalvoTec.Repositories
             (i.MfgpartNumber == null || !i.MfgpartNumber.ToLower().Contains("freight"))
             && (i.PartNumber == null || i.PartNumber.Trim().ToLower() != "surcharge");
         #endregion
+
+        #region AutoRenumberLinesAsync
+        /// <summary>
+        /// Numbers each PO's lines 1, 2, 3… in their current order (numbered lines first, then by
+        /// id), counting lines added to the context and not yet saved; the caller saves.
+        /// </summary>
+        private async Task AutoRenumberLinesAsync(params int[] poIds)
+        {
+            await _context.ProjectPurchaseOrderItems.Where(i => poIds.Contains(i.ProjectPoId)).LoadAsync();
+            foreach (var po in _context.ProjectPurchaseOrderItems.Local.Where(i => poIds.Contains(i.ProjectPoId)).GroupBy(i => i.ProjectPoId))
+            {
+                int line = 0;
+                foreach (var item in po.OrderBy(i => i.LineNumber == null).ThenBy(i => i.LineNumber).ThenBy(i => i.ProjectPoitemId))
+                    item.LineNumber = ++line;
+            }
+        }
+        #endregion
+
+        #region ResolveLaborCostRate
+        // A pasted line's labor cost: the project's soonest scheduled rate, 0 when it has none.
+        private static decimal ResolveLaborCostRate(EMPhase phase, decimal? soonestRate, bool useActualCost) => soonestRate ?? 0m;
+        #endregion
+
+        #region GetNextPurchaseOrderNumberAsync
+        /// <summary>
+        /// The number of a PO's next revision: its number without a revision suffix, then "R" and
+        /// one more than the highest revision the project has for it ("42-3" gives "42-3R1", then
+        /// "42-3R2").
+        /// </summary>
+        private async Task<string> GetNextPurchaseOrderNumberAsync(int projectId, string number)
+        {
+            string baseNumber = System.Text.RegularExpressions.Regex.Replace((number ?? "").Trim(), @"R\d+$", "");
+            var numbers = await _context.ProjectPOId.AsNoTracking()
+                .Where(po => po.ProjectId == projectId && po.PurchaseOrderNumber.StartsWith(baseNumber + "R"))
+                .Select(po => po.PurchaseOrderNumber).ToListAsync();
+            int last = numbers.Select(n => int.TryParse(n.Trim().Substring(baseNumber.Length + 1), out int r) ? r : 0).DefaultIfEmpty(0).Max();
+            return $"{baseNumber}R{last + 1}";
+        }
+        #endregion
     }
 }
+
