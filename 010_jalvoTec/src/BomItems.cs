@@ -10,5 +10,11 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
         public int ID { get; set; }
+        public string ProductType { get; set; }
+        public string InternalPartNumber { get; set; }
+        public string PartNumber { get; set; }
+        public string HardwareType { get; set; }
+        public string Description { get; set; }
+        public bool Found { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -11,6 +12,7 @@ namespace jalvoTec
         [Key]
         public int BillOfMaterialsId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string RelatedXref { get; set; }
+        public List<RelatedXref> RelatedXref { get; set; }
+        public int ItemAdded { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -10,7 +11,7 @@ namespace jalvoTec
         [Key]
         public int ReportsProjectPoId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string PurReportItemNavigation { get; set; }
+        public List<PurReportItem> PurReportItemNavigation { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public Company Company { get; set; }
     }

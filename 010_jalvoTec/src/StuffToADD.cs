@@ -14,6 +14,7 @@ namespace jalvoTec
         public int? DateAckPrinted { get; set; }
         [Key]
         public int SaId { get; set; }
+    public short AckStatus { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string AckNum { get; set; }
         public string Availability { get; set; }

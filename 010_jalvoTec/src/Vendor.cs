@@ -9,5 +9,6 @@ namespace jalvoTec
     {
         [Key]
         public int VendorId { get; set; }
+        public string Company { get; set; }
     }
 }

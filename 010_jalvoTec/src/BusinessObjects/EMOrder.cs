@@ -510,7 +510,7 @@ namespace jalvoTec.BusinessObjects
         public bool IsDAB { get; set; }
         public bool IsDoMount { get; set; }
         public bool IsDoMountInspectionReady { get; set; }
-        public string Items { get; set; }
+        public List<EMPart> Items { get; set; } = new List<EMPart>();
         public int ItemsCommissionable { get; set; }
         public string LaborBilled { get; set; }
         public bool LabourPrevailingWage { get; set; }
@@ -529,7 +529,7 @@ namespace jalvoTec.BusinessObjects
         public decimal? QboInvoiceTax { get; set; }
         public int QuoteId { get; set; }
         public EMUser SalesRep { get; set; }
-        public string SifParameters { get; set; }
+        public List<EMSifParameter> SifParameters { get; set; }
         public int TargetGMQ { get; set; }
         public int TargetGMQAf { get; set; }
         public int TargetGMQAt { get; set; }

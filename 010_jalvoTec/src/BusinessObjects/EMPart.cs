@@ -1061,7 +1061,7 @@ namespace jalvoTec.BusinessObjects
         public int ExtendedSell { get; set; }
         public string ExternalPartNum { get; set; }
         public string ExtPartNum { get; set; }
-        public string Found { get; set; }
+        public bool Found { get; set; }
         public string GroupBy { get; set; }
         public int? GroupID { get; set; }
         public string HardwareType { get; set; }
@@ -1071,7 +1071,7 @@ namespace jalvoTec.BusinessObjects
         public string IsFreight { get; set; }
         public bool IsSet { get; set; }
         public bool IsTaxedTotalChanged { get; set; }
-        public int ItemAddedID { get; set; }
+        public int? ItemAddedID { get; set; }
         public int ItemOnID { get; set; }
         public string ItemType { get; set; }
         public string Line { get; set; }
@@ -1096,7 +1096,7 @@ namespace jalvoTec.BusinessObjects
         public string VendorDesc { get; set; }
         public int VendorItemID { get; set; }
         public string VendorPartNum { get; set; }
-        public int VendorXRefID { get; set; }
+        public int? VendorXRefID { get; set; }
         public bool WarrantyNA { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace jalvoTec.BusinessObjects
         // Values the data layer's callers use, written from those callers.
         public decimal Amount { get; set; }
         public string Availability { get; set; }
-        public int BomitemID { get; set; }
+        public int? BomitemID { get; set; }
         public decimal CustomerPrice { get; set; }
         public string Description { get; set; }
         public string ExtCombined_NF { get; set; }

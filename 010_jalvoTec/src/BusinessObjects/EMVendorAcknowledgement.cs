@@ -166,10 +166,10 @@ namespace jalvoTec.BusinessObjects
         public DateTime? AcknowledgeDate { get; set; }
         public string AckNum { get; set; }
         public string AckNumber { get; set; }
-        public string AckStatus { get; set; }
+        public short AckStatus { get; set; }
         public string Availability { get; set; }
         public int BomItemID { get; set; }
-        public string CalculatedAckStatus { get; set; }
+        public short CalculatedAckStatus { get; set; }
         public string CategoryActualName { get; set; }
         public string CategoryFriendlyName { get; set; }
         public string Changes { get; set; }
@@ -199,8 +199,20 @@ namespace jalvoTec.BusinessObjects
         public int OrderId { get; set; }
         public int PoID { get => POID; set => POID = value; }
         public string PoNum { get; set; }
-        public string PReportItems { get; set; }
-        public string RelatedReceivableParts { get; set; }
+        public EMPurchaseReportItem[] PReportItems { get; set; } = new EMPurchaseReportItem[0];
+        public EMPart[] RelatedReceivableParts { get; set; }
+        public int VendorID { get; set; }
+        public int ProjectID { get; set; }
+
+        /// <summary>
+        /// The receiving status of an acknowledgement from its report items: 0 when nothing has
+        /// shipped, 2 when every item has shipped or been rejected in full, 1 in between.
+        /// </summary>
+        public short Calculate_AckStatus(List<EMPurchaseReportItem> items)
+        {
+            if (items == null || items.Count == 0 || items.All(i => i.ShipQty == 0 && i.RejectQty == 0)) return 0;
+            return (short)(items.All(i => i.ShipQty + i.RejectQty >= i.Qty) ? 2 : 1);
+        }
         public DateTime? StatementDate { get; set; }
         public string VendorContactName { get; set; }
         public string VendorDescription { get; set; }

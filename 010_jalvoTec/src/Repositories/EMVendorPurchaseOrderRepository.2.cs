@@ -136,7 +136,7 @@ namespace jalvoTec.Repositories
 
 			// Group the SIF options by the item they belong to, so they are not looked up repeatedly for each item.
 			ILookup<int, ProjectBomitemsSifOptions> sifOptions = order.SifParameters != null && order.SifParameters.Any()
-			? order.SifParameters.SelectMany(i => i.Options, (sif, option) => option).ToLookup(s => s.ProjectBomitemsSifId)
+			? order.SifParameters.SelectMany(i => i.Options, (sif, option) => option).ToLookup(s => s.BomitemId)
 			: null;
 
 			// Grouping is by VendorXRefID whatever onePerVendor holds.
@@ -467,7 +467,7 @@ namespace jalvoTec.Repositories
 		public async Task<ProjectPurchaseOrders> AddAssemblyPartsToPO(ProjectPurchaseOrders po, List<EMPart> assemblyParts, bool useActualComm)
 		{
 			// Set up data
-			decimal totalCost = po.Total.GetValueOrDefault();
+			decimal totalCost = po.Total;
 			decimal commissionableCost = po.CommissionableCost.GetValueOrDefault();
 			// Max throws if the order has no items yet. New lines continue after the highest
 			// existing line number. For example, lines 1 to 3 give the next line number 4.
@@ -708,7 +708,43 @@ namespace jalvoTec.Repositories
 			}
 		}
 
+		// Assembly parts already read for an order, by order id; none until something fills it.
+		private Dictionary<int, List<EMPart>> orderAssemblyParts;
+
+		// Repositories for other interfaces, over this repository's context.
+		private EMRepositoryInjector _injector => new EMRepositoryInjector(_context);
+
+		private EMOrderRepository OrderRepo => new EMOrderRepository(_context);
+
+		/// <summary>
+		/// The parts of the given assembly BOM items on the order, read from the BOM (the parts
+		/// service of another installation is not reached from here). withSif is whether the
+		/// order prices SIF options; the options stay with their items either way.
+		/// </summary>
+		private async Task<List<EMPart>> GetAssemblyPartsInfoViaWcfAsync(bool withSif, int orderId, List<string> assemblyIds)
+		{
+			int?[] parents = assemblyIds.Select(id => int.TryParse(id, out int v) ? v : (int?)null).Where(v => v != null).ToArray();
+			return await _context.ProjectBomitems.AsNoTracking()
+				.Where(i => parents.Contains(i.AssemblyParentId) && i.ProjectOrderId == orderId)
+				.Select(i => new EMPart
+				{
+					ID = i.BomitemId,
+					PartNumber = i.PartNumber,
+					InternalPartNumber = i.InternalPartNumber,
+					Description = i.Description,
+					PartsCategory = i.PartsCategory,
+					OrderDealerPrice = i.CostEach ?? 0,
+					PublishedPrice = i.ListEach ?? 0,
+					VendorRef = i.VendorRef,
+					MFGCode = i.Mfgcode,
+					Quantity = (decimal)i.Qty,
+					VendorID = i.CompanyId ?? 0,
+				})
+				.ToListAsync();
+		}
+
 		private async Task UpdateReceiveUp(EMVendorAcknowledgement ack, string[] receivableTypes)
+
 		{
 			try
 			{

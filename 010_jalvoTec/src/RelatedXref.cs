@@ -1,0 +1,13 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace jalvoTec
+{
+    // Written from its callers (receiving's related parts): one link of a related-items chain, with the BOM item it added (0 while none).
+    public class RelatedXref
+    {
+        [Key]
+        public int RelatedXrefId { get; set; }
+        public int ItemAdded { get; set; }
+    }
+}
