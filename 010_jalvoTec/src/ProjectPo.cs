@@ -15,5 +15,6 @@ namespace jalvoTec
         public int ProjectId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string AssignedPo { get; set; }
+        public string Ponumber { get; set; }
     }
 }

@@ -13,5 +13,6 @@ namespace jalvoTec
         public int Poid { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public ProjectPo ProjectPo { get; set; }
+        public string VendorNumber { get; set; }
     }
 }

@@ -14,6 +14,6 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public int AckPartId { get; set; }
         public string ChildLineNumber { get; set; }
-        public decimal ProjectPoitemsAckQty { get; set; }
+        public ProjectPoitemsAckQty ProjectPoitemsAckQty { get; set; }
     }
 }

@@ -110,7 +110,14 @@ public class ProjectPurchaseOrderAcknowledgements
     public ProjectEventsCateringOrder ProjectEventsCateringOrder { get; set; }
 
     public int Deleted { get; set; }
-    public string Po { get; set; }
+    public InventoryPo Po { get; set; }
+    public string VendorNumber { get; set; }
+    public DateTime? AcknowledgeDate { get; set; }
+    public string Changes { get; set; }
+    public string AckFilePath { get; set; }
+    public string VendorContact { get; set; }
+    public string Acstatus { get; set; }
+
     [NotMapped] public int PoId { get => Poid; set => Poid = value; }
     public string Poidetails { get; set; }
     public ProjectEventTypeItemsOrderItemQuantity ProjectEventTypeItemsOrderItemQuantity { get; set; }

@@ -26,5 +26,16 @@ namespace jalvoTec.BusinessObjects
         {
             Cartons = new List<EMAckPartZalvovexCarton>();
         }
+
+        /// <summary>Adds the cartons not already held (by ID), each pointing back to this part.</summary>
+        public void AddCartons(IEnumerable<EMAckPartZalvovexCarton> cartons)
+        {
+            foreach (var carton in cartons)
+            {
+                if (Cartons.Any(c => c.ID == carton.ID)) continue;
+                carton.Part = this;
+                Cartons.Add(carton);
+            }
+        }
     }
 }

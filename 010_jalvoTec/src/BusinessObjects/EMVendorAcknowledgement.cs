@@ -149,6 +149,23 @@ namespace jalvoTec.BusinessObjects
             return newAcknowledgement;
         }
 
+        public List<EMVendorAcknowledgementAttachment> Attachments { get; set; } = new List<EMVendorAcknowledgementAttachment>();
+
+        /// <summary>Adds the attachments not already held (by ID), so loading twice keeps one of each.</summary>
+        public void AddAttachments(IEnumerable<EMVendorAcknowledgementAttachment> attachments)
+        {
+            foreach (var attachment in attachments)
+                if (!Attachments.Any(a => a.ID == attachment.ID))
+                    Attachments.Add(attachment);
+        }
+
+        /// <summary>Adds each item through AddAckItem, so each points back to this acknowledgement.</summary>
+        public void AddAcknowledgementItems(IEnumerable<EMVendorAcknowledgementItem> items)
+        {
+            foreach (var item in items)
+                AddAckItem(item);
+        }
+
         public void AddAckItem(EMVendorAcknowledgementItem item)
         {
             // Setting the back-reference is what lets the item conversion fill
@@ -251,6 +268,20 @@ namespace jalvoTec.BusinessObjects
         public EMVendorAcknowledgement ParentAcknowledgement { get; set; }
         public List<EMReceivedItem> ReceivedItems { get; set; }
         public List<EMAcknowledgementItemPart> Parts { get; set; }
+        public int ItemID { get; set; }
+        public EMVendorPurchaseOrder PurchaseOrder { get; set; }
+
+        /// <summary>Adds the parts not already held (by ID), each pointing back to this item.</summary>
+        public void AddParts(IEnumerable<EMAcknowledgementItemPart> parts)
+        {
+            Parts ??= new List<EMAcknowledgementItemPart>();
+            foreach (var part in parts)
+            {
+                if (Parts.Any(p => p.ID == part.ID)) continue;
+                part.AckItem = this;
+                Parts.Add(part);
+            }
+        }
         /// <summary>
         /// This is written out as AcknowledgedExtPrice when saving. Example: quantity 3 at dealer
         /// 250 gives 750.
@@ -310,7 +341,7 @@ namespace jalvoTec.BusinessObjects
                 if (input.PurchaseOrderItem.BOMItem != null)
                 {
                     output.VendorRef = input.PurchaseOrderItem.BOMItem.VendorRef;
-                    output.ListPrice = input.PurchaseOrderItem.BOMItem.ListEach;
+                    output.ListPrice = input.PurchaseOrderItem.BOMItem.ListEach ?? 0;
                     output.SellPrice = input.PurchaseOrderItem.BOMItem.PriceEa ?? 0;
                 }
             }

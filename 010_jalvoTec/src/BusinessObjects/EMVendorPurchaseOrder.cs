@@ -520,6 +520,10 @@ namespace jalvoTec.BusinessObjects
             return target;
         }
 
+        // The same copy with the excluded names listed in the call.
+        internal static void CopyScalarColumns<T>(T source, T target, params string[] excluded) =>
+            CopyScalarColumns(source, target, (IEnumerable<string>)excluded);
+
         // Copies simple scalar/value properties only, skipping [NotMapped] properties.
         internal static void CopyScalarColumns<T>(T source, T target, IEnumerable<string> excluded)
         {
@@ -650,8 +654,8 @@ namespace jalvoTec.BusinessObjects
         public decimal? QuotedTax { get; set; }
         public decimal RealOrderAmount { get; set; }
         public string ReceiptMark { get; set; }
-        public string ReceivedHistory { get; set; }
-        public string RequiredBy { get; set; }
+        public List<EMReceivedItem> ReceivedHistory { get; set; } = new List<EMReceivedItem>();
+        public DateTime RequiredBy { get; set; }
         public string RevisedPonumber { get => RevisedPONumber; set => RevisedPONumber = value; }
         public string RevisedPOnumber { get => RevisedPONumber; set => RevisedPONumber = value; }
         public string ServicePrice { get; set; }
@@ -665,7 +669,7 @@ namespace jalvoTec.BusinessObjects
         public int ShowCMC { get; set; }
         public int SiteContactId { get; set; }
         public bool StandingOrder { get; set; }
-        public string Status { get; set; }
+        public PurchaseOrderStatus Status { get; set; }
         public bool? Taxable { get; set; }
         public string TaxExempt { get; set; }
         public decimal TaxRate { get; set; }
@@ -690,10 +694,10 @@ namespace jalvoTec.BusinessObjects
         public string VendorLeadPhone { get; set; }
         public string VendorLocation { get; set; }
         public string VendorNumber { get; set; }
-        public string VendorObj { get; set; }
+        public EMLookUp VendorObj { get; set; }
         public int WaitingOnAckCount { get; set; }
         public string WaitingOnAckDetails { get; set; }
-        public string Warehouse { get; set; }
+        public EMWarehouse Warehouse { get; set; }
         public EMWarehouse WarehouseTo { get; set; }
         // The warehouse grid's item and acknowledgement columns.
         public bool HasGdp { get; set; }

@@ -61,6 +61,7 @@ namespace jalvoTec.BusinessObjects
         public string ChildLineNumber { get; set; }
         public string Location { get; set; }
         public string PONumber { get; set; }
+        public decimal Quantity { get; set; }
         public DateTime ShipDate { get; set; }
     }
 }

@@ -9,6 +9,13 @@ namespace jalvoTec.BusinessObjects
         // Values the data layer's callers use, written from those callers.
         public int ID { get; set; }
         public string Name { get; set; }
-        public string Statuses { get; set; }
+
+        // The states of an inventory purchase order (InventoryPo.PostatusId).
+        public enum Statuses
+        {
+            Open = 0,
+            Cancelled = 1,
+            PartiallyCancelled = 2,
+        }
     }
 }

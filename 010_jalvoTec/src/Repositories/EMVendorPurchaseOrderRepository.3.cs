@@ -207,7 +207,7 @@ namespace jalvoTec.Repositories
                             Name = pos.Status.Name
                         },
                         CreatedDate = pos.Created,
-                        CreatedBy = pos.CreatedBy,
+                        CreatedBy = EMUser.ConvertBaseProperties(pos.CreatedBy),
                         OrderDate = pos.Date ?? DateTime.UtcNow,
                         RequiredBy = pos.NeedBy ?? DateTime.UtcNow,
                         ShippingMethod = pos.ShippingMethod,
@@ -284,7 +284,7 @@ namespace jalvoTec.Repositories
                     .Where(ackQty => ackQty.ProjectPoacknowledgementId == ack.ID)
                     .Select(ackQty => new EMVendorAcknowledgementItem() {
                         ID = ackQty.PoackItemId,
-                        AcknowledgementID = ackQty.ProjectPoacknowledgementId,
+                        AcknowledgementID = ackQty.ProjectPoacknowledgementId ?? 0,
                         ItemID = ackQty.ProjectPoitem.Item.ItemId,
                         Received = ackQty.Received,
 
