@@ -75,9 +75,9 @@ public class ProjectBomitems
     /// The per-unit money values are decimal but TotalCost, TotalList and TotalGsa are double, so a
     /// total can differ slightly from its unit price times the quantity.
     /// </summary>
-    public decimal? CostEach { get; set; }
+    public decimal CostEach { get; set; }
 
-    public decimal? ListEach { get; set; }
+    public decimal ListEach { get; set; }
 
     public decimal? CustomerDiscount { get; set; }
 

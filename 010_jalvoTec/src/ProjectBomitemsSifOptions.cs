@@ -7,7 +7,7 @@ public class ProjectBomitemsSifOptions
     [ForeignKey("BomitemId")]
     public ProjectBomitems? ParentItem { get; set; }
 
-    public int? ProjectBomitemOptionsId { get; set; }
+    public int ProjectBomitemOptionsId { get; set; }
 
     /// <summary>
     /// BomitemId is non-nullable, so each finish option belongs to exactly one BOM item even though

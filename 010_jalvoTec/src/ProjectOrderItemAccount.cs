@@ -22,7 +22,7 @@ namespace jalvoTec
         /// </summary>
         public int AccountId { get; set; }
         public decimal Amount { get; set; }
-        public short? Taxable { get; set; }
+        public Int16 Taxable { get; set; }
         public string TaxCode { get; set; }
         public int? ProjectOrderId { get; set; }
         public int? BomitemId { get; set; }

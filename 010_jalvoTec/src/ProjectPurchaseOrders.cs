@@ -51,7 +51,7 @@ namespace jalvoTec
 
         public DateTime? LastDatePrinted { get; set; }
 
-        public decimal? Total { get; set; }
+        public decimal Total { get; set; }
 
         public decimal Tax { get; set; }
 

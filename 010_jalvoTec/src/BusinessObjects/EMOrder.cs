@@ -511,7 +511,7 @@ namespace jalvoTec.BusinessObjects
         public bool IsDoMount { get; set; }
         public bool IsDoMountInspectionReady { get; set; }
         public string Items { get; set; }
-        public int ItemsCommissionable { get; set; }
+        public decimal ItemsCommissionable { get; set; }
         public string LaborBilled { get; set; }
         public bool LabourPrevailingWage { get; set; }
         public bool MechanicalInstallation { get; set; }

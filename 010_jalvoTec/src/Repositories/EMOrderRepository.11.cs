@@ -84,7 +84,7 @@ namespace jalvoTec.Repositories
                 selectedOrder.CommissionableCost = po?.CommissionableCost ?? 0;
                 selectedOrder.CommissionableCost += selectedOrder.ActionItemCost;
                 selectedOrder.CommissionableCost += selectedOrder.JournalCost;
-                if (ActualLaborCommissionable)
+                if (selectedOrder.ParentProject?.ActualLaborCommissionable == true)
                     selectedOrder.CommissionableCost += selectedOrder.ActualLaborCost;
 
                 var inv = await _context.ProjectPayments.AsNoTracking().Where(p => p.ProjectOrderId == selectedOrder.ID)

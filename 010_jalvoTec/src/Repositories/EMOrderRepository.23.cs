@@ -90,7 +90,7 @@ namespace jalvoTec.Repositories
                         select new
                         {
                             Total = g.Sum(x => (decimal?)x.LineTotal) ?? 0m,
-                            TotalTax = g.Sum(x => x.Tax) ?? 0m
+                            TotalTax = g.Sum(x => (decimal?)x.Tax) ?? 0m
                         })
                     .FirstOrDefaultAsync();
 

@@ -12,7 +12,7 @@ namespace jalvoTec.Repositories
     /// </summary>
     public partial class EMOrderRepository : IEMOrderRepository, IEMObjectRepository<EMOrder>
     {
-        public async Task<EMOrder> CreateNewOrderFromQuote(EMOrder order, EMProject project, ProjectQuotes quote, string taxCode, int inventoryMethod, bool canadian)
+        public async Task<EMOrder> CreateNewOrderFromQuote(EMOrder order, EMProject project, ProjectQuotes quote, string taxCode, string inventoryMethod, bool canadian)
         {
             //page 1 prep
             bool projType = (from c in _context.CorporateDivision.AsNoTracking()
@@ -38,7 +38,7 @@ namespace jalvoTec.Repositories
                 pstBomItem = res.ToDictionary(x => x.Item, x => x.PST);
             }
 
-            EMTax cadTax = null;
+            EMCanadianTaxProfile cadTax = null;
             if (canadian && project.Company.GSTPSTTemplate != null) 
                 cadTax = project.Company.GSTPSTTemplate;
 

@@ -205,15 +205,7 @@ namespace jalvoTec.Repositories
                     UserAddedExtra = o.UserAddedExtra != null ? (int)o.UserAddedExtra : 0,
                     ProjectBuildItemId = o.ProjectBuildItemId ?? 0,
                     ProjectVariableItemId = o.ProjectVariableItemID ?? 0,
-                    ProductType = o.ProductType != null ? new EMLookupItem
-                    {
-                        LookupItemID = o.ProductType.LookupItemId ?? 0,
-                        LookupValue = o.ProductType != null ? o.ProductType.LookupValue : string.Empty,
-                        AccountingID = 0,
-                        QBListID = o.ProductType != null ? (o.ProductType.Qblistid ?? string.Empty) : string.Empty,
-                        Sequence = 0,
-                        Locked = false,
-                    } : null,
+                    ProductType = o.ProductType,
                     QBlistID = o.QBListID,
 
                     LotSize = o.SerialItemLotSize ?? 0,
