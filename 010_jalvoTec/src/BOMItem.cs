@@ -31,5 +31,11 @@ namespace jalvoTec
         public Parts Part { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int PartId { get; set; }
+        public decimal Quantity { get; set; }
+        public string ItemNo { get; set; }
+        public int? VendorId { get; set; }
+        public int? ClassId { get; set; }
+        public string SuppliedBy { get; set; }
+        public string SortBy { get; set; }
     }
 }

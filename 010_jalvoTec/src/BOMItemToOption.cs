@@ -18,6 +18,8 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public int BomitemId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string PriceEach { get; set; }
+        public decimal PriceEach { get; set; }
+        public double? GstUnroundedTax { get; set; }
+        public double? PstUnroundedTax { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
         public int ProjectOrderItemId { get; set; }
+        [ForeignKey("ProjectOrderItemId")]
+        public ProjectOrderItems OrderItem { get; set; }
     }
 }

@@ -208,6 +208,8 @@ public partial class Parts
     [Key]
     public int MasterCatId { get; set; }
     public string PartNum { get; set; }
+    public double? TaxRate { get; set; }
+    public int? CategoryId { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public string PartWarehouse { get; set; }
     public string Prepickable { get; set; }

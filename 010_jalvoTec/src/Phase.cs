@@ -11,5 +11,6 @@ namespace jalvoTec
         public int PhaseId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public ParentPhase ParentPhase { get; set; }
+        public decimal? HideListOfPartsIncluded { get; set; }
     }
 }

@@ -13,6 +13,7 @@ namespace jalvoTec
         public ProjectOrderEntry()
         {
         }
+        [Key]
         public int ProjectOrderId { get; set; }
         public int ProjectId { get; set; }
         public string Name { get; set; }
@@ -163,8 +164,6 @@ namespace jalvoTec
         public string OrderEntrySob { get; set; }
         public string OrderNumber { get; set; }
         public ProjectCommissions ProjectCommissions { get; set; }
-        [Key]
-        public int QuoteId { get; set; }
         public Users SalesRepUser { get; set; }
         public bool? UseProjectsNreorCommfield { get; set; }
         public bool? UsrCommissionableCostMaterial { get; set; }

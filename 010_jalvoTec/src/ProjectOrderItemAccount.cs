@@ -63,10 +63,13 @@ namespace jalvoTec
         [ForeignKey("BomitemId")]
         public ProjectBomitems BOMItem { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        [NotMapped] public string Bomitem { get => BOMItem; set => BOMItem = value; }
+        /// <summary>The BOM item whose parts this row includes, with its quantity.</summary>
+        [InverseProperty("OrderItemAccount")]
+        public ProjectOrderItemAccountBOMItem Bomitem { get; set; }
         public string CurrencyCode { get; set; }
-        [Key]
         public int DisplayOrderItemAccountId { get; set; }
+        /// <summary>The quote an account row was built from while an order is processed; not stored.</summary>
+        [NotMapped] public int? QuoteId { get; set; }
         public decimal InvoicedAmount { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public Accounts Cogsaccount { get; set; }

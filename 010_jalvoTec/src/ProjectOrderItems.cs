@@ -18,6 +18,7 @@ namespace jalvoTec
             ItemOptions = new List<ProjectOrderItemsSifOptions>();
             ItemAccountMapping = new List<ProjectOrderItemAccount>();
         }
+        [Key]
         public int ProjectOrderLineItemId { get; set; }
         public int ProjectId { get; set; }
         /// <summary>
@@ -110,15 +111,14 @@ namespace jalvoTec
         public int OrderItemId { get; set; }
         public int? PartId { get; set; }
         public int Pickable { get; set; }
-        public string Pitem { get; set; }
+        // The account rows of this item under the name order processing uses.
+        [NotMapped] public List<ProjectOrderItemAccount> Pitem => ItemAccountMapping;
         public string Ponumber { get; set; }
         public int? Pool { get; set; }
         public string PrintName { get; set; }
         public int ProductId { get; set; }
         public int ProductSelected { get; set; }
         public int? ProjectBuildItemId { get; set; }
-        [Key]
-        public int ProjectOrderItemId { get; set; }
         public int? ProjectOrderItemParentLineItemId { get; set; }
         public int ProjectOrderLineItem { get; set; }
         public string ProjectOrderLineItemGuid { get; set; }
@@ -140,5 +140,23 @@ namespace jalvoTec
         public int UserAddedExtra { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public decimal Total { get; set; }
-    }
+    
+        /// <summary>
+        /// Adds an account row to this item and adds its amounts to the item's totals: the line total,
+        /// price, booking credit and tax (sales tax plus GST and PST).
+        /// </summary>
+        public void AddOrderItemAccount(ProjectOrderItemAccount account)
+        {
+            if (account == null) return;
+            account.OrderItem = this;
+            ItemAccountMapping.Add(account);
+            LineTotal = (LineTotal ?? 0) + account.Amount;
+            PriceEach = Qty != 0 ? LineTotal.Value / (decimal)Qty : LineTotal.Value;
+            BookingCredit = (BookingCredit ?? 0) + (account.BookingCredit ?? account.Amount);
+            Tax += (account.SalesTax ?? 0) + (account.Gsttax ?? 0) + (account.Psttax ?? 0);
+        }
+
+        /// <summary>The account row at the given position, in the order they were added.</summary>
+        public ProjectOrderItemAccount RetrieveOrderItemAccount(int index) => ItemAccountMapping[index];
+}
 }

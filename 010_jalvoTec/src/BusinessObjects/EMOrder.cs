@@ -522,12 +522,12 @@ namespace jalvoTec.BusinessObjects
         public string OrderNumber { get; set; }
         public string OrderStatus { get; set; }
         public string OrderTypes { get; set; }
-        public string Pitem { get; set; }
+        // The order items that order processing creates, in the order it creates them.
+        public List<ProjectOrderItems> Pitem { get; set; } = new List<ProjectOrderItems>();
         public EMOrderRatingType ProfitMarginState { get; set; }
         public EMProject Project { get; set; }
         public decimal? QboInvoiceAmount { get; set; }
         public decimal? QboInvoiceTax { get; set; }
-        public int QuoteId { get; set; }
         public EMUser SalesRep { get; set; }
         public string SifParameters { get; set; }
         public int TargetGMQ { get; set; }
@@ -535,7 +535,7 @@ namespace jalvoTec.BusinessObjects
         public int TargetGMQAt { get; set; }
         public int TargetGP { get; set; }
         public int TargetGPMInPercentage { get; set; }
-        public string Updated { get; set; }
+        public DateTime? Updated { get; set; }
         public string VendorOrderNo { get; set; }
     }
 }

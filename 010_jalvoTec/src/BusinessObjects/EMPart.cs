@@ -1058,7 +1058,7 @@ namespace jalvoTec.BusinessObjects
         public string DifferenceFromOriginal { get; set; }
         public int EditPartId { get; set; }
         public decimal ExtendedCost { get; set; }
-        public int ExtendedSell { get; set; }
+        public decimal ExtendedSell { get; set; }
         public string ExternalPartNum { get; set; }
         public string ExtPartNum { get; set; }
         public string Found { get; set; }

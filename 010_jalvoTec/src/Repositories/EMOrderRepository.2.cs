@@ -187,7 +187,7 @@ namespace jalvoTec.Repositories
                 ProfitMarginState = (!(o.TargetGmq == null || o.Tgmqat == null || o.Tgmqaf == null) ? 
                                     (o.TargetGmq < o.Tgmqaf ? EMOrderRatingType.Fail : ((o.Tgmqaf <= o.TargetGmq) && (o.TargetGmq <= o.Tgmqaf + ((o.Tgmqat - o.Tgmqaf) / 2)) ? EMOrderRatingType.Pass : EMOrderRatingType.Target)) 
                                     : EMOrderRatingType.NotRated),
-                QuoteId = o.QuoteId,
+                ProjectQuoteID = o.ProjectQuoteId,
                 CommissionAmount = o.CommissionAmount,
             }).ToListAsync();
 

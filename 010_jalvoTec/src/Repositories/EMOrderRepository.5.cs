@@ -49,7 +49,7 @@ namespace jalvoTec.Repositories
             List<EMProjectInvoiceItemAccount> installationItems = await _context.ProjectInvoiceItemAccount
                 .AsNoTracking()
                 .Where(p => p.Invoice.ProjectOrderId == orderId &&
-                            p.Invoice.ProjectPayments.PaymentType == "Partial" &&
+                            p.Invoice.PaymentType == "Partial" &&
                             p.Account.Cogsaccount != null)
                 .Select(p => new EMProjectInvoiceItemAccount
                 {
@@ -134,7 +134,7 @@ namespace jalvoTec.Repositories
         {
             decimal savedInvoicedCost = await _context.Poinvoices
                 .AsNoTracking()
-                .SelectMany(pi => pi.PoinvoiceItems, (pi, poi) => new { Invoice = pi, Item = poi })
+                .SelectMany(pi => pi.InvoiceItems, (pi, poi) => new { Invoice = pi, Item = poi })
                 .Where(o => o.Invoice.ProjectPurchaseOrder.ProjectOrderId == orderId && 
                        o.Invoice.SendToAccounting == 1 && 
                        ((decimal?)o.Item.TotalCost).HasValue)
@@ -531,7 +531,7 @@ namespace jalvoTec.Repositories
                 // leaves it null.
                 if (project == null)
                 {
-                    project = await _context.Projects.FindAsync(order.ProjectID);
+                    project = await FindProjectAsync(order.ProjectID);
                 }
 
                 /*
@@ -549,12 +549,12 @@ namespace jalvoTec.Repositories
                     // removals are only marked here and take effect at the next SaveChangesAsync.
                     foreach (ProjectOrderItems item in orderItems)
                     {
-                        _context.ProjectOrderItemAccount.RemoveRange(_context.ProjectOrderItemAccount.Where(o => o.OrderItem.ProjectOrderItemId == item.ProjectOrderItemId));
+                        _context.ProjectOrderItemAccount.RemoveRange(_context.ProjectOrderItemAccount.Where(o => o.ProjectOrderItemId == item.ProjectOrderLineItemId));
                         _context.ProjectOrderItems.Remove(item);
                     }
 
                     // delete fee account items as well.
-                    _context.FeeAccount.RemoveRange(_context.FeeAccount.Where(o => o.ProjectOrderItemId == order.ID));
+                    _context.FeeAccount.RemoveRange(_context.FeeAccount.Where(o => orderItems.Any(i => i.ProjectOrderLineItemId == o.ProjectOrderItemId)));
                 }
 
                 EMAccount itemAccount = null;
@@ -622,7 +622,7 @@ namespace jalvoTec.Repositories
                                 CostPriceExt = q.CostPriceExt ?? 0.00M,
                                 Cost = q.Cost ?? 0.00M,
                                 CostPrice = q.CostPrice ?? 0.00M,
-                                Phase = q.Phase,
+                                PhaseName = q.Phase,
                                 PhaseID = q.PhaseID,
                                 ProductDesc = q.ProductDesc,
                                 VendorDesc = q.VendorDesc,
@@ -647,10 +647,7 @@ namespace jalvoTec.Repositories
                                 ItemType = q.ItemType,
                                 TaxRate = q.TaxRate ?? 0,
                                 EndCustomerPrice = q.EndCustomerPrice ?? 0,
-                                EndCustomerPriceExt = q.EndCustomerPriceExt ?? 0,
                                 PublishedPrice = q.PublishedPrice ?? 0,
-                                PublishedPriceExt = q.PublishedPriceExt ?? 0,
-                                UnroundedTax = q.UnroundedTax ?? 0,
                                 ClassID = q.ClassID ?? 0,
                                 ApplyMarkup = q.ApplyMarkup ?? false,
                                 AddedOption = q.AddedOption ?? false,
@@ -668,7 +665,7 @@ namespace jalvoTec.Repositories
                         // same part at two prices yields two postings.
                         var quoteItems = _context.BOMItemToOption.Include(p => p.Bomitem)
                             .Include(p => p.Phase).Include(p => p.Phase.ParentPhase).Include(p => p.Bomitem.ParentBom)
-                            .Include(p => p.Bomitem.Part).Where(b => b.QuoteId == order.QuoteId)
+                            .Include(p => p.Bomitem.Part).Where(b => b.QuoteId == order.ProjectQuoteID)
                             .Where(b => b.Option.OrderId == null)
                             .AsEnumerable()
                             .Join(quoteParts, BomitemToOption => BomitemToOption.BomitemId, emPart => emPart.ID,
@@ -684,13 +681,13 @@ namespace jalvoTec.Repositories
                             var item = new EMPart
                             {
 
-                                ID = (int)b.Bom.BomitemId,   // waaagh! nullable!
+                                ID = (int)b.Bom.BOMItemId,   // waaagh! nullable!
                                 ApplyMarkup = false,
-                                Number = b.Bom.Part.Number,
+                                Number = b.Bom.Part.PartNumber,
                                 Quantity = b.Quantity,  // waaagh! grouped item!
                                 EndCustomerPrice = b.Price.PriceEach,
-                                Phase = b.Phase.ParentPhase.Name.Trim(),
-                                PhaseID = null,    // waaagh! different phase ID!
+                                PhaseName = b.Phase.ParentPhase.Name.Trim(),
+                                PhaseID = 0,    // waaagh! different phase ID!
                                 ProductDesc = b.Bom.Part.Name,
                                 PublishedPrice = b.Price.PriceEach,
                                 ExtendedSell = b.Price.PriceEach * b.Quantity,  // waaagh! grouped item!
@@ -698,17 +695,14 @@ namespace jalvoTec.Repositories
                                 IsSet = false,
                                 LineNum = b.Bom.ItemNo,
                                 UnroundedExtendedSell = b.Price.PriceEach * b.Quantity,  // waaagh! grouped item!
-                                UnroundedTax = b.Price.UnroundedTax,
-                                SalesPartNum = b.Bom.Part.Number,
+                                SalesPartNum = b.Bom.Part.PartNumber,
                                 Line = b.Bom.ItemNo,
                                 VendorID = (int)(b.Bom.VendorId ?? 0),   // waaagh! nullable!
-                                VendorPartNum = b.Bom.Part.VendorPartNumber,
+                                VendorPartNum = b.Bom.Part.MfgpartNum,
                                 VendorDesc = "",
                                 VendorItemID = (int)b.Bom.PartId,
-                                TaxRate = ((decimal?)b.Bom.Part.TaxRate) ?? 0.000M,   // waaagh! nullable!
+                                TaxRate = b.Bom.Part.TaxRate ?? 0.000,   // waaagh! nullable!
                                 ClassID = (int)b.Bom.ClassId,
-                                PublishedPriceExt = b.Price.PriceEach * b.Quantity,  // waaagh! grouped item!
-                                EndCustomerPriceExt = b.Price.PriceEach * b.Quantity,  // waaagh! grouped item!
                                 Name = b.Bom.Part.Name,
                                 Supplied = b.Bom.SuppliedBy,
                                 AccountID = 0,
@@ -728,9 +722,9 @@ namespace jalvoTec.Repositories
                             // A new order item starts whenever the phase changes from the previous
                             // row. Rows of one phase that are not consecutive therefore produce
                             // more than one order item for that phase.
-                            if (orderItem == null || item.Phase != orderItem.Phase)
+                            if (orderItem == null || item.PhaseName != orderItem.Phase)
                             {
-                                orderItem = _context.CreateOrderItem(order, item.Phase, pool, canadian, cadTax);
+                                orderItem = _context.CreateOrderItem(order, item.PhaseName, pool, canadian, cadTax);
                             }
 
 	                        // Currency is looked up again for every grouped row, two database
@@ -789,7 +783,7 @@ namespace jalvoTec.Repositories
                         * complicated to understand version!
                         */
 
-                        var quoteObject = StoredProceedure.LookupDAL("ip_QuotePartStaging_List", "@QuoteID", quote.ID, "@OrderID", order.ID);
+                        var quoteObject = await _context.LookupDAL("ip_QuotePartStaging_List", "@QuoteID", quote.ID, "@OrderID", order.ID);
                         dynamic searchPO = null;
 
                         // loop through the values and build up the ProjectAccountItem table     
@@ -810,7 +804,7 @@ namespace jalvoTec.Repositories
                             {
                                 if (currentPart.ClassID > 0)
                                 {
-                                    orderItem = sorCreateNewOrderItem(order, currentPart.Phase, pool, canadian, taxCode,
+                                    orderItem = sorCreateNewOrderItem(order, currentPart.PhaseName, pool, canadian, taxCode,
                                         CreateClassItemAccount(itemAccount, currentPart, order, pool, taxCode,
                                             cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode,
                                                 cadCode, pool),
@@ -820,7 +814,7 @@ namespace jalvoTec.Repositories
                                 }
                                 else
                                 {
-                                    orderItem = sorCreateNewOrderItem(order, currentPart.Phase, pool, canadian, taxCode,
+                                    orderItem = sorCreateNewOrderItem(order, currentPart.PhaseName, pool, canadian, taxCode,
                                         createQuoteItemAccount(currentPart,
                                             order, pool, taxCode, cadCode,
                                             CreateCanadianTaxItemAccount(order, cadTax, taxCode,
@@ -830,16 +824,16 @@ namespace jalvoTec.Repositories
                             }
                             else
                             {
-                                if (currentPart.Phase == orderItem.Description)
+                                if (currentPart.PhaseName == orderItem.Description)
                                 {
                                     if (currentPart.ClassID > 0)
                                     {
-                                        searchPO = StoredProceedure.LookupDAL("pr_Part_List_By_Class", "@QuoteID", quote.ID, "@PartID", currentPart.ID);
+                                        searchPO = await _context.LookupDAL("pr_Part_List_By_Class", "@QuoteID", quote.ID, "@PartID", currentPart.ID);
                                         // A class posting is added when there is nothing to
                                         // compare against, or when the first posting's account
                                         // differs from the class lookup's account. Otherwise the
                                         // plain part posting is enough.
-                                        if (orderItem.Pitem.Count == 0 || searchPO.Count == 0 || orderItem.Pitem[0].Account.AccountId != searchPO[0].Account.AccountId)
+                                        if (orderItem.Pitem.Count == 0 || searchPO.Count == 0 || orderItem.Pitem[0].AccountId != searchPO[0].AccountID)
                                         {
                                             orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, currentPart, order, pool,
                                                 taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode,
@@ -871,13 +865,13 @@ namespace jalvoTec.Repositories
                                     {
                                         if ((searchPO = await _context.LookupDAL("pr_Part_List_By_Class", "@QuoteID", quote.ID, "@PartID", currentPart.ID)).Count == 0
                                             ||
-                                           orderItem.RetrieveOrderItemAccount(orderItem.Pitem.Count - 1).AccountId != searchPO[0].AccountId)
+                                           orderItem.RetrieveOrderItemAccount(orderItem.Pitem.Count - 1).AccountId != searchPO[0].AccountID)
                                         {
-                                            orderItem = sorCreateNewOrderItem(order, currentPart.Phase, pool, canadian, taxCode, createQuoteItemAccount(currentPart, order, pool, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, cadCode, pool)));
+                                            orderItem = sorCreateNewOrderItem(order, currentPart.PhaseName, pool, canadian, taxCode, createQuoteItemAccount(currentPart, order, pool, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, cadCode, pool)));
                                         }
                                         else
                                         {
-                                            orderItem = sorCreateNewOrderItem(order, currentPart.Phase, pool, canadian, taxCode,
+                                            orderItem = sorCreateNewOrderItem(order, currentPart.PhaseName, pool, canadian, taxCode,
                                                 CreateClassItemAccount(itemAccount, currentPart, order, pool, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, cadCode, pool), createQuoteItemAccount(currentPart, order, pool, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, cadCode, pool))));
                                         }
                                     }
@@ -900,7 +894,7 @@ namespace jalvoTec.Repositories
                                         {
                                             if (orderItem.RetrieveOrderItemAccount(i).AccountId == currentPart.AccountID)
                                             {
-                                                if (findDAL != null && findDAL.Count > 0 && orderItem.RetrieveOrderItemAccount(i).AccountId == findDAL[0].AccountId)
+                                                if (findDAL != null && findDAL.Count > 0 && orderItem.RetrieveOrderItemAccount(i).AccountId == findDAL[0].AccountID)
                                                 {
                                                     orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, currentPart, order, pool, taxCode,
                                                         cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode,
@@ -910,7 +904,7 @@ namespace jalvoTec.Repositories
                                                     // The appended class posting is then linked to this
                                                     // part's BOM item.
                                                     orderItem.RetrieveOrderItemAccount(orderItem.Pitem.Count - 1).BomitemId = currentPart.ID;
-                                                    ProjectOrderItemAccountBomitems OIAB = new ProjectOrderItemAccountBomitems();
+                                                    ProjectOrderItemAccountBOMItem OIAB = new ProjectOrderItemAccountBOMItem();
                                                     OIAB.BomitemId = currentPart.ID;
                                                     orderItem.RetrieveOrderItemAccount(orderItem.Pitem.Count - 1).Bomitem = OIAB;
                                                 }
@@ -961,11 +955,11 @@ namespace jalvoTec.Repositories
                                             // the part, and its quantity is added to the posting
                                             // at the same index in the matching order item.
                                             currentPart.EndCustomerPrice = orderItem.RetrieveOrderItemAccount(index).PriceEa ?? 0;
-                                            currentPart.PublishedPrice = orderItem.RetrieveOrderItemAccount(index).SalePriceEa;
+                                            currentPart.PublishedPrice = orderItem.RetrieveOrderItemAccount(index).PriceEa ?? 0;
 
                                             foreach (ProjectOrderItems item in order.Pitem)
                                             {
-                                                if (item.Description == currentPart.Phase)
+                                                if (item.Description == currentPart.PhaseName)
                                                 {
                                                     foreach (ProjectOrderItemAccount temp in item.Pitem)
                                                     {
@@ -989,7 +983,7 @@ namespace jalvoTec.Repositories
 
             // Runs even when order is null or no view matched. Saving depends on project having
             // been resolved.
-            return await project.SaveOrderTAndMAsync(order);
+            return await SaveOrderTAndMAsync(order, project);
         }
 
         private async Task<EMOrder> ProcessOrderPhasesAsync(EMOrder order, EMQuote quote, EMProject project, bool canadian, string taxCode, string inventoryMethod)
@@ -1006,7 +1000,7 @@ namespace jalvoTec.Repositories
                 // Without a project, the account condition below reads project.IsInstallation.
                 if (project == null)
                 {
-                    project = await _context.Projects.FindById(order.ProjectID);
+                    project = await FindProjectAsync(order.ProjectID);
                 }
 
                 EMAccount itemAccount = null;
@@ -1026,7 +1020,7 @@ namespace jalvoTec.Repositories
                     {
                         // itemAccount is always null at this point, so the account number passed
                         // to the lookup is 0.
-                        decimal? invAccount = itemAccount?.AccountNumber ?? 0;
+                        decimal? invAccount = Convert.ToDecimal(itemAccount?.AccountNumber ?? "0");
                         itemAccount = _context.LookupSalesAccountByCorp((int)cd, (decimal)invAccount);
                         EMAccount dropShipAccount = _context.LookupDefaultSalesAccountByCorp((int)cd);
 
@@ -1044,8 +1038,8 @@ namespace jalvoTec.Repositories
                 EMCanadianTax cadCode = null;
                 if (canadian)
                 {
-                    cadTax = await _context.LookupCadTaxProfile(order.ID);
-                    cadCode = _context.LookupCadTaxes(order.ID);
+                    cadTax = await _context.LookupCANTaxProfile(order.ID);
+                    cadCode = await _context.LookupCANTaxes(order.ID);
                 }
 
                 string inventory = inventoryMethod ?? await _context.LookupInventoryMethod(order.ID);
@@ -1089,9 +1083,9 @@ namespace jalvoTec.Repositories
                         var quoteItems = _context.BOMItemToOption.Include(p => p.Bomitem).Include(p => p.Option)
                             .Include(p => p.Phase).Include(p => p.Phase.ParentPhase).Include(p => p.Phase.ParentPhase.ChildPhases)
                             .Include(p => p.Option.Template.Template).Include(p => p.Bomitem.ParentBom)
-                            .Include(p => p.Bomitem.Part).Where(b => b.QuoteId == order.QuoteId)
+                            .Include(p => p.Bomitem.Part).Where(b => b.QuoteId == order.ProjectQuoteID)
                             .Where(b => b.Option.OrderId == null)
-                            .Join(_context.QuotePartStaging.Where(q => q.QuoteID == order.QuoteId && q.OptionOrdered == false), BomitemToOption => BomitemToOption.BomitemId, QuotePartStaging => QuotePartStaging.ID,
+                            .Join(_context.QuotePartStaging.Where(q => q.QuoteID == order.ProjectQuoteID && q.OptionOrdered == false), BomitemToOption => BomitemToOption.BomitemId, QuotePartStaging => QuotePartStaging.ID,
                                 (BomitemToOption, QuotePartStaging) => new { BomitemToOption, QuotePartStaging })
                             .GroupBy(p => new { p.BomitemToOption.Option.Template.Template.MapToMergePartId })
                             .Select(p => new { Option = p.Select(c => c.BomitemToOption.Option).First(), Bom = p.Select(c => c.BomitemToOption.Bomitem).First(), Phase = p.Select(c => c.BomitemToOption.Phase).First(), Price = p.Select(c => c.BomitemToOption).First(), Quote = p.Select(c => c.QuotePartStaging).First(), Quantity = p.Sum(c => c.BomitemToOption.Bomitem.Quantity) });
@@ -1108,7 +1102,7 @@ namespace jalvoTec.Repositories
                         else if (quote.GroupBy == "S")
                         {
                             // Group Parts by Sales Part (we group by part in the left join).
-                            quoteItems = quoteItems.GroupBy(p => new { p.Bom.Part.Number }).Select(p => new { Option = p.Select(c => c.Option).First(), Bom = p.Select(c => c.Bom).First(), Phase = p.Select(c => c.Phase).First(), Price = p.Select(c => c.Price).First(), Quote = p.Select(c => c.Quote).First(), Quantity = p.Sum(c => c.Bom.Quantity) });
+                            quoteItems = quoteItems.GroupBy(p => new { p.Bom.Part.PartNumber }).Select(p => new { Option = p.Select(c => c.Option).First(), Bom = p.Select(c => c.Bom).First(), Phase = p.Select(c => c.Phase).First(), Price = p.Select(c => c.Price).First(), Quote = p.Select(c => c.Quote).First(), Quantity = p.Sum(c => c.Bom.Quantity) });
 
                         }
                         else if (quote.GroupBy == "C")
@@ -1138,13 +1132,13 @@ namespace jalvoTec.Repositories
                             // Set the EM Part
                             EMPart item = new EMPart();
 
-                            item.ID = (int)b.Bom.BomitemId;   // waaagh! nullable!
+                            item.ID = (int)b.Bom.BOMItemId;   // waaagh! nullable!
                             item.ApplyMarkup = false;
-                            item.Number = b.Bom.Part.Number;
+                            item.Number = b.Bom.Part.PartNumber;
                             item.Quantity = b.Quantity;  // waaagh! grouped item!
                             item.EndCustomerPrice = b.Price.PriceEach;
-                            item.Phase = b.Phase.ParentPhase.Name.Trim();
-                            item.PhaseID = null;    // waaagh! different phase ID!
+                            item.PhaseName = b.Phase.ParentPhase.Name.Trim();
+                            item.PhaseID = 0;    // waaagh! different phase ID!
                             item.ProductDesc = b.Bom.Part.Name;
                             item.PublishedPrice = b.Price.PriceEach;
                             item.ExtendedSell = b.Price.PriceEach * b.Quantity;  // waaagh! grouped item!
@@ -1152,17 +1146,14 @@ namespace jalvoTec.Repositories
                             item.IsSet = false;
                             item.LineNum = b.Bom.ItemNo;
                             item.UnroundedExtendedSell = b.Price.PriceEach * b.Quantity;  // waaagh! grouped item!
-                            item.UnroundedTax = b.Price.UnroundedTax;
-                            item.SalesPartNum = b.Bom.Part.Number;
+                            item.SalesPartNum = b.Bom.Part.PartNumber;
                             item.Line = b.Bom.ItemNo;
                             item.VendorID = (int)(b.Bom.VendorId ?? 0);   // waaagh! nullable!
-                            item.VendorPartNum = b.Bom.Part.VendorPartNumber;
+                            item.VendorPartNum = b.Bom.Part.MfgpartNum;
                             item.VendorDesc = "";
                             item.VendorItemID = (int)b.Bom.PartId;
-                            item.TaxRate = ((decimal?)b.Bom.Part.TaxRate) ?? 0.000M;   // waaagh! nullable!
+                            item.TaxRate = b.Bom.Part.TaxRate ?? 0.000;   // waaagh! nullable!
                             item.ClassID = (int)b.Bom.ClassId;
-                            item.PublishedPriceExt = b.Price.PriceEach * b.Quantity;  // waaagh! grouped item!
-                            item.EndCustomerPriceExt = b.Price.PriceEach * b.Quantity;  // waaagh! grouped item!
                             item.Name = b.Bom.Part.Name;
                             item.Supplied = b.Bom.SuppliedBy;
                             item.AccountID = 0;
@@ -1184,13 +1175,13 @@ namespace jalvoTec.Repositories
                             if (orderItem == null)
                             {
                                 // Creates the new order item.
-                                orderItem = sorCreateNewOrderItem(order, item.Phase, false, canadian, taxCode, null, cadTax);
+                                orderItem = sorCreateNewOrderItem(order, item.PhaseName, false, canadian, taxCode, null, cadTax);
                             }
-                            else if (orderItem.Description != item.Phase)
+                            else if (orderItem.Description != item.PhaseName)
                             {
                                 // Creates a new order item.
-                                order.Updated = _context.UpdateOrder(order, order.ProjectID, order.QuoteId);
-                                orderItem = sorCreateNewOrderItem(order, item.Phase, false, canadian, taxCode, null, cadTax);
+                                order.Updated = _context.UpdateOrder(order, order.ProjectID, order.ProjectQuoteID);
+                                orderItem = sorCreateNewOrderItem(order, item.PhaseName, false, canadian, taxCode, null, cadTax);
                             }
 
 	                        int currencyId =  await _context.LookupCurrencyId(order.ID);
@@ -1241,7 +1232,7 @@ namespace jalvoTec.Repositories
 						 * complicated to understand version!
 						 */
 
-                        var quoteObject = StoredProceedure.LookupDAL("ip_QuotePartStaging_List", "@QuoteID", quote.ID, "@OrderID", order.ID);
+                        var quoteObject = await _context.LookupDAL("ip_QuotePartStaging_List", "@QuoteID", quote.ID, "@OrderID", order.ID);
                         dynamic searchPO = null;
 
                         // loop through the values and build up the ProjectAccountItem table     
@@ -1253,40 +1244,40 @@ namespace jalvoTec.Repositories
                                 // Creates the new order item.
                                 if (part.ClassID > 0)
                                 {
-                                    orderItem = sorCreateNewOrderItem(order, part.Phase, false, canadian, taxCode, CreateClassItemAccount(itemAccount, part, order, false, taxCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false))), cadTax);
+                                    orderItem = sorCreateNewOrderItem(order, part.PhaseName, false, canadian, taxCode, CreateClassItemAccount(itemAccount, part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false))), cadTax);
                                 }
                                 else
                                 {
-                                    orderItem = sorCreateNewOrderItem(order, part.Phase, false, canadian, taxCode, createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false)), cadTax);
+                                    orderItem = sorCreateNewOrderItem(order, part.PhaseName, false, canadian, taxCode, createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false)), cadTax);
                                 }
                             }
                             else
                             {
-                                if (part.Phase == orderItem.Description)
+                                if (part.PhaseName == orderItem.Description)
                                 {
                                     if (part.ClassID > 0)
                                     {
-                                        searchPO = StoredProceedure.LookupDAL("pr_Part_List_By_Class", "@QuoteID", quote.ID, "@PartID", part.ID);
+                                        searchPO = await _context.LookupDAL("pr_Part_List_By_Class", "@QuoteID", quote.ID, "@PartID", part.ID);
                                         if (orderItem.Pitem.Count == 0)
                                         {
-                                            orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, part, order, false, taxCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false))));
+                                            orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false))));
                                         }
                                         else
                                         {
-                                            if (searchPO.Count == 0 || orderItem.Pitem[0].Account.AccountId != searchPO[0].Account.AccountId)
+                                            if (searchPO.Count == 0 || orderItem.Pitem[0].AccountId != searchPO[0].AccountID)
                                             {
-                                                orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, part, order, false, taxCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false))));
+                                                orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false))));
                                             }
                                             else
                                             {
-                                                orderItem.AddOrderItemAccount(createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false)));
+                                                orderItem.AddOrderItemAccount(createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false)));
                                             }
                                         }
 
                                     }
                                     else
                                     {
-                                        orderItem.AddOrderItemAccount(createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false)));
+                                        orderItem.AddOrderItemAccount(createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false)));
                                     }
                                 }
                                 else
@@ -1301,18 +1292,18 @@ namespace jalvoTec.Repositories
                                             // Here the class posting is created when the lookup's
                                             // account matches the last posting, which is the
                                             // reverse of the same-phase test above.
-                                            if ((searchPO = StoredProceedure.LookupDAL("pr_Part_List_By_Class", "@QuoteID", quote.ID, "@PartID", part.ID)).Count != 0 && orderItem.RetrieveOrderItemAccount(orderItem.Pitem.Count - 1).AccountId == searchPO[0].AccountId)
+                                            if ((searchPO = await _context.LookupDAL("pr_Part_List_By_Class", "@QuoteID", quote.ID, "@PartID", part.ID)).Count != 0 && orderItem.RetrieveOrderItemAccount(orderItem.Pitem.Count - 1).AccountId == searchPO[0].AccountID)
                                             {
-                                                orderItem = sorCreateNewOrderItem(order, part.Phase, false, canadian, taxCode, CreateClassItemAccount(itemAccount, part, order, false, taxCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false))), cadTax);
+                                                orderItem = sorCreateNewOrderItem(order, part.PhaseName, false, canadian, taxCode, CreateClassItemAccount(itemAccount, part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false))), cadTax);
                                             }
                                             else
                                             {
-                                                orderItem = sorCreateNewOrderItem(order, part.Phase, false, canadian, taxCode, createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false)), cadTax);
+                                                orderItem = sorCreateNewOrderItem(order, part.PhaseName, false, canadian, taxCode, createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false)), cadTax);
                                             }
                                         }
                                         else
                                         {
-                                            orderItem = sorCreateNewOrderItem(order, part.Phase, false, canadian, taxCode, createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false)), cadTax);
+                                            orderItem = sorCreateNewOrderItem(order, part.PhaseName, false, canadian, taxCode, createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false)), cadTax);
 
                                         }
 
@@ -1325,7 +1316,7 @@ namespace jalvoTec.Repositories
                                         int toModify = -1;
                                         if (part.ClassID > 0)
                                         {
-                                            searchPO = StoredProceedure.LookupDAL("pr_Part_List_By_Class", "@QuoteID", quote.ID, "@PartID", part.ID);
+                                            searchPO = await _context.LookupDAL("pr_Part_List_By_Class", "@QuoteID", quote.ID, "@PartID", part.ID);
                                         }
                                         for (int i = 0; i < orderItem.Pitem.Count; i++)
                                         {
@@ -1335,11 +1326,11 @@ namespace jalvoTec.Repositories
                                                 {
                                                     // This indexes searchPO[0], so a class part must
                                                     // have at least one row from the class lookup.
-                                                    if (orderItem.RetrieveOrderItemAccount(i).AccountId == searchPO[0].AccountId)
+                                                    if (orderItem.RetrieveOrderItemAccount(i).AccountId == searchPO[0].AccountID)
                                                     {
-                                                        orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, part, order, false, taxCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false))));
+                                                        orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false))));
                                                         orderItem.RetrieveOrderItemAccount(orderItem.Pitem.Count - 1).BomitemId = part.ID;
-                                                        ProjectOrderItemAccountBomitems OIAB = new ProjectOrderItemAccountBomitems();
+                                                        ProjectOrderItemAccountBOMItem OIAB = new ProjectOrderItemAccountBOMItem();
                                                         OIAB.BomitemId = part.ID;
                                                         orderItem.RetrieveOrderItemAccount(orderItem.Pitem.Count - 1).Bomitem = OIAB;
                                                         toModify = i;
@@ -1366,11 +1357,11 @@ namespace jalvoTec.Repositories
                                                 {
                                                     if (part.ClassID > 0)
                                                     {
-                                                        orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, part, order, false, taxCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false))));
+                                                        orderItem.AddOrderItemAccount(CreateClassItemAccount(itemAccount, part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false), createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false))));
                                                     }
                                                     else
                                                     {
-                                                        orderItem.AddOrderItemAccount(createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCadTaxItemAccount(order, cadTax, null, taxCode, false)));
+                                                        orderItem.AddOrderItemAccount(createQuoteItemAccount(part, order, false, taxCode, cadCode, CreateCanadianTaxItemAccount(order, cadTax, taxCode, null, false)));
                                                     }
                                                 }
                                             }
@@ -1378,10 +1369,10 @@ namespace jalvoTec.Repositories
                                         if (toModify != -1)
                                         {
                                             part.EndCustomerPrice = orderItem.RetrieveOrderItemAccount(toModify).PriceEa ?? 0;
-                                            part.PublishedPrice = orderItem.RetrieveOrderItemAccount(toModify).SalePriceEa;
+                                            part.PublishedPrice = orderItem.RetrieveOrderItemAccount(toModify).PriceEa ?? 0;
                                             foreach (ProjectOrderItems item in order.Pitem)
                                             {
-                                                if (item.Description == part.Phase)
+                                                if (item.Description == part.PhaseName)
                                                 {
                                                     foreach (ProjectOrderItemAccount temp in item.Pitem)
                                                     {
@@ -1410,7 +1401,106 @@ namespace jalvoTec.Repositories
             }
 
             // Returns the saved order even when order or quote was null and nothing was built.
-            return saveOrderTandM(order, project);
+            return await SaveOrderTAndMAsync(order, project);
+        }
+
+        private async Task<EMProject> FindProjectAsync(int projectId)
+        {
+            var found = await _context.Projects.FindAsync(projectId);
+            return found == null ? null : EMProject.ConvertBaseProperties(found);
+        }
+
+        /// <summary>
+        /// Saves the items and account rows processing built, sets the order's booking credit to the
+        /// sum of its items' booking credit, and returns the order as stored, on the given project.
+        /// </summary>
+        private async Task<EMOrder> SaveOrderTAndMAsync(EMOrder order, EMProject project)
+        {
+            if (order == null) return null;
+            await _context.SaveChangesAsync();
+            var entry = await _context.ProjectOrderEntry.FindAsync(order.ID);
+            if (entry != null)
+            {
+                entry.BookingCredit = await _context.ProjectOrderItems.Where(i => i.ProjectOrderId == order.ID).SumAsync(i => i.BookingCredit ?? 0);
+                await _context.SaveChangesAsync();
+            }
+            EMOrder saved = Get(order.ID);
+            saved.ParentProject = project;
+            return saved;
+        }
+
+        /// <summary>Records a fee account row for each order item processing created on the order.</summary>
+        private void addFeeAccountItems(EMOrder order)
+        {
+            foreach (ProjectOrderItems item in order.Pitem)
+            {
+                _context.FeeAccount.Add(new FeeAccount { OrderItem = item });
+            }
+        }
+
+        /// <summary>Starts an order item for a phase, with its first account row when one is given.</summary>
+        private ProjectOrderItems sorCreateNewOrderItem(EMOrder order, string phase, bool pool, bool canadian, string taxCode,
+            ProjectOrderItemAccount firstAccount, EMCanadianTaxProfile cadTax = null)
+        {
+            ProjectOrderItems item = _context.CreateOrderItem(order, phase, pool, canadian, cadTax);
+            if (firstAccount != null)
+            {
+                firstAccount.TaxCode = firstAccount.TaxCode ?? taxCode;
+                item.AddOrderItemAccount(firstAccount);
+            }
+            return item;
+        }
+
+        /// <summary>
+        /// The account row of a quote part on the part's own account, priced as MapOrderItemAccount
+        /// prices it, with the GST/PST accounts of the Canadian tax row and the rates of the tax codes.
+        /// </summary>
+        private ProjectOrderItemAccount createQuoteItemAccount(EMPart part, EMOrder order, bool pool, string taxCode,
+            EMCanadianTax cadCode, ProjectOrderItemAccount cadTaxAccount)
+        {
+            ProjectOrderItemAccount row = MapOrderItemAccount(part, null, order.ID, pool, false, null, null, taxCode);
+            row.AccountId = part.AccountID;
+            row.QuoteId = order.ProjectQuoteID;
+            row.GsthsttaxAccountId = cadTaxAccount?.GsthsttaxAccountId;
+            row.PstqsttaxAccountId = cadTaxAccount?.PstqsttaxAccountId;
+            row.GsttaxRate = cadCode?.GstTaxRate ?? row.GsttaxRate;
+            row.PsttaxRate = cadCode?.QstTaxRate ?? row.PsttaxRate;
+            return row;
+        }
+
+        /// <summary>
+        /// The Canadian tax row of an order: the GST/HST and PST/QST accounts of its tax profile with the
+        /// rates of its tax codes (the profile's own rates when there are none). Null without a profile.
+        /// </summary>
+        private ProjectOrderItemAccount CreateCanadianTaxItemAccount(EMOrder order, EMCanadianTaxProfile cadTax, string taxCode,
+            EMCanadianTax cadCode, bool pool)
+        {
+            if (cadTax == null) return null;
+            return new ProjectOrderItemAccount
+            {
+                ProjectOrderId = order.ID,
+                TaxCode = taxCode,
+                Taxable = 1,
+                GsthsttaxAccountId = cadTax.GSTHSTId,
+                PstqsttaxAccountId = cadTax.PSTQSTId,
+                GsttaxRate = cadCode?.GstTaxRate ?? (double)cadTax.GST,
+                PsttaxRate = cadCode?.QstTaxRate ?? (double)cadTax.PST
+            };
+        }
+
+        /// <summary>
+        /// The account row of a part of an accounting class: its quote item row, booked to the
+        /// division's sales account when one was found.
+        /// </summary>
+        private ProjectOrderItemAccount CreateClassItemAccount(EMAccount itemAccount, EMPart part, EMOrder order, bool pool, string taxCode,
+            EMCanadianTax cadCode, ProjectOrderItemAccount cadTaxAccount, ProjectOrderItemAccount quoteItemAccount)
+        {
+            if (itemAccount != null)
+            {
+                quoteItemAccount.AccountId = itemAccount.ID;
+                quoteItemAccount.TaxAccountId = itemAccount.TaxAccountID;
+            }
+            return quoteItemAccount;
         }
 
         /// <summary>
@@ -1447,6 +1537,166 @@ namespace jalvoTec.Repositories
                 BomitemId = part.ID,
                 VendorId = part.VendorID
             };
+        }
+    }
+
+    /// <summary>
+    /// What order processing reads through the context: the order's Canadian tax profile and rates,
+    /// inventory method and currency, a division's sales accounts, a quote's items, rows of the
+    /// processing stored procedures; and the order items it starts.
+    /// </summary>
+    internal static class EMOrderProcessingLookups
+    {
+        /// <summary>The GST/PST profile of the order's bill-to company, or of the project's company when the order has none.</summary>
+        public static async Task<EMCanadianTaxProfile> LookupCANTaxProfile(this EMDataContext context, int orderId)
+        {
+            Gstpsttemplates template = await context.ProjectOrderEntry.AsNoTracking()
+                .Where(o => o.ProjectOrderId == orderId)
+                .Select(o => o.Company != null ? o.Company.CanadianTaxProfile : o.Project.Company.CanadianTaxProfile)
+                .FirstOrDefaultAsync();
+            return template == null ? null : EMCanadianTaxProfile.ConvertBaseProperties(template);
+        }
+
+        /// <summary>The GST and PST/QST rates of the order's tax profile; null without a profile.</summary>
+        public static async Task<EMCanadianTax> LookupCANTaxes(this EMDataContext context, int orderId)
+        {
+            EMCanadianTaxProfile profile = await context.LookupCANTaxProfile(orderId);
+            return profile == null ? null : new EMCanadianTax { GstTaxRate = (double)profile.GST, QstTaxRate = (double)profile.PST };
+        }
+
+        /// <summary>The inventory method of the settings of the order's division, else of the first settings row.</summary>
+        public static async Task<string> LookupInventoryMethod(this EMDataContext context, int orderId)
+        {
+            int? division = await context.ProjectOrderEntry.AsNoTracking().Where(o => o.ProjectOrderId == orderId)
+                .Select(o => o.Project.CorporateDivisionId).FirstOrDefaultAsync();
+            var settings = await context.GlobalSettings.AsNoTracking()
+                .Select(g => new { g.CorporateDivisionId, g.InventoryMethod }).ToListAsync();
+            return (settings.FirstOrDefault(g => g.CorporateDivisionId == division) ?? settings.FirstOrDefault())?.InventoryMethod;
+        }
+
+        /// <summary>The QuickBooks currency (QBCurrencies) of the order's bill-to company; 0 when it has none.</summary>
+        public static async Task<int> LookupCurrencyId(this EMDataContext context, int orderId)
+        {
+            string code = await context.ProjectOrderEntry.AsNoTracking().Where(o => o.ProjectOrderId == orderId)
+                .Select(o => o.Company != null ? o.Company.Qbcurrency : o.Project.Company.Qbcurrency).FirstOrDefaultAsync();
+            if (string.IsNullOrWhiteSpace(code)) return 0;
+            code = code.Trim();
+            return (await context.Database.SqlQuery<int>($"SELECT QBCurrencyID AS Value FROM QBCurrencies WHERE CurrencyValue = {code}").ToListAsync()).FirstOrDefault();
+        }
+
+        /// <summary>The currency code of a QuickBooks currency; null when there is none.</summary>
+        public static async Task<string> LookupCurrencyCode(this EMDataContext context, int currencyId)
+        {
+            return (await context.Database.SqlQuery<string>($"SELECT CurrencyValue AS Value FROM QBCurrencies WHERE QBCurrencyID = {currencyId}").ToListAsync())
+                .FirstOrDefault()?.Trim();
+        }
+
+        /// <summary>The division's active income account with this account number, or null.</summary>
+        public static EMAccount LookupSalesAccountByCorp(this EMDataContext context, int corporateDivisionId, decimal accountNumber)
+        {
+            string number = accountNumber.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            Accounts account = context.Accounts.AsNoTracking().FirstOrDefault(a => a.CorporateDivisionId == corporateDivisionId
+                && a.AccountType == "Income" && a.Active == 1 && a.AccountNumber == number);
+            return account == null ? null : EMAccount.ConvertBaseProperties(account);
+        }
+
+        /// <summary>The division's first active income account by number, or null.</summary>
+        public static EMAccount LookupDefaultSalesAccountByCorp(this EMDataContext context, int corporateDivisionId)
+        {
+            Accounts account = context.Accounts.AsNoTracking()
+                .Where(a => a.CorporateDivisionId == corporateDivisionId && a.AccountType == "Income" && a.Active == 1)
+                .OrderBy(a => a.AccountNumber).FirstOrDefault();
+            return account == null ? null : EMAccount.ConvertBaseProperties(account);
+        }
+
+        /// <summary>
+        /// The quote's BOM items in the named phase (of one option when optionId is given), as parts.
+        /// Every item view reads the same items.
+        /// </summary>
+        public static async Task<List<EMPart>> GetQuoteItems(this EMDataContext context, int quoteId, string phaseName, string itemView, int? optionId)
+        {
+            return await context.ProjectQuoteBomitems.AsNoTracking()
+                .Where(q => q.ProjectQuoteId == quoteId && q.BOMItem.ParentPhase.PhaseName == phaseName
+                            && (optionId == null || q.BOMItem.ProjectOptionId == optionId))
+                .Select(q => new EMPart
+                {
+                    ID = q.BOMItem.BomitemId,
+                    OptionID = q.BOMItem.ProjectOptionId,
+                    PhaseID = q.BOMItem.ProjectPhaseId,
+                    PhaseName = q.BOMItem.ParentPhase.PhaseName,
+                    PartNumber = q.BOMItem.PartNumber,
+                    Description = q.BOMItem.Description,
+                    Quantity = (decimal)q.BOMItem.Qty2,
+                    Taxable = q.BOMItem.Taxable == 1,
+                    TaxRate = q.BOMItem.TaxRate,
+                    SpecialTax = q.BOMItem.SpecialTax,
+                    PublishedPrice = q.BOMItem.ListEach,
+                    EndCustomerPrice = q.BOMItem.PriceEa ?? 0,
+                    OrderDealerPrice = q.BOMItem.CostEach,
+                    UnroundedExtendedSell = q.BOMItem.TaxedTotal ?? 0,
+                    GSTTax = q.BOMItem.Gsttax,
+                    GSTTaxRate = q.BOMItem.GsttaxRate,
+                    PSTTax = q.BOMItem.Psttax,
+                    PSTTaxRate = q.BOMItem.PsttaxRate,
+                    VendorID = q.BOMItem.CompanyId ?? 0
+                })
+                .ToListAsync();
+        }
+
+        /// <summary>
+        /// Runs a stored procedure with its named values (name, value, name, value, ...) as parameters
+        /// and reads its rows as parts.
+        /// </summary>
+        public static async Task<List<EMPart>> LookupDAL(this EMDataContext context, string procedure, params object[] namesAndValues)
+        {
+            var sql = new System.Text.StringBuilder("EXEC " + procedure);
+            var values = new List<object>();
+            for (int i = 0; i + 1 < namesAndValues.Length; i += 2)
+            {
+                sql.Append(values.Count == 0 ? " " : ", ").Append(namesAndValues[i]).Append(" = {").Append(values.Count).Append('}');
+                values.Add(namesAndValues[i + 1]);
+            }
+            return await context.Database.SqlQueryRaw<EMPart>(sql.ToString(), values.ToArray()).ToListAsync();
+        }
+
+        /// <summary>
+        /// Starts an order item for a phase of the order: one unit named after the phase, with the
+        /// profile's GST/PST rates on Canadian orders. Its account rows add up its totals.
+        /// </summary>
+        public static ProjectOrderItems CreateOrderItem(this EMDataContext context, EMOrder order, string description, bool pool, bool canadian, EMCanadianTaxProfile cadTax)
+        {
+            var item = new ProjectOrderItems
+            {
+                ProjectId = order.ProjectID,
+                ProjectOrderId = order.ID,
+                PartNumber = description,
+                Description = description,
+                Phase = description,
+                OriginalPhaseName = description,
+                Unit = "EA",
+                Qty = 1,
+                Pool = pool ? 1 : 0,
+                GsttaxRate = canadian ? (double?)cadTax?.GST : null,
+                PsttaxRate = canadian ? (double?)cadTax?.PST : null
+            };
+            context.ProjectOrderItems.Add(item);
+            order.Pitem.Add(item);
+            return item;
+        }
+
+        /// <summary>
+        /// Saves the order items built so far and links the order to the quote processed (when given
+        /// and the order belongs to the project); returns when it did so.
+        /// </summary>
+        public static DateTime? UpdateOrder(this EMDataContext context, EMOrder order, int projectId, int? quoteId)
+        {
+            ProjectOrderEntry entry = context.ProjectOrderEntry.Find(order.ID);
+            if (entry != null && entry.ProjectId == projectId && quoteId != null)
+            {
+                entry.ProjectQuoteId = quoteId;
+            }
+            context.SaveChanges();
+            return DateTime.Now;
         }
     }
 }

@@ -315,14 +315,17 @@ namespace jalvoTec.Repositories
             }
             // The parent is passed through so the converted quote and options attach to the
             // caller's project object.
-            EMQuote entity = EMQuote.ConvertBaseProperties(quote, parent);
+            EMQuote entity = EMQuote.ConvertBaseProperties(quote);
+            entity.ParentProject = parent;
 			if(quote.QuoteOptions != null)
 			{
                 foreach (ProjectQuoteOptions qb in quote.QuoteOptions)
                 {
                     if (qb.Option != null)
                     {
-                        entity.SelectedOptions.Add(EMOption.ConvertBaseProperties(qb.Option, parent));
+                        EMOption option = EMOption.ConvertBaseProperties(qb.Option);
+                        option.Project = parent;
+                        entity.SelectedOptions.Add(option);
                     }
                 }
             }

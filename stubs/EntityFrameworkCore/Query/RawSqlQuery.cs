@@ -91,15 +91,14 @@ namespace Microsoft.EntityFrameworkCore.Query
         private static Func<DbDataReader, TResult> Mapper(DbDataReader reader)
         {
             var type = Nullable.GetUnderlyingType(typeof(TResult)) ?? typeof(TResult);
-            if (type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)
-                || type == typeof(DateTimeOffset) || type == typeof(Guid) || type == typeof(TimeSpan) || type == typeof(byte[]))
+            if (IsScalar(typeof(TResult)))
             {
                 int ordinal = Enumerable.Range(0, reader.FieldCount).FirstOrDefault(i => reader.GetName(i) == "Value");
                 return r => (TResult)Convert(r.GetValue(ordinal), typeof(TResult));
             }
             var columns = Enumerable.Range(0, reader.FieldCount)
                 .Select(i => (Ordinal: i, Property: type.GetProperty(reader.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)))
-                .Where(c => c.Property != null && c.Property.CanWrite)
+                .Where(c => c.Property != null && c.Property.CanWrite && IsScalar(c.Property.PropertyType))
                 .ToList();
             return r =>
             {
@@ -107,6 +106,13 @@ namespace Microsoft.EntityFrameworkCore.Query
                 foreach (var c in columns) c.Property.SetValue(row, Convert(r.GetValue(c.Ordinal), c.Property.PropertyType));
                 return row;
             };
+        }
+
+        private static bool IsScalar(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime)
+                || type == typeof(DateTimeOffset) || type == typeof(Guid) || type == typeof(TimeSpan) || type == typeof(byte[]);
         }
 
         private static object Convert(object value, Type target)
