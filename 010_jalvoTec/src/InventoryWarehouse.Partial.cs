@@ -71,6 +71,7 @@ namespace jalvoTec
         public string ShippingItem { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int WarehouseId { get; set; }
+        public bool? MainWarehouse { get; set; }
     }
     #endregion
 }

@@ -22,6 +22,7 @@ public partial class Parts
     public PartPictures? PartPicture { get; set; }
 
 
+    [Key]
     public int PartId { get; set; }
 
     public string? ProductTitle { get; set; }
@@ -205,13 +206,12 @@ public partial class Parts
     // Columns, links and values the data layer's callers use, written from those callers.
     public string ChargeType { get; set; }
     public string LabelType { get; set; }
-    [Key]
     public int MasterCatId { get; set; }
     public string PartNum { get; set; }
     public double? TaxRate { get; set; }
     public int? CategoryId { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
-    public string PartWarehouse { get; set; }
+    public List<PartWarehouse> PartWarehouse { get; set; } = new List<PartWarehouse>();
     public string Prepickable { get; set; }
     public string PrintName { get; set; }
     public string StockPart { get; set; }
@@ -219,4 +219,16 @@ public partial class Parts
     public string Name { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public bool Taxable { get; set; }
+    // The catalogue links adding parts to an order reads, written from that caller.
+    public bool? Active { get; set; }
+    public bool? PartSifOptionsRestricted { get; set; }
+    public bool? PartSifOptionRequired { get; set; }
+    public bool? PartChoiceOptionsRequired { get; set; }
+    public int? ZonesModelId { get; set; }
+    [ForeignKey("ZonesModelId")]
+    public ZonesModel ZonesModel { get; set; }
+    public List<PartAccountMapping> PartAccountMapping { get; set; } = new List<PartAccountMapping>();
+    public List<PartFinish> PartFinish { get; set; } = new List<PartFinish>();
+    public List<PartSifoptions> PartSifoptions { get; set; } = new List<PartSifoptions>();
+    public List<PartReplacement> PartReplacements { get; set; } = new List<PartReplacement>();
 }

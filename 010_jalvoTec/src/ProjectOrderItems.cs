@@ -117,7 +117,7 @@ namespace jalvoTec
         public int? Pool { get; set; }
         public string PrintName { get; set; }
         public int ProductId { get; set; }
-        public int ProductSelected { get; set; }
+        public bool ProductSelected { get; set; }
         public int? ProjectBuildItemId { get; set; }
         public int? ProjectOrderItemParentLineItemId { get; set; }
         public int ProjectOrderLineItem { get; set; }

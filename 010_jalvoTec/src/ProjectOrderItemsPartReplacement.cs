@@ -9,10 +9,13 @@ namespace jalvoTec
     {
         // Columns, links and values the data layer's callers use, written from those callers.
         public string Description { get; set; }
-        [Key]
         public int PartId { get; set; }
         public int PartToReplaceId { get; set; }
         public int PartToReplaceWithId { get; set; }
         public int ProjectOrderLineItemId { get; set; }
+        [Key]
+        public int ProjectOrderItemsPartReplacementId { get; set; }
+        [ForeignKey("ProjectOrderLineItemId")]
+        public ProjectOrderItems OrderItem { get; set; }
     }
 }

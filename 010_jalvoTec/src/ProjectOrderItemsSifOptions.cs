@@ -45,7 +45,7 @@ namespace jalvoTec
         [ForeignKey("ProjectOrderLineItemId")]
         public ProjectOrderItems OrderItem { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Allowance { get; set; }
+        public decimal Allowance { get; set; }
         public bool Choice { get; set; }
         [Key]
         public int PartSifoptionsId { get; set; }

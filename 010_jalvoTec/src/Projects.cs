@@ -167,7 +167,6 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public string BillAndShip { get; set; }
         public int ID { get; set; }
-        public DateTime JobBookDate { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string Code { get; set; }
         public DateTime ProjectDate { get; set; }

@@ -229,7 +229,7 @@ namespace jalvoTec.BusinessObjects
         public int OrderId { get; set; }
         public int PartID { get; set; }
         public List<EMPartReplacement> PartReplacements { get; set; }
-        public bool Pickable { get; set; }
+        public bool? Pickable { get; set; }
         public string PONumber { get; set; }
         public int Pool { get; set; }
         public string PrintName { get; set; }
@@ -245,7 +245,7 @@ namespace jalvoTec.BusinessObjects
         public int Quantity { get; set; }
         public int ReleaseID { get; set; }
         public string Status { get; set; }
-        public bool StockPart { get; set; }
+        public bool? StockPart { get; set; }
         public decimal TotalItemShipping { get; set; }
         public int UserAddedExtra { get; set; }
         public int VariableLineItemID { get; set; }

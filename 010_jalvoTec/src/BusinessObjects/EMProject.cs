@@ -358,7 +358,14 @@ namespace jalvoTec.BusinessObjects
         public int CustomerNumber { get; set; }
         public int IsInstallation { get; set; }
         public string Name { get; set; }
-        public string Navigation { get; set; }
+        public NavigationInfo Navigation { get; set; }
+
+        /// <summary>The status a project shows in navigation lists: its status code and the code's name.</summary>
+        public class NavigationInfo
+        {
+            public int ControlInfoStatusCode { get; set; }
+            public string StatusCodeName { get; set; }
+        }
         public string Number { get; set; }
         public DateTime? OpenDate { get; set; }
         public string OwnerObj { get; set; }

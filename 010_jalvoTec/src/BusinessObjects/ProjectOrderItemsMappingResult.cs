@@ -6,5 +6,8 @@ namespace jalvoTec.BusinessObjects
     // Written from its callers: the values the data layer fills in and reads back.
     public class ProjectOrderItemsMappingResult
     {
+        // The columns dbo.getAccMappingForQtyBreakSingle gives, read by name.
+        public int Qblistid { get; set; }
+        public string ProductTypeId { get; set; }
     }
 }

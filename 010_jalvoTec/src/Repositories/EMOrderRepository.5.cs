@@ -1406,7 +1406,7 @@ namespace jalvoTec.Repositories
 
         private async Task<EMProject> FindProjectAsync(int projectId)
         {
-            var found = await _context.Projects.FindAsync(projectId);
+            var found = await _context.Projects.AsNoTracking().FirstOrDefaultAsync(p => p.ProjectId == projectId);
             return found == null ? null : EMProject.ConvertBaseProperties(found);
         }
 

@@ -163,7 +163,7 @@ namespace jalvoTec.Repositories
                     Description = o.Description,
                     PartNumber = o.PartNumber,
                     Unit = o.Unit,
-                    TaxRate = decimal.ToDouble(o.TaxRate ?? 0),
+                    TaxRate = o.TaxRate ?? 0,
                     GSTTaxRate = o.GsttaxRate,
                     PSTTaxRate = o.PsttaxRate,
                     Taxable = O2B(o.Taxable),
@@ -184,7 +184,6 @@ namespace jalvoTec.Repositories
                     PriceEach = o.PriceEach,
 
                     WeightEach = o.WeightEach,
-                    TotalWeight = o.TotalWeight,
 
                     CommissionableTotal = o.Commissionable,
                     NonCommissionableTotal = o.NonCommissionable,
@@ -247,7 +246,7 @@ namespace jalvoTec.Repositories
                         SalesTax = m.SalesTax ?? 0,
                         SalesTaxRate = m.SalesTaxRate ?? 0,
                         Sequence = m.Priority,
-                        Taxable = m.Taxable ?? 0,
+                        Taxable = m.Taxable,
                         Locked = m.Locked ?? 0,
                         PsttaxRate = m.PsttaxRate ?? 0,
                         GsttaxRate = m.GsttaxRate,
@@ -273,11 +272,9 @@ namespace jalvoTec.Repositories
             // Parts are matched by ID; IDs with no matching part are skipped without error.
             var partIds = partsToAdd.Keys.ToList();
             var parts = await _context.Parts
-                        .Include(p => p.PartWarehouse.Where(pw => pw.Warehouse.MainWarehouse == true))
-                        .Include(p => p.ProductType)
+                        .Include(p => p.PartWarehouse)
                         .Include(p => p.ZonesModel)
-                           .Include(p => p.ZonesModel!.ViaColors
-                               .Where(vc => vc.CorporateDivisionId == project.CorporateDivisionID))
+                           .Include(p => p.ZonesModel!.ViaColors)
 
                             .ThenInclude(zm => zm!.Colors)
                         .Include(p => p.PartAccountMapping)
@@ -336,7 +333,7 @@ namespace jalvoTec.Repositories
                                 var sif = new ProjectOrderItemsSifOptions()
                                 {
                                     Allowance = sifOption.Allowance?.AllowanceAmount ?? 0,
-                                    ProjectOrderLineItemId = orderItem.ProjectOrderLineItemId,
+                                    OrderItem = orderItem,
                                     PartSifoptionsId = sifOption.PartSifoptionsId,
                                     SifoptionId = sifOption.SifoptionId,
                                     Choice = false,
@@ -358,7 +355,7 @@ namespace jalvoTec.Repositories
                             var sif = new ProjectOrderItemsSifOptions()
                             {
                                 Allowance = sifOption.Allowance?.AllowanceAmount ?? 0,
-                                ProjectOrderLineItemId = orderItem.ProjectOrderLineItemId,
+                                OrderItem = orderItem,
                                 PartSifoptionsId = sifOption.PartSifoptionsId,
                                 SifoptionId = sifOption.SifoptionId,
                                 Choice = sifOption.Choice!,
@@ -418,7 +415,7 @@ namespace jalvoTec.Repositories
                                     var sif = new ProjectOrderItemsSifOptions()
                                     {
                                         Allowance = partOption.Allowance?.AllowanceAmount ?? 0,
-                                        ProjectOrderLineItemId = orderItem.ProjectOrderLineItemId,
+                                        OrderItem = orderItem,
                                         PartSifoptionsId = partOption.PartSifoptionsId,
                                         SifoptionId = partOption.SifoptionId,
                                         Choice = true,
@@ -443,8 +440,8 @@ namespace jalvoTec.Repositories
                     // the line keeps the substitutions.
                     var sif = new ProjectOrderItemsPartReplacement()
                     {
-                        PartId = orderItem.PartId,
-                        ProjectOrderLineItemId = orderItem.ProjectOrderLineItemId,
+                        PartId = part.PartId,
+                        OrderItem = orderItem,
                         PartToReplaceId = partReplacement.PartToReplaceId,
                         PartToReplaceWithId = partReplacement.PartToReplaceWithId,
                         Description = partReplacement.Description,
@@ -453,9 +450,8 @@ namespace jalvoTec.Repositories
                 }
             }
 
-            // Option and replacement rows point at orderItem.ProjectOrderLineItemId, read before
-            // the save. They depend on how that key and its relations are set by
-            // AddItemToOrderHelper.
+            // Option and replacement rows point at their line through OrderItem, so the save gives
+            // them the line's generated key.
             _context.ProjectOrderItems.AddRange(orderItemRows);
             await _context.ProjectOrderItemsSifOptions.AddRangeAsync(itemSifOptions);
             await _context.ProjectOrderItemsPartReplacement.AddRangeAsync(bomItemPartReplacements);
@@ -495,7 +491,7 @@ namespace jalvoTec.Repositories
                     PartID = item.PartId ?? 0,
                     PartNumber = item.PartNumber,
                     Description = item.Description,
-                    TaxRate = decimal.ToDouble(item.TaxRate ?? 0),
+                    TaxRate = item.TaxRate ?? 0,
                     GSTTaxRate = item.GsttaxRate,
                     PSTTaxRate = item.PsttaxRate,
                     Taxable = item.Taxable == 1,
@@ -503,7 +499,6 @@ namespace jalvoTec.Repositories
                     StockPart = item.StockPart == 1,
                     Pickable = item.Pickable == 1,
                     HasReturns = item.HasReturns,
-                    TotalWeight = item.TotalWeight,
                     PrintOnPackingSlip = item.PrintOnPackingSlip == 0, // Computer Inverts the value here
                     PrintName = item.PrintName,
                     ProjectOrderItemParentLineItemID = item.ProjectOrderItemParentLineItemId ?? 0,
@@ -513,7 +508,7 @@ namespace jalvoTec.Repositories
                     ReleaseID = item.ProjectReleaseId ?? 0,
                     ExtraItem = item.Extra ?? 0,
                     VariableLineItemID = item.ProjectVariableLineItemId ?? 0,
-                    ProductSelected = item.ProductSelected == 1,
+                    ProductSelected = item.ProductSelected,
                     ProjectBuildItemId = item.ProjectBuildItemId ?? 0,
                     ProjectVariableItemId = item.ProjectVariableItemID ?? 0,
                     LotSize = (byte?)item.SerialItemLotSize ?? 0,
@@ -891,6 +886,91 @@ namespace jalvoTec.Repositories
         /// Uses the round-trip "R" format so a double like 0.1 becomes decimal 0.1, not its binary
         /// expansion. Null gives 0; values outside the decimal range throw.
         /// </summary>
+        /// <summary>A stored flag (a number or its text) read as a bool: 1 is true, anything else false.</summary>
+        private static bool O2B(object flag) => flag != null && Convert.ToString(flag, System.Globalization.CultureInfo.InvariantCulture).Trim() == "1";
+
+        /// <summary>
+        /// A new order line for a catalogue part and count: its number, description, unit, type and
+        /// weight; priced at the part's price each (its list price on pool orders), taxed at the rate
+        /// given; in the phase given; with an account row on the part's account mapping for the
+        /// project's division (the first mapping when the division has none).
+        /// </summary>
+        private ProjectOrderItems AddItemToOrderHelper(Parts part, decimal count, int orderId, EMProject project, EMPhase phase,
+            bool pool, decimal taxRate, short priority)
+        {
+            decimal price = pool ? part.List : part.PriceEach ?? part.CustomerPrice;
+            decimal lineTotal = Math.Round(price * count, 2, MidpointRounding.AwayFromZero);
+            decimal tax = Math.Round(lineTotal * taxRate, 2, MidpointRounding.AwayFromZero);
+            var item = new ProjectOrderItems
+            {
+                ProjectId = project.ID,
+                ProjectOrderId = orderId,
+                PartId = part.PartId,
+                PartNumber = part.PartNumber,
+                Description = part.Description,
+                Unit = part.UnitofMeasure,
+                ProductType = part.ProductType,
+                ProductCategory = part.ProductCategory,
+                VendorId = part.CompanyId,
+                PrintName = part.PrintName,
+                Qty = (double)count,
+                PriceEach = price,
+                LineTotal = lineTotal,
+                BookingCredit = lineTotal,
+                Commissionable = lineTotal,
+                WeightEach = (decimal)(part.Weight ?? 0),
+                TotalWeight = (part.Weight ?? 0) * (double)count,
+                TaxRate = taxRate,
+                Taxable = (short)(taxRate > 0 ? 1 : 0),
+                Tax = tax,
+                Priority = priority,
+                Phase = phase?.Name,
+                ProjectPhaseId = phase?.ID,
+                ProjectOptionId = phase?.OptionID,
+                Pool = pool ? 1 : 0,
+                ProjectOrderLineItemGuid = Guid.NewGuid().ToString()
+            };
+            PartAccountMapping mapping = part.PartAccountMapping.FirstOrDefault(m => m.CorporateDivisionId == project.CorporateDivisionID)
+                ?? part.PartAccountMapping.FirstOrDefault();
+            if (mapping?.Glaccount != null)
+            {
+                item.ItemAccountMapping.Add(new ProjectOrderItemAccount
+                {
+                    OrderItem = item,
+                    ProjectOrderId = orderId,
+                    AccountId = mapping.Glaccount.Value,
+                    Cogsaccount = mapping.CostGlaccountNavigation,
+                    Wipaccount = mapping.WipglaccountNavigation,
+                    Amount = lineTotal,
+                    Qty = count,
+                    PriceEa = price,
+                    Taxable = item.Taxable ?? 0,
+                    SalesTax = tax,
+                    SalesTaxRate = (double)taxRate,
+                    BookingCredit = lineTotal,
+                    VendorId = part.CompanyId,
+                    Phase = item.Phase
+                });
+            }
+            return item;
+        }
+
+        /// <summary>
+        /// Warnings for the parts asked for that were not added (missing or inactive) and for saved
+        /// lines left without an account row (their part has no account mapping).
+        /// </summary>
+        private async Task<List<string>> VerifyPartMappingsAsync(List<ProjectOrderItems> rows, Dictionary<int, decimal> partsToAdd)
+        {
+            var lineIds = rows.Select(r => r.ProjectOrderLineItemId).ToList();
+            var mapped = await _context.ProjectOrderItemAccount.AsNoTracking()
+                .Where(a => a.ProjectOrderItemId != null && lineIds.Contains(a.ProjectOrderItemId.Value))
+                .Select(a => a.ProjectOrderItemId.Value).Distinct().ToListAsync();
+            return partsToAdd.Keys.Where(id => !rows.Any(r => r.PartId == id)).Select(id => $"Part {id} was not added.")
+                .Concat(rows.Where(r => !mapped.Contains(r.ProjectOrderLineItemId))
+                    .Select(r => $"Part {r.PartNumber?.Trim()} was added without an account mapping."))
+                .ToList();
+        }
+
         private static decimal ToDecimalPreserve(double? d)
         {
             if (!d.HasValue) return 0m;

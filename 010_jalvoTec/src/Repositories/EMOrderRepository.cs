@@ -92,7 +92,6 @@ namespace jalvoTec.Repositories
         {
             // Pull the project (needed for JobNumber + RequiresInstallation)
             var project = await _context.Projects
-                .AsNoTracking()
                 .SingleOrDefaultAsync(p => p.ProjectId == projectId)
                 ?? throw new Exception($"EMOrderRepository - CreateBaseOrder: Could not find Project with ID {projectId}");
 
@@ -118,7 +117,7 @@ namespace jalvoTec.Repositories
                 RequestedComplete = null,
                 RequestedInstallStart = null,
 
-                RequiresInstallation = (short)(project.RequiresInstallation ? 1 : 0),
+                RequiresInstallation = project.RequiresInstallation,
                 BillAndShip = project.BillAndShip,
 
                 ProcessedBy = 0,
@@ -144,9 +143,7 @@ namespace jalvoTec.Repositories
             // (do this check after the save so count is accurate)
             if (_context.ProjectOrderEntry.Count(o => o.ProjectId == projectId) == 1)
             {
-                // The project was loaded with AsNoTracking, so the context does not track these
-                // changes and the SaveChangesAsync below does not write them.
-                project.JobBookDate = DateTime.Now;
+                project.BookDate = DateTime.Now;
                 project.JobNumber = project.ID.ToString();
                 await _context.SaveChangesAsync();
             }
@@ -164,9 +161,9 @@ namespace jalvoTec.Repositories
             Dictionary<int, decimal> partialMoveItemMoveQty)
         {
             // Loads the source order's items before any new order is created.
-            order.GetOrderItems();
+            order.OrderItems = await GetOrderItemsAsync(order.ID);
 
-            BusinessObjects.EMProject project = _context.Projects.SingleOrDefault(p => p.ProjectId == order.ProjectID);
+            BusinessObjects.EMProject project = await FindProjectAsync(order.ProjectID);
             if (project is null)
             {
                 throw new Exception($"EMOrderRepository - MoveToNewOrder: Could not find Project with ID {order.ProjectID}");
@@ -183,21 +180,20 @@ namespace jalvoTec.Repositories
             await using var tx = await _context.Database.BeginTransactionAsync();
             try
             {
-                var newOrder = new BusinessObjects.EMOrder(project);
+                // The new base order bills the customer of the order its items come from, on its
+                // terms of sale.
+                var newOrder = await CreateBaseOrder(project.ID);
+                newOrder.BillTo = order.BillTo ?? project.Company;
+                newOrder.TermsOfSale = order.TermsOfSale;
                 // The value is computed but not read anywhere in this method.
                 bool useServiceItemNumberOrder = project.BillAndShip == 0;
-                newOrder.AddBase(BusinessObjects.EMOrder.OrderTypes.Order, true);
 
-                var newFreight = new BusinessObjects.EMFreight(newOrder);
-                newFreight.Add();
-                var newTax = new BusinessObjects.EMTax(newOrder);
-                newTax.Add();
-                var newPaymentTerm = new BusinessObjects.EMPaymentterm(newOrder);
-                newPaymentTerm.Add();
+                // Its freight and tax line: none while it has no tax.
+                await UpdateFreightAndTaxAsync(newOrder.ID, 0, project.ID);
 
                 // This needs newOrder.ID, so it must run after AddBase has created the base order.
                 await MoveItemsFromOneOrderToAnotherAsync(order.ID, newOrder.ID, fullMoveItemIds, partialMoveItemMoveQty);
-                await newOrder.EditAsync();
+                await UpdateOrderSettingsAsync(newOrder);
                 await _context.SaveChangesAsync();
 
                 await tx.CommitAsync();

@@ -1,0 +1,13 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace jalvoTec
+{
+    // Written from its callers (adding catalogue parts to an order): a SIF option, its text and its type.
+    public class SifOption
+    {
+        [Key]
+        public int SifoptionId { get; set; }
+        public string Sifoption1 { get; set; }
+        public string Siftype { get; set; }
+    }
+}
