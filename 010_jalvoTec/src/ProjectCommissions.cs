@@ -19,6 +19,7 @@ public class ProjectCommissions
     [ForeignKey("ProjectOrderId")]
     public ProjectOrderEntry? Order { get; set; }
 
+    [Key]
     public int ProjectCommissionId { get; set; }
 
     public int ProjectId { get; set; }
@@ -92,8 +93,7 @@ public class ProjectCommissions
     /// </summary>
     public bool CalculateForProject { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
-    public decimal? CommissionAmount { get; set; }
-    [Key]
     public int MemberId { get; set; }
-    public int ProjCommId { get; set; }
+    [ForeignKey("MemberId")]
+    public Members Member { get; set; }
 }

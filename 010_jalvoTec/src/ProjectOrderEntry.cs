@@ -163,7 +163,8 @@ namespace jalvoTec
         public string OrderCompletedBy { get; set; }
         public string OrderEntrySob { get; set; }
         public string OrderNumber { get; set; }
-        public ProjectCommissions ProjectCommissions { get; set; }
+        [InverseProperty("Order")]
+        public List<ProjectCommissions> ProjectCommissions { get; set; }
         public Users SalesRepUser { get; set; }
         public bool? UseProjectsNreorCommfield { get; set; }
         public bool? UsrCommissionableCostMaterial { get; set; }

@@ -7,7 +7,7 @@ namespace jalvoTec.BusinessObjects
     public class EMCommission
     {
         // Values the data layer's callers use, written from those callers.
-        public string AmountPaid { get; set; }
+        public decimal AmountPaid { get; set; }
         public DateTime? AssignedDateTime { get; set; }
         public decimal CommissionAmount { get; set; }
         public decimal CommissionCost { get; set; }
@@ -15,5 +15,8 @@ namespace jalvoTec.BusinessObjects
         public int ID { get; set; }
         public EMMember Member { get; set; }
         public int ProjectID { get; set; }
+        public EMMember AccountRep { get; set; }
+        public decimal CommissionPercentage { get; set; }
+        public string MemberType { get; set; }
     }
 }

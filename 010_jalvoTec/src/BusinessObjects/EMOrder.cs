@@ -490,7 +490,7 @@ namespace jalvoTec.BusinessObjects
         public decimal CommissionableLaborCost { get; set; }
         public decimal CommissionableLaborTax { get; set; }
         public decimal CommissionAmount { get; set; }
-        public string Commissions { get; set; }
+        public List<EMCommission> Commissions { get; set; }
         public DateTime? CompletedDate { get; set; }
         public string CustomerPONumber { get; set; }
         public decimal DistEquipmentCost { get; set; }

@@ -199,8 +199,8 @@ namespace jalvoTec.Repositories
                     .Where(c => c.ProjectOrderId == o.ID)
                     .Select(p => new EMCommission() 
                     {
-                        ID = p.ProjCommId,
-                        CommissionCost = p.CommissionAmount.Value,
+                        ID = p.ProjectCommissionId,
+                        CommissionCost = p.PayAmount,
                         ProjectID = p.ProjectId,
                         EMMemberID = p.MemberId,
                     }).ToListAsync();
@@ -731,15 +731,15 @@ namespace jalvoTec.Repositories
                     LastName = o.SalesRepUser.LastName,
                 },
 
-                Commissions = o.ProjectCommissions.Where(c => c.AssignDateTime <= asOfDate).Select(c => new EMCommission
+                Commissions = o.ProjectCommissions.Where(c => c.CreateDate <= asOfDate).Select(c => new EMCommission
                 {
                     Member = new EMMember 
                     { 
                         FirstName = c.Member.MemberFirstName,
                         LastName = c.Member.MemberLastName,
                     },
-                    AssignedDateTime = c.AssignDateTime,
-                    CommissionAmount = c.CommissionAmount,
+                    AssignedDateTime = c.CreateDate,
+                    CommissionAmount = c.PayAmount,
                     AmountPaid = c.AmountPaid,
                 }).ToList(),
 
