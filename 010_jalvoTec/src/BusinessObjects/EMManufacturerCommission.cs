@@ -8,5 +8,6 @@ namespace jalvoTec.BusinessObjects
     {
         // Values the data layer's callers use, written from those callers.
         public int ManufacturerCompanyID { get; set; }
+        public string CommissionType { get; set; }
     }
 }

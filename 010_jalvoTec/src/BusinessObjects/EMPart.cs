@@ -413,6 +413,22 @@ namespace jalvoTec.BusinessObjects
         /// <summary>
         /// Both lists start non-null, so callers can add to them without checking.
         /// </summary>
+        /// <summary>
+        /// A copy of a part: every value and link of the source, with option and alias lists of its own.
+        /// </summary>
+        public EMPart(EMPart source) : this()
+        {
+            foreach (var property in typeof(EMPart).GetProperties())
+            {
+                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                {
+                    property.SetValue(this, property.GetValue(source));
+                }
+            }
+            PartOptions = new List<EMPartOption>(source.PartOptions ?? new List<EMPartOption>());
+            AliasPartNumber = new List<EMPartNumberAlias>(source.AliasPartNumber ?? new List<EMPartNumberAlias>());
+        }
+
         public EMPart()
         {
             PartOptions = new List<EMPartOption>();

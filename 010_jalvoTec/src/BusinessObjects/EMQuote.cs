@@ -696,11 +696,27 @@ namespace jalvoTec.BusinessObjects
 			return trimmedName + " - Copy";
 		}
 	    // Values the data layer's callers use, written from those callers.
-	    public string CommissionVendors { get; set; }
+	    public List<EMQuoteOptionVendorCommission> CommissionVendors { get; set; } = new List<EMQuoteOptionVendorCommission>();
 	    public string GroupBy { get; set; }
 	    public string ItemView { get; set; }
 	    public bool NonStocked { get; set; }
-	    public string PaymentBreakdownTerms { get; set; }
+	    public List<EMPaymentBreakdownTerms> PaymentBreakdownTerms { get; set; } = new List<EMPaymentBreakdownTerms>();
+
+		/// <summary>Removes the quote's payment breakdown terms.</summary>
+		public void ClearPaymentTerms()
+		{
+			PaymentBreakdownTerms.Clear();
+		}
+
+		/// <summary>
+		/// Takes the payment terms of the company location the quote bills: its default terms of sale,
+		/// in place of the breakdown terms the quote had.
+		/// </summary>
+		public void AddPaymentTermsForLocation(EMCompany location)
+		{
+			ClearPaymentTerms();
+			TermsOfSale = location?.DefaultTermsOfSale;
+		}
 	    public ProjectPhases[] Phases { get; set; }
 	    public string QuoteSalesperson { get; set; }
 	    public string ShippingOption { get; set; }

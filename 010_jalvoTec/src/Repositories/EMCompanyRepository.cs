@@ -1037,5 +1037,18 @@ namespace jalvoTec.Repositories {
                               Location = c.LocationName,
                           }).ToListAsync();
         }
-    }
+    
+        /// <summary>
+        /// The commission setting of each vendor company in the list: commission on margin when the
+        /// vendor's commission uses margin, else on sale.
+        /// </summary>
+        public async Task<List<BusinessObjects.EMManufacturerCommission>> GetCommissionsForVendorsAsync(List<int> vendorIds) {
+            return await _context.Companies.AsNoTracking()
+                .Where(c => vendorIds.Contains(c.CompanyId))
+                .Select(c => new BusinessObjects.EMManufacturerCommission {
+                    ManufacturerCompanyID = c.CompanyId,
+                    CommissionType = c.CommissionUseMargin == 1 ? "Margin" : "Sale"
+                }).ToListAsync();
+        }
+}
 }

@@ -237,18 +237,18 @@ namespace jalvoTec.Repositories
         /// <param name="project">the EMProject that the quote will be saved to and associated with</param>
         public async Task<EMQuote> CreateNewBaseQuoteAsync(EMProject project, string priceType, EMQuoteSettingsTemplate selectedTemplate, string optName = null, string phaseName = null, bool createOptions = true)
         {
-            // A null or empty priceType uses the parameterless constructor.
-            EMQuote newQuote = !string.IsNullOrEmpty(priceType) ? new EMQuote(priceType) : new EMQuote();
+            // The price type is the pricing type of the quote's base option.
+            EMQuote newQuote = new EMQuote();
             newQuote.ParentProject = project;
             if (selectedTemplate != null)
             {
-                newQuote.ApplyQuoteSettingsTemplate(selectedTemplate);
+                newQuote.ApplySettingsTemplate(selectedTemplate);
             }
 
 
             //add temporary option, phase and BOM
-            EMOption baseOption = new EMOption(optName) { ParentQuote = newQuote };
-            EMPhase basePhase = new EMPhase(phaseName) { ParentQuote = newQuote, ParentOption = baseOption };
+            EMOption baseOption = new EMOption { Name = optName, PricingType = priceType, ParentQuote = newQuote };
+            EMPhase basePhase = new EMPhase { Name = phaseName, ParentQuote = newQuote, ParentOption = baseOption };
             basePhase.BOMs.Add(new EMBillOfMaterials() { ParentOption = baseOption, ParentQuote = newQuote });
             
             // When createOptions is false, the option, phase and BOM are still built but never
@@ -265,7 +265,7 @@ namespace jalvoTec.Repositories
             // DeliverTo is always left unset here.
             if (customer?.Location != null)
             {
-                var customerLocation = customer.Location;
+                var customerLocation = customer;
                 newQuote.BillTo = customerLocation;
                 newQuote.ShipTo = customerLocation;
                 newQuote.InstallAt = customerLocation;
@@ -295,15 +295,14 @@ namespace jalvoTec.Repositories
         {
             // This reloads the project's quotes so the copy is taken from current data and not
             // from the object that was passed in.
-            await quote.ParentProject.GetQuotesAsync(false); //this function will reload all items in the repairController and is guaranteed to be up-to-date
-            var reloadedQuote = quote.ParentProject.BaseQuotes.Find(q => q.ID == quote.ID);
+            var reloadedQuote = await GetBaseSettings(quote.ID, quote.ParentProject);
             // The result is a fresh object rather than the reloaded quote, so anything changed
             // outside the data layer is discarded.
             EMQuote newQuote = new EMQuote();
             newQuote.ParentProject = reloadedQuote.ParentProject;
             //create a new options, phases and a base BOM
-            EMOption newOption = new EMOption("Base") { ParentQuote = newQuote };
-            EMPhase newPhase = new EMPhase("Base") { ParentQuote = newQuote, ParentOption = newOption };
+            EMOption newOption = new EMOption { Name = "Base", ParentQuote = newQuote };
+            EMPhase newPhase = new EMPhase { Name = "Base", ParentQuote = newQuote, ParentOption = newOption };
             newOption.Phases.Add(newPhase);
             EMBillOfMaterials newBOM = new EMBillOfMaterials() { ParentPhase = newPhase, ParentQuote = newQuote, ParentOption = newOption };
             newPhase.BOMs.Add(newBOM);
@@ -364,6 +363,8 @@ namespace jalvoTec.Repositories
             }
             return newQuote;
         }
+
+        private EMCompanyRepository _emcompany => new EMCompanyRepository(_context);
 
         public async Task UpdateVendorCommissionsFromQuoteAsync(EMQuote quote)
         {
