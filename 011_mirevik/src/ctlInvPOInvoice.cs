@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using emanageSecurity.User;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -397,7 +396,7 @@ namespace mirevik
 		{
 			// Account and class lists, and the account panel, are only enabled for users with this
 			// right; other users cannot post accounts.
-			if (em7User.CurrentUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003")) {
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003")) {
 				Panel1.Enabled = true;
 				SqlConnection anConnection = new SqlConnection(Functions.ADONet);
 				SqlCommand anCommand = new SqlCommand();

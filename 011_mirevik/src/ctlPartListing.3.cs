@@ -4,12 +4,10 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using mirevik;
-using emanage.Modules;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using DevExpress.XtraBars;
-using static mirevik.Effort.MainModule;
 
 namespace mirevik
 {

@@ -1,13 +1,21 @@
 // Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
 using System.ComponentModel;
 using System.Windows.Forms;
+// Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemProgressBar : ISupportInitialize
+    public class RepositoryItemProgressBar : RepositoryItem, ISupportInitialize
     {
         private readonly ProgressBar bar;
 
+        public RepositoryItemProgressBar() : this(new ProgressBar()) { }
         public RepositoryItemProgressBar(ProgressBar bar) { this.bar = bar; }
 
         public int Minimum { get => bar.Minimum; set => bar.Minimum = value; }
@@ -16,5 +24,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public void BeginInit() { }
         public void EndInit() { }
+        public bool ShowTitle { get; set; }
+        public bool PercentView { get; set; }
     }
 }

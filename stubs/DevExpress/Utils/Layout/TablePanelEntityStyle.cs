@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's TablePanelEntityStyle (DevExpress is not served): an enum; only called members.
+using System;
+
+namespace DevExpress.Utils.Layout
+{
+    public enum TablePanelEntityStyle
+    {
+        Relative,
+        AutoSize,
+    }
+    public enum TablePanelEntityStyle
+{
+    Relative,
+    AutoSize
+}
+}

@@ -1,0 +1,22 @@
+// Stand-in for Infragistics's UIElement (Infragistics is not served): a plain class; only called members.
+// Stand-in for Infragistics's UIElement (Infragistics is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    public class UIElement
+    {
+        internal object Context { get; set; }
+        /// <summary>The object of the given type the element stands for (a grid row under the point), or null.</summary>
+        public object GetContext(Type type) => type.IsInstanceOfType(Context) ? Context : null;
+        public object SelectableItem { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+// Stand-in for Infragistics's RowPropertyCategories enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum RowPropertyCategories
+    {
+        None,
+        Appearances,
+        Description,
+        Expanded,
+        Height,
+        Hidden,
+        Selected,
+        StyleInfo,
+        EditingConstraints,
+        RowState,
+        SizingConstraints
+    }
+    public enum RowPropertyCategories
+{
+    None,
+    Appearances,
+    Description,
+    Expanded,
+    Height,
+    Hidden,
+    Selected,
+    StyleInfo,
+    EditingConstraints,
+    RowState,
+    SizingConstraints
+}
+}

@@ -1,0 +1,23 @@
+// Stand-in for Infragistics's DropDownArrowStyle enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public enum DropDownArrowStyle
+    {
+        Default,
+        Segmented,
+        Standard,
+        MenuToolArrow,
+        DropDown,
+        None,
+    }
+    public enum DropDownArrowStyle
+{
+    Default,
+    Segmented,
+    Standard,
+    MenuToolArrow,
+    DropDown,
+    None,
+    Split
+}
+}

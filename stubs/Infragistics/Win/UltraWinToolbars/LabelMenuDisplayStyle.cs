@@ -1,0 +1,16 @@
+// Stand-in for Infragistics's LabelMenuDisplayStyle enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public enum LabelMenuDisplayStyle
+    {
+        Default,
+        Header,
+        Normal
+    }
+    public enum LabelMenuDisplayStyle
+{
+    Default,
+    Header,
+    Normal
+}
+}

@@ -1,0 +1,25 @@
+// Stand-in for Infragistics's OptionSet (Infragistics is not served): only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public class OptionSet
+    {
+        public bool AllowAllUp { get; set; }
+        public OptionSet() { }
+        public OptionSet(string key) { Key = key; }
+        public string Key { get; set; }
+        public OptionSet(string key) { Key = key; }
+        public string Key { get; }
+        public bool AllowAllUp { get; set; }
+        public OptionSet() { }
+    }
+}
