@@ -502,7 +502,7 @@ namespace jalvoTec
             // amounts are extra because they are logged through CommissionableChange, not the
             // column table.
             var itemEntries = HistoryEntries(ChangeTracker.Entries<ProjectOrderItems>(), OrderItemHistoryColumns,
-                nameof(ProjectOrderItems.ProjectOrderId), nameof(ProjectOrderItems.Commissionable), nameof(ProjectOrderItems.NonCommissionable));
+                nameof(jalvoTec.ProjectOrderItems.ProjectOrderId), nameof(jalvoTec.ProjectOrderItems.Commissionable), nameof(jalvoTec.ProjectOrderItems.NonCommissionable));
             var optionEntries = HistoryEntries(ChangeTracker.Entries<ProjectOrderItemsSifOptions>(), OrderOptionHistoryColumns);
             // Scopes without a change type only suppress line rows and never add a row.
             var scopes = _orderHistoryScopes.Where(s => s.ChangeType != null && !s.Logged).ToList();
@@ -631,8 +631,8 @@ namespace jalvoTec
                         // Column changes after a move are logged against the new order.
                         var changes = ChangedColumns(entry, old, OrderItemHistoryColumns).ToList();
                         // Phase and ProjectPhaseId describe the same change; log it once.
-                        if (changes.Any(c => c.Name == nameof(ProjectOrderItems.Phase)))
-                            changes.RemoveAll(c => c.Name == nameof(ProjectOrderItems.ProjectPhaseId));
+                        if (changes.Any(c => c.Name == nameof(jalvoTec.ProjectOrderItems.Phase)))
+                            changes.RemoveAll(c => c.Name == nameof(jalvoTec.ProjectOrderItems.ProjectPhaseId));
                         // Switching a line between commissionable and non-commissionable amounts
                         // is logged as one Yes/No change.
                         if (EMDataContext.CommissionableChange(entry, old) is var estimated && estimated.HasValue)
@@ -647,7 +647,7 @@ namespace jalvoTec
             {
                 var lineId = HistoryOptionLineId(entry);
                 // An option whose line has no order is skipped.
-                if (HistoryItemValue(lineId, nameof(ProjectOrderItems.ProjectOrderId)) is not int orderId)
+                if (HistoryItemValue(lineId, nameof(jalvoTec.ProjectOrderItems.ProjectOrderId)) is not int orderId)
                     continue;
                 oldOptions.TryGetValue(entry.Entity.ProjectOrderItemSifOptionsId, out var old);
                 if (entry.State == EntityState.Added)
@@ -723,13 +723,13 @@ namespace jalvoTec
                 var row = MakeOrderHistory(orderId, changeType, addedItem);
                 row.ProjectOrderLineItemId = itemId;
                 // Without the order's project, take the project from the line itself.
-                if (row.ProjectId == 0 && HistoryItemValue(itemId, nameof(ProjectOrderItems.ProjectId)) is int projectId)
+                if (row.ProjectId == 0 && HistoryItemValue(itemId, nameof(jalvoTec.ProjectOrderItems.ProjectId)) is int projectId)
                     row.ProjectId = projectId;
                 // Part number and phase are trimmed for display; the description is stored as it
                 // stands.
-                row.PartNumber = ((string)HistoryItemValue(itemId, nameof(ProjectOrderItems.PartNumber)))?.Trim();
-                row.Description = (string)HistoryItemValue(itemId, nameof(ProjectOrderItems.Description));
-                row.Phase = ((string)HistoryItemValue(itemId, nameof(ProjectOrderItems.Phase)))?.Trim();
+                row.PartNumber = ((string)HistoryItemValue(itemId, nameof(jalvoTec.ProjectOrderItems.PartNumber)))?.Trim();
+                row.Description = (string)HistoryItemValue(itemId, nameof(jalvoTec.ProjectOrderItems.Description));
+                row.Phase = ((string)HistoryItemValue(itemId, nameof(jalvoTec.ProjectOrderItems.Phase)))?.Trim();
                 return row;
             }
 
@@ -752,7 +752,7 @@ namespace jalvoTec
                     return added.Name?.Trim();
                 oldOrders.TryGetValue(orderId, out var old);
                 // Name is read through Snapshot so a renamed order shows its pending name.
-                return (trackedOrders.TryGetValue(orderId, out var tracked) ? (string)Snapshot(tracked, old, nameof(ProjectOrderEntry.Name)) : old?.Name)?.Trim();
+                return (trackedOrders.TryGetValue(orderId, out var tracked) ? (string)Snapshot(tracked, old, nameof(jalvoTec.ProjectOrderEntry.Name)) : old?.Name)?.Trim();
             }
 
             // Each row is paired with the action that copies generated keys, or null when none are
@@ -769,8 +769,8 @@ namespace jalvoTec
                 return null;
             // Snapshot reads the pending value when modified and the database value otherwise, so
             // a change to one amount is compared with the other's stored value.
-            var commissionable = (decimal)Snapshot(entry, old, nameof(ProjectOrderItems.Commissionable));
-            var nonCommissionable = (decimal)Snapshot(entry, old, nameof(ProjectOrderItems.NonCommissionable));
+            var commissionable = (decimal)Snapshot(entry, old, nameof(jalvoTec.ProjectOrderItems.Commissionable));
+            var nonCommissionable = (decimal)Snapshot(entry, old, nameof(jalvoTec.ProjectOrderItems.NonCommissionable));
             // A line with both amounts zero before or after has no commissionable state to switch,
             // so nothing is logged; e.g. 0/0 to 50/0 logs no change.
             if ((old.Commissionable == 0 && old.NonCommissionable == 0) || (commissionable == 0 && nonCommissionable == 0))
@@ -828,7 +828,7 @@ namespace jalvoTec
             var poEntries = HistoryEntries(ChangeTracker.Entries<ProjectPurchaseOrders>(), PurchaseOrderHistoryColumns);
             // The purchase order key is extra so a line moved between purchase orders is caught
             // even though it has no caption.
-            var itemEntries = HistoryEntries(ChangeTracker.Entries<ProjectPurchaseOrderItems>(), ItemHistoryColumns, nameof(ProjectPurchaseOrderItems.Poid));
+            var itemEntries = HistoryEntries(ChangeTracker.Entries<ProjectPurchaseOrderItems>(), ItemHistoryColumns, nameof(jalvoTec.ProjectPurchaseOrderItems.Poid));
             var optionEntries = HistoryEntries(ChangeTracker.Entries<ProjectPurchaseOrderItemsSifOptions>(), OptionHistoryColumns);
             if (poEntries.Count == 0 && itemEntries.Count == 0 && optionEntries.Count == 0)
                 return new();
@@ -886,7 +886,7 @@ namespace jalvoTec
                 if (addedPos.TryGetValue(poid, out var added))
                     return added.AssignedPo?.Trim();
                 oldPos.TryGetValue(poid, out var old);
-                return (trackedPos.TryGetValue(poid, out var tracked) ? (string)Snapshot(tracked, old, nameof(ProjectPurchaseOrders.AssignedPo)) : old?.AssignedPo)?.Trim();
+                return (trackedPos.TryGetValue(poid, out var tracked) ? (string)Snapshot(tracked, old, nameof(jalvoTec.ProjectPurchaseOrders.AssignedPo)) : old?.AssignedPo)?.Trim();
             }
             object HistoryItemValue(int itemId, string name)
             {
@@ -911,9 +911,9 @@ namespace jalvoTec
             {
                 var row = MakeHistory(poid, changeType, addedItem);
                 row.ProjectPoitemId = itemId;
-                row.PartNumber = ((string)HistoryItemValue(itemId, nameof(ProjectPurchaseOrderItems.PartNumber)))?.Trim();
-                row.Description = (string)HistoryItemValue(itemId, nameof(ProjectPurchaseOrderItems.Description));
-                row.Phase = ((string)HistoryItemValue(itemId, nameof(ProjectPurchaseOrderItems.Phase)))?.Trim();
+                row.PartNumber = ((string)HistoryItemValue(itemId, nameof(jalvoTec.ProjectPurchaseOrderItems.PartNumber)))?.Trim();
+                row.Description = (string)HistoryItemValue(itemId, nameof(jalvoTec.ProjectPurchaseOrderItems.Description));
+                row.Phase = ((string)HistoryItemValue(itemId, nameof(jalvoTec.ProjectPurchaseOrderItems.Phase)))?.Trim();
                 return row;
             }
             void AddChange(ProjectPurchaseOrderHistory row, (string, string, HistoryFormat F, object, object) change)
@@ -941,9 +941,9 @@ namespace jalvoTec
                     {
                         // Setting the Deleted flag is logged as a deletion; clearing it is logged
                         // as an ordinary Yes/No change.
-                        if (change.Name == nameof(ProjectPurchaseOrders.Deleted) && Convert.ToInt32(change.New) == 1)
+                        if (change.Name == nameof(jalvoTec.ProjectPurchaseOrders.Deleted) && Convert.ToInt32(change.New) == 1)
                             MakeHistory(poid, "Deleted");
-                        else if (change.Name == nameof(ProjectPurchaseOrders.RevisedPonumber) && string.IsNullOrWhiteSpace(change.Old as string))
+                        else if (change.Name == nameof(jalvoTec.ProjectPurchaseOrders.RevisedPonumber) && string.IsNullOrWhiteSpace(change.Old as string))
                             MakeHistory(poid, "Revised").NewValue = $"→ {((string)change.New).Trim()}";
                         else
                             AddChange(MakeHistory(poid, "Modified"), change);
@@ -980,8 +980,8 @@ namespace jalvoTec
                         }
                         var changes = ChangedColumns(entry, old, ItemHistoryColumns).ToList();
                         // Phase and ProjectPhaseId describe the same change; log it once.
-                        if (changes.Any(c => c.Name == nameof(ProjectPurchaseOrderItems.Phase)))
-                            changes.RemoveAll(c => c.Name == nameof(ProjectPurchaseOrderItems.ProjectPhaseId));
+                        if (changes.Any(c => c.Name == nameof(jalvoTec.ProjectPurchaseOrderItems.Phase)))
+                            changes.RemoveAll(c => c.Name == nameof(jalvoTec.ProjectPurchaseOrderItems.ProjectPhaseId));
                         foreach (var change in changes)
                             AddChange(MakeItemHistory(poid, itemId, "Modified"), change);
                     }
@@ -992,7 +992,7 @@ namespace jalvoTec
             {
                 var lineId = HistoryOptionLineId(entry);
                 // An option whose line is not found is skipped.
-                if (HistoryItemValue(lineId, nameof(ProjectPurchaseOrderItems.Poid)) is not int poid)
+                if (HistoryItemValue(lineId, nameof(jalvoTec.ProjectPurchaseOrderItems.Poid)) is not int poid)
                     continue;
                 oldOptions.TryGetValue(entry.Entity.ProjectPurchaseOrderItemSifOptionsId, out var old);
                 if (entry.State == EntityState.Added)

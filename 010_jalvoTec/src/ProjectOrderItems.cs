@@ -56,7 +56,7 @@ namespace jalvoTec
         public double? Psttax { get; set; }
         public int? VendorId { get; set; }
         public string OriginalPhaseName { get; set; }
-        public ProductType ProductType { get; set; }
+        public string ProductType { get; set; }
         public int? ProjectOptionId { get; set; }
         public string OptSort { get; set; }
         public string PhaseSort { get; set; }

@@ -20,7 +20,7 @@ namespace jalvoTec
 
         public int   ProjectSalespersonId { get; set; } // ProjectSalespersonID (Primary key)
         public int   ProjectId { get; set; } // ProjectID
-        public Salesperson  Salesperson{ get; set; } // Salesperson
+        public string  Salesperson{ get; set; } // Salesperson
         public string  Division{ get; set; } // Division
         public System.DateTime?  BookDate{ get; set; } // BookDate
         /// <summary>

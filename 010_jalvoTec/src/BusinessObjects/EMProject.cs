@@ -363,7 +363,7 @@ namespace jalvoTec.BusinessObjects
         public DateTime? OpenDate { get; set; }
         public string OwnerObj { get; set; }
         public string ProjectAdmin { get; set; }
-        public Salesperson Salesperson { get; set; }
+        public EMProjectSalesperson Salesperson { get; set; }
         public DateTime? SchedCompDate { get; set; }
         public string StreetAddress { get; set; }
     }

@@ -327,11 +327,14 @@ namespace jalvoTec.Repositories
                 .Select(ps => new
                 {
                     ps.ProjectSalespersonId,
-                    Salesperson = ps.Salesperson.SalespersonName,
+                    Salesperson = ps.Salesperson,
                     ps.IxrelinPin,
                     ps.IxrelinCredit,
                     ps.SalesCredit,
-                    DivisionPin = ps.Salesperson.DivisionPin
+                    DivisionPin = _context.DropDownListItems
+                        .Where(s => s.ParentList.DropDownListText == "Salespeople" && s.DropDownListItemText.Trim() == ps.Salesperson.Trim()
+                            && s.CorporateDivisionDropDown.Division.Trim() == ps.Division.Trim())
+                        .Select(s => s.CorporateDivisionDropDown.IxrelinPin).FirstOrDefault()
                 })
                 .ToListAsync();
 
