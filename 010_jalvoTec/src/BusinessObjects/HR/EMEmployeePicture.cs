@@ -10,5 +10,17 @@ namespace jalvoTec.BusinessObjects.HR
         public int ID { get; set; }
         public byte[] Picture { get; set; }
         public short? Printed { get; set; }
+
+        /// <summary>An employee's stored picture; its ID is the employee's.</summary>
+        public static EMEmployeePicture ConvertBaseProperties(jalvoTec.Models.EmployeePictures input)
+        {
+            return new EMEmployeePicture { ID = input.EmployeeId, Picture = input.Picture, Printed = input.Printed };
+        }
+
+        /// <summary>The row that stores a picture for the employee of its ID.</summary>
+        public static jalvoTec.Models.EmployeePictures ConvertBaseProperties(EMEmployeePicture input)
+        {
+            return new jalvoTec.Models.EmployeePictures { EmployeeId = input.ID, Picture = input.Picture, Printed = input.Printed };
+        }
     }
 }
