@@ -446,7 +446,7 @@ namespace jalvoTec.Services.Graph
             if (total > MaxTotalAttachmentBytes)
                 return SendResult.Failed(
                     $"Attachments total {total / (1024 * 1024)} MB, over the {MaxTotalAttachmentBytes / (1024 * 1024)} MB limit.");
-            return SendResult.Ok();
+            return SendResult.Ok(null);
         }
 
         private static Message CloneMessage(Message template, List<Microsoft.Graph.Models.Recipient> toRecipients, List<Attachment> attachments)
