@@ -34,7 +34,7 @@ namespace jalvoTec
         /// <summary>
         /// Display order of the line; values are not constrained to be unique here.
         /// </summary>
-        public int? LineSort { get; set; }
+        public int LineSort { get; set; }
 
         [StringLength(125)]
         public string? CustomerPO { get; set; }

@@ -551,7 +551,7 @@ namespace jalvoTec.Repositories
                                     PriceEach = i.PriceEach,
                                     ProjectID = i.ProjectId,
                                     BusinessUnitDisplay = i.Project.BusinessUnit,
-                                    LineSort = i.LineSort ?? 0,
+                                    LineSort = i.LineSort,
                                     CustomerPO = i.CustomerPo ?? "",
                                 })
                                 .ToListAsync();
@@ -569,7 +569,7 @@ namespace jalvoTec.Repositories
                                     Quantity = i.Quantity,
                                     PriceEach = i.PriceEach,
                                     ProjectID = i.ProjectId,
-                                    LineSort = i.LineSort ?? 0,
+                                    LineSort = i.LineSort,
                                     CustomerPO = i.CustomerPo ?? "",
                                 })
                                 .ToListAsync();

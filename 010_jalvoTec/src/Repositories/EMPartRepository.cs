@@ -117,7 +117,7 @@ namespace jalvoTec.Repositories
                     PublishedPrice = pbi.ListEach ?? 0,
                     VendorCommission = pbi.VendorCommission ?? 0,
                     Profit = pbi.Profit ?? 0,
-                    EndCustomerDiscount = pbi.CustomerDiscount ?? 0,
+                    EndCustomerDiscount = pbi.CustomerDiscount,
                     OrderDealerDiscount = Convert.ToDecimal(pbi.Discount ?? 0),
                     EndCustomerPrice = pbi.PriceEa ?? 0
                 })
