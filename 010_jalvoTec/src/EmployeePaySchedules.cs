@@ -11,9 +11,9 @@ namespace jalvoTec
         [Key]
         public int? EmployeeId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public DateTime? DoubleTimePaySchedule { get; set; }
-        public DateTime? OvertimePaySchedule { get; set; }
-        public DateTime? RegularPaySchedule { get; set; }
+        public string DoubleTimePaySchedule { get; set; }
+        public string OvertimePaySchedule { get; set; }
+        public string RegularPaySchedule { get; set; }
         public int? TravelPaySchedule { get; set; }
     }
 }

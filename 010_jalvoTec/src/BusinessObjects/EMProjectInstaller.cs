@@ -106,9 +106,5 @@ namespace jalvoTec.BusinessObjects
         }
 
 
-        // Values the data layer's callers use, written from those callers.
-        public DateTime? DoubleTime { get; set; }
-        public DateTime? OvertimeTime { get; set; }
-        public DateTime? RegularTime { get; set; }
     }
 }

@@ -719,11 +719,11 @@ namespace jalvoTec.Repositories
                     return r_pay;
                 }
 
-                r_pay.RegularTime = schedules.RegularPaySchedule;
-                r_pay.OvertimeTime = schedules.OvertimePaySchedule;
-                r_pay.DoubleTime = schedules.DoubleTimePaySchedule;
+                r_pay.PaySchedule = schedules.RegularPaySchedule;
+                r_pay.OvertimePaySchedule = schedules.OvertimePaySchedule;
+                r_pay.DoubleTimePaySchedule = schedules.DoubleTimePaySchedule;
                 // A missing travel pay schedule falls back to 1.
-                r_pay.TravelTimePaySchedule = (int)(schedules.TravelPaySchedule.HasValue ? schedules.TravelPaySchedule : 1);
+                r_pay.TravelTimePaySchedule = (schedules.TravelPaySchedule ?? 1).ToString();
             }
             catch (Exception ex)
             {
@@ -753,9 +753,9 @@ namespace jalvoTec.Repositories
                         s.DoubleTimePaySchedule,
                     }).ToDictionaryAsync(d => d.EmployeeId ?? 0, d => new EMProjectInstaller
                     {
-                        RegularTime = d.RegularPaySchedule,
-                        OvertimeTime = d.OvertimePaySchedule,
-                        DoubleTime = d.DoubleTimePaySchedule,
+                        PaySchedule = d.RegularPaySchedule,
+                        OvertimePaySchedule = d.OvertimePaySchedule,
+                        DoubleTimePaySchedule = d.DoubleTimePaySchedule,
                     });
 
                 return schedules;
