@@ -141,7 +141,6 @@ namespace jalvoTec
         [Key]
         public int? CoordinatorUserID { get; set; }
         public string CriticalDeliveryFlag { get; set; }
-        public string Customer { get; set; }
         public int CustomerId { get; set; }
         public string DateInstalled { get; set; }
         public int? DesignerUserID { get; set; }
@@ -155,8 +154,8 @@ namespace jalvoTec
         public string State { get; set; }
         public StatusCode StatusCode { get; set; }
         public int? StatusCodeId { get; set; }
-        public string TotalAmountReceived { get; set; }
-        public string TotalSalePrice { get; set; }
+        public decimal TotalAmountReceived { get; set; }
+        public decimal TotalSalePrice { get; set; }
         public string Zip { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public Companies Branch { get; set; }
