@@ -67,5 +67,11 @@ namespace jalvoTec
         {
             return _context.AzureKeyVault.Where(k => k.KeyName == "CLIENT_SECRET").FirstOrDefault().Value;
         }
+
+        // The vault's address, for AzureKeyVaultClient.
+        public string GetVaultUri()
+        {
+            return _context.AzureKeyVault.Where(k => k.KeyName == "VAULT_URI").FirstOrDefault().Value;
+        }
     }
 }

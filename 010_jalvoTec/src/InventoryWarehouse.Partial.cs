@@ -66,7 +66,7 @@ namespace jalvoTec
         #endregion
         // Columns, links and values the data layer's callers use, written from those callers.
         public string BaseInventoryAccount { get; set; }
-        [NotMapped] public int? CorporateDivisionId { get => CorporateDivisionID; set => CorporateDivisionID = value; }
+        [NotMapped] public int CorporateDivisionId { get => CorporateDivisionID; set => CorporateDivisionID = value; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string ShippingItem { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.

@@ -79,7 +79,7 @@ public class ProjectBomitems
 
     public decimal ListEach { get; set; }
 
-    public decimal? CustomerDiscount { get; set; }
+    public decimal CustomerDiscount { get; set; }
 
     public decimal Gsa { get; set; }
 

@@ -389,7 +389,7 @@ namespace jalvoTec.BusinessObjects
         public decimal PstQstTax { get; set; }
         public decimal PstTax { get; set; }
         public short QbinvoiceId { get; set; }
-        public QbsalesTaxItems QbsalesTaxItem { get => QBSalesTaxItem; set => QBSalesTaxItem = value; }
+        public string QbsalesTaxItem { get => QBSalesTaxItem; set => QBSalesTaxItem = value; }
         public RecordingType RecordingType { get; set; }
         public short? ShowPartNumbersOnInvoice { get; set; }
         public string TermsAndConditions { get; set; }

@@ -151,7 +151,7 @@ namespace jalvoTec.BusinessObjects
                 {
                     ListID = customers.Select(c => c.ListID).FirstOrDefault(),
                     ListName = listName,
-                    Items = listItemIDsAndText
+                    Items = listItemIDsAndText.Values.ToList()
                 };
 
                 // A duplicate name in listNames makes Add throw.
@@ -202,7 +202,7 @@ namespace jalvoTec.BusinessObjects
                 {
                     ListID = customers.Select(c => c.ListID).FirstOrDefault(),
                     ListName = listName,
-                    Items = listItemIDsAndText
+                    Items = listItemIDsAndText.Values.ToList()
                 };
 
                 // Duplicate names in listNames throw here as well.
@@ -245,12 +245,10 @@ namespace jalvoTec.BusinessObjects
         public async System.Threading.Tasks.Task<int?> GetTermOfSaleDaysForOrderAsync(int orderId, int corpDivId)
         {
             // 1. Get the term display name safely
-            var termNameDisplay = await _context.EMOrders
+            var termNameDisplay = await _context.ProjectOrderEntry
                 .AsNoTracking()
-                .Where(c => c.OrderID == orderId)
-                .Select(c => c.Terms == null
-                    ? string.Empty
-                    : c.Terms.DropDownItems.DropDownListItemText)
+                .Where(c => c.ProjectOrderId == orderId)
+                .Select(c => c.TermsofSale ?? string.Empty)
                 .FirstOrDefaultAsync();
 
             // The projection can still yield null when no order matches, so null is folded to
@@ -671,7 +669,7 @@ namespace jalvoTec.BusinessObjects
             {
                 ListName = items.Select(i => i.ListName).FirstOrDefault(),
                 ListID = listId,
-                Items = listItemIDsAndText
+                Items = listItemIDsAndText.Values.ToList()
             };
 
             return list;

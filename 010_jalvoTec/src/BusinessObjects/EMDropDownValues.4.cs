@@ -66,6 +66,8 @@ namespace jalvoTec.BusinessObjects
                 DefaultValue = x.Items.FirstOrDefault(i => i.UseAsDefCustomerOrder == 1)?.Text ?? string.Empty
             });
         }
+        // The division the list is read for: the logged-in user's default division.
+        private int _corporateDivisionID => Globals.LoggedInUser?.DefaultDivision?.ID ?? 0;
         public async Task<List<string>> GetDropDownListItems(string listName)
         {
             var sql = "EXECUTE spQueryDropDownListDataCD {0}, {1};";

@@ -104,7 +104,7 @@ namespace jalvoTec.BusinessObjects
         public string Comments { get; set; }
         public string Description { get; set; }
         public int InventoryStockId { get => InventoryStockID; set => InventoryStockID = value; }
-        public int InvWarehouseId { get => InvWarehouseID; set => InvWarehouseID = value; }
+        public int? InvWarehouseId { get => InvWarehouseID; set => InvWarehouseID = value; }
         public string Location { get; set; }
         public string Minimum { get; set; }
         public string MinLeadtime { get; set; }

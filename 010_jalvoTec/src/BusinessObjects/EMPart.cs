@@ -1048,7 +1048,7 @@ namespace jalvoTec.BusinessObjects
         public int AssemblyBomitemId { get; set; }
         public string AssemblyOrdinal { get; set; }
         public int BillOfMaterialID { get; set; }
-        public int? BomId { get => BOMID; set => BOMID = value; }
+        public int BomId { get => BOMID; set => BOMID = value; }
         public int CategoryID { get; set; }
         public int ClassID { get; set; }
         public Company Company { get; set; }
@@ -1080,7 +1080,7 @@ namespace jalvoTec.BusinessObjects
         public string LineNum { get; set; }
         public string LineNumber { get; set; }
         public decimal LineTotal { get; set; }
-        public double? ManHours { get => Manhours; set => Manhours = value; }
+        public double ManHours { get => Manhours; set => Manhours = value; }
         public string MfgPartNumber { get; set; }
         public decimal Multiplier { get; set; }
         public string Name { get; set; }

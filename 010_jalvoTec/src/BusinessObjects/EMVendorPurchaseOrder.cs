@@ -504,6 +504,9 @@ namespace jalvoTec.BusinessObjects
         }
 
         // Copies simple scalar/value properties only, skipping [NotMapped] properties.
+        internal static void CopyScalarColumns<T>(T source, T target, params string[] excluded)
+            => CopyScalarColumns(source, target, (IEnumerable<string>)excluded);
+
         internal static void CopyScalarColumns<T>(T source, T target, IEnumerable<string> excluded)
         {
             var excludedSet = new HashSet<string>(excluded);
@@ -591,7 +594,7 @@ namespace jalvoTec.BusinessObjects
         public string NumberPO { get; set; }
         public DateTime? OrderDate { get; set; }
         public string OrderedVia { get; set; }
-        public int OrderId { get => OrderID; set => OrderID = value; }
+        public int? OrderId { get => OrderID; set => OrderID = value; }
         public string OrderStatus { get; set; }
         public int PoAckedQtyFound { get; set; }
         public string PoAckListQty { get; set; }

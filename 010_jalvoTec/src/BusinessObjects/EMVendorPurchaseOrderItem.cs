@@ -232,7 +232,7 @@ namespace jalvoTec.BusinessObjects
         public string NumberText { get; set; }
         public EMVendorPurchaseOrderItem PartsInclude { get; set; }
         public int PlusQtyListed { get; set; }
-        public int PoId { get => POID; set => POID = value; }
+        public int? PoId { get => POID; set => POID = value; }
         public int PoitemId { get; set; }
         public decimal POQuantity { get; set; }
         public decimal PostAccountIsTax { get; set; }
@@ -260,7 +260,7 @@ namespace jalvoTec.BusinessObjects
         public decimal UnitPrice { get; set; }
         public string VendorPurchaseOrderItemsFromProjectPo { get; set; }
         // Values the data layer's callers use, written from those callers.
-        public int Poid { get => PoId; set => PoId = value; }
+        public int? Poid { get => PoId; set => PoId = value; }
         public int Status { get; set; }
     }
 }

@@ -10,5 +10,11 @@ namespace jalvoTec.BusinessObjects.HR
         public int ID { get; set; }
         public byte[] Picture { get; set; }
         public short? Printed { get; set; }
+
+        // The row's EmployeeId becomes the ID, as the picture repository keys pictures by employee.
+        public static EMEmployeePicture ConvertBaseProperties(jalvoTec.Models.EmployeePictures input)
+        {
+            return new EMEmployeePicture { ID = input.EmployeeId, Picture = input.Picture, Printed = input.Printed };
+        }
     }
 }
