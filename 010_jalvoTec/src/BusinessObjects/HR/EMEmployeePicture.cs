@@ -11,7 +11,7 @@ namespace jalvoTec.BusinessObjects.HR
         public byte[] Picture { get; set; }
         public short? Printed { get; set; }
 
-        /// <summary>An employee's stored picture; its ID is the employee's.</summary>
+        // The row's EmployeeId becomes the ID, as the picture repository keys pictures by employee.
         public static EMEmployeePicture ConvertBaseProperties(jalvoTec.Models.EmployeePictures input)
         {
             return new EMEmployeePicture { ID = input.EmployeeId, Picture = input.Picture, Printed = input.Printed };
