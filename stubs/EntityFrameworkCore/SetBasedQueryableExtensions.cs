@@ -33,6 +33,29 @@ namespace Microsoft.EntityFrameworkCore
             var context = ContextOf(source);
             var entityType = context.Model.FindEntityType(typeof(TSource))
                 ?? throw new InvalidOperationException($"{typeof(TSource).Name} is not an entity of {context.GetType().Name}.");
+            if (((IInfrastructure<IServiceProvider>)context).Instance.GetService(typeof(IRelationalConnection)) == null)
+            {
+                // A provider without SQL (the in-memory one): the rows are loaded, changed or removed,
+                // and saved, with whatever else the context has pending.
+                var rows = await source.ToListAsync(cancellationToken);
+                foreach (var row in rows)
+                {
+                    var entry = context.Entry(row);
+                    if (setters == null)
+                    {
+                        entry.State = EntityState.Deleted;
+                        continue;
+                    }
+                    if (entry.State == EntityState.Detached) entry.State = EntityState.Unchanged;
+                    foreach (var setter in setters.Setters)
+                    {
+                        entry.Property(setter.Key.Name).CurrentValue = setter.Value;
+                        entry.Property(setter.Key.Name).IsModified = true;
+                    }
+                }
+                await context.SaveChangesAsync(cancellationToken);
+                return rows.Count;
+            }
             var key = entityType.FindPrimaryKey()?.Properties.SingleOrDefault()
                 ?? throw new InvalidOperationException($"{typeof(TSource).Name} needs a one-column key for a set-based statement.");
             var sql = context.GetService<ISqlGenerationHelper>();
