@@ -13,6 +13,8 @@ namespace jalvoTec
     {
         private string connString;
         public int CurrentUserID { get; set; }
+        // The signed-in user's row.
+        public Users CurrentUser => Users.FirstOrDefault(u => u.UserId == CurrentUserID);
 
         // Scopes opened around bulk edits of an order. While a scope is open, line item history for its order
         // is dropped; a scope with a change type logs one history row describing the whole operation instead.

@@ -411,7 +411,7 @@ namespace jalvoTec
         public short Hidden { get; set; }
         public bool IsCommissionWizardAdministrator { get; set; }
         public string LastName { get; set; }
-        public string OndemandEnabled { get; set; }
+        public short OndemandEnabled { get; set; }
         public short SecurityLevel { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string ManagedBy { get; set; }

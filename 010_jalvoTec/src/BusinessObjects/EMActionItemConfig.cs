@@ -310,13 +310,13 @@ namespace jalvoTec.BusinessObjects
         public bool IsMultiple { get; set; }
         public bool IsWindow { get; set; }
         public int NumberWindowsToCreate { get; set; }
-        public string OrderStatuses { get; set; }
+        public List<StatusOption> OrderStatuses { get; set; }
         public int? OrderStatusId { get; set; }
-        public string ProjectStatuses { get; set; }
+        public List<StatusOption> ProjectStatuses { get; set; }
         public string SelectedUser { get; set; }
-        public string Statuses { get; set; }
+        public List<StatusOption> Statuses { get; set; }
         public int StatusId { get; set; }
         public string StatusName { get; set; }
-        public Users Users { get; set; }
+        public List<RosterUser> Users { get; set; }
     }
 }

@@ -15,6 +15,9 @@ namespace jalvoTec.BusinessObjects
 
         // Logged in user
         public static EMUser LoggedInUser;
+
+        // Users alerted of completed action items in this session, each once.
+        public static System.Collections.Generic.List<int> ActionItemAlertIDs = new System.Collections.Generic.List<int>();
         #endregion
 
         #region External API Properties

@@ -108,7 +108,7 @@ namespace jalvoTec.Repositories
                 // by index to link each file to its action item.
                 var projectDocs = docsToAdd.Select(d => new ProjectDocuments
                 {
-                    ProjectId = d.Document.ParentObject.ID,
+                    ProjectId = ((EMObject)d.Document.ParentObject).ID,
                     DocumentName = d.Document.Name,
                     FileExtension = d.Document.FileExtension,
                     OriginalFileName = d.Document.OriginalFileName,

@@ -8,6 +8,7 @@ using Microsoft.Data.SqlClient;
 using System.Data.Common;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
+using A = jalvoTec.BusinessObjects.Globals;
 
 namespace jalvoTec.Repositories
 {
@@ -390,10 +391,10 @@ WHERE [DropDownListItems].[DropDownListID] = 5
                             CheckoutOrderStatusId = SafeInt(reader, 13),
                             RequireOrderChoice = SafeInt(reader, 14) == 1,
                             OrderStatusId = SafeInt(reader, 15),
-                            Alert = SafeInt(reader, 16) ?? 0,
+                            Alert = SafeInt(reader, 16) == 1,
                             EmailUponCompletion = SafeInt(reader, 17) == 1,
                             IsCommissionable = SafeInt(reader, 18) == 1,
-                            CommissionThreshold = SafeDecimal(reader, 19),
+                            CommissionThreshold = (int?)SafeDecimal(reader, 19),
                             ShowVendorPaymentDetails = SafeInt(reader, 20) == 1,
                             DoNotAllowIfCreditHold = SafeInt(reader, 21) == 1
                         });
@@ -487,6 +488,8 @@ WHERE [DropDownListItems].[DropDownListID] = 5
 
             // The user's office name comes from the Csr office when it matches the current office,
             // from the user's office row otherwise, and is "XXX" when that row is missing.
+            var officeName = await this._context.DropDownListItems.Where(d => d.DropDownListItemId == co)
+                                   .Select(d => d.DropDownListItemText.Trim()).FirstOrDefaultAsync();
             var users = await (from u in this._context.Users
                                where u.Enabled == true && u.Hidden == (short)0
                                      && u.IsCommissionWizardAdministrator == false
@@ -509,8 +512,8 @@ WHERE [DropDownListItems].[DropDownListID] = 5
                                    FirstName = u.FirstName,
                                    FirstAndLast = ui.FirstAndLast,
                                    ManagedBy = u.ManagedBy,
-                                   CompanyName = this._context.Csr().CorporateOfficeId == co
-                                       ? (this._context.Csr().CorporateOffice.DropDownListText.Trim() ?? string.Empty)
+                                   CompanyName = officeName != null
+                                       ? officeName
                                        : (o != null ? (o.DropDownListItemText.Trim() ?? string.Empty) : "XXX")
                                }).ToListAsync();
 
@@ -705,7 +708,7 @@ WHERE [DropDownListItems].[DropDownListID] = 5
             // Statuses: the open status list, with no corporate office
             // restriction on the lookup read.
             var statusIds = await (from d in this.ActiveListItems("OpenStatus")
-                                   where config.Statuses.Contains(d.DropDownListItemText.Trim())
+                                   where config.Statuses.Select(s => s.Name).Contains(d.DropDownListItemText.Trim())
                                    select d.DropDownListItemId).ToListAsync();
 
             var existingStatuses = await (from j in ctx.EMActionItemStatuses
@@ -815,7 +818,7 @@ WHERE [DropDownListItems].[DropDownListID] = 5
             if (config.CheckoutProjectStatusId != null)
             {
                 var projectStatusIds = await (from d in this.ActiveListItems("ProjectStatus")
-                                              where config.ProjectStatuses.Contains(d.DropDownListItemText.Trim())
+                                              where config.ProjectStatuses.Select(s => s.Name).Contains(d.DropDownListItemText.Trim())
                                               select d.DropDownListItemId).ToListAsync();
 
                 var existingProjectStatuses = await (from j in ctx.EMActionItemProjectStatuses
@@ -852,7 +855,7 @@ WHERE [DropDownListItems].[DropDownListID] = 5
             if (config.RequireOrderChoice)
             {
                 var orderStatusIds = await (from d in this.ActiveListItems("OrderStatus")
-                                            where config.OrderStatuses.Contains(d.DropDownListItemText.Trim())
+                                            where config.OrderStatuses.Select(s => s.Name).Contains(d.DropDownListItemText.Trim())
                                             select d.DropDownListItemId).ToListAsync();
 
                 var existingOrderStatuses = await (from j in ctx.EMActionItemOrderStatuses
@@ -1104,6 +1107,21 @@ UPDATE DropDownListItems SET DropDownListItemText = {name} WHERE DropDownListIte
         }
 
         // Null-safe column readers.
+        // Whether the signed-in user manages records for the given user.
+        private bool UserManageRecord(int userId)
+        {
+            return this._context.UserManagesRecordForUsers.Any(u => u.ManagedByUserId == this._context.CurrentUserID && u.Userid == userId);
+        }
+
+        // The user list a selection names: 0 for "All Users", a list id given as its number, and
+        // -1 (no list, every user kept) for anything else.
+        private static int GetUserListId(string selectedUser)
+        {
+            if (selectedUser == "All Users")
+                return 0;
+            return int.TryParse(selectedUser, out int listId) ? listId : -1;
+        }
+
         private static string SafeString(IDataRecord r, int ord) => r.IsDBNull(ord) ? string.Empty : r.GetString(ord);
 
         /// <summary>

@@ -1,0 +1,11 @@
+namespace jalvoTec
+{
+    /// <summary>
+    /// Written from its callers: whether this is a development (test) build; the program sets it,
+    /// and queries that differ between test and production read it.
+    /// </summary>
+    public static class AppUtilities
+    {
+        public static bool TestVersion { get; set; }
+    }
+}
