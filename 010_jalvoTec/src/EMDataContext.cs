@@ -14,6 +14,8 @@ namespace jalvoTec
         private string connString;
         public int CurrentUserID { get; set; }
         // The signed-in user's row.
+        // The division the user works in, from the signed-in user's default division.
+        public int? CurrentDivisionID { get; set; } = Globals.LoggedInUser?.DefaultDivision?.ID;
         public Users CurrentUser => Users.FirstOrDefault(u => u.UserId == CurrentUserID);
 
         // Scopes opened around bulk edits of an order. While a scope is open, line item history for its order

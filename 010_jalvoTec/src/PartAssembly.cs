@@ -11,6 +11,6 @@ namespace jalvoTec
         public int PartAssemblyId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string CategoryKey { get; set; }
-        public bool IsAutoCalc { get; set; }
+        public short? IsAutoCalc { get; set; }
     }
 }

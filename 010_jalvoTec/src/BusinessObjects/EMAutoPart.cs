@@ -191,14 +191,49 @@ namespace jalvoTec.BusinessObjects {
         /// writing.
         /// </summary>
         private short Flag(EMAutoPartCalculateFrom value) => (short)(CalculateFrom == value ? 1 : 0);
+
+        /// <summary>Reads AddAsPhase from a row's AddAsBOM flag: a part not added as BOM is added as a phase.</summary>
+        public void ApplyAddAs(short? addAsBOM) {
+            AddAsPhase = addAsBOM != 1;
+        }
+
+        /// <summary>
+        /// Reads a row's calculate-from flags (1 = set) into CalculateFrom and CalculateFromFlags, in the
+        /// order ConvertBaseProperties checks them, and the fixed quantity from UseThisQty.
+        /// </summary>
+        public void ApplyCalculateFrom(short? cost, short? weight, short? squareFoot, short? squareFootAdd,
+            short? manhours, short? qty, short? price, short? list, short? cubes, short? linealFoot,
+            short? linealFootAdd, short? specifyQty, decimal? useThisQty, short? baseQty) {
+            var flags = new List<EMAutoPartCalculateFrom>();
+            if (cost == 1) flags.Add(EMAutoPartCalculateFrom.Cost);
+            if (list == 1) flags.Add(EMAutoPartCalculateFrom.List);
+            if (weight == 1) flags.Add(EMAutoPartCalculateFrom.Weight);
+            if (manhours == 1) flags.Add(EMAutoPartCalculateFrom.Manhours);
+            if (qty == 1) flags.Add(EMAutoPartCalculateFrom.Qty);
+            if (price == 1) flags.Add(EMAutoPartCalculateFrom.CustomerPrice);
+            if (cubes == 1) flags.Add(EMAutoPartCalculateFrom.Cubes);
+            if (baseQty == 1) flags.Add(EMAutoPartCalculateFrom.BaseQty);
+            if (specifyQty == 1) flags.Add(EMAutoPartCalculateFrom.FixedQuantity);
+            if (linealFoot == 1) flags.Add(EMAutoPartCalculateFrom.LinealFoot);
+            if (linealFootAdd == 1) flags.Add(EMAutoPartCalculateFrom.LinealFootAdd);
+            if (squareFoot == 1) flags.Add(EMAutoPartCalculateFrom.SquareFoot);
+            if (squareFootAdd == 1) flags.Add(EMAutoPartCalculateFrom.SquareFootAdd);
+            CalculateFromFlags.Clear();
+            CalculateFromFlags.AddRange(flags);
+            CalculateFrom = flags.Count == 0 ? default(EMAutoPartCalculateFrom)
+                          : flags.Count == 1 ? flags[0]
+                          : EMAutoPartCalculateFrom.Multiple;
+            UseQuantityFromAutoPart = useThisQty != null;
+            Quantity = useThisQty ?? default;
+        }
         // Values the data layer's callers use, written from those callers.
         public int? DescriptionKey { get; set; }
         public int? DescriptionMachineKey { get; set; }
         public int? DescriptionMaterialKey { get; set; }
-        public string Dynamic1 { get; set; }
-        public string Dynamic2 { get; set; }
-        public string Dynamic3 { get; set; }
-        public string Dynamic4 { get; set; }
+        public bool Dynamic1 { get; set; }
+        public bool Dynamic2 { get; set; }
+        public bool Dynamic3 { get; set; }
+        public bool Dynamic4 { get; set; }
         public bool IsAutoCalc { get; set; }
         public string Name { get; set; }
         public string PartNumber { get; set; }

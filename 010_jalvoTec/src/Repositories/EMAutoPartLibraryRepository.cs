@@ -53,7 +53,7 @@ public partial class EMAutoPartLibraryRepository
             // AutoPartIDs.
             if (partIdsByTemplate.TryGetValue(template.AutoPartTemplateID, out List<int>? autoPartIds))
             {
-                mapped.AutoPartIDs = autoPartIds.ToHashSet();
+                mapped.AutoPartIDs.UnionWith(autoPartIds);
             }
             results.Add(mapped);
         }
@@ -359,6 +359,23 @@ public partial class EMAutoPartLibraryRepository
         _context.AutoParts.Attach(row);
         ApplyEditableColumns(part, row);
         await _context.SaveChangesAsync();
+    }
+
+    // The columns the library editor changes: factor, adjustable and mega flags, phase,
+    // assembly, dynamic flags, and the add-as and calculate-from flags.
+    private static void ApplyEditableColumns(EMAutoPart part, AutoParts row)
+    {
+        row.UseThisFactor = part.Factor;
+        row.IsAdjustable = (short)(part.IsAdjustable ? 1 : 0);
+        row.IsMegaAutoPart = (short)(part.IsMegaPart ? 1 : 0);
+        row.AutoPartPhaseId = part.AutoPartPhaseID;
+        row.PartAssemblyId = part.PartAssemblyID;
+        row.Dynamic1 = part.Dynamic1;
+        row.Dynamic2 = part.Dynamic2;
+        row.Dynamic3 = part.Dynamic3;
+        row.Dynamic4 = part.Dynamic4;
+        part.ApplyAddAs(row);
+        part.ApplyCalculateFrom(row);
     }
 
     /// <summary>
