@@ -226,20 +226,44 @@ namespace jalvoTec.Repositories
         /// <param name="type"></param>
         public async Task<List<EMDocument>> GetDocumentsGridASync(int recordId, string type)
         {
-            // Keys here are plural screen names ("Projects", "Companies"), unlike the singular
-            // keys used by the byte methods. An unrecognised key gives an empty list rather than
-            // an error.
+            // Keys are the record's history type names ("Project", "Company"), which the screens
+            // pass, as the byte methods take them. An unrecognised key gives an empty list rather
+            // than an error.
             return type switch
             {
-                "Projects" => await GetProjectDocumentsGrid(recordId).ConfigureAwait(false),
-                "Companies" => await GetCompanyDocumentsGrid(recordId).ConfigureAwait(false),
-                "Contacts" => await GetContactDocumentsGrid(recordId).ConfigureAwait(false),
-                "ServiceAgreements" => await GetServiceAgreementDocumentsGrid(recordId).ConfigureAwait(false),
-                "A360Events" => await GetA360EventDocumentsGrid(recordId).ConfigureAwait(false),
+                "Project" => await GetProjectDocumentsGrid(recordId).ConfigureAwait(false),
+                "Company" => await GetCompanyDocumentsGrid(recordId).ConfigureAwait(false),
+                "Contact" or "Lead" => await GetContactDocumentsGrid(recordId).ConfigureAwait(false),
+                "ServiceAgreement" => await GetServiceAgreementDocumentsGrid(recordId).ConfigureAwait(false),
                 "HelpDesk" => await GetHelpDeskDocumentsGrid(recordId).ConfigureAwait(false),
-                "Assets" => await GetCompanyAssetDocumentsGrid(recordId).ConfigureAwait(false),
+                "Asset" => await GetCompanyAssetDocumentsGrid(recordId).ConfigureAwait(false),
                 _ => new List<EMDocument>()
             };
+        }
+
+        private Task<List<EMDocument>> GetProjectDocumentsGrid(int recordId)
+            => DocumentsGridAsync(_context.ProjectDocuments.Where(d => d.ProjectId == recordId));
+
+        private Task<List<EMDocument>> GetCompanyDocumentsGrid(int recordId)
+            => DocumentsGridAsync(_context.CompanyDocuments.Where(d => d.CompanyId == recordId));
+
+        private Task<List<EMDocument>> GetContactDocumentsGrid(int recordId)
+            => DocumentsGridAsync(_context.ContactDocuments.Where(d => d.ContactId == recordId));
+
+        private Task<List<EMDocument>> GetServiceAgreementDocumentsGrid(int recordId)
+            => DocumentsGridAsync(_context.ServiceAgreementDocuments.Where(d => d.ServiceAgreementId == recordId));
+
+        private Task<List<EMDocument>> GetHelpDeskDocumentsGrid(int recordId)
+            => DocumentsGridAsync(_context.HelpDeskIncidentDocuments.Where(d => d.HelpDeskIncidentId == recordId));
+
+        private Task<List<EMDocument>> GetCompanyAssetDocumentsGrid(int recordId)
+            => DocumentsGridAsync(_context.CompanyAssetDocuments.Where(d => d.CompanyAssetId == recordId));
+
+        /// <summary>A record's documents with their creators, converted as the other readers convert them.</summary>
+        private async Task<List<EMDocument>> DocumentsGridAsync<TDocument>(IQueryable<TDocument> rows) where TDocument : class
+        {
+            var documents = await rows.AsNoTracking().Include("CreatedByUser").ToListAsync().ConfigureAwait(false);
+            return documents.Select(d => (EMDocument)EMDocument.ConvertBaseProperties(d)).ToList();
         }
 
         /// <summary>

@@ -314,16 +314,16 @@ namespace jalvoTec.Repositories
         string tableName,
         string primaryKeyColumn,
         string parentIdColumn,
-        string galleryColumn,
-        int sourceDocId,
-        byte[] contents,
-        int sizeInKb,
-        string createdName,
+        string isGalleryImageParenthesizedColumnName,
+        int originalDocumentId,
+        byte[] updatedBytes,
+        int newSizeInKb,
+        string userFullName,
         int userId)
               {
                     return SaveNewDocumentVersionCore(
-                        tableName, primaryKeyColumn, parentIdColumn, galleryColumn,
-                        sourceDocId, contents, sizeInKb, createdName, userId,
+                        tableName, primaryKeyColumn, parentIdColumn, isGalleryImageParenthesizedColumnName,
+                        originalDocumentId, updatedBytes, newSizeInKb, userFullName, userId,
                         false
                     ).GetAwaiter().GetResult();
                 }
@@ -332,18 +332,81 @@ namespace jalvoTec.Repositories
             string tableName,
             string primaryKeyColumn,
             string parentIdColumn,
-            string galleryColumn,
-            int sourceDocId,
-            byte[] contents,
-            int sizeInKb,
-            string createdName,
+            string isGalleryImageParenthesizedColumnName,
+            int originalDocumentId,
+            byte[] updatedBytes,
+            int newSizeInKb,
+            string userFullName,
             int userId)
         {
             return SaveNewDocumentVersionCore(
-                tableName, primaryKeyColumn, parentIdColumn, galleryColumn,
-                sourceDocId, contents, sizeInKb, createdName, userId,
+                tableName, primaryKeyColumn, parentIdColumn, isGalleryImageParenthesizedColumnName,
+                originalDocumentId, updatedBytes, newSizeInKb, userFullName, userId,
                 true
             );
+        }
+
+        /// <summary>
+        /// Stores new contents as the current version of a document: a copy of the source row (its
+        /// parent, name, type, security, file name, viewing flags and, when named, gallery flag) with
+        /// the new bytes, size, creator, user and time, after which the source row is marked not
+        /// current with this time as its retention date. Both run on the context's connection and
+        /// transaction, synchronously unless runAsync is set. Returns the new row's ID.
+        /// </summary>
+        private async Task<int> SaveNewDocumentVersionCore(string tableName, string primaryKeyColumn, string parentIdColumn,
+            string galleryColumn, int sourceDocId, byte[] contents, int sizeInKb, string createdName, int userId, bool runAsync)
+        {
+            var identifiers = new List<string> { tableName, primaryKeyColumn, parentIdColumn };
+            if (galleryColumn != null) identifiers.Add(galleryColumn);
+            foreach (var identifier in identifiers)
+            {
+                if (string.IsNullOrWhiteSpace(identifier) || !SafeSqlIdentifier.IsMatch(identifier)) throw new ArgumentException("Invalid SQL identifier: " + identifier);
+            }
+
+            string galleryInsert = galleryColumn == null ? "" : ", " + galleryColumn;
+            string gallerySelect = galleryColumn == null ? "" : ", d." + galleryColumn;
+            var sql = $@"INSERT INTO {tableName}
+                            ({parentIdColumn}, [DocumentName], [DocumentType], [SecurityLevel], [CreateDate], [OriginalFileName], [Size],
+                             [CurrentDocument], [CustomerViewable], [Pub], [RetentionDate], [CreatedBy], [Document], [UserID]{galleryInsert})
+                        OUTPUT INSERTED.{primaryKeyColumn}
+                        SELECT d.{parentIdColumn}, d.[DocumentName], d.[DocumentType], d.[SecurityLevel], @Now, d.[OriginalFileName], @Size,
+                               1, d.[CustomerViewable], d.[Pub], NULL, @CreatedBy, @Document, @UserID{gallerySelect}
+                        FROM {tableName} d
+                        WHERE d.{primaryKeyColumn} = @SourceDocId;
+                        UPDATE {tableName} SET [CurrentDocument] = 0, [RetentionDate] = @Now WHERE {primaryKeyColumn} = @SourceDocId;";
+
+            var conn = _context.Database.GetDbConnection();
+            bool openedHere = conn.State != ConnectionState.Open;
+            if (openedHere)
+            {
+                if (runAsync) await conn.OpenAsync(); else conn.Open();
+            }
+            try
+            {
+                using (var cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = sql;
+                    cmd.CommandType = CommandType.Text;
+                    cmd.Transaction = _context.Database.CurrentTransaction?.GetDbTransaction();
+                    cmd.Parameters.Add(new SqlParameter("@Now", SqlDbType.DateTime) { Value = DateTime.Now });
+                    cmd.Parameters.Add(new SqlParameter("@Size", SqlDbType.Int) { Value = sizeInKb });
+                    cmd.Parameters.Add(new SqlParameter("@CreatedBy", SqlDbType.NVarChar, 255) { Value = createdName ?? string.Empty });
+                    cmd.Parameters.Add(new SqlParameter("@Document", SqlDbType.VarBinary, -1) { Value = (object)contents ?? DBNull.Value });
+                    cmd.Parameters.Add(new SqlParameter("@UserID", SqlDbType.Int) { Value = userId });
+                    cmd.Parameters.Add(new SqlParameter("@SourceDocId", SqlDbType.Int) { Value = sourceDocId });
+
+                    object scalar = runAsync ? await cmd.ExecuteScalarAsync() : cmd.ExecuteScalar();
+                    // No row comes back when the source document does not exist.
+                    if (scalar == null || scalar == DBNull.Value)
+                        throw new InvalidOperationException("The new document version was not saved: the source document was not found.");
+                    return Convert.ToInt32(scalar);
+                }
+            }
+            finally
+            {
+                if (openedHere && _context.Database.CurrentTransaction == null && conn.State == ConnectionState.Open)
+                    conn.Close();
+            }
         }
 
 
