@@ -13,6 +13,7 @@ namespace jalvoTec
         public ProjectOrderEntry()
         {
         }
+        [Key]
         public int ProjectOrderId { get; set; }
         public int ProjectId { get; set; }
         public string Name { get; set; }
@@ -162,9 +163,8 @@ namespace jalvoTec
         public string OrderCompletedBy { get; set; }
         public string OrderEntrySob { get; set; }
         public string OrderNumber { get; set; }
-        public ProjectCommissions ProjectCommissions { get; set; }
-        [Key]
-        public int QuoteId { get; set; }
+        [InverseProperty("Order")]
+        public List<ProjectCommissions> ProjectCommissions { get; set; }
         public Users SalesRepUser { get; set; }
         public bool? UseProjectsNreorCommfield { get; set; }
         public bool? UsrCommissionableCostMaterial { get; set; }

@@ -19,7 +19,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Html;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils.Win;
-using DevExpress.XtraBars.Commands;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -27,10 +26,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Items;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Design;
-using DevExpress.XtraRichEdit.Export.Html;
-using emanage.Builders;
 using mirevik.Updates;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
@@ -537,7 +532,7 @@ namespace mirevik
                         server.Text = message.Note ?? string.Empty;
                     else
                         server.HtmlText = "<body style=\"font-family:'Segoe UI';font-size:10pt\">" + message.NoteHtml + "</body>";
-                    Document document = server.Document;
+                    DevExpress.XtraRichEdit.API.Native.Document document = server.Document;
                     var builder = new StringBuilder();
                     var positions = new List<int>();
                     using (var iterator = new DocumentIterator(document, true))
@@ -601,7 +596,7 @@ namespace mirevik
             else
                 FitImages(txtMessage.Document);
         }
-        private void FitImages(Document document)
+        private void FitImages(DevExpress.XtraRichEdit.API.Native.Document document)
         {
             _fittingImages = true;
             try

@@ -11,30 +11,16 @@ using DevExpress.XtraGrid;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using mirevik.Projects.MainProjectWindow;
 using mirevik.CustomizableLayoutControl;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
-using mirevik.Projects.MainProjectWindow.frmProjectQuickQuote;
 using System.Drawing;
-using DevExpress.XtraGrid.Data;
 using DevExpress.XtraRichEdit;
 using System.Threading.Tasks;
-using mirevik.Projects.MainProjectWindow.ProjectAutomations;
-using jalvoTec.Models.Projects;
-using mirevik.Projects.MainProjectWindow.Dialogs;
-using mirevik.Services;
-using mirevik.Projects.MainProjectWindow.frmProjectQuickQuote.services;
-using ShellBrowser;
-using mirevik.DxExtensions;
-using mirevik.Services.ProjectProducts;
-using mirevik.Services.Notifications.ProjectInformation;
-using mirevik.Services.Projects;
-using mirevik.Services.Ordering;
-using ShellBrowser.Models;
 
+using DevExpress.XtraLayout.Utils;
 namespace mirevik
 {
     public partial class ctlProjectInformation
@@ -638,6 +624,15 @@ namespace mirevik
                     Clipboard.SetText(this.ParentProject.ID.ToString());
                     break;
             }
+        }
+
+        /// <summary>Adds one stacked bar of the dollar chart: the value column it shows per stage, its caption and colour.</summary>
+        private void AddStackedSeries(string valueMember, string caption, Color color)
+        {
+            var series = new DevExpress.XtraCharts.Series(caption, DevExpress.XtraCharts.ViewType.StackedBar) { ArgumentDataMember = "Stage" };
+            series.ValueDataMembers.Add(valueMember);
+            series.View.Color = color;
+            chartDollarInfo.Series.Add(series);
         }
     }
 }

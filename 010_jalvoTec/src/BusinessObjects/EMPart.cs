@@ -413,6 +413,22 @@ namespace jalvoTec.BusinessObjects
         /// <summary>
         /// Both lists start non-null, so callers can add to them without checking.
         /// </summary>
+        /// <summary>
+        /// A copy of a part: every value and link of the source, with option and alias lists of its own.
+        /// </summary>
+        public EMPart(EMPart source) : this()
+        {
+            foreach (var property in typeof(EMPart).GetProperties())
+            {
+                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                {
+                    property.SetValue(this, property.GetValue(source));
+                }
+            }
+            PartOptions = new List<EMPartOption>(source.PartOptions ?? new List<EMPartOption>());
+            AliasPartNumber = new List<EMPartNumberAlias>(source.AliasPartNumber ?? new List<EMPartNumberAlias>());
+        }
+
         public EMPart()
         {
             PartOptions = new List<EMPartOption>();
@@ -1048,7 +1064,7 @@ namespace jalvoTec.BusinessObjects
         public int AssemblyBomitemId { get; set; }
         public string AssemblyOrdinal { get; set; }
         public int BillOfMaterialID { get; set; }
-        public int? BomId { get => BOMID; set => BOMID = value; }
+        public int BomId { get => BOMID; set => BOMID = value; }
         public int CategoryID { get; set; }
         public int ClassID { get; set; }
         public Company Company { get; set; }
@@ -1058,7 +1074,7 @@ namespace jalvoTec.BusinessObjects
         public string DifferenceFromOriginal { get; set; }
         public int EditPartId { get; set; }
         public decimal ExtendedCost { get; set; }
-        public int ExtendedSell { get; set; }
+        public decimal ExtendedSell { get; set; }
         public string ExternalPartNum { get; set; }
         public string ExtPartNum { get; set; }
         public bool Found { get; set; }
@@ -1080,7 +1096,7 @@ namespace jalvoTec.BusinessObjects
         public string LineNum { get; set; }
         public string LineNumber { get; set; }
         public decimal LineTotal { get; set; }
-        public double? ManHours { get => Manhours; set => Manhours = value; }
+        public double ManHours { get => Manhours; set => Manhours = value; }
         public string MfgPartNumber { get; set; }
         public decimal Multiplier { get; set; }
         public string Name { get; set; }

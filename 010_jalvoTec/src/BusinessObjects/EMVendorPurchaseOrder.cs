@@ -525,6 +525,9 @@ namespace jalvoTec.BusinessObjects
             CopyScalarColumns(source, target, (IEnumerable<string>)excluded);
 
         // Copies simple scalar/value properties only, skipping [NotMapped] properties.
+        internal static void CopyScalarColumns<T>(T source, T target, params string[] excluded)
+            => CopyScalarColumns(source, target, (IEnumerable<string>)excluded);
+
         internal static void CopyScalarColumns<T>(T source, T target, IEnumerable<string> excluded)
         {
             var excludedSet = new HashSet<string>(excluded);

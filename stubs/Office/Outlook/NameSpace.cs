@@ -3,5 +3,11 @@ namespace Microsoft.Office.Interop.Outlook
 {
     public interface NameSpace : _NameSpace
     {
+        Accounts Accounts { get; }
+        Application Application { get; }
+        Folders Folders { get; }
+        MAPIFolder GetDefaultFolder(OlDefaultFolders FolderType);
+        MAPIFolder GetFolderFromID(string EntryIDFolder, object EntryIDStore = null);
+        object GetItemFromID(string EntryIDItem, object EntryIDStore = null);
     }
 }

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's CheckedListBoxItemCollection (DevExpress is not served): a Collection<CheckedListBoxItem>; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class CheckedListBoxItemCollection : System.Collections.ObjectModel.Collection<CheckedListBoxItem>
+    {
+        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
+        public CheckedListBoxItem Add(object value, string description) { var item = new CheckedListBoxItem(value, description); Add(item); return item; }
+    }
+}
