@@ -319,7 +319,7 @@ namespace jalvoTec
             await RecalculateQuantitiesAndFreight(bom.Option.ID, CurrentQuoteID, quote);
         }
 
-        public async Task RecalculateQuantitiesAndFreight(int optId, int CurrentQuoteID, EMQuote quote)
+        public async Task RecalculateQuantitiesAndFreight(int optId, int CurrentQuoteID = 0, EMQuote quote = null)
         {
             // Check if any (Auto) TV parts need quantity updates
             await UpdateAutoPartQuantities(optId); // Verbose - does number of logics, like check if a part is on the quote to determine whether to refresh the selectable qty
@@ -455,7 +455,7 @@ namespace jalvoTec
                 var partRepo = new EMPartRepository(context);
 
                 // Remove quantity reservations for all of these inventory items for this project (the counts are summed up from the parts being removed above) 
-                await partRepo.RemoveInventoryReservations(inventoryCounts, Project.ID);
+                await partRepo.RevertAllocationToAvailable(inventoryCounts, Project.ID);
             }
 
             // Soft delete parts/BOMs/phases/options

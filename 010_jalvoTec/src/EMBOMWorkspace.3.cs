@@ -159,18 +159,18 @@ namespace jalvoTec {
                     // This iterates over a copy, so any changes to opt.Phases during the awaited
                     // inserts cannot break the enumeration.
                     foreach (var ph in opt.Phases.ToList()) {
-                        var autoParts = await InsertAutoParts(ph.OptionID, ph.ID,
+                        await InsertAutoParts(ph.OptionID, ph.ID,
                             "Phase", CurrentQuoteID, autoTempIds);
                     }
 
                     // Option-level auto parts are inserted after the phase-level ones, so the
                     // option pass sees the phase results.
-                    var autoParts1 = await InsertAutoParts(opt.ID, 0,
+                    await InsertAutoParts(opt.ID, 0,
                         "Option", CurrentQuoteID, autoTempIds);
                 }
 
                 //after we calc the list counts we need to recalc any freight parts if there are paints/mounting
-                var freightParts = await RecalculateQuantitiesAndFreight(opt.ID, CurrentQuoteID, quote);
+                await RecalculateQuantitiesAndFreight(opt.ID, CurrentQuoteID, quote);
             }
         }
 
@@ -496,9 +496,8 @@ namespace jalvoTec {
                     var partRepository = new EMPartRepository(context);
                     var parts = newOptions.SelectMany(o => o.Phases).SelectMany(p => p.BOMs).SelectMany(b => b.Items).ToList();
 
-                    await partRepository.UpdateTaxesAndVendorCommissions(Project.ID, this.TaxRate, this.CanadianTax, 
-                        Project.DirectBill, 
-                        Project.Company!.ZipCodeInfo!.State, PricingType, this.CurrentCADTaxProfile, this.Project.CorporateDivision.ID, parts);
+                    await partRepository.SwitchPartsTaxToNewDivision(Project.ID, this.Project.CorporateDivision.ID,
+                        Project.Company!.ZipCodeInfo!.State, Project.DirectBill, this.CanadianTax, this.TaxRate, PricingType, this.CurrentCADTaxProfile, parts);
                 }
 
                 //add the options to the db
@@ -550,14 +549,14 @@ namespace jalvoTec {
 
                     // The saved entity's generated IDs are used here, because they are the keys
                     // the auto-part and freight logic look up.
-                    var autoParts = await InsertAutoParts(opt.ProjectOptionId, 0, "Option", CurrentQuoteID);
+                    await InsertAutoParts(opt.ProjectOptionId, 0, "Option", CurrentQuoteID);
 
                     foreach (var ph in opt.Phases) {
-                        var autoPartsPhase = await InsertAutoParts(ph.ProjectOptionId, ph.ProjectPhaseId, "Phase", CurrentQuoteID);
+                        await InsertAutoParts(ph.ProjectOptionId, ph.ProjectPhaseId, "Phase", CurrentQuoteID);
                     }
 
                     //after we calc the list counts we need to recalc any freight parts if there are paints/mounting
-                    var freightParts = await RecalculateQuantitiesAndFreight(opt.ProjectOptionId, CurrentQuoteID, quote);
+                    await RecalculateQuantitiesAndFreight(opt.ProjectOptionId, CurrentQuoteID, quote);
                 }
 
                 //rebuild the relationships
@@ -651,9 +650,9 @@ namespace jalvoTec {
                     var partRepository = new EMPartRepository(context);
                     var parts = newPhases.SelectMany(p => p.BOMs).SelectMany(b => b.Items).ToList();
 
-                    await partRepository.UpdateTaxesAndVendorCommissions(Project.ID, this.TaxRate, this.CanadianTax, 
-                        Project.DirectBill, Project.Company.ZipCodeInfo.State,
-                        PricingType, this.CurrentCADTaxProfile, this.Project.CorporateDivision.ID, parts);
+                    await partRepository.SwitchPartsTaxToNewDivision(Project.ID, this.Project.CorporateDivision.ID,
+                        Project.Company.ZipCodeInfo.State, Project.DirectBill,
+                        this.CanadianTax, this.TaxRate, PricingType, this.CurrentCADTaxProfile, parts);
                 }
 
                 context.ProjectPhases.AddRange(newPhases);
@@ -683,11 +682,11 @@ namespace jalvoTec {
 
                 //loop thru new phases to add auto parts
                 foreach (var p in newPhases) {
-                    var autoParts = await InsertAutoParts(p.ProjectOptionId, p.ProjectPhaseId, "Phase", CurrentQuoteID);
+                    await InsertAutoParts(p.ProjectOptionId, p.ProjectPhaseId, "Phase", CurrentQuoteID);
                 }
 
                 //after we calc the list counts we need to recalc any freight parts if there are paints/mounting
-                var freightParts = await RecalculateQuantitiesAndFreight(optId, CurrentQuoteID, quote);
+                await RecalculateQuantitiesAndFreight(optId, CurrentQuoteID, quote);
 
                 //rebuild the relationships
                 this.BuildAllRelationships();

@@ -103,7 +103,7 @@ namespace jalvoTec
                 {
                     EMPartRepository partsRepo = new EMPartRepository(context);
                     var allItemsToUpdate = newBoms.SelectMany(b => b.Items).ToList();
-                    await partsRepo.UpdateTaxesAndVendorCommissions(Project.ID, TaxRate, this.CanadianTax, Project.DirectBill, Project.Company.ZipCodeInfo.State, PricingType, CurrentCADTaxProfile, Project.CorporateDivision.ID, allItemsToUpdate);
+                    await partsRepo.SwitchPartsTaxToNewDivision(Project.ID, Project.CorporateDivision.ID, Project.Company.ZipCodeInfo.State, Project.DirectBill, this.CanadianTax, TaxRate, PricingType, CurrentCADTaxProfile, allItemsToUpdate);
                 }                
 
 
@@ -198,7 +198,7 @@ namespace jalvoTec
                 if(origProjId != Project.ID)
                 {
                     var partsRepo = new EMPartRepository(context);
-                    await partsRepo.UpdateTaxesAndVendorCommissions(Project.ID, TaxRate, CanadianTax, Project.DirectBill, Project.Company.ZipCodeInfo.State, PricingType, CurrentCADTaxProfile, Project.CorporateDivision.ID, newBOMItems);
+                    await partsRepo.SwitchPartsTaxToNewDivision(Project.ID, Project.CorporateDivision.ID, Project.Company.ZipCodeInfo.State, Project.DirectBill, CanadianTax, TaxRate, PricingType, CurrentCADTaxProfile, newBOMItems);
                 }
 
                 // The quote item rows are saved with their items through the QuoteItems
@@ -332,7 +332,7 @@ namespace jalvoTec
                     baseAutoPartInfo = await autoRepo.GetAutoPartsToUseForOptionsAsync(autoPartTemplateIds);
                     // Auto parts with no phase are grouped under phase ID 0.
                     var phaseIds = new HashSet<int>(baseAutoPartInfo.Select(a => a.AutoPartPhaseID.GetValueOrDefault()).Distinct().ToList());
-                    var phases = await autoRepo.CreatePhasesForAutoPartsAsync(NewOptionID, Project.ID, CurrentQuoteID, phaseIds, "Auto Parts", ignoreExisting: true);
+                    var phases = await autoRepo.CreatePhasesForAutoPartsAsync(NewOptionID, Project.ID, CurrentQuoteID, phaseIds, "Auto Parts");
                     foreach (var phase in phases)
                     {
                         //Make sure new option ID makes it on the phase here which is its best chance to get there (it could make it in the call to autopartrepository above but this is safe too)

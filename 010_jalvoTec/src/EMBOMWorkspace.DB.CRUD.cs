@@ -38,7 +38,7 @@ namespace jalvoTec
 
                     // Reservations are released before the delete because they are computed from
                     // the parts, which must still exist at this point.
-                    await new EMPartRepository(context).RemoveInventoryReservations(grouped, Project.ID);
+                    await new EMPartRepository(context).RevertAllocationToAvailable(grouped, Project.ID);
                 }
 
                 var phaseRepo = new EMPhaseRepository(context);
@@ -85,7 +85,7 @@ namespace jalvoTec
                         .GroupBy(p => p.MasterPartID)
                         .ToDictionary(grp => grp.Key, grp => grp.Sum(g => g.Quantity));
 
-                    await new EMPartRepository(context).RemoveInventoryReservations(grouped, Project.ID);
+                    await new EMPartRepository(context).RevertAllocationToAvailable(grouped, Project.ID);
                 }
 
                 var bomRepo = new EMBillOfMaterialsRepository(context);
@@ -127,7 +127,7 @@ namespace jalvoTec
                         .GroupBy(p => p.MasterPartID)
                         .ToDictionary(grp => grp.Key, grp => grp.Sum(g => g.Quantity));
 
-                    await partRepo.RemoveInventoryReservations(grouped, Project.ID);
+                    await partRepo.RevertAllocationToAvailable(grouped, Project.ID);
                 }
 
                 await partRepo.DeletePartsAsync(partIds, finishIds, sifIds);

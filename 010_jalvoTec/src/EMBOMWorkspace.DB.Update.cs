@@ -185,7 +185,7 @@ namespace jalvoTec
                     CanadianTax,
                     value,
                     field,
-                    targetTotal: targetTotalSale);
+                    targetTotalSell: targetTotalSale);
             }
 
             // Sync down to local memory 

@@ -340,7 +340,7 @@ public class ProjectBomitems
     public string DifferenceFromOriginal { get; set; }
     public double? DiscountToApply { get; set; }
     public bool ExcludeTax { get; set; }
-    public int? GstoverrideC { get; set; }
+    public short? GstoverrideC { get; set; }
     public string HeaderCustom1 { get; set; }
     public bool IsTaxedTotalChanged { get; set; }
     public string LineNumber { get; set; }

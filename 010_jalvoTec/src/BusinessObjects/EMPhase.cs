@@ -277,5 +277,7 @@ namespace jalvoTec.BusinessObjects
         public string Number { get; set; }
         public EMOption ParentOption { get; set; }
         public EMQuote ParentQuote { get; set; }
+        // The phase's stage; freight is figured only for vendors of parts whose stage code is not 0.
+        public EMStageCode StageCode { get; set; }
     }
 }

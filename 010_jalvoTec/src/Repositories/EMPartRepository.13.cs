@@ -96,7 +96,7 @@ namespace jalvoTec.Repositories
                 item.ModifiedBy = Globals.LoggedInUser.FullName;
                 item.ModifiedDate = DateTime.Now;
 
-                var hist = MapPartToChangeHistory(item, updateTaxes: true);
+                var hist = MapPartToChangeHistory(item, false);
 
                 hist.ProjectId = bomInfo?.ParentOption?.ProjectId;
                 hist.BOMName = bomInfo?.Bomname?.Trim();

@@ -140,15 +140,10 @@ namespace jalvoTec.Repositories
         public async Task<List<EMPart>> UpdateAllItemTaxRatesForProjectAsync(int projectId, decimal taxRate, bool cadTax, string state,  string pricingType, EMCanadianTaxProfile cadTaxProfile, int cDivID, bool updateOrdered)
         {
 
-            // Both lookups are started together and awaited together. Both use the same _context,
-            // which EF Core does not allow to run concurrent operations on one context.
-            Task<Dictionary<string, short>> gstLookupTask = GetCadTaxableByExpense("GST", cDivID);
-            Task<Dictionary<string, short>> pstLookupTask = GetCadTaxableByExpense("PST", cDivID);
-
-            await Task.WhenAll(gstLookupTask, pstLookupTask);
-
-            Dictionary<string, short> gstLookUp = await gstLookupTask;
-            Dictionary<string, short> pstLookUp = await pstLookupTask;
+            // The lookups run one after the other: both use the same _context, which EF Core does
+            // not allow to run concurrent operations on one context.
+            Dictionary<string, short> gstLookUp = await GetCadTaxableByExpense("GST", cDivID);
+            Dictionary<string, short> pstLookUp = await GetCadTaxableByExpense("PST", cDivID);
 
 
             List<ProjectBomitems> impactedItems = await _context.ProjectBomitems
@@ -208,6 +203,30 @@ namespace jalvoTec.Repositories
 
             await _context.SaveChangesAsync();
             return impactedItems.Select(EMPart.ConvertBaseProperties).ToList();
+        }
+
+        // Per parts category of the division, its flag (0 or 1) for the given Canadian tax, "GST" or "PST".
+        private async Task<Dictionary<string, short>> GetCadTaxableByExpense(string expense, int cDivID)
+        {
+            var rows = await _context.DropDownListItems.AsNoTracking()
+                .Where(d => d.ParentList.DropDownListText.Trim() == "Parts Categories" && d.CorporateDivisionDropDown.CorporateDivisionId == cDivID)
+                .Select(d => new { Key = d.DropDownListItemText.Trim(), d.CorporateDivisionDropDown.Gst, d.CorporateDivisionDropDown.Pst })
+                .ToListAsync();
+            var lookup = new Dictionary<string, short>();
+            foreach (var row in rows)
+                lookup[row.Key] = (expense == "GST" ? row.Gst : row.Pst) ?? 0;
+            return lookup;
+        }
+
+        // Sets the part's Taxable flag from its parts category's setting for the state; a category
+        // the state does not list is not taxable.
+        private async Task GetTaxableByState(string state, ProjectBomitems part, int cDivID, ProjectBom parent)
+        {
+            string category = part.PartsCategory?.Trim() ?? string.Empty;
+            part.Taxable = await _context.TaxableByCategoryAndState.AsNoTracking()
+                .Where(t => t.State == state && t.PartsCategory.Trim() == category)
+                .Select(t => (short?)t.Taxable)
+                .FirstOrDefaultAsync() ?? 0;
         }
 
         public static void ApplyCanadianTaxesPerPart(

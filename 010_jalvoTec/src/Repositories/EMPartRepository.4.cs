@@ -321,7 +321,7 @@ namespace jalvoTec.Repositories
         public async Task DeleteSurchargeAsync(params int[] bomItemIds)
         {
             var _bomItemOptions = _context.ProjectBomitemsSifOptions
-                    .Where(s => s.ProjectBomitemOptionsId.HasValue && bomItemIds.Contains(s.ProjectBomitemOptionsId.Value));
+                    .Where(s => bomItemIds.Contains(s.BomitemId));
             _context.ProjectBomitemsSifOptions.RemoveRange(_bomItemOptions);
 
             var _bomItemsToRemove = _context.ProjectBomitems

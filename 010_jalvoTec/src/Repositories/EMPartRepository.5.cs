@@ -363,7 +363,7 @@ namespace jalvoTec.Repositories
             if (delta < 0)
             {
                 // Releasing uses the surplus count as a positive amount, e.g. 10 to 7 releases 3.
-                await RemoveInventoryReservations(
+                await RevertAllocationToAvailable(
                     new Dictionary<int, decimal> { { partId, -delta } },
                     projectId);
                 return;

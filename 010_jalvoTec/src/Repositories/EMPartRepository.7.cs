@@ -21,7 +21,7 @@ namespace jalvoTec.Repositories
             string pricingType,
             bool cadTax,
             double taxRate,
-            byte cadTaxProfile,
+            EMCanadianTaxProfile cadTaxProfile,
             decimal? CustDisc,
             int corpDivId,
             string state)
