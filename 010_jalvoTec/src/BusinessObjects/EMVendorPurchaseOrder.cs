@@ -520,9 +520,6 @@ namespace jalvoTec.BusinessObjects
             return target;
         }
 
-        // The same copy with the excluded names listed in the call.
-        internal static void CopyScalarColumns<T>(T source, T target, params string[] excluded) =>
-            CopyScalarColumns(source, target, (IEnumerable<string>)excluded);
 
         // Copies simple scalar/value properties only, skipping [NotMapped] properties.
         internal static void CopyScalarColumns<T>(T source, T target, params string[] excluded)
