@@ -341,7 +341,7 @@ namespace jalvoTec.BusinessObjects
                 if (input.PurchaseOrderItem.BOMItem != null)
                 {
                     output.VendorRef = input.PurchaseOrderItem.BOMItem.VendorRef;
-                    output.ListPrice = input.PurchaseOrderItem.BOMItem.ListEach ?? 0;
+                    output.ListPrice = input.PurchaseOrderItem.BOMItem.ListEach;
                     output.SellPrice = input.PurchaseOrderItem.BOMItem.PriceEa ?? 0;
                 }
             }

@@ -287,7 +287,7 @@ namespace jalvoTec.BusinessObjects
 
 
         // Values the data layer's callers use, written from those callers.
-        public int? Poid { get => PoId; set => PoId = value; }
+        public int? Poid { get => PoId; set => POID = value; }
         public int Status { get; set; }
     }
 }
