@@ -116,7 +116,6 @@ namespace jalvoTec.Repositories
                     OrderDealerPrice = pbi.CostEach,
                     PublishedPrice = pbi.ListEach,
                     VendorCommission = pbi.VendorCommission ?? 0,
-                    Profit = pbi.Profit ?? 0,
                     EndCustomerDiscount = pbi.CustomerDiscount,
                     OrderDealerDiscount = Convert.ToDecimal(pbi.Discount ?? 0),
                     EndCustomerPrice = pbi.PriceEa ?? 0
