@@ -10,5 +10,7 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         [Key]
         public int ApplicableStateId { get; set; }
+        public int CorporateDivisionId { get; set; }
+        public string SalesTaxItemName { get; set; }
     }
 }

@@ -34,7 +34,7 @@ namespace jalvoTec
         /// <summary>
         /// Display order of the line; values are not constrained to be unique here.
         /// </summary>
-        public int? LineSort { get; set; }
+        public int LineSort { get; set; }
 
         [StringLength(125)]
         public string? CustomerPO { get; set; }
@@ -48,7 +48,7 @@ namespace jalvoTec
         public ICollection<CustomInvoiceItemInvoiceQuantities> InvoiceQuantities { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         [NotMapped] public string CustomerPo { get => CustomerPO; set => CustomerPO = value; }
-        public string Invoiced { get; set; }
+        public decimal Invoiced { get; set; }
         public int ProjectPaymentId { get; set; }
     }
 }

@@ -8,11 +8,11 @@ namespace jalvoTec
     public class PaymentDistributions
     {
         // Columns, links and values the data layer's callers use, written from those callers.
-        public DateTime AppliedDate { get; set; }
+        public DateTime? AppliedDate { get; set; }
         [Key]
         public int? InvoiceId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string AmountApplied { get; set; }
+        public decimal? AmountApplied { get; set; }
         public int IncamingId { get; set; }
     }
 }

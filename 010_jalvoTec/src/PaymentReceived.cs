@@ -10,7 +10,7 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public string DepositTo { get; set; }
         [Key]
-        public int InvoiceId { get; set; }
+        public int? InvoiceId { get; set; }
         public int PaymentTypeId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public decimal? CreditAdjustAmount { get; set; }

@@ -174,7 +174,7 @@ namespace jalvoTec
         public DateTime? LastUpdatedDate { get; set; }
         public DateTime OrderDate { get; set; }
         public string ProjectOrderNumber { get; set; }
-        public string Shippingstateid { get; set; }
+        public int? Shippingstateid { get; set; }
         public bool Void { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string EMOrderNo { get; set; }

@@ -12,6 +12,6 @@ namespace jalvoTec
         public int ProjectOrderId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int AccountId { get; set; }
-        public string WipcogValue { get; set; }
+        public decimal WipcogValue { get; set; }
     }
 }

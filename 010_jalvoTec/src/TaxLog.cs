@@ -12,6 +12,6 @@ namespace jalvoTec
         [Key]
         public int? EntityId { get; set; }
         public string EntityType { get; set; }
-        public decimal TaxAmount { get; set; }
+        public decimal? TaxAmount { get; set; }
     }
 }

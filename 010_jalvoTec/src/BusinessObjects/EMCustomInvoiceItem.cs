@@ -74,7 +74,7 @@ namespace jalvoTec.BusinessObjects
             output.PriceEach = input.PriceEach;
             output.ProjectID = input.ProjectId;
             output.OrderID = input.OrderId;
-            output.LineSort = input.LineSort ?? 0;
+            output.LineSort = input.LineSort;
             output.CustomerPO = input.CustomerPO;
 
             if (input.Project != null)

@@ -370,6 +370,28 @@ namespace jalvoTec.BusinessObjects
 
             return emObject;
         }
+        /// <summary>
+        /// Fills the invoice from a row of the invoice queries (stored procedure or SQL text): each
+        /// column sets the writable property of the same name, case ignored; NULL leaves the default.
+        /// </summary>
+        public void AssociateData(System.Data.IDataRecord record)
+        {
+            for (int i = 0; i < record.FieldCount; i++)
+            {
+                var property = GetType().GetProperty(record.GetName(i),
+                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
+                if (property == null || !property.CanWrite || record.IsDBNull(i))
+                    continue;
+                Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                object value = record.GetValue(i);
+                if (type == typeof(bool) && !(value is bool))
+                    value = Convert.ToInt32(value) != 0;
+                else if (type.IsEnum || !(type.IsPrimitive || type == typeof(decimal) || type == typeof(string) || type == typeof(DateTime)))
+                    continue;
+                property.SetValue(this, Convert.ChangeType(value, type));
+            }
+        }
+
         // Values the data layer's callers use, written from those callers.
         public string AdditionalBillToNotes { get; set; }
         public string Comment { get; set; }
@@ -379,11 +401,11 @@ namespace jalvoTec.BusinessObjects
         public decimal GstTax { get; set; }
         public decimal InvoiceAmount { get; set; }
         public bool IsSalesTax { get; set; }
-        public string LineItemOrderByList { get; set; }
+        public List<Tuple<string, decimal>> LineItemOrderByList { get; set; }
         public string Notes { get; set; }
         public DateTime? PaymentDate { get; set; }
-        public string ProductAccountAmounts { get; set; }
-        public string ProductTypeTotals { get; set; }
+        public List<EMProjectOrderItemAccount> ProductAccountAmounts { get; set; }
+        public List<Tuple<string, decimal>> ProductTypeTotals { get; set; }
         public string ProjectOrderNumber { get; set; }
         public int ProjectPaymentId { get; set; }
         public decimal PstQstTax { get; set; }

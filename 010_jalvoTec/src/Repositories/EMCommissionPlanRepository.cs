@@ -468,7 +468,7 @@ namespace jalvoTec.Repositories
                 .Select(g => new
                 {
                     OrderID = g.Key,
-                    Commissionable = g.Sum(x => x.Commissionable) ?? 0M,
+                    Commissionable = g.Sum(x => (decimal?)x.Commissionable) ?? 0M,
                     OrderSale = g.Sum(x => (decimal?)x.LineTotal) ?? 0M
                 })
                 .ToDictionaryAsync(x => x.OrderID, x => x);
@@ -480,7 +480,7 @@ namespace jalvoTec.Repositories
                 .Select(g => new
                 {
                     OrderID = g.Key,
-                    Sum = g.Sum(x => x.JournalCost) ?? 0M
+                    Sum = g.Sum(x => (decimal?)x.JournalCost) ?? 0M
                 })
                 .ToDictionaryAsync(x => x.OrderID, x => x.Sum);
 

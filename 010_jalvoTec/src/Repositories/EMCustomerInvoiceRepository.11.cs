@@ -43,7 +43,7 @@ namespace jalvoTec.Repositories
                     ID = p.BillToId!.Value,
                     Name = context.Companies.Where(c => c.CompanyId == p.BillToId!.Value).Select(c => c.CompanyName).FirstOrDefault()
                 },
-                AppliedDeposits = context.Deposits.Where(d => d.ProjectPaymentId == invoiceId).Sum(d => d.DepositAmount) ?? 0,
+                AppliedDeposits = context.Deposits.Where(d => d.ProjectPaymentId == invoiceId).Sum(d => (decimal?)d.DepositAmount) ?? 0,
                 AccountPostings = context.ProjectInvoiceItemAccount.Where(a => a.InvoiceId == invoiceId && a.CreditId == null).Select(a => new EMProjectInvoiceItemAccount
                 {
                     ProjectInvoiceItemAccountId = a.ProjectInvoiceItemAccountId,

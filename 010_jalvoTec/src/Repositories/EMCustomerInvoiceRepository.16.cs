@@ -32,7 +32,7 @@ namespace jalvoTec.Repositories
                             .Sum(x => (decimal?)((x.PaymentAmount ?? 0m) + (x.CreditAmount ?? 0m) + x.CreditTax)) ?? 0m,
                         AppliedDeposits = context.Deposits
                             .Where(d => d.ProjectPaymentId == p.ProjectPaymentId && d.TxnDate <= asOfDate)
-                            .Sum(d => d.DepositAmount) ?? 0m,
+                            .Sum(d => (decimal?)d.DepositAmount) ?? 0m,
                         AppliedDiscounts = p.DiscountAmount ?? 0m
                     });
 
@@ -108,7 +108,7 @@ namespace jalvoTec.Repositories
                         }).ToList(),
                     AppliedDeposits = context.Deposits
                             .Where(d => d.ProjectPaymentId == p.ProjectPaymentId && d.TxnDate <= asOfDate)
-                            .Sum(d => d.DepositAmount) ?? 0m,
+                            .Sum(d => (decimal?)d.DepositAmount) ?? 0m,
                     DiscountAmount = p.DiscountAmount ?? 0m,
 
                 }).ToListAsync();

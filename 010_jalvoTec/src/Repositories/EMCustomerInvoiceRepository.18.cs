@@ -32,22 +32,22 @@ namespace jalvoTec.Repositories
                         .Sum(i => i.LineTotal) ?? 0,
                     TotalSaleTax = context.ProjectOrderItems
                         .Where(i => i.ProjectOrderId == orderId)
-                        .Sum(i => i.Tax) ?? 0,
+                        .Sum(i => (decimal?)i.Tax) ?? 0,
                     TotalInvoiced = context.ProjectPayments
                         .Where(p => p.ProjectOrderId == orderId)
-                        .Sum(p => p.InvoiceAmount) ?? 0,
+                        .Sum(p => (decimal?)p.InvoiceAmount) ?? 0,
                     TotalInvoicedTax = context.ProjectPayments
                         .Where(p => p.ProjectOrderId == orderId)
                         .Sum(p => p.Tax) ?? 0,
                     OtherInvoicesAmount = context.ProjectPayments
                         .Where(p => p.ProjectOrderId == orderId && p.ProjectPaymentId != excludeInvoiceId)
-                        .Sum(p => p.InvoiceAmount) ?? 0,
+                        .Sum(p => (decimal?)p.InvoiceAmount) ?? 0,
                     OtherInvoicesTax = context.ProjectPayments
                         .Where(p => p.ProjectOrderId == orderId && p.ProjectPaymentId != excludeInvoiceId)
                         .Sum(p => p.Tax) ?? 0,
                     AvailableDeposit = context.Deposits
                         .Where(d => d.ProjectOrderId == orderId && d.ProjectPaymentId == null)
-                        .Sum(d => d.DepositAmount) ?? 0,
+                        .Sum(d => (decimal?)d.DepositAmount) ?? 0,
                     QBTaxItem = context.Projects
                         .Where(p => p.ProjectId == o.ProjectId)
                         .Select(p => p.Company.QbtaxItem)
@@ -55,7 +55,7 @@ namespace jalvoTec.Repositories
                     WIPAmount = context.ProjectVendorInvoiceItemAccount
                     .Where(a => a.POInvoice.ProjectPurchaseOrder.ProjectOrderId == orderId
                         && a.Account.Cogsaccount != null)
-                        .Sum(a => a.Amount) ?? 0
+                        .Sum(a => (decimal?)a.Amount) ?? 0
                 }).FirstOrDefaultAsync();
             if (oData == null)
             {

@@ -223,7 +223,7 @@ namespace jalvoTec.Repositories
         {
             var query = context.ProjectOrderItemAccount
                 .AsNoTracking()
-                .Where(a => a.ProjectOrderId == orderId && itemIds.Contains(a.ProjectOrderItemId) && a.InvoicedAmount < a.Amount);
+                .Where(a => a.ProjectOrderId == orderId && itemIds.Contains(a.ProjectOrderItemId ?? 0) && a.InvoicedAmount < a.Amount);
 
             var rows = await query
                 .Select(a => new EMProjectOrderItemAccount
@@ -366,8 +366,8 @@ namespace jalvoTec.Repositories
                     .Where(p => p.ProjectOrderId == orderId && p.ProjectPaymentId != excludeInvoiceId)
                     .Select(p => new
                     {
-                        p.InvoiceAmount,
-                        p.InvoiceTax
+                        InvoiceAmount = (decimal?)p.InvoiceAmount,
+                        InvoiceTax = (decimal?)p.InvoiceTax
                     })
                     .FirstOrDefaultAsync();
 
@@ -404,7 +404,7 @@ namespace jalvoTec.Repositories
 
                     InvoiceAmount = p.InvoiceAmount,
 
-                    LineItems = p.LineItems,
+                    LineItems = p.LineItems.Select(l => EMInvoiceLineItem.Convert(l)).ToList(),
                     GstTax = p.GstTax,
                     PstTax = p.PstTax,
                     GstHstTax = p.GstHstTax,

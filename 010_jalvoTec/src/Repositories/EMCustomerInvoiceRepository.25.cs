@@ -18,7 +18,7 @@ namespace jalvoTec.Repositories
                         .Select(gWip => new {
                             WipAccountId = gWip.Key.WipAccountId,
                             CogsAccountId = gWip.Key.CogsAccountId,
-                            WipAmount = gWip.Sum(x => x.Amount) ?? 0
+                            WipAmount = gWip.Sum(x => (decimal?)x.Amount) ?? 0
                         });
 
             // A customer billing line links to every account whose Cogsaccount is that line's
@@ -29,7 +29,7 @@ namespace jalvoTec.Repositories
                         select new {
                             WipAccountId = gCogs.Key.WipAccountId,
                             CogsAccountId = gCogs.Key.CogsAccountId,
-                            CogsAmount = gCogs.Sum(x => x.Amount) ?? 0
+                            CogsAmount = gCogs.Sum(x => (decimal?)x.Amount) ?? 0
                         };
 
             // This is an inner join, so it keeps only the pairs that have both vendor costs and
@@ -48,7 +48,7 @@ namespace jalvoTec.Repositories
                         .Select(gWip => new {
                             WipAccountId = gWip.Key.WipAccountId,
                             CogsAccountId = gWip.Key.CogsAccountId,
-                            WipAmount = gWip.Sum(x => x.Amount) ?? 0
+                            WipAmount = gWip.Sum(x => (decimal?)x.Amount) ?? 0
                         })
                         .Where(w => !context.ProjectInvoiceItemAccount.Where(c => c.Invoice.ProjectOrderId == orderId)
                             .Join(context.Accounts,

@@ -610,5 +610,81 @@ namespace jalvoTec.Repositories
                 })
                 .FirstOrDefaultAsync();
         }
+
+        // The next serial for a new invoice of the project: one past the invoices it already has.
+        private async Task<string> GetNextCustomerInvoiceNumberAsync(int? projectId)
+        {
+            return (await context.ProjectPayments.CountAsync(p => p.ProjectId == projectId) + 1).ToString();
+        }
+
+        private async Task MarkDepositsAppliedAsync(int invoiceId, bool depositApplied)
+        {
+            var invoice = await context.ProjectPayments.FirstOrDefaultAsync(p => p.ProjectPaymentId == invoiceId);
+            if (invoice == null)
+                return;
+            invoice.DepositApplied = (short)(depositApplied ? 1 : 0);
+            await context.SaveChangesAsync();
+        }
+
+        // The invoice's custom item quantities are replaced by the items' invoiced quantities and
+        // amounts; items not invoiced on it get no row.
+        private async Task ReplaceCustomItemsAsync(int invoiceId, List<EMCustomInvoiceItem> customItems)
+        {
+            context.CustomInvoiceItemInvoiceQuantities.RemoveRange(
+                await context.CustomInvoiceItemInvoiceQuantities.Where(q => q.ProjectPaymentId == invoiceId).ToListAsync());
+            foreach (var item in customItems.Where(i => i.ID > 0 && i.InvoiceQty != 0))
+            {
+                context.CustomInvoiceItemInvoiceQuantities.Add(new CustomInvoiceItemInvoiceQuantities
+                {
+                    ProjectPaymentId = invoiceId,
+                    CustomInvoiceItemId = item.ID,
+                    Quantity = item.InvoiceQty,
+                    Amount = item.InvoiceAmount
+                });
+            }
+            await context.SaveChangesAsync();
+        }
+
+        // Stock still allocated to the order and not issued is released back to available stock;
+        // the caller saves.
+        private async Task ReleaseInventoryAsync(int orderId)
+        {
+            var stockItems = await context.InventoryStockItems
+                .Where(i => i.AllocatedToOrder == orderId && !i.Issued)
+                .ToListAsync();
+            foreach (var item in stockItems)
+            {
+                item.AllocatedToOrder = null;
+                item.Allocated = false;
+                item.AllocatedDate = null;
+                item.Type = "Available";
+                item.Note = $"Released from Order with ID {orderId} on its final invoice";
+                item.Available = true;
+            }
+        }
+
+        // This model keeps no stored order totals: an order's total and invoiced total are summed
+        // from its items and invoices when read (GetCustomerOrder), so there is
+        // nothing to write here.
+        private Task UpdateOrderTotalAsync(int orderId) => Task.CompletedTask;
+
+        private Task UpdateOrderInvoicedTotalAsync(int orderId, decimal invoiceTotal) => Task.CompletedTask;
+
+        // Open invoices: at least 0.05 still owed after payments and credits (whose signs are
+        // ignored), in the division through the record type's parent when one is given.
+        internal static IQueryable<ProjectPayments> QueryOpenInvoices(EMDataContext context, int? corporateDivisionId)
+        {
+            var query = context.ProjectPayments.AsNoTracking()
+                .Where(p => p.InvoiceAmount > 0
+                    && p.InvoiceAmount - (p.PaymentsReceived.Sum(pr => (decimal?)(Math.Abs(pr.PaymentAmount ?? 0) + Math.Abs(pr.CreditAmount ?? 0))) ?? 0) >= 0.05m);
+            if (corporateDivisionId.HasValue)
+            {
+                int corpDivId = corporateDivisionId.Value;
+                query = query.Where(p => (p.RecordType == "Project" && p.Project.CorporateDivisionId == corpDivId)
+                    || (p.RecordType == "Service Ticket" && p.ServiceTicket.CorporateDivisionID == corpDivId)
+                    || (p.RecordType == "Service Agreement" && p.ServiceAgreement.CorporateDivisionId == corpDivId));
+            }
+            return query;
+        }
     }
 }

@@ -114,7 +114,7 @@ namespace jalvoTec.Repositories
             var idsWithBalanceQuery = from i in context.ProjectPayments
                                       where i.CustomerPo != "-1"
                                          && i.DivisionId == corpDivId
-                                         && (i.Qbinvoice.Length == 36 || i.Qblateinvoice.Length == 36)
+                                         && (i.TxnId.Length == 36 || i.QblistId.Length == 36)
                                          && (from p in context.PaymentDistributions
                                              where p.InvoiceId == i.ProjectPaymentId
                                              select p.IncamingId)
@@ -208,7 +208,7 @@ namespace jalvoTec.Repositories
                                                // The key is never null here: a null ProjectOrderId
                                                // maps to 0, and orderIds holds only positive IDs.
                                                ProjectOrderId = g.Key.Value,
-                                               SalesTaxItem = g.FirstOrDefault() == null || (short)g.First().InvoiceByLineItem == 1
+                                               SalesTaxItem = g.FirstOrDefault() == null || g.First().InvoiceByLineItem == 1
                                                    ? ""
                                                    : ((from order in context.ProjectOrderEntry
                                                        join sn in context.CorporateDivisionSalesTaxSolutions
@@ -262,22 +262,22 @@ namespace jalvoTec.Repositories
                 invoice.ID = item.ProjectPaymentId;
                 invoice.Comment = headerNote;
                 invoice.SpecialText = item.SpecialText;
-                invoice.InvoiceByLineItem = (short)item.InvoiceByLineItem == 1;
+                invoice.InvoiceByLineItem = item.InvoiceByLineItem;
                 invoice.PaymentType = item.PaymentType;
-                invoice.Balance = ProjectInvoiceCalculator.Net(item.InvoiceAmount, item.Tax);
+                invoice.Balance = item.InvoiceAmount + (item.Tax ?? 0);
                 invoice.CorporateDivisionList.DivisionID = item.DivisionId;
                 invoice.InvoiceDate = item.InvoiceDate;
                 invoice.DueDate = item.DueBy;
                 invoice.CustomerPO = item.CustomerPo;
                 invoice.AdditionalBillToNotes = item.BillToAttn;
                 invoice.ShowPartNumbersOnInvoice = item.ShowPartNumber;
-                invoice.ShowStatement = item.ShowStatement;
-                invoice.FinalInvoice = item.FinalInvoice ?? false;
+                invoice.ShowStatement = item.ShowStatement == 1;
+                invoice.FinalInvoice = item.FinalInvoice == 1;
                 invoice.InvoiceNumber = item.InvoiceNumber;
                 invoice.QbinvoiceId = item.Qbinvoice;
                 invoice.UserID = item.UserId;
                 invoice.ProjectOrderID = item.ProjectOrderId ?? 0;
-                invoice.Tax = item.Tax;
+                invoice.Tax = item.Tax ?? 0;
                 invoice.Amount = item.InvoiceAmount;
                 invoice.ProjectID = item.ProjectId;
 
@@ -305,7 +305,7 @@ namespace jalvoTec.Repositories
                     .Select(a => new EMProjectOrderItemAccount
                     {
                         AccountID = a.AccountId,
-                        Taxable = a.Taxable,
+                        Taxable = a.Taxable ?? 0,
                         TaxCode = a.TaxCode,
                         Amount = a.Amount
                     }).ToList();
@@ -318,7 +318,7 @@ namespace jalvoTec.Repositories
                     .GroupBy(pto => new { pto.ProductType, pto.LineTotal })
                     .Select(g => new Tuple<string, decimal>(
                         g.Key.ProductType,
-                        g.Sum(pto => pto.LineTotal)))
+                        g.Sum(pto => pto.LineTotal) ?? 0))
                     .ToList();
 
                 var itemsByType = invoice.ProductTypeTotals
@@ -383,11 +383,11 @@ namespace jalvoTec.Repositories
             var idsWithBalanceQuery = from i in context.ProjectPayments
                                       where i.CustomerPo != "-1"
                                           && (!(new[] { 43, 44, 47, 48, 49, 50, 69, 70, 71, 72 }.Contains(i.DivisionId)) && i.SalesMasterId != 52)
-                                          && (!(from p in context.PaymentDistributions
+                                          && (!((from p in context.PaymentDistributions
                                                 where EF.Functions.DateDiffDay(i.InvoiceDate, p.AppliedDate) >= 0 && EF.Functions.DateDiffHour(p.AppliedDate, asOfDate) >= 0 && p.InvoiceId == i.ProjectPaymentId
                                                 select p.AmountApplied)
-                                              .Sum() >= i.InvoiceAmount)
-                                          && (!(from p in context.PaymentDistributions
+                                              .Sum() >= i.InvoiceAmount))
+                                          && (!((from p in context.PaymentDistributions
                                                 where EF.Functions.DateDiffDay(i.InvoiceDate, p.AppliedDate) >= 0 && EF.Functions.DateDiffHour(p.AppliedDate, asOfDate) >= 0 && p.InvoiceId == i.ProjectPaymentId
                                                 select p.AmountApplied)
                                               .Sum() +
@@ -400,7 +400,7 @@ namespace jalvoTec.Repositories
                                                    && cm.DepositTo != "Deposit"
                                                    && cm.InvoiceId == i.ProjectPaymentId
                                                select cm.CreditAdjustAmount)
-                                              .Sum() >= i.InvoiceAmount)
+                                              .Sum() >= i.InvoiceAmount))
                                           && (from cm in context.PaymentReceived
                                               where cm.DepositTo == "Deposit" && cm.InvoiceId == i.ProjectPaymentId
                                               select cm.DepositAmount)
@@ -551,7 +551,7 @@ namespace jalvoTec.Repositories
                                     PriceEach = i.PriceEach,
                                     ProjectID = i.ProjectId,
                                     BusinessUnitDisplay = i.Project.BusinessUnit,
-                                    LineSort = i.LineSort ?? 0,
+                                    LineSort = i.LineSort,
                                     CustomerPO = i.CustomerPo ?? "",
                                 })
                                 .ToListAsync();
@@ -569,7 +569,7 @@ namespace jalvoTec.Repositories
                                     Quantity = i.Quantity,
                                     PriceEach = i.PriceEach,
                                     ProjectID = i.ProjectId,
-                                    LineSort = i.LineSort ?? 0,
+                                    LineSort = i.LineSort,
                                     CustomerPO = i.CustomerPo ?? "",
                                 })
                                 .ToListAsync();

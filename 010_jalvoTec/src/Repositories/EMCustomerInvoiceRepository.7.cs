@@ -36,10 +36,10 @@ namespace jalvoTec.Repositories
                     OrderID = i.OrderId,
                     LineSort = i.LineSort,
                     CustomerPO = i.CustomerPO,
-                    InvoiceQty = i.InvoiceQuantities.Where(q => q.ProjectPaymentId == invId).Sum(q => q.Quantity) ?? 0,
-                    InvoiceAmount = i.InvoiceQuantities.Where(q => q.ProjectPaymentId == invId).Sum(q => q.Amount) ?? 0,
-                    PreviouslyInvoicedQty = i.InvoiceQuantities.Where(q => q.ProjectPaymentId != invId).Sum(q => q.Quantity) ?? 0,
-                    PreviouslyInvoicedAmount = i.InvoiceQuantities.Where(q => q.ProjectPaymentId != invId).Sum(q => q.Amount) ?? 0,
+                    InvoiceQty = i.InvoiceQuantities.Where(q => q.ProjectPaymentId == invId).Sum(q => (decimal?)q.Quantity) ?? 0,
+                    InvoiceAmount = i.InvoiceQuantities.Where(q => q.ProjectPaymentId == invId).Sum(q => (decimal?)q.Amount) ?? 0,
+                    PreviouslyInvoicedQty = i.InvoiceQuantities.Where(q => q.ProjectPaymentId != invId).Sum(q => (decimal?)q.Quantity) ?? 0,
+                    PreviouslyInvoicedAmount = i.InvoiceQuantities.Where(q => q.ProjectPaymentId != invId).Sum(q => (decimal?)q.Amount) ?? 0,
                     Invoices = i.InvoiceQuantities
                         .OrderBy(q => q.Invoice.InvoiceDate)
                         .Select(q => new EMCustomInvoiceItemInvoice()

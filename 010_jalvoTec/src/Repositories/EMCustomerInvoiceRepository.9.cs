@@ -70,7 +70,7 @@ namespace jalvoTec.Repositories
                 .AsNoTracking()
                 .Where(j => j.ProjectPaymentId != null && invoiceIds.Contains(j.ProjectPaymentId.Value))
                 .GroupBy(j => j.ProjectPaymentId!.Value)
-                .Select(g => new { InvoiceID = g.Key, Sum = g.Sum(x => x.DepositAmount) ?? 0m })
+                .Select(g => new { InvoiceID = g.Key, Sum = g.Sum(x => (decimal?)x.DepositAmount) ?? 0m })
                 .ToDictionaryAsync(x => x.InvoiceID, x => x.Sum);
 
             // This step runs after both queries, because deposits are loaded separately from the

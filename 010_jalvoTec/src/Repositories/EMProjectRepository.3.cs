@@ -854,7 +854,7 @@ public partial class EMProjectRepository : IEMProjectRepository, IEMObjectReposi
                     .Sum(r => (decimal?)r.PaymentAmount) ?? 0)
                  + (_context.Deposits
                     .Where(d => d.ProjectId == p.ProjectId)
-                    .Sum(d => d.DepositAmount) ?? 0),
+                    .Sum(d => (decimal?)d.DepositAmount) ?? 0),
 
                 CreditedRaw = _context.ProjectPaymentsReceived
                     .Where(r => r.ProjectId == p.ProjectId)
