@@ -96,6 +96,5 @@ namespace jalvoTec.BusinessObjects
             return _new;
         }
         // Values the data layer's callers use, written from those callers.
-        public string ConvertFromDataModel { get; set; }
     }
 }
