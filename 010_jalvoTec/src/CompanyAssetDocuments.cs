@@ -17,7 +17,7 @@ namespace jalvoTec
         public Users CreatedByUser { get; set; }
         public int CurrentDocument { get; set; }
         public int CustomerViewable { get; set; }
-        public string Document { get; set; }
+        public byte[] Document { get; set; }
         public string DocumentName { get; set; }
         public string DocumentType { get; set; }
         public string FileExtension { get; set; }

@@ -22,7 +22,7 @@ namespace jalvoTec
         public virtual DbSet<MarketplaceCustomers> MarketplaceCustomers { get; set; }
         public virtual DbSet<Uszipcodes> Uszipcodes { get; set; }
         public virtual DbSet<DevXDashboards> DevXDashboards { get; set; }
-        public virtual DbSet<DayPlannerItems> DayPlannerItems { get; set; }
+        public virtual DbSet<LiveUpdateModels.DayPlannerItems> DayPlannerItems { get; set; }
         public virtual DbSet<MarketplaceDefaultGridLayouts2> MarketplaceDefaultGridLayouts2 { get; set; }
 
         protected override void OnModelCreating(ModelBuilder modelBuilder)
@@ -81,7 +81,7 @@ namespace jalvoTec
                     .IsUnicode(false);
             });
 
-            modelBuilder.Entity<DayPlannerItems>(entity =>
+            modelBuilder.Entity<LiveUpdateModels.DayPlannerItems>(entity =>
             {
                 entity.HasKey(e => e.DayPlannerItemId);
 

@@ -27,5 +27,25 @@ namespace jalvoTec.BusinessObjects
         public int? ServiceTicketId { get; set; }
         public string Type { get; set; }
         public string Vendor { get; set; }
+
+        // A detail row with the links the Include brought; links not loaded stay null.
+        public static EMCreditCardChargeDetails ConvertBaseProperties(CreditCardChargeDetails input)
+        {
+            return new EMCreditCardChargeDetails
+            {
+                ID = input.CreditCardChargeExpenseId,
+                Amount = input.Amount,
+                ProjectId = input.ProjectId,
+                ProjectOrderId = input.ProjectOrderId,
+                ServiceTicketId = input.ServiceTicketId,
+                Note = input.Note,
+                CreateDate = input.CreateDate,
+                Charge = input.Charge != null ? EMCreditCardCharge.ConvertBaseProperties(input.Charge) : null,
+                Project = input.Project != null ? EMProject.ConvertBaseProperties(input.Project) : null,
+                Order = input.Order != null ? EMOrder.ConvertBaseProperties(input.Order) : null,
+                Account = input.Account != null ? EMAccount.ConvertBaseProperties(input.Account) : null,
+                Class = input.Class != null ? EMAccountingClasses.ConvertBaseProperties(input.Class) : null,
+            };
+        }
     }
 }

@@ -385,10 +385,10 @@ namespace jalvoTec.BusinessObjects
                 Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 object value = record.GetValue(i);
                 if (type == typeof(bool) && !(value is bool))
-                    value = Convert.ToInt32(value) != 0;
+                    value = System.Convert.ToInt32(value) != 0;
                 else if (type.IsEnum || !(type.IsPrimitive || type == typeof(decimal) || type == typeof(string) || type == typeof(DateTime)))
                     continue;
-                property.SetValue(this, Convert.ChangeType(value, type));
+                property.SetValue(this, System.Convert.ChangeType(value, type));
             }
         }
 

@@ -160,8 +160,8 @@ namespace jalvoTec.Repositories
 
             var dbPayment = _context.ProjectCommissions.Find(entity.ID);
             dbPayment!.Salesperson = entity.Salesperson?.Name;
-            dbPayment!.BasedOn = (short?)entity.PayUsing;
-            dbPayment!.CommissionPercent = (double?)entity.CommissionRate;
+            dbPayment!.BasedOn = (short)entity.PayUsing;
+            dbPayment!.CommissionPercent = (double)entity.CommissionRate;
             dbPayment!.PayAmount = entity.PayAmount;
             dbPayment!.SchedulePayDate = entity.PayOn;
             dbPayment!.CommissionPayType = entity.Type;
@@ -179,9 +179,9 @@ namespace jalvoTec.Repositories
             // Copies the order's current profit, margin, invoiced and paid figures onto the
             // payment, using 0 where a figure is missing.
             dbPayment.Profit = entity.Order?.CommissionableProfit ?? 0;
-            dbPayment.ProfitPercent = (double?) (entity.Order?.CommissionableProfitMargin ?? 0);
-            dbPayment.InvoicedPercent = (double?) (entity.Order?.PercentInvoiced ?? 0);
-            dbPayment.PaidPercent = (double?) (entity.Order?.PercentPaid ?? 0);
+            dbPayment.ProfitPercent = (double) (entity.Order?.CommissionableProfitMargin ?? 0);
+            dbPayment.InvoicedPercent = (double) (entity.Order?.PercentInvoiced ?? 0);
+            dbPayment.PaidPercent = (double) (entity.Order?.PercentPaid ?? 0);
 
             dbPayment = EMCommissionPayment.Convert(entity);
 

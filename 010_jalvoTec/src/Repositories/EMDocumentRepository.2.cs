@@ -41,7 +41,7 @@ namespace jalvoTec.Repositories
             // The parent's ID goes into the property named from its type, e.g. "Project" gives
             // "ProjectId"; if no such property exists, GetProperty returns null and the call
             // throws.
-            document.GetType().GetProperty(objectType + "Id").SetValue(document, entity.ParentObject.ID);
+            document.GetType().GetProperty(objectType + "Id").SetValue(document, ((EMObject)entity.ParentObject).ID);
             document.CreateDate = DateTime.Now;
             document.CreatedBy = entity.CreatedBy.FullName;
             document.UserId = entity.CreatedBy.ID;

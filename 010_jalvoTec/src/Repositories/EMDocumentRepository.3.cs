@@ -124,7 +124,7 @@ namespace jalvoTec.Repositories
                 // after its last capital M, plus "Id". For example a type named EMProject gives
                 // "ProjectId". If no such property exists, GetProperty returns null and SetValue
                 // throws.
-                dbEntity.GetType().GetProperty(_docType.Substring(_docType.LastIndexOf("M") + 1) + "Id").SetValue(dbEntity, entity.ParentObject.ID);
+                dbEntity.GetType().GetProperty(_docType.Substring(_docType.LastIndexOf("M") + 1) + "Id").SetValue(dbEntity, ((EMObject)entity.ParentObject).ID);
                 dbEntity.CreateDate = DateTime.Now;
                 dbEntity.UserId = _context.CurrentUserID;
                 dbEntity.CreatedBy = loggedInUser;

@@ -408,5 +408,35 @@ namespace jalvoTec.Repositories
                     return new Dictionary<int, byte[]>();
             }
         }
+
+        // The document lists of GetDocumentsGridASync, one per record type: every document filed
+        // on the record, converted as EMDocument.ConvertBaseProperties does.
+        private async Task<List<EMDocument>> ToDocumentsGrid<T>(IQueryable<T> rows)
+        {
+            var list = await rows.AsNoTracking().ToListAsync().ConfigureAwait(false);
+            return list.Select(r => (EMDocument)EMDocument.ConvertBaseProperties((dynamic)r)).ToList();
+        }
+
+        private Task<List<EMDocument>> GetProjectDocumentsGrid(int recordId) =>
+            ToDocumentsGrid(_context.ProjectDocuments.Where(d => d.ProjectId == recordId));
+
+        private Task<List<EMDocument>> GetCompanyDocumentsGrid(int recordId) =>
+            ToDocumentsGrid(_context.CompanyDocuments.Where(d => d.CompanyId == recordId));
+
+        private Task<List<EMDocument>> GetContactDocumentsGrid(int recordId) =>
+            ToDocumentsGrid(_context.ContactDocuments.Where(d => d.ContactId == recordId));
+
+        private Task<List<EMDocument>> GetServiceAgreementDocumentsGrid(int recordId) =>
+            ToDocumentsGrid(_context.ServiceAgreementDocuments.Where(d => d.ServiceAgreementId == recordId));
+
+        private Task<List<EMDocument>> GetHelpDeskDocumentsGrid(int recordId) =>
+            ToDocumentsGrid(_context.HelpDeskIncidentDocuments.Where(d => d.HelpDeskIncidentId == recordId));
+
+        private Task<List<EMDocument>> GetCompanyAssetDocumentsGrid(int recordId) =>
+            ToDocumentsGrid(_context.CompanyAssetDocuments.Where(d => d.CompanyAssetId == recordId));
+
+        // This model holds no documents table for A360 events, so an event lists none.
+        private Task<List<EMDocument>> GetA360EventDocumentsGrid(int recordId) =>
+            Task.FromResult(new List<EMDocument>());
     }
 }

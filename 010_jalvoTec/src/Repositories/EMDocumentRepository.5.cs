@@ -346,6 +346,77 @@ namespace jalvoTec.Repositories
             );
         }
 
+        /// <summary>
+        /// Saves new contents of a document as a new current version: a copy of the source row on
+        /// the same parent (and gallery flag, when the table has one) with the new bytes, size,
+        /// creator and time; the source stops being current and gets a retention date. Returns the
+        /// new row's key. Table and column names are vetted as identifiers; values go in as
+        /// parameters, and the commands join the context's open transaction if there is one.
+        /// </summary>
+        private async Task<int> SaveNewDocumentVersionCore(string tableName, string primaryKeyColumn, string parentIdColumn,
+            string galleryColumn, int sourceDocId, byte[] contents, int sizeInKb, string createdName, int userId, bool async)
+        {
+            var identifiers = new List<string> { tableName, primaryKeyColumn, parentIdColumn };
+            if (!string.IsNullOrWhiteSpace(galleryColumn))
+                identifiers.Add(galleryColumn);
+            foreach (var identifier in identifiers)
+            {
+                if (string.IsNullOrWhiteSpace(identifier) || !SafeSqlIdentifier.IsMatch(identifier))
+                    throw new ArgumentException("Invalid SQL identifier: " + identifier);
+            }
+            string gallery = string.IsNullOrWhiteSpace(galleryColumn) ? "" : $", {galleryColumn}";
+            var now = DateTime.Now;
+            var insertSql = $@"INSERT INTO {tableName}
+                            ({parentIdColumn}, [DocumentName], [DocumentType], [SecurityLevel], [CreateDate], [OriginalFileName],
+                             [Size], [CurrentDocument], [CustomerViewable], [Pub], [RetentionDate], [CreatedBy], [Document], [UserID]{gallery})
+                            OUTPUT INSERTED.{primaryKeyColumn}
+                            SELECT d.{parentIdColumn}, d.[DocumentName], d.[DocumentType], d.[SecurityLevel], @Now, d.[OriginalFileName],
+                             @Size, 1, d.[CustomerViewable], d.[Pub], NULL, @CreatedBy, @Document, @UserId{(gallery == "" ? "" : ", d." + galleryColumn)}
+                            FROM {tableName} d
+                            WHERE d.{primaryKeyColumn} = @SourceDocId;";
+            var updateSql = $"UPDATE {tableName} SET [CurrentDocument] = 0, [RetentionDate] = @Now WHERE {primaryKeyColumn} = @SourceDocId;";
 
+            var conn = _context.Database.GetDbConnection();
+            var currentTransaction = _context.Database.CurrentTransaction?.GetDbTransaction();
+            bool openedHere = false;
+            if (conn.State != ConnectionState.Open)
+            {
+                if (async) await conn.OpenAsync(); else conn.Open();
+                openedHere = true;
+            }
+            try
+            {
+                int newDocId;
+                using (var cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = insertSql;
+                    cmd.Transaction = currentTransaction;
+                    cmd.Parameters.Add(new SqlParameter("@Now", SqlDbType.DateTime) { Value = now });
+                    cmd.Parameters.Add(new SqlParameter("@Size", SqlDbType.Int) { Value = sizeInKb });
+                    cmd.Parameters.Add(new SqlParameter("@CreatedBy", SqlDbType.NVarChar, 255) { Value = createdName ?? string.Empty });
+                    cmd.Parameters.Add(new SqlParameter("@Document", SqlDbType.VarBinary, -1) { Value = (object)contents ?? DBNull.Value });
+                    cmd.Parameters.Add(new SqlParameter("@UserId", SqlDbType.Int) { Value = userId });
+                    cmd.Parameters.Add(new SqlParameter("@SourceDocId", SqlDbType.Int) { Value = sourceDocId });
+                    var scalar = async ? await cmd.ExecuteScalarAsync() : cmd.ExecuteScalar();
+                    if (scalar == null || scalar == DBNull.Value)
+                        throw new InvalidOperationException("New document version insert did not return a new document ID.");
+                    newDocId = Convert.ToInt32(scalar);
+                }
+                using (var cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = updateSql;
+                    cmd.Transaction = currentTransaction;
+                    cmd.Parameters.Add(new SqlParameter("@Now", SqlDbType.DateTime) { Value = now });
+                    cmd.Parameters.Add(new SqlParameter("@SourceDocId", SqlDbType.Int) { Value = sourceDocId });
+                    if (async) await cmd.ExecuteNonQueryAsync(); else cmd.ExecuteNonQuery();
+                }
+                return newDocId;
+            }
+            finally
+            {
+                if (openedHere && _context.Database.CurrentTransaction == null && conn.State == ConnectionState.Open)
+                    conn.Close();
+            }
+        }
     }
 }
