@@ -191,13 +191,13 @@ namespace jalvoTec.BusinessObjects
         // Values the data layer's callers use, written from those callers.
         public List<EMVendorInvoiceItemAccount> AccountBalances { get; set; }
         public int AccruedBalance { get; set; }
-        public int AckConfirmedQuantity { get; set; }
+        public int? AckConfirmedQuantity { get; set; }
         public decimal Amount { get; set; }
         public EMProjectBOMItem Bom { get; set; }
         public BOMItem BOMItem { get; set; }
         public int? BomitemId { get => BOMItemID; set => BOMItemID = value; }
         public string CategoryName { get; set; }
-        public ChangeOrder ChangeOrder { get; set; }
+        public EMChangeOrder ChangeOrder { get; set; }
         public string Code { get; set; }
         public DateTime? ConfirmationDate { get; set; }
         public decimal? Cubes { get; set; }
@@ -232,7 +232,7 @@ namespace jalvoTec.BusinessObjects
         public string NumberText { get; set; }
         public EMVendorPurchaseOrderItem PartsInclude { get; set; }
         public int PlusQtyListed { get; set; }
-        public int PoId { get => POID; set => POID = value; }
+        public int PoId { get => POID ?? 0; set => POID = value; }
         public int PoitemId { get; set; }
         public decimal POQuantity { get; set; }
         public decimal PostAccountIsTax { get; set; }
@@ -240,14 +240,14 @@ namespace jalvoTec.BusinessObjects
         public EMSpecificationSectionItem PriceRequest { get; set; }
         public string PriceType { get; set; }
         public int ProjectPoitemId { get; set; }
-        public ProposalItem ProposalItem { get; set; }
-        public Prospect Prospect { get; set; }
+        public EMProposalChosenItem ProposalItem { get; set; }
+        public EMProspectItem Prospect { get; set; }
         public decimal Qty { get; set; }
-        public string QtyOrdered { get; set; }
-        public string QtyReceived { get; set; }
+        public decimal? QtyOrdered { get; set; }
+        public decimal? QtyReceived { get; set; }
         public int QtyStock { get; set; }
-        public string QuantityOrdered { get; set; }
-        public int ReceivedQuantity { get; set; }
+        public decimal QuantityOrdered { get; set; }
+        public int? ReceivedQuantity { get; set; }
         public string Ref { get; set; }
         public string ShipMethod { get; set; }
         public string SifOptions { get; set; }
@@ -258,9 +258,36 @@ namespace jalvoTec.BusinessObjects
         public string Type { get; set; }
         public EMUnitOfMeasure UnitOfMeasure { get; set; }
         public decimal UnitPrice { get; set; }
-        public string VendorPurchaseOrderItemsFromProjectPo { get; set; }
+        // A PO line as the PO screen's item, inside a database query.
+        public static readonly System.Linq.Expressions.Expression<Func<ProjectPurchaseOrderItems, EMVendorPurchaseOrderItem>> VendorPurchaseOrderItemsFromProjectPo = i => new EMVendorPurchaseOrderItem
+        {
+            ID = i.ProjectPoitemId,
+            POID = i.ProjectPoId,
+            LineNumber = i.LineNumber,
+            Quantity = (decimal)i.Qty,
+            PriceEach = i.PriceEa,
+            Tax = i.Tax,
+            PartNumber = i.PartNumber,
+            MFGPartNumber = i.MfgpartNumber,
+            Description = i.Description,
+            PriceType = i.PriceType,
+            IsHardwired = i.IsHardwired,
+        };
+        // The purchase-order grid's acknowledgement columns: AckConfirmed is null with no
+        // acknowledgement, 1 when it covers the line and 0 when it falls short.
+        public double? AckConfirmed { get; set; }
+        public int AckQtyListed { get; set; }
+        public int QtyProjects { get; set; }
+        public int OrderedFor { get; set; }
+        public List<string> LocationOptions { get; set; }
+        public List<int> UomOptions { get; set; }
+        // The line's PO and whether the line is active, as the PO screen's line list reads them.
+        public EMVendorPurchaseOrder PurchaseOrder { get; set; }
+        public bool? Active { get; set; }
+
+
         // Values the data layer's callers use, written from those callers.
-        public int Poid { get => PoId; set => PoId = value; }
+        public int? Poid { get => POID; set => POID = value; }
         public int Status { get; set; }
     }
 }
