@@ -309,7 +309,7 @@ namespace lorleVo
                     gridVendorInvoiceItems.MainView = viewVendorInvoiceAcks;
                     // Categories come from every item across all confirmations, deduplicated
                     // before the query.
-                    WIPCOGAccounts = await invRepo.GetAccountsForProductTypeAsync(acks.SelectMany(ack => ack.AcknowledgementItems.Select(ai => ai.PartsCategory)).Distinct().ToList(), CorpDivID);
+                    WIPCOGAccounts = await invRepo.GetAccountsForProductTypeAsync(acks.SelectMany(ack => ack.AcknowledgementItems.Select(ai => ai.PurchaseOrderItem?.ProductType)).Distinct().ToList(), CorpDivID);
                     viewVendorInvoiceAckItems.LoadingPanelVisible = false;
                 }
                 else

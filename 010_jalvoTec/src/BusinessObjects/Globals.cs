@@ -39,6 +39,8 @@ namespace jalvoTec.BusinessObjects
 
         public static string LastQBRequest;
         public static string LastQBResponse;
+        /// <summary>The accounting operation a screen is running, named in the log of any error it raises.</summary>
+        public static string GenericError;
 
         // diagnostics of the last accounting request
         public static string QBTraceId;

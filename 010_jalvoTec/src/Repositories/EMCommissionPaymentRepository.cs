@@ -299,5 +299,45 @@ namespace jalvoTec.Repositories
             // All updates go out in a single SaveChangesAsync call.
             await _context.SaveChangesAsync();
         }
+
+        /// <summary>
+        /// Commission payments of the division's projects not yet sent to accounting, each with its
+        /// project, order and the employee record of the user it pays, as the send screen lists them.
+        /// </summary>
+        public async Task<List<EMCommissionPayment>> GetCommissionsToSendToQBAsync(int corpDivId)
+        {
+            var dbPayments = await _context.ProjectCommissions.AsNoTracking()
+                .Include(c => c.Project).Include(c => c.Order).Include(c => c.OtherUser)
+                .Where(c => c.Project.CorporateDivisionId == corpDivId && (c.SentToAccounting == null || c.SentToAccounting == 0))
+                .ToListAsync();
+            var userIds = dbPayments.Select(p => p.OtherUserId ?? p.UserId).Distinct().ToList();
+            var employees = await _context.Employees.AsNoTracking()
+                .Where(e => e.EmanageUserId != null && userIds.Contains(e.EmanageUserId.Value))
+                .ToListAsync();
+            var payments = new List<EMCommissionPayment>();
+            foreach (var dbPayment in dbPayments)
+            {
+                var payment = EMCommissionPayment.Convert(dbPayment);
+                payment.ParentProject = EMProject.ConvertBaseProperties(dbPayment.Project);
+                if (dbPayment.Order != null) payment.Order = EMOrder.ConvertBaseProperties(dbPayment.Order);
+                var employee = employees.FirstOrDefault(e => e.EmanageUserId == (dbPayment.OtherUserId ?? dbPayment.UserId));
+                if (employee != null)
+                {
+                    payment.OtherUserEmployeeRecord = EMEmployee.ConvertBaseProperties(employee);
+                    payment.EmployeeQBListID = employee.QblistId;
+                }
+                payment.SalespersonName = dbPayment.Salesperson;
+                payment.ParentRecordType = dbPayment.ServiceTicketId != null ? "Service Ticket" : dbPayment.ServiceAgreementId != null ? "Service Agreement" : "Project";
+                payments.Add(payment);
+            }
+            return payments;
+        }
+
+        /// <summary>The number of the division's commission payments not yet sent to accounting.</summary>
+        public async Task<int> GetQBCommissionCountAsync(int corpDivId)
+        {
+            return await _context.ProjectCommissions.AsNoTracking()
+                .CountAsync(c => c.Project.CorporateDivisionId == corpDivId && (c.SentToAccounting == null || c.SentToAccounting == 0));
+        }
     }
 }

@@ -418,5 +418,28 @@ namespace jalvoTec.Repositories
 
             return output;
         }
+
+        /// <summary>
+        /// The expected cost postings of the order (see GetExpectedCostAccountPostings), only for
+        /// the given cost-of-goods accounts, keyed by account id.
+        /// </summary>
+        public Task<Hashtable> GetExpectedCostAccountPostingsAsync(int ProjectOrderID, List<EMAccount> cogsAccounts) =>
+            Task.FromResult(OnlyAccounts(GetExpectedCostAccountPostings(ProjectOrderID), cogsAccounts));
+
+        /// <summary>
+        /// The actual cost postings of the order (see GetActualCostAccountPostings), only for the
+        /// given cost-of-goods accounts, keyed by account id.
+        /// </summary>
+        public Task<Hashtable> GetActualCostAccountPostingAsync(int ProjectOrderID, List<EMAccount> cogsAccounts) =>
+            Task.FromResult(OnlyAccounts(GetActualCostAccountPostings(ProjectOrderID), cogsAccounts));
+
+        private static Hashtable OnlyAccounts(Hashtable postings, List<EMAccount> accounts)
+        {
+            var ids = new HashSet<int>(accounts.Select(a => a.ID));
+            var output = new Hashtable();
+            foreach (DictionaryEntry e in postings)
+                if (e.Key is int id && ids.Contains(id)) output[id] = e.Value;
+            return output;
+        }
     }
 }
