@@ -16,6 +16,38 @@ namespace jalvoTec
         // The signed-in user's row.
         // The division the user works in, from the signed-in user's default division.
         public int? CurrentDivisionID { get; set; } = Globals.LoggedInUser?.DefaultDivision?.ID;
+        // Time entries read as business objects (the timesheet search filters and loads them), each
+        // from its EmployeeTime row with the order's date.
+        public IQueryable<EMTimeEntry> EMTimeEntry => EmployeeTime.Select(e => new EMTimeEntry
+        {
+            ID = e.TimeClockId,
+            EmployeeID = e.EmployeeId,
+            AuditDate = e.AuditDate,
+            CreateDate = e.CreateDate,
+            TimeStart = e.TimeIn,
+            LunchStart = e.LunchTimeOut,
+            LunchEnd = e.LunchTimeIn,
+            TimeEnd = e.TimeOut,
+            TotalHours = e.TotalHours ?? 0,
+            OvertimeHours = e.Overtime ?? 0,
+            AdminHours = e.AdminTime ?? 0,
+            PaySchedule = e.PaySchedule,
+            TravelPaySchedule = e.TravelTimePaySchedule,
+            OvertimePaySchedule = e.OvertimePaySchedule,
+            AbsenceReason = e.AbsenceReason,
+            OvertimeReason = e.OverTimeReason,
+            WorkPerformed = e.WorkPerformed,
+            PayRate = e.PayRate ?? 0,
+            OvertimePayRate = e.OvertimeRate ?? 0,
+            PerJobAdditions = e.PerJobAdditions ?? 0,
+            EntryCode = e.EntryCode,
+            EntryType = e.EntryType,
+            Phase = e.Phase,
+            ProjectID = e.ProjectId,
+            ProjectOrderID = e.ProjectOrderId,
+            ServiceTicketID = e.ServiceTicketId,
+            Order = e.Order == null ? null : new EMOrder { ID = e.Order.ProjectOrderId, OrderDate = e.Order.OrderDate },
+        });
         public Users CurrentUser => Users.FirstOrDefault(u => u.UserId == CurrentUserID);
 
         // Scopes opened around bulk edits of an order. While a scope is open, line item history for its order

@@ -11,6 +11,7 @@ namespace jalvoTec
     /// </summary>
     public class EmployeeTime
     {
+        [System.ComponentModel.DataAnnotations.Key]
         public int TimeClockId { get; set; }
 
         public int EmployeeId { get; set; }
@@ -349,7 +350,6 @@ namespace jalvoTec
         [ForeignKey("ProjectOrderId")]
         public ProjectOrderEntry Order { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        [Key]
         public int DoubleJobCodeListId { get; set; }
         public string DoubleJobCodeListIdQbo { get; set; }
         public int? DoubleTimeHours { get; set; }
@@ -375,8 +375,8 @@ namespace jalvoTec
         public string RegularPayListId { get; set; }
         public string RegularPayListIdQbo { get; set; }
         public string ServiceItem { get; set; }
-        public string ServiceItemIdQbd { get; set; }
-        public string ServiceItemIdQbo { get; set; }
+        public int ServiceItemIdQbd { get; set; }
+        public int ServiceItemIdQbo { get; set; }
         public int TravelJobCodeListId { get; set; }
         public string TravelJobCodeListIdQbo { get; set; }
         public string TravelTimePayItemDefaultSchedule { get; set; }
@@ -384,7 +384,7 @@ namespace jalvoTec
         public string TravelTimePayItemListIdQbo { get; set; }
         public string TravelTimePayListId { get; set; }
         public string TravelTimePayListIdQbo { get; set; }
-        public string TravelTimeServiceItem { get; set; }
-        public string TravelTimeServiceItemIdQbo { get; set; }
+        public int TravelTimeServiceItem { get; set; }
+        public int TravelTimeServiceItemIdQbo { get; set; }
     }
 }

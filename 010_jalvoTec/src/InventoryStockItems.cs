@@ -321,11 +321,11 @@ public partial class InventoryStockItems
     public DateTime AcquiredDate { get; set; }
     public int BomItemId { get; set; }
     public string Comments { get; set; }
-    public int CompanyId { get; set; }
+    public int? CompanyId { get; set; }
     public InvWarehouse InvWarehouse { get; set; }
-    public int OnHoldForMemberId { get; set; }
+    public int? OnHoldForMemberId { get; set; }
     public string OnHoldForRepairOrder { get; set; }
-    public string OnHoldForWarehouse { get; set; }
+    public short? OnHoldForWarehouse { get; set; }
     public string OnHoldForWarehouseTransfer { get; set; }
     public int OrderId { get; set; }
     public int? OrderItemDetailId { get; set; }
@@ -337,7 +337,7 @@ public partial class InventoryStockItems
     public int PoPartId { get; set; }
     public int PurchaseLotId { get; set; }
     public int PurchaseOrderId { get; set; }
-    public string Quantity { get; set; }
+    public decimal Quantity { get; set; }
     public int SalesLotId { get; set; }
     public int SalesOrderId { get; set; }
     public int ShopLotId { get; set; }

@@ -65,10 +65,8 @@ namespace jalvoTec
 
         #endregion
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string BaseInventoryAccount { get; set; }
         [NotMapped] public int CorporateDivisionId { get => CorporateDivisionID; set => CorporateDivisionID = value; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string ShippingItem { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int WarehouseId { get; set; }
         public bool? MainWarehouse { get; set; }

@@ -96,6 +96,7 @@ namespace jalvoTec.BusinessObjects
             return _new;
         }
         // Values the data layer's callers use, written from those callers.
-        public string ConvertFromDataModel { get; set; }
+        // The warehouse lists' conversion: the base properties with the loaded navigations.
+        public static EMInventoryWarehouse ConvertFromDataModel(InventoryWarehouse input) => ConvertBaseProperties(input);
     }
 }

@@ -202,6 +202,8 @@ namespace jalvoTec.BusinessObjects
         public string? CustomerPO { get; set; }
 
         public DateTime? OrderBookDate { get; set; }
+        // The order's date, as time entry searches filter on it.
+        public DateTime? OrderDate { get; set; }
 
         public int? CompanyId { get; set; }
 

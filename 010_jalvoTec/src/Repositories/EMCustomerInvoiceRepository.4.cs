@@ -645,22 +645,15 @@ namespace jalvoTec.Repositories
             await context.SaveChangesAsync();
         }
 
-        // Stock still allocated to the order and not issued is released back to available stock;
-        // the caller saves.
+        // The inventory allocated to the order's items is released, as the inventory repository
+        // releases an order's allocations.
         private async Task ReleaseInventoryAsync(int orderId)
         {
-            var stockItems = await context.InventoryStockItems
-                .Where(i => i.AllocatedToOrder == orderId && !i.Issued)
+            var itemIds = await context.ProjectOrderItems
+                .Where(i => i.ProjectOrderId == orderId)
+                .Select(i => i.ProjectOrderLineItemId)
                 .ToListAsync();
-            foreach (var item in stockItems)
-            {
-                item.AllocatedToOrder = null;
-                item.Allocated = false;
-                item.AllocatedDate = null;
-                item.Type = "Available";
-                item.Note = $"Released from Order with ID {orderId} on its final invoice";
-                item.Available = true;
-            }
+            await new EMInventoryRepository(context).ReleaseAllocatedInventoryAsnyc(orderId, itemIds.ToHashSet());
         }
 
         // This model keeps no stored order totals: an order's total and invoiced total are summed

@@ -411,7 +411,7 @@ namespace jalvoTec.Repositories
 
         // The document lists of GetDocumentsGridASync, one per record type: every document filed
         // on the record, converted as EMDocument.ConvertBaseProperties does.
-        private async Task<List<EMDocument>> ToDocumentsGrid<T>(IQueryable<T> rows)
+        private async Task<List<EMDocument>> ToDocumentsGrid<T>(IQueryable<T> rows) where T : class
         {
             var list = await rows.AsNoTracking().ToListAsync().ConfigureAwait(false);
             return list.Select(r => (EMDocument)EMDocument.ConvertBaseProperties((dynamic)r)).ToList();

@@ -439,7 +439,7 @@ namespace jalvoTec.Repositories
                 PartId               = g.PartId,
                 AllocatedToOrder     = g.AllocatedToOrder,
                 AllocatedDate        = g.AllocatedDate,
-                InvWarehouseId       = g.InvWarehouseId,
+                InvWarehouseId       = g.InvWarehouseId ?? 0,
                 OrderName            = g.OrderName ?? "",
                 Description          = parts.TryGetValue(g.PartId, out var desc) ? (desc ?? "") : "",
                 DefaultOrderQuantity = 1

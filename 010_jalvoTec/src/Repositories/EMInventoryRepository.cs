@@ -77,7 +77,7 @@ namespace jalvoTec.Repositories
 						Description = g.Select(i => i.MasterPart.Description).FirstOrDefault(),
 						AvailableQty = g.Select(i => i.Available).Count(),
 						TotalCost = g.Select(i => i.PriceEachPaid).Sum(),
-						CorpDivID = g.Select(i => i.Warehouse.CorporateDivisionId).First().Value,
+						CorpDivID = g.Select(i => i.Warehouse.CorporateDivisionID).First(),
 						IsInventory = true,
 						MinimumQty = 0,
 						MaximumQty = 0,
@@ -146,8 +146,6 @@ namespace jalvoTec.Repositories
 			var warehouses = await _context.InventoryWarehouse
 				.AsNoTracking()
 				.Include(c => c.Company)
-				.Include(b => b.BaseInventoryAccount)
-				.Include(i => i.ShippingItem)
 				.Include(c => c.CorporateDivision)
 				.ToListAsync();
 
@@ -171,10 +169,8 @@ namespace jalvoTec.Repositories
 			var warehouses = await _context.InventoryWarehouse
 				.AsNoTracking()
 				.Include(c => c.Company)
-				.Include(b => b.BaseInventoryAccount)
-				.Include(i => i.ShippingItem)
 				.Include(c => c.CorporateDivision)
-				.Where(w => divIds.Contains(w.CorporateDivisionId.Value) || w.CorporateDivisionId == -1)
+				.Where(w => divIds.Contains(w.CorporateDivisionID) || w.CorporateDivisionID == -1)
 				.ToListAsync();
 
 			return warehouses

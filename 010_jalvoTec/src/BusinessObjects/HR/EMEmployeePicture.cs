@@ -16,5 +16,11 @@ namespace jalvoTec.BusinessObjects.HR
         {
             return new EMEmployeePicture { ID = input.EmployeeId, Picture = input.Picture, Printed = input.Printed };
         }
+
+        // The row for a picture: the ID is the employee's.
+        public static jalvoTec.Models.EmployeePictures ConvertBaseProperties(EMEmployeePicture input)
+        {
+            return new jalvoTec.Models.EmployeePictures { EmployeeId = input.ID, Picture = input.Picture, Printed = input.Printed };
+        }
     }
 }
