@@ -155,8 +155,8 @@ namespace jalvoTec
         public string State { get; set; }
         public StatusCode StatusCode { get; set; }
         public int? StatusCodeId { get; set; }
-        public string TotalAmountReceived { get; set; }
-        public string TotalSalePrice { get; set; }
+        public decimal? TotalAmountReceived { get; set; }
+        public decimal? TotalSalePrice { get; set; }
         public string Zip { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public Companies Branch { get; set; }

@@ -287,7 +287,7 @@ namespace jalvoTec.BusinessObjects
         public string ScheduleDateStr { get; set; }
         public string StartDateStr { get; set; }
         public string StartTimeStr { get; set; }
-        public List<EMSubcontractor> Subcontractors { get => SubContractors; set => SubContractors = value; }
+        public List<string> Subcontractors { get; set; }
         public List<string> Trucks { get; set; }
     }
 }

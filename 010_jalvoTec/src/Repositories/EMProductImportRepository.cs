@@ -28,7 +28,7 @@ public class EMProductImportRepository
                     ImportType = new EMImportFileTypes
                     {
                         ID = i.ImportTypeId,
-                        Name = i.ImportType.ImportType.TrimEnd([])
+                        Name = i.ImportType.ImportType.TrimEnd()
                     }
                 })
             .ToListAsync();
@@ -63,7 +63,7 @@ public class EMProductImportRepository
                     ImportType = new EMImportFileTypes
                     {
                         ID = i.ImportDefinition.ImportType.ImportTypeId,
-                        Name = i.ImportDefinition.ImportType.ImportType.TrimEnd([])
+                        Name = i.ImportDefinition.ImportType.ImportType.TrimEnd()
                     }
                 })
             .FirstOrDefaultAsync();

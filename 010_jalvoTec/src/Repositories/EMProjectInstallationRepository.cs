@@ -723,7 +723,7 @@ namespace jalvoTec.Repositories
                 r_pay.OvertimeTime = schedules.OvertimePaySchedule;
                 r_pay.DoubleTime = schedules.DoubleTimePaySchedule;
                 // A missing travel pay schedule falls back to 1.
-                r_pay.TravelTimePaySchedule = (int)(schedules.TravelPaySchedule.HasValue ? schedules.TravelPaySchedule : 1);
+                r_pay.TravelTimePaySchedule = ((int)(schedules.TravelPaySchedule.HasValue ? schedules.TravelPaySchedule : 1)).ToString();
             }
             catch (Exception ex)
             {
@@ -908,7 +908,7 @@ namespace jalvoTec.Repositories
                     Project = new EMProject
                     {
                         CustomerNumber = c.Project.CustomerId,
-                        CustomerName = c.Project.Customer.First + " " + c.Project.Customer.Last,
+                        CustomerName = c.Project.Company.CompanyName,
                         ProjectManager = c.Project.ProjectManager,
                         StreetAddress = c.Project.Address + ",<br>" + c.Project.City + ",<br>" + c.Project.State + " " + c.Project.Zip,
                         Balance = (decimal)(c.Project.TotalSalePrice - (c.Project.AdditionsSalesTax + c.Project.TotalAmountReceived))
@@ -918,12 +918,12 @@ namespace jalvoTec.Repositories
                     EndTime = c.EndTime,
                     HoursPerDay = c.HoursPerDay,
                     CriticalDeliveryFlag = c.Project.CriticalDeliveryFlag,
-                    CollectPayment = (bool)(c.CollectPayment.HasValue ? c.CollectPayment : false),
+                    CollectPayment = c.CollectPayment == 1,
                     PaymentToCollect = (decimal)(c.PaymentAmount.HasValue ? c.PaymentAmount : 0),
-                    PaymentReceived = (bool)(c.PaymentCollected.HasValue ? c.PaymentCollected : false),
+                    PaymentReceived = c.PaymentCollected == 1,
                     ReceivedAmount = (decimal)(c.CollectedAmount.HasValue ? c.CollectedAmount : 0),
-                    OnHold = (bool)(c.OnHold.HasValue ? c.OnHold : false),
-                    HasSpecialInstructions = (bool)(c.HasSpecialInstructions.HasValue ? c.HasSpecialInstructions : false),
+                    OnHold = c.OnHold == 1,
+                    HasSpecialInstructions = c.HasSpecialInstructions == 1,
                     CompletedOn = c.CompletedOn
                 }).ToListAsync();
 

@@ -1045,7 +1045,7 @@ public partial class EMProjectRepository : IEMProjectRepository, IEMObjectReposi
                 Location = c.LocationName,
                 Address = c.Address,
                 AddressLine2 = c.Address2,
-                DirectBill = c.IsDirectBill == 1 ? (bool?)true : false,
+                DirectBill = c.IsDirectBill == 1,
                 ZipExtension = c.ExtZip,
                 OnCreditHold = c.OnCreditHold == 1 ? true : false,
                 MainPhoneNumber = c.MainPhone,

@@ -301,7 +301,7 @@ namespace jalvoTec.Repositories
                 })
                 .ToListAsync();
 
-            _context.ProjectMarketing.AddRange(rows.Select(a => new Models.ProjectMarketing
+            _context.ProjectMarketing.AddRange(rows.Select(a => new ProjectMarketing
             {
                 ProjectId = projectSurvey.ProjectId,
                 SurveyId = projectSurvey.SurveyId,
@@ -383,7 +383,7 @@ namespace jalvoTec.Repositories
 
         public async Task<BusinessObjects.EMSurveyQuestion> AddNewQuestionToSurveyAsync(BusinessObjects.EMSurveyQuestion question)
         {
-            var newQuestion = new jalvoTec.Models.MarketingQuestions
+            var newQuestion = new MarketingQuestions
             {
                 MarketingQuestion = question.Question.Trim(),
                 Priority = question.Priority,
@@ -418,7 +418,7 @@ namespace jalvoTec.Repositories
                     foreach (var id in projectMarketingIds)
                     {
                         // Stub entities update only the Question column, without loading each row.
-                        var stub = new Models.ProjectMarketing { ProjectMarketingId = id };
+                        var stub = new ProjectMarketing { ProjectMarketingId = id };
                         _context.ProjectMarketing.Attach(stub);
                         stub.Question = newText;
                         // The stub is attached unchanged, so the column must be marked modified or
@@ -440,7 +440,7 @@ namespace jalvoTec.Repositories
 
         public async Task<BusinessObjects.EMSurveyAnswer> AddNewAnswerToQuestionAsync(BusinessObjects.EMSurveyAnswer answer)
         {
-            var newAnswer = new jalvoTec.Models.MarketingAnswers
+            var newAnswer = new MarketingAnswers
             {
                 MarketingAnswer = answer.Answer.Trim(),
                 Priority = answer.Priority,
@@ -520,7 +520,7 @@ namespace jalvoTec.Repositories
                 foreach (var id in projectMarketingIds)
                 {
                     // Stub removal deletes by key without loading the rows.
-                    var stub = new Models.ProjectMarketing { ProjectMarketingId = id };
+                    var stub = new ProjectMarketing { ProjectMarketingId = id };
                     _context.ProjectMarketing.Attach(stub);
                     _context.ProjectMarketing.Remove(stub);
                 }
@@ -560,7 +560,7 @@ namespace jalvoTec.Repositories
         public async Task<BusinessObjects.EMSurvey> AddNewSurveyAsync(BusinessObjects.EMSurvey survey)
         {
             // SurveyName is derived from DisplayName by stripping spaces.
-            var newSurvey = new Models.SurveyNames
+            var newSurvey = new SurveyNames
             {
                 SurveyName = (survey.DisplayName ?? string.Empty).Replace(" ", ""),
                 DisplayName = survey.DisplayName.Trim(),

@@ -21,7 +21,7 @@ public sealed class SendResult
     public string? ErrorMessage { get; }
     public Exception? Exception { get; }
 
-    public static SendResult Ok(Message sentMessage) => new(true, sentMessage, null, null);
+    public static SendResult Ok(Message sentMessage = null) => new(true, sentMessage, null, null);
     /// <summary>
     /// ErrorMessage is always set on failure; the exception is optional context.
     /// </summary>

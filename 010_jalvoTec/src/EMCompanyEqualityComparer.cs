@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 
-namespace jalvoTec.BusinessObjects
+namespace jalvoTec
 {
     /// <summary>
     /// Written from its callers: two companies are the same company when their IDs match.
     /// </summary>
-    public class EMCompanyEqualityComparer : IEqualityComparer<EMCompany>
+    public class EMCompanyEqualityComparer : IEqualityComparer<BusinessObjects.EMCompany>
     {
-        public bool Equals(EMCompany x, EMCompany y)
+        public bool Equals(BusinessObjects.EMCompany x, BusinessObjects.EMCompany y)
         {
             if (ReferenceEquals(x, y))
                 return true;
@@ -16,6 +16,6 @@ namespace jalvoTec.BusinessObjects
             return x.ID == y.ID;
         }
 
-        public int GetHashCode(EMCompany obj) => obj.ID.GetHashCode();
+        public int GetHashCode(BusinessObjects.EMCompany obj) => obj.ID.GetHashCode();
     }
 }
