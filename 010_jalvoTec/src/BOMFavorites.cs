@@ -4,8 +4,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the BOMFavorites table's row, with the columns the data layer reads and writes.
+    // Written from its callers: the BOMFavorites table's row, a master part a user keeps among
+    // their favorites (EMMasterPartRepository.GetAllFavoriteParts).
     public class BOMFavorites
     {
+        [Key]
+        public int BOMFavoriteId { get; set; }
+        public int PartId { get; set; }
+        public int UserId { get; set; }
     }
 }
