@@ -638,6 +638,13 @@ namespace jalvoTec.BusinessObjects
             await _context.SaveChangesAsync();
         }
 
+        // Blocked: adds a drop-down list (by its report code) to the report types. This model holds
+        // no report-type table or list codes, and no part of the program says where they live, so
+        // nothing is queued and the save above writes only what other calls left pending.
+        private void ExecForConsolidateReports(string listCode)
+        {
+        }
+
         public async System.Threading.Tasks.Task<EMDropDownListItemData> GetDropDownValuesByListIDAsync(int listId)
         {
             var listItemIDsAndText = new Dictionary<int, string>();
