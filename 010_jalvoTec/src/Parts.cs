@@ -206,7 +206,7 @@ public partial class Parts
     // Columns, links and values the data layer's callers use, written from those callers.
     public string ChargeType { get; set; }
     public string LabelType { get; set; }
-    public int MasterCatId { get; set; }
+    public int? MasterCatId { get; set; }
     public string PartNum { get; set; }
     public double? TaxRate { get; set; }
     public int? CategoryId { get; set; }

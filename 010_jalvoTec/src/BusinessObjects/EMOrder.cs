@@ -512,7 +512,7 @@ namespace jalvoTec.BusinessObjects
         public bool IsDAB { get; set; }
         public bool IsDoMount { get; set; }
         public bool IsDoMountInspectionReady { get; set; }
-        public string Items { get; set; }
+        public List<EMPart> Items { get; set; } = new List<EMPart>();
         public decimal ItemsCommissionable { get; set; }
         public string LaborBilled { get; set; }
         public bool LabourPrevailingWage { get; set; }
@@ -531,7 +531,7 @@ namespace jalvoTec.BusinessObjects
         public decimal? QboInvoiceAmount { get; set; }
         public decimal? QboInvoiceTax { get; set; }
         public EMUser SalesRep { get; set; }
-        public string SifParameters { get; set; }
+        public List<EMSifParameter> SifParameters { get; set; }
         public int TargetGMQ { get; set; }
         public int TargetGMQAf { get; set; }
         public int TargetGMQAt { get; set; }

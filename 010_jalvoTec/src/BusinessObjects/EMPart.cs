@@ -413,6 +413,22 @@ namespace jalvoTec.BusinessObjects
         /// <summary>
         /// Both lists start non-null, so callers can add to them without checking.
         /// </summary>
+        /// <summary>
+        /// A copy of a part: every value and link of the source, with option and alias lists of its own.
+        /// </summary>
+        public EMPart(EMPart source) : this()
+        {
+            foreach (var property in typeof(EMPart).GetProperties())
+            {
+                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                {
+                    property.SetValue(this, property.GetValue(source));
+                }
+            }
+            PartOptions = new List<EMPartOption>(source.PartOptions ?? new List<EMPartOption>());
+            AliasPartNumber = new List<EMPartNumberAlias>(source.AliasPartNumber ?? new List<EMPartNumberAlias>());
+        }
+
         public EMPart()
         {
             PartOptions = new List<EMPartOption>();
@@ -1061,7 +1077,7 @@ namespace jalvoTec.BusinessObjects
         public decimal ExtendedSell { get; set; }
         public string ExternalPartNum { get; set; }
         public string ExtPartNum { get; set; }
-        public string Found { get; set; }
+        public bool Found { get; set; }
         public string GroupBy { get; set; }
         public int? GroupID { get; set; }
         public string HardwareType { get; set; }
@@ -1071,7 +1087,7 @@ namespace jalvoTec.BusinessObjects
         public string IsFreight { get; set; }
         public bool IsSet { get; set; }
         public bool IsTaxedTotalChanged { get; set; }
-        public int ItemAddedID { get; set; }
+        public int? ItemAddedID { get; set; }
         public int ItemOnID { get; set; }
         public string ItemType { get; set; }
         public string Line { get; set; }
@@ -1096,7 +1112,7 @@ namespace jalvoTec.BusinessObjects
         public string VendorDesc { get; set; }
         public int VendorItemID { get; set; }
         public string VendorPartNum { get; set; }
-        public int VendorXRefID { get; set; }
+        public int? VendorXRefID { get; set; }
         public bool WarrantyNA { get; set; }
     }
 }

@@ -2,9 +2,8 @@
 namespace DevExpress.Utils
 {
     public enum GroupElementLocation
-{
-    Default,
-    AfterText,
-    BeforeText
-}
+    {
+        Default, AfterText,
+        BeforeText,
+    }
 }

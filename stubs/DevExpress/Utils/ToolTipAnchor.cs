@@ -2,8 +2,7 @@
 namespace DevExpress.Utils
 {
     public enum ToolTipAnchor
-{
-    Default,
-    Cursor
-}
+    {
+        Default
+,Cursor    }
 }

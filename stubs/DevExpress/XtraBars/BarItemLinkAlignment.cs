@@ -4,9 +4,7 @@ using System;
 namespace DevExpress.XtraBars
 {
     public enum BarItemLinkAlignment
-{
-    Right,
-    Default,
-    Left
-}
+    {
+        Right
+,Default,Left    }
 }

@@ -4,9 +4,7 @@ using System;
 namespace DevExpress.XtraBars
 {
     public enum BarItemPaintStyle
-{
-    CaptionGlyph,
-    Standard,
-    Caption
-}
+    {
+        CaptionGlyph
+,Standard,Caption    }
 }

@@ -2,10 +2,9 @@
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation
-{
-    Default,
-    MiddleRight,
-    TopRight,
-    MiddleLeft
-}
+    {
+        Default,
+        MiddleRight,
+        TopRight
+,MiddleLeft    }
 }

@@ -2,9 +2,8 @@
 namespace DevExpress.XtraEditors
 {
     public enum PopupFilterMode
-{
-    Default,
-    StartsWith,
-    Contains
-}
+    {
+        Default, StartsWith,
+        Contains,
+    }
 }

@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors
     public class StyleController : Component
     {
         public StyleController() { }
-        public StyleController(System.ComponentModel.IContainer container) { container?.Add(this); }
+        public StyleController(IContainer container) { container?.Add(this); }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
     }

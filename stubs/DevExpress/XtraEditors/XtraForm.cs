@@ -18,8 +18,9 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        public void AddControl<T>(T control) where T : Control { Controls.Add(control); }
+        public DevExpress.XtraEditors.FormBorderEffect FormBorderEffect { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public FormBorderEffect FormBorderEffect { get; set; }
         public void AddControl(object p0) { }
     }
 }

@@ -34,18 +34,18 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public int Width { get; set; }
-        Control control;
-        public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl layout, Control control) { Control = control; }
-        void ApplyVisibility() { if (control != null) control.Visible = base.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
         public bool FillControlToClientArea { get; set; }
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public object Tag { get; set; }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
         public int TextToControlDistance { get; set; }
-        public System.Drawing.ContentAlignment ControlAlignment { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceItemCaptionDisabled { get; set; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip OptionsToolTip { get; set; } = new DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip();
+        Control control;
+        public LayoutControlItem() { }
+        public LayoutControlItem(LayoutControl layout, Control control) { Control = control; }
+        void ApplyVisibility() { if (control != null) control.Visible = base.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never; }
+        public System.Drawing.ContentAlignment ControlAlignment { get; set; }
         public LayoutControlItemOptionsPrint OptionsPrint { get; set; }
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; set; }
     }

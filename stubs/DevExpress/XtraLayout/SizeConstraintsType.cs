@@ -2,9 +2,7 @@
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType
-{
-    Default,
-    Custom,
-    SupportHorzAlignment
-}
+    {
+        Default, Custom
+,SupportHorzAlignment    }
 }

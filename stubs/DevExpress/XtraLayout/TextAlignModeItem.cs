@@ -9,8 +9,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraLayout
 {
     public enum TextAlignModeItem
-{
-    CustomSize,
-    AutoSize
-}
+    {
+        CustomSize,
+AutoSize    }
 }

@@ -4,8 +4,8 @@ using System;
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation
-{
-    Left,
-    Top
-}
+    {
+        Left,
+        Top,
+    }
 }

@@ -17,7 +17,7 @@ namespace jalvoTec.BusinessObjects.HR
             return new EMEmployeePicture { ID = input.EmployeeId, Picture = input.Picture, Printed = input.Printed };
         }
 
-        // The row for a picture: the ID is the employee's.
+        /// <summary>The row that stores a picture for the employee of its ID.</summary>
         public static jalvoTec.Models.EmployeePictures ConvertBaseProperties(EMEmployeePicture input)
         {
             return new jalvoTec.Models.EmployeePictures { EmployeeId = input.ID, Picture = input.Picture, Printed = input.Printed };

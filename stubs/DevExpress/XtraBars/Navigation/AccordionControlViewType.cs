@@ -4,9 +4,7 @@ using System;
 namespace DevExpress.XtraBars.Navigation
 {
     public enum AccordionControlViewType
-{
-    HamburgerMenu,
-    Standard,
-    ExplorerBar
-}
+    {
+        HamburgerMenu
+,Standard,ExplorerBar    }
 }

@@ -9,9 +9,8 @@ using System.Windows.Forms;
 namespace DevExpress.XtraBars.Ribbon
 {
     [Flags]
-public enum RibbonItemStyles
-{
-    SmallWithText = 0,
-    Large
-}
+    public enum RibbonItemStyles
+    {
+        SmallWithText = 0,
+Large    }
 }

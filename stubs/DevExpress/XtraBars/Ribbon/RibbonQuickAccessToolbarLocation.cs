@@ -2,9 +2,7 @@
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonQuickAccessToolbarLocation
-{
-    Default,
-    Hidden,
-    Below
-}
+    {
+        Default, Hidden
+,Below    }
 }

@@ -10,11 +10,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.ButtonPanel
 {
-    public class BaseButtonProperties : IButtonProperties
+    public class BaseButtonProperties  : IButtonProperties
     {
         public string Caption { get; set; }
+        public object Tag { get; set; }
         public bool Enabled { get; set; }
         public bool Visible { get; set; }
-        public object Tag { get; set; }
     }
 }

@@ -4,8 +4,7 @@ using System;
 namespace DevExpress.XtraEditors.Controls
 {
     public enum PictureStoreMode
-{
-    ByteArray,
-    Image
-}
+    {
+        ByteArray
+,Image    }
 }

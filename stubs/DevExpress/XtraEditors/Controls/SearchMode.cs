@@ -2,11 +2,10 @@
 namespace DevExpress.XtraEditors.Controls
 {
     public enum SearchMode
-{
-    OnlyInPopup,
-    AutoComplete,
-    AutoFilter,
-    AutoSearch,
-    AutoSuggest
-}
+    {
+        OnlyInPopup,
+        AutoComplete,
+        AutoFilter,
+        AutoSearch
+,AutoSuggest    }
 }

@@ -2,10 +2,7 @@
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType
-{
-    None,
-    DateTime,
-    Numeric,
-    Regular
-}
+    {
+        None, DateTime, Numeric
+,Regular    }
 }

@@ -40,13 +40,13 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; }
         public Type UnboundDataType { get; set; }
         public int GetHeaderBestWidth() => Math.Max(MinWidth, TextRenderer.MeasureText(Caption ?? FieldName ?? "", SystemFonts.DefaultFont).Width + 16);
-        public ColumnView View { get; internal set; }
-        public DevExpress.Utils.FormatInfo GroupFormat { get; } = new DevExpress.Utils.FormatInfo();
-        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.XtraGrid.ColumnFilterMode FilterMode { get; set; }
         public DevExpress.XtraGrid.ColumnSortMode SortMode { get; set; }
-        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+        public DevExpress.Utils.FormatInfo GroupFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public void Group() { }
+        public ColumnView View { get; internal set; }
+        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
     }
 }

@@ -4,11 +4,11 @@ using System;
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum GridMenuType
-{
-    GroupRow,
-    Column,
-    GroupFooter,
-    Row,
-    User
-}
+    {
+        GroupRow,
+        Column,
+        GroupFooter,
+        Row,
+        User,
+    }
 }

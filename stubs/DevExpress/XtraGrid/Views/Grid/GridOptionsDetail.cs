@@ -13,7 +13,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; }
-        public bool ShowDetailTabs { get; set; } = true;
+        public bool ShowDetailTabs { get; set; }
         public bool AllowExpandEmptyDetails { get; set; }
         public DetailMode DetailMode { get; set; }
     }
