@@ -150,7 +150,7 @@ namespace jalvoTec.Repositories
 				.ToListAsync();
 
 			return warehouses
-				.Select(EMInventoryWarehouse.ConvertFromDataModel)
+				.Select(EMInventoryWarehouse.ConvertBaseProperties)
 				.ToList();
 		}
 
@@ -174,7 +174,7 @@ namespace jalvoTec.Repositories
 				.ToListAsync();
 
 			return warehouses
-				.Select(EMInventoryWarehouse.ConvertFromDataModel)
+				.Select(EMInventoryWarehouse.ConvertBaseProperties)
 				.ToList();
 		}
 
