@@ -44,10 +44,10 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
 
         /// <summary>The text shown for a value.</summary>
-        protected virtual string FormatEditValue(object value) => value == null || value is DBNull ? "" : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
+        protected virtual string FormatEditValue(object value) => GetDisplayText(value);
 
         /// <summary>The value typed text stands for.</summary>
-        protected virtual object ParseEditText(string text) => text;
+        protected virtual object ParseEditText(string text) => ParseEditValue(text);
 
         protected virtual void OnEditValueChanged(EventArgs e) => EditValueChanged?.Invoke(this, e);
 
@@ -74,7 +74,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItem Properties => GetProperties();
         protected virtual DevExpress.XtraEditors.Repository.RepositoryItem GetProperties() => null;
-        protected virtual string GetDisplayText(object value) => value == null || value == DBNull.Value ? "" : Convert.ToString(value);
+        protected virtual string GetDisplayText(object value) => value == null || value is DBNull ? "" : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
         protected virtual object ParseEditValue(string text) => text;
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
         public void BeginInit() { }

@@ -21,7 +21,7 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int ItemIndex { get; set; }
-        public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { }
+        public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { Properties.ListChanged += (s, e) => { var v = EditValue; if (v != null) Text = GetDisplayText(v); }; }
         protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
         protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);

@@ -20,8 +20,12 @@ namespace DevExpress.XtraEditors.Repository
         public int AutoSearchColumnIndex { get; set; }
         public void BestFit() { }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; }
+        object dataSource;
+        string displayMember;
+        /// <summary>Raised when the rows or the shown member change, so the editor shows its value anew.</summary>
+        public event EventHandler ListChanged;
+        public object DataSource { get => dataSource; set { dataSource = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
         public string KeyMember { get; set; }
         public string Name { get; set; }
         public string NullText { get; set; }
