@@ -16,6 +16,22 @@ namespace jalvoTec.BusinessObjects
         // Logged in user
         public static EMUser LoggedInUser;
 
+        // The signed-in user's id (null before sign-in).
+        public static int? LoggedInUserID => LoggedInUser?.ID;
+
+        // Program-wide switches the main program's screens read and set: master-part mode of the
+        // part option editors, whether master MRP sub-statuses are handled, and whether saves
+        // raise the data-changed event.
+        public static bool MasterPartMode;
+        public static bool HandleMasterMRPSubStatus;
+        public static bool UseEMEventForDataChanged;
+
+        // The warehouse auto parts and their phases are kept for.
+        public static EMInventoryWarehouse DefaultDistributionCenter;
+
+        // The helper for the program's web API (its address is set by the program).
+        public static EMApiHelper APIHelper = new EMApiHelper();
+
         // Users alerted of completed action items in this session, each once.
         public static System.Collections.Generic.List<int> ActionItemAlertIDs = new System.Collections.Generic.List<int>();
         #endregion
