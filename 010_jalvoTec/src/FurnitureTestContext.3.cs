@@ -150,5 +150,7 @@ public partial class FurnitureTestContext : DbContext
             entity.Property(e => e.DropDownListItemId).HasColumnName("DropDownListItemID");
             entity.Property(e => e.SurveyId).HasColumnName("SurveyID");
         });
+    
+        ConfigureKeysAndLinks(modelBuilder);
     }
 }

@@ -25,7 +25,8 @@ namespace jalvoTec
         public string Description { get; set; }
         public string FOB { get; set; }
         public string Terms { get; set; }
-        public PurchaseOrderShippingMethod ShippingMethod { get; set; }
+        // A business object, not a table: kept out of the model.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public PurchaseOrderShippingMethod ShippingMethod { get; set; }
     }
 
     // The vendor contact an inventory PO is sent to.

@@ -120,7 +120,7 @@ public class Poinvoices
     /// </summary>
     public bool IsCredit { get; set; } = false;
     // Columns, links and values the data layer's callers use, written from those callers.
-    public List<int> Acknowledgements { get; set; }
+    [NotMapped] public List<int> Acknowledgements { get; set; }
     public int Active { get; set; }
     public int FromDownload { get; set; }
     public int FromPoamendment { get; set; }

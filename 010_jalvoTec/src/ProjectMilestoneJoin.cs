@@ -11,8 +11,8 @@ namespace jalvoTec
         [ForeignKey("DropDownListItemId")]
         public DropDownListItems ProjectType { get; set; }
         /// <summary>
-        /// The Milestone string is used as the foreign key, so its values must match the key of
-        /// DropDownListItems.
+        /// The Milestone string holds the action item's name, not the key of DropDownListItems, so
+        /// this link is left out of the model (FurnitureTestContext.ConfigureKeysAndLinks).
         /// </summary>
         [ForeignKey("Milestone")]
         public DropDownListItems ActionItem { get; set; }

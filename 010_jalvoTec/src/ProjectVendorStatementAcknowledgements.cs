@@ -21,6 +21,7 @@ namespace jalvoTec
         public DateTime? ModifiedAt { get; set; }
         public int? ModifiedBy { get; set; }
         public Users ModifiedByNavigation { get; set; }
-        public jalvoTec.BusinessObjects.EMVendorAcknowledgement VendorStatement { get; set; }
+        // A business object, not a table: kept out of the model.
+        [NotMapped] public jalvoTec.BusinessObjects.EMVendorAcknowledgement VendorStatement { get; set; }
     }
 }

@@ -416,6 +416,6 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public string ManagedBy { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public object ID { get; set; }
+        [NotMapped] public int ID { get => UserId; set => UserId = value; }
     }
 }
