@@ -1,0 +1,263 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.BusinessObjects.HR;
+using jalvoTec.Repositories;
+using jalvoTec.Services.ConnectionProfiles;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Diagnostics;
+using Microsoft.Win32;
+using Xunit;
+
+// The data layer's jobs run against EF Core's in-memory provider; each test has its own database.
+internal static class TestDb
+{
+    public static EMDataContext Open(string name) => new EMDataContext(new DbContextOptionsBuilder<FurnitureTestContext>()
+        .UseInMemoryDatabase(name)
+        .ConfigureWarnings(w => w.Ignore(InMemoryEventId.TransactionIgnoredWarning))
+        .Options) { CurrentUserID = 7 };
+}
+
+public class OrderHistoryTests
+{
+    [Fact]
+    public void Saving_orders_and_lines_writes_their_history_rows()
+    {
+        string db = Guid.NewGuid().ToString();
+        using var context = TestDb.Open(db);
+        var order = new ProjectOrderEntry { ProjectId = 3, Name = "Main order " };
+        context.ProjectOrderEntry.Add(order);
+        // The returned count is the data rows only.
+        Assert.Equal(1, context.SaveChanges());
+        var item = new ProjectOrderItems { ProjectId = 3, ProjectOrderId = order.ProjectOrderId, PartNumber = "P-1 ", Qty = 2 };
+        context.ProjectOrderItems.Add(item);
+        context.SaveChanges();
+        item.Qty = 5;
+        context.SaveChanges();
+        // A value that shows the same at the logged precision is no change.
+        item.Qty = 5.00001;
+        context.SaveChanges();
+
+        var rows = context.ProjectOrderHistory.OrderBy(h => h.ProjectOrderHistoryId).ToList();
+        Assert.Equal(new[] { "Created", "Added", "Modified" }, rows.Select(r => r.ChangeType));
+        Assert.All(rows, r => Assert.Equal(order.ProjectOrderId, r.ProjectOrderId));
+        Assert.All(rows, r => Assert.Equal(7, r.UserId));
+        Assert.Equal("Main order", rows[0].OrderName);
+        var modified = rows[2];
+        Assert.Equal(("Qty", "2", "5", "P-1", item.ProjectOrderLineItemId),
+            (modified.ColumnCaption, modified.OldValue, modified.NewValue, modified.PartNumber, modified.ProjectOrderLineItemId.Value));
+    }
+
+    [Fact]
+    public void A_line_moved_to_another_order_is_logged_on_both()
+    {
+        string db = Guid.NewGuid().ToString();
+        int itemId, toId;
+        using (var context = TestDb.Open(db))
+        {
+            var from = new ProjectOrderEntry { ProjectId = 3, Name = "A" };
+            var to = new ProjectOrderEntry { ProjectId = 3, Name = "B" };
+            context.AddRange(from, to);
+            context.SaveChanges();
+            var item = new ProjectOrderItems { ProjectId = 3, ProjectOrderId = from.ProjectOrderId, PartNumber = "P-1" };
+            context.Add(item);
+            context.SaveChanges();
+            itemId = item.ProjectOrderLineItemId;
+            toId = to.ProjectOrderId;
+            item.ProjectOrderId = toId;
+            context.SaveChanges();
+        }
+        using (var context = TestDb.Open(db))
+        {
+            var moves = context.ProjectOrderHistory.Where(h => h.ChangeType == "Moved").OrderBy(h => h.ProjectOrderHistoryId).ToList();
+            Assert.Equal(new[] { "Moved to order B", "Moved from order A" }, moves.Select(m => m.NewValue ?? m.OldValue));
+            Assert.Equal(toId, moves[1].ProjectOrderId);
+            Assert.All(moves, m => Assert.Equal(itemId, m.ProjectOrderLineItemId));
+        }
+    }
+
+    [Fact]
+    public void Deleting_an_order_logs_one_row_for_the_order_and_none_for_its_lines()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        var order = new ProjectOrderEntry { ProjectId = 3, Name = "A" };
+        context.Add(order);
+        context.SaveChanges();
+        var item = new ProjectOrderItems { ProjectId = 3, ProjectOrderId = order.ProjectOrderId, PartNumber = "P-1" };
+        context.Add(item);
+        context.SaveChanges();
+        int before = context.ProjectOrderHistory.Count();
+
+        context.RemoveRange(item, order);
+        context.SaveChanges();
+
+        var row = Assert.Single(context.ProjectOrderHistory.ToList().Skip(before));
+        Assert.Equal(("Deleted", (int?)null), (row.ChangeType, row.ProjectOrderLineItemId));
+    }
+
+    [Fact]
+    public async Task A_tax_code_change_logs_the_order_row_and_no_line_rows()
+    {
+        string db = Guid.NewGuid().ToString();
+        int orderId, itemId;
+        using (var context = TestDb.Open(db))
+        {
+            var order = new ProjectOrderEntry { ProjectId = 3, Name = "A", TaxCode = "OLD" };
+            context.Add(order);
+            context.SaveChanges();
+            var item = new ProjectOrderItems { ProjectId = 3, ProjectOrderId = order.ProjectOrderId, PartNumber = "P-1", Tax = 1 };
+            context.Add(item);
+            context.SaveChanges();
+            (orderId, itemId) = (order.ProjectOrderId, item.ProjectOrderLineItemId);
+        }
+        using (var context = TestDb.Open(db))
+        {
+            // The repository saves inside a summarizing scope, which keeps line rows out.
+            await new EMOrderRepository(context).UpdateTaxFromTaxCodeAsync(orderId,
+                new Dictionary<int, decimal> { [itemId] = 200m }, new EMTaxCode { TaxCode = "NEW", TaxRate = 0.07 });
+        }
+        using (var context = TestDb.Open(db))
+        {
+            Assert.Equal(14m, context.ProjectOrderItems.Single().Tax);
+            var last = context.ProjectOrderHistory.OrderBy(h => h.ProjectOrderHistoryId).ToList().Last();
+            Assert.Equal(("Modified", "Tax Code", "OLD", "NEW", (int?)null),
+                (last.ChangeType, last.ColumnCaption, last.OldValue, last.NewValue, last.ProjectOrderLineItemId));
+            Assert.DoesNotContain(context.ProjectOrderHistory, h => h.ColumnCaption == "Tax");
+        }
+    }
+}
+
+public class RepositoryTests
+{
+    [Fact]
+    public void A_master_part_is_added_once_and_found_by_its_trimmed_number()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        var repo = new EMMasterPartRepository(context);
+        var added = repo.GetorAddByPartNumber(new EMPart { PartNumber = "DESK-1 ", Description = "Desk", PublishedPrice = 100, OrderDealerPrice = 40 });
+        var found = repo.GetorAddByPartNumber(new EMPart { PartNumber = "DESK-1", Description = "Other" });
+
+        Assert.Equal(added.Single().ID, found.Single().ID);
+        Assert.Single(context.Parts);
+        var part = repo.Get(added.Single().ID);
+        Assert.Equal(("DESK-1", "Desk", 100m, 40m), (part.MFGPartNumber, part.Description, part.List, part.Cost));
+        Assert.Throws<EMObjectNotFoundException>(() => repo.Get(part.ID + 1));
+    }
+
+    [Fact]
+    public void An_employee_picture_is_saved_and_loaded_by_employee()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        var repo = new EMEmployeePictureRepository(context);
+        repo.Add(new EMEmployeePicture { ID = 12, Picture = new byte[] { 1, 2 }, Printed = 0 });
+        repo.Save(new EMEmployeePicture { ID = 12, Picture = new byte[] { 3 }, Printed = 1 });
+
+        var loaded = repo.Get(12);
+        Assert.Equal(new byte[] { 3 }, loaded.Picture);
+        Assert.Equal((short?)1, loaded.Printed);
+        Assert.Throws<EMObjectNotFoundException>(() => repo.Save(new EMEmployeePicture { ID = 13 }));
+        Assert.Throws<EMMissingRequiredFieldException>(() => repo.Save(null));
+    }
+}
+
+public class ConnectionProfileTests
+{
+    private const string Key = @"HKEY_CURRENT_USER\Software\VB and VBA Program Settings\mirevik\startup";
+
+    [Fact]
+    public void Profiles_are_stored_as_name_and_encrypted_key_pairs()
+    {
+        ConnectionProfileService.SaveConnectionProfiles(new List<EncryptedConnection>
+        {
+            new EncryptedConnection { name = "Main", encr = "K1" },
+            new EncryptedConnection { name = "Test", encr = "K2" },
+        });
+        string stored = (string)Registry.GetValue(Key, "Connections2", null);
+        Assert.Equal("Main^^^K1^^^Test^^^K2^^^", stored);
+
+        // An empty list empties the cache, so the next read comes from the stored value.
+        ConnectionProfileService.SaveConnectionProfiles(new List<EncryptedConnection>());
+        Registry.SetValue(Key, "Connections2", " Main ^^^K1^^^Test^^^ K2 ^^^");
+        var read = ConnectionProfileService.GetConnectionProfiles();
+        Assert.Equal(new[] { "Main:K1", "Test:K2" }, read.Select(c => c.name + ":" + c.encr));
+
+        // A value with a name and no key is rejected whole.
+        ConnectionProfileService.SaveConnectionProfiles(new List<EncryptedConnection>());
+        Registry.SetValue(Key, "Connections2", "Main^^^K1^^^Orphan^^^");
+        Assert.Null(ConnectionProfileService.GetConnectionProfiles());
+    }
+}
+
+public class OfdaTests
+{
+    [Fact]
+    public void An_OFDA_purchase_order_file_becomes_an_option_with_its_parts()
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+        File.WriteAllText(path, @"<?xml version=""1.0"" encoding=""utf-8""?>
+<Envelope xmlns=""http://www.ofdaxml.org/schema"">
+  <PurchaseOrder>
+    <Project><Title>Lobby</Title></Project>
+    <OrderLineItem>
+      <Quantity UOM=""EA"">3</Quantity>
+      <Price><PublishedPrice Currency=""USD"">100</PublishedPrice><OrderDealerPrice Currency=""USD"">40</OrderDealerPrice></Price>
+      <SpecItem>
+        <Number>DESK-1</Number><Description>Desk</Description><Description>Oak</Description>
+        <Option Sequence=""1"" Level=""1""><Code>FIN</Code><Description>Finish</Description>
+          <Option Sequence=""2"" Level=""2""><Code>OAK</Code><Description>Oak</Description></Option>
+        </Option>
+      </SpecItem>
+    </OrderLineItem>
+  </PurchaseOrder>
+</Envelope>");
+        try
+        {
+            var project = new EMProject();
+            project.ImportOFDAXML(path);
+
+            var option = Assert.Single(project.Options);
+            Assert.Equal(("Lobby", "Discount From List"), (option.Name, option.PricingType));
+            var part = option.Phases.Single().BOMs.Single().Parts.Single();
+            Assert.Equal(("DESK-1", "Desk; Oak", 3m, 100m, 40m), (part.PartNumber, part.Description, part.Quantity, part.PublishedPrice, part.OrderDealerPrice));
+            // Nested options are flattened parent first.
+            Assert.Equal(new[] { "FIN:1", "OAK:2" }, part.PartOptions.Select(o => o.Code + ":" + o.Level));
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
+    [Fact]
+    public void A_missing_OFDA_file_adds_nothing()
+    {
+        var project = new EMProject();
+        Assert.Throws<FileNotFoundException>(() => project.ImportOFDAXML(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml")));
+        Assert.Empty(project.Options);
+    }
+}
+
+public class ContextRuleTests
+{
+    [Fact]
+    public void The_default_context_needs_a_signed_in_connection()
+    {
+        var saved = (Globals.ConnectionString, Globals.LoggedInUser);
+        try
+        {
+            Globals.ConnectionString = null;
+            Assert.Equal("Globals.ConnectionString is null", Assert.Throws<Exception>(() => new EMDataContext()).Message);
+            Globals.ConnectionString = "Server=.;";
+            Globals.LoggedInUser = null;
+            Assert.Equal("Globals.LoggedInUser is null", Assert.Throws<Exception>(() => new EMDataContext()).Message);
+        }
+        finally
+        {
+            (Globals.ConnectionString, Globals.LoggedInUser) = saved;
+        }
+    }
+}
