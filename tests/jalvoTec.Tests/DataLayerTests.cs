@@ -171,6 +171,19 @@ public class ConnectionProfileTests
     [Fact]
     public void Profiles_are_stored_as_name_and_encrypted_key_pairs()
     {
+        var before = Registry.GetValue(Key, "Connections2", null);
+        try
+        {
+            Check();
+        }
+        finally
+        {
+            Registry.SetValue(Key, "Connections2", before ?? "");
+        }
+    }
+
+    private static void Check()
+    {
         ConnectionProfileService.SaveConnectionProfiles(new List<EncryptedConnection>
         {
             new EncryptedConnection { name = "Main", encr = "K1" },
