@@ -394,4 +394,20 @@ namespace QBPIntegration
             return value.Length <= maxLength ? value : value.Substring(0, maxLength);
         }
     }          // AccountTypeRef
+
+    /// <summary>
+    /// One account of the QuickBooks chart of accounts as the full listing returns it, whichever
+    /// edition it came from.
+    /// </summary>
+    public class Account
+    {
+        public string Name { get; set; }
+        public string AccountNumber { get; set; }
+        public string AccountType { get; set; }
+        public bool Active { get; set; }
+        public string BankNumber { get; set; }
+        public string Description { get; set; }
+        public string ExternalAccountNumber { get; set; }
+        public string ParentExternalAccountNumber { get; set; }
+    }
 }

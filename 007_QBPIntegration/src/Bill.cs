@@ -14,7 +14,6 @@ using System.Threading.Tasks;
 
 using DevExpress.XtraEditors;
 
-using Person = Intuit.Ipp.Data.Person;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec;
 using jalvoTec.BusinessObjects;

@@ -225,5 +225,17 @@ namespace QBPIntegration
 
     }
 
-
+    /// <summary>
+    /// One QuickBooks class as the listings return it, whichever edition it came from.
+    /// </summary>
+    public class QBClass
+    {
+        public string FullName { get; set; }
+        public string Name { get; set; }
+        public string ListID { get; set; }
+        public string ParentRef { get; set; }
+        public bool IsActive { get; set; }
+        public string SubLevel { get; set; }
+        public string Type { get; set; }
+    }
 }

@@ -1,7 +1,6 @@
 using Intuit.Ipp.Data;
 using System;
 using System.Collections.Generic;
-using jalvoTec.BusinessObjects.Accounting;
 using System.Data.SqlClient;
 using QBFC13Lib;
 using jalvoTec.BusinessObjects;

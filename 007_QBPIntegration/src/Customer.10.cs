@@ -1,13 +1,9 @@
 using System;
-using Intuit.Ipp.Exception;
 using jalvoTec;
 using Intuit.Ipp.Data;
-using Intuit.Ipp.DataService;
 using System.Threading.Tasks;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using QBPIntegration.Interfaces;
-using QBPDataAccess;
 using Intuit.Ipp.QueryFilter;
 
 namespace QBPIntegration
@@ -96,7 +92,7 @@ namespace QBPIntegration
             customer.sparseSpecified = true;
             customer.sparse = true;
 
-            baseObject = await QBOProxy.AddAsync("Customer", customer);
+            baseObject = await QBOProxy.AddAsync<Intuit.Ipp.Data.Customer>("Customer", customer);
 
             // The link is stored only when QuickBooks returned an id, so a failed or empty add
             // writes nothing locally.
@@ -193,7 +189,7 @@ namespace QBPIntegration
 
             // The customer's own Id is passed, so the existing QuickBooks record is changed in
             // place.
-            Intuit.Ipp.Data.Customer DataVar = await QBOProxy.UpdateAsync("Customer", baseObject, baseObject.Id, true);
+            Intuit.Ipp.Data.Customer DataVar = await QBOProxy.UpdateAsync<Intuit.Ipp.Data.Customer>("Customer", baseObject, baseObject.Id, true);
 
             if (!string.IsNullOrEmpty(DataVar?.Id))
             {

@@ -30,7 +30,7 @@ public partial class Customer : IQBObject
 			workConnection.Open();
 			// Reassigned only when a vendor is found, so a row with no match leaves the previous
 			// vendor in place. Nothing is written for that row.
-			Vendor vendor = new Vendor();
+			Intuit.Ipp.Data.Vendor vendor = new Intuit.Ipp.Data.Vendor();
 			// The NOT IN filter already excludes existing companies, so the per-row lookup below
 			// only counts rows that appeared since this query ran.
 			listCommand.CommandText = "Select CompanyID, QBListIDQBO from QBCorporateDivisionListID where corporateDivisionID = " + CorpDiv + " and IsVendor = 1 and CompanyID not in (select companyID from Companies)";
@@ -48,7 +48,7 @@ public partial class Customer : IQBObject
 				companyCommand.Parameters.AddWithValue("@CompanyID", Strings.RTrim(Conversions.ToString(listReader["CompanyID"])));
 				companyConnection.Open();
 				SqlDataReader companyReader = companyCommand.ExecuteReader();
-				Vendor foundVendor = null;
+				Intuit.Ipp.Data.Vendor foundVendor = null;
 				// A company that already exists is counted as skipped and is not touched.
 				if (companyReader.Read())
 				{
@@ -62,14 +62,14 @@ public partial class Customer : IQBObject
 						// passed over silently.
 						if (!(listReader["QBListIDQBO"] is DBNull))
 						{
-							foundVendor = await QBOProxy.GetAsync<Vendor>("Vendor", Strings.RTrim(Conversions.ToString(listReader["QBListIDQBO"])));
+							foundVendor = await QBOProxy.GetAsync<Intuit.Ipp.Data.Vendor>("Vendor", Strings.RTrim(Conversions.ToString(listReader["QBListIDQBO"])));
 						}
 					}
 					catch
 					{
 						// Reached only if the fetch by id throws. It then falls back to a name
 						// match and takes the first hit, or null when nothing matches.
-						List<Vendor> list = await QBOProxy.QueryAsync<List<Vendor>>("SELECT * FROM Vendor WHERE CompanyName = '" + Strings.RTrim(Conversions.ToString(companyReader["CompanyName"])) + "'", "Vendor");
+						List<Intuit.Ipp.Data.Vendor> list = await QBOProxy.QueryAsync<List<Intuit.Ipp.Data.Vendor>>("SELECT * FROM Vendor WHERE CompanyName = '" + Strings.RTrim(Conversions.ToString(companyReader["CompanyName"])) + "'", "Vendor");
 						foundVendor = list.FirstOrDefault();
 					}
 					if (foundVendor != null)

@@ -9,16 +9,11 @@ using System.Runtime.Versioning;
 using System.Threading.Tasks;
 using Intuit.Ipp.Core;
 using Intuit.Ipp.Data;
-using Intuit.Ipp.DataService;
-using Intuit.Ipp.OAuth2PlatformClient;
 using Intuit.Ipp.Security;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using QBOAuth;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.DataTables;
-using Importer;
-using Globals = mirevikDataAccess.BusinessObjects.Globals;
+using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace QBPIntegration
 {

@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using Intuit.Ipp.Core;
 using Intuit.Ipp.Data;
-using Intuit.Ipp.DataService;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;

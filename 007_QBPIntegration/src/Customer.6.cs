@@ -1,16 +1,11 @@
-using DevExpress.XtraEditors.Filtering;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.DataObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using Intuit.Ipp.Data;
-using Intuit.Ipp.DataService;
 using Intuit.Ipp.QueryFilter;
 using Intuit.Ipp.Security;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using OpenQA.Selenium;
 using QBFC13Lib;
-using QBPIntegration.B2B;
-using QBPIntegration.WebAuthorization;
 using System;
 using System.Collections;
 using System.ComponentModel.Design;
@@ -37,7 +32,7 @@ namespace QBPIntegration
     /// Imports desktop-accounting customers into the Companies table, one SDK query per call,
     /// filtered by the first letters of the customer name.
     /// </summary>
-    public class Customer: IQBObject
+    public partial class Customer: IQBObject
     {
 
         /// <summary>

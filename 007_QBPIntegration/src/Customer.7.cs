@@ -4,28 +4,18 @@ using System.IO;
 using System.Runtime.ExceptionServices;
 using System.Threading.Tasks;
 using System.Windows;
-using emanageDataAccess.DesktopIntegration;
 using Intuit.Ipp.Data;
-using DevExpress.XtraSplashScreen;
 using System.Data.Common;
-using QBPIntegrationV2.OnlineIntegration;
 using System.Net.Http;
 using Intuit.Ipp.QueryFilter;
 using Intuit.Ipp.Core;
 using Intuit.Ipp.Security;
-using QBO_Send_API.Models;
-using QBPIntegration.QBO.Models;
-using QBPIntegration.Helpers;
-using emMobile.Global_Classes.Tools;
-using QBO_Send_API.Processes;
 using System.Text.Json;
 using System.Xml.Linq;
 using Newtonsoft.Json;
-using DeletedResult = QBO_Send_API.DeletedResult;
 using HttpResponseMessage = System.Net.Http.HttpResponseMessage;
 using Path = System.IO.Path;
 using Task = System.Threading.Tasks.Task;
-using QBPIntegration.Quickbooks.Models;
 
 namespace QBPIntegration
 {

@@ -6,10 +6,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using Intuit.Ipp.Data;
-using Intuit.Ipp.DataService;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using ContactType = Intuit.Ipp.Data.ContactType;
 
 namespace QBPIntegration
 {
@@ -59,8 +57,8 @@ namespace QBPIntegration
             // not imported by this run.
             query += " STARTPOSITION 1 MAXRESULTS 1000";
 
-            List<Vendor> customers =
-                await QBOProxy.QueryAsync<List<Vendor>>(query, "Vendor", null, null, null);
+            List<Intuit.Ipp.Data.Vendor> customers =
+                await QBOProxy.QueryAsync<List<Intuit.Ipp.Data.Vendor>>(query, "Vendor", null, null, null);
 
             // A null or empty result does nothing: no database connection is opened and no rows
             // are written.

@@ -9,7 +9,6 @@ using jalvoTec;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using jalvoTec.BusinessObjects;
-using ExportService;
 using DevExpress.XtraEditors;
 using QBFC13Lib; 
 

@@ -8,9 +8,9 @@ using System.Windows.Forms;
 using QBFC13Lib;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
+using BusinessObjects = jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using System.Reflection;
-using static QBPIntegration.Project;
 
 namespace QBPIntegration
 {

@@ -430,7 +430,7 @@ namespace QBPIntegration
             modifyQBO.sparse = true;
             modifyQBO.sparseSpecified = true;
 
-            var response = await QBOProxy.UpdateAsync("Customer", modifyQBO, modifyQBO.Id, true);
+            var response = await QBOProxy.UpdateAsync<Intuit.Ipp.Data.Customer>("Customer", modifyQBO, modifyQBO.Id, true);
 
             // The returned ID is written to both the project and the order, so the next lookup
             // finds the job by stored ID first.
@@ -665,7 +665,7 @@ namespace QBPIntegration
                 CountrySubDivisionCode = Truncate(order.ParentProject.Company.ZipCodeInfo.State, 21)
             };
 
-            var response = await QBOProxy.AddAsync("Customer", add);
+            var response = await QBOProxy.AddAsync<Intuit.Ipp.Data.Customer>("Customer", add);
 
             if (!string.IsNullOrEmpty(response?.Id))
             {
@@ -962,7 +962,7 @@ namespace QBPIntegration
             modifyQBO.sparseSpecified = true;
 
             // Sparse update, so fields not set above keep their stored values.
-            var response = await QBOProxy.UpdateAsync("Customer", modifyQBO, modifyQBO.Id, true);
+            var response = await QBOProxy.UpdateAsync<Intuit.Ipp.Data.Customer>("Customer", modifyQBO, modifyQBO.Id, true);
 
             if (!string.IsNullOrEmpty(response?.Id))
             {
@@ -1160,7 +1160,7 @@ namespace QBPIntegration
 
             // add.Id is still unset at this point, because the ID is assigned by the accounting
             // package.
-            var response = await QBOProxy.AddAsync("Customer", add, add.Id);
+            var response = await QBOProxy.AddAsync<Intuit.Ipp.Data.Customer>("Customer", add, add.Id);
 
             if (!string.IsNullOrEmpty(response?.Id))
             {
@@ -1475,7 +1475,7 @@ namespace QBPIntegration
                 modifyQBO.sparse= true;
                 modifyQBO.sparseSpecified = true;
 
-                var response = await QBOProxy.UpdateAsync("Customer", modifyQBO, modifyQBO.Id, true);
+                var response = await QBOProxy.UpdateAsync<Intuit.Ipp.Data.Customer>("Customer", modifyQBO, modifyQBO.Id, true);
 
                 return true;
             }
@@ -1650,7 +1650,7 @@ namespace QBPIntegration
                 // An open reader blocks further commands on that connection.
                 dr.Close();
 
-                var response = await QBOProxy.AddAsync("Customer", add);
+                var response = await QBOProxy.AddAsync<Intuit.Ipp.Data.Customer>("Customer", add);
 
                 try
                 {

@@ -10,9 +10,6 @@ using QBPIntegration;
 
 using Intuit.Ipp.Core;
 using Intuit.Ipp.Data;
-using Intuit.Ipp.DataService;
-using Intuit.Ipp.Exception;
-using Intuit.Ipp.LinqExtender;
 using Intuit.Ipp.QueryFilter;
 using Intuit.Ipp.Security;
 

@@ -1,9 +1,8 @@
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Models;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess.Services.Auth;
-using Entities.StoreEntities;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Models;
+using jalvoTec.Repositories;
+using jalvoTec.Services.Auth;
 using Intuit.Ipp.Data;
 using Intuit.Ipp.Security;
 using System;
@@ -21,6 +20,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Net.Http;
+using MitaNo;
 
 
 namespace QBPIntegration

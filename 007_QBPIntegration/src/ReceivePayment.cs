@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Intuit.Ipp.Core;
 using Intuit.Ipp.Data;
-using Intuit.Ipp.DataService;
 using Microsoft.EntityFrameworkCore;
 using QBFC13Lib;
 using jalvoTec;

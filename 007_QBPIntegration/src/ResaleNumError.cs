@@ -1,4 +1,3 @@
-using mirevikDataAccess.DataContextAbstraction;
 
 using System.Data.SqlClient;
 using System.Windows.Forms;

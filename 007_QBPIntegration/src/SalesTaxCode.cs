@@ -43,11 +43,11 @@ namespace QBPIntegration
             // only the first response's detail is returned.
             morquery.ORListQuery.ListFilter.ORNameFilter.NameFilter.MatchCriterion.SetValue(ENMatchCriterion.mcEndsWith);
             morquery.ORListQuery.ListFilter.ORNameFilter.NameFilter.Name.SetValue(FullName);
-            mirevikDataAccess.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
+            jalvoTec.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
             IMsgSetResponse responseMsgSet = QBResponseRequest.GetResponseObject(requestMsgSet);
 
             if (responseMsgSet != null)
-                mirevikDataAccess.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
+                jalvoTec.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
             // Returns the raw detail object of the first response, or null when no response set
             // came back; callers must cast it themselves.
             return responseMsgSet == null ? null : responseMsgSet.ResponseList?.GetAt(0)?.Detail;
@@ -116,11 +116,11 @@ namespace QBPIntegration
 
             ISalesTaxCodeQuery morquery = (ISalesTaxCodeQuery)requestMsgSet.AppendSalesTaxCodeQueryRq();
             morquery.ORListQuery.ListFilter.ActiveStatus.SetValue(ENActiveStatus.asActiveOnly);
-            mirevikDataAccess.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
+            jalvoTec.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
             IMsgSetResponse responseMsgSet = QBResponseRequest.GetResponseObject(requestMsgSet);
 
             if (responseMsgSet != null)
-                mirevikDataAccess.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
+                jalvoTec.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
             // The list is null when no response set came back, and the loop below then throws.
             ISalesTaxCodeRetList SalesTaxCodesList = responseMsgSet == null ? null : ((ISalesTaxCodeRetList)(responseMsgSet.ResponseList?.GetAt(0)?.Detail));
 

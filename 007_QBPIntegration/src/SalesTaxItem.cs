@@ -25,11 +25,11 @@ namespace QBPIntegration
             // name; only the first response's detail is returned.
             itemSalesTaxGroupQuery.ORListQuery.ListFilter.ORNameFilter.NameFilter.MatchCriterion.SetValue(ENMatchCriterion.mcEndsWith);
             itemSalesTaxGroupQuery.ORListQuery.ListFilter.ORNameFilter.NameFilter.Name.SetValue(FullName);
-            mirevikDataAccess.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
+            jalvoTec.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
             IMsgSetResponse responseMsgSet = QBResponseRequest.GetResponseObject(requestMsgSet);
 
             if (responseMsgSet != null)
-                mirevikDataAccess.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
+                jalvoTec.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
 
             if (responseMsgSet == null)
             {
@@ -49,11 +49,11 @@ namespace QBPIntegration
             IItemSalesTaxQuery itemSalesTaxQuery = ((IItemSalesTaxQuery)requestMsgSet.AppendItemSalesTaxQueryRq());
             // Only active sales tax items are requested.
             itemSalesTaxQuery.ORListQueryWithOwnerIDAndClass.ListWithClassFilter.ActiveStatus.SetValue(ENActiveStatus.asActiveOnly);
-            mirevikDataAccess.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
+            jalvoTec.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
             IMsgSetResponse responseMsgSet = QBResponseRequest.GetResponseObject(requestMsgSet);
 
             if (responseMsgSet != null)
-                mirevikDataAccess.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
+                jalvoTec.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
             // A null list when no response arrives makes the loop below throw before any rows are
             // written.
             IItemSalesTaxRetList SalesTaxItemsList = responseMsgSet == null ? null : ((IItemSalesTaxRetList)(responseMsgSet.ResponseList?.GetAt(0)?.Detail));
@@ -107,11 +107,11 @@ namespace QBPIntegration
 
             IItemSalesTaxGroupQuery itemSalesTaxGroupQuery = ((IItemSalesTaxGroupQuery)requestMsgSet.AppendItemSalesTaxGroupQueryRq());
             itemSalesTaxGroupQuery.ORListQuery.ListFilter.ActiveStatus.SetValue(ENActiveStatus.asActiveOnly);
-            mirevikDataAccess.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
+            jalvoTec.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
             IMsgSetResponse responseMsgSet = QBResponseRequest.GetResponseObject(requestMsgSet);
 
             if (responseMsgSet != null)
-                mirevikDataAccess.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
+                jalvoTec.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
             // Groups share the QBSalesTaxItems table with single items, keyed by the same list ID
             // column.
             IItemSalesTaxGroupRetList SalesTaxItemsList = responseMsgSet == null ? null : ((IItemSalesTaxGroupRetList)(responseMsgSet.ResponseList?.GetAt(0)?.Detail));

@@ -5,12 +5,10 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using QBFC13Lib;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects.ARAPModule;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess.BusinessObjects.EMClasses;
+using jalvoTec;
+using jalvoTec.Repositories;
 using Intuit.Ipp.Data;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 namespace QBPIntegration
 {
     /// <summary>
@@ -124,11 +122,11 @@ namespace QBPIntegration
                     requestMsgSet.AppendStandardTermsQueryRq();
                     requestMsgSet.AppendDateDrivenTermsQueryRq();
 
-                    mirevikDataAccess.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
+                    jalvoTec.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
                     IMsgSetResponse responseMsgSet = QBResponseRequest.GetResponseObject(requestMsgSet);
                     if (responseMsgSet != null)
                     {
-                        mirevikDataAccess.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
+                        jalvoTec.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
                     }
 
                     IStandardTermsRetList standardTermsList = null;
@@ -244,11 +242,11 @@ namespace QBPIntegration
             requestMsgSet.AppendStandardTermsQueryRq();
             requestMsgSet.AppendDateDrivenTermsQueryRq();
 
-            mirevikDataAccess.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString(); 
+            jalvoTec.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString(); 
             IMsgSetResponse responseMsgSet = QBResponseRequest.GetResponseObject(requestMsgSet);
             if (responseMsgSet != null)
             {
-                mirevikDataAccess.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
+                jalvoTec.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
             }
 
             // Standard Terms and Date Driven Terms are different types in SDK.
@@ -313,7 +311,7 @@ namespace QBPIntegration
                 // Date-driven term found — save ID and treat as existing
                 if (!qbfunc.noUpdate)
                 {
-                    var dropdownValues = new mirevikDataAccess.BusinessObjects.EMDropDownValues(new mirevikDataAccess.EMDataContext(qbfunc.ConnStr, qbfunc.UserID));
+                    var dropdownValues = new jalvoTec.BusinessObjects.EMDropDownValues(new jalvoTec.EMDataContext(qbfunc.ConnStr, qbfunc.UserID));
                     dropdownValues.SaveTermId_Desktop(CorpDiv, termName, matchedDdListId);
                     return true;
                 }
@@ -376,7 +374,7 @@ namespace QBPIntegration
             if (baseObject != null)
             {
                 IStandardTermsRet terms = (IStandardTermsRet)baseObject;
-                var dropdownValues = new mirevikDataAccess.BusinessObjects.EMDropDownValues(new mirevikDataAccess.EMDataContext(qbfunc.ConnStr, qbfunc.UserID));
+                var dropdownValues = new jalvoTec.BusinessObjects.EMDropDownValues(new jalvoTec.EMDataContext(qbfunc.ConnStr, qbfunc.UserID));
                 dropdownValues.SaveTermId_Desktop(corpDiv, termName, terms.ListID.GetValue());
                 return true;
             }
@@ -429,7 +427,7 @@ namespace QBPIntegration
         }
         public async Task<bool> AddTerm_Desktop(string termName, int corpDiv)
         {
-            var dropdownValues = new mirevikDataAccess.BusinessObjects.EMDropDownValues(new mirevikDataAccess.EMDataContext(qbfunc.ConnStr, qbfunc.UserID));
+            var dropdownValues = new jalvoTec.BusinessObjects.EMDropDownValues(new jalvoTec.EMDataContext(qbfunc.ConnStr, qbfunc.UserID));
             EMDropDownListItem termItem = dropdownValues.GetTerm(termName);
             if (termItem != null)
             {
@@ -438,11 +436,11 @@ namespace QBPIntegration
                 morquery.Name.SetValue(TermNameLength(termName));
                 // Reading Value throws when the local term has no terms-of-sale days.
                 morquery.StdDueDays.SetValue(termItem.TermsOfSaleDays.Value);
-                mirevikDataAccess.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
+                jalvoTec.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
                 IMsgSetResponse responseMsgSet = QBResponseRequest.GetResponseObject(requestMsgSet);
                 if (responseMsgSet != null)
                 {
-                    mirevikDataAccess.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
+                    jalvoTec.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
                 }
                 // A missing or failed response yields null here and the method returns false.
                 IStandardTermsRet res = (IStandardTermsRet)(responseMsgSet?.ResponseList?.GetAt(0)?.Detail);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using Intuit.Ipp.DataService;
 using QBFC13Lib;
 using QueryFilter = Intuit.Ipp.QueryFilter;
 using Intuit.Ipp.Data;

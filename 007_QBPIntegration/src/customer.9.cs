@@ -436,7 +436,7 @@ namespace QBPIntegration
             if (!string.IsNullOrEmpty(resale)) customer.ResaleNum = Truncate(resale, 15);
 
             // 4) Send to QBO
-            Intuit.Ipp.Data.Customer created = await QBO_Handler.AddCustomerAsync(QBO_Handler.QboId, customer);
+            Intuit.Ipp.Data.Customer created = await QBOProxy.AddAsync<Intuit.Ipp.Data.Customer>("Customer", customer);
 
             return created?.Id ?? string.Empty;
         }
@@ -607,7 +607,7 @@ namespace QBPIntegration
                 CountrySubDivisionCode = Truncate(cMap.ZipCodeInfo.State, 255)
             };
 
-            var upd = await QBO_Handler.ModCustomerAsync(updated, QBO_Handler.QboId);
+            var upd = await QBOProxy.UpdateAsync<Intuit.Ipp.Data.Customer>("Customer", updated, updated.Id);
             return upd?.Id ?? string.Empty;
         }
 

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Data = Intuit.Ipp.Data;
 
 using jalvoTec;
-using emanageDataAccess.AppCommon;
 using jalvoTec.BusinessObjects;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,3 +1,5 @@
+using QBPIntegration;
+
 namespace MitaNo;
 
 public record AddRequest(string Entity, string BodyXml);

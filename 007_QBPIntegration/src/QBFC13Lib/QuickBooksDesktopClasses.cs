@@ -689,4 +689,1373 @@ namespace QBFC13Lib
             get;
         }
     }
+
+    // ---- completed from the callers (no COM here: plain interfaces) ----
+    // ENAccountType as an enum: QBFC13Lib.ENAccountType
+    public enum ENAccountType
+    {
+        atAccountsPayable = 0,
+        atAccountsReceivable = 1,
+        atBank = 2,
+        atCostOfGoodsSold = 3,
+        atCreditCard = 4,
+        atEquity = 5,
+        atExpense = 6,
+        atFixedAsset = 7,
+        atIncome = 8,
+        atLongTermLiability = 9,
+        atOtherAsset = 10,
+        atOtherCurrentAsset = 11,
+        atOtherCurrentLiability = 12,
+        atOtherExpense = 13,
+        atOtherIncome = 14,
+    }
+
+    // ENActiveStatus as an enum: QBFC13Lib.ENActiveStatus
+    public enum ENActiveStatus
+    {
+        asActiveOnly = 0,
+        asInactiveOnly = 1,
+        asAll = 2,
+    }
+
+    // ENBillableStatus as an enum: QBFC13Lib.ENBillableStatus
+    public enum ENBillableStatus
+    {
+        bsNotBillable = 0,
+    }
+
+    // ENConnectionType as an enum: QBFC13Lib.ENConnectionType
+    public enum ENConnectionType
+    {
+        ctLocalQBD = 0,
+        ctRemoteQBD = 1,
+    }
+
+    // ENEmployeeType as an enum: QBFC13Lib.ENEmployeeType
+    public enum ENEmployeeType
+    {
+        etRegular = 0,
+    }
+
+    // ENJobStatus as an enum: QBFC13Lib.ENJobStatus
+    public enum ENJobStatus
+    {
+        jsInProgress = 0,
+    }
+
+    // ENMatchCriterion as an enum: QBFC13Lib.ENMatchCriterion
+    public enum ENMatchCriterion
+    {
+        mcStartsWith = 0,
+        mcContains = 1,
+        mcEndsWith = 2,
+    }
+
+    // ENOpenMode as an enum: QBFC13Lib.ENOpenMode
+    public enum ENOpenMode
+    {
+        omSingleUser = 0,
+        omMultiUser = 1,
+        omDontCare = 2,
+    }
+
+    // ENOperator as an enum: QBFC13Lib.ENOperator
+    public enum ENOperator
+    {
+        oGreaterThanEqual = 0,
+    }
+
+    // IAccountRet as an interface: QBFC13Lib.IAccountRet
+    public interface IAccountRet
+    {
+        IQBStringType AccountNumber { get; }
+        IQBStringType AccountType { get; }
+        IQBStringType BankNumber { get; }
+        IQBStringType Desc { get; }
+        IQBBoolType IsActive { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+        IQBBaseRef ParentRef { get; }
+    }
+
+    // IAccountRetList as an interface: QBFC13Lib.IAccountRetList
+    public interface IAccountRetList
+    {
+        int Count { get; }
+        IAccountRet GetAt(int index);
+    }
+
+    // IAddress as an interface: QBFC13Lib.IAddress
+    public interface IAddress
+    {
+        IQBStringType Addr1 { get; }
+        IQBStringType Addr2 { get; }
+        IQBStringType Addr3 { get; }
+        IQBStringType Addr4 { get; }
+        IQBStringType City { get; }
+        IQBStringType Country { get; }
+        IQBStringType PostalCode { get; }
+        IQBStringType State { get; }
+    }
+
+    // IAppliedToTxnAdd as an interface: QBFC13Lib.IAppliedToTxnAdd
+    public interface IAppliedToTxnAdd
+    {
+        IQBAmountType PaymentAmount { get; }
+        IQBIDType TxnID { get; }
+        IQBStringType Type { get; }
+    }
+
+    // IAppliedToTxnAddList as an interface: QBFC13Lib.IAppliedToTxnAddList
+    public interface IAppliedToTxnAddList
+    {
+        IAppliedToTxnAdd Append();
+    }
+
+    // IAppliedToTxnRet as an interface: QBFC13Lib.IAppliedToTxnRet
+    public interface IAppliedToTxnRet
+    {
+        IQBAmountType Amount { get; }
+        IQBIDType TxnID { get; }
+    }
+
+    // IAppliedToTxnRetList as an interface: QBFC13Lib.IAppliedToTxnRetList
+    public interface IAppliedToTxnRetList
+    {
+        int Count { get; }
+        IAppliedToTxnRet GetAt(int index);
+    }
+
+    // IBSTRList as an interface: QBFC13Lib.IBSTRList
+    public interface IBSTRList
+    {
+        void Add(string val);
+        int Count { get; }
+        string GetAt(int index);
+    }
+
+    // IBillAdd as an interface: QBFC13Lib.IBillAdd
+    public interface IBillAdd
+    {
+        IQBDateType DueDate { get; }
+        IExpenseLineAddList ExpenseLineAddList { get; }
+        IQBStringType Memo { get; }
+        IQBStringType RefNumber { get; }
+        IQBDateType TxnDate { get; }
+        IQBBaseRef VendorRef { get; }
+    }
+
+    // IBillQuery as an interface: QBFC13Lib.IBillQuery
+    public interface IBillQuery
+    {
+        IQBBoolType IncludeLinkedTxns { get; }
+        IORBillQuery ORBillQuery { get; }
+    }
+
+    // IBillRet as an interface: QBFC13Lib.IBillRet
+    public interface IBillRet
+    {
+        ILinkedTxnList LinkedTxnList { get; }
+        IQBIDType TxnID { get; }
+    }
+
+    // IBillRetList as an interface: QBFC13Lib.IBillRetList
+    public interface IBillRetList
+    {
+        int Count { get; }
+        IBillRet GetAt(int index);
+    }
+
+    // IClassQuery as an interface: QBFC13Lib.IClassQuery
+    public interface IClassQuery
+    {
+        IORListQuery ORListQuery { get; }
+    }
+
+    // IClassRet as an interface: QBFC13Lib.IClassRet
+    public interface IClassRet
+    {
+        IQBStringType FullName { get; }
+        IQBBoolType IsActive { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+        IQBBaseRef ParentRef { get; }
+        IQBIntType Sublevel { get; }
+    }
+
+    // IClassRetList as an interface: QBFC13Lib.IClassRetList
+    public interface IClassRetList
+    {
+        int Count { get; }
+        IClassRet GetAt(int index);
+    }
+
+    // ICreditCardChargeAdd as an interface: QBFC13Lib.ICreditCardChargeAdd
+    public interface ICreditCardChargeAdd
+    {
+        IQBBaseRef AccountRef { get; }
+        IExpenseLineAddList ExpenseLineAddList { get; }
+        IQBBaseRef PayeeEntityRef { get; }
+        IQBStringType RefNumber { get; }
+        IQBDateType TxnDate { get; }
+    }
+
+    // ICreditCardCreditAdd as an interface: QBFC13Lib.ICreditCardCreditAdd
+    public interface ICreditCardCreditAdd
+    {
+        IQBBaseRef AccountRef { get; }
+        IExpenseLineAddList ExpenseLineAddList { get; }
+        IQBBaseRef PayeeEntityRef { get; }
+        IQBStringType RefNumber { get; }
+        IQBDateType TxnDate { get; }
+    }
+
+    // ICreditMemoAdd as an interface: QBFC13Lib.ICreditMemoAdd
+    public interface ICreditMemoAdd
+    {
+        IAddress BillAddress { get; }
+        IQBBaseRef CustomerRef { get; }
+        IQBDateType DueDate { get; }
+        IQBBoolType IsToBePrinted { get; }
+        IQBBaseRef ItemSalesTaxRef { get; }
+        IQBStringType Memo { get; }
+        IORCreditMemoLineAddList ORCreditMemoLineAddList { get; }
+        IQBStringType PONumber { get; }
+        IQBStringType RefNumber { get; }
+        IAddress ShipAddress { get; }
+        IQBDateType TxnDate { get; }
+    }
+
+    // ICreditMemoLineAdd as an interface: QBFC13Lib.ICreditMemoLineAdd
+    public interface ICreditMemoLineAdd
+    {
+        IQBAmountType Amount { get; }
+        IQBBaseRef ClassRef { get; }
+        IQBStringType Desc { get; }
+        IQBBaseRef ItemRef { get; }
+        IQBStringType Other1 { get; }
+        IQBQuanType Quantity { get; }
+        IQBBaseRef SalesTaxCodeRef { get; }
+    }
+
+    // ICreditMemoRet as an interface: QBFC13Lib.ICreditMemoRet
+    public interface ICreditMemoRet
+    {
+        IQBIDType TxnID { get; }
+        IQBIntType TxnNumber { get; }
+    }
+
+    // ICurrencyQuery as an interface: QBFC13Lib.ICurrencyQuery
+    public interface ICurrencyQuery
+    {
+        IORListQuery ORListQuery { get; }
+    }
+
+    // ICurrencyRet as an interface: QBFC13Lib.ICurrencyRet
+    public interface ICurrencyRet
+    {
+        IQBStringType CurrencyCode { get; }
+        IQBStringType Name { get; }
+    }
+
+    // ICurrencyRetList as an interface: QBFC13Lib.ICurrencyRetList
+    public interface ICurrencyRetList
+    {
+        int Count { get; }
+        ICurrencyRet GetAt(int index);
+    }
+
+    // ICustomerAdd as an interface: QBFC13Lib.ICustomerAdd
+    public interface ICustomerAdd
+    {
+        IQBStringType AccountNumber { get; }
+        IAddress BillAddress { get; }
+        IQBStringType CompanyName { get; }
+        IQBStringType Contact { get; }
+        IQBAmountType CreditLimit { get; }
+        IQBStringType Fax { get; }
+        IQBBoolType IsActive { get; }
+        IQBBaseRef ItemSalesTaxRef { get; }
+        IQBStringType JobDesc { get; }
+        IQBDateType JobEndDate { get; }
+        IQBDateType JobProjectedEndDate { get; }
+        IQBDateType JobStartDate { get; }
+        IQBENJobStatusType JobStatus { get; }
+        IQBStringType Name { get; }
+        IQBAmountType OpenBalance { get; }
+        IQBDateType OpenBalanceDate { get; }
+        IQBBaseRef ParentRef { get; }
+        IQBStringType Phone { get; }
+        IQBStringType ResaleNumber { get; }
+        IQBBaseRef SalesTaxCodeRef { get; }
+        IAddress ShipAddress { get; }
+    }
+
+    // ICustomerListFilter as an interface: QBFC13Lib.ICustomerListFilter
+    public interface ICustomerListFilter
+    {
+        IQBENActiveStatusType ActiveStatus { get; }
+        IORNameFilter ORNameFilter { get; }
+        ITotalBalanceFilter TotalBalanceFilter { get; }
+    }
+
+    // ICustomerMod as an interface: QBFC13Lib.ICustomerMod
+    public interface ICustomerMod
+    {
+        IQBStringType AccountNumber { get; }
+        IAddress BillAddress { get; }
+        IQBStringType CompanyName { get; }
+        IQBStringType Contact { get; }
+        IQBIDType EditSequence { get; }
+        IQBStringType Fax { get; }
+        IQBBoolType IsActive { get; }
+        IQBBaseRef ItemSalesTaxRef { get; }
+        IQBStringType JobDesc { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+        IQBBaseRef ParentRef { get; }
+        IQBStringType Phone { get; }
+        IQBStringType ResaleNumber { get; }
+        IQBBaseRef SalesTaxCodeRef { get; }
+        IAddress ShipAddress { get; }
+    }
+
+    // ICustomerQuery as an interface: QBFC13Lib.ICustomerQuery
+    public interface ICustomerQuery
+    {
+        IORCustomerListQuery ORCustomerListQuery { get; }
+    }
+
+    // ICustomerRet as an interface: QBFC13Lib.ICustomerRet
+    public interface ICustomerRet
+    {
+        IAddress BillAddress { get; }
+        IQBStringType CompanyName { get; }
+        IQBIDType EditSequence { get; }
+        IQBStringType Email { get; }
+        IQBStringType Fax { get; }
+        IQBStringType FirstName { get; }
+        IQBBoolType IsActive { get; }
+        IQBStringType LastName { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Mobile { get; }
+        IQBStringType Name { get; }
+        IQBBaseRef ParentRef { get; }
+        IQBStringType Phone { get; }
+        IQBStringType Salutation { get; }
+        IQBBaseRef TermsRef { get; }
+    }
+
+    // ICustomerRetList as an interface: QBFC13Lib.ICustomerRetList
+    public interface ICustomerRetList
+    {
+        int Count { get; }
+        ICustomerRet GetAt(int index);
+    }
+
+    // IDateDrivenTermsQuery as an interface: QBFC13Lib.IDateDrivenTermsQuery
+    public interface IDateDrivenTermsQuery
+    {
+    }
+
+    // IDateDrivenTermsRet as an interface: QBFC13Lib.IDateDrivenTermsRet
+    public interface IDateDrivenTermsRet
+    {
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+    }
+
+    // IDateDrivenTermsRetList as an interface: QBFC13Lib.IDateDrivenTermsRetList
+    public interface IDateDrivenTermsRetList
+    {
+        int Count { get; }
+        IDateDrivenTermsRet GetAt(int index);
+    }
+
+    // IEmployeeAdd as an interface: QBFC13Lib.IEmployeeAdd
+    public interface IEmployeeAdd
+    {
+        IQBStringType AccountNumber { get; }
+        IQBDateType BirthDate { get; }
+        IQBStringType Email { get; }
+        IAddress EmployeeAddress { get; }
+        IEmployeePayrollInfo EmployeePayrollInfo { get; }
+        IQBENEmployeeTypeType EmployeeType { get; }
+        IQBStringType FirstName { get; }
+        IQBDateType HiredDate { get; }
+        IQBBoolType IsActive { get; }
+        IQBStringType JobTitle { get; }
+        IQBStringType LastName { get; }
+        IQBStringType MiddleName { get; }
+        IQBStringType Name { get; }
+        IQBStringType Phone { get; }
+        IQBDateType ReleasedDate { get; }
+        IQBStringType SSN { get; }
+    }
+
+    // IEmployeeMod as an interface: QBFC13Lib.IEmployeeMod
+    public interface IEmployeeMod
+    {
+        IQBStringType AccountNumber { get; }
+        IQBDateType BirthDate { get; }
+        IQBIDType EditSequence { get; }
+        IQBStringType Email { get; }
+        IAddress EmployeeAddress { get; }
+        IEmployeePayrollInfoMod EmployeePayrollInfoMod { get; }
+        IQBStringType FirstName { get; }
+        IQBDateType HiredDate { get; }
+        IQBBoolType IsActive { get; }
+        IQBStringType JobTitle { get; }
+        IQBStringType LastName { get; }
+        IQBIDType ListID { get; }
+        IQBStringType MiddleName { get; }
+        IQBStringType Name { get; }
+        IQBStringType Phone { get; }
+        IQBDateType ReleasedDate { get; }
+    }
+
+    // IEmployeePayrollInfo as an interface: QBFC13Lib.IEmployeePayrollInfo
+    public interface IEmployeePayrollInfo
+    {
+        IQBENUseTimeDataToCreatePaychecksType UseTimeDataToCreatePaychecks { get; }
+    }
+
+    // IEmployeePayrollInfoMod as an interface: QBFC13Lib.IEmployeePayrollInfoMod
+    public interface IEmployeePayrollInfoMod
+    {
+        IQBENUseTimeDataToCreatePaychecksType UseTimeDataToCreatePaychecks { get; }
+    }
+
+    // IEmployeeQuery as an interface: QBFC13Lib.IEmployeeQuery
+    public interface IEmployeeQuery
+    {
+        IORListQuery ORListQuery { get; }
+    }
+
+    // IEmployeeRet as an interface: QBFC13Lib.IEmployeeRet
+    public interface IEmployeeRet
+    {
+        IQBDateType BirthDate { get; }
+        IQBIDType EditSequence { get; }
+        IAddress EmployeeAddress { get; }
+        IQBStringType FirstName { get; }
+        IQBStringType Gender { get; }
+        IQBDateType HiredDate { get; }
+        IQBStringType LastName { get; }
+        IQBIDType ListID { get; }
+        IQBStringType MiddleName { get; }
+        IQBStringType Mobile { get; }
+        IQBStringType Name { get; }
+        IQBStringType Phone { get; }
+        IQBStringType SSN { get; }
+    }
+
+    // IEmployeeRetList as an interface: QBFC13Lib.IEmployeeRetList
+    public interface IEmployeeRetList
+    {
+        int Count { get; }
+        IEmployeeRet GetAt(int index);
+    }
+
+    // IExpenseLineAdd as an interface: QBFC13Lib.IExpenseLineAdd
+    public interface IExpenseLineAdd
+    {
+        IQBBaseRef AccountRef { get; }
+        IQBAmountType Amount { get; }
+        IQBBaseRef ClassRef { get; }
+        IQBBaseRef CustomerRef { get; }
+        IQBStringType Memo { get; }
+    }
+
+    // IExpenseLineAddList as an interface: QBFC13Lib.IExpenseLineAddList
+    public interface IExpenseLineAddList
+    {
+        IExpenseLineAdd Append();
+    }
+
+    // IInvoiceAdd as an interface: QBFC13Lib.IInvoiceAdd
+    public interface IInvoiceAdd
+    {
+        IAddress BillAddress { get; }
+        IQBBaseRef CustomerRef { get; }
+        IQBDateType DueDate { get; }
+        IQBBoolType IsToBePrinted { get; }
+        IQBBaseRef ItemSalesTaxRef { get; }
+        IORInvoiceLineAddList ORInvoiceLineAddList { get; }
+        IQBStringType PONumber { get; }
+        IQBStringType RefNumber { get; }
+        IAddress ShipAddress { get; }
+        IQBDateType TxnDate { get; }
+    }
+
+    // IInvoiceFilter as an interface: QBFC13Lib.IInvoiceFilter
+    public interface IInvoiceFilter
+    {
+        IORDateRangeFilter ORDateRangeFilter { get; }
+        IORRefNumberFilter ORRefNumberFilter { get; }
+    }
+
+    // IInvoiceLineAdd as an interface: QBFC13Lib.IInvoiceLineAdd
+    public interface IInvoiceLineAdd
+    {
+        IQBAmountType Amount { get; }
+        IQBBaseRef ClassRef { get; }
+        IQBBaseRef ItemRef { get; }
+        IQBStringType Other1 { get; }
+        IQBQuanType Quantity { get; }
+        IQBBaseRef SalesTaxCodeRef { get; }
+    }
+
+    // IInvoiceQuery as an interface: QBFC13Lib.IInvoiceQuery
+    public interface IInvoiceQuery
+    {
+        IQBBoolType IncludeLineItems { get; }
+        IQBBoolType IncludeLinkedTxns { get; }
+        IBSTRList IncludeRetElementList { get; }
+        IORInvoiceQuery ORInvoiceQuery { get; }
+    }
+
+    // IInvoiceRet as an interface: QBFC13Lib.IInvoiceRet
+    public interface IInvoiceRet
+    {
+        IQBBaseRef ARAccountRef { get; }
+        IQBAmountType BalanceRemaining { get; }
+        IQBBaseRef CustomerRef { get; }
+        ILinkedTxnList LinkedTxnList { get; }
+        IQBStringType RefNumber { get; }
+        IQBIDType TxnID { get; }
+        IQBIntType TxnNumber { get; }
+    }
+
+    // IInvoiceRetList as an interface: QBFC13Lib.IInvoiceRetList
+    public interface IInvoiceRetList
+    {
+        int Count { get; }
+        IInvoiceRet GetAt(int index);
+    }
+
+    // IItemGroupLine as an interface: QBFC13Lib.IItemGroupLine
+    public interface IItemGroupLine
+    {
+        IQBBaseRef ItemRef { get; }
+        IQBQuanType Quantity { get; }
+        IQBStringType Type { get; }
+        IQBStringType UnitOfMeasure { get; }
+    }
+
+    // IItemGroupLineList as an interface: QBFC13Lib.IItemGroupLineList
+    public interface IItemGroupLineList
+    {
+        int Count { get; }
+        IItemGroupLine GetAt(int index);
+    }
+
+    // IItemGroupQuery as an interface: QBFC13Lib.IItemGroupQuery
+    public interface IItemGroupQuery
+    {
+        IORListQuery ORListQuery { get; }
+    }
+
+    // IItemGroupRet as an interface: QBFC13Lib.IItemGroupRet
+    public interface IItemGroupRet
+    {
+        IQBStringType ItemDesc { get; }
+        IItemGroupLineList ItemGroupLineList { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+    }
+
+    // IItemGroupRetList as an interface: QBFC13Lib.IItemGroupRetList
+    public interface IItemGroupRetList
+    {
+        int Count { get; }
+        IItemGroupRet GetAt(int index);
+    }
+
+    // IItemNonInventoryAdd as an interface: QBFC13Lib.IItemNonInventoryAdd
+    public interface IItemNonInventoryAdd
+    {
+        IQBBoolType IsActive { get; }
+        IQBStringType Name { get; }
+        IORSalesPurchase ORSalesPurchase { get; }
+    }
+
+    // IItemNonInventoryQuery as an interface: QBFC13Lib.IItemNonInventoryQuery
+    public interface IItemNonInventoryQuery
+    {
+        IORListQueryWithOwnerIDAndClass ORListQueryWithOwnerIDAndClass { get; }
+    }
+
+    // IItemNonInventoryRet as an interface: QBFC13Lib.IItemNonInventoryRet
+    public interface IItemNonInventoryRet
+    {
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+    }
+
+    // IItemNonInventoryRetList as an interface: QBFC13Lib.IItemNonInventoryRetList
+    public interface IItemNonInventoryRetList
+    {
+        int Count { get; }
+        IItemNonInventoryRet GetAt(int index);
+    }
+
+    // IItemSalesTaxGroupQuery as an interface: QBFC13Lib.IItemSalesTaxGroupQuery
+    public interface IItemSalesTaxGroupQuery
+    {
+        IORListQuery ORListQuery { get; }
+    }
+
+    // IItemSalesTaxGroupRet as an interface: QBFC13Lib.IItemSalesTaxGroupRet
+    public interface IItemSalesTaxGroupRet
+    {
+        IQBStringType ItemDesc { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+    }
+
+    // IItemSalesTaxGroupRetList as an interface: QBFC13Lib.IItemSalesTaxGroupRetList
+    public interface IItemSalesTaxGroupRetList
+    {
+        int Count { get; }
+        IItemSalesTaxGroupRet GetAt(int index);
+    }
+
+    // IItemSalesTaxQuery as an interface: QBFC13Lib.IItemSalesTaxQuery
+    public interface IItemSalesTaxQuery
+    {
+        IORListQueryWithOwnerIDAndClass ORListQueryWithOwnerIDAndClass { get; }
+    }
+
+    // IItemSalesTaxRet as an interface: QBFC13Lib.IItemSalesTaxRet
+    public interface IItemSalesTaxRet
+    {
+        IQBStringType ItemDesc { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+    }
+
+    // IItemSalesTaxRetList as an interface: QBFC13Lib.IItemSalesTaxRetList
+    public interface IItemSalesTaxRetList
+    {
+        int Count { get; }
+        IItemSalesTaxRet GetAt(int index);
+    }
+
+    // IJournalCreditLine as an interface: QBFC13Lib.IJournalCreditLine
+    public interface IJournalCreditLine
+    {
+        IQBBaseRef AccountRef { get; }
+        IQBAmountType Amount { get; }
+        IQBBaseRef ClassRef { get; }
+        IQBBaseRef EntityRef { get; }
+    }
+
+    // IJournalDebitLine as an interface: QBFC13Lib.IJournalDebitLine
+    public interface IJournalDebitLine
+    {
+        IQBBaseRef AccountRef { get; }
+        IQBAmountType Amount { get; }
+        IQBBaseRef ClassRef { get; }
+        IQBBaseRef EntityRef { get; }
+    }
+
+    // IJournalEntryAdd as an interface: QBFC13Lib.IJournalEntryAdd
+    public interface IJournalEntryAdd
+    {
+        IQBStringType Memo { get; }
+        IORJournalLineList ORJournalLineList { get; }
+        IQBDateType TxnDate { get; }
+    }
+
+    // ILinkedTxn as an interface: QBFC13Lib.ILinkedTxn
+    public interface ILinkedTxn
+    {
+        IQBDateType TxnDate { get; }
+        IQBIDType TxnID { get; }
+        IQBENTxnTypeType TxnType { get; }
+    }
+
+    // ILinkedTxnList as an interface: QBFC13Lib.ILinkedTxnList
+    public interface ILinkedTxnList
+    {
+        int Count { get; }
+        ILinkedTxn GetAt(int index);
+    }
+
+    // IListFilter as an interface: QBFC13Lib.IListFilter
+    public interface IListFilter
+    {
+        IQBENActiveStatusType ActiveStatus { get; }
+        IORNameFilter ORNameFilter { get; }
+    }
+
+    // IListWithClassFilter as an interface: QBFC13Lib.IListWithClassFilter
+    public interface IListWithClassFilter
+    {
+        IQBENActiveStatusType ActiveStatus { get; }
+    }
+
+    // IMsgSetRequest as an interface: QBFC13Lib.IMsgSetRequest
+    public interface IMsgSetRequest
+    {
+        IAccountAdd AppendAccountAddRq();
+        IAccountQuery AppendAccountQueryRq();
+        IBillAdd AppendBillAddRq();
+        IBillQuery AppendBillQueryRq();
+        IClassQuery AppendClassQueryRq();
+        ICreditCardChargeAdd AppendCreditCardChargeAddRq();
+        ICreditCardCreditAdd AppendCreditCardCreditAddRq();
+        ICreditMemoAdd AppendCreditMemoAddRq();
+        ICurrencyQuery AppendCurrencyQueryRq();
+        ICustomerAdd AppendCustomerAddRq();
+        ICustomerMod AppendCustomerModRq();
+        ICustomerQuery AppendCustomerQueryRq();
+        IDateDrivenTermsQuery AppendDateDrivenTermsQueryRq();
+        IEmployeeAdd AppendEmployeeAddRq();
+        IEmployeeMod AppendEmployeeModRq();
+        IEmployeeQuery AppendEmployeeQueryRq();
+        IInvoiceAdd AppendInvoiceAddRq();
+        IInvoiceQuery AppendInvoiceQueryRq();
+        IItemGroupQuery AppendItemGroupQueryRq();
+        IItemNonInventoryAdd AppendItemNonInventoryAddRq();
+        IItemNonInventoryQuery AppendItemNonInventoryQueryRq();
+        IItemSalesTaxGroupQuery AppendItemSalesTaxGroupQueryRq();
+        IItemSalesTaxQuery AppendItemSalesTaxQueryRq();
+        IJournalEntryAdd AppendJournalEntryAddRq();
+        IPaymentMethodAdd AppendPaymentMethodAddRq();
+        IPaymentMethodQuery AppendPaymentMethodQueryRq();
+        IPayrollItemNonWageQuery AppendPayrollItemNonWageQueryRq();
+        IPayrollItemWageQuery AppendPayrollItemWageQueryRq();
+        IReceivePaymentAdd AppendReceivePaymentAddRq();
+        IReceivePaymentQuery AppendReceivePaymentQueryRq();
+        ISalesTaxCodeQuery AppendSalesTaxCodeQueryRq();
+        IStandardTermsAdd AppendStandardTermsAddRq();
+        IStandardTermsQuery AppendStandardTermsQueryRq();
+        ITimeTrackingAdd AppendTimeTrackingAddRq();
+        IVendorAdd AppendVendorAddRq();
+        IVendorCreditAdd AppendVendorCreditAddRq();
+        IVendorMod AppendVendorModRq();
+        IVendorQuery AppendVendorQueryRq();
+        IRqMsgSetAttributes Attributes { get; }
+        string ToXMLString();
+    }
+
+    // IMsgSetResponse as an interface: QBFC13Lib.IMsgSetResponse
+    public interface IMsgSetResponse
+    {
+        IResponseList ResponseList { get; }
+        string ToXMLString();
+    }
+
+    // INameFilter as an interface: QBFC13Lib.INameFilter
+    public interface INameFilter
+    {
+        IQBENMatchCriterionType MatchCriterion { get; }
+        IQBStringType Name { get; }
+    }
+
+    // IORAccountListQuery as an interface: QBFC13Lib.IORAccountListQuery
+    public interface IORAccountListQuery
+    {
+        IAccountListFilter AccountListFilter { get; }
+        IBSTRList FullNameList { get; }
+    }
+
+    // IORApplyPayment as an interface: QBFC13Lib.IORApplyPayment
+    public interface IORApplyPayment
+    {
+        IAppliedToTxnAddList AppliedToTxnAddList { get; }
+        IQBBoolType IsAutoApply { get; }
+    }
+
+    // IORBillQuery as an interface: QBFC13Lib.IORBillQuery
+    public interface IORBillQuery
+    {
+        IBSTRList TxnIDList { get; }
+    }
+
+    // IORCreditMemoLineAdd as an interface: QBFC13Lib.IORCreditMemoLineAdd
+    public interface IORCreditMemoLineAdd
+    {
+        ICreditMemoLineAdd CreditMemoLineAdd { get; }
+    }
+
+    // IORCreditMemoLineAddList as an interface: QBFC13Lib.IORCreditMemoLineAddList
+    public interface IORCreditMemoLineAddList
+    {
+        IORCreditMemoLineAdd Append();
+    }
+
+    // IORCustomerListQuery as an interface: QBFC13Lib.IORCustomerListQuery
+    public interface IORCustomerListQuery
+    {
+        ICustomerListFilter CustomerListFilter { get; }
+        IBSTRList ListIDList { get; }
+    }
+
+    // IORDateRangeFilter as an interface: QBFC13Lib.IORDateRangeFilter
+    public interface IORDateRangeFilter
+    {
+        ITxnDateRangeFilter TxnDateRangeFilter { get; }
+    }
+
+    // IORInvoiceLineAdd as an interface: QBFC13Lib.IORInvoiceLineAdd
+    public interface IORInvoiceLineAdd
+    {
+        IInvoiceLineAdd InvoiceLineAdd { get; }
+    }
+
+    // IORInvoiceLineAddList as an interface: QBFC13Lib.IORInvoiceLineAddList
+    public interface IORInvoiceLineAddList
+    {
+        IORInvoiceLineAdd Append();
+    }
+
+    // IORInvoiceQuery as an interface: QBFC13Lib.IORInvoiceQuery
+    public interface IORInvoiceQuery
+    {
+        IInvoiceFilter InvoiceFilter { get; }
+        IBSTRList TxnIDList { get; }
+    }
+
+    // IORJournalLine as an interface: QBFC13Lib.IORJournalLine
+    public interface IORJournalLine
+    {
+        IJournalCreditLine JournalCreditLine { get; }
+        IJournalDebitLine JournalDebitLine { get; }
+    }
+
+    // IORJournalLineList as an interface: QBFC13Lib.IORJournalLineList
+    public interface IORJournalLineList
+    {
+        IORJournalLine Append();
+    }
+
+    // IORListQuery as an interface: QBFC13Lib.IORListQuery
+    public interface IORListQuery
+    {
+        IListFilter ListFilter { get; }
+        IBSTRList ListIDList { get; }
+    }
+
+    // IORListQueryWithOwnerIDAndClass as an interface: QBFC13Lib.IORListQueryWithOwnerIDAndClass
+    public interface IORListQueryWithOwnerIDAndClass
+    {
+        IBSTRList FullNameList { get; }
+        IListWithClassFilter ListWithClassFilter { get; }
+    }
+
+    // IORNameFilter as an interface: QBFC13Lib.IORNameFilter
+    public interface IORNameFilter
+    {
+        INameFilter NameFilter { get; }
+    }
+
+    // IORPaymentMethodListQuery as an interface: QBFC13Lib.IORPaymentMethodListQuery
+    public interface IORPaymentMethodListQuery
+    {
+        IBSTRList FullNameList { get; }
+    }
+
+    // IORRefNumberFilter as an interface: QBFC13Lib.IORRefNumberFilter
+    public interface IORRefNumberFilter
+    {
+        IRefNumberFilter RefNumberFilter { get; }
+    }
+
+    // IORSalesPurchase as an interface: QBFC13Lib.IORSalesPurchase
+    public interface IORSalesPurchase
+    {
+        ISalesOrPurchase SalesOrPurchase { get; }
+    }
+
+    // IORTxnDateRangeFilter as an interface: QBFC13Lib.IORTxnDateRangeFilter
+    public interface IORTxnDateRangeFilter
+    {
+        ITxnDateFilter TxnDateFilter { get; }
+    }
+
+    // IORTxnQuery as an interface: QBFC13Lib.IORTxnQuery
+    public interface IORTxnQuery
+    {
+        IBSTRList TxnIDList { get; }
+    }
+
+    // IORVendorListQuery as an interface: QBFC13Lib.IORVendorListQuery
+    public interface IORVendorListQuery
+    {
+        IBSTRList ListIDList { get; }
+        IVendorListFilter VendorListFilter { get; }
+    }
+
+    // IPaymentMethodAdd as an interface: QBFC13Lib.IPaymentMethodAdd
+    public interface IPaymentMethodAdd
+    {
+        IQBBoolType IsActive { get; }
+        IQBStringType Name { get; }
+    }
+
+    // IPaymentMethodQuery as an interface: QBFC13Lib.IPaymentMethodQuery
+    public interface IPaymentMethodQuery
+    {
+        IORPaymentMethodListQuery ORPaymentMethodListQuery { get; }
+    }
+
+    // IPaymentMethodRet as an interface: QBFC13Lib.IPaymentMethodRet
+    public interface IPaymentMethodRet
+    {
+        IQBIDType ListID { get; }
+    }
+
+    // IPaymentMethodRetList as an interface: QBFC13Lib.IPaymentMethodRetList
+    public interface IPaymentMethodRetList
+    {
+        IPaymentMethodRet GetAt(int index);
+    }
+
+    // IPayrollItemNonWageQuery as an interface: QBFC13Lib.IPayrollItemNonWageQuery
+    public interface IPayrollItemNonWageQuery
+    {
+        IORListQuery ORListQuery { get; }
+    }
+
+    // IPayrollItemNonWageRet as an interface: QBFC13Lib.IPayrollItemNonWageRet
+    public interface IPayrollItemNonWageRet
+    {
+        IQBBoolType IsActive { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+        IQBStringType NonWageType { get; }
+    }
+
+    // IPayrollItemNonWageRetList as an interface: QBFC13Lib.IPayrollItemNonWageRetList
+    public interface IPayrollItemNonWageRetList
+    {
+        int Count { get; }
+        IPayrollItemNonWageRet GetAt(int index);
+    }
+
+    // IPayrollItemWageQuery as an interface: QBFC13Lib.IPayrollItemWageQuery
+    public interface IPayrollItemWageQuery
+    {
+        IORListQuery ORListQuery { get; }
+    }
+
+    // IPayrollItemWageRet as an interface: QBFC13Lib.IPayrollItemWageRet
+    public interface IPayrollItemWageRet
+    {
+        IQBBoolType IsActive { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+        IQBStringType WageType { get; }
+    }
+
+    // IPayrollItemWageRetList as an interface: QBFC13Lib.IPayrollItemWageRetList
+    public interface IPayrollItemWageRetList
+    {
+        int Count { get; }
+        IPayrollItemWageRet GetAt(int index);
+    }
+
+    // IQBAmountType as an interface: QBFC13Lib.IQBAmountType
+    public interface IQBAmountType
+    {
+        double GetValue();
+        bool IsSet();
+        void SetValue(double val);
+    }
+
+    // IQBBase as an interface: QBFC13Lib.IQBBase
+    public interface IQBBase
+    {
+        string ToXMLString();
+    }
+
+    // IQBBaseRef as an interface: QBFC13Lib.IQBBaseRef
+    public interface IQBBaseRef
+    {
+        IQBStringType FullName { get; }
+        IQBIDType ListID { get; }
+    }
+
+    // IQBBoolType as an interface: QBFC13Lib.IQBBoolType
+    public interface IQBBoolType
+    {
+        bool GetValue();
+        bool IsSet();
+        void SetValue(bool val);
+    }
+
+    // IQBDateType as an interface: QBFC13Lib.IQBDateType
+    public interface IQBDateType
+    {
+        System.DateTime GetValue();
+        bool IsSet();
+        void SetValue(System.DateTime val);
+    }
+
+    // IQBENAccountTypeType as an interface: QBFC13Lib.IQBENAccountTypeType
+    public interface IQBENAccountTypeType
+    {
+        string GetAsString();
+        ENAccountType GetValue();
+        void SetValue(ENAccountType val);
+    }
+
+    // IQBENActiveStatusType as an interface: QBFC13Lib.IQBENActiveStatusType
+    public interface IQBENActiveStatusType
+    {
+        ENActiveStatus GetValue();
+        void SetValue(ENActiveStatus val);
+    }
+
+    // IQBENBillableStatusType as an interface: QBFC13Lib.IQBENBillableStatusType
+    public interface IQBENBillableStatusType
+    {
+        ENBillableStatus GetValue();
+        void SetValue(ENBillableStatus val);
+    }
+
+    // IQBENEmployeeTypeType as an interface: QBFC13Lib.IQBENEmployeeTypeType
+    public interface IQBENEmployeeTypeType
+    {
+        ENEmployeeType GetValue();
+        void SetValue(ENEmployeeType val);
+    }
+
+    // IQBENJobStatusType as an interface: QBFC13Lib.IQBENJobStatusType
+    public interface IQBENJobStatusType
+    {
+        ENJobStatus GetValue();
+        void SetValue(ENJobStatus val);
+    }
+
+    // IQBENMatchCriterionType as an interface: QBFC13Lib.IQBENMatchCriterionType
+    public interface IQBENMatchCriterionType
+    {
+        ENMatchCriterion GetValue();
+        void SetValue(ENMatchCriterion val);
+    }
+
+    // IQBENOperatorType as an interface: QBFC13Lib.IQBENOperatorType
+    public interface IQBENOperatorType
+    {
+        ENOperator GetValue();
+        void SetValue(ENOperator val);
+    }
+
+    // IQBENResponseTypeType as an interface: QBFC13Lib.IQBENResponseTypeType
+    public interface IQBENResponseTypeType
+    {
+        ENResponseType GetValue();
+    }
+
+    // IQBENTxnTypeType as an interface: QBFC13Lib.IQBENTxnTypeType
+    public interface IQBENTxnTypeType
+    {
+        ENTxnType GetValue();
+        void SetValue(ENTxnType val);
+    }
+
+    // IQBENUseTimeDataToCreatePaychecksType as an interface: QBFC13Lib.IQBENUseTimeDataToCreatePaychecksType
+    public interface IQBENUseTimeDataToCreatePaychecksType
+    {
+        ENUseTimeDataToCreatePaychecks GetValue();
+        void SetValue(ENUseTimeDataToCreatePaychecks val);
+    }
+
+    // IQBIDType as an interface: QBFC13Lib.IQBIDType
+    public interface IQBIDType
+    {
+        string GetValue();
+        bool IsSet();
+        void SetValue(string val);
+    }
+
+    // IQBIntType as an interface: QBFC13Lib.IQBIntType
+    public interface IQBIntType
+    {
+        int GetValue();
+        bool IsSet();
+        void SetValue(int val);
+    }
+
+    // IQBPriceType as an interface: QBFC13Lib.IQBPriceType
+    public interface IQBPriceType
+    {
+        double GetValue();
+        void SetValue(double val);
+    }
+
+    // IQBQuanType as an interface: QBFC13Lib.IQBQuanType
+    public interface IQBQuanType
+    {
+        double GetValue();
+        void SetValue(double val);
+    }
+
+    // IQBStringType as an interface: QBFC13Lib.IQBStringType
+    public interface IQBStringType
+    {
+        string GetAsString();
+        string GetValue();
+        bool IsSet();
+        void SetValue(string val);
+    }
+
+    // IQBTimeIntervalType as an interface: QBFC13Lib.IQBTimeIntervalType
+    public interface IQBTimeIntervalType
+    {
+        void SetValue(short hour, short minute, short second, bool isNegative);
+    }
+
+    // IReceivePaymentAdd as an interface: QBFC13Lib.IReceivePaymentAdd
+    public interface IReceivePaymentAdd
+    {
+        IQBBaseRef ARAccountRef { get; }
+        IQBBaseRef CustomerRef { get; }
+        IORApplyPayment ORApplyPayment { get; }
+        IQBBaseRef PaymentMethodRef { get; }
+        IQBStringType RefNumber { get; }
+        IQBAmountType TotalAmount { get; }
+        IQBDateType TxnDate { get; }
+    }
+
+    // IReceivePaymentQuery as an interface: QBFC13Lib.IReceivePaymentQuery
+    public interface IReceivePaymentQuery
+    {
+        IQBBoolType IncludeLineItems { get; }
+        IORTxnQuery ORTxnQuery { get; }
+    }
+
+    // IReceivePaymentRet as an interface: QBFC13Lib.IReceivePaymentRet
+    public interface IReceivePaymentRet
+    {
+        IAppliedToTxnRetList AppliedToTxnRetList { get; }
+        IQBBaseRef PaymentMethodRef { get; }
+        IQBStringType RefNumber { get; }
+        IQBDateType TxnDate { get; }
+        IQBIDType TxnID { get; }
+    }
+
+    // IReceivePaymentRetList as an interface: QBFC13Lib.IReceivePaymentRetList
+    public interface IReceivePaymentRetList
+    {
+        int Count { get; }
+        IReceivePaymentRet GetAt(int index);
+    }
+
+    // IRefNumberFilter as an interface: QBFC13Lib.IRefNumberFilter
+    public interface IRefNumberFilter
+    {
+        IQBENMatchCriterionType MatchCriterion { get; }
+        IQBStringType RefNumber { get; }
+    }
+
+    // IResponse as an interface: QBFC13Lib.IResponse
+    public interface IResponse
+    {
+        IQBBase Detail { get; }
+        int StatusCode { get; }
+        string StatusMessage { get; }
+        string StatusSeverity { get; }
+        IQBENResponseTypeType Type { get; }
+    }
+
+    // IResponseList as an interface: QBFC13Lib.IResponseList
+    public interface IResponseList
+    {
+        int Count { get; }
+        IResponse GetAt(int index);
+    }
+
+    // IRqMsgSetAttributes as an interface: QBFC13Lib.IRqMsgSetAttributes
+    public interface IRqMsgSetAttributes
+    {
+        ENRqOnError OnError { get; set; }
+    }
+
+    // ISalesOrPurchase as an interface: QBFC13Lib.ISalesOrPurchase
+    public interface ISalesOrPurchase
+    {
+        IQBBaseRef AccountRef { get; }
+    }
+
+    // ISalesTaxCodeQuery as an interface: QBFC13Lib.ISalesTaxCodeQuery
+    public interface ISalesTaxCodeQuery
+    {
+        IORListQuery ORListQuery { get; }
+    }
+
+    // ISalesTaxCodeRet as an interface: QBFC13Lib.ISalesTaxCodeRet
+    public interface ISalesTaxCodeRet
+    {
+        IQBBoolType IsTaxable { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+    }
+
+    // ISalesTaxCodeRetList as an interface: QBFC13Lib.ISalesTaxCodeRetList
+    public interface ISalesTaxCodeRetList
+    {
+        int Count { get; }
+        ISalesTaxCodeRet GetAt(int index);
+    }
+
+    // IStandardTermsAdd as an interface: QBFC13Lib.IStandardTermsAdd
+    public interface IStandardTermsAdd
+    {
+        IQBStringType Name { get; }
+        IQBIntType StdDueDays { get; }
+    }
+
+    // IStandardTermsQuery as an interface: QBFC13Lib.IStandardTermsQuery
+    public interface IStandardTermsQuery
+    {
+    }
+
+    // IStandardTermsRet as an interface: QBFC13Lib.IStandardTermsRet
+    public interface IStandardTermsRet
+    {
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+    }
+
+    // IStandardTermsRetList as an interface: QBFC13Lib.IStandardTermsRetList
+    public interface IStandardTermsRetList
+    {
+        int Count { get; }
+        IStandardTermsRet GetAt(int index);
+    }
+
+    // ITimeTrackingAdd as an interface: QBFC13Lib.ITimeTrackingAdd
+    public interface ITimeTrackingAdd
+    {
+        IQBENBillableStatusType BillableStatus { get; }
+        IQBBaseRef CustomerRef { get; }
+        IQBTimeIntervalType Duration { get; }
+        IQBBaseRef EntityRef { get; }
+        IQBStringType Notes { get; }
+        IQBBaseRef PayrollItemWageRef { get; }
+        IQBPriceType Rate { get; }
+        IQBDateType TxnDate { get; }
+    }
+
+    // ITotalBalanceFilter as an interface: QBFC13Lib.ITotalBalanceFilter
+    public interface ITotalBalanceFilter
+    {
+        IQBAmountType Amount { get; }
+        IQBENOperatorType Operator { get; }
+    }
+
+    // ITxnDateFilter as an interface: QBFC13Lib.ITxnDateFilter
+    public interface ITxnDateFilter
+    {
+        IQBDateType FromTxnDate { get; }
+        IQBDateType ToTxnDate { get; }
+    }
+
+    // ITxnDateRangeFilter as an interface: QBFC13Lib.ITxnDateRangeFilter
+    public interface ITxnDateRangeFilter
+    {
+        IORTxnDateRangeFilter ORTxnDateRangeFilter { get; }
+    }
+
+    // IVendorAdd as an interface: QBFC13Lib.IVendorAdd
+    public interface IVendorAdd
+    {
+        IQBStringType AccountNumber { get; }
+        IQBStringType CompanyName { get; }
+        IQBStringType Fax { get; }
+        IQBBoolType IsActive { get; }
+        IQBBoolType IsVendorEligibleFor1099 { get; }
+        IQBStringType Name { get; }
+        IQBStringType Phone { get; }
+        IQBBaseRef TermsRef { get; }
+        IAddress VendorAddress { get; }
+        IQBStringType VendorTaxIdent { get; }
+    }
+
+    // IVendorCreditAdd as an interface: QBFC13Lib.IVendorCreditAdd
+    public interface IVendorCreditAdd
+    {
+        IExpenseLineAddList ExpenseLineAddList { get; }
+        IQBStringType Memo { get; }
+        IQBStringType RefNumber { get; }
+        IQBDateType TxnDate { get; }
+        IQBBaseRef VendorRef { get; }
+    }
+
+    // IVendorCreditRet as an interface: QBFC13Lib.IVendorCreditRet
+    public interface IVendorCreditRet
+    {
+        IQBIDType TxnID { get; }
+    }
+
+    // IVendorListFilter as an interface: QBFC13Lib.IVendorListFilter
+    public interface IVendorListFilter
+    {
+        IQBENActiveStatusType ActiveStatus { get; }
+        IORNameFilter ORNameFilter { get; }
+        ITotalBalanceFilter TotalBalanceFilter { get; }
+    }
+
+    // IVendorMod as an interface: QBFC13Lib.IVendorMod
+    public interface IVendorMod
+    {
+        IQBStringType AccountNumber { get; }
+        IQBStringType CompanyName { get; }
+        IQBIDType EditSequence { get; }
+        IQBStringType Fax { get; }
+        IQBBoolType IsVendorEligibleFor1099 { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Name { get; }
+        IQBStringType NameOnCheck { get; }
+        IQBStringType Phone { get; }
+        IQBBaseRef TermsRef { get; }
+        IAddress VendorAddress { get; }
+        IQBStringType VendorTaxIdent { get; }
+    }
+
+    // IVendorQuery as an interface: QBFC13Lib.IVendorQuery
+    public interface IVendorQuery
+    {
+        IORVendorListQuery ORVendorListQuery { get; }
+    }
+
+    // IVendorRet as an interface: QBFC13Lib.IVendorRet
+    public interface IVendorRet
+    {
+        IQBStringType CompanyName { get; }
+        IQBIDType EditSequence { get; }
+        IQBStringType Email { get; }
+        IQBStringType Fax { get; }
+        IQBStringType FirstName { get; }
+        IQBBoolType IsActive { get; }
+        IQBStringType LastName { get; }
+        IQBIDType ListID { get; }
+        IQBStringType Mobile { get; }
+        IQBStringType Name { get; }
+        IQBStringType NameOnCheck { get; }
+        IQBStringType Phone { get; }
+        IQBStringType Salutation { get; }
+        IQBBaseRef TermsRef { get; }
+        IAddress VendorAddress { get; }
+    }
+
+    // IVendorRetList as an interface: QBFC13Lib.IVendorRetList
+    public interface IVendorRetList
+    {
+        int Count { get; }
+        IVendorRet GetAt(int index);
+    }
+
+    // QBSessionManager as a class: QBFC13Lib.QBSessionManager. On Windows it is QuickBooks' COM class;
+    // here it is the stand-in session manager of stubs/QuickBooksDesktop.
+    public class QBSessionManager : QuickBooksDesktop.SessionManager<IMsgSetRequest, IMsgSetResponse>
+    {
+    }
+    // ---- end of the completion ----
 }

@@ -1,0 +1,9 @@
+// Stand-in for DevExpress's BarItemVisibility (DevExpress is not served): whether a bar item shows.
+namespace DevExpress.XtraBars
+{
+    public enum BarItemVisibility
+    {
+        Always,
+        Never,
+    }
+}

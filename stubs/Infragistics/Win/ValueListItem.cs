@@ -1,0 +1,11 @@
+// Stand-in for Infragistics's ValueListItem (Infragistics is not served): a data value and the text shown for it.
+namespace Infragistics.Win
+{
+    public class ValueListItem
+    {
+        public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
+        public object DataValue { get; set; }
+        public string DisplayText { get; set; }
+        public override string ToString() => DisplayText;
+    }
+}
