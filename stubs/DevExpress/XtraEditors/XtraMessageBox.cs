@@ -1,4 +1,5 @@
 // Stand-in for DevExpress's XtraMessageBox (DevExpress is not served): shows a Windows Forms MessageBox.
+// Stand-in for DevExpress's XtraMessageBox (DevExpress is not served): the Windows Forms message box.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
@@ -6,6 +7,7 @@ namespace DevExpress.XtraEditors
     public static class XtraMessageBox
     {
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
+        public static DialogResult Show(string text) => MessageBox.Show(text);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
     }
 }
