@@ -1,4 +1,3 @@
-// Stand-in for DevExpress's XtraMessageBox (DevExpress is not served): shows a Windows Forms MessageBox.
 // Stand-in for DevExpress's XtraMessageBox (DevExpress is not served): the Windows Forms message box.
 using System.Windows.Forms;
 
