@@ -3,16 +3,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using DevExpress.XtraGrid.Views.Grid;
 using mirevik.DevEx;
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.Repositories;
 using System.ComponentModel;
 using DevExpress.XtraLayout;
 using DevExpress.XtraBars.Ribbon;
 using Newtonsoft.Json;
-using static mirevikDataAccess.Repositories.EMPartRepository;
+using static jalvoTec.Repositories.EMPartRepository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Nodes;
 
@@ -37,9 +37,9 @@ namespace mirevik
         DevExpress.XtraEditors.LabelControl  _lblGuideDescription;
         DevExpress.XtraEditors.SimpleButton  _btnGuideBack;
         DevExpress.XtraEditors.SimpleButton  _btnGuideNext;
-        public ctlBOMAssociatedOptionConfig(List<mirevikDataAccess.BusinessObjects.EMOption> bomOptions,
+        public ctlBOMAssociatedOptionConfig(List<jalvoTec.BusinessObjects.EMOption> bomOptions,
                                             HashSet<int> selectedOptIds,
-                                            List<mirevikDataAccess.BusinessObjects.EMPart> bomParts,
+                                            List<jalvoTec.BusinessObjects.EMPart> bomParts,
                                             Dictionary<int, string> vendorInfo
                                               , ctlMainBOMWindow mainBOMWindow
                                               , EMBOMWorkspace workspace)
@@ -69,7 +69,7 @@ namespace mirevik
         private List<EMPart> BOMParts = new List<EMPart>();
         private EMDataContext context = new EMDataContext();
         private EMMasterPartRepository PartRepo = null;
-        private BindingList<mirevikDataAccess.BusinessObjects.EMAssociatedPart> AssociatedParts = new BindingList<mirevikDataAccess.BusinessObjects.EMAssociatedPart>();
+        private BindingList<jalvoTec.BusinessObjects.EMAssociatedPart> AssociatedParts = new BindingList<jalvoTec.BusinessObjects.EMAssociatedPart>();
 
         /// <summary>
         /// Prices as they were when the control loaded, keyed by BOM part ID.
@@ -81,7 +81,7 @@ namespace mirevik
         private readonly ctlMainBOMWindow MainBOMWindow = null;
         private bool ShowPriceChanges = false;
 
-        private BindingList<mirevikDataAccess.BusinessObjects.EMPart> SelectedBOMParts = new BindingList<mirevikDataAccess.BusinessObjects.EMPart>();
+        private BindingList<jalvoTec.BusinessObjects.EMPart> SelectedBOMParts = new BindingList<jalvoTec.BusinessObjects.EMPart>();
 
         private Dictionary<int, HashSet<int>> CalcPartMap = new Dictionary<int, HashSet<int>>();
         private Dictionary<int, HashSet<string>> CATCodePartMap = new Dictionary<int, HashSet<string>>();
@@ -109,7 +109,7 @@ namespace mirevik
 
             // Adding part links needs the "Manage Parts" right; without it the button stays
             // disabled and its tooltip names the right required.
-            if (mirevikDataAccess.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Parts"))
+            if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Parts"))
             {
                 btnAddPartAssociations.Enabled = true;
             }
@@ -167,7 +167,7 @@ namespace mirevik
             var ids = new HashSet<int>();
 
             // ① strongly-typed list – the preferred path
-            if (tl.DataSource is IEnumerable<mirevikDataAccess.BusinessObjects.EMAssociatedPart> pl)
+            if (tl.DataSource is IEnumerable<jalvoTec.BusinessObjects.EMAssociatedPart> pl)
             {
                 foreach (var p in pl)
                 {
@@ -189,7 +189,7 @@ namespace mirevik
                 // checked count.
                 foreach (var item in bs.List)
                 {
-                    if (item is mirevikDataAccess.BusinessObjects.EMAssociatedPart p && p.Selected)
+                    if (item is jalvoTec.BusinessObjects.EMAssociatedPart p && p.Selected)
                     {
                         ids.Add(p.PartID);
                     }
@@ -320,198 +320,5 @@ namespace mirevik
 
         public List<EMPhase> CurrentPhases
             => GetCheckedPhases(cboBOMPhases);
-
-        private System.ComponentModel.IContainer components = null;
-        private DevExpress.XtraLayout.LayoutControl layoutControlAssociatedOptionConfig;
-        private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private mirevik.Grid_Template.GridTemplateControl gridTemplateAssociatedParts;
-        private DevExpress.XtraGrid.GridControl gridAssociatedOptionAssociatedParts;
-        private DevExpress.XtraGrid.Views.Grid.GridView viewAssociatedParts;
-        private mirevik.Grid_Template.GridTemplateControl gridTemplateBOMParts;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemOptions;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemParentAssociatedParts;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemBOMParts;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemAssociatedParts;
-        private DevExpress.XtraLayout.SplitterItem splitterItem1;
-        private DevExpress.XtraBars.Ribbon.RibbonControl rbnAssociatedOptions;
-        private DevExpress.XtraBars.BarButtonItem btnRevertPricingChanges;
-        private DevExpress.XtraBars.BarButtonItem btnSave;
-        private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupConfigure;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupAssociatedParts;
-        private DevExpress.XtraEditors.PanelControl pnlMain;
-        private DevExpress.XtraEditors.SimpleButton btnReloadAssociatedParts;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemReloadAssociatedParts;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedPartNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedDescription;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedPicture;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedProductCategory;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedPartsCategory;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedProductType;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedSellPrice;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedVendor;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedQuantityToAdd;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtGridQtyToAdd;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedTotalSale;
-        private DevExpress.XtraEditors.PanelControl pnlChooseAssociatedParents;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemParentPartList;
-        private DevExpress.XtraEditors.PopupContainerControl popupParentParts;
-        private DevExpress.XtraEditors.PopupContainerEdit cboParentAssociatedParts;
-        private DevExpress.XtraTreeList.TreeList listParentParts;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn colParentPartsPartNumber;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn colParentPartsDescription;
-        private DevExpress.XtraTreeList.Columns.TreeListColumn colParentPartsSelected;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkParentPartsSelect;
-        private DevExpress.Utils.FlyoutPanel flyoutPanelSaveInfo;
-        private DevExpress.Utils.FlyoutPanelControl flyoutControlSaveInfo;
-        private DevExpress.XtraLayout.LayoutControl layoutControlAssoicatedOptionSaveInfo;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupCreateOption;
-        private DevExpress.XtraEditors.TextEdit txtOption;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemOptionName;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraEditors.SimpleButton btnCreateOption;
-        private DevExpress.XtraEditors.SimpleButton btnCloseSaveInfo;
-        private DevExpress.XtraEditors.TextEdit txtPhase;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemPhaseName;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemCreateOption;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemCloseSaveInfo;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private DevExpress.XtraEditors.CheckEdit chkRemoveZeroQty;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemRemoveZeroQty;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit cboBOMOptions;
-        private DevExpress.XtraGrid.GridControl gridAssociatedOptionBOMParts;
-        private DevExpress.XtraGrid.Views.Grid.GridView viewAssociatedBOMFinishes;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinishesID;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinishesOptionNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinishesOptionDescription;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinishesPriority;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinishesGroupCode;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinishesListPrice;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinishesError;
-        private DevExpress.XtraGrid.Columns.GridColumn colFinishesGroupDescription;
-        private DevExpress.XtraGrid.Views.Grid.GridView viewAssociatedBOMParts;
-        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsID;
-        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsPartID;
-        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsVendor;
-        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsQty;
-        private DevExpress.XtraGrid.Columns.GridColumn viewBOMPartsPartNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsInternalPartNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsDescription;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsUnitofMeasure;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsWeightEach;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsCostEach;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsListEach;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsCustomerDiscount;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtCustomerDiscount;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsGSA;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsDiscount;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtDiscount;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTotalWeight;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTotalCost;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTotalList;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsCommissionable;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTaxRate;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTax;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTaxedTotal;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtTaxedTotal;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsProfit;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProfit;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsProfitMargin;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProfitMargin;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsProductType;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPartsCategory;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsAdjustable;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsShowOnQuote;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsManHours;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsUseTaxRate;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPriceEa;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtPriceEa;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsMarkup;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtMarkUp;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsAssemblyParentID;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsQtyMultiplyFactor;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsLineError;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsMFGCode;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPriority;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsUseTax;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTaxable;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsBaseQty;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsGSTTaxRate;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPSTTaxRate;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsGSTTax;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPSTTax;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsVendorRef;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsSpecialTax;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPicture;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsProductCategory;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsLastModification;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsModifiedBy;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsModifiedDate;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT1;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT2;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT3;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT4;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsT5;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsCG;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsL1;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsL2;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsL3;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsU1;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsU2;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsU3;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsTotalSale;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtTotalSale;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeKey;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeCaption;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeType;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeFromValue;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsChangeToValue;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupSave;
-        private DevExpress.XtraBars.BarCheckItem btnViewChangedItems;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cboGridVendor;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupHelp;
-        private DevExpress.XtraBars.BarButtonItem btnWalkthrough;
-        private DevExpress.XtraEditors.TextEdit txtContractPrice;
-        private DevExpress.XtraEditors.TextEdit txtAssociatedPrice;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemContractPrice;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemAssociatedPrice;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceContractPrice;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceAssociatedPrice;
-        private DevExpress.Utils.VisualEffects.AdornerUIManager adornerUIManagerGuides;
-        private DevExpress.Utils.VisualEffects.Guide guideOptions;
-        private DevExpress.Utils.VisualEffects.Guide guidePhases;
-        private DevExpress.Utils.VisualEffects.Guide guideContractPrice;
-        private DevExpress.Utils.VisualEffects.Guide guideBOMParts;
-        private DevExpress.Utils.VisualEffects.Guide guideExistingOptions;
-        private DevExpress.Utils.VisualEffects.Guide guideParentParts;
-        private DevExpress.Utils.VisualEffects.Guide guideAssociatedPartsActions;
-        private DevExpress.Utils.VisualEffects.Guide guideAssociatedParts;
-        private DevExpress.Utils.VisualEffects.Guide guideAssociatedPrice;
-        private DevExpress.Utils.VisualEffects.Guide guideSave;
-        private DevExpress.XtraEditors.MarqueeProgressBarControl progressCreating;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemProgress;
-        private DevExpress.XtraBars.BarButtonItem btnHelp;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedManufacturer;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedProductLine;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsSquareFootage;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtPartsSquareFoot;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsSquareFootageAdd;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtPartsSquareFootAdd;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsLinealFootage;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtPartsLinealFoot;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsLinealFootageAdd;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit txtPartsLinealFootAdd;
-        private DevExpress.XtraBars.BarButtonItem btnAddPartAssociations;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsIsCalculatedOn;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsPhaseName;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedMFGPartNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssociatedPhase;
-        private DevExpress.XtraBars.BarCheckItem btnBreakoutByPhase;
-        private DevExpress.XtraGrid.Columns.GridColumn viewPartsHideOnAssociatedOptions;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkGridHideOnAssociatedOptions;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit cboBOMPhases;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemPhases;
-        private DevExpress.XtraEditors.CheckEdit chkCreateAutoParts;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemAutoParts;
     }
 }

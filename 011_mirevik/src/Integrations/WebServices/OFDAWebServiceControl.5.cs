@@ -3,9 +3,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using mirevik.Integrations.Kinetic;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.OFDA.Version04_00_01;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.OFDA.Version04_00_01;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,6 @@ using System.Xml.Serialization;
 
 namespace mirevik.Integrations.WebServices
 {
-    [Obsolete]
     public partial class OFDAWebServiceControl : System.Windows.Forms.UserControl
     {
         /// <summary>
