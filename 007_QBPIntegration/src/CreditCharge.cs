@@ -44,7 +44,7 @@ namespace QBPIntegration
             // RefNumber is trimmed and cut to 11 characters; a blank RefNo becomes null.
             charge.RefNumber.SetValue(Truncate(transaction.RefNo, 11));
 
-            foreach (jalvoTec.BusinessObjects.Accounting.EMCreditCardChargeDetails detail in transaction.ChargeDetails)
+            foreach (jalvoTec.BusinessObjects.EMCreditCardChargeDetails detail in transaction.ChargeDetails)
             {
                 QBFC13Lib.IExpenseLineAdd ExpenseLineAdd1 = charge.ExpenseLineAddList.Append();
                 ExpenseLineAdd1.AccountRef.ListID.SetValue(detail.Account.ExternalAccountID);
@@ -113,7 +113,7 @@ namespace QBPIntegration
             // DocNumber is not truncated here, unlike RefNumber on desktop.
             credit.DocNumber = transaction.RefNo;
 
-            foreach (jalvoTec.BusinessObjects.Accounting.EMCreditCardChargeDetails detail in transaction.ChargeDetails)
+            foreach (jalvoTec.BusinessObjects.EMCreditCardChargeDetails detail in transaction.ChargeDetails)
             {
                 var line = new Intuit.Ipp.Data.Line();
                 line.DetailType = LineDetailTypeEnum.SalesItemLineDetail;
@@ -209,7 +209,7 @@ namespace QBPIntegration
             credit.CustomerRef = new Intuit.Ipp.Data.ReferenceType() { Value = await v.VExistsAsync(transaction.Vendor.ID, transaction.CorporateDivisionId) };
             credit.DocNumber = transaction.RefNo;
 
-            foreach (jalvoTec.BusinessObjects.Accounting.EMCreditCardChargeDetails detail in transaction.ChargeDetails)
+            foreach (jalvoTec.BusinessObjects.EMCreditCardChargeDetails detail in transaction.ChargeDetails)
             {
                 var line = new Intuit.Ipp.Data.Line();
                 line.DetailType = LineDetailTypeEnum.SalesItemLineDetail;
@@ -282,7 +282,7 @@ namespace QBPIntegration
             credit.PayeeEntityRef.ListID.SetValue(await v.VExistsAsync(transaction.Vendor.ID, transaction.CorporateDivisionId));
             credit.RefNumber.SetValue(Truncate(transaction.RefNo, 11));
 
-            foreach (jalvoTec.BusinessObjects.Accounting.EMCreditCardChargeDetails detail in transaction.ChargeDetails)
+            foreach (jalvoTec.BusinessObjects.EMCreditCardChargeDetails detail in transaction.ChargeDetails)
             {
                 QBFC13Lib.IExpenseLineAdd ExpenseLineAdd1 = credit.ExpenseLineAddList.Append();
                 ExpenseLineAdd1.AccountRef.ListID.SetValue(detail.Account.ExternalAccountID);

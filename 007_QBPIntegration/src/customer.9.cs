@@ -406,7 +406,7 @@ namespace QBPIntegration
             {
                 AcctNum = cMap.ID.ToString(),
                 CompanyName = Truncate(cMap.Name, 41),
-                Fax = Truncate((cMap.FaxNumber ?? "").Trim(), 21),
+                Fax = new Intuit.Ipp.Data.TelephoneNumber { FreeFormNumber = Truncate((cMap.FaxNumber ?? "").Trim(), 21) },
                 Active = true,
                 DisplayName = baseName + suffix5,
                 CreditLimit = (decimal)(cMap.CreditAmount == 0M ? InitialCreditLimit : cMap.CreditAmount),
@@ -579,7 +579,7 @@ namespace QBPIntegration
             // CompanyName is capped at 25 on update, versus 41 on create, so updates can shorten
             // names written by create.
             updated.CompanyName = Truncate(cMap.Name, 25);
-            updated.Fax = Truncate((cMap.FaxNumber ?? "").Trim(), 21);
+            updated.Fax = new Intuit.Ipp.Data.TelephoneNumber { FreeFormNumber = Truncate((cMap.FaxNumber ?? "").Trim(), 21) };
             updated.Active = true;
             updated.DisplayName = baseName + suffix5;
             // On update a zero amount uses the global default, not a caller value.
