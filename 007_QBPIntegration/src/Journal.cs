@@ -90,6 +90,7 @@ namespace QBPIntegration
 
                         break;
 
+                    case "Service Ticket":
                     case "ServiceTicket":
                         // The customer result is overwritten by the service-ticket job ID below,
                         // so the ticket's job becomes the entity on both lines.
@@ -243,6 +244,7 @@ namespace QBPIntegration
 
                         break;
 
+                    case "Service Ticket":
                     case "ServiceTicket":
 
                         customerListID = await cust.CExistsAsync(entry.ServiceTicket.BillToCompany.ID, entry.CorporateDivisionId.Value, ResaleNumPopUpStr);
@@ -250,11 +252,10 @@ namespace QBPIntegration
                         customerListID = await job.GetSTJobListIDAsync(entry.ServiceTicket.ID);
                         break;
 
-                    // Unlike the desktop path, the vendor lookup result is not assigned here, so
-                    // customerListID stays empty for vendor entries.
+                    // As in the desktop path, the vendor's list ID is the entity on both lines.
                     case "Vendor":
                         Vendor vend = new Vendor();
-                        await vend.VExistsAsync(entry.Vendor.ID, entry.CorporateDivisionId.Value);
+                        customerListID = await vend.VExistsAsync(entry.Vendor.ID, entry.CorporateDivisionId.Value);
                         break;
                 }
 
