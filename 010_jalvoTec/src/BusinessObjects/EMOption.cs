@@ -1,5 +1,4 @@
-using jalvoTec.OFDA.Version04_03_00;
-using emanageDataAccess.QuickBooks.Online;
+using jalvoTec.OFDA.Version04_00_01;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -235,5 +234,13 @@ namespace jalvoTec.BusinessObjects
 
             return props;
         }
+        // Values the data layer's callers use, written from those callers.
+        public string AddedBy { get; set; }
+        public DateTime? AddedDate { get; set; }
+        public string AddedName { get; set; }
+        public bool IsOptional { get; set; }
+        public EMQuote ParentQuote { get; set; }
+        public string PriceType { get; set; }
+        public string Sort { get; set; }
     }
 }

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the Prospect table's row, with the columns the data layer reads and writes.
+    public class Prospect
+    {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ProspectID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string FacilityName { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public string ID { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int? DateChosen { get; set; }
+        public string Name { get; set; }
+        public string Sequence { get; set; }
+    }
+}
