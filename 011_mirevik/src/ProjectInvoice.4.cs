@@ -5,12 +5,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using emanage.Properties;
-using emanage.Utilities;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using emanageSecurity;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -431,12 +428,12 @@ namespace mirevik
             }
         }
 
-        private ProjectPayments MapInvoiceObject(int invId)
+        private jalvoTec.ProjectPayments MapInvoiceObject(int invId)
         {
             var proj = MainProjWindow?.ThisProject;
             decimal aPercent = Convert.ToDecimal(txtPercentOfBalance.Value);
             
-            var pendOrder = new ProjectPayments();
+            var pendOrder = new jalvoTec.ProjectPayments();
             // An existing invoice is loaded and then overwritten with the screen values, so fields
             // not set below keep their stored values.
             if (invId > 0)

@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {
@@ -842,7 +843,7 @@ namespace mirevik
 			sr.Close();
 			con.Close();
 			
-			if (Strings.Compare(x, "", false) > 0)
+			if (string.Compare(x, "", false) > 0)
 			{
 				GQGrid.DataSource = subs.CreateDataTable(x);
 				GQControl.GridName = x2;

@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
@@ -1492,6 +1491,17 @@ namespace mirevik
             txtProjectNumber.EditValue = (Lead.AssignedProject?.ID == 0) ? null : Lead.AssignedProject?.ID.ToString();
             cboNextTouchType.EditValue = Lead.NextTouchType?.TrimEnd();
             calNextTouchDate.EditValue = Lead.NextTouchDate;
+        }
+
+        /// <summary>Fills another screen's campaign combo with the active marketing campaigns (name shown, ID as value).</summary>
+        public static async void LoadActiveCampaigns(Infragistics.Win.UltraWinEditors.UltraComboEditor box)
+        {
+            using (var context = new jalvoTec.EMDataContext())
+            {
+                var camps = await new jalvoTec.Repositories.EMMarketingCampaignRepository(context).GetAllActiveAsync();
+                box.Items.Clear();
+                foreach (var camp in camps) box.Items.Add(camp.ID, camp.Name);
+            }
         }
 
         public async Task LoadActiveCampaigns()

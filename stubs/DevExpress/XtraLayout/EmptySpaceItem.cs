@@ -1,7 +1,25 @@
 // Stand-in for DevExpress's EmptySpaceItem (DevExpress is not served): an empty layout cell.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+
 namespace DevExpress.XtraLayout
 {
     public class EmptySpaceItem : BaseLayoutItem
     {
+        public bool AllowHotTrack { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public Size Size { get; set; }
+        public Size TextSize { get; set; }
+        public System.Drawing.Size MaxSize { get; set; }
+        public System.Drawing.Size MinSize { get; set; }
+        public DevExpress.XtraLayout.SizeConstraintsType SizeConstraintsType { get; set; }
+        public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
     }
 }

@@ -1,0 +1,21 @@
+// Stand-in for DevExpress's ToolTipController (DevExpress is not served): a Component; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class ToolTipController : System.ComponentModel.Component
+    {
+        public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
+        public ToolTipController() { }
+        public ToolTipController(IContainer container) { container?.Add(this); }
+        public int AutoPopDelay { get; set; }
+        public DevExpress.Utils.DefaultBoolean CloseOnClick { get; set; }
+        public void SetSuperTip(System.Windows.Forms.Control arg0, DevExpress.Utils.SuperToolTip arg1) { }
+        public DevExpress.Utils.ToolTipType ToolTipType { get; set; }
+    }
+}
