@@ -490,7 +490,7 @@ namespace jalvoTec.BusinessObjects
         public decimal CommissionableLaborCost { get; set; }
         public decimal CommissionableLaborTax { get; set; }
         public decimal CommissionAmount { get; set; }
-        public string Commissions { get; set; }
+        public List<EMCommission> Commissions { get; set; }
         public DateTime? CompletedDate { get; set; }
         public string CustomerPONumber { get; set; }
         public decimal DistEquipmentCost { get; set; }
@@ -510,8 +510,8 @@ namespace jalvoTec.BusinessObjects
         public bool IsDAB { get; set; }
         public bool IsDoMount { get; set; }
         public bool IsDoMountInspectionReady { get; set; }
-        public string Items { get; set; }
-        public int ItemsCommissionable { get; set; }
+        public List<EMPart> Items { get; set; } = new List<EMPart>();
+        public decimal ItemsCommissionable { get; set; }
         public string LaborBilled { get; set; }
         public bool LabourPrevailingWage { get; set; }
         public bool MechanicalInstallation { get; set; }
@@ -522,20 +522,20 @@ namespace jalvoTec.BusinessObjects
         public string OrderNumber { get; set; }
         public string OrderStatus { get; set; }
         public string OrderTypes { get; set; }
-        public string Pitem { get; set; }
+        // The order items that order processing creates, in the order it creates them.
+        public List<ProjectOrderItems> Pitem { get; set; } = new List<ProjectOrderItems>();
         public EMOrderRatingType ProfitMarginState { get; set; }
         public EMProject Project { get; set; }
         public decimal? QboInvoiceAmount { get; set; }
         public decimal? QboInvoiceTax { get; set; }
-        public int QuoteId { get; set; }
         public EMUser SalesRep { get; set; }
-        public string SifParameters { get; set; }
+        public List<EMSifParameter> SifParameters { get; set; }
         public int TargetGMQ { get; set; }
         public int TargetGMQAf { get; set; }
         public int TargetGMQAt { get; set; }
         public int TargetGP { get; set; }
         public int TargetGPMInPercentage { get; set; }
-        public string Updated { get; set; }
+        public DateTime? Updated { get; set; }
         public string VendorOrderNo { get; set; }
     }
 }
