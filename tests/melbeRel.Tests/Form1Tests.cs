@@ -35,26 +35,29 @@ public sealed class Form1Tests : IDisposable
     /// <summary>Shows Form1 and clicks Update, closing each message box it shows.</summary>
     private Form1 ClickUpdate()
     {
-        var form = new Form1();
-        form.Show();
-        Application.DoEvents();
-        using (var closer = new Timer { Interval = 200 })
+        // Mono reads a process name only when asked, so a process of the machine that ends
+        // between the listing and the read throws; the click is then made again on a new form.
+        for (int i = 0; ; i++)
         {
-            closer.Tick += (s, e) =>
+            var form = new Form1();
+            form.Show();
+            Application.DoEvents();
+            try
             {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { messages++; box.Close(); }
-            };
-            closer.Start();
-            // Mono reads a process name only when asked, so a process of the machine that ends
-            // between the listing and the read throws; the click is then made again.
-            for (int i = 0; ; i++)
-            {
-                try { ((Button)form.Controls["_btnUpdate"]).PerformClick(); break; }
-                catch (InvalidOperationException) when (i < 3) { }
+                using (var closer = new Timer { Interval = 200 })
+                {
+                    closer.Tick += (s, e) =>
+                    {
+                        foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { messages++; box.Close(); }
+                    };
+                    closer.Start();
+                    ((Button)form.Controls["_btnUpdate"]).PerformClick();
+                }
             }
+            catch (InvalidOperationException) when (i < 3) { form.Dispose(); continue; }
+            Application.DoEvents();
+            return form;
         }
-        Application.DoEvents();
-        return form;
     }
 
     [Fact]
