@@ -11,8 +11,8 @@ using DevExpress.DataAccess.Wizard.Model;
 using DevExpress.DataAccess.Wizard.Services;
 using DevExpress.XtraPrinting;
 using DevExpress.Data.Filtering;
-using mirevikDataAccess;                 // EMDataContext
-using mirevikDataAccess.BusinessObjects; // Globals
+using jalvoTec;                 // EMDataContext
+using jalvoTec.BusinessObjects; // Globals
 
 namespace bribeRia
 {
@@ -28,7 +28,7 @@ namespace bribeRia
         /// <summary>Folder holding the converted .repx files, shared with the updater.</summary>
         public static string ReportsFolder
         {
-            get { return _reportsFolder ?? mirevik.Updates.ReportsFolder.Path; }
+            get { return _reportsFolder ?? mirevik.Updates.EmanagePaths.ReportsDir; }
             set { _reportsFolder = value; }
         }
 
@@ -197,7 +197,7 @@ namespace bribeRia
         public static (int ID, string FullName, byte[] DocumentData, byte[] DocEditorData)? QuoteTerms(int quoteId)
         {
             using (var data = new EMDataContext())
-                return new mirevikDataAccess.Repositories.EMQuoteRepository(data).GetTermsAndConditions(quoteId);
+                return new jalvoTec.Repositories.EMQuoteRepository(data).GetTermsAndConditions(quoteId);
         }
 
         /// <summary>Prefers the DevExpress layout of the terms; the original

@@ -9,7 +9,6 @@ using DevExpress.Data;
 using DevExpress.DataAccess.Sql;
 using DevExpress.DataAccess.Sql.DataApi;
 using DevExpress.Drawing;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports;

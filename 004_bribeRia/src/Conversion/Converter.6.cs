@@ -7,7 +7,7 @@ using System.Xml.Linq;
 using DevExpress.DataAccess.Sql;
 using DevExpress.Drawing.Printing;
 using DevExpress.XtraReports.UI;
-using mirevikDataAccess;
+using jalvoTec;
 
 namespace bribeRia.Conversion
 {

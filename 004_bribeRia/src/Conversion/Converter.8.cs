@@ -10,16 +10,12 @@ using DevExpress.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.Serialization;
 using DevExpress.XtraReports.UI;
-using DataSet = DevExpress.DataAccess.Sql.DataApi.DataSet;
-using IDataParameter = DevExpress.DataAccess.Sql.DataApi.IDataParameter;
 using Parameter = DevExpress.XtraReports.Parameters.Parameter;
 using HAlign = DevExpress.XtraPrinting.TextAlignment;
 using Style = DevExpress.XtraReports.UI.XRControlStyle;
 using Table = DevExpress.XtraReports.UI.XRTable;
 using TableRow = DevExpress.XtraReports.UI.XRTableRow;
-using DevExpress.XtraReports.UI.BarCode;
 
 namespace bribeRia.Conversion
 {

@@ -63,7 +63,7 @@ namespace bribeRia.Conversion
         /// as a .repx in the application's Reports folder.
         /// </summary>
         private static bool IsBuiltIn(string reportName) =>
-            ReportEngine.KindOf(reportName) != ReportEngine.ReportKind.TrdpPlaceholder ||
+            ReportEngine.KindOf(reportName) != DocumentKind.None ||
             File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports", reportName + ".repx"));
 
         private static byte[] LoadFile(EMReportConversionRepository repository, EMConvertibleReport source, string fileName)

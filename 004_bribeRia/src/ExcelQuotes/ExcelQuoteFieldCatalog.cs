@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 
 namespace bribeRia.ExcelQuotes
 {

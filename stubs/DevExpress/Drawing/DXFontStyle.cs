@@ -1,0 +1,11 @@
+// Stand-in for DevExpress's DXFontStyle (DevExpress is not served): a font's style.
+using System;
+
+namespace DevExpress.Drawing
+{
+    [Flags]
+    public enum DXFontStyle
+    {
+        Regular = 0, Bold = 1, Italic = 2, Underline = 4, Strikeout = 8
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for DevExpress's SummaryRunning (DevExpress is not served): the range a summary runs over.
+using System;
+
+namespace DevExpress.XtraReports.UI
+{
+    public enum SummaryRunning
+    {
+        None, Group, Page, Report
+    }
+}
