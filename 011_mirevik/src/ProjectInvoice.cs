@@ -9,12 +9,12 @@ using System.Data;
 using System.Windows.Forms;
 using em7User;
 using mirevik.CustomizableLayoutControl;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.BusinessObjects.ViewModels;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories.IRepositories;
-using mirevikDataAccess.Utilities;
+using jalvoTec.BusinessObjects;
+using jalvoTec.BusinessObjects.ViewModels;
+using jalvoTec.Repositories;
+using jalvoTec;
+using jalvoTec.Repositories.IRepositories;
+using jalvoTec.Utilities;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Layout;
 
@@ -75,27 +75,6 @@ namespace mirevik
             Load += ProjectInvoice_Load;
             layoutControlInvoiceMain.EnableMirevikCustomization();
             layoutControQBPanel.EnableMirevikCustomization();
-        }
-
-        /// <summary>Initial form load method.  Load data, set defaults, etc.</summary>
-        /// <param name="sender">Sender object.</param>
-        /// <param name="e">Argument for event details</param>
-        private async void ProjectInvoice_Load(object sender, EventArgs e)
-        {
-            // One data context serves the whole load and is disposed when loading finishes.
-            using (var context = new EMDataContext(Functions.ADONet, CurrentUser.UserID))
-            {
-                // A positive invoice ID means the second constructor was used, so the saved
-                // invoice is loaded.
-                if (_InvoiceID > 0)
-                {
-                    await LoadExisting(context);
-                }
-                else
-                {
-                    await LoadNewInvoice(context);
-                }
-            }
         }
 
         /// <summary>Loads a form from an existing customer invoice.</summary>

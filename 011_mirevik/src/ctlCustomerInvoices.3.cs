@@ -8,9 +8,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraPdfViewer;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using mirevikSecurity;
 using ShellBrowser.Core;
 
@@ -80,16 +80,6 @@ namespace mirevik
             }
             // The same list instance is returned, so callers can chain it.
             return orders;
-        }
-
-        /// <summary>
-        /// Whether the invoice right is active.
-        /// </summary>
-        public bool CheckInvoiceRight()
-        {
-            // The right is checked against the current security group's name for the "Orders,
-            // Purchase, Invoices" entry.
-            return SecurityEngine.IsAllowed(CurrentSecurityGroup.Name, "Orders, Purchase, Invoices", false, true);
         }
 
         private void btnEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) => EditInvoice();

@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.IRepositories;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -15,6 +14,12 @@ namespace jalvoTec.Repositories
     /// </summary>
     public class EMEditableFieldsRepository : IEMEditableFieldsRepository, IEMObjectRepository<EMEditableField>
     {
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMEditableField IEMObjectRepository<EMEditableField>.Get(int entityID)
+        {
+            throw new NotSupportedException();
+        }
+
         private EMDataContext _context;
 
         #region constructors

@@ -21,8 +21,8 @@ using DevExpress.XtraLayout.Utils;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
 using mirevik.Import;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 
 namespace mirevik.MasterParts.PartImport
 {
@@ -53,7 +53,6 @@ namespace mirevik.MasterParts.PartImport
 
         private Guide[] _guideSteps;
         private int _currentGuideStep;
-        private Dictionary<Guide, (string, string)> _guideText;
         private PanelControl _guideFlyout;
         private LabelControl _lblGuideTitle;
         private LabelControl _lblGuideStep;

@@ -10,9 +10,9 @@ using mirevik.Project.CommunicationHelpers;
 using mirevik.Project.Financial;
 using mirevik.Project.Lien_Tracking;
 using mirevik.Try_catch_handling;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections;
@@ -273,8 +273,6 @@ namespace mirevik.Project.Action_Items
                 }
             }
         }
-
-        private SemaphoreSlim compTaskGate = new SemaphoreSlim(1, 1);
         private async void viewCompletionTasks_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             // The gate makes concurrent value-changed events run one at a time, since each awaits

@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace jalvoTec
+{
+    // Written from its callers: the EMActionItemUserRoster table's row, with the columns the data layer reads and writes.
+    public class EMActionItemUserRoster
+    {
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [Key]
+        public int ActionItemId { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public int UserId { get; set; }
+    }
+}
