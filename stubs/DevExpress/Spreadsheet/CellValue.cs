@@ -1,0 +1,22 @@
+// Stand-in for DevExpress's CellValue (DevExpress is not served): a cell's value.
+using ClosedXML.Excel;
+using System;
+using System.Globalization;
+
+namespace DevExpress.Spreadsheet
+{
+    public class CellValue
+    {
+        internal readonly XLCellValue Value;
+        internal CellValue(XLCellValue value) { Value = value; }
+        public bool IsEmpty => Value.IsBlank;
+        public bool IsNumeric => Value.IsNumber;
+        public double NumericValue => Value.IsNumber ? Value.GetNumber() : 0;
+        public override string ToString() => Value.ToString(CultureInfo.CurrentCulture);
+        public static implicit operator CellValue(string value) => new CellValue(value);
+        public static implicit operator CellValue(double value) => new CellValue(value);
+        public static implicit operator CellValue(int value) => new CellValue(value);
+        public static implicit operator CellValue(DateTime value) => new CellValue(value);
+        public static implicit operator CellValue(bool value) => new CellValue(value);
+    }
+}
