@@ -359,7 +359,7 @@ namespace bribeRia.Conversion
             // data is logged and the picture is left empty.
             if (!string.IsNullOrEmpty(img) && !img.StartsWith("/"))
             {
-                try { pic.ImageSource = new ImageSource((DXImage)Image.FromStream(new MemoryStream(Convert.FromBase64String(img)))); }
+                try { pic.ImageSource = new ImageSource((DXImage)Image.FromStream(new MemoryStream(System.Convert.FromBase64String(img)))); }
                 catch (Exception ex) when (ex is FormatException || ex is ArgumentException)
                 { Log.Warn("picture " + X.A(e, "Name") + " could not be read"); }
             }

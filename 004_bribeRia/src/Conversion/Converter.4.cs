@@ -187,7 +187,7 @@ namespace bribeRia.Conversion
             // The invariant culture keeps the decimal point a dot inside the binding expression
             // whatever the machine locale, and 0.## trims to two decimals at most.
             string cw = containerWidth.ToString("0.##", CultureInfo.InvariantCulture);
-            var w = new Func<XRControl, string>(dz);
+            var w = new Func<XRControl, string>(WidthExpression);
             // Right-docked items are laid out from the right edge: item i sits at container width
             // minus the summed widths of items 0..i. For example, with a container of 600 and
             // right items 100 and 50 wide, the first gets LeftF 500 and the second 450.

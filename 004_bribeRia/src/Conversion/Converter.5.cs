@@ -297,7 +297,7 @@ namespace bribeRia.Conversion
             if (result == null || columns < 2) return result;
             float width = Units.Px(X.A(e, "Width"), 0f);
             // The subreport just registered by ConvertTable is found by its source name.
-            var sub = SideReports.Last(s => s.Name + SubreportExtension == result.ReportSourceUrl).Report;
+            var sub = SideReports.Last(s => s.Name + SubreportExtension == result.ReportSourceUrl).Side;
             foreach (var b in sub.Bands.OfType<DetailBand>())
             {
                 b.MultiColumn.ColumnWidth = width;

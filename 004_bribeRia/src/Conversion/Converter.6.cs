@@ -88,6 +88,20 @@ namespace bribeRia.Conversion
                     // header band above the rows.
                     List<(XElement G, int Lv, int C0, int Sp, bool Span)> headings = new List<(XElement, int, int, int, bool)>();
                     int nextColumn = 0;
+                    // A column group's heading spans its leaf columns; a leaf's heading reaches down
+                    // to the band's bottom.
+                    void Walk(XElement group, int lv)
+                    {
+                        List<XElement> children = X.Kids(X.Kid(group, "ChildGroups"), "TableGroup").ToList();
+                        int c0 = nextColumn;
+                        if (children.Count == 0) nextColumn++;
+                        foreach (XElement child in children) Walk(child, lv + 1);
+                        XElement item = X.Kid(group, "ReportItem")?.Elements().FirstOrDefault();
+                        if (item != null) headings.Add((item, lv, c0, nextColumn - c0, children.Count == 0));
+                    }
+                    // A level is as tall as its tallest heading that does not reach down.
+                    float levelHeight(int lv) => headings.Where(hd => hd.Lv == lv && !hd.Span)
+                        .Select(hd => Units.Px(X.A(hd.G, "Height"), 0)).DefaultIfEmpty(0).Max();
                     foreach (XElement group in X.Kids(X.Kid(table, "ColumnGroups"), "TableGroup"))
                         Walk(group, 0);
 

@@ -224,6 +224,12 @@ namespace bribeRia.Conversion
             // The printable width. The right-edge label sits 2 px inside it so it stays on the
             // page.
             float width = side.PageWidth - side.Margins.Left - side.Margins.Right;
+            // A line of the box's colour and width across the band at the given top.
+            void OverlayEdge(Band band, float top) => band.Controls.Add(new XRLine
+            {
+                Dpi = DevExpress.XtraPrinting.GraphicsDpi.Pixel, Name = UniqueName("boxEdge", "line"), LocationFloat = new PointFloat(0, top),
+                SizeF = new SizeF(width, 2), LineDirection = LineDirection.Horizontal, ForeColor = box.BorderColor, LineWidth = box.BorderWidth,
+            });
             var bands = side.Bands.Cast<Band>().Where(b => b.Controls.Count > 0).OrderBy(PrintOrder).ToList();
             // A top or bottom edge that the first or last band already draws is not drawn again.
             if (BoundsEnable(bands.FirstOrDefault(), BorderSide.Top)) sides &= ~BorderSide.Top;
@@ -277,6 +283,26 @@ namespace bribeRia.Conversion
                 OverlayEdge(band, System.Math.Max(0, band.HeightF - 2));
             }
         }
+
+        /// <summary>Each control's left edge and width; a table gives its cells.</summary>
+        static List<(XRControl, float, float)> EdgeExtents(Band band) => Flatten(band).Select(e => (e.ctl, e.l, e.r - e.l)).ToList();
+
+        /// <summary>Whether every control on the band's top (or bottom) edge draws that edge; a table's first (or last) row's cells count.</summary>
+        static bool BoundsEnable(Band band, BorderSide edge)
+        {
+            if (band == null) return false;
+            var drawers = new List<XRControl>();
+            foreach (XRControl c in band.Controls)
+            {
+                if (edge == BorderSide.Top ? c.TopF > 0.5f : c.BottomF < band.HeightF - 0.5f) continue;
+                if (c is XRTable t && t.Rows.Count > 0) drawers.AddRange(t.Rows[edge == BorderSide.Top ? 0 : t.Rows.Count - 1].Cells);
+                else drawers.Add(c);
+            }
+            return drawers.Count > 0 && drawers.All(c => (c.Borders & edge) != 0);
+        }
+
+        /// <summary>Whether n's bottom edge runs along all of c's top edge.</summary>
+        static bool OwnsEdge(XRControl n, XRControl c) => n.LeftF <= c.LeftF + 0.5f && n.RightF >= c.RightF - 0.5f;
 
         static void AddBorder(XRControl c, XRPanel box, BorderSide sides)
         {

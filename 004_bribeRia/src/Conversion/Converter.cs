@@ -165,7 +165,7 @@ namespace bribeRia.Conversion
                 // whole data a single group.
                 string text = string.IsNullOrWhiteSpace(expr) ? "= \"all\"" : expr;
                 var field = FieldOf(text, "_g" + (gk++));
-                if (!grouping.Fields.Any(f => dv(f, field)))
+                if (!grouping.Fields.Any(f => GroupsOn(f, field)))
                     grouping.Fields.Add(new GroupField(field, XRColumnSortOrder.Ascending));
             }
             // A group with no groupings still needs a group field, so it gets the same constant
@@ -183,7 +183,7 @@ namespace bribeRia.Conversion
                     ? XRColumnSortOrder.Descending : XRColumnSortOrder.Ascending;
                 // A sorting on a field that already groups only changes that group field's
                 // direction instead of adding a row sort.
-                var existing = grouping.Fields.FirstOrDefault(f => dv(f, field));
+                var existing = grouping.Fields.FirstOrDefault(f => GroupsOn(f, field));
                 if (existing != null) existing.SortOrder = order;
                 else
                 {
