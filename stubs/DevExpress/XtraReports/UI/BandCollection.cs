@@ -10,6 +10,7 @@ namespace DevExpress.XtraReports.UI
         private readonly XRControl owner;
         public BandCollection(XRControl owner) { this.owner = owner; }
         protected override void InsertItem(int index, Band item) { base.InsertItem(index, item); item.Parent = owner; }
+        public void AddRange(Band[] bands) { foreach (var b in bands) Add(b); }
         public Band this[string name] => this.FirstOrDefault(b => b.Name == name);
         public T GetBandByType<T>() where T : Band => this.OfType<T>().FirstOrDefault();
     }

@@ -23,6 +23,7 @@ namespace DevExpress.XtraReports.UI
         [JsonIgnore] public float TopF { get => LocationFloat.Y; set => LocationFloat = new PointFloat(LocationFloat.X, value); }
         [JsonIgnore] public float WidthF { get => SizeF.Width; set => SizeF = new SizeF(value, SizeF.Height); }
         [JsonIgnore] public virtual float HeightF { get => SizeF.Height; set => SizeF = new SizeF(SizeF.Width, value); }
+        [JsonIgnore] public RectangleF BoundsF { get => new RectangleF(LeftF, TopF, WidthF, HeightF); set { LocationFloat = new PointFloat(value.X, value.Y); SizeF = value.Size; } }
         [JsonIgnore] public float RightF => LeftF + WidthF;
         [JsonIgnore] public float BottomF => TopF + HeightF;
         public bool Visible { get; set; } = true;
