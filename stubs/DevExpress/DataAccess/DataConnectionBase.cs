@@ -10,5 +10,6 @@ namespace DevExpress.DataAccess
         public string Name { get; set; }
         public bool StoreConnectionNameOnly { get; set; }
         public DataConnectionParametersBase ConnectionParameters { get; set; }
+        public bool ShouldSerializeConnectionParameters() => !StoreConnectionNameOnly;
     }
 }

@@ -11,6 +11,7 @@ namespace DevExpress.DataAccess.Sql
         public SqlDataConnection(string name, DataConnectionParametersBase connectionParameters) { Name = name; ConnectionParameters = connectionParameters; }
 
         /// <summary>The connection string for SqlClient, without the "XpoProvider=...;" part.</summary>
+        [Newtonsoft.Json.JsonIgnore]
         public string ConnectionString =>
             Regex.Replace((ConnectionParameters as CustomStringConnectionParameters)?.ConnectionString ?? "", @"XpoProvider=[^;]*;?", "", RegexOptions.IgnoreCase);
     }

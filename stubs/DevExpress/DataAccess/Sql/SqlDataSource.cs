@@ -22,6 +22,8 @@ namespace DevExpress.DataAccess.Sql
         public string ConnectionName { get => connection.Name; set => connection.Name = value; }
         public SqlDataConnection Connection => connection;
         public DataConnectionParametersBase ConnectionParameters { get => connection.ConnectionParameters; set => connection.ConnectionParameters = value; }
+        /// <summary>A connection that stores its name only keeps its connection string out of the layout file.</summary>
+        public bool ShouldSerializeConnectionParameters() => !connection.StoreConnectionNameOnly;
         public List<SqlQuery> Queries { get; } = new List<SqlQuery>();
         [JsonIgnore] public ResultSet Result { get; private set; } = new ResultSet();
 
