@@ -7,12 +7,9 @@ using System.Data.SqlClient;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using sqldataaccess;
 using Infragistics.Win;
 
 using Infragistics.Win.UltraWinGrid;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraSpellChecker.Parser;
 
 namespace mirevik
 {
@@ -259,6 +256,11 @@ namespace mirevik
                 frmSTPOShip.ListInvoices(POID);
                 frmSTPOShip.UpdateActualTotals();
 
+            }
+            if (frmPOShipTo != null)
+            {
+                frmPOShipTo.ListInvoices(POID);
+                frmPOShipTo.UpdateActualTotals();
             }
             subs.OnPOInvoiceListChanged();
             if (ParentForm != null)

@@ -1,11 +1,9 @@
 using System;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinToolbars.Design;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
@@ -14,20 +12,16 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.SpellChecker;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinSchedule;
 using Microsoft.Data.SqlClient;
-using static mirevik.modGlobals;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using static Microsoft.VisualBasic.Conversion;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Office.Interop.Word;
-using ATTACHCONTROL = mirevik.ctlAttachmentText;
 namespace mirevik {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class PrintTableBarcodes: System.Windows.Forms.UserControl {

@@ -9,48 +9,22 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
-using DevExpress.XtraBars.Docking.Helpers;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using mirevik.Project.Modules.BOM;
-using mirevik.Project.Modules.BOM.BOMPool;
-using mirevik.Project.Modules.BOM.Currency;
-using mirevik.Project.Modules.BOM.MISC;
-using mirevik.Project.Modules.BOMEstimator;
-using mirevik.Project.Modules.ClosedProject;
-using mirevik.Project.Modules.CommissionForm;
-using mirevik.Project.Modules.FieldMeasurements;
-using mirevik.Project.Modules.FinalProfitLoss;
-using mirevik.Project.Modules.InvoicingAndDownPayments;
-using mirevik.Project.Modules.NewInvoiceEntry;
-using mirevik.Project.Modules.ProjectApprovals;
-using mirevik.Project.Modules.ProjectDocuments;
-using mirevik.Project.Modules.ProjectHistory;
-using mirevik.Project.Modules.ProjectInformation;
-using mirevik.Project.Modules.ProjectResources;
-using mirevik.Project.Modules.ProjectSalesExecutive;
 using mirevik.Project.Modules.PuchList;
-using mirevik.Project.Modules.PurchaseOrder;
-using mirevik.Project.Modules.ReceivingSuite;
-using mirevik.Project.Modules.SpecTakeoff;
-using mirevik.Project.Modules.TimeBillingSummary.Base;
-using mirevik.Project.Modules.Toolbox;
 using mirevik.Project.QuickQuote;
-using mirevik.Project.SlideControl;
-using mirevik.Project.TimeSheets;
-using mirevik.SERVICES;
 using mirevik.Updates;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using mirevikSecurity;
 using Infragistics.Win.UltraWinSchedule;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Web.WebView2.Core;
-using TwoFactorAuth;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {
@@ -249,7 +223,7 @@ namespace mirevik
             // The project is reloaded only when it is missing or belongs to another ID. This
             // allows the caller to hand in an already loaded project.
             if (ThisProject == null || ThisProject.ID != _EntityID)
-                LoadProject();
+                LoadProjectValues();
             if (ThisProject != null)
             {
                 // First show the company on credit hold status

@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -22,7 +21,6 @@ using Microsoft.VisualBasic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using mirevik.Classes.Reporting;
 using static Microsoft.EntityFrameworkCore.DbLoggerCategory.Database;
 using static mirevik.XmlViewer;
 
@@ -108,7 +106,7 @@ namespace mirevik
 
 
         //Loads the dropdown lists
-        private void LoadDropDown(LookUpEdit cbo, IEnumerable<object> datalist, LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn)
+        private void LoadDropDown(LookUpEdit cbo, IEnumerable<object> datalist, LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn = 0)
         {
             var repoCbo = cbo.Properties;
             repoCbo.DataSource = datalist;

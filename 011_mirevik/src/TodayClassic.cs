@@ -14,7 +14,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using mirevikSecurity;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -2260,7 +2259,7 @@ namespace mirevik
                     TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].ValueList = subs.LoadDropDownValueListNoDivision("Project Order Status");
                     TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
                     TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].AutoSuggestFilterMode = AutoSuggestFilterMode.Contains;
-                    TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].Style = ColumnStyle.DropDownValidate;
+                    TodayGrid.DisplayLayout.Bands["Today"].Columns["OrderStatus"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
                 }
 
                 if (TodayGrid.DisplayLayout.Bands["Today"].Columns.Exists("EligibleForAPAccountMapping"))

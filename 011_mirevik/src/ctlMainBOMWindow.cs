@@ -10,8 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using mirevik.Grid_Template;
-using System.Data.Entity;
-using mirevikSecurity.BusinessObjects;
 using jalvoTec.BusinessObjects;
 using jalvoTec;
 using System.Data.SqlClient;
@@ -21,27 +19,18 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.IO;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraGrid.Views.Printing;
-using mirevikSecurity;
 using DevExpress.XtraEditors.ButtonPanel;
 using System.Xml.Serialization;
 using System.Xml.Linq;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data.Mask;
-using DevExpress.Pdf;
-using DevExpress.XtraPdfViewer;
 using static mirevik.Functions;
-using static mirevik.ProjectList;
-using mirevik.ProjectManager;
 using System.Net.Http;
 using System.Security.Policy;
 using System.Runtime.Remoting.Messaging;
-using DevExpress.XtraRichEdit.Commands;
 using System.Security.Cryptography;
-using mirevik.Administration.ZalvovexProcessing;
 using jalvoTec.Repositories;
 using System.Threading.Tasks;
 using System.Diagnostics.CodeAnalysis;
@@ -149,7 +138,7 @@ namespace mirevik
                 else
                 {
                     var exePath = Path.Combine(em7User.CurrentUser.CynclyPath, "CAPItemSpecifier.exe");
-                    if (!File.Exists(exePath))
+                    if (!System.IO.File.Exists(exePath))
                         btnBOMPartsAddFromCyncly.Enabled = false;
                 }
 
@@ -472,7 +461,7 @@ namespace mirevik
                     {
                         CorporateDivision granted = null;
 
-                        foreach (var cd in em7User.CurrentUser.GrantedCorporateDivisions)
+                        foreach (CorporateDivision cd in em7User.CurrentUser.GrantedCorporateDivisions)
                         {
                             if (cd.CorporateDivisionID == ThisProject.CorporateDivision.ID)
                             {

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using jalvoTec.BusinessObjects;
-using emanageSecurity;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
@@ -15,6 +14,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -8,12 +8,10 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using DevExpress.Data.Extensions;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
-using mirevik.Integrations.Zalvovex;
 using mirevik.Integrations.OFDA;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
@@ -558,7 +556,7 @@ namespace mirevik
             using var _context = new EMDataContext();
             // Quote Submit
             new ZalvovexLynxService(CID);
-            string[] st = ZalvovexLynxService.SubmitOFDA(File.ReadAllBytes(path), Path.GetFileName(path), cboSubmissionType.EditValue?.ToString(), oldLynxID);
+            string[] st = ZalvovexLynxService.SubmitOFDA(System.IO.File.ReadAllBytes(path), Path.GetFileName(path), cboSubmissionType.EditValue?.ToString(), oldLynxID);
 
             // A result with fewer than two entries is taken as a failure message held in st[0].
             if (st.Length > 1)

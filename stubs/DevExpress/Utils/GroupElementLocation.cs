@@ -1,0 +1,15 @@
+// Stand-in for DevExpress's GroupElementLocation enum (DevExpress is not served): only the values the code names.
+namespace DevExpress.Utils
+{
+    public enum GroupElementLocation
+    {
+        Default, AfterText,
+        BeforeText,
+    }
+    public enum GroupElementLocation
+{
+    Default,
+    AfterText,
+    BeforeText
+}
+}

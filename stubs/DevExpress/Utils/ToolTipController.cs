@@ -1,0 +1,24 @@
+// Stand-in for DevExpress's ToolTipController (DevExpress is not served): a Component; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class ToolTipController : System.ComponentModel.Component
+    {
+        public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
+        public ToolTipController() { }
+        public ToolTipController(IContainer container) { container?.Add(this); }
+        public ToolTipController() { }
+        public ToolTipController(System.ComponentModel.IContainer container) { container?.Add(this); }
+        public event DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
+        public int AutoPopDelay { get; set; }
+        public DevExpress.Utils.DefaultBoolean CloseOnClick { get; set; }
+        public void SetSuperTip(System.Windows.Forms.Control arg0, DevExpress.Utils.SuperToolTip arg1) { }
+        public DevExpress.Utils.ToolTipType ToolTipType { get; set; }
+    }
+}

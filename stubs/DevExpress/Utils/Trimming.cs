@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's Trimming enum (DevExpress is not served): only the values the code names.
+namespace DevExpress.Utils
+{
+    public enum Trimming
+    {
+        Default, Character,
+        EllipsisCharacter,
+    }
+    public enum Trimming
+{
+    Default,
+    Character,
+    EllipsisCharacter,
+    Word
+}
+}

@@ -1,0 +1,61 @@
+// Stand-in for Infragistics's UltraListView (Infragistics is not served): a ListView; only called members.
+// Stand-in for Infragistics's UltraListView (Infragistics is not served): a details list view with keyed sub-item columns.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinListView
+{
+    public class UltraListView : ListView
+    {
+        public Infragistics.Win.UltraWinListView.UltraListViewMainColumn MainColumn { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewMainColumn();
+        public Infragistics.Win.UltraWinListView.UltraListViewDetailsViewSettings ViewSettingsDetails { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewDetailsViewSettings();
+        public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public new UltraListViewStyle View { get; set; }
+        public new UltraListViewItemsCollection Items { get; } = new UltraListViewItemsCollection();
+        public Infragistics.Win.DefaultableBoolean GroupHeadersVisible { get; set; }
+        public event Infragistics.Win.UltraWinListView.ItemActivatedEventHandler ItemActivated;
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public Infragistics.Win.UltraWinListView.ItemSettings ItemSettings { get; set; } = new Infragistics.Win.UltraWinListView.ItemSettings();
+        public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public UltraListViewCheckedItemsCollection CheckedItems => new UltraListViewCheckedItemsCollection(Items);
+        public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
+        public UltraListViewItem ActiveItem => base.SelectedItems.Count > 0 ? base.SelectedItems[0] as UltraListViewItem : null;
+        public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);
+        public new UltraListViewCheckedItemsCollection CheckedItems => new UltraListViewCheckedItemsCollection(this);
+        public new UltraListViewSelectedItemsCollection SelectedItems => new UltraListViewSelectedItemsCollection(this);
+        public new event ItemSelectionChangedEventHandler ItemSelectionChanged;
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); ItemSelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs()); }
+        public UltraListViewSubItemColumn MainColumn { get; } = new UltraListViewSubItemColumn("Main");
+        public UltraListViewSubItemColumnsCollection SubItemColumns { get; } = new UltraListViewSubItemColumnsCollection();
+        public DefaultableBoolean GroupHeadersVisible { get; set; }
+        public ItemSettings ItemSettings { get; } = new ItemSettings();
+        public ViewSettingsDetails ViewSettingsDetails { get; } = new ViewSettingsDetails();
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public new UltraListViewStyle View { get => base.View == System.Windows.Forms.View.Details ? UltraListViewStyle.Details : UltraListViewStyle.List; set => base.View = value == UltraListViewStyle.Details ? System.Windows.Forms.View.Details : System.Windows.Forms.View.List; }
+        public event ItemActivatingEventHandler ItemActivating;
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (Columns.Count == 0) { Columns.Add(MainColumn.Text ?? "", MainColumn.Width); foreach (var c in SubItemColumns) Columns.Add(c.Text ?? c.Key, c.Width); }
+        }
+        protected override void OnItemActivate(EventArgs e) { base.OnItemActivate(e); if (ActiveItem != null) ItemActivating?.Invoke(this, new ItemActivatingEventArgs(ActiveItem)); }
+        public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public event Infragistics.Win.UltraWinListView.ItemActivatedEventHandler ItemActivated;
+        public event Infragistics.Win.UltraWinListView.ItemCheckStateChangingEventHandler ItemCheckStateChanging;
+        public event Infragistics.Win.UltraWinListView.ItemDoubleClickEventHandler ItemDoubleClick;
+        public Infragistics.Win.UltraWinListView.UltraListViewItem ItemFromPoint(int x, int y, bool includeSubItems) => GetItemAt(x, y) as UltraListViewItem;
+        public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
+    }
+}

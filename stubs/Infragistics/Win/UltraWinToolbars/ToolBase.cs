@@ -1,0 +1,41 @@
+// Stand-in for Infragistics's ToolBase (Infragistics is not served): only called members.
+// Stand-in for Infragistics's ToolBase (Infragistics is not served): a tool of a toolbars manager, known by its key.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public class ToolBase
+    {
+        public Infragistics.Win.UltraWinToolbars.InstanceProps InstanceProps { get; set; } = new Infragistics.Win.UltraWinToolbars.InstanceProps();
+        public Infragistics.Win.UltraWinToolbars.SharedProps SharedPropsInternal { get; set; } = new Infragistics.Win.UltraWinToolbars.SharedProps();
+        public string Key { get; set; }
+        public Infragistics.Win.UltraWinToolbars.SharedProps SharedProps { get; set; }
+        public ToolBase() { }
+        public ToolBase(string key) { Key = key; }
+        public bool IsActiveTool { get; set; }
+        public ToolBase(string key) { Key = key; }
+        public string Key { get; }
+        public object Tag { get; set; }
+        public UltraToolbarsManager Manager { get; internal set; }
+        public SharedProps SharedProps { get; } = new SharedProps();
+        public SharedProps SharedPropsInternal => SharedProps;
+        public InstanceProps InstanceProps { get; } = new InstanceProps();
+        internal virtual Control CreateControl(UltraToolbarsManager manager)
+        {
+            var b = new Button { Text = SharedProps.Caption ?? Key, AutoSize = true, Enabled = SharedProps.Enabled };
+            b.Click += (s, e) => manager.PerformToolClick(this);
+            return b;
+        }
+        public ToolBase() { }
+        public bool IsActiveTool { get; set; }
+        public System.Windows.Forms.Control Control { get; set; }
+    }
+}
