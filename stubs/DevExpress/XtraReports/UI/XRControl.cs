@@ -12,7 +12,7 @@ namespace DevExpress.XtraReports.UI
 {
     public class XRControl
     {
-        private Color backColor = Color.Transparent;
+        private Color backColor = Color.Transparent, foreColor = Color.Black;
         public string Name { get; set; }
         public virtual string Text { get; set; }
         public object Tag { get; set; }
@@ -28,7 +28,7 @@ namespace DevExpress.XtraReports.UI
         [JsonIgnore] public float BottomF => TopF + HeightF;
         public bool Visible { get; set; } = true;
         public Color BackColor { get => backColor; set { backColor = value; StylePriority.UseBackColor = true; } }
-        public Color ForeColor { get; set; } = Color.Black;
+        public Color ForeColor { get => foreColor; set { foreColor = value; StylePriority.UseForeColor = true; } }
         public Color BorderColor { get; set; } = Color.Black;
         public float BorderWidth { get; set; } = 1f;
         public BorderDashStyle BorderDashStyle { get; set; }
