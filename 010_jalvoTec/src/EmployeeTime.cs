@@ -11,6 +11,7 @@ namespace jalvoTec
     /// </summary>
     public class EmployeeTime
     {
+        [System.ComponentModel.DataAnnotations.Key]
         public int TimeClockId { get; set; }
 
         public int EmployeeId { get; set; }
@@ -349,7 +350,6 @@ namespace jalvoTec
         [ForeignKey("ProjectOrderId")]
         public ProjectOrderEntry Order { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        [Key]
         public int DoubleJobCodeListId { get; set; }
         public string DoubleJobCodeListIdQbo { get; set; }
         public int? DoubleTimeHours { get; set; }
