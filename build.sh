@@ -8,10 +8,11 @@ dotnet build Program.slnx -c Release -nologo -v q
 
 # Windows Forms tests need a display.
 if [ -z "${DISPLAY:-}" ]; then
-  Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  n=97; while [ -e /tmp/.X$n-lock ]; do n=$((n + 1)); done
+  Xvfb :$n -screen 0 1280x1024x24 >/dev/null 2>&1 &
   xvfb_pid=$!
   trap 'kill $xvfb_pid 2>/dev/null || true' EXIT
-  export DISPLAY=:97
+  export DISPLAY=:$n
   sleep 1
 fi
 
