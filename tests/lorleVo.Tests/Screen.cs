@@ -32,9 +32,10 @@ internal static class Screen
             body().ContinueWith(t => { error = t.Exception?.GetBaseException(); Application.ExitThread(); }, TaskScheduler.FromCurrentSynchronizationContext());
             Application.Run();
         });
+        thread.IsBackground = true;
         thread.SetApartmentState(ApartmentState.STA);
         thread.Start();
-        if (!thread.Join(TimeSpan.FromSeconds(60))) throw new TimeoutException("the screen did not finish");
+        if (!thread.Join(TimeSpan.FromSeconds(60))) throw new TimeoutException("the screen did not finish; boxes: " + string.Join(" | ", shown));
         if (error != null) throw new Exception(error.Message, error);
         return shown.ToArray();
     }
