@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.Repositories;
+using jalvoTec.BusinessObjects;
 
 
 namespace evneNix

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.Data;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
@@ -13,7 +12,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Infragistics.Documents.Excel;
 
 namespace evneNix;
 public partial class CorporateDivisions : UserControl

@@ -14,7 +14,6 @@ namespace evneNix
     using System.Runtime.CompilerServices;
     using DevExpress.Utils;
     using Microsoft.EntityFrameworkCore;
-    using emanageDataAccess.Helpers;
     using jalvoTec.Repositories;
     using jalvoTec;
     using jalvoTec.BusinessObjects;

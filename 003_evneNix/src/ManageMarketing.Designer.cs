@@ -7,8 +7,6 @@ namespace evneNix
     using System.Windows.Forms;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using Infragistics.Shared;
-    using Infragistics.Documents.Excel;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;

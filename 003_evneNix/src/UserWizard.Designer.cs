@@ -77,13 +77,13 @@ namespace evneNix
         {
             this.InitializeComponent();
 
-            var emluc = new mirevikDataAccess.EMLiveUpdateContext(AdminFunctions.ADOLiveUpdate, AdminFunctions.UserID);
-            var em = new mirevikDataAccess.EMDataContext(AdminFunctions.AdoNet, AdminFunctions.UserID);
-            var lucu = new mirevikDataAccess.LiveUpdateRepositories.EMLUCustomerRepository(emluc);
-            var repGlobalSettings = new mirevikDataAccess.Repositories.EMGlobalSettingsRepository(em);
-            var repUser = new mirevikDataAccess.Repositories.EMUserRepository(em);
-            mirevikDataAccess.GlobalSettings gs = repGlobalSettings.GetGlobalSettings();
-            mirevikDataAccess.LiveUpdateBusinessObjects.EMLUCustomer cust = lucu.GetMyCustomerInfo(gs.MelbeRelId);
+            var emluc = new jalvoTec.EMLiveUpdateContext(AdminFunctions.ADOLiveUpdate, AdminFunctions.UserID);
+            var em = new jalvoTec.EMDataContext(AdminFunctions.AdoNet, AdminFunctions.UserID);
+            var lucu = new jalvoTec.LiveUpdateRepositories.EMLUCustomerRepository(emluc);
+            var repGlobalSettings = new jalvoTec.Repositories.EMGlobalSettingsRepository(em);
+            var repUser = new jalvoTec.Repositories.EMUserRepository(em);
+            jalvoTec.GlobalSettings gs = repGlobalSettings.GetGlobalSettings();
+            jalvoTec.LiveUpdateBusinessObjects.EMLUCustomer cust = lucu.GetMyCustomerInfo(gs.MelbeRelId);
             PublicSubs.LoadDropDown(this.TextComboBox1, "Sales Divisions");
             this.TextComboBox2.ValueList = AdminFunctions.RProfiles.Clone();
             subs.LoadSMSCarriers(AxAeEntryBox9);

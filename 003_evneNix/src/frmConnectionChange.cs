@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors.Controls;
-using mirevikDataAccess.Services.ConnectionProfiles;
+using jalvoTec.Services.ConnectionProfiles;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,3 +1,4 @@
+using evneNix.Support;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinToolbars;
@@ -18,7 +19,6 @@ using DevExpress.XtraEditors.Controls;
 using System.Data;
 using System.Data.SqlClient;
 using jalvoTec;
-using emanageDataAccess.Misc;
 
 namespace evneNix
 {

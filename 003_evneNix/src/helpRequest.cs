@@ -1,3 +1,4 @@
+using evneNix.Support;
 using System;
 using System.Data;
 using System.Drawing;

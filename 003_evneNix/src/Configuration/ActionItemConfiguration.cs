@@ -12,9 +12,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using mirevik;
 using evneNix.Grid_Template;
-using evneNix.Utils;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -185,64 +184,6 @@ namespace evneNix.Configuration
         public ActionItemConfiguration()
         {
             InitializeComponent();
-        }
-
-        async void ActionItemConfiguration_Load(object sender, EventArgs e)
-        {
-            gridTemplateActionItems.SortActive = true;
-
-            EMApplication config = EMApplication.Configuration;
-            // The project type lookup is loaded once per page load. Rows built in ShowActionItem
-            // come from it, and the names are trimmed.
-            _projectTypeLookup = config.GetDropDownList("aiProjectTypes");
-        
-
-            await ReloadActionItemsAsync();
-        }
-
-        /// <summary>
-        /// Re-queries the lists from the database and (optionally) reselects the item with
-        /// the given ID afterwards.
-        /// </summary>
-        async Task ReloadActionItemsAsync(int selectId = 0)
-        {
-            // The database query runs on a worker thread. Everything after the await touches
-            // controls, so it runs back on the UI thread.
-            List<EMActionItemConfig> result = await Task.Run(() =>
-            {
-                EMApplication config = EMApplication.Configuration;
-                return config.GetActionItems(Guid.Empty, includeDetails: true, includeAll: true);
-            });
-
-            // A null result is treated the same as an empty list, so the grid always gets a list
-            // to bind to.
-            if (result != null)
-            {
-                _actionItems = new BindingList<EMActionItemConfig>(result);
-                gridActionItemConfig.DataSource = _actionItems;
-            }
-            else
-            {
-                _actionItems = new BindingList<EMActionItemConfig>();
-                gridActionItemConfig.DataSource = _actionItems;
-            }
-
-            // With no rows, FocusedRowChanged does not fire, so a blank item is shown explicitly
-            // to clear the fields and set a snapshot.
-            if (_actionItems.Count == 0)
-                ShowActionItem(new EMActionItemConfig());           // empty panel fields when there are no items yet
-            else
-            {
-                // A reload first tries the requested ID, then falls back to the item that was
-                // shown before. If neither is still present, the focus is left where the grid puts
-                // it.
-                EMActionItemConfig item = (selectId > 0) ? _actionItems.FirstOrDefault(a => a.ID == selectId) : null;
-                if (item == null)
-                    item = (_snapshot != null) ? _actionItems.FirstOrDefault(a => a.ID == _snapshot.ID) : null;
-
-                if (item != null)
-                    viewActionItems.FocusedRowHandle = viewActionItems.FindRow(item);
-            }
         }
 
         #region Populating the panel

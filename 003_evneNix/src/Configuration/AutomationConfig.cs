@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DevExpress.Utils.Drawing.Helpers;
-using ModuleTemplate;
 
 namespace evneNix.Configuration
 {

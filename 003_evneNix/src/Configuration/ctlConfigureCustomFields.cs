@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using jalvoTec.Repositories;
 using jalvoTec.BusinessObjects;
-using evneNix.subs;
+using static evneNix.subs;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using jalvoTec;

@@ -1,9 +1,4 @@
-using evneNix.Forms;
-using mirevikDataAccess.BizLogic;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.DAL;
-using mirevikDataAccess.EM;
-using mirevikDataAccess.Helpers;
+using jalvoTec.BusinessObjects;
 using mirevikSecurity;
 using System;
 using System.Collections.Generic;

@@ -10,11 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
-using DevExpress.XtraWaitForm;
-using DevExpress.Utils.Extensions;
-using mirevik_API_DataAccess.Utilities.EMAutoMapper;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 
 namespace evneNix.CorporateDivision
 {
@@ -66,7 +63,7 @@ namespace evneNix.CorporateDivision
 
                     using (var activeDataContext = new EMDataContext())
                     {
-                        await new mirevikDataAccess.Repositories.EMCorporateDivisionRepository(activeDataContext).SaveFullDivisionAsync(_current);
+                        await new jalvoTec.Repositories.EMCorporateDivisionRepository(activeDataContext).SaveFullDivisionAsync(_current);
                     }
                 }
                 finally
@@ -111,59 +108,6 @@ namespace evneNix.CorporateDivision
                 _saving = false;
                 btnSave.Enabled = true;
             }
-        }
-
-        private async Task ShowDivisionAsync(int divisionId)
-        {
-            // Each load takes a new version number; a load that finishes after a newer one started
-            // is dropped instead of overwriting the newer division.
-            int loadVersion = ++_loadVersion;
-            EMCorporateDivision e;
-            List<mirevikDataAccess.BusinessObjects.EMAccount> accounts;
-            List<EMAccountingClasses> accountingClassesFromQbo;
-            using (var activeDataContext = new EMDataContext())
-            {
-                e = await new mirevikDataAccess.Repositories.EMCorporateDivisionRepository(activeDataContext).GetFullDivisionAsync(divisionId);
-                (accounts, accountingClassesFromQbo) = await GetAccountingLookupsAsync(activeDataContext, divisionId);
-            }
-
-            if (loadVersion != _loadVersion)
-                return;
-
-            // _current is only replaced after the stale check, so an outdated load leaves the
-            // shown division untouched.
-            _current = e;
-
-            // Context is disposed and the UI is idle, so the synchronous lookup
-            // population is safe.
-            ShowAccountingLookups(divisionId, accounts, accountingClassesFromQbo);
-
-            // _filling is raised while controls are filled so change handlers can tell
-            // programmatic updates from user edits; the finally keeps it from sticking after an
-            // exception.
-            _filling = true;
-            try
-            {
-                FillControls(_current);
-                chkShowCredentials.Checked = false;
-            }
-            finally
-            {
-                _filling = false;
-            }
-
-            // After FillControls so the QBO credential tab shows the right
-            // required fields on load. Before RememberSavedValues so the
-            // cleared error tint is what gets remembered as pristine.
-            UpdateRequiredFields();
-
-            // Clears validation errors left from the previous division before its values are
-            // remembered as unchanged.
-            foreach (Control control in RequiredControls)
-                dxValidationProvider.RemoveControlError(control);
-
-            RememberSavedValues();
-            btnDeactivate.Enabled = _current.ID > 0 && _current.Active;
         }
 
         private async Task ShowSavedDivisionAsync(bool isNew)
@@ -248,7 +192,7 @@ namespace evneNix.CorporateDivision
             try
             {
                 using (var activeDataContext = new EMDataContext())
-                    await new mirevikDataAccess.Repositories.EMCorporateDivisionRepository(activeDataContext).DeactivateAsync(divisionId);
+                    await new jalvoTec.Repositories.EMCorporateDivisionRepository(activeDataContext).DeactivateAsync(divisionId);
 
                 EMCorporateDivision row = _divisions.FirstOrDefault(d => d.ID == divisionId);
                 if (row != null)

@@ -269,46 +269,6 @@ namespace evneNix.CorporateDivision
         /// </summary>
         private bool HasValue(BaseEdit edit) => edit is LookUpEdit lookup ? lookup.EditValue != null || (_loadedLookupIds.TryGetValue(lookup, out var loaded) && loaded.HasValue) : !string.IsNullOrWhiteSpace(edit.Text);
 
-        private async void CorporateDivisionConfiguration_Load(object sender, EventArgs e)
-        {
-            // Raising the version here makes any division load still running from before this
-            // screen load out of date.
-            int version = ++_loadVersion;
-            SplashScreenManager.ShowDefaultWaitForm("Loading", "Please wait...");
-            try
-            {
-                WireDirtyTracking();
-                await ReloadDivisionsAsync(0);
-            }
-            finally { SplashScreenManager.CloseDefaultWaitForm(); }
-        }
-
-        private async Task ReloadDivisionsAsync(int selectId)
-        {
-            using (EMDataContext context = new EMDataContext())
-            {
-                // The rows are read with AsNoTracking, so later edits are not tracked by this
-                // short-lived context.
-                _divisions = await context.CorporateDivisions.AsNoTracking().OrderBy(division => division.Name).ToListAsync();
-                gridCorpDivConfig.DataSource = _divisions;
-                ((DevExpress.XtraGrid.Views.Base.BaseView)viewDivisions).PopulateColumns();
-                // The inactive filter is applied after PopulateColumns, since rebuilding the
-                // columns can reset the view.
-                ApplyInactiveFilter();
-                DevExpress.XtraGrid.Columns.GridColumn[] hiddenColumns = new[] { colDivisionID, colDivisionQuickBooks, colDivisionCreatedBy, colDivisionCreateDate };
-                for (int i = 0; i < hiddenColumns.Length; i++) hiddenColumns[i].Visible = false;
-                layoutItemDivisions.Text = $"Divisions ({_divisions.Count})";
-                ((BaseView)viewDivisions).RefreshData();
-                // A positive selectId selects that division. Otherwise the lowest ID is selected,
-                // or 0 when the table is empty. A missing or filtered-out row gives a negative
-                // handle.
-                int rowHandle = ((ColumnView)viewDivisions).LocateByValue("ID", selectId > 0 ? selectId : _divisions.Select(division => division.ID).DefaultIfEmpty(0).Min());
-                ((ColumnView)viewDivisions).FocusedRowHandle = rowHandle >= 0 ? rowHandle : int.MinValue;
-                // With no row focused there is nothing to deactivate.
-                if (rowHandle < 0) ((BarItem)btnDeactivate).Enabled = false;
-            }
-        }
-
         /// <summary>
         /// An empty filter string shows every row. Otherwise only active divisions are listed.
         /// </summary>

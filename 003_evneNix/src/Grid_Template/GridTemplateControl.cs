@@ -14,7 +14,6 @@ namespace evneNix.Grid_Template
     using evneNix.Properties;
     using jalvoTec;
     using jalvoTec.BusinessObjects;
-    using emanageDataAccess.Database_Fixes;
     using jalvoTec.Models;
     using Microsoft.EntityFrameworkCore;
     using Microsoft.VisualBasic;

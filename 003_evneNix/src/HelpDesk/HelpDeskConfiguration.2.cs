@@ -16,7 +16,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data;
 using DevExpress.XtraBars;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using mirevikSecurity;
 using evneNix.Users;
 using evneNix.CorporateDivision.DropDownLists;

@@ -12,7 +12,7 @@ namespace evneNix.Support
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
-    using mirevikDataAccess.BusinessObjects;
+    using jalvoTec.BusinessObjects;
 
     /// <summary>
     /// Provides a user interface component for submitting and viewing error reports within the

@@ -1,31 +1,24 @@
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Controls;
 using DevExpress.Utils;
 using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Control;
-using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils.Svg;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -399,11 +392,5 @@ namespace evneNix.Users
 
         #endregion
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-                components.Dispose();
-            base.Dispose(disposing);
-        }
     }
 }

@@ -1,10 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using mirevik;
-using evneNix.Forms;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -84,83 +83,6 @@ namespace evneNix.Users
             {
                 ShowWarning(ex);
             }
-        }
-
-        private async Task LoadProfileAsync(EMRightProfile profile)
-        {
-            // Each call takes a new version number; a slower, earlier load that finishes after a
-            // newer one sees a mismatch and leaves the newer profile's state in place.
-            var version = ++_loadVersion;
-            var name = profile?.Name;
-            var rights = new List<EMRightsProfileItem>();
-            var users = new List<EMUser>();
-
-            if (profile != null)
-            {
-                try
-                {
-                    using (var db = new EMDataContext())
-                    {
-                        var repository = new EMRightsProfileRepository(db);
-                        rights = await repository.GetProfileRightsAsync(profile.ID);
-                        users = await repository.GetProfileUsersAsync(profile.ID);
-                    }
-                }
-                catch (Exception ex)
-                {
-                    // A failed load that has already been superseded stays silent, so only the
-                    // most recent selection can show a warning.
-                    if (version == _loadVersion)
-                        ShowWarning(ex);
-                }
-            }
-
-            // Reached on failure as well, so a current load that failed still clears the grids to
-            // empty lists for the profile.
-            if (version != _loadVersion)
-                return;
-
-            _profile = profile;
-            _savedName = name;
-            _rights = rights;
-            _users = users;
-            // Snapshot of each right's granted state at load time, keyed by right ID, for later
-            // pending-change checks; a right ID appearing twice makes ToDictionary throw.
-            _savedGranted = rights.ToDictionary(r => r.ApplicationRight.ID, r => r.Granted);
-            gridProfileConfigurationRights.DataSource = _rights;
-            gridProfileConfigurationUsers.DataSource = _users;
-            ApplyUsersFilter();
-            RefreshPendingState();
-        }
-
-        private async Task LoadProfilesAsync(int? selectId)
-        {
-            // _loading stays set while the grid focus is moved in code, and is cleared before the
-            // selected profile's details load.
-            _loading = true;
-            try
-            {
-                using (var db = new EMDataContext())
-                {
-                    _profiles = await new EMRightsProfileRepository(db).GetProfilesAsync();
-                }
-
-                gridRightsProfiles.DataSource = _profiles;
-                var selected = selectId.HasValue ? _profiles.FirstOrDefault(p => p.ID == selectId) : _profiles.FirstOrDefault();
-                // With no matching profile, int.MinValue clears the focus, and the detail load
-                // then receives null and empties the grids.
-                viewProfiles.FocusedRowHandle = selected is null ? int.MinValue : viewProfiles.GetRowHandle(_profiles.IndexOf(selected));
-            }
-            catch (Exception ex)
-            {
-                ShowWarning(ex);
-            }
-            finally
-            {
-                _loading = false;
-            }
-
-            await LoadProfileAsync(viewProfiles.GetFocusedRow() as EMRightProfile);
         }
 
         private async Task<bool> SaveProfileAsync(int? selectAfterId)

@@ -11,8 +11,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using mirevikSecurity;
 using System;
 using System.Collections.Generic;
@@ -194,8 +194,6 @@ namespace evneNix.Users
         private List<EMUser> _users = new List<EMUser>();
         // Users picked in a move flyout, waiting to be moved on Save.
         private List<int> _moveUserIds = new List<int>();
-
-        private IContainer components = null;
 
         public RightsProfiles()
         {
@@ -424,15 +422,6 @@ namespace evneNix.Users
             }
         }
 
-        private async void viewProfiles_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
-        {
-            // A focus change during a reload is handled by LoadProfilesAsync, which loads the
-            // target profile itself.
-            if (_loading) return;
-            CloseEditors();
-            await LoadProfileAsync(viewProfiles.GetRow(e.FocusedRowHandle) as EMRightProfile);
-        }
-
         private void viewProfiles_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             RefreshPendingState();
@@ -639,11 +628,6 @@ namespace evneNix.Users
             if (!HasPendingChanges) return;
 
             await DiscardAsync();
-        }
-
-        private async void btnRefresh_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            await LoadProfilesAsync(_profile?.ID);
         }
 
         #endregion

@@ -10,8 +10,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraBars;
 using emanageSecurity;
 

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
@@ -73,7 +73,7 @@ class CompanyTypeSettings : XtraUserControl, IDropDownItemSettingsEditor
     /// </summary>
     public Task LoadLookupsAsync(EMCorporateDivision division, EMDropDownList list)
     {
-        using (var db = new mirevikDataAccess.EMDataContext())
+        using (var db = new jalvoTec.EMDataContext())
         {
             var settings = new EMGlobalSettingsRepository(db).GetGlobalSettings();
 

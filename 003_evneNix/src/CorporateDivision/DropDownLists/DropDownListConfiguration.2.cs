@@ -9,56 +9,13 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using evneNix.Grid_Template;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.DataLayer;
+using jalvoTec.BusinessObjects;
 using mirevik.Updates;
 
 namespace evneNix.CorporateDivision.DropDownLists
 {
     public partial class DropDownListConfiguration
     {
-        // Load the items for `_list` at `_division`, optionally restoring a focused row. Skipped until
-        // both are set (division-first selection means the list often arrives before its first division).
-        private async System.Threading.Tasks.Task ReloadItemsAsync(int selectId)
-        {
-            await GridLoadingOverlay.ShowForAsync(viewItems, CursorController.Busy.Page);
-            try
-            {
-                if (_list == null || _division == null)
-                {
-                    _items = null;
-                    gridLists.DataSource = null;
-                    return;
-                }
-
-                using EMAdministrator db = new();
-                EMDropDownListBLL bll = new() { DBContext = db };
-                // On lists marked Editable, rows whose item is not editable are dropped.
-                // Non-editable lists keep every row.
-                _items = new BindingList<EMDropDownListItem>((await bll.ListItemstAsync(_list, _division)).Where(i => !_list.Editable || i.Editable).ToList());
-                gridLists.DataSource = _items;
-                // _filling stops cboDivision_EditValueChanged from treating this programmatic
-                // assignment as a user change of division.
-                _filling = true;
-                cboDivision.EditValue = _division.DBName;
-                _filling = false;
-                // Grouping, filtering and refocusing all move the focused row. With suppression
-                // on, those moves don't trigger the unsaved-changes prompt or re-show the detail
-                // area.
-                _suppressFocusChange = true;
-                ApplyGrouping();
-                ApplyInactiveItemFilter();
-                // This yields −1 when selectId is 0 or the row is filtered out, which leaves no
-                // row focused.
-                int index = ItemVisibleIndex(selectId);
-                viewItems.FocusedRowHandle = index;
-                _suppressFocusChange = false;
-            }
-            finally
-            {
-                GridLoadingOverlay.Hide(viewItems);
-            }
-        }
 
         // Index of the row whose backing item has the given id; −1 if that row isn't displayed.
         private int ItemVisibleIndex(int itemId)
@@ -156,62 +113,6 @@ namespace evneNix.CorporateDivision.DropDownLists
             layoutItemSetTax.Visibility = showTax ? LayoutVisibility.Always : LayoutVisibility.Never;
             layoutItemSetInventory.Visibility = showInventory ? LayoutVisibility.Always : LayoutVisibility.Never;
             layoutItemSetClass.Visibility = showClass ? LayoutVisibility.Always : LayoutVisibility.Never;
-        }
-
-        // Changing divisions is preceded by an unsaved-changes check (saving to this one would write into
-        // the new one).
-        private async void cboDivision_EditValueChanged(object sender, EventArgs e)
-        {
-            // This returns early when the value came from code, or when the same division is
-            // picked again.
-            if (_filling || _division?.DBName == (string)cboDivision.EditValue) return;
-            if (!await ResolvePendingChangesAsync())
-            {
-                // Putting the old name back would fire this handler again, and _filling makes that
-                // re-entry return early.
-                _filling = true; cboDivision.EditValue = _division?.DBName; _filling = false;           // restore the prior selection
-                return;
-            }
-            // The current list is kept and only the division changes. If the name matches nothing,
-            // _division becomes null and the reload clears the grid.
-            _division = _allDivisions.Find(d => d.DBName == (string)cboDivision.EditValue);
-            await ReloadItemsAsync(0);
-            CommitUnchanged();
-        }
-
-        private async void viewLists_FocusedRowObjectChanged(object sender, FocusedRowObjectChangedEventArgs e)
-        {
-            if (_suppressFocusChange || _filling) return;
-            EMDropDownList newList = viewLists.GetRow(e.FocusedRowHandle) as EMDropDownList;
-            // The callback supplies the object that was previously focused, in case the save needs
-            // it.
-            if (!await ResolvePendingChangesAsync(() => (EMDropDownList)e.PrevFocusedRowObject))        // Cancel, or the save included a rename and re-sorted the tree
-            {
-                // Restoring focus would raise this event again. Suppression keeps that from
-                // looping back into the prompt.
-                _suppressFocusChange = true; viewLists.SetFocusedRowObject(e.PrevFocusedRowObject); _suppressFocusChange = false;
-                return;
-            }
-            _list = newList;
-            await ReloadItemsAsync(0);
-            CommitUnchanged();
-        }
-
-        // The detail area only applies to real items (new row or existing); not a group header.
-        private async void viewItems_FocusedRowObjectChanged(object sender, FocusedRowObjectChangedEventArgs e)
-        {
-            // Sort mode moves rows by dragging, so focus changes there must not commit or show
-            // items. The same applies during a save.
-            if (_suppressFocusChange || _filling || _saving || _sorter?.IsActive == true) return;
-            EMDropDownListItem newItem = viewItems.GetRow(e.FocusedRowHandle) as EMDropDownListItem;
-            // A group-header row gives null here, and ShowItemAsync then receives null.
-            if (!await ResolvePendingChangesAsync(() => e.PrevFocusedRowObject as EMDropDownListItem))      // Cancel, or the save included a rename and re-sorted the list
-            {
-                _suppressFocusChange = true; viewItems.SetFocusedRowObject(e.PrevFocusedRowObject); _suppressFocusChange = false;
-                return;
-            }
-            await ShowItemAsync(newItem);
-            CommitUnchanged();
         }
 
         // Grey the rows that are inactive in the current division (a row not yet saved reads as active).

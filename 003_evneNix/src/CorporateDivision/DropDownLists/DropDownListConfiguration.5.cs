@@ -4,17 +4,15 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout.Utils;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace evneNix.CorporateDivision.DropDownLists
 {

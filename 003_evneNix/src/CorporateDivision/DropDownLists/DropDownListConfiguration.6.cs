@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using DevExpress.Printing.Core;
 using DevExpress.Utils;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -17,7 +15,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 
-using evneNix.Helpers;
 
 using jalvoTec;
 using jalvoTec.BusinessObjects;

@@ -1,13 +1,12 @@
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using mirevikSecurity;
 using System;
 using System.Windows.Forms;

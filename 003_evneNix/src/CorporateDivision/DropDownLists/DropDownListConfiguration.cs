@@ -1,13 +1,11 @@
 using DevExpress.Utils;
 using DevExpress.Utils.VisualEffects;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using evneNix.CorporateDivision.AppSettings;
 using evneNix.Grid_Template;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
@@ -202,55 +200,6 @@ namespace evneNix.CorporateDivision.DropDownLists
             subs.SetRequired(layoutControlRename, new TextEdit[] { txtRenameNew }, true);
         }
 
-        private async void DropDownListConfiguration_Load(object sender, EventArgs e)
-        {
-            gridLists.DataSource = _lists;
-            gridItems.DataSource = _items;
-            repoDivision.DataSource = _allDivisions;
-            SetStartingSizes();
-            _sorter = new GridSortModeController<EMDropDownListItem>(viewItems, _items, this);
-            // The sorter starts clean, so sort mode is not active before the first list is loaded.
-            _sorter.MarkClean();
-            try
-            {
-                _allDivisions = Cache.Instance.GetAllAvailableForUser(100);
-                repoDivision.DataSource = _allDivisions;
-                _accounts = await new DropDownListConfigurationService().GetAccountsAsync();
-                cboSetIncome.Properties.DataSource = _accounts.Where(a => a.Type == 2 || a.SubType == 14).ToList();
-                cboSetIncome.EditValue = null;
-                cboSetTax.Properties.DataSource = _accounts.Where(a => a.Type == 5 || a.Type == 6 || a.Description == "Sales Tax Payable").ToList();
-                cboSetTax.EditValue = null;
-                cboSetCOGS.Properties.DataSource = _accounts.Where(a => a.Type == 7).ToList();
-                cboSetCOGS.EditValue = null;
-                cboSetWIP.Properties.DataSource = _accounts.Where(a => a.Type == 9).ToList();
-                cboSetWIP.EditValue = null;
-                cboSetInventory.Properties.DataSource = _accounts.Where(a => a.Type == 14).ToList();
-                cboSetInventory.EditValue = null;
-                cboSetClass.Properties.DataSource = _classes;
-                cboSetClass.EditValue = null;
-                // The corporate division is preferred as the starting division. If there is none,
-                // the first available one is used, and with no divisions the value is null.
-                cboDivision.EditValue = _allDivisions.FirstOrDefault(d => d.IsCorporate == true) ?? _allDivisions.FirstOrDefault();
-                DevExpress.XtraBars.Ribbon.RibbonPageGroup[] helpGroups = { rbnGroupDivision, rbnGroupView, rbnGroupItemOrder, rbnGroupItem, rbnGroupAccounts };
-                Guide[] steps = { guideDivision, guideLists, guideView, guideItemOrder, guideItems, guideItemInfo, guideActiveDivisions, guideTypeSettings, guideAccounts };
-                WalkthroughHost.SetUp(ribbonDropDownLists, btnWalkthrough, btnHelpGuide, pnlMain, adornerUIManagerGuides, steps, new RibbonTabGuide(rbnPageMain, helpGroups, rbnGroupDivision, rbnGroupHelp),
-                    WalkthroughLocalization.WithHelpButtonName("WalkthroughEmployeeTimesheets.xml", nameof(btnHelpGuide)),
-                    buttonName: nameof(btnWalkthrough));
-                // Any access level other than 3 turns off every editing command and makes the
-                // detail layout read-only.
-                if (await Cache.Instance.ResolveFeatureAccessAsync("emanage Management") != 3)
-                {
-                    ((DevExpress.XtraBars.BarItem)btnNewItem).Enabled = ((DevExpress.XtraBars.BarItem)btnRename).Enabled =
-                        ((DevExpress.XtraBars.BarItem)btnDeactivate).Enabled = ((DevExpress.XtraBars.BarItem)btnSetAccounts).Enabled =
-                        ((DevExpress.XtraBars.BarItem)btnEditSort).Enabled = ((DevExpress.XtraBars.BarItem)btnSaveSort).Enabled =
-                        ((DevExpress.XtraBars.BarItem)btnCancelSort).Enabled = ((DevExpress.XtraBars.BarItem)btnSortAZ).Enabled =
-                        ((DevExpress.XtraBars.BarItem)btnSave).Enabled = false;
-                    subs.SetReadOnly(layoutControlDropDownLists);
-                }
-            }
-            catch (Exception loadEx) { SingleSelection.Message.Error("Drop-Down List Configuration could not load its reference data. Connection: " + Guard.Redact(loadEx.Message)); }
-        }
-
         private void SetStartingSizes()
         {
             layoutControlDropDownLists.BeginUpdate();
@@ -339,13 +288,6 @@ namespace evneNix.CorporateDivision.DropDownLists
         /// <summary>Shows only the items active in the division unless Show Inactive Items is checked.</summary>
         private void ApplyInactiveItemFilter() => viewItems.ActiveFilterString = chkShowInactiveItems.Checked ? "" : "[ActiveInDivision] = True";
 
-        /// <summary>Populates the detail panel for an item, or clears it (item null). Loads the list's item-type settings first.</summary>
-        private async System.Threading.Tasks.Task ShowItemAsync(EMDropDownListItem item)
-        {
-            int version = System.Threading.Interlocked.Increment(ref _itemLoadVersion);
-            await loadSettingsAsync(item, nameof(GetOrderItemSettingsAsync), version);
-        }
-
         /// <summary>A new item at the end of the selected list, active in the current division.</summary>
         private EMDropDownListItem NewItem() => new EMDropDownListItem
         {
@@ -424,32 +366,6 @@ namespace evneNix.CorporateDivision.DropDownLists
             // be accepted, and unlike ResolvePendingChangesAsync it never saves.
             if (_sorter?.IsActive == true && DevExpress.XtraEditors.XtraMessageBox.Show("You have unsaved sort changes. Leave without saving them?", "Unsaved Changes", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No) return false;
             return !HasUnsavedChanges() || DevExpress.XtraEditors.XtraMessageBox.Show("You have unsaved changes. Leave without saving them?", "Unsaved Changes", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes;
-        }
-
-        /// <summary>Saves the detail panel's item and its per-division settings, then shows the saved item. Returns false if validation or the save fails.</summary>
-        private async System.Threading.Tasks.Task<bool> SaveAsync()
-        {
-            // Validation runs before _saving is set, so a failed validation returns without
-            // marking a save in progress.
-            if (!(await subs.ValidateUserEntryAsync(layoutControlDropDownLists)).Success) return false;
-            _saving = true;
-            try
-            {
-            EMDropDownListItem saved;
-            try
-            {
-                // When the save throws, an error is shown and false is returned, which leaves the
-                // panel and its edits as they were.
-                saved = await SaveItemCentrallyAsync(ItemToSave());
-            }
-            catch (Exception saveEx) { SingleSelection.Message.Error("Drop-Down List Configuration could not save this item. Connection: " + Guard.Redact(saveEx.Message)); return false; }
-
-            // This runs only after a save succeeds. It refocuses the saved row and loads it again,
-            // which also refreshes the snapshot the dirty check compares against.
-            await ShowSavedItemAsync(saved);
-            return true;
-            }
-            finally { _saving = false; }
         }
 
         /// <summary>A copy of the current item carrying the detail panel's values and its settings for the active division.</summary>

@@ -6,7 +6,7 @@ namespace evneNix.CorporateDivision.DropDownLists
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
-    using mirevikDataAccess.BusinessObjects;
+    using jalvoTec.BusinessObjects;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -5,9 +5,9 @@ using System.Threading.Tasks;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using evneNix.CorporateDivision.DropDownLists;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace evneNix.CorporateDivision.DropDownLists
 {

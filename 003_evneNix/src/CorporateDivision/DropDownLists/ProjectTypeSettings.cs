@@ -1,12 +1,12 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using static mirevikDataAccess.BusinessObjects.EMDropDownList;
+using static jalvoTec.BusinessObjects.EMDropDownList;
 
 namespace evneNix.CorporateDivision.DropDownLists;
 
@@ -36,7 +36,7 @@ internal partial class ProjectTypeSettings : DevExpress.XtraEditors.XtraUserCont
         // an empty list.
         if (division != null && division.ID > 0)
         {
-            using (var db = new mirevikDataAccess.EMDataContext())
+            using (var db = new jalvoTec.EMDataContext())
             {
                 accounts = await new EMAccountRepository(db).GetAccountsForDivisionSetupAsync(division.ID);
                 classes = await new EMAccountingClassesRepository(db).GetAllAccountingClassesForDropDownAsync(division.ID);

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -89,7 +89,7 @@ namespace evneNix.CorporateDivision.DropDownLists
             cboSalesDivision.Properties.Items.Add("");  
             cboSalesDivision.Properties.Items.AddRange(designations.ToArray());
 
-            var vendors = await new mirevikDataAccess.Repositories.EMCompanyRepository(dataContext)
+            var vendors = await new jalvoTec.Repositories.EMCompanyRepository(dataContext)
                 .GetAllActiveCompaniesForDropDownAsync();
             // Names and locations are trimmed before binding so the shown columns carry no
             // padding.
@@ -106,7 +106,7 @@ namespace evneNix.CorporateDivision.DropDownLists
                 "Name",
                 0);
 
-            var users = await new mirevikDataAccess.Repositories.EMUserRepository(dataContext)
+            var users = await new jalvoTec.Repositories.EMUserRepository(dataContext)
                 .GetAllActiveUserTypesForDropDownAsync();
             listManagerUsers.DataSource = users;
             // The second list gets its own list instance rather than the same object bound to both

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's DXMenuCheckItem (DevExpress is not served): a DXMenuItem; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils.Menu
+{
+    public class DXMenuCheckItem : DXMenuItem
+    {
+    }
+}

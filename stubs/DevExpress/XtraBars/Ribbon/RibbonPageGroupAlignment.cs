@@ -1,0 +1,10 @@
+// Stand-in for DevExpress's RibbonPageGroupAlignment (DevExpress is not served): an enum; only called members.
+using System;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public enum RibbonPageGroupAlignment
+    {
+        Far
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's CheckButton (DevExpress is not served): a SimpleButton; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class CheckButton : SimpleButton
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for DevExpress's BorderStyles enum (DevExpress is not served): only the values the code names.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles
+    {
+        Default, NoBorder, Simple
+    }
+}

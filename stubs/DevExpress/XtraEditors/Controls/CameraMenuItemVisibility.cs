@@ -1,0 +1,8 @@
+// Stand-in for DevExpress's CameraMenuItemVisibility enum (DevExpress is not served): only the values the code names.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum CameraMenuItemVisibility
+    {
+        Never, Auto
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's PictureEdit (DevExpress is not served): a PictureBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class PictureEdit : PictureBox
+    {
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's RadioGroup (DevExpress is not served): a Panel; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class RadioGroup : Panel
+    {
+    }
+}

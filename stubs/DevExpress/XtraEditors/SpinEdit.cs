@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's SpinEdit (DevExpress is not served): a TextEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class SpinEdit : TextEdit
+    {
+    }
+}

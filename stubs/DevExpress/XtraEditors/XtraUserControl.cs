@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's XtraUserControl (DevExpress is not served): an UserControl; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraUserControl : UserControl
+    {
+    }
+}

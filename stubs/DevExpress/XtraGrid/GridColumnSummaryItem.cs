@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's GridColumnSummaryItem (DevExpress is not served): a GridSummaryItem; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+    }
+}

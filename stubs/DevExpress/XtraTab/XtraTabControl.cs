@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's XtraTabControl (DevExpress is not served): a TabControl; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabControl : TabControl
+    {
+    }
+}

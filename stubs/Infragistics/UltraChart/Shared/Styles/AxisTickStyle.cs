@@ -1,0 +1,10 @@
+// Stand-in for Infragistics's AxisTickStyle (Infragistics is not served): an enum; only called members.
+using System;
+
+namespace Infragistics.UltraChart.Shared.Styles
+{
+    public enum AxisTickStyle
+    {
+        Smart
+    }
+}

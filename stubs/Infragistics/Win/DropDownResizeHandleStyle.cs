@@ -1,0 +1,12 @@
+// Stand-in for Infragistics's DropDownResizeHandleStyle enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win
+{
+    public enum DropDownResizeHandleStyle
+    {
+        Default,
+        DiagonalResize,
+        ResizeBottomRight,
+        VerticalResize,
+        SizingGrip
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's EmbeddableElementDisplayStyle enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win
+{
+    public enum EmbeddableElementDisplayStyle
+    {
+        Default, Office2007
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's HeaderStyle enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win
+{
+    public enum HeaderStyle
+    {
+        Default, WindowsXPCommand
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for Infragistics's UltraPrintPreviewDialog (Infragistics is not served): a PrintPreviewDialog; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Printing
+{
+    public class UltraPrintPreviewDialog : PrintPreviewDialog
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's ZoomMode enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.Printing
+{
+    public enum ZoomMode
+    {
+        PageWidth
+    }
+}

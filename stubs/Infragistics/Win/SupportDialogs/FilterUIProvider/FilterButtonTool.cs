@@ -1,0 +1,14 @@
+// Stand-in for Infragistics's FilterButtonTool (Infragistics is not served): a FilterTool; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.SupportDialogs.FilterUIProvider
+{
+    public class FilterButtonTool : FilterTool
+    {
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for Infragistics's UltraGridFilterUIProvider (Infragistics is not served): a Component; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.SupportDialogs.FilterUIProvider
+{
+    public class UltraGridFilterUIProvider : Component
+    {
+    }
+}

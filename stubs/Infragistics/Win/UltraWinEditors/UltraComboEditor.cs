@@ -1,0 +1,14 @@
+// Stand-in for Infragistics's UltraComboEditor (Infragistics is not served): a ComboBox; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class UltraComboEditor : ComboBox
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Infragistics's DockedPosition enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinForm
+{
+    public enum DockedPosition
+    {
+        Bottom, Left, Right, Top
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Infragistics's ScrollTipStyle enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinScrollBar
+{
+    public enum ScrollTipStyle
+    {
+        Default,
+        Show,
+        TipOnly
+    }
+}

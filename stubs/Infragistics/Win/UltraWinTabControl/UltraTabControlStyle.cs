@@ -1,0 +1,11 @@
+// Stand-in for Infragistics's UltraTabControlStyle (Infragistics is not served): an enum; only called members.
+using System;
+
+namespace Infragistics.Win.UltraWinTabControl
+{
+    public enum UltraTabControlStyle
+    {
+        Excel,
+        Wizard
+    }
+}

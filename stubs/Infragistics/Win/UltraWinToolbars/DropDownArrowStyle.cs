@@ -1,0 +1,11 @@
+// Stand-in for Infragistics's DropDownArrowStyle enum (Infragistics is not served): only the values the code names.
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public enum DropDownArrowStyle
+    {
+        Default,
+        Segmented,
+        Standard,
+        MenuToolArrow
+    }
+}
