@@ -167,3 +167,9 @@ public partial class GridTemplate : UserControl
 
     private bool ExitingEditMode;
 }
+
+/// <summary>Which kind of record a drag from a grid template carries; None when dragging is off.</summary>
+public enum DragRecordType
+{
+    None
+}

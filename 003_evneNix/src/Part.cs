@@ -916,4 +916,9 @@ namespace evneNix
         #endregion
 
     }
+
+    /// <summary>What every kind of part line (BOM, service ticket, time billing) is: a Part.</summary>
+    public interface IPart
+    {
+    }
 }

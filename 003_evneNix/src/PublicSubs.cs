@@ -249,4 +249,9 @@ namespace evneNix
 
         public static NoFocusRect nofoc = new NoFocusRect();
     }
+
+    /// <summary>A grid draw filter that suppresses the focus rectangle; kept as the shared instance nofoc.</summary>
+    public class NoFocusRect
+    {
+    }
 }

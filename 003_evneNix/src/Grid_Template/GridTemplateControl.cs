@@ -1080,4 +1080,9 @@ namespace evneNix.Grid_Template
         }
         #endregion
     }
+
+    /// <summary>Design-time support named by the control's Designer attribute; the default control designer.</summary>
+    internal class GridTemplateControlDesigner : System.Windows.Forms.Design.ControlDesigner
+    {
+    }
 }

@@ -493,3 +493,12 @@ namespace evneNix.My
         }
     }
 }
+
+namespace evneNix.My
+{
+    /// <summary>My.Computer: the machine's clock, file system, keyboard and so on, as Visual Basic provides them.</summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
+    {
+    }
+}

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using mirevik.Updates;
 using jalvoTec.BusinessObjects;
 using mirevikSecurity;
-using SecurityBO = mirevikSecurity.BusinessObjects;
 using DevExpress.Utils;
 using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraBars;

@@ -10,5 +10,6 @@ namespace DevExpress.XtraBars.FluentDesignSystem
 {
     public class FluentDesignForm : Form
     {
+         protected virtual bool ExtendNavigationControlToFormTitle => false;
     }
 }

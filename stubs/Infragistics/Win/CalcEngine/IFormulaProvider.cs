@@ -1,0 +1,14 @@
+// Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): an interface; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.CalcEngine
+{
+    public interface IFormulaProvider
+    {
+    }
+}

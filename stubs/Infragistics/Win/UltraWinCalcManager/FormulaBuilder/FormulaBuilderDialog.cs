@@ -1,0 +1,14 @@
+// Stand-in for Infragistics's FormulaBuilderDialog (Infragistics is not served): a Form; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinCalcManager.FormulaBuilder
+{
+    public class FormulaBuilderDialog : Form
+    {
+    }
+}
