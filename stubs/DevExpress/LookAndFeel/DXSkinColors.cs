@@ -10,5 +10,9 @@ namespace DevExpress.LookAndFeel
 {
     public static class DXSkinColors
     {
+        public static class ForeColors
+        {
+            public static Color DisabledText => SystemColors.GrayText;
+        }
     }
 }

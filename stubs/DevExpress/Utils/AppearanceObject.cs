@@ -10,5 +10,15 @@ namespace DevExpress.Utils
 {
     public class AppearanceObject
     {
+         public Color BackColor { get; set; }
+         public Color BorderColor { get; set; }
+         public Font Font { get; set; }
+         public int FontSizeDelta { get; set; }
+         public FontStyle FontStyleDelta { get; set; }
+         public Color ForeColor { get; set; }
+         public object GetBackBrush(object p0) => null;
+         public object GetForeBrush(object p0) => null;
+         public object GetStringFormat() => null;
+         public void Reset() { }
     }
 }

@@ -10,5 +10,7 @@ namespace DevExpress.Utils
 {
     public class ContextItem
     {
+         public bool Name { get; set; }
+         public ContextItemVisibility Visibility { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace DevExpress.Utils
 {
     public class ContextItemClickEventArgs : EventArgs
     {
+        public DevExpress.Utils.ContextItem Item { get; set; }
+        public Rectangle ScreenBounds { get; set; }
+         public bool DataItem { get; set; }
     }
 }

@@ -6,6 +6,7 @@ namespace DevExpress.Utils
     public enum ContextItemPanel
     {
         Bottom,
-        Top
+        Top,
+        Center
     }
 }

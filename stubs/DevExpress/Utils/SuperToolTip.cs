@@ -10,5 +10,6 @@ namespace DevExpress.Utils
 {
     public class SuperToolTip
     {
+        public DevExpress.Utils.ToolTipItemCollection Items { get; } = new DevExpress.Utils.ToolTipItemCollection();
     }
 }

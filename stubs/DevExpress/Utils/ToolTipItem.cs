@@ -10,5 +10,6 @@ namespace DevExpress.Utils
 {
     public class ToolTipItem
     {
+         public string Text { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace DevExpress.XtraBars
 {
     public class BarItem : Component
     {
+        public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
+         public DevExpress.XtraBars.BarItem Enabled { get; set; }
+         public object Visibility { get; set; }
     }
 }

@@ -10,5 +10,9 @@ namespace DevExpress.XtraBars
 {
     public class BarManager : Component
     {
+        public DevExpress.XtraBars.BarDockControls DockControls { get; } = new DevExpress.XtraBars.BarDockControls();
+        public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
+         public object Form { get; set; }
+         public int MaxItemId { get; set; }
     }
 }

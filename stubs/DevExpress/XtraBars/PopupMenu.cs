@@ -10,5 +10,12 @@ namespace DevExpress.XtraBars
 {
     public class PopupMenu : Component
     {
+        public DevExpress.XtraBars.LinksInfo LinksPersistInfo { get; } = new DevExpress.XtraBars.LinksInfo();
+         public event EventHandler BeforePopup;
+         public object Manager { get; set; }
+         public string MenuCaption { get; set; }
+         public string Name { get; set; }
+         public bool ShowCaption { get; set; }
+         public object ShowPopup(Point p0) => null;
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors
 {
     public class FormatConditionRuleIconSet
     {
+         public object IconSet { get; set; }
     }
 }

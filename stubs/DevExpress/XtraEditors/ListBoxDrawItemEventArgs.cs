@@ -10,5 +10,10 @@ namespace DevExpress.XtraEditors
 {
     public class ListBoxDrawItemEventArgs : EventArgs
     {
+        public object Item { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; set; } = new DevExpress.Utils.Drawing.GraphicsCache();
+         public object Bounds { get; set; }
+         public bool Handled { get; set; }
     }
 }

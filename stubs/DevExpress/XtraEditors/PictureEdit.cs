@@ -10,5 +10,9 @@ namespace DevExpress.XtraEditors
 {
     public class PictureEdit : PictureBox
     {
+        public new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
+         public object EditValue { get; set; }
+         public object StyleController { get; set; }
     }
 }

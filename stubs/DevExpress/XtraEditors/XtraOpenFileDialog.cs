@@ -10,5 +10,9 @@ namespace DevExpress.XtraEditors
 {
     public class XtraOpenFileDialog : Component
     {
+         public string FileName { get; set; }
+         public string Filter { get; set; }
+         public bool ShowDialog(object p0) => false;
+         public string Title { get; set; }
     }
 }

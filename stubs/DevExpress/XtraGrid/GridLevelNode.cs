@@ -10,5 +10,7 @@ namespace DevExpress.XtraGrid
 {
     public class GridLevelNode
     {
+         public object LevelTemplate { get; set; }
+         public string RelationName { get; set; }
     }
 }

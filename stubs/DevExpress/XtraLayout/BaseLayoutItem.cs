@@ -10,5 +10,6 @@ namespace DevExpress.XtraLayout
 {
     public class BaseLayoutItem : Component
     {
+         public bool AllowHide { get; set; }
     }
 }

@@ -10,5 +10,15 @@ namespace DevExpress.XtraLayout
 {
     public class LayoutControl : Panel
     {
+        public DevExpress.XtraLayout.HiddenItemsCollection HiddenItems { get; } = new DevExpress.XtraLayout.HiddenItemsCollection();
+        public DevExpress.XtraLayout.ReadOnlyItemCollection Items { get; } = new DevExpress.XtraLayout.ReadOnlyItemCollection();
+        public DevExpress.XtraLayout.OptionsCustomizationForm OptionsCustomizationForm { get; set; } = new DevExpress.XtraLayout.OptionsCustomizationForm();
+        public DevExpress.XtraLayout.OptionsFocus OptionsFocus { get; set; } = new DevExpress.XtraLayout.OptionsFocus();
+        public DevExpress.XtraLayout.OptionsItemText OptionsItemText { get; set; } = new DevExpress.XtraLayout.OptionsItemText();
+        public DevExpress.XtraLayout.LayoutOptionsView OptionsView { get; set; } = new DevExpress.XtraLayout.LayoutOptionsView();
+         public void BeginUpdate() { }
+         public object EndUpdate() => null;
+         public object GetItemByControl(object p0) => null;
+         public object Root { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraPrinting
 {
     public class XlsExportOptionsEx
     {
+         public object ExportType { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraTab
 {
     public class TabPageChangedEventArgs : EventArgs
     {
+        public DevExpress.XtraTab.XtraTabPage Page { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraTab
 {
     public class XtraTabPage : TabPage
     {
+        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win
 {
     public class UIElementEventArgs : EventArgs
     {
+        public Infragistics.Win.UIElement Element { get; set; } = new Infragistics.Win.UIElement();
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win
 {
     public class ValueList
     {
+        public Infragistics.Win.ValueListItemsCollection ValueListItems { get; } = new Infragistics.Win.ValueListItemsCollection();
+         public object Clone() => null;
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win
 {
     public class ValueListItem
     {
+         public string DataValue { get; set; }
+         public string DisplayText { get; set; }
     }
 }

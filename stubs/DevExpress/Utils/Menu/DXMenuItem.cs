@@ -10,5 +10,7 @@ namespace DevExpress.Utils.Menu
 {
     public class DXMenuItem
     {
+         public bool BeginGroup { get; set; }
+         public object Tag { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.Utils.Menu
 {
     public class DXSubMenuItem : DXMenuItem
     {
+        public DevExpress.Utils.Menu.DXMenuItemCollection Items { get; } = new DevExpress.Utils.Menu.DXMenuItemCollection();
     }
 }

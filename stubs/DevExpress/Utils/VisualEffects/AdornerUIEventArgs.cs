@@ -10,5 +10,6 @@ namespace DevExpress.Utils.VisualEffects
 {
     public class AdornerUIEventArgs : EventArgs
     {
+        public DevExpress.Utils.VisualEffects.AdornerElement Element { get; set; }
     }
 }

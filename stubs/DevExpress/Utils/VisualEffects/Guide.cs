@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's Guide (DevExpress is not served): a plain class; only called members.
+// Stand-in for DevExpress's Guide (DevExpress is not served): an AdornerElement; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +8,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils.VisualEffects
 {
-    public class Guide
+    public class Guide : AdornerElement
     {
+         public object TargetElement { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraBars.Docking2010
 {
     public class BaseButtonEventArgs : EventArgs
     {
+        public DevExpress.XtraEditors.ButtonPanel.IBaseButton Button { get; set; }
     }
 }

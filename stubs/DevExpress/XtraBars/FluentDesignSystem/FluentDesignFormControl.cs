@@ -10,5 +10,9 @@ namespace DevExpress.XtraBars.FluentDesignSystem
 {
     public class FluentDesignFormControl : Control
     {
+        public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
+        public DevExpress.XtraBars.BarItemLinkCollection TitleItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+         public object FluentDesignForm { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class SelectedElementChangedEventArgs : EventArgs
     {
+        public DevExpress.XtraBars.Navigation.AccordionControlElement Element { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace DevExpress.XtraBars.Navigation
 {
     public enum ShowFilterControl
     {
-        Always
+        Always,
+        Never
     }
 }

@@ -10,5 +10,8 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonPage
     {
+        public DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection Groups { get; } = new DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection();
+         public string Name { get; set; }
+         public string Text { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class ChangingEventArgs : CancelEventArgs
     {
+        public object NewValue { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class LookUpColumnInfo
     {
+         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace Infragistics.Win.Printing
 {
     public class UltraPrintPreviewDialog : PrintPreviewDialog
     {
+        public Infragistics.Win.Printing.PreviewSettings PreviewSettings { get; set; } = new Infragistics.Win.Printing.PreviewSettings();
+         public Infragistics.Win.UltraWinToolbars.ToolbarStyle Style { get; set; }
+         public Infragistics.Win.Printing.ViewBoxDragMode ThumbnailViewBoxDragMode { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinCalcManager
 {
     public class UltraCalcManager : Component
     {
+         public object ContainingControl { get; set; }
     }
 }

@@ -10,5 +10,9 @@ namespace Infragistics.Win.UltraWinChart
 {
     public class UltraChart : Control
     {
+        public Infragistics.UltraChart.Resources.Appearance.AxisAppearances Axis { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisAppearances();
+        public Infragistics.UltraChart.Resources.Appearance.ColorAppearance ColorModel { get; set; } = new Infragistics.UltraChart.Resources.Appearance.ColorAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.EffectsAppearance Effects { get; set; } = new Infragistics.UltraChart.Resources.Appearance.EffectsAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.WinTooltipAppearance Tooltips { get; set; } = new Infragistics.UltraChart.Resources.Appearance.WinTooltipAppearance();
     }
 }

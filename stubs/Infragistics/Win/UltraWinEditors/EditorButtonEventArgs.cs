@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class EditorButtonEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinEditors.EditorButton Button { get; set; }
     }
 }

@@ -10,5 +10,9 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraOptionSet : GroupBox
     {
+        public object Value { get; set; }
+        public Infragistics.Win.ValueListItemsCollection Items { get; } = new Infragistics.Win.ValueListItemsCollection();
+         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+         public int CheckedIndex { get; set; }
     }
 }

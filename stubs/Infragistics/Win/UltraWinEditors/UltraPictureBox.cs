@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraPictureBox : PictureBox
     {
+         public Color BorderShadowColor { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinForm
 {
     public class UltraFormManager : Component
     {
+        public Infragistics.Win.UltraWinForm.FormStyleSettings FormStyleSettings { get; set; } = new Infragistics.Win.UltraWinForm.FormStyleSettings();
+         public object Form { get; set; }
     }
 }

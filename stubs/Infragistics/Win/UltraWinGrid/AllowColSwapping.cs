@@ -3,6 +3,9 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum AllowColSwapping
     {
-        Default, NotAllowed, WithinGroup
+        Default,
+        NotAllowed,
+        WithinGroup,
+        WithinBand
     }
 }

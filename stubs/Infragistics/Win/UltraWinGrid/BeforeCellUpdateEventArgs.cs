@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class BeforeCellUpdateEventArgs : CancelEventArgs
     {
+        public Infragistics.Win.UltraWinGrid.UltraGridCell Cell { get; set; }
     }
 }

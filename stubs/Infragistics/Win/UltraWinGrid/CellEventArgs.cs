@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class CellEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinGrid.UltraGridCell Cell { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class ColumnHeader
     {
+         public Infragistics.Win.UltraWinToolbars.TextBoxTool Caption { get; set; }
+         public DefaultableBoolean FixOnRight { get; set; }
+         public bool Fixed { get; set; }
     }
 }

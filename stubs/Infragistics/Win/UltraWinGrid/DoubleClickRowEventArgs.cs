@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class DoubleClickRowEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinGrid.UltraGridRow Row { get; set; }
     }
 }

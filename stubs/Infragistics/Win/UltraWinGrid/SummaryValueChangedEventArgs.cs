@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class SummaryValueChangedEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinGrid.SummaryValue SummaryValue { get; set; } = new Infragistics.Win.UltraWinGrid.SummaryValue();
     }
 }

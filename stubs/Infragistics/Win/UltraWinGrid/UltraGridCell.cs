@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridCell
     {
+         public bool CanEnterEditMode { get; set; }
+         public bool IsInEditMode { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridPrintDocument : System.Drawing.Printing.PrintDocument
     {
+        public Infragistics.Win.Printing.PageSection PageBody { get; set; } = new Infragistics.Win.Printing.PageSection();
+         public object Grid { get; set; }
+         public Infragistics.Win.UltraWinGrid.RowPropertyCategories RowProperties { get; set; }
     }
 }

@@ -10,5 +10,9 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridRow
     {
+         public void Activate() { }
+         public object GetSibling(object p0) => null;
+         public bool IsDataRow { get; set; }
+         public bool Selected { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class ItemCheckStateChangedEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinListView.UltraListViewItem Item { get; set; }
     }
 }

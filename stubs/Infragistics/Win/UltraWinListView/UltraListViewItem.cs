@@ -10,5 +10,10 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class UltraListViewItem
     {
+        public object Tag { get; set; }
+         public CheckState CheckState { get; set; }
+         public object Clone() => null;
+         public bool IsSelected { get; set; }
+         public object Value { get; set; }
     }
 }

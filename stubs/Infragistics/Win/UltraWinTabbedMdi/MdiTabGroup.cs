@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 {
     public class MdiTabGroup
     {
+         public object Tabs { get; set; }
     }
 }

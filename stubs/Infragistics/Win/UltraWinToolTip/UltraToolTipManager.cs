@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinToolTip
 {
     public class UltraToolTipManager : Component
     {
+         public object ContainingControl { get; set; }
+         public void SetUltraToolTip(object p0, object p1) { }
     }
 }

@@ -10,5 +10,10 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ComboBoxTool : ToolBase
     {
+        public object Value { get; set; }
+        public Infragistics.Win.ValueList ValueList { get; set; }
+         public bool AutoComplete { get; set; }
+         public Infragistics.Win.DropDownStyle DropDownStyle { get; set; }
+         public bool SelectedIndex { get; set; }
     }
 }

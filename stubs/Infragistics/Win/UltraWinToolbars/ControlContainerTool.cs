@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ControlContainerTool : ToolBase
     {
+         public bool CanSetWidth { get; set; }
+         public string ControlName { get; set; }
     }
 }

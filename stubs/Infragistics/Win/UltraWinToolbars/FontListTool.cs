@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class FontListTool : ComboBoxTool
     {
+         public bool SelectedIndex { get; set; }
+         public string Text { get; set; }
     }
 }

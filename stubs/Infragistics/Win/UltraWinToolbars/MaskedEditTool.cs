@@ -10,5 +10,8 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class MaskedEditTool : ToolBase
     {
+         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
+         public string MaskInput { get; set; }
+         public Infragistics.Win.SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class OptionSet
     {
+         public bool AllowAllUp { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class PopupControlContainerTool : ToolBase
     {
+         public string ControlName { get; set; }
+         public Infragistics.Win.UltraWinToolbars.DropDownArrowStyle DropDownArrowStyle { get; set; }
     }
 }

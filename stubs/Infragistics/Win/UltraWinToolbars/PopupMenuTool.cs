@@ -10,5 +10,8 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class PopupMenuTool : ToolBase
     {
+        public Infragistics.Win.UltraWinToolbars.PopupMenuSettings Settings { get; set; } = new Infragistics.Win.UltraWinToolbars.PopupMenuSettings();
+        public Infragistics.Win.UltraWinToolbars.ToolsCollection Tools { get; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection();
+         public Infragistics.Win.UltraWinToolbars.DropDownArrowStyle DropDownArrowStyle { get; set; }
     }
 }

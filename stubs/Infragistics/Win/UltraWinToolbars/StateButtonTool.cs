@@ -10,5 +10,8 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class StateButtonTool : ButtonTool
     {
+         public bool Checked { get; set; }
+         public Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
+         public Infragistics.Win.UltraWinToolbars.StateButtonToolbarDisplayStyle ToolbarDisplayStyle { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class TextBoxTool : ToolBase
     {
+         public bool Locked { get; set; }
+         public string Text { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ToolBase
     {
+        public Infragistics.Win.UltraWinToolbars.InstanceProps InstanceProps { get; set; } = new Infragistics.Win.UltraWinToolbars.InstanceProps();
+        public Infragistics.Win.UltraWinToolbars.SharedProps SharedPropsInternal { get; set; } = new Infragistics.Win.UltraWinToolbars.SharedProps();
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ToolEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinToolbars.ToolBase Tool { get; set; }
     }
 }

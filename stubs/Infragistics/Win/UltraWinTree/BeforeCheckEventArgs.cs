@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class BeforeCheckEventArgs : CancelEventArgs
     {
+        public Infragistics.Win.UltraWinTree.UltraTreeNode TreeNode { get; set; }
+         public bool NewValue { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class NodeEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinTree.UltraTreeNode TreeNode { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class SelectEventArgs : EventArgs
     {
+        public Infragistics.Win.UltraWinTree.SelectedNodesCollection NewSelections { get; } = new Infragistics.Win.UltraWinTree.SelectedNodesCollection();
     }
 }

@@ -10,5 +10,8 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class UltraTreeNode : TreeNode
     {
+        public Infragistics.Win.UltraWinTree.Override Override { get; set; } = new Infragistics.Win.UltraWinTree.Override();
+         public CheckState CheckedState { get; set; }
+         public bool Expanded { get; set; }
     }
 }

@@ -10,5 +10,9 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class CellValueChangedEventArgs : EventArgs
     {
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+         public object OldValue { get; set; }
+         public bool RowHandle { get; set; }
+         public object Value { get; set; }
     }
 }

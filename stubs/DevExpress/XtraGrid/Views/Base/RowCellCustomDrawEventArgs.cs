@@ -10,5 +10,11 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class RowCellCustomDrawEventArgs : EventArgs
     {
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public Rectangle Bounds { get; set; }
+        public Graphics Graphics { get; set; }
+         public void DefaultDraw() { }
+         public bool Handled { get; set; }
+         public bool RowHandle { get; set; }
     }
 }

@@ -5,6 +5,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum GridMenuType
     {
-        GroupRow
+        GroupRow,
+        Column,
+        GroupFooter,
+        Row
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class MasterRowGetRelationCountEventArgs : EventArgs
     {
+         public int RelationCount { get; set; }
     }
 }

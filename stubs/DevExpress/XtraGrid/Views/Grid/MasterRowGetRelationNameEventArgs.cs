@@ -10,5 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class MasterRowGetRelationNameEventArgs : EventArgs
     {
+         public string RelationName { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class PopupMenuShowingEventArgs : EventArgs
     {
+        public new DevExpress.Utils.Menu.DXPopupMenu Menu { get; } = new DevExpress.Utils.Menu.DXPopupMenu();
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo HitInfo { get; set; }
+         public bool MenuType { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class FilterButtonTool : FilterTool
     {
+         public string DisplayText { get; set; }
     }
 }

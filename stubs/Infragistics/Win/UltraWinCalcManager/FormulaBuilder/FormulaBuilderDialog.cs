@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinCalcManager.FormulaBuilder
 {
     public class FormulaBuilderDialog : Form
     {
+         public object Formula { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 {
     public class UltraGridExcelExporter : Component
     {
+         public void Export(object p0, object p1) { }
     }
 }

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's ImageOptions (DevExpress is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class ImageOptions
+    {
+         public object Image { get; set; }
+         public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
+         public int ImageWidth { get; set; }
+         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
+         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+         public Size SvgImageSize { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's AdornerElement (DevExpress is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils.VisualEffects
+{
+    public class AdornerElement
+    {
+         public object Info { get; set; }
+         public object TargetElement { get; set; }
+    }
+}

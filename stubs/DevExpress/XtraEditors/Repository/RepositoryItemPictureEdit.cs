@@ -1,0 +1,20 @@
+// Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): a RepositoryItem; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemPictureEdit : DevExpress.XtraEditors.Repository.RepositoryItem
+    {
+         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+         public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
+         public bool ReadOnly { get; set; }
+         public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+         public bool ShowMenu { get; set; }
+         public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
+    }
+}

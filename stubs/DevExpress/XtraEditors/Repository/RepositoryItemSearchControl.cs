@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's RepositoryItemSearchControl (DevExpress is not served): a RepositoryItemButtonEdit; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemSearchControl : DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit
+    {
+         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+         public object Client { get; set; }
+         public int FindDelay { get; set; }
+    }
+}

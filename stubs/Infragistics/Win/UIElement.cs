@@ -1,0 +1,15 @@
+// Stand-in for Infragistics's UIElement (Infragistics is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    public class UIElement
+    {
+         public object SelectableItem { get; set; }
+    }
+}

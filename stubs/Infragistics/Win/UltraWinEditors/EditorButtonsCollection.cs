@@ -1,0 +1,14 @@
+// Stand-in for Infragistics's EditorButtonsCollection (Infragistics is not served): a list of EditorButton; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class EditorButtonsCollection : List<Infragistics.Win.UltraWinEditors.EditorButton>
+    {
+    }
+}

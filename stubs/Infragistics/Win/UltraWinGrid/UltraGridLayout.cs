@@ -1,0 +1,28 @@
+// Stand-in for Infragistics's UltraGridLayout (Infragistics is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraGridLayout
+    {
+         public Infragistics.Win.DefaultableBoolean CaptionVisible { get; set; }
+         public Infragistics.Win.UltraWinGrid.CellHottrackInvalidationStyle CellHottrackInvalidationStyle { get; set; }
+         public Color DefaultSelectedBackColor { get; set; }
+         public Color DefaultSelectedForeColor { get; set; }
+         public void Load(object p0, object p1) { }
+         public void LoadFromXml(System.IO.MemoryStream p0, object p1) { }
+         public int MaxColScrollRegions { get; set; }
+         public int MaxRowScrollRegions { get; set; }
+         public void ResetAppearance() { }
+         public void ResetValueLists() { }
+         public void Save(object p0, PropertyCategories p1) { }
+         public void SaveAsXml(object p0, object p1) { }
+         public bool UseFixedHeaders { get; set; }
+         public Infragistics.Win.UltraWinGrid.ViewStyleBand ViewStyleBand { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for Infragistics's SharedProps (Infragistics is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public class SharedProps
+    {
+         public bool AllowMultipleInstances { get; set; }
+         public string Caption { get; set; }
+         public string CustomizerCaption { get; set; }
+         public Infragistics.Win.UltraWinToolbars.ToolDisplayStyle DisplayStyle { get; set; }
+         public int MinWidth { get; set; }
+         public bool ShowInCustomizer { get; set; }
+         public bool Spring { get; set; }
+         public object Tag { get; set; }
+         public bool Visible { get; set; }
+         public int Width { get; set; }
+    }
+}
