@@ -10,7 +10,7 @@ namespace DevExpress.Utils
 {
     public class ContextItem
     {
-         public bool Name { get; set; }
-         public ContextItemVisibility Visibility { get; set; }
+        public bool Name { get; set; }
+        public ContextItemVisibility Visibility { get; set; }
     }
 }

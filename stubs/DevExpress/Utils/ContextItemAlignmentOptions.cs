@@ -10,7 +10,7 @@ namespace DevExpress.Utils
 {
     public class ContextItemAlignmentOptions
     {
-         public DevExpress.Utils.ContextItemPanel Panel { get; set; }
-         public DevExpress.Utils.ContextItemPosition Position { get; set; }
+        public DevExpress.Utils.ContextItemPanel Panel { get; set; }
+        public DevExpress.Utils.ContextItemPosition Position { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.Utils
 {
     public class ContextItemImageOptionsCollection
     {
+        public DevExpress.Utils.ImageOptions ItemNormal { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

@@ -12,10 +12,10 @@ namespace DevExpress.Utils
     {
         public DevExpress.Utils.FlyoutPanelOptions Options { get; set; } = new DevExpress.Utils.FlyoutPanelOptions();
         public DevExpress.Utils.FlyoutPanelButtonOptions OptionsButtonPanel { get; set; } = new DevExpress.Utils.FlyoutPanelButtonOptions();
-         public int AnimationRate { get; set; }
-         public object HidePopup() => null;
-         public object OwnerControl { get; set; }
-         public object ShowBeakForm() => null;
-         public void ShowPopup() { }
+        public int AnimationRate { get; set; }
+        public object HidePopup() => null;
+        public object OwnerControl { get; set; }
+        public object ShowBeakForm() => null;
+        public void ShowPopup() { }
     }
 }

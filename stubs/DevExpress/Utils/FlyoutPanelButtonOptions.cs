@@ -10,8 +10,8 @@ namespace DevExpress.Utils
 {
     public class FlyoutPanelButtonOptions
     {
-         public int ButtonPanelHeight { get; set; }
-         public DevExpress.Utils.FlyoutPanelButtonPanelLocation ButtonPanelLocation { get; set; }
-         public bool ShowButtonPanel { get; set; }
+        public int ButtonPanelHeight { get; set; }
+        public DevExpress.Utils.FlyoutPanelButtonPanelLocation ButtonPanelLocation { get; set; }
+        public bool ShowButtonPanel { get; set; }
     }
 }

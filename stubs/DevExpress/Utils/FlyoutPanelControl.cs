@@ -11,6 +11,6 @@ namespace DevExpress.Utils
     public class FlyoutPanelControl : Panel
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
-         public object FlyoutPanel { get; set; }
+        public object FlyoutPanel { get; set; }
     }
 }

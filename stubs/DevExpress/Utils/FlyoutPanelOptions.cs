@@ -10,8 +10,8 @@ namespace DevExpress.Utils
 {
     public class FlyoutPanelOptions
     {
-         public DevExpress.Utils.Win.PopupToolWindowAnchor AnchorType { get; set; }
-         public bool CloseOnOuterClick { get; set; }
-         public Point Location { get; set; }
+        public DevExpress.Utils.Win.PopupToolWindowAnchor AnchorType { get; set; }
+        public bool CloseOnOuterClick { get; set; }
+        public Point Location { get; set; }
     }
 }

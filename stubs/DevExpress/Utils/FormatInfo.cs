@@ -10,8 +10,8 @@ namespace DevExpress.Utils
 {
     public class FormatInfo
     {
-         public IFormatProvider Format { get; set; }
-         public string FormatString { get; set; }
-         public DevExpress.Utils.FormatType FormatType { get; set; }
+        public IFormatProvider Format { get; set; }
+        public string FormatString { get; set; }
+        public DevExpress.Utils.FormatType FormatType { get; set; }
     }
 }

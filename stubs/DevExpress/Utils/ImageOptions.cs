@@ -10,11 +10,11 @@ namespace DevExpress.Utils
 {
     public class ImageOptions
     {
-         public object Image { get; set; }
-         public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
-         public int ImageWidth { get; set; }
-         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
-         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-         public Size SvgImageSize { get; set; }
+        public object Image { get; set; }
+        public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
+        public int ImageWidth { get; set; }
+        public DevExpress.XtraEditors.ImageLocation Location { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
     }
 }

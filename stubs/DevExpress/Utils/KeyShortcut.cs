@@ -10,5 +10,8 @@ namespace DevExpress.Utils
 {
     public class KeyShortcut
     {
+        public KeyShortcut() { }
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.Utils
 {
     public class ToolTipItem
     {
-         public string Text { get; set; }
+        public string Text { get; set; }
     }
 }

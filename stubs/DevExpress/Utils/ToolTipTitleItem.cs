@@ -11,6 +11,6 @@ namespace DevExpress.Utils
     public class ToolTipTitleItem
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-         public string Text { get; set; }
+        public string Text { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraBars
 {
     public class BarDockControl : Control
     {
-         public object Manager { get; set; }
+        public object Manager { get; set; }
     }
 }

@@ -11,15 +11,15 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         public object EditValue { get; set; }
-         public string Caption { get; set; }
-         public object Edit { get; set; }
-         public event System.EventHandler EditValueChanged;
-         public int EditWidth { get; set; }
-         public bool Enabled { get; set; }
-         public int Id { get; set; }
-         public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
-         public string Name { get; set; }
-         public DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
-         public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
+        public string Caption { get; set; }
+        public object Edit { get; set; }
+        public event System.EventHandler EditValueChanged;
+        public int EditWidth { get; set; }
+        public bool Enabled { get; set; }
+        public int Id { get; set; }
+        public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
+        public string Name { get; set; }
+        public DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
+        public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
     }
 }

@@ -10,6 +10,8 @@ namespace DevExpress.XtraBars
 {
     public class BarItemLink
     {
-         public object ScreenBounds { get; set; }
+        public object ScreenBounds { get; set; }
+        public object Item { get; set; }
+        public string Caption { get; set; }
     }
 }

@@ -12,7 +12,9 @@ namespace DevExpress.XtraBars
     {
         public DevExpress.XtraBars.BarDockControls DockControls { get; } = new DevExpress.XtraBars.BarDockControls();
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
-         public object Form { get; set; }
-         public int MaxItemId { get; set; }
+        public object Form { get; set; }
+        public int MaxItemId { get; set; }
+        public BarManager() { }
+        public BarManager(IContainer container) { container?.Add(this); }
     }
 }

@@ -10,5 +10,8 @@ namespace DevExpress.XtraBars
 {
     public class LinkPersistInfo
     {
+        public LinkPersistInfo() { }
+        public LinkPersistInfo(BarItem item) { Item = item; }
+        public BarItem Item { get; set; }
     }
 }

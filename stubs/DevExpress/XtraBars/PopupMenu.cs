@@ -11,11 +11,14 @@ namespace DevExpress.XtraBars
     public class PopupMenu : Component
     {
         public DevExpress.XtraBars.LinksInfo LinksPersistInfo { get; } = new DevExpress.XtraBars.LinksInfo();
-         public event EventHandler BeforePopup;
-         public object Manager { get; set; }
-         public string MenuCaption { get; set; }
-         public string Name { get; set; }
-         public bool ShowCaption { get; set; }
-         public object ShowPopup(Point p0) => null;
+        public event EventHandler BeforePopup;
+        public object Manager { get; set; }
+        public string MenuCaption { get; set; }
+        public string Name { get; set; }
+        public bool ShowCaption { get; set; }
+        public object ShowPopup(Point p0) => null;
+        public DevExpress.XtraBars.BarItemLinkCollection ItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public PopupMenu() { }
+        public PopupMenu(IContainer container) { container?.Add(this); }
     }
 }

@@ -10,8 +10,8 @@ namespace DevExpress.XtraBars
 {
     public class SkinPaletteDropDownButtonItem : BarItem
     {
-         public DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
-         public int Id { get; set; }
-         public string Name { get; set; }
+        public DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
+        public int Id { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraEditors
 {
     public class BaseEdit : TextBox
     {
-         public object EditValue { get; set; }
+        public object EditValue { get; set; }
     }
 }

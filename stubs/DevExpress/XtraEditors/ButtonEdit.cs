@@ -11,11 +11,11 @@ namespace DevExpress.XtraEditors
     public class ButtonEdit : TextEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
-         public object EditValue { get; set; }
-         public object MenuManager { get; set; }
-         public object StyleController { get; set; }
-         public string ToolTip { get; set; }
-         public string ToolTipTitle { get; set; }
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+        public object EditValue { get; set; }
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

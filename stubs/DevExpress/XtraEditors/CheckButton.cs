@@ -11,8 +11,8 @@ namespace DevExpress.XtraEditors
     public class CheckButton : SimpleButton
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-         public bool Checked { get; set; }
-         public event EventHandler CheckedChanged;
-         public object StyleController { get; set; }
+        public bool Checked { get; set; }
+        public event EventHandler CheckedChanged;
+        public object StyleController { get; set; }
     }
 }

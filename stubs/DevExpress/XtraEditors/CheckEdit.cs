@@ -11,10 +11,10 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : CheckBox
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
-         public object EditValue { get; set; }
-         public event System.EventHandler EditValueChanged;
-         public object MenuManager { get; set; }
-         public object StyleController { get; set; }
-         public string ToolTip { get; set; }
+        public object EditValue { get; set; }
+        public event System.EventHandler EditValueChanged;
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
     }
 }

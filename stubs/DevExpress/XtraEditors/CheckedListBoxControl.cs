@@ -10,15 +10,15 @@ namespace DevExpress.XtraEditors
 {
     public class CheckedListBoxControl : CheckedListBox
     {
-         public void CheckAll() { }
-         public string CheckMember { get; set; }
-         public int CheckedItemsCount { get; set; }
-         public object GetItem(object p0) => null;
-         public object GetItemValue(object p0) => null;
-         public bool ItemCount { get; set; }
-         public event EventHandler ResetItemsCheck;
-         public object SortOrder { get; set; }
-         public object StyleController { get; set; }
-         public object UnCheckAll() => null;
+        public void CheckAll() { }
+        public string CheckMember { get; set; }
+        public int CheckedItemsCount { get; set; }
+        public object GetItem(object p0) => null;
+        public object GetItemValue(object p0) => null;
+        public bool ItemCount { get; set; }
+        public event EventHandler ResetItemsCheck;
+        public object SortOrder { get; set; }
+        public object StyleController { get; set; }
+        public object UnCheckAll() => null;
     }
 }

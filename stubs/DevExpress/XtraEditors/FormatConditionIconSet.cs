@@ -11,8 +11,8 @@ namespace DevExpress.XtraEditors
     public class FormatConditionIconSet
     {
         public DevExpress.XtraEditors.FormatConditionIconSetIconCollection Icons { get; } = new DevExpress.XtraEditors.FormatConditionIconSetIconCollection();
-         public string CategoryName { get; set; }
-         public string Name { get; set; }
-         public DevExpress.XtraEditors.FormatConditionValueType ValueType { get; set; }
+        public string CategoryName { get; set; }
+        public string Name { get; set; }
+        public DevExpress.XtraEditors.FormatConditionValueType ValueType { get; set; }
     }
 }

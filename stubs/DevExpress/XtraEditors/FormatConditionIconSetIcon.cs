@@ -10,8 +10,8 @@ namespace DevExpress.XtraEditors
 {
     public class FormatConditionIconSetIcon
     {
-         public string PredefinedName { get; set; }
-         public object Value { get; set; }
-         public DevExpress.XtraEditors.FormatConditionComparisonType ValueComparison { get; set; }
+        public string PredefinedName { get; set; }
+        public object Value { get; set; }
+        public DevExpress.XtraEditors.FormatConditionComparisonType ValueComparison { get; set; }
     }
 }

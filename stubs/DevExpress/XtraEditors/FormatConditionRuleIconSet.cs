@@ -10,6 +10,6 @@ namespace DevExpress.XtraEditors
 {
     public class FormatConditionRuleIconSet
     {
-         public object IconSet { get; set; }
+        public object IconSet { get; set; }
     }
 }

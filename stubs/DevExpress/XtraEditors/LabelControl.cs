@@ -11,10 +11,10 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
-         public DevExpress.XtraEditors.LabelAutoSizeMode AutoSizeMode { get; set; }
-         public object StyleController { get; set; }
-         public string ToolTip { get; set; }
-         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
-         public string ToolTipTitle { get; set; }
+        public DevExpress.XtraEditors.LabelAutoSizeMode AutoSizeMode { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors
         public object Item { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.Drawing.GraphicsCache Cache { get; set; } = new DevExpress.Utils.Drawing.GraphicsCache();
-         public object Bounds { get; set; }
-         public bool Handled { get; set; }
+        public object Bounds { get; set; }
+        public bool Handled { get; set; }
     }
 }

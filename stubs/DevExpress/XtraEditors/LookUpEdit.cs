@@ -12,11 +12,11 @@ namespace DevExpress.XtraEditors
     {
         public object EditValue { get; set; }
         public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-         public event System.EventHandler EditValueChanged;
-         public object GetColumnValue(string p0) => null;
-         public object MenuManager { get; set; }
-         public object StyleController { get; set; }
-         public string ToolTip { get; set; }
-         public string ToolTipTitle { get; set; }
+        public event System.EventHandler EditValueChanged;
+        public object GetColumnValue(string p0) => null;
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors
     public class MemoEdit : TextEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
-         public object StyleController { get; set; }
-         public string ToolTip { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
     }
 }

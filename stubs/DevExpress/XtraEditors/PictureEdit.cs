@@ -11,8 +11,8 @@ namespace DevExpress.XtraEditors
     public class PictureEdit : PictureBox
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
-         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
-         public object EditValue { get; set; }
-         public object StyleController { get; set; }
+        public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
+        public object EditValue { get; set; }
+        public object StyleController { get; set; }
     }
 }

@@ -11,9 +11,9 @@ namespace DevExpress.XtraEditors
     public class RadioGroup : Panel
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup();
-         public object MenuManager { get; set; }
-         public int SelectedIndex { get; set; }
-         public event EventHandler SelectedIndexChanged;
-         public object StyleController { get; set; }
+        public object MenuManager { get; set; }
+        public int SelectedIndex { get; set; }
+        public event EventHandler SelectedIndexChanged;
+        public object StyleController { get; set; }
     }
 }

@@ -11,8 +11,8 @@ namespace DevExpress.XtraEditors
     public class SearchControl : TextEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl();
-         public object Client { get; set; }
-         public object MenuManager { get; set; }
-         public object StyleController { get; set; }
+        public object Client { get; set; }
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
     }
 }

@@ -12,9 +12,9 @@ namespace DevExpress.XtraEditors
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
-         public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
-         public object StyleController { get; set; }
-         public string ToolTip { get; set; }
-         public string ToolTipTitle { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
+        public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

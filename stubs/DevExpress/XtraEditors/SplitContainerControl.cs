@@ -10,9 +10,9 @@ namespace DevExpress.XtraEditors
 {
     public class SplitContainerControl : SplitContainer
     {
-         public DevExpress.XtraEditors.SplitCollapsePanel CollapsePanel { get; set; }
-         public bool Collapsed { get; set; }
-         public event EventHandler SplitGroupPanelCollapsed;
-         public int SplitterPosition { get; set; }
+        public DevExpress.XtraEditors.SplitCollapsePanel CollapsePanel { get; set; }
+        public bool Collapsed { get; set; }
+        public event EventHandler SplitGroupPanelCollapsed;
+        public int SplitterPosition { get; set; }
     }
 }

@@ -12,8 +12,8 @@ namespace DevExpress.XtraEditors
     {
         public object EditValue { get; set; }
         public new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
-         public object MenuManager { get; set; }
-         public object StyleController { get; set; }
-         public object Time { get; set; }
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
+        public object Time { get; set; }
     }
 }

@@ -10,9 +10,9 @@ namespace DevExpress.XtraEditors
 {
     public static class XtraMessageBox
     {
-         public static bool Show(object p0, object p1, object p2, object p3) => false;
-         public static void Show(object p0, string p1) { }
-         public static void Show(object p0) { }
-         public static bool Show(string p0, string p1, object p2) => false;
+        public static bool Show(object p0, object p1, object p2, object p3) => false;
+        public static void Show(object p0, string p1) { }
+        public static void Show(object p0) { }
+        public static bool Show(string p0, string p1, object p2) => false;
     }
 }

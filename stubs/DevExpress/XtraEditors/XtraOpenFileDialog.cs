@@ -10,9 +10,11 @@ namespace DevExpress.XtraEditors
 {
     public class XtraOpenFileDialog : Component
     {
-         public string FileName { get; set; }
-         public string Filter { get; set; }
-         public bool ShowDialog(object p0) => false;
-         public string Title { get; set; }
+        public string FileName { get; set; }
+        public string Filter { get; set; }
+        public bool ShowDialog(object p0) => false;
+        public string Title { get; set; }
+        public XtraOpenFileDialog() { }
+        public XtraOpenFileDialog(IContainer container) { container?.Add(this); }
     }
 }

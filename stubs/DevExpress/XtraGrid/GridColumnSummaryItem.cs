@@ -10,5 +10,7 @@ namespace DevExpress.XtraGrid
 {
     public class GridColumnSummaryItem : GridSummaryItem
     {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat) { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
     }
 }

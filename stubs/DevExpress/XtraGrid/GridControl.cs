@@ -15,15 +15,15 @@ namespace DevExpress.XtraGrid
         public DevExpress.XtraGrid.Views.Base.BaseView FocusedView { get; set; }
         public DevExpress.XtraGrid.GridLevelNode LevelTree { get; set; } = new DevExpress.XtraGrid.GridLevelNode();
         public DevExpress.XtraGrid.ViewRepositoryCollection ViewCollection { get; } = new DevExpress.XtraGrid.ViewRepositoryCollection();
-         public void ExportToXls(object p0, object p1) { }
-         public void ExportToXlsx(object p0, object p1) { }
-         public event EventHandler FocusedViewChanged;
-         public int InvalidRowHandle { get; set; }
-         public event EventHandler Load;
-         public object MainView { get; set; }
-         public object MenuManager { get; set; }
-         public void PrintDialog() { }
-         public void RefreshDataSource() { }
-         public bool ShowOnlyPredefinedDetails { get; set; }
+        public void ExportToXls(object p0, object p1) { }
+        public void ExportToXlsx(object p0, object p1) { }
+        public event EventHandler FocusedViewChanged;
+        public int InvalidRowHandle { get; set; }
+        public event EventHandler Load;
+        public object MainView { get; set; }
+        public object MenuManager { get; set; }
+        public void PrintDialog() { }
+        public void RefreshDataSource() { }
+        public bool ShowOnlyPredefinedDetails { get; set; }
     }
 }

@@ -10,9 +10,9 @@ namespace DevExpress.XtraGrid
 {
     public class GridFormatRule
     {
-         public object Column { get; set; }
-         public object ColumnApplyTo { get; set; }
-         public string Name { get; set; }
-         public object Rule { get; set; }
+        public object Column { get; set; }
+        public object ColumnApplyTo { get; set; }
+        public string Name { get; set; }
+        public object Rule { get; set; }
     }
 }

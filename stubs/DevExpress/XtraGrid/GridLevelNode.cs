@@ -10,7 +10,8 @@ namespace DevExpress.XtraGrid
 {
     public class GridLevelNode
     {
-         public object LevelTemplate { get; set; }
-         public string RelationName { get; set; }
+        public object LevelTemplate { get; set; }
+        public string RelationName { get; set; }
+        public DevExpress.XtraGrid.GridLevelNodeCollection Nodes { get; } = new DevExpress.XtraGrid.GridLevelNodeCollection();
     }
 }

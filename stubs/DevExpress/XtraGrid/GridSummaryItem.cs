@@ -10,5 +10,8 @@ namespace DevExpress.XtraGrid
 {
     public class GridSummaryItem
     {
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
     }
 }

@@ -10,6 +10,7 @@ namespace DevExpress.XtraLayout
 {
     public class BaseLayoutItem : Component
     {
-         public bool AllowHide { get; set; }
+        public bool AllowHide { get; set; }
+        public string Text { get; set; }
     }
 }

@@ -10,10 +10,10 @@ namespace DevExpress.XtraLayout
 {
     public class EmptySpaceItem : BaseLayoutItem
     {
-         public bool AllowHotTrack { get; set; }
-         public Point Location { get; set; }
-         public string Name { get; set; }
-         public Size Size { get; set; }
-         public Size TextSize { get; set; }
+        public bool AllowHotTrack { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public Size Size { get; set; }
+        public Size TextSize { get; set; }
     }
 }

@@ -16,9 +16,9 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.OptionsFocus OptionsFocus { get; set; } = new DevExpress.XtraLayout.OptionsFocus();
         public DevExpress.XtraLayout.OptionsItemText OptionsItemText { get; set; } = new DevExpress.XtraLayout.OptionsItemText();
         public DevExpress.XtraLayout.LayoutOptionsView OptionsView { get; set; } = new DevExpress.XtraLayout.LayoutOptionsView();
-         public void BeginUpdate() { }
-         public object EndUpdate() => null;
-         public object GetItemByControl(object p0) => null;
-         public object Root { get; set; }
+        public void BeginUpdate() { }
+        public object EndUpdate() => null;
+        public object GetItemByControl(object p0) => null;
+        public object Root { get; set; }
     }
 }

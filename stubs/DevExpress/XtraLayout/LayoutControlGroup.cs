@@ -13,20 +13,20 @@ namespace DevExpress.XtraLayout
         public DevExpress.Utils.ImageOptions CaptionImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection();
         public DevExpress.XtraLayout.LayoutGroupItemCollection Items { get; } = new DevExpress.XtraLayout.LayoutGroupItemCollection();
-         public bool AllowHtmlStringInCaption { get; set; }
-         public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
-         public string CustomizationFormText { get; set; }
-         public DevExpress.XtraLayout.Utils.LayoutType DefaultLayoutType { get; set; }
-         public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
-         public bool Enabled { get; set; }
-         public bool GroupBordersVisible { get; set; }
-         public DevExpress.Utils.GroupElementLocation HeaderButtonsLocation { get; set; }
-         public Point Location { get; set; }
-         public string Name { get; set; }
-         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
-         public Size Size { get; set; }
-         public string Text { get; set; }
-         public bool TextVisible { get; set; }
-         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public bool AllowHtmlStringInCaption { get; set; }
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+        public string CustomizationFormText { get; set; }
+        public DevExpress.XtraLayout.Utils.LayoutType DefaultLayoutType { get; set; }
+        public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public bool Enabled { get; set; }
+        public bool GroupBordersVisible { get; set; }
+        public DevExpress.Utils.GroupElementLocation HeaderButtonsLocation { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public Size Size { get; set; }
+        public string Text { get; set; }
+        public bool TextVisible { get; set; }
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraLayout
 {
     public class LayoutOptionsView
     {
-         public bool UseDefaultDragAndDropRendering { get; set; }
+        public bool UseDefaultDragAndDropRendering { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraLayout
 {
     public class OptionsCustomizationForm
     {
-         public System.Drawing.Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public System.Drawing.Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraLayout
 {
     public class OptionsFocus
     {
-         public bool EnableAutoTabOrder { get; set; }
+        public bool EnableAutoTabOrder { get; set; }
     }
 }

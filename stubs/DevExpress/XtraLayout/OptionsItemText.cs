@@ -10,6 +10,6 @@ namespace DevExpress.XtraLayout
 {
     public class OptionsItemText
     {
-         public DevExpress.XtraLayout.TextAlignMode TextAlignMode { get; set; }
+        public DevExpress.XtraLayout.TextAlignMode TextAlignMode { get; set; }
     }
 }

@@ -11,11 +11,11 @@ namespace DevExpress.XtraLayout
     public class SimpleLabelItem : BaseLayoutItem
     {
         public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; set; } = new DevExpress.Utils.AppearanceObject();
-         public bool AllowHotTrack { get; set; }
-         public Point Location { get; set; }
-         public string Name { get; set; }
-         public Size Size { get; set; }
-         public string Text { get; set; }
-         public Size TextSize { get; set; }
+        public bool AllowHotTrack { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public Size Size { get; set; }
+        public string Text { get; set; }
+        public Size TextSize { get; set; }
     }
 }

@@ -10,8 +10,8 @@ namespace DevExpress.XtraLayout
 {
     public class SplitterItem : BaseLayoutItem
     {
-         public Point Location { get; set; }
-         public string Name { get; set; }
-         public Size Size { get; set; }
+        public Point Location { get; set; }
+        public string Name { get; set; }
+        public Size Size { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraPrinting
 {
     public class XlsExportOptionsEx
     {
-         public object ExportType { get; set; }
+        public object ExportType { get; set; }
     }
 }

@@ -10,10 +10,12 @@ namespace DevExpress.XtraSpellChecker
 {
     public class SpellChecker : Component
     {
-         public System.Globalization.CultureInfo Culture { get; set; }
-         public object ParentContainer { get; set; }
-         public void SetShowSpellCheckMenu(object p0, bool p1) { }
-         public void SetSpellCheckerOptions(object p0, object p1) { }
-         public DevExpress.XtraSpellChecker.SpellCheckMode SpellCheckMode { get; set; }
+        public System.Globalization.CultureInfo Culture { get; set; }
+        public object ParentContainer { get; set; }
+        public void SetShowSpellCheckMenu(object p0, bool p1) { }
+        public void SetSpellCheckerOptions(object p0, object p1) { }
+        public DevExpress.XtraSpellChecker.SpellCheckMode SpellCheckMode { get; set; }
+        public SpellChecker() { }
+        public SpellChecker(IContainer container) { container?.Add(this); }
     }
 }

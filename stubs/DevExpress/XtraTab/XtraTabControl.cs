@@ -11,8 +11,8 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl
     {
         public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
-         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
-         public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
-         public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
+        public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
+        public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
+        public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraWizard
 {
     public class WizardCommandButtonClickEventArgs : EventArgs
     {
-         public bool Handled { get; set; }
+        public bool Handled { get; set; }
     }
 }

@@ -13,12 +13,12 @@ namespace DevExpress.XtraWizard
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.XtraWizard.WizardPageCollection Pages { get; } = new DevExpress.XtraWizard.WizardPageCollection();
         public DevExpress.XtraWizard.BaseWizardPage SelectedPage { get; set; }
-         public event System.ComponentModel.CancelEventHandler CancelClick;
-         public event System.ComponentModel.CancelEventHandler FinishClick;
-         public event DevExpress.XtraWizard.WizardButtonClickEventHandler HelpClick;
-         public string HelpText { get; set; }
-         public bool HelpVisible { get; set; }
-         public event DevExpress.XtraWizard.WizardCommandButtonClickEventHandler NextClick;
-         public DevExpress.XtraWizard.WizardStyle WizardStyle { get; set; }
+        public event System.ComponentModel.CancelEventHandler CancelClick;
+        public event System.ComponentModel.CancelEventHandler FinishClick;
+        public event DevExpress.XtraWizard.WizardButtonClickEventHandler HelpClick;
+        public string HelpText { get; set; }
+        public bool HelpVisible { get; set; }
+        public event DevExpress.XtraWizard.WizardCommandButtonClickEventHandler NextClick;
+        public DevExpress.XtraWizard.WizardStyle WizardStyle { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraWizard
 {
     public class WizardPage : BaseWizardPage
     {
-         public bool AllowNext { get; set; }
-         public string DescriptionText { get; set; }
+        public bool AllowNext { get; set; }
+        public string DescriptionText { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win
 {
     public struct DefaultableInteger
     {
+        public DefaultableInteger(int value) { Value = value; }
+        public int Value { get; set; }
     }
 }

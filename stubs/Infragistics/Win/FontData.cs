@@ -10,7 +10,7 @@ namespace Infragistics.Win
 {
     public class FontData
     {
-         public string Name { get; set; }
-         public float SizeInPoints { get; set; }
+        public string Name { get; set; }
+        public float SizeInPoints { get; set; }
     }
 }

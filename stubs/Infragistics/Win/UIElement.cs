@@ -10,6 +10,6 @@ namespace Infragistics.Win
 {
     public class UIElement
     {
-         public object SelectableItem { get; set; }
+        public object SelectableItem { get; set; }
     }
 }

@@ -11,6 +11,8 @@ namespace Infragistics.Win
     public class ValueList
     {
         public Infragistics.Win.ValueListItemsCollection ValueListItems { get; } = new Infragistics.Win.ValueListItemsCollection();
-         public object Clone() => null;
+        public object Clone() => null;
+        public ValueList() { }
+        public ValueList(int key) { }
     }
 }

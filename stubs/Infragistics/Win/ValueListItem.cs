@@ -10,7 +10,11 @@ namespace Infragistics.Win
 {
     public class ValueListItem
     {
-         public string DataValue { get; set; }
-         public string DisplayText { get; set; }
+        public string DataValue { get; set; }
+        public string DisplayText { get; set; }
+        public ValueListItem() { }
+        public ValueListItem(object dataValue) { DataValue = dataValue; DisplayText = dataValue?.ToString(); }
+        public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
+        public override string ToString() => DisplayText;
     }
 }

@@ -10,5 +10,7 @@ namespace DevExpress.Utils.Behaviors
 {
     public class BehaviorManager : Component
     {
+        public BehaviorManager() { }
+        public BehaviorManager(IContainer container) { container?.Add(this); }
     }
 }

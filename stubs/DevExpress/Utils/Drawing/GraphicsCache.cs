@@ -10,7 +10,7 @@ namespace DevExpress.Utils.Drawing
 {
     public class GraphicsCache
     {
-         public void DrawString(object p0, object p1, object p2, object p3, object p4) { }
-         public void FillRectangle(object p0, object p1) { }
+        public void DrawString(object p0, object p1, object p2, object p3, object p4) { }
+        public void FillRectangle(object p0, object p1) { }
     }
 }

@@ -12,7 +12,7 @@ namespace DevExpress.Utils.Layout
     {
         public DevExpress.Utils.Layout.TablePanelColumnCollection Columns { get; } = new DevExpress.Utils.Layout.TablePanelColumnCollection();
         public DevExpress.Utils.Layout.TablePanelRowCollection Rows { get; } = new DevExpress.Utils.Layout.TablePanelRowCollection();
-         public void SetColumn(object p0, int p1) { }
-         public void SetRow(object p0, int p1) { }
+        public void SetColumn(object p0, int p1) { }
+        public void SetRow(object p0, int p1) { }
     }
 }

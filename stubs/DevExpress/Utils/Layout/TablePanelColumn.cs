@@ -10,5 +10,9 @@ namespace DevExpress.Utils.Layout
 {
     public class TablePanelColumn
     {
+        public TablePanelColumn() { }
+        public TablePanelColumn(TablePanelEntityStyle style, float width) { Style = style; Width = width; }
+        public TablePanelEntityStyle Style { get; set; }
+        public float Width { get; set; }
     }
 }

@@ -10,5 +10,9 @@ namespace DevExpress.Utils.Layout
 {
     public class TablePanelRow
     {
+        public TablePanelRow() { }
+        public TablePanelRow(TablePanelEntityStyle style, float height) { Style = style; Height = height; }
+        public TablePanelEntityStyle Style { get; set; }
+        public float Height { get; set; }
     }
 }

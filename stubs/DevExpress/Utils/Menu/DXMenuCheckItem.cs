@@ -10,5 +10,7 @@ namespace DevExpress.Utils.Menu
 {
     public class DXMenuCheckItem : DXMenuItem
     {
+        public DXMenuCheckItem(string caption, bool check, Image image, EventHandler click) : base(caption, click) { Checked = check; Image = image; }
+        public bool Checked { get; set; }
     }
 }

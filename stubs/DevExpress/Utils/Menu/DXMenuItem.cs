@@ -10,7 +10,15 @@ namespace DevExpress.Utils.Menu
 {
     public class DXMenuItem
     {
-         public bool BeginGroup { get; set; }
-         public object Tag { get; set; }
+        public bool BeginGroup { get; set; }
+        public object Tag { get; set; }
+        public bool Visible { get; set; }
+        public DXMenuItem() { }
+        public DXMenuItem(string caption) { Caption = caption; }
+        public DXMenuItem(string caption, EventHandler click) { Caption = caption; if (click != null) Click += click; }
+        public string Caption { get; set; }
+        public event EventHandler Click;
+        public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
+        public Image Image { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace DevExpress.Utils.Menu
     public class DXSubMenuItem : DXMenuItem
     {
         public DevExpress.Utils.Menu.DXMenuItemCollection Items { get; } = new DevExpress.Utils.Menu.DXMenuItemCollection();
+        public DXSubMenuItem() { }
+        public DXSubMenuItem(string caption) : base(caption) { }
     }
 }

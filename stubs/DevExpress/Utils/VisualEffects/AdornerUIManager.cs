@@ -11,12 +11,14 @@ namespace DevExpress.Utils.VisualEffects
     public class AdornerUIManager : Component
     {
         public DevExpress.Utils.VisualEffects.AdornerElementCollection Elements { get; } = new DevExpress.Utils.VisualEffects.AdornerElementCollection();
-         public bool AllowArrowKeysNavigation { get; set; }
-         public bool AllowTabNavigation { get; set; }
-         public object Owner { get; set; }
-         public event DevExpress.Utils.VisualEffects.QueryGuideFlyoutControlEventHandler QueryGuideFlyoutControl;
-         public void SelectElement(object p0) { }
-         public event DevExpress.Utils.VisualEffects.AdornerUIEventHandler SelectedElementChanged;
-         public DevExpress.Utils.DefaultBoolean ShowGuides { get; set; }
+        public bool AllowArrowKeysNavigation { get; set; }
+        public bool AllowTabNavigation { get; set; }
+        public object Owner { get; set; }
+        public event DevExpress.Utils.VisualEffects.QueryGuideFlyoutControlEventHandler QueryGuideFlyoutControl;
+        public void SelectElement(object p0) { }
+        public event DevExpress.Utils.VisualEffects.AdornerUIEventHandler SelectedElementChanged;
+        public DevExpress.Utils.DefaultBoolean ShowGuides { get; set; }
+        public AdornerUIManager() { }
+        public AdornerUIManager(IContainer container) { container?.Add(this); }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.Utils.VisualEffects
 {
     public class Guide : AdornerElement
     {
-         public object TargetElement { get; set; }
+        public object TargetElement { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.Utils.VisualEffects
 {
     public class QueryGuideFlyoutControlEventArgs : EventArgs
     {
-         public object Control { get; set; }
+        public object Control { get; set; }
     }
 }

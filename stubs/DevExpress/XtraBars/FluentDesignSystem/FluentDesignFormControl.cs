@@ -13,6 +13,6 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
         public DevExpress.XtraBars.BarItemLinkCollection TitleItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
-         public object FluentDesignForm { get; set; }
+        public object FluentDesignForm { get; set; }
     }
 }

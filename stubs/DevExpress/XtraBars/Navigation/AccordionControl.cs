@@ -15,17 +15,17 @@ namespace DevExpress.XtraBars.Navigation
         public DevExpress.XtraBars.Navigation.AccordionControlAppearances Appearance { get; set; } = new DevExpress.XtraBars.Navigation.AccordionControlAppearances();
         public DevExpress.XtraBars.Navigation.AccordionOptionsMinimizing OptionsMinimizing { get; set; } = new DevExpress.XtraBars.Navigation.AccordionOptionsMinimizing();
         public AccordionControlElement SelectedElement { get; set; }
-         public bool AllowItemSelection { get; set; }
-         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
-         public bool ExpandGroupOnHeaderClick { get; set; }
-         public bool ExpandItemOnHeaderClick { get; set; }
-         public DevExpress.XtraBars.Navigation.ScrollBarMode ScrollBarMode { get; set; }
-         public object SelectElement(object p0) => null;
-         public event DevExpress.XtraBars.Navigation.SelectedElementChangedEventHandler SelectedElementChanged;
-         public DevExpress.XtraBars.Navigation.ShowFilterControl ShowFilterControl { get; set; }
-         public bool ShowGroupExpandButtons { get; set; }
-         public bool ShowItemExpandButtons { get; set; }
-         public object StyleController { get; set; }
-         public DevExpress.XtraBars.Navigation.AccordionControlViewType ViewType { get; set; }
+        public bool AllowItemSelection { get; set; }
+        public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
+        public bool ExpandGroupOnHeaderClick { get; set; }
+        public bool ExpandItemOnHeaderClick { get; set; }
+        public DevExpress.XtraBars.Navigation.ScrollBarMode ScrollBarMode { get; set; }
+        public object SelectElement(object p0) => null;
+        public event DevExpress.XtraBars.Navigation.SelectedElementChangedEventHandler SelectedElementChanged;
+        public DevExpress.XtraBars.Navigation.ShowFilterControl ShowFilterControl { get; set; }
+        public bool ShowGroupExpandButtons { get; set; }
+        public bool ShowItemExpandButtons { get; set; }
+        public object StyleController { get; set; }
+        public DevExpress.XtraBars.Navigation.AccordionControlViewType ViewType { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class AccordionControlAppearances
     {
+        public DevExpress.XtraBars.Navigation.AccordionElementStateAppearances Group { get; set; } = new DevExpress.XtraBars.Navigation.AccordionElementStateAppearances();
     }
 }

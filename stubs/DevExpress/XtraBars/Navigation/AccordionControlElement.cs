@@ -13,11 +13,13 @@ namespace DevExpress.XtraBars.Navigation
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-         public event System.EventHandler Click;
-         public bool Expanded { get; set; }
-         public string Name { get; set; }
-         public DevExpress.XtraBars.Navigation.ElementStyle Style { get; set; }
-         public object Tag { get; set; }
-         public string Text { get; set; }
+        public event System.EventHandler Click;
+        public bool Expanded { get; set; }
+        public string Name { get; set; }
+        public DevExpress.XtraBars.Navigation.ElementStyle Style { get; set; }
+        public object Tag { get; set; }
+        public string Text { get; set; }
+        public AccordionControlElement() { }
+        public AccordionControlElement(ElementStyle style) { Style = style; }
     }
 }

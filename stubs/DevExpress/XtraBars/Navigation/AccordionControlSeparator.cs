@@ -10,6 +10,6 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class AccordionControlSeparator : AccordionControlElement
     {
-         public string Name { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class AccordionOptionsMinimizing
     {
-         public DevExpress.Utils.DefaultBoolean AllowMinimizeMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowMinimizeMode { get; set; }
     }
 }

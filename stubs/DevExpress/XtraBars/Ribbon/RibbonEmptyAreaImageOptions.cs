@@ -10,6 +10,6 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonEmptyAreaImageOptions
     {
-         public Padding ImagePadding { get; set; }
+        public Padding ImagePadding { get; set; }
     }
 }

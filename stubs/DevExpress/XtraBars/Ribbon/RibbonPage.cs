@@ -11,7 +11,7 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonPage
     {
         public DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection Groups { get; } = new DevExpress.XtraBars.Ribbon.RibbonPageGroupCollection();
-         public string Name { get; set; }
-         public string Text { get; set; }
+        public string Name { get; set; }
+        public string Text { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonPageChangingEventArgs : CancelEventArgs
     {
-         public object Page { get; set; }
+        public object Page { get; set; }
     }
 }

@@ -11,10 +11,10 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonPageGroup
     {
         public DevExpress.XtraBars.BarItemLinkCollection ItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
-         public DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment Alignment { get; set; }
-         public DevExpress.XtraBars.Ribbon.RibbonPageGroupItemsLayout ItemsLayout { get; set; }
-         public string Name { get; set; }
-         public string Text { get; set; }
-         public bool Visible { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonPageGroupAlignment Alignment { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonPageGroupItemsLayout ItemsLayout { get; set; }
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public bool Visible { get; set; }
     }
 }

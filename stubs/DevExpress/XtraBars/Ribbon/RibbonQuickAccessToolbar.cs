@@ -10,6 +10,6 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonQuickAccessToolbar
     {
-         public bool ShowCustomizeItem { get; set; }
+        public bool ShowCustomizeItem { get; set; }
     }
 }

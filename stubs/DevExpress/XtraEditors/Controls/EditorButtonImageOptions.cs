@@ -10,8 +10,8 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class EditorButtonImageOptions
     {
-         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
-         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-         public Size SvgImageSize { get; set; }
+        public DevExpress.XtraEditors.ImageLocation Location { get; set; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
     }
 }

@@ -10,6 +10,11 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class LookUpColumnInfo
     {
-         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public LookUpColumnInfo() { }
+        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
+        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public class ConditionValidationRule
     {
-         public DevExpress.XtraEditors.DXErrorProvider.ConditionOperator ConditionOperator { get; set; }
-         public string ErrorText { get; set; }
+        public DevExpress.XtraEditors.DXErrorProvider.ConditionOperator ConditionOperator { get; set; }
+        public string ErrorText { get; set; }
     }
 }

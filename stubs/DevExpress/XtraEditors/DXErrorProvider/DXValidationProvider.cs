@@ -10,11 +10,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public class DXValidationProvider : Component
     {
-         public bool GetInvalidControls() => false;
-         public void RemoveControlError(object p0) { }
-         public void SetValidationRule(object p0, object p1) { }
-         public bool Validate() => false;
-         public void Validate(object p0) { }
-         public bool ValidateHiddenControls { get; set; }
+        public bool GetInvalidControls() => false;
+        public void RemoveControlError(object p0) { }
+        public void SetValidationRule(object p0, object p1) { }
+        public bool Validate() => false;
+        public void Validate(object p0) { }
+        public bool ValidateHiddenControls { get; set; }
+        public DXValidationProvider() { }
+        public DXValidationProvider(IContainer container) { container?.Add(this); }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraEditors.Mask
 {
     public class MaskSettings
     {
-         public void Set(string p0, object p1) { }
+        public void Set(string p0, object p1) { }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItem : Component
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

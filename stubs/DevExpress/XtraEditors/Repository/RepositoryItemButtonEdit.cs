@@ -11,12 +11,13 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
-         public bool AutoHeight { get; set; }
-         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
-         public string Name { get; set; }
-         public string NullText { get; set; }
-         public string NullValuePrompt { get; set; }
-         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
+        public bool AutoHeight { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+        public string Name { get; set; }
+        public string NullText { get; set; }
+        public string NullValuePrompt { get; set; }
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
+        public char PasswordChar { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemColorPickEdit : DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit
     {
-         public Color AutomaticColor { get; set; }
+        public Color AutomaticColor { get; set; }
     }
 }

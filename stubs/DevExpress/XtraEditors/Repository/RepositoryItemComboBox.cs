@@ -14,12 +14,12 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.FormatInfo EditFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.FormatInfo PopupDisplayFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.XtraEditors.Controls.ComboBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.ComboBoxItemCollection();
-         public bool AutoHeight { get; set; }
-         public event EventHandler EditValueChanged;
-         public int MaxLength { get; set; }
-         public string Name { get; set; }
-         public string NullText { get; set; }
-         public bool PopupSizeable { get; set; }
-         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
+        public bool AutoHeight { get; set; }
+        public event EventHandler EditValueChanged;
+        public int MaxLength { get; set; }
+        public string Name { get; set; }
+        public string NullText { get; set; }
+        public bool PopupSizeable { get; set; }
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
         public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; }
-         public bool AutoHeight { get; set; }
-         public string Name { get; set; }
+        public bool AutoHeight { get; set; }
+        public string Name { get; set; }
     }
 }

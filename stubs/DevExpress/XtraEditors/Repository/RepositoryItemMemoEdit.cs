@@ -10,10 +10,10 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-         public int MaxLength { get; set; }
-         public string Name { get; set; }
-         public bool ReadOnly { get; set; }
-         public ScrollBars ScrollBars { get; set; }
-         public bool UseReadOnlyAppearance { get; set; }
+        public int MaxLength { get; set; }
+        public string Name { get; set; }
+        public bool ReadOnly { get; set; }
+        public ScrollBars ScrollBars { get; set; }
+        public bool UseReadOnlyAppearance { get; set; }
     }
 }

@@ -10,11 +10,12 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemPictureEdit : DevExpress.XtraEditors.Repository.RepositoryItem
     {
-         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-         public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
-         public bool ReadOnly { get; set; }
-         public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-         public bool ShowMenu { get; set; }
-         public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
+        public bool ReadOnly { get; set; }
+        public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public bool ShowMenu { get; set; }
+        public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
+        public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
     }
 }

@@ -10,6 +10,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemRadioGroup : DevExpress.XtraEditors.Repository.RepositoryItem
     {
-         public int Columns { get; set; }
+        public int Columns { get; set; }
+        public DevExpress.XtraEditors.Controls.RadioGroupItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.RadioGroupItemCollection();
     }
 }

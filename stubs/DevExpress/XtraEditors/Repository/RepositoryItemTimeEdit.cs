@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemTimeEdit : DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit
     {
-         public DevExpress.XtraEditors.Repository.TimeEditStyle TimeEditStyle { get; set; }
-         public int TouchUIMinuteIncrement { get; set; }
+        public DevExpress.XtraEditors.Repository.TimeEditStyle TimeEditStyle { get; set; }
+        public int TouchUIMinuteIncrement { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemToggleSwitch : DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit
     {
-         public string OffText { get; set; }
-         public string OnText { get; set; }
+        public string OffText { get; set; }
+        public string OnText { get; set; }
     }
 }

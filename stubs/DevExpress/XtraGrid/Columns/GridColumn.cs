@@ -15,18 +15,20 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.XtraGrid.Columns.OptionsColumn OptionsColumn { get; set; } = new DevExpress.XtraGrid.Columns.OptionsColumn();
         public DevExpress.XtraGrid.EditForm.Helpers.Controls.OptionsColumnEditForm OptionsEditForm { get; set; } = new DevExpress.XtraGrid.EditForm.Helpers.Controls.OptionsColumnEditForm();
         public DevExpress.XtraGrid.GridColumnSummaryItemCollection Summary { get; } = new DevExpress.XtraGrid.GridColumnSummaryItemCollection();
-         public void BestFit() { }
-         public string Caption { get; set; }
-         public object ColumnEdit { get; set; }
-         public bool ColumnType { get; set; }
-         public object GetHeaderBestWidth() => null;
-         public int MinWidth { get; set; }
-         public string Name { get; set; }
-         public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
-         public Type UnboundDataType { get; set; }
-         public string UnboundExpression { get; set; }
-         public bool Visible { get; set; }
-         public int VisibleIndex { get; set; }
-         public int Width { get; set; }
+        public void BestFit() { }
+        public string Caption { get; set; }
+        public object ColumnEdit { get; set; }
+        public bool ColumnType { get; set; }
+        public object GetHeaderBestWidth() => null;
+        public int MinWidth { get; set; }
+        public string Name { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
+        public Type UnboundDataType { get; set; }
+        public string UnboundExpression { get; set; }
+        public bool Visible { get; set; }
+        public int VisibleIndex { get; set; }
+        public int Width { get; set; }
+        public string FieldName { get; set; }
+        public object GetCaption() => null;
     }
 }

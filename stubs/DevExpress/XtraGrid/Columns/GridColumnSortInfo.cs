@@ -10,5 +10,9 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class GridColumnSortInfo
     {
+        public GridColumnSortInfo() { }
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
     }
 }

@@ -10,10 +10,10 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class OptionsColumn
     {
-         public bool AllowEdit { get; set; }
-         public bool AllowFocus { get; set; }
-         public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
-         public bool FixedWidth { get; set; }
-         public bool ReadOnly { get; set; }
+        public bool AllowEdit { get; set; }
+        public bool AllowFocus { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
+        public bool FixedWidth { get; set; }
+        public bool ReadOnly { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraPrinting.Preview
 {
     public class DocumentViewer : Control
     {
-         public object DocumentSource { get; set; }
-         public bool IsMetric { get; set; }
+        public object DocumentSource { get; set; }
+        public bool IsMetric { get; set; }
     }
 }

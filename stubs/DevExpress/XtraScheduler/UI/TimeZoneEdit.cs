@@ -12,9 +12,9 @@ namespace DevExpress.XtraScheduler.UI
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemTimeZoneEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeZoneEdit();
         public string TimeZoneId { get; set; }
-         public object EditValue { get; set; }
-         public int ItemIndex { get; set; }
-         public object MenuManager { get; set; }
-         public object StyleController { get; set; }
+        public object EditValue { get; set; }
+        public int ItemIndex { get; set; }
+        public object MenuManager { get; set; }
+        public object StyleController { get; set; }
     }
 }

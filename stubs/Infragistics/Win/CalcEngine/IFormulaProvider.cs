@@ -10,6 +10,6 @@ namespace Infragistics.Win.CalcEngine
 {
     public interface IFormulaProvider
     {
-         public object Formula { get; set; }
+        public object Formula { get; set; }
     }
 }

@@ -10,18 +10,18 @@ namespace Infragistics.Win.Misc
 {
     public class UltraButton : Button
     {
-         public object Appearance { get; set; }
-         public Color BackColorInternal { get; set; }
-         public Infragistics.Win.UIElementButtonStyle ButtonStyle { get; set; }
-         public Size ImageSize { get; set; }
-         public Color ImageTransparentColor { get; set; }
-         public object ShapeImage { get; set; }
-         public bool ShowFocusRect { get; set; }
-         public bool ShowOutline { get; set; }
-         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-         public bool UseAppStyling { get; set; }
-         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
-         public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
-         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public object Appearance { get; set; }
+        public Color BackColorInternal { get; set; }
+        public Infragistics.Win.UIElementButtonStyle ButtonStyle { get; set; }
+        public Size ImageSize { get; set; }
+        public Color ImageTransparentColor { get; set; }
+        public object ShapeImage { get; set; }
+        public bool ShowFocusRect { get; set; }
+        public bool ShowOutline { get; set; }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public bool UseAppStyling { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
     }
 }

@@ -11,10 +11,10 @@ namespace Infragistics.Win.Misc
     public class UltraLabel : Label
     {
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
-         public string StyleLibraryName { get; set; }
-         public string StyleSetName { get; set; }
-         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-         public bool UseAppStyling { get; set; }
-         public DefaultableBoolean UseOsThemes { get; set; }
+        public string StyleLibraryName { get; set; }
+        public string StyleSetName { get; set; }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public bool UseAppStyling { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
     }
 }

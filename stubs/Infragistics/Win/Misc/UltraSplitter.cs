@@ -10,6 +10,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraSplitter : Splitter
     {
-         public int RestoreExtent { get; set; }
+        public int RestoreExtent { get; set; }
     }
 }

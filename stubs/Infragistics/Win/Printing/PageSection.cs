@@ -10,6 +10,6 @@ namespace Infragistics.Win.Printing
 {
     public class PageSection
     {
-         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

@@ -10,10 +10,10 @@ namespace Infragistics.Win.Printing
 {
     public class PreviewSettings
     {
-         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
-         public Infragistics.Win.Printing.PageNumberDisplayStyle PageNumberDisplayStyle { get; set; }
-         public Infragistics.Win.UltraWinScrollBar.ScrollMode ScrollMode { get; set; }
-         public Infragistics.Win.UltraWinScrollBar.ScrollTipStyle ScrollTipStyle { get; set; }
-         public Infragistics.Win.Printing.ZoomMode ZoomMode { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public Infragistics.Win.Printing.PageNumberDisplayStyle PageNumberDisplayStyle { get; set; }
+        public Infragistics.Win.UltraWinScrollBar.ScrollMode ScrollMode { get; set; }
+        public Infragistics.Win.UltraWinScrollBar.ScrollTipStyle ScrollTipStyle { get; set; }
+        public Infragistics.Win.Printing.ZoomMode ZoomMode { get; set; }
     }
 }

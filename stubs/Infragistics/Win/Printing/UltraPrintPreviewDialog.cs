@@ -11,7 +11,9 @@ namespace Infragistics.Win.Printing
     public class UltraPrintPreviewDialog : PrintPreviewDialog
     {
         public Infragistics.Win.Printing.PreviewSettings PreviewSettings { get; set; } = new Infragistics.Win.Printing.PreviewSettings();
-         public Infragistics.Win.UltraWinToolbars.ToolbarStyle Style { get; set; }
-         public Infragistics.Win.Printing.ViewBoxDragMode ThumbnailViewBoxDragMode { get; set; }
+        public Infragistics.Win.UltraWinToolbars.ToolbarStyle Style { get; set; }
+        public Infragistics.Win.Printing.ViewBoxDragMode ThumbnailViewBoxDragMode { get; set; }
+        public UltraPrintPreviewDialog() { }
+        public UltraPrintPreviewDialog(IContainer container) { container?.Add(this); }
     }
 }

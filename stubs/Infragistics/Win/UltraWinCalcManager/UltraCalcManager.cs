@@ -10,6 +10,8 @@ namespace Infragistics.Win.UltraWinCalcManager
 {
     public class UltraCalcManager : Component
     {
-         public object ContainingControl { get; set; }
+        public object ContainingControl { get; set; }
+        public UltraCalcManager() { }
+        public UltraCalcManager(IContainer container) { container?.Add(this); }
     }
 }

@@ -10,11 +10,13 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class EditorButton
     {
-         public object Appearance { get; set; }
-         public bool Enabled { get; set; }
-         public string Key { get; set; }
-         public string Text { get; set; }
-         public bool Visible { get; set; }
-         public int Width { get; set; }
+        public object Appearance { get; set; }
+        public bool Enabled { get; set; }
+        public string Key { get; set; }
+        public string Text { get; set; }
+        public bool Visible { get; set; }
+        public int Width { get; set; }
+        public EditorButton() { }
+        public EditorButton(string key) { Key = key; }
     }
 }

@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraCheckEditor : UltraToggleEditorBase
     {
-         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
     }
 }

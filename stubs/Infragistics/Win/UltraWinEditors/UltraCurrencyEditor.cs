@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraCurrencyEditor : TextBox
     {
-         public object Value { get; set; }
+        public object Value { get; set; }
     }
 }

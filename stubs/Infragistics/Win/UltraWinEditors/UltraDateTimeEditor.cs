@@ -10,8 +10,8 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraDateTimeEditor : DateTimePicker
     {
-         public DateTime DateTime { get; set; }
-         public string MaskInput { get; set; }
-         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public DateTime DateTime { get; set; }
+        public string MaskInput { get; set; }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
     }
 }

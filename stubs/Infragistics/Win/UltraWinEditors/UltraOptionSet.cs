@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public object Value { get; set; }
         public Infragistics.Win.ValueListItemsCollection Items { get; } = new Infragistics.Win.ValueListItemsCollection();
-         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
-         public int CheckedIndex { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
+        public int CheckedIndex { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraPictureBox : PictureBox
     {
-         public Color BorderShadowColor { get; set; }
+        public Color BorderShadowColor { get; set; }
     }
 }

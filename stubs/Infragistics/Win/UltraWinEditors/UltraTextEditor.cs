@@ -12,11 +12,11 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public object Value { get; set; }
         public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
-         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
-         public string NullText { get; set; }
-         public ScrollBars Scrollbars { get; set; }
-         public bool ShowOverflowIndicator { get; set; }
-         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
+        public string NullText { get; set; }
+        public ScrollBars Scrollbars { get; set; }
+        public bool ShowOverflowIndicator { get; set; }
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
     }
 }

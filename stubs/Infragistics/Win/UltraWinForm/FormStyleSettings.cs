@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinForm
 {
     public class FormStyleSettings
     {
-         public Infragistics.Win.UltraWinToolbars.FormDisplayStyle FormDisplayStyle { get; set; }
-         public object Style { get; set; }
+        public Infragistics.Win.UltraWinToolbars.FormDisplayStyle FormDisplayStyle { get; set; }
+        public object Style { get; set; }
     }
 }

@@ -10,8 +10,8 @@ namespace Infragistics.Win.UltraWinForm
 {
     public class UltraFormDockArea : Control
     {
-         public Infragistics.Win.UltraWinForm.DockedPosition DockedPosition { get; set; }
-         public object FormManager { get; set; }
-         public int InitialResizeAreaExtent { get; set; }
+        public Infragistics.Win.UltraWinForm.DockedPosition DockedPosition { get; set; }
+        public object FormManager { get; set; }
+        public int InitialResizeAreaExtent { get; set; }
     }
 }

@@ -11,6 +11,8 @@ namespace Infragistics.Win.UltraWinForm
     public class UltraFormManager : Component
     {
         public Infragistics.Win.UltraWinForm.FormStyleSettings FormStyleSettings { get; set; } = new Infragistics.Win.UltraWinForm.FormStyleSettings();
-         public object Form { get; set; }
+        public object Form { get; set; }
+        public UltraFormManager() { }
+        public UltraFormManager(IContainer container) { container?.Add(this); }
     }
 }

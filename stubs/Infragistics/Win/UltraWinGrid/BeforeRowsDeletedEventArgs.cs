@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class BeforeRowsDeletedEventArgs : CancelEventArgs
     {
-         public bool DisplayPromptMsg { get; set; }
+        public bool DisplayPromptMsg { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class ErrorEventArgs : EventArgs
     {
-         public bool Cancel { get; set; }
+        public bool Cancel { get; set; }
     }
 }

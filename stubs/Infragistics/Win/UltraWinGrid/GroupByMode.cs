@@ -5,6 +5,17 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum GroupByMode
     {
-        Default
+        Default,
+        Date,
+        FirstCharacter,
+        FirstFourChars,
+        FirstThreeChars,
+        FirstTwoChars,
+        Hour,
+        Month,
+        Quarter,
+        Text,
+        Value,
+        Year
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class Selected
     {
+        public Infragistics.Win.UltraWinGrid.SelectedRowsCollection Rows { get; } = new Infragistics.Win.UltraWinGrid.SelectedRowsCollection();
     }
 }

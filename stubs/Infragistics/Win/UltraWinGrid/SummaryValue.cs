@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class SummaryValue
     {
+        public Infragistics.Win.UltraWinGrid.SummarySettings SummarySettings { get; set; } = new Infragistics.Win.UltraWinGrid.SummarySettings();
     }
 }

@@ -10,10 +10,16 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridBand
     {
-         public bool AutoPreviewEnabled { get; set; }
-         public object AutoPreviewField { get; set; }
-         public bool CardView { get; set; }
-         public object Columns { get; set; }
-         public object ScrollTipField { get; set; }
+        public bool AutoPreviewEnabled { get; set; }
+        public object AutoPreviewField { get; set; }
+        public bool CardView { get; set; }
+        public object Columns { get; set; }
+        public object ScrollTipField { get; set; }
+        public Infragistics.Win.UltraWinGrid.UltraGridOverride Override { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridOverride();
+        public Infragistics.Win.UltraWinGrid.SortedColumnsCollection SortedColumns { get; } = new Infragistics.Win.UltraWinGrid.SortedColumnsCollection();
+        public object ColumnFilters { get; set; }
+        public int Index { get; set; }
+        public string Key { get; set; }
+        public void PerformAutoResizeColumns(bool p0, object p1, bool p2) { }
     }
 }

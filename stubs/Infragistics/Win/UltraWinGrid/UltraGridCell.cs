@@ -10,7 +10,11 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridCell
     {
-         public bool CanEnterEditMode { get; set; }
-         public bool IsInEditMode { get; set; }
+        public bool CanEnterEditMode { get; set; }
+        public bool IsInEditMode { get; set; }
+        public Infragistics.Win.UltraWinGrid.UltraGridBand Band { get; set; }
+        public Infragistics.Win.UltraWinGrid.UltraGridColumn Column { get; set; }
+        public Infragistics.Win.UltraWinGrid.UltraGridRow Row { get; set; }
+        public object Value { get; set; }
     }
 }

@@ -13,19 +13,19 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.UltraGridBand Band { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridBand();
         public Infragistics.Win.Appearance CellAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinGrid.ColumnHeader Header { get; set; } = new Infragistics.Win.UltraWinGrid.ColumnHeader();
-         public AllowRowSummaries AllowRowSummaries { get; set; }
-         public Activation CellActivation { get; set; }
-         public DefaultableBoolean CellMultiLine { get; set; }
-         public string ColumnChooserCaption { get; set; }
-         public Type DataType { get; set; }
-         public string Format { get; set; }
-         public bool Formula { get; set; }
-         public GroupByMode GroupByMode { get; set; }
-         public bool Hidden { get; set; }
-         public bool IsGroupByColumn { get; set; }
-         public bool IsVisibleInLayout { get; set; }
-         public bool Key { get; set; }
-         public ColumnStyle Style { get; set; }
-         public int Width { get; set; }
+        public AllowRowSummaries AllowRowSummaries { get; set; }
+        public Activation CellActivation { get; set; }
+        public DefaultableBoolean CellMultiLine { get; set; }
+        public string ColumnChooserCaption { get; set; }
+        public Type DataType { get; set; }
+        public string Format { get; set; }
+        public bool Formula { get; set; }
+        public GroupByMode GroupByMode { get; set; }
+        public bool Hidden { get; set; }
+        public bool IsGroupByColumn { get; set; }
+        public bool IsVisibleInLayout { get; set; }
+        public bool Key { get; set; }
+        public ColumnStyle Style { get; set; }
+        public int Width { get; set; }
     }
 }

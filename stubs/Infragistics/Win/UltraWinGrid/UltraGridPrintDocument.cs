@@ -11,7 +11,9 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridPrintDocument : System.Drawing.Printing.PrintDocument
     {
         public Infragistics.Win.Printing.PageSection PageBody { get; set; } = new Infragistics.Win.Printing.PageSection();
-         public object Grid { get; set; }
-         public Infragistics.Win.UltraWinGrid.RowPropertyCategories RowProperties { get; set; }
+        public object Grid { get; set; }
+        public Infragistics.Win.UltraWinGrid.RowPropertyCategories RowProperties { get; set; }
+        public UltraGridPrintDocument() { }
+        public UltraGridPrintDocument(IContainer container) { container?.Add(this); }
     }
 }

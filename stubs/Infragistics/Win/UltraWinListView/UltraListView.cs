@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinListView
     {
         public Infragistics.Win.UltraWinListView.UltraListViewMainColumn MainColumn { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewMainColumn();
         public Infragistics.Win.UltraWinListView.UltraListViewDetailsViewSettings ViewSettingsDetails { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewDetailsViewSettings();
-         public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
-         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
     }
 }

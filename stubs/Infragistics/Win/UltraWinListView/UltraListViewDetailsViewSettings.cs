@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class UltraListViewDetailsViewSettings
     {
-         public Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
-         public bool FullRowSelect { get; set; }
+        public Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
+        public bool FullRowSelect { get; set; }
     }
 }

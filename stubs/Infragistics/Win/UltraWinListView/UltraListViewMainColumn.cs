@@ -10,8 +10,8 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class UltraListViewMainColumn
     {
-         public Type DataType { get; set; }
-         public string Text { get; set; }
-         public int Width { get; set; }
+        public Type DataType { get; set; }
+        public string Text { get; set; }
+        public int Width { get; set; }
     }
 }

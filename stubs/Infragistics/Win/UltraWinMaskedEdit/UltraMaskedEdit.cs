@@ -10,8 +10,8 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public class UltraMaskedEdit : MaskedTextBox
     {
-         public Infragistics.Win.UltraWinMaskedEdit.EditAsType EditAs { get; set; }
-         public string InputMask { get; set; }
-         public int NonAutoSizeHeight { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.EditAsType EditAs { get; set; }
+        public string InputMask { get; set; }
+        public int NonAutoSizeHeight { get; set; }
     }
 }

@@ -10,9 +10,9 @@ namespace Infragistics.Win.UltraWinSpellChecker
 {
     public class UltraSpellChecker : Component
     {
-         public void AddWordToUserDictionary(object p0) { }
-         public void IgnoreAll(object p0) { }
-         public object Mode { get; set; }
-         public bool ShowDialogsModal { get; set; }
+        public void AddWordToUserDictionary(object p0) { }
+        public void IgnoreAll(object p0) { }
+        public object Mode { get; set; }
+        public bool ShowDialogsModal { get; set; }
     }
 }

@@ -10,13 +10,13 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class UltraTab
     {
-         public bool Active { get; set; }
-         public int Index { get; set; }
-         public string Key { get; set; }
-         public bool Selected { get; set; }
-         public object TabPage { get; set; }
-         public object Tag { get; set; }
-         public string Text { get; set; }
-         public bool Visible { get; set; }
+        public bool Active { get; set; }
+        public int Index { get; set; }
+        public string Key { get; set; }
+        public bool Selected { get; set; }
+        public object TabPage { get; set; }
+        public object Tag { get; set; }
+        public string Text { get; set; }
+        public bool Visible { get; set; }
     }
 }

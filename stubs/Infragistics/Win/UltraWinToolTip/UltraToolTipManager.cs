@@ -10,7 +10,9 @@ namespace Infragistics.Win.UltraWinToolTip
 {
     public class UltraToolTipManager : Component
     {
-         public object ContainingControl { get; set; }
-         public void SetUltraToolTip(object p0, object p1) { }
+        public object ContainingControl { get; set; }
+        public void SetUltraToolTip(object p0, object p1) { }
+        public UltraToolTipManager() { }
+        public UltraToolTipManager(IContainer container) { container?.Add(this); }
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ButtonTool : ToolBase
     {
+        public ButtonTool() { }
+        public ButtonTool(string key) : base(key) { }
     }
 }

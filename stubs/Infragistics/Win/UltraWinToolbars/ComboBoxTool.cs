@@ -12,8 +12,10 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public object Value { get; set; }
         public Infragistics.Win.ValueList ValueList { get; set; }
-         public bool AutoComplete { get; set; }
-         public Infragistics.Win.DropDownStyle DropDownStyle { get; set; }
-         public bool SelectedIndex { get; set; }
+        public bool AutoComplete { get; set; }
+        public Infragistics.Win.DropDownStyle DropDownStyle { get; set; }
+        public bool SelectedIndex { get; set; }
+        public ComboBoxTool() { }
+        public ComboBoxTool(string key) : base(key) { }
     }
 }

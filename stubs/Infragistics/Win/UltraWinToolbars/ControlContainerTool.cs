@@ -10,7 +10,9 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ControlContainerTool : ToolBase
     {
-         public bool CanSetWidth { get; set; }
-         public string ControlName { get; set; }
+        public bool CanSetWidth { get; set; }
+        public string ControlName { get; set; }
+        public ControlContainerTool() { }
+        public ControlContainerTool(string key) : base(key) { }
     }
 }

@@ -10,8 +10,8 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class InstanceProps
     {
-         public bool IsFirstInGroup { get; set; }
-         public Infragistics.Win.UltraWinToolbars.RibbonToolSize MinimumSizeOnRibbon { get; set; }
-         public int Width { get; set; }
+        public bool IsFirstInGroup { get; set; }
+        public Infragistics.Win.UltraWinToolbars.RibbonToolSize MinimumSizeOnRibbon { get; set; }
+        public int Width { get; set; }
     }
 }

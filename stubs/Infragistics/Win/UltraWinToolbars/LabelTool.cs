@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class LabelTool : ToolBase
     {
+        public LabelTool() { }
+        public LabelTool(string key) : base(key) { }
     }
 }

@@ -10,8 +10,10 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class MaskedEditTool : ToolBase
     {
-         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
-         public string MaskInput { get; set; }
-         public Infragistics.Win.SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
+        public string MaskInput { get; set; }
+        public Infragistics.Win.SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public MaskedEditTool() { }
+        public MaskedEditTool(string key) : base(key) { }
     }
 }

@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class MenuSettings
     {
-         public Infragistics.Win.DefaultableBoolean ShowToolTips { get; set; }
+        public Infragistics.Win.DefaultableBoolean ShowToolTips { get; set; }
     }
 }

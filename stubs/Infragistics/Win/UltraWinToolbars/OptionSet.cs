@@ -10,6 +10,9 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class OptionSet
     {
-         public bool AllowAllUp { get; set; }
+        public bool AllowAllUp { get; set; }
+        public OptionSet() { }
+        public OptionSet(string key) { Key = key; }
+        public string Key { get; set; }
     }
 }

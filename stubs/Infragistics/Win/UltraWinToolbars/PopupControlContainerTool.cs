@@ -10,7 +10,9 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class PopupControlContainerTool : ToolBase
     {
-         public string ControlName { get; set; }
-         public Infragistics.Win.UltraWinToolbars.DropDownArrowStyle DropDownArrowStyle { get; set; }
+        public string ControlName { get; set; }
+        public Infragistics.Win.UltraWinToolbars.DropDownArrowStyle DropDownArrowStyle { get; set; }
+        public PopupControlContainerTool() { }
+        public PopupControlContainerTool(string key) : base(key) { }
     }
 }

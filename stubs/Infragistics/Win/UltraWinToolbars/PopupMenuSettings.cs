@@ -10,9 +10,9 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class PopupMenuSettings
     {
-         public Infragistics.Win.UltraWinToolbars.LabelMenuDisplayStyle LabelDisplayStyle { get; set; }
-         public Infragistics.Win.UltraWinToolbars.PopupStyle PopupStyle { get; set; }
-         public Infragistics.Win.DefaultableBoolean ShowToolTips { get; set; }
-         public Infragistics.Win.UltraWinToolbars.ToolDisplayStyle ToolDisplayStyle { get; set; }
+        public Infragistics.Win.UltraWinToolbars.LabelMenuDisplayStyle LabelDisplayStyle { get; set; }
+        public Infragistics.Win.UltraWinToolbars.PopupStyle PopupStyle { get; set; }
+        public Infragistics.Win.DefaultableBoolean ShowToolTips { get; set; }
+        public Infragistics.Win.UltraWinToolbars.ToolDisplayStyle ToolDisplayStyle { get; set; }
     }
 }

@@ -12,6 +12,8 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public Infragistics.Win.UltraWinToolbars.PopupMenuSettings Settings { get; set; } = new Infragistics.Win.UltraWinToolbars.PopupMenuSettings();
         public Infragistics.Win.UltraWinToolbars.ToolsCollection Tools { get; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection();
-         public Infragistics.Win.UltraWinToolbars.DropDownArrowStyle DropDownArrowStyle { get; set; }
+        public Infragistics.Win.UltraWinToolbars.DropDownArrowStyle DropDownArrowStyle { get; set; }
+        public PopupMenuTool() { }
+        public PopupMenuTool(string key) : base(key) { }
     }
 }

@@ -10,7 +10,9 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class TextBoxTool : ToolBase
     {
-         public bool Locked { get; set; }
-         public string Text { get; set; }
+        public bool Locked { get; set; }
+        public string Text { get; set; }
+        public TextBoxTool() { }
+        public TextBoxTool(string key) : base(key) { }
     }
 }

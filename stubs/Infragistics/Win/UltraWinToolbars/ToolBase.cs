@@ -12,5 +12,9 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public Infragistics.Win.UltraWinToolbars.InstanceProps InstanceProps { get; set; } = new Infragistics.Win.UltraWinToolbars.InstanceProps();
         public Infragistics.Win.UltraWinToolbars.SharedProps SharedPropsInternal { get; set; } = new Infragistics.Win.UltraWinToolbars.SharedProps();
+        public string Key { get; set; }
+        public Infragistics.Win.UltraWinToolbars.SharedProps SharedProps { get; set; }
+        public ToolBase() { }
+        public ToolBase(string key) { Key = key; }
     }
 }

@@ -10,10 +10,10 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ToolbarSettings
     {
-         public Infragistics.Win.UIElementBorderStyle BorderStyleDocked { get; set; }
-         public Infragistics.Win.DefaultableBoolean FillEntireRow { get; set; }
-         public Infragistics.Win.DefaultableBoolean ShowToolTips { get; set; }
-         public Infragistics.Win.UltraWinToolbars.ToolDisplayStyle ToolDisplayStyle { get; set; }
-         public int ToolSpacing { get; set; }
+        public Infragistics.Win.UIElementBorderStyle BorderStyleDocked { get; set; }
+        public Infragistics.Win.DefaultableBoolean FillEntireRow { get; set; }
+        public Infragistics.Win.DefaultableBoolean ShowToolTips { get; set; }
+        public Infragistics.Win.UltraWinToolbars.ToolDisplayStyle ToolDisplayStyle { get; set; }
+        public int ToolSpacing { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class UltraToolbarsDockArea : Control
     {
-         public Infragistics.Win.UltraWinToolbars.DockedPosition DockedPosition { get; set; }
-         public object ToolbarsManager { get; set; }
+        public Infragistics.Win.UltraWinToolbars.DockedPosition DockedPosition { get; set; }
+        public object ToolbarsManager { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class Override
     {
-         public Infragistics.Win.UltraWinTree.NodeStyle NodeStyle { get; set; }
+        public Infragistics.Win.UltraWinTree.NodeStyle NodeStyle { get; set; }
     }
 }

@@ -10,8 +10,8 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class UltraTree : TreeView
     {
-         public object GetNodeByKey(string p0) => null;
-         public Color ImageTransparentColor { get; set; }
-         public Color NodeConnectorColor { get; set; }
+        public object GetNodeByKey(string p0) => null;
+        public Color ImageTransparentColor { get; set; }
+        public Color NodeConnectorColor { get; set; }
     }
 }

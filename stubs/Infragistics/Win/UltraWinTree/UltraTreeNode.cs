@@ -11,7 +11,10 @@ namespace Infragistics.Win.UltraWinTree
     public class UltraTreeNode : TreeNode
     {
         public Infragistics.Win.UltraWinTree.Override Override { get; set; } = new Infragistics.Win.UltraWinTree.Override();
-         public CheckState CheckedState { get; set; }
-         public bool Expanded { get; set; }
+        public CheckState CheckedState { get; set; }
+        public bool Expanded { get; set; }
+        public string Key { get; set; }
+        public UltraTreeNode() { }
+        public UltraTreeNode(string key, string text) : base(text) { Key = key; Name = key; }
     }
 }

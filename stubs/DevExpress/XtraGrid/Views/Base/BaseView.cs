@@ -11,14 +11,14 @@ namespace DevExpress.XtraGrid.Views.Base
     public class BaseView : Component
     {
         public DevExpress.XtraGrid.GridControl GridControl { get; set; }
-         public object DetailLevel { get; set; }
-         public bool Name { get; set; }
-         public void PostEditor() { }
-         public object RefreshData() => null;
-         public object RestoreLayoutFromStream(object p0, object p1) => null;
-         public void RestoreLayoutFromXml(object p0, object p1) { }
-         public int RowCount { get; set; }
-         public void SaveLayoutToStream(object p0, object p1) { }
-         public void SaveLayoutToXml(object p0, object p1) { }
+        public object DetailLevel { get; set; }
+        public bool Name { get; set; }
+        public void PostEditor() { }
+        public object RefreshData() => null;
+        public object RestoreLayoutFromStream(object p0, object p1) => null;
+        public void RestoreLayoutFromXml(object p0, object p1) { }
+        public int RowCount { get; set; }
+        public void SaveLayoutToStream(object p0, object p1) { }
+        public void SaveLayoutToXml(object p0, object p1) { }
     }
 }

@@ -11,8 +11,8 @@ namespace DevExpress.XtraGrid.Views.Base
     public class CellValueChangedEventArgs : EventArgs
     {
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
-         public object OldValue { get; set; }
-         public bool RowHandle { get; set; }
-         public object Value { get; set; }
+        public object OldValue { get; set; }
+        public bool RowHandle { get; set; }
+        public object Value { get; set; }
     }
 }

@@ -10,11 +10,11 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class ColumnView : BaseView
     {
-         public string ActiveFilterString { get; set; }
-         public int FocusedRowHandle { get; set; }
-         public bool GetFocusedRow() => false;
-         public object GetVisibleIndex(object p0) => null;
-         public object GetVisibleRowHandle(object p0) => null;
-         public object LocateByValue(string p0, object p1) => null;
+        public string ActiveFilterString { get; set; }
+        public int FocusedRowHandle { get; set; }
+        public bool GetFocusedRow() => false;
+        public object GetVisibleIndex(object p0) => null;
+        public object GetVisibleRowHandle(object p0) => null;
+        public object LocateByValue(string p0, object p1) => null;
     }
 }

@@ -10,11 +10,11 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class ColumnViewOptionsFind
     {
-         public DevExpress.Utils.DefaultBoolean AllowFindInExpandedDetails { get; set; }
-         public bool AllowFindPanel { get; set; }
-         public bool AlwaysVisible { get; set; }
-         public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
-         public string FindFilterColumns { get; set; }
-         public string FindNullPrompt { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowFindInExpandedDetails { get; set; }
+        public bool AllowFindPanel { get; set; }
+        public bool AlwaysVisible { get; set; }
+        public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
+        public string FindFilterColumns { get; set; }
+        public string FindNullPrompt { get; set; }
     }
 }

@@ -11,9 +11,10 @@ namespace DevExpress.XtraGrid.Views.Base
     public class CustomColumnDataEventArgs : EventArgs
     {
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
-         public bool IsGetData { get; set; }
-         public bool IsSetData { get; set; }
-         public object Row { get; set; }
-         public object Value { get; set; }
+        public bool IsGetData { get; set; }
+        public bool IsSetData { get; set; }
+        public object Row { get; set; }
+        public object Value { get; set; }
+        public bool ValueType { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class FocusedRowChangedEventArgs : EventArgs
     {
-         public bool FocusedRowHandle { get; set; }
+        public bool FocusedRowHandle { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class FocusedRowObjectChangedEventArgs : EventArgs
     {
-         public bool Row { get; set; }
+        public bool Row { get; set; }
     }
 }

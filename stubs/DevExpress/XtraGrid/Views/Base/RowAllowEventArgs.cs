@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class RowAllowEventArgs : EventArgs
     {
-         public bool Allow { get; set; }
+        public bool Allow { get; set; }
     }
 }

@@ -13,8 +13,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public Rectangle Bounds { get; set; }
         public Graphics Graphics { get; set; }
-         public void DefaultDraw() { }
-         public bool Handled { get; set; }
-         public bool RowHandle { get; set; }
+        public void DefaultDraw() { }
+        public bool Handled { get; set; }
+        public bool RowHandle { get; set; }
     }
 }

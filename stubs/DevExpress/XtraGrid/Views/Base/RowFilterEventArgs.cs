@@ -10,8 +10,8 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class RowFilterEventArgs : EventArgs
     {
-         public bool Handled { get; set; }
-         public bool ListSourceRow { get; set; }
-         public bool Visible { get; set; }
+        public bool Handled { get; set; }
+        public bool ListSourceRow { get; set; }
+        public bool Visible { get; set; }
     }
 }

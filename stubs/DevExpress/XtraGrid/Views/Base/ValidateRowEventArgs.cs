@@ -10,8 +10,8 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class ValidateRowEventArgs : EventArgs
     {
-         public string ErrorText { get; set; }
-         public bool RowHandle { get; set; }
-         public bool Valid { get; set; }
+        public string ErrorText { get; set; }
+        public bool RowHandle { get; set; }
+        public bool Valid { get; set; }
     }
 }

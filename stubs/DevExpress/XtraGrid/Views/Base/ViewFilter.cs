@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class ViewFilter
     {
-         public void Clear() { }
+        public void Clear() { }
     }
 }

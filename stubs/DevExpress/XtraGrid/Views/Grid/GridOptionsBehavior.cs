@@ -10,13 +10,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsBehavior
     {
-         public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
-         public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
-         public bool AllowIncrementalSearch { get; set; }
-         public bool AutoExpandAllGroups { get; set; }
-         public bool AutoPopulateColumns { get; set; }
-         public bool Editable { get; set; }
-         public DevExpress.XtraGrid.Views.Grid.GridEditingMode EditingMode { get; set; }
-         public bool ReadOnly { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
+        public bool AllowIncrementalSearch { get; set; }
+        public bool AutoExpandAllGroups { get; set; }
+        public bool AutoPopulateColumns { get; set; }
+        public bool Editable { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridEditingMode EditingMode { get; set; }
+        public bool ReadOnly { get; set; }
     }
 }

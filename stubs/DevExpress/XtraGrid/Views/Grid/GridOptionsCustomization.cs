@@ -10,8 +10,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsCustomization
     {
-         public bool AllowFilter { get; set; }
-         public bool AllowGroup { get; set; }
-         public bool AllowSort { get; set; }
+        public bool AllowFilter { get; set; }
+        public bool AllowGroup { get; set; }
+        public bool AllowSort { get; set; }
     }
 }

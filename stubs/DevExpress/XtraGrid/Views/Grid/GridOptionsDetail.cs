@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsDetail
     {
-         public bool EnableMasterViewMode { get; set; }
+        public bool EnableMasterViewMode { get; set; }
     }
 }

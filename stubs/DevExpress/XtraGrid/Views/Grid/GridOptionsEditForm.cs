@@ -10,9 +10,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsEditForm
     {
-         public int EditFormColumnCount { get; set; }
-         public int PopupEditFormWidth { get; set; }
-         public DevExpress.Utils.DefaultBoolean ShowOnDoubleClick { get; set; }
-         public DevExpress.Utils.DefaultBoolean ShowUpdateCancelPanel { get; set; }
+        public int EditFormColumnCount { get; set; }
+        public int PopupEditFormWidth { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowOnDoubleClick { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowUpdateCancelPanel { get; set; }
     }
 }

@@ -10,13 +10,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsMenu
     {
-         public bool EnableFooterMenu { get; set; }
-         public bool EnableGroupPanelMenu { get; set; }
-         public bool EnableGroupRowMenu { get; set; }
-         public DevExpress.Utils.DefaultBoolean ShowAddNewSummaryItem { get; set; }
-         public bool ShowConditionalFormattingItem { get; set; }
-         public bool ShowFooterItem { get; set; }
-         public bool ShowGroupSummaryEditorItem { get; set; }
-         public DevExpress.Utils.DefaultBoolean ShowSummaryItemMode { get; set; }
+        public bool EnableFooterMenu { get; set; }
+        public bool EnableGroupPanelMenu { get; set; }
+        public bool EnableGroupRowMenu { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowAddNewSummaryItem { get; set; }
+        public bool ShowConditionalFormattingItem { get; set; }
+        public bool ShowFooterItem { get; set; }
+        public bool ShowGroupSummaryEditorItem { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowSummaryItemMode { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsPrint
     {
-         public bool PrintVertLines { get; set; }
+        public bool PrintVertLines { get; set; }
     }
 }

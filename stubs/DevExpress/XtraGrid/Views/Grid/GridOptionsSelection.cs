@@ -10,8 +10,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsSelection
     {
-         public bool EnableAppearanceFocusedCell { get; set; }
-         public bool MultiSelect { get; set; }
-         public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; }
+        public bool MultiSelect { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
     }
 }

@@ -10,15 +10,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsView
     {
-         public bool ColumnAutoWidth { get; set; }
-         public bool EnableAppearanceEvenRow { get; set; }
-         public DevExpress.XtraGrid.Views.Grid.NewItemRowPosition NewItemRowPosition { get; set; }
-         public bool ShowColumnHeaders { get; set; }
-         public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-         public bool ShowFooter { get; set; }
-         public bool ShowGroupPanel { get; set; }
-         public bool ShowGroupedColumns { get; set; }
-         public bool ShowIndicator { get; set; }
-         public DevExpress.Utils.DefaultBoolean ShowVerticalLines { get; set; }
+        public bool ColumnAutoWidth { get; set; }
+        public bool EnableAppearanceEvenRow { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.NewItemRowPosition NewItemRowPosition { get; set; }
+        public bool ShowColumnHeaders { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+        public bool ShowFooter { get; set; }
+        public bool ShowGroupPanel { get; set; }
+        public bool ShowGroupedColumns { get; set; }
+        public bool ShowIndicator { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowVerticalLines { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridViewAppearances
     {
+        public DevExpress.Utils.AppearanceObject EvenRow { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject TopNewRow { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

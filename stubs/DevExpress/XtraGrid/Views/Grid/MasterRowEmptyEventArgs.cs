@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class MasterRowEmptyEventArgs : EventArgs
     {
-         public bool IsEmpty { get; set; }
-         public int RowHandle { get; set; }
+        public bool IsEmpty { get; set; }
+        public int RowHandle { get; set; }
     }
 }

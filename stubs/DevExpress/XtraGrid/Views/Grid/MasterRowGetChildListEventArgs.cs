@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class MasterRowGetChildListEventArgs : EventArgs
     {
-         public object ChildList { get; set; }
-         public int RowHandle { get; set; }
+        public object ChildList { get; set; }
+        public int RowHandle { get; set; }
     }
 }

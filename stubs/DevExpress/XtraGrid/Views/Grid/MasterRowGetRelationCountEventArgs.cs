@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class MasterRowGetRelationCountEventArgs : EventArgs
     {
-         public int RelationCount { get; set; }
+        public int RelationCount { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class MasterRowGetRelationNameEventArgs : EventArgs
     {
-         public string RelationName { get; set; }
+        public string RelationName { get; set; }
     }
 }

@@ -10,9 +10,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 {
     public class ColorAppearance
     {
-         public object AlphaLevel { get; set; }
-         public Color ColorBegin { get; set; }
-         public Color ColorEnd { get; set; }
-         public Infragistics.UltraChart.Shared.Styles.ColorModels ModelStyle { get; set; }
+        public object AlphaLevel { get; set; }
+        public Color ColorBegin { get; set; }
+        public Color ColorEnd { get; set; }
+        public Infragistics.UltraChart.Shared.Styles.ColorModels ModelStyle { get; set; }
     }
 }

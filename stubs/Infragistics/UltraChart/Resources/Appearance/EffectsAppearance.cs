@@ -10,5 +10,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
 {
     public class EffectsAppearance
     {
+        public Infragistics.UltraChart.Resources.Appearance.EffectsCollection Effects { get; } = new Infragistics.UltraChart.Resources.Appearance.EffectsCollection();
     }
 }

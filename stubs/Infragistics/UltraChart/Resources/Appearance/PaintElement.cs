@@ -10,7 +10,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 {
     public class PaintElement
     {
-         public Infragistics.UltraChart.Shared.Styles.PaintElementType ElementType { get; set; }
-         public Color Fill { get; set; }
+        public Infragistics.UltraChart.Shared.Styles.PaintElementType ElementType { get; set; }
+        public Color Fill { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
 {
     public class WinTooltipAppearance
     {
-         public Color HighlightFillColor { get; set; }
-         public Color HighlightOutlineColor { get; set; }
+        public Color HighlightFillColor { get; set; }
+        public Color HighlightOutlineColor { get; set; }
     }
 }

@@ -10,6 +10,7 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class FilterButtonTool : FilterTool
     {
-         public string DisplayText { get; set; }
+        public string DisplayText { get; set; }
+        public FilterButtonTool(string key) : base(key) { }
     }
 }

@@ -10,5 +10,8 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class FilterTool
     {
+        public FilterTool() { }
+        public FilterTool(string key) { Key = key; }
+        public string Key { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class TreeSettings
     {
-         public Infragistics.Win.DefaultableBoolean DrawsFocusRect { get; set; }
-         public bool HideSelection { get; set; }
+        public Infragistics.Win.DefaultableBoolean DrawsFocusRect { get; set; }
+        public bool HideSelection { get; set; }
     }
 }

@@ -11,8 +11,10 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
     public class UltraGridFilterUIProvider : Component
     {
         public Infragistics.Win.SupportDialogs.FilterUIProvider.TreeSettings TreeSettings { get; set; } = new Infragistics.Win.SupportDialogs.FilterUIProvider.TreeSettings();
-         public event Infragistics.Win.SupportDialogs.FilterUIProvider.AfterMenuPopulateEventHandler AfterMenuPopulate;
-         public event Infragistics.Win.SupportDialogs.FilterUIProvider.ButtonToolClickEventHandler ButtonToolClick;
-         public Infragistics.Win.SupportDialogs.FilterUIProvider.FilterUIProviderViewStyle ViewStyle { get; set; }
+        public event Infragistics.Win.SupportDialogs.FilterUIProvider.AfterMenuPopulateEventHandler AfterMenuPopulate;
+        public event Infragistics.Win.SupportDialogs.FilterUIProvider.ButtonToolClickEventHandler ButtonToolClick;
+        public Infragistics.Win.SupportDialogs.FilterUIProvider.FilterUIProviderViewStyle ViewStyle { get; set; }
+        public UltraGridFilterUIProvider() { }
+        public UltraGridFilterUIProvider(IContainer container) { container?.Add(this); }
     }
 }

@@ -10,6 +10,8 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 {
     public class UltraGridExcelExporter : Component
     {
-         public void Export(object p0, object p1) { }
+        public void Export(object p0, object p1) { }
+        public UltraGridExcelExporter() { }
+        public UltraGridExcelExporter(IContainer container) { container?.Add(this); }
     }
 }

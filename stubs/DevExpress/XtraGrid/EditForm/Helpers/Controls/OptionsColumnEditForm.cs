@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.EditForm.Helpers.Controls
 {
     public class OptionsColumnEditForm
     {
-         public DevExpress.Utils.DefaultBoolean Visible { get; set; }
+        public DevExpress.Utils.DefaultBoolean Visible { get; set; }
     }
 }

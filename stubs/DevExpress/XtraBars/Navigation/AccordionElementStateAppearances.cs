@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's AccordionElementStateAppearances (DevExpress is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Navigation
+{
+    public class AccordionElementStateAppearances
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's MaskProperties (DevExpress is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public class MaskProperties
+    {
+        public string EditMask { get; set; }
+        public DevExpress.XtraEditors.Mask.MaskType MaskType { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Infragistics's AxisItem (Infragistics is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.UltraChart.Resources.Appearance
+{
+    public class AxisItem
+    {
+        public int LineThickness { get; set; }
+        public object TickmarkInterval { get; set; }
+        public Infragistics.UltraChart.Shared.Styles.AxisTickStyle TickmarkStyle { get; set; }
+        public bool Visible { get; set; }
+    }
+}
