@@ -10,7 +10,7 @@ namespace Infragistics.Win
 {
     public class ValueListItem
     {
-        public string DataValue { get; set; }
+        public object DataValue { get; set; }
         public string DisplayText { get; set; }
         public ValueListItem() { }
         public ValueListItem(object dataValue) { DataValue = dataValue; DisplayText = dataValue?.ToString(); }
