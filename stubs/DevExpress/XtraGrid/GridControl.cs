@@ -18,12 +18,15 @@ namespace DevExpress.XtraGrid
         public void ExportToXls(object p0, object p1) { }
         public void ExportToXlsx(object p0, object p1) { }
         public event EventHandler FocusedViewChanged;
-        public int InvalidRowHandle { get; set; }
+
         public event EventHandler Load;
-        public object MainView { get; set; }
+        public DevExpress.XtraGrid.Views.Base.BaseView MainView { get; set; }
         public object MenuManager { get; set; }
         public void PrintDialog() { }
         public void RefreshDataSource() { }
         public bool ShowOnlyPredefinedDetails { get; set; }
+        public const int NewItemRowHandle = int.MinValue + 1;
+        protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); MainView?.RefreshData(); }
+        public const int InvalidRowHandle = int.MinValue;
     }
 }

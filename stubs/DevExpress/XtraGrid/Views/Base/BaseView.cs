@@ -10,14 +10,30 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class BaseView : Component
     {
-        public DevExpress.XtraGrid.GridControl GridControl { get; set; }
+        private GridControl _grid;
+
+        /// <summary>The grid this view shows; setting it makes this view the grid's main view.</summary>
+        public GridControl GridControl
+        {
+            get => _grid;
+            set { _grid = value; if (value != null && value.MainView == null) value.MainView = this; OnDataSourceChanged(); }
+        }
+
+        public string Name { get; set; }
+
+        /// <summary>Rows the view holds, read from the grid's data source.</summary>
+        public virtual int RowCount => 0;
+
+        public virtual void PostEditor() { }
+
+        public virtual void RefreshData() => OnDataSourceChanged();
+
+        /// <summary>Called when the grid's data source is set or changes.</summary>
+        protected internal virtual void OnDataSourceChanged() { }
+
         public object DetailLevel { get; set; }
-        public bool Name { get; set; }
-        public void PostEditor() { }
-        public object RefreshData() => null;
         public object RestoreLayoutFromStream(object p0, object p1) => null;
         public void RestoreLayoutFromXml(object p0, object p1) { }
-        public int RowCount { get; set; }
         public void SaveLayoutToStream(object p0, object p1) { }
         public void SaveLayoutToXml(object p0, object p1) { }
     }

@@ -12,7 +12,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public object OldValue { get; set; }
-        public bool RowHandle { get; set; }
+        public int RowHandle { get; set; }
         public object Value { get; set; }
+        public CellValueChangedEventArgs(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
     }
 }

@@ -1,20 +1,209 @@
-// Stand-in for DevExpress's ColumnView (DevExpress is not served): a BaseView; only called members.
+// Stand-in for DevExpress's ColumnView (DevExpress is not served): a BaseView over the grid's data source; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    /// <summary>
+    /// Row handles are the indexes of the rows in the data source (no grouping or sorting is
+    /// applied), so handle i is row i. Focus, selection and cell values work on those rows.
+    /// </summary>
     public class ColumnView : BaseView
     {
+        private int _focused = global::DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        private readonly SortedSet<int> _selected = new SortedSet<int>();
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedRowObjectChangedEventHandler FocusedRowObjectChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+
         public string ActiveFilterString { get; set; }
-        public int FocusedRowHandle { get; set; }
-        public bool GetFocusedRow() => false;
-        public object GetVisibleIndex(object p0) => null;
-        public object GetVisibleRowHandle(object p0) => null;
-        public object LocateByValue(string p0, object p1) => null;
+
+        /// <summary>The rows of the grid's data source: a list, a list source (a DataTable gives its DefaultView) or a binding source.</summary>
+        protected IList Rows
+        {
+            get
+            {
+                object source = GridControl?.DataSource;
+                if (source is IListSource listSource) return listSource.GetList();
+                return source as IList ?? Array.Empty<object>();
+            }
+        }
+
+        public override int RowCount => Rows.Count;
+
+        public int DataRowCount => Rows.Count;
+
+        public int SelectedRowsCount => _selected.Count;
+
+        public int FocusedRowHandle
+        {
+            get => _focused;
+            set
+            {
+                int handle = IsDataRow(value) ? value : global::DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+                if (handle == _focused) return;
+                int previous = _focused;
+                _focused = handle;
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+                FocusedRowObjectChanged?.Invoke(this, new FocusedRowObjectChangedEventArgs(handle, GetRow(handle)));
+            }
+        }
+
+        protected internal override void OnDataSourceChanged()
+        {
+            _selected.Clear();
+            int count = Rows.Count;
+            if (count == 0) FocusedRowHandle = global::DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+            else if (!IsDataRow(_focused)) FocusedRowHandle = 0;
+            else
+            {
+                // The same handle may now hold another object; listeners are told of the row it shows.
+                FocusedRowObjectChanged?.Invoke(this, new FocusedRowObjectChangedEventArgs(_focused, GetRow(_focused)));
+            }
+        }
+
+        public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < Rows.Count;
+
+        public bool IsGroupRow(int rowHandle) => false;
+
+        public bool IsNewItemRow(int rowHandle) => rowHandle == global::DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+
+        public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);
+
+        public object GetRow(int rowHandle) => IsDataRow(rowHandle) ? Rows[rowHandle] : null;
+
+        public object GetFocusedRow() => GetRow(_focused);
+
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
+
+        public int GetRowHandle(int dataSourceIndex) => IsDataRow(dataSourceIndex) ? dataSourceIndex : global::DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+
+        public int GetVisibleIndex(int rowHandle) => IsDataRow(rowHandle) ? rowHandle : -1;
+
+        public int GetVisibleRowHandle(int visibleIndex) => GetRowHandle(visibleIndex);
+
+        public int GetDataSourceRowIndex(int rowHandle) => IsDataRow(rowHandle) ? rowHandle : -1;
+
+        /// <summary>The handle of the first row whose field equals the value, or InvalidRowHandle.</summary>
+        public int LocateByValue(string fieldName, object value)
+        {
+            for (int i = 0; i < Rows.Count; i++)
+                if (Equals(Normalize(ReadField(Rows[i], fieldName)), Normalize(value))) return i;
+            return global::DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        }
+
+        public int FindRow(object row)
+        {
+            int i = Rows.IndexOf(row);
+            return i >= 0 ? i : global::DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        }
+
+        public object GetRowCellValue(int rowHandle, string fieldName) => ReadField(GetRow(rowHandle), fieldName);
+
+        public object GetRowCellValue(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => ReadField(GetRow(rowHandle), column?.FieldName);
+
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(_focused, fieldName);
+
+        public object GetFocusedRowCellValue(DevExpress.XtraGrid.Columns.GridColumn column) => GetRowCellValue(_focused, column);
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetCell(rowHandle, fieldName, null, value);
+
+        public void SetRowCellValue(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, object value) => SetCell(rowHandle, column?.FieldName, column, value);
+
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(_focused, fieldName, value);
+
+        private void SetCell(int rowHandle, string fieldName, DevExpress.XtraGrid.Columns.GridColumn column, object value)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null || string.IsNullOrEmpty(fieldName)) return;
+            PropertyDescriptor property = TypeDescriptor.GetProperties(row)[fieldName];
+            if (property == null || property.IsReadOnly) return;
+            Type target = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            object converted = value == null || value is DBNull ? null : (target.IsInstanceOfType(value) ? value : Convert.ChangeType(value, target));
+            property.SetValue(row, converted);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column ?? ColumnFor(fieldName), converted));
+        }
+
+        /// <summary>The view's column for a field, where the view keeps columns.</summary>
+        protected virtual DevExpress.XtraGrid.Columns.GridColumn ColumnFor(string fieldName) => null;
+
+        private static object ReadField(object row, string fieldName)
+        {
+            if (row == null || string.IsNullOrEmpty(fieldName)) return null;
+            PropertyDescriptor property = TypeDescriptor.GetProperties(row)[fieldName];
+            return property?.GetValue(row);
+        }
+
+        private static object Normalize(object value)
+        {
+            if (value == null || value is DBNull) return null;
+            if (value is IConvertible && !(value is string) && !(value is bool) && !(value is DateTime) && !(value is Enum))
+                return Convert.ToDecimal(value);
+            return value;
+        }
+
+        public int[] GetSelectedRows() => _selected.Count > 0 ? _selected.ToArray() : (IsDataRow(_focused) ? new[] { _focused } : new int[0]);
+
+        public void SelectRow(int rowHandle)
+        {
+            if (IsDataRow(rowHandle) && _selected.Add(rowHandle)) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
+        }
+
+        public void UnselectRow(int rowHandle)
+        {
+            if (_selected.Remove(rowHandle)) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
+        }
+
+        public void ClearSelection()
+        {
+            if (_selected.Count == 0) return;
+            _selected.Clear();
+            SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
+        }
+
+        public bool IsRowSelected(int rowHandle) => _selected.Contains(rowHandle);
+
+        public void DeleteRow(int rowHandle)
+        {
+            if (!IsDataRow(rowHandle)) return;
+            IList rows = Rows;
+            if (rows.IsReadOnly || rows.IsFixedSize) return;
+            rows.RemoveAt(rowHandle);
+            _selected.Clear();
+            if (!IsDataRow(_focused)) FocusedRowHandle = rows.Count > 0 ? rows.Count - 1 : global::DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        }
+
+        public void DeleteSelectedRows()
+        {
+            foreach (int handle in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(handle);
+        }
+
+        public bool UpdateCurrentRow() => true;
+
+        public void CloseEditor() { }
+
+        public void RefreshRow(int rowHandle) { }
+
+        public void InvalidateRow(int rowHandle) { }
+
+        public void BeginUpdate() { }
+
+        public void EndUpdate() { }
+
+        public void BeginSort() { }
+
+        public void EndSort() { }
+
+        public void ExpandAllGroups() { }
+
+        public void CollapseAllGroups() { }
     }
 }

@@ -10,6 +10,8 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class FocusedRowObjectChangedEventArgs : EventArgs
     {
-        public bool Row { get; set; }
+        public object Row { get; set; }
+        public FocusedRowObjectChangedEventArgs(int focusedRowHandle, object row) { FocusedRowHandle = focusedRowHandle; Row = row; }
+        public int FocusedRowHandle { get; set; }
     }
 }

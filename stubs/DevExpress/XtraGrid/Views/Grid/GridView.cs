@@ -27,67 +27,37 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Grid.GridOptionsView OptionsView { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsView();
         public DevExpress.XtraGrid.Columns.GridColumnSortInfoCollection SortInfo { get; } = new DevExpress.XtraGrid.Columns.GridColumnSortInfoCollection();
         public object ActiveEditor { get; set; }
-        public string ActiveFilterString { get; set; }
         public void ApplyFindFilter(string p0) { }
         public event DevExpress.XtraGrid.Views.Base.RowAllowEventHandler BeforeLeaveRow;
         public void BeginSelection() { }
-        public void BeginSort() { }
-        public void BeginUpdate() { }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public object CalcHitInfo(object p0) => null;
-        public event DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChanged;
         public void ClearColumnsFilter() { }
-        public void ClearSelection() { }
         public void ClearSorting() { }
-        public void CloseEditor() { }
-        public object CollapseAllGroups() => null;
         public event DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event EventHandler CustomDrawCell;
         public event DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler CustomDrawGroupRow;
         public event DevExpress.XtraGrid.Views.Base.RowFilterEventHandler CustomRowFilter;
         public event DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler CustomUnboundColumnData;
         public System.Drawing.Rectangle CustomizationFormBounds { get; set; }
-        public int DataRowCount { get; set; }
-        public void DeleteRow(object p0) { }
-        public void DeleteSelectedRows() { }
         public int DetailHeight { get; set; }
         public event System.EventHandler DoubleClick;
         public object EditingValueModified { get; set; }
         public void EndSelection() { }
-        public void EndSort() { }
-        public void EndUpdate() { }
-        public object ExpandAllGroups() => null;
         public string FindFilterText { get; set; }
-        public object FocusedColumn { get; set; }
-        public event DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler FocusedRowChanged;
-        public DevExpress.XtraGrid.GridControl FocusedRowHandle { get; set; }
-        public event DevExpress.XtraGrid.Views.Base.FocusedRowObjectChangedEventHandler FocusedRowObjectChanged;
         public object GetChildRowCount(object p0) => null;
         public object GetChildRowHandle(object p0, object p1) => null;
-        public bool GetFocusedRow() => false;
-        public object GetFocusedRowCellValue(string p0) => null;
         public object GetGroupRowValue(object p0) => null;
-        public bool GetRow(object p0) => false;
-        public object GetRowCellValue(object p0, string p1) => null;
-        public object GetRowHandle(object p0) => null;
-        public object GetSelectedRows() => null;
         public object GetViewInfo() => null;
-        public object GetVisibleIndex(object p0) => null;
-        public object GetVisibleRowHandle(object p0) => null;
         public int GroupCount { get; set; }
         public string GroupFormat { get; set; }
         public void HideLoadingPanel() { }
         public event DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler InitNewRow;
-        public object InvalidateRow(object p0) => null;
-        public bool IsDataRow(object p0) => false;
         public bool IsEditorFocused { get; set; }
-        public bool IsGroupRow(object p0) => false;
-        public bool IsNewItemRow(object p0) => false;
         public event System.Windows.Forms.KeyEventHandler KeyDown;
         public event System.Windows.Forms.KeyEventHandler KeyUp;
         public void LayoutChanged() { }
         public bool LoadingPanelVisible { get; set; }
-        public object LocateByValue(string p0, object p1) => null;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowEmptyEventHandler MasterRowEmpty;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventHandler MasterRowGetChildList;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
@@ -98,27 +68,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string NewItemRowText { get; set; }
         public void PopulateColumns(object p0) { }
         public event DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler PopupMenuShowing;
-        public object PostEditor() => null;
-        public void RefreshData() { }
-        public void RefreshRow(object p0) { }
         public event DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyle;
         public event DevExpress.XtraGrid.Views.Grid.RowClickEventHandler RowClick;
-        public bool RowCount { get; set; }
         public event DevExpress.Data.RowDeletedEventHandler RowDeleted;
         public event DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler RowStyle;
         public event DevExpress.XtraGrid.Views.Base.RowObjectEventHandler RowUpdated;
-        public object SelectRow(object p0) => null;
-        public bool SelectedRowsCount { get; set; }
-        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
-        public void SetRowCellValue(object p0, object p1, object p2) { }
         public void ShowCustomization() { }
         public object ShowEditForm() => null;
         public void ShowEditor() { }
         public void ShowLoadingPanel() { }
         public event System.ComponentModel.CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
-        public object UnselectRow(object p0) => null;
-        public void UpdateCurrentRow() { }
         public event DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler ValidateRow;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
     }
