@@ -13,5 +13,6 @@ namespace DevExpress.XtraBars
         public object ScreenBounds { get; set; }
         public object Item { get; set; }
         public string Caption { get; set; }
+        public bool BeginGroup { get; set; }
     }
 }

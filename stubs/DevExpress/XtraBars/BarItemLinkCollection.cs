@@ -10,5 +10,7 @@ namespace DevExpress.XtraBars
 {
     public class BarItemLinkCollection : List<BarItemLink>
     {
+        public BarItemLink Add(BarItem item) { var link = new BarItemLink { Item = item }; Add(link); return link; }
+        public BarItemLink Add(BarItem item, bool beginGroup) { var link = new BarItemLink { Item = item, BeginGroup = beginGroup }; Add(link); return link; }
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class GridColumnCollection : List<DevExpress.XtraGrid.Columns.GridColumn>
     {
-        public object AddField(object p0) => null;
-        public object ColumnByFieldName(object p0) => null;
+        public GridColumn ColumnByFieldName(string fieldName) => Find(c => c.FieldName == fieldName);
+        public GridColumn AddField(string fieldName) { var column = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(column); return column; }
     }
 }

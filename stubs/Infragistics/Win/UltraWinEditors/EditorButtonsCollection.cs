@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class EditorButtonsCollection : List<Infragistics.Win.UltraWinEditors.EditorButton>
     {
+        public EditorButton this[string key] => Find(b => b.Key == key);
     }
 }

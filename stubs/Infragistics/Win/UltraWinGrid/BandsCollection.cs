@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class BandsCollection : List<Infragistics.Win.UltraWinGrid.UltraGridBand>
     {
+        public UltraGridBand this[string key] => Find(b => b.Key == key);
     }
 }

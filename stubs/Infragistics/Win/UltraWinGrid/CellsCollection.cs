@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class CellsCollection : List<Infragistics.Win.UltraWinGrid.UltraGridCell>
     {
+        public UltraGridCell this[string key] => Find(c => c.Column?.Key == key);
+        public UltraGridCell this[UltraGridColumn column] => Find(c => c.Column == column);
     }
 }

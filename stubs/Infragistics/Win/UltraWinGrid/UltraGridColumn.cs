@@ -24,8 +24,8 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Hidden { get; set; }
         public bool IsGroupByColumn { get; set; }
         public bool IsVisibleInLayout { get; set; }
-        public bool Key { get; set; }
         public ColumnStyle Style { get; set; }
         public int Width { get; set; }
+        public string Key { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class UltraTabsCollection : List<Infragistics.Win.UltraWinTabControl.UltraTab>
     {
+        public UltraTab this[string key] => Find(t => t.Key == key);
     }
 }

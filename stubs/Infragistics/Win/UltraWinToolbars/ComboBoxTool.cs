@@ -14,7 +14,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.ValueList ValueList { get; set; }
         public bool AutoComplete { get; set; }
         public Infragistics.Win.DropDownStyle DropDownStyle { get; set; }
-        public bool SelectedIndex { get; set; }
+        public int SelectedIndex { get; set; }
         public ComboBoxTool() { }
         public ComboBoxTool(string key) : base(key) { }
     }

@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class FontListTool : ComboBoxTool
     {
-        public bool SelectedIndex { get; set; }
+        public int SelectedIndex { get; set; }
         public string Text { get; set; }
         public FontListTool() { }
         public FontListTool(string key) : base(key) { }

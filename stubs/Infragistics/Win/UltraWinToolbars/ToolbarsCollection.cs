@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ToolbarsCollection : List<Infragistics.Win.UltraWinToolbars.UltraToolbar>
     {
+        public UltraToolbar this[string key] => Find(t => t.Key == key);
     }
 }

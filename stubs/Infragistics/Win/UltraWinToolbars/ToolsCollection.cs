@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ToolsCollection : List<Infragistics.Win.UltraWinToolbars.ToolBase>
     {
+        public ToolBase this[string key] => Find(t => t.Key == key);
     }
 }

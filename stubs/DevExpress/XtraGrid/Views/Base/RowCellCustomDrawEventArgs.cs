@@ -15,6 +15,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public Graphics Graphics { get; set; }
         public void DefaultDraw() { }
         public bool Handled { get; set; }
-        public bool RowHandle { get; set; }
+        public int RowHandle { get; set; }
     }
 }

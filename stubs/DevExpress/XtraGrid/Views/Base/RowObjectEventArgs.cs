@@ -11,6 +11,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class RowObjectEventArgs : EventArgs
     {
         public bool Row { get; set; }
-        public bool RowHandle { get; set; }
+        public int RowHandle { get; set; }
     }
 }

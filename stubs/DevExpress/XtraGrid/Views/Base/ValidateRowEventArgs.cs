@@ -11,7 +11,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ValidateRowEventArgs : EventArgs
     {
         public string ErrorText { get; set; }
-        public bool RowHandle { get; set; }
+        public int RowHandle { get; set; }
         public bool Valid { get; set; }
     }
 }

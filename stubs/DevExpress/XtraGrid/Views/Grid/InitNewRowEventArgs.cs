@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class InitNewRowEventArgs : EventArgs
     {
-        public bool RowHandle { get; set; }
+        public int RowHandle { get; set; }
     }
 }

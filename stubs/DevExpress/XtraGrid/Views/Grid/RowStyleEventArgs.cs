@@ -11,6 +11,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class RowStyleEventArgs : EventArgs
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public bool RowHandle { get; set; }
+        public int RowHandle { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InColumn { get; set; }
         public bool InColumnPanel { get; set; }
         public bool InRow { get; set; }
-        public bool RowHandle { get; set; }
+        public int RowHandle { get; set; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
     }
 }
