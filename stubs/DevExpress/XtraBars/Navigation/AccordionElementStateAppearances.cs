@@ -10,5 +10,6 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class AccordionElementStateAppearances
     {
+        public DevExpress.Utils.AppearanceObject Default { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

@@ -30,5 +30,9 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get; set; }
         public string FieldName { get; set; }
         public object GetCaption() => null;
+        public object ClearFilter() => null;
+        public DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
+        public int SortIndex { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
     }
 }

@@ -12,5 +12,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public string DisplayFormat { get; set; }
         public object SummaryType { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.UltraWinGrid.UltraGridColumn SourceColumn { get; set; }
     }
 }

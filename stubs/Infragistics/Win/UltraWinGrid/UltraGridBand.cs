@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index { get; set; }
         public string Key { get; set; }
         public void PerformAutoResizeColumns(bool p0, object p1, bool p2) { }
+        public int AutoPreviewMaxLines { get; set; }
     }
 }

@@ -46,5 +46,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
         public Infragistics.Win.UltraWinGrid.SupportDataErrorInfo SupportDataErrorInfo { get; set; }
         public Infragistics.Win.UltraWinGrid.TipStyle TipStyleHeader { get; set; }
+        public int RowSizingAutoMaxLines { get; set; }
     }
 }

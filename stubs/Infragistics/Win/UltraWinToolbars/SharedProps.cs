@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Visible { get; set; }
         public int Width { get; set; }
         public Infragistics.Win.UltraWinToolbars.AppearancesSmall AppearancesSmall { get; set; } = new Infragistics.Win.UltraWinToolbars.AppearancesSmall();
+        public bool Enabled { get; set; }
     }
 }

@@ -20,5 +20,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupedColumns { get; set; }
         public bool ShowIndicator { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowVerticalLines { get; set; }
+        public object GroupFooterShowMode { get; set; }
+        public int RowAutoHeight { get; set; }
     }
 }

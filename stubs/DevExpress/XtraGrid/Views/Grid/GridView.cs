@@ -81,5 +81,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler ShownEditor;
         public event DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler ValidateRow;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public object AddUnboundColumn() => null;
+        public object FocusedColumn { get; set; }
     }
 }

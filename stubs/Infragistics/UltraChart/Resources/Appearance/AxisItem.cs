@@ -14,5 +14,8 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public object TickmarkInterval { get; set; }
         public Infragistics.UltraChart.Shared.Styles.AxisTickStyle TickmarkStyle { get; set; }
         public bool Visible { get; set; }
+        public Infragistics.UltraChart.Resources.Appearance.AxisLabelAppearance Labels { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisLabelAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance MajorGridLines { get; set; } = new Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance MinorGridLines { get; set; } = new Infragistics.UltraChart.Resources.Appearance.GridlinesAppearance();
     }
 }
