@@ -602,6 +602,102 @@ namespace evneNix
 			}
 		}
 
+		/// <summary>The division shown; 0 while a new division is being entered.</summary>
+		private int DivisionID;
+
+		internal virtual UltraGrid UserGrantedGrid
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			get
+			{
+				return _UserGrantedGrid;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				UltraGrid tmpEvent = _UserGrantedGrid;
+				if (tmpEvent != null)
+				{
+					tmpEvent.AfterCellUpdate -= UserGrantedGrid_AfterCellUpdate;
+					tmpEvent.BeforeCellActivate -= UserGrantedGrid_BeforeCellActivate;
+				}
+
+				_UserGrantedGrid = value;
+				tmpEvent = _UserGrantedGrid;
+				if (tmpEvent != null)
+				{
+					tmpEvent.AfterCellUpdate += UserGrantedGrid_AfterCellUpdate;
+					tmpEvent.BeforeCellActivate += UserGrantedGrid_BeforeCellActivate;
+				}
+			}
+		}
+
+		internal virtual UltraGrid DropDownListGrid
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			get
+			{
+				return _DropDownListGrid;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				UltraGrid tmpEvent = _DropDownListGrid;
+				if (tmpEvent != null)
+				{
+					tmpEvent.AfterCellUpdate -= DropDownListGrid_AfterCellUpdate;
+					tmpEvent.AfterEnterEditMode -= DropDownListGrid_AfterEnterEditMode;
+					tmpEvent.AfterExitEditMode -= DropDownListGrid_AfterExitEditMode;
+					tmpEvent.AfterSelectChange -= DropDownListGrid_AfterSelectChange;
+					tmpEvent.DoubleClickRow -= DropDownListGrid_DoubleClickRow;
+				}
+
+				_DropDownListGrid = value;
+				tmpEvent = _DropDownListGrid;
+				if (tmpEvent != null)
+				{
+					tmpEvent.AfterCellUpdate += DropDownListGrid_AfterCellUpdate;
+					tmpEvent.AfterEnterEditMode += DropDownListGrid_AfterEnterEditMode;
+					tmpEvent.AfterExitEditMode += DropDownListGrid_AfterExitEditMode;
+					tmpEvent.AfterSelectChange += DropDownListGrid_AfterSelectChange;
+					tmpEvent.DoubleClickRow += DropDownListGrid_DoubleClickRow;
+				}
+			}
+		}
+
+		internal virtual UltraGrid DropDownListItemGrid
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			get
+			{
+				return _DropDownListItemGrid;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				UltraGrid tmpEvent = _DropDownListItemGrid;
+				if (tmpEvent != null)
+				{
+					tmpEvent.AfterCellUpdate -= DropDownListItemGrid_AfterCellUpdate;
+					tmpEvent.AfterEnterEditMode -= DropDownListItemGrid_AfterEnterEditMode;
+					tmpEvent.AfterExitEditMode -= DropDownListItemGrid_AfterExitEditMode;
+					tmpEvent.AfterSelectChange -= DropDownListItemGrid_AfterSelectChange;
+					tmpEvent.MouseUp -= DropDownListItemGrid_MouseUp;
+				}
+
+				_DropDownListItemGrid = value;
+				tmpEvent = _DropDownListItemGrid;
+				if (tmpEvent != null)
+				{
+					tmpEvent.AfterCellUpdate += DropDownListItemGrid_AfterCellUpdate;
+					tmpEvent.AfterEnterEditMode += DropDownListItemGrid_AfterEnterEditMode;
+					tmpEvent.AfterExitEditMode += DropDownListItemGrid_AfterExitEditMode;
+					tmpEvent.AfterSelectChange += DropDownListItemGrid_AfterSelectChange;
+					tmpEvent.MouseUp += DropDownListItemGrid_MouseUp;
+				}
+			}
+		}
+
 		/// <summary>
 		/// This grid template is built at field initialisation, which runs before the constructor
 		/// body. That is why it can be docked and added to pnlTaxableStates right after
