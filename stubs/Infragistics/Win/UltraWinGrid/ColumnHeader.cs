@@ -10,10 +10,10 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class ColumnHeader
     {
-        public Infragistics.Win.UltraWinToolbars.TextBoxTool Caption { get; set; }
         public DefaultableBoolean FixOnRight { get; set; }
         public bool Fixed { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinGrid.UltraGridColumn Column { get; set; }
+        public string Caption { get; set; }
     }
 }

@@ -38,5 +38,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public Infragistics.Win.UltraWinGrid.UpdateMode UpdateMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
     }
 }

@@ -13,7 +13,6 @@ namespace Infragistics.Win.UltraWinGrid
         public bool AutoPreviewEnabled { get; set; }
         public object AutoPreviewField { get; set; }
         public bool CardView { get; set; }
-        public object Columns { get; set; }
         public object ScrollTipField { get; set; }
         public Infragistics.Win.UltraWinGrid.UltraGridOverride Override { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridOverride();
         public Infragistics.Win.UltraWinGrid.SortedColumnsCollection SortedColumns { get; } = new Infragistics.Win.UltraWinGrid.SortedColumnsCollection();
@@ -22,5 +21,6 @@ namespace Infragistics.Win.UltraWinGrid
         public string Key { get; set; }
         public void PerformAutoResizeColumns(bool p0, object p1, bool p2) { }
         public int AutoPreviewMaxLines { get; set; }
+        public ColumnsCollection Columns { get; } = new ColumnsCollection();
     }
 }

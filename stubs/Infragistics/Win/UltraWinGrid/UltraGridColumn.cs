@@ -27,5 +27,11 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnStyle Style { get; set; }
         public int Width { get; set; }
         public string Key { get; set; }
+        public Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
+        public Infragistics.Win.AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
+        public Infragistics.Win.UltraWinGrid.CellClickAction CellClickAction { get; set; }
+        public object EditorComponent { get; set; }
+        public object ExcludeFromColumnChooser { get; set; }
+        public object ValueList { get; set; }
     }
 }
