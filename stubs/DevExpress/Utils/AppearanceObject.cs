@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+// Stand-in for DevExpress's AppearanceObject (DevExpress is not served): colours and text options a control takes when it is created.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -22,5 +23,17 @@ namespace DevExpress.Utils
         public void Reset() { }
         public DevExpress.Utils.AppearanceOptions Options { get; set; } = new DevExpress.Utils.AppearanceOptions();
         public DevExpress.Utils.TextOptions TextOptions { get; set; } = new DevExpress.Utils.TextOptions();
+        public Color ForeColor { get; set; }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+
+        internal void ApplyTo(Control control)
+        {
+            if (Options.UseBackColor) control.BackColor = BackColor;
+            if (Options.UseForeColor) control.ForeColor = ForeColor;
+            if (Options.UseTextOptions && control is Label label)
+                label.TextAlign = TextOptions.HAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter
+                    : TextOptions.HAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
+        }
     }
 }

@@ -5,4 +5,8 @@ namespace DevExpress.Utils
     {
         Default, Near, Center, Far
     }
+// Stand-in for DevExpress's HorzAlignment (DevExpress is not served).
+namespace DevExpress.Utils
+{
+    public enum HorzAlignment { Default, Near, Center, Far }
 }

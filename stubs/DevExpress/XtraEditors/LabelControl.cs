@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
@@ -16,5 +19,18 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None; }
+
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+
+        // Mono's Label leaves out a line taller than the label; the text is drawn clipped instead.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            string align = TextAlign.ToString();
+            using (var format = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = align.EndsWith("Center") ? StringAlignment.Center : align.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Near })
+            using (var brush = new SolidBrush(ForeColor))
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+        }
     }
 }

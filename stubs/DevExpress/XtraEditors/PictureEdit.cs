@@ -5,6 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+// Stand-in for DevExpress's PictureEdit (DevExpress is not served): a PictureBox showing the image set as its value.
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
@@ -14,5 +18,7 @@ namespace DevExpress.XtraEditors
         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
         public object EditValue { get; set; }
         public object StyleController { get; set; }
+        public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
+        public object EditValue { get => Image; set => Image = value as Image; }
     }
 }

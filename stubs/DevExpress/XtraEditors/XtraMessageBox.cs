@@ -1,5 +1,6 @@
 // Stand-in for DevExpress's XtraMessageBox (DevExpress is not served): the Windows Forms MessageBox; only called members.
 using System;
+// Stand-in for DevExpress's XtraMessageBox (DevExpress is not served): the Windows Forms message box.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
@@ -16,5 +17,6 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
     }
 }

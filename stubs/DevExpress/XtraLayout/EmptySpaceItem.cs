@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+// Stand-in for DevExpress's EmptySpaceItem (DevExpress is not served): an empty layout cell.
 namespace DevExpress.XtraLayout
 {
     public class EmptySpaceItem : BaseLayoutItem

@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+// Stand-in for DevExpress's LayoutControlGroup (DevExpress is not served): a group of layout items.
+using System.Collections.Generic;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraLayout
 {
@@ -28,5 +31,8 @@ namespace DevExpress.XtraLayout
         public string Text { get; set; }
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public bool GroupBordersVisible { get; set; } = true;
     }
 }

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+// Stand-in for DevExpress's LayoutControlItem (DevExpress is not served): the layout cell of one control.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraLayout
@@ -30,5 +31,6 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public int Width { get; set; }
+        public Control Control { get; set; }
     }
 }

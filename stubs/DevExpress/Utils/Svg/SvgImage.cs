@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+// Stand-in for DevExpress's SvgImage (DevExpress is not served): an image that nothing draws; the forms' images are missing.
 namespace DevExpress.Utils.Svg
 {
     public class SvgImage

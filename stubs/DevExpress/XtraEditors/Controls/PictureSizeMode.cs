@@ -7,4 +7,8 @@ namespace DevExpress.XtraEditors.Controls
         Zoom,
         Squeeze
     }
+// Stand-in for DevExpress's PictureSizeMode (DevExpress is not served).
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 }

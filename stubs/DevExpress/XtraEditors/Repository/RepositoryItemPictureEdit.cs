@@ -17,5 +17,19 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowMenu { get; set; }
         public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
+// Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): the settings of a PictureEdit.
+using System.ComponentModel;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemPictureEdit : ISupportInitialize
+    {
+        public BorderStyles BorderStyle { get; set; }
+        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public PictureSizeMode SizeMode { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
