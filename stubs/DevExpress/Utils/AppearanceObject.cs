@@ -1,32 +1,19 @@
-// Stand-in for DevExpress's AppearanceObject (DevExpress is not served): only called members.
+// Stand-in for DevExpress's AppearanceObject (DevExpress is not served): colours and text options a control takes when it is created.
+using System.Drawing;
+using System.Windows.Forms;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-// Stand-in for DevExpress's AppearanceObject (DevExpress is not served): colours and text options a control takes when it is created.
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
     public class AppearanceObject
     {
         public Color BackColor { get; set; }
-        public Color BorderColor { get; set; }
-        public Font Font { get; set; }
-        public int FontSizeDelta { get; set; }
-        public FontStyle FontStyleDelta { get; set; }
-        public Color ForeColor { get; set; }
-        public object GetBackBrush(object p0) => null;
-        public object GetForeBrush(object p0) => null;
-        public object GetStringFormat() => null;
-        public void Reset() { }
-        public DevExpress.Utils.AppearanceOptions Options { get; set; } = new DevExpress.Utils.AppearanceOptions();
-        public DevExpress.Utils.TextOptions TextOptions { get; set; } = new DevExpress.Utils.TextOptions();
         public Color ForeColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
-
         internal void ApplyTo(Control control)
         {
             if (Options.UseBackColor) control.BackColor = BackColor;
@@ -35,5 +22,13 @@ namespace DevExpress.Utils
                 label.TextAlign = TextOptions.HAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter
                     : TextOptions.HAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
         }
+        public Color BorderColor { get; set; }
+        public Font Font { get; set; }
+        public int FontSizeDelta { get; set; }
+        public FontStyle FontStyleDelta { get; set; }
+        public object GetBackBrush(object p0) => null;
+        public object GetForeBrush(object p0) => null;
+        public object GetStringFormat() => null;
+        public void Reset() { }
     }
 }

@@ -12,14 +12,10 @@ namespace DevExpress.Utils
 {
     public class AppearanceOptions
     {
-        public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
+        public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseFont { get; set; }
-        public bool UseTextOptions { get; set; }
     }
 }

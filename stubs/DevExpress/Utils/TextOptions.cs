@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's TextOptions (DevExpress is not served): only called members.
+// Stand-in for DevExpress's TextOptions (DevExpress is not served): the text alignment of an appearance.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-// Stand-in for DevExpress's TextOptions (DevExpress is not served): the text alignment of an appearance.
 namespace DevExpress.Utils
 {
     public class TextOptions

@@ -1,29 +1,24 @@
 // Stand-in for DevExpress's SimpleButton (DevExpress is not served): a Button; only called members.
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-using System.Windows.Forms;
-using DevExpress.LookAndFeel;
-using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
     public class SimpleButton : Button
     {
-        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
-        public object StyleController { get; set; }
-        public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public IStyleController StyleController { get; set; }
-
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

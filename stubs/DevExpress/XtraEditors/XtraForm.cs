@@ -1,22 +1,19 @@
 // Stand-in for DevExpress's XtraForm (DevExpress is not served): a Form; only called members.
 using System;
+using System.Windows.Forms;
+using DevExpress.Utils;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
-using System.Windows.Forms;
-using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
         public XtraForm() { IconOptions = new FormIconOptions(this); }
-
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; }
-
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
     }
 }

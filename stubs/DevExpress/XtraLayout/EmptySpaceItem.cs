@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's EmptySpaceItem (DevExpress is not served): a BaseLayoutItem; only called members.
+// Stand-in for DevExpress's EmptySpaceItem (DevExpress is not served): an empty layout cell.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-// Stand-in for DevExpress's EmptySpaceItem (DevExpress is not served): an empty layout cell.
 namespace DevExpress.XtraLayout
 {
     public class EmptySpaceItem : BaseLayoutItem

@@ -1,15 +1,19 @@
-// Stand-in for DevExpress's LayoutControl (DevExpress is not served): a Panel; only called members.
+// Stand-in for DevExpress's LayoutControl (DevExpress is not served): a Panel holding its controls where the designer placed them; no automatic layout.
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControl : Panel
+    public class LayoutControl : Panel, ISupportInitialize, IStyleController
     {
+        public LayoutControlGroup Root { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraLayout.HiddenItemsCollection HiddenItems { get; } = new DevExpress.XtraLayout.HiddenItemsCollection();
         public DevExpress.XtraLayout.ReadOnlyItemCollection Items { get; } = new DevExpress.XtraLayout.ReadOnlyItemCollection();
         public DevExpress.XtraLayout.OptionsCustomizationForm OptionsCustomizationForm { get; set; } = new DevExpress.XtraLayout.OptionsCustomizationForm();
@@ -19,19 +23,5 @@ namespace DevExpress.XtraLayout
         public void BeginUpdate() { }
         public object EndUpdate() => null;
         public object GetItemByControl(object p0) => null;
-        public object Root { get; set; }
-// Stand-in for DevExpress's LayoutControl (DevExpress is not served): a Panel holding its controls where the designer placed them; no automatic layout.
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-
-namespace DevExpress.XtraLayout
-{
-    public class LayoutControl : Panel, ISupportInitialize, IStyleController
-    {
-        public LayoutControlGroup Root { get; set; }
-
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 }

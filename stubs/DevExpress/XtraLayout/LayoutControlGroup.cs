@@ -1,28 +1,26 @@
-// Stand-in for DevExpress's LayoutControlGroup (DevExpress is not served): a BaseLayoutItem; only called members.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 // Stand-in for DevExpress's LayoutControlGroup (DevExpress is not served): a group of layout items.
 using System.Collections.Generic;
 using DevExpress.Utils;
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraLayout
 {
     public class LayoutControlGroup : BaseLayoutItem
     {
+        public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public bool GroupBordersVisible { get; set; } = true;
         public DevExpress.Utils.ImageOptions CaptionImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection();
-        public DevExpress.XtraLayout.LayoutGroupItemCollection Items { get; } = new DevExpress.XtraLayout.LayoutGroupItemCollection();
         public bool AllowHtmlStringInCaption { get; set; }
         public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
         public string CustomizationFormText { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutType DefaultLayoutType { get; set; }
-        public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool Enabled { get; set; }
-        public bool GroupBordersVisible { get; set; }
         public DevExpress.Utils.GroupElementLocation HeaderButtonsLocation { get; set; }
         public Point Location { get; set; }
         public string Name { get; set; }
@@ -31,8 +29,5 @@ namespace DevExpress.XtraLayout
         public string Text { get; set; }
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
-        public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
-        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
-        public bool GroupBordersVisible { get; set; } = true;
     }
 }

@@ -1,16 +1,16 @@
-// Stand-in for DevExpress's LayoutControlItem (DevExpress is not served): a BaseLayoutItem; only called members.
+// Stand-in for DevExpress's LayoutControlItem (DevExpress is not served): the layout cell of one control.
+using System.Windows.Forms;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-// Stand-in for DevExpress's LayoutControlItem (DevExpress is not served): the layout cell of one control.
-using System.Windows.Forms;
 
 namespace DevExpress.XtraLayout
 {
     public class LayoutControlItem : BaseLayoutItem
     {
+        public Control Control { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; set; } = new DevExpress.Utils.AppearanceObject();
         public Size MinSize { get; set; }
@@ -18,7 +18,6 @@ namespace DevExpress.XtraLayout
         public bool AllowHtmlStringInCaption { get; set; }
         public DevExpress.Utils.HorzAlignment ContentHorzAlignment { get; set; }
         public DevExpress.Utils.VertAlignment ContentVertAlignment { get; set; }
-        public object Control { get; set; }
         public string CustomizationFormText { get; set; }
         public bool Enabled { get; set; }
         public Point Location { get; set; }
@@ -31,6 +30,5 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public int Width { get; set; }
-        public Control Control { get; set; }
     }
 }

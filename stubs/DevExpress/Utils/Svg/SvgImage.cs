@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's SvgImage (DevExpress is not served): only called members.
+// Stand-in for DevExpress's SvgImage (DevExpress is not served): an image that nothing draws; the forms' images are missing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,10 +6,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-// Stand-in for DevExpress's SvgImage (DevExpress is not served): an image that nothing draws; the forms' images are missing.
 namespace DevExpress.Utils.Svg
 {
     public class SvgImage
     {
+
     }
 }

@@ -1,14 +1,14 @@
-// Stand-in for DevExpress's PictureSizeMode enum (DevExpress is not served): only the values the code names.
+// Stand-in for DevExpress's PictureSizeMode (DevExpress is not served).
+
 namespace DevExpress.XtraEditors.Controls
 {
     public enum PictureSizeMode
     {
         Clip,
+        Stretch,
         Zoom,
+        StretchHorizontal,
+        StretchVertical,
         Squeeze
     }
-// Stand-in for DevExpress's PictureSizeMode (DevExpress is not served).
-namespace DevExpress.XtraEditors.Controls
-{
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 }

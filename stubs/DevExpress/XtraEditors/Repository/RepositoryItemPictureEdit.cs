@@ -1,25 +1,11 @@
-// Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): a RepositoryItem; only called members.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
-namespace DevExpress.XtraEditors.Repository
-{
-    public class RepositoryItemPictureEdit : DevExpress.XtraEditors.Repository.RepositoryItem
-    {
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
-        public bool ReadOnly { get; set; }
-        public DevExpress.XtraEditors.Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public bool ShowMenu { get; set; }
-        public DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
-        public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
 // Stand-in for DevExpress's RepositoryItemPictureEdit (DevExpress is not served): the settings of a PictureEdit.
 using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -28,8 +14,11 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public PictureSizeMode SizeMode { get; set; }
-
         public void BeginInit() { }
         public void EndInit() { }
+        public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool ShowMenu { get; set; }
+        public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
     }
 }
