@@ -1,4 +1,4 @@
-// Stand-in for Infragistics's UltraGrid (Infragistics is not served): a DataGridView; only called members.
+// Stand-in for Infragistics's UltraGrid (Infragistics is not served): an UltraGridBase (a DataGridView); only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : DataGridView
+    public class UltraGrid : UltraGridBase
     {
         public Infragistics.Win.UltraWinGrid.UltraGridCell ActiveCell { get; set; }
         public Infragistics.Win.UltraWinGrid.UltraGridRow ActiveRow { get; set; }

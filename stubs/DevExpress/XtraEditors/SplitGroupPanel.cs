@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's SplitGroupPanel (DevExpress is not served): a Panel; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class SplitGroupPanel : Panel, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+        public string Text { get; set; }
+    }
+}
