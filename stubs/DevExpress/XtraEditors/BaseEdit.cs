@@ -11,5 +11,6 @@ namespace DevExpress.XtraEditors
     public class BaseEdit : TextBox
     {
         public object EditValue { get; set; }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

@@ -16,5 +16,6 @@ namespace DevExpress.XtraEditors
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

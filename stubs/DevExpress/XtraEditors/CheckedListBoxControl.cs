@@ -20,5 +20,6 @@ namespace DevExpress.XtraEditors
         public object SortOrder { get; set; }
         public object StyleController { get; set; }
         public object UnCheckAll() => null;
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

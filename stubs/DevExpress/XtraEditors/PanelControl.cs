@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors
 {
     public class PanelControl : Panel
     {
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

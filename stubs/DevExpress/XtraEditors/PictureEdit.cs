@@ -15,5 +15,6 @@ namespace DevExpress.XtraEditors
         public object EditValue { get => Image; set => Image = value as Image; }
         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
         public object StyleController { get; set; }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }
