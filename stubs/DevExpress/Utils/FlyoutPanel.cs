@@ -14,8 +14,8 @@ namespace DevExpress.Utils
         public DevExpress.Utils.FlyoutPanelButtonOptions OptionsButtonPanel { get; set; } = new DevExpress.Utils.FlyoutPanelButtonOptions();
         public int AnimationRate { get; set; }
         public object HidePopup() => null;
-        public object OwnerControl { get; set; }
         public object ShowBeakForm() => null;
         public void ShowPopup() { }
+        public Control OwnerControl { get; set; }
     }
 }

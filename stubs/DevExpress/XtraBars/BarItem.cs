@@ -11,7 +11,7 @@ namespace DevExpress.XtraBars
     public class BarItem : Component
     {
         public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
-        public DevExpress.XtraBars.BarItem Enabled { get; set; }
         public object Visibility { get; set; }
+        public bool Enabled { get; set; } = true;
     }
 }

@@ -10,7 +10,55 @@ namespace DevExpress.XtraEditors
 {
     public class BaseEdit : TextBox
     {
-        public object EditValue { get; set; }
+        private object _editValue;
+        private bool _syncing;
+
+        public event EventHandler EditValueChanged;
+        public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
+
+        /// <summary>The editor's value; the box shows it as text, and typing sets it from the text.</summary>
+        public virtual object EditValue
+        {
+            get => _editValue;
+            set
+            {
+                if (Equals(_editValue, value)) return;
+                var changing = new DevExpress.XtraEditors.Controls.ChangingEventArgs(_editValue, value);
+                EditValueChanging?.Invoke(this, changing);
+                if (changing.Cancel) return;
+                OldEditValue = _editValue;
+                _editValue = value;
+                _syncing = true;
+                try { Text = FormatEditValue(value); } finally { _syncing = false; }
+                IsModified = true;
+                OnEditValueChanged(EventArgs.Empty);
+            }
+        }
+
+        public object OldEditValue { get; private set; }
+
+        public bool IsModified { get; set; }
+
+        /// <summary>The text shown for a value.</summary>
+        protected virtual string FormatEditValue(object value) => value == null || value is DBNull ? "" : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
+
+        /// <summary>The value typed text stands for.</summary>
+        protected virtual object ParseEditText(string text) => text;
+
+        protected virtual void OnEditValueChanged(EventArgs e) => EditValueChanged?.Invoke(this, e);
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (_syncing) return;
+            object parsed = ParseEditText(Text);
+            if (Equals(parsed, _editValue)) return;
+            OldEditValue = _editValue;
+            _editValue = parsed;
+            IsModified = true;
+            OnEditValueChanged(EventArgs.Empty);
+        }
+
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

@@ -12,7 +12,6 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
-        public object EditValue { get; set; }
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public string ToolTip { get; set; }

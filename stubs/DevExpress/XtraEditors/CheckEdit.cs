@@ -11,11 +11,14 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : CheckBox
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
-        public object EditValue { get; set; }
-        public event System.EventHandler EditValueChanged;
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        private bool _syncing;
+        /// <summary>The box's value: its Checked state.</summary>
+        public object EditValue { get => Checked; set { _syncing = true; try { Checked = value is bool b ? b : (value != null && !(value is DBNull) && Convert.ToBoolean(value)); } finally { _syncing = false; } EditValueChanged?.Invoke(this, EventArgs.Empty); } }
+        public event EventHandler EditValueChanged;
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); if (!_syncing) EditValueChanged?.Invoke(this, e); }
     }
 }

@@ -15,11 +15,12 @@ namespace DevExpress.XtraEditors
         public int CheckedItemsCount { get; set; }
         public object GetItem(object p0) => null;
         public object GetItemValue(object p0) => null;
-        public bool ItemCount { get; set; }
         public event EventHandler ResetItemsCheck;
         public object SortOrder { get; set; }
         public object StyleController { get; set; }
         public object UnCheckAll() => null;
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public int ItemCount => Items.Count;
+        public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
     }
 }

@@ -12,8 +12,6 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit();
         public object Color { get; set; }
-        public object EditValue { get; set; }
-        public event System.EventHandler EditValueChanged;
         public object StyleController { get; set; }
     }
 }

@@ -12,9 +12,6 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemComboBox Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
         public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
-        public object EditValue { get; set; }
-        public event System.EventHandler EditValueChanged;
-        public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
         public object MenuManager { get; set; }
         public int SelectedIndex { get; set; }
         public event System.EventHandler SelectedIndexChanged;

@@ -10,9 +10,7 @@ namespace DevExpress.XtraEditors
 {
     public class LookUpEdit : ButtonEdit
     {
-        public object EditValue { get; set; }
         public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-        public event System.EventHandler EditValueChanged;
         public object GetColumnValue(string p0) => null;
         public object MenuManager { get; set; }
         public object StyleController { get; set; }

@@ -12,9 +12,6 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
         public string ErrorText { get; set; }
-        public object EditValue { get; set; }
-        public event System.EventHandler EditValueChanged;
-        public bool IsModified { get; set; }
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public string ToolTip { get; set; }

@@ -10,7 +10,6 @@ namespace DevExpress.XtraEditors
 {
     public class TimeEdit : TextEdit
     {
-        public object EditValue { get; set; }
         public new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
         public object MenuManager { get; set; }
         public object StyleController { get; set; }

@@ -22,6 +22,6 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.LayoutOptionsView OptionsView { get; set; } = new DevExpress.XtraLayout.LayoutOptionsView();
         public void BeginUpdate() { }
         public object EndUpdate() => null;
-        public object GetItemByControl(object p0) => null;
+        public LayoutControlItem GetItemByControl(Control control) => null;
     }
 }

@@ -11,5 +11,7 @@ namespace DevExpress.XtraEditors.Controls
     public class ChangingEventArgs : CancelEventArgs
     {
         public object NewValue { get; set; }
+        public object OldValue { get; set; }
+        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class ItemCheckEventArgs : EventArgs
     {
+        public CheckState State { get; set; }
         public int Index { get; set; }
-        public bool State { get; set; }
     }
 }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraGrid.Columns
         public void BestFit() { }
         public string Caption { get; set; }
         public object ColumnEdit { get; set; }
-        public bool ColumnType { get; set; }
         public object GetHeaderBestWidth() => null;
         public int MinWidth { get; set; }
         public string Name { get; set; }
@@ -34,5 +33,6 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
         public int SortIndex { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public Type ColumnType { get; set; } = typeof(object);
     }
 }

@@ -11,7 +11,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
-        public DateTime DisplayText { get; set; }
+        public string DisplayText { get; set; }
         public object Value { get; set; }
     }
 }
