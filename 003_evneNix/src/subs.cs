@@ -488,5 +488,51 @@ namespace evneNix
             var newimage = System.Drawing.Image.FromStream(r);
             return newimage;
         }
+            private const string RequiredMark = " *";
+
+        /// <summary>
+        /// Marks the editors' captions in the layout as required (a trailing " *") or clears the
+        /// mark. ValidateRequired checks the same editors.
+        /// </summary>
+        public static void SetRequired(DevExpress.XtraLayout.LayoutControl layout, IEnumerable<BaseEdit> editors, bool required = true)
+        {
+            foreach (BaseEdit editor in editors)
+            {
+                var item = layout?.GetItemByControl(editor);
+                if (item == null) continue;
+                string text = item.Text ?? "";
+                if (text.EndsWith(RequiredMark)) text = text.Substring(0, text.Length - RequiredMark.Length);
+                item.Text = required ? text + RequiredMark : text;
+            }
+        }
+
+        /// <summary>
+        /// True when every editor holds a value (hasValue decides, or non-blank text by default).
+        /// Each empty editor shows "This field is required" and the first one takes the focus.
+        /// </summary>
+        public static bool ValidateRequired(DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider provider, DevExpress.XtraLayout.LayoutControl layout, IEnumerable<BaseEdit> editors, Func<BaseEdit, bool> hasValue = null)
+        {
+            BaseEdit firstMissing = null;
+            foreach (BaseEdit editor in editors)
+            {
+                bool present = hasValue != null ? hasValue(editor) : !string.IsNullOrWhiteSpace(editor.EditValue?.ToString() ?? editor.Text);
+                editor.ErrorText = present ? "" : "This field is required";
+                if (!present && firstMissing == null) firstMissing = editor;
+            }
+            firstMissing?.Focus();
+            return firstMissing == null;
+        }
+
+        /// <summary>Shows a newly loaded record: the required editors start without error marks.</summary>
+        public static void Bind(object record, IEnumerable<BaseEdit> requiredEditors, DevExpress.XtraLayout.LayoutControl layout)
+        {
+            foreach (BaseEdit editor in requiredEditors) editor.ErrorText = "";
+        }
+
+        /// <summary>Sets the given editors read-only (or editable again).</summary>
+        public static void ReadOnly(DevExpress.XtraLayout.LayoutControl layout, bool readOnly, params BaseEdit[] editors)
+        {
+            foreach (BaseEdit editor in editors) editor.ReadOnly = readOnly;
+        }
     }
 }

@@ -10,7 +10,8 @@ namespace DevExpress.Utils
 {
     public class ContextItem
     {
-        public bool Name { get; set; }
         public ContextItemVisibility Visibility { get; set; }
+        public string Name { get; set; }
+        public object Clone() => MemberwiseClone();
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.Utils
 {
     public class ContextItemCollection : List<DevExpress.Utils.ContextItem>
     {
+        public new int Add(ContextItem item) { base.Add(item); return Count - 1; }
     }
 }

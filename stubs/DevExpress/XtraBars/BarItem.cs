@@ -13,5 +13,6 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public object Visibility { get; set; }
         public bool Enabled { get; set; } = true;
+        public string Name { get; set; }
     }
 }

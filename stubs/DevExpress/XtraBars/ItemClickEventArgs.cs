@@ -10,6 +10,6 @@ namespace DevExpress.XtraBars
 {
     public class ItemClickEventArgs : EventArgs
     {
-        public object Item { get; set; }
+        public BarItem Item { get; set; }
     }
 }

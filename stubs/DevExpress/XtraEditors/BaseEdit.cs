@@ -60,5 +60,7 @@ namespace DevExpress.XtraEditors
         }
 
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        /// <summary>The message shown beside the editor when its value is not accepted; empty when none.</summary>
+        public string ErrorText { get; set; } = "";
     }
 }

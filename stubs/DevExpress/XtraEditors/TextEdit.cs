@@ -11,7 +11,6 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-        public string ErrorText { get; set; }
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public string ToolTip { get; set; }

@@ -22,6 +22,20 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.LayoutOptionsView OptionsView { get; set; } = new DevExpress.XtraLayout.LayoutOptionsView();
         public void BeginUpdate() { }
         public object EndUpdate() => null;
-        public LayoutControlItem GetItemByControl(Control control) => null;
+        /// <summary>The layout item that holds the control, searched through the root group, its tabs and the hidden items.</summary>
+        public LayoutControlItem GetItemByControl(Control control)
+        {
+            var pending = new Stack<BaseLayoutItem>();
+            if (Root != null) pending.Push(Root);
+            foreach (var hidden in HiddenItems) pending.Push(hidden);
+            while (pending.Count > 0)
+            {
+                var item = pending.Pop();
+                if (item is LayoutControlItem controlItem && controlItem.Control == control) return controlItem;
+                if (item is LayoutControlGroup group) foreach (var child in group.Items) pending.Push(child);
+                if (item is TabbedControlGroup tabs) foreach (var page in tabs.TabPages) pending.Push(page);
+            }
+            return null;
+        }
     }
 }

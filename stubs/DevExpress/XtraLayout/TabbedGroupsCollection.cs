@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's TabbedGroupsCollection (DevExpress is not served): a list of LayoutControlGroup; only called members.
+// Stand-in for DevExpress's TabbedGroupsCollection (DevExpress is not served): a list of BaseLayoutItem; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraLayout
 {
-    public class TabbedGroupsCollection : List<DevExpress.XtraLayout.LayoutControlGroup>
+    public class TabbedGroupsCollection : List<DevExpress.XtraLayout.BaseLayoutItem>
     {
     }
 }

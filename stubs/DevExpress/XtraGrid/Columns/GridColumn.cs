@@ -19,10 +19,8 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; }
         public object ColumnEdit { get; set; }
         public object GetHeaderBestWidth() => null;
-        public int MinWidth { get; set; }
         public string Name { get; set; }
         public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
-        public Type UnboundDataType { get; set; }
         public string UnboundExpression { get; set; }
         public bool Visible { get; set; }
         public int VisibleIndex { get; set; }
@@ -34,5 +32,7 @@ namespace DevExpress.XtraGrid.Columns
         public int SortIndex { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
         public Type ColumnType { get; set; } = typeof(object);
+        public int MinWidth { get; set; }
+        public Type UnboundDataType { get; set; }
     }
 }

@@ -6,13 +6,15 @@ namespace Infragistics.Win.UltraWinGrid
     [Flags]
     public enum AllowMultiCellOperation
     {
-        None = 0,
-        Copy = 1,
-        CopyWithHeaders = 2,
-        Cut = 4,
-        Delete = 8,
-        Paste = 16,
-        Undo = 32,
-        Redo = 64
+        None,
+        Copy,
+        CopyWithHeaders,
+        Cut,
+        Delete,
+        Paste,
+        Undo,
+        Redo,
+        All,
+        Default
     }
 }

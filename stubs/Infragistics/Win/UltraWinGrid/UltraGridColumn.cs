@@ -19,7 +19,6 @@ namespace Infragistics.Win.UltraWinGrid
         public string ColumnChooserCaption { get; set; }
         public Type DataType { get; set; }
         public string Format { get; set; }
-        public bool Formula { get; set; }
         public GroupByMode GroupByMode { get; set; }
         public bool Hidden { get; set; }
         public bool IsGroupByColumn { get; set; }
@@ -33,5 +32,6 @@ namespace Infragistics.Win.UltraWinGrid
         public object EditorComponent { get; set; }
         public object ExcludeFromColumnChooser { get; set; }
         public object ValueList { get; set; }
+        public string Formula { get; set; }
     }
 }

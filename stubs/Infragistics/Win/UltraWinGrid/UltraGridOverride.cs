@@ -15,7 +15,6 @@ namespace Infragistics.Win.UltraWinGrid
         public bool AllowColSizing { get; set; }
         public Infragistics.Win.UltraWinGrid.AllowColSwapping AllowColSwapping { get; set; }
         public Infragistics.Win.DefaultableBoolean AllowDelete { get; set; }
-        public bool AllowMultiCellOperations { get; set; }
         public Infragistics.Win.DefaultableBoolean AllowRowFiltering { get; set; }
         public Infragistics.Win.UltraWinGrid.AllowRowSummaries AllowRowSummaries { get; set; }
         public Infragistics.Win.DefaultableBoolean AllowUpdate { get; set; }
@@ -31,7 +30,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.GroupBySummaryDisplayStyle GroupBySummaryDisplayStyle { get; set; }
         public Infragistics.Win.UltraWinGrid.HeaderClickAction HeaderClickAction { get; set; }
         public Infragistics.Win.HeaderStyle HeaderStyle { get; set; }
-        public bool MultiCellSelectionMode { get; set; }
         public Infragistics.Win.UltraWinGrid.RowSelectorHeaderStyle RowSelectorHeaderStyle { get; set; }
         public Infragistics.Win.UltraWinGrid.RowSelectorNumberStyle RowSelectorNumberStyle { get; set; }
         public Infragistics.Win.DefaultableBoolean RowSelectors { get; set; }
@@ -47,5 +45,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.SupportDataErrorInfo SupportDataErrorInfo { get; set; }
         public Infragistics.Win.UltraWinGrid.TipStyle TipStyleHeader { get; set; }
         public int RowSizingAutoMaxLines { get; set; }
+        public MultiCellSelectionMode MultiCellSelectionMode { get; set; }
+        public AllowMultiCellOperation AllowMultiCellOperations { get; set; }
     }
 }

@@ -14,5 +14,7 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.UltraWinListView.UltraListViewDetailsViewSettings ViewSettingsDetails { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewDetailsViewSettings();
         public event Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventHandler ItemCheckStateChanged;
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public new UltraListViewStyle View { get; set; }
+        public new UltraListViewItemsCollection Items { get; } = new UltraListViewItemsCollection();
     }
 }

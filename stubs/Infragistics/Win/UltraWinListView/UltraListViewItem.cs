@@ -12,10 +12,10 @@ namespace Infragistics.Win.UltraWinListView
     {
         public object Tag { get; set; }
         public CheckState CheckState { get; set; }
-        public object Clone() => null;
         public bool IsSelected { get; set; }
         public object Value { get; set; }
         public UltraListViewItem() { }
         public UltraListViewItem(object value) { Value = value; }
+        public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
     }
 }

@@ -14,7 +14,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsGetData { get; set; }
         public bool IsSetData { get; set; }
         public object Row { get; set; }
+        public int ListSourceRowIndex { get; set; }
+        public int ListSourceRow { get; set; }
         public object Value { get; set; }
-        public bool ValueType { get; set; }
+        public Type ValueType { get; set; }
     }
 }

@@ -31,11 +31,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Base.RowAllowEventHandler BeforeLeaveRow;
         public void BeginSelection() { }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public object CalcHitInfo(object p0) => null;
         public void ClearColumnsFilter() { }
         public void ClearSorting() { }
         public event DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
-        public event EventHandler CustomDrawCell;
         public event DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler CustomDrawGroupRow;
         public event DevExpress.XtraGrid.Views.Base.RowFilterEventHandler CustomRowFilter;
         public event DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler CustomUnboundColumnData;
@@ -62,8 +60,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventHandler MasterRowGetChildList;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
-        public event EventHandler MouseDown;
-        public event EventHandler MouseMove;
         public string Name { get; set; }
         public string NewItemRowText { get; set; }
         public void PopulateColumns(object p0) { }
@@ -83,5 +79,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public object AddUnboundColumn() => null;
         public object FocusedColumn { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point) => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point };
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseMove;
+        public event DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
     }
 }

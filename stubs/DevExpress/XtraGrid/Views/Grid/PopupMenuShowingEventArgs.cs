@@ -12,6 +12,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public new DevExpress.Utils.Menu.DXPopupMenu Menu { get; } = new DevExpress.Utils.Menu.DXPopupMenu();
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo HitInfo { get; set; }
-        public bool MenuType { get; set; }
+        public GridMenuType MenuType { get; set; }
     }
 }
