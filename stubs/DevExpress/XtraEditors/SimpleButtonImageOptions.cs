@@ -10,5 +10,7 @@ namespace DevExpress.XtraEditors
         public int ImageToTextIndent { get; set; }
         public SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
+        public Image Image { get; set; }
+        public ImageLocation Location { get; set; }
     }
 }

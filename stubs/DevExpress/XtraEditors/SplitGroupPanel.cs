@@ -14,5 +14,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
         public string Text { get; set; }
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public int MinSize { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions
     {
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
     }
 }

@@ -10,7 +10,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public class DXValidationProvider : Component
     {
-        public bool GetInvalidControls() => false;
         public void RemoveControlError(object p0) { }
         public void SetValidationRule(object p0, object p1) { }
         public bool Validate() => false;
@@ -18,5 +17,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public bool ValidateHiddenControls { get; set; }
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
+        public List<Control> GetInvalidControls() => new List<Control>();
     }
 }

@@ -10,5 +10,6 @@ namespace Infragistics.Win.UltraWinToolTip
 {
     public class UltraToolTipInfo
     {
+        public string ToolTipText { get; set; }
     }
 }

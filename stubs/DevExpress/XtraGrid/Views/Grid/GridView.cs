@@ -26,7 +26,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Grid.GridOptionsSelection OptionsSelection { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsSelection();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsView OptionsView { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsView();
         public DevExpress.XtraGrid.Columns.GridColumnSortInfoCollection SortInfo { get; } = new DevExpress.XtraGrid.Columns.GridColumnSortInfoCollection();
-        public object ActiveEditor { get; set; }
         public void ApplyFindFilter(string p0) { }
         public event DevExpress.XtraGrid.Views.Base.RowAllowEventHandler BeforeLeaveRow;
         public void BeginSelection() { }
@@ -83,5 +82,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseMove;
         public event DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; set; }
     }
 }

@@ -16,5 +16,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public Infragistics.UltraChart.Shared.Styles.TextOrientation Orientation { get; set; }
         public StringAlignment VerticalAlign { get; set; }
         public bool Visible { get; set; }
+        public Infragistics.UltraChart.Resources.Appearance.LabelLayoutAppearance Layout { get; set; } = new Infragistics.UltraChart.Resources.Appearance.LabelLayoutAppearance();
     }
 }
