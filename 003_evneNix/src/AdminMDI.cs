@@ -669,7 +669,7 @@ namespace evneNix
 
         private void mnuSalesGoals_Click(object sender, EventArgs e)
         {
-            var f = new ConfigureSalesGoals();
+            var f = new SalesGoals();
             f.Dock = DockStyle.Fill;
             fluentDesignFormContainer1.Controls.Clear();
             fluentDesignFormContainer1.Controls.Add(f);

@@ -534,5 +534,17 @@ namespace evneNix
         {
             foreach (BaseEdit editor in editors) editor.ReadOnly = readOnly;
         }
+            /// <summary>
+        /// Gives every user control inside the control, at any depth, the theme's background
+        /// (as UserControlBackgroundChanger does for one control).
+        /// </summary>
+        public static void ReccursiveColorChanger(Control ctl)
+        {
+            foreach (Control c in ctl.Controls)
+            {
+                if (c is UserControl userControl) UserControlBackgroundChanger(userControl);
+                ReccursiveColorChanger(c);
+            }
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's FluentDesignForm (DevExpress is not served): a Form; only called members.
+// Stand-in for DevExpress's FluentDesignForm (DevExpress is not served): an XtraForm; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,8 +8,13 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.FluentDesignSystem
 {
-    public class FluentDesignForm : Form
+    public class FluentDesignForm : DevExpress.XtraEditors.XtraForm
     {
          protected virtual bool ExtendNavigationControlToFormTitle => false;
+        /// <summary>The panel that shows the current screen; the designer docks it to fill the form.</summary>
+        public FluentDesignFormContainer ControlContainer { get; set; }
+        public FluentDesignFormControl FluentDesignFormControl { get; set; }
+        public Control NavigationControl { get; set; }
+        public DevExpress.XtraEditors.SurfaceMaterial SurfaceMaterial { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 {
     public class MdiTabGroup
     {
-        public object Tabs { get; set; }
+        public List<MdiTab> Tabs { get; } = new List<MdiTab>();
     }
 }

@@ -1,0 +1,16 @@
+// Stand-in for Infragistics's MdiTab (Infragistics is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinTabbedMdi
+{
+    public class MdiTab
+    {
+        public Form Form { get; set; }
+        public void Activate() => Form?.Activate();
+    }
+}
