@@ -128,12 +128,12 @@ namespace evneNix.CorporateDivision
             }
             // The order of this array fixes the walkthrough order and the "Step n of m" count;
             // every entry must also have a text in _guideText or the flyout lookup throws.
-            _guideSteps = new[] { guideDivisions, guideDivisionActions, guidmireVik, guideTabs, guideGeneral, guideAccounting, guideManufacturers, guideUsers, guideWebPortal };
+            _guideSteps = new[] { guideDivisions, guideDivisionActions, guideManage, guideTabs, guideGeneral, guideAccounting, guideManufacturers, guideUsers, guideWebPortal };
             _guideText = new Dictionary<Guide, (string Title, string Description)>
             {
                 [guideDivisions] = ("Divisions", "Every corporate division. Select one to edit it. Use Show Inactive in the ribbon to see divisions that have been deactivated."),
                 [guideDivisionActions] = ("Division Actions", "New starts a blank division, Save writes every tab at once and Cancel Changes discards your changes on every tab."),
-                [guidmireVik] = ("Manage", "Refresh reloads all divisions. Deactivate makes the selected division inactive without deleting anything. Show Credentials reveals the passwords on Users & Access and the QUATEREL and GlobalFG passwords in Manufacturer Integrations."),
+                [guideManage] = ("Manage", "Refresh reloads all divisions. Deactivate makes the selected division inactive without deleting anything. Show Credentials reveals the passwords on Users & Access and the QUATEREL and GlobalFG passwords in Manufacturer Integrations."),
                 [guideTabs] = ("Tabs", "Division Settings holds the division's general, accounting and manufacturer settings. Users & Access and Web Portal are on their own tabs."),
                 [guideGeneral] = ("Division Settings", "The division's name and company, sales tax, purchasing defaults, and project and sales options."),
                 [guideAccounting] = ("Accounting", "Default QuickBooks class, accounts and commission pay day for this division, QuickBooks Online or the QuickBooks Desktop company file, how QuickBooks handles sales tax and account breakdown, Reverse WIP and double time. Accounts are available once the division has been saved."),

@@ -442,7 +442,7 @@ namespace evneNix.My
 					try {
 						// Path is relative to the folder holding the executable, e.g. a theme
 						// "Modern" loads "<app folder>\Styles\Modern.isl".
-						StylmireVikr.Load(String.Format("{0}\\Styles\\{1}", this.Info.DirectoryPath, _Theme));
+						StyleManager.Load(String.Format("{0}\\Styles\\{1}", this.Info.DirectoryPath, _Theme));
 					} catch (Exception) {
 						Interaction.MsgBox(String.Format("Could not find the file {0}\\Styles\\{1}", this.Info.DirectoryPath, _Theme));
 					}

@@ -55,7 +55,7 @@ namespace evneNix.CorporateDivision.DropDownLists
 
                 // Only active accounts flagged for use are offered. Income and tax list receivable
                 // accounts, COGS lists payable accounts, and WIP and inventory list asset types.
-                List<EMAccount> active = _accounts.Where(a => a.Active && a.UseInMireVik).ToList();
+                List<EMAccount> active = _accounts.Where(a => a.Active && a.UseInEManage).ToList();
                 LookUpColumnInfo[] columns = new LookUpColumnInfo[]
                 {
                 new LookUpColumnInfo("AccountDisplayByNumber"),

@@ -47,7 +47,7 @@ namespace evneNix.CorporateDivision.DropDownLists
 
             // Inactive accounts and accounts without UseInMireVik are dropped for every box,
             // which is what makes stored IDs go unlisted.
-            accounts = accounts.Where(a => a.Active && a.UseInMireVik).ToList();
+            accounts = accounts.Where(a => a.Active && a.UseInEManage).ToList();
 
             LookUpColumnInfo[] columns =
             {

@@ -44,7 +44,7 @@ internal partial class ProjectTypeSettings : DevExpress.XtraEditors.XtraUserCont
         }
         // Only active accounts flagged UseInMireVik are offered; saved accounts outside this set
         // go through the unlisted path.
-        accounts = accounts.Where(a => a.Active && a.UseInMireVik).ToList();
+        accounts = accounts.Where(a => a.Active && a.UseInEManage).ToList();
 
         var accountColumns = new[] { new LookUpColumnInfo("AccountDisplayByNumber") };
         subs.LoadDevExpressDropDownProperties(cboIncomeAccount, accounts.Where(a => a.ReceivableAccount), accountColumns, "ID", "AccountDisplayByNumber");
