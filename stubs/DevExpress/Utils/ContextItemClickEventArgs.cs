@@ -12,6 +12,6 @@ namespace DevExpress.Utils
     {
         public DevExpress.Utils.ContextItem Item { get; set; }
         public Rectangle ScreenBounds { get; set; }
-        public bool DataItem { get; set; }
+        public object DataItem { get; set; }
     }
 }

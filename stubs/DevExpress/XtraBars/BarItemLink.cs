@@ -10,9 +10,9 @@ namespace DevExpress.XtraBars
 {
     public class BarItemLink
     {
-        public object ScreenBounds { get; set; }
         public object Item { get; set; }
         public string Caption { get; set; }
         public bool BeginGroup { get; set; }
+        public Rectangle ScreenBounds { get; set; }
     }
 }

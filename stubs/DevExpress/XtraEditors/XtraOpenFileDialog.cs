@@ -12,9 +12,9 @@ namespace DevExpress.XtraEditors
     {
         public string FileName { get; set; }
         public string Filter { get; set; }
-        public bool ShowDialog(object p0) => false;
         public string Title { get; set; }
         public XtraOpenFileDialog() { }
         public XtraOpenFileDialog(IContainer container) { container?.Add(this); }
+        public DialogResult ShowDialog(IWin32Window owner) { using (var dialog = new OpenFileDialog { Filter = Filter, Title = Title }) { var result = dialog.ShowDialog(owner); FileName = dialog.FileName; return result; } }
     }
 }

@@ -11,8 +11,8 @@ namespace Infragistics.Win
     public class ValueList
     {
         public Infragistics.Win.ValueListItemsCollection ValueListItems { get; } = new Infragistics.Win.ValueListItemsCollection();
-        public object Clone() => null;
         public ValueList() { }
         public ValueList(int key) { }
+        public ValueList Clone() { var copy = new ValueList(); copy.ValueListItems.AddRange(ValueListItems); return copy; }
     }
 }

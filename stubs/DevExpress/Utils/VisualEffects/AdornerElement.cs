@@ -10,7 +10,7 @@ namespace DevExpress.Utils.VisualEffects
 {
     public class AdornerElement
     {
-        public object Info { get; set; }
         public object TargetElement { get; set; }
+        public AdornerElementInfo Info { get; set; } = new AdornerElementInfo();
     }
 }

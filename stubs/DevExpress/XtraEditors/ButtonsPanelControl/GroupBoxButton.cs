@@ -10,5 +10,15 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class GroupBoxButton
     {
+        public GroupBoxButton() { }
+        public GroupBoxButton(string caption, bool isChecked, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, DevExpress.Utils.SuperToolTip superTip, bool useCaption, bool isLeft, bool visible, object tag, int visibleIndex) { Caption = caption; Checked = isChecked; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Tag = tag; }
+        public string Caption { get; set; }
+        public bool Checked { get; set; }
+        public ButtonImageOptions ImageOptions { get; set; }
+        public DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
+        public string ToolTip { get; set; }
+        public bool Enabled { get; set; }
+        public bool Visible { get; set; }
+        public object Tag { get; set; }
     }
 }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraGrid.Columns
         public void BestFit() { }
         public string Caption { get; set; }
         public object ColumnEdit { get; set; }
-        public object GetHeaderBestWidth() => null;
         public string Name { get; set; }
         public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
         public string UnboundExpression { get; set; }
@@ -34,5 +33,6 @@ namespace DevExpress.XtraGrid.Columns
         public Type ColumnType { get; set; } = typeof(object);
         public int MinWidth { get; set; }
         public Type UnboundDataType { get; set; }
+        public int GetHeaderBestWidth() => Math.Max(MinWidth, TextRenderer.MeasureText(Caption ?? FieldName ?? "", SystemFonts.DefaultFont).Width + 16);
     }
 }

@@ -11,5 +11,6 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraPictureBox : PictureBox
     {
         public Color BorderShadowColor { get; set; }
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

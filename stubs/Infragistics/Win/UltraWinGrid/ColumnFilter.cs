@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class ColumnFilter
     {
-        public object Column { get; set; }
-        public object FilterConditions { get; set; }
+        public UltraGridColumn Column { get; set; }
+        public List<FilterCondition> FilterConditions { get; } = new List<FilterCondition>();
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class GridItemBase
     {
+        public bool Selected { get; set; }
+        public UltraGridBand Band { get; set; }
     }
 }

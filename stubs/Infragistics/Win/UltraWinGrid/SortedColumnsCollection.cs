@@ -11,5 +11,6 @@ namespace Infragistics.Win.UltraWinGrid
     public class SortedColumnsCollection : List<Infragistics.Win.UltraWinGrid.UltraGridColumn>
     {
         public void RefreshSort(bool p0) { }
+        public void Add(UltraGridColumn column, bool descending, bool groupBy) => Add(column);
     }
 }

@@ -11,8 +11,8 @@ namespace Infragistics.Win.UltraWinGrid
     public class SummarySettings
     {
         public string DisplayFormat { get; set; }
-        public object SummaryType { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinGrid.UltraGridColumn SourceColumn { get; set; }
+        public SummaryType SummaryType { get; set; }
     }
 }

@@ -16,11 +16,11 @@ namespace Infragistics.Win.UltraWinGrid
         public object ScrollTipField { get; set; }
         public Infragistics.Win.UltraWinGrid.UltraGridOverride Override { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridOverride();
         public Infragistics.Win.UltraWinGrid.SortedColumnsCollection SortedColumns { get; } = new Infragistics.Win.UltraWinGrid.SortedColumnsCollection();
-        public object ColumnFilters { get; set; }
         public int Index { get; set; }
         public string Key { get; set; }
         public void PerformAutoResizeColumns(bool p0, object p1, bool p2) { }
         public int AutoPreviewMaxLines { get; set; }
         public ColumnsCollection Columns { get; } = new ColumnsCollection();
+        public List<ColumnFilter> ColumnFilters { get; } = new List<ColumnFilter>();
     }
 }

@@ -10,5 +10,8 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridBase : DataGridView
     {
+        public new RowsCollection Rows { get; } = new RowsCollection();
+        public UltraGridRow ActiveRow { get; set; }
+        public UltraGridRow GetRow(ChildRow child) => Rows.Count == 0 ? null : (child == ChildRow.First ? Rows[0] : Rows[Rows.Count - 1]);
     }
 }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGridColumn
+    public class UltraGridColumn : Infragistics.Win.CalcEngine.IFormulaProvider
     {
         public Infragistics.Win.UltraWinGrid.UltraGridBand Band { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridBand();
         public Infragistics.Win.Appearance CellAppearance { get; set; } = new Infragistics.Win.Appearance();

@@ -10,12 +10,12 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridRow
     {
-        public void Activate() { }
-        public object GetSibling(object p0) => null;
         public bool IsDataRow { get; set; }
         public bool Selected { get; set; }
         public Infragistics.Win.UltraWinGrid.UltraGridBand Band { get; set; }
         public Infragistics.Win.UltraWinGrid.CellsCollection Cells { get; } = new Infragistics.Win.UltraWinGrid.CellsCollection();
         public void Update() { }
+        public void Activate() { }
+        public UltraGridRow GetSibling(SiblingRow sibling) => null;
     }
 }

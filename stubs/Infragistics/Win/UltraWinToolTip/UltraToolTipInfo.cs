@@ -11,5 +11,10 @@ namespace Infragistics.Win.UltraWinToolTip
     public class UltraToolTipInfo
     {
         public string ToolTipText { get; set; }
+        public UltraToolTipInfo() { }
+        public UltraToolTipInfo(string toolTipText, Infragistics.Win.ToolTipImage toolTipImage, string toolTipTitle, Infragistics.Win.DefaultableBoolean enabled) { ToolTipText = toolTipText; ToolTipImage = toolTipImage; ToolTipTitle = toolTipTitle; Enabled = enabled; }
+        public Infragistics.Win.ToolTipImage ToolTipImage { get; set; }
+        public string ToolTipTitle { get; set; }
+        public Infragistics.Win.DefaultableBoolean Enabled { get; set; }
     }
 }

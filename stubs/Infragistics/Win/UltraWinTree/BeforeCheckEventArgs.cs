@@ -11,6 +11,6 @@ namespace Infragistics.Win.UltraWinTree
     public class BeforeCheckEventArgs : CancelEventArgs
     {
         public Infragistics.Win.UltraWinTree.UltraTreeNode TreeNode { get; set; }
-        public bool NewValue { get; set; }
+        public CheckState NewValue { get; set; }
     }
 }

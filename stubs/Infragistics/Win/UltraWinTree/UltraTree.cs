@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -10,8 +11,11 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class UltraTree : TreeView
     {
-        public object GetNodeByKey(string p0) => null;
         public Color ImageTransparentColor { get; set; }
         public Color NodeConnectorColor { get; set; }
+        public UltraTreeNode GetNodeByKey(string key) => Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;
+        public new event AfterNodeSelectEventHandler AfterSelect;
+        public new event AfterNodeChangedEventHandler AfterCheck;
+        public new event BeforeCheckEventHandler BeforeCheck;
     }
 }

@@ -11,7 +11,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class RowFilterEventArgs : EventArgs
     {
         public bool Handled { get; set; }
-        public bool ListSourceRow { get; set; }
+        public int ListSourceRow { get; set; }
         public bool Visible { get; set; }
     }
 }

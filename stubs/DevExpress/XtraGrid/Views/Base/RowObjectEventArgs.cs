@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class RowObjectEventArgs : EventArgs
     {
-        public bool Row { get; set; }
+        public object Row { get; set; }
         public int RowHandle { get; set; }
     }
 }

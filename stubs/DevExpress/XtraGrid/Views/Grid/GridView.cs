@@ -39,18 +39,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public System.Drawing.Rectangle CustomizationFormBounds { get; set; }
         public int DetailHeight { get; set; }
         public event System.EventHandler DoubleClick;
-        public object EditingValueModified { get; set; }
         public void EndSelection() { }
         public string FindFilterText { get; set; }
-        public object GetChildRowCount(object p0) => null;
-        public object GetChildRowHandle(object p0, object p1) => null;
         public object GetGroupRowValue(object p0) => null;
         public object GetViewInfo() => null;
         public int GroupCount { get; set; }
         public string GroupFormat { get; set; }
         public void HideLoadingPanel() { }
         public event DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler InitNewRow;
-        public bool IsEditorFocused { get; set; }
         public event System.Windows.Forms.KeyEventHandler KeyDown;
         public event System.Windows.Forms.KeyEventHandler KeyUp;
         public void LayoutChanged() { }
@@ -83,5 +79,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event MouseEventHandler MouseMove;
         public event DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; set; }
+        public int GetChildRowCount(int rowHandle) => 0;
+        public int GetChildRowHandle(int rowHandle, int childIndex) => DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public bool IsEditorFocused { get; set; }
+        public bool EditingValueModified { get; set; }
     }
 }

@@ -11,6 +11,6 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
     public class AfterMenuPopulateEventArgs : EventArgs
     {
         public Infragistics.Win.UltraWinGrid.ColumnFilter ColumnFilter { get; set; }
-        public object MenuItems { get; set; }
+        public IList<FilterTool> MenuItems { get; } = new List<FilterTool>();
     }
 }

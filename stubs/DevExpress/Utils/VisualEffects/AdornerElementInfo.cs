@@ -1,0 +1,15 @@
+// Stand-in for DevExpress's AdornerElementInfo (DevExpress is not served): a plain class; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils.VisualEffects
+{
+    public class AdornerElementInfo
+    {
+        public AdornerElementHeader Header { get; set; } = new AdornerElementHeader();
+    }
+}
