@@ -1,4 +1,4 @@
-// Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): what supplies formulas to the builder; no member is called yet.
+// Stand-in for Infragistics's IFormulaProvider (Infragistics is not served): what supplies formulas to the builder; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,6 +10,6 @@ namespace Infragistics.Win.CalcEngine
 {
     public interface IFormulaProvider
     {
-        public object Formula { get; set; }
+        string Formula { get; set; }
     }
 }
