@@ -31,12 +31,12 @@ using emanage.Library.XtraForms;
 using emanage.Settings.Theme;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using emanageDataAccess.Contexts;
-using emanageDataAccess.Entities;
-using emanageDataAccess.Entities.EMQuote;
-using emanageDataAccess.Entities.EMQuoteSetting;
-using emanageDataAccess.Entities.EMQuoteSettingsTemplate;
-using emanageDataAccess.Entities.EMSecurityObject;
+using jalvoTec.Contexts;
+using jalvoTec.Entities;
+using jalvoTec.Entities.EMQuote;
+using jalvoTec.Entities.EMQuoteSetting;
+using jalvoTec.Entities.EMQuoteSettingsTemplate;
+using jalvoTec.Entities.EMSecurityObject;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -46,7 +46,6 @@ using System.Globalization;
 using System.Windows.Forms;
 
 namespace mirevik {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class QuoteSettings : UserControl {
         /// <summary>
         /// Sets the remaining layout items, the spell checker and the control's own properties,

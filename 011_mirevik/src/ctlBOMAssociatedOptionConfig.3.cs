@@ -4,15 +4,15 @@ using mirevik;
 using mirevik.Updates;
 using mirevikControls;
 using mirevikControls.Models;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Enhancements;
-using mirevikDataAccess.KendoUI;
-using mirevikDataAccess.QuoteStatuses;
-using mirevikDataAccess.Repositories;
-using static mirevikDataAccess.Repositories.EMAssociatedPartRepository;
-using mirevikDataAccess.Services;
-using mirevikDataAccess.ViewModels;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Enhancements;
+using jalvoTec.KendoUI;
+using jalvoTec.QuoteStatuses;
+using jalvoTec.Repositories;
+using static jalvoTec.Repositories.EMAssociatedPartRepository;
+using jalvoTec.Services;
+using jalvoTec.ViewModels;
 using mirevikForms;
 using mirevikSecurity;
 using mirevikReports;
@@ -430,15 +430,6 @@ namespace mirevik
         {
             // Opens the help page in the default browser through the shell.
             Process.Start("https://docs.example/wiki/x/BYBFnw");
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -19,11 +19,11 @@ using mirevik.Engineering;
 using DevExpress.Utils;
 using DevExpress.XtraSpellChecker;
 using System.Data.OleDb;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.DataAccessLayer.DbQueries;
+using jalvoTec.BusinessObjects;
+using jalvoTec.DataAccessLayer.DbQueries;
 using mirevik.Import;
 using mirevik.Reports;
-using mirevikDataAccess.Repositories;
+using jalvoTec.Repositories;
 
 namespace mirevik.MasterParts.PartImport
 {
@@ -75,27 +75,6 @@ namespace mirevik.MasterParts.PartImport
                 // A missing or unreadable value leaves the check box as it is.
                 if (options.TryGetValue(key, out var value) && bool.TryParse(value, out var isChecked))
                     check.Checked = isChecked;
-            }
-        }
-
-        // Loaded here, and again right after a save
-        private async Task LoadMapsAsync(int? selectId)
-        {
-            maps = await runner.GetMapsAsync();
-
-            ImportSaveFile.populateMapList(cboSavedMap, maps);
-
-            // The flag stops the EditValueChanged handler from applying a map while the list is
-            // being reselected in code.
-            loadingMaps = true;
-            try
-            {
-                // A null id selects the "<NEW MAP>" entry instead of a saved map.
-                cboSavedMap.EditValue = (object)selectId ?? "<NEW MAP>";
-            }
-            finally
-            {
-                loadingMaps = false;
             }
         }
 
@@ -607,20 +586,7 @@ namespace mirevik.MasterParts.PartImport
         }
 
         #region Guides
-
-        // The order follows the import itself - source, then saved map, the field mapping,
-        // the matching options, inventory, validate, the results and finally the import
-        private Guide[] _guideSteps;
         private Dictionary<Guide, (string Title, string Description)> _guideText;
-
-        private int _currentGuideStep;
-
-        private PanelControl _guideFlyout;
-        private LabelControl _lblGuideTitle;
-        private LabelControl _lblGuideStep;
-        private LabelControl _lblGuideDescription;
-        private SimpleButton _btnGuideBack;
-        private SimpleButton _btnGuideNext;
 
         private void btnHelpGuide_Click(object sender, EventArgs e)
         {

@@ -5,9 +5,9 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace mirevik.MasterParts.PartImport
 {
@@ -61,24 +61,6 @@ namespace mirevik.MasterParts.PartImport
                 }
             }
             catch (Exception ex) { ShowError("Loading the map failed", ex); }
-        }
-
-        private async Task DeleteMapAsync()
-        {
-            EMImportSavedMap saved = cboSavedMap.EditValue as EMImportSavedMap;
-            if (saved == null) return;
-            if (XtraMessageBox.Show(this, "Delete the saved map '" + saved.Name + "'?",
-                "Delete Map", MessageBoxButtons.YesNo, MessageBoxIcon.Question)
-                != DialogResult.Yes) return;
-            try
-            {
-                using (var context = new EMDataContext())
-                    await new EMImportSavedMapRepository(context).DeleteAsync(saved.ID);
-                // The list is reloaded after deletion so the removed map disappears and nothing
-                // stays selected.
-                await LoadMapsAsync();
-            }
-            catch (Exception ex) { ShowError("Deleting the map failed", ex); }
         }
 
         private async Task LoadMapsAsync(int? selectId = null)

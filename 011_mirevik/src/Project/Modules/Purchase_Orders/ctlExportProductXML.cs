@@ -1,7 +1,7 @@
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using emanageDataAccess.Utils;
+using jalvoTec.Utils;
 using DevExpress.Data.NetCompatibility.Extensions;
 using System;
 using System.Collections.Generic;
@@ -24,7 +24,7 @@ namespace mirevik.Project.Modules.Purchase_Orders
         EMProject ParentProject;
         List<EMVendorPurchaseOrder> PurchaseOrders;
         List<EMPart> BOMParts;
-        string EMVersion = Updates.AppInstall.ShownVersion;
+        string EMVersion = Updates.AppInstall.DisplayVersion;
         public ctlExportProductXML(EMProject parentProj, List<EMVendorPurchaseOrder> pos, List<EMPart> parts)
         {
             InitializeComponent();
