@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors
     public class ColorPickEdit : ButtonEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit();
-        public object Color { get; set; }
         public object StyleController { get; set; }
+        public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
     }
 }

@@ -17,7 +17,6 @@ namespace DevExpress.XtraGrid
         public DevExpress.XtraGrid.ViewRepositoryCollection ViewCollection { get; } = new DevExpress.XtraGrid.ViewRepositoryCollection();
         public void ExportToXls(object p0, object p1) { }
         public void ExportToXlsx(object p0, object p1) { }
-        public event EventHandler FocusedViewChanged;
 
         public event EventHandler Load;
         public DevExpress.XtraGrid.Views.Base.BaseView MainView { get; set; }
@@ -28,5 +27,6 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = int.MinValue + 1;
         protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); MainView?.RefreshData(); }
         public const int InvalidRowHandle = int.MinValue;
+        public event ViewFocusEventHandler FocusedViewChanged;
     }
 }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         public DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
@@ -23,11 +23,11 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public string NullText { get; set; }
         public string NullValuePrompt { get; set; }
-        public object PopupFilterMode { get; set; }
         public bool PopupSizeable { get; set; }
         public int PopupWidth { get; set; }
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
         public string ValueMember { get; set; }
+        public DevExpress.XtraEditors.PopupFilterMode PopupFilterMode { get; set; }
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public GridColumn ColumnByFieldName(string fieldName) => Find(c => c.FieldName == fieldName);
         public GridColumn AddField(string fieldName) { var column = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(column); return column; }
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
     }
 }

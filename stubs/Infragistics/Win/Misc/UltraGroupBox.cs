@@ -10,6 +10,6 @@ namespace Infragistics.Win.Misc
 {
     public class UltraGroupBox : GroupBox
     {
-        public object HeaderPosition { get; set; }
+        public GroupBoxHeaderPosition HeaderPosition { get; set; }
     }
 }

@@ -11,6 +11,6 @@ namespace Infragistics.Win.UltraWinForm
     public class FormStyleSettings
     {
         public Infragistics.Win.UltraWinToolbars.FormDisplayStyle FormDisplayStyle { get; set; }
-        public object Style { get; set; }
+        public UltraFormStyle Style { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class FilterCondition
     {
+        public object CompareValue { get; set; }
+        public UltraGridColumn Column { get; set; }
     }
 }

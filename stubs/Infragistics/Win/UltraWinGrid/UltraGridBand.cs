@@ -18,9 +18,9 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.SortedColumnsCollection SortedColumns { get; } = new Infragistics.Win.UltraWinGrid.SortedColumnsCollection();
         public int Index { get; set; }
         public string Key { get; set; }
-        public void PerformAutoResizeColumns(bool p0, object p1, bool p2) { }
         public int AutoPreviewMaxLines { get; set; }
         public ColumnsCollection Columns { get; } = new ColumnsCollection();
         public List<ColumnFilter> ColumnFilters { get; } = new List<ColumnFilter>();
+        public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, bool includeHeader) { }
     }
 }

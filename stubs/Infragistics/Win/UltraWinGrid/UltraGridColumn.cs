@@ -30,8 +30,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
         public Infragistics.Win.UltraWinGrid.CellClickAction CellClickAction { get; set; }
         public object EditorComponent { get; set; }
-        public object ExcludeFromColumnChooser { get; set; }
         public object ValueList { get; set; }
         public string Formula { get; set; }
+        public ExcludeFromColumnChooser ExcludeFromColumnChooser { get; set; }
     }
 }

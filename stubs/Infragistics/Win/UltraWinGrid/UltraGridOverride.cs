@@ -12,7 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public Infragistics.Win.DefaultableBoolean ActiveAppearancesEnabled { get; set; }
         public int ActiveCellBorderThickness { get; set; }
-        public bool AllowColSizing { get; set; }
         public Infragistics.Win.UltraWinGrid.AllowColSwapping AllowColSwapping { get; set; }
         public Infragistics.Win.DefaultableBoolean AllowDelete { get; set; }
         public Infragistics.Win.DefaultableBoolean AllowRowFiltering { get; set; }
@@ -47,5 +46,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int RowSizingAutoMaxLines { get; set; }
         public MultiCellSelectionMode MultiCellSelectionMode { get; set; }
         public AllowMultiCellOperation AllowMultiCellOperations { get; set; }
+        public AllowColSizing AllowColSizing { get; set; }
     }
 }

@@ -11,8 +11,8 @@ namespace Infragistics.Win.UltraWinSpellChecker
     public class Error
     {
         public List<string> Suggestions { get; set; } = new List<string>();
-        public object CheckedWord { get; set; }
         public int EndIndex { get; set; }
         public int StartIndex { get; set; }
+        public string CheckedWord { get; set; }
     }
 }

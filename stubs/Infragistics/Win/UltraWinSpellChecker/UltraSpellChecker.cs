@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinSpellChecker
     {
         public void AddWordToUserDictionary(object p0) { }
         public void IgnoreAll(object p0) { }
-        public object Mode { get; set; }
         public bool ShowDialogsModal { get; set; }
+        public SpellCheckingMode Mode { get; set; }
     }
 }

@@ -21,6 +21,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowIndicator { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowVerticalLines { get; set; }
         public object GroupFooterShowMode { get; set; }
-        public int RowAutoHeight { get; set; }
+        public bool RowAutoHeight { get; set; }
     }
 }

@@ -42,7 +42,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void EndSelection() { }
         public string FindFilterText { get; set; }
         public object GetGroupRowValue(object p0) => null;
-        public object GetViewInfo() => null;
         public int GroupCount { get; set; }
         public string GroupFormat { get; set; }
         public void HideLoadingPanel() { }
@@ -83,5 +82,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GetChildRowHandle(int rowHandle, int childIndex) => DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public bool IsEditorFocused { get; set; }
         public bool EditingValueModified { get; set; }
+        public object GetViewInfo() => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo();
     }
 }

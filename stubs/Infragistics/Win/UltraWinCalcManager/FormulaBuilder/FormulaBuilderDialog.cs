@@ -10,8 +10,8 @@ namespace Infragistics.Win.UltraWinCalcManager.FormulaBuilder
 {
     public class FormulaBuilderDialog : Form
     {
-        public object Formula { get; set; }
         public FormulaBuilderDialog(Infragistics.Win.CalcEngine.IFormulaProvider formulaProvider) { FormulaProvider = formulaProvider; Text = "Formula Builder"; }
         public Infragistics.Win.CalcEngine.IFormulaProvider FormulaProvider { get; }
+        public string Formula { get; set; }
     }
 }

@@ -11,11 +11,11 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridHitInfo
     {
         public Point HitPoint { get; set; }
-        public bool HitTest { get; set; }
         public bool InColumn { get; set; }
         public bool InColumnPanel { get; set; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public bool InRow { get; set; }
         public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public GridHitTest HitTest { get; set; }
     }
 }

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress's SplitGroupPanelCollapsedEventArgs (DevExpress is not served): an EventArgs; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class SplitGroupPanelCollapsedEventArgs : EventArgs
+    {
+        public bool Collapsed { get; set; }
+    }
+}
