@@ -546,5 +546,12 @@ namespace evneNix
                 ReccursiveColorChanger(c);
             }
         }
+            /// <summary>Loads the drop-down sorted on its first column; with no key member the chosen object itself is the value.</summary>
+        public static void LoadDevExpressDropDownProperties(LookUpEdit cbo, IEnumerable<object> datalist, DevExpress.XtraEditors.Controls.LookUpColumnInfo[] columns, string keyMember = null, string displayMember = null)
+            => LoadDevExpressDropDownProperties(cbo, datalist, columns, keyMember, displayMember, 0);
+
+        /// <summary>Loads the repository drop-down sorted on its first column.</summary>
+        public static void LoadDevExpressRepositoryLookUpEdit(RepositoryItemLookUpEdit cbo, IEnumerable<object> datalist, DevExpress.XtraEditors.Controls.LookUpColumnInfo[] columns, string keyMember = null, string displayMember = null)
+            => LoadDevExpressRepositoryLookUpEdit(cbo, datalist, columns, keyMember, displayMember, 0);
     }
 }

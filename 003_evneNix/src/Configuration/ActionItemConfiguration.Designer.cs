@@ -630,7 +630,7 @@ namespace evneNix.Configuration
             superToolTip4.Items.Add(toolTipSeparatorItem4);
             superToolTip4.Items.Add(toolTipItem4);
             btnRename.SuperTip = superToolTip4;
-            btnRename.ItemClick += btnRename_ItemClick;
+            btnRename.ItemClick += btnAdd_Click;
             // 
             // btnRefresh
             // 
@@ -646,7 +646,7 @@ namespace evneNix.Configuration
             superToolTip5.Items.Add(toolTipSeparatorItem5);
             superToolTip5.Items.Add(toolTipItem5);
             btnRefresh.SuperTip = superToolTip5;
-            btnRefresh.ItemClick += btnRefresh_ItemClick;
+            btnRefresh.ItemClick += OnPendingChangesEvent;
             // 
             // btnEditSort
             // 
@@ -679,7 +679,7 @@ namespace evneNix.Configuration
             superToolTip7.Items.Add(toolTipItem7);
             btnSaveSort.SuperTip = superToolTip7;
             btnSaveSort.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            btnSaveSort.ItemClick += btnSaveSort_ItemClick;
+            btnSaveSort.ItemClick += btnSortMoveDone_Click;
             // 
             // btnCancelSort
             // 

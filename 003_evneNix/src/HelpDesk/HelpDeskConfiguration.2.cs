@@ -348,6 +348,12 @@ namespace evneNix.HelpDesk
 
         #region Drop Down Lists
 
+        /// <summary>Reloads the groups and incident types once pending changes are settled, keeping the selection.</summary>
+        private async void btnRefresh_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (await ResolvePendingChangesAsync()) await LoadAsync(_group?.ID, _type?.ID);
+        }
+
         /// <summary>
         /// Open the Drop Down Lists tool window.
         /// </summary>
@@ -359,8 +365,7 @@ namespace evneNix.HelpDesk
             subs.AddDXToolWindow(new DropDownListConfiguration(), "Drop Down Lists",
                             async () =>
                             {
-                                await ReloadListsAsync();
-                                PopulateScreen();
+                                await LoadAsync(_group?.ID, _type?.ID);
                                 ShowSaved("Drop Down Lists updated.");
                             });
         }

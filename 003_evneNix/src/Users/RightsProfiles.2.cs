@@ -78,14 +78,14 @@ namespace evneNix.Users
             // The source resets to the first option each time; the list is loaded straight after,
             // because setting the index may not raise the change event when it is already 0.
             radioCopySource.SelectedIndex = 0;
-            await LoadCopySourcesAsync();
+            await LoadCopySourceAsync();
             dxValidationProvider.RemoveControlError(cboCopyFrom);
             ShowFlyoutBelow(flyoutCopyRights, btnCopyRights);
         }
 
         private async void radioCopySource_SelectedIndexChanged(object sender, EventArgs e)
         {
-            await LoadCopySourcesAsync();
+            await LoadCopySourceAsync();
         }
 
         private async void btnApplyCopy_Click(object sender, EventArgs e)
@@ -158,7 +158,7 @@ namespace evneNix.Users
             // The users list is reloaded when the user window closes, since edits there can change
             // who is on this profile.
             subs.AddDXToolWindow(new evneNix.Users.UserRecord(user.ID), "User Settings For: " + user.FullName,
-                async () => await LoadUsersAsync());
+                async () => await LoadProfileAsync(_profile));
         }
 
         private async void btnApplyAddUsers_Click(object sender, EventArgs e)
@@ -180,7 +180,7 @@ namespace evneNix.Users
 
             // The flyout closes only when the assignment reports success, so a failed save leaves
             // the selection in place to retry.
-            if (await AssignUsersAsync(users.Select(u => u.ID).ToList(), _profile, applyRights.Value))
+            if (await MoveUsersAsync(users.Select(u => u.ID).ToList(), _profile, applyRights.Value))
                 flyoutAddUsers.HidePopup();
         }
 
@@ -215,7 +215,7 @@ namespace evneNix.Users
                 $"{_moveUserIds.Count} user{Plural(_moveUserIds.Count)} will move from {_profile.Name} to {target.Name}.", target.Name);
             if (applyRights == null) return;
 
-            if (await AssignUsersAsync(_moveUserIds, target, applyRights.Value))
+            if (await MoveUsersAsync(_moveUserIds, target, applyRights.Value))
                 flyoutMoveUsers.HidePopup();
         }
 

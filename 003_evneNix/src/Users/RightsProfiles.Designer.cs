@@ -366,7 +366,7 @@ namespace evneNix.Users {
             superToolTip3.Items.Add(toolTipSeparatorItem3);
             superToolTip3.Items.Add(toolTipItem3);
             btnDelete.SuperTip = superToolTip3;
-            btnDelete.ItemClick += btnDelete_ItemClick;
+            btnDelete.ItemClick += btnDeleteProfile_ItemClick;
             // 
             // btnSave
             // 
@@ -430,7 +430,7 @@ namespace evneNix.Users {
             superToolTip7.Items.Add(toolTipSeparatorItem7);
             superToolTip7.Items.Add(toolTipItem7);
             btnAddUsers.SuperTip = superToolTip7;
-            btnAddUsers.ItemClick += btnAddUsers_ItemClick;
+            btnAddUsers.ItemClick += (s, e) => ShowAddUsersFlyout();
             // 
             // btnMoveUsers
             // 
