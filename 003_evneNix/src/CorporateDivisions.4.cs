@@ -308,6 +308,18 @@ namespace evneNix
 			this.Cursor = Cursors.Default;
 		}
 
+		/// <summary>Lists every corporate division, by name, in the division grid.</summary>
+		public void LoadCorporateDivisions()
+		{
+			using (var cn = new SqlConnection(AdminFunctions.AdoNet))
+			using (var da = new SqlDataAdapter("SELECT CorporateDivisionID, rtrim(Name) as Name, Active FROM CorporateDivision ORDER BY Name", cn))
+			{
+				var dt = new DataTable("CorporateDivision");
+				da.Fill(dt);
+				DivisionGrid.DataSource = dt;
+			}
+		}
+
 		private void LoadDivisions(int dropDownListItemID)
 		{
 			this.Cursor = Cursors.WaitCursor;

@@ -783,7 +783,7 @@ namespace evneNix
                     // grid shows their own row with alerts on.
                     if (_chkSalesperson.CheckState == CheckState.Checked)
                     {
-                        int ddlId = dropRepo.InsertSalespersonToDDL(NewUserID, addedUser.FullName);
+                        int ddlId = await dropRepo.InsertSalespersonToDDL(NewUserID, addedUser.FullName);
                         dropRepo.InsertSalespersonToCorpDDL(cDivId, ddlId, _txtEmail.Text, _cboSalesDivision.Text);
                         sales.Clear();
                         sales.Add(addedUser.FullName.TrimEnd());

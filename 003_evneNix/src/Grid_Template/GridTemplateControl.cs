@@ -14,6 +14,7 @@ namespace evneNix.Grid_Template
     using evneNix.Properties;
     using jalvoTec;
     using jalvoTec.BusinessObjects;
+    using Globals = jalvoTec.BusinessObjects.Globals;
     using jalvoTec.Models;
     using Microsoft.EntityFrameworkCore;
     using Microsoft.VisualBasic;

@@ -15,5 +15,6 @@ namespace DevExpress.XtraEditors
         public string Prompt { get; set; }
         public BaseEdit Editor { get; set; }
         public object DefaultResponse { get; set; }
+        public int DefaultButtonIndex { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
 {
     public interface IBaseButton
     {
-        public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; }
+        DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; }
     }
 }

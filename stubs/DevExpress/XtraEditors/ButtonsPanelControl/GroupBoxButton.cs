@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
-    public class GroupBoxButton
+    public class GroupBoxButton : DevExpress.XtraEditors.ButtonPanel.IBaseButton
     {
         public GroupBoxButton() { }
         public GroupBoxButton(string caption, bool isChecked, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int groupIndex, bool enabled, DevExpress.Utils.SuperToolTip superTip, bool useCaption, bool isLeft, bool visible, object tag, int visibleIndex) { Caption = caption; Checked = isChecked; ImageOptions = imageOptions; Style = style; ToolTip = toolTip; Enabled = enabled; Visible = visible; Tag = tag; }
@@ -20,5 +20,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public bool Enabled { get; set; }
         public bool Visible { get; set; }
         public object Tag { get; set; }
+        public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; } = new DevExpress.XtraEditors.ButtonPanel.IButtonProperties();
     }
 }

@@ -16,5 +16,6 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
+        public new Size Padding { get; set; }
     }
 }

@@ -28,7 +28,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void DeleteSelectedRows(bool p0) { }
         public event Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler DoubleClickRow;
         public event Infragistics.Win.UltraWinGrid.ErrorEventHandler Error;
-        public object GetRow(object p0) => null;
         public event Infragistics.Win.UIElementEventHandler MouseEnterElement;
         public event Infragistics.Win.UIElementEventHandler MouseLeaveElement;
         public void PerformAction(object p0) { }

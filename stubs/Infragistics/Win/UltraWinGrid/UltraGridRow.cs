@@ -8,11 +8,9 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGridRow
+    public class UltraGridRow : GridItemBase
     {
         public bool IsDataRow { get; set; }
-        public bool Selected { get; set; }
-        public Infragistics.Win.UltraWinGrid.UltraGridBand Band { get; set; }
         public Infragistics.Win.UltraWinGrid.CellsCollection Cells { get; } = new Infragistics.Win.UltraWinGrid.CellsCollection();
         public void Update() { }
         public void Activate() { }

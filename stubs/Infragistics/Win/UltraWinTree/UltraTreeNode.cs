@@ -16,5 +16,6 @@ namespace Infragistics.Win.UltraWinTree
         public string Key { get; set; }
         public UltraTreeNode() { }
         public UltraTreeNode(string key, string text) : base(text) { Key = key; Name = key; }
+        public new UltraTreeNode Parent => base.Parent as UltraTreeNode;
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class RowObjectCustomDrawEventArgs : EventArgs
     {
-        public bool Info { get; set; }
         public int RowHandle { get; set; }
+        public object Info { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public class GridGroupRowInfo
     {
+        public string GroupText { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public class GridViewInfo
     {
+        public GridColumnsInfo ColumnsInfo { get; } = new GridColumnsInfo();
     }
 }
