@@ -19,7 +19,6 @@ using DevExpress.XtraBars;
 using jalvoTec.BusinessObjects;
 using mirevikSecurity;
 using evneNix.Users;
-using evneNix.CorporateDivision.DropDownLists;
 using System.Security.Policy;
 
 namespace evneNix.HelpDesk
@@ -362,7 +361,7 @@ namespace evneNix.HelpDesk
             if (!await ResolvePendingChangesAsync())
                 return;
 
-            subs.AddDXToolWindow(new DropDownListConfiguration(), "Drop Down Lists",
+            subs.AddDXToolWindow(new CorporateDivisions(), "Drop Down Lists",
                             async () =>
                             {
                                 await LoadAsync(_group?.ID, _type?.ID);
