@@ -293,7 +293,7 @@ namespace evneNix
 
 			// The division is saved before the global settings, so it is stored even if the
 			// settings step that follows throws.
-			await corpRepo.AddOrUpdateFullDivision(newDiv);
+			await corpRepo.SaveFullDivisionAsync(newDiv);
 
 			// This assumes a GlobalSettings row exists; with an empty table, FirstOrDefault
 			// returns null and the next line throws.

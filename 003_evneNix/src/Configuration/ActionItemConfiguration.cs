@@ -239,8 +239,8 @@ namespace evneNix.Configuration
                 _projectTypes = new BindingList<EMActionItemProjectTypeConfig>(
                     _projectTypeLookup.Select(t => new EMActionItemProjectTypeConfig
                     {
-                        ProjectTypeName = t.Name.Trim(),
-                        IsCustom = t.Custom
+                        ProjectTypeName = t.ItemText.Trim(),
+                        IsCustom = false
                     }).ToList());
                 gridProjectTypes.DataSource = _projectTypes;
 

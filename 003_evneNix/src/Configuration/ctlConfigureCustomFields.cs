@@ -631,7 +631,7 @@ namespace evneNix.Configuration
                 using (EMDataContext context = new EMDataContext())
                 {
                     EMCustomFieldRepository customRepo = new EMCustomFieldRepository(context);
-                    await customRepo.UpdateFieldDetailFromGridAsync(row);
+                    customRepo.UpdateFieldDetailFromGridAsync(row);
                 }
 
             }

@@ -545,7 +545,7 @@ namespace evneNix.Users
                     {
                         saleList.Clear();
                         saleList.Add(sales);
-                        await userRepo.AddManagerSettings(thisUser.ID, saleList);
+                        await userRepo.AddManagerSettings(thisUser.ID, saleList, thisUser.FullName?.Trim());
                     }
                     else
                     {
@@ -562,7 +562,7 @@ namespace evneNix.Users
                         _manageUpdating = true;
                         saleList.Clear();
                         saleList.Add(sales);
-                        await userRepo.AddManagerSettings(thisUser.ID, saleList);
+                        await userRepo.AddManagerSettings(thisUser.ID, saleList, thisUser.FullName?.Trim());
                         viewUserManagerRights.SetRowCellValue(e.RowHandle, "Manage", 1);
                         // The flag is cleared only after the nested event has run, because
                         // SetRowCellValue raises it synchronously.
