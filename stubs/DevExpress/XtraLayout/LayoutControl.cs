@@ -37,5 +37,25 @@ namespace DevExpress.XtraLayout
             }
             return null;
         }
+        /// <summary>Draws each item's caption beside its control (above it when the caption sits on top).</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var pending = new Stack<BaseLayoutItem>();
+            if (Root != null) pending.Push(Root);
+            while (pending.Count > 0)
+            {
+                var item = pending.Pop();
+                if (item is LayoutControlGroup group) foreach (var child in group.Items) pending.Push(child);
+                if (item is TabbedControlGroup tabs) foreach (var page in tabs.TabPages) pending.Push(page);
+                if (!(item is LayoutControlItem controlItem) || controlItem.Control == null || !controlItem.Control.Visible || !controlItem.TextVisible || string.IsNullOrEmpty(controlItem.Text)) continue;
+                Rectangle bounds = controlItem.Control.Bounds;
+                Size size = TextRenderer.MeasureText(controlItem.Text, Font);
+                Point at = controlItem.TextLocation == DevExpress.Utils.Locations.Top
+                    ? new Point(bounds.Left, bounds.Top - size.Height - 2)
+                    : new Point(bounds.Left - size.Width - 6, bounds.Top + 3);
+                TextRenderer.DrawText(e.Graphics, controlItem.Text, Font, at, ForeColor);
+            }
+        }
     }
 }

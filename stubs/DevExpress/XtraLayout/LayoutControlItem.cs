@@ -27,7 +27,7 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.SizeConstraintsType SizeConstraintsType { get; set; }
         public DevExpress.Utils.Locations TextLocation { get; set; }
         public Size TextSize { get; set; }
-        public bool TextVisible { get; set; }
+        public bool TextVisible { get; set; } = true;
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public int Width { get; set; }
     }
