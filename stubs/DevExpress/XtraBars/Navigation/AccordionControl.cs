@@ -20,12 +20,40 @@ namespace DevExpress.XtraBars.Navigation
         public bool ExpandGroupOnHeaderClick { get; set; }
         public bool ExpandItemOnHeaderClick { get; set; }
         public DevExpress.XtraBars.Navigation.ScrollBarMode ScrollBarMode { get; set; }
-        public object SelectElement(object p0) => null;
         public event DevExpress.XtraBars.Navigation.SelectedElementChangedEventHandler SelectedElementChanged;
         public DevExpress.XtraBars.Navigation.ShowFilterControl ShowFilterControl { get; set; }
         public bool ShowGroupExpandButtons { get; set; }
         public bool ShowItemExpandButtons { get; set; }
         public object StyleController { get; set; }
         public DevExpress.XtraBars.Navigation.AccordionControlViewType ViewType { get; set; }
+        /// <summary>Selects the element and tells SelectedElementChanged.</summary>
+        public void SelectElement(AccordionControlElement element)
+        {
+            SelectedElement = element;
+            SelectedElementChanged?.Invoke(this, new SelectedElementChangedEventArgs { Element = element });
+        }
+        /// <summary>Shows the elements as a list: a bold header for each group and a button for each item; a click selects the item and raises its Click.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            AutoScroll = true;
+            var rows = new List<Control>();
+            void Add(AccordionControlElement element, int depth)
+            {
+                bool group = element.Elements.Count > 0 || element.Style != ElementStyle.Item;
+                if (group)
+                    rows.Add(new Label { Text = element.Text, Dock = DockStyle.Top, Height = 28, Padding = new Padding(8 + 12 * depth, 6, 0, 0), Font = new Font(Font, FontStyle.Bold) });
+                else
+                {
+                    var button = new Button { Text = element.Text, Dock = DockStyle.Top, Height = 28, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, Padding = new Padding(8 + 12 * depth, 0, 0, 0), Tag = element };
+                    button.FlatAppearance.BorderSize = 0;
+                    button.Click += (s, a) => { SelectElement(element); element.PerformClick(); };
+                    rows.Add(button);
+                }
+                foreach (var child in element.Elements) Add(child, depth + 1);
+            }
+            foreach (var element in Elements) Add(element, 0);
+            for (int i = rows.Count - 1; i >= 0; i--) Controls.Add(rows[i]);
+        }
     }
 }

@@ -21,5 +21,7 @@ namespace DevExpress.XtraBars.Navigation
         public string Text { get; set; }
         public AccordionControlElement() { }
         public AccordionControlElement(ElementStyle style) { Style = style; }
+        /// <summary>Raises Click, as a click on the element's button does.</summary>
+        public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
     }
 }
