@@ -55,5 +55,14 @@ namespace DevExpress.XtraBars.Navigation
             foreach (var element in Elements) Add(element, 0);
             for (int i = rows.Count - 1; i >= 0; i--) Controls.Add(rows[i]);
         }
+        /// <summary>The selected item; setting it tells SelectedElementChanged.</summary>
+        public AccordionControlElement SelectedElement
+        {
+            get => _selectedElement;
+            set { if (_selectedElement == value) return; _selectedElement = value; SelectedElementChanged?.Invoke(this, new SelectedElementChangedEventArgs { Element = value }); }
+        }
+        private AccordionControlElement _selectedElement;
+        /// <summary>Selects the element (SelectedElementChanged follows).</summary>
+        public void SelectElement(AccordionControlElement element) => SelectedElement = element;
     }
 }
