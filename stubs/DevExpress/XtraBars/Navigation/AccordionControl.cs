@@ -14,7 +14,6 @@ namespace DevExpress.XtraBars.Navigation
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlAppearances Appearance { get; set; } = new DevExpress.XtraBars.Navigation.AccordionControlAppearances();
         public DevExpress.XtraBars.Navigation.AccordionOptionsMinimizing OptionsMinimizing { get; set; } = new DevExpress.XtraBars.Navigation.AccordionOptionsMinimizing();
-        public AccordionControlElement SelectedElement { get; set; }
         public bool AllowItemSelection { get; set; }
         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
         public bool ExpandGroupOnHeaderClick { get; set; }
@@ -26,12 +25,6 @@ namespace DevExpress.XtraBars.Navigation
         public bool ShowItemExpandButtons { get; set; }
         public object StyleController { get; set; }
         public DevExpress.XtraBars.Navigation.AccordionControlViewType ViewType { get; set; }
-        /// <summary>Selects the element and tells SelectedElementChanged.</summary>
-        public void SelectElement(AccordionControlElement element)
-        {
-            SelectedElement = element;
-            SelectedElementChanged?.Invoke(this, new SelectedElementChangedEventArgs { Element = element });
-        }
         /// <summary>Shows the elements as a list: a bold header for each group and a button for each item; a click selects the item and raises its Click.</summary>
         protected override void OnHandleCreated(EventArgs e)
         {
