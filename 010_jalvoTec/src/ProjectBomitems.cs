@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -74,11 +75,11 @@ public class ProjectBomitems
     /// The per-unit money values are decimal but TotalCost, TotalList and TotalGsa are double, so a
     /// total can differ slightly from its unit price times the quantity.
     /// </summary>
-    public decimal CostEach { get; set; }
+    public decimal? CostEach { get; set; }
 
-    public decimal ListEach { get; set; }
+    public decimal? ListEach { get; set; }
 
-    public decimal CustomerDiscount { get; set; }
+    public decimal? CustomerDiscount { get; set; }
 
     public decimal Gsa { get; set; }
 
@@ -332,4 +333,32 @@ public class ProjectBomitems
     public bool FromInventory { get; set; }
 
     public int? InvWarehouseId { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public short BomitemSort { get; set; }
+    public ProjectBom Bomname { get; set; }
+    public CompanyIcreatedFrom CompanyIcreatedFrom { get; set; }
+    public string DifferenceFromOriginal { get; set; }
+    public double? DiscountToApply { get; set; }
+    public bool ExcludeTax { get; set; }
+    public int? GstoverrideC { get; set; }
+    public string HeaderCustom1 { get; set; }
+    public bool IsTaxedTotalChanged { get; set; }
+    public string LineNumber { get; set; }
+    public string LumpSumDisplayText { get; set; }
+    public double? MarginToApply { get; set; }
+    public string Mfr { get; set; }
+    public string Notes { get; set; }
+    [Key]
+    public int ParentOptionId { get; set; }
+    public bool? WarrantyNa { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public int Ordered { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public PoPart PoPart { get; set; }
+    public int PoPartId { get; set; }
+    public string QtyAllocated { get; set; }
+    public string QtyOrdered { get; set; }
+    public DateTime? ReservedDate { get; set; }
+    // Columns, links and values the data layer's callers use, written from those callers.
+    public string CompanyName { get; set; }
 }

@@ -22,7 +22,7 @@ namespace jalvoTec
         /// </summary>
         public int AccountId { get; set; }
         public decimal Amount { get; set; }
-        public Int16 Taxable { get; set; }
+        public short? Taxable { get; set; }
         public string TaxCode { get; set; }
         public int? ProjectOrderId { get; set; }
         public int? BomitemId { get; set; }
@@ -62,5 +62,17 @@ namespace jalvoTec
         public Accounts Account { get; set; }
         [ForeignKey("BomitemId")]
         public ProjectBomitems BOMItem { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        [NotMapped] public string Bomitem { get => BOMItem; set => BOMItem = value; }
+        public string CurrencyCode { get; set; }
+        [Key]
+        public int DisplayOrderItemAccountId { get; set; }
+        public decimal InvoicedAmount { get; set; }
+        // Columns, links and values the data layer's callers use, written from those callers.
+        public Accounts Cogsaccount { get; set; }
+        public int? Locked { get; set; }
+        public string Priority { get; set; }
+        public int? TotalTax { get; set; }
+        public Accounts Wipaccount { get; set; }
     }
 }

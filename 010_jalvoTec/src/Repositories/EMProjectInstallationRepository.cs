@@ -11,8 +11,26 @@ namespace jalvoTec.Repositories
     /// Class which works to perform CRUD operations against the database.
     /// Its interface is publicly exposed and its methods are used throughout the app. 
     /// </summary>
-    public class EMProjectInstallationRepository : IEMProjectInstallationRepository, IEMObjectRepository<EMProjectInstallationSchedule>
+    public partial class EMProjectInstallationRepository : IEMProjectInstallationRepository, IEMObjectRepository<EMProjectInstallationSchedule>
     {
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMProjectInstallationSchedule IEMObjectRepository<EMProjectInstallationSchedule>.Add(EMProjectInstallationSchedule entity)
+        {
+            throw new NotSupportedException();
+        }
+
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        void IEMObjectRepository<EMProjectInstallationSchedule>.Delete(EMProjectInstallationSchedule entity)
+        {
+            throw new NotSupportedException();
+        }
+
+        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        EMProjectInstallationSchedule IEMObjectRepository<EMProjectInstallationSchedule>.Save(EMProjectInstallationSchedule entity)
+        {
+            throw new NotSupportedException();
+        }
+
         #region Private Global Variable(s)
 
         private EMDataContext _context;
@@ -213,7 +231,7 @@ namespace jalvoTec.Repositories
         public async Task<List<EMCompanyAsset>> GetAvailableTrucks(int divId)
         {
             // Only active assets of type 1 in the given division are returned.
-            var trucks = await _context.CompanyAsset
+            var trucks = await _context.CompanyAssets
                 .Where(a => a.AssetType == 1 && a.ActiveStatus == true && a.CorporateDivisionId == divId)
                 .Select(t => new EMCompanyAsset
                 {
