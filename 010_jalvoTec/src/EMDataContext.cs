@@ -48,7 +48,10 @@ namespace jalvoTec
             // when none were configured.
             if (!optionsBuilder.IsConfigured)
             {
-                optionsBuilder.UseSqlServer(connString);
+                if (Globals.ConfigureDatabase != null)
+                    Globals.ConfigureDatabase(optionsBuilder);
+                else
+                    optionsBuilder.UseSqlServer(connString);
             }
         }
 

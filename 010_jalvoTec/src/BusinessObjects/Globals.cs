@@ -15,6 +15,12 @@ namespace jalvoTec.BusinessObjects
 
         // Logged in user
         public static EMUser LoggedInUser;
+
+        /// <summary>
+        /// When set, every context that is given no options is configured by this instead of SQL
+        /// Server with ConnectionString (the administrator's tests point it at SQLite).
+        /// </summary>
+        public static Action<Microsoft.EntityFrameworkCore.DbContextOptionsBuilder> ConfigureDatabase;
         #endregion
 
         #region External API Properties
