@@ -800,7 +800,7 @@ namespace evneNix
 			if (((Infragistics.Win.UltraWinGrid.UltraGridBase)DivisionGrid).Rows.Count > 0)
 			{
 				((Infragistics.Win.UltraWinGrid.UltraGridBase)DivisionGrid).Rows[0].Activate();
-				((Infragistics.Win.UltraWinGrid.GridItemBase)((Infragistics.Win.UltraWinGrid.UltraGridBase)DivisionGrid).Rows[0]).Selected = true;
+				((Infragistics.Win.UltraWinGrid.UltraGridBase)DivisionGrid).Rows[0].Selected = true;
 			}
 		}
 

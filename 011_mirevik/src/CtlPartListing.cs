@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using WinFormHtmlEditor;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Data.SqlClient;
@@ -86,7 +85,7 @@ namespace mirevik
 
                 // exeName already starts with a backslash, so the path contains a doubled
                 // separator. Windows path handling accepts this.
-                if (File.Exists(em7User.CurrentUser.PMPath + @"\" + exeName))
+                if (System.IO.File.Exists(em7User.CurrentUser.PMPath + @"\" + exeName))
                 {
                     pMat.Enabled = true;
                     try

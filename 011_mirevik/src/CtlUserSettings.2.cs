@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.EditForm;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -24,6 +23,7 @@ using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using TwoFactorAuthNet;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace mirevik

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -18,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraRichEdit;
 using Newtonsoft.Json;
-using emanage.BOMOptions;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -26,7 +24,7 @@ using jalvoTec.Repositories;
 namespace mirevik {
     partial class QuoteSettings {
 
-        public async void SetupBindings(string quoteNumber, BOMOptionParent _ParentBOMWindow)
+        public async void SetupBindings(string quoteNumber, ctlMainBOMWindow _ParentBOMWindow)
         {
             this.ParentBOMWindow = _ParentBOMWindow;
 

@@ -15,6 +15,8 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using DateInterval = Microsoft.VisualBasic.DateInterval;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -1,9 +1,7 @@
-using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraSpellChecker.Parser;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -20,7 +18,6 @@ using System.Runtime.Remoting;
 using System.Text.Json;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static mirevik.emUtilities;
 namespace mirevik
 {
     public partial class ctlOrderEntry : DevExpress.XtraEditors.XtraUserControl

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using em7Security;
 using mirevik.LYNX_DOCUMENT;
 using jalvoTec;
 using Infragistics.Win.UltraWinGrid;
@@ -131,7 +130,7 @@ namespace mirevik
                                                 {
                                                     continue;
                                                 }
-                                                File.WriteAllBytes(docPath, hwDocsByIDResp);
+                                                System.IO.File.WriteAllBytes(docPath, hwDocsByIDResp);
                                                 hwtRetXMLDoc.Load(docPath);
                                                 string xString = hwtRetXMLDoc.InnerXml;
 
@@ -182,7 +181,7 @@ namespace mirevik
                                                     DealerNumber = cboDocsCombo.EditValue.ToString()
                                                 });
 
-                                                File.Delete(docPath);
+                                                System.IO.File.Delete(docPath);
 
                                                 newDocsCount++;
                                             }

@@ -17,5 +17,7 @@ namespace DevExpress.Utils
         public object ShowBeakForm() => null;
         public void ShowPopup() { }
         public Control OwnerControl { get; set; }
+        public bool IsPopupOpen { get; set; }
+        public DevExpress.Utils.FlyoutPanelBeakOptions OptionsBeakPanel { get; set; } = new DevExpress.Utils.FlyoutPanelBeakOptions();
     }
 }

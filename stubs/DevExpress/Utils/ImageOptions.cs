@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Utils.Svg;
 
 namespace DevExpress.Utils
 {
@@ -16,5 +19,10 @@ namespace DevExpress.Utils
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
+        public DevExpress.Utils.DxImageUri ImageUri { get; set; } = new DevExpress.Utils.DxImageUri();
+        public System.Drawing.StringAlignment Alignment { get; set; }
+        public Padding ImagePadding { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
+        public System.Drawing.Image LargeImage { get; set; }
     }
 }

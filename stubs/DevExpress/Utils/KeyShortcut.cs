@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.Utils
 {
@@ -13,5 +15,6 @@ namespace DevExpress.Utils
         public KeyShortcut() { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; set; }
+        public static object Empty { get; set; }
     }
 }

@@ -4,5 +4,5 @@ namespace DevExpress.Utils
     public enum ToolTipAnchor
     {
         Default
-    }
+,Cursor    }
 }

@@ -6,5 +6,5 @@ namespace DevExpress.XtraBars
     public enum BarItemLinkAlignment
     {
         Right
-    }
+,Default,Left    }
 }

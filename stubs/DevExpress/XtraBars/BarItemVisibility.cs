@@ -7,5 +7,5 @@ namespace DevExpress.XtraBars
     {
         Always,
         Never
-    }
+,OnlyInCustomizing,OnlyInRuntime    }
 }

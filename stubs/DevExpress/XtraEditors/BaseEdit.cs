@@ -5,6 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
@@ -62,5 +66,16 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         /// <summary>The message shown beside the editor when its value is not accepted; empty when none.</summary>
         public string ErrorText { get; set; } = "";
+        object editValue;
+        bool syncing;
+        public IStyleController StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem Properties => GetProperties();
+        protected virtual DevExpress.XtraEditors.Repository.RepositoryItem GetProperties() => null;
+        protected virtual string GetDisplayText(object value) => value == null || value == DBNull.Value ? "" : Convert.ToString(value);
+        protected virtual object ParseEditValue(string text) => text;
+        protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
     }
 }

@@ -5,6 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
@@ -16,5 +20,7 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
+        public ButtonEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit()) { }
+        protected ButtonEdit(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit properties) : base(properties) { }
     }
 }

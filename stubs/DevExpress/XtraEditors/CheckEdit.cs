@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
@@ -20,5 +23,17 @@ namespace DevExpress.XtraEditors
         public object EditValue { get => Checked; set { _syncing = true; try { Checked = value is bool b ? b : (value != null && !(value is DBNull) && Convert.ToBoolean(value)); } finally { _syncing = false; } EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public event EventHandler EditValueChanged;
         protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); if (!_syncing) EditValueChanged?.Invoke(this, e); }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+        /// <summary>The box seen as an editor: setting the editor's Enabled sets the box's.</summary>
+        public static implicit operator BaseEdit(CheckEdit edit) => new CheckEditAsBaseEdit(edit);
+        sealed class CheckEditAsBaseEdit : BaseEdit
+        {
+            readonly CheckEdit edit;
+            public CheckEditAsBaseEdit(CheckEdit edit) { this.edit = edit; base.Enabled = edit.Enabled; }
+            protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); edit.Enabled = Enabled; }
+        }
+        public bool ReadOnly { get; set; }
     }
 }

@@ -6,5 +6,5 @@ namespace DevExpress.XtraEditors
         Default,
         MiddleRight,
         TopRight
-    }
+,MiddleLeft    }
 }

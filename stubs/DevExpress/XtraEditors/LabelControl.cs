@@ -6,6 +6,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
@@ -27,5 +29,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public bool AllowHtmlString { get; set; }
     }
 }

@@ -1,12 +1,9 @@
-// Stand-in for DevExpress's PopupFilterMode (DevExpress is not served): an enum; only called members.
-using System;
-
+// Stand-in for DevExpress's PopupFilterMode enum (DevExpress is not served): only the values the code names.
 namespace DevExpress.XtraEditors
 {
     public enum PopupFilterMode
     {
-        Default,
-        StartsWith,
-        Contains
+        Default, StartsWith,
+        Contains,
     }
 }

@@ -1,8 +1,7 @@
-// Stand-in for DevExpress's SplitGroupPanelCollapsedEventArgs (DevExpress is not served): an EventArgs; only called members.
+// Stand-in for DevExpress's SplitGroupPanelCollapsedEventArgs (DevExpress is not served): event data; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

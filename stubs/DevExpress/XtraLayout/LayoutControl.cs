@@ -6,6 +6,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraLayout
 {
@@ -57,5 +59,9 @@ namespace DevExpress.XtraLayout
                 TextRenderer.DrawText(e.Graphics, controlItem.Text, Font, at, ForeColor);
             }
         }
+        public void EnableMirevikCustomization() { }
+        public void RestoreLayoutFromStream(System.IO.MemoryStream p0) { }
+        public void SaveLayoutToStream(System.IO.MemoryStream p0) { }
+        public DevExpress.XtraLayout.CustomizationModes CustomizationMode { get; set; }
     }
 }

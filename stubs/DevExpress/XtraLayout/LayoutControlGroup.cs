@@ -6,10 +6,14 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors.ButtonPanel;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControlGroup : BaseLayoutItem
+    public class LayoutControlGroup : LayoutGroup
     {
         public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
@@ -29,5 +33,11 @@ namespace DevExpress.XtraLayout
         public string Text { get; set; }
         public bool TextVisible { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+        public object Tag { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceGroup { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public IEnumerable<LayoutControlItem> AllItems() => Items.SelectMany(i => i is LayoutControlGroup g ? g.AllItems() : i is LayoutControlItem c ? new[] { c } : Enumerable.Empty<LayoutControlItem>());
+        public bool IsHidden { get; set; }
+        public OptionsItemText OptionsItemText { get; set; }
     }
 }

@@ -17,5 +17,8 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public string Text { get; set; }
         public Size TextSize { get; set; }
+        public void Update() { }
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
     }
 }

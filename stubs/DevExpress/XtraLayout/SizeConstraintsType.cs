@@ -4,5 +4,5 @@ namespace DevExpress.XtraLayout
     public enum SizeConstraintsType
     {
         Default, Custom
-    }
+,SupportHorzAlignment    }
 }

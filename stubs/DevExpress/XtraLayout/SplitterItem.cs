@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraLayout
 {
@@ -13,5 +15,7 @@ namespace DevExpress.XtraLayout
         public Point Location { get; set; }
         public string Name { get; set; }
         public Size Size { get; set; }
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
+        public DevExpress.XtraLayout.SplitterItemResizeMode ResizeMode { get; set; }
     }
 }

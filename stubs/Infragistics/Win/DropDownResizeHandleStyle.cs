@@ -2,11 +2,20 @@
 namespace Infragistics.Win
 {
     public enum DropDownResizeHandleStyle
-    {
-        Default,
-        DiagonalResize,
-        ResizeBottomRight,
-        VerticalResize,
-        SizingGrip
-    }
+{
+    Default,
+    DiagonalResize,
+    ResizeBottomRight,
+    VerticalResize,
+    SizingGrip,
+    AllEdges,
+    AllowResizingAndFixedResultsSize,
+    Both,
+    None,
+    ResizeAnywhere,
+    UpAndDown,
+    WindowsVista,
+    DragBothSides,
+    MoveGrab
+}
 }

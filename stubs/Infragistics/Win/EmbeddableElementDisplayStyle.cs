@@ -2,7 +2,12 @@
 namespace Infragistics.Win
 {
     public enum EmbeddableElementDisplayStyle
-    {
-        Default, Office2007
-    }
+{
+    Default,
+    Office2007,
+    Flat,
+    ScenicRibbon,
+    StandardAllowEdit,
+    VisualStudio2005
+}
 }

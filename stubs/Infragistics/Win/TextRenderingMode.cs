@@ -2,7 +2,12 @@
 namespace Infragistics.Win
 {
     public enum TextRenderingMode
-    {
-        Default, GDI, GDIPlus, GdiPlus
-    }
+{
+    Default,
+    GDI,
+    GDIPlus,
+    GdiPlus,
+    Auto,
+    ClearTypeGridFit
+}
 }

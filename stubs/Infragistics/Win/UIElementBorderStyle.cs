@@ -2,19 +2,23 @@
 namespace Infragistics.Win
 {
     public enum UIElementBorderStyle
-    {
-        Default,
-        Dotted,
-        Dotted3,
-        Inset,
-        InsetSoft,
-        None,
-        RaisedSoft,
-        Rounded1,
-        Rounded1Etched,
-        Rounded4,
-        Solid,
-        WindowsVista,
-        Etched
-    }
+{
+    Default,
+    Dotted,
+    Dotted3,
+    Inset,
+    InsetSoft,
+    None,
+    RaisedSoft,
+    Rounded1,
+    Rounded1Etched,
+    Rounded4,
+    Solid,
+    WindowsVista,
+    Etched,
+    Dotted4,
+    Dashed,
+    Raised,
+    TwoColor
+}
 }

@@ -2,12 +2,24 @@
 namespace Infragistics.Win
 {
     public enum UIElementButtonStyle
-    {
-        Default,
-        Button,
-        Flat,
-        Office2007RibbonButton,
-        OfficeXPToolbarButton,
-        FlatBorderless
-    }
+{
+    Default,
+    Flat,
+    Button,
+    Office2007RibbonButton,
+    OfficeXPToolbarButton,
+    FlatBorderless,
+    ButtonUnithemed,
+    Office2013SemiFlatButton,
+    Office2013ToolbarButton,
+    VisualStudio2005,
+    VisualStudio2005ToggleButton,
+    VisualStudio2013Button,
+    WindowsVista,
+    WindowsVistaButton,
+    WindowsVistaRibbonToolbarButton,
+    WindowsXPCommandButton,
+    Borderless,
+    FlatBorder
+}
 }

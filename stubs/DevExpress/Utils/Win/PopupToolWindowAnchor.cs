@@ -10,6 +10,8 @@ namespace DevExpress.Utils.Win
         Center,
         Manual,
         Top,
-        TopRight
+        TopRight,
+        BottomRight,
+        Left,
     }
 }

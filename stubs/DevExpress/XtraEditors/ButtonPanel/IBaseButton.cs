@@ -5,11 +5,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.ButtonPanel
 {
     public interface IBaseButton
     {
-        DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; }
+        public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; }
     }
 }

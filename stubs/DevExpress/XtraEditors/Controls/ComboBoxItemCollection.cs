@@ -4,11 +4,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Controls
 {
     public class ComboBoxItemCollection : List<object>
     {
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public List<object> GetCheckedValues() => this.OfType<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
     }
 }

@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
@@ -25,5 +28,6 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButtonImageOptions ImageOptions { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
+        public int Index { get; set; }
     }
 }

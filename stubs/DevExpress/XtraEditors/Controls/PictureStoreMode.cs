@@ -6,5 +6,5 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureStoreMode
     {
         ByteArray
-    }
+,Image    }
 }

@@ -7,5 +7,5 @@ namespace DevExpress.XtraEditors.Controls
         AutoComplete,
         AutoFilter,
         AutoSearch
-    }
+,AutoSuggest    }
 }

@@ -4,5 +4,5 @@ namespace DevExpress.XtraEditors.Mask
     public enum MaskType
     {
         None, DateTime, Numeric
-    }
+,Regular    }
 }

@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -21,5 +24,18 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get; set; }
         public bool PopupSizeable { get; set; }
         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public DevExpress.XtraEditors.Repository.EditValueTypeCollection EditValueType { get; set; }
+        public DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection GetItems() => default;
+        public bool Sorted { get; set; }
+        public string ValueMember { get; set; }
+        public int DropDownRows { get; set; }
+        public bool HideSelection { get; set; }
+        public System.Drawing.Color NullValuePromptForeColor { get; set; }
+        public System.Drawing.Size PopupFormMinSize { get; set; }
+        public bool SelectAllItemVisible { get; set; }
+        public DevExpress.XtraEditors.Controls.ResizeMode PopupResizeMode { get; set; }
     }
 }

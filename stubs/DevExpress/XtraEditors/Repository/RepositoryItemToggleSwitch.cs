@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -12,5 +14,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public string OffText { get; set; }
         public string OnText { get; set; }
+        public bool ShowText { get; set; }
     }
 }

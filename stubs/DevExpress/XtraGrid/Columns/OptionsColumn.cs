@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Columns
 {
@@ -15,5 +17,7 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
+        public bool ShowCaption { get; set; }
+        public bool ShowInCustomizationForm { get; set; }
     }
 }

@@ -1,13 +1,18 @@
-// Stand-in for Infragistics's GroupBoxHeaderPosition (Infragistics is not served): an enum; only called members.
-using System;
-
+// Stand-in for Infragistics's GroupBoxHeaderPosition enum (Infragistics is not served): only the values the code names.
 namespace Infragistics.Win.Misc
 {
     public enum GroupBoxHeaderPosition
-    {
-        Default,
-        TopInsideBorder,
-        TopOutsideBorder,
-        TopOnBorder
-    }
+{
+    Default,
+    LeftOutsideBorder,
+    TopCenter,
+    TopInsideBorder,
+    RightOutsideBorder,
+    TopLeft,
+    TopOnBorder,
+    TopOutsideBorder,
+    BottomOutsideBorder,
+    LeftInsideBorder,
+    LeftTop
+}
 }

@@ -3,13 +3,18 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
     public class UltraSplitter : Splitter
     {
+        public bool Collapsed { get; set; }
         public int RestoreExtent { get; set; }
+        public event System.EventHandler CollapsedChanged;
+        public event Infragistics.Win.Misc.SplitterDragCompletedEventHandler SplitterDragCompleted;
     }
 }

@@ -2,8 +2,10 @@
 namespace Infragistics.Win.Printing
 {
     public enum PageNumberDisplayStyle
-    {
-        PageNofM,
-        Default
-    }
+{
+    PageNofM,
+    Default,
+    Both,
+    XofY
+}
 }

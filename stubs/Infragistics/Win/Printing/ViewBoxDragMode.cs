@@ -2,8 +2,10 @@
 namespace Infragistics.Win.Printing
 {
     public enum ViewBoxDragMode
-    {
-        AutoDragScroll,
-        ShiftKeyOnly
-    }
+{
+    AutoDragScroll,
+    ShiftKeyOnly,
+    Manual,
+    ScrollOnlyOnDrag
+}
 }

@@ -3,15 +3,19 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinCalcManager
 {
     public class UltraCalcManager : Component
     {
-        public object ContainingControl { get; set; }
         public UltraCalcManager() { }
-        public UltraCalcManager(IContainer container) { container?.Add(this); }
+        public UltraCalcManager(IContainer container) { container.Add(this); }
+        public Control ContainingControl { get; set; }
+        public void ResumeCalc() { }
+        public void SuspendCalc() { }
     }
 }

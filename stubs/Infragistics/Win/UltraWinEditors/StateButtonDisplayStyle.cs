@@ -4,7 +4,10 @@ using System;
 namespace Infragistics.Win.UltraWinEditors
 {
     public enum StateButtonDisplayStyle
-    {
-        ForegroundImage
-    }
+{
+    ForegroundImage,
+    OSStateButton,
+    ImageAndText,
+    None
+}
 }

@@ -3,15 +3,35 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraDateTimeEditor : DateTimePicker
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
-        public DateTime DateTime { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public string MaskInput { get; set; }
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
+        public TextRenderingMode TextRenderingMode { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DateTime DateTime { get => base.Value; set => base.Value = value < MinDate ? MinDate : value; }
+        public new dynamic Value
+        {
+            get => base.Value;
+            set { if (value is DateTime d || DateTime.TryParse(Convert.ToString((object)value), out d)) DateTime = d; }
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
+        public Infragistics.Win.ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public bool ReadOnly { get; set; }
+        public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
     }
 }

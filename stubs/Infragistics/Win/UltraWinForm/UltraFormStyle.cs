@@ -1,12 +1,9 @@
-// Stand-in for Infragistics's UltraFormStyle (Infragistics is not served): an enum; only called members.
-using System;
-
+// Stand-in for Infragistics's UltraFormStyle enum (Infragistics is not served): only the values the code names.
 namespace Infragistics.Win.UltraWinForm
 {
     public enum UltraFormStyle
     {
-        Default,
-        Window,
-        Office2007
+        Default, Office2007, Office2010, Office2013, Windows8,
+        Window
     }
 }

@@ -2,10 +2,10 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum AllowColSwapping
-    {
-        Default,
-        NotAllowed,
-        WithinGroup,
-        WithinBand
-    }
+{
+    Default,
+    NotAllowed,
+    WithinGroup,
+    WithinBand
+}
 }

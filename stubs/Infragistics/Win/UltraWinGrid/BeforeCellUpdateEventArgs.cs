@@ -3,13 +3,17 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
     public class BeforeCellUpdateEventArgs : CancelEventArgs
     {
-        public Infragistics.Win.UltraWinGrid.UltraGridCell Cell { get; set; }
+        public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) { Cell = cell; NewValue = newValue; }
+        public UltraGridCell Cell { get; }
+        public object NewValue { get; }
     }
 }

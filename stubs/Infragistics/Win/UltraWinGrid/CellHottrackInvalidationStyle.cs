@@ -2,9 +2,9 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum CellHottrackInvalidationStyle
-    {
-        Default,
-        Always,
-        Never
-    }
+{
+    Default,
+    Always,
+    Never
+}
 }

@@ -3,13 +3,16 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
     public class DoubleClickRowEventArgs : EventArgs
     {
-        public Infragistics.Win.UltraWinGrid.UltraGridRow Row { get; set; }
+        public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
+        public UltraGridRow Row { get; }
     }
 }

@@ -1,12 +1,8 @@
-// Stand-in for Infragistics's ExcludeFromColumnChooser (Infragistics is not served): an enum; only called members.
-using System;
-
+// Stand-in for Infragistics's ExcludeFromColumnChooser enum (Infragistics is not served): only the values the code names.
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ExcludeFromColumnChooser
     {
-        Default,
-        True,
-        False
+        Default, False, True
     }
 }

@@ -2,17 +2,17 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum RowPropertyCategories
-    {
-        None,
-        Appearances,
-        Description,
-        Expanded,
-        Height,
-        Hidden,
-        Selected,
-        StyleInfo,
-        EditingConstraints,
-        RowState,
-        SizingConstraints
-    }
+{
+    None,
+    Appearances,
+    Description,
+    Expanded,
+    Height,
+    Hidden,
+    Selected,
+    StyleInfo,
+    EditingConstraints,
+    RowState,
+    SizingConstraints
+}
 }

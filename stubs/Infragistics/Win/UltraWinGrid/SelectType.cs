@@ -2,11 +2,11 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum SelectType
-    {
-        Default,
-        Extended,
-        None,
-        SingleAutoDrag,
-        Single
-    }
+{
+    Default,
+    Extended,
+    None,
+    SingleAutoDrag,
+    Single
+}
 }

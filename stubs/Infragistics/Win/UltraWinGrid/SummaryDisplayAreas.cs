@@ -2,13 +2,13 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum SummaryDisplayAreas
-    {
-        None,
-        BottomFixed,
-        Default,
-        GroupByRowsFooter,
-        InGroupByRows,
-        TopFixed,
-        HideDataRowFooters
-    }
+{
+    None,
+    BottomFixed,
+    Default,
+    GroupByRowsFooter,
+    InGroupByRows,
+    TopFixed,
+    HideDataRowFooters
+}
 }

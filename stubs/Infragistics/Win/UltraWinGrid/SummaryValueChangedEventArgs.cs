@@ -3,13 +3,16 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
     public class SummaryValueChangedEventArgs : EventArgs
     {
-        public Infragistics.Win.UltraWinGrid.SummaryValue SummaryValue { get; set; } = new Infragistics.Win.UltraWinGrid.SummaryValue();
+        public SummaryValueChangedEventArgs(SummaryValue summaryValue) { SummaryValue = summaryValue; }
+        public SummaryValue SummaryValue { get; }
     }
 }

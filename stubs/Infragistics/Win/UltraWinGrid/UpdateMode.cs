@@ -2,8 +2,8 @@
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum UpdateMode
-    {
-        OnCellChange,
-        OnUpdate
-    }
+{
+    OnCellChange,
+    OnUpdate
+}
 }

@@ -2,8 +2,9 @@
 namespace Infragistics.Win.UltraWinListView
 {
     public enum UltraListViewStyle
-    {
-        Details,
-        SingleColumn
-    }
+{
+    List,
+    Details,
+    SingleColumn
+}
 }

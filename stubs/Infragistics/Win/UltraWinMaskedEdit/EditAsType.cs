@@ -2,9 +2,12 @@
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
     public enum EditAsType
-    {
-        UseSpecifiedMask,
-        Numeric,
-        Number
-    }
+{
+    UseSpecifiedMask,
+    Numeric,
+    Number,
+    Double,
+    String,
+    TreatAsNumber
+}
 }

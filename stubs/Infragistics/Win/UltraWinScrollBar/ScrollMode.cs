@@ -2,9 +2,11 @@
 namespace Infragistics.Win.UltraWinScrollBar
 {
     public enum ScrollMode
-    {
-        Deferred,
-        Immediate,
-        ThumbTracking
-    }
+{
+    Deferred,
+    Immediate,
+    ThumbTracking,
+    ByPixel,
+    PagesOnly
+}
 }

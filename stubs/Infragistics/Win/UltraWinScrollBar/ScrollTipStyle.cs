@@ -2,9 +2,11 @@
 namespace Infragistics.Win.UltraWinScrollBar
 {
     public enum ScrollTipStyle
-    {
-        Default,
-        Show,
-        TipOnly
-    }
+{
+    Default,
+    Show,
+    TipOnly,
+    ShowButtonTooltipsIfAvailable,
+    Standard
+}
 }

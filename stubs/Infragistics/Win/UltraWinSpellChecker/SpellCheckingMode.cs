@@ -1,11 +1,8 @@
-// Stand-in for Infragistics's SpellCheckingMode (Infragistics is not served): an enum; only called members.
-using System;
-
+// Stand-in for Infragistics's SpellCheckingMode enum (Infragistics is not served): only the values the code names.
 namespace Infragistics.Win.UltraWinSpellChecker
 {
     public enum SpellCheckingMode
     {
-        AsYouType,
-        Manual
+        Manual, AsYouType
     }
 }

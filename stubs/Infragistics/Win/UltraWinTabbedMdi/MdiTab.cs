@@ -1,9 +1,11 @@
-// Stand-in for Infragistics's MdiTab (Infragistics is not served): a plain class; only called members.
+// Stand-in for Infragistics's MdiTab (Infragistics is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabbedMdi
@@ -12,5 +14,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     {
         public Form Form { get; set; }
         public void Activate() => Form?.Activate();
+        public string Text { get; set; }
     }
 }

@@ -2,10 +2,13 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DropDownArrowStyle
-    {
-        Default,
-        Segmented,
-        Standard,
-        MenuToolArrow
-    }
+{
+    Default,
+    Segmented,
+    Standard,
+    MenuToolArrow,
+    DropDown,
+    None,
+    Split
+}
 }

@@ -2,12 +2,13 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum FormDisplayStyle
-    {
-        Default,
-        RoundedCorners,
-        RoundedSizable,
-        Standard,
-        StandardSkinned,
-        StandardMdiChildForms
-    }
+{
+    Default,
+    RoundedCorners,
+    RoundedSizable,
+    Standard,
+    StandardSkinned,
+    StandardMdiChildForms,
+    StandardSingleDocumentInterface
+}
 }

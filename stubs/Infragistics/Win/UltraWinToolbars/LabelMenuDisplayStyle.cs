@@ -2,9 +2,9 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum LabelMenuDisplayStyle
-    {
-        Default,
-        Header,
-        Normal
-    }
+{
+    Default,
+    Header,
+    Normal
+}
 }

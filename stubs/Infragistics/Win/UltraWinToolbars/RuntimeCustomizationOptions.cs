@@ -2,9 +2,12 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum RuntimeCustomizationOptions
-    {
-        HideNewMenu,
-        None,
-        AllowRenaming
-    }
+{
+    HideNewMenu,
+    None,
+    AllowRenaming,
+    AllowAltClickToolDragging,
+    AllowCustomizeDialog,
+    AllowImageEditing
+}
 }

@@ -2,13 +2,13 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum ToolDisplayStyle
-    {
-        Default,
-        ImageAndText,
-        ImageOnlyAlways,
-        ImageOnlyOnToolbars,
-        TextOnlyAlways,
-        TextOnlyInMenus,
-        DefaultForToolType
-    }
+{
+    Default,
+    ImageAndText,
+    ImageOnlyAlways,
+    ImageOnlyOnToolbars,
+    TextOnlyAlways,
+    TextOnlyInMenus,
+    DefaultForToolType
+}
 }

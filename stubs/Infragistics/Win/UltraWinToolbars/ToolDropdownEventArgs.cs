@@ -3,13 +3,16 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
     public class ToolDropdownEventArgs : EventArgs
     {
-        public Infragistics.Win.UltraWinToolbars.ToolBase Tool { get; set; }
+        public ToolDropdownEventArgs(ToolBase tool) { Tool = tool; }
+        public ToolBase Tool { get; }
     }
 }

@@ -2,12 +2,12 @@
 namespace Infragistics.Win.UltraWinToolbars
 {
     public enum ToolbarTransitionAreas
-    {
-        None,
-        Menus,
-        Popups,
-        Toolbars,
-        FloatedToolbarResize,
-        ToolbarReflow
-    }
+{
+    None,
+    Menus,
+    Popups,
+    Toolbars,
+    FloatedToolbarResize,
+    ToolbarReflow
+}
 }

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
@@ -16,5 +18,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void DefaultDraw() { }
         public bool Handled { get; set; }
         public int RowHandle { get; set; }
+        public string DisplayText { get; set; }
+        public RowCellCustomDrawEventArgs(int rowHandle, object cell) { RowHandle = rowHandle; Cell = cell; }
+        public object Cell { get; }
     }
 }

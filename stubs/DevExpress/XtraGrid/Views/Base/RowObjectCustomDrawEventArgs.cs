@@ -10,7 +10,11 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class RowObjectCustomDrawEventArgs : EventArgs
     {
-        public int RowHandle { get; set; }
         public object Info { get; set; }
+        public int RowHandle { get; set; }
+        public bool Handled { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public System.Drawing.Rectangle Bounds { get; set; }
+        public DevExpress.Utils.GraphicsCache Cache { get; set; }
     }
 }

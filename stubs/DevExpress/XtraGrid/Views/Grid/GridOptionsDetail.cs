@@ -5,11 +5,16 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; }
+        public bool ShowDetailTabs { get; set; }
+        public bool AllowExpandEmptyDetails { get; set; }
+        public DetailMode DetailMode { get; set; }
     }
 }

@@ -5,11 +5,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Data;
+using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public class InitNewRowEventArgs : EventArgs
     {
         public int RowHandle { get; set; }
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
     }
 }

@@ -3,14 +3,16 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class FilterButtonTool : FilterTool
     {
-        public string DisplayText { get; set; }
         public FilterButtonTool(string key) : base(key) { }
+        public string DisplayText { get; set; }
     }
 }

@@ -2,9 +2,9 @@
 namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public enum FilterUIProviderViewStyle
-    {
-        Default,
-        Office2013,
-        VisualStudio2005
-    }
+{
+    Default,
+    Office2013,
+    VisualStudio2005
+}
 }

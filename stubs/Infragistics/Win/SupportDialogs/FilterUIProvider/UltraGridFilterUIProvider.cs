@@ -3,18 +3,21 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabbedMdi;
 
 namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public class UltraGridFilterUIProvider : Component
     {
-        public Infragistics.Win.SupportDialogs.FilterUIProvider.TreeSettings TreeSettings { get; set; } = new Infragistics.Win.SupportDialogs.FilterUIProvider.TreeSettings();
-        public event Infragistics.Win.SupportDialogs.FilterUIProvider.AfterMenuPopulateEventHandler AfterMenuPopulate;
-        public event Infragistics.Win.SupportDialogs.FilterUIProvider.ButtonToolClickEventHandler ButtonToolClick;
-        public Infragistics.Win.SupportDialogs.FilterUIProvider.FilterUIProviderViewStyle ViewStyle { get; set; }
         public UltraGridFilterUIProvider() { }
-        public UltraGridFilterUIProvider(IContainer container) { container?.Add(this); }
+        public UltraGridFilterUIProvider(IContainer container) { container.Add(this); }
+        public TreeSettings TreeSettings { get; } = new TreeSettings();
+        public FilterUIProviderViewStyle ViewStyle { get; set; }
+        public event AfterMenuPopulateEventHandler AfterMenuPopulate;
+        public event ButtonToolClickEventHandler ButtonToolClick;
     }
 }

@@ -1,8 +1,7 @@
-// Stand-in for DevExpress's GridViewInfo (DevExpress is not served): a plain class; only called members.
+// Stand-in for DevExpress's GridViewInfo (DevExpress is not served): a class; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -12,5 +11,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridViewInfo
     {
         public GridColumnsInfo ColumnsInfo { get; } = new GridColumnsInfo();
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo GetGridCellInfo(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => null;
     }
 }
