@@ -25,8 +25,9 @@ namespace evneNix
         private void frmConnectionChange_Load(object sender, EventArgs e)
         {
             // Profiles are loaded on Load rather than in the constructor, once the control and its
-            // drop-down have been created.
-            _connections = ConnectionProfileService.GetConnectionProfiles();
+            // drop-down have been created. The service gives null when none are stored yet; the
+            // first profile is then added to an empty list.
+            _connections = ConnectionProfileService.GetConnectionProfiles() ?? new List<EncryptedConnection>();
             LoadConnections();
         }
         private void LoadConnections()

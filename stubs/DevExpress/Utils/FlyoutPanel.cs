@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class FlyoutPanel : DevExpress.XtraEditors.XtraUserControl
+    public class FlyoutPanel : DevExpress.XtraEditors.XtraUserControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.FlyoutPanelOptions Options { get; set; } = new DevExpress.Utils.FlyoutPanelOptions();
         public DevExpress.Utils.FlyoutPanelButtonOptions OptionsButtonPanel { get; set; } = new DevExpress.Utils.FlyoutPanelButtonOptions();
         public int AnimationRate { get; set; }

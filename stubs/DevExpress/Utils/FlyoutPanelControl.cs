@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class FlyoutPanelControl : Panel
+    public class FlyoutPanelControl : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public object FlyoutPanel { get; set; }
     }

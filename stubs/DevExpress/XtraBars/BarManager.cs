@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class BarManager : Component
+    public class BarManager : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraBars.BarDockControls DockControls { get; } = new DevExpress.XtraBars.BarDockControls();
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
         public object Form { get; set; }

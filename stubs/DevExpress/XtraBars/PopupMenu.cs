@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraBars.LinksInfo LinksPersistInfo { get; } = new DevExpress.XtraBars.LinksInfo();
         public event EventHandler BeforePopup;
         public object Manager { get; set; }

@@ -44,10 +44,10 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
 
         /// <summary>The text shown for a value.</summary>
-        protected virtual string FormatEditValue(object value) => value == null || value is DBNull ? "" : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
+        protected virtual string FormatEditValue(object value) => GetDisplayText(value);
 
         /// <summary>The value typed text stands for.</summary>
-        protected virtual object ParseEditText(string text) => text;
+        protected virtual object ParseEditText(string text) => ParseEditValue(text);
 
         protected virtual void OnEditValueChanged(EventArgs e) => EditValueChanged?.Invoke(this, e);
 
@@ -66,15 +66,15 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         /// <summary>The message shown beside the editor when its value is not accepted; empty when none.</summary>
         public string ErrorText { get; set; } = "";
-        object editValue;
-        bool syncing;
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItem Properties => GetProperties();
         protected virtual DevExpress.XtraEditors.Repository.RepositoryItem GetProperties() => null;
-        protected virtual string GetDisplayText(object value) => value == null || value == DBNull.Value ? "" : Convert.ToString(value);
+        protected virtual string GetDisplayText(object value) => value == null || value is DBNull ? "" : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
+        /// <summary>Shows the value again, e.g. after the list its text comes from was given.</summary>
+        internal void RefreshDisplayText() { _syncing = true; try { Text = FormatEditValue(_editValue); } finally { _syncing = false; } }
         protected virtual object ParseEditValue(string text) => text;
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
     }

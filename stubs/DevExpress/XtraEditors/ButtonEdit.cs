@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
 {
     public class ButtonEdit : TextEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)GetProperties();
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
         public object MenuManager { get; set; }
         public object StyleController { get; set; }

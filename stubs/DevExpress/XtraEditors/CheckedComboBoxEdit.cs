@@ -14,7 +14,8 @@ namespace DevExpress.XtraEditors
         public void SetEditValue(string p0) { }
         public event System.ComponentModel.CancelEventHandler QueryPopUp;
         DevExpress.XtraEditors.Popup.PopupCheckedListBox listBox;
-        public new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit)GetProperties();
+        public CheckedComboBoxEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit()) { }
         /// <summary>The drop-down's list: it shows the editor's items.</summary>
         public DevExpress.XtraEditors.Popup.PopupCheckedListBox InternalListBox => listBox ?? (listBox = new DevExpress.XtraEditors.Popup.PopupCheckedListBox(Properties.Items));
         public event System.EventHandler Popup;

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public void CheckAll() { }
         public string CheckMember { get; set; }
         public int CheckedItemsCount { get; set; }

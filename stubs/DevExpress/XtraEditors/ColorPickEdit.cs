@@ -10,7 +10,8 @@ namespace DevExpress.XtraEditors
 {
     public class ColorPickEdit : ButtonEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit)GetProperties();
+        public ColorPickEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit()) { }
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
         public object StyleController { get; set; }
     }

@@ -10,7 +10,9 @@ namespace DevExpress.XtraEditors
 {
     public class ComboBoxEdit : ButtonEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemComboBox Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemComboBox Properties => (DevExpress.XtraEditors.Repository.RepositoryItemComboBox)GetProperties();
+        public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }
+        protected ComboBoxEdit(DevExpress.XtraEditors.Repository.RepositoryItemComboBox properties) : base(properties) { }
         public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
         public object MenuManager { get; set; }
         public int SelectedIndex { get; set; }

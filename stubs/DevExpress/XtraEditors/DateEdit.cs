@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors
 {
     public class DateEdit : ButtonEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)GetProperties();
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
         public event System.EventHandler Closed;
         public event System.EventHandler QueryPopUp;

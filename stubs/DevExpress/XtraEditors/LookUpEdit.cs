@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors
 {
     public class LookUpEdit : ButtonEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)GetProperties();
         public object GetColumnValue(string p0) => null;
         public object MenuManager { get; set; }
         public object StyleController { get; set; }

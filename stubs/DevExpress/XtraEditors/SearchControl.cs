@@ -10,7 +10,8 @@ namespace DevExpress.XtraEditors
 {
     public class SearchControl : TextEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl Properties => (DevExpress.XtraEditors.Repository.RepositoryItemSearchControl)GetProperties();
+        public SearchControl() : base(new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl()) { }
         public object Client { get; set; }
         public object MenuManager { get; set; }
         public object StyleController { get; set; }

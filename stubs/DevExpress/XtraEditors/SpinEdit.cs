@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors
 {
     public class SpinEdit : TextEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit)GetProperties();
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public string ToolTip { get; set; }

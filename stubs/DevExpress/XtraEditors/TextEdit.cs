@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors
 {
     public class TextEdit : BaseEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)GetProperties();
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public string ToolTip { get; set; }

@@ -10,7 +10,8 @@ namespace DevExpress.XtraEditors
 {
     public class TimeEdit : TextEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit)GetProperties();
+        public TimeEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit()) { }
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public object Time { get; set; }

@@ -10,8 +10,10 @@ using System.Linq;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
         public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraWizard
 {
-    public class WizardControl : Panel
+    public class WizardControl : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.XtraWizard.WizardPageCollection Pages { get; } = new DevExpress.XtraWizard.WizardPageCollection();
         public DevExpress.XtraWizard.BaseWizardPage SelectedPage { get; set; }

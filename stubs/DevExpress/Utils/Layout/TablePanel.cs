@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils.Layout
 {
-    public class TablePanel : Panel
+    public class TablePanel : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.Layout.TablePanelColumnCollection Columns { get; } = new DevExpress.Utils.Layout.TablePanelColumnCollection();
         public DevExpress.Utils.Layout.TablePanelRowCollection Rows { get; } = new DevExpress.Utils.Layout.TablePanelRowCollection();
         public void SetColumn(object p0, int p1) { }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils.VisualEffects
 {
-    public class AdornerUIManager : Component
+    public class AdornerUIManager : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.VisualEffects.AdornerElementCollection Elements { get; } = new DevExpress.Utils.VisualEffects.AdornerElementCollection();
         public bool AllowArrowKeysNavigation { get; set; }
         public bool AllowTabNavigation { get; set; }

@@ -10,8 +10,10 @@ using System.Linq;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public class AccordionControl : FlowLayoutPanel
+    public class AccordionControl : FlowLayoutPanel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.ContextItemCollection ItemContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlAppearances Appearance { get; set; } = new DevExpress.XtraBars.Navigation.AccordionControlAppearances();

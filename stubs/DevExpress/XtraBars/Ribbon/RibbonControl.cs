@@ -12,8 +12,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonControl : Control
+    public class RibbonControl : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public DevExpress.XtraBars.Ribbon.RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonEmptyAreaImageOptions();

@@ -10,8 +10,10 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public void RemoveControlError(object p0) { }
         public void SetValidationRule(object p0, object p1) { }
         public bool Validate() => false;

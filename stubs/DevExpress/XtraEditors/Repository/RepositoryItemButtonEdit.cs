@@ -21,7 +21,6 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get; set; }
         public string NullValuePrompt { get; set; }
         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
-        public char PasswordChar { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
         public event System.EventHandler Click;
         public object DataSource { get; set; }

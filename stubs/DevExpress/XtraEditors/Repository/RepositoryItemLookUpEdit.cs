@@ -20,8 +20,10 @@ namespace DevExpress.XtraEditors.Repository
         public int AutoSearchColumnIndex { get; set; }
         public void BestFit() { }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; }
+        public object DataSource { get => dataSource; set { dataSource = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
+        object dataSource;
+        public string DisplayMember { get => displayMember; set { displayMember = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
+        string displayMember;
         public string KeyMember { get; set; }
         public string Name { get; set; }
         public string NullText { get; set; }
@@ -31,7 +33,8 @@ namespace DevExpress.XtraEditors.Repository
         public int PopupWidth { get; set; }
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
-        public string ValueMember { get; set; }
+        public string ValueMember { get => valueMember; set { valueMember = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
+        string valueMember;
         public int ActionButtonIndex { get; set; }
         public bool AllowMouseWheel { get; set; }
         public int DropDownRows { get; set; }

@@ -10,7 +10,8 @@ namespace DevExpress.XtraScheduler.UI
 {
     public class TimeZoneEdit : DevExpress.XtraEditors.ComboBoxEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemTimeZoneEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeZoneEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemTimeZoneEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemTimeZoneEdit)GetProperties();
+        public TimeZoneEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemTimeZoneEdit()) { }
         public string TimeZoneId { get; set; }
         public object EditValue { get; set; }
         public int ItemIndex { get; set; }

@@ -11,8 +11,10 @@ using Infragistics.Win.UltraWinTabbedMdi;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraGroupBox : GroupBox
+    public class UltraGroupBox : GroupBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }

@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinCalcManager
 {
-    public class UltraCalcManager : Component
+    public class UltraCalcManager : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container.Add(this); }
         public Control ContainingControl { get; set; }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinChart
 {
-    public class UltraChart : Control
+    public class UltraChart : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Infragistics.UltraChart.Resources.Appearance.AxisAppearances Axis { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisAppearances();
         public Infragistics.UltraChart.Resources.Appearance.ColorAppearance ColorModel { get; set; } = new Infragistics.UltraChart.Resources.Appearance.ColorAppearance();
         public Infragistics.UltraChart.Resources.Appearance.EffectsAppearance Effects { get; set; } = new Infragistics.UltraChart.Resources.Appearance.EffectsAppearance();

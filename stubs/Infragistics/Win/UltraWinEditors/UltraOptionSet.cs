@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraOptionSet : FlowLayoutPanel
+    public class UltraOptionSet : FlowLayoutPanel, System.ComponentModel.ISupportInitialize
     {
         int checkedIndex = -1;
         ValueList valueList;

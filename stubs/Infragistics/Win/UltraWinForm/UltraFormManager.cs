@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinForm
 {
-    public class UltraFormManager : Component
+    public class UltraFormManager : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public UltraFormManager() { }
         public UltraFormManager(IContainer container) { container.Add(this); }
         public Form Form { get; set; }

@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public class UltraListView : ListView
+    public class UltraListView : ListView, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
         public UltraListViewItem ActiveItem => base.SelectedItems.Count > 0 ? base.SelectedItems[0] as UltraListViewItem : null;
         public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);

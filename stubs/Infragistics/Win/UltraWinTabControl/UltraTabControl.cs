@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public class UltraTabControl : Panel
+    public class UltraTabControl : Panel, System.ComponentModel.ISupportInitialize
     {
         public Infragistics.Win.UltraWinTabControl.UltraTab SelectedTab { get; set; }
         public Infragistics.Win.UltraWinTabControl.UltraTabsCollection Tabs { get; } = new Infragistics.Win.UltraWinTabControl.UltraTabsCollection();

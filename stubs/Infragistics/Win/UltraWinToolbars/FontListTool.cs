@@ -14,7 +14,6 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public FontListTool(string key) : base(key) { }
         public int SelectedIndex { get; set; }
-        public string Text { get; set; }
         public FontListTool() { }
     }
 }

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public class UltraToolbarsManager : Component
+    public class UltraToolbarsManager : Component, System.ComponentModel.ISupportInitialize
     {
         public UltraToolbarsManager() { Tools = new ToolsCollection(this); }
         public UltraToolbarsManager(IContainer container) : this() { container?.Add(this); }

@@ -9,8 +9,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public class UltraTree : TreeView
+    public class UltraTree : TreeView, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Color ImageTransparentColor { get; set; }
         public Color NodeConnectorColor { get; set; }
         public UltraTreeNode GetNodeByKey(string key) => Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;

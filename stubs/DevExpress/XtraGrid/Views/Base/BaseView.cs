@@ -10,8 +10,10 @@ using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component
+    public class BaseView : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private GridControl _grid;
 
         /// <summary>The grid this view shows; setting it makes this view the grid's main view.</summary>
