@@ -406,7 +406,7 @@ namespace QBPIntegration
             {
                 AcctNum = cMap.ID.ToString(),
                 CompanyName = Truncate(cMap.Name, 41),
-                Fax = Truncate((cMap.FaxNumber ?? "").Trim(), 21),
+                Fax = new Intuit.Ipp.Data.TelephoneNumber { FreeFormNumber = Truncate((cMap.FaxNumber ?? "").Trim(), 21) },
                 Active = true,
                 DisplayName = baseName + suffix5,
                 CreditLimit = (decimal)(cMap.CreditAmount == 0M ? InitialCreditLimit : cMap.CreditAmount),
@@ -436,7 +436,7 @@ namespace QBPIntegration
             if (!string.IsNullOrEmpty(resale)) customer.ResaleNum = Truncate(resale, 15);
 
             // 4) Send to QBO
-            Intuit.Ipp.Data.Customer created = await QBO_Handler.AddCustomerAsync(QBO_Handler.QboId, customer);
+            Intuit.Ipp.Data.Customer created = await QBOProxy.AddAsync<Intuit.Ipp.Data.Customer>("Customer", customer);
 
             return created?.Id ?? string.Empty;
         }
@@ -579,7 +579,7 @@ namespace QBPIntegration
             // CompanyName is capped at 25 on update, versus 41 on create, so updates can shorten
             // names written by create.
             updated.CompanyName = Truncate(cMap.Name, 25);
-            updated.Fax = Truncate((cMap.FaxNumber ?? "").Trim(), 21);
+            updated.Fax = new Intuit.Ipp.Data.TelephoneNumber { FreeFormNumber = Truncate((cMap.FaxNumber ?? "").Trim(), 21) };
             updated.Active = true;
             updated.DisplayName = baseName + suffix5;
             // On update a zero amount uses the global default, not a caller value.
@@ -607,7 +607,7 @@ namespace QBPIntegration
                 CountrySubDivisionCode = Truncate(cMap.ZipCodeInfo.State, 255)
             };
 
-            var upd = await QBO_Handler.ModCustomerAsync(updated, QBO_Handler.QboId);
+            var upd = await QBOProxy.UpdateAsync<Intuit.Ipp.Data.Customer>("Customer", updated, updated.Id);
             return upd?.Id ?? string.Empty;
         }
 

@@ -10,8 +10,9 @@ namespace jalvoTec
         [Key]
         public int BOMItemId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        public string Bomid { get; set; }
+        public int? Bomid { get; set; }
         [NotMapped] public int BOMItemID { get => BOMItemId; set => BOMItemId = value; }
+        [NotMapped] public int Id { get => BOMItemId; set => BOMItemId = value; }
         public string MakeMethod { get; set; }
         public string MakeMethodAssembly { get; set; }
         public int Estimated { get; set; }
@@ -23,7 +24,7 @@ namespace jalvoTec
         public string ParentBom { get; set; }
         public Purchasing Purchasing { get; set; }
         public string QuantityOrdered { get; set; }
-        public string QuantityReceived { get; set; }
+        public int? QuantityReceived { get; set; }
         public string SectionName { get; set; }
         public string SectionNumber { get; set; }
         public int SpecificationSectionId { get; set; }
@@ -31,5 +32,11 @@ namespace jalvoTec
         public Parts Part { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int PartId { get; set; }
+        public decimal Quantity { get; set; }
+        public string ItemNo { get; set; }
+        public int? VendorId { get; set; }
+        public int? ClassId { get; set; }
+        public string SuppliedBy { get; set; }
+        public string SortBy { get; set; }
     }
 }

@@ -149,6 +149,23 @@ namespace jalvoTec.BusinessObjects
             return newAcknowledgement;
         }
 
+        public List<EMVendorAcknowledgementAttachment> Attachments { get; set; } = new List<EMVendorAcknowledgementAttachment>();
+
+        /// <summary>Adds the attachments not already held (by ID), so loading twice keeps one of each.</summary>
+        public void AddAttachments(IEnumerable<EMVendorAcknowledgementAttachment> attachments)
+        {
+            foreach (var attachment in attachments)
+                if (!Attachments.Any(a => a.ID == attachment.ID))
+                    Attachments.Add(attachment);
+        }
+
+        /// <summary>Adds each item through AddAckItem, so each points back to this acknowledgement.</summary>
+        public void AddAcknowledgementItems(IEnumerable<EMVendorAcknowledgementItem> items)
+        {
+            foreach (var item in items)
+                AddAckItem(item);
+        }
+
         public void AddAckItem(EMVendorAcknowledgementItem item)
         {
             // Setting the back-reference is what lets the item conversion fill
@@ -166,10 +183,10 @@ namespace jalvoTec.BusinessObjects
         public DateTime? AcknowledgeDate { get; set; }
         public string AckNum { get; set; }
         public string AckNumber { get; set; }
-        public string AckStatus { get; set; }
+        public short AckStatus { get; set; }
         public string Availability { get; set; }
         public int BomItemID { get; set; }
-        public string CalculatedAckStatus { get; set; }
+        public short CalculatedAckStatus { get; set; }
         public string CategoryActualName { get; set; }
         public string CategoryFriendlyName { get; set; }
         public string Changes { get; set; }
@@ -188,7 +205,9 @@ namespace jalvoTec.BusinessObjects
         public bool HasPO { get; set; }
         public string HotelPONum { get; set; }
         public int Id { get; set; }
+        public decimal Amount { get; set; }
         public decimal Invoiced { get; set; }
+
         public string MessageNo { get; set; }
         public DateTime ModifiedAt { get; set; }
         public string ModifiedBy { get; set; }
@@ -197,8 +216,20 @@ namespace jalvoTec.BusinessObjects
         public int OrderId { get; set; }
         public int PoID { get => POID; set => POID = value; }
         public string PoNum { get; set; }
-        public string PReportItems { get; set; }
-        public string RelatedReceivableParts { get; set; }
+        public EMPurchaseReportItem[] PReportItems { get; set; } = new EMPurchaseReportItem[0];
+        public EMPart[] RelatedReceivableParts { get; set; }
+        public int VendorID { get; set; }
+        public int ProjectID { get; set; }
+
+        /// <summary>
+        /// The receiving status of an acknowledgement from its report items: 0 when nothing has
+        /// shipped, 2 when every item has shipped or been rejected in full, 1 in between.
+        /// </summary>
+        public short Calculate_AckStatus(List<EMPurchaseReportItem> items)
+        {
+            if (items == null || items.Count == 0 || items.All(i => i.ShipQty == 0 && i.RejectQty == 0)) return 0;
+            return (short)(items.All(i => i.ShipQty + i.RejectQty >= i.Qty) ? 2 : 1);
+        }
         public DateTime? StatementDate { get; set; }
         public string VendorContactName { get; set; }
         public string VendorDescription { get; set; }
@@ -237,6 +268,20 @@ namespace jalvoTec.BusinessObjects
         public EMVendorAcknowledgement ParentAcknowledgement { get; set; }
         public List<EMReceivedItem> ReceivedItems { get; set; }
         public List<EMAcknowledgementItemPart> Parts { get; set; }
+        public int ItemID { get; set; }
+        public EMVendorPurchaseOrder PurchaseOrder { get; set; }
+
+        /// <summary>Adds the parts not already held (by ID), each pointing back to this item.</summary>
+        public void AddParts(IEnumerable<EMAcknowledgementItemPart> parts)
+        {
+            Parts ??= new List<EMAcknowledgementItemPart>();
+            foreach (var part in parts)
+            {
+                if (Parts.Any(p => p.ID == part.ID)) continue;
+                part.AckItem = this;
+                Parts.Add(part);
+            }
+        }
         /// <summary>
         /// This is written out as AcknowledgedExtPrice when saving. Example: quantity 3 at dealer
         /// 250 gives 750.
@@ -387,6 +432,23 @@ namespace jalvoTec.BusinessObjects
             InvoiceItems = new List<EMVendorInvoiceItem>();
         }
 
+        /// <summary>
+        /// A bill as saved: its header, the lines given (none when null) and its account postings.
+        /// A null header gives an empty invoice.
+        /// </summary>
+        public EMVendorInvoice(Poinvoices invoice, List<PoinvoiceItems> items, List<ProjectVendorInvoiceItemAccount> glAccounts) : this()
+        {
+            if (invoice != null)
+            {
+                EMVendorInvoice header
+ = ConvertBaseProperties(invoice);
+                foreach (var p in typeof(EMVendorInvoice).GetProperties().Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0))
+                    p.SetValue(this, p.GetValue(header));
+            }
+            InvoiceItems = items?.Select(EMVendorInvoiceItem.ConvertBaseProperties).ToList() ?? new List<EMVendorInvoiceItem>();
+            AccountPostings = glAccounts?.Select(EMVendorInvoiceAccountPosting.ConvertBaseProperties).ToList() ?? new List<EMVendorInvoiceAccountPosting>();
+        }
+
         public decimal AmountApplied
         {
             get
@@ -473,7 +535,9 @@ namespace jalvoTec.BusinessObjects
         public string SERO { get; set; }
         public SubcontractorName Subcontractor { get; set; }
         public VendorName Vendor { get; set; }
+        public string VendorName { get; set; }
     }
+
 
     /// <summary>
     /// This is one invoice line; LineTotal is Quantity × Price. Only the key, the price and the

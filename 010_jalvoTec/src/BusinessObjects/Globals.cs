@@ -21,6 +21,9 @@ namespace jalvoTec.BusinessObjects
         /// Server with ConnectionString (the administrator's tests point it at SQLite).
         /// </summary>
         public static Action<Microsoft.EntityFrameworkCore.DbContextOptionsBuilder> ConfigureDatabase;
+
+        // Users alerted of completed action items in this session, each once.
+        public static System.Collections.Generic.List<int> ActionItemAlertIDs = new System.Collections.Generic.List<int>();
         #endregion
 
         #region External API Properties

@@ -1,10 +1,10 @@
-// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component; only called members.
+// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component whose Show opens a small window with the alert at the screen's corner.
+using System.ComponentModel;
+using System.Drawing;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -14,6 +14,14 @@ namespace Infragistics.Win.Misc
     {
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { container.Add(this); }
-        public void Show(string caption, string text) => System.Windows.Forms.MessageBox.Show(text, caption);
+
+        public void Show(string caption, string text)
+        {
+            var form = new Form { Text = caption, Size = new Size(320, 140), FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, TopMost = true, StartPosition = FormStartPosition.Manual };
+            form.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill });
+            var area = Screen.PrimaryScreen.WorkingArea;
+            form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
+            form.Show();
+        }
     }
 }
