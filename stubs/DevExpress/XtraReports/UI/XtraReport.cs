@@ -65,6 +65,8 @@ namespace DevExpress.XtraReports.UI
             using (var stream = File.OpenRead(fileName)) return FromStream(stream, loadState);
         }
 
+        /// <summary>Builds the pages to show; the stand-in lays nothing out (PrintingSystem exports the listing).</summary>
+        public void CreateDocument() { }
         public void ExportToPdf(Stream stream) => PrintingSystem.ExportToPdf(stream);
         public void ExportToPdf(string fileName) { using (var stream = File.Create(fileName)) ExportToPdf(stream); }
     }
