@@ -1,5 +1,4 @@
 #pragma warning disable
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
@@ -130,10 +129,10 @@ namespace evneNix
                         // Clicks select whole rows and cells are never shown as active, so the
                         // grid behaves as a read-only list with extended multi-row selection.
                         grid.DisplayLayout.Override.AllowMultiCellOperations = AllowMultiCellOperation.None;
-                        grid.DisplayLayout.Override.SelectTypeCell = SelectType.Extended;
+                        grid.DisplayLayout.Override.SelectTypeCell = Infragistics.Win.UltraWinGrid.SelectType.Extended;
                         grid.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
                         grid.DisplayLayout.Override.ActiveAppearancesEnabled = DefaultableBoolean.False;
-                        grid.DisplayLayout.Override.SelectTypeRow = SelectType.Extended;
+                        grid.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.Extended;
                         Cursor.Current = Cursors.Default;
                     }
                     else

@@ -32,6 +32,12 @@ namespace jalvoTec.BusinessObjects
         // The helper for the program's web API (its address is set by the program).
         public static EMApiHelper APIHelper = new EMApiHelper();
 
+        /// <summary>
+        /// When set, every context that is given no options is configured by this instead of SQL
+        /// Server with ConnectionString (the administrator's tests point it at SQLite).
+        /// </summary>
+        public static Action<Microsoft.EntityFrameworkCore.DbContextOptionsBuilder> ConfigureDatabase;
+
         // Users alerted of completed action items in this session, each once.
         public static System.Collections.Generic.List<int> ActionItemAlertIDs = new System.Collections.Generic.List<int>();
         #endregion

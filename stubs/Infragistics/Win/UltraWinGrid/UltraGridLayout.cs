@@ -71,7 +71,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
         public void Load(object p0, object p1) { }
-        public void LoadFromXml(System.IO.MemoryStream p0, object p1) { }
         public void Save(object p0, PropertyCategories p1) { }
         public void SaveAsXml(object p0, object p1) { }
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }

@@ -10,6 +10,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public class GridViewInfo
     {
+        public GridColumnsInfo ColumnsInfo { get; } = new GridColumnsInfo();
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo GetGridCellInfo(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => null;
     }
 }
