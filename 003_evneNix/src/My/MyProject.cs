@@ -442,7 +442,7 @@ namespace evneNix.My
 					try {
 						// Path is relative to the folder holding the executable, e.g. a theme
 						// "Modern" loads "<app folder>\Styles\Modern.isl".
-						StylmireVikr.Load(String.Format("{0}\\Styles\\{1}", this.Info.DirectoryPath, _Theme));
+						StyleManager.Load(String.Format("{0}\\Styles\\{1}", this.Info.DirectoryPath, _Theme));
 					} catch (Exception) {
 						Interaction.MsgBox(String.Format("Could not find the file {0}\\Styles\\{1}", this.Info.DirectoryPath, _Theme));
 					}
@@ -491,5 +491,14 @@ namespace evneNix.My
             // calls this.
             this.SplashScreen = MyProject.Forms.frmsplashNew;
         }
+    }
+}
+
+namespace evneNix.My
+{
+    /// <summary>My.Computer: the machine's clock, file system, keyboard and so on, as Visual Basic provides them.</summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer
+    {
     }
 }

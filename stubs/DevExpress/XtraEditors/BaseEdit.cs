@@ -66,8 +66,6 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         /// <summary>The message shown beside the editor when its value is not accepted; empty when none.</summary>
         public string ErrorText { get; set; } = "";
-        object editValue;
-        bool syncing;
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
@@ -79,5 +77,7 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
         public void BeginInit() { }
         public void EndInit() { }
+        /// <summary>Shows the value again, e.g. after the list its text comes from was given.</summary>
+        internal void RefreshDisplayText() { _syncing = true; try { Text = FormatEditValue(_editValue); } finally { _syncing = false; } }
     }
 }

@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid
         public DevExpress.XtraGrid.ViewRepositoryCollection ViewCollection { get; } = new DevExpress.XtraGrid.ViewRepositoryCollection();
         public void ExportToXls(object p0, object p1) { }
         public void ExportToXlsx(object p0, object p1) { }
-        public event EventHandler FocusedViewChanged;
+        public event ViewFocusEventHandler FocusedViewChanged;
 
         public event EventHandler Load;
         public BaseView MainView { get => mainView; set { mainView = value; if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); } } }

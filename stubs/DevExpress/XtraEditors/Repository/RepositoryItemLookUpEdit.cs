@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         public DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors.Repository
         public int PopupWidth { get; set; }
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
-        public string ValueMember { get; set; }
+        public string ValueMember { get => valueMember; set { valueMember = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
         public int ActionButtonIndex { get; set; }
         public bool AllowMouseWheel { get; set; }
         public int DropDownRows { get; set; }
@@ -64,5 +64,6 @@ namespace DevExpress.XtraEditors.Repository
             var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
             return row == null ? null : Member(row, ValueMember);
         }
+        string valueMember;
     }
 }
