@@ -62,9 +62,7 @@ namespace mirevik
                     .ToList();
 
                 layoutGroupPODetails.Enabled = true;
-                // A nonzero ShipToFID takes precedence for matching; only when it is zero does the
-                // match fall back to ShipToID.
-                cboShipTo.EditValue = _companies.Where(c => (po.ShipToFID != 0 && c.FID == po.ShipToFID) || (po.ShipToFID == 0 && c.ID == po.ShipToID)).FirstOrDefault();
+                cboShipTo.EditValue = _companies.Where(c => c.ID == po.ShipToID).FirstOrDefault();
                 txtAttention.EditValue = po.Attention;
                 cboCustomerOrder.EditValue = po.OrderID;
                 txtMarkFor.EditValue = po.MarkFor;
@@ -224,74 +222,31 @@ namespace mirevik
 
             string column = view.FocusedColumn.FieldName;
 
-            // Clipboard guards run before any database work. Each one reverts the cell to
-            // e.OldValue, so an edit that conflicts with a pending clipboard on another row is
-            // never saved.
-            if (view == viewPOItems)
-            {
-                var clip = ClipboardItemsForPO(row.ID);
-                if (column == "PartNumber" && ClipboardField == "PartNumber" && row.ID != ClipboardItemId)
-                {
-                    RevertCellEdit(view, row, e);
-                    if (XtraMessageBox.Show($"A part is on your clipboard from another PO.{Environment.NewLine}Would you like to clear the clipboard?", "Clipboard", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                        ClearClipboardForPO(row.ID);
-                    return;
-                }
-                if (column == "MarkedPO" && row.ID != ClipboardItemId && clip.Count > 0)
-                {
-                    RevertCellEdit(view, row, e); ClearClipboardForPO(row.ID); return;
-                }
-                if (column == "Verified" && row.ID != ClipboardItemId && clip.Count <= 0 && ClipboardItemId <= 0)
-                {
-                    RevertCellEdit(view, row, e); ClearClipboardForPO(row.ID); return;
-                }
-                // This differs from the branch above only in whether another item holds the
-                // clipboard: if one does, its clipboard is kept and only this edit is undone.
-                if (column == "Verified" && row.ID != ClipboardItemId && clip.Count <= 0 && ClipboardItemId > 0)
-                {
-                    RevertCellEdit(view, row, e); return;
-                }
-                if (column == "Options" && Clip2Items.Count > 0 && ClipboardField2 == "Options" && row.ID != ClipboardItem2Id)
-                {
-                    RevertCellEdit(view, row, e);
-                    if (XtraMessageBox.Show($"Options are on your clipboard from another part.{Environment.NewLine}Would you like to clear the clipboard?", "Clipboard", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                        ClearClipboardForPO2(true, row.ID);
-                    return;
-                }
-            }
-            else if (view == viewSifOptions)
-            {
-                if (column == "ShouldInvoice" && ClipboardField3 == "ShouldInvoice" && row.ID != ClipboardItem3Id)
-                { RevertCellEdit(view, row, e); ClearClipboardForPO2(false, row.ID); return; }
-                if (column == "MarkedForItem" && row.ID != ClipboardItemId && Clip3Items.Count > 0)
-                { RevertCellEdit(view, row, e); ClearClipboardForPO3(true, row.ID); return; }
-                if (column == "MarkedForInvoice" && row.ID != ClipboardItem3Id && Clip3Items.Count > 0)
-                { RevertCellEdit(view, row, e); ClearClipboardForPO3(false, row.ID); return; }
-            }
-
             using EMDataContext context = new EMDataContext();
-            // The registry's business IDs are read from the database before the update, so the tag
-            // rewrite below can tell which old IDs changed.
-            int? oldGBProjID = null, oldGBServID = null, oldGBCoreID = null;
-
-            if (row is EMVendorPurchaseOrder poRow)
+            EMVendorPurchaseOrderRepository repo = new EMVendorPurchaseOrderRepository(context);
+            try
             {
-                var att = context.Entry(row).Reference(x => x.AttachedToRegistry);
-                await att.LoadAsync();
-                if (att.TargetEntry?.GetDatabaseValues() is { } dbValues)
+                // Quantity, price and tax also refresh the PO's totals; other item cells, PO cells
+                // and SIF option cells are written as their rows.
+                if (row is EMVendorPurchaseOrderItem item)
                 {
-                    oldGBProjID = dbValues.GetValue<int?>("GlobalBusinessID");
-                    oldGBServID = dbValues.GetValue<int?>("GlobalBusinessIDJobsite");
-                    oldGBCoreID = dbValues.GetValue<int?>("GlobalBusinessIDCore");
+                    if (column == "Quantity" || column == "PriceEach" || column == "Tax")
+                        await repo.UpdatePOItemPricingAsync(item, CurrentPO, _useActualCost, _autoAdjustActual);
+                    else
+                        await repo.UpdatePurchaseOrderItemAsync(item);
                 }
+                else if (row is EMVendorPurchaseOrder po)
+                {
+                    await repo.UpdatePOFieldsAsync(po.ID, assignedPO: po.Number);
+                    await repo.UpdatePurchaseOrderDatesAsync(new[] { po.ID }, po.SendToVendorOn, po.IssuedToVendorOn);
+                }
+                else if (row is EMPartOption option)
+                    await repo.UpdatePurchaseOrderItemOptionsAsync(new[] { option });
             }
-
-            context.Attach(row);
-            context.Update(row);
-            // A zero row count is treated as a failed save; the in-memory value is reverted so the
-            // grid does not show an unsaved edit.
-            if (await context.SaveChangesAsync() <= 0)
+            catch (Exception)
             {
+                // A failed save reverts the in-memory value so the grid does not show an unsaved
+                // edit.
                 RevertCellEdit(view, row, e);
                 XtraMessageBox.Show("Could not save the edit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -300,49 +255,6 @@ namespace mirevik
             // Derived fields such as verified date or extended text are set after the save, in
             // memory.
             AfterRegistryUpdate(row, column);
-
-            if (row is EMVendorPurchaseOrder poSaved)
-            {
-                // Tags are rewritten only when the project or jobsite business ID changed; a
-                // change to the core ID alone does not trigger it.
-                if (oldGBProjID != poSaved.AttachedToRegistry.GlobalBusinessID || oldGBServID != poSaved.AttachedToRegistry.GlobalBusinessIDJobsite)
-                {
-                    poSaved.AttachedToRegistry.GetTags()
-                        .Where(t => t.GlobalBusinessID == oldGBProjID || t.GlobalBusinessID == oldGBServID || t.GlobalBusinessID == oldGBCoreID)
-                        .ToList().ForEach(t =>
-                        {
-                            // The ApplicationID is read before GlobalBusinessID is reassigned and
-                            // written back afterwards, so it survives the reassignment.
-                            int? appId = GetApplicationID(t);
-                            if (t.GlobalBusinessID == oldGBProjID) t.GlobalBusinessID = poSaved.AttachedToRegistry.GlobalBusinessID;
-                            else if (t.GlobalBusinessID == oldGBServID) t.GlobalBusinessID = poSaved.AttachedToRegistry.GlobalBusinessIDJobsite;
-                            else if (t.GlobalBusinessID == oldGBCoreID) t.GlobalBusinessID = poSaved.AttachedToRegistry.GlobalBusinessIDCore;
-                            SetApplicationID(t, appId);
-                        });
-                    await context.SaveChangesAsync();
-                }
-
-                static int? GetApplicationID(EMRegistryTag tag)
-                {
-                    try
-                    {
-                        XDocument doc = XDocument.Parse(tag.Attachment);
-                        // Unparsable XML or a missing element or attribute yields null, and
-                        // SetApplicationID then leaves the attachment untouched.
-                        return (int?)doc.XPathSelectElement("//emxml/data")?.Attribute("ApplicationID");
-                    }
-                    catch { return null; }
-                }
-
-                static void SetApplicationID(EMRegistryTag tag, int? value)
-                {
-                    if (value is null || tag.Attachment is null) return;
-                    XDocument doc = XDocument.Parse(tag.Attachment);
-                    if (doc.XPathSelectElement("//emxml/data") is XElement xe)
-                        xe.SetAttributeValue("ApplicationID", value.Value.ToString());
-                    tag.Attachment = doc.ToString();
-                }
-            }
         }
 
         private void RevertCellEdit(DevExpress.XtraGrid.Views.Base.ColumnView view, EMObject row, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
@@ -421,7 +333,7 @@ namespace mirevik
         {
             // The details are saved before the address text is built, so the save does not wait on
             // the company lookup.
-            await SaveDetailsAsync();
+            await SavePurchaseOrderDetailsAsync();
             if (cboShipTo.EditValue is not EMCompany comp) { txtCompanyInfo.Text = ""; return; }
 
             using EMDataContext context = new EMDataContext();
@@ -434,16 +346,16 @@ namespace mirevik
             txtCompanyInfo.Text = $"{company.Name}{locationText}{Environment.NewLine}{addressText}{Environment.NewLine}{company.ZipCodeInfo.City}, {company.ZipCodeInfo.State} {company.ZipCodeInfo.ZipCode}{Environment.NewLine}{company.MainPhoneNumber}";
         }
 
-        private async void cboCustomerOrder_EditValueChanged(object sender, EventArgs e) => await SaveDetailsAsync();
+        private async void cboCustomerOrder_EditValueChanged(object sender, EventArgs e) => await SavePurchaseOrderDetailsAsync();
         private void cboCustomerOrder_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Project POs must stay tied to a customer order, so clearing the combo is refused
             // unless code is filling it; ValidatingEditor enforces the same rule in the grid.
             if (!isRunning && IsProject && e.NewValue == null) e.Cancel = true;
         }
-        private async void txtAttention_Leave(object sender, EventArgs e) => await SaveDetailsAsync();
-        private async void txtMarkFor_Leave(object sender, EventArgs e) => await SaveDetailsAsync();
-        private async void txtSpecialInstructions_Leave(object sender, EventArgs e) => await SaveDetailsAsync();
+        private async void txtAttention_Leave(object sender, EventArgs e) => await SavePurchaseOrderDetailsAsync();
+        private async void txtMarkFor_Leave(object sender, EventArgs e) => await SavePurchaseOrderDetailsAsync();
+        private async void txtSpecialInstructions_Leave(object sender, EventArgs e) => await SavePurchaseOrderDetailsAsync();
 
         private async Task SaveDetailsAsync()
         {
@@ -451,22 +363,14 @@ namespace mirevik
             EMVendorPurchaseOrder po = CurrentPO;
             if (po == null) return;
 
-            EMPurchaseOrderRepository poRepo = new EMPurchaseOrderRepository(_context);
-            // ShipToID is resolved again from ShipToFID on every detail save.
-            po.ShipToID = poRepo.GetXDocumentIDAndFID(po.ShipToFID, "zCompanies").ID;
+            po.ShipToID = (cboShipTo.EditValue as EMCompany)?.ID;
             po.Attention = NullIfEmpty(txtAttention.Text);
             po.OrderID = cboCustomerOrder.EditValue as int?;
             po.MarkFor = NullIfEmpty(txtMarkFor.Text);
             po.SpecialInstructions = NullIfEmpty(txtSpecialInstructions.Text);
 
-            // The PO is attached to the shared context when its registry is untracked or when an
-            // entry with its ID is marked deleted, so that Update does not conflict with that
-            // tracked state.
-            if (_context.Entry(po.AttachedToRegistry).State == EntityState.Detached ||
-                _context.ChangeTracker.Entries().Any(e => ((EMObject)e.Entity).ID == po.ID && e.State == EntityState.Deleted))
-                _context.Attach(po);
-            _context.Update(po);
-            await _context.SaveChangesAsync();
+            using EMDataContext context = new EMDataContext();
+            await new EMVendorPurchaseOrderRepository(context).UpdatePurchaseOrderDetailsAsync(po);
         }
 
         private static string NullIfEmpty(string s) => string.IsNullOrWhiteSpace(s) ? null : s;
@@ -524,11 +428,10 @@ namespace mirevik
             NewScopeBuilder builder = new NewScopeBuilder(memo, "", scopeType);
             subs.AddDXToolWindow(builder, title, (s, args) =>
             {
-                builder.SaveBuilder();
                 // The save runs only if the memo still has focus, because the memo's Leave handler
                 // saves in the other case.
                 if (!isRunning && memo.ContainsFocus)
-                    SaveDetailsAsync();
+                    _ = SavePurchaseOrderDetailsAsync();
             });
         }
 
@@ -549,38 +452,20 @@ namespace mirevik
 
         public async Task ReloadPurchaseOrdersAsync(int? focusOnId = null)
         {
-            data.PauseHeavyWork();
             viewPurchaseOrders.ShowLoadingPanel();
             try
             {
-                if (IsProject && _project?.ID > 0 && !_project.IsUnassigned) await _project.AddAutoBilledVendorPOsAsync();
-                IEnumerable<EMVendorPurchaseOrder> orders = await data.GetVendorPurchaseOrdersAsync(IsProject, _projectId.GetValueOrDefault(), _serviceTicketId.GetValueOrDefault(), showDeleted, showRevisedPOs);
                 int? focusId = focusOnId ?? CurrentPO?.ID;
                 // Focus and selection handlers are detached while the data source is swapped, so
                 // intermediate focus changes do not load details or reset rights; the finally
                 // block reattaches them and runs the same steps once.
                 viewPurchaseOrders.FocusedRowChanged -= viewPurchaseOrders_FocusedRowChanged;
                 viewPurchaseOrders.SelectionChanged -= viewPurchaseOrders_SelectionChanged;
-                gridPurchaseOrders.BeginUpdate();
-                _orders = orders.ToList();
-                await data.LoadDropDownsAsync(_orders);
-                bindingSourcePOs.DataSource = _orders;
-                // Heavy work is resumed before the grid refresh and EndUpdate, and only when no
-                // exception occurs before it; the finally block does not resume it.
-                data.ResumeHeavyWork();
-                gridPurchaseOrders.RefreshDataSource();
-                gridPurchaseOrders.EndUpdate();
-                if (focusId.HasValue)
-                {
-                    int handle = viewPurchaseOrders.LocateByValue("ID", focusId.Value);
-                    // If the previously focused PO is no longer listed, PHS is reset instead of
-                    // keeping stale data.
-                    if (handle >= 0) viewPurchaseOrders.FocusedRowHandle = handle; else PHS?.ResetData();
-                }
-                else
-                {
-                    PHS?.ResetData();
-                }
+                gridViewPurchaseOrders.BeginUpdate();
+                await Task.WhenAll(LoadPurchaseOrdersAsync(), LoadItemsAsync());
+                BindPurchaseOrders(focusId);
+                gridViewPurchaseOrders.RefreshDataSource();
+                gridViewPurchaseOrders.EndUpdate();
             }
             finally
             {
@@ -595,49 +480,49 @@ namespace mirevik
         /// <summary>Refreshes only the supplied POs — re-fetches each one's row and rebuilds its child items in memory.</summary>
         private async Task RefreshPurchaseOrdersAsync(IEnumerable<int> poIds, int? focusPoId = null)
         {
-            foreach (int poId in poIds)
+            List<int> ids = poIds.Distinct().ToList();
+            List<EMVendorPurchaseOrder> fresh;
+            Dictionary<int, List<EMVendorPurchaseOrderItem>> freshItems;
+            using (EMDataContext context = new EMDataContext())
             {
-                using EMDataContext context = new EMDataContext();
-                EMVendorPurchaseOrder po = (await context.zVendorPurchaseOrders.AsNoTracking().FirstOrDefaultAsync(x => x.ID == poId))?.PopulateProperties() as EMVendorPurchaseOrder;
-                // POs that were deleted or revised while the matching filter is off are skipped,
-                // so their old row stays in _orders unchanged.
-                if (po == null || (!showDeleted && po.IsDeleted) || (!showRevisedPOs && po.IsRevised)) continue;
+                EMVendorPurchaseOrderRepository repo = new EMVendorPurchaseOrderRepository(context);
+                fresh = await repo.GetForPurchaseOrderGridAsync(_project, _serviceTicketId, _corpDivId, ids);
+                freshItems = await repo.GetVendorPOItemsForPOs(_projectId, _serviceTicketId, ids, true);
+            }
+
+            foreach (int poId in ids)
+            {
+                EMVendorPurchaseOrder po = fresh.FirstOrDefault(x => x.ID == poId);
+                int index = _purchaseOrders.ToList().FindIndex(o => o.ID == poId);
+                // A PO that is no longer in the database leaves the list.
+                if (po == null)
+                {
+                    if (index >= 0) _purchaseOrders.RemoveAt(index);
+                    _itemsByPO.Remove(poId);
+                    continue;
+                }
 
                 po.Vendor = _companies.FirstOrDefault(c => c.ID == po.VendorID);
-                po.Terms = _dropDowns.Where(d => d.ID == po.TermID).Select(d => d.Name).SingleOrDefault() ?? string.Empty;
-                // Ship-to zip and attention come from a cache keyed by ShipToFID; an FID not in
-                // the cache leaves both null.
-                po.RequestedShipToZip = _shipToDetails.TryGetValue(po.ShipToFID, out var detail) ? detail.RequestedShipToZip : null;
-                po.RequestedShipToAttention = _shipToDetails.TryGetValue(po.ShipToFID, out detail) ? detail.RequestedShipToAttention : null;
-
-                po.Items = (await data.GetVendorPurchaseOrderItemsAsync(poId)).ToList();
+                po.Items = freshItems.TryGetValue(poId, out var items) ? items : new List<EMVendorPurchaseOrderItem>();
                 // The item map shares the same list as po.Items, so item edits and totals see one
                 // copy.
                 _itemsByPO[poId] = po.Items;
 
-                int index = _orders.FindIndex(o => o.ID == poId);
-                if (index >= 0) _orders[index] = po; else _orders.Add(po);
+                if (index >= 0) _purchaseOrders[index] = po; else _purchaseOrders.Add(po);
             }
 
             viewPurchaseOrders.FocusedRowChanged -= viewPurchaseOrders_FocusedRowChanged;
             viewPurchaseOrders.SelectionChanged -= viewPurchaseOrders_SelectionChanged;
             viewPurchaseOrders.ShowLoadingPanel();
-            bindingSourcePOs.ResetBindings(false);
             viewPurchaseOrders.RefreshData();
 
-            // The detail panel is redrawn only if the focused PO was among those refreshed; its
-            // BindingList must wrap the new item list.
-            if (CurrentPO is { } focused && poIds.Contains(focused.ID))
-                ShowPurchaseOrder(focused);
-
             if (focusPoId.HasValue)
-            {
-                int handle = viewPurchaseOrders.LocateByValue("ID", focusPoId.Value);
-                if (handle >= 0) viewPurchaseOrders.FocusedRowHandle = handle; else PHS?.ResetData();
-            }
+                FocusPurchaseOrder(focusPoId);
             viewPurchaseOrders.HideLoadingPanel();
             viewPurchaseOrders.FocusedRowChanged += viewPurchaseOrders_FocusedRowChanged;
             viewPurchaseOrders.SelectionChanged += viewPurchaseOrders_SelectionChanged;
+            // The detail panel is redrawn for the focused PO, so its BindingList wraps the new
+            // item list.
             ShowPurchaseOrder(CurrentPO);
             CheckRights();
         }

@@ -8,6 +8,7 @@ using jalvoTec;
 using jalvoTec.BusinessObjects;
 using DevExpress.XtraGrid.Views.Grid;
 using mirevik.Project.Modules.Purchase_Orders;
+using jalvoTec.Repositories;
 
 namespace mirevik
 {
@@ -20,6 +21,13 @@ namespace mirevik
 
             subs.AddDXToolWindow(new ctlAddEditPO(po, _companies, _orders, _phases, _dropDowns, PurchaseOrderSavedAsync), "Edit Purchase Order " + po.Number);
         }
+
+        // The POs selected in the PO grid, and the items selected in the item grid, as their rows.
+        private List<EMVendorPurchaseOrder> SelectedPurchaseOrders() =>
+            viewPurchaseOrders.GetSelectedRows().Select(GetRow).Where(p => p != null).ToList();
+
+        private List<EMVendorPurchaseOrderItem> SelectedItems() =>
+            viewPOItems.GetSelectedRows().Select(GetRow2).Where(i => i != null).ToList();
 
         private Task PurchaseOrderSavedAsync(int poId)
         {
@@ -48,7 +56,9 @@ namespace mirevik
             {
                 // ReviseAndCopy returns null when the revision fails. Otherwise it returns the ID
                 // of the new editable duplicate.
-                int? duplicateId = await Task.Run(() => EMVendorPurchaseOrder.ReviseAndCopy(po.ID, Globals.LoggedInUser.ID));
+                int? duplicateId;
+                using (var context = new EMDataContext())
+                    duplicateId = await new EMVendorPurchaseOrderRepository(context).RevisePurchaseOrderAsync(po.ID);
                 // The control may have been closed while the background work ran. Past this point
                 // it must not show dialogs or touch the grid.
                 if (IsDisposed)
@@ -92,24 +102,7 @@ namespace mirevik
 
             // Answering No still prints. It only skips stamping the issued date.
             if (XtraMessageBox.Show("Would you like to make today the Issued To Vendor On Date?", "Set Issued Date?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                await RunActionAsync(btnPrintSelected, async () =>
-                {
-                    foreach (var po in pos)
-                    {
-                        // Lines are historized before the issued date changes, so the change
-                        // history keeps the pre-issue state.
-                        await Task.Run(() => po.HistorizePOLines());
-
-                        po.VendorIssuedOn = DateTime.Now;
-                        await Task.Run(() => db.Update(po));
-                        // The issue stamp is regenerated after the update, so it reflects the new
-                        // VendorIssuedOn.
-                        await Task.Run(() => VendorIssueStampService.RegenerateFor(po, db));
-                        await Task.Run(() => db.CloseSession());
-                    }
-
-                    await VendorIssueStampService.RefreshIssueHistoryPanel(db, uiTask);
-                });
+                await RunActionAsync(btnPrintSelected, () => ApplyPurchaseOrderDatesAsync(pos, null, DateTime.Now));
 
             // For project POs the reports open after the optional stamping has finished, whichever
             // answer was given.
@@ -150,7 +143,11 @@ namespace mirevik
                 return;
 
             // This takes every selected PO in one call. The grid is not refreshed afterwards.
-            await RunActionAsync(btnZeroCost, () => Task.Run(() => EMVendorPurchaseOrder.ZeroAllItemCosts(pos.Select(p => p.ID).ToList(), Globals.LoggedInUser.ID)));
+            await RunActionAsync(btnZeroCost, async () =>
+            {
+                using (var context = new EMDataContext())
+                    await new EMVendorPurchaseOrderRepository(context).ZeroCostOnPurchaseOrdersAsync(pos.Select(p => p.ID).ToList(), _useActualCost, _autoAdjustActual);
+            });
         }
 
         private async void btnDeletePO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -167,6 +164,16 @@ namespace mirevik
                 await RunActionAsync(btnDeletePO, () => DeletePurchaseOrdersAsync(pos));
         }
 
+        private async Task DeletePurchaseOrdersAsync(List<EMVendorPurchaseOrder> pos)
+        {
+            Dictionary<int, string> blocked;
+            using (var context = new EMDataContext())
+                blocked = await new EMVendorPurchaseOrderRepository(context).DeletePurchaseOrdersAsync(pos.Select(p => p.ID));
+            // Each PO that could not be deleted is reported with its reason.
+            ShowBlocked(blocked, id => "PO " + pos.First(p => p.ID == id).Number);
+            await ReloadPurchaseOrdersAsync();
+        }
+
         private async void btnApplyDates_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var pos = SelectedPurchaseOrders();
@@ -177,25 +184,7 @@ namespace mirevik
             if (pos.Count == 0 || (sendOn == null && issuedOn == null))
                 return;
 
-            await RunActionAsync(btnApplyDates, async () =>
-            {
-                // Send dates are set in bulk in one background call. Issued dates go PO by PO,
-                // because each one needs its lines historized and its stamp regenerated.
-                if (sendOn != null)
-                    await Task.Run(() => EMVendorPurchaseOrder.BulkSetSendPOOn(pos, (DateTime)sendOn));
-
-                if (issuedOn != null)
-                    foreach (var po in pos)
-                    {
-                        // Unlike the print path, lines are historized here on the UI thread.
-                        po.HistorizePOLines();
-                        po.VendorIssuedOn = (DateTime)issuedOn;
-                        await Task.Run(() => db.Update(po));
-                        await Task.Run(() => VendorIssueStampService.RegenerateFor(po, db));
-                    }
-
-                await VendorIssueStampService.RefreshIssueHistoryPanel(db, uiTask);
-            });
+            await RunActionAsync(btnApplyDates, () => ApplyPurchaseOrderDatesAsync(pos, sendOn, issuedOn));
         }
 
         // ------ PO list ------
@@ -281,7 +270,8 @@ namespace mirevik
             {
                 // The copied items are replaced as a whole, so a new copy discards the earlier
                 // clipboard.
-                _copiedItems = await Task.Run(() => EMVendorPurchaseOrder.CopyItems(items.Select(i => i.ID).ToList()));
+                using (var context = new EMDataContext())
+                    _copiedItems = await new EMVendorPurchaseOrderRepository(context).GetPurchaseOrderItemsForCopyAsync(items.Select(i => i.ID).ToList());
             });
         }
 
@@ -310,7 +300,7 @@ namespace mirevik
 
             // Only project POs check phases. Every unmatched item gets the same phase chosen by
             // the user, and cancelling aborts the whole paste.
-            if (IsProject && copied.Any(c => !_phases.Any(p => p.ID == c.PhaseID)))
+            if (IsProject && copied.Any(c => !_phases.Any(p => p.ID == c.ProjectPhaseId)))
             {
                 unmatchedPhase = SelectPhase("Some copied items have a phase that isn't on this project. Select the phase to use for them.");
                 if (unmatchedPhase == null)
@@ -319,7 +309,8 @@ namespace mirevik
 
             await RunActionAsync(btnPasteItems, async () =>
             {
-                await Task.Run(() => EMVendorPurchaseOrder.PasteItems(po.ID, copied, unmatchedPhase?.ID, Globals.LoggedInUser.ID));
+                using (var context = new EMDataContext())
+                    await new EMVendorPurchaseOrderRepository(context).PastePurchaseOrderItemsAsync(po.ID, copied, _phases, unmatchedPhase, _useActualCost, _autoAdjustActual);
                 if (!IsDisposed)
                     await RefreshPurchaseOrdersAsync(new[] { po.ID });
             });
@@ -357,7 +348,9 @@ namespace mirevik
 
             await RunActionAsync(btnMoveToNewPO, async () =>
             {
-                int? duplicateId = await Task.Run(() => EMVendorPurchaseOrder.MoveItemsToNewPOWithDuplicateAcknowledgment(po.ID, items.Select(i => i.ID).ToList(), Globals.LoggedInUser.ID));
+                int? duplicateId;
+                using (var context = new EMDataContext())
+                    duplicateId = await new EMVendorPurchaseOrderRepository(context).MoveItemsToNewPurchaseOrderAsync(po.ID, items.Select(i => i.ID).ToList(), _useActualCost, _autoAdjustActual);
                 if (IsDisposed)
                     return;
 
@@ -381,9 +374,9 @@ namespace mirevik
             if (po.IsRevised)
                 return;
 
-            // Valid targets are other POs from the same vendor that are neither cancelled nor
-            // revised.
-            var targets = _purchaseOrders.Where(x => x.ID != po.ID && x.VendorID == po.VendorID && !x.IsCancelled && !x.IsRevised).ToList();
+            // Valid targets are other POs from the same vendor that are not revised (a revision
+            // cancels the original).
+            var targets = _purchaseOrders.Where(x => x.ID != po.ID && x.VendorID == po.VendorID && !x.IsRevised).ToList();
 
             if (targets.Count == 0)
             {
@@ -410,15 +403,7 @@ namespace mirevik
             if (target == null)
                 return;
 
-            await RunActionAsync(btnMoveToExistingPO, async () =>
-            {
-                bool moved = await Task.Run(() => EMVendorPurchaseOrder.MoveItemsToPO(po.ID, items.Select(i => i.ID).ToList(), target.ID, Globals.LoggedInUser.ID));
-                if (IsDisposed)
-                    return;
-
-                // When the move fails, the list is reloaded without choosing a PO to focus.
-                await ReloadPurchaseOrdersAsync(moved ? new[] { target.ID } : null);
-            });
+            await RunActionAsync(btnMoveToExistingPO, () => MoveItemsAsync(items, po, target));
         }
 
         private async void btnDeleteItems_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -437,18 +422,7 @@ namespace mirevik
             if (XtraMessageBox.Show("Are you sure you want to delete the selected line item(s)?", "Confirm Deletion of PO Item", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
-            await RunActionAsync(btnDeleteItems, async () =>
-            {
-                int changeCount = await Task.Run(() => EMVendorPurchaseOrder.DeleteItems(po.ID, items.Select(i => i.ID).ToList(), Globals.LoggedInUser.ID));
-                if (IsDisposed)
-                    return;
-
-                // The deleted items are taken out of the local list, so the grid updates without a
-                // reload. Only the PO's change count is updated from the server.
-                _currentItems.Set(items);
-                po.ChangeCount = changeCount;
-                gridViewPOList.RefreshRow(gridViewPOList.FocusedRowHandle);
-            });
+            await RunActionAsync(btnDeleteItems, () => DeleteItemsAsync(items, po));
         }
 
         // ------ Line numbers ------
@@ -458,32 +432,9 @@ namespace mirevik
             if (CurrentPO == null)
                 return;
 
-            // Only rows that pass the grid's current filter count as visible, in the grid's
-            // displayed sort order. Rows without an EMVendorPurchaseOrderItem behind them are
-            // dropped.
-            var visible = Enumerable.Range(0, viewPOItems.DataRowCount).Select(i => viewPOItems.GetRow(i) as EMVendorPurchaseOrderItem).Where(i => i != null).ToList();
-            var visibleIds = new HashSet<int>(visible.Select(i => i.ID));
-
-            // Hidden items keep their relative order: numbered ones first by line number,
-            // unnumbered ones last (int.MaxValue), and ties broken by ID so the result is stable.
-            var hidden = _currentItems.Where(i => !visibleIds.Contains(i.ID)).OrderBy(i => i.LineNumber ?? int.MaxValue).ThenBy(i => i.ID).ToList();
-
-            // Visible rows in grid order, then the hidden rows.
-            var ordered = visible.Concat(hidden).ToList();
-
-            await RunActionAsync(btnAssignLineNumbers, async () =>
-            {
-                // Numbers go up in steps of 10 by position, so 25 items become 10, 20, … 250,
-                // leaving gaps for inserting lines later. IndexOf assumes each item appears only
-                // once in the list.
-                foreach (var item in ordered)
-                    item.LineNumber = (ordered.IndexOf(item) + 1) * 10;
-
-                // CurrentPO is read again here, after the await, rather than captured up front. If
-                // the focused PO changes while this runs, the items are saved against whichever PO
-                // is focused at that moment.
-                await Task.Run(() => EMVendorPurchaseOrder.SaveItems(CurrentPO.ID, ordered, Globals.LoggedInUser.ID));
-            });
+            // The lines are renumbered in the order the grid shows them, hidden rows after the
+            // visible ones.
+            await RunActionAsync(btnAssignLineNumbers, ReorderAssignLineNumbersAsync);
         }
 
         private async void btnRefreshItems_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -503,6 +454,10 @@ namespace mirevik
             return gridViewPOItems.FocusedView as GridView == viewPOItems ? null : gridViewPOItems.FocusedView as GridView;
         }
 
+        // The SIF options selected in an options detail view.
+        private static List<EMPartOption> SelectedOptions(GridView view) =>
+            view.GetSelectedRows().Select(h => view.GetRow(h)).OfType<EMPartOption>().ToList();
+
         private async void btnNewOptionNumber_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var items = SelectedItems();
@@ -513,9 +468,7 @@ namespace mirevik
             await RunActionAsync(btnNewOptionNumber, async () =>
             {
                 // The second argument is the inverse of MasterPartMode.
-                await Task.Run(() => PartOption.NewPartOption(items.Select(i => i.ID).ToList(), !Globals.MasterPartMode));
-                if (!IsDisposed)
-                    await RefreshPurchaseOrdersAsync(items.Select(i => i.POID).Where(i => i.HasValue).Select(i => i.Value).Distinct());
+                await AddOptionsAsync(items);
             });
         }
 
@@ -524,7 +477,7 @@ namespace mirevik
             var view = FocusedOptionsView();
 
             if (view != null)
-                await DeleteOptionsAsync(view);
+                await DeleteOptionsAsync(SelectedOptions(view));
         }
 
         private void btnChangeMultipleOptions_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -556,9 +509,10 @@ namespace mirevik
         {
             // The progress indicator is tied to the search control's Add Parts button, not a
             // button on this screen.
-            await RunActionAsync(ctlSearchPurchaseOrders1.barAddParts, async () =>
+            await RunActionAsync(btnChangeMultipleOptions, async () =>
             {
-                await Task.Run(() => PartOption.ChangeMultipleOptions(changes, !Globals.MasterPartMode));
+                using (var context = new EMDataContext())
+                    await new EMVendorPurchaseOrderRepository(context).UpdatePurchaseOrderItemOptionsAsync(changes);
 
                 // This assumes every current item has a POID, since Value throws on a null one.
                 await RefreshPurchaseOrdersAsync(_currentItems.Select(i => i.POID.Value).Distinct());

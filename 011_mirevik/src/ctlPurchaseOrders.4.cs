@@ -62,7 +62,7 @@ namespace mirevik
                 if (view == viewPOItems)
                     await DeleteItemsAsync();
                 else
-                    await DeleteOptionsAsync(view);
+                    await DeleteOptionsAsync(SelectedOptions(view));
             }
         }
 

@@ -339,13 +339,9 @@ namespace mirevik
 		{
 			using (var context = new EMDataContext())
 			{
-				var items = await context.EMVendorPurchaseOrderItems
-					.Where(i => i.CorporateDivisionID == _corpDivId
-								&& (!_projectId.HasValue || i.VendorPurchaseOrder.ProjectID == _projectId)
-								&& (!_serviceTicketId.HasValue || i.VendorPurchaseOrder.ServiceTicketsID == _serviceTicketId))
-					.OrderBy(i => i.LineNumber)
-					.ToListAsync();
-				_itemsByPO = items.GroupBy(i => i.VendorPurchaseOrderID).ToDictionary(g => g.Key, g => g.ToList());
+				// The items of the project's or the service ticket's POs, keyed by PO, with their SIF
+				// options for the options detail view.
+				_itemsByPO = await new EMVendorPurchaseOrderRepository(context).GetVendorPOItemsForPOs(_projectId, _serviceTicketId, null, true);
 			}
 		}
 
@@ -353,11 +349,7 @@ namespace mirevik
 		{
 			using (var context = new EMDataContext())
 			{
-				_dropDowns = await context.EMDropDownListItems
-					.Include(d => d.Items)
-					.Where(d => d.CorporateDivisionID == _corpDivId || d.CorporateDivisionID == null)
-					.OrderBy(d => d.ID)
-					.ToDictionaryAsync(d => d.Name, d => d);
+				_dropDowns = await new EMDropDownValues(context).GetDropDownValues(new[] { "Units of Measure", "Product Types", "Parts Categories" }, _corpDivId);
 			}
 		}
 
@@ -366,7 +358,7 @@ namespace mirevik
 			using (var context = new EMDataContext())
 			{
 				// Only active companies are loaded, sorted by name, for the ship-to lookup.
-				_companies = await context.EMCompanies.Where(c => c.InactiveOn == null).OrderBy(c => c.Name).ToListAsync();
+				_companies = await new EMCompanyRepository(context).GetAllActiveCompaniesForDropDownAsync();
 			}
 		}
 
@@ -381,25 +373,14 @@ namespace mirevik
 				return;
 			}
 
-			using (var context = new EMDataContext())
-			{
-				_phases = await context.EMPhases.Where(p => p.ProjectID == _projectId).OrderBy(p => p.Number).ToListAsync();
-				// This second await reuses the same context, which is fine because it runs only
-				// after the phase query has finished.
-				_orders = await context.EMOrders.Where(o => o.ProjectID == _projectId)
-					.OrderBy(o => o.CreatedOn).ToListAsync();
-			}
+			await LoadPhasesAndOrdersAsync();
 		}
 
 		private async Task LoadShipToAccountsAsync()
 		{
 			using (var context = new EMDataContext())
 			{
-				_shipToAccounts = await context.EMOFDAAccounts
-					.Where(a => a.CorporateDivisionID == _corpDivId && a.IsActive && !a.IsDisabled
-						&& context.EMOFDAAccountLocations.Any(l => l.EMOFDAAccountID == a.ID && l.IsBilling == false))
-					.OrderBy(a => a.Name.Trim())
-					.ToListAsync();
+				_shipToAccounts = await new EMOFDAAccountRepository(context).GetShipToAccountsAsync(new[] { _corpDivId });
 			}
 		}
 

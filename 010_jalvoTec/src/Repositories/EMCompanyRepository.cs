@@ -553,7 +553,8 @@ namespace jalvoTec.Repositories {
                               ID = c.CompanyId,
                               Name = c.CompanyName,
                               Location = c.LocationName,
-                              Address = c.Address
+                              Address = c.Address,
+                              Type = (c.CompanyType ?? "").Trim()
                           }).ToListAsync();
         }
 

@@ -133,6 +133,35 @@ namespace jalvoTec.Repositories
             await _context.SaveChangesAsync();
         }
 
+        // Writes the fields a user edits on a PO line in the PO screen's item grid (the cell
+        // editors other than quantity, price and tax, which go through UpdatePOItemPricingAsync).
+        public async Task UpdatePurchaseOrderItemAsync(EMVendorPurchaseOrderItem item)
+        {
+            var row = ItemStub(item.ID);
+
+            SetColumn(row, i => i.Verified, (short)(item.Verified ? 1 : 0));
+            SetColumn(row, i => i.VerifiedDate, item.VerifiedDate);
+            SetColumn(row, i => i.PartNumber, item.PartNumber);
+            SetColumn(row, i => i.MfgpartNumber, item.MFGPartNumber);
+            SetColumn(row, i => i.Description, item.Description);
+            SetColumn(row, i => i.ExtPartNum, item.ExtendedPartNumber);
+            SetColumn(row, i => i.ExtDescription, item.ExtendedDescription);
+            SetColumn(row, i => i.Unit, item.Unit);
+            SetColumn(row, i => i.WeightEa, (double)item.WeightEach);
+            SetColumn(row, i => i.ProductType, item.ProductType);
+            SetColumn(row, i => i.PartsCategory, item.PartsCategory);
+            SetColumn(row, i => i.ProjectPhaseId, item.ProjectPhaseID);
+            SetColumn(row, i => i.Phase, item.Phase);
+            SetColumn(row, i => i.RequestedShipDate, item.RequestedShipDate);
+            SetColumn(row, i => i.RequestedShipToId, item.RequestedShipToID);
+            SetColumn(row, i => i.VendorRef, item.VendorRef);
+            SetColumn(row, i => i.Mfgcode, item.MFGCode);
+            SetColumn(row, i => i.ListEach, item.ListEach);
+            SetColumn(row, i => i.ContractNumber, item.ContractNumber);
+
+            await _context.SaveChangesAsync();
+        }
+
         // Ship-to fields. The PO has to belong to a customer order, so the
         // required OrderID is written through unchanged.
         public async Task UpdatePurchaseOrderDetailsAsync(EMVendorPurchaseOrder po)

@@ -32,7 +32,7 @@ namespace DevExpress.Utils
         public object GetForeBrush(object p0) => null;
         public object GetStringFormat() => null;
         public void Reset() { }
-        public static object DefaultFont { get; set; }
+        public static Font DefaultFont { get; set; } = SystemFonts.DefaultFont;
         public System.Drawing.Color BackColor2 { get; set; }
     }
 }

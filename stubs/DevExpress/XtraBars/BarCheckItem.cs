@@ -12,16 +12,10 @@ namespace DevExpress.XtraBars
 {
     public class BarCheckItem : BarItem
     {
-        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
         public bool BindableChecked { get; set; }
-        public string Caption { get; set; }
         public DevExpress.XtraBars.CheckBoxVisibility CheckBoxVisibility { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler CheckedChanged;
-        public bool Enabled { get; set; }
-        public int Id { get; set; }
-        public string Name { get; set; }
-        public object SuperTip { get; set; }
         bool isChecked;
     }
 }
