@@ -78,10 +78,10 @@ namespace mirevik
 
                 // Category and manufacturer codes are loaded for the project's corporate division
                 // and receive the vendor dictionary as it stands at this point.
-                ConfiguredCATCodes = await GetConfiguredCATCodes(context
+                ConfiguredCATCodes = await GetCorpMfgCodesInfoAsync(context
                     , mainBOMWindow.ThisProject.CorporateDivision.ID
                     , VendorNamesByID);
-                ConfiguredMFGCodes = await GetConfiguredMFGCodes(context
+                ConfiguredMFGCodes = await GetCorpMfgCodesInfoAsyncM(context
                     , mainBOMWindow.ThisProject.CorporateDivision.ID
                     , VendorNamesByID);
 

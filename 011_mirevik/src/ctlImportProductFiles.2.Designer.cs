@@ -12,7 +12,12 @@ namespace mirevik
 {
     public partial class ctlImportProductFiles : DevExpress.XtraEditors.XtraUserControl
     {
-        private async System.Threading.Tasks.Task SaveData()
+        /// <summary>
+        /// Adds the parts read from a spec tool .sif to the given BOM: missing master parts and
+        /// MFG codes first, then one priced and taxed BOM line per part, then the workspace lists.
+        /// </summary>
+        private static async System.Threading.Tasks.Task SaveData(EMDataContext context, Dictionary<int, string> vendorInfo, short vSpec, string mainPriceType,
+            EMBillOfMaterials bom, EMProject project, short rowCount, EMCanadianTaxProfile taxProfile, EMBOMWorkspace workspace, EMQuote quote, bool addPartOptPrice)
         {
             var importRepository = new EMProductImportRepository(context);
             var partRepository = new EMPartRepository(context);
@@ -29,8 +34,8 @@ namespace mirevik
                 .ToHashSet();
 
             var partsNeedingLookup = await importRepository.GetExistingPartsForImportAsync(uniquePartNumbers);
-            var preconfiguredCATCodes = await GetConfiguredCATCodes(context, project.CorporateDivision.ID, vendorInfo);
-            var preconfiguredMFGCodes = await GetConfiguredMFGCodes(context, project.CorporateDivision.ID, vendorInfo);
+            var preconfiguredCATCodes = await GetCorpMfgCodesInfoAsync(context, project.CorporateDivision.ID, vendorInfo);
+            var preconfiguredMFGCodes = await GetCorpMfgCodesInfoAsyncM(context, project.CorporateDivision.ID, vendorInfo);
             var preconfiguredMasterParts = MasterPartsToAdd.ToDictionary(m => new { PartNumber = m.PartNumber.Trim(), VendorId = m.CompanyId }, m => m);
             Dictionary<string, EMMFGCodeInfo> codeDictionary = new Dictionary<string, EMMFGCodeInfo>();
             List<Mfgcodes> mfgCodesToAdd = new List<Mfgcodes>();
@@ -354,7 +359,7 @@ namespace mirevik
                     Finishes = new List<ProjectBomitemsSifOptions>(),
                 };
                 short index = 1;
-                foreach (var opt in toAdd.SifOpts)
+                foreach (ImportPartOptions opt in toAdd.SifOpts)
                 {
                     bomItem.Finishes.Add(new ProjectBomitemsSifOptions()
                     {

@@ -214,7 +214,7 @@ namespace mirevik
                     DevExpress.XtraEditors.XtraMessageBox.Show("This SIF contains no valid parts to import.\n\nPlease confirm the SIf has line items and all parts have Part Numbers.", "No Items in SIF", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
-                return await AddParts(context);
+                return await ImportPartsToBOM(context);
             }
         }
 
@@ -385,7 +385,7 @@ namespace mirevik
                     DevExpress.XtraEditors.XtraMessageBox.Show("There was no parts found to import in this XML. The format may be incorrect.", "No Parts To Import");
                     return false;
                 }
-                return await AddParts(context);
+                return await ImportPartsToBOM(context);
             }
         }
 

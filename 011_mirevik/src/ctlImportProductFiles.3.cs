@@ -231,7 +231,7 @@ namespace mirevik
                                                      select p).FirstOrDefaultAsync(default(CancellationToken));
                     if (curItem != null)
                     {
-                        await ctlImportProductFiles.UpdateExistingPartFromSpecTool(context, curItem, priceType, project, taxProfile, addPartOptPrice);
+                        await ctlImportProductFiles.AddPart(context, curItem, priceType, project, taxProfile, addPartOptPrice);
                         EMPart updatedPart = EMPart.ConvertBaseProperties(curItem);
                         // Option, phase and BOM links are copied from the caller's part, so the
                         // workspace lists keep the item in the same place.
@@ -250,7 +250,7 @@ namespace mirevik
                 }
                 else
                 {
-                    await ctlImportProductFiles.AddPartsFromSpecTool(context, vendorInfo, vSpec, priceType, curBOM, project, rowCount, taxProfile, workspace, quote, addPartOptPrice);
+                    await ctlImportProductFiles.SaveData(context, vendorInfo, vSpec, priceType, curBOM, project, rowCount, taxProfile, workspace, quote, addPartOptPrice);
                 }
             }
         }

@@ -27,7 +27,7 @@ namespace mirevik
 
         private static List<SifPart> MapPartsFromSIF(Stream sifStream)
         {
-            var state = new SifParseState();
+            var state = new OptionLineState();
             state.sifPartList = new List<SifPart>();
             state.part = null;
             state.newOpt = null;

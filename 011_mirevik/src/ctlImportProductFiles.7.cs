@@ -18,7 +18,11 @@ namespace mirevik
 {
     public partial class ctlImportProductFiles : DevExpress.XtraEditors.XtraUserControl
     {
-        public async Task<bool> ImportPartsToBOM(FurnitureTestContext context)
+        // Parts are grouped by their phase name; each group becomes a phase (or an option, when
+        // tags are imported as options) of the import.
+        private static string GetOptionGroupKey(SifPart part) => part.Phase ?? "";
+
+        public async Task<bool> ImportPartsToBOM(EMDataContext context)
         {
             // The whole import only runs when no BOM lines are pending; otherwise nothing happens
             // and true is still returned.
@@ -136,7 +140,7 @@ namespace mirevik
                     if (!IsOnePart)
                     {
                         //Generate the sif part's phase from it's data and the configured phase settings.
-                        phaseName = toAdd.BuildPhaseName(phaseSettings);
+                        phaseName = ImportFieldLengthCheck.BuildPhaseName(toAdd, phaseSettings);
 
                         // The packaging tag is only rebuilt from the chosen tag field when one is
                         // selected; an empty selection leaves the SIF value.
@@ -151,7 +155,7 @@ namespace mirevik
                     {
                         // For a single part the generated phase always replaces any existing one,
                         // unlike the multi-part branch above, which only fills an empty phase.
-                        phaseName = toAdd.BuildPhaseName(phaseSettings);
+                        phaseName = ImportFieldLengthCheck.BuildPhaseName(toAdd, phaseSettings);
 
                         if (!string.IsNullOrEmpty(phaseName))
                             toAdd.Phase = phaseName;

@@ -17,7 +17,7 @@ namespace mirevik
 {
     public partial class ctlImportProductFiles : DevExpress.XtraEditors.XtraUserControl
     {
-        private async Task<List<jalvoTec.BusinessObjects.EMMFGCodeInfo>> GetCorpMfgCodesInfoAsync(jalvoTec.EMDataContext context, int corpId, Dictionary<int, string> vendorInfo)
+        private static async Task<List<jalvoTec.BusinessObjects.EMMFGCodeInfo>> GetCorpMfgCodesInfoAsync(jalvoTec.EMDataContext context, int corpId, Dictionary<int, string> vendorInfo)
         {
             List<jalvoTec.BusinessObjects.EMMFGCodeInfo> mfgCodesInfo = new List<jalvoTec.BusinessObjects.EMMFGCodeInfo>();
             // Distinct runs over all projected columns, so codes differing only in discount or
@@ -38,7 +38,7 @@ namespace mirevik
             return mfgCodesInfo;
         }
 
-        private async Task<Dictionary<string, EMVendorRefInfo>> GetCorpMfgCodesInfoAsyncM(jalvoTec.EMDataContext context, int corpId, Dictionary<int, string> vendorInfo)
+        private static async Task<Dictionary<string, EMVendorRefInfo>> GetCorpMfgCodesInfoAsyncM(jalvoTec.EMDataContext context, int corpId, Dictionary<int, string> vendorInfo)
         {
             // Rows without a CompanyId are excluded, so every returned entry carries a company.
             var collection1 = await context.VendorRefConfig.AsNoTracking().Where((v) => v.CorporateDivisionId == corpId && v.CompanyId.HasValue).Select(v => new
@@ -60,6 +60,11 @@ namespace mirevik
             return distDic;
         }
 
+        // Another version's import of exchange-format documents: it reads a vendor process setup
+        // table, a document table with site codes and modify dates, and converts each document
+        // through an XPC format reader. This database has none of those tables, nothing calls the
+        // method, and the parts it reads are discarded; so it stays out of the build.
+#if VENDOR_PROCESS_DOCUMENTS
         private async Task<bool> EMActImportProductFilesAsync()
         {
             ctlImportProductFiles ctlImportProductFilesE = this;
@@ -131,5 +136,6 @@ namespace mirevik
             // Returns true whenever no exception escapes.
             return true;
         }
+#endif
     }
 }

@@ -93,14 +93,14 @@ namespace mirevik
                         MessageBoxIcon.Warning);
                     return false;
                 }
-                return await AddParts(context);
+                return await ImportPartsToBOM(context);
             }
         }
         /// <summary>
         /// Refreshes an existing line item from the imported parts, replacing its options and
         /// finishes and repricing it when the list price has changed.
         /// </summary>
-        public async Task AddPart(EMDataContext context, ProjectBomitems part, string priceType, EMProject project,
+        public static async Task AddPart(EMDataContext context, ProjectBomitems part, string priceType, EMProject project,
             EMCanadianTaxProfile taxProfile, bool addPartOptPrice)
         {
             var partRepo = new EMPartRepository(context);
@@ -121,7 +121,7 @@ namespace mirevik
                 // set.
                 context.SifPartImportOptions.RemoveRange(part.SIFPart.SIFOptions);
                 part.SIFPart.SIFOptions = new List<SifPartImportOptions>();
-                foreach (var opt in sifOptionLoaded.SifOpts)
+                foreach (ImportPartOptions opt in sifOptionLoaded.SifOpts)
                 {
                     part.SIFPart.SIFOptions.Add(new SifPartImportOptions
                     {
@@ -145,7 +145,7 @@ namespace mirevik
                 // file.
                 short sourceIndex = 1;
                 part.Finishes = new List<ProjectBomitemsSifOptions>();
-                foreach (var opt in sifOptionLoaded.SifOpts)
+                foreach (ImportPartOptions opt in sifOptionLoaded.SifOpts)
                 {
                     part.Finishes.Add(new ProjectBomitemsSifOptions
                     {
@@ -207,9 +207,9 @@ namespace mirevik
                     if (!project.TaxExempt)
                     {
                         if (em7User.CurrentUser.UseGST)
-                            EMPartRepository.ApplyCanadianTaxesPerPart(part, taxProfile, itemToGstDict, itemToPstDict, part.Taxable ?? false);
+                            EMPartRepository.ApplyCanadianTaxesPerPart(part, taxProfile, itemToGstDict, itemToPstDict, part.Taxable ?? 0);
                         else
-                            EMPartRepository.ApplyUSTaxesPerPart(part, taxRate, priceType, part.Taxable ?? false, false);
+                            EMPartRepository.ApplyUSTaxesPerPart(part, taxRate, priceType, part.Taxable ?? 0, false);
                     }
                 }
 

@@ -21,6 +21,8 @@ namespace mirevik
 	{
 
 		private int settingHeight = 0;
+		// The corporate division whose MFG codes and vendor references the import uses.
+		private int corpId;
 		private ctlMainBOMWindow mainBOMWindow;
 
 		private ctlBOMParts BOMPartsWindow;
@@ -81,12 +83,12 @@ namespace mirevik
 			{
 				using (EMDataContext context = new EMDataContext(ConnString, UserID))
 				{
-					EMCorporationSettingsRepository corpRepo = new EMCorporationSettingsRepository(context);
-					int corpId = (await corpRepo.GetEMCorporationSettingsAsync()).FirstOrDefault().ID;
+					// MFG codes and vendor references are configured per corporate division.
+					corpId = mainBOMWindow.ThisProject.CorporateDivision.ID;
 					//Get information about configured MFG Codes for this company
-					ConfiguredCATCodes = await GetConfiguredCATCodes(context, corpId, VendorNamesByID);
+					ConfiguredCATCodes = await GetCorpMfgCodesInfoAsync(context, corpId, VendorNamesByID);
 					//match MFGCOdeInfo with current list of vendors
-					ConfiguredMFGCodes = await GetConfiguredMFGCodes(context, corpId, VendorNamesByID);
+					ConfiguredMFGCodes = await GetCorpMfgCodesInfoAsyncM(context, corpId, VendorNamesByID);
 
 					await LoadImportTemplates(context);
 					
@@ -231,6 +233,13 @@ namespace mirevik
 
 		}
 
+		// Another version's reading of the configured codes: CAT codes and plant IDs per vendor from
+		// a corporation-level CAT code repository, and vendor references keyed "division-vendor".
+		// No table of this database holds CAT codes or plant IDs per vendor, and every reader of
+		// ConfiguredCATCodes/ConfiguredMFGCodes looks codes up by MFG code and by vendor reference,
+		// which GetCorpMfgCodesInfoAsync and GetCorpMfgCodesInfoAsyncM read; so these two stay out
+		// of the build.
+#if CORPORATE_CAT_CODES
 		private static async Task<List<EMMFGCodeInfo>> GetConfiguredCATCodes(EMDataContext context, int corpId, Dictionary<int, string> vendorInfo)
 		{
 			List<EMMFGCodeInfo> result = new List<EMMFGCodeInfo>();
@@ -323,6 +332,7 @@ namespace mirevik
 
 			return result;
 		}
+#endif
 
 		/// <summary>
 		/// Starts true so edit events raised before the load handler fills the dropdown are
@@ -440,7 +450,7 @@ namespace mirevik
 						imported = await ImportXML();
 						break;
 					case ".pmx File":
-						imported = await ImportPMX();
+						imported = await LoadPartsFromPmxName();
 						break;
 				}
 			}

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Microsoft.Data.Sqlite;
 using System.Runtime.ExceptionServices;
 
@@ -24,6 +25,26 @@ namespace jalvoTec.BusinessObjects
         public bool PartsCalculateOn { get; set; }
         public bool HideOptions { get; set; }
         #endregion
+
+        public EMMFGCodeInfo() { }
+
+        /// <summary>
+        /// A division's MFG code row as the product import reads it; the vendor's name comes from
+        /// the import's vendor list (empty when the vendor is not in it).
+        /// </summary>
+        public EMMFGCodeInfo(int id, string mfgCode, Dictionary<int, string> vendorNames, string partsCategory, string productType,
+            int? vendorId, string uom, double? mfgDiscount, short? hideOpts)
+        {
+            ID = id;
+            MFGCode = mfgCode;
+            PartsCategory = partsCategory;
+            ProductType = productType;
+            VendorID = vendorId;
+            UOM = uom;
+            MFGDiscount = mfgDiscount;
+            HideOptions = hideOpts == 1;
+            VendorName = vendorId.HasValue && vendorNames != null && vendorNames.TryGetValue(vendorId.Value, out string name) ? name : string.Empty;
+        }
 
         #region Relationships
         public EMVendorRefInfo VendorRefInfo { get; set; }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Microsoft.Data.Sqlite;
 
 namespace jalvoTec.BusinessObjects
@@ -19,6 +20,24 @@ namespace jalvoTec.BusinessObjects
         public double MFGDiscount { get; set; }
         public string VendorName { get; set; }
         #endregion
+
+        public EMVendorRefInfo() { }
+
+        /// <summary>
+        /// A division's vendor reference row as the product import reads it; the vendor's name
+        /// comes from the import's vendor list (empty when the vendor is not in it).
+        /// </summary>
+        public EMVendorRefInfo(int id, string vendorRef, Dictionary<int, string> vendorNames, string partsCategory, string productType,
+            string unitOfMeasure, int? vendorId)
+        {
+            ID = id;
+            VendorRef = vendorRef;
+            PartsCategory = partsCategory;
+            ProductType = productType;
+            UnitOfMeasure = unitOfMeasure;
+            VendorID = vendorId ?? 0;
+            VendorName = vendorId.HasValue && vendorNames != null && vendorNames.TryGetValue(vendorId.Value, out string name) ? name : string.Empty;
+        }
 
         #region Relationships
         public EMCompany Vendor { get; set; }
