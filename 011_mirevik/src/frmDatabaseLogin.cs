@@ -21,9 +21,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using AddinExpress.Outlook;
 using mirevik.Action_Items;
-using emanage.Auth;
 using mirevik.Email.ComposeEmail;
-using emanage.EMSupport.SubmitErrorToMarketplace;
+using static mirevik.EMSupport.SubmitErrorToMarketplace;
 using mirevik.Forms.Auth;
 using mirevik.My;
 using mirevik.My.Resources;
@@ -31,11 +30,9 @@ using mirevik.Updates;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.BusinessObjects.User;
-using jalvoTec.Interfaces;
 using jalvoTec.Repositories;
 using jalvoTec.Services.Auth;
 using jalvoTec.Services.ConnectionProfiles;
-using emanageSecurity;
 using Microsoft.Win32;
 using EMGlobal = jalvoTec.BusinessObjects.Globals;
 namespace mirevik
@@ -120,7 +117,7 @@ namespace mirevik
         /// </summary>
         public bool CheckLicensing(EMDataContext context)
         {
-            EMLiveUpdateContext updateContext = new EMLiveUpdateContext(Functions.LiveUpdateConnectionString);
+            EMLiveUpdateContext updateContext = new EMLiveUpdateContext(Functions.LiveUpdateConnectionString, 0);
             EMLicensingServiceRepository repository = new EMLicensingServiceRepository(context, updateContext);
             // The update ID is taken from the first GlobalSettings row. If there are no rows, it
             // is null.
@@ -293,7 +290,7 @@ namespace mirevik
                 // This context is used for the licence check and for every repository call below.
                 // It is created only when a profile is selected, so the else branch must keep
                 // returning.
-                context = new EMDataContext(EMGlobal.ConnectionString);
+                context = new EMDataContext(EMGlobal.ConnectionString, 0);
                 if (!this.CheckLicensing(context))
                     return;
             }

@@ -126,7 +126,7 @@ namespace mirevik.My
 					}
 				}
 				if (!mirevik.Updates.AppInstall.IsVelopack
-					&& j == 0 && File.Exists(Info.DirectoryPath + "\\LiveUpdate\\" + VersionSpecificCode.LUName + ".exe"))
+					&& j == 0 && System.IO.File.Exists(Info.DirectoryPath + "\\LiveUpdate\\" + VersionSpecificCode.LUName + ".exe"))
 				{
 					try
 					{
@@ -277,17 +277,17 @@ namespace mirevik.My
 				{
 					Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\ZALVEBEX Process Acks");
 				}
-				if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\tBar.xml"))
+				if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\tBar.xml"))
 				{
-					File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\tBar.xml");
+					System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\tBar.xml");
 				}
-				else if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\tBar.dat"))
+				else if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\tBar.dat"))
 				{
-					File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\tBar.dat");
+					System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\tBar.dat");
 				}
-				if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\grdTbar.xml"))
+				if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\grdTbar.xml"))
 				{
-					File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\grdTbar.xml");
+					System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\grdTbar.xml");
 				}
 				MyProject.Application.DoEvents();
 				Functions.Theme = Interaction.GetSetting("emanage", "StartUp", "ThemeNet4", "Blue Ocean");
@@ -335,11 +335,11 @@ namespace mirevik.My
 				}
 				try
 				{
-					if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\Dictionary.txt"))
+					if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\Dictionary.txt"))
 					{
-						File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\Dictionary.txt");
+						System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\Dictionary.txt");
 					}
-					File.Create(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\Dictionary.txt").Dispose();
+					System.IO.File.Create(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\Dictionary.txt").Dispose();
 				}
 				catch
 				{

@@ -35,27 +35,21 @@ namespace mirevik.My
             [EditorBrowsable(EditorBrowsableState.Never)]
             public Decline m_Decline;
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public decryptStr m_decryptStr;
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public DevExpreessToolWindow m_DevExpreessToolWindow;
             [EditorBrowsable(EditorBrowsableState.Never)]
             public DrivingDirections m_DrivingDirections;
             [EditorBrowsable(EditorBrowsableState.Never)]
             public dxCompany m_dxCompany;
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public dxToolWindow m_dxToolWindow;
+            public DevExpreessToolWindow m_dxToolWindow;
             [EditorBrowsable(EditorBrowsableState.Never)]
             public frmComposeEmail m_frmComposeEmail;
             [EditorBrowsable(EditorBrowsableState.Never)]
             public frmDashboardViewer m_frmDashboardViewer;
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public frmDashboarDesigner m_frmDashCreate;
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public frmDatabaseLogin m_frmDatabaseLogin;
             [EditorBrowsable(EditorBrowsableState.Never)]
             public frmGenericMDI m_frmGenericMDI;
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public frmSearchMDI m_frmSearchMDI;
             [EditorBrowsable(EditorBrowsableState.Never)]
             public frmsplashNew m_frmsplashNew;
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -73,15 +67,9 @@ namespace mirevik.My
             [EditorBrowsable(EditorBrowsableState.Never)]
             public RoutePlanner m_RoutePlanner;
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public SerialPortListener m_SerialPortListener;
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public SupportCenter m_SupportCenter;
             [EditorBrowsable(EditorBrowsableState.Never)]
             public TempDocs m_TempDocs;
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public UltraPageSetup m_UltraPageSetup;
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public XtraReports m_XTraReports;
 
             /// <summary>
             /// Each thread gets its own table, which starts null on every thread. A field
@@ -224,25 +212,6 @@ namespace mirevik.My
                 }
             }
 
-            public decryptStr decryptStr
-            {
-                [System.Diagnostics.DebuggerHidden]
-                get
-                {
-                    m_decryptStr = Create__Instance__(m_decryptStr);
-                    return m_decryptStr;
-                }
-                [System.Diagnostics.DebuggerHidden]
-                set
-                {
-                    if (ReferenceEquals(value, m_decryptStr))
-                        return;
-                    if (value is not null)
-                        throw new ArgumentException("Property can only be set to Nothing");
-                    Dispose__Instance__(ref m_decryptStr);
-                }
-            }
-
             public DevExpreessToolWindow DevExpreessToolWindow
             {
                 [System.Diagnostics.DebuggerHidden]
@@ -300,7 +269,7 @@ namespace mirevik.My
                 }
             }
 
-            public dxToolWindow dxToolWindow
+            public DevExpreessToolWindow dxToolWindow
             {
                 [System.Diagnostics.DebuggerHidden]
                 get
@@ -357,29 +326,6 @@ namespace mirevik.My
                 }
             }
 
-            /// <summary>
-            /// Property name and form type differ here. The type is frmDashboarDesigner, reached
-            /// through frmDashCreate.
-            /// </summary>
-            public frmDashboarDesigner frmDashCreate
-            {
-                [System.Diagnostics.DebuggerHidden]
-                get
-                {
-                    m_frmDashCreate = Create__Instance__(m_frmDashCreate);
-                    return m_frmDashCreate;
-                }
-                [System.Diagnostics.DebuggerHidden]
-                set
-                {
-                    if (ReferenceEquals(value, m_frmDashCreate))
-                        return;
-                    if (value is not null)
-                        throw new ArgumentException("Property can only be set to Nothing");
-                    Dispose__Instance__(ref m_frmDashCreate);
-                }
-            }
-
             public frmDatabaseLogin frmDatabaseLogin
             {
                 [System.Diagnostics.DebuggerHidden]
@@ -415,25 +361,6 @@ namespace mirevik.My
                     if (value is not null)
                         throw new ArgumentException("Property can only be set to Nothing");
                     Dispose__Instance__(ref m_frmGenericMDI);
-                }
-            }
-
-            public frmSearchMDI frmSearchMDI
-            {
-                [System.Diagnostics.DebuggerHidden]
-                get
-                {
-                    m_frmSearchMDI = Create__Instance__(m_frmSearchMDI);
-                    return m_frmSearchMDI;
-                }
-                [System.Diagnostics.DebuggerHidden]
-                set
-                {
-                    if (ReferenceEquals(value, m_frmSearchMDI))
-                        return;
-                    if (value is not null)
-                        throw new ArgumentException("Property can only be set to Nothing");
-                    Dispose__Instance__(ref m_frmSearchMDI);
                 }
             }
 
@@ -592,25 +519,6 @@ namespace mirevik.My
                 }
             }
 
-            public SerialPortListener SerialPortListener
-            {
-                [System.Diagnostics.DebuggerHidden]
-                get
-                {
-                    m_SerialPortListener = Create__Instance__(m_SerialPortListener);
-                    return m_SerialPortListener;
-                }
-                [System.Diagnostics.DebuggerHidden]
-                set
-                {
-                    if (ReferenceEquals(value, m_SerialPortListener))
-                        return;
-                    if (value is not null)
-                        throw new ArgumentException("Property can only be set to Nothing");
-                    Dispose__Instance__(ref m_SerialPortListener);
-                }
-            }
-
             public SupportCenter SupportCenter
             {
                 [System.Diagnostics.DebuggerHidden]
@@ -646,47 +554,6 @@ namespace mirevik.My
                     if (value is not null)
                         throw new ArgumentException("Property can only be set to Nothing");
                     Dispose__Instance__(ref m_TempDocs);
-                }
-            }
-
-            public UltraPageSetup UltraPageSetup
-            {
-                [System.Diagnostics.DebuggerHidden]
-                get
-                {
-                    m_UltraPageSetup = Create__Instance__(m_UltraPageSetup);
-                    return m_UltraPageSetup;
-                }
-                [System.Diagnostics.DebuggerHidden]
-                set
-                {
-                    if (ReferenceEquals(value, m_UltraPageSetup))
-                        return;
-                    if (value is not null)
-                        throw new ArgumentException("Property can only be set to Nothing");
-                    Dispose__Instance__(ref m_UltraPageSetup);
-                }
-            }
-
-            /// <summary>
-            /// The property casing (XTraReports) differs from the type name (XtraReports).
-            /// </summary>
-            public XtraReports XTraReports
-            {
-                [System.Diagnostics.DebuggerHidden]
-                get
-                {
-                    m_XTraReports = Create__Instance__(m_XTraReports);
-                    return m_XTraReports;
-                }
-                [System.Diagnostics.DebuggerHidden]
-                set
-                {
-                    if (ReferenceEquals(value, m_XTraReports))
-                        return;
-                    if (value is not null)
-                        throw new ArgumentException("Property can only be set to Nothing");
-                    Dispose__Instance__(ref m_XTraReports);
                 }
             }
 

@@ -87,3 +87,12 @@ namespace mirevik.My
         }
     }
 }
+
+namespace mirevik.My
+{
+    /// <summary>My.Computer: the machine's registry, clock, file system and so on, as Visual Basic provides them.</summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal class MyComputer : Microsoft.VisualBasic.Devices.Computer
+    {
+    }
+}

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using emanage.net.webservicex.www;
-using emanage.net.teletrac.xmlgateway;
 
 namespace mirevik.My
 {

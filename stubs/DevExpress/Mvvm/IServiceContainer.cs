@@ -4,6 +4,7 @@ namespace DevExpress.Mvvm
     public interface IServiceContainer
     {
         void RegisterService(object service);
+        void RegisterService(object service, bool yieldToParent);
         T GetService<T>(ServiceSearchMode searchMode) where T : class;
     }
 }

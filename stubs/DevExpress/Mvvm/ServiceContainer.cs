@@ -9,6 +9,8 @@ namespace DevExpress.Mvvm
         readonly List<object> services = new List<object>();
         public static IServiceContainer Default { get; set; } = new ServiceContainer();
         public void RegisterService(object service) { if (service != null) services.Insert(0, service); }
+        /// <summary>One container here, with no parent to yield to: the service is registered as it is.</summary>
+        public void RegisterService(object service, bool yieldToParent) { RegisterService(service); }
         public T GetService<T>(ServiceSearchMode searchMode) where T : class => services.OfType<T>().FirstOrDefault();
     }
 }

@@ -20,6 +20,7 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public event EventHandler BeforePopup;
         public int ItemIndex { get; set; }
         public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { }
         protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);

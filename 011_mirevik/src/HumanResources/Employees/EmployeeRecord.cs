@@ -42,7 +42,7 @@ namespace mirevik.HumanResources.Employees
         /// True only for pool-pay companies, as decided in the constructor.
         /// </summary>
         public bool poolCompany;
-        private EmployemireVikrGrid parent;
+        private EmployeeManagerGrid parent;
         private bool isRunning = false;
         /// <summary>
         /// The mandatory editors; it is filled once in the Load handler and then used to mark each
@@ -344,7 +344,7 @@ namespace mirevik.HumanResources.Employees
         /// parentGrid is kept as the owning grid form. Data loading is deferred to the Load event,
         /// so the constructor only sets state and prepares the layout.
         /// </summary>
-        public EmployeeRecord(int empId, int corpDiv, EmployemireVikrGrid parentGrid)
+        public EmployeeRecord(int empId, int corpDiv, EmployeeManagerGrid parentGrid)
         {
             InitializeComponent();
             parent = parentGrid;

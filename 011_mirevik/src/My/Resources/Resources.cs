@@ -18,19 +18,19 @@ namespace mirevik.My.Resources
         // GetObject returns object, so the cast decides the type. A missing key yields null and
         // the property returns null. An entry of another type throws InvalidCastException here,
         // when the property is read.
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (downportbw), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (downportbw), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
     /// <summary>
-    /// The key follows the property name. Keys are case-sensitive in the default ResourcmireVikr
+    /// The key follows the property name. Keys are case-sensitive in the default ResourceManager
     /// lookup, so "drafts" and "Drafts" would be different entries.
     /// </summary>
     internal static Bitmap drafts
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (drafts), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (drafts), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -38,7 +38,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (dropdownbutton), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (dropdownbutton), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -50,7 +50,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (dupeInst), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (dupeInst), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -58,7 +58,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (DuplicateInstall), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (DuplicateInstall), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -66,7 +66,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (DupProjBw), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (DupProjBw), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -77,7 +77,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (E), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (E), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -92,7 +92,7 @@ namespace mirevik.My.Resources
       {
         // The hyphen in the key maps to the underscore in the property name. Only this literal
         // ties the two together; nameof is not used.
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject("e-manageone1", mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject("e-manageone1", mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -106,7 +106,7 @@ namespace mirevik.My.Resources
       {
         // The literal must match the resource entry exactly, hyphen included. A mismatch makes
         // GetObject return null rather than fail here.
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject("e-manageone11", mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject("e-manageone11", mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -114,7 +114,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Edit_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Edit_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -122,7 +122,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Edit_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Edit_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -130,7 +130,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EditDataSource_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EditDataSource_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -138,7 +138,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EditDataSource_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EditDataSource_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -150,7 +150,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EditDataSource_32x321), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EditDataSource_32x321), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -158,7 +158,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EditFeed_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EditFeed_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -166,7 +166,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (editingdocsconfig), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (editingdocsconfig), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -174,7 +174,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EditPageHF_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EditPageHF_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -182,7 +182,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EditTask_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EditTask_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -194,7 +194,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EditTask_16x161), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EditTask_16x161), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -202,7 +202,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EditTask_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EditTask_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -210,7 +210,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Email_Orange), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Email_Orange), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -218,7 +218,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (emailImage), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (emailImage), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -226,7 +226,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (emailSign), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (emailSign), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -234,7 +234,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EmailTemplate_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EmailTemplate_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -248,7 +248,7 @@ namespace mirevik.My.Resources
       {
         // Callers that need an Image must convert it, for example with ToBitmap. This property
         // hands back the Icon type only.
-        return (Icon) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (mirevik1616), mirevik.My.Resources.Resources.resourceCulture);
+        return (Icon) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (mirevik1616), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -258,7 +258,7 @@ namespace mirevik.My.Resources
       {
         // The key is the property name. Each read calls GetObject again rather than reusing a
         // stored field in this class.
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (embreakout), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (embreakout), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -266,7 +266,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Employee_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Employee_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -274,7 +274,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (employeereviews), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (employeereviews), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -282,7 +282,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (emsearch), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (emsearch), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -290,7 +290,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EnableSpellCheck), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EnableSpellCheck), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -298,7 +298,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (envelope), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (envelope), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -306,7 +306,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Eraser), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Eraser), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -314,7 +314,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (events), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (events), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -322,7 +322,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EventSchedule64), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EventSchedule64), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -330,7 +330,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (EventsImage), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (EventsImage), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -342,7 +342,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (ExcelExport2), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (ExcelExport2), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -350,7 +350,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Exclamation), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Exclamation), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -358,7 +358,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (exit1), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (exit1), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -366,7 +366,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (ExitEM12), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (ExitEM12), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -374,7 +374,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (exitImage), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (exitImage), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -382,7 +382,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (ExpandAll), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (ExpandAll), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -390,7 +390,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (expComp), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (expComp), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -398,7 +398,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (ExpiredImage), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (ExpiredImage), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -406,7 +406,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (expiredQuIM), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (expiredQuIM), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -414,7 +414,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (exploreCompBw), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (exploreCompBw), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -422,7 +422,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Export_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Export_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -430,7 +430,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Export_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Export_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -438,7 +438,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (ExportToExcelBw), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (ExportToExcelBw), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -446,7 +446,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (eye), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (eye), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -454,7 +454,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Eye_Glasses), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Eye_Glasses), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -465,7 +465,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Eye_Glasses1), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Eye_Glasses1), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -473,7 +473,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (facebookimage), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (facebookimage), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -481,7 +481,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Factory64), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Factory64), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -489,7 +489,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Fav16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Fav16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -497,7 +497,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (favfolder), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (favfolder), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -508,7 +508,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (favfolder1), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (favfolder1), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -522,7 +522,7 @@ namespace mirevik.My.Resources
       {
         // The key must match the resource entry exactly. The property name Favorite_Add is never
         // used for lookup here.
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject("Favorite-Add", mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject("Favorite-Add", mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -536,7 +536,7 @@ namespace mirevik.My.Resources
       {
         // The hyphenated literal must be kept in step with the resource file by hand. nameof would
         // produce the underscore form, which does not match.
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject("Favorite-Del", mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject("Favorite-Del", mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -544,7 +544,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FavoriteImage2), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FavoriteImage2), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -552,7 +552,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Favorites), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Favorites), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -560,7 +560,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Favorites_Find), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Favorites_Find), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -571,7 +571,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Favorites1), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Favorites1), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -579,7 +579,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Favoritestar), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Favoritestar), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -587,7 +587,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Feature_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Feature_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -595,7 +595,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Feature_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Feature_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -603,7 +603,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Feeds_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Feeds_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -615,7 +615,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIcons3ds), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIcons3ds), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -623,7 +623,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsaac), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsaac), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -631,7 +631,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsai), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsai), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -639,7 +639,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsavi), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsavi), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -647,7 +647,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsbmp), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsbmp), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -655,7 +655,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconscad), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconscad), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -663,7 +663,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconscdr), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconscdr), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -671,7 +671,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconscet), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconscet), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -679,7 +679,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconscss), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconscss), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -687,7 +687,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsdat), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsdat), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -695,7 +695,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsdll), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsdll), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -703,7 +703,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsdmg), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsdmg), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -711,7 +711,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsdoc), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsdoc), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -719,7 +719,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsdocx), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsdocx), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -727,7 +727,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconseps), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconseps), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -735,7 +735,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsfla), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsfla), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -743,7 +743,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsflv), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsflv), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -751,7 +751,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsgif), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsgif), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -763,7 +763,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsGoSurvey), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsGoSurvey), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -771,7 +771,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconshtml), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconshtml), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -779,7 +779,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsindd), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsindd), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -787,7 +787,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsiso), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsiso), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -795,7 +795,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsjpg), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsjpg), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -803,7 +803,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsjs), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsjs), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -811,7 +811,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsmidi), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsmidi), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -819,7 +819,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsmov), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsmov), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -827,7 +827,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsmp3), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsmp3), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -835,7 +835,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsmpg), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsmpg), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -843,7 +843,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsmsg), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsmsg), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -852,7 +852,7 @@ namespace mirevik.My.Resources
       get
       {
         // FileIconsmsg2 is its own key beside FileIconsmsg. The trailing "2" belongs to the key.
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsmsg2), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsmsg2), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -860,7 +860,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsom), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsom), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -868,7 +868,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconspdf), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconspdf), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -876,7 +876,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsphp), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsphp), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -884,7 +884,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconspng), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconspng), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -892,7 +892,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsppt), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsppt), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -900,7 +900,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsps), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsps), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -908,7 +908,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconspsd), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconspsd), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -916,7 +916,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconspub), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconspub), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -924,7 +924,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsraw), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsraw), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -932,7 +932,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconssif), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconssif), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -940,7 +940,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconssql), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconssql), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -948,7 +948,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconssvg), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconssvg), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -956,7 +956,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconstif), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconstif), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -964,7 +964,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconstxt), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconstxt), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -972,7 +972,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconswmv), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconswmv), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -980,7 +980,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsxls), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsxls), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -988,7 +988,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsxlsm), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsxlsm), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -996,7 +996,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconsxml), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconsxml), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1004,7 +1004,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FileIconszip), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FileIconszip), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1012,7 +1012,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (files), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (files), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1020,7 +1020,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Filter), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Filter), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1032,7 +1032,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (filter2), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (filter2), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1040,7 +1040,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FilterBySeries_Chart_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FilterBySeries_Chart_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1048,7 +1048,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FilterBySeries_Chart_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FilterBySeries_Chart_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1056,7 +1056,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FilterImage), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FilterImage), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1064,7 +1064,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (filterimage3), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (filterimage3), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1072,7 +1072,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FinalProfit2Bw), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FinalProfit2Bw), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1080,7 +1080,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FinalProj), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FinalProj), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1088,7 +1088,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Find), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Find), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1096,7 +1096,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Find_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Find_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1104,7 +1104,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Find_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Find_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1112,7 +1112,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Find64), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Find64), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1120,7 +1120,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (findaddcompany), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (findaddcompany), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1128,7 +1128,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (findaddcompanywhite), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (findaddcompanywhite), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1136,7 +1136,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FindByID_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FindByID_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1144,7 +1144,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FindCustomers_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FindCustomers_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1152,7 +1152,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FindCustomers_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FindCustomers_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1160,7 +1160,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Fire4Image), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Fire4Image), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1168,7 +1168,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FireTrans), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FireTrans), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1176,7 +1176,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FireWhite), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FireWhite), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1184,7 +1184,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (First_16x16), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (First_16x16), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1196,7 +1196,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (First_16x161), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (First_16x161), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1204,7 +1204,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (First_32x32), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (First_32x32), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1212,7 +1212,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (fixedfilter), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (fixedfilter), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1220,7 +1220,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FlaggedImage), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FlaggedImage), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1228,7 +1228,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (flame16wshad), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (flame16wshad), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1236,7 +1236,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (floppysmallbw), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (floppysmallbw), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1244,7 +1244,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Folder_1_Open), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Folder_1_Open), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1252,7 +1252,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (Folder_Find), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (Folder_Find), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1266,7 +1266,7 @@ namespace mirevik.My.Resources
       {
         // The literal must equal the resource entry name, or GetObject returns null and so does
         // the property.
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject("folder-zipper", mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject("folder-zipper", mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1274,7 +1274,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (folderAddplus), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (folderAddplus), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1282,7 +1282,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FolderClosed), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FolderClosed), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1290,7 +1290,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (folderDelminus), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (folderDelminus), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1298,7 +1298,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FolderNew), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FolderNew), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1306,7 +1306,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FolderOpenImage), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FolderOpenImage), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1314,7 +1314,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (folders), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (folders), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1325,7 +1325,7 @@ namespace mirevik.My.Resources
     {
       get
       {
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (folders1), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (folders1), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
 
@@ -1336,7 +1336,7 @@ namespace mirevik.My.Resources
         // As with every property here, the culture argument selects which localized set is
         // searched first. The lookup then falls back toward the neutral resources when that
         // culture has no entry for the key.
-        return (Bitmap) mirevik.My.Resources.Resources.ResourcmireVikr.GetObject(nameof (FolderSecurity), mirevik.My.Resources.Resources.resourceCulture);
+        return (Bitmap) mirevik.My.Resources.Resources.ResourceManager.GetObject(nameof (FolderSecurity), mirevik.My.Resources.Resources.resourceCulture);
       }
     }
   }
