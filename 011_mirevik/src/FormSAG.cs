@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Newtonsoft.Json.Linq;
-using WinFormHtmlEditor;
 using TreeNode = Infragistics.Win.UltraWinTree.TreeNode;
 
 namespace mirevik

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using em7Security;
 using mirevik.My;
 using jalvoTec.BusinessObjects;
 using Infragistics.Shared;

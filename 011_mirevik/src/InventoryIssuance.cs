@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using System.ComponentModel.Design;
-using jalvoTec.Models.Domain;
 
 namespace mirevik
 {

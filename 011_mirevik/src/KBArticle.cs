@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.Documents;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

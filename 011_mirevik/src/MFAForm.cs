@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using emanage.Login;
 using mirevik.My.Resources;
 using jalvoTec;
 using jalvoTec.BusinessObjects;

@@ -11,11 +11,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
-using mirevik.Common;
-using mirevik.DragDrop;
 using mirevik.Email;
-using mirevikDataLibrary;
-using mirevikSecurity;
 
 namespace mirevik
 {

@@ -1,4 +1,3 @@
-using jalvoTec.DataHelpers;
 using jalvoTec.BusinessObjects;
 using System;
 using System.Windows.Forms;

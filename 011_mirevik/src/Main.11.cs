@@ -2,16 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using emanage.Analytics;
-using emanage.ClassFunctions;
-using emanage.Commands;
-using emanage.Models;
-using emanage.Properties;
-using emanage.RenewalProcessor;
-using emanage.Security;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DataModification;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -23,7 +15,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.FileIO;
 using Newtonsoft.Json;
-using ShellBrowserCore;
 
 namespace mirevik
 {

@@ -11,8 +11,6 @@ using DevExpress.API.Native;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using mirevik.Web;
-using mirevik.Data.Edmx;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Microsoft.VisualBasic;

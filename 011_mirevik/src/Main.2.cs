@@ -1,6 +1,5 @@
 #pragma warning disable
 using DevExpress.XtraBars.ToastNotifications;
-using emanage.Properties;
 using jalvoTec;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -27,7 +26,6 @@ using System.IO;
 using System.Security;
 using System.Security.Principal;
 using System.Windows.Forms;
-using TwoFactorAuth.Net;
 using static mirevik.Updates.NativeInterop;
 
 namespace mirevik

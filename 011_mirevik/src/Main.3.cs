@@ -5,8 +5,6 @@ using System.ComponentModel;
 
 using System.IO;
 
-using mirevik.IO;
-using mirevik.Utils;
 using mirevik.Updates;
 
 using Infragistics.Win.UltraWinToolbars;

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabbedMdi;
 using DevExpress.XtraBars;
 using System.Data.SqlClient;
-using em7Support2015;
 using jalvoTec.BusinessObjects;
 using DevExpress.Utils;
 using mirevik.Updates;

@@ -10,7 +10,6 @@ using System.Text.Json;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using ShellBrowser;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text.Json.Serialization;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DataContext;
 using jalvoTec.Repositories.Inventory;
 using System;
 using System.Collections.Generic;

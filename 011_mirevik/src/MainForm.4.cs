@@ -1,7 +1,6 @@
 using DevExpress.XtraBars.ToastNotifications;
 using DevExpress.XtraBars.ToolbarForm;
 using mirevik.LYNX_DOCUMENT;
-using emanage.OM45Orders;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

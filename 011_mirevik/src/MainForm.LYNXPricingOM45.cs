@@ -1,7 +1,6 @@
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using jalvoTec.Security;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,7 +9,6 @@ using System.Xml.Linq;
 using static jalvoTec.BusinessObjects.EMPartRepair;
 using static System.Collections.Specialized.BitVector32;
 
-using emanage.OM45Orders;
 using System.Text;
 using static mirevik.LYNX_DOCUMENT;
 using static mirevik.MainOrderControl;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Xml;
 using System.Data.SqlClient;
-using jalvoTec.OFDA.Version04_03_00;
 using jalvoTec.Repositories;
 
 namespace mirevik

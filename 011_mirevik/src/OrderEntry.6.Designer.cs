@@ -1,4 +1,3 @@
-using AssetManagement;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using Infragistics.Win.UltraWinEditors;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Views;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using em7;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.Office.Utils;

@@ -1,5 +1,4 @@
 using jalvoTec.BusinessObjects;
-using jalvoTec.Data;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
