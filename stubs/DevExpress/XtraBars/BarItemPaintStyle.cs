@@ -6,5 +6,7 @@ namespace DevExpress.XtraBars
     public enum BarItemPaintStyle
     {
         CaptionGlyph
-,Standard,Caption    }
+,Standard,Caption,
+    CaptionInMenu
+}
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid
     public enum ColumnSortMode
     {
         DisplayText,
+        Custom
     }
 }

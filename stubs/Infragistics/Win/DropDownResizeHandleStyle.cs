@@ -16,6 +16,10 @@ namespace Infragistics.Win
     UpAndDown,
     WindowsVista,
     DragBothSides,
-    MoveGrab
+    MoveGrab,
+    DimpleBottomRight,
+    Native,
+    SizingGripAndWindowCorners,
+    SoftEdge
 }
 }

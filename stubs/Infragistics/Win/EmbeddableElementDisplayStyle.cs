@@ -8,6 +8,12 @@ namespace Infragistics.Win
     Flat,
     ScenicRibbon,
     StandardAllowEdit,
-    VisualStudio2005
+    VisualStudio2005,
+    FlatBorder,
+    FlatBorderless,
+    Office2010,
+    StandardAdjustBorders,
+    StandardAlternate,
+    WindowsVista
 }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win
 {
     public enum GradientAlignment
     {
-        Default, Element
+        Default, Element,
+        Container
     }
 }

@@ -7,6 +7,7 @@ namespace Infragistics.Win
     None,
     Horizontal,
     Vertical,
-    Elliptical
+    Elliptical,
+    ForwardDiagonal
 }
 }

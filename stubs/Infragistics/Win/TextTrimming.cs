@@ -11,6 +11,7 @@ namespace Infragistics.Win
     CharacterWithLineLimit,
     EllipsisCharacterWithLineLimit,
     EllipsisRight,
-    Character
+    Character,
+    EndEllipsis
 }
 }

@@ -19,6 +19,10 @@ namespace Infragistics.Win
     Dotted4,
     Dashed,
     Raised,
-    TwoColor
+    TwoColor,
+    Rounded2,
+    Rounded4Thick,
+    WindowsXPExplorerBar,
+    WindowsXPExplorerBarContainer
 }
 }

@@ -20,6 +20,12 @@ namespace Infragistics.Win
     WindowsVistaRibbonToolbarButton,
     WindowsXPCommandButton,
     Borderless,
-    FlatBorder
+    FlatBorder,
+    Button3D,
+    ButtonSoft,
+    FlatButton,
+    NoUI,
+    Office2010Button,
+    VisualStudio2005Button
 }
 }

@@ -13,5 +13,6 @@ namespace DevExpress.Utils.Win
         TopRight,
         BottomRight,
         Left,
+        TopLeft
     }
 }

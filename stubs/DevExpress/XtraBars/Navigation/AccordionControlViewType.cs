@@ -6,5 +6,7 @@ namespace DevExpress.XtraBars.Navigation
     public enum AccordionControlViewType
     {
         HamburgerMenu
-,Standard,ExplorerBar    }
+,Standard,ExplorerBar,
+    SideBar
+}
 }

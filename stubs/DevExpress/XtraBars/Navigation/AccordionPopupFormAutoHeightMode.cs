@@ -11,6 +11,7 @@ namespace DevExpress.XtraBars.Navigation
     {
         Default,
         Content,
-        FitToScreen
+        FitToScreen,
+        Maximum
     }
 }

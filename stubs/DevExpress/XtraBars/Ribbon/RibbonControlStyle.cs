@@ -12,5 +12,7 @@ namespace DevExpress.XtraBars.Ribbon
         Office2022,
         TabletOfficeEx,
         TabletOfficeSlim,
-Office2010,OfficeUniversal    }
+Office2010,OfficeUniversal,
+    TabletOfficeOffice365
+}
 }

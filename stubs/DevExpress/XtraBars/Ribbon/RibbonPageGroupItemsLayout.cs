@@ -6,5 +6,7 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonPageGroupItemsLayout
     {
         ThreeRows
-,TwoRows    }
+,TwoRows,
+    Flow
+}
 }

@@ -4,5 +4,7 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonQuickAccessToolbarLocation
     {
         Default, Hidden
-,Below    }
+,Below,
+    BelowRibbon
+}
 }

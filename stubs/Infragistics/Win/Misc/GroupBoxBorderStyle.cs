@@ -12,6 +12,7 @@ namespace Infragistics.Win.Misc
         Default,
         Rectangular3D,
         RectangularRounded,
-        RoundedSoftFlat
+        RoundedSoftFlat,
+        HeaderDoubleSolid
     }
 }

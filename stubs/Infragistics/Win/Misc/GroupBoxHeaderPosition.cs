@@ -13,6 +13,7 @@ namespace Infragistics.Win.Misc
     TopOutsideBorder,
     BottomOutsideBorder,
     LeftInsideBorder,
-    LeftTop
+    LeftTop,
+    TopRight
 }
 }

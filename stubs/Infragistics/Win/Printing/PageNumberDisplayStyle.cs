@@ -6,6 +6,8 @@ namespace Infragistics.Win.Printing
     PageNofM,
     Default,
     Both,
-    XofY
+    XofY,
+    AsFraction,
+    CurrentNumberOfTotal
 }
 }

@@ -6,6 +6,8 @@ namespace Infragistics.Win.Printing
     AutoDragScroll,
     ShiftKeyOnly,
     Manual,
-    ScrollOnlyOnDrag
+    ScrollOnlyOnDrag,
+    DragWithoutClick,
+    VisibleSideFirst
 }
 }

@@ -4,6 +4,8 @@ namespace Infragistics.Win.Printing
     public enum ZoomMode
 {
     PageWidth,
-    FitWholePage
+    FitWholePage,
+    Normal,
+    Page
 }
 }

@@ -8,6 +8,7 @@ namespace Infragistics.Win.UltraWinEditors
     ForegroundImage,
     OSStateButton,
     ImageAndText,
-    None
+    None,
+    Image
 }
 }

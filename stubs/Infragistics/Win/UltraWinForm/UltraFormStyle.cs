@@ -3,6 +3,8 @@ namespace Infragistics.Win.UltraWinForm
 {
     public enum UltraFormStyle
     {
-        Default, Office2007, Office2010, Office2013, Windows8
+        Default, Office2007, Office2010, Office2013, Windows8,
+        OfficeCompatible,
+        OfficeWhiteOnBlack
     }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum Activation
     {
-        AllowEdit, NoEdit
+        AllowEdit, NoEdit,
+        Disabled
     }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum ColumnAutoSizeMode
     {
-        Default, VisibleRows
+        Default, VisibleRows,
+        None
     }
 }

@@ -7,6 +7,9 @@ namespace Infragistics.Win.UltraWinGrid
     CheckBox,
     DropDownList,
     ImageWithShadow,
-    DropDownValidate
+    DropDownValidate,
+    Image,
+    Integer,
+    TriStateCheckBox
 }
 }

@@ -3,6 +3,8 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum GroupBySummaryDisplayStyle
     {
-        Default, SummaryCellsAlwaysBelowDescription
+        Default, SummaryCellsAlwaysBelowDescription,
+        SummaryCells,
+        Text
     }
 }

@@ -13,6 +13,12 @@ namespace Infragistics.Win.UltraWinGrid
     StyleInfo,
     EditingConstraints,
     RowState,
-    SizingConstraints
+    SizingConstraints,
+    CalculatedBackColor,
+    CalculatedBorderColor,
+    CalculatedBorderSides,
+    CalculatedFont,
+    CalculatedForeColor,
+    CalculatedHeight
 }
 }

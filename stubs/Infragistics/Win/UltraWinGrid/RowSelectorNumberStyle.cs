@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum RowSelectorNumberStyle
     {
-        None, ListIndex
+        None, ListIndex,
+        RowIndex
     }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum RowSizing
     {
-        Default, AutoFree, Free, Sychronized
+        Default, AutoFree, Free, Sychronized,
+        AutoFixed
     }
 }

@@ -14,6 +14,7 @@ namespace Infragistics.Win.UltraWinGrid
     PrevCellByTab,
     Copy,
     NextCell,
-    PrevCell
+    PrevCell,
+    PasteSpecial
 }
 }

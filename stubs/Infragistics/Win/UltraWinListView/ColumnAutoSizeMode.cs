@@ -13,6 +13,8 @@ public enum ColumnAutoSizeMode
 {
     HeaderAndItems = 0,
     AllItems,
-    VisibleItems
+    VisibleItems,
+    AllItemsInView,
+    Header
 }
 }

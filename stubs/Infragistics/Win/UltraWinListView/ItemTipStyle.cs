@@ -8,6 +8,8 @@ namespace Infragistics.Win.UltraWinListView
     Disabled,
     ShowCustomTip,
     Show,
-    ShowTruncatedText
+    ShowTruncatedText,
+    ShowPartialCellContent,
+    ShowTextOverflow
 }
 }

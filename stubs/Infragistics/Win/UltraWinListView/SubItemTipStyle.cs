@@ -8,6 +8,7 @@ namespace Infragistics.Win.UltraWinListView
     Disabled,
     ShowCustomTip,
     Show,
-    ShowTruncatedText
+    ShowTruncatedText,
+    ShowAll
 }
 }

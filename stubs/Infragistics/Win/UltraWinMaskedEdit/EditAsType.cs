@@ -8,6 +8,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     Number,
     Double,
     String,
-    TreatAsNumber
+    TreatAsNumber,
+    NumericString
 }
 }

@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum CalendarInfoEventIds
     {
         AfterActiveDayChanged,
-        AfterSelectedDateRangeChange
+        AfterSelectedDateRangeChange,
+        BeforeSelectedDateRangeChange
     }
 }

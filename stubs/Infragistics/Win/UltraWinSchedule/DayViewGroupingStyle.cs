@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum DayViewGroupingStyle
     {
         NoGrouping,
-        DateWithinOwner
+        DateWithinOwner,
+        OwnerWithinDate
     }
 }

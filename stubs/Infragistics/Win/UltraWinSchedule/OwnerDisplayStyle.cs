@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum OwnerDisplayStyle
     {
         Merged,
-        Separate
+        Separate,
+        Button
     }
 }

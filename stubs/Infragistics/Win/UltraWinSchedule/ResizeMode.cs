@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum ResizeMode
     {
         Default,
-        VariableRowSize
+        VariableRowSize,
+        FitToClientWidth
     }
 }

@@ -15,6 +15,9 @@ namespace Infragistics.Win.UltraWinSchedule
         TriFold,
         CalendarDetails,
         Memo,
-        Yearly
+        Yearly,
+        Day,
+        Month,
+        Week
     }
 }

@@ -20,6 +20,18 @@ namespace Infragistics.Win.UltraWinSchedule
         Minutes15,
         Minutes20,
         Minutes30,
-        Minutes60
+        Minutes60,
+        FifteenMinutes,
+        FiveMinutes,
+        FourMinutes,
+        OneMinute,
+        SixMinutes,
+        SixtyMinutes,
+        TenMinutes,
+        ThirtyMinutes,
+        ThreeMinutes,
+        TwelveMinutes,
+        TwentyMinutes,
+        TwoMinutes
     }
 }

@@ -10,6 +10,8 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum TipStyleDay
     {
         None,
-        IdleDuration
+        IdleDuration,
+        Custom,
+        Normal
     }
 }

@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum ViewStyle
     {
         Standard,
-        Office
+        Office,
+        Office2007
     }
 }

@@ -10,6 +10,8 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum WeeklyLayoutStyle
     {
         FiveDay,
-        SevenDay
+        SevenDay,
+        Horizontal,
+        Vertical
     }
 }

@@ -7,6 +7,8 @@ namespace Infragistics.Win.UltraWinScrollBar
     Immediate,
     ThumbTracking,
     ByPixel,
-    PagesOnly
+    PagesOnly,
+    Normal,
+    Thumb
 }
 }

@@ -7,6 +7,8 @@ namespace Infragistics.Win.UltraWinScrollBar
     Show,
     TipOnly,
     ShowButtonTooltipsIfAvailable,
-    Standard
+    Standard,
+    Page,
+    ShowPageNumbersOnly
 }
 }

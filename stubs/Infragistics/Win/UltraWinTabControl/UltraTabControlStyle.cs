@@ -8,6 +8,7 @@ namespace Infragistics.Win.UltraWinTabControl
     Excel,
     Wizard,
     Office2010ribbonDarked,
-    VisualStudio2005
+    VisualStudio2005,
+    VisualStudio2012
 }
 }

@@ -9,6 +9,12 @@ namespace Infragistics.Win.UltraWinToolbars
     MenuToolArrow,
     DropDown,
     None,
-    Split
+    Split,
+    DropDownList,
+    Flexible,
+    SplitButton,
+    SplitDropDown,
+    ToolSetting,
+    Visible
 }
 }

@@ -5,6 +5,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     Default,
     Header,
-    Normal
+    Normal,
+    LabelOnly
 }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum PopupStyle
     {
-        Menu, Toolbar
+        Menu, Toolbar,
+        Fancy
     }
 }

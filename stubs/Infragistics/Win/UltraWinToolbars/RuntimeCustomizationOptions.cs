@@ -8,6 +8,10 @@ namespace Infragistics.Win.UltraWinToolbars
     AllowRenaming,
     AllowAltClickToolDragging,
     AllowCustomizeDialog,
-    AllowImageEditing
+    AllowImageEditing,
+    AllContextMenus,
+    AllowDockAnywhere,
+    AllowHiding,
+    AllowShowInShortList
 }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum StateButtonMenuDisplayStyle
     {
-        Default, DisplayToolImage
+        Default, DisplayToolImage,
+        DisplayCheckmark
     }
 }

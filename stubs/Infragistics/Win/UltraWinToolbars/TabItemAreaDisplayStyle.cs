@@ -11,5 +11,8 @@ namespace Infragistics.Win.UltraWinToolbars
     public enum TabItemAreaDisplayStyle
     {
         Left,
+        AutoHide,
+        FillEntireAreaEqually,
+        Ribbon
     }
 }

@@ -11,6 +11,7 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         Default,
         FixedSize,
-        AutoSize
+        AutoSize,
+        Horizontal
     }
 }

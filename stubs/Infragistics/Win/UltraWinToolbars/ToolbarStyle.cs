@@ -9,6 +9,8 @@ namespace Infragistics.Win.UltraWinToolbars
     Office2010,
     Office2013,
     WindowsXP,
-    VisualStudio2005
+    VisualStudio2005,
+    Office2010Silver,
+    WindowsXPExplorerBar
 }
 }

@@ -6,6 +6,7 @@ namespace Infragistics.Win.UltraWinTree
     public enum NodeStyle
     {
         CheckBox,
-        Default
+        Default,
+        ExtendedCheckBox
     }
 }

@@ -12,5 +12,6 @@ namespace Infragistics.Win.UltraWinTree
     {
         VisualStudio2005,
         Standard,
+        Office2007
     }
 }

@@ -5,6 +5,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum GridMultiSelectMode
     {
-        CheckBoxRowSelect
+        CheckBoxRowSelect,
+        RowSelect
     }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
 {
     public enum HideExpansionIndicators
     {
-        None, All
+        None, All,
+        Multiselect
     }
 }
