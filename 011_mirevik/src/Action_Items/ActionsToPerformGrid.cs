@@ -6,7 +6,6 @@ using DevExpress.Utils.Win;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.FluentDesignSystem;
-using DevExpress.XtraBars.TabFormControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;

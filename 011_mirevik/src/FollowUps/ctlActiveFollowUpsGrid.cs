@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
-using DevExpress.Utils.Text;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;

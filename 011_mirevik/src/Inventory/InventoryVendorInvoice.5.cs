@@ -1,6 +1,5 @@
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -25,7 +24,6 @@ using System.Windows.Forms;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using static jalvoTec.BusinessObjects.Globals;
 using subs = jalvoTec.BusinessObjects.Subs;
-using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Printing;
 using ControlEntitySecurityAccessLevels = jalvoTec.BusinessObjects.ControlEntitySecurityAccessLevels;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Services;
 using Microsoft.Graph.Models;
 
 namespace mirevik.MailMerge

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DevExpress.DashboardCommon;
 
 namespace mirevik.Win_Dashboards
 {

@@ -10,6 +10,6 @@ namespace DevExpress.Utils
 {
     public enum AnchorAlignment
     {
-        Center,
+        Center, Bottom
     }
 }

@@ -5,6 +5,6 @@ namespace DevExpress.Utils
 {
     public enum ContextItemPosition
     {
-        Far
+        Far, End
     }
 }

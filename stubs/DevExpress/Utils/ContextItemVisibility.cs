@@ -6,6 +6,6 @@ namespace DevExpress.Utils
     public enum ContextItemVisibility
     {
         Hidden,
-        Visible
+        Visible, Auto
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraLayout
     public enum SplitterItemResizeMode
     {
         OnlyAdjacentControls,
-        AllItems
+        AllItems, Default
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem
     {
         CustomSize,
-AutoSize    }
+AutoSize, UseParentOptions
+    }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraScheduler
 {
     public enum SchedulerViewType
     {
-        FullWeek,
+        FullWeek, Timeline
     }
 }

@@ -14,13 +14,11 @@ using System.Dynamic;
 using System.Linq;
 using System.Threading.Tasks;
 using DevExpress.XtraGrid.Views.Tile;
-using DevExpress.Utils.Text;
 using DevExpress.XtraRichEdit;
 using Newtonsoft.Json;
 using DevExpress.XtraLayout;
 using mirevik.Properties;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraGrid;
 using mirevik.CustomizableLayoutControl;
 

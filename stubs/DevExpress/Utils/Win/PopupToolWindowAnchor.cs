@@ -12,6 +12,6 @@ namespace DevExpress.Utils.Win
         Top,
         TopRight,
         BottomRight,
-        Left,
+        Left, Right, TopLeft
     }
 }

@@ -3,6 +3,6 @@ namespace DevExpress.XtraBars.Docking2010
 {
     public enum ButtonStyle
     {
-        Default, PushButton
+        Default, PushButton, CheckButton
     }
 }

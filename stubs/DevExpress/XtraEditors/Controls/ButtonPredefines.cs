@@ -9,6 +9,6 @@ namespace DevExpress.XtraEditors.Controls
         Glyph,
         Clear,
         DropDown,
-        Plus,
+        Plus, OK, Redo, Right, Up
     }
 }

@@ -3,6 +3,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum StyleIndeterminate
     {
-        Inactive, Unchecked
+        Inactive, Unchecked, Checked, Grayed
     }
 }

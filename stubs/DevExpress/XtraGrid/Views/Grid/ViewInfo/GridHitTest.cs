@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public enum GridHitTest
     {
-        RowIndicator,
+        RowIndicator, EmptyRow, Row
     }
 }
