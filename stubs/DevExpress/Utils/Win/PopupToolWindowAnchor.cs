@@ -14,5 +14,5 @@ namespace DevExpress.Utils.Win
         BottomRight,
         Left,
         TopLeft
-    }
+,Right    }
 }

@@ -11,5 +11,5 @@ namespace DevExpress.XtraBars.Navigation
     Fluent,
     Hidden,
     Show
-}
+,TouchUI}
 }

@@ -14,5 +14,5 @@ namespace DevExpress.XtraBars.Ribbon
         TabletOfficeSlim,
 Office2010,OfficeUniversal,
     TabletOfficeOffice365
-}
+,MultipleRow,TabletOfficeClassic,TabletOfficeOBA,TabletOfficeRibbonReduced}
 }

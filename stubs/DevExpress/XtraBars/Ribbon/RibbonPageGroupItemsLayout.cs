@@ -8,5 +8,5 @@ namespace DevExpress.XtraBars.Ribbon
         ThreeRows
 ,TwoRows,
     Flow
-}
+,OneRow}
 }
