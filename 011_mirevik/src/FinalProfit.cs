@@ -2492,7 +2492,7 @@ public class FinalProfit : System.Windows.Forms.UserControl
         this.JournalCostGrid.DisplayLayout.Bands["ProjectJournalCost"].Columns["ProjectOrderID"].EditorComponent = cboCustomerOrdersGrid;
         // Only users holding this right get an editable order column. For everyone else the column
         // keeps the grid's default activation.
-        if (em7User.CurrentUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
+        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
         {
             this.JournalCostGrid.DisplayLayout.Bands["ProjectJournalCost"].Columns["ProjectOrderID"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
             this.JournalCostGrid.DisplayLayout.Bands["ProjectJournalCost"].Columns["ProjectOrderID"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
@@ -2543,7 +2543,7 @@ public class FinalProfit : System.Windows.Forms.UserControl
     /// </summary>
     private void JournalCostGrid_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
     {
-        if (e.KeyCode == System.Windows.Forms.Keys.Delete && em7User.CurrentUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
+        if (e.KeyCode == System.Windows.Forms.Keys.Delete && jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
         {
             if (Interaction.MsgBox("Are you sure you want to delete the selected journal cost entries?", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "Confirm Delete") == Microsoft.VisualBasic.MsgBoxResult.Yes)
             {

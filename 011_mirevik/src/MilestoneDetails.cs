@@ -564,7 +564,7 @@ namespace mirevik
 			// governed by the billing right here.
 			if (UltraTabControl1.Tabs.Count > 1)
 			{
-				UltraTabControl1.Tabs[1].Visible = em7User.CurrentUser.CheckRight("Can Enter Time in Time Billing Section of Projects");
+				UltraTabControl1.Tabs[1].Visible = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Enter Time in Time Billing Section of Projects");
 			}
 		}
 

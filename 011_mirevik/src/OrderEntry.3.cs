@@ -246,7 +246,7 @@ namespace mirevik
 
 			// Give those users who have the rights the ability to edit the booking credit value.
 
-			if (em7User.CurrentUser.CheckRight("Adjust Booking Credit"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Adjust Booking Credit"))
 			{
 				// Both flags are needed to let the booking credit be edited: clearing ReadOnly
 				// alone leaves a disabled box.

@@ -75,14 +75,14 @@ namespace mirevik
 			Axaeentrybox9.Enabled = true;
 			AxAeEntrybox10.Enabled = true;
 			AxAeEntrybox11.Enabled = true;
-			btnProcessBOM.Enabled = em7User.CurrentUser.CheckRight(22);
-			Button3.Enabled = em7User.CurrentUser.CheckRight(22);
-			btnInvoice.Enabled = em7User.CurrentUser.CheckRight("Can Schedule Invoices and Payments");
-			txtJobNumber.Enabled = em7User.CurrentUser.CheckRight(24);
-			dtJobBookDate.Enabled = em7User.CurrentUser.CheckRight(24);
-			dtOrderbookDate.Enabled = em7User.CurrentUser.CheckRight(24);
-			datepicker1.Enabled = em7User.CurrentUser.CheckRight(24);
-			AxAeEntrybox12.Enabled = em7User.CurrentUser.CheckRight(24);
+			btnProcessBOM.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(22);
+			Button3.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(22);
+			btnInvoice.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Schedule Invoices and Payments");
+			txtJobNumber.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
+			dtJobBookDate.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
+			dtOrderbookDate.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
+			datepicker1.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
+			AxAeEntrybox12.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
 		}
 		public void ClearForm()
 		{
@@ -326,7 +326,7 @@ namespace mirevik
                 LineItemGrid.DisplayLayout.Bands[0].Columns["Note"].CellActivation = Activation.NoEdit;
                 LineItemGrid.DisplayLayout.Bands[0].Columns["Note"].CellClickAction = CellClickAction.RowSelect;
                 if (dtOrderbookDate.Value != null) {
-                    if (em7User.CurrentUser.CheckRight("Edit Order Line Items After Booking")) {
+                    if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Edit Order Line Items After Booking")) {
                         // A second band exists only when useSif added the option table.
                         if (LineItemGrid.DisplayLayout.Bands.Count > 1) {
                             var band = LineItemGrid.DisplayLayout.Bands["Sif Options"];

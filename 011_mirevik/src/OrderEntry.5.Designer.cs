@@ -63,7 +63,7 @@ namespace mirevik
                             EMOrderRepository orderRepo = new EMOrderRepository(context);
                             EMProjectRepository projectRepo = new EMProjectRepository(context);
                             int notCompleteCount = orderRepo.GetProjectOrderNotCompletedCount(ProjNumber);
-                            if (!em7User.CurrentUser.CheckRight("Can Complete Projects"))
+                            if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Complete Projects"))
                             {
                                 Interaction.MsgBox("You do not have the proper right to complete orders.  Please check with your administrator.", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "Insufficient Application Rights");
                                 e.Cell.Value = 0;
@@ -232,7 +232,7 @@ namespace mirevik
 
         private void OrderListingGrid_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
-            if (e.Row.IsDataRow && em7User.CurrentUser.CheckRight("Can Enter / Edit Reference Description and Ratings"))
+            if (e.Row.IsDataRow && jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Enter / Edit Reference Description and Ratings"))
             {
                 var ratings = new ctlOrderRatings(Conversions.ToInteger(e.Row.Cells["ProjectOrderID"].Value));
                 subs.AddDXToolWindow(ratings, Conversions.ToString(Operators.ConcatenateObject("Enter / Edit Ratings and Reference Description for ", e.Row.Cells["Name"].Value)), null);

@@ -57,8 +57,8 @@ public partial class OrderEntry : System.Windows.Forms.UserControl
             // buttons are always enabled.
             if (txtJobNumber.TextLength > 0)
             {
-                btnProcessBOM.Enabled = em7User.CurrentUser.CheckRight(26);
-                Button3.Enabled = em7User.CurrentUser.CheckRight(26);
+                btnProcessBOM.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(26);
+                Button3.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(26);
             }
             else
             {

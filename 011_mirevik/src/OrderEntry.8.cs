@@ -152,7 +152,7 @@ namespace mirevik
 
             if (!string.IsNullOrEmpty(txtJobNumber.Text))
             {
-                em7User.CurrentUser.CheckRight(26);
+                jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(26);
                 if (!Functions.ReturnRights)
                 {
                     Interaction.MsgBox("You do not have sufficient rights to edit line items after booking.", MsgBoxStyle.OkOnly, null);

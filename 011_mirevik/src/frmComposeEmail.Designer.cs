@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using DevExpress.Utils;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraRichEdit.Design;
 using DevExpress.XtraRichEdit.Forms.Design;
 using DevExpress.XtraRichEdit.UI;

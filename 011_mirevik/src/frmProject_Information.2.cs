@@ -220,12 +220,12 @@ namespace mirevik
                     // Rights are checked from broadest to narrowest: edit all projects, then edit
                     // owned or managed projects, which is checked against the project's
                     // salesperson names; without either, editing stays off.
-                    if (em7User.CurrentUser.CheckRight("Edit All Projects"))
+                    if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Edit All Projects"))
                     {
                         this.Button3.Enabled = true;
                         this._cboProjectContactTypes.Enabled = true;
                     }
-                    else if (em7User.CurrentUser.CheckRight("Edit Owned or Managed Projects"))
+                    else if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Edit Owned or Managed Projects"))
                     {
                         string projectSalespersonIDs = "";
                         foreach (jalvoTec.BusinessObjects.EMProjectSalesperson s in this.MainProjWind.ThisProject.ProjectSalespeople)

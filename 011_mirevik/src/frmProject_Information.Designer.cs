@@ -784,7 +784,7 @@ namespace mirevik{
             grpHistory.Controls.Add(AccessCTL);
             AccessGrid = AccessCTL.grid;
 
-            CheckBox1.Enabled = em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Projects");
+            CheckBox1.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Projects");
 
             UltraLabel8.Text = "Furniture Dealer";
             UltraLabel10.Text = "Architect";
