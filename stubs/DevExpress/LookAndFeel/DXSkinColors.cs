@@ -17,5 +17,6 @@ namespace DevExpress.LookAndFeel
             public static Color Information => Color.RoyalBlue;
             public static Color DisabledText => SystemColors.GrayText;
         }
+        public static class FillColors { public static Color Danger => Color.IndianRed; public static Color Primary => Color.SteelBlue; public static Color Question => Color.SkyBlue; public static Color Success => Color.SeaGreen; public static Color Warning => Color.Goldenrod; }
     }
 }

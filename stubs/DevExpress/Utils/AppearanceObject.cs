@@ -34,5 +34,6 @@ namespace DevExpress.Utils
         public void Reset() { }
         public static object DefaultFont { get; set; }
         public System.Drawing.Color BackColor2 { get; set; }
+        public void Assign(DevExpress.Utils.AppearanceObject source) { if (source == null) return; BackColor = source.BackColor; ForeColor = source.ForeColor; Font = source.Font; }
     }
 }

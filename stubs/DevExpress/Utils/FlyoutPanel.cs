@@ -19,5 +19,6 @@ namespace DevExpress.Utils
         public Control OwnerControl { get; set; }
         public bool IsPopupOpen { get; set; }
         public DevExpress.Utils.FlyoutPanelBeakOptions OptionsBeakPanel { get; set; } = new DevExpress.Utils.FlyoutPanelBeakOptions();
+        public new Form ParentForm { get; set; }
     }
 }

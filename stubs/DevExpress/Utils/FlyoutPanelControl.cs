@@ -12,5 +12,6 @@ namespace DevExpress.Utils
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public object FlyoutPanel { get; set; }
+        public void AddControl(Control control) { Controls.Add(control); }
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.Utils
 {
     public class SerializableAppearanceObject : AppearanceObject
     {
+        public Image Image { get; set; }
     }
 }

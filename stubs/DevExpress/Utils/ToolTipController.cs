@@ -17,5 +17,8 @@ namespace DevExpress.Utils
         public DevExpress.Utils.DefaultBoolean CloseOnClick { get; set; }
         public void SetSuperTip(System.Windows.Forms.Control arg0, DevExpress.Utils.SuperToolTip arg1) { }
         public DevExpress.Utils.ToolTipType ToolTipType { get; set; }
+        private readonly ToolTip hint = new ToolTip();
+        public void ShowHint(string text, Point screenPoint) { var form = Form.ActiveForm; if (form != null) hint.Show(text, form, form.PointToClient(screenPoint)); }
+        public void HideHint() { var form = Form.ActiveForm; if (form != null) hint.Hide(form); }
     }
 }

@@ -21,5 +21,9 @@ namespace DevExpress.XtraBars
         public StandaloneBarDockControl StandaloneBarDockControl { get; set; }
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public bool Visible { get; set; } = true;
+        public int Offset { get; set; }
+        public Point FloatLocation { get; set; }
+        public DevExpress.XtraBars.BarCanDockStyle CanDockStyle { get; set; }
+        public DevExpress.XtraBars.BarOptions OptionsBar { get; } = new DevExpress.XtraBars.BarOptions();
     }
 }

@@ -23,5 +23,7 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public object SuperTip { get; set; }
         bool isChecked;
+        public int GroupIndex { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
     }
 }

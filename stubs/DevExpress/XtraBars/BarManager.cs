@@ -16,5 +16,9 @@ namespace DevExpress.XtraBars
         public int MaxItemId { get; set; }
         public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
+        public List<DevExpress.XtraBars.Bar> Bars { get; } = new List<DevExpress.XtraBars.Bar>();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public DevExpress.XtraBars.BarAndDockingController Controller { get; set; }
+        public DevExpress.XtraBars.Bar StatusBar { get; set; }
     }
 }

@@ -15,5 +15,6 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
         public int Id { get; set; }
         public string Name { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
     }
 }

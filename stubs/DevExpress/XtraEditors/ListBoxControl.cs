@@ -13,5 +13,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
         public object GetItemValue(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
         public void UnSelectAll() => ClearSelected();
+        public List<DevExpress.XtraEditors.TableLayout.ItemTemplateBase> Templates { get; } = new List<DevExpress.XtraEditors.TableLayout.ItemTemplateBase>();
     }
 }

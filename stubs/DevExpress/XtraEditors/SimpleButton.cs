@@ -26,5 +26,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public DevExpress.Utils.ToolTipAnchor ToolTipAnchor { get; set; }
+        public DevExpress.XtraEditors.Controls.PaintStyles PaintStyle { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowFocusRectangle { get; set; }
     }
 }

@@ -13,5 +13,8 @@ namespace DevExpress.XtraLayout
         public string ToolTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
+        public bool IconImmediateToolTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType IconToolTipIconType { get; set; }
+        public bool ImmediateToolTip { get; set; }
     }
 }

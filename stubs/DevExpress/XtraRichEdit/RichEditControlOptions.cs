@@ -15,5 +15,8 @@ namespace DevExpress.XtraRichEdit
         public DevExpress.XtraRichEdit.RichEditDocumentExportOptions Export { get; set; } = new DevExpress.XtraRichEdit.RichEditDocumentExportOptions();
         public DevExpress.XtraRichEdit.HorizontalRulerOptions HorizontalRuler { get; set; } = new DevExpress.XtraRichEdit.HorizontalRulerOptions();
         public DevExpress.XtraRichEdit.VerticalRulerOptions VerticalRuler { get; set; } = new DevExpress.XtraRichEdit.VerticalRulerOptions();
+        public DevExpress.XtraRichEdit.ClipboardFormatsOptions ClipboardFormats { get; } = new DevExpress.XtraRichEdit.ClipboardFormatsOptions();
+        public DevExpress.XtraRichEdit.DocumentSaveOptions DocumentSaveOptions { get; } = new DevExpress.XtraRichEdit.DocumentSaveOptions();
+        public DevExpress.XtraRichEdit.PrintingOptions Printing { get; } = new DevExpress.XtraRichEdit.PrintingOptions();
     }
 }

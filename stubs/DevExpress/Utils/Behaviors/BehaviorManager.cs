@@ -12,5 +12,6 @@ namespace DevExpress.Utils.Behaviors
     {
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
+        public void SetBehaviors(Control control, DevExpress.Utils.Behaviors.Behavior[] behaviors) { foreach (var b in behaviors) b?.Attach(control); }
     }
 }

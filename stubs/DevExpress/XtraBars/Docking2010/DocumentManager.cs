@@ -60,5 +60,8 @@ namespace DevExpress.XtraBars.Docking2010
             tabs.TabPages.Remove(page);
         }
         public event DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler DocumentActivate;
+        public DevExpress.XtraBars.BarAndDockingController BarAndDockingController { get; set; }
+        public Form MdiParent { get; set; }
+        public DevExpress.Utils.Controls.SnapMode SnapMode { get; set; }
     }
 }

@@ -47,5 +47,8 @@ namespace DevExpress.XtraBars.Navigation
         }
         public event System.EventHandler StateChanged;
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public event DevExpress.XtraBars.Navigation.ElementClickEventHandler ElementClick;
+        public void BeginUpdate() => SuspendLayout();
+        public void EndUpdate() => ResumeLayout();
     }
 }

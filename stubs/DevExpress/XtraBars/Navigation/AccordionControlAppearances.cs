@@ -11,5 +11,7 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionControlAppearances
     {
         public DevExpress.XtraBars.Navigation.AccordionElementStateAppearances Group { get; set; } = new DevExpress.XtraBars.Navigation.AccordionElementStateAppearances();
+        public DevExpress.Utils.AppearanceObject AccordionControl { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.XtraBars.Navigation.AccordionElementStateAppearances Item { get; } = new DevExpress.XtraBars.Navigation.AccordionElementStateAppearances();
     }
 }

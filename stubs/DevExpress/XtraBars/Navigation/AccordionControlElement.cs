@@ -30,5 +30,7 @@ namespace DevExpress.XtraBars.Navigation
         public bool Enabled { get; set; }
         public object SuperTip { get; set; }
         public HeaderElementInfoCollection HeaderTemplate { get; set; }
+        public DevExpress.XtraBars.Navigation.AccordionElementStateAppearances Appearance { get; } = new DevExpress.XtraBars.Navigation.AccordionElementStateAppearances();
+        public int Height { get; set; }
     }
 }

@@ -11,5 +11,8 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionElementStateAppearances
     {
         public DevExpress.Utils.AppearanceObject Default { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject Normal { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject Hovered { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject Pressed { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

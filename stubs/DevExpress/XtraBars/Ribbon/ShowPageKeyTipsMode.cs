@@ -3,6 +3,7 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public enum ShowPageKeyTipsMode
     {
-        Show, Hide, ShowForVisiblePages
+        Show, Hide, ShowForVisiblePages,
+        Default
     }
 }

@@ -7,5 +7,6 @@ namespace DevExpress.XtraBars.ToolbarForm
 {
     public class ToolbarForm : XtraForm
     {
+        public DevExpress.XtraBars.ToolbarForm.ToolbarFormControl ToolbarFormControl { get; set; }
     }
 }

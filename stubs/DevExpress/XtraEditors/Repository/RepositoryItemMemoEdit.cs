@@ -19,5 +19,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseReadOnlyAppearance { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
         public bool WordWrap { get; set; }
+        public bool AcceptsReturn { get; set; } = true;
     }
 }

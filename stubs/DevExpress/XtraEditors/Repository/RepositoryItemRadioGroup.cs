@@ -12,5 +12,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public int Columns { get; set; }
         public DevExpress.XtraEditors.Controls.RadioGroupItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.RadioGroupItemCollection();
+        public int ColumnIndent { get; set; }
+        public DevExpress.XtraEditors.RadioGroupItemsLayout ItemsLayout { get; set; }
     }
 }

@@ -48,5 +48,7 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View { get; internal set; }
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+        public int MaxWidth { get; set; }
+        public int GroupIndex { get; set; } = -1;
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
     public class DocumentProperties
     {
         public DevExpress.Utils.DefaultBoolean AllowClose { get; set; }
+        public bool AllowFloat { get; set; } = true;
     }
 }

@@ -30,5 +30,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.DefaultBoolean ShowHorizontalLines { get; set; }
         public bool ShowPreview { get; set; }
         public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
+        public bool ShowViewCaption { get; set; }
     }
 }

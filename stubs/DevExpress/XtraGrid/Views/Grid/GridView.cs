@@ -119,5 +119,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
         public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; set; }
+        public void ClearGrouping() { foreach (DevExpress.XtraGrid.Columns.GridColumn column in Columns) column.GroupIndex = -1; GroupCount = 0; }
+        public event DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler CustomColumnSort;
+        public event DevExpress.XtraGrid.Views.Grid.GroupLevelStyleEventHandler GroupLevelStyle;
+        public void InvalidateRows() => GridControl?.Invalidate();
+        public void RefreshRowCell(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
+        public int RowHeight { get; set; } = -1;
+        public DevExpress.XtraGrid.Views.Base.ScrollVisibility VertScrollVisibility { get; set; }
+        public string ViewCaption { get; set; }
     }
 }

@@ -15,5 +15,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public event DevExpress.XtraTab.TabHeaderCustomDrawEventHandler CustomDrawTabHeader;
         public event DevExpress.XtraBars.Docking2010.Views.DocumentCancelEventHandler DocumentClosing;
         public DevExpress.XtraTab.PageAppearance AppearancePage { get; set; } = new DevExpress.XtraTab.PageAppearance();
+        public event DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler Floating;
+        public event DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler EndDocking;
+        public DevExpress.XtraBars.Docking2010.Views.DocumentProperties DocumentProperties { get; } = new DevExpress.XtraBars.Docking2010.Views.DocumentProperties();
     }
 }

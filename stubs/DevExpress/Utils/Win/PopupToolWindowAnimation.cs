@@ -1,0 +1,10 @@
+// Stand-in for DevExpress's PopupToolWindowAnimation (DevExpress is not served): an enumeration; only called members.
+namespace DevExpress.Utils.Win
+{
+    public enum PopupToolWindowAnimation
+    {
+        None,
+        Fade,
+        Slide
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress's ToggleLastRowItem (DevExpress is not served): a BarCheckItem; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraRichEdit.UI
+{
+    public class ToggleLastRowItem : DevExpress.XtraBars.BarCheckItem
+    {
+    }
+}
