@@ -17,5 +17,13 @@ namespace DevExpress.LookAndFeel
             public static Color Information => Color.RoyalBlue;
             public static Color DisabledText => SystemColors.GrayText;
         }
+        public static class FillColors
+        {
+            public static Color Danger => Color.FromArgb(232, 17, 35);
+            public static Color Primary => Color.FromArgb(0, 120, 215);
+            public static Color Question => Color.FromArgb(0, 99, 177);
+            public static Color Success => Color.FromArgb(16, 124, 16);
+            public static Color Warning => Color.FromArgb(255, 185, 0);
+        }
     }
 }

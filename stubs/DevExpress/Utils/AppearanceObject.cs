@@ -34,5 +34,13 @@ namespace DevExpress.Utils
         public void Reset() { }
         public static object DefaultFont { get; set; }
         public System.Drawing.Color BackColor2 { get; set; }
+        /// <summary>Takes the colours, font and options of another appearance.</summary>
+        public void Assign(AppearanceObject source)
+        {
+            if (source == null) return;
+            BackColor = source.BackColor; BackColor2 = source.BackColor2; ForeColor = source.ForeColor; BorderColor = source.BorderColor;
+            Font = source.Font; FontSizeDelta = source.FontSizeDelta; FontStyleDelta = source.FontStyleDelta;
+        }
+        public Pen GetBorderPen(DevExpress.Utils.Drawing.GraphicsCache cache) => new Pen(BorderColor.IsEmpty ? ForeColor : BorderColor);
     }
 }

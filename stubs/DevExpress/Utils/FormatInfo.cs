@@ -22,5 +22,6 @@ namespace DevExpress.Utils
             if (!string.IsNullOrEmpty(FormatString) && value is IFormattable v) return FormatString.Contains("{") ? string.Format(FormatString, value) : v.ToString(FormatString, null);
             return value.ToString();
         }
+        public void Assign(FormatInfo source) { if (source == null) return; FormatType = source.FormatType; FormatString = source.FormatString; }
     }
 }

@@ -17,5 +17,14 @@ namespace DevExpress.Utils
         public DevExpress.Utils.DefaultBoolean CloseOnClick { get; set; }
         public void SetSuperTip(System.Windows.Forms.Control arg0, DevExpress.Utils.SuperToolTip arg1) { }
         public DevExpress.Utils.ToolTipType ToolTipType { get; set; }
+        private readonly ToolTip hint = new ToolTip();
+        /// <summary>Shows the text as a tooltip at the screen point, over the form under it.</summary>
+        public void ShowHint(string text, Point screenPoint)
+        {
+            var form = Form.ActiveForm;
+            if (form == null) return;
+            hint.Show(text, form, form.PointToClient(screenPoint));
+        }
+        public void HideHint() { var form = Form.ActiveForm; if (form != null) hint.Hide(form); }
     }
 }

@@ -15,5 +15,6 @@ namespace DevExpress.Utils
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public string Text { get; set; }
         public int LeftIndent { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

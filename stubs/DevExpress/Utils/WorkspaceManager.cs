@@ -13,5 +13,6 @@ namespace DevExpress.Utils
         public WorkspaceManager() { }
         public WorkspaceManager(IContainer container) { container.Add(this); }
         public Control TargetControl { get; set; }
+        public DevExpress.Utils.Animation.Transitions TransitionType { get; set; }
     }
 }

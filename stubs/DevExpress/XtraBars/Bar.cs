@@ -21,5 +21,6 @@ namespace DevExpress.XtraBars
         public StandaloneBarDockControl StandaloneBarDockControl { get; set; }
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public bool Visible { get; set; } = true;
+        public BarOptions OptionsBar { get; } = new BarOptions();
     }
 }

@@ -27,5 +27,13 @@ namespace DevExpress.XtraBars
         public object SuperTip { get; set; }
         public bool RememberLastCommand { get; set; }
         public bool VisibleInSearchMenu { get; set; }
+        public string AccessibleDescription { get; set; }
+        public string AccessibleName { get; set; }
+        public BarButtonStyle ButtonStyle { get; set; }
+        private bool down;
+        public event ItemClickEventHandler DownChanged;
+        /// <summary>Whether a check-style button is pressed; a change is told to DownChanged.</summary>
+        public bool Down { get => down; set { if (down == value) return; down = value; DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
+        public BarItemImageToTextAlignment ImageToTextAlignment { get; set; }
     }
 }

@@ -16,5 +16,9 @@ namespace DevExpress.XtraBars
         public int MaxItemId { get; set; }
         public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
+        public Bars Bars { get; } = new Bars();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        /// <summary>The editor of a bar edit item that has the focus, if any.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => System.Windows.Forms.Form.ActiveForm?.ActiveControl as DevExpress.XtraEditors.BaseEdit;
     }
 }

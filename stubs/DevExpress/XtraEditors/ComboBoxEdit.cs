@@ -17,5 +17,6 @@ namespace DevExpress.XtraEditors
         public event System.EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
         public object SelectedItem { get; set; }
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
     }
 }

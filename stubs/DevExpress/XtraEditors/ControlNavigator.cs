@@ -10,5 +10,8 @@ namespace DevExpress.XtraEditors
 {
     public class ControlNavigator : Control
     {
+        public string ToolTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
     }
 }

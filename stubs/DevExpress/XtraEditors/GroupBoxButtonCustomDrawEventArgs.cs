@@ -14,5 +14,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.Drawing.GraphicsCache Cache { get; }
         public Rectangle Bounds { get; }
         public bool Handled { get; set; }
+        public DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButton Button { get; set; }
     }
 }

@@ -14,5 +14,15 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.Drawing.GraphicsCache Cache { get; }
         public Rectangle Bounds { get; }
         public bool Handled { get; set; }
+        public Rectangle CaptionBounds { get; set; }
+        public GroupCaptionInfo Info { get; } = new GroupCaptionInfo();
+        public void DefaultDrawButtons() { }
+        public void DefaultDrawImage() { }
+        /// <summary>Draws the caption text in the caption appearance.</summary>
+        public void DefaultDrawText()
+        {
+            if (Cache?.Graphics == null) return;
+            TextRenderer.DrawText(Cache.Graphics, Info.Caption, Info.AppearanceCaption.Font ?? Control.DefaultFont, CaptionBounds, Info.AppearanceCaption.ForeColor.IsEmpty ? SystemColors.ControlText : Info.AppearanceCaption.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+        }
     }
 }

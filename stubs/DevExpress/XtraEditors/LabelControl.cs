@@ -30,5 +30,6 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public bool AllowHtmlString { get; set; }
+        public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
     }
 }

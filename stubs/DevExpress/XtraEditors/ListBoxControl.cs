@@ -13,5 +13,14 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
         public object GetItemValue(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
         public void UnSelectAll() => ClearSelected();
+        public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
+        public DevExpress.Utils.ContextItemOptions ContextButtonOptions { get; } = new DevExpress.Utils.ContextItemOptions();
+        public DevExpress.Utils.ContextItemCollection ContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
+        public event EventHandler<ListBoxControlContextButtonCustomizeEventArgs> CustomizeContextItem;
+        public event EventHandler<CustomizeTemplatedItemEventArgs> CustomizeItem;
+        public HotTrackSelectMode HotTrackSelectMode { get; set; }
+        public int ItemCount => Items.Count;
+        public Padding ItemPadding { get; set; }
+        public ItemTemplateCollection Templates { get; } = new ItemTemplateCollection();
     }
 }

@@ -18,5 +18,6 @@ namespace DevExpress.XtraEditors
         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
         public object StyleController { get; set; }
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public object MenuManager { get; set; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraGrid
 {
     public class GridColumnSummaryItemCollection : List<DevExpress.XtraGrid.GridSummaryItem>
     {
+        public void Assign(GridColumnSummaryItemCollection source) { Clear(); if (source != null) AddRange(source); }
     }
 }

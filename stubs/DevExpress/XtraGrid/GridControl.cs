@@ -54,5 +54,11 @@ namespace DevExpress.XtraGrid
                 mainView?.RefreshData();
             }
         }
+        public event System.Windows.Forms.KeyEventHandler EditorKeyDown;
+        public event DevExpress.XtraGrid.ViewOperationEventHandler ViewRegistered;
+        /// <summary>The grid's views: the main view and those of its levels.</summary>
+        public List<DevExpress.XtraGrid.Views.Base.BaseView> Views => new[] { MainView }.Concat(ViewCollection).Where(v => v != null).Distinct().ToList();
+        /// <summary>The view shown at the point: this stand-in shows the main view only.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView GetViewAt(Point point) => ClientRectangle.Contains(point) ? MainView : null;
     }
 }

@@ -10,7 +10,26 @@ namespace DevExpress.Utils.Drawing
 {
     public class GraphicsCache
     {
+        public GraphicsCache() { }
+        public GraphicsCache(Graphics graphics) { Graphics = graphics; }
+        public Graphics Graphics { get; }
+        public System.Drawing.Drawing2D.SmoothingMode SmoothingMode { get => Graphics?.SmoothingMode ?? default; set { if (Graphics != null) Graphics.SmoothingMode = value; } }
         public void DrawString(object p0, object p1, object p2, object p3, object p4) { }
-        public void FillRectangle(object p0, object p1) { }
+        /// <summary>Fills the rectangle with a brush or a colour.</summary>
+        public void FillRectangle(object brush, object bounds)
+        {
+            if (Graphics == null || !(bounds is Rectangle || bounds is RectangleF)) return;
+            RectangleF r = bounds is Rectangle rect ? rect : (RectangleF)bounds;
+            if (brush is Brush b) Graphics.FillRectangle(b, r);
+            else if (brush is Color c) using (var solid = new SolidBrush(c)) Graphics.FillRectangle(solid, r);
+        }
+        public void DrawLine(Pen pen, Point from, Point to) => Graphics?.DrawLine(pen, from, to);
+        public void DrawPath(Pen pen, System.Drawing.Drawing2D.GraphicsPath path) => Graphics?.DrawPath(pen, path);
+        public void FillPath(object brush, System.Drawing.Drawing2D.GraphicsPath path)
+        {
+            if (Graphics == null) return;
+            if (brush is Brush b) Graphics.FillPath(b, path);
+            else if (brush is Color c) using (var solid = new SolidBrush(c)) Graphics.FillPath(solid, path);
+        }
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.Utils.VisualEffects
     public class Guide : AdornerElement
     {
         public object TargetElement { get; set; }
+        public GuideProperties Properties { get; } = new GuideProperties();
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XtraBars.Docking2010
     public class WindowsUIButton : DevExpress.XtraEditors.ButtonPanel.IBaseButton
     {
         public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; } = new DevExpress.XtraEditors.ButtonPanel.IButtonProperties();
+        public bool? IsChecked => Properties.Checked;
     }
 }

@@ -18,5 +18,6 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public object FluentDesignForm { get; set; }
         public FluentDesignFormControl() { Dock = DockStyle.Top; AutoSize = true; }
+        public FluentFormDefaultManager Manager { get; set; }
     }
 }

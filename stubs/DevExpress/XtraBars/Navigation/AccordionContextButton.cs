@@ -20,5 +20,6 @@ namespace DevExpress.XtraBars.Navigation
         public string ToolTip { get; set; }
         public DevExpress.Utils.ContextItemVisibility Visibility { get; set; }
         public Guid Id { get; set; }
+        public DevExpress.Utils.ContextItemImageOptionsCollection ImageOptions => ImageOptionsCollection;
     }
 }

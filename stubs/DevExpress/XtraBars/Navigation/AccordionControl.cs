@@ -47,5 +47,13 @@ namespace DevExpress.XtraBars.Navigation
         }
         public event System.EventHandler StateChanged;
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        /// <summary>Every element of the control, groups and their items.</summary>
+        public AccordionControlElementCollection GetElements()
+        {
+            var all = new AccordionControlElementCollection();
+            void Walk(AccordionControlElementCollection elements) { foreach (var e in elements) { all.Add(e); Walk(e.Elements); } }
+            Walk(Elements);
+            return all;
+        }
     }
 }

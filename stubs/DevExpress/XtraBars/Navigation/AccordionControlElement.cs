@@ -11,12 +11,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public class AccordionControlElement
+    public class AccordionControlElement : AccordionControlElementBase
     {
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-        public event System.EventHandler Click;
         public bool Expanded { get; set; }
         public string Name { get; set; }
         public DevExpress.XtraBars.Navigation.ElementStyle Style { get; set; }
@@ -26,7 +25,6 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControlElement(ElementStyle style) { Style = style; }
         public string Hint { get; set; }
         public bool Visible { get; set; } = true;
-        public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
         public bool Enabled { get; set; }
         public object SuperTip { get; set; }
         public HeaderElementInfoCollection HeaderTemplate { get; set; }

@@ -14,5 +14,6 @@ namespace DevExpress.XtraBars.Navigation
         public NavigationPageCollection(TabPane owner) { this.owner = owner; }
         public void AddRange(NavigationPageBase[] pages) { foreach (var page in pages) Add(page); }
         protected override void InsertItem(int index, NavigationPageBase item) { base.InsertItem(index, item); item.Dock = DockStyle.Fill; owner.Controls.Add(item); if (owner.SelectedPage == null) owner.SelectedPage = item; else item.Visible = false; }
+        public void ForEach(Action<NavigationPageBase> action) { foreach (var page in this) action(page); }
     }
 }

@@ -10,6 +10,7 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class TabNavigationPage : NavigationPageBase
     {
+        public Padding BackgroundPadding { get; set; }
 
     }
 }

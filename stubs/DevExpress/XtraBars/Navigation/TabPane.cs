@@ -27,5 +27,8 @@ namespace DevExpress.XtraBars.Navigation
         }
         public int SelectedPageIndex { get => selectedPage == null ? -1 : Pages.IndexOf(selectedPage); set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; }
         public DevExpress.Utils.Animation.Transitions TransitionType { get; set; }
+        public DevExpress.Utils.StateAppearances AppearanceButton { get; } = new DevExpress.Utils.StateAppearances();
+        public Size RegularSize { get; set; }
+        public DevExpress.Utils.Animation.TransitionAnimationProperties TransitionAnimationProperties { get; } = new DevExpress.Utils.Animation.TransitionAnimationProperties();
     }
 }

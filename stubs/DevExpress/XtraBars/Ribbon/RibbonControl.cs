@@ -62,5 +62,12 @@ namespace DevExpress.XtraBars.Ribbon
         }
         public DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         public DevExpress.XtraBars.BarItem SearchEditItem { get; set; } = new DevExpress.XtraBars.BarButtonItem();
+        public bool AllowKeyTips { get; set; }
+        public bool AllowTrimPageText { get; set; }
+        public RibbonSearchMenuOptions OptionsSearchMenu { get; } = new RibbonSearchMenuOptions();
+        public RibbonOptionsTouch OptionsTouch { get; } = new RibbonOptionsTouch();
+        public SearchItemPosition SearchItemPosition { get; set; }
+        public ShowPageKeyTipsMode ShowPageKeyTipsMode { get; set; }
+        public RibbonStatusBar StatusBar { get; set; }
     }
 }

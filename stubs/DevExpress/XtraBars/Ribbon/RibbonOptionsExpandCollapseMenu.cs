@@ -12,5 +12,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public DevExpress.Utils.DefaultBoolean ShowQuickAccessToolbarItem { get; set; }
         public DevExpress.Utils.DefaultBoolean EnableExpandCollapseMenu { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowRibbonGroup { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowRibbonLayoutGroup { get; set; }
     }
 }

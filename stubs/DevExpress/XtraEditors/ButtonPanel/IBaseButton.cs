@@ -13,5 +13,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
     public interface IBaseButton
     {
         public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; }
+        bool? IsChecked { get; }
     }
 }

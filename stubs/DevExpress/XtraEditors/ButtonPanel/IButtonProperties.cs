@@ -14,5 +14,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
         public bool Enabled { get; set; }
         public object SuperTip { get; set; }
         public string Caption { get; set; }
+        public bool Checked { get; set; }
     }
 }

@@ -20,6 +20,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public DevExpress.XtraEditors.ButtonPanel.IButtonProperties Properties { get; set; } = new DevExpress.XtraEditors.ButtonPanel.IButtonProperties();
         public string Caption { get; set; }
         public bool Checked { get; set; }
+        public bool? IsChecked => Checked || Properties.Checked;
         public ButtonImageOptions ImageOptions { get; set; }
         public DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
         public string ToolTip { get; set; }

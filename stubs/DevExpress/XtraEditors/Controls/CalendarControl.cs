@@ -13,5 +13,8 @@ namespace DevExpress.XtraEditors.Controls
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; }
         public DateRangeCollection SelectedRanges { get; set; }
+        public DateTime DateTime { get => SelectionStart; set => SetDate(value); }
+        public event EventHandler DateTimeCommit;
+        protected override void OnDateSelected(DateRangeEventArgs drevent) { base.OnDateSelected(drevent); DateTimeCommit?.Invoke(this, EventArgs.Empty); }
     }
 }

@@ -33,5 +33,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             return ok;
         }
         public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
+        public ValidationRule GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var rule) ? rule : null;
     }
 }

@@ -17,5 +17,6 @@ namespace DevExpress.XtraEditors.Mask
         public DevExpress.XtraEditors.Mask.MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
         public object NumericMaskManager { get; set; }
+        public bool SaveLiteral { get; set; }
     }
 }

@@ -30,5 +30,8 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.HorzAlignment ContentAlignment { get; set; }
         public DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo CreateViewInfo() => new DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo(this);
         public DevExpress.XtraEditors.Drawing.CheckEditPainter CreatePainter() => new DevExpress.XtraEditors.Drawing.CheckEditPainter();
+        public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
+        public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
+        public object ValueGrayed { get; set; }
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowMultiSelect { get; set; }
         public bool SelectAllItemVisible { get; set; }
         public new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection();
+        public List<object> GetCheckedItems() => Items.GetCheckedValues();
     }
 }

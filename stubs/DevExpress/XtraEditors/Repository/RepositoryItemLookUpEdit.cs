@@ -60,5 +60,13 @@ namespace DevExpress.XtraEditors.Repository
             var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
             return row == null ? null : Member(row, ValueMember);
         }
+        /// <summary>One column for each public property of the first record of the data source.</summary>
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            object first = (DataSource as IEnumerable)?.Cast<object>().FirstOrDefault();
+            if (first == null) return;
+            foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(first)) Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo(p.Name, p.DisplayName));
+        }
     }
 }

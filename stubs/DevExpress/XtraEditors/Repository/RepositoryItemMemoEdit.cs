@@ -19,5 +19,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseReadOnlyAppearance { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
         public bool WordWrap { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceFocused { get; } = new DevExpress.Utils.AppearanceObject();
+        public int LinesCount { get; set; }
     }
 }

@@ -10,6 +10,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemMemoExEdit : RepositoryItemMemoEdit
     {
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
 
     }
 }

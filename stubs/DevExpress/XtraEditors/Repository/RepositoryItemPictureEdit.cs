@@ -22,5 +22,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public bool ShowMenu { get; set; }
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
+        public PictureEditInitialImageOptions InitialImageOptions { get; } = new PictureEditInitialImageOptions();
+        public string Name { get; set; }
+        public string NullText { get; set; }
+        public Size SvgImageSize { get; set; }
     }
 }

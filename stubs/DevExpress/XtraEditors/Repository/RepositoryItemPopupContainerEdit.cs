@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.XtraEditors.PopupContainerControl PopupControl { get; set; }
         public DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
     }
 }

@@ -15,5 +15,9 @@ namespace DevExpress.XtraEditors.Repository
         public int FindDelay { get; set; }
         public DevExpress.XtraEditors.Controls.ShowDropDown ShowDropDown { get; set; }
         public bool ShowPopupShadow { get; set; }
+        public bool ImmediatePopup { get; set; }
+        public List<string> Items { get; } = new List<string>();
+        public Padding Padding { get; set; }
+        public bool ShowMRUButton { get; set; }
     }
 }

@@ -26,5 +26,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Increment { get; set; }
         public decimal Maximum { get; set; }
         public decimal Minimum { get; set; }
+        public decimal MinValue { get; set; }
     }
 }

@@ -48,5 +48,13 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View { get; internal set; }
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+        public bool AllowSummaryMenu { get; set; } = true;
+        public string CustomizationCaption { get; set; }
+        public DevExpress.XtraGrid.Columns.ColumnFilterInfo FilterInfo { get; set; }
+        public DevExpress.XtraGrid.ColumnGroupInterval GroupInterval { get; set; }
+        public int MaxWidth { get; set; }
+        public DevExpress.XtraGrid.Columns.OptionsColumnFilter OptionsFilter { get; } = new DevExpress.XtraGrid.Columns.OptionsColumnFilter();
+        public bool ShowUnboundExpressionMenu { get; set; }
+        public string ToolTip { get; set; }
     }
 }

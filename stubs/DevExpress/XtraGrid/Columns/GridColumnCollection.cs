@@ -21,5 +21,7 @@ namespace DevExpress.XtraGrid.Columns
         public void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) Add(c); }
         protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); }
         public GridColumn AddVisible(string fieldName, string caption) { var column = AddField(fieldName); column.Caption = caption; column.Visible = true; column.VisibleIndex = this.Count(c => c.Visible) - 1; return column; }
+        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+        public void ForEach(Action<GridColumn> action) { foreach (var c in this.ToList()) action(c); }
     }
 }

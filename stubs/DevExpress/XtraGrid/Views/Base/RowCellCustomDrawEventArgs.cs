@@ -21,5 +21,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
         public RowCellCustomDrawEventArgs(int rowHandle, object cell) { RowHandle = rowHandle; Cell = cell; }
         public object Cell { get; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.Drawing.GraphicsCache Cache => new DevExpress.Utils.Drawing.GraphicsCache(Graphics);
+        public object CellValue { get; set; }
     }
 }

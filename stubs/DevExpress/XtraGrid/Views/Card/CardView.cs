@@ -15,5 +15,8 @@ namespace DevExpress.XtraGrid.Views.Card
         public DevExpress.XtraGrid.Views.Base.ScrollVisibility VertScrollVisibility { get; set; }
         public string CardCaptionFormat { get; set; }
         public int CardWidth { get; set; }
+        public int DetailHeight { get; set; }
+        public event EventHandler DoubleClick;
+        public DevExpress.XtraGrid.Views.Base.ColumnViewOptionsFind OptionsFind { get; } = new DevExpress.XtraGrid.Views.Base.ColumnViewOptionsFind();
     }
 }

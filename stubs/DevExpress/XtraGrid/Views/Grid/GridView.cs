@@ -119,5 +119,25 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
         public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; set; }
+        public string AccessibleDescription { get; set; }
+        public string AccessibleName { get; set; }
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public int BestFitMaxRowCount { get; set; }
+        public event DevExpress.XtraGrid.Views.Grid.RowHeightEventHandler CalcRowHeight;
+        public event DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler RowCellClick;
+        public event DevExpress.Data.SelectionChangingEventHandler SelectionChanging;
+        public event MouseEventHandler MouseWheel;
+        public int FixedLineWidth { get; set; }
+        /// <summary>The detail view open under a master row: this stand-in opens none.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView GetDetailView(int rowHandle, int relationIndex) => null;
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsDragDrop OptionsDragDrop { get; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsDragDrop();
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsFilter OptionsFilter { get; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsFilter();
+        /// <summary>The master view of a detail view; the main view has none.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView ParentView { get; set; }
+        /// <summary>The master row a detail view belongs to; the main view has none.</summary>
+        public int SourceRowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public int PreviewLineCount { get; set; }
+        public int RowHeight { get; set; }
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public int RowHandle { get; set; }
+        public bool HighPriority { get; set; }
     }
 }

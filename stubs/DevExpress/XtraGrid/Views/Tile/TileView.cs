@@ -26,5 +26,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         public string ViewCaption { get; set; }
         public void BestFitColumns() { }
         public void Layout() { }
+        public DevExpress.XtraGrid.Views.Base.ColumnViewOptionsFind OptionsFind { get; } = new DevExpress.XtraGrid.Views.Base.ColumnViewOptionsFind();
     }
 }

@@ -16,5 +16,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         public DevExpress.Utils.AppearanceObject ItemSelected { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject ItemHovered { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject EmptySpace { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject ViewCaption { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

@@ -23,5 +23,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         public Padding ItemPadding { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowGroupText { get; set; }
         public DevExpress.Utils.DefaultBoolean HighlightFocusedTileOnGridLoad { get; set; }
+        public Padding GroupTextPadding { get; set; }
     }
 }

@@ -13,5 +13,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public string GroupText { get; set; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; } = new DevExpress.XtraGrid.Columns.GridColumn();
         public object EditValue { get; set; }
+        public string GroupValueText => Convert.ToString(EditValue);
     }
 }

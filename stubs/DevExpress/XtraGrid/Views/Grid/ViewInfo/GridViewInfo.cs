@@ -11,5 +11,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridViewInfo
     {
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo GetGridCellInfo(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => null;
+        public DevExpress.XtraGrid.Drawing.GridColumnsInfo ColumnsInfo { get; } = new DevExpress.XtraGrid.Drawing.GridColumnsInfo();
     }
 }

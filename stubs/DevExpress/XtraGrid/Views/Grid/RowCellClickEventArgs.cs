@@ -1,0 +1,19 @@
+// Stand-in for DevExpress's RowCellClickEventArgs (DevExpress is not served): the cell clicked; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class RowCellClickEventArgs : EventArgs
+    {
+        public RowCellClickEventArgs(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, int clicks) { RowHandle = rowHandle; Column = column; Clicks = clicks; }
+        public int RowHandle { get; }
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
+        public int Clicks { get; }
+        public bool Handled { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for DevExpress's RowCellClickEventHandler (DevExpress is not served): a delegate.
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+}

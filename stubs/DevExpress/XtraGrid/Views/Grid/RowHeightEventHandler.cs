@@ -1,0 +1,5 @@
+// Stand-in for DevExpress's RowHeightEventHandler (DevExpress is not served): a delegate.
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public delegate void RowHeightEventHandler(object sender, RowHeightEventArgs e);
+}
