@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors
 {
     public class TokenEdit : TextEdit
     {
+        public new DevExpress.XtraEditors.Repository.RepositoryItemTokenEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTokenEdit();
     }
 }

@@ -43,5 +43,37 @@ namespace DevExpress.XtraLayout
         public void RestoreLayoutFromStream(System.IO.MemoryStream p0) { }
         public void SaveLayoutToStream(System.IO.MemoryStream p0) { }
         public DevExpress.XtraLayout.CustomizationModes CustomizationMode { get; set; }
+        private System.Type customizationFormType;
+        private System.IO.MemoryStream defaultLayout;
+        public DevExpress.XtraLayout.OptionsPrintBase OptionsPrint { get; } = new DevExpress.XtraLayout.OptionsPrintBase();
+        public DevExpress.XtraLayout.LayoutSerializationOptions OptionsSerialization { get; } = new DevExpress.XtraLayout.LayoutSerializationOptions();
+        /// <summary>The focused control inside the layout.</summary>
+        public Control ActiveControl { get { Control c = this; while (c is ContainerControl == false && c.Controls.Count > 0) { var focused = c.Controls.Cast<Control>().FirstOrDefault(x => x.ContainsFocus); if (focused == null) break; c = focused; } return c == this ? null : c; } }
+        /// <summary>Removes the items (and, when asked, the controls) of the layout.</summary>
+        public void Clear(bool clearHiddenItems, bool disposeControls)
+        {
+            Root?.Items.Clear();
+            if (clearHiddenItems) HiddenItems.Clear();
+            var controls = Controls.Cast<Control>().ToList();
+            Controls.Clear();
+            if (disposeControls) foreach (var c in controls) c.Dispose();
+        }
+        /// <summary>The open customization form, if any.</summary>
+        public Form CustomizationForm { get; private set; }
+        /// <summary>The form type ShowCustomizationForm opens instead of the built-in one.</summary>
+        public void RegisterUserCustomizationForm(System.Type formType) { customizationFormType = formType; }
+        /// <summary>Keeps the current layout, so it can be put back later.</summary>
+        public void SetDefaultLayout() { defaultLayout = new System.IO.MemoryStream(); SaveLayoutToStream(defaultLayout); }
+        public void RestoreDefaultLayout() { if (defaultLayout != null) { defaultLayout.Position = 0; RestoreLayoutFromStream(defaultLayout); } }
+        /// <summary>Opens the registered customization form (a plain one when none is registered) for this layout.</summary>
+        public void ShowCustomizationForm()
+        {
+            if (CustomizationForm != null && !CustomizationForm.IsDisposed) { CustomizationForm.Activate(); return; }
+            var form = customizationFormType != null ? (Form)System.Activator.CreateInstance(customizationFormType) : new DevExpress.XtraLayout.Customization.CustomizationForm();
+            if (form is DevExpress.XtraLayout.Customization.CustomizationForm customization) customization.OwnerControl = this;
+            form.FormClosed += (s, e) => CustomizationForm = null;
+            CustomizationForm = form;
+            form.Show(FindForm());
+        }
     }
 }

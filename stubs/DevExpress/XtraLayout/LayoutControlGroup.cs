@@ -39,5 +39,18 @@ namespace DevExpress.XtraLayout
         public IEnumerable<LayoutControlItem> AllItems() => Items.SelectMany(i => i is LayoutControlGroup g ? g.AllItems() : i is LayoutControlItem c ? new[] { c } : Enumerable.Empty<LayoutControlItem>());
         public bool IsHidden { get; set; }
         public OptionsItemText OptionsItemText { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; } = new DevExpress.Utils.AppearanceObject();
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonUnchecked;
+        public event EventHandler<DevExpress.XtraEditors.GroupCaptionCustomDrawEventArgs> CustomDrawCaption;
+        public event DevExpress.XtraEditors.GroupBoxButtonCustomDrawEventHandler CustomDrawHeaderButton;
+        public bool ExpandButtonVisible { get; set; }
+        public DevExpress.Utils.GroupStyle GroupStyle { get; set; }
+        public DevExpress.XtraLayout.OptionsPrintBase OptionsPrint { get; } = new DevExpress.XtraLayout.OptionsPrintBase();
+        public bool Visible => Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+        public void Invalidate() { }
+        public void Add(LayoutControlGroup group) => Items.Add(group);
+        /// <summary>Adds an item holding the editor, captioned with the text.</summary>
+        public LayoutControlItem AddItem(string text, Control control) { var item = new LayoutControlItem { Text = text, Control = control, TextVisible = !string.IsNullOrEmpty(text) }; Items.Add(item); return item; }
     }
 }

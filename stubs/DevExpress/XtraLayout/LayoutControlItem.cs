@@ -48,5 +48,7 @@ namespace DevExpress.XtraLayout
         public System.Drawing.ContentAlignment ControlAlignment { get; set; }
         public LayoutControlItemOptionsPrint OptionsPrint { get; set; }
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; set; }
+        public int BestFitWeight { get; set; }
+        public bool ContentVisible { get => Control?.Visible ?? true; set { if (Control != null) Control.Visible = value; } }
     }
 }

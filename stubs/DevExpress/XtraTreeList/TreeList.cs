@@ -163,5 +163,36 @@ namespace DevExpress.XtraTreeList
                 foreach (var child in node.Nodes.Reverse()) stack.Push(child);
             }
         }
+        public TreeListOptionsView OptionsView => optionsView ??= new TreeListOptionsView(this);
+        private TreeListOptionsView optionsView;
+        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
+        public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
+        public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public bool LoadingPanelVisible { get; set; }
+        public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
+        public event GetSelectImageEventHandler GetSelectImage;
+        /// <summary>Each node asks GetSelectImage for its image index (from SelectImageList) and NodeCellStyle for its colours.</summary>
+        public ImageList SelectImageList { get => ImageList; set => ImageList = value; }
+        internal void StyleNode(TreeListNode node)
+        {
+            if (GetSelectImage != null)
+            {
+                var args = new GetSelectImageEventArgs(node, node.ViewNode.ImageIndex);
+                GetSelectImage(this, args);
+                node.ViewNode.ImageIndex = node.ViewNode.SelectedImageIndex = args.NodeImageIndex;
+            }
+            if (NodeCellStyle != null && Columns.Count > 0)
+            {
+                var args = new GetCustomNodeCellStyleEventArgs(node, Columns[0]);
+                NodeCellStyle(this, args);
+                if (!args.Appearance.ForeColor.IsEmpty) node.ViewNode.ForeColor = args.Appearance.ForeColor;
+                if (!args.Appearance.BackColor.IsEmpty) node.ViewNode.BackColor = args.Appearance.BackColor;
+            }
+        }
+        /// <summary>Expands the nodes down to the level (0: the root nodes show their children).</summary>
+        public void ExpandToLevel(int level) { foreach (var node in AllNodes()) if (node.Level <= level) node.Expanded = true; }
+        public void MakeNodeVisible(TreeListNode node) => node?.ViewNode.EnsureVisible();
     }
 }

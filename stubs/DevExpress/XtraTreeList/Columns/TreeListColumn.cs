@@ -19,5 +19,6 @@ namespace DevExpress.XtraTreeList.Columns
         public int MinWidth { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceCell { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
     }
 }

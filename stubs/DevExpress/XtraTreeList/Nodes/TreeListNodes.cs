@@ -28,6 +28,7 @@ namespace DevExpress.XtraTreeList.Nodes
             nodes.Add(node);
             node.ParentNode = owner;
             (owner?.ViewNode.Nodes ?? ((TreeView)treeList).Nodes).Add(node.ViewNode);
+            treeList?.StyleNode(node);
         }
 
         public void Remove(TreeListNode node)

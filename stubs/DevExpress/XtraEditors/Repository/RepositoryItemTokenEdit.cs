@@ -1,0 +1,23 @@
+// Stand-in for DevExpress's RepositoryItemTokenEdit (DevExpress is not served): the properties of a token edit: its list of tokens and how they are shown; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemTokenEdit : RepositoryItemTextEdit
+    {
+        public TokenEditValueType EditValueType { get; set; }
+        public TokenEditNewTokenLocation NewTokenLocation { get; set; }
+        public TokenEditRemoveButtons TokenRemoveButtons { get; set; }
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ColumnView PopupView { get; set; }
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public string ValueMember { get; set; }
+        public List<string> Separators { get; } = new List<string>();
+    }
+}
