@@ -75,11 +75,11 @@ public class ProjectBomitems
     /// The per-unit money values are decimal but TotalCost, TotalList and TotalGsa are double, so a
     /// total can differ slightly from its unit price times the quantity.
     /// </summary>
-    public decimal? CostEach { get; set; }
+    public decimal CostEach { get; set; }
 
-    public decimal? ListEach { get; set; }
+    public decimal ListEach { get; set; }
 
-    public decimal? CustomerDiscount { get; set; }
+    public decimal CustomerDiscount { get; set; }
 
     public decimal Gsa { get; set; }
 
@@ -340,7 +340,7 @@ public class ProjectBomitems
     public string DifferenceFromOriginal { get; set; }
     public double? DiscountToApply { get; set; }
     public bool ExcludeTax { get; set; }
-    public int? GstoverrideC { get; set; }
+    public short? GstoverrideC { get; set; }
     public string HeaderCustom1 { get; set; }
     public bool IsTaxedTotalChanged { get; set; }
     public string LineNumber { get; set; }

@@ -141,7 +141,6 @@ namespace jalvoTec
         [Key]
         public int? CoordinatorUserID { get; set; }
         public string CriticalDeliveryFlag { get; set; }
-        public string Customer { get; set; }
         public int CustomerId { get; set; }
         public string DateInstalled { get; set; }
         public int? DesignerUserID { get; set; }
@@ -155,8 +154,8 @@ namespace jalvoTec
         public string State { get; set; }
         public StatusCode StatusCode { get; set; }
         public int? StatusCodeId { get; set; }
-        public string TotalAmountReceived { get; set; }
-        public string TotalSalePrice { get; set; }
+        public decimal TotalAmountReceived { get; set; }
+        public decimal TotalSalePrice { get; set; }
         public string Zip { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public Companies Branch { get; set; }
@@ -167,9 +166,20 @@ namespace jalvoTec
         // Columns, links and values the data layer's callers use, written from those callers.
         public string BillAndShip { get; set; }
         public int ID { get; set; }
-        public DateTime JobBookDate { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public string Code { get; set; }
         public DateTime ProjectDate { get; set; }
+
+        /// <summary>
+        /// The purchase-order grid's service-price text for the project, "+" for its long-term and
+        /// "-" for its short-term service. No column of this model holds a service price, so the
+        /// text is empty; nothing reads it back.
+        /// </summary>
+        public string Average(string sign) => "";
+
+        // Written from the PO pieces that read them: the project's work type and its soonest labor rate.
+        public WorkType WorkType { get; set; }
+        public decimal? RateScheduleSoonest { get; set; }
     }
 }
+

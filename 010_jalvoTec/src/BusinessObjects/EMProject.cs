@@ -346,11 +346,11 @@ namespace jalvoTec.BusinessObjects
             }
         }
         // Values the data layer's callers use, written from those callers.
-        public string AggregatedBOM { get; set; }
+        public List<EMProjectBOMItem> AggregatedBOM { get; set; }
         public decimal Balance { get; set; }
         public string BaseQuotes { get; set; }
         public int BillAndShip { get; set; }
-        public string BomItems { get; set; }
+        public List<BOMItem> BomItems { get; set; }
         public string CalculatedStatus { get; set; }
         public EMCompany CostCenterCompany { get; set; }
         public DateTime? CreatedDate { get; set; }
@@ -358,12 +358,19 @@ namespace jalvoTec.BusinessObjects
         public int CustomerNumber { get; set; }
         public int IsInstallation { get; set; }
         public string Name { get; set; }
-        public string Navigation { get; set; }
+        public NavigationInfo Navigation { get; set; }
+
+        /// <summary>The status a project shows in navigation lists: its status code and the code's name.</summary>
+        public class NavigationInfo
+        {
+            public int ControlInfoStatusCode { get; set; }
+            public string StatusCodeName { get; set; }
+        }
         public string Number { get; set; }
         public DateTime? OpenDate { get; set; }
         public string OwnerObj { get; set; }
         public string ProjectAdmin { get; set; }
-        public Salesperson Salesperson { get; set; }
+        public EMProjectSalesperson Salesperson { get; set; }
         public DateTime? SchedCompDate { get; set; }
         public string StreetAddress { get; set; }
     }

@@ -348,7 +348,9 @@ namespace jalvoTec.BusinessObjects
         }
 
         [NotMapped]
-        public string VendorName => Vendor?.Name?.Trim();
+        // A list query sets the name alone, with no Vendor loaded.
+        public string VendorName { get => _vendorName ?? Vendor?.Name?.Trim(); set => _vendorName = value; }
+        private string _vendorName;
 
         [NotMapped]
         public string ProjectIDAndName
@@ -376,6 +378,21 @@ namespace jalvoTec.BusinessObjects
         public EMVendorPurchaseOrder()
         {
             PurchaseOrderItems = new List<EMVendorPurchaseOrderItem>();
+        }
+
+        /// <summary>A PO header of the history list, with its vendor, project and lines when loaded.</summary>
+        public EMVendorPurchaseOrder(ProjectPOId po, string phase) : this()
+        {
+            ID = po.ProjectPoid;
+            Number = po.PurchaseOrderNumber?.Trim();
+            CreateDate = po.CreateDate;
+            ProjectID = po.ProjectId ?? 0;
+            ServiceTicketID = po.ServiceTicketId;
+            Phase = phase;
+            if (po.Vendor != null) Vendor = EMCompany.ConvertBaseProperties(po.Vendor);
+            if (po.Project != null) Project = EMProject.ConvertBaseProperties(po.Project);
+            if (po.ProjectPurchaseOrderItems != null)
+                PurchaseOrderItems.AddRange(po.ProjectPurchaseOrderItems.Select(EMVendorPurchaseOrderItem.ConvertBaseProperties));
         }
 
         // Converts a partial purchase order to an EM version of this object
@@ -503,7 +520,11 @@ namespace jalvoTec.BusinessObjects
             return target;
         }
 
+
         // Copies simple scalar/value properties only, skipping [NotMapped] properties.
+        internal static void CopyScalarColumns<T>(T source, T target, params string[] excluded)
+            => CopyScalarColumns(source, target, (IEnumerable<string>)excluded);
+
         internal static void CopyScalarColumns<T>(T source, T target, IEnumerable<string> excluded)
         {
             var excludedSet = new HashSet<string>(excluded);
@@ -591,12 +612,12 @@ namespace jalvoTec.BusinessObjects
         public string NumberPO { get; set; }
         public DateTime? OrderDate { get; set; }
         public string OrderedVia { get; set; }
-        public int OrderId { get => OrderID; set => OrderID = value; }
+        public int OrderId { get => OrderID ?? 0; set => OrderID = value; }
         public string OrderStatus { get; set; }
         public int PoAckedQtyFound { get; set; }
         public string PoAckListQty { get; set; }
         public string POCode { get; set; }
-        public DateTime? PoDate { get; set; }
+        public string PoDate { get; set; }
         public int PoGdpAckedQty { get; set; }
         public int PoGdpEstimateQty { get; set; }
         public string PoGdpListQty { get; set; }
@@ -617,13 +638,15 @@ namespace jalvoTec.BusinessObjects
         public int PoPlusStock { get; set; }
         public string PoStatusDate { get; set; }
         public string PoStatusNote { get; set; }
-        public decimal PretaxTotal { get => PreTaxTotal; set => PreTaxTotal = value; }
+        public decimal PretaxTotal { get; set; }
         public string ProjectCode { get; set; }
         public DateTime ProjectDate { get; set; }
         public string ProjectJobName { get; set; }
         public string ProjectJobNumber { get; set; }
         public int ProjectOrderId { get; set; }
         public int ProjectPOID { get; set; }
+        public int POID { get => ID; set => ID = value; }
+
         public string PurchaseOrderStatus { get; set; }
         public decimal qtyBackorder { get; set; }
         public decimal qtyProjects { get; set; }
@@ -631,11 +654,11 @@ namespace jalvoTec.BusinessObjects
         public decimal? QuotedTax { get; set; }
         public decimal RealOrderAmount { get; set; }
         public string ReceiptMark { get; set; }
-        public string ReceivedHistory { get; set; }
-        public string RequiredBy { get; set; }
+        public List<EMReceivedItem> ReceivedHistory { get; set; } = new List<EMReceivedItem>();
+        public DateTime RequiredBy { get; set; }
         public string RevisedPonumber { get => RevisedPONumber; set => RevisedPONumber = value; }
         public string RevisedPOnumber { get => RevisedPONumber; set => RevisedPONumber = value; }
-        public decimal ServicePrice { get; set; }
+        public string ServicePrice { get; set; }
         public string ServicePriceShortTerm { get; set; }
         public string ShipMethod { get; set; }
         public PurchaseOrderShippingMethod ShippingMethod { get; set; }
@@ -646,8 +669,8 @@ namespace jalvoTec.BusinessObjects
         public int ShowCMC { get; set; }
         public int SiteContactId { get; set; }
         public bool StandingOrder { get; set; }
-        public string Status { get; set; }
-        public string Taxable { get; set; }
+        public PurchaseOrderStatus Status { get; set; }
+        public bool? Taxable { get; set; }
         public string TaxExempt { get; set; }
         public decimal TaxRate { get; set; }
         public decimal TaxTotal { get; set; }
@@ -671,10 +694,21 @@ namespace jalvoTec.BusinessObjects
         public string VendorLeadPhone { get; set; }
         public string VendorLocation { get; set; }
         public string VendorNumber { get; set; }
-        public string VendorObj { get; set; }
+        public EMLookUp VendorObj { get; set; }
         public int WaitingOnAckCount { get; set; }
         public string WaitingOnAckDetails { get; set; }
-        public string Warehouse { get; set; }
+        public EMWarehouse Warehouse { get; set; }
         public EMWarehouse WarehouseTo { get; set; }
+        // The warehouse grid's item and acknowledgement columns.
+        public bool HasGdp { get; set; }
+        public bool NotProductCost { get; set; }
+        public string GdpAckStatus { get; set; }
+        public string PartialAckMark { get; set; }
+        public int QtyBackorder { get; set; }
+        public int QtyReceived { get; set; }
+        public bool HasGdpLine { get; set; }
+        public string GdpLine { get; set; }
+        public string PoAckStatus { get; set; }
     }
 }
+
