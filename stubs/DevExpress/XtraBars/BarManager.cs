@@ -20,5 +20,7 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public DevExpress.XtraBars.BarAndDockingController Controller { get; set; }
         public DevExpress.XtraBars.Bar StatusBar { get; set; }
+        /// <summary>The editor of a bar edit item that has the focus, if any.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => System.Windows.Forms.Form.ActiveForm?.ActiveControl as DevExpress.XtraEditors.BaseEdit;
     }
 }

@@ -14,5 +14,13 @@ namespace DevExpress.XtraEditors
         public object GetItemValue(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
         public void UnSelectAll() => ClearSelected();
         public List<DevExpress.XtraEditors.TableLayout.ItemTemplateBase> Templates { get; } = new List<DevExpress.XtraEditors.TableLayout.ItemTemplateBase>();
+        public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
+        public DevExpress.Utils.ContextItemOptions ContextButtonOptions { get; } = new DevExpress.Utils.ContextItemOptions();
+        public DevExpress.Utils.ContextItemCollection ContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
+        public event EventHandler<ListBoxControlContextButtonCustomizeEventArgs> CustomizeContextItem;
+        public event EventHandler<CustomizeTemplatedItemEventArgs> CustomizeItem;
+        public HotTrackSelectMode HotTrackSelectMode { get; set; }
+        public int ItemCount => Items.Count;
+        public Padding ItemPadding { get; set; }
     }
 }

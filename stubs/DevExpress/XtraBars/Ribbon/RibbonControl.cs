@@ -64,5 +64,10 @@ namespace DevExpress.XtraBars.Ribbon
         public DevExpress.XtraBars.BarItem SearchEditItem { get; set; } = new DevExpress.XtraBars.BarButtonItem();
         public DevExpress.XtraBars.Ribbon.ShowPageKeyTipsMode ShowPageKeyTipsMode { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonStatusBar StatusBar { get; set; }
+        public bool AllowKeyTips { get; set; }
+        public bool AllowTrimPageText { get; set; }
+        public RibbonSearchMenuOptions OptionsSearchMenu { get; } = new RibbonSearchMenuOptions();
+        public RibbonOptionsTouch OptionsTouch { get; } = new RibbonOptionsTouch();
+        public SearchItemPosition SearchItemPosition { get; set; }
     }
 }

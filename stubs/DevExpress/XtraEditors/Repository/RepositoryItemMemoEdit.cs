@@ -20,5 +20,7 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
         public bool WordWrap { get; set; }
         public bool AcceptsReturn { get; set; } = true;
+        public DevExpress.Utils.AppearanceObject AppearanceFocused { get; } = new DevExpress.Utils.AppearanceObject();
+        public int LinesCount { get; set; }
     }
 }

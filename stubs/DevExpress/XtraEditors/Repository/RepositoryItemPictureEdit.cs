@@ -23,5 +23,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowMenu { get; set; }
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
         public string NullText { get; set; }
+        public PictureEditInitialImageOptions InitialImageOptions { get; } = new PictureEditInitialImageOptions();
+        public string Name { get; set; }
+        public Size SvgImageSize { get; set; }
     }
 }

@@ -50,5 +50,12 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public int MaxWidth { get; set; }
         public int GroupIndex { get; set; } = -1;
+        public bool AllowSummaryMenu { get; set; } = true;
+        public string CustomizationCaption { get; set; }
+        public DevExpress.XtraGrid.Columns.ColumnFilterInfo FilterInfo { get; set; }
+        public DevExpress.XtraGrid.ColumnGroupInterval GroupInterval { get; set; }
+        public DevExpress.XtraGrid.Columns.OptionsColumnFilter OptionsFilter { get; } = new DevExpress.XtraGrid.Columns.OptionsColumnFilter();
+        public bool ShowUnboundExpressionMenu { get; set; }
+        public string ToolTip { get; set; }
     }
 }

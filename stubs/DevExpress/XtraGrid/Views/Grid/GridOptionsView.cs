@@ -31,5 +31,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowPreview { get; set; }
         public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
         public bool ShowViewCaption { get; set; }
+        public bool AllowHtmlDrawHeaders { get; set; }
+        public bool AutoCalcPreviewLineCount { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
     }
 }
