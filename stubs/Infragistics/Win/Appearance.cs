@@ -46,5 +46,6 @@ namespace Infragistics.Win
         public string TextVAlignAsString { get; set; }
         public Infragistics.Win.Alpha ThemedElementAlpha { get; set; }
         public string StyleLibraryName { get; set; }
+        public Image ImageBackgroundDisabled { get; set; }
     }
 }

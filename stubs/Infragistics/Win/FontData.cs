@@ -21,5 +21,6 @@ namespace Infragistics.Win
         public string UnderlineAsString { get; set; }
         public Infragistics.Win.DefaultableBoolean Italic { get; set; }
         public Infragistics.Win.DefaultableBoolean Strikeout { get; set; }
+        public void ResetSizeInPoints() => SizeInPoints = 0;
     }
 }

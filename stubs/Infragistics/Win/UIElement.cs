@@ -16,5 +16,7 @@ namespace Infragistics.Win
         /// <summary>The object of the given type the element stands for (a grid row under the point), or null.</summary>
         public object GetContext(Type type) => type.IsInstanceOfType(Context) ? Context : null;
         public object SelectableItem { get; set; }
+        public UIElement Parent { get; set; }
+        public UIElement GetAncestor(Type type) { for (var e = Parent; e != null; e = e.Parent) if (type.IsInstanceOfType(e)) return e; return null; }
     }
 }

@@ -24,5 +24,8 @@ namespace Infragistics.Win
         public Infragistics.Win.ValueListItem FindByDataValue(int p0) => default;
         public System.Collections.Generic.List<Infragistics.Win.ValueListItem> CheckedItems { get; set; } = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
         public Infragistics.Win.ValueListItem SelectedItem { get; set; } = new Infragistics.Win.ValueListItem();
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.CheckStyle CheckBoxStyle { get; set; }
+        public int MaxDropDownItems { get; set; }
     }
 }

@@ -15,5 +15,7 @@ namespace Infragistics.Win.Misc
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { container.Add(this); }
         public void Show(string caption, string text) => System.Windows.Forms.MessageBox.Show(text, caption);
+        public List<Infragistics.Win.Misc.UltraDesktopAlertButton> AlertButtons { get; } = new List<Infragistics.Win.Misc.UltraDesktopAlertButton>();
+        public void Show(Infragistics.Win.Misc.UltraDesktopAlertShowWindowInfo info) => System.Windows.Forms.MessageBox.Show(info.Text, info.Caption);
     }
 }

@@ -27,5 +27,9 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.Misc.GroupBoxVerticalTextOrientation VerticalTextOrientation { get; set; }
         public System.Drawing.Image ExpansionIndicatorCollapsed { get; set; }
         public System.Drawing.Image ExpansionIndicatorExpanded { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public Infragistics.Win.Appearance HeaderCollapsedAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
     }
 }

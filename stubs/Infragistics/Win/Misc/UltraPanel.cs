@@ -16,5 +16,6 @@ namespace Infragistics.Win.Misc
         public Control ClientArea => this;
         public Infragistics.Win.Appearance Appearance { get; set; }
         public event System.Windows.Forms.PaintEventHandler PaintClient;
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
     }
 }

@@ -109,5 +109,10 @@ namespace Infragistics.Win.UltraWinGrid
         public void SetDataBinding(System.Data.DataSet p0, string p1) { }
         public void UpdateData() { }
         public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
+        public Infragistics.Win.IUIElementDrawFilter DrawFilter { get; set; }
+        public void SuspendRowSynchronization() { }
+        public void ResumeRowSynchronization() { }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public event Infragistics.Win.UltraWinGrid.BeforeSelectChangeEventHandler BeforeSelectChange;
     }
 }

@@ -30,5 +30,9 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGrid Grid { get; internal set; }
         /// <summary>The band's rows of the given kind in the grid (data rows; the stand-in has no group-by rows).</summary>
         public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType rowType) => rowType == GridRowType.DataRow && Grid != null ? Grid.Rows.Where(r => r.Band == this) : Enumerable.Empty<UltraGridRow>();
+        public Infragistics.Win.UltraWinGrid.RowLayoutStyle RowLayoutStyle { get; set; }
+        public Infragistics.Win.UltraWinGrid.RowLayoutLabelStyle RowLayoutLabelStyle { get; set; }
+        public Infragistics.Win.UltraWinGrid.LabelPosition RowLayoutLabelPosition { get; set; }
+        public Infragistics.Win.UltraWinGrid.SummarySettingsCollection Summaries { get; } = new Infragistics.Win.UltraWinGrid.SummarySettingsCollection();
     }
 }

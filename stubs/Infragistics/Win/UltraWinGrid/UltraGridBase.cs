@@ -15,5 +15,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow ActiveRow { get; set; }
         public UltraGridRow GetRow(ChildRow child) => Rows.Count == 0 ? null : (child == ChildRow.First ? Rows[0] : Rows[Rows.Count - 1]);
         public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; protected set; }
+        public void DataBind() => (this as Control)?.Refresh();
     }
 }

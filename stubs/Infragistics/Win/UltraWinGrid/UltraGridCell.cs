@@ -48,5 +48,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
         public object OriginalValue { get; set; }
         public Infragistics.Win.ValueList ValueList { get; set; }
+        public void ResolveAppearance(ref Infragistics.Win.AppearanceData appData, Infragistics.Win.AppearancePropFlags flags) { var font = Row.Grid?.Font ?? SystemFonts.DefaultFont; appData.FontData = new Infragistics.Win.FontData { Name = Appearance.FontData.Name ?? font.Name, SizeInPoints = Appearance.FontData.SizeInPoints > 0 ? Appearance.FontData.SizeInPoints : font.SizeInPoints }; }
     }
 }

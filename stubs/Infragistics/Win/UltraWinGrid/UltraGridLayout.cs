@@ -78,5 +78,9 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.ScrollBounds ScrollBounds { get; set; }
         public Infragistics.Win.UltraWinGrid.ScrollStyle ScrollStyle { get; set; }
         public void LoadFromXml(string fileName) { if (System.IO.File.Exists(fileName)) using (var s = System.IO.File.OpenRead(fileName)) LoadFromXml(s, default(PropertyCategories)); }
+        public Infragistics.Win.UltraWinGrid.AutoFitStyle AutoFitStyle { get; set; }
+        public Image FilterDropDownButtonImage { get; set; }
+        public Image FilterDropDownButtonImageActive { get; set; }
+        public bool PriorityScrolling { get; set; }
     }
 }

@@ -60,5 +60,28 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.Appearance HeaderAppearance { get; set; }
         public Infragistics.Win.Appearance RowAppearance { get; set; }
         public Infragistics.Win.Appearance TemplateAddRowAppearance { get; set; }
+        public Infragistics.Win.UltraWinGrid.AllowColMoving AllowColMoving { get; set; }
+        public Infragistics.Win.DefaultableBoolean AllowGroupBy { get; set; }
+        public Infragistics.Win.UltraWinGrid.RowLayoutSizing AllowRowLayoutCellSizing { get; set; }
+        public Infragistics.Win.Layout.GridBagLayoutAllowSpanSizing AllowRowLayoutCellSpanSizing { get; set; }
+        public Infragistics.Win.Layout.GridBagLayoutAllowMoving AllowRowLayoutColMoving { get; set; }
+        public Infragistics.Win.UltraWinGrid.RowLayoutSizing AllowRowLayoutLabelSizing { get; set; }
+        public Infragistics.Win.Layout.GridBagLayoutAllowSpanSizing AllowRowLayoutLabelSpanSizing { get; set; }
+        public Infragistics.Win.Appearance DataErrorCellAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance DataErrorRowAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance DataErrorRowSelectorAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public int DefaultRowHeight { get; set; } = -1;
+        public int MinRowHeight { get; set; } = -1;
+        public void ResetDefaultRowHeight() => DefaultRowHeight = -1;
+        public void ResetMinRowHeight() => MinRowHeight = -1;
+        public Infragistics.Win.UltraWinGrid.FilterClearButtonLocation FilterClearButtonLocation { get; set; }
+        public Infragistics.Win.UltraWinGrid.FilterOperatorDefaultValue FilterOperatorDefaultValue { get; set; }
+        public int GroupByRowPadding { get; set; }
+        public Infragistics.Win.UltraWinGrid.HeaderPlacement HeaderPlacement { get; set; }
+        public Infragistics.Win.UltraWinGrid.MergedCellContentArea MergedCellContentArea { get; set; }
+        public Infragistics.Win.UltraWinGrid.MergedCellStyle MergedCellStyle { get; set; }
+        public Infragistics.Win.UltraWinGrid.SelectType SelectTypeCol { get; set; }
+        public int SpecialRowSeparatorHeight { get; set; }
+        public Infragistics.Win.UltraWinGrid.TipStyle TipStyleCell { get; set; }
     }
 }

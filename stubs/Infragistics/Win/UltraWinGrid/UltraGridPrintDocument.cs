@@ -17,5 +17,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGrid Grid { get; set; }
         public PageSection PageBody { get; } = new PageSection();
         public RowPropertyCategories RowProperties { get; set; }
+        public Infragistics.Win.UltraWinGrid.ColumnClipMode ColumnClipMode { get; set; }
     }
 }

@@ -45,5 +45,9 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.DataErrorInfo DataErrorInfo { get; set; } = new Infragistics.Win.UltraWinGrid.DataErrorInfo();
         public UltraGridRow ParentRow { get; set; }
         public void ExpandAll() { }
+        public bool HasNextSibling() => GetSibling(SiblingRow.Next) != null;
+        public int Height { get; set; } = 20;
+        public bool IsGroupByRow => false;
+        public void PerformAutoSize() { }
     }
 }

@@ -11,5 +11,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class AppearancesSmall
     {
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance AppearanceOnMenu { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -18,5 +18,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
         public void DropDown() { if (Control != null) { Control.Visible = true; Control.BringToFront(); } }
         public PopupControlContainerTool() { }
+        public void Close() { if (Control != null) Control.Visible = false; }
     }
 }

@@ -36,5 +36,6 @@ namespace Infragistics.Win.UltraWinToolbars
             return b;
         }
         public PopupMenuTool() { }
+        public void ResetTools() => Tools.Clear();
     }
 }

@@ -14,5 +14,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Visible { get; set; }
         public System.Collections.Generic.List<Infragistics.Win.UltraWinToolbars.RibbonTab> NonInheritedRibbonTabs { get; set; } = new System.Collections.Generic.List<Infragistics.Win.UltraWinToolbars.RibbonTab>();
         public Infragistics.Win.UltraWinToolbars.QuickAccessToolbar QuickAccessToolbar { get; set; } = new Infragistics.Win.UltraWinToolbars.QuickAccessToolbar();
+        public bool FileMenuButtonCaptionVisible { get; set; }
+        public Infragistics.Win.UltraWinToolbars.FileMenuStyle FileMenuStyle { get; set; }
     }
 }

@@ -30,5 +30,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public System.Windows.Forms.Shortcut Shortcut { get; set; }
         public string ToolTipText { get; set; }
         public Infragistics.Win.UltraWinToolbars.AppearancesSmall AppearancesLarge { get; set; } = new Infragistics.Win.UltraWinToolbars.AppearancesSmall();
+        public string NotificationBadgeText { get; set; }
     }
 }

@@ -20,5 +20,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public StateButtonToolbarDisplayStyle ToolbarDisplayStyle { get; set; }
         public StateButtonTool() { }
         public event Infragistics.Win.UltraWinToolbars.ToolClickEventHandler ToolClick;
+        public Infragistics.Win.UltraWinToolbars.ToolDisplayStyle CustomizedDisplayStyle { get; set; }
     }
 }

@@ -28,5 +28,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolBase() { }
         public bool IsActiveTool { get; set; }
         public System.Windows.Forms.Control Control { get; set; }
+        public bool Checked => (this as StateButtonTool)?.Checked ?? false;
+        public void Dispose() => Control?.Dispose();
+        public event Infragistics.Win.UltraWinToolbars.ToolKeyEventHandler ToolKeyDown;
     }
 }

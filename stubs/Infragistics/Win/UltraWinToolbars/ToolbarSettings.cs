@@ -19,5 +19,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.UltraWinToolbars.ToolDisplayStyle ToolDisplayStyle { get; set; }
         public LabelMenuDisplayStyle LabelDisplayStyle { get; set; }
         public PopupStyle PopupStyle { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public int PaddingBottom { get; set; }
     }
 }

@@ -16,5 +16,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Exists(string key) => this.Any(t => t.Key == key);
         public void AddRange(IEnumerable<ToolBase> tools) { foreach (var t in tools) Add(t); }
         public void InsertTool(int arg0, string arg1) { }
+        public ToolBase AddTool(string key) { var tool = new ToolBase(key); Add(tool); return tool; }
     }
 }

@@ -26,7 +26,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool ShowInToolbarList { get; set; }
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
         public ToolsCollectionBase NonInheritedTools { get; } = new ToolsCollectionBase();
-        public ToolsCollectionBase Tools => NonInheritedTools;
+        public override ToolsCollectionBase Tools => NonInheritedTools;
         public bool IsMainMenuBar { get; set; }
+        public UltraToolbarsManager ToolbarsManager { get; internal set; }
     }
 }

@@ -11,5 +11,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class UltraToolbarBase
     {
         public Infragistics.Win.UltraWinToolbars.ToolsCollection NonInheritedTools { get; } = new Infragistics.Win.UltraWinToolbars.ToolsCollection(null);
+        public virtual ToolsCollectionBase Tools => NonInheritedTools;
     }
 }

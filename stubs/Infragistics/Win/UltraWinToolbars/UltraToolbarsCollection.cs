@@ -14,5 +14,7 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public UltraToolbar this[string key] => this.FirstOrDefault(t => t.Key == key);
         public void AddRange(IEnumerable<UltraToolbar> toolbars) { foreach (var t in toolbars) Add(t); }
+        internal UltraToolbarsManager Manager { get; set; }
+        protected override void InsertItem(int index, UltraToolbar item) { item.ToolbarsManager = Manager; base.InsertItem(index, item); }
     }
 }

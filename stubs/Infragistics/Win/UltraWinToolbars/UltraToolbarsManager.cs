@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class UltraToolbarsManager : Component
     {
-        public UltraToolbarsManager() { Tools = new ToolsCollection(this); }
+        public UltraToolbarsManager() { Tools = new ToolsCollection(this); Toolbars.Manager = this; }
         public UltraToolbarsManager(IContainer container) : this() { container?.Add(this); }
         public ToolsCollection Tools { get; }
         public UltraToolbarsCollection Toolbars { get; } = new UltraToolbarsCollection();
@@ -68,5 +68,12 @@ namespace Infragistics.Win.UltraWinToolbars
         public void SaveAsXml(System.IO.FileStream arg0, bool arg1) { }
         public bool ShowShortcutsInToolTips { get; set; }
         public Infragistics.Win.UltraWinToolbars.Ribbon Ribbon { get; set; } = new Infragistics.Win.UltraWinToolbars.Ribbon();
+        public bool Enabled { get; set; } = true;
+        public void LoadFromXml(System.IO.Stream stream) { }
+        public Infragistics.Win.UltraWinToolbars.MiniToolbar MiniToolbar { get; } = new Infragistics.Win.UltraWinToolbars.MiniToolbar();
+        public void RefreshMerge() { }
+        public Infragistics.Win.SaveSettingsFormat SaveSettingsFormat { get; set; }
+        public bool ShowToolTips { get; set; } = true;
+        public void LoadFromXml(string fileName) { }
     }
 }

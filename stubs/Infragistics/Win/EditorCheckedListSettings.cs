@@ -1,0 +1,15 @@
+// Stand-in for Infragistics's EditorCheckedListSettings (Infragistics is not served): how a combo editor's checked items make its value; only called members.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win
+{
+    public class EditorCheckedListSettings
+    {
+        public Infragistics.Win.EditorWithComboValueSource EditorValueSource { get; set; }
+        public string ListSeparator { get; set; } = ", ";
+    }
+}
