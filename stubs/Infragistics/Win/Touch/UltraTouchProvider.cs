@@ -13,5 +13,6 @@ namespace Infragistics.Win.Touch
         public object ContainingControl { get; set; }
         public UltraTouchProvider() { }
         public UltraTouchProvider(IContainer container) { container?.Add(this); }
+        public bool Enabled { get; set; }
     }
 }

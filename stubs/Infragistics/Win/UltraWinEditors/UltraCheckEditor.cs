@@ -25,5 +25,6 @@ namespace Infragistics.Win.UltraWinEditors
         public bool UseAppStyling { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public bool UseMnemonics { get; set; }
+        public object GlyphInfo { get; set; }
     }
 }

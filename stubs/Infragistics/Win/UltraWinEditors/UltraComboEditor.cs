@@ -71,5 +71,7 @@ namespace Infragistics.Win.UltraWinEditors
         public System.Collections.Generic.List<Infragistics.Win.ValueListItem> CheckedItems { get; set; } = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
         public Infragistics.Win.CheckedListSettings CheckedListSettings { get; set; } = new Infragistics.Win.CheckedListSettings();
         public event System.ComponentModel.CancelEventHandler BeforeDropDown;
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event Infragistics.Win.UIElementEventHandler MouseEnterElement;
     }
 }

@@ -33,5 +33,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
+        public bool IsDateValid => DateTime.TryParse(Text, out _);
     }
 }

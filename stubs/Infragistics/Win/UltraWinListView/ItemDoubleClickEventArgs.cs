@@ -9,5 +9,7 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class ItemDoubleClickEventArgs : EventArgs
     {
+        public ItemDoubleClickEventArgs(Infragistics.Win.UltraWinListView.UltraListViewItem item) { Item = item; }
+        public Infragistics.Win.UltraWinListView.UltraListViewItem Item { get; }
     }
 }

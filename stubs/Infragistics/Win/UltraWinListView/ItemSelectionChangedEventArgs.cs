@@ -9,5 +9,7 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class ItemSelectionChangedEventArgs : EventArgs
     {
+        public ItemSelectionChangedEventArgs(Infragistics.Win.UltraWinListView.UltraListViewSelectedItemsCollection selectedItems) { SelectedItems = selectedItems; }
+        public Infragistics.Win.UltraWinListView.UltraListViewSelectedItemsCollection SelectedItems { get; }
     }
 }

@@ -19,5 +19,9 @@ namespace Infragistics.Win.UltraWinListView
         public bool SubItemsVisibleInToolTipByDefault { get; set; }
         public ItemTipStyle TipStyle { get; set; }
         public Infragistics.Win.UltraWinListView.SelectionType SelectionType { get; set; }
+        public Infragistics.Win.Appearance ActiveAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Image DefaultImage { get; set; }
+        public Infragistics.Win.Appearance SelectedAppearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

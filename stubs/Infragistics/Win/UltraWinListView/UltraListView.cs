@@ -18,7 +18,7 @@ namespace Infragistics.Win.UltraWinListView
         public new UltraListViewCheckedItemsCollection CheckedItems => new UltraListViewCheckedItemsCollection(this);
         public new UltraListViewSelectedItemsCollection SelectedItems => new UltraListViewSelectedItemsCollection(this);
         public new event ItemSelectionChangedEventHandler ItemSelectionChanged;
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); ItemSelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs()); }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); ItemSelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs(SelectedItems)); }
         public UltraListViewSubItemColumn MainColumn { get; } = new UltraListViewSubItemColumn("Main");
         public UltraListViewSubItemColumnsCollection SubItemColumns { get; } = new UltraListViewSubItemColumnsCollection();
         public DefaultableBoolean GroupHeadersVisible { get; set; }
@@ -42,5 +42,7 @@ namespace Infragistics.Win.UltraWinListView
         public event Infragistics.Win.UltraWinListView.ItemDoubleClickEventHandler ItemDoubleClick;
         public Infragistics.Win.UltraWinListView.UltraListViewItem ItemFromPoint(int x, int y, bool includeSubItems) => GetItemAt(x, y) as UltraListViewItem;
         public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
+        public Infragistics.Win.AppearancesCollection Appearances { get; } = new Infragistics.Win.AppearancesCollection();
+        public bool UseAppStyling { get; set; }
     }
 }

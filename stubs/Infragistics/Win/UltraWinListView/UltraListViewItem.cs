@@ -27,5 +27,6 @@ namespace Infragistics.Win.UltraWinListView
         public string Key { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public string Text { get; set; }
+        public UltraListViewItem(object value, UltraListViewSubItem[] subItems, Infragistics.Win.Appearance appearance) : this(value, subItems) { if (appearance != null) Appearance = appearance; }
     }
 }

@@ -13,5 +13,6 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
         public int ColumnWidth { get; set; }
         public bool MultiColumn { get; set; }
+        public Size ImageSize { get; set; }
     }
 }

@@ -26,5 +26,7 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.Appearance SubItemAppearance { get; set; }
         public Infragistics.Win.UltraWinListView.ColumnAutoSizeMode AutoSizeMode { get; set; }
         public Infragistics.Win.UltraWinListView.Sorting Sorting { get; set; }
+        public Infragistics.Win.DefaultableBoolean ShowSortIndicators { get; set; }
+        public object Editor { get; set; }
     }
 }

@@ -17,5 +17,6 @@ namespace Infragistics.Win.UltraWinListView
         public SubItemTipStyle SubItemTipStyle { get; set; }
         public Infragistics.Win.UltraWinListView.AutoFitColumns AutoFitColumns { get; set; }
         public Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
+        public Infragistics.Win.UIElementBorderStyle ColumnHeaderBorderStyle { get; set; }
     }
 }

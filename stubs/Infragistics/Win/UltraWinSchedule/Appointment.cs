@@ -27,5 +27,8 @@ namespace Infragistics.Win.UltraWinSchedule
         public DateTime End { get => EndDateTime; set => EndDateTime = value; }
         public object Tag { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.UltraWinSchedule.Day Day => new Infragistics.Win.UltraWinSchedule.Day(StartDateTime);
+        public bool IsRemoved { get; set; }
+        public Infragistics.Win.UltraWinSchedule.Owner Owner { get; set; }
     }
 }

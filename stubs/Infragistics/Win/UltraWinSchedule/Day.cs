@@ -14,5 +14,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public Day(DateTime date) { Date = date.Date; }
         public DateTime Date { get; }
         public bool Selected { get; set; }
+        public Infragistics.Win.UltraWinSchedule.AppointmentsCollection Appointments { get; } = new Infragistics.Win.UltraWinSchedule.AppointmentsCollection();
     }
 }

@@ -31,5 +31,6 @@ namespace Infragistics.Win.UltraWinSchedule
             }
         }
         public bool Contains(DateTime date) => this.Any(r => r.Contains(date));
+        public DateRange Add(Infragistics.Win.UltraWinSchedule.Day day) => Add(day.Date);
     }
 }

@@ -87,5 +87,10 @@ namespace Infragistics.Win.UltraWinSchedule
             BeforeDisplayAppointmentDialog?.Invoke(this, e);
             return !e.Cancel;
         }
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public Infragistics.Win.UltraWinSchedule.DataBindingsBase DataBindingsForAppointments { get; } = new Infragistics.Win.UltraWinSchedule.DataBindingsBase();
+        public Infragistics.Win.UltraWinSchedule.DataBindingsBase DataBindingsForOwners { get; } = new Infragistics.Win.UltraWinSchedule.DataBindingsBase();
+        public Infragistics.Win.UltraWinSchedule.OwnersCollection Owners { get; } = new Infragistics.Win.UltraWinSchedule.OwnersCollection();
     }
 }

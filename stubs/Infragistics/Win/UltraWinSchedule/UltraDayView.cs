@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraDayView : Control
+    public class UltraDayView : UltraCalendarView
     {
         public event Infragistics.Win.UltraWinSchedule.AfterAppointmentResizedEventHandler AfterAppointmentResized;
         public event Infragistics.Win.UltraWinSchedule.AfterAppointmentsMovedEventHandler AfterAppointmentsMoved;
@@ -42,5 +42,8 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.DefaultableBoolean ShowOwnerHeader { get; set; }
         public Infragistics.Win.UltraWinSchedule.TimeSlotInterval TimeSlotInterval { get; set; }
         public TimeSlotRange SelectedTimeSlotRange { get; } = new TimeSlotRange();
+        public Infragistics.Win.UltraWinSchedule.AppointmentsCollection Appointments => CalendarInfo?.Appointments;
+        public bool AutoAppointmentDialog { get; set; }
+        public event Infragistics.Win.UltraWinSchedule.BeforeAppointmentsDeletedEventHandler BeforeAppointmentsDeleted;
     }
 }

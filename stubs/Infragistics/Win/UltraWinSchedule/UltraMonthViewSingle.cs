@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraMonthViewSingle : Control
+    public class UltraMonthViewSingle : UltraCalendarView
     {
         public event Infragistics.Win.UltraWinSchedule.AppointmentsDragDropHandler AppointmentsDragDrop;
         public bool AutoAppointmentDialog { get; set; }
@@ -29,5 +29,11 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.OwnerNavigationStyle OwnerNavigationStyle { get; set; }
         public Infragistics.Win.DefaultableBoolean ShowClickToAddIndicator { get; set; }
         public Infragistics.Win.UltraWinSchedule.TipStyleActivity TipStyleActivity { get; set; }
+        public bool AppointmentEndTimeVisible { get; set; }
+        public event Infragistics.Win.UltraWinSchedule.AppointmentResizedHandler AppointmentResized;
+        public event Infragistics.Win.UltraWinSchedule.BeforeActivitiesDeletedEventHandler BeforeActivitiesDeleted;
+        public event Infragistics.Win.UltraWinSchedule.MoreActivityIndicatorClickedEventHandler MoreActivityIndicatorClicked;
+        public int VisibleWeeks { get; set; } = 6;
+        public Infragistics.Win.UltraWinSchedule.WeekendDisplayStyleEnum WeekendDisplayStyle { get; set; }
     }
 }

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraTimelineView : Control
+    public class UltraTimelineView : UltraCalendarView
     {
         public event Infragistics.Win.UltraWinSchedule.AppointmentsDragDropHandler AppointmentsDragDrop;
         public Infragistics.Win.UltraWinSchedule.UltraCalendarInfo CalendarInfo { get; set; }

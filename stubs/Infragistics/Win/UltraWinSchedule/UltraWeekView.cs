@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraWeekView : Control
+    public class UltraWeekView : UltraCalendarView
     {
         public bool AppointmentEndTimeVisible { get; set; }
         public event Infragistics.Win.UltraWinSchedule.AppointmentResizedHandler AppointmentResized;
@@ -30,5 +30,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.DefaultableBoolean ShowClickToAddIndicator { get; set; }
         public Infragistics.Win.UltraWinSchedule.TipStyleActivity TipStyleActivity { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
+        public event Infragistics.Win.UltraWinSchedule.BeforeActivitiesDeletedEventHandler BeforeActivitiesDeleted;
     }
 }

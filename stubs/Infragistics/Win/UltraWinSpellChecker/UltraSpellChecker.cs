@@ -21,5 +21,7 @@ namespace Infragistics.Win.UltraWinSpellChecker
         public Error GetErrorAtPoint(object control, Point point) => null;
         public void AddWordToUserDictionary(object p0) { }
         public void IgnoreAll(object p0) { }
+        public event Infragistics.Win.UltraWinSpellChecker.SpellErrorEventHandler SpellError;
+        public string UserDictionary { get; set; }
     }
 }

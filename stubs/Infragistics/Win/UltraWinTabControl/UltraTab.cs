@@ -19,5 +19,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public string Text { get; set; }
         public bool Visible { get; set; }
         public bool Enabled { get; set; }
+        public UltraTab() { }
+        public UltraTab(bool visible) { Visible = visible; }
     }
 }

@@ -32,5 +32,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public void BeginInit() { }
         public void EndInit() { }
         public System.Drawing.Color BackColorInternal { get; set; }
+        public Infragistics.Win.DefaultableBoolean ShowPartialTabs { get; set; }
     }
 }

@@ -17,5 +17,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public object TabOrientation { get; set; }
         public System.Drawing.Size TabPadding { get; set; }
         public Infragistics.Win.UltraWinTabControl.UltraTabsCollection Tabs { get; set; } = new Infragistics.Win.UltraWinTabControl.UltraTabsCollection();
+        public event Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler SelectedTabChanged;
+        public Control.ControlCollection SharedControls => Controls;
     }
 }

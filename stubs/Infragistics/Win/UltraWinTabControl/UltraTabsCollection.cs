@@ -11,5 +11,6 @@ namespace Infragistics.Win.UltraWinTabControl
     public class UltraTabsCollection : List<Infragistics.Win.UltraWinTabControl.UltraTab>
     {
         public UltraTab this[string key] => Find(t => t.Key == key);
+        public bool Exists(string key) => this[key] != null;
     }
 }

@@ -15,5 +15,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public Form Form { get; set; }
         public void Activate() => Form?.Activate();
         public string Text { get; set; }
+        public void Close() => Form?.Close();
     }
 }

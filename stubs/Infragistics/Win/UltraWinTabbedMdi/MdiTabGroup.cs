@@ -13,6 +13,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     public class MdiTabGroup
     {
         public List<MdiTabGroup> TabGroups { get; } = new List<MdiTabGroup>();
-        public List<MdiTab> Tabs { get; } = new List<MdiTab>();
+        public MdiTabsBaseCollection Tabs { get; } = new MdiTabsBaseCollection();
     }
 }

@@ -17,5 +17,7 @@ namespace Infragistics.Win.UltraWinTree
         public int NodeSpacingBefore { get; set; }
         public Infragistics.Win.UltraWinTree.SelectType SelectionType { get; set; }
         public Infragistics.Win.UltraWinTree.AllowAutoDragExpand AllowAutoDragExpand { get; set; }
+        public Infragistics.Win.Appearance ActiveNodeAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance SelectedNodeAppearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -35,5 +35,6 @@ namespace Infragistics.Win.UltraWinTree
         public new UltraTreeNode Parent => base.Parent as UltraTreeNode;
         public UltraTreeNode(string key) : this(key, key) { }
         public bool Selected { get; set; }
+        public bool HasNodes => Nodes.Count > 0;
     }
 }
