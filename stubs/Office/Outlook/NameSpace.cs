@@ -9,5 +9,6 @@ namespace Microsoft.Office.Interop.Outlook
         MAPIFolder GetDefaultFolder(OlDefaultFolders FolderType);
         MAPIFolder GetFolderFromID(string EntryIDFolder, object EntryIDStore = null);
         object GetItemFromID(string EntryIDItem, object EntryIDStore = null);
+        SyncObjects SyncObjects { get; }
     }
 }

@@ -3,5 +3,6 @@ namespace Telerik.Reporting
 {
     public class ReportSource
     {
+        public System.Collections.Generic.List<Telerik.Reporting.Parameter> Parameters { get; } = new System.Collections.Generic.List<Telerik.Reporting.Parameter>();
     }
 }

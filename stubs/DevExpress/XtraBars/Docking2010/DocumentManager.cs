@@ -14,7 +14,7 @@ namespace DevExpress.XtraBars.Docking2010
         TabControl tabs;
         public DocumentManager() { }
         public DocumentManager(IContainer container) { container?.Add(this); }
-        public DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get; set; }
+        public object MenuManager { get; set; }
         public ContainerControl ContainerControl { get; set; }
         public DevExpress.XtraBars.Docking2010.Views.BaseViewCollection ViewCollection { get; } = new DevExpress.XtraBars.Docking2010.Views.BaseViewCollection();
         public DevExpress.XtraBars.Docking2010.Views.BaseView View

@@ -25,5 +25,7 @@ namespace DevExpress.XtraEditors.Controls
         public DevExpress.Utils.FormatType FormatType { get; set; }
         public string FormatString { get; set; }
         public DevExpress.Utils.HorzAlignment Alignment { get; set; }
+        public LookUpColumnInfo(string fieldName, string caption, int width) { FieldName = fieldName; Caption = caption; Width = width; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DevExpress.Utils.DefaultBoolean allowSort) : this(fieldName, caption, width, formatType, formatString, visible, alignment) { SortOrder = sortOrder; }
     }
 }

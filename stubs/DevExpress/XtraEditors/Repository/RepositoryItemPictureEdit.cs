@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemPictureEdit : ISupportInitialize
+    public class RepositoryItemPictureEdit : RepositoryItem, ISupportInitialize
     {
         public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
@@ -26,5 +26,6 @@ namespace DevExpress.XtraEditors.Repository
         public PictureEditInitialImageOptions InitialImageOptions { get; } = new PictureEditInitialImageOptions();
         public string Name { get; set; }
         public Size SvgImageSize { get; set; }
+        public DevExpress.XtraEditors.Repository.PictureEditCaption Caption { get; } = new DevExpress.XtraEditors.Repository.PictureEditCaption();
     }
 }

@@ -12,5 +12,7 @@ namespace Infragistics.Win.Misc
         public DesktopAlertLinkClickedEventArgs(Infragistics.Win.Misc.UltraDesktopAlertWindowInfo windowInfo, Infragistics.Win.Misc.DesktopAlertLinkType linkType) { WindowInfo = windowInfo; LinkType = linkType; }
         public Infragistics.Win.Misc.UltraDesktopAlertWindowInfo WindowInfo { get; }
         public Infragistics.Win.Misc.DesktopAlertLinkType LinkType { get; }
+        public Infragistics.Win.Misc.DesktopAlertLinkClickedArgs LinkClickedArgs { get; set; }
+        public bool CloseWindow { get; set; }
     }
 }

@@ -14,5 +14,7 @@ namespace Infragistics.Win.Misc
         public string Text { get; }
         public string FooterText { get; }
         public object Data { get; }
+        public string Key { get; set; } = "";
+        public bool Pinned { get; set; }
     }
 }

@@ -37,7 +37,7 @@ namespace Infragistics.Win.UltraWinGrid
             rows = null;
             DisplayLayout.Bind(dataSource, dataMember);
             try { base.DataMember = dataSource is DataSet && dataMember == "" ? ((DataSet)dataSource).Tables.Count > 0 ? ((DataSet)dataSource).Tables[0].TableName : "" : dataMember; base.DataSource = dataSource; } catch (ArgumentException) { } catch (InvalidOperationException) { }
-            InitializeLayout?.Invoke(this, EventArgs.Empty);
+            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
         }
         public override RowsCollection Rows => rows ?? (rows = new RowsCollection(this, DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null, ListOf(dataSource, dataMember)));
         public UltraGridCell ActiveCell { get; set; }
@@ -64,7 +64,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public UpdateMode UpdateMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
-        public event EventHandler InitializeLayout;
+        public event InitializeLayoutEventHandler InitializeLayout;
         public event CellEventHandler AfterCellUpdate;
         public event EventHandler AfterEnterEditMode;
         public event EventHandler AfterExitEditMode;

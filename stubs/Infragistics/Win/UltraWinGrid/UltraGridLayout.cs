@@ -82,5 +82,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Image FilterDropDownButtonImage { get; set; }
         public Image FilterDropDownButtonImageActive { get; set; }
         public bool PriorityScrolling { get; set; }
+        public UltraGridRow ActiveRow => grid?.ActiveRow;
     }
 }

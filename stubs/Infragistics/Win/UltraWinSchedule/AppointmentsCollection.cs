@@ -20,5 +20,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public void AddRange(Appointment[] appointments) { foreach (var a in appointments) Add(a); }
         public Appointment[] All => this.ToArray();
         public new AppointmentEnumerator GetEnumerator() => new AppointmentEnumerator(this.ToList());
+        public bool Exists(Predicate<Appointment> match) => System.Linq.Enumerable.Any(this, a => match(a));
     }
 }

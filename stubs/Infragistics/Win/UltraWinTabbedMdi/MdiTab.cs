@@ -16,5 +16,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public void Activate() => Form?.Activate();
         public string Text { get; set; }
         public void Close() => Form?.Close();
+        public string TextResolved => Text ?? Form?.Text;
     }
 }
