@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using global::DevExpress.Data;
-using global::DevExpress.Pdf;
 using global::DevExpress.Utils;
-using global::DevExpress.Utils.CommonDialogs;
 using global::DevExpress.XtraEditors;
 
 using global::jalvoTec.BusinessObjects;

@@ -8,13 +8,11 @@ using System.Data.SqlClient;
 using DevExpress.XtraLayout;
 using Infragistics.Win.UltraWinGrid;
 using jalvoTec;
-using DevExpress.Data.Filtering.Helpers;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Filtering.Templates;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

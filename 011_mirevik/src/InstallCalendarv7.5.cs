@@ -4,7 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinGauge;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinChart;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraSpellChecker.Native;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using System;

@@ -7,7 +7,6 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Speech.Synthesis;
 using System.Windows.Forms;
-using DevExpress.API.Native;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

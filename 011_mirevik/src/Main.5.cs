@@ -14,9 +14,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text.Json.Serialization;
 
-using DevExpress.XtraRichEdit.Menu;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Base.Handlers;
 using DevExpress.XtraEditors;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraGrid.Columns;

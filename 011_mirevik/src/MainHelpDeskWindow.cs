@@ -18,7 +18,6 @@ using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking.Helpers;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views;
 

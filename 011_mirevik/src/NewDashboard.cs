@@ -12,7 +12,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI;
 using Infragistics.Win.UltraWinEditors;
-using Telerik.WinControls.UI.Docking;
 
 namespace mirevik
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Configuration;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
-using Telerik.ReportViewer.Common.Accessibility;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Views;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraEditors;
 using Infragistics.Documents.Excel;
 using Infragistics.Win;

@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using DevExpress.XtraDialogs;
 using jalvoTec.Repositories;
 using mirevik.CustomizableLayoutControl;
 

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.Utils.Design;
 using DevExpress.XtraEditors;
 namespace mirevik{
     public partial class frmProject_Information : global::System.Windows.Forms.UserControl

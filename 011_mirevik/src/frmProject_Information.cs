@@ -20,13 +20,10 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinListView;
 using System.Threading;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraBars.Ribbon.Drawing;
 using System.ComponentModel;
 using Color = System.Drawing.Color;
 using DataTable = System.Data.DataTable;
 using Brushes = System.Drawing.Brushes;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using Infragistics.Win.UltraWinChart;
 
 namespace mirevik

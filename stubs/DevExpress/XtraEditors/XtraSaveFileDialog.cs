@@ -14,9 +14,7 @@ namespace DevExpress.XtraEditors
         public string FileName { get; set; }
         public string Filter { get; set; }
         public string Title { get; set; }
-        public string DefaultExt { get; set; }
-        public bool OverwritePrompt { get; set; } = true;
         public DialogResult ShowDialog() => ShowDialog(null);
-        public DialogResult ShowDialog(IWin32Window owner) { using (var dialog = new SaveFileDialog { Filter = Filter, Title = Title, FileName = FileName, DefaultExt = DefaultExt, OverwritePrompt = OverwritePrompt }) { var result = dialog.ShowDialog(owner); FileName = dialog.FileName; return result; } }
+        public DialogResult ShowDialog(IWin32Window owner) { using (var dialog = new SaveFileDialog { Filter = Filter, Title = Title, FileName = FileName }) { var result = dialog.ShowDialog(owner); FileName = dialog.FileName; return result; } }
     }
 }
