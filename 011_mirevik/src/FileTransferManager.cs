@@ -15,6 +15,7 @@ using System.IO;
 using Microsoft.Win32.SafeHandles;
 using System.Runtime.CompilerServices;
 using System.Data.SqlClient;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

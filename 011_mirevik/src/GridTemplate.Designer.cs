@@ -17,6 +17,7 @@ using global::Infragistics.Win.UltraWinGrid;
 using global::Infragistics.Win.UltraWinToolbars;
 using global::Microsoft.VisualBasic;
 using global::Microsoft.VisualBasic.CompilerServices;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -17,6 +17,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

@@ -18,6 +18,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using DateInterval = Microsoft.VisualBasic.DateInterval;
 
 namespace mirevik
 {

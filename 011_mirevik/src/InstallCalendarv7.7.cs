@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
+using DateInterval = Microsoft.VisualBasic.DateInterval;
 
 namespace mirevik
 {

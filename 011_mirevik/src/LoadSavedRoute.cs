@@ -16,6 +16,7 @@ using Infragistics.Win.Misc;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Globals = jalvoTec.BusinessObjects.Globals;
 namespace mirevik
 {
 	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

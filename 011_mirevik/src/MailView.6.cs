@@ -12,6 +12,7 @@ using Microsoft.Office.Interop.Outlook;
 using Microsoft.Office.Interop;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik {
 	public partial class MailView : System.Windows.Forms.Form {

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

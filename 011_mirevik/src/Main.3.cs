@@ -18,6 +18,7 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.Services.Graph;
 using DateTime = System.DateTime;
 using System.Data.SqlClient;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

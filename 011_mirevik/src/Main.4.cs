@@ -13,6 +13,7 @@ using System.Data.SqlClient;
 using jalvoTec.BusinessObjects;
 using DevExpress.Utils;
 using mirevik.Updates;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

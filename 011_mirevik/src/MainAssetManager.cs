@@ -281,7 +281,7 @@ namespace mirevik
                      // for a column, increment by two, then if it is the last item on a "row"
                      int row = (int)Math.Round(Math.Floor(k / 5d) + 1);
                      int col = (k % 5) + 1;
-                     Range Cell = label.Cell(row, col).Range;
+                     Microsoft.Office.Interop.Word.Range Cell = label.Cell(row, col).Range;
 
                      Cell.Font.Bold = Convert.ToInt16(false);
                      String AssetName = string.IsNullOrEmpty((string)viewAssets.GetRowCellValue(r, "AssetName")) ? "<No Name Provided>" : (string)viewAssets.GetRowCellValue(r, "AssetName");

@@ -13,6 +13,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 namespace mirevik
 {
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated]

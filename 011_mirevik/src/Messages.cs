@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using jalvoTec.BusinessObjects;
 using Microsoft.VisualBasic;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 
 namespace mirevik

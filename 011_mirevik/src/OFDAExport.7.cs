@@ -407,20 +407,20 @@ namespace mirevik
         }
 
         //// creates an xml element
-        private static System.Xml.XmlNode CreateElement(System.Xml.XmlDocument doc, string name, string value)
+        private static System.Xml.XmlNode CreateElement(System.Xml.XmlDocument doc, string name, string value = null)
         {
             // The element takes the namespace of the static envelope node, so envelope must be
             // assigned before this is called.
             System.Xml.XmlNode node = doc.CreateNode(System.Xml.XmlNodeType.Element, name, envelope.NamespaceURI);
-            node.InnerText = value;
+            if (value != null) node.InnerText = value;
             return node;
         }
 
         //// create an xml attribute
-        private static System.Xml.XmlNode CreateAttribute(System.Xml.XmlDocument doc, string name, string value)
+        private static System.Xml.XmlAttribute CreateAttribute(System.Xml.XmlDocument doc, string name, string value)
         {
             // Attributes are created with no namespace.
-            System.Xml.XmlNode node = doc.CreateNode(System.Xml.XmlNodeType.Attribute, name, "");
+            System.Xml.XmlAttribute node = (System.Xml.XmlAttribute)doc.CreateNode(System.Xml.XmlNodeType.Attribute, name, "");
             node.InnerText = value;
             return node;
         }

@@ -372,7 +372,7 @@ namespace mirevik
             // 
             txtKey.Location = new Point(75, 83);
             txtKey.Name = "txtKey";
-            txtKey.Properties.ScrollBars = ScrollBars.None;
+            txtKey.Properties.ScrollBars = System.Windows.Forms.ScrollBars.None;
             txtKey.Size = new Size(486, 176);
             txtKey.StyleController = layoutControlConnectionChange;
             txtKey.TabIndex = 6;

@@ -680,7 +680,7 @@ namespace mirevik
             _HtmlEditor1.BtnUnOrderedList.Name = "_factoryBtnUnOrderedList";
             _HtmlEditor1.BtnUnOrderedList.Size = new Size(24, 26);
             _HtmlEditor1.BtnUnOrderedList.Text = "Bullet List";
-            _HtmlEditor1.CmbFontName.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            _HtmlEditor1.CmbFontName.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             _HtmlEditor1.CmbFontName.AutoCompleteSource = AutoCompleteSource.ListItems;
             _HtmlEditor1.CmbFontName.MaxDropDownItems = 17;
             _HtmlEditor1.CmbFontName.Name = "_factoryCmbFontName";
