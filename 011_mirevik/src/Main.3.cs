@@ -336,9 +336,9 @@ namespace mirevik
                     // An existing copy is removed first so the bytes from the database fully
                     // replace it rather than leaving stale trailing data from a longer earlier
                     // file.
-                    if(File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml")) 
+                    if(System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml")) 
                     {
-                        File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml");
+                        System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml");
                     }
                     FileStream fs = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
                     BinaryWriter bw = new BinaryWriter(fs);

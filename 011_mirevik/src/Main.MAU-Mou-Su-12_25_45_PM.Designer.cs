@@ -161,7 +161,7 @@ namespace mirevik
                                                     throw new InvalidDataException("Invalid Lynx document number: " + lynxRetDoc.DocumentNumber);
                                                 }
 
-                                                File.WriteAllBytes(lynxDocPath, lynxRetDoc.Document);
+                                                System.IO.File.WriteAllBytes(lynxDocPath, lynxRetDoc.Document);
                                                 hwtRetXMLDoc.Load(lynxDocPath);
                                                 xString = hwtRetXMLDoc.InnerXml;
                                                 if (!xString.StartsWith("<?xml"))
@@ -386,7 +386,7 @@ namespace mirevik
                                 continue;
 
                             string rqPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\mirevik\\HONXMLs\\HMIQT" + Path.GetRandomFileName().Replace(".", "") + ".xml";
-                            File.WriteAllText(rqPath, mkStatus.RawXml);
+                            System.IO.File.WriteAllText(rqPath, mkStatus.RawXml);
                             string mkStat = mkStatus.QuoteStatus ?? "";
                             if (mkStat == "Complete")
                             {

@@ -515,7 +515,7 @@ public partial class Main : Form
 					{
 						if (canwrite)
 						{
-							File.Delete(files[i]);
+							System.IO.File.Delete(files[i]);
 							// file is no longer in use.  deleted
 						}
 					}

@@ -231,8 +231,8 @@ namespace mirevik
                     wc.DownloadFile(addressToDownload, tempDownloadPath);
                 }
                 // 2) Replace previous zip
-                if (File.Exists(zipFilePath)) File.Delete(zipFilePath);
-                File.Move(tempDownloadPath, zipFilePath);
+                if (System.IO.File.Exists(zipFilePath)) System.IO.File.Delete(zipFilePath);
+                System.IO.File.Move(tempDownloadPath, zipFilePath);
 
                 using (var zip = ZipFile.OpenRead(zipFilePath))
                 {
@@ -269,7 +269,7 @@ namespace mirevik
             catch (Exception ex)
             {
                 // Clean up the temp if something failed
-                try { if (File.Exists(tempDownloadPath)) File.Delete(tempDownloadPath); } catch { }
+                try { if (System.IO.File.Exists(tempDownloadPath)) System.IO.File.Delete(tempDownloadPath); } catch { }
                 // Once the move has succeeded the temp path no longer exists, so the cleanup only
                 // matters for failures during the download.
                 throw new Exception("Download Base Reports failed.", ex);

@@ -1210,7 +1210,7 @@ public class MyBriefcase : UserControl
                         SaveFileDialog1.FilterIndex = 2;
                         SaveFileDialog1.RestoreDirectory = true;
                         if (SaveFileDialog1.ShowDialog(this) == DialogResult.OK)
-                            File.Copy(currentdoc.Path, SaveFileDialog1.FileName);
+                            System.IO.File.Copy(currentdoc.Path, SaveFileDialog1.FileName);
                     }
                     else if (currentdoc.BriefcaseDocumentID > 0)
                     {
@@ -1781,7 +1781,7 @@ public class MyBriefcase : UserControl
                     ContextMenu1.MenuItems[6].Visible = true;
                     // "Post changes" is shown only when a local copy named after DocumentName
                     // exists in the documents folder.
-                    if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + d.DocumentName))
+                    if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + d.DocumentName))
                     {
                         ContextMenu1.MenuItems[5].Visible = true;
                     }

@@ -503,7 +503,7 @@ namespace mirevik
                 // field.
                 CloseFlyouts();
 
-                pendingDashboardXml = File.ReadAllText(openFileDialog.FileName);
+                pendingDashboardXml = System.IO.File.ReadAllText(openFileDialog.FileName);
 
                 lblDashSettingsDescription.Text = "Name this dashboard and choose whether it should be limited to managed salespeople.";
                 // The file name without its extension is offered as the dashboard name.
@@ -632,7 +632,7 @@ namespace mirevik
                     // connection details from this installation.
                     var updatedContent = RemoveConnectionStringInfo(selectedDashboard.DashXml);
 
-                    File.WriteAllText(savePath, updatedContent);
+                    System.IO.File.WriteAllText(savePath, updatedContent);
 
                     XtraMessageBox.Show($"Dashboard '{selectedDashboard.DashName}' has been saved to {savePath}.",
                         "Download Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -722,7 +722,7 @@ namespace mirevik
                     var pending = new PendingMPSUpload
                     {
                         DashName = dashboardName,
-                        DashXml = File.ReadAllText(fileName),
+                        DashXml = System.IO.File.ReadAllText(fileName),
                         IsUpdate = existingDash != null
                     };
 

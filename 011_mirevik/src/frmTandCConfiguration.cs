@@ -653,8 +653,8 @@ namespace mirevik
                         {
                             // Removes the file written so far, so a failed copy does not leave a
                             // partial document behind.
-                            if (File.Exists(fullPath))
-                                File.Delete(fullPath);
+                            if (System.IO.File.Exists(fullPath))
+                                System.IO.File.Delete(fullPath);
                         }
                         catch
                         {
