@@ -19,7 +19,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using jalvoTec.BusinessAccess;
 using jalvoTec.BusinessObjects;
 namespace mirevik.NewAnalysis
 {

@@ -13,7 +13,6 @@ using mirevik.Grid_Template;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using jalvoTec.ViewModels;
 
 namespace mirevik.NewAnalysis
 {

@@ -14,8 +14,6 @@ using Microsoft.EntityFrameworkCore;
 using jalvoTec;
 using jalvoTec.Repositories;
 
-using mirevikWin.Forms;
-using mirevikWin.Includes;
 
 namespace mirevik.Integrations.OFDA;
 

@@ -23,17 +23,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using Microsoft.EntityFrameworkCore;
-using mirevik.Company;
 using mirevik.Integrations;
 using mirevik.Integrations.WebServices;
 using mirevik.Project.Modules.Acks___Costing;
-using mirevik.Project.Modules.Costing;
-using mirevik.Support;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using ShellBrowser.Extensions;
-using jalvoTec.Repositories.Company;
 
 namespace mirevik.Integrations.WebServices
 {

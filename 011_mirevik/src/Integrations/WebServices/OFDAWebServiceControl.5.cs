@@ -2,7 +2,6 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout.Events;
-using mirevik.Integrations.Kinetic;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.OFDA.Version04_00_01;

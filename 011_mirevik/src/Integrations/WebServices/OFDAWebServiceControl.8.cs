@@ -11,7 +11,6 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.OFDA.Version04_00_01;
 using Microsoft.EntityFrameworkCore;
 using System.Windows.Forms;
-using mirevik.Integrations.Properties;
 
 namespace mirevik.Integrations.WebServices;
 

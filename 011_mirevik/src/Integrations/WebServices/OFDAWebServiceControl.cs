@@ -17,10 +17,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using mirevik.Integrations.WebServices.OrderSettings;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DataHelpers;
 
 namespace mirevik.Integrations.WebServices
 {

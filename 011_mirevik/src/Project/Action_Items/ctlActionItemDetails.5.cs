@@ -1,15 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using mirevik.DataAccess;
-using mirevik.DataAccess.Repositories;
-using mirevik.Global.CustomControls;
-using mirevik.Lists.BusinessObjects;
-using mirevik.Models.Communication;
-using mirevik.Project.BusinessObjects;
-using mirevik.Project.CommunicationHelpers;
-using mirevik.Project.Financial;
-using mirevik.Project.Lien_Tracking;
-using mirevik.Try_catch_handling;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

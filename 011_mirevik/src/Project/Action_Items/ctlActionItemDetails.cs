@@ -12,7 +12,6 @@ using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Rulez;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

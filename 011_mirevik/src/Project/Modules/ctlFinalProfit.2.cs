@@ -5,8 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSplashScreen;
-using mirevik.Modules;
-using mirevik.Imaging;
 using jalvoTec.Repositories;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
@@ -19,14 +17,11 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using static mirevik.Global.Globals;
 using static mirevik.Global.TimeClockUtils;
-using mirevik.Global;
 using static mirevik.AttachFile;
 using mirevik.Project;
-using jalvoTec.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using static mirevik.Global.QBPosting;
 using static jalvoTec.Utils.DB;
-using mirevikCore;
 using static mirevikCore.Globals;
 
 namespace mirevik.Project.Modules

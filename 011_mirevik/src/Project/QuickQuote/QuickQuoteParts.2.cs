@@ -19,13 +19,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using mirevik.Project.EditForms;
-using mirevik.Updates.Infragistics.WinGrid;
-using mirevik.Updates.Infragistics.Win.ControlUtilities;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
-using mirevik.Project.ListEdit;
 
 
 namespace mirevik.Project.QuickQuote

@@ -1,16 +1,11 @@
 using DevExpress.XtraEditors;
 using System;
-using ShellBrowser;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 using DevExpress.XtraSpellChecker.Native;
-using mirevik.Project.PartsChecklist;
 using static mirevik.Project.Utility.Shared;
-using mirevik.Utility;
 using DevExpress.XtraTreeList.Filtering;
-using mirevik.Update;
 using DevExpress.XtraPdfViewer;
-using mirevik.Dashboard;
 using jalvoTec.BusinessObjects;
 using System.Threading.Tasks;
 using jalvoTec;

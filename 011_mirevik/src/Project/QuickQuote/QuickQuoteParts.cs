@@ -21,7 +21,6 @@ using DevExpress.XtraSpellChecker;
 
 
 using mirevik.Grid_Template;
-using mirevik.BarcodeLib;
 using mirevik.CustomizableLayoutControl;
 
 using jalvoTec;

@@ -5,13 +5,11 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
-using emanage.ProgressBar;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec.Repositories;
 using jalvoTec.BusinessObjects;
 using jalvoTec;
-using jalvoTec.vModels;
 using DevExpress.Utils;	
 using DataAccess = jalvoTec.BusinessObjects;
 namespace mirevik.Project.QuickQuote

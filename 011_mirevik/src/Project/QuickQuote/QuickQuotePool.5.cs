@@ -7,17 +7,11 @@ using DevExpress.XtraBars;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using em.DataAccess.Client;
-using em7.DataAccess.Client;
 using D = em.DataAccess.Client.MainDAO;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
-using em.DataAccess.Functions.AddressLabel;
-using em.DataAccess.BusinessObjects;
-using em.DataAccess.Functions.GMBR;
 using DevExpress.XtraBars.Ribbon;
-using em.DataAccess.Functions.Common;
 
 namespace mirevik.Project.QuickQuote
 {

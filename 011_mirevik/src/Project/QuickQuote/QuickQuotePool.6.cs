@@ -1,7 +1,4 @@
 using DevExpress.XtraEditors.Controls;
-using emanage.Common;
-using mirevik.Project.Finance;
-using emanage.QuickQuote;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

@@ -1,13 +1,6 @@
-using emanage.Data;
-using emanage.Data.BusinessObjects;
-using emanage.Properties;
-using emanage.Security;
-using emanage.Services;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Services;
-using emanageSecurity;
-using ShellBrowser.Core;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;

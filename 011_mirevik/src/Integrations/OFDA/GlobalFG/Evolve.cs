@@ -6,13 +6,11 @@ using Newtonsoft.Json;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Helpers;
 using jalvoTec.Services;
-using emanage.Security;
 using System.Windows.Forms;
 using mirevik.Updates;
 using DevExpress.XtraRichEdit.API.Native;
 using jalvoTec;
 using System.Runtime.CompilerServices;
-using TwoFactorAuth.Net;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace mirevik.Integrations.OFDA.GlobalFG

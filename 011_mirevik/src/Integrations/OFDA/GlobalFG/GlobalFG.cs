@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.Threading.Tasks;
-using mirevik.Integrations.OFDA.Abstract;
 using mirevik.Project.Modules.Acks___Costing;
 using jalvoTec;
 using jalvoTec.BusinessObjects;

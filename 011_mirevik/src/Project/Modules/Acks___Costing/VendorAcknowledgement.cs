@@ -13,7 +13,6 @@ using mirevik.Grid_Template;
 using mirevik.CustomizableLayoutControl;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using jalvoTec.Views;
 using mirevik.Project.Modules;
 using System;
 using System.Collections;

@@ -1,6 +1,3 @@
-using mirevik.Core;
-using jalvoTec.Reporting;
-using jalvoTec.Enums;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using System;
@@ -14,12 +11,9 @@ using Infragistics.Win;
 using DevExpress.Utils;
 using jalvoTec.Repositories;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevik.ToolTips;
-using jalvoTec.CustomUserControls.PDFViewer;
 using DevExpress.XtraPdfViewer;
 using DevExpress.XtraPdfViewer.Bookmarks;
 using System.Collections;
-using mirevik.Final_Bill;
 using ViewTypes = DevExpress.XtraGrid.Views.Grid.ViewTypes;
 using DevExpress.Utils.Editors;
 

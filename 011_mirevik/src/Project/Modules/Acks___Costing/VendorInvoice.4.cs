@@ -1,9 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using mirevik.Project.Modules.Acks___Costing.Controls;
-using mirevik.Project.Properties;
-using mirevik.Project.Utilities;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

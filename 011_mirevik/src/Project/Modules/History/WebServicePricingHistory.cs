@@ -1,7 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using emanage.Grid;
-using emanage.QuoteNumberGenerator;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
