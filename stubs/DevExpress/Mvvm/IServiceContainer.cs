@@ -5,5 +5,6 @@ namespace DevExpress.Mvvm
     {
         void RegisterService(object service);
         T GetService<T>(ServiceSearchMode searchMode) where T : class;
+        void RegisterService(object service, bool yieldToParent);
     }
 }

@@ -10,5 +10,7 @@ namespace DevExpress.Mvvm
         public static IServiceContainer Default { get; set; } = new ServiceContainer();
         public void RegisterService(object service) { if (service != null) services.Insert(0, service); }
         public T GetService<T>(ServiceSearchMode searchMode) where T : class => services.OfType<T>().FirstOrDefault();
+        /// <summary>One container here, with no parent to yield to: the service is registered as it is.</summary>
+        public void RegisterService(object service, bool yieldToParent) { RegisterService(service); }
     }
 }

@@ -11,5 +11,5 @@ namespace DevExpress.Utils
     public enum BeakPanelBeakLocation
     {
         Right,
-    }
+Top    }
 }

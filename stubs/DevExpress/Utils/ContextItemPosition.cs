@@ -6,5 +6,5 @@ namespace DevExpress.Utils
     public enum ContextItemPosition
     {
         Far
-    }
+,End    }
 }

@@ -7,5 +7,5 @@ namespace DevExpress.Utils
     {
         Hidden,
         Visible
-    }
+,Auto    }
 }

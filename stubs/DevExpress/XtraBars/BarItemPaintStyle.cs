@@ -6,5 +6,5 @@ namespace DevExpress.XtraBars
     public enum BarItemPaintStyle
     {
         CaptionGlyph
-,Standard,Caption    }
+,Standard,Caption    ,CaptionInMenu}
 }

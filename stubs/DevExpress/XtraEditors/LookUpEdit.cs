@@ -25,5 +25,6 @@ namespace DevExpress.XtraEditors
         protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
         protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
+        public event EventHandler BeforePopup;
     }
 }

@@ -4,5 +4,5 @@ namespace DevExpress.XtraEditors
     public enum ShowNullValuePromptOptions
     {
         Default, EditorFocused, EmptyValue, NullValue
-    }
+,EditorActiveAndFocused = 8    }
 }

@@ -11,5 +11,5 @@ namespace DevExpress.XtraGrid
     public enum ColumnSortMode
     {
         DisplayText,
-    }
+Custom    }
 }

@@ -11,5 +11,5 @@ namespace DevExpress.XtraLayout
     {
         OnlyAdjacentControls,
         AllItems
-    }
+,Default    }
 }

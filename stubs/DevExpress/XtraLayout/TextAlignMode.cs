@@ -7,5 +7,5 @@ namespace DevExpress.XtraLayout
     {
         AlignInGroups,
         AlignInLayoutControl
-,AutoSize    }
+,AutoSize    ,CustomSize}
 }

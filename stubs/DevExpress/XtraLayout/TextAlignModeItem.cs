@@ -11,5 +11,5 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem
     {
         CustomSize,
-AutoSize    }
+AutoSize    ,UseParentOptions}
 }

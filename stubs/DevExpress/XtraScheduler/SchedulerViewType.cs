@@ -11,5 +11,5 @@ namespace DevExpress.XtraScheduler
     public enum SchedulerViewType
     {
         FullWeek,
-    }
+Timeline    }
 }

@@ -17,5 +17,5 @@ namespace Infragistics.Win
     WindowsVista,
     DragBothSides,
     MoveGrab
-}
+,DimpleBottomRight,Native,SizingGripAndWindowCorners,SoftEdge}
 }

@@ -9,5 +9,5 @@ namespace Infragistics.Win
     ScenicRibbon,
     StandardAllowEdit,
     VisualStudio2005
-}
+,FlatBorder,FlatBorderless,Office2010,StandardAdjustBorders,StandardAlternate,WindowsVista}
 }

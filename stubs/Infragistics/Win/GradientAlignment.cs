@@ -4,5 +4,5 @@ namespace Infragistics.Win
     public enum GradientAlignment
     {
         Default, Element
-    }
+,Container    }
 }

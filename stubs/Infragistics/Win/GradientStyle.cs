@@ -8,5 +8,5 @@ namespace Infragistics.Win
     Horizontal,
     Vertical,
     Elliptical
-}
+,ForwardDiagonal}
 }

@@ -12,5 +12,5 @@ namespace Infragistics.Win
     EllipsisCharacterWithLineLimit,
     EllipsisRight,
     Character
-}
+,EndEllipsis}
 }

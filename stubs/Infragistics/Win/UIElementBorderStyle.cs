@@ -20,5 +20,5 @@ namespace Infragistics.Win
     Dashed,
     Raised,
     TwoColor
-}
+,Rounded2,Rounded4Thick,WindowsXPExplorerBar,WindowsXPExplorerBarContainer}
 }

@@ -21,5 +21,5 @@ namespace Infragistics.Win
     WindowsXPCommandButton,
     Borderless,
     FlatBorder
-}
+,Button3D,ButtonSoft,FlatButton,NoUI,Office2010Button,VisualStudio2005Button}
 }

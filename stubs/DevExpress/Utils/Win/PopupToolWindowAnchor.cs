@@ -13,5 +13,5 @@ namespace DevExpress.Utils.Win
         TopRight,
         BottomRight,
         Left,
-    }
+Right,TopLeft    }
 }

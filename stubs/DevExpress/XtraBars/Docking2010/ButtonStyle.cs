@@ -4,5 +4,5 @@ namespace DevExpress.XtraBars.Docking2010
     public enum ButtonStyle
     {
         Default, PushButton
-    }
+,CheckButton    }
 }

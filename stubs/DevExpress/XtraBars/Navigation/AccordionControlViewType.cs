@@ -6,5 +6,5 @@ namespace DevExpress.XtraBars.Navigation
     public enum AccordionControlViewType
     {
         HamburgerMenu
-,Standard,ExplorerBar    }
+,Standard,ExplorerBar    ,SideBar}
 }

@@ -12,5 +12,5 @@ namespace DevExpress.XtraBars.Navigation
         Default,
         Content,
         FitToScreen
-    }
+,Maximum    }
 }

@@ -6,5 +6,5 @@ namespace DevExpress.XtraBars.Navigation
         Default,
         TouchOverlap,
         Hide
-,Touch    }
+,Touch    ,Auto,Fluent,Hidden,Show,TouchUI}
 }

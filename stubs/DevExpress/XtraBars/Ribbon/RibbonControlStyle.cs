@@ -12,5 +12,5 @@ namespace DevExpress.XtraBars.Ribbon
         Office2022,
         TabletOfficeEx,
         TabletOfficeSlim,
-Office2010,OfficeUniversal    }
+Office2010,OfficeUniversal    ,MultipleRow,TabletOfficeClassic,TabletOfficeOBA,TabletOfficeOffice365,TabletOfficeRibbonReduced}
 }

@@ -6,5 +6,5 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonPageGroupItemsLayout
     {
         ThreeRows
-,TwoRows    }
+,TwoRows    ,Flow,OneRow}
 }

@@ -4,5 +4,5 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonQuickAccessToolbarLocation
     {
         Default, Hidden
-,Below    }
+,Below    ,BelowRibbon}
 }

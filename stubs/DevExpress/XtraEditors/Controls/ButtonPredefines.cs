@@ -10,5 +10,5 @@ namespace DevExpress.XtraEditors.Controls
         Clear,
         DropDown,
         Plus,
-    }
+OK,Redo,Right,Up    }
 }

@@ -4,5 +4,5 @@ namespace DevExpress.XtraEditors.Controls
     public enum StyleIndeterminate
     {
         Inactive, Unchecked
-    }
+,Checked,Grayed    }
 }

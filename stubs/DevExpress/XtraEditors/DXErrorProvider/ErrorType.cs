@@ -4,5 +4,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public enum ErrorType
     {
         None, Default, Critical
-,Warning    }
+,Warning    ,Information}
 }

@@ -13,5 +13,5 @@ namespace Infragistics.Win.Misc
         Rectangular3D,
         RectangularRounded,
         RoundedSoftFlat
-    }
+,HeaderDoubleSolid    }
 }

@@ -14,5 +14,5 @@ namespace Infragistics.Win.Misc
     BottomOutsideBorder,
     LeftInsideBorder,
     LeftTop
-}
+,TopRight}
 }

@@ -7,5 +7,5 @@ namespace Infragistics.Win.Printing
     Default,
     Both,
     XofY
-}
+,AsFraction,CurrentNumberOfTotal}
 }

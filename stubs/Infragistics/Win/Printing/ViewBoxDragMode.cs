@@ -7,5 +7,5 @@ namespace Infragistics.Win.Printing
     ShiftKeyOnly,
     Manual,
     ScrollOnlyOnDrag
-}
+,DragWithoutClick,VisibleSideFirst}
 }

@@ -5,5 +5,5 @@ namespace Infragistics.Win.Printing
 {
     PageWidth,
     FitWholePage
-}
+,Normal,Page}
 }

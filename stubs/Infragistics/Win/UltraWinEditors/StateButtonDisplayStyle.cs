@@ -9,5 +9,5 @@ namespace Infragistics.Win.UltraWinEditors
     OSStateButton,
     ImageAndText,
     None
-}
+,Image}
 }

@@ -4,5 +4,5 @@ namespace Infragistics.Win.UltraWinForm
     public enum UltraFormStyle
     {
         Default, Office2007, Office2010, Office2013, Windows8
-    }
+,OfficeCompatible,OfficeWhiteOnBlack    }
 }

@@ -4,5 +4,5 @@ namespace Infragistics.Win.UltraWinGrid
     public enum Activation
     {
         AllowEdit, NoEdit
-    }
+,Disabled    }
 }

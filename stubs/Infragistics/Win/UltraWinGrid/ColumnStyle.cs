@@ -8,5 +8,5 @@ namespace Infragistics.Win.UltraWinGrid
     DropDownList,
     ImageWithShadow,
     DropDownValidate
-}
+,Image,Integer,TriStateCheckBox}
 }

@@ -4,5 +4,5 @@ namespace Infragistics.Win.UltraWinGrid
     public enum GroupBySummaryDisplayStyle
     {
         Default, SummaryCellsAlwaysBelowDescription
-    }
+,SummaryCells,Text    }
 }

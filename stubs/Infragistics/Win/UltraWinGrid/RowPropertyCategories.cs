@@ -14,5 +14,5 @@ namespace Infragistics.Win.UltraWinGrid
     EditingConstraints,
     RowState,
     SizingConstraints
-}
+,CalculatedBackColor,CalculatedBorderColor,CalculatedBorderSides,CalculatedFont,CalculatedForeColor,CalculatedHeight}
 }

@@ -4,5 +4,5 @@ namespace Infragistics.Win.UltraWinGrid
     public enum RowSizing
     {
         Default, AutoFree, Free, Sychronized
-    }
+,AutoFixed    }
 }

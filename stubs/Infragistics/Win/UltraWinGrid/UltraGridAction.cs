@@ -15,5 +15,5 @@ namespace Infragistics.Win.UltraWinGrid
     Copy,
     NextCell,
     PrevCell
-}
+,PasteSpecial}
 }

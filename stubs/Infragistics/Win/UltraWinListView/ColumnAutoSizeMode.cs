@@ -14,5 +14,5 @@ public enum ColumnAutoSizeMode
     HeaderAndItems = 0,
     AllItems,
     VisibleItems
-}
+,AllItemsInView,Header}
 }

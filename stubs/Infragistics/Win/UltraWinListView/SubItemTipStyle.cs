@@ -9,5 +9,5 @@ namespace Infragistics.Win.UltraWinListView
     ShowCustomTip,
     Show,
     ShowTruncatedText
-}
+,ShowAll}
 }

@@ -9,5 +9,5 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     Double,
     String,
     TreatAsNumber
-}
+,NumericString}
 }

@@ -11,5 +11,5 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         NoGrouping,
         DateWithinOwner
-    }
+,OwnerWithinDate    }
 }

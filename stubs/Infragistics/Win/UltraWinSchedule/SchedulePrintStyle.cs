@@ -16,5 +16,5 @@ namespace Infragistics.Win.UltraWinSchedule
         CalendarDetails,
         Memo,
         Yearly
-    }
+,Day,Month,Week    }
 }

@@ -21,5 +21,5 @@ namespace Infragistics.Win.UltraWinSchedule
         Minutes20,
         Minutes30,
         Minutes60
-    }
+,FifteenMinutes,FiveMinutes,FourMinutes,OneMinute,SixMinutes,SixtyMinutes,TenMinutes,ThirtyMinutes,ThreeMinutes,TwelveMinutes,TwentyMinutes,TwoMinutes    }
 }

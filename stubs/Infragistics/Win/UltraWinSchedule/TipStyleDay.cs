@@ -11,5 +11,5 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         None,
         IdleDuration
-    }
+,Custom,Normal    }
 }

@@ -11,5 +11,5 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         Standard,
         Office
-    }
+,Office2007    }
 }

@@ -11,5 +11,5 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         FiveDay,
         SevenDay
-    }
+,Horizontal,Vertical    }
 }

@@ -8,5 +8,5 @@ namespace Infragistics.Win.UltraWinScrollBar
     ThumbTracking,
     ByPixel,
     PagesOnly
-}
+,Normal,Thumb}
 }

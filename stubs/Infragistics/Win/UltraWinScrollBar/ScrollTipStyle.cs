@@ -8,5 +8,5 @@ namespace Infragistics.Win.UltraWinScrollBar
     TipOnly,
     ShowButtonTooltipsIfAvailable,
     Standard
-}
+,Page,ShowPageNumbersOnly}
 }

@@ -9,5 +9,5 @@ namespace Infragistics.Win.UltraWinTabControl
     Wizard,
     Office2010ribbonDarked,
     VisualStudio2005
-}
+,VisualStudio2012}
 }

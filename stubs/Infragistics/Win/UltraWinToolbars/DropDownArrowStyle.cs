@@ -10,5 +10,5 @@ namespace Infragistics.Win.UltraWinToolbars
     DropDown,
     None,
     Split
-}
+,DropDownList,Flexible,SplitButton,SplitDropDown,ToolSetting,Visible}
 }

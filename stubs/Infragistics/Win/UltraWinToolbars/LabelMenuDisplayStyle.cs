@@ -6,5 +6,5 @@ namespace Infragistics.Win.UltraWinToolbars
     Default,
     Header,
     Normal
-}
+,LabelOnly}
 }

@@ -9,5 +9,5 @@ namespace Infragistics.Win.UltraWinToolbars
     AllowAltClickToolDragging,
     AllowCustomizeDialog,
     AllowImageEditing
-}
+,AllContextMenus,AllowDockAnywhere,AllowHiding,AllowShowInShortList}
 }

@@ -4,5 +4,5 @@ namespace Infragistics.Win.UltraWinToolbars
     public enum StateButtonMenuDisplayStyle
     {
         Default, DisplayToolImage
-    }
+,DisplayCheckmark    }
 }

@@ -11,5 +11,5 @@ namespace Infragistics.Win.UltraWinToolbars
     public enum TabItemAreaDisplayStyle
     {
         Left,
-    }
+AutoHide,FillEntireAreaEqually,Ribbon    }
 }

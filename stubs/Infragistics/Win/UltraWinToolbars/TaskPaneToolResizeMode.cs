@@ -12,5 +12,5 @@ namespace Infragistics.Win.UltraWinToolbars
         Default,
         FixedSize,
         AutoSize
-    }
+,Horizontal    }
 }

@@ -10,5 +10,5 @@ namespace Infragistics.Win.UltraWinToolbars
     Office2013,
     WindowsXP,
     VisualStudio2005
-}
+,Office2010Silver,WindowsXPExplorerBar}
 }

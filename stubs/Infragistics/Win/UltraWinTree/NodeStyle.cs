@@ -7,5 +7,5 @@ namespace Infragistics.Win.UltraWinTree
     {
         CheckBox,
         Default
-    }
+,ExtendedCheckBox    }
 }

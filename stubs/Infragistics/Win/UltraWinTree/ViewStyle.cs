@@ -12,5 +12,5 @@ namespace Infragistics.Win.UltraWinTree
     {
         VisualStudio2005,
         Standard,
-    }
+Office2007    }
 }

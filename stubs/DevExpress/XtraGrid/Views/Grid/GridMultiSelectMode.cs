@@ -6,5 +6,5 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridMultiSelectMode
     {
         CheckBoxRowSelect
-    }
+,RowSelect    }
 }

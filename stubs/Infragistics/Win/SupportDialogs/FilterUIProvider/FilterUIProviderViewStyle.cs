@@ -6,5 +6,5 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
     Default,
     Office2013,
     VisualStudio2005
-}
+,Outlook}
 }

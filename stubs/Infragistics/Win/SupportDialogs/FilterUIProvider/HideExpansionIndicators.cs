@@ -4,5 +4,5 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
     public enum HideExpansionIndicators
     {
         None, All
-    }
+,Multiselect    }
 }

@@ -11,5 +11,5 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public enum GridHitTest
     {
         RowIndicator,
-    }
+EmptyRow,Row    }
 }

@@ -1,0 +1,31 @@
+// Stand-in for DevExpress's TabPane (DevExpress is not served): a Panel showing one of its pages at a time; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Navigation
+{
+    public class TabPane : Panel
+    {
+        public TabPane() { Pages = new NavigationPageCollection(this); }
+        public NavigationPageCollection Pages { get; }
+        private NavigationPageBase selectedPage;
+        public event EventHandler SelectedPageChanged;
+        public NavigationPageBase SelectedPage
+        {
+            get => selectedPage;
+            set
+            {
+                if (selectedPage == value) return;
+                selectedPage = value;
+                foreach (var page in Pages) page.Visible = page == value;
+                SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+        public int SelectedPageIndex { get => selectedPage == null ? -1 : Pages.IndexOf(selectedPage); set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; }
+        public DevExpress.Utils.Animation.Transitions TransitionType { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress's StandaloneBarDockControl (DevExpress is not served): a Panel that holds a toolbar wherever it is placed; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class StandaloneBarDockControl : Panel
+    {
+        public object Manager { get; set; }
+        public bool CausesValidation { get; set; }
+        public bool AutoSize { get; set; }
+    }
+}

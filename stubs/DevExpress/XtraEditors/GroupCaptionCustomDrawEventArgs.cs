@@ -1,0 +1,18 @@
+// Stand-in for DevExpress's GroupCaptionCustomDrawEventArgs (DevExpress is not served): a group caption being drawn; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class GroupCaptionCustomDrawEventArgs : EventArgs
+    {
+        public GroupCaptionCustomDrawEventArgs(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { Cache = cache; Bounds = bounds; }
+        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; }
+        public Rectangle Bounds { get; }
+        public bool Handled { get; set; }
+    }
+}
