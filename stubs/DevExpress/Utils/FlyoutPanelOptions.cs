@@ -15,5 +15,6 @@ namespace DevExpress.Utils
         public Point Location { get; set; }
         public int HorzIndent { get; set; }
         public int VertIndent { get; set; }
+        public DevExpress.Utils.Win.PopupToolWindowAnimation AnimationType { get; set; }
     }
 }

@@ -13,5 +13,6 @@ namespace DevExpress.Utils
     public class SuperToolTip
     {
         public DevExpress.Utils.ToolTipItemCollection Items { get; } = new DevExpress.Utils.ToolTipItemCollection();
+        public bool FixedTooltipWidth { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace DevExpress.Utils
     {
         None,
         Information,
-        Hand
+        Hand,
+        Question,
     }
 }

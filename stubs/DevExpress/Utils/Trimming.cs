@@ -5,5 +5,7 @@ namespace DevExpress.Utils
     {
         Default, Character,
         EllipsisCharacter,
-Word    }
+Word,
+        EllipsisWord,
+    }
 }

@@ -35,5 +35,6 @@ namespace DevExpress.XtraEditors
             protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); edit.Enabled = Enabled; }
         }
         public bool ReadOnly { get; set; }
+        public event DevExpress.XtraEditors.Controls.QueryCheckStateByValueEventHandler QueryCheckStateByValue;
     }
 }

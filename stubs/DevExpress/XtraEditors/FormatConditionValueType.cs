@@ -5,6 +5,6 @@ namespace DevExpress.XtraEditors
 {
     public enum FormatConditionValueType
     {
-        Number
+        Number, Automatic
     }
 }

@@ -6,5 +6,7 @@ namespace DevExpress.XtraEditors
         Default,
         MiddleRight,
         TopRight
-,MiddleLeft    }
+,MiddleLeft,
+        TopLeft,
+    }
 }

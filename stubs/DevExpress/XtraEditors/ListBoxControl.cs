@@ -13,5 +13,8 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
         public object GetItemValue(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
         public void UnSelectAll() => ClearSelected();
+        public Size CalcBestSize() { int width = 0; foreach (var item in Items) width = Math.Max(width, TextRenderer.MeasureText(GetItemText(item), Font).Width); return new Size(width + SystemInformation.VerticalScrollBarWidth + 8, ItemHeight * Math.Max(1, Items.Count) + 4); }
+        public bool HotTrackItems { get; set; }
+        public HotTrackSelectMode HotTrackSelectMode { get; set; }
     }
 }

@@ -26,5 +26,8 @@ namespace DevExpress.XtraEditors
         protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
         public event EventHandler BeforePopup;
+        public bool IsPopupOpen { get; private set; }
+        public void ShowPopup() { BeforePopup?.Invoke(this, EventArgs.Empty); IsPopupOpen = true; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
     }
 }

@@ -18,5 +18,6 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public DevExpress.XtraEditors.MemoEditLayoutControlAutoHeightMode LayoutControlAutoHeightMode { get; set; }
         public MemoEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit()) { Multiline = true; }
+        public Size CalcBestSize() { Size text = TextRenderer.MeasureText(Text ?? "", Font, new Size(Math.Max(1, Width), 0), TextFormatFlags.WordBreak); return new Size(text.Width + 8, text.Height + 8); }
     }
 }

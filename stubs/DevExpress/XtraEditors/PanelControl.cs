@@ -14,5 +14,6 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public void AddControl(Control control) => Controls.Add(control);
     }
 }

@@ -12,5 +12,9 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit();
         public PopupContainerEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit()) { }
+        public bool IsPopupOpen { get; private set; }
+        public event EventHandler Popup;
+        public void ShowPopup() { IsPopupOpen = true; Popup?.Invoke(this, EventArgs.Empty); }
+        public void ClosePopup() => IsPopupOpen = false;
     }
 }

@@ -26,5 +26,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public DevExpress.Utils.ToolTipAnchor ToolTipAnchor { get; set; }
+        public DevExpress.XtraEditors.Controls.PaintStyles PaintStyle { get; set; }
     }
 }

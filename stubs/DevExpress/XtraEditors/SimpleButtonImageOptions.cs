@@ -21,5 +21,6 @@ namespace DevExpress.XtraEditors
         public Size SvgImageSize { get; set; }
         public Image Image { get; set; }
         public ImageLocation Location { get; set; }
+        public DevExpress.Utils.SvgImageColorizationMode SvgImageColorizationMode { get; set; }
     }
 }

@@ -27,5 +27,7 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.SplitFixedPanel FixedPanel { get => (DevExpress.XtraEditors.SplitFixedPanel)(int)base.FixedPanel; set => base.FixedPanel = (System.Windows.Forms.FixedPanel)(int)value; }
         public void BeginInit() { }
         public void EndInit() { }
+        public DevExpress.XtraEditors.SplitPanelVisibility PanelVisibility { get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; } }
+        public void SetPanelCollapsed(bool collapsed) { Collapsed = collapsed; if (FixedPanel == SplitFixedPanel.Panel2) Panel2Collapsed = collapsed; else Panel1Collapsed = collapsed; }
     }
 }

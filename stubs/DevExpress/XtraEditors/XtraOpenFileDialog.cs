@@ -18,5 +18,8 @@ namespace DevExpress.XtraEditors
         public DialogResult ShowDialog() => ShowDialog(null);
         public DialogResult ShowDialog(IWin32Window owner) { using (var dialog = new OpenFileDialog { Filter = Filter, Title = Title }) { var result = dialog.ShowDialog(owner); FileName = dialog.FileName; return result; } }
         public bool Multiselect { get; set; }
+        public bool CheckFileExists { get; set; } = true;
+        public bool CheckPathExists { get; set; } = true;
+        public bool ValidateNames { get; set; } = true;
     }
 }

@@ -54,5 +54,7 @@ namespace DevExpress.XtraGrid
                 mainView?.RefreshData();
             }
         }
+        public DevExpress.Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
     }
 }

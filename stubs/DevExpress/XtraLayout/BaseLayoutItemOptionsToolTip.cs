@@ -13,5 +13,6 @@ namespace DevExpress.XtraLayout
         public string ToolTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlString { get; set; }
     }
 }

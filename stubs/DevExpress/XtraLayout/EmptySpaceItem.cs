@@ -21,5 +21,7 @@ namespace DevExpress.XtraLayout
         public System.Drawing.Size MinSize { get; set; }
         public DevExpress.XtraLayout.SizeConstraintsType SizeConstraintsType { get; set; }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
+        public int BestFitWeight { get; set; } = 100;
+        public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
     }
 }

@@ -43,5 +43,18 @@ namespace DevExpress.XtraLayout
         public void RestoreLayoutFromStream(System.IO.MemoryStream p0) { }
         public void SaveLayoutToStream(System.IO.MemoryStream p0) { }
         public DevExpress.XtraLayout.CustomizationModes CustomizationMode { get; set; }
+        /// <summary>Adds a captioned item for the control under the last one, in the root group.</summary>
+        public LayoutControlItem AddItem(string text, Control control)
+        {
+            if (Root == null) Root = new LayoutControlGroup();
+            int top = Controls.Count == 0 ? 0 : Controls.Cast<Control>().Max(c => c.Bottom) + 4;
+            Controls.Add(new Label { Text = text, AutoSize = true, Location = new Point(4, top + 3) });
+            control.Location = new Point(110, top);
+            control.Width = Math.Max(100, Width - 116);
+            Controls.Add(control);
+            var item = new LayoutControlItem(this, control) { Text = text, Parent = Root };
+            Root.Items.Add(item);
+            return item;
+        }
     }
 }

@@ -38,6 +38,10 @@ namespace DevExpress.XtraLayout
         public DevExpress.Utils.AppearanceObject AppearanceGroup { get; set; } = new DevExpress.Utils.AppearanceObject();
         public IEnumerable<LayoutControlItem> AllItems() => Items.SelectMany(i => i is LayoutControlGroup g ? g.AllItems() : i is LayoutControlItem c ? new[] { c } : Enumerable.Empty<LayoutControlItem>());
         public bool IsHidden { get; set; }
-        public OptionsItemText OptionsItemText { get; set; }
+        public OptionsItemTextGroup OptionsItemText { get; } = new OptionsItemTextGroup();
+        public bool AllowDrawBackground { get; set; } = true;
+        public bool AllowTextTruncate { get; set; }
+        public int Height { get => Size.Height; set => Size = new Size(Size.Width, value); }
+        public DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new DevExpress.XtraLayout.BaseLayoutItemOptionsToolTip();
     }
 }

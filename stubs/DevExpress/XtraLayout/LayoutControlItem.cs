@@ -48,5 +48,12 @@ namespace DevExpress.XtraLayout
         public System.Drawing.ContentAlignment ControlAlignment { get; set; }
         public LayoutControlItemOptionsPrint OptionsPrint { get; set; }
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; set; }
+        public event EventHandler Click;
+        public int Height { get => Size.Height; set => Size = new Size(Size.Width, value); }
+        public bool IsHidden { get; set; }
+        public LayoutControlGroup Parent { get; set; }
+        public void RestoreFromCustomization() => IsHidden = false;
+        public void RestoreFromCustomization(BaseLayoutItem baseItem, DevExpress.XtraLayout.Utils.InsertType insertType) { IsHidden = false; Parent = (baseItem as LayoutControlItem)?.Parent ?? Parent; }
+        public bool Visible => !IsHidden && Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
     }
 }

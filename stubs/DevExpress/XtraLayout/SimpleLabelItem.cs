@@ -20,5 +20,6 @@ namespace DevExpress.XtraLayout
         public void Update() { }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
+        public event EventHandler<DevExpress.XtraLayout.ItemCustomDrawEventArgs> CustomDraw;
     }
 }

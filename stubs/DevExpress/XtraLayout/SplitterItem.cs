@@ -17,5 +17,8 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public DevExpress.XtraLayout.SplitterItemResizeMode ResizeMode { get; set; }
+        public DevExpress.XtraLayout.SplitterItemFixedStyles FixedStyle { get; set; }
+        public DevExpress.Utils.DefaultBoolean IsCollapsible { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
     }
 }

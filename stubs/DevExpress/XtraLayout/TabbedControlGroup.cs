@@ -19,5 +19,6 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public void AddTabPage(DevExpress.XtraLayout.LayoutControlGroup arg0) { }
         public string CustomizationFormText { get; set; }
+        public event DevExpress.XtraLayout.LayoutTabPageChangedEventHandler SelectedPageChanged;
     }
 }

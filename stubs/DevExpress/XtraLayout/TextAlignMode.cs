@@ -7,5 +7,7 @@ namespace DevExpress.XtraLayout
     {
         AlignInGroups,
         AlignInLayoutControl
-,AutoSize    ,CustomSize}
+,AutoSize    ,CustomSize,
+        AlignInGroupsRecursive,
+    }
 }

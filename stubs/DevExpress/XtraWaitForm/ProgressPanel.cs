@@ -18,5 +18,9 @@ namespace DevExpress.XtraWaitForm
         public string Caption { get => caption; set { caption = value; Text = caption + Environment.NewLine + description; } }
         public string Description { get => description; set { description = value; Text = caption + Environment.NewLine + description; } }
         public System.Drawing.ContentAlignment ContentAlignment { get; set; }
+        public DevExpress.Utils.Animation.WaitingAnimatorType WaitAnimationType { get; set; }
+        public int RingAnimationDiameter { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        public bool ShowDescription { get; set; } = true;
     }
 }

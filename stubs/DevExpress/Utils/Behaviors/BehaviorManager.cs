@@ -12,5 +12,7 @@ namespace DevExpress.Utils.Behaviors
     {
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
+        readonly Dictionary<object, Behavior[]> behaviors = new Dictionary<object, Behavior[]>();
+        public void SetBehaviors(object target, Behavior[] items) { foreach (var b in items) b.Target = target; behaviors[target] = items; }
     }
 }

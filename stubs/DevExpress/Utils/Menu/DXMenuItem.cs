@@ -20,5 +20,6 @@ namespace DevExpress.Utils.Menu
         public event EventHandler Click;
         public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
         public Image Image { get; set; }
+        public bool Enabled { get; set; } = true;
     }
 }

@@ -5,6 +5,6 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonPageGroupAlignment
     {
-        Far
+        Far, Near
     }
 }

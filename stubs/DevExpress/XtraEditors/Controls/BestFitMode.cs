@@ -3,6 +3,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum BestFitMode
     {
-        None, BestFitResizePopup
+        None, BestFitResizePopup, BestFit
     }
 }

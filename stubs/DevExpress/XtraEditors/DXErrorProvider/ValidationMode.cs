@@ -11,6 +11,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         Default,
         Auto,
-        Manual
+        Manual,
+        SummaryAndModule,
     }
 }

@@ -30,5 +30,15 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get; set; }
         public DevExpress.XtraEditors.ShowNullValuePromptOptions ShowNullValuePrompt { get; set; }
         public Control OwnerEdit { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceFocused { get; } = new DevExpress.Utils.AppearanceObject();
+        public string AccessibleName { get; set; }
+        int updateDepth;
+        public bool IsLockUpdate => updateDepth > 0;
+        public void BeginUpdate() => updateDepth++;
+        public void EndUpdate() { if (updateDepth > 0) updateDepth--; }
+        public event System.Windows.Forms.KeyEventHandler KeyDown;
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler FormatEditValue;
+        public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler ParseEditValue;
     }
 }

@@ -30,5 +30,7 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.HorzAlignment ContentAlignment { get; set; }
         public DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo CreateViewInfo() => new DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo(this);
         public DevExpress.XtraEditors.Drawing.CheckEditPainter CreatePainter() => new DevExpress.XtraEditors.Drawing.CheckEditPainter();
+        public DevExpress.XtraEditors.CheckBoxOptions CheckBoxOptions { get; } = new DevExpress.XtraEditors.CheckBoxOptions();
+        public DevExpress.XtraEditors.CheckEditImageOptions ImageOptions { get; } = new DevExpress.XtraEditors.CheckEditImageOptions();
     }
 }

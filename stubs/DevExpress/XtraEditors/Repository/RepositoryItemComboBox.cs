@@ -37,5 +37,6 @@ namespace DevExpress.XtraEditors.Repository
         public System.Drawing.Size PopupFormMinSize { get; set; }
         public bool SelectAllItemVisible { get; set; }
         public DevExpress.XtraEditors.Controls.ResizeMode PopupResizeMode { get; set; }
+        public DevExpress.XtraEditors.Controls.ShowDropDown ShowDropDown { get; set; }
     }
 }

@@ -21,5 +21,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseReadOnlyAppearance { get; set; }
         public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowYearNavigationButtons { get; set; }
     }
 }

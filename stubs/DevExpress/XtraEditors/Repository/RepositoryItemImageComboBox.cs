@@ -11,5 +11,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         public DevExpress.XtraEditors.Controls.ImageComboBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.ImageComboBoxItemCollection();
+        public object SmallImages { get; set; }
     }
 }

@@ -60,5 +60,7 @@ namespace DevExpress.XtraEditors.Repository
             var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
             return row == null ? null : Member(row, ValueMember);
         }
+        public Size PopupFormMinSize { get; set; }
+        public event DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler ProcessNewValue;
     }
 }

@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public bool ShowMenu { get; set; }
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
+        public string Name { get; set; }
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public int Columns { get; set; }
         public DevExpress.XtraEditors.Controls.RadioGroupItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.RadioGroupItemCollection();
+        public DevExpress.XtraEditors.RadioGroupItemsLayout ItemsLayout { get; set; }
     }
 }

@@ -48,5 +48,12 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View { get; internal set; }
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+        public int AbsoluteIndex { get; set; }
+        public string FieldNameSortGroup { get; set; }
+        public int GroupIndex { get; set; } = -1;
+        public string SearchText { get; set; }
+        public DevExpress.XtraGrid.GridColumnSummaryItem SummaryItem { get; } = new DevExpress.XtraGrid.GridColumnSummaryItem();
+        public string ToolTip { get; set; }
+        public int VisibleWidth => Visible ? Width : 0;
     }
 }

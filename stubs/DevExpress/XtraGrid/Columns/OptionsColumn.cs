@@ -19,5 +19,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool ReadOnly { get; set; }
         public bool ShowCaption { get; set; }
         public bool ShowInCustomizationForm { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; }
+        public bool AllowMove { get; set; } = true;
     }
 }

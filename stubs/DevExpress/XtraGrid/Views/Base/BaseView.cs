@@ -28,6 +28,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void PostEditor() { }
 
+        /// <summary>The editor open in a cell, if any.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; set; }
+
+        public virtual int DataRowCount => RowCount;
+
+        public virtual object GetRow(int rowHandle) => null;
+
         public virtual void RefreshData() => OnDataSourceChanged();
 
         /// <summary>Called when the grid's data source is set or changes.</summary>

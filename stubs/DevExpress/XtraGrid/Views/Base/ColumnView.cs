@@ -40,7 +40,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override int RowCount => Rows.Count;
 
-        public int DataRowCount => Rows.Count;
+        public override int DataRowCount => Rows.Count;
 
         public int SelectedRowsCount => _selected.Count;
 
@@ -79,7 +79,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);
 
-        public object GetRow(int rowHandle) => IsDataRow(rowHandle) ? Rows[rowHandle] : null;
+        public override object GetRow(int rowHandle) => IsDataRow(rowHandle) ? Rows[rowHandle] : null;
 
         public object GetFocusedRow() => GetRow(_focused);
 
@@ -263,5 +263,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CancelEventHandler ShowingEditor;
         public event EventHandler RowCountChanged;
         public event MouseEventHandler MouseUp;
+        public DevExpress.XtraGrid.GridFormatRuleCollection FormatRules { get; } = new DevExpress.XtraGrid.GridFormatRuleCollection();
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) => Convert.ToString(GetRowCellValue(rowHandle, fieldName));
     }
 }

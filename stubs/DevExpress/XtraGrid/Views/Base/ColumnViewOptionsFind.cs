@@ -17,5 +17,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindFilterColumns { get; set; }
         public string FindNullPrompt { get; set; }
         public object Condition { get; set; }
+        public bool ClearFindOnClose { get; set; } = true;
     }
 }

@@ -15,5 +15,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; set; }
         public bool IsForGroupRow { get; set; }
         public object ListSourceRowIndex { get; set; }
+        public bool IsForFilter { get; set; }
     }
 }

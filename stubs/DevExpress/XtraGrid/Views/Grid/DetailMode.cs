@@ -3,6 +3,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum DetailMode
     {
-        Default, Embedded
+        Default, Embedded, TabsWithDetails
     }
 }

@@ -21,5 +21,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool Editable { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridEditingMode EditingMode { get; set; }
         public bool ReadOnly { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowFixedGroups { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowPartialGroups { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowPixelScrolling { get; set; }
     }
 }

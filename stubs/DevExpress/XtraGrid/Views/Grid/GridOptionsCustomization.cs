@@ -16,5 +16,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowGroup { get; set; }
         public bool AllowSort { get; set; }
         public bool AllowRowSizing { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowMergedGrouping { get; set; }
     }
 }

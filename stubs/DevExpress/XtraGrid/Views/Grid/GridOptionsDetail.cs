@@ -16,5 +16,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowDetailTabs { get; set; }
         public bool AllowExpandEmptyDetails { get; set; }
         public DetailMode DetailMode { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.DetailExpandButtonMode SmartDetailExpandButtonMode { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsPrint
     {
         public bool PrintVertLines { get; set; }
+        public bool ExpandAllDetails { get; set; }
+        public bool PrintDetails { get; set; }
     }
 }

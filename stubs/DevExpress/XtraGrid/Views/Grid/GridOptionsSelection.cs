@@ -19,5 +19,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInPrintExport { get; set; }
+        public bool EnableAppearanceHideSelection { get; set; } = true;
+        public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
     }
 }

@@ -20,7 +20,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Grid.GridViewAppearances Appearance { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridViewAppearances();
         DevExpress.XtraGrid.Columns.GridColumnCollection columns;
         public DevExpress.XtraGrid.Columns.GridColumnCollection Columns => columns ?? (columns = new DevExpress.XtraGrid.Columns.GridColumnCollection(this));
-        public DevExpress.XtraGrid.GridFormatRuleCollection FormatRules { get; } = new DevExpress.XtraGrid.GridFormatRuleCollection();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior OptionsBehavior { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization OptionsCustomization { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsDetail OptionsDetail { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsDetail();
@@ -37,7 +36,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public void ClearColumnsFilter() { }
         public void ClearSorting() { }
-        public event DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler CustomDrawGroupRow;
         public event DevExpress.XtraGrid.Views.Base.RowFilterEventHandler CustomRowFilter;
         public event DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler CustomUnboundColumnData;
@@ -80,11 +78,31 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public object AddUnboundColumn() => null;
         public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn { get; set; }
-        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point) => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point };
+        /// <summary>What lies at a point of the grid control: a row (its handle), a column header or empty space.</summary>
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point)
+        {
+            var info = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point, HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.None };
+            var grid = GridControl;
+            if (grid == null) return info;
+            DataGridView.HitTestInfo hit = grid.HitTest(point.X, point.Y);
+            string field = hit.ColumnIndex >= 0 && hit.ColumnIndex < grid.Columns.Count ? grid.Columns[hit.ColumnIndex].DataPropertyName : null;
+            info.Column = string.IsNullOrEmpty(field) ? null : Columns[field];
+            switch (hit.Type)
+            {
+                case DataGridViewHitTestType.Cell:
+                    info.InRow = true; info.RowHandle = hit.RowIndex; info.HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell; break;
+                case DataGridViewHitTestType.RowHeader:
+                    info.InRow = true; info.RowHandle = hit.RowIndex; info.HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator; break;
+                case DataGridViewHitTestType.ColumnHeader:
+                    info.InColumn = true; info.InColumnPanel = true; info.HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Column; break;
+                default:
+                    if (grid.Rows.Count == 0 || point.Y > grid.ColumnHeadersHeight) info.HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.EmptyRow; break;
+            }
+            return info;
+        }
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseMove;
         public event DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; set; }
         public int GetChildRowCount(int rowHandle) => 0;
         public int GetChildRowHandle(int rowHandle, int childIndex) => DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public bool IsEditorFocused { get; set; }
@@ -117,7 +135,50 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => listSourceRowIndex >= 0 && listSourceRowIndex < Rows.Count ? GetRowCellValue(listSourceRowIndex, fieldName) : null;
         public void ClearFindFilter() { }
         public event DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
-        public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
         public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; set; }
+        public event DevExpress.XtraGrid.Views.Grid.RowHeightEventHandler CalcRowHeight;
+        public string ChildGridLevelName { get; set; }
+        public void ClearInHeaderSearchText() { foreach (DevExpress.XtraGrid.Columns.GridColumn column in Columns) column.SearchText = null; }
+        public void CollapseGroupRow(int rowHandle) => SetRowExpanded(rowHandle, false);
+        public void ExpandGroupRow(int rowHandle) => SetRowExpanded(rowHandle, true);
+        public event EventHandler ColumnPositionChanged;
+        public event DevExpress.XtraGrid.Views.Base.ColumnEventHandler ColumnWidthChanged;
+        public int DefaultRelationIndex { get; set; }
+        public void ExpandMasterRow(int rowHandle) => SetMasterRowExpanded(rowHandle, true);
+        public void ExpandMasterRow(int rowHandle, int relationIndex) => SetMasterRowExpanded(rowHandle, true);
+        public bool Focus() => GridControl != null && GridControl.Focus();
+        public event DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public object FocusedRowObject => GetFocusedRow();
+        public object FocusedValue => GetFocusedValue();
+        public event DevExpress.XtraGrid.Views.Grid.FormatRuleGridDataUpdateTriggerEventHandler FormatRuleDataUpdateCustomTrigger;
+        public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(FocusedRowHandle);
+        public string GetGroupRowDisplayText(int rowHandle) => Convert.ToString(GetGroupRowValue(rowHandle));
+        public bool GetMasterRowExpandedEx(int rowHandle, int relationIndex) => false;
+        public int GetParentRowHandle(int rowHandle) => DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public int GetRelationIndex(int rowHandle, string relationName) => -1;
+        readonly HashSet<int> expandedRows = new HashSet<int>();
+        public bool GetRowExpanded(int rowHandle) => expandedRows.Contains(rowHandle);
+        public void SetRowExpanded(int rowHandle, bool expanded) { if (expanded) expandedRows.Add(rowHandle); else expandedRows.Remove(rowHandle); }
+        public int GetVisibleDetailRelationIndex(int rowHandle) => -1;
+        public event EventHandler GotFocus;
+        public event DevExpress.XtraGrid.Views.Base.RowEventHandler GroupRowCollapsed;
+        public event DevExpress.XtraGrid.Views.Base.RowEventHandler GroupRowExpanded;
+        public bool IsFindPanelVisible { get; private set; }
+        public void ShowFindPanel() => IsFindPanelVisible = true;
+        public int LevelIndent { get; set; }
+        public void MakeRowVisible(int rowHandle) { if (IsDataRow(rowHandle) && rowHandle < TopRowIndex) TopRowIndex = rowHandle; }
+        public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationDisplayCaption;
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsFilter OptionsFilter { get; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsFilter();
+        public DevExpress.XtraGrid.Views.Base.BaseView ParentView { get; set; }
+        public int PreviewIndent { get; set; }
+        public void RefreshRowCell(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
+        public event DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler RowCellClick;
+        public int RowHeight { get; set; } = -1;
+        public int RowSeparatorHeight { get; set; }
+        public int SourceRowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public event EventHandler TopRowChanged;
+        int topRowIndex;
+        public int TopRowIndex { get => topRowIndex; set { value = Math.Max(0, Math.Min(value, Math.Max(0, RowCount - 1))); if (value == topRowIndex) return; topRowIndex = value; TopRowChanged?.Invoke(this, EventArgs.Empty); } }
+        public string ViewCaption { get; set; }
     }
 }

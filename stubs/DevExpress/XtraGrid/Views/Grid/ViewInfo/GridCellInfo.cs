@@ -14,5 +14,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public Rectangle CellButtonRect { get; set; }
         public System.Drawing.Rectangle Bounds { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridRowInfo RowInfo { get; set; } = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridRowInfo();
+        public DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo ViewInfo { get; set; }
     }
 }

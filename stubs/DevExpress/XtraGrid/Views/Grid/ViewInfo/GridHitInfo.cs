@@ -20,5 +20,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
         public bool InRow { get; set; }
         public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public bool InDataRow => InRow && RowHandle >= 0;
     }
 }

@@ -11,5 +11,9 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public enum GridHitTest
     {
         RowIndicator,
-EmptyRow,Row    }
+EmptyRow,Row,
+        Column,
+        RowCell,
+        None,
+    }
 }
