@@ -11,5 +11,7 @@ namespace DevExpress.XtraBars.Navigation
     {
         public HeaderElementInfo(HeaderElementType type) { Type = type; }
         public HeaderElementType Type { get; }
+        public HeaderElementAlignment Alignment { get; }
+        public HeaderElementInfo(HeaderElementType type, HeaderElementAlignment alignment) { Type = type; Alignment = alignment; }
     }
 }

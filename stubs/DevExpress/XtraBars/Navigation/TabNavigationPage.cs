@@ -11,5 +11,6 @@ namespace DevExpress.XtraBars.Navigation
     public class TabNavigationPage : NavigationPageBase
     {
 
+        public bool PageVisible { get; set; } = true;
     }
 }

@@ -13,19 +13,26 @@ namespace DevExpress.XtraBars.Navigation
         public TabPane() { Pages = new NavigationPageCollection(this); }
         public NavigationPageCollection Pages { get; }
         private NavigationPageBase selectedPage;
-        public event EventHandler SelectedPageChanged;
+        public event SelectedPageChangedEventHandler SelectedPageChanged;
         public NavigationPageBase SelectedPage
         {
             get => selectedPage;
             set
             {
                 if (selectedPage == value) return;
+                var old = selectedPage;
                 selectedPage = value;
                 foreach (var page in Pages) page.Visible = page == value;
-                SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, value));
             }
         }
         public int SelectedPageIndex { get => selectedPage == null ? -1 : Pages.IndexOf(selectedPage); set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; }
         public DevExpress.Utils.Animation.Transitions TransitionType { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowTransitionAnimation { get; set; }
+        public DevExpress.Utils.StateAppearances AppearanceButton { get; } = new DevExpress.Utils.StateAppearances();
+        public Size RegularSize { get; set; }
+        public DevExpress.XtraEditors.Alignment TabAlignment { get; set; }
+        public DevExpress.Utils.Animation.TransitionAnimationProperties TransitionAnimationProperties { get; } = new DevExpress.Utils.Animation.TransitionAnimationProperties();
+        public DevExpress.Utils.Animation.TransitionManager TransitionManager { get; } = new DevExpress.Utils.Animation.TransitionManager();
     }
 }

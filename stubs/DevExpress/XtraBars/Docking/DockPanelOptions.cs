@@ -1,0 +1,10 @@
+// Stand-in for DevExpress's DockPanelOptions (DevExpress is not served): a dock panel's options; only called members.
+using System;
+
+namespace DevExpress.XtraBars.Docking
+{
+    public class DockPanelOptions
+    {
+        public bool ShowCloseButton { get; set; } = true;
+    }
+}

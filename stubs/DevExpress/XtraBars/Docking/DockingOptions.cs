@@ -1,0 +1,10 @@
+// Stand-in for DevExpress's DockingOptions (DevExpress is not served): a dock manager's options; only called members.
+using System;
+
+namespace DevExpress.XtraBars.Docking
+{
+    public class DockingOptions
+    {
+        public bool ShowCloseButton { get; set; } = true;
+    }
+}
