@@ -24,5 +24,7 @@ namespace DevExpress.Utils
         public Padding ImagePadding { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
         public System.Drawing.Image LargeImage { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object Images { get; set; }
     }
 }

@@ -27,5 +27,6 @@ namespace DevExpress.XtraBars
         public int CaptionToEditorIndent { get; set; }
         object editValue;
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
+        public event DevExpress.XtraBars.ItemClickEventHandler ShownEditor;
     }
 }

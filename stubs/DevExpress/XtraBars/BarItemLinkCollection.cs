@@ -12,9 +12,18 @@ namespace DevExpress.XtraBars
 {
     public class BarItemLinkCollection : List<BarItemLink>
     {
-        public BarItemLink Add(BarItem item) { var link = new BarItemLink { Item = item }; Add(link); return link; }
+        public BarItemLink Add(BarItem item) => Add(item, false);
         public BarItemLink Add(BarItem item, string keyTip) => Add(item);
         public BarItemLink Add(BarItem item, bool beginGroup, string keyTip) => Add(item, beginGroup);
-        public BarItemLink Add(BarItem item, bool beginGroup) { var link = new BarItemLink { Item = item, BeginGroup = beginGroup }; Add(link); return link; }
+        /// <summary>Adds a link to the item (an edit link for an edit item), which the item also lists among its links.</summary>
+        public BarItemLink Add(BarItem item, bool beginGroup)
+        {
+            var link = item is BarEditItem ? new BarEditItemLink() : new BarItemLink();
+            link.Item = item;
+            link.BeginGroup = beginGroup;
+            Add(link);
+            if (item != null && item.Links != this) item.Links.Add(link);
+            return link;
+        }
     }
 }

@@ -16,5 +16,6 @@ namespace DevExpress.XtraBars
         public int MaxItemId { get; set; }
         public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; set; }
     }
 }

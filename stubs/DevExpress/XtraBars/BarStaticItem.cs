@@ -9,5 +9,7 @@ namespace DevExpress.XtraBars
 {
     public class BarStaticItem : BarItem
     {
+        public System.Drawing.StringAlignment TextAlignment { get; set; }
+        public int Width { get; set; }
     }
 }

@@ -21,5 +21,6 @@ namespace DevExpress.XtraBars
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; set; }
+        public object Tag { get; set; }
     }
 }

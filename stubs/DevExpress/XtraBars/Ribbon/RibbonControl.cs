@@ -62,5 +62,6 @@ namespace DevExpress.XtraBars.Ribbon
         }
         public DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         public DevExpress.XtraBars.BarItem SearchEditItem { get; set; } = new DevExpress.XtraBars.BarButtonItem();
+        public DevExpress.XtraBars.Ribbon.ShowPageKeyTipsMode ShowPageKeyTipsMode { get; set; }
     }
 }

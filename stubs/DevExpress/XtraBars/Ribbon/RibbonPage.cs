@@ -17,5 +17,6 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get; set; }
         public string Tag { get; set; }
         public bool Visible { get; set; }
+        public int MergeOrder { get; set; }
     }
 }

@@ -18,5 +18,7 @@ namespace DevExpress.XtraBars.Ribbon
         public string Name { get; set; }
         public string Text { get; set; }
         public bool Visible { get; set; }
+        public bool AllowTextClipping { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean CaptionButtonVisible { get; set; }
     }
 }
