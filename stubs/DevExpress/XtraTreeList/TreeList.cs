@@ -145,6 +145,7 @@ namespace DevExpress.XtraTreeList
                     else
                         Nodes.Add(node);
                 }
+                ApplyNodeStyles();
             }
             finally
             {
@@ -161,6 +162,32 @@ namespace DevExpress.XtraTreeList
                 var node = stack.Pop();
                 yield return node;
                 foreach (var child in node.Nodes.Reverse()) stack.Push(child);
+            }
+        }
+        public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
+        public int FixedLineWidth { get; set; }
+        public int HorzScrollStep { get; set; }
+        public bool LoadingPanelVisible { get; set; }
+        public int MinWidth { get; set; }
+        public int TreeLevelWidth { get => Indent; set => Indent = Math.Max(value, 1); }
+        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+        public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
+        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
+        TreeListOptionsView optionsView;
+        public TreeListOptionsView OptionsView => optionsView ?? (optionsView = new TreeListOptionsView(this));
+        public void UncheckAll() { foreach (var node in AllNodes()) node.Checked = false; }
+        /// <summary>Gives each node the look that NodeCellStyle sets for its first column (font style and colours).</summary>
+        void ApplyNodeStyles()
+        {
+            if (NodeCellStyle == null) return;
+            var column = Columns.FirstOrDefault();
+            foreach (var node in AllNodes())
+            {
+                var e = new GetCustomNodeCellStyleEventArgs(node, column);
+                NodeCellStyle(this, e);
+                if (e.Appearance.FontStyleDelta != FontStyle.Regular) node.ViewNode.NodeFont = new Font(Font, e.Appearance.FontStyleDelta);
+                if (!e.Appearance.ForeColor.IsEmpty) node.ViewNode.ForeColor = e.Appearance.ForeColor;
+                if (!e.Appearance.BackColor.IsEmpty) node.ViewNode.BackColor = e.Appearance.BackColor;
             }
         }
     }

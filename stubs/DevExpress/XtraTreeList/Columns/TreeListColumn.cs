@@ -19,5 +19,6 @@ namespace DevExpress.XtraTreeList.Columns
         public int MinWidth { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceCell { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.XtraTreeList.Columns.TreeListOptionsColumn OptionsColumn { get; } = new DevExpress.XtraTreeList.Columns.TreeListOptionsColumn();
     }
 }
