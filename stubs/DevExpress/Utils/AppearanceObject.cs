@@ -34,6 +34,6 @@ namespace DevExpress.Utils
         public void Reset() { }
         public static object DefaultFont { get; set; }
         public System.Drawing.Color BackColor2 { get; set; }
-        public void FillRectangle(GraphicsCache cache, Rectangle bounds) { using (var brush = new SolidBrush(BackColor)) cache?.Graphics?.FillRectangle(brush, bounds); }
+        public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { using (var brush = new SolidBrush(BackColor)) cache?.Graphics?.FillRectangle(brush, bounds); }
     }
 }

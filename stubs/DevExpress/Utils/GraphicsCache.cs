@@ -1,22 +1,13 @@
-// Stand-in for DevExpress's GraphicsCache (DevExpress is not served): an IDisposable; only called members.
+// Stand-in for DevExpress's GraphicsCache (DevExpress is not served) as earlier stand-ins named it: the one in DevExpress.Utils.Drawing; only called members.
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class GraphicsCache : IDisposable
+    public class GraphicsCache : DevExpress.Utils.Drawing.GraphicsCache
     {
-        public GraphicsCache(Graphics graphics) { Graphics = graphics; }
-        public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
-        public Graphics Graphics { get; }
-        public void Dispose() { }
-        public void DrawString(object p0, System.Drawing.Font p1, object p2, System.Drawing.Rectangle p3, object p4) { }
-        public void FillRectangle(object p0, System.Drawing.Rectangle p1) { }
+        public GraphicsCache(Graphics graphics) : base(graphics) { }
+        public GraphicsCache(PaintEventArgs e) : base(e) { }
     }
 }

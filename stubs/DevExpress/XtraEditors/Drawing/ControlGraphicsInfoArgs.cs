@@ -14,9 +14,9 @@ namespace DevExpress.XtraEditors.Drawing
 {
     public class ControlGraphicsInfoArgs
     {
-        public ControlGraphicsInfoArgs(DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo viewInfo, DevExpress.Utils.GraphicsCache cache, Rectangle bounds) { ViewInfo = viewInfo; Cache = cache; Bounds = bounds; }
+        public ControlGraphicsInfoArgs(DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo viewInfo, DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { ViewInfo = viewInfo; Cache = cache; Bounds = bounds; }
         public DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo ViewInfo { get; }
-        public DevExpress.Utils.GraphicsCache Cache { get; }
+        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; }
         public Rectangle Bounds { get; }
     }
 }

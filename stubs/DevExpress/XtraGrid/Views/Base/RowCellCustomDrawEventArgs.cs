@@ -22,6 +22,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public RowCellCustomDrawEventArgs(int rowHandle, object cell) { RowHandle = rowHandle; Cell = cell; }
         public object Cell { get; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.GraphicsCache Cache => Graphics == null ? null : new DevExpress.Utils.GraphicsCache(Graphics);
+        public DevExpress.Utils.Drawing.GraphicsCache Cache => Graphics == null ? null : new DevExpress.Utils.Drawing.GraphicsCache(Graphics);
     }
 }

@@ -15,6 +15,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Handled { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public System.Drawing.Rectangle Bounds { get; set; }
-        public DevExpress.Utils.GraphicsCache Cache { get; set; }
+        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; set; }
     }
 }
