@@ -17,5 +17,9 @@ namespace DevExpress.LookAndFeel
             public static Color Information => Color.RoyalBlue;
             public static Color DisabledText => SystemColors.GrayText;
         }
+        public static class FillColors
+        {
+            public static Color Primary => SystemColors.Highlight;
+        }
     }
 }
