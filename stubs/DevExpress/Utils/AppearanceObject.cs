@@ -35,5 +35,6 @@ namespace DevExpress.Utils
         public static object DefaultFont { get; set; }
         public System.Drawing.Color BackColor2 { get; set; }
         public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { using (var brush = new SolidBrush(BackColor)) cache?.Graphics?.FillRectangle(brush, bounds); }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
     }
 }

@@ -17,5 +17,6 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
+        public bool HighPriority { get; set; }
     }
 }

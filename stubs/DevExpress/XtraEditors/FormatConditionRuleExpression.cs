@@ -12,5 +12,7 @@ namespace DevExpress.XtraEditors
     {
         public string PredefinedName { get; set; }
         public string Expression { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAnimation { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

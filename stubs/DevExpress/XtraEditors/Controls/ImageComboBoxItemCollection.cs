@@ -11,5 +11,6 @@ namespace DevExpress.XtraEditors.Controls
     public class ImageComboBoxItemCollection : List<ImageComboBoxItem>
     {
         public void AddRange(ImageComboBoxItem[] items) { base.AddRange(items); }
+        public ImageComboBoxItem GetItem(object value) => Find(item => Equals(item.Value, value));
     }
 }

@@ -164,7 +164,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Base.RowEventHandler GroupRowCollapsed;
         public event DevExpress.XtraGrid.Views.Base.RowEventHandler GroupRowExpanded;
         public bool IsFindPanelVisible { get; private set; }
-        public void ShowFindPanel() => IsFindPanelVisible = true;
+        /// <summary>Shows the find panel at the top of the grid (once).</summary>
+        public void ShowFindPanel()
+        {
+            if (IsFindPanelVisible) return;
+            IsFindPanelVisible = true;
+            GridControl?.Controls.Add(new DevExpress.XtraGrid.Controls.FindControl(this));
+        }
         public int LevelIndent { get; set; }
         public void MakeRowVisible(int rowHandle) { if (IsDataRow(rowHandle) && rowHandle < TopRowIndex) TopRowIndex = rowHandle; }
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationDisplayCaption;
