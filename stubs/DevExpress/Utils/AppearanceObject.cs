@@ -36,5 +36,7 @@ namespace DevExpress.Utils
         public System.Drawing.Color BackColor2 { get; set; }
         public void Assign(DevExpress.Utils.AppearanceObject source) { if (source == null) return; BackColor = source.BackColor; ForeColor = source.ForeColor; Font = source.Font; }
         public Pen GetBorderPen(DevExpress.Utils.Drawing.GraphicsCache cache) => new Pen(BorderColor.IsEmpty ? ForeColor : BorderColor);
+        public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { using (var brush = new SolidBrush(BackColor)) cache?.Graphics?.FillRectangle(brush, bounds); }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
     }
 }

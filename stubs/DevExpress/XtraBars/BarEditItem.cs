@@ -28,5 +28,6 @@ namespace DevExpress.XtraBars
         object editValue;
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
         public DevExpress.Utils.DefaultBoolean AutoFillWidthInMenu { get; set; }
+        public event DevExpress.XtraBars.ItemClickEventHandler ShownEditor;
     }
 }

@@ -22,5 +22,7 @@ namespace DevExpress.XtraEditors
         public HotTrackSelectMode HotTrackSelectMode { get; set; }
         public int ItemCount => Items.Count;
         public Padding ItemPadding { get; set; }
+        public Size CalcBestSize() { int width = 0; foreach (var item in Items) width = Math.Max(width, TextRenderer.MeasureText(GetItemText(item), Font).Width); return new Size(width + SystemInformation.VerticalScrollBarWidth + 8, ItemHeight * Math.Max(1, Items.Count) + 4); }
+        public bool HotTrackItems { get; set; }
     }
 }

@@ -7,11 +7,24 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class RatingControl : BaseEdit
+    public class RatingControl : Control
     {
+        decimal rating;
+        public RatingControl() { DoubleBuffered = true; }
         public DevExpress.XtraEditors.Repository.RepositoryItemRatingControl Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemRatingControl();
-        public decimal Rating { get => decimal.TryParse(Convert.ToString(EditValue), out var r) ? r : 0; set { EditValue = value; Invalidate(); } }
-        protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); int n = Properties.ItemCount, size = Math.Max(8, Height - 2); for (int i = 0; i < n; i++) e.Graphics.DrawString(i < Rating ? "\u2605" : "\u2606", Font, Brushes.Goldenrod, i * (size + 2), 0); }
+        public object MenuManager { get; set; }
+        public string ToolTip { get; set; }
+        public object StyleController { get; set; }
+        public decimal Rating { get => rating; set { rating = value; Invalidate(); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            int size = Math.Max(8, Math.Min(Height, Width / 5));
+            using (var font = new Font(Font.FontFamily, size * 0.7f, GraphicsUnit.Pixel))
+                for (int i = 0; i < 5; i++)
+                    TextRenderer.DrawText(e.Graphics, i < Rating ? "\u2605" : "\u2606", font, new Rectangle(i * size, 0, size, Height), Color.Goldenrod);
+        }
         protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); int size = Math.Max(8, Height - 2); Rating = Math.Min(Properties.ItemCount, e.X / (size + 2) + 1); }
     }
 }

@@ -60,5 +60,7 @@ namespace DevExpress.XtraGrid
         public List<DevExpress.XtraGrid.Views.Base.BaseView> Views => new[] { MainView }.Concat(ViewCollection).Where(v => v != null).Distinct().ToList();
         /// <summary>The view shown at the point: this stand-in shows the main view only.</summary>
         public DevExpress.XtraGrid.Views.Base.BaseView GetViewAt(Point point) => ClientRectangle.Contains(point) ? MainView : null;
+        public DevExpress.Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
     }
 }

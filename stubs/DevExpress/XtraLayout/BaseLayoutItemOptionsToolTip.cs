@@ -16,5 +16,6 @@ namespace DevExpress.XtraLayout
         public bool IconImmediateToolTip { get; set; }
         public DevExpress.Utils.ToolTipIconType IconToolTipIconType { get; set; }
         public bool ImmediateToolTip { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlString { get; set; }
     }
 }

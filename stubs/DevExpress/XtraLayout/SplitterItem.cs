@@ -20,5 +20,6 @@ namespace DevExpress.XtraLayout
         public bool IsCollapsed { get; set; }
         public DevExpress.Utils.DefaultBoolean IsCollapsible { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
+        public DevExpress.XtraLayout.SplitterItemFixedStyles FixedStyle { get; set; }
     }
 }

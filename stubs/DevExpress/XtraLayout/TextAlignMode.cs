@@ -9,5 +9,5 @@ namespace DevExpress.XtraLayout
         AlignInLayoutControl
 ,AutoSize,
     CustomSize
-}
+,AlignInGroupsRecursive}
 }

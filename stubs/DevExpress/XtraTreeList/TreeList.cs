@@ -194,5 +194,24 @@ namespace DevExpress.XtraTreeList
         /// <summary>Expands the nodes down to the level (0: the root nodes show their children).</summary>
         public void ExpandToLevel(int level) { foreach (var node in AllNodes()) if (node.Level <= level) node.Expanded = true; }
         public void MakeNodeVisible(TreeListNode node) => node?.ViewNode.EnsureVisible();
+        public int FixedLineWidth { get; set; }
+        public int HorzScrollStep { get; set; }
+        public int MinWidth { get; set; }
+        public int TreeLevelWidth { get => Indent; set => Indent = Math.Max(value, 1); }
+        public void UncheckAll() { foreach (var node in AllNodes()) node.Checked = false; }
+        /// <summary>Gives each node the look that NodeCellStyle sets for its first column (font style and colours).</summary>
+        void ApplyNodeStyles()
+        {
+            if (NodeCellStyle == null) return;
+            var column = Columns.FirstOrDefault();
+            foreach (var node in AllNodes())
+            {
+                var e = new GetCustomNodeCellStyleEventArgs(node, column);
+                NodeCellStyle(this, e);
+                if (e.Appearance.FontStyleDelta != FontStyle.Regular) node.ViewNode.NodeFont = new Font(Font, e.Appearance.FontStyleDelta);
+                if (!e.Appearance.ForeColor.IsEmpty) node.ViewNode.ForeColor = e.Appearance.ForeColor;
+                if (!e.Appearance.BackColor.IsEmpty) node.ViewNode.BackColor = e.Appearance.BackColor;
+            }
+        }
     }
 }

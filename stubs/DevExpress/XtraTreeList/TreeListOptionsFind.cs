@@ -13,5 +13,6 @@ namespace DevExpress.XtraTreeList
         public bool AlwaysVisible { get; set; }
         public bool ExpandNodesOnSearch { get; set; }
         public bool ExpandNodesOnIncrementalSearch { get; set; }
+        public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
     }
 }

@@ -20,5 +20,11 @@ namespace DevExpress.XtraTreeList
         public bool ShowRoot { get => owner.ShowRootLines; set => owner.ShowRootLines = value; }
         public DefaultNodeCheckBoxStyle CheckBoxStyle { get; set; }
         public NodeCheckBoxStyle RootCheckBoxStyle { get; set; }
+        public bool ShowIndentAsRowStyle { get; set; }
+        public bool RowAutoHeight { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowTreeLines { get => owner.ShowLines ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False; set => owner.ShowLines = value != DevExpress.Utils.DefaultBoolean.False; }
+        NodeCheckBoxStyle rootCheckBoxStyle;
+        DefaultNodeCheckBoxStyle checkBoxStyle;
+        bool ShowsChecks => checkBoxStyle == DefaultNodeCheckBoxStyle.Check || rootCheckBoxStyle == NodeCheckBoxStyle.Check;
     }
 }

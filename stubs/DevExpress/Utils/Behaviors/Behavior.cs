@@ -10,5 +10,7 @@ namespace DevExpress.Utils.Behaviors
     public class Behavior
     {
         public virtual void Attach(Control control) { }
+        /// <summary>The control or view the behaviour is attached to.</summary>
+        public object Target { get; internal set; }
     }
 }

@@ -12,5 +12,7 @@ namespace DevExpress.XtraBars.Navigation
     {
         public Padding BackgroundPadding { get; set; }
 
+        public bool PageVisible { get; set; } = true;
+
     }
 }

@@ -10,5 +10,8 @@ namespace DevExpress.XtraBars.Ribbon
     public class GalleryItemGroup
     {
         public string Caption { get; set; }
+        public GalleryItemGroup() { Items = new GalleryItemCollection(this); }
+        public GalleryItemCollection Items { get; }
+        internal GalleryControlGallery Gallery { get; set; }
     }
 }

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemRatingControl : RepositoryItem
+,ISupportInitialize
     {
         public DevExpress.XtraEditors.Repository.ExportMode ExportMode { get; set; }
         public DevExpress.XtraEditors.RatingItemFillPrecision FillPrecision { get; set; }

@@ -57,5 +57,10 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.XtraGrid.Columns.OptionsColumnFilter OptionsFilter { get; } = new DevExpress.XtraGrid.Columns.OptionsColumnFilter();
         public bool ShowUnboundExpressionMenu { get; set; }
         public string ToolTip { get; set; }
+        public int AbsoluteIndex { get; set; }
+        public string FieldNameSortGroup { get; set; }
+        public string SearchText { get; set; }
+        public DevExpress.XtraGrid.GridColumnSummaryItem SummaryItem { get; } = new DevExpress.XtraGrid.GridColumnSummaryItem();
+        public int VisibleWidth => Visible ? Width : 0;
     }
 }

@@ -17,5 +17,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int ListSourceRowIndex2 { get; }
         public int Result { get; set; }
         public bool Handled { get; set; }
+        public CustomColumnSortEventArgs(DevExpress.XtraGrid.Columns.GridColumn column, object rowObject1, object rowObject2) { Column = column; RowObject1 = rowObject1; RowObject2 = rowObject2; }
+        public object RowObject1 { get; }
+        public object RowObject2 { get; }
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool FilterEditorAllowCustomExpressions { get; set; }
         public bool AllowFilterEditor { get; set; }
+        public GridInHeaderSearchMode InHeaderSearchMode { get; set; }
     }
 }

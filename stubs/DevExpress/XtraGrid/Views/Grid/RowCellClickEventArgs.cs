@@ -15,5 +15,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
         public int Clicks { get; }
         public bool Handled { get; set; }
+        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, object cellValue)
+            : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public object CellValue { get; }
     }
 }

@@ -21,5 +21,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow { get; set; }
         public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public bool InRowCell => InRow && Column != null;
+        public bool InDataRow => InRow && RowHandle >= 0;
     }
 }
