@@ -53,7 +53,7 @@ namespace mirevik
         private DevExpress.XtraGrid.Columns.GridColumn warehouseShipToCity;
 
         private XtraUserControl pnlTabHost;
-        private DocumentManager docManagerInventory;
+        private DevExpress.XtraBars.Docking2010.DocumentManager docManagerInventory;
         private TabbedView tabbedViewInventory;
 
         private System.ComponentModel.IContainer components = null;

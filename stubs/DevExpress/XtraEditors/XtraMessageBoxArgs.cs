@@ -9,5 +9,7 @@ namespace DevExpress.XtraEditors
         public string Text { get; set; }
 
         internal DialogResult Show() => ShowDialog(new Label { Text = Text ?? "", AutoSize = true, MaximumSize = new System.Drawing.Size(500, 0) }, new[] { DialogResult.OK });
+        public XtraMessageBoxArgs() { }
+        public XtraMessageBoxArgs(IWin32Window owner, string text) { Owner = owner; Text = text; }
     }
 }

@@ -8,11 +8,11 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win
 {
-    public class CheckedListSettings
+    public class CheckedListSettings : EditorCheckedListSettings
     {
         public Infragistics.Win.CheckStyle CheckBoxStyle { get; set; }
-        public Infragistics.Win.EditorWithComboValueSource EditorValueSource { get; set; }
+        public override Infragistics.Win.EditorWithComboValueSource EditorValueSource { get; set; }
         public Infragistics.Win.ItemCheckArea ItemCheckArea { get; set; }
-        public string ListSeparator { get; set; }
+        public override string ListSeparator { get; set; }
     }
 }

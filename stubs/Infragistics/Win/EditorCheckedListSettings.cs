@@ -9,7 +9,7 @@ namespace Infragistics.Win
 {
     public class EditorCheckedListSettings
     {
-        public Infragistics.Win.EditorWithComboValueSource EditorValueSource { get; set; }
-        public string ListSeparator { get; set; } = ", ";
+        public virtual Infragistics.Win.EditorWithComboValueSource EditorValueSource { get; set; }
+        public virtual string ListSeparator { get; set; }
     }
 }

@@ -4,7 +4,7 @@ namespace Microsoft.Office.Interop.Outlook
     public interface Application
     {
         NameSpace Session { get; }
-        object CreateItem(OlItemType ItemType);
+        dynamic CreateItem(OlItemType ItemType);
         void Quit();
     }
 }

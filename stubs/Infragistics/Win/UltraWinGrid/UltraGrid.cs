@@ -96,7 +96,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (base.CurrentRow != null && base.CurrentRow.Index < Rows.Count) ActiveRow = Rows[base.CurrentRow.Index];
         }
         public event Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler AfterSelectChange;
-        public object GetRow(object p0) => null;
+        public new UltraGridRow GetRow(object child) => child is ChildRow c ? base.GetRow(c) : null;
         public void PerformAction(object p0) { }
         public void PerformAction(object p0, bool p1, bool p2) { }
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;

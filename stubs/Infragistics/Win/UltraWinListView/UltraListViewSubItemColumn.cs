@@ -10,13 +10,13 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public class UltraListViewSubItemColumn
+    public class UltraListViewSubItemColumn : UltraListViewColumnBase
     {
         public UltraListViewSubItemColumn() { }
         public UltraListViewSubItemColumn(string key) { Key = key; }
-        public string Key { get; set; }
+        public override string Key { get; set; }
         public string Text { get; set; }
-        public int Width { get; set; } = 100;
+        public override int Width { get; set; } = 100;
         public Type DataType { get; set; }
         public string Format { get; set; }
         public int VisiblePositionInDetailsView { get; set; }

@@ -10,13 +10,13 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public class ViewSettingsDetails
+    public class ViewSettingsDetails : UltraListViewListSettingsBase
     {
         public bool FullRowSelect { get; set; }
         public Infragistics.Win.Appearance SubItemAppearance { get; set; }
         public SubItemTipStyle SubItemTipStyle { get; set; }
         public Infragistics.Win.UltraWinListView.AutoFitColumns AutoFitColumns { get; set; }
-        public Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
+        public override Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
         public Infragistics.Win.UIElementBorderStyle ColumnHeaderBorderStyle { get; set; }
     }
 }

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public class SelectedNodesCollection : List<TreeNode>
+    public class SelectedNodesCollection : List<UltraTreeNode>
     {
     }
 }
