@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using em7Security;
 using mirevik.My;
 using jalvoTec.BusinessObjects;
 using Infragistics.Shared;
@@ -17,6 +16,7 @@ using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
+using DateInterval = Microsoft.VisualBasic.DateInterval;
 
 namespace mirevik
 {

@@ -14,13 +14,11 @@ using System.Dynamic;
 using System.Linq;
 using System.Threading.Tasks;
 using DevExpress.XtraGrid.Views.Tile;
-using DevExpress.Utils.Text;
 using DevExpress.XtraRichEdit;
 using Newtonsoft.Json;
 using DevExpress.XtraLayout;
 using mirevik.Properties;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraGrid;
 using mirevik.CustomizableLayoutControl;
 
@@ -42,7 +40,7 @@ namespace mirevik.HumanResources.Employees
         /// True only for pool-pay companies, as decided in the constructor.
         /// </summary>
         public bool poolCompany;
-        private EmployemireVikrGrid parent;
+        private EmployeeManagerGrid parent;
         private bool isRunning = false;
         /// <summary>
         /// The mandatory editors; it is filled once in the Load handler and then used to mark each
@@ -344,7 +342,7 @@ namespace mirevik.HumanResources.Employees
         /// parentGrid is kept as the owning grid form. Data loading is deferred to the Load event,
         /// so the constructor only sets state and prepares the layout.
         /// </summary>
-        public EmployeeRecord(int empId, int corpDiv, EmployemireVikrGrid parentGrid)
+        public EmployeeRecord(int empId, int corpDiv, EmployeeManagerGrid parentGrid)
         {
             InitializeComponent();
             parent = parentGrid;

@@ -12,5 +12,8 @@ namespace DevExpress.Utils.Behaviors
     {
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
+        public void SetBehaviors(Control control, DevExpress.Utils.Behaviors.Behavior[] behaviors) { foreach (var b in behaviors) b?.Attach(control); }
+        readonly Dictionary<object, Behavior[]> behaviors = new Dictionary<object, Behavior[]>();
+        public void SetBehaviors(object target, Behavior[] items) { foreach (var b in items) b.Target = target; behaviors[target] = items; }
     }
 }

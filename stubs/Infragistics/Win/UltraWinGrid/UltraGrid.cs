@@ -37,7 +37,7 @@ namespace Infragistics.Win.UltraWinGrid
             rows = null;
             DisplayLayout.Bind(dataSource, dataMember);
             try { base.DataMember = dataSource is DataSet && dataMember == "" ? ((DataSet)dataSource).Tables.Count > 0 ? ((DataSet)dataSource).Tables[0].TableName : "" : dataMember; base.DataSource = dataSource; } catch (ArgumentException) { } catch (InvalidOperationException) { }
-            InitializeLayout?.Invoke(this, EventArgs.Empty);
+            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
         }
         public override RowsCollection Rows => rows ?? (rows = new RowsCollection(this, DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null, ListOf(dataSource, dataMember)));
         public UltraGridCell ActiveCell { get; set; }
@@ -64,7 +64,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public UpdateMode UpdateMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
-        public event EventHandler InitializeLayout;
+        public event InitializeLayoutEventHandler InitializeLayout;
         public event CellEventHandler AfterCellUpdate;
         public event EventHandler AfterEnterEditMode;
         public event EventHandler AfterExitEditMode;
@@ -96,7 +96,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (base.CurrentRow != null && base.CurrentRow.Index < Rows.Count) ActiveRow = Rows[base.CurrentRow.Index];
         }
         public event Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler AfterSelectChange;
-        public object GetRow(object p0) => null;
+        public new UltraGridRow GetRow(object child) => child is ChildRow c ? base.GetRow(c) : null;
         public void PerformAction(object p0) { }
         public void PerformAction(object p0, bool p1, bool p2) { }
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
@@ -109,5 +109,10 @@ namespace Infragistics.Win.UltraWinGrid
         public void SetDataBinding(System.Data.DataSet p0, string p1) { }
         public void UpdateData() { }
         public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
+        public Infragistics.Win.IUIElementDrawFilter DrawFilter { get; set; }
+        public void SuspendRowSynchronization() { }
+        public void ResumeRowSynchronization() { }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public event Infragistics.Win.UltraWinGrid.BeforeSelectChangeEventHandler BeforeSelectChange;
     }
 }
