@@ -11,8 +11,6 @@ using System.Xml.XPath;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System.Data.SqlClient;
-using EM.Core;
-using EM.Core.Audit;
 
 namespace mirevik.Yahoo
 {
