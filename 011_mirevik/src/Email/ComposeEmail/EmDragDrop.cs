@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraBars;
-using mirevik.Documents.Management;
 
 namespace mirevik.Email.ComposeEmail;
 
