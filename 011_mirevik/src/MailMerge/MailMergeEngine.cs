@@ -8,6 +8,11 @@ using DevExpress.XtraRichEdit.API.Native;
 
 namespace mirevik.MailMerge
 {
+    // DocumentFormat is the rich-edit enumeration, not the Open XML namespace of the same name.
+    using DocumentFormat = DevExpress.XtraRichEdit.DocumentFormat;
+    // Document is the rich-edit document, not the program's own Document class.
+    using Document = DevExpress.XtraRichEdit.API.Native.Document;
+
     // Document merge engine built on the DevExpress document server.
     //
     // Two ways to merge: MergeForReview writes all recipients into one document file;

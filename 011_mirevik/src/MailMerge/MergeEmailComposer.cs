@@ -11,6 +11,9 @@ using Microsoft.Graph.Models;
 
 namespace mirevik.MailMerge
 {
+    // DocumentFormat is the rich-edit enumeration, not the Open XML namespace of the same name.
+    using DocumentFormat = DevExpress.XtraRichEdit.DocumentFormat;
+
     // Builds and sends the merged letters by e-mail — one message per letter, each addressed to the
     // address carried by that letter's merge row, sent through Microsoft Graph.
     public static class MergeEmailComposer

@@ -7,6 +7,9 @@ using DevExpress.XtraRichEdit.API.Native;
 
 namespace mirevik.MailMerge
 {
+    // Document is the rich-edit document, not the program's own Document class.
+    using Document = DevExpress.XtraRichEdit.API.Native.Document;
+
     // Templates may carry merge tokens as plain text rather than as MERGEFIELD field codes. The
     // document merge only substitutes real field codes, so this converts any known token that
     // arrived as plain text into a field code.

@@ -729,7 +729,7 @@ namespace mirevik.MailMerge
             string fileName = TemplateFileNames.BaseName(node.Text, "Template") + TemplateFileNames.ExtensionFor((MergeTemplateType)Number(row["Type"]));
             string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), fileName);
 
-            File.WriteAllBytes(path, (byte[])row["Template"]);
+            System.IO.File.WriteAllBytes(path, (byte[])row["Template"]);
 
             DevExpress.XtraEditors.XtraMessageBox.Show("Template Saved To Your Desktop");
         }
@@ -1021,7 +1021,7 @@ namespace mirevik.MailMerge
                         TemplateName = template.Text,
                         Recipients = recipients,
                         Author = author,
-                        Destination = sendingEmail ? MergeDestination.Email : MergeDestination.Word,
+                        Destination = sendingEmail ? MergeDestination.Email : MergeDestination.ReviewInWord,
                         Subject = subject,
                         SendAsAttachment = chkMailAsAttachment.Checked,
                         FromAddress = fromAddress

@@ -11,5 +11,7 @@ namespace DevExpress.XtraEditors
     public static class XtraInputBox
     {
         public static void Show(DevExpress.XtraEditors.XtraInputBoxArgs p0) { }
+        /// <summary>Asks for a line of text; an empty answer (or Cancel) gives an empty string.</summary>
+        public static string Show(string prompt, string title, string defaultResponse) => Microsoft.VisualBasic.Interaction.InputBox(prompt, title, defaultResponse);
     }
 }

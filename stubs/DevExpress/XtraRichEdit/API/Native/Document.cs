@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Linq;
 
 namespace DevExpress.XtraRichEdit.API.Native
 {
@@ -31,5 +32,28 @@ namespace DevExpress.XtraRichEdit.API.Native
         }
         public DevExpress.XtraRichEdit.API.Native.CharacterProperties DefaultCharacterProperties { get; set; } = new DevExpress.XtraRichEdit.API.Native.CharacterProperties();
         public System.Collections.Generic.List<DevExpress.XtraRichEdit.API.Native.DocumentImage> Images { get; set; } = new System.Collections.Generic.List<DevExpress.XtraRichEdit.API.Native.DocumentImage>();
+        public FieldCollection Fields { get; } = new FieldCollection();
+        public ShapeCollection Shapes { get; } = new ShapeCollection();
+        private int updateLevel;
+        public void BeginUpdate() => updateLevel++;
+        public void EndUpdate() { if (updateLevel > 0) updateLevel--; }
+        public DocumentPosition CreatePosition(int start) => new DocumentPosition(Math.Max(0, Math.Min(start, Text.Length)));
+        /// <summary>Every match of the pattern in the text.</summary>
+        public DocumentRange[] FindAll(System.Text.RegularExpressions.Regex pattern)
+        {
+            var ranges = new List<DocumentRange>();
+            foreach (System.Text.RegularExpressions.Match m in pattern.Matches(Text)) ranges.Add(new DocumentRange(m.Index, m.Length));
+            return ranges.ToArray();
+        }
+        /// <summary>Removes the range's text; fields after it move back with the text.</summary>
+        public void Delete(DocumentRange range)
+        {
+            int start = range.Start.ToInt();
+            Text = Text.Remove(start, range.Length);
+            foreach (var field in Fields) if (field.Position >= start + range.Length) field.Position -= range.Length; else if (field.Position > start) field.Position = start;
+        }
+        public MailMergeOptions CreateMailMergeOptions() => new MailMergeOptions();
+        /// <summary>The text as HTML paragraphs.</summary>
+        public string HtmlText => "<html><body>" + string.Join("", Text.Replace("\r\n", "\n").Split('\n').Select(line => "<p>" + System.Net.WebUtility.HtmlEncode(line) + "</p>")) + "</body></html>";
     }
 }

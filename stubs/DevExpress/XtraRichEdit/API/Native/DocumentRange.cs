@@ -10,8 +10,9 @@ using System.Drawing;
 using System.Windows.Forms;
     public class DocumentRange
     {
-        public DocumentRange(int start, int length) { Start = start; Length = length; }
-        public int Start { get; }
+        public DocumentRange(int start, int length) { Start = new DocumentPosition(start); Length = length; }
+        public DocumentPosition Start { get; }
+        public DocumentPosition End => new DocumentPosition(Start.ToInt() + Length);
         public int Length { get; }
     }
 }

@@ -1,0 +1,8 @@
+// Stand-in for DevExpress's MergeMode enum (DevExpress is not served): only the values the code names.
+namespace DevExpress.XtraRichEdit.API.Native
+{
+    public enum MergeMode
+    {
+        NewSection
+    }
+}
