@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using mirevik.Models;
-using mirevik.Models.Interfaces;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

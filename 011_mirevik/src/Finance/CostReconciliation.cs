@@ -5,11 +5,7 @@ using DevExpress.XtraEditors.Repository;
 using mirevik.CustomizableLayoutControl;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.Accounting;
-using jalvoTec.BusinessObjects.Dashboard.Project;
-using jalvoTec.Concrete;
 using jalvoTec.Repositories;
-using jalvoTec.Repositories.Concrete;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,7 +13,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Utilities;
 
 namespace mirevik.Finance
 {

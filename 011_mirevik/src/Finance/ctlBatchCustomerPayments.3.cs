@@ -10,18 +10,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using mirevik.Enums;
 using mirevik.Project.Modules.Accounting;
-using mirevik.Project.Reporting;
-using mirevik.Project.ServiceTickets;
-using mirevik.Project.ServiceTickets.AR;
-using mirevik.Project.ServiceTickets.Payments;
-using mirevik.Project.Utilities;
-using mirevik.Utilities;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using mirevikSecurity;
 using Infragistics.Win.UltraWinGrid;
 using Newtonsoft.Json;
 

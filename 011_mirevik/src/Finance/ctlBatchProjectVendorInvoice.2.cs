@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using mirevikShared.HelperClasses;
-using mirevikShared.Questions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -20,7 +20,6 @@ using jalvoTec;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevikSecurity;
 #endregion
 
 namespace mirevik.FollowUps

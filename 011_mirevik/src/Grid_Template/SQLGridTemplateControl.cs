@@ -32,7 +32,6 @@ using mirevik.Updates;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using RalritoGridTemplateControl;
 using Microsoft.EntityFrameworkCore;
 using Component = System.ComponentModel.Component;
 using Timer = System.Windows.Forms.Timer;

@@ -1,10 +1,7 @@
-using componentControls;
 using DevExpress.Utils.Extensions;
 using DevExpress.Utils.Svg;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.IBO;
-using mirevikNavigation;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.VisualBasic;
@@ -19,7 +16,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WinFormHtmlEditor;
 using static DevExpress.Utils.VisualEffects.Guide;
 using static DevExpress.XtraBars.Docking2010.Customization.DockingCustomizationForm;
 using static jalvoTec.Classes.emGridHelpers;

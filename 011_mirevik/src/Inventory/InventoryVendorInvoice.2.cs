@@ -20,8 +20,6 @@ using DevExpress.XtraLayout.Utils;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using jalvoTec.Uploads.Shipping;
-using emanage.Secure;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraTab;
-using em_Com.General;
 using mirevik;
 
 namespace mirevik.MainForms

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTab;
-using em_Com.General;
 using jalvoTec.BusinessObjects;
 using Infragistics.Win.UltraWinTabControl;
 

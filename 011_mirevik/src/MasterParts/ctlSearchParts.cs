@@ -16,8 +16,6 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using DevExpress.XtraGrid.Views.Base;
 using System.Threading.Tasks;
-using jalvoTec.Views;
-using mirevik.Report;
 namespace mirevik.MasterParts
 {
     public partial class ctlSearchParts : XtraUserControl

@@ -5,8 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using EM.Core;
-using EM.Core.Audit;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

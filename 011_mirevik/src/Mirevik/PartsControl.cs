@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraRichEdit;
-using mirevik.ST.DA;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.EntityFrameworkCore;
 

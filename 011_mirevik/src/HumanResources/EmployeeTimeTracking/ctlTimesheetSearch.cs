@@ -12,7 +12,6 @@ using System.Threading.Tasks;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
 using System.IO;
-using ShellBrowser;
 using System.Diagnostics;
 using DevExpress.XtraBars;
 using System.Runtime.ExceptionServices;

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
-using mirevik.People.Customers;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.BusinessObjects.HR;

@@ -1,6 +1,5 @@
 using jalvoTec.BusinessObjects;
 using jalvoTec.BusinessObjects.HR;
-using jalvoTec.Enums;
 using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using emanage.Infragistics;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.BusinessObjects.HR;

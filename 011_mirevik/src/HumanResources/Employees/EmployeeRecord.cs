@@ -1,8 +1,6 @@
 using DevExpress.XtraBars;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DataRepository;
-using mirevikSecurity;
 using jalvoTec.Repositories;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -17,7 +15,6 @@ using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraRichEdit;
 using Newtonsoft.Json;
 using DevExpress.XtraLayout;
-using mirevik.Properties;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using mirevik.CustomizableLayoutControl;

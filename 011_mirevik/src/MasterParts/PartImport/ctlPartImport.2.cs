@@ -14,15 +14,11 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils.VisualEffects;
-using mirevik.Core;
-using mirevik.Engineering;
 using DevExpress.Utils;
 using DevExpress.XtraSpellChecker;
 using System.Data.OleDb;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DataAccessLayer.DbQueries;
 using mirevik.Import;
-using mirevik.Reports;
 using jalvoTec.Repositories;
 
 namespace mirevik.MasterParts.PartImport

@@ -1,7 +1,4 @@
 using DevExpress.XtraEditors;
-using mirevik.CompaniesAndContacts.Contacts.ContactImport.Ingestion;
-using mirevik.CompaniesAndContacts.Contacts.ContactImport.Properties;
-using mirevik.CompaniesAndContacts.Contacts.ContactImport.Wizard;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
