@@ -5,8 +5,6 @@ using System.ComponentModel;
 
 using System.IO;
 
-using mirevik.IO;
-using mirevik.Utils;
 using mirevik.Updates;
 
 using Infragistics.Win.UltraWinToolbars;
@@ -20,6 +18,7 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.Services.Graph;
 using DateTime = System.DateTime;
 using System.Data.SqlClient;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {
@@ -337,9 +336,9 @@ namespace mirevik
                     // An existing copy is removed first so the bytes from the database fully
                     // replace it rather than leaving stale trailing data from a longer earlier
                     // file.
-                    if(File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml")) 
+                    if(System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml")) 
                     {
-                        File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml");
+                        System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml");
                     }
                     FileStream fs = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\grdTbar.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
                     BinaryWriter bw = new BinaryWriter(fs);

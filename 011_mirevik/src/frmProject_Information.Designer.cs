@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.Utils.Design;
 using DevExpress.XtraEditors;
 namespace mirevik{
     public partial class frmProject_Information : global::System.Windows.Forms.UserControl
@@ -784,7 +783,7 @@ namespace mirevik{
             grpHistory.Controls.Add(AccessCTL);
             AccessGrid = AccessCTL.grid;
 
-            CheckBox1.Enabled = em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Projects");
+            CheckBox1.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Projects");
 
             UltraLabel8.Text = "Furniture Dealer";
             UltraLabel10.Text = "Architect";

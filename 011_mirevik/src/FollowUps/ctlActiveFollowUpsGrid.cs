@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
-using DevExpress.Utils.Text;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -21,7 +20,6 @@ using jalvoTec;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevikSecurity;
 #endregion
 
 namespace mirevik.FollowUps

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemPictureEdit : ISupportInitialize
+    public class RepositoryItemPictureEdit : RepositoryItem, ISupportInitialize
     {
         public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
@@ -22,5 +22,10 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get; set; }
         public bool ShowMenu { get; set; }
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
+        public string NullText { get; set; }
+        public PictureEditInitialImageOptions InitialImageOptions { get; } = new PictureEditInitialImageOptions();
+        public string Name { get; set; }
+        public Size SvgImageSize { get; set; }
+        public DevExpress.XtraEditors.Repository.PictureEditCaption Caption { get; } = new DevExpress.XtraEditors.Repository.PictureEditCaption();
     }
 }

@@ -23,5 +23,7 @@ namespace Infragistics.Win.Misc
             form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
             form.Show();
         }
+        public List<Infragistics.Win.Misc.UltraDesktopAlertButton> AlertButtons { get; } = new List<Infragistics.Win.Misc.UltraDesktopAlertButton>();
+        public void Show(Infragistics.Win.Misc.UltraDesktopAlertShowWindowInfo info) => System.Windows.Forms.MessageBox.Show(info.Text, info.Caption);
     }
 }
