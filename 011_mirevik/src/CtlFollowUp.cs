@@ -24,7 +24,6 @@ using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
-using Page = jalvoTec.Page;
 #endregion
 
 namespace mirevik

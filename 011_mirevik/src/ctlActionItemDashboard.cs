@@ -1,6 +1,5 @@
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinChart;
-using Infragistics.UltraChart.Core.Primitives;
 using System.Windows.Forms;
 using System;
 using DevExpress.XtraLayout;

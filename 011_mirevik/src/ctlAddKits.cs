@@ -1,6 +1,4 @@
-using DevExpress.Utils.FlyoutPanelInternal;
 using DevExpress.XtraBars;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Data;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 

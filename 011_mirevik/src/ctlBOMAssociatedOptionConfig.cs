@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using jalvoTec.BusinessObjects;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevik.DevEx;
 using jalvoTec;
 using jalvoTec.Repositories;
 using System.ComponentModel;

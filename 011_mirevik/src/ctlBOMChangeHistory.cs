@@ -1,4 +1,3 @@
-using Debugging;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using mirevik.Forms;

@@ -9,8 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using jalvoTec;
 using jalvoTec.Models;
-using emanage.PrintReportViewer;
-using emanage.CYME.SOAP;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using mirevik.Project.Modules.BOM;

@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -23,9 +22,7 @@ using mirevik.Updates;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using emanageSecurity;
 using Infragistics.Win.UltraWinEditors;
-using WinFormHtmlEditor;
 namespace mirevik
 {
     public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using mirevik.Project;
-using mirevik.Project.Modules.Pricing;
 using jalvoTec.BusinessObjects;
 using System;
 using System.ComponentModel;

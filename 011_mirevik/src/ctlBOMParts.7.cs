@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using jalvoTec.BusinessObjects;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using DevExpress.Pdf;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 

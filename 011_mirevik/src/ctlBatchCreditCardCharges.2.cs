@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.Accounting;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using DXValidationProvider = DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider;

@@ -14,7 +14,6 @@ using Microsoft.EntityFrameworkCore;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using mirevik.Finance;
-using Functions = jalvoTec.Functions;
 
 namespace mirevik
 {

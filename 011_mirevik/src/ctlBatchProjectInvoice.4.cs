@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Data.SqlClient;
-using emanage.GlobalSearch.Interfaces;
 using System.Windows.Forms;
 
 namespace mirevik

@@ -4,10 +4,8 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.XtraRichEdit.Layout;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using emanageSecurity;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -4,14 +4,12 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Telerik.WinControls.Primitives;
 using emEventArgs = System.EventArgs;
 
 namespace mirevik;

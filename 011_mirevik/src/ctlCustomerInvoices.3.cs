@@ -7,12 +7,10 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraPdfViewer;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using mirevikSecurity;
-using ShellBrowser.Core;
 
 namespace mirevik
 {

@@ -1,7 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Enums;
-using jalvoTec.TableLogic;
 using System;
 using System.Windows.Forms;
 

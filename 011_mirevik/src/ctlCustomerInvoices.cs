@@ -1,7 +1,5 @@
 using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;
-using mirevik.Grid_Template.HelperClasses;
-using mirevik.Support;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -17,7 +15,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using mirevik.Security;
 
 namespace mirevik
 {

@@ -28,9 +28,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.Utils;
 using DevExpress.XtraSpellChecker;
-using DevExpress.XtraRichEdit.Export.Rtf;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList;
 
 

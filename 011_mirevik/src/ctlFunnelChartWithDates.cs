@@ -1,6 +1,4 @@
-using DevExpress.Pdf;
 using DevExpress.Utils.Extensions;
-using DevExpress.XtraRichEdit.Layout;
 using jalvoTec.BusinessObjects;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.Win;

@@ -9,10 +9,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Dapper;
-using emanage.HelperClasses;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using static emanageSecurity.Service;
 
 namespace mirevik {
 
