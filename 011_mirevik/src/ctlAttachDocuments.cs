@@ -701,7 +701,7 @@ public class ctlAttachDocuments : XtraForm
             {
                 // Paths that are not existing files, such as dropped folders, are skipped without
                 // a message.
-                foreach (var path in paths.Where(File.Exists))
+                foreach (var path in paths.Where(System.IO.File.Exists))
                 {
                     DocumentMap mapped;
                     try
@@ -844,7 +844,7 @@ public class ctlAttachDocuments : XtraForm
 
     private DocumentMap MapLocalFile(string filePath)
     {
-        byte[] bytes = File.ReadAllBytes(filePath);
+        byte[] bytes = System.IO.File.ReadAllBytes(filePath);
         string fileName = Path.GetFileName(filePath);
         string extRaw = Path.GetExtension(filePath) ?? string.Empty;
         // For "report.PDF", ExtensionWithDot is ".PDF" and ExtensionNoDot is "PDF". A file with no

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 

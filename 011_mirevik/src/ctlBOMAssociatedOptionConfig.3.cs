@@ -283,7 +283,7 @@ namespace mirevik
             {
                 BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder,
                 Width = LogicalToDeviceUnits(360),
-                Padding = new Padding(pad),
+                Padding = new System.Windows.Forms.Padding(pad),
             };
 
             _lblGuideTitle = new LabelControl
@@ -298,7 +298,7 @@ namespace mirevik
             {
                 Dock = DockStyle.Top,
                 AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical,
-                Padding = new Padding(0, 0, 0, pad / 2),
+                Padding = new System.Windows.Forms.Padding(0, 0, 0, pad / 2),
             };
             _lblGuideStep.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.DisabledText;
 
@@ -306,7 +306,7 @@ namespace mirevik
             {
                 Dock = DockStyle.Top,
                 AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical,
-                Padding = new Padding(0, 0, 0, pad),
+                Padding = new System.Windows.Forms.Padding(0, 0, 0, pad),
             };
             // The description does not wrap, so the lines in the guide text decide the flyout
             // layout.

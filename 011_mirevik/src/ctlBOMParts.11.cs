@@ -18,6 +18,7 @@ using System.Diagnostics;
 using DevExpress.XtraEditors.Controls;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using DevExpress.XtraGrid;
 using System.Xml;
 using DevExpress.XtraRichEdit;

@@ -68,7 +68,7 @@ namespace mirevik
                         // recalculated, so the rows shown afterwards reflect it. A project without
                         // company zip information passes 0.
                         if (this.HasSpecialTaxLine || this.HasSpecialTaxTotal)
-                            await objRepository.UpdateSpecialTaxAsync(this.ParentProject.ID, this.ParentProject?.Company?.ZipCodeInfo.ID ?? 0);
+                            await objRepository.UpdateSpecialTaxAsync(this.ParentProject.ID, this.ParentProject?.Company?.ZipCodeInfo.ID ?? 0, this.OptionsList.Select(o => o.ID).ToHashSet());
                     }
 
                     this.gridBOMOptions.DataSource = this.OptionsList;
@@ -146,6 +146,16 @@ namespace mirevik
             {
                 this.viewBOMParts.LoadingPanelVisible = false;
             }
+        }
+
+        /// <summary>
+        /// Reloads the whole BOM: the options (with the rows selected before kept selected when
+        /// loadBOMs is true), then the phases, BOMs and parts of the selected options.
+        /// </summary>
+        public async Task LoadFullBOM(bool loadBOMs)
+        {
+            await PopulateBOMGrids(loadBOMs);
+            HandleOptionChanged();
         }
 
         /// <summary>

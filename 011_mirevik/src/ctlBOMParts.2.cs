@@ -403,7 +403,7 @@ namespace mirevik
         }
 
 
-        public async Task CreateNewPhase(bool refresh, string name = null)
+        public async Task CreateNewPhase(bool refresh = true, string name = null)
         {
             viewBOMPhases.LoadingPanelVisible = true;
             try
@@ -426,7 +426,7 @@ namespace mirevik
             }
         }
 
-        public async Task CreateNewBOM(bool refresh, string name = null, int? optId = null)
+        public async Task CreateNewBOM(bool refresh = true, string name = null, int? optId = null)
         {
             viewBOMBOMs.LoadingPanelVisible = true;
             try
@@ -457,7 +457,7 @@ namespace mirevik
         /// <summary>
         ///   Builds a context menu item using a ribbon item's image
         /// </summary>
-        private static DevExpress.Utils.Menu.DXMenuItem RibbonMenuItem(string caption, DevExpress.XtraBars.BarItem ribbonItem, EventHandler onClick, bool beginGroup = false, bool enabled = true) => new DevExpress.Utils.Menu.DXMenuItem(caption, onClick, ribbonItem.ImageOptions.SvgImage) { BeginGroup = beginGroup, Enabled = enabled };
+        private DevExpress.Utils.Menu.DXMenuItem RibbonMenuItem(string caption, DevExpress.XtraBars.BarItem ribbonItem, EventHandler onClick, bool checked_ = false, bool enabled = true) => new DevExpress.Utils.Menu.DXMenuItem(caption, onClick, ribbonItem.ImageOptions.SvgImage) { BeginGroup = checked_, Enabled = enabled };
 
 
         #endregion

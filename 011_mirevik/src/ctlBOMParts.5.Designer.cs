@@ -24,9 +24,9 @@ namespace mirevik
 				e.Menu.Items.Add(RibbonMenuItem("Bulk Edit", MainBOMWindow.btnPriceBy, (a, __) => OpenBulkPricingWindow("Parts"), enabled: true));
 				e.Menu.Items.Add(RibbonMenuItem("Move To Another BOM", MainBOMWindow.btnPartsMoveToBOM, async (_, __) => await MoveToDifferentParent("Parts"), enabled: (viewBOMBOMs.RowCount > 0)));
 				e.Menu.Items.Add(RibbonMenuItem("COM Fabric Setup", MainBOMWindow.btnBOMPartsConfigureCOMFabric, (a, __) => CommFabricConfiguration(), enabled: true));
-				e.Menu.Items.Add(RibbonMenuItem("Copy", MainBOMWindow.btnBOMCopy, (a, __) => CopyParentGridItems(enableClipboardCopy: false, false, "Parts"), checked_: true));
+				e.Menu.Items.Add(RibbonMenuItem("Copy", MainBOMWindow.btnBOMCopy, (a, __) => CopyParentGridItems(withSave: false, false, "Parts"), checked_: true));
 				e.Menu.Items.Add(RibbonMenuItem("Paste", MainBOMWindow.btnBOMPaste, async (_, __) => await PasteFromCopiedBOM(em7User.CurrentUser.CurrentBOMPasteItem), enabled: true));
-				e.Menu.Items.Add(RibbonMenuItem("Copy To Clipboard Manager", MainBOMWindow.btnBOMClipboardManagerCopy, (a, __) => CopyParentGridItems(enableClipboardCopy: true, false, "Parts"), enabled: true));
+				e.Menu.Items.Add(RibbonMenuItem("Copy To Clipboard Manager", MainBOMWindow.btnBOMClipboardManagerCopy, (a, __) => CopyParentGridItems(withSave: true, false, "Parts"), enabled: true));
 				e.Menu.Items.Add(RibbonMenuItem("Paste From Clipboard Manager", MainBOMWindow.btnBOMClipboardManagerPaste, (a, __) => PasteFromClipboardManager("Parts"), enabled: true));
 				e.Menu.Items.Add(RibbonMenuItem("Paste Picture From Clipboard", MainBOMWindow.btnPasteImageFromClipboard, async (_, __) => await PasteImageFromClipboard("Parts"), enabled: true));
 				e.Menu.Items.Add(RibbonMenuItem("Undo Process Order", MainBOMWindow.mnuUndoProcess, async (_, __) => await UndoProcessOrderOrPO("Parts", "Order"), checked_: true, enabled: jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Allow Modifying Ordered Parts in the BOM")));

@@ -109,7 +109,7 @@ namespace mirevik
 			foreach (EMPart part in parts)
 			{
 				ctlCOMFabricSetup ctl = new ctlCOMFabricSetup(part.Description, part.Quantity, part.ID);
-				this.subs.AddDXToolWindow(ctl, "COM Fabric Manufacturer Assignment", null);
+				subs.AddDXToolWindow(ctl, "COM Fabric Manufacturer Assignment", null);
 			}
 		}
 		
@@ -128,7 +128,7 @@ namespace mirevik
 			select o.ID).ToHashSet<int>(), this.BOMWorkspace.GetPartsForOptions(selectedOptions).ToList<EMPart>(), this.VendorNamesAndIDs, this.MainBOMWindow, this.BOMWorkspace);
 			// When the config window closes, the whole BOM is reloaded, so edits made there show
 			// up in this control.
-			this.subs.AddDXToolWindow(ctl, "Configure Associated Option(s)", async delegate(object _, FormClosedEventArgs __)
+			subs.AddDXToolWindow(ctl, "Configure Associated Option(s)", async delegate(object _, FormClosedEventArgs __)
 			{
 				await this.LoadFullBOM(true);
 			});
@@ -183,7 +183,7 @@ namespace mirevik
 				// kit window can target any of them.
 				BindingList<EMPhase> phases = this.BOMWorkspace.GetPhasesForOptions(this.OptionsList);
 				ctlAddKits ctl = new ctlAddKits(this, selectedPhase, this.VendorNamesAndIDs, phases.ToList<EMPhase>());
-				this.subs.AddDXToolWindow(ctl, "Add Parts From Kit(s)", async delegate(object _, FormClosedEventArgs __)
+				subs.AddDXToolWindow(ctl, "Add Parts From Kit(s)", async delegate(object _, FormClosedEventArgs __)
 				{
 					await this.LoadFullBOM(true);
 				});
@@ -222,7 +222,7 @@ namespace mirevik
 					HashSet<int> bomIDs4 = selectedItems.SelectMany((EMOption s) => s.Phases).SelectMany((EMPhase x) => x.BOMs).Select((EMBillOfMaterials p) => p.ID).ToHashSet<int>();
 					HashSet<int> partIDs4 = selectedItems.SelectMany((EMOption s) => s.Phases).SelectMany((EMPhase x) => x.BOMs).SelectMany((EMBillOfMaterials t) => t.Parts).Select((EMPart p) => p.ID).ToHashSet<int>();
 					ctlBOMChangeHistory ctl4 = new ctlBOMChangeHistory(this, optionIDs4, phaseIDs4, bomIDs4, partIDs4, this.BOMWorkspace);
-					this.subs.AddDXToolWindow(ctl4, caption, null);
+					subs.AddDXToolWindow(ctl4, caption, null);
 					return;
 				}
 				case "Phase":
@@ -248,7 +248,7 @@ namespace mirevik
 					HashSet<int> partIDs3 = (from t in selectedItems4.SelectMany((EMPhase x) => x.BOMs).SelectMany((EMBillOfMaterials t) => t.Parts)
 					select t.ID).ToHashSet<int>();
 					ctlBOMChangeHistory ctl3 = new ctlBOMChangeHistory(this, optionIDs3, phaseIDs3, bomIDs3, partIDs3, this.BOMWorkspace);
-					this.subs.AddDXToolWindow(ctl3, caption, null);
+					subs.AddDXToolWindow(ctl3, caption, null);
 					return;
 				}
 				case "BOM":
@@ -274,7 +274,7 @@ namespace mirevik
 					HashSet<int> partIDs2 = (from p in selectedItems2.SelectMany((EMBillOfMaterials b) => b.Parts)
 					select p.ID).ToHashSet<int>();
 					ctlBOMChangeHistory ctl2 = new ctlBOMChangeHistory(this, optionIDs2, phaseIDs2, bomIDs2, partIDs2, this.BOMWorkspace);
-					this.subs.AddDXToolWindow(ctl2, caption, null);
+					subs.AddDXToolWindow(ctl2, caption, null);
 					return;
 				}
 				case "Parts":
@@ -301,7 +301,7 @@ namespace mirevik
 					HashSet<int> optionIDs = (from p in selectedItems3
 					select p.OptionID).Distinct<int>().ToHashSet<int>();
 					ctlBOMChangeHistory ctl = new ctlBOMChangeHistory(this, optionIDs, phaseIDs, bomIDs, partIDs, this.BOMWorkspace);
-					this.subs.AddDXToolWindow(ctl, caption, null);
+					subs.AddDXToolWindow(ctl, caption, null);
 					return;
 				}
 				default:

@@ -263,9 +263,9 @@ namespace mirevik
             string filePath = Functions.pth + @"\blank.sif";
             var workingPath = string.Format($@"{Functions.pth}\BOMSifs\BOM{curBOM.ID}.sif");
 
-            if (File.Exists(workingPath))
+            if (System.IO.File.Exists(workingPath))
             {
-                File.Delete(workingPath);
+                System.IO.File.Delete(workingPath);
             }
 
             specFileWatcher.Created -= specFileWatcher_Created;
@@ -296,7 +296,7 @@ namespace mirevik
                 {
                     // A leftover output file from an earlier run is deleted before launch, so it
                     // cannot be mistaken for the new tool's output.
-                    File.Delete(specFileInfo.FullName);
+                    System.IO.File.Delete(specFileInfo.FullName);
                     specFileInfo = null;
                 }
 
@@ -394,7 +394,7 @@ namespace mirevik
                 string exePath = Path.Combine(exeDir, "CAPItemSpecifier.exe");
 
                 // A missing executable throws from here. The gate is still reset in finally.
-                if (!File.Exists(exePath))
+                if (!System.IO.File.Exists(exePath))
                     throw new FileNotFoundException("CAPItemSpecifier.exe not found.", exePath);
 
                 // Matches your CLI: project.exe -itemSIF "<file>" -outDir "<folder>"
@@ -578,8 +578,8 @@ namespace mirevik
                 {
                     if (!string.Equals(specFileInfo.FullName, finalPath, StringComparison.OrdinalIgnoreCase))
                     {
-                        if (File.Exists(finalPath)) File.Delete(finalPath);
-                        File.Move(specFileInfo.FullName, finalPath);
+                        if (System.IO.File.Exists(finalPath)) System.IO.File.Delete(finalPath);
+                        System.IO.File.Move(specFileInfo.FullName, finalPath);
                         specFileInfo = new FileInfo(finalPath);
                     }
                 }
@@ -676,8 +676,8 @@ namespace mirevik
             specFileWatcher.Created += specFileWatcher_Created;
 
             // clean old files
-            try { if (File.Exists(filePath)) File.Delete(filePath); } catch { }
-            try { if (File.Exists(workingPath)) File.Delete(workingPath); } catch { }
+            try { if (System.IO.File.Exists(filePath)) System.IO.File.Delete(filePath); } catch { }
+            try { if (System.IO.File.Exists(workingPath)) System.IO.File.Delete(workingPath); } catch { }
 
             viewBOMParts.LoadingPanelVisible = true;
             string sifText = BuildSifForPart(part);
@@ -689,7 +689,7 @@ namespace mirevik
             // nothing.
             if (specifier == 0)
             {
-                File.WriteAllText(filePath, sifText, System.Text.Encoding.UTF8); // nessisary since it's the original basefile
+                System.IO.File.WriteAllText(filePath, sifText, System.Text.Encoding.UTF8); // nessisary since it's the original basefile
                 viewBOMParts.LoadingPanelVisible = false;
                 await StartSpecTool(filePath, workingPath);
             }
@@ -741,8 +741,8 @@ namespace mirevik
                 {
                     // Attributes are reset first so read-only files can be deleted. Files that are
                     // locked are skipped silently.
-                    File.SetAttributes(file, FileAttributes.Normal);
-                    File.Delete(file);
+                    System.IO.File.SetAttributes(file, FileAttributes.Normal);
+                    System.IO.File.Delete(file);
                 }
                 catch { /* ignore */ }
             }

@@ -227,10 +227,10 @@ namespace mirevik
                 else
                 {
                     this.glAccount.DropDownStyle = DropDownStyle.DropDown;
-                    this.glAccount.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+                    this.glAccount.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
                     this.glAccount.AutoSuggestFilterMode = AutoSuggestFilterMode.Contains;
                     this.cboAccount.DropDownStyle = DropDownStyle.DropDown;
-                    this.cboAccount.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+                    this.cboAccount.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
                     this.cboAccount.AutoSuggestFilterMode = AutoSuggestFilterMode.Contains;
                 }
             }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using mirevik.My;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

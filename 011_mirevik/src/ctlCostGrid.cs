@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

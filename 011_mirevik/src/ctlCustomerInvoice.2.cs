@@ -25,6 +25,7 @@ using Microsoft.VisualBasic;
 using mirevikSecurity;
 using DevExpress.XtraTab;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using Newtonsoft.Json.Linq;
 using jalvoTec.Repositories;
 using jalvoTec;

@@ -23,6 +23,7 @@ using DevExpress.Data;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;

@@ -171,7 +171,7 @@ namespace mirevik
             var filePath = Path.Combine(folderPath, txtFilename.Text + "." + ReportEngine.GetExportExtension(cboFileType.Text));
 
             Directory.CreateDirectory(folderPath);
-            File.WriteAllBytes(filePath, ReportEngine.Export(_document, cboFileType.Text));
+            System.IO.File.WriteAllBytes(filePath, ReportEngine.Export(_document, cboFileType.Text));
 
             return filePath;
         }

@@ -1654,7 +1654,7 @@ namespace mirevik
                 cboLeadTime.Enabled = true;
             }
 
-            duration = (int)DateAndTime.DateDiff(DateInterval.Minute, RealAppt.StartDateTime, RealAppt.EndDateTime);
+            duration = (int)DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Minute, RealAppt.StartDateTime, RealAppt.EndDateTime);
             LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref cboEventType, "Event Types");
             LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref cboMarketType, "Market Types");
             clrBar.Color = rAppt.BarColor;
@@ -1850,7 +1850,7 @@ namespace mirevik
             Str += "AwayFromOffice = " + ConvertBoolToSmallInt(ctlAppoint.AwayFromOffice).ToString() + ",";
             Str += "Completed = " + ConvertBoolToSmallInt(ctlAppoint.Completed).ToString() + ",";
             Str += "Alarm = " + ConvertBoolToSmallInt(RealAppt.Reminder.Enabled).ToString() + ",";
-            Str += "Duration = " + DateAndTime.DateDiff(DateInterval.Minute, RealAppt.StartDateTime, RealAppt.EndDateTime).ToString() + ",";
+            Str += "Duration = " + DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Minute, RealAppt.StartDateTime, RealAppt.EndDateTime).ToString() + ",";
             if (RealAppt.Reminder.Enabled)
             {
                 cmd.Parameters.AddWithValue("@LeadTimeNumber", Conversions.ToDouble(cboLeadTime.Value));
@@ -1983,7 +1983,7 @@ namespace mirevik
             Str += "AwayFromOffice = " + ConvertBoolToSmallInt(ctlAppoint.AwayFromOffice).ToString() + ",";
             Str += "Completed = " + ConvertBoolToSmallInt(ctlAppoint.Completed).ToString() + ",";
             Str += "Alarm = " + ConvertBoolToSmallInt(RealAppt.Reminder.Enabled).ToString() + ",";
-            Str += "Duration = " + DateAndTime.DateDiff(DateInterval.Minute, RealAppt.StartDateTime, RealAppt.EndDateTime).ToString() + ",";
+            Str += "Duration = " + DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Minute, RealAppt.StartDateTime, RealAppt.EndDateTime).ToString() + ",";
             if (RealAppt.Reminder.Enabled)
             {
                 cmd.Parameters.AddWithValue("@LeadTimeNumber", Conversions.ToDouble(cboLeadTime.Value));

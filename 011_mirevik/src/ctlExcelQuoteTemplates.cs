@@ -760,7 +760,7 @@ namespace mirevik {
         private byte[] ReadTemplateFile(string path) {
             try {
                 // The whole file is read into memory. It is stored as bytes on the template.
-                return File.ReadAllBytes(path);
+                return System.IO.File.ReadAllBytes(path);
             }
             catch (Exception ex) {
                 XtraMessageBox.Show(Path.GetFileName(path) + " could not be read. If it is open in another program, "

@@ -3,6 +3,6 @@ namespace Infragistics.Win
 {
     public enum AutoCompleteMode
     {
-        Default, None, Suggest, SuggestAppend
+        Default, None, Suggest, SuggestAppend, Append
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class PopupMenuShowingEventArgs : EventArgs
     {
-        public new DevExpress.Utils.Menu.DXPopupMenu Menu { get; } = new DevExpress.Utils.Menu.DXPopupMenu();
+        public new DevExpress.Utils.Menu.DXPopupMenu Menu { get; set; } = new DevExpress.Utils.Menu.DXPopupMenu();
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo HitInfo { get; set; }
         public GridMenuType MenuType { get; set; }
         public bool Allow { get; set; }
