@@ -12,5 +12,6 @@ namespace DevExpress.Utils
     {
         public DevExpress.Utils.BeakPanelBeakLocation BeakLocation { get; set; }
         public bool CloseOnOuterClick { get; set; }
+        public System.Drawing.Color BackColor { get; set; }
     }
 }

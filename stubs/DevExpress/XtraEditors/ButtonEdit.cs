@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public ButtonEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit()) { }
         protected ButtonEdit(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit properties) : base(properties) { }
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonPressed;
     }
 }

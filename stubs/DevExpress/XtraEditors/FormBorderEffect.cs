@@ -3,6 +3,7 @@ namespace DevExpress.XtraEditors
 {
     public enum FormBorderEffect
     {
-        Default, None, Shadow
+        Default, None, Shadow,
+        Glow,
     }
 }

@@ -9,5 +9,6 @@ namespace DevExpress.XtraEditors
 {
     public class HyperlinkLabelControl : DevExpress.XtraEditors.LabelControl
     {
+        public System.Windows.Forms.LinkBehavior LinkBehavior { get; set; }
     }
 }

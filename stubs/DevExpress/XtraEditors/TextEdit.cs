@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors
         public TextEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit()) { }
         protected TextEdit(DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties) { this.properties = properties; properties.OwnerEdit = this; }
         protected override DevExpress.XtraEditors.Repository.RepositoryItem GetProperties() => properties;
+        public bool EnterMoveNextControl { get; set; }
     }
 }

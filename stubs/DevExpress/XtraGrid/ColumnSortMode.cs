@@ -11,6 +11,7 @@ namespace DevExpress.XtraGrid
     public enum ColumnSortMode
     {
         DisplayText,
-        Custom
+        Custom,
+        Value,
     }
 }

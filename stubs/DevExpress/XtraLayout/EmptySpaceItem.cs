@@ -23,5 +23,6 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
         public int BestFitWeight { get; set; } = 100;
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
     }
 }

@@ -57,5 +57,6 @@ namespace DevExpress.XtraLayout
         public void RestoreFromCustomization() => IsHidden = false;
         public void RestoreFromCustomization(BaseLayoutItem baseItem, DevExpress.XtraLayout.Utils.InsertType insertType) { IsHidden = false; Parent = (baseItem as LayoutControlItem)?.Parent ?? Parent; }
         public bool Visible => !IsHidden && Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
     }
 }

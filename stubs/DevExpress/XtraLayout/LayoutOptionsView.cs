@@ -11,5 +11,6 @@ namespace DevExpress.XtraLayout
     public class LayoutOptionsView
     {
         public bool UseDefaultDragAndDropRendering { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowExpandAnimation { get; set; }
     }
 }

@@ -21,5 +21,7 @@ namespace DevExpress.XtraLayout
         public DevExpress.Utils.DefaultBoolean IsCollapsible { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
         public DevExpress.XtraLayout.SplitterItemFixedStyles FixedStyle { get; set; }
+        public bool Inverted { get; set; }
+        public event System.EventHandler Click;
     }
 }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraRichEdit
     public enum DocumentCapability
     {
         Disabled,
+        Enabled,
     }
 }

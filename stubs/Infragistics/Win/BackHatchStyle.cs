@@ -13,5 +13,6 @@ namespace Infragistics.Win
         LightHorizontal,
         WideDownwardDiagonal,
         None,
+        DashedUpwardDiagonal,
     }
 }

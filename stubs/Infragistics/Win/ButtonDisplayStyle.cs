@@ -6,6 +6,7 @@ namespace Infragistics.Win
     public enum ButtonDisplayStyle
 {
     Always,
-    OnMouseEnter
+    OnMouseEnter,
+        Never,
 }
 }

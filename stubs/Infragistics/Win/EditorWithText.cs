@@ -14,5 +14,6 @@ namespace Infragistics.Win
     {
         public EditorWithText(TextBox textBox) { TextBox = textBox; }
         public TextBox TextBox { get; }
+        public int SelectionStart { get; set; }
     }
 }

@@ -4,6 +4,8 @@ namespace Infragistics.Win
     public enum GradientAlignment
     {
         Default, Element,
-        Container
+        Container,
+        Client,
+        Form,
     }
 }

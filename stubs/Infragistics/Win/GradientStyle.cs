@@ -8,6 +8,14 @@ namespace Infragistics.Win
     Horizontal,
     Vertical,
     Elliptical,
-    ForwardDiagonal
+    ForwardDiagonal,
+        BackwardDiagonal,
+        GlassLeft37,
+        VerticalWithGlassTop50,
+        GlassTop37,
+        VerticalWithGlassBottom50,
+        Circular,
+        GlassLeft50,
+        GlassTop50,
 }
 }

@@ -3,6 +3,8 @@ namespace Infragistics.Win
 {
     public enum HeaderStyle
     {
-        Default, WindowsXPCommand
+        Default, WindowsXPCommand,
+        Standard,
+        XPThemed,
     }
 }

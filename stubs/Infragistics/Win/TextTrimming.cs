@@ -12,6 +12,7 @@ namespace Infragistics.Win
     EllipsisCharacterWithLineLimit,
     EllipsisRight,
     Character,
-    EndEllipsis
+    EndEllipsis,
+        Word,
 }
 }

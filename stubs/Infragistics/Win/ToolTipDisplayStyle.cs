@@ -12,6 +12,7 @@ namespace Infragistics.Win
         Standard,
         BalloonTip,
         Office2007,
-        Office2013
+        Office2013,
+        WindowsVista,
     }
 }

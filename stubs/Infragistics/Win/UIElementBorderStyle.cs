@@ -23,6 +23,7 @@ namespace Infragistics.Win
     Rounded2,
     Rounded4Thick,
     WindowsXPExplorerBar,
-    WindowsXPExplorerBarContainer
+    WindowsXPExplorerBarContainer,
+        Rounded,
 }
 }

@@ -26,6 +26,7 @@ namespace Infragistics.Win
     FlatButton,
     NoUI,
     Office2010Button,
-    VisualStudio2005Button
+    VisualStudio2005Button,
+        Button3DFlat,
 }
 }

@@ -10,5 +10,9 @@ namespace DevExpress.Utils.Controls
     public class SnapOptions
     {
         public DevExpress.Utils.DefaultBoolean SnapToSnapForms { get; set; }
+        public System.Drawing.Size GridCellSize { get; set; }
+        public DevExpress.Utils.DefaultBoolean SnapOnMoving { get; set; }
+        public int SnapThreshold { get; set; }
+        public DevExpress.Utils.DefaultBoolean SnapToScreen { get; set; }
     }
 }

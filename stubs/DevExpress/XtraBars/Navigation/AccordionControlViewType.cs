@@ -7,6 +7,7 @@ namespace DevExpress.XtraBars.Navigation
     {
         HamburgerMenu
 ,Standard,ExplorerBar,
-    SideBar
+    SideBar,
+        Outlook,
 }
 }

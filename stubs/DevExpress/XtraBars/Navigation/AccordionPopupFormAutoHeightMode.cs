@@ -12,6 +12,7 @@ namespace DevExpress.XtraBars.Navigation
         Default,
         Content,
         FitToScreen,
-        Maximum
+        Maximum,
+        BestFit,
     }
 }

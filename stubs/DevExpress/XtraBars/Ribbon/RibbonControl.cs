@@ -69,5 +69,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonSearchMenuOptions OptionsSearchMenu { get; } = new RibbonSearchMenuOptions();
         public RibbonOptionsTouch OptionsTouch { get; } = new RibbonOptionsTouch();
         public SearchItemPosition SearchItemPosition { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

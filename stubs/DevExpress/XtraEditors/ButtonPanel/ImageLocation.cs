@@ -11,5 +11,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
     public enum ImageLocation
     {
         AfterText,
+        BeforeText,
     }
 }

@@ -16,5 +16,6 @@ namespace DevExpress.XtraEditors.Controls
         public DateTime DateTime { get => SelectionStart; set => SetDate(value); }
         public event EventHandler DateTimeCommit;
         protected override void OnDateSelected(DateRangeEventArgs drevent) { base.OnDateSelected(drevent); DateTimeCommit?.Invoke(this, EventArgs.Empty); }
+        public System.DateTime EditValue { get; set; }
     }
 }

@@ -6,6 +6,8 @@ namespace DevExpress.XtraEditors.Controls
         OnlyInPopup,
         AutoComplete,
         AutoFilter,
-        AutoSearch
-,AutoSuggest    }
+        AutoSearch,
+        AutoSuggest,
+        Default
+    }
 }

@@ -43,5 +43,6 @@ namespace DevExpress.XtraEditors.Repository
         char passwordChar;
         public char PasswordChar { get => passwordChar; set { passwordChar = value; if (OwnerEdit is TextBox t) t.PasswordChar = value; } }
         public bool NullValuePromptShowForEmptyValue { get; set; }
+        public bool ValidateOnEnterKey { get; set; }
     }
 }

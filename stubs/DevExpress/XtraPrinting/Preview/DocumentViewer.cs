@@ -12,5 +12,6 @@ namespace DevExpress.XtraPrinting.Preview
     {
         public object DocumentSource { get; set; }
         public bool IsMetric { get; set; }
+        public int SelectedPageIndex { get; set; }
     }
 }

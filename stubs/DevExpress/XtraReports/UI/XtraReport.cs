@@ -67,5 +67,6 @@ namespace DevExpress.XtraReports.UI
 
         public void ExportToPdf(Stream stream) => PrintingSystem.ExportToPdf(stream);
         public void ExportToPdf(string fileName) { using (var stream = File.Create(fileName)) ExportToPdf(stream); }
+        public string WatermarkId { get; set; }
     }
 }

@@ -13,6 +13,8 @@ namespace Infragistics.Win.Misc
         Rectangular3D,
         RectangularRounded,
         RoundedSoftFlat,
-        HeaderDoubleSolid
+        HeaderDoubleSolid,
+        HeaderSolid,
+        RectangularSolid,
     }
 }

@@ -11,5 +11,6 @@ namespace Infragistics.Win.Misc
     public enum GroupBoxHeaderClickAction
     {
         ToggleExpansion,
+        ToggleExpansionOfGroupContainer,
     }
 }

@@ -14,6 +14,7 @@ namespace Infragistics.Win.Misc
     BottomOutsideBorder,
     LeftInsideBorder,
     LeftTop,
-    TopRight
+    TopRight,
+        TopBorder,
 }
 }

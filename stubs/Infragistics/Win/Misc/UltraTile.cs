@@ -20,5 +20,6 @@ namespace Infragistics.Win.Misc
         public void SetState(Infragistics.Win.Misc.TileState state, bool animate) { var old = State; State = state; if (old != state) (Parent as UltraTilePanel)?.OnTileStateChanged(this, old); }
         public void SetVisible(bool visible) => Visible = visible;
         public void SetVisible(bool visible, bool animate) => Visible = visible;
+        public int IndexInLargeTileCollection { get; set; }
     }
 }

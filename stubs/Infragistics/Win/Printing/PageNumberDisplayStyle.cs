@@ -8,6 +8,7 @@ namespace Infragistics.Win.Printing
     Both,
     XofY,
     AsFraction,
-    CurrentNumberOfTotal
+    CurrentNumberOfTotal,
+        OverPreview,
 }
 }

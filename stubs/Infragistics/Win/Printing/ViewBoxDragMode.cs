@@ -8,6 +8,7 @@ namespace Infragistics.Win.Printing
     Manual,
     ScrollOnlyOnDrag,
     DragWithoutClick,
-    VisibleSideFirst
+    VisibleSideFirst,
+        ScrollOnMouseDrag,
 }
 }

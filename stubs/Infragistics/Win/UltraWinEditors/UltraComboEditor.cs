@@ -73,5 +73,6 @@ namespace Infragistics.Win.UltraWinEditors
         public event System.ComponentModel.CancelEventHandler BeforeDropDown;
         public event CancelEventHandler BeforeEnterEditMode;
         public event Infragistics.Win.UIElementEventHandler MouseEnterElement;
+        public bool UseAppStyling { get; set; }
     }
 }

@@ -34,5 +34,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
         public bool IsDateValid => DateTime.TryParse(Text, out _);
+        public string NullText { get; set; }
     }
 }

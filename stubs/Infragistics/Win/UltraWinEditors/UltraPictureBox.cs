@@ -17,5 +17,6 @@ namespace Infragistics.Win.UltraWinEditors
         public bool DrawBorderShadow { get; set; }
         public ScaleImage ScaleImage { get; set; }
         public new object Image { get => base.Image; set => base.Image = value is byte[] b ? (b.Length == 0 ? null : System.Drawing.Image.FromStream(new System.IO.MemoryStream(b))) : value as System.Drawing.Image; }
+        public System.Drawing.Image DefaultImage { get; set; }
     }
 }

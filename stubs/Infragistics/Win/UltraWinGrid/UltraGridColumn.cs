@@ -43,5 +43,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
         public string NullText { get; set; }
         public UltraGridColumn GetRelatedVisibleColumn(Infragistics.Win.UltraWinGrid.VisibleRelation relation) { var visible = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(Band.Columns, c => !c.Hidden)); var i = visible.IndexOf(this); var j = relation == VisibleRelation.First ? 0 : relation == VisibleRelation.Last ? visible.Count - 1 : relation == VisibleRelation.Next ? i + 1 : i - 1; return i >= 0 && j >= 0 && j < visible.Count ? visible[j] : null; }
+        public int MaxLength { get; set; }
+        public string MaskInput { get; set; }
     }
 }

@@ -23,5 +23,6 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Image DefaultImage { get; set; }
         public Infragistics.Win.Appearance SelectedAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance HotTrackingAppearance { get; set; }
     }
 }

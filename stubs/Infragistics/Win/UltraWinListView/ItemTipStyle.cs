@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinListView
     Show,
     ShowTruncatedText,
     ShowPartialCellContent,
-    ShowTextOverflow
+    ShowTextOverflow,
+        Bubble,
 }
 }

@@ -11,5 +11,6 @@ namespace Infragistics.Win.UltraWinListView
     public enum SelectionType
     {
         Single,
+        Multi,
     }
 }

@@ -9,6 +9,8 @@ namespace Infragistics.Win.UltraWinListView
     ShowCustomTip,
     Show,
     ShowTruncatedText,
-    ShowAll
+    ShowAll,
+        None,
+        NotShown,
 }
 }

@@ -44,5 +44,8 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
         public Infragistics.Win.AppearancesCollection Appearances { get; } = new Infragistics.Win.AppearancesCollection();
         public bool UseAppStyling { get; set; }
+        public int ScrollbarSmallChangeHorizontal { get; set; }
+        public int ScrollbarSmallChangeVertical { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
     }
 }

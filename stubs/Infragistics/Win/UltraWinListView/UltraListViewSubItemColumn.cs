@@ -28,5 +28,7 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.UltraWinListView.Sorting Sorting { get; set; }
         public Infragistics.Win.DefaultableBoolean ShowSortIndicators { get; set; }
         public object Editor { get; set; }
+        public Infragistics.Win.UltraWinEditors.UltraCheckEditor EditorComponent { get; set; }
+        public Infragistics.Win.Appearance ItemAppearance { get; set; }
     }
 }

@@ -18,5 +18,6 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.UltraWinListView.AutoFitColumns AutoFitColumns { get; set; }
         public override Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
         public Infragistics.Win.UIElementBorderStyle ColumnHeaderBorderStyle { get; set; }
+        public Infragistics.Win.Appearance ColumnHeaderAppearance { get; set; }
     }
 }

@@ -30,5 +30,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.Day Day => new Infragistics.Win.UltraWinSchedule.Day(StartDateTime);
         public bool IsRemoved { get; set; }
         public Infragistics.Win.UltraWinSchedule.Owner Owner { get; set; }
+        public string OwnerKey { get; set; }
+        public bool HasReminder { get; set; }
     }
 }

@@ -11,6 +11,8 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         AfterActiveDayChanged,
         AfterSelectedDateRangeChange,
-        BeforeSelectedDateRangeChange
+        BeforeSelectedDateRangeChange,
+        SelectedDateRangesCollection,
+        ActiveDay,
     }
 }

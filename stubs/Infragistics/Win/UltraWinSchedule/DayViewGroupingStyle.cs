@@ -11,6 +11,8 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         NoGrouping,
         DateWithinOwner,
-        OwnerWithinDate
+        OwnerWithinDate,
+        Horizontal,
+        Unified,
     }
 }

@@ -11,6 +11,8 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         Merged,
         Separate,
-        Button
+        Button,
+        Unified,
+        SingleOwner,
     }
 }

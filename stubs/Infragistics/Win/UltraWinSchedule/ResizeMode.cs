@@ -11,6 +11,7 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         Default,
         VariableRowSize,
-        FitToClientWidth
+        FitToClientWidth,
+        Show,
     }
 }

@@ -18,6 +18,13 @@ namespace Infragistics.Win.UltraWinSchedule
         Yearly,
         Day,
         Month,
-        Week
+        Week,
+        DailyCalendarStyle,
+        WeeklyCalendarStyle,
+        MonthlyCalendarStyle,
+        YearlyCalendarStyle,
+        TriFoldCalendarStyle,
+        CalendarDetailsStyle,
+        AppointmentsOnlyMemoStyle,
     }
 }

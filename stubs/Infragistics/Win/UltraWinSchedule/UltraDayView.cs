@@ -45,5 +45,9 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.AppointmentsCollection Appointments => CalendarInfo?.Appointments;
         public bool AutoAppointmentDialog { get; set; }
         public event Infragistics.Win.UltraWinSchedule.BeforeAppointmentsDeletedEventHandler BeforeAppointmentsDeleted;
+        public int AllDayEventAreaPreferredMaxHeight { get; set; }
+        public Infragistics.Win.DefaultableBoolean CurrentTimeIndicatorVisible { get; set; }
+        public int PreferredColumnWidth { get; set; }
+        public int PreferredInViewGroupCount { get; set; }
     }
 }

@@ -35,5 +35,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public event Infragistics.Win.UltraWinSchedule.MoreActivityIndicatorClickedEventHandler MoreActivityIndicatorClicked;
         public int VisibleWeeks { get; set; } = 6;
         public Infragistics.Win.UltraWinSchedule.WeekendDisplayStyleEnum WeekendDisplayStyle { get; set; }
+        public int MaximumOwnersInView { get; set; }
     }
 }

@@ -31,5 +31,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.TipStyleActivity TipStyleActivity { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public event Infragistics.Win.UltraWinSchedule.BeforeActivitiesDeletedEventHandler BeforeActivitiesDeleted;
+        public int MaximumOwnersInView { get; set; }
     }
 }

@@ -12,6 +12,8 @@ namespace Infragistics.Win.UltraWinSchedule
         FiveDay,
         SevenDay,
         Horizontal,
-        Vertical
+        Vertical,
+        WorkWeek,
+        SelectedDates,
     }
 }

@@ -9,6 +9,7 @@ namespace Infragistics.Win.UltraWinScrollBar
     ByPixel,
     PagesOnly,
     Normal,
-    Thumb
+    Thumb,
+        ItemBased,
 }
 }

@@ -9,6 +9,7 @@ namespace Infragistics.Win.UltraWinScrollBar
     ShowButtonTooltipsIfAvailable,
     Standard,
     Page,
-    ShowPageNumbersOnly
+    ShowPageNumbersOnly,
+        ShowTopAndBottomItemNumbers,
 }
 }

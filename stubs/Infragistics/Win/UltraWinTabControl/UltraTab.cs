@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public bool Enabled { get; set; }
         public UltraTab() { }
         public UltraTab(bool visible) { Visible = visible; }
+        public Infragistics.Win.DefaultableBoolean AllowMoving { get; set; }
     }
 }

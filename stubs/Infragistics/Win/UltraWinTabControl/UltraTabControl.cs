@@ -33,5 +33,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public void EndInit() { }
         public System.Drawing.Color BackColorInternal { get; set; }
         public Infragistics.Win.DefaultableBoolean ShowPartialTabs { get; set; }
+        public bool UseAppStyling { get; set; }
     }
 }

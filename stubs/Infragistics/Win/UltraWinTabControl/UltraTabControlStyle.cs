@@ -9,6 +9,7 @@ namespace Infragistics.Win.UltraWinTabControl
     Wizard,
     Office2010ribbonDarked,
     VisualStudio2005,
-    VisualStudio2012
+    VisualStudio2012,
+        ViewControl,
 }
 }

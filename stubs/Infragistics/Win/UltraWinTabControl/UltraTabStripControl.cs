@@ -19,5 +19,11 @@ namespace Infragistics.Win.UltraWinTabControl
         public Infragistics.Win.UltraWinTabControl.UltraTabsCollection Tabs { get; set; } = new Infragistics.Win.UltraWinTabControl.UltraTabsCollection();
         public event Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventHandler SelectedTabChanged;
         public Control.ControlCollection SharedControls => Controls;
+        public event Infragistics.Win.UltraWinTabControl.SelectedTabChangingEventHandler SelectedTabChanging;
+        public int MaxTabWidth { get; set; }
+        public int MaxVisibleTabRows { get; set; }
+        public Infragistics.Win.DefaultableBoolean ShowTabListButton { get; set; }
+        public int TabsPerRow { get; set; }
+        public Infragistics.Win.UltraWinTabControl.ViewStyle ViewStyle { get; set; }
     }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinTabs
 {
     public enum ScrollButtonTypes
     {
-        Default, VisualStudio
+        Default, VisualStudio,
+        NextPrevious,
     }
 }

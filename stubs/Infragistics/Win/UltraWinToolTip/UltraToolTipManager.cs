@@ -17,5 +17,6 @@ namespace Infragistics.Win.UltraWinToolTip
         public int AutoPopDelay { get; set; }
         public Infragistics.Win.ToolTipDisplayStyle DisplayStyle { get; set; }
         public int InitialDelay { get; set; }
+        public bool Enabled { get; set; }
     }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DockedPosition
     {
-        Bottom, Left, Right, Top
+        Bottom, Left, Right, Top,
+        Floating,
     }
 }

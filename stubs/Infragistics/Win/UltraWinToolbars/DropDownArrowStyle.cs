@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinToolbars
     SplitButton,
     SplitDropDown,
     ToolSetting,
-    Visible
+    Visible,
+        DisplayOnHotTracking,
 }
 }

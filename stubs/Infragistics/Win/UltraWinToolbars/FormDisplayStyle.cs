@@ -9,6 +9,7 @@ namespace Infragistics.Win.UltraWinToolbars
     Standard,
     StandardSkinned,
     StandardMdiChildForms,
-    StandardSingleDocumentInterface
+    StandardSingleDocumentInterface,
+        StandardFramed,
 }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum MenuAnimationStyle
     {
-        Fade, FadeBoth, Random, Slide, SlideAndFade, SlideOnHide, System, Unfold
+        Fade, FadeBoth, Random, Slide, SlideAndFade, SlideOnHide, System, Unfold,
+        SlideUp,
     }
 }

@@ -31,5 +31,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public string ToolTipText { get; set; }
         public Infragistics.Win.UltraWinToolbars.AppearancesSmall AppearancesLarge { get; set; } = new Infragistics.Win.UltraWinToolbars.AppearancesSmall();
         public string NotificationBadgeText { get; set; }
+        public int MergeOrder { get; set; }
     }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum StateButtonToolbarDisplayStyle
     {
-        Default, Glyph
+        Default, Glyph,
+        TextOnlyAlways,
     }
 }

@@ -9,6 +9,7 @@ namespace Infragistics.Win.UltraWinToolbars
     ImageOnlyOnToolbars,
     TextOnlyAlways,
     TextOnlyInMenus,
-    DefaultForToolType
+    DefaultForToolType,
+        ImageOnlyOnMenus,
 }
 }

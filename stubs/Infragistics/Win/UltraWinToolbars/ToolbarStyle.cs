@@ -11,6 +11,7 @@ namespace Infragistics.Win.UltraWinToolbars
     WindowsXP,
     VisualStudio2005,
     Office2010Silver,
-    WindowsXPExplorerBar
+    WindowsXPExplorerBar,
+        OfficeXP,
 }
 }

@@ -75,5 +75,8 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.SaveSettingsFormat SaveSettingsFormat { get; set; }
         public bool ShowToolTips { get; set; } = true;
         public void LoadFromXml(string fileName) { }
+        public bool Visible { get; set; }
+        public bool ShowQuickCustomizeButton { get; set; }
+        public System.Drawing.Color ImageTransparentColor { get; set; }
     }
 }

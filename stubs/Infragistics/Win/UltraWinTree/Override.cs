@@ -19,5 +19,7 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.UltraWinTree.AllowAutoDragExpand AllowAutoDragExpand { get; set; }
         public Infragistics.Win.Appearance ActiveNodeAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.Appearance SelectedNodeAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.DefaultableBoolean LabelEdit { get; set; }
+        public Infragistics.Win.DefaultableBoolean ReserveCheckBoxSpace { get; set; }
     }
 }

@@ -276,5 +276,6 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowingEditor?.Invoke(this, e);
             return !e.Cancel;
         }
+        public string LevelName { get; set; }
     }
 }

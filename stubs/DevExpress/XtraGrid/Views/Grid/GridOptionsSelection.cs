@@ -21,5 +21,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.DefaultBoolean ShowCheckBoxSelectorInPrintExport { get; set; }
         public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
+        public int CheckBoxSelectorColumnWidth { get; set; }
     }
 }

@@ -17,5 +17,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public string FormatString { get; set; }
         public int SpanPercentage { get; set; }
         public bool Visible { get; set; }
+        public int BorderThickness { get; set; }
+        public System.Drawing.Color FontColor { get; set; }
     }
 }

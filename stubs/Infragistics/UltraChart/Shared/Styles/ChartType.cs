@@ -13,5 +13,12 @@ namespace Infragistics.UltraChart.Shared.Styles
         PieChart,
         BarChart,
         ColumnChart,
+        StackColumnChart,
+        StackBarChart,
+        HorizontalBarChart,
+        RadarChart,
+        LineChart,
+        DynamicFloatBar,
+        AreaChart,
     }
 }

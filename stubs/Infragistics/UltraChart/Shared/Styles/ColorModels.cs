@@ -5,6 +5,13 @@ namespace Infragistics.UltraChart.Shared.Styles
 {
     public enum ColorModels
     {
-        CustomLinear
+        CustomLinear,
+        CustomSkin,
+        FadedEdge,
+        BlueRed,
+        LinearStep,
+        LinearRange,
+        PseudoGradientRowWise,
+        ChartReflate,
     }
 }

@@ -6,6 +6,8 @@ namespace Infragistics.UltraChart.Shared.Styles
     public enum LineDrawStyle
 {
     Dot,
-    Solid
+    Solid,
+        DashDotDot,
+        LargeDash,
 }
 }

@@ -5,6 +5,8 @@ namespace Infragistics.UltraChart.Shared.Styles
 {
     public enum PaintElementType
     {
-        None
+        None,
+        SolidFill,
+        ColorFill,
     }
 }

@@ -18,5 +18,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public event DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler Floating;
         public event DevExpress.XtraBars.Docking2010.Views.DocumentEventHandler EndDocking;
         public DevExpress.XtraBars.Docking2010.Views.DocumentProperties DocumentProperties { get; } = new DevExpress.XtraBars.Docking2010.Views.DocumentProperties();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
