@@ -29,5 +29,6 @@ namespace Infragistics.Win.UltraWinChart
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleLeft { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleRight { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleTop { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.View3DAppearance Transform3D { get; set; } = new Infragistics.UltraChart.Resources.Appearance.View3DAppearance();
     }
 }

@@ -22,5 +22,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public Infragistics.UltraChart.Resources.Appearance.AxisMargin Margin { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisMargin();
         public Infragistics.UltraChart.Resources.Appearance.ScrollScaleAppearance ScrollScale { get; set; } = new Infragistics.UltraChart.Resources.Appearance.ScrollScaleAppearance();
         public Infragistics.UltraChart.Resources.Appearance.StripLineAppearance StripLines { get; set; } = new Infragistics.UltraChart.Resources.Appearance.StripLineAppearance();
+        public Infragistics.UltraChart.Shared.Styles.AxisIntervalType TickmarkIntervalType { get; set; }
     }
 }

@@ -8,17 +8,9 @@ using System.Windows.Forms;
 
 namespace Infragistics.UltraChart.Resources.Appearance
 {
-    public class AxisLabelAppearance
+    public class AxisLabelAppearance : AxisLabelAppearanceBase
     {
-        public Font Font { get; set; }
-        public Color FontColor { get; set; }
-        public StringAlignment HorizontalAlign { get; set; }
         public string ItemFormatString { get; set; }
-        public Infragistics.UltraChart.Shared.Styles.TextOrientation Orientation { get; set; }
-        public StringAlignment VerticalAlign { get; set; }
-        public bool Visible { get; set; }
-        public Infragistics.UltraChart.Resources.Appearance.LabelLayoutAppearance Layout { get; set; } = new Infragistics.UltraChart.Resources.Appearance.LabelLayoutAppearance();
         public Infragistics.UltraChart.Resources.Appearance.AxisSeriesLabelAppearance SeriesLabels { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisSeriesLabelAppearance();
-        public int OrientationAngle { get; set; }
     }
 }

@@ -14,5 +14,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public Color ColorBegin { get; set; }
         public Color ColorEnd { get; set; }
         public Infragistics.UltraChart.Shared.Styles.ColorModels ModelStyle { get; set; }
+        public Infragistics.UltraChart.Resources.Appearance.SkinAppearance Skin { get; } = new Infragistics.UltraChart.Resources.Appearance.SkinAppearance();
     }
 }

@@ -12,8 +12,8 @@ namespace Infragistics.UltraChart.Resources.Appearance
     {
         public Infragistics.UltraChart.Shared.Styles.PaintElementType ElementType { get; set; }
         public Color Fill { get; set; }
-        public Infragistics.Win.GradientStyle FillGradientStyle { get; set; }
-        public System.Drawing.Color FillStopColor { get; set; }
-        public System.Drawing.Color Stroke { get; set; }
+        public Color Stroke { get; set; }
+        public Color FillStopColor { get; set; }
+        public Infragistics.UltraChart.Shared.Styles.GradientStyle FillGradientStyle { get; set; }
     }
 }
