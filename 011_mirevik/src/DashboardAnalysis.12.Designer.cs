@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using Infragistics.UltraChart;
-using Infragistics.UltraChart.Core.Primitives;
-using Infragistics.UltraChart.Core.Layers;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Data.Series;
-using Infragistics.UltraChart.Data;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.Shared;
 using Infragistics.Win;

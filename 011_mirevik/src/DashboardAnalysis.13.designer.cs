@@ -69,7 +69,7 @@ public partial class DashboardAnalysis : System.Windows.Forms.UserControl
         chartCurrentOpportunities.ColorModel.ModelStyle = ColorModels.CustomSkin;
         chartCurrentOpportunities.ColorModel.Skin.ApplyRowWise = false;
         paintElement1.Fill = System.Drawing.Color.FromArgb(79, 129, 189);
-        paintElement1.FillGradientStyle = GradientStyle.Vertical;
+        paintElement1.FillGradientStyle = Infragistics.UltraChart.Shared.Styles.GradientStyle.Vertical;
         paintElement1.FillStopColor = System.Drawing.Color.FromArgb(29, 82, 145);
         paintElement1.Stroke = System.Drawing.Color.FromArgb(79, 129, 189);
         chartCurrentOpportunities.ColorModel.Skin.PEs.AddRange(new PaintElement[] { paintElement1 });
@@ -278,7 +278,7 @@ public partial class DashboardAnalysis : System.Windows.Forms.UserControl
         this.chartProfitYTD.ColorModel.ModelStyle = ColorModels.CustomSkin;
         this.chartProfitYTD.ColorModel.Skin.ApplyRowWise = false;
         paintElement3.Fill = System.Drawing.Color.FromArgb(79, 129, 189);
-        paintElement3.FillGradientStyle = GradientStyle.Vertical;
+        paintElement3.FillGradientStyle = Infragistics.UltraChart.Shared.Styles.GradientStyle.Vertical;
         paintElement3.FillStopColor = System.Drawing.Color.FromArgb(29, 82, 145);
         paintElement3.Stroke = System.Drawing.Color.FromArgb(79, 129, 189);
         this.chartProfitYTD.ColorModel.Skin.PEs.AddRange(new PaintElement[] { paintElement3 });

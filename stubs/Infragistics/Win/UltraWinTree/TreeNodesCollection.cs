@@ -26,7 +26,8 @@ namespace Infragistics.Win.UltraWinTree
         public bool Exists(string key) => this[key] != null;
         public bool Contains(UltraTreeNode node) => nodes.Contains(node);
         public TreeNode[] Find(string key, bool searchAllChildren) => nodes.Find(key, searchAllChildren);
-        public IEnumerator<UltraTreeNode> GetEnumerator() => nodes.Cast<TreeNode>().OfType<UltraTreeNode>().GetEnumerator();
+        public NodeEnumerator GetEnumerator() => new NodeEnumerator(nodes.Cast<TreeNode>().OfType<UltraTreeNode>());
+        IEnumerator<UltraTreeNode> IEnumerable<UltraTreeNode>.GetEnumerator() => GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }
