@@ -93,7 +93,7 @@ namespace mirevik
                 panel1.Visible = false;
             }
 
-            await LoadPending();
+            LoadTBS();
         }
 
         private static void LoadComboEditor(UltraComboEditor comboBox, jalvoTec.BusinessObjects.EMDropDownListItemData list)

@@ -187,51 +187,52 @@ namespace mirevik
                     UltraCalendarInfo1.BeginUpdate();
                     try
                     {
-                        Appt.Subject = subs.GetProject(rs["description"].ToStringNullable());
+                        Appt.Subject = subs.GetProject((rs["description"] as string));
                         Appt.StartDateTime = DateTime.Parse(rs["StartDateTime"].ToString());
                         Appt.EndDateTime = DateTime.Parse(rs["StartDateTime"].ToString());
                         // End is the start plus the DefaultInstallDays setting in whole days. For
                         // example, a start of Monday 08:00 with a setting of 3 gives Thursday
                         // 08:00.
-                        Appt.EndDateTime = Appt.EndDateTime.AddDays(Conversions.ToInteger(AppSettings.Get("DefaultInstallDays")));
+                        Appt.EndDateTime = Appt.EndDateTime.AddDays(Conversions.ToInteger(System.Configuration.ConfigurationManager.AppSettings.Get("DefaultInstallDays")));
                         Appt.Description = rs["Description"].ToString();
 
                         Appt.Locked = true;
-                        InstallEvent NewEv = new InstallEvent();
+                        InstallEvent NewEv = new InstallEvent(0, 0, null, 0, 0);
                         // PID is the description text before its first "-", with leading blanks
                         // trimmed. For example, " 1234 - Smith" gives 1234. A description with no
                         // "-" passes a negative length to Strings.Left.
-                        NewEv.PID = Conversions.ToInteger(Strings.Left(rs["description"].ToStringNullable(), rs["description"].ToStringNullable().IndexOf("-")).TrimStart());
-                        if (rs["description"].ToStringNullable().IndexOf("ORIGINAL INSTALLATION") > -1)
+                        NewEv.PID = Conversions.ToInteger(Strings.Left((rs["description"] as string), (rs["description"] as string).IndexOf("-")).TrimStart());
+                        if ((rs["description"] as string).IndexOf("ORIGINAL INSTALLATION") > -1)
                         {
                             // The offset of 15 skips the 14 letters of "INSTALLATIONID" plus the
                             // one character after them. The ID text then runs from there up to the
                             // first ")".
-                            int InstIDStart = rs["description"].ToStringNullable().IndexOf("INSTALLATIONID") + 15;
-                            string MyInstID = rs["description"].ToStringNullable().Substring(InstIDStart, rs["description"].ToStringNullable().IndexOf(")") - InstIDStart).TrimStart();
+                            int InstIDStart = (rs["description"] as string).IndexOf("INSTALLATIONID") + 15;
+                            string MyInstID = (rs["description"] as string).Substring(InstIDStart, (rs["description"] as string).IndexOf(")") - InstIDStart).TrimStart();
                             // Only the part before the first "-" is converted to the original
                             // installation ID. A value of 0 or less is treated as having no
                             // original installation.
                             NewEv.OriginalInstallationID = Conversions.ToInteger(Strings.Left(MyInstID, MyInstID.IndexOf("-")));
                             if (NewEv.OriginalInstallationID > 0)
                             {
-                                NewEv.Subject = subs.GetProject(subs.PerformScalarQry("Select ProjectID from ProjectInstallationSchedule where ProjectInstallationID = " + NewEv.OriginalInstallationID));
-                                NewEv.Appearance.BackColor = System.Drawing.Color.FromArgb(204, 215, 242);
+                                Appt.Subject = subs.GetProject(subs.PerformScalarQry("Select ProjectID from ProjectInstallationSchedule where ProjectInstallationID = " + NewEv.OriginalInstallationID));
+                                Appt.Appearance.BackColor = System.Drawing.Color.FromArgb(204, 215, 242);
                             }
                             else
-                                NewEv.Appearance.BackColor = System.Drawing.ColorTranslator.FromHtml(AppSettings.Get("NoPayrollCalendarColor", 0));
+                                Appt.Appearance.BackColor = System.Drawing.ColorTranslator.FromHtml(System.Configuration.ConfigurationManager.AppSettings.Get("NoPayrollCalendarColor"));
                         }
                         else
-                            NewEv.Appearance.BackColor = System.Drawing.ColorTranslator.FromHtml(AppSettings.Get("NoPayrollCalendarColor", 0));
+                            Appt.Appearance.BackColor = System.Drawing.ColorTranslator.FromHtml(System.Configuration.ConfigurationManager.AppSettings.Get("NoPayrollCalendarColor"));
                         // This sequence clears the selection, adds the new event, deletes the
                         // source salesperson row, selects the event and then saves it. The source
                         // row is removed before the new event is saved.
                         UltraCalendarInfo1.SelectedAppointments.Clear();
-                        UltraCalendarInfo1.Appointments.Add(NewEv);
+                        Appt.Tag = NewEv;
+                        UltraCalendarInfo1.Appointments.Add(Appt);
                         sqlCmd.CommandText = "DELETE From SalespersonCalendar where AptID = " + SelID;
                         subs.PerformUpdateQry(sqlCmd);
-                        UltraCalendarInfo1.SelectedAppointments.Add(NewEv);
-                        UltraCalendarInfo1.SaveAppointmentInDatabase(NewEv);
+                        UltraCalendarInfo1.SelectedAppointments.Add(Appt);
+                        UltraCalendarInfo1.SaveAppointmentInDatabase(Appt);
                     }
                     finally
                     {

@@ -108,14 +108,6 @@ namespace mirevik
 					}
 					break;
 
-				// The warning does not stop the run; Sync is still called afterwards.
-				case "TalkWithCalendars":
-					if (em7User.CurrentUser.TalkActive) MessageBox.Show("Calendar integration is already in progress", "Talk with calendars");
-
-					Sync();
-					MessageBox.Show("Calendar talk complete", "Talk with calendars");
-					break;
-
 				case "ShowHideDates":
 					SelDateTimer.Stop();
 					tlbMain.Tools["ShowHideCalendar1"].SharedProps.Visible = false;
@@ -123,7 +115,7 @@ namespace mirevik
 					tlbMain.Tools["ShowHideCalendar3"].SharedProps.Visible = false;
 					tlbMain.Tools["ShowHideCalendar4"].SharedProps.Visible = false;
 					tlbMain.Tools["PrintTypes"].SharedProps.Visible = false;
-					ReLoadCombos();
+					ReloadCalendar();
 					break;
 
 				// Each ShowHide tool hides the other calendar tools and the print types tool, and
@@ -136,7 +128,7 @@ namespace mirevik
 					tlbMain.Tools["ShowHideCalendar3"].SharedProps.Visible = false;
 					tlbMain.Tools["ShowHideCalendar4"].SharedProps.Visible = false;
 					tlbMain.Tools["PrintTypes"].SharedProps.Visible = false;
-					ReLoadCombos();
+					ReloadCalendar();
 					break;
 				case "ShowHideCalendar2":
 					SelDateTimer.Stop();
@@ -145,7 +137,7 @@ namespace mirevik
 					tlbMain.Tools["ShowHideCalendar3"].SharedProps.Visible = false;
 					tlbMain.Tools["ShowHideCalendar4"].SharedProps.Visible = false;
 					tlbMain.Tools["PrintTypes"].SharedProps.Visible = false;
-					ReLoadCombos();
+					ReloadCalendar();
 					break;
 				case "ShowHideCalendar3":
 					SelDateTimer.Stop();
@@ -154,7 +146,7 @@ namespace mirevik
 					tlbMain.Tools["ShowHideCalendar2"].SharedProps.Visible = false;
 					tlbMain.Tools["ShowHideCalendar4"].SharedProps.Visible = false;
 					tlbMain.Tools["PrintTypes"].SharedProps.Visible = false;
-					ReLoadCombos();
+					ReloadCalendar();
 					break;
 				case "ShowHideCalendar4":
 					SelDateTimer.Stop();
@@ -163,7 +155,7 @@ namespace mirevik
 					tlbMain.Tools["ShowHideCalendar2"].SharedProps.Visible = false;
 					tlbMain.Tools["ShowHideCalendar3"].SharedProps.Visible = false;
 					tlbMain.Tools["PrintTypes"].SharedProps.Visible = false;
-					ReLoadCombos();
+					ReloadCalendar();
 					break;
 				// Each print tool flips its own option in Settings.PrintOptions, so a click always
 				// reverses the current setting.
@@ -198,7 +190,7 @@ namespace mirevik
 					break;
 				case "CalendarPrintPreview":
 					InitializePrintDocumentWithDisplay();
-					Functions.ShowForm(new pPrintPreview(UltraSchedulePrintDocument1), innOwner.Form);
+					UltraPrintPreviewDialog1.ShowDialog(this);
 					return;
 
 				case "CalendarDay":
@@ -220,7 +212,7 @@ namespace mirevik
 					UltraDayView1.Visible = true;
 					break;
 				case "SortAppointments":
-					ReLoadCombos();
+					ReloadCalendar();
 					break;
 				case "CalendarIncludeWeekends":
 					// When checked this means include weekends, meaning not excluding anything
@@ -229,27 +221,7 @@ namespace mirevik
 					break;
 
 				case "Timeline":
-					if (Functions.ShowExplorer.UltraTabStrip1.SelectedTab.Key == "Install")
-					{
-						Functions.ShowExplorer.SaveCurrentView();
-					}
-
-					try
-					{
-						// An existing explorer window is reused when one is found; otherwise a new
-						// one is made for this division. Any exception here is swallowed.
-						frmExplorerStyle scheduleView = GetDifferentExplorerWindow("frmExplorerStyle", 2) as frmExplorerStyle;
-
-						if (scheduleView == null)
-						{
-							scheduleView = new frmExplorerStyle("Install", this.CDivID);
-						}
-
-						Functions.ShowForm(scheduleView, innOwner.Form);
-					}
-					catch
-					{
-					}
+					HandleCalendarViewChange((Infragistics.Win.UltraWinToolbars.StateButtonTool)e.Tool);
 					break;
 			}
 		}

@@ -215,5 +215,34 @@ namespace mirevik
         /// </summary>
         bool wasPreviewRequested;
         bool wasPrintDialogRequested;
+        // Filters of another version's pending-implementation criteria that LoadDropDownsAndLists fills; no
+        // designer of this snapshot creates them, so they stand here, off the form.
+        internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboSales = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+        internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboItem = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+        internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboUpgradeType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+        internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboRoofType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+        internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboAgency = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+        internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboSystemType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkSalesperson1 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkSalesperson2 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkSalesperson3 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkDesigner1 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkDesigner2 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkInstaller2 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkInstaller3 = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkCompletingElectrician = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkDcWS = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkYouSun = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkSolaris = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal DevExpress.XtraEditors.CheckedComboBoxEdit chkForeman = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        internal System.Windows.Forms.SplitContainer splitContainer2 = new System.Windows.Forms.SplitContainer();
+        internal System.Windows.Forms.Panel panel1 = new System.Windows.Forms.Panel();
+        // The timer the date tools stop, and the print options the print tools toggle (all off at first).
+        internal System.Windows.Forms.Timer SelDateTimer = new System.Windows.Forms.Timer();
+        private sealed class PrintSettings
+        {
+            public readonly System.Collections.Generic.Dictionary<string, bool> PrintOptions = new System.Collections.Generic.Dictionary<string, bool> { ["PrintProjectName"] = false, ["PrintPunchList"] = false, ["PrintOrderName"] = false, ["PrintScopeOfWork"] = false, ["PrintInstallers"] = false, ["PrintMap"] = false };
+        }
+        private readonly PrintSettings Settings = new PrintSettings();
     }
 }

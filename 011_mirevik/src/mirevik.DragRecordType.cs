@@ -70,7 +70,10 @@ namespace mirevik
         OnlyTopLevelRecords = 97,
         Any = 98,
         None = 99,
-        PreventativeMaintenance = 39
+        PreventativeMaintenance = 39,
+        // Installations dragged on the install calendar: one being scheduled from a project, one being moved.
+        ProjectImplementation = 44,
+        MoveImplementation = 45
 
     }
 }

@@ -92,5 +92,14 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.DataBindingsBase DataBindingsForAppointments { get; } = new Infragistics.Win.UltraWinSchedule.DataBindingsBase();
         public Infragistics.Win.UltraWinSchedule.DataBindingsBase DataBindingsForOwners { get; } = new Infragistics.Win.UltraWinSchedule.DataBindingsBase();
         public Infragistics.Win.UltraWinSchedule.OwnersCollection Owners { get; } = new Infragistics.Win.UltraWinSchedule.OwnersCollection();
+        /// <summary>Writes the appointment into the table its appointments are bound to (DataBindingsForAppointments), by column name; with no table bound there is nothing to write.</summary>
+        public void SaveAppointmentInDatabase(Appointment appointment)
+        {
+            if (!(DataBindingsForAppointments.DataSource is System.Data.DataTable table)) return;
+            var row = table.NewRow();
+            void Set(string column, object value) { if (table.Columns.Contains(column)) row[column] = value ?? DBNull.Value; }
+            Set("Subject", appointment.Subject); Set("Description", appointment.Description); Set("StartDateTime", appointment.StartDateTime); Set("EndDateTime", appointment.EndDateTime);
+            table.Rows.Add(row);
+        }
     }
 }
