@@ -27,7 +27,7 @@ namespace mirevik
                                 foreach (Infragistics.Win.UltraWinSchedule.Appointment tempLoopVar_app in UltraCalendarInfo1.SelectedAppointments)
                                 {
                                     app = tempLoopVar_app;
-                                    if(app.Locked && !BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
+                                    if(app.Locked && !jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Users"))
                                     {
                                         app.Selected = false;
                                         continue;
@@ -62,7 +62,7 @@ namespace mirevik
 
                 case System.Windows.Forms.Keys.Insert:
                     {
-                        if (BusinessObjects.Globals.LoggedInUser.CheckRight("Schedule Project Installation"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Schedule Project Installation"))
                         {
                             var conn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                             var cmd = new System.Data.SqlClient.SqlCommand("", conn);
@@ -155,7 +155,7 @@ namespace mirevik
 
                                 cmd.CommandText = "Update ProjectInstallationSchedule set " + " PrintInstallers = " + (int)chkPrintInstallers.CheckState + ", PrintContacts = " + (int)chkPrintContacts.CheckState + ", PrintSubcontractors = " + (int)chkPrintSubcontractors.CheckState + ", PrintScopeOfWork = " + (int)chkPrintScope.CheckState + ", PrintPunchList = " + (int)chkPunchList.CheckState + ", PrintMap = " + (int)chkPrintMap.CheckState + ", PrintProjectName = " + (int)chkPrintProjectName.CheckState + ", PrintOrderName = " + (int)chkPrintOrderName.CheckState + " where ProjectInstallationID = " + ((InstallEvent)app.Tag).InstID.ToString();
                                 cmd.ExecuteNonQuery();
-                                if (em7User.CurrentUser.CustomizationType == em7User.eCustomizationType.Western)
+                                if (em7User.CurrentUser.CustomizationType == Functions.eCustomizationType.Western.GetHashCode())
                                 {
                                     // always delete first now
                                     cmd.Parameters.Clear();

@@ -240,7 +240,7 @@ namespace mirevik
                         DateTime dtEnd = default(DateTime);
                         // The tool window is shown before its dates are filled in. The date and
                         // time fields below are set on the visible control.
-                        var ctl = new ctlNewInstallItem(Conversions.ToInteger(TextComboBox2.Value), 0, CurrentProjectID, null, this);
+                        var ctl = new ctlNewInstallItem(Conversions.ToInteger(TextComboBox2.Value), 0, CurrentProjectID, null, this, 0);
                         if (CurrentPO > 0)
                         {
                             ctl.currentPO = CurrentPO;
@@ -290,7 +290,7 @@ namespace mirevik
                         // Phases load after the fields are set. Because the handler is async void,
                         // any exception thrown here goes to the synchronization context and is not
                         // caught by a caller.
-                        await ctl.LoadAvailablePhases(CurrentProjectID);
+                        await ctl.LoadAvailablePhases(CurrentProjectID, 0, 0);
                         ctl = null;
                         break;
                     }

@@ -31,7 +31,7 @@ namespace mirevik
         private int currentProjectID;
         private int corpDivId;
         private int curOrderId;
-        private int currentPO;
+        internal int currentPO;
         private int investigationId;
         private int duration;
         private int LastFocusedRowHandle;

@@ -736,7 +736,7 @@ namespace mirevik
         /// the report at once or offers replacement layouts first. entityID may be null, empty or
         /// non-numeric. In those cases _entityID keeps its earlier value, which starts at 0.
         /// </summary>
-        public void RunReport2(string ReportName, string UserID, string OptionID, string entityID, DateTime FromDate, DateTime ToDate)
+        public void RunReport2(string ReportName, string UserID, string OptionID, string entityID, DateTime FromDate = default, DateTime ToDate = default)
         {
             _reportName = ReportName;
             if (string.IsNullOrEmpty(entityID))
