@@ -266,6 +266,7 @@ namespace mirevik
 		/// Setting the tool detaches the change handler from the old instance and attaches it to
 		/// the new one, so a value change is never handled twice.
 		/// </summary>
+		private ComboBoxTool _eLimit;
 		internal virtual ComboBoxTool eLimit
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -647,8 +648,8 @@ namespace mirevik
 
 
 			string CCAll = "";
-			Recipient oRecips;
-			Recipient sendTo = null;
+			Microsoft.Office.Interop.Outlook.Recipient oRecips;
+			Microsoft.Office.Interop.Outlook.Recipient sendTo = null;
 
 			var limit = (short)item2ID.Recipients.Count;
 			for (recips = 1; recips <= limit; recips++)

@@ -89,6 +89,7 @@ namespace mirevik
 		{
 		}
 
+		private UltraGrid _MailGrid;
 		internal virtual UltraGrid MailGrid
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]

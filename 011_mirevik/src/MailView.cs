@@ -22,7 +22,6 @@ using System.Drawing.Text;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using static mirevik.GridUtils;
 
 
 namespace mirevik

@@ -10,8 +10,9 @@ namespace Infragistics.Documents.Excel
 {
     public class WorksheetCell
     {
-        public object ColumnIndex { get; set; }
+        public int ColumnIndex { get; set; }
         public object Value { get; set; }
         public string GetText(object textFormat) => Convert.ToString(Value);
+        public string GetText() => Convert.ToString(Value);
     }
 }
