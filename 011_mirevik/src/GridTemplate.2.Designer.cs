@@ -303,7 +303,7 @@ namespace mirevik
 
         public void ReloadGrid()
         {
-            if (Versioned.StrComp(SQLQuery, "", CompareMethod.Binary) > 0)
+            if (Strings.StrComp(SQLQuery, "", CompareMethod.Binary) > 0)
             {
                 UltraGrid1.DisplayLayout.SaveAsXml(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\tmpGrid.xml", PropertyCategories.All);
                 DataTable dt = subs.CreateDataTable(SQLQuery);
@@ -315,7 +315,7 @@ namespace mirevik
 
         public void ReloadGridWithLayout()
         {
-            if (Versioned.StrComp(SQLQuery, "", CompareMethod.Binary) > 0)
+            if (Strings.StrComp(SQLQuery, "", CompareMethod.Binary) > 0)
             {
                 string templayoutName = gName;
                 GridName = "";

@@ -598,27 +598,27 @@ namespace mirevik
             // -- SALES ANALYSIS TILES ------------------------------------------------------------
             // ----------------------------------------------------------------------------------
 
-            FunDate = new ctlFunnelChartWithDates("", this);
+            FunDate = new ctlFunnelChartWithDates("", this, null);
             FunDate.Dock = DockStyle.Fill;
             pnlFunnelDates.Controls.Add(FunDate);
 
-            FunNoDate = new ctlFunnelChartNoDates("", this);
+            FunNoDate = new ctlFunnelChartNoDates("", this, null);
             FunNoDate.Dock = DockStyle.Fill;
             pnlFunnelDateless.Controls.Add(FunNoDate);
 
             AIctl = new ctlActionItemDashboard();
             AIctl.Dock = DockStyle.Fill;
             pnlAI.Controls.Add(AIctl);
-            BarNoDate = new ctlGraphBarNoDate("BacklogDashboardDesktopView", this);
+            BarNoDate = new ctlGraphBarNoDate("BacklogDashboardDesktopView", this, null);
             BarNoDate.Dock = DockStyle.Fill;
             pnlBarChartDateless.Controls.Add(BarNoDate);
-            PieDate = new ctlGraphPieWithDates("BacklogDashboardDesktopView", this);
+            PieDate = new ctlGraphPieWithDates("BacklogDashboardDesktopView", this, null);
             PieDate.Dock = DockStyle.Fill;
             pnlPieChartDates.Controls.Add(PieDate);
-            PieNoDate = new ctlGraphPieNoDate("", this);
+            PieNoDate = new ctlGraphPieNoDate("", this, null);
             PieNoDate.Dock = DockStyle.Fill;
             pnlPieChartDateless.Controls.Add(PieNoDate);
-            BarDate = new ctlGraphBarWithDates("SalesAnalysisV7", this);
+            BarDate = new ctlGraphBarWithDates("SalesAnalysisV7", this, null);
             BarDate.Dock = DockStyle.Fill;
             pnlBarChartDates.Controls.Add(BarDate);
             FinancialsPivot = new PivotGridTemplate();

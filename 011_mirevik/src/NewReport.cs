@@ -412,7 +412,7 @@ namespace mirevik
             PerformLayout();
         }
 
-        public NewReport(string ReportName, string UserID, string OptionID, string entityID, DateTime? FromDate, DateTime? ToDate, string documentname = "")
+        public NewReport(string ReportName, string UserID, string OptionID, string entityID, DateTime? FromDate = null, DateTime? ToDate = null, string documentname = "")
         {
             InitializeComponent();
 

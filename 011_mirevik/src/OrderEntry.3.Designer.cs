@@ -7,6 +7,6 @@ namespace mirevik
 	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class OrderEntry : System.Windows.Forms.UserControl
 	{
-		private readonly IContainer components = null;
+		private IContainer components = null;
 	}
 }

@@ -13,5 +13,6 @@ namespace DevExpress.Utils
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public object FlyoutPanel { get; set; }
         public void AddControl(Control control) { Controls.Add(control); }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

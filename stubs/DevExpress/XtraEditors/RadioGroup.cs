@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex { get; set; }
         public event EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
-        public short EditValue { get; set; }
+        public object EditValue { get; set; }
         public event System.EventHandler EditValueChanged;
         int selectedIndex = -1;
         bool syncing;

@@ -26,5 +26,6 @@ namespace DevExpress.XtraEditors
                     TextRenderer.DrawText(e.Graphics, i < Rating ? "\u2605" : "\u2606", font, new Rectangle(i * size, 0, size, Height), Color.Goldenrod);
         }
         protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); int size = Math.Max(8, Height - 2); Rating = Math.Min(Properties.ItemCount, e.X / (size + 2) + 1); }
+        public object EditValue { get => Rating; set { Rating = decimal.TryParse(Convert.ToString(value), out var r) ? r : 0; } }
     }
 }

@@ -48,5 +48,6 @@ namespace Infragistics.Win
         public string StyleLibraryName { get; set; }
         public Image ImageBackgroundDisabled { get; set; }
         public Font CreateFont(Font baseFont) => new Font(FontData.Name ?? baseFont.Name, FontData.SizeInPoints > 0 ? FontData.SizeInPoints : baseFont.SizeInPoints, (FontData.Bold == DefaultableBoolean.True ? FontStyle.Bold : FontStyle.Regular) | (FontData.Italic == DefaultableBoolean.True ? FontStyle.Italic : FontStyle.Regular));
+        public Appearance(int id) { }
     }
 }

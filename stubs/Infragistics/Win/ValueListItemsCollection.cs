@@ -42,5 +42,6 @@ namespace Infragistics.Win
         }
 
         public bool Contains(object dataValue) => this.Any(i => Equals(i.DataValue, dataValue) || (dataValue is string s && i.DisplayText == s));
+        public void Remove(int index) => RemoveAt(index);
     }
 }

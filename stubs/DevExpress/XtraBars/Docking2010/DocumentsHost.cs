@@ -9,5 +9,6 @@ namespace DevExpress.XtraBars.Docking2010
 {
     public class DocumentsHost : Panel
     {
+        public DevExpress.XtraBars.Docking2010.Views.BaseDocument ActiveDocument { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class AccordionControlElement  : AccordionControlElementBase
     {
-        public DevExpress.Utils.ContextItemCollection ContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
+        public DevExpress.XtraBars.Navigation.AccordionContextItemCollection ContextButtons { get; } = new DevExpress.XtraBars.Navigation.AccordionContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public bool Expanded { get; set; }

@@ -14,5 +14,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public void ClearAndAddRange(object p0, int p1) { }
         public void ClearAndAddRange(object p0) { }
+        public void Add(DevExpress.XtraGrid.Columns.GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) => Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(column, sortOrder));
     }
 }

@@ -16,5 +16,6 @@ namespace Infragistics.Win.UltraWinEditors
         public void AddRange(IEnumerable<EditorButton> buttons) { foreach (var b in buttons) Add(b); }
         public void AddRange(EditorButtonBase[] buttons) { foreach (var b in buttons) Add((EditorButton)b); }
         public void Add(EditorButtonBase button) => Add((EditorButton)button);
+        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
     }
 }

@@ -29,5 +29,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow[] GetAllNonGroupByRows() => rows.ToArray();
         public IEnumerable<UltraGridRow> GetRowEnumerator(Infragistics.Win.UltraWinGrid.GridRowType rowType, object band, object lowestBand) => rowType == GridRowType.DataRow ? rows : Enumerable.Empty<UltraGridRow>();
         public void CollapseAll(bool recursive) { foreach (var row in rows) row.Expanded = false; }
+        public IEnumerable<UltraGridRow> GetRowEnumerator(Infragistics.Win.UltraWinGrid.GridRowType rowType) => GetRowEnumerator(rowType, null, null);
     }
 }

@@ -71,7 +71,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
         public void Load(object p0, object p1) { }
-        public void LoadFromXml(System.IO.MemoryStream p0, object p1) { }
         public void Save(object p0, PropertyCategories p1) { }
         public void SaveAsXml(object p0, object p1) { }
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
@@ -83,5 +82,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Image FilterDropDownButtonImageActive { get; set; }
         public bool PriorityScrolling { get; set; }
         public UltraGridRow ActiveRow => grid?.ActiveRow;
+        public void LoadFromXml(string fileName, PropertyCategories categories) { if (System.IO.File.Exists(fileName)) using (var s = System.IO.File.OpenRead(fileName)) LoadFromXml(s, categories); }
     }
 }

@@ -83,5 +83,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.SelectType SelectTypeCol { get; set; }
         public int SpecialRowSeparatorHeight { get; set; }
         public Infragistics.Win.UltraWinGrid.TipStyle TipStyleCell { get; set; }
+        public Infragistics.Win.UltraWinGrid.FormulaRowIndexSource FormulaRowIndexSource { get; set; }
     }
 }

@@ -30,5 +30,6 @@ namespace Infragistics.Win.UltraWinListView
         public void AddRange(Infragistics.Win.UltraWinListView.UltraListViewItem[] items) => view.Items.AddRange(items);
         public bool Exists(string key) => view.Items.Cast<ListViewItem>().Any(i => (i as UltraListViewItem)?.Key == key || i.Name == key);
         public void Remove(Infragistics.Win.UltraWinListView.UltraListViewItem item) => view.Items.Remove(item);
+        public bool Contains(UltraListViewItem item) => System.Linq.Enumerable.Contains(this, item);
     }
 }

@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class SelectedTabChangingEventArgs : CancelEventArgs
     {
-        public object Tab { get; set; }
+        public UltraTab Tab { get; set; }
     }
 }

@@ -75,5 +75,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.SaveSettingsFormat SaveSettingsFormat { get; set; }
         public bool ShowToolTips { get; set; } = true;
         public void LoadFromXml(string fileName) { }
+        public void SaveAsXml(System.IO.Stream stream, bool saveUserCustomizations) { }
+        public void SaveAsXml(string fileName, bool saveUserCustomizations) { }
     }
 }

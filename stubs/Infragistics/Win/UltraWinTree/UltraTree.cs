@@ -42,5 +42,9 @@ namespace Infragistics.Win.UltraWinTree
         protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e) { base.OnAfterLabelEdit(e); AfterLabelEdit?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
         protected override void OnBeforeExpand(TreeViewCancelEventArgs e) { var args = new CancelableNodeEventArgs { TreeNode = e.Node as UltraTreeNode }; BeforeExpand?.Invoke(this, args); e.Cancel = args.Cancel; base.OnBeforeExpand(e); }
         protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SelectedNodes.Clear(); if (e.Node is UltraTreeNode node) SelectedNodes.Add(node); }
+        public new event AfterNodeChangedEventHandler AfterExpand;
+        public new event AfterNodeChangedEventHandler AfterCollapse;
+        protected override void OnAfterExpand(TreeViewEventArgs e) { base.OnAfterExpand(e); AfterExpand?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
+        protected override void OnAfterCollapse(TreeViewEventArgs e) { base.OnAfterCollapse(e); AfterCollapse?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
     }
 }
