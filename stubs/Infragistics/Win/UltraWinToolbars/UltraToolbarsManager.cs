@@ -78,5 +78,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Visible { get; set; }
         public bool ShowQuickCustomizeButton { get; set; }
         public System.Drawing.Color ImageTransparentColor { get; set; }
+        public void SaveAsXml(System.IO.Stream stream, bool saveUserCustomizations) { }
+        public void SaveAsXml(string fileName, bool saveUserCustomizations) { }
     }
 }
