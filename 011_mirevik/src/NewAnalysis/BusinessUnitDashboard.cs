@@ -1,5 +1,3 @@
-using DevExpress.Data.Helpers;
-using DevExpress.PivotGrid;
 using DevExpress.Utils;
 using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraBars;

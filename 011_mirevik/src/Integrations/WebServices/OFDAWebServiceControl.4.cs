@@ -11,12 +11,10 @@ namespace mirevik.Integrations.WebServices
 
     using DevExpress.Utils;
     using DevExpress.Utils.Drawing;
-    using DevExpress.XtraExport;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Card;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Layout;
-    using DevExpress.XtraGrid.Views.Card.ViewInfo;
 
     using Infragistics.Win.UltraWinTree;
     using Infragistics.Win.UltraWinToolbars;
@@ -37,7 +35,6 @@ namespace mirevik.Integrations.WebServices
     using System.Collections.Immutable;
     using DevExpress.XtraBars.Alerter;
     using DevExpress.Skins;
-    using mirevik.Integrations.IBroker;
 
     public partial class OFDAWebServiceControl : UserControl
     {

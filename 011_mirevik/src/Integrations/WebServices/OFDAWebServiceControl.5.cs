@@ -1,7 +1,6 @@
 #pragma warning disable CA1416
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.OFDA.Version04_00_01;

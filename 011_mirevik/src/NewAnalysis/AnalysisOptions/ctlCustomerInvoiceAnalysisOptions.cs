@@ -3,8 +3,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using mirevik.AnalysisOptions;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

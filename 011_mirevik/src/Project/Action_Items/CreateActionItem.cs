@@ -1,4 +1,3 @@
-using DevExpress.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,12 +1,9 @@
-using DevExpress.Pdf.Native;
-using DevExpress.Utils.Internal;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraLayout.Customization.Controls;
 using mirevik;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Grid_Template;

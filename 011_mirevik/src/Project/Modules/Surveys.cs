@@ -17,9 +17,7 @@ using DevExpress.XtraWaitForm;
 using DevExpress.XtraDataLayout;
 
 using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
-using DevExpress.XtraGrid.Repository;
 
 using DevExpress.XtraBars.Navigation;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using DevExpress.XtraPdfViewer;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Base;
@@ -13,7 +12,6 @@ using Infragistics.Win.UltraWinToolbars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraEditors.Repository;

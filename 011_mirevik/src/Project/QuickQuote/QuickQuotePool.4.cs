@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTab.Drawing;
 
 using jalvoTec;
 using jalvoTec.BusinessObjects;

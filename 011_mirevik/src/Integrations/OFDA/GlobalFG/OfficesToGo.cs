@@ -4,7 +4,6 @@ using System.Net.Http.Headers;
 using System.Net.Http;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout.Helpers;
 using jalvoTec.Services;
 using System.Windows.Forms;
 using mirevik.Updates;

@@ -9,8 +9,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using DevExpress.Utils.Design;
-using DevExpress.Utils.Text;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;

@@ -19,7 +19,6 @@ namespace mirevik.Project.Modules.Acks___Costing
     using DevExpress.XtraSpellChecker;
     using jalvoTec;
     using jalvoTec.BusinessObjects;
-    using jalvoTec.ExtensionMethods;
     using jalvoTec.Services;
     using Infragistics.Win;
     using Infragistics.Win.Misc;

@@ -11,11 +11,7 @@ using Infragistics.Win;
 using DevExpress.Utils;
 using jalvoTec.Repositories;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPdfViewer;
-using DevExpress.XtraPdfViewer.Bookmarks;
 using System.Collections;
-using ViewTypes = DevExpress.XtraGrid.Views.Grid.ViewTypes;
-using DevExpress.Utils.Editors;
 
 
 namespace mirevik.Project.Modules.Acks___Costing

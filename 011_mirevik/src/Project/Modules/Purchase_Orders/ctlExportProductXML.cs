@@ -1,7 +1,6 @@
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using DevExpress.Data.NetCompatibility.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
