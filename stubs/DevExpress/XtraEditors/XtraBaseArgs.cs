@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors
             {
                 var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true, Padding = new Padding(6) };
                 var buttons = new Dictionary<DialogResult, SimpleButton>();
-                foreach (DialogResult result in (Buttons ?? defaultButtons).Reverse())
+                foreach (DialogResult result in Enumerable.Reverse(Buttons ?? defaultButtons))
                 {
                     var button = new SimpleButton { Text = result.ToString(), DialogResult = result };
                     buttons[result] = button;
