@@ -18,8 +18,5 @@ namespace DevExpress.XtraEditors
         /// <summary>The drop-down's list: it shows the editor's items.</summary>
         public DevExpress.XtraEditors.Popup.PopupCheckedListBox InternalListBox => listBox ?? (listBox = new DevExpress.XtraEditors.Popup.PopupCheckedListBox(Properties.Items));
         public event System.EventHandler Popup;
-        public event EventHandler BeforePopup;
-        DevExpress.XtraEditors.Popup.CheckedPopupContainerForm popupForm;
-        public DevExpress.XtraEditors.Popup.CheckedPopupContainerForm GetPopupEditForm() => popupForm ?? (popupForm = new DevExpress.XtraEditors.Popup.CheckedPopupContainerForm(this));
     }
 }

@@ -28,6 +28,5 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
         public DevExpress.XtraEditors.SplitPanelVisibility PanelVisibility { get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; } }
-        public void SetPanelCollapsed(bool collapsed) { Collapsed = collapsed; if (FixedPanel == SplitFixedPanel.Panel2) Panel2Collapsed = collapsed; else Panel1Collapsed = collapsed; }
     }
 }

@@ -54,7 +54,6 @@ namespace DevExpress.XtraGrid
                 mainView?.RefreshData();
             }
         }
-        public DevExpress.Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
     }
 }

@@ -15,12 +15,12 @@ namespace mirevik.Integrations.WebServices
 {
 	public readonly record struct CorpDivAccount : IEquatable<CorpDivAccount>
 	{
-		public readonly CorporateDivision CorpDiv;
+		public readonly jalvoTec.CorporateDivision CorpDiv;
 		public readonly string AccountNum;
 		public readonly string UserLogin;
 		public readonly string Password;
 
-		public CorpDivAccount(CorporateDivision corpDiv, string accountNum, string userLogin, string password)
+		public CorpDivAccount(jalvoTec.CorporateDivision corpDiv, string accountNum, string userLogin, string password)
 		{
 			this.CorpDiv = corpDiv;
 			this.AccountNum = accountNum;
@@ -71,7 +71,7 @@ namespace mirevik.Integrations.WebServices
 				// wrong name makes GetProperty return null and the lookup throws. Accounts are
 				// sorted by division, then entries with logins and account numbers come before
 				// empty ones within each division.
-				Accounts = corpDivUsers.Select(cdu => new CorpDivAccount(cdu.CorporateDivision, typeof(CorporateDivision).GetProperty(numberFieldName).GetValue(cdu.CorporateDivision) as string, typeof(CorporateDivision).GetProperty(usernameFieldName).GetValue(cdu.CorporateDivision) as string, typeof(CorporateDivision).GetProperty(passwordFieldName).GetValue(cdu.CorporateDivision) as string)).ToList().OrderBy(x => x.CorpDiv.CorporateDivisionId).ThenByDescending(x => x.UserLogin).ThenByDescending(x => x.AccountNum).ToList();
+				Accounts = corpDivUsers.Select(cdu => new CorpDivAccount(cdu.CorporateDivision, typeof(jalvoTec.CorporateDivision).GetProperty(numberFieldName).GetValue(cdu.CorporateDivision) as string, typeof(jalvoTec.CorporateDivision).GetProperty(usernameFieldName).GetValue(cdu.CorporateDivision) as string, typeof(jalvoTec.CorporateDivision).GetProperty(passwordFieldName).GetValue(cdu.CorporateDivision) as string)).ToList().OrderBy(x => x.CorpDiv.CorporateDivisionId).ThenByDescending(x => x.UserLogin).ThenByDescending(x => x.AccountNum).ToList();
 			}
 		}
 

@@ -31,8 +31,6 @@ namespace DevExpress.XtraBars.Navigation
         public DevExpress.Utils.DefaultBoolean AllowTransitionAnimation { get; set; }
         public DevExpress.Utils.StateAppearances AppearanceButton { get; } = new DevExpress.Utils.StateAppearances();
         public Size RegularSize { get; set; }
-        public DevExpress.XtraEditors.Alignment TabAlignment { get; set; }
         public DevExpress.Utils.Animation.TransitionAnimationProperties TransitionAnimationProperties { get; } = new DevExpress.Utils.Animation.TransitionAnimationProperties();
-        public DevExpress.Utils.Animation.TransitionManager TransitionManager { get; } = new DevExpress.Utils.Animation.TransitionManager();
     }
 }

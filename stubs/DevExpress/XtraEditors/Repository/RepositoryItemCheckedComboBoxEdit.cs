@@ -12,9 +12,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowMultiSelect { get; set; }
         public bool SelectAllItemVisible { get; set; }
         public new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection();
-        public DevExpress.Utils.DefaultBoolean ForceUpdateEditValue { get; set; }
         public Size PopupFormSize { get; set; }
         public DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowToolTipForTrimmedText { get; set; }
     }
 }

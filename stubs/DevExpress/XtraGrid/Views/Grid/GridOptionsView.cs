@@ -30,8 +30,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.DefaultBoolean ShowHorizontalLines { get; set; }
         public bool ShowPreview { get; set; }
         public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
-        public DevExpress.XtraGrid.Views.Base.GridAnimationType AnimationType { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
         public bool ShowViewCaption { get; set; }
     }
 }
