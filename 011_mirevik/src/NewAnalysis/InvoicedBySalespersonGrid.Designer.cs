@@ -729,7 +729,7 @@ namespace mirevik.NewAnalysis
             this.dtEndDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dtEndDate.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", 0, true, true, false, DevExpress.Utils.ImageLocation.MiddleCenter, global::mirevik.Properties.Resources.calendar0, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None))});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", 0, true, true, false, DevExpress.Utils.ImageLocation.MiddleCenter, global::mirevik.My.Resources.Resources.calendar0, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None))});
             this.dtEndDate.Size = new System.Drawing.Size(170, 32);
             this.dtEndDate.StyleController = this.layoutIBSButtons;
             this.dtEndDate.TabIndex = 7;

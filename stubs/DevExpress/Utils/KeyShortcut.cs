@@ -15,6 +15,6 @@ namespace DevExpress.Utils
         public KeyShortcut() { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; set; }
-        public static object Empty { get; set; }
+        public static KeyShortcut Empty { get; } = new KeyShortcut();
     }
 }

@@ -17,5 +17,18 @@ namespace DevExpress.Utils
         public DevExpress.Utils.DefaultBoolean CloseOnClick { get; set; }
         public void SetSuperTip(System.Windows.Forms.Control arg0, DevExpress.Utils.SuperToolTip arg1) { }
         public DevExpress.Utils.ToolTipType ToolTipType { get; set; }
+        public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
+        readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
+        internal void Attach(System.Windows.Forms.Control control) => control.MouseMove += OnMouseMove;
+        internal void Detach(System.Windows.Forms.Control control) => control.MouseMove -= OnMouseMove;
+        /// <summary>Asks GetActiveObjectInfo what lies under the mouse and shows its text as the control's tool tip.</summary>
+        void OnMouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            var control = (System.Windows.Forms.Control)sender;
+            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(control, e.Location);
+            GetActiveObjectInfo?.Invoke(this, args);
+            string text = args.Info?.Text;
+            if (text != tip.GetToolTip(control)) tip.SetToolTip(control, text);
+        }
     }
 }

@@ -22,5 +22,6 @@ namespace DevExpress.XtraBars
         public PopupMenu(IContainer container) { container?.Add(this); }
         public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; set; }
         public object Tag { get; set; }
+        public void ShowPopup(Point screenPoint, Control owner) { BeforePopup?.Invoke(this, EventArgs.Empty); var strip = new ContextMenuStrip(); foreach (BarItemLink link in ItemLinks) { var item = link.Item; if (item == null || item.Visibility == BarItemVisibility.Never) continue; var menuItem = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled }; menuItem.Click += (s, e) => item.PerformClick(); strip.Items.Add(menuItem); } strip.Closed += (s, e) => strip.Dispose(); strip.Show(screenPoint); }
     }
 }

@@ -17,5 +17,7 @@ namespace DevExpress.XtraEditors
         public event System.EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
         public object SelectedItem { get; set; }
+        public bool IsPopupOpen { get; private set; }
+        public void ShowPopup() => IsPopupOpen = true;
     }
 }

@@ -16,5 +16,7 @@ namespace DevExpress.XtraEditors
         public Size CalcBestSize() { int width = 0; foreach (var item in Items) width = Math.Max(width, TextRenderer.MeasureText(GetItemText(item), Font).Width); return new Size(width + SystemInformation.VerticalScrollBarWidth + 8, ItemHeight * Math.Max(1, Items.Count) + 4); }
         public bool HotTrackItems { get; set; }
         public HotTrackSelectMode HotTrackSelectMode { get; set; }
+        DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
     }
 }

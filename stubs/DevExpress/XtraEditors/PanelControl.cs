@@ -15,5 +15,6 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public void AddControl(Control control) => Controls.Add(control);
+        public void AddControl<T>(T control) where T : Control => Controls.Add(control);
     }
 }

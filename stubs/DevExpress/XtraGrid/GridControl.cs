@@ -54,6 +54,12 @@ namespace DevExpress.XtraGrid
                 mainView?.RefreshData();
             }
         }
-        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        DevExpress.Utils.ToolTipController toolTipController;
+        /// <summary>The controller asked for a tool tip wherever the mouse rests on the grid.</summary>
+        public DevExpress.Utils.ToolTipController ToolTipController
+        {
+            get => toolTipController;
+            set { toolTipController?.Detach(this); toolTipController = value; toolTipController?.Attach(this); }
+        }
     }
 }

@@ -6,5 +6,6 @@ namespace DevExpress.XtraLayout
     public class OptionsItemTextGroup
     {
         public TextAlignModeGroup TextAlignMode { get; set; }
+        public int TextToControlDistance { get; set; }
     }
 }

@@ -15,5 +15,6 @@ namespace DevExpress.XtraRichEdit
         public DevExpress.XtraRichEdit.RichEditDocumentExportOptions Export { get; set; } = new DevExpress.XtraRichEdit.RichEditDocumentExportOptions();
         public DevExpress.XtraRichEdit.HorizontalRulerOptions HorizontalRuler { get; set; } = new DevExpress.XtraRichEdit.HorizontalRulerOptions();
         public DevExpress.XtraRichEdit.VerticalRulerOptions VerticalRuler { get; set; } = new DevExpress.XtraRichEdit.VerticalRulerOptions();
+        public DocumentSaveOptions DocumentSaveOptions { get; } = new DocumentSaveOptions();
     }
 }

@@ -29,5 +29,6 @@ namespace DevExpress.XtraEditors.Controls
         public string ToolTip { get; set; }
         public object Tag { get; set; }
         public int Index { get; set; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.Utils.ImageLocation imageLocation, System.Drawing.Image image, DevExpress.Utils.KeyShortcut shortcut) { Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; ImageOptions = new EditorButtonImageOptions { Image = image }; }
     }
 }

@@ -20,5 +20,10 @@ namespace DevExpress.XtraEditors.Controls
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment) { FieldName = fieldName; Caption = caption; Width = width; FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
+        public DevExpress.Utils.FormatType FormatType { get; set; }
+        public string FormatString { get; set; }
+        public bool Visible { get; set; } = true;
+        public DevExpress.Utils.HorzAlignment Alignment { get; set; }
     }
 }

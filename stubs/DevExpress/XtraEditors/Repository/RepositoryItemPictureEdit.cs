@@ -11,17 +11,14 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemPictureEdit : ISupportInitialize
+    public class RepositoryItemPictureEdit : RepositoryItem, ISupportInitialize
     {
-        public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public PictureSizeMode SizeMode { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
         public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
-        public bool ReadOnly { get; set; }
         public bool ShowMenu { get; set; }
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
-        public string Name { get; set; }
     }
 }

@@ -13,6 +13,6 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumnSortInfoCollection : List<DevExpress.XtraGrid.Columns.GridColumnSortInfo>
     {
         public void ClearAndAddRange(object p0, int p1) { }
-        public void ClearAndAddRange(object p0) { }
+        public void ClearAndAddRange(object p0) { Clear(); if (p0 is IEnumerable<GridColumnSortInfo> items) AddRange(items); }
     }
 }

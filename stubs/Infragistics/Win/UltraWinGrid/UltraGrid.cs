@@ -109,5 +109,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void SetDataBinding(System.Data.DataSet p0, string p1) { }
         public void UpdateData() { }
         public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
+        public event CellEventHandler CellChange;
     }
 }

@@ -1393,7 +1393,7 @@ namespace mirevik.Project.Modules.Acks___Costing
             this.btnCreateDeposit.Name = "btnCreateDeposit";
             serializableAppearanceObject1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(133)))), ((int)(((byte)(201)))));
             serializableAppearanceObject1.Options.UseForeColor = true;
-            editorButtonImageOptions3.SvgImage = global::mirevik.Properties.Resources.dollar;
+            editorButtonImageOptions3.SvgImage = global::mirevik.My.Resources.Resources.dollar;
             this.btnCreateDeposit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "Create Deposit For Selected Items and Entered %", -1, true, true, false, editorButtonImageOptions3, DevExpress.Utils.KeyShortcut.Empty, serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
             this.btnCreateDeposit.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.NumericMaskManager));
@@ -1555,7 +1555,7 @@ namespace mirevik.Project.Modules.Acks___Costing
             superToolTip9.Items.Add(toolTipTitleItem9);
             superToolTip9.Items.Add(toolTipSeparatorItem9);
             superToolTip9.Items.Add(toolTipItem18);
-            editorButtonImageOptions4.SvgImage = global::mirevik.Properties.Resources.money2;
+            editorButtonImageOptions4.SvgImage = global::mirevik.My.Resources.Resources.money2;
             this.txtTax.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "Calculate", -1, true, true, true, editorButtonImageOptions4, DevExpress.Utils.KeyShortcut.Empty, serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, "", "btnCalculateTax", superToolTip9, DevExpress.Utils.ToolTipAnchor.Default)});

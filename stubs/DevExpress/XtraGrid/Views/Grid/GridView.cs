@@ -81,7 +81,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>What lies at a point of the grid control: a row (its handle), a column header or empty space.</summary>
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point)
         {
-            var info = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point, HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.None };
+            var info = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point, HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.None, View = this };
             var grid = GridControl;
             if (grid == null) return info;
             DataGridView.HitTestInfo hit = grid.HitTest(point.X, point.Y);
@@ -128,7 +128,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView() { }
         public GridView(DevExpress.XtraGrid.GridControl grid) { if (grid != null) grid.MainView = this; }
         protected override bool MultiSelect => OptionsSelection.MultiSelect;
-        public List<DevExpress.XtraGrid.GridSummaryItem> GroupSummary { get; } = new List<DevExpress.XtraGrid.GridSummaryItem>();
+        public DevExpress.XtraGrid.GridGroupSummaryItemCollection GroupSummary { get; } = new DevExpress.XtraGrid.GridGroupSummaryItemCollection();
         public DevExpress.XtraGrid.Views.Base.BaseView GetVisibleDetailView(int rowHandle) => null;
         public void InvalidateColumnHeader(DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
         public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;

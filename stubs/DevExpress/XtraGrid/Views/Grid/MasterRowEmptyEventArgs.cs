@@ -15,5 +15,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool IsEmpty { get; set; }
         public int RowHandle { get; set; }
         public MasterRowEmptyEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RelationIndex { get; set; }
     }
 }

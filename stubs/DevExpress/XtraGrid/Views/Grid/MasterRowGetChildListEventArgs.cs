@@ -15,5 +15,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object ChildList { get; set; }
         public int RowHandle { get; set; }
         public MasterRowGetChildListEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RelationIndex { get; set; }
     }
 }

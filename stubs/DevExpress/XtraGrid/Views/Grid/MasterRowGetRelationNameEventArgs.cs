@@ -15,5 +15,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string RelationName { get; set; }
         public MasterRowGetRelationNameEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
+        public int RelationIndex { get; set; }
     }
 }

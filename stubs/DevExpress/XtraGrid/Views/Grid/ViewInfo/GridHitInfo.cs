@@ -21,5 +21,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow { get; set; }
         public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public bool InDataRow => InRow && RowHandle >= 0;
+        public bool InRowCell => InRow && Column != null;
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
     }
 }
