@@ -18,5 +18,7 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public object SelectedItem { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public bool IsPopupOpen { get; private set; }
+        public void ShowPopup() => IsPopupOpen = true;
     }
 }

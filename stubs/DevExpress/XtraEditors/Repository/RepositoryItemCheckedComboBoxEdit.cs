@@ -14,9 +14,7 @@ namespace DevExpress.XtraEditors.Repository
         public new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
         public List<object> GetCheckedItems() => Items.GetCheckedValues();
-        public DevExpress.Utils.DefaultBoolean ForceUpdateEditValue { get; set; }
         public Size PopupFormSize { get; set; }
         public DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowToolTipForTrimmedText { get; set; }
     }
 }

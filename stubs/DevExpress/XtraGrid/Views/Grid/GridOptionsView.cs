@@ -34,7 +34,5 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowHtmlDrawHeaders { get; set; }
         public bool AutoCalcPreviewLineCount { get; set; }
         public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
-        public DevExpress.XtraGrid.Views.Base.GridAnimationType AnimationType { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
     }
 }
