@@ -714,7 +714,7 @@ namespace mirevik.Finance
                         // since the editor needs the order's project and order IDs.
                         if (invoice.CorporateDivisionID > 0 && invoice.Order != null)
                         {
-                            var cstInvoice = new ctlCustomerInvoice(invoice.InvoiceID, invoice.Order.ParentProject.ID, invoice.Order.ID, invoice.CorporateDivisionID);
+                            var cstInvoice = new ctlCustomerInvoice(invoice.InvoiceID, invoice.Order.ParentProject.ID, invoice.Order.ID, invoice.CorporateDivisionID, null);
                             subs.AddDXToolWindow(cstInvoice, "Edit Project Invoice", null);
                             cstInvoice.cboBillingType.Focus();
                         }
@@ -722,7 +722,7 @@ namespace mirevik.Finance
                     case CollectionsParentType.ServiceTicket:
                         if (invoice.CorporateDivisionID > 0)
                         {
-                            STInvoice stInvoice = new STInvoice(invoice.InvoiceID, invoice.CorporateDivisionID);
+                            STInvoice stInvoice = new STInvoice(invoice.InvoiceID, invoice.CorporateDivisionID, null);
                             subs.AddDXToolWindow(stInvoice, "Edit Service Ticket Invoice", null);
                             stInvoice.AxAeEntryBox7.Focus();
                         }

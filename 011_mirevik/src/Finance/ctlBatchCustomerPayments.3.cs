@@ -247,14 +247,14 @@ namespace mirevik.Finance
                         break;
                     case CollectionsParentType.ServiceTicket:
                         var list2 = new mirevik.Project.ServiceTickets.AR.STCredit(row.InvoiceID, row.ParentID.GetValueOrDefault(), null);
-                        this.subs.AddDXToolWindow(list2, "Add Service Ticket Credit", async (_, __) => await ReloadAfterProcessAsync());
+                        subs.AddDXToolWindow(list2, "Add Service Ticket Credit", async (_, __) => await ReloadAfterProcessAsync());
                         break;
                     case CollectionsParentType.ServiceAgreement:
                         // For Service Agreement rows, ParentID is passed as the third argument and
                         // 0 as the second, unlike the other credit constructors, which take
                         // ParentID second.
-                        var list3 = new mirevik.Project.ServiceTickets.AR.ProjectCredit(row.InvoiceID, 0, row.ParentID.GetValueOrDefault(), null);
-                        this.subs.AddDXToolWindow(list3, "Add Service Agreement Credit", async (_, __) => await ReloadAfterProcessAsync());
+                        var list3 = new mirevik.ProjectCredit(row.InvoiceID, 0, row.ParentID.GetValueOrDefault(), null);
+                        subs.AddDXToolWindow(list3, "Add Service Agreement Credit", async (_, __) => await ReloadAfterProcessAsync());
                         break;
                 }
             }

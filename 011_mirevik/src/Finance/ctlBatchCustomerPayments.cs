@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static mirevik.Finance.subs;
+using static mirevik.subs;
 using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik.Finance

@@ -95,7 +95,7 @@ namespace mirevik.Finance
             {
                 // Reassigned to the result so that a final bill attempt that returns false falls
                 // through to the standard postings below.
-                shouldClosePeriod = await ApplyFinalBillPostingsAsync(groupedItems, cogsAccounts);
+                shouldClosePeriod = await ApplyFinalBillWIPAdjustmentAsync(groupedItems, cogsAccounts);
             }
 
             // 2. Fallback to the standard Invoice logic if the final bill path wasn't taken or did not succeed

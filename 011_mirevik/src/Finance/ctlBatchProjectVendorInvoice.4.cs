@@ -11,11 +11,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using static mirevik.Finance.ctlProjectCosts;
 using System.Collections;
 using System.Collections.Generic;
 using mirevik.Finance;
-using em = mirevik.Globals;
 using jalvoTec.Repositories;
 
 namespace mirevik.Finance

@@ -1,3 +1,4 @@
+using mirevik.CustomizableLayoutControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
@@ -250,7 +251,7 @@ namespace mirevik.Finance {
 
             // Must finish before the branch below, since UseAcks is read right after it to choose
             // the acknowledgement or order-line mode.
-            await LoadBaseInformation();
+            await LoadLookUpTables();
 
             // Use Acks is shown but locked in both branches. The mode comes from the loaded order,
             // not from the user. Final Invoice is hidden in acknowledgement mode.
@@ -335,7 +336,7 @@ namespace mirevik.Finance {
                     new LookUpColumnInfo("UnbilledCost", "Unbilled Cost", 0,DevExpress.Utils.FormatType.Numeric, "c2",true,DevExpress.Utils.HorzAlignment.Far)
                 };
 
-                cboAllPOs.LoadDevExpressDropDown(AllPOs, displayCols, "ID", "Number");
+                subs.LoadDevExpressDropDown(cboAllPOs, AllPOs, displayCols, "ID", "Number");
             }
         }
 
@@ -352,7 +353,7 @@ namespace mirevik.Finance {
                     new LookUpColumnInfo("Address")
                 };
 
-                cboVendor.LoadDevExpressDropDown(vendors, vendorDisplayColumns, "ID", "Name");
+                subs.LoadDevExpressDropDown(cboVendor, vendors, vendorDisplayColumns, "ID", "Name");
             }
         }
         #endregion

@@ -234,7 +234,7 @@ namespace mirevik.Finance
                         // rows without them open nothing.
                         if (row.CorporateDivisionID > 0 && row.Order != null)
                         {
-                            var pInv = new ctlCustomerInvoice(row.InvoiceID, row.Order.ParentProject.ID, row.Order.ID, row.CorporateDivisionID);
+                            var pInv = new ctlCustomerInvoice(row.InvoiceID, row.Order.ParentProject.ID, row.Order.ID, row.CorporateDivisionID, null);
                             subs.AddDXToolWindow(pInv, "Edit Project Invoice");
                             pInv.cboBillingType.Focus();
                         }
@@ -243,7 +243,7 @@ namespace mirevik.Finance
                     case CollectionsParentType.ServiceTicket:
                         if (row.CorporateDivisionID > 0)
                         {
-                            var stInv = new STInvoice(row.InvoiceID, row.CorporateDivisionID);
+                            var stInv = new STInvoice(row.InvoiceID, row.CorporateDivisionID, null);
                             subs.AddDXToolWindow(stInv, "Edit Service Ticket Invoice");
                             stInv.AxAeEntryBox7.Focus();
                         }
@@ -576,7 +576,7 @@ namespace mirevik.Finance
                             // Notes can be updated for Project, SA, and ST invoices.
                             // The Invoice IS the ProjectPayments record for all 3 types, so InvoiceID
                             // is the correct PK target in the shared table.
-                            var pStub = new ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
+                            var pStub = new jalvoTec.ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
                             // Attaching a stub that holds only the key, and marking a single
                             // property as modified, makes the update write only that column
                             // without loading the record first.
@@ -588,7 +588,7 @@ namespace mirevik.Finance
 
                         case "NonPaymentReason":
                             // Non Payment Reason can be updated for Project, SA, and ST invoices.
-                            var nStub = new ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
+                            var nStub = new jalvoTec.ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
                             context.ProjectPayments.Attach(nStub);
                             context.Entry(nStub).Property(x => x.NonPaymentReason).CurrentValue = thisInv.NonPaymentReason;
                             context.Entry(nStub).Property(x => x.NonPaymentReason).IsModified   = true;
@@ -597,7 +597,7 @@ namespace mirevik.Finance
 
                         case "ExpectedPayDate":
                             // Expected Pay Date can be updated for Project, SA, and ST invoices.
-                            var ptStub = new ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
+                            var ptStub = new jalvoTec.ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
                             context.ProjectPayments.Attach(ptStub);
                             context.Entry(ptStub).Property(x => x.ExpectedPayDate).CurrentValue = thisInv.ExpectedPayDate;
                             context.Entry(ptStub).Property(x => x.ExpectedPayDate).IsModified   = true;
@@ -606,7 +606,7 @@ namespace mirevik.Finance
 
                         case "LastCallDate":
                             // Last Call Date can be updated for Project, SA, and ST invoices.
-                            var lcStub = new ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
+                            var lcStub = new jalvoTec.ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
                             context.ProjectPayments.Attach(lcStub);
                             context.Entry(lcStub).Property(x => x.LastCallDate).CurrentValue = thisInv.LastCallDate;
                             context.Entry(lcStub).Property(x => x.LastCallDate).IsModified   = true;
@@ -638,7 +638,7 @@ namespace mirevik.Finance
                                 XtraMessageBox.Show("An Invoice must have a Due Date.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 break;
                             }
-                            var dStub = new ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
+                            var dStub = new jalvoTec.ProjectPayments { ProjectPaymentId = thisInv.InvoiceID };
                             context.ProjectPayments.Attach(dStub);
                             context.Entry(dStub).Property(x => x.DueBy).CurrentValue = thisInv.DueBy ?? DateTime.Now;
                             context.Entry(dStub).Property(x => x.DueBy).IsModified   = true;

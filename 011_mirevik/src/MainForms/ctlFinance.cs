@@ -173,7 +173,7 @@ public partial class ctlFinance : DevExpress.XtraEditors.XtraUserControl
     private void accCustomerPayments_Click(object sender, EventArgs e)
     {
         // A user without a default division opens the payments window with division 0.
-        ctlBatchCustomerPayments ctlForm = new ctlBatchCustomerPayments(division: Globals.LoggedInUser.DefaultDivision?.ID ?? 0);
+        ctlBatchCustomerPayments ctlForm = new ctlBatchCustomerPayments(null, Globals.LoggedInUser.DefaultDivision?.ID ?? 0);
         subs.AddNewMDIWindowDevExpress(ctlForm);
     }
 

@@ -18,5 +18,7 @@ namespace DevExpress.Utils
         public void Dispose() { }
         public void DrawString(object p0, System.Drawing.Font p1, object p2, System.Drawing.Rectangle p3, object p4) { }
         public void FillRectangle(object p0, System.Drawing.Rectangle p1) { }
+        /// <summary>The same graphics through the drawing namespace's cache type.</summary>
+        public static implicit operator GraphicsCache(DevExpress.Utils.Drawing.GraphicsCache cache) => cache == null ? null : new GraphicsCache(cache.Graphics);
     }
 }

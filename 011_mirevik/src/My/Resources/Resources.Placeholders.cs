@@ -96,5 +96,7 @@ namespace mirevik.My.Resources
         internal static Bitmap mapof => new Bitmap(16, 16);
         internal static Bitmap mplaceDefault => new Bitmap(16, 16);
         internal static Bitmap stackimage => new Bitmap(16, 16);
+        // Range G screens.
+        internal static Bitmap qbIcon => new Bitmap(16, 16);
     }
 }

@@ -8,11 +8,12 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils.Drawing
 {
-    public class GraphicsCache
+    public class GraphicsCache : IDisposable
     {
         public GraphicsCache() { }
         public GraphicsCache(Graphics graphics) { Graphics = graphics; }
         public Graphics Graphics { get; }
+        public void Dispose() { }
         public System.Drawing.Drawing2D.SmoothingMode SmoothingMode { get => Graphics?.SmoothingMode ?? default; set { if (Graphics != null) Graphics.SmoothingMode = value; } }
         public void DrawString(object p0, object p1, object p2, object p3, object p4) { }
         /// <summary>Fills the rectangle with a brush or a colour.</summary>

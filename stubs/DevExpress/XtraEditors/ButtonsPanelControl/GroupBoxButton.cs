@@ -28,5 +28,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public bool Visible { get; set; }
         public object Tag { get; set; }
         public object SuperTip { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }
