@@ -38,5 +38,6 @@ namespace DevExpress.Utils
         public Pen GetBorderPen(DevExpress.Utils.Drawing.GraphicsCache cache) => new Pen(BorderColor.IsEmpty ? ForeColor : BorderColor);
         public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { using (var brush = new SolidBrush(BackColor)) cache?.Graphics?.FillRectangle(brush, bounds); }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
+        public System.Drawing.Image Image { get; set; }
     }
 }

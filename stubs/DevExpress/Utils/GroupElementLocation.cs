@@ -5,5 +5,6 @@ namespace DevExpress.Utils
     {
         Default, AfterText,
         BeforeText,
+        AfterCaptionImage
     }
 }

@@ -5,6 +5,6 @@ namespace DevExpress.Utils
 {
     public enum SvgImageColorizationMode
     {
-        Default, Full
+        Default, Full, None
     }
 }

@@ -16,5 +16,6 @@ namespace DevExpress.Utils
         public string Text { get; set; }
         public int LeftIndent { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public System.Drawing.Image Image { get; set; }
     }
 }

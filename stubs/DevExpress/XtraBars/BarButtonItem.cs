@@ -35,5 +35,7 @@ namespace DevExpress.XtraBars
         /// <summary>Whether a check-style button is pressed; a change is told to DownChanged.</summary>
         public bool Down { get => down; set { if (down == value) return; down = value; DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
         public BarItemImageToTextAlignment ImageToTextAlignment { get; set; }
+        public bool ActAsDropDown { get; set; }
+        public DevExpress.XtraBars.PopupMenu DropDownControl { get; set; }
     }
 }

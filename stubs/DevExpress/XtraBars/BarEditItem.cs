@@ -29,5 +29,6 @@ namespace DevExpress.XtraBars
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
         public DevExpress.Utils.DefaultBoolean AutoFillWidthInMenu { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler ShownEditor;
+        public bool CanOpenEdit { get; set; } = true;
     }
 }

@@ -77,5 +77,7 @@ namespace DevExpress.XtraEditors
         protected virtual string GetDisplayText(object value) => value == null || value == DBNull.Value ? "" : Convert.ToString(value);
         protected virtual object ParseEditValue(string text) => text;
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
+        /// <summary>The editor's type name ("TextEdit", "MemoEdit").</summary>
+        public virtual string EditorTypeName => GetType().Name;
     }
 }

@@ -8,5 +8,6 @@ namespace DevExpress.XtraEditors
         TopRight
 ,MiddleLeft,
         TopLeft,
+        MiddleCenter
     }
 }

@@ -26,5 +26,6 @@ namespace DevExpress.XtraEditors
         public bool HotTrackItems { get; set; }
         DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
     }
 }

@@ -62,5 +62,8 @@ namespace DevExpress.XtraEditors
             unmatchedValue = index < 0 ? value : null;
             SelectedIndex = index;
         }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
     }
 }

@@ -23,5 +23,6 @@ namespace DevExpress.XtraEditors
         protected TextEdit(DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties) { this.properties = properties; properties.OwnerEdit = this; }
         protected override DevExpress.XtraEditors.Repository.RepositoryItem GetProperties() => properties;
         public bool EnterMoveNextControl { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
     }
 }

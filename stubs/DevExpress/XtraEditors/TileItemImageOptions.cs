@@ -15,5 +15,6 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
+        public System.Drawing.Size ImageSize { get; set; }
     }
 }

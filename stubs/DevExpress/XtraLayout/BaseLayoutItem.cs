@@ -33,5 +33,7 @@ namespace DevExpress.XtraLayout
         public DevExpress.Utils.Locations TextLocation { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         public void Update() { }
+        /// <summary>Takes the item out of the layout (it stays available to the customization list).</summary>
+        public void HideToCustomization() => Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
     }
 }

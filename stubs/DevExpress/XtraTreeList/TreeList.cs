@@ -48,6 +48,9 @@ namespace DevExpress.XtraTreeList
             set
             {
                 if (focusedNode == value) return;
+                var before = new BeforeFocusNodeEventArgs(focusedNode, value);
+                BeforeFocusNode?.Invoke(this, before);
+                if (!before.CanFocus) { base.SelectedNode = focusedNode?.ViewNode; return; }
                 var old = focusedNode;
                 focusedNode = value;
                 base.SelectedNode = value?.ViewNode;
@@ -212,6 +215,30 @@ namespace DevExpress.XtraTreeList
                 if (!e.Appearance.ForeColor.IsEmpty) node.ViewNode.ForeColor = e.Appearance.ForeColor;
                 if (!e.Appearance.BackColor.IsEmpty) node.ViewNode.BackColor = e.Appearance.BackColor;
             }
+        }
+        public event BeforeFocusNodeEventHandler BeforeFocusNode;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public object MenuManager { get; set; }
+        public TreeListOptionsFilter OptionsFilter { get; } = new TreeListOptionsFilter();
+        public Rectangle CustomizationFormBounds { get; set; }
+        public TreeListNodesIterator NodesIterator => new TreeListNodesIterator(this);
+        public void ClearNodes() { Nodes.Clear(); FocusedNode = null; }
+        /// <summary>Adds a node holding the values under the parent and keeps the tag on it.</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag) { var node = AppendNode(nodeData, parentNode); node.Tag = tag; return node; }
+        /// <summary>The first node, parents before children, that the predicate accepts.</summary>
+        public TreeListNode FindNode(Predicate<TreeListNode> match) => AllNodes().FirstOrDefault(n => match(n));
+        /// <summary>The first node whose value in the field equals the value.</summary>
+        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => AllNodes().FirstOrDefault(n => Equals(n.GetValue(fieldName), value) || Convert.ToString(n.GetValue(fieldName)) == Convert.ToString(value));
+        public TreeListHitInfo CalcHitInfo(Point point) => new TreeListHitInfo(TreeListNode.Of(GetNodeAt(point)));
+        public void CloseEditor() { }
+        public void PostEditor() { }
+        /// <summary>Sets a cell as an edit does: CellValueChanging, the value, then CellValueChanged.</summary>
+        public void SetCellValue(TreeListNode node, TreeListColumn column, object value)
+        {
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(node, column, value));
+            node.SetValue(column, value);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(node, column, value));
         }
     }
 }

@@ -20,6 +20,7 @@ namespace Infragistics.Win
     DimpleBottomRight,
     Native,
     SizingGripAndWindowCorners,
-    SoftEdge
-}
+    SoftEdge,
+        In2007Mode, TriangleAtBottomRight
+    }
 }

@@ -14,6 +14,7 @@ namespace Infragistics.Win
     Office2010,
     StandardAdjustBorders,
     StandardAlternate,
-    WindowsVista
-}
+    WindowsVista,
+        System
+    }
 }

@@ -25,5 +25,6 @@ namespace Infragistics.Win
     WindowsXPExplorerBar,
     WindowsXPExplorerBarContainer,
         Rounded,
-}
+        RoundedSolid
+    }
 }

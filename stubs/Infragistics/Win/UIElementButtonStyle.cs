@@ -28,5 +28,6 @@ namespace Infragistics.Win
     Office2010Button,
     VisualStudio2005Button,
         Button3DFlat,
-}
+        ButtonSoftExtended
+    }
 }

@@ -3,6 +3,7 @@ namespace Infragistics.Win
 {
     public enum ValueListSortStyle
     {
-        None, Ascending, AscendingByValue
+        None, Ascending, AscendingByValue,
+        Descending
     }
 }

@@ -7,6 +7,7 @@ namespace DevExpress.Utils.Controls
         OwnerControl = 1,
         SnapForms = 2,
         ScreenEdges = 4,
-        MdiClient = 8
+        MdiClient = 8,
+        All = OwnerControl | SnapForms | ScreenEdges | MdiClient
     }
 }

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Docking
@@ -30,5 +31,54 @@ namespace DevExpress.XtraBars.Docking
         public event ActivePanelChangedEventHandler ActivePanelChanged;
         DockPanel activePanel;
         public DockPanel ActivePanel { get => activePanel; set { if (activePanel == value) return; var old = activePanel; activePanel = value; ActivePanelChanged?.Invoke(this, new ActivePanelChangedEventArgs(value, old)); } }
+        public void ForceInitialize() { }
+        public void BeginUpdate() => Form?.SuspendLayout();
+        public void EndUpdate() => Form?.ResumeLayout(true);
+        System.Collections.Generic.IEnumerable<DockPanel> AllPanels()
+        {
+            var pending = new System.Collections.Generic.Stack<Control>();
+            if (Form != null) pending.Push(Form); else foreach (var p in RootPanels) pending.Push(p);
+            while (pending.Count > 0)
+            {
+                var control = pending.Pop();
+                if (control is DockPanel panel) yield return panel;
+                foreach (Control child in control.Controls) pending.Push(child);
+            }
+        }
+        /// <summary>Writes each dock panel's place (parent, position among its siblings), side, size and visibility.</summary>
+        public void SaveLayoutToStream(System.IO.Stream stream)
+        {
+            var panels = AllPanels().Where(p => !string.IsNullOrEmpty(p.Name) && p.Parent != null).ToList();
+            var writer = new System.IO.BinaryWriter(stream, System.Text.Encoding.UTF8, true);
+            writer.Write(panels.Count);
+            foreach (var p in panels)
+            {
+                writer.Write(p.Name); writer.Write(p.Parent.Name ?? ""); writer.Write(p.Parent.Controls.GetChildIndex(p));
+                writer.Write((int)p.Dock); writer.Write(p.Width); writer.Write(p.Height); writer.Write(p.Visible);
+            }
+            writer.Flush();
+        }
+        /// <summary>Puts back the dock panels' places, sides, sizes and visibility written by SaveLayoutToStream.</summary>
+        public void RestoreLayoutFromStream(System.IO.Stream stream)
+        {
+            var panels = AllPanels().Where(p => !string.IsNullOrEmpty(p.Name)).GroupBy(p => p.Name).ToDictionary(g => g.Key, g => g.First());
+            var reader = new System.IO.BinaryReader(stream, System.Text.Encoding.UTF8, true);
+            int count = reader.ReadInt32();
+            BeginUpdate();
+            try
+            {
+                for (int i = 0; i < count; i++)
+                {
+                    string name = reader.ReadString(), parentName = reader.ReadString(); int index = reader.ReadInt32();
+                    var dock = (DockingStyle)reader.ReadInt32(); var size = new Size(reader.ReadInt32(), reader.ReadInt32()); bool visible = reader.ReadBoolean();
+                    if (!panels.TryGetValue(name, out var panel)) continue;
+                    Control parent = Form != null && Form.Name == parentName ? Form : (panels.TryGetValue(parentName, out var parentPanel) ? parentPanel : Form?.Controls.Find(parentName, true).FirstOrDefault());
+                    if (parent != null && panel.Parent != parent) panel.Parent = parent;
+                    if (panel.Parent != null && index < panel.Parent.Controls.Count) panel.Parent.Controls.SetChildIndex(panel, index);
+                    panel.Dock = dock; panel.Size = size; panel.Visible = visible;
+                }
+            }
+            finally { EndUpdate(); }
+        }
     }
 }

@@ -6,5 +6,6 @@ namespace DevExpress.XtraBars.Docking
     public class DockingOptions
     {
         public bool ShowCloseButton { get; set; } = true;
+        public DevExpress.Utils.Controls.SnapMode SnapMode { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonPageGroupAlignment
     {
-        Far, Near
+        Far, Near,
+        Center
     }
 }

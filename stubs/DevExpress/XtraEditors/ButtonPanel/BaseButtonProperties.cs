@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's BaseButtonProperties (DevExpress is not served): only called members.
+// Stand-in for DevExpress's BaseButtonProperties (DevExpress is not served): a button's properties (caption, tag, enabled, visible), all held by IButtonProperties; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,9 +12,5 @@ namespace DevExpress.XtraEditors.ButtonPanel
 {
     public class BaseButtonProperties  : IButtonProperties
     {
-        public string Caption { get; set; }
-        public object Tag { get; set; }
-        public bool Enabled { get; set; }
-        public bool Visible { get; set; }
     }
 }

@@ -15,5 +15,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
         public object SuperTip { get; set; }
         public string Caption { get; set; }
         public bool Checked { get; set; }
+        public bool Visible { get; set; } = true;
     }
 }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
     {
         AfterText,
         BeforeText,
+        LeftCenter
     }
 }

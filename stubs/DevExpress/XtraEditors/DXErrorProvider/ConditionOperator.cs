@@ -3,6 +3,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ConditionOperator
     {
-        None, IsNotBlank, NotEquals
+        None, IsNotBlank, NotEquals,
+        Greater
     }
 }

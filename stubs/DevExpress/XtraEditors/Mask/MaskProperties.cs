@@ -18,5 +18,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool UseMaskAsDisplayFormat { get; set; }
         public object NumericMaskManager { get; set; }
         public bool SaveLiteral { get; set; }
+        public bool ShowPlaceHolders { get; set; } = true;
     }
 }

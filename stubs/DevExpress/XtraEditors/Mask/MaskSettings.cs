@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's MaskSettings (DevExpress is not served): a plain class; only called members.
+// Stand-in for DevExpress's MaskSettings (DevExpress is not served): the mask settings of an editor, set by name; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,9 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public class MaskSettings
+    public class MaskSettings : DevExpress.Data.Mask.Internal.MaskSettings<MaskType>
     {
-        public void Set(string p0, object p1) { }
-        readonly Dictionary<string, object> values = new Dictionary<string, object>();
     }
 }

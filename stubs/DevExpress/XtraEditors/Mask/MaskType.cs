@@ -4,5 +4,7 @@ namespace DevExpress.XtraEditors.Mask
     public enum MaskType
     {
         None, DateTime, Numeric
-,Regular    }
+,Regular,
+        RegEx
+    }
 }

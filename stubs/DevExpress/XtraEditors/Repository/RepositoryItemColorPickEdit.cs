@@ -11,5 +11,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemColorPickEdit : DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit
     {
         public Color AutomaticColor { get; set; }
+        public bool ShowAutomaticButton { get; set; } = true;
     }
 }

@@ -27,5 +27,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Maximum { get; set; }
         public decimal Minimum { get; set; }
         public decimal MinValue { get; set; }
+        public bool AllowMouseWheel { get; set; } = true;
     }
 }

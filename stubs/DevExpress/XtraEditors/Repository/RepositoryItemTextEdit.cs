@@ -44,5 +44,7 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get => passwordChar; set { passwordChar = value; if (OwnerEdit is TextBox t) t.PasswordChar = value; } }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ValidateOnEnterKey { get; set; }
+        public bool AllowMouseWheel { get; set; } = true;
+        public event System.ComponentModel.CancelEventHandler Validating;
     }
 }

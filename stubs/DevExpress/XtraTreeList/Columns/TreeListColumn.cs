@@ -20,5 +20,8 @@ namespace DevExpress.XtraTreeList.Columns
         public DevExpress.Utils.AppearanceObject AppearanceCell { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
+        public string ToolTip { get; set; }
+        public System.Windows.Forms.SortOrder SortOrder { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
     }
 }

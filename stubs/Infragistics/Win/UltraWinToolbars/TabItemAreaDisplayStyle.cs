@@ -13,6 +13,7 @@ namespace Infragistics.Win.UltraWinToolbars
         Left,
         AutoHide,
         FillEntireAreaEqually,
-        Ribbon
+        Ribbon,
+        InAddition
     }
 }

@@ -13,5 +13,6 @@ namespace Infragistics.Win.UltraWinToolbars
     Office2010Silver,
     WindowsXPExplorerBar,
         OfficeXP,
-}
+        VisualStudio2012
+    }
 }

@@ -12,5 +12,6 @@ namespace Infragistics.Win.UltraWinTree
     {
         Single,
         Extended,
+        Multiple
     }
 }

@@ -45,5 +45,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RestoreLayoutFromXml(object p0, object p1) { }
         public void SaveLayoutToStream(object p0, object p1) { }
         public void SaveLayoutToXml(object p0, object p1) { }
+        public object Tag { get; set; }
+        /// <summary>A view that is not its grid's main view shows detail rows.</summary>
+        public bool IsDetailView => GridControl != null && GridControl.MainView != this;
     }
 }

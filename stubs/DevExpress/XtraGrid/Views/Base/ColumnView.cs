@@ -277,5 +277,20 @@ namespace DevExpress.XtraGrid.Views.Base
             return !e.Cancel;
         }
         public string LevelName { get; set; }
+        readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
+        /// <summary>Marks a cell of the focused row as wrong, with the text to show.</summary>
+        public void SetColumnError(GridColumn column, string errorText) { if (column == null) return; if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(column); else columnErrors[column] = errorText; }
+        public string GetColumnError(GridColumn column) => column != null && columnErrors.TryGetValue(column, out var text) ? text : "";
+        public void ClearColumnErrors() => columnErrors.Clear();
+        public bool HasColumnErrors => columnErrors.Count > 0;
+        /// <summary>Leaves the row being edited without keeping its pending changes: the editor closes and the errors go.</summary>
+        public void CancelUpdateCurrentRow() { ActiveEditor = null; columnErrors.Clear(); }
+        DevExpress.Data.Filtering.CriteriaOperator activeFilterCriteria;
+        /// <summary>The filter as criteria; setting it writes its text to ActiveFilterString.</summary>
+        public DevExpress.Data.Filtering.CriteriaOperator ActiveFilterCriteria
+        {
+            get => activeFilterCriteria != null && activeFilterCriteria.ToString() == ActiveFilterString ? activeFilterCriteria : null;
+            set { activeFilterCriteria = value; ActiveFilterString = value?.ToString(); }
+        }
     }
 }

@@ -21,5 +21,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooterItem { get; set; }
         public bool ShowGroupSummaryEditorItem { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowSummaryItemMode { get; set; }
+        public bool EnableColumnMenu { get; set; } = true;
     }
 }

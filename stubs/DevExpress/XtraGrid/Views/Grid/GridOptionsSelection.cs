@@ -22,5 +22,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
         public int CheckBoxSelectorColumnWidth { get; set; }
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
     }
 }

@@ -206,5 +206,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         int topRowIndex;
         public int TopRowIndex { get => topRowIndex; set { value = Math.Max(0, Math.Min(value, Math.Max(0, RowCount - 1))); if (value == topRowIndex) return; topRowIndex = value; TopRowChanged?.Invoke(this, EventArgs.Empty); } }
         public void BestFitColumns(bool applyAutoWidth) => BestFitColumns();
+        public event System.EventHandler Click;
     }
 }

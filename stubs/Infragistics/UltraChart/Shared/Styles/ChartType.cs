@@ -20,5 +20,6 @@ namespace Infragistics.UltraChart.Shared.Styles
         LineChart,
         DynamicFloatBar,
         AreaChart,
+        DoughnutChart3D, FunnelChart
     }
 }
