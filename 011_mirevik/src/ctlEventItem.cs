@@ -2288,6 +2288,49 @@ namespace mirevik
             }
         }
 
+        /// <summary>A flag as the 1 or 0 the events table stores.</summary>
+        private static int ConvertBoolToSmallInt(bool value) => value ? 1 : 0;
+
+        /// <summary>The name of the company where the event takes place; empty when none is set.</summary>
+        private static string GetCompanyName2(int companyID) => companyID > 0 ? subs.GetCompanyName(companyID) : "";
+
+        /// <summary>The colour name the calendar legend gives an event type, or null when the type has none.</summary>
+        private static object GetEventLegendColor(string eventType) =>
+            subs.Scalar("Select Color from EventsColorLegend where EventType = @EventType", "@EventType", eventType ?? "");
+
+        /// <summary>Copies the appointment to the user's Outlook calendar and keeps the Outlook item's id on the event.</summary>
+        private void addOutlookEvent(ref Appointment appt)
+        {
+            subs.OpenOutlookConnection();
+            if (Functions.olApp is null) return;
+            var item = (AppointmentItem)Functions.olApp.CreateItem(OlItemType.olAppointmentItem);
+            item.Subject = appt.Subject;
+            item.Body = appt.Description;
+            item.Start = appt.StartDateTime;
+            item.AllDayEvent = appt.AllDayEvent;
+            if (!appt.AllDayEvent) item.End = appt.EndDateTime;
+            item.ReminderSet = chkAlarm.Checked;
+            item.Save();
+            subs.Execute("UPDATE Events SET EntryID = @EntryID WHERE EventID = @EventID", "@EntryID", item.EntryID ?? "", "@EventID", ctlAppoint.EventID);
+            ctlAppoint.OutlookID = item.EntryID;
+        }
+
+        /// <summary>Sends the event's Outlook item as a meeting request to the attendees listed in the grid who have an e-mail address.</summary>
+        private void SendToAttendeesViaOutlook(string outlookID, Appointment appt, UltraGrid attendees)
+        {
+            if (string.IsNullOrEmpty(outlookID)) return;
+            subs.OpenOutlookConnection();
+            if (!(Functions.olApp?.Session.GetItemFromID(outlookID) is AppointmentItem item)) return;
+            foreach (UltraGridRow row in attendees.Rows)
+            {
+                string email = Conversions.ToString(subs.Scalar("Select WorkEmail from Contacts where ContactID = @ID", "@ID", row.Cells["ContactID"].Value) ?? "").Trim();
+                if (email != "") item.Recipients.Add(email);
+            }
+            if (item.Recipients.Count == 0) return;
+            item.MeetingStatus = OlMeetingStatus.olMeeting;
+            item.Send();
+        }
+
         private void clrBar_ColorChanged(object sender, EventArgs e)
         {
             RealAppt.BarColor = clrBar.Color;

@@ -41,133 +41,133 @@ namespace mirevik
                                 {
                                     case "Today":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " = CONVERT (datetime, CONVERT (varchar(11), GETDATE()))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(cboPeriodType2.Value, " = CONVERT (datetime, CONVERT (varchar(11), GETDATE()))"));
                                             break;
                                         }
 
                                     case "Yesterday":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE())))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(cboPeriodType2.Value, " = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE())))"));
                                             break;
                                         }
 
                                     case "Tomorrow":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, 1, GETDATE())))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(cboPeriodType2.Value, " = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, 1, GETDATE())))"));
                                             break;
                                         }
 
                                     case "ThisWeek":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", ((TextEditorControlBase)cboPeriodType2).Value), ") = datepart(week, getdate()) And Year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = year(getdate())"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value), ") = datepart(week, getdate()) And Year("), cboPeriodType2.Value), ") = year(getdate())"));
                                             break;
                                         }
 
                                     case "LastWeek":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", ((TextEditorControlBase)cboPeriodType2).Value), ") = datepart(week, dateadd(week, -1, getdate())) -1 And Year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = year(dateadd(week, -1, getdate()))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value), ") = datepart(week, dateadd(week, -1, getdate())) -1 And Year("), cboPeriodType2.Value), ") = year(dateadd(week, -1, getdate()))"));
                                             break;
                                         }
 
                                     case "NextWeek":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", ((TextEditorControlBase)cboPeriodType2).Value), ") = datepart(week, dateadd(week, 1, getdate())) -1 And Year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = year(dateadd(week, 1, getdate()))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value), ") = datepart(week, dateadd(week, 1, getdate())) -1 And Year("), cboPeriodType2.Value), ") = year(dateadd(week, 1, getdate()))"));
                                             break;
                                         }
 
                                     case "ThisMonth":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("month(", ((TextEditorControlBase)cboPeriodType2).Value), ") = month(getdate()) And Year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = year(getdate())"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("month(", cboPeriodType2.Value), ") = month(getdate()) And Year("), cboPeriodType2.Value), ") = year(getdate())"));
                                             break;
                                         }
 
                                     case "LastMonth":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("month(", ((TextEditorControlBase)cboPeriodType2).Value), ") = month(dateadd(m, -1,getdate())) And year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = year(dateadd(m, -1, getdate()))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("month(", cboPeriodType2.Value), ") = month(dateadd(m, -1,getdate())) And year("), cboPeriodType2.Value), ") = year(dateadd(m, -1, getdate()))"));
                                             break;
                                         }
 
                                     case "NextMonth":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("month(", ((TextEditorControlBase)cboPeriodType2).Value), ") = month(dateadd(m, 1,getdate())) And year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = year(dateadd(m, 1, getdate()))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("month(", cboPeriodType2.Value), ") = month(dateadd(m, 1,getdate())) And year("), cboPeriodType2.Value), ") = year(dateadd(m, 1, getdate()))"));
                                             break;
                                         }
 
                                     case "ThisQuarter":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(quarter,", ((TextEditorControlBase)cboPeriodType2).Value), ") = datepart(quarter,getdate()) And Year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = year(getdate())"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(quarter,", cboPeriodType2.Value), ") = datepart(quarter,getdate()) And Year("), cboPeriodType2.Value), ") = year(getdate())"));
                                             break;
                                         }
 
                                     case "LastQuarter":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(quarter,", ((TextEditorControlBase)cboPeriodType2).Value), ") = datepart(quarter,dateadd(quarter,-1,getdate())) And Year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = year(dateadd(quarter,-1,getdate()))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(quarter,", cboPeriodType2.Value), ") = datepart(quarter,dateadd(quarter,-1,getdate())) And Year("), cboPeriodType2.Value), ") = year(dateadd(quarter,-1,getdate()))"));
                                             break;
                                         }
 
                                     case "NextQuarter":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(quarter,", ((TextEditorControlBase)cboPeriodType2).Value), ") = datepart(quarter,dateadd(quarter,1,getdate())) And Year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = year(dateadd(quarter,1,getdate()))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(quarter,", cboPeriodType2.Value), ") = datepart(quarter,dateadd(quarter,1,getdate())) And Year("), cboPeriodType2.Value), ") = year(dateadd(quarter,1,getdate()))"));
                                             break;
                                         }
 
                                     case "ThisYTD":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " <= getdate() and Year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = Year(getdate())"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(cboPeriodType2.Value, " <= getdate() and Year("), cboPeriodType2.Value), ") = Year(getdate())"));
                                             break;
                                         }
 
                                     case "LastYTD":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Datepart(dayofyear, ", ((TextEditorControlBase)cboPeriodType2).Value), ") <= Datepart(dayofyear, getdate()) and Year("), ((TextEditorControlBase)cboPeriodType2).Value), ") = Year(getdate()) -1"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Datepart(dayofyear, ", cboPeriodType2.Value), ") <= Datepart(dayofyear, getdate()) and Year("), cboPeriodType2.Value), ") = Year(getdate()) -1"));
                                             break;
                                         }
 
                                     case "ThisYear":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Year(", ((TextEditorControlBase)cboPeriodType2).Value), ") = Year(getdate())"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Year(", cboPeriodType2.Value), ") = Year(getdate())"));
                                             break;
                                         }
 
                                     case "LastYear":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Year(", ((TextEditorControlBase)cboPeriodType2).Value), ") = Year(getdate()) -1"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Year(", cboPeriodType2.Value), ") = Year(getdate()) -1"));
                                             break;
                                         }
 
                                     case "NextYear":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Year(", ((TextEditorControlBase)cboPeriodType2).Value), ") = Year(getdate()) +1"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Year(", cboPeriodType2.Value), ") = Year(getdate()) +1"));
                                             break;
                                         }
 
                                     case "Last2Years":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " >= dateadd(year, -2, getdate())"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(cboPeriodType2.Value, " >= dateadd(year, -2, getdate())"));
                                             break;
                                         }
 
                                     case "Any":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " Is Not null"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(cboPeriodType2.Value, " Is Not null"));
                                             break;
                                         }
 
                                     case "Never":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " Is null"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(cboPeriodType2.Value, " Is null"));
                                             break;
                                         }
 
                                     case "InThePast":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " < getdate()"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(cboPeriodType2.Value, " < getdate()"));
                                             break;
                                         }
 
                                     case "InTheFuture":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " > getdate()"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(cboPeriodType2.Value, " > getdate()"));
                                             break;
                                         }
                                 }
@@ -283,13 +283,13 @@ namespace mirevik
 
         private void UltraButton1_Click(object sender, EventArgs e)
         {
-            DateQuery = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType).Value, " between '"), dtStart.Value), "' and '"), dtEnd.Value), "'"));
+            DateQuery = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(cboPeriodType.Value, " between '"), dtStart.Value), "' and '"), dtEnd.Value), "'"));
             BuildSQLStatement();
         }
 
         private void UltraButton2_Click(object sender, EventArgs e)
         {
-            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(((TextEditorControlBase)cboPeriodType2).Value, " between '"), dtStart2.Value), "' and '"), dtEnd2.Value), "'"));
+            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(cboPeriodType2.Value, " between '"), dtStart2.Value), "' and '"), dtEnd2.Value), "'"));
             BuildSQLStatement2();
         }
 
@@ -359,9 +359,9 @@ namespace mirevik
 
                 case "Edit":
                     {
-                        if (((UltraDropDownBase)cboDataViews).SelectedRow is object)
+                        if (cboDataViews.SelectedRow is object)
                         {
-                            var DaForm = new ctlAddTableOption(Conversions.ToInteger(((UltraDropDownBase)cboDataViews).SelectedRow.Cells["UseableDataViewID"].Value));
+                            var DaForm = new ctlAddTableOption(Conversions.ToInteger(cboDataViews.SelectedRow.Cells["UseableDataViewID"].Value));
                             subs.AddV7ToolWindow(DaForm, "Edit Table / View", null);
                             DaForm.dBoard = DashWind;
                         }
@@ -381,7 +381,7 @@ namespace mirevik
             string Temp = null;
             if (cboOrderBy.SelectedIndex > -1)
             {
-                Temp = Conversions.ToString(((TextEditorControlBase)cboOrderBy).Value);
+                Temp = Conversions.ToString(cboOrderBy.Value);
             }
 
             cboOrderBy.Items.Clear();
@@ -409,7 +409,7 @@ namespace mirevik
 
             if (Operators.CompareString(Temp, "", false) > 0)
             {
-                ((TextEditorControlBase)cboOrderBy).Value = Temp;
+                cboOrderBy.Value = Temp;
             }
 
             BuildSQLStatement();
@@ -420,7 +420,7 @@ namespace mirevik
             string Temp = null;
             if (cboOrderBy2.SelectedIndex > -1)
             {
-                Temp = Conversions.ToString(((TextEditorControlBase)cboOrderBy2).Value);
+                Temp = Conversions.ToString(cboOrderBy2.Value);
             }
 
             cboOrderBy2.Items.Clear();
@@ -448,7 +448,7 @@ namespace mirevik
 
             if (Operators.CompareString(Temp, "", false) > 0)
             {
-                ((TextEditorControlBase)cboOrderBy2).Value = Temp;
+                cboOrderBy2.Value = Temp;
             }
 
             BuildSQLStatement2();
@@ -537,9 +537,9 @@ namespace mirevik
 
                 case "Edit":
                     {
-                        if (((UltraDropDownBase)cboDataViews2).SelectedRow is object)
+                        if (cboDataViews2.SelectedRow is object)
                         {
-                            var DaForm = new ctlAddTableOption(Conversions.ToInteger(((UltraDropDownBase)cboDataViews2).SelectedRow.Cells["UseableDataViewID"].Value));
+                            var DaForm = new ctlAddTableOption(Conversions.ToInteger(cboDataViews2.SelectedRow.Cells["UseableDataViewID"].Value));
                             subs.AddV7ToolWindow(DaForm, "Edit Table / View", null);
                             DaForm.dBoard = DashWind;
                         }

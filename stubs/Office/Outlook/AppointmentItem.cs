@@ -11,7 +11,10 @@ namespace Microsoft.Office.Interop.Outlook
         bool ReminderSet { get; set; }
         System.DateTime Start { get; set; }
         string Subject { get; set; }
+        OlMeetingStatus MeetingStatus { get; set; }
+        Recipients Recipients { get; }
         void Delete();
+        void Send();
         void Save();
     }
 }

@@ -30,5 +30,7 @@ namespace Infragistics.Win.UltraWinChart
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleRight { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleTop { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
         public Infragistics.UltraChart.Resources.Appearance.View3DAppearance Transform3D { get; set; } = new Infragistics.UltraChart.Resources.Appearance.View3DAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.FunnelChartAppearance FunnelChart { get; set; } = new Infragistics.UltraChart.Resources.Appearance.FunnelChartAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.DoughnutChartAppearance DoughnutChart3D { get; set; } = new Infragistics.UltraChart.Resources.Appearance.DoughnutChartAppearance();
     }
 }

@@ -12,7 +12,10 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
-        public System.Drawing.Color Color { get; set; }
+        System.Drawing.Color color;
+        /// <summary>The colour chosen; a change raises ColorChanged.</summary>
+        public System.Drawing.Color Color { get => color; set { if (color == value) return; color = value; ColorChanged?.Invoke(this, EventArgs.Empty); } }
+        public event EventHandler ColorChanged;
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public object Value { get; set; }
     }

@@ -32,5 +32,13 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.Owner Owner { get; set; }
         public string OwnerKey { get; set; }
         public bool HasReminder { get; set; }
+        public Infragistics.Win.UltraWinSchedule.Reminder Reminder { get; } = new Infragistics.Win.UltraWinSchedule.Reminder();
+        public System.Drawing.Color BarColor { get; set; }
+        /// <summary>How the appointment repeats; null for a single appointment.</summary>
+        public AppointmentRecurrence Recurrence { get; set; }
+        /// <summary>For an occurrence of a recurring appointment, the appointment that holds the recurrence.</summary>
+        public Appointment RecurringAppointmentRoot { get; set; }
+        public bool IsRecurringAppointmentRoot => Recurrence != null && RecurringAppointmentRoot == null;
+        public bool IsSameAppointment(Appointment other) => ReferenceEquals(this, other) || (other != null && ReferenceEquals(RecurringAppointmentRoot ?? this, other.RecurringAppointmentRoot ?? other) && StartDateTime == other.StartDateTime);
     }
 }

@@ -101,5 +101,7 @@ namespace Infragistics.Win.UltraWinSchedule
             Set("Subject", appointment.Subject); Set("Description", appointment.Description); Set("StartDateTime", appointment.StartDateTime); Set("EndDateTime", appointment.EndDateTime);
             table.Rows.Add(row);
         }
+        /// <summary>The owners whose calendars are shown.</summary>
+        public Infragistics.Win.UltraWinSchedule.OwnersCollection VisibleOwners { get { var visible = new Infragistics.Win.UltraWinSchedule.OwnersCollection(); foreach (var owner in Owners) if (owner.Visible) visible.Add(owner); return visible; } }
     }
 }

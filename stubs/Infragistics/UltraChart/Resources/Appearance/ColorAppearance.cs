@@ -15,5 +15,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public Color ColorEnd { get; set; }
         public Infragistics.UltraChart.Shared.Styles.ColorModels ModelStyle { get; set; }
         public Infragistics.UltraChart.Resources.Appearance.SkinAppearance Skin { get; } = new Infragistics.UltraChart.Resources.Appearance.SkinAppearance();
+        public Infragistics.UltraChart.Shared.Styles.ColorScaling Scaling { get; set; }
     }
 }
