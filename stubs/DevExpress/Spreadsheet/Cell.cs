@@ -1,7 +1,9 @@
 // Stand-in for DevExpress's Cell (DevExpress is not served): one cell.
 using ClosedXML.Excel;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 
 namespace DevExpress.Spreadsheet
 {
@@ -12,6 +14,8 @@ namespace DevExpress.Spreadsheet
         public int RowIndex => TopRowIndex;
         public int ColumnIndex => LeftColumnIndex;
         public bool HasFormula => XLCell.HasFormula;
+        /// <summary>The merged range the cell is part of, if any.</summary>
+        public IEnumerable<CellRange> GetMergedRanges() { var merged = XLCell.MergedRange(); return merged == null ? Enumerable.Empty<CellRange>() : new[] { new CellRange(Worksheet, merged) }; }
         /// <summary>Starts with "=".</summary>
         public string Formula { get => XLCell.HasFormula ? "=" + XLCell.FormulaA1 : ""; set => XLCell.FormulaA1 = value.TrimStart('='); }
         public CellValue Value { get => new CellValue(XLCell.Value); set => XLCell.Value = value.Value; }

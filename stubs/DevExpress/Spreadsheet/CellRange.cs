@@ -17,6 +17,10 @@ namespace DevExpress.Spreadsheet
         public int RightColumnIndex => Range.RangeAddress.LastAddress.ColumnNumber - 1;
         public int RowCount => BottomRowIndex - TopRowIndex + 1;
         public int ColumnCount => RightColumnIndex - LeftColumnIndex + 1;
+        /// <summary>Whether the two ranges share a cell (ranges of other sheets never do).</summary>
+        public bool IsIntersecting(CellRange other) => other != null && other.Worksheet.Name == Worksheet.Name
+            && other.LeftColumnIndex <= RightColumnIndex && LeftColumnIndex <= other.RightColumnIndex
+            && other.TopRowIndex <= BottomRowIndex && TopRowIndex <= other.BottomRowIndex;
         public IEnumerable<Cell> ExistingCells => Range.CellsUsed(XLCellsUsedOptions.All).Select(c => new Cell(Worksheet, c)).ToList();
         public Fill Fill => new Fill(Range.Style);
         public SpreadsheetFont Font => new SpreadsheetFont(Range.Style);

@@ -12,5 +12,6 @@ namespace DevExpress.Spreadsheet
         void BeginUpdate();
         void EndUpdate();
         void Calculate();
+        byte[] SaveDocument(DocumentFormat format);
     }
 }

@@ -14,6 +14,35 @@ namespace DevExpress.Spreadsheet
         public DefinedNameCollection DefinedNames => new DefinedNameCollection(this);
         public IRangeProvider Range => new References(this);
         public WorkbookOptions Options { get; } = new WorkbookOptions();
+        internal Worksheet ActiveSheet { get; set; }
+        internal event EventHandler ActiveSheetChanged;
+        internal void RaiseActiveSheetChanged() => ActiveSheetChanged?.Invoke(this, EventArgs.Empty);
+        internal event EventHandler Changed;
+
+        /// <summary>Reads an Excel workbook from bytes; the formats ClosedXML reads are Xlsx and Xlsm.</summary>
+        public bool LoadDocument(byte[] content, DocumentFormat format)
+        {
+            if (format != DocumentFormat.Xlsx && format != DocumentFormat.Xlsm) throw new NotSupportedException("Only Xlsx workbooks can be read.");
+            Book = new XLWorkbook(new System.IO.MemoryStream(content));
+            sheets.Clear(); ActiveSheet = null;
+            Changed?.Invoke(this, EventArgs.Empty);
+            return true;
+        }
+
+        /// <summary>A new workbook with one empty sheet.</summary>
+        public void CreateNewDocument()
+        {
+            Book = new XLWorkbook(); Book.AddWorksheet("Sheet1");
+            sheets.Clear(); ActiveSheet = null;
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>The workbook as an Xlsx file.</summary>
+        public byte[] SaveDocument(DocumentFormat format)
+        {
+            if (format != DocumentFormat.Xlsx && format != DocumentFormat.Xlsm) throw new NotSupportedException("Only Xlsx workbooks can be written.");
+            using (var stream = new System.IO.MemoryStream()) { Book.SaveAs(stream); return stream.ToArray(); }
+        }
 
         public bool LoadDocument(string fileName)
         {
@@ -23,7 +52,8 @@ namespace DevExpress.Spreadsheet
         }
 
         public void BeginUpdate() { }
-        public void EndUpdate() { }
+        /// <summary>Tells the views that the cells changed.</summary>
+        public void EndUpdate() => Changed?.Invoke(this, EventArgs.Empty);
         public void Calculate() => Book.RecalculateAllFormulas();
         public void Dispose() => Book.Dispose();
 

@@ -14,6 +14,10 @@ namespace DevExpress.Spreadsheet
         public CellCollection Cells => new CellCollection(this);
         public IRangeProvider Range => new References(this);
         public RowCollection Rows => new RowCollection(this);
+        public WorksheetView ActiveView { get; } = new WorksheetView();
+        /// <summary>Makes the row and column the first ones shown.</summary>
+        public void ScrollTo(int rowIndex, int columnIndex) { ActiveView.TopRowIndex = rowIndex; ActiveView.LeftColumnIndex = columnIndex; Scrolled?.Invoke(this, EventArgs.Empty); }
+        internal event EventHandler Scrolled;
 
         public CellRange GetUsedRange() => new CellRange(this, Sheet.RangeUsed(XLCellsUsedOptions.All) ?? Sheet.Range(1, 1, 1, 1));
         public void ClearContents(CellRange range) => range.Range.Clear(XLClearOptions.Contents);
