@@ -1,31 +1,24 @@
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Controls;
 using DevExpress.Utils;
 using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraScheduler;
-using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Control;
-using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils.Svg;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -85,14 +78,14 @@ namespace evneNix.Users
             // The source resets to the first option each time; the list is loaded straight after,
             // because setting the index may not raise the change event when it is already 0.
             radioCopySource.SelectedIndex = 0;
-            await LoadCopySourcesAsync();
+            await LoadCopySourceAsync();
             dxValidationProvider.RemoveControlError(cboCopyFrom);
             ShowFlyoutBelow(flyoutCopyRights, btnCopyRights);
         }
 
         private async void radioCopySource_SelectedIndexChanged(object sender, EventArgs e)
         {
-            await LoadCopySourcesAsync();
+            await LoadCopySourceAsync();
         }
 
         private async void btnApplyCopy_Click(object sender, EventArgs e)
@@ -165,7 +158,7 @@ namespace evneNix.Users
             // The users list is reloaded when the user window closes, since edits there can change
             // who is on this profile.
             subs.AddDXToolWindow(new evneNix.Users.UserRecord(user.ID), "User Settings For: " + user.FullName,
-                async () => await LoadUsersAsync());
+                async () => await LoadProfileAsync(_profile));
         }
 
         private async void btnApplyAddUsers_Click(object sender, EventArgs e)
@@ -187,7 +180,7 @@ namespace evneNix.Users
 
             // The flyout closes only when the assignment reports success, so a failed save leaves
             // the selection in place to retry.
-            if (await AssignUsersAsync(users.Select(u => u.ID).ToList(), _profile, applyRights.Value))
+            if (await MoveUsersAsync(users.Select(u => u.ID).ToList(), _profile, applyRights.Value))
                 flyoutAddUsers.HidePopup();
         }
 
@@ -222,7 +215,7 @@ namespace evneNix.Users
                 $"{_moveUserIds.Count} user{Plural(_moveUserIds.Count)} will move from {_profile.Name} to {target.Name}.", target.Name);
             if (applyRights == null) return;
 
-            if (await AssignUsersAsync(_moveUserIds, target, applyRights.Value))
+            if (await MoveUsersAsync(_moveUserIds, target, applyRights.Value))
                 flyoutMoveUsers.HidePopup();
         }
 
@@ -399,11 +392,5 @@ namespace evneNix.Users
 
         #endregion
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-                components.Dispose();
-            base.Dispose(disposing);
-        }
     }
 }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class FlyoutPanel : DevExpress.XtraEditors.XtraUserControl
+    public class FlyoutPanel : DevExpress.XtraEditors.XtraUserControl, System.ComponentModel.ISupportInitialize
     {
         public DevExpress.Utils.FlyoutPanelOptions Options { get; set; } = new DevExpress.Utils.FlyoutPanelOptions();
         public DevExpress.Utils.FlyoutPanelButtonOptions OptionsButtonPanel { get; set; } = new DevExpress.Utils.FlyoutPanelButtonOptions();
@@ -20,5 +20,7 @@ namespace DevExpress.Utils
         public bool IsPopupOpen { get; set; }
         public DevExpress.Utils.FlyoutPanelBeakOptions OptionsBeakPanel { get; set; } = new DevExpress.Utils.FlyoutPanelBeakOptions();
         public new Form ParentForm { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, System.ComponentModel.ISupportInitialize
     {
         public DevExpress.XtraBars.LinksInfo LinksPersistInfo { get; } = new DevExpress.XtraBars.LinksInfo();
         public event EventHandler BeforePopup;
@@ -23,5 +23,7 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; set; }
         public object Tag { get; set; }
         public void ShowPopup(Point screenPoint, Control owner) { BeforePopup?.Invoke(this, EventArgs.Empty); var strip = new ContextMenuStrip(); foreach (BarItemLink link in ItemLinks) { var item = link.Item; if (item == null || item.Visibility == BarItemVisibility.Never) continue; var menuItem = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled }; menuItem.Click += (s, e) => item.PerformClick(); strip.Items.Add(menuItem); } strip.Closed += (s, e) => strip.Dispose(); strip.Show(screenPoint); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

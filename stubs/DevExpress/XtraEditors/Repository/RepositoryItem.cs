@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, System.ComponentModel.ISupportInitialize
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public bool ReadOnly { get; set; }
@@ -40,5 +40,7 @@ namespace DevExpress.XtraEditors.Repository
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler FormatEditValue;
         public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler ParseEditValue;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

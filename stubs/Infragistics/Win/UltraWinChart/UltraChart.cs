@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinChart
 {
-    public class UltraChart : Control
+    public class UltraChart : Control, System.ComponentModel.ISupportInitialize
     {
         public Infragistics.UltraChart.Resources.Appearance.AxisAppearances Axis { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisAppearances();
         public Infragistics.UltraChart.Resources.Appearance.ColorAppearance ColorModel { get; set; } = new Infragistics.UltraChart.Resources.Appearance.ColorAppearance();
@@ -32,5 +32,7 @@ namespace Infragistics.Win.UltraWinChart
         public Infragistics.UltraChart.Resources.Appearance.View3DAppearance Transform3D { get; set; } = new Infragistics.UltraChart.Resources.Appearance.View3DAppearance();
         public Infragistics.UltraChart.Resources.Appearance.FunnelChartAppearance FunnelChart { get; set; } = new Infragistics.UltraChart.Resources.Appearance.FunnelChartAppearance();
         public Infragistics.UltraChart.Resources.Appearance.DoughnutChartAppearance DoughnutChart3D { get; set; } = new Infragistics.UltraChart.Resources.Appearance.DoughnutChartAppearance();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -3,6 +3,8 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum AllowColSizing
     {
-        Default, Free
+        Default, Free,
+        None,
+        Synchronized
     }
 }

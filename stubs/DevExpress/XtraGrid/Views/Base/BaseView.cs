@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component
+    public class BaseView : Component, System.ComponentModel.ISupportInitialize
     {
         private GridControl _grid;
 
@@ -48,5 +48,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Tag { get; set; }
         /// <summary>A view that is not its grid's main view shows detail rows.</summary>
         public bool IsDetailView => GridControl != null && GridControl.MainView != this;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
