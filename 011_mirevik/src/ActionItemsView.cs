@@ -91,7 +91,7 @@ namespace mirevik
                 this.Controls.Add(AP);
                 AP.Show();
                 APGrid = AP.grid;
-                AP.UltraToolbarsManager1.Tools["PE"].SharedProps.Enabled = em7User.CurrentUser.CheckRight("Can Print / Export Lists of Data From Project Actions Panels");
+                AP.UltraToolbarsManager1.Tools["PE"].SharedProps.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Print / Export Lists of Data From Project Actions Panels");
 
                 Adv = (MaskedEditTool)AP.TBar.Tools["Adv"];
                 // Detach the handler before seeding the saved value, or the assignment would raise

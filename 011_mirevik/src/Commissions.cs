@@ -134,7 +134,7 @@ public partial class Commissions : System.Windows.Forms.UserControl
         InitializeComponent();
         // Without the right, only the message is shown. No grid is created or wired and no update
         // runs, so the control stays empty.
-        if (em7User.CurrentUser.CheckRight("Figure Commissions") == false)
+        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Figure Commissions") == false)
         {
             Interaction.MsgBox("You do not have rights to view this module. Please request rights from your Administrator.", MsgBoxStyle.OkOnly);
         }

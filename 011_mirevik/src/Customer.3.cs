@@ -20,7 +20,7 @@ namespace mirevik
                 {
                     // The QBAP choice is enabled only for vendors, when the user has this right
                     // and a corporate division is chosen.
-                    if (em7User.CurrentUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003") && cboCorporateDivision.Value != null)
+                    if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003") && cboCorporateDivision.Value != null)
                     {
                         cboQBAP.Enabled = true;
                     }

@@ -47,7 +47,7 @@ namespace mirevik
 			// text still match "Vendor".
 			if (Conversions.ToBoolean(Operators.CompareString(Strings.RTrim(cboCompanyType.Text), "Vendor", false) == 0))
 			{
-				if (!mirevik.em7User.CurrentUser.CheckRight("Can Create Vendor Locations"))
+				if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Create Vendor Locations"))
 				{
 					Interaction.MsgBox("You do not have the right to create or modify vendor locations.  Administrators can find this application right under the company category of rights in the administrator", MsgBoxStyle.OkOnly);
 					return false;

@@ -33,7 +33,7 @@ namespace mirevik
             zCode = new ZipCode(txtCity, txtState, txtZipCode, txtCounty, txtTaxRate);
             // The button on the right of the tax rate box is enabled only for users holding this
             // right. Users without it can see the rate but cannot use the button.
-            txtTaxRate.ButtonsRight[0].Enabled = em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            txtTaxRate.ButtonsRight[0].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
             ddlists
                 .LoadSMSCarriers(cboProvider);
             ctlNewLead
@@ -79,7 +79,7 @@ namespace mirevik
 
             // Sets the same tax-exempt right check a second time, after every other control has
             // been loaded, so the final enabled state comes from the right alone.
-            txtTaxRate.ButtonsRight[0].Enabled = em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            txtTaxRate.ButtonsRight[0].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
         }
 
         // Form overrides dispose to clean up the component list.

@@ -215,13 +215,12 @@ namespace mirevik
 		/// is assigned.
 		/// </summary>
 		private int _SalaryID;
-		private int _employeeID;
 		private Control currentpanel;
 		/// <summary>
 		/// This right is read once, while the field initializer runs, before the constructor body.
 		/// A change to the current user's rights later will not show up in this instance.
 		/// </summary>
-		private bool ManageEmployees = em7User.CurrentUser.CheckRight("Manage Employees Using HR Package");
+		private bool ManageEmployees = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Manage Employees Using HR Package");
 
 		/// <summary>
 		/// Wires Load before InitializeComponent, then fills the combo lists straight from the

@@ -58,7 +58,7 @@ namespace mirevik
         }
 
         // Permissions:
-        private Boolean ViewAll = Globals.LoggedInUser.CheckRight("View All Timeclock Employees and Entries");
+        private Boolean ViewAll = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Timeclock Employees and Entries");
 
         private int currTimeSheetID;
 
@@ -141,7 +141,7 @@ namespace mirevik
             {
                 // Default check current user if on our employees list;
                 var CurrentEMEmployee = (from emp in context.Employees
-                                         where emp.MirevikUserId == Functions.UserID && emp.TerminationDate == null
+                                         where emp.EmanageUserId == Functions.UserID && emp.TerminationDate == null
                                          select emp)
                                         .SingleOrDefault();
 
@@ -194,7 +194,7 @@ namespace mirevik
                     var supervisedIds = context.EmployeeSupervisors.Where(es => es.SupervisorId == userId).Select(es => es.EmployeeId);
                     EmpList = context.Employees
                         .Where(e => e.ShowTime == 1 && e.TerminationDate == null
-                            && (e.MirevikUserId == userId || supervisedIds.Contains(e.EmployeeId)))
+                            && (e.EmanageUserId == userId || supervisedIds.Contains(e.EmployeeId)))
                         .ToList();
                 }
 
@@ -281,7 +281,7 @@ namespace mirevik
                 // Without "View All", sheets are limited to the user's own and those of employees
                 // they supervise, matching the employee tree.
                 if (!ViewAll)
-                    HoursFeed = HoursFeed.Where(e => e.Employee.MirevikUserId == userId ||
+                    HoursFeed = HoursFeed.Where(e => e.Employee.EmanageUserId == userId ||
                         context.EmployeeSupervisors.Any(es => es.SupervisorId == userId && es.EmployeeId == e.EmployeeId));
 
                 var hoursList = HoursFeed
@@ -338,7 +338,7 @@ namespace mirevik
                 // TimeSheetGrid_AfterCellUpdate.
                 if (hoursTable.Rows.Count > 0)
                 {
-                    if (Globals.LoggedInUser.CheckRight("Can Enter Time on the Time Clock for All Users"))
+                    if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Enter Time on the Time Clock for All Users"))
                     {
                         TimeSheetGrid.DisplayLayout.Bands[0].Columns["PaySchedule"].CellActivation = Activation.AllowEdit;
                         TimeSheetGrid.DisplayLayout.Bands[0].Columns["PaySchedule"].CellClickAction = CellClickAction.Edit;

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinListView;
 using System.Drawing;
 
 namespace mirevik {
-    public partial class EmployemireVikr : UserControl {
+    public partial class EmployeeManager : UserControl {
         /// <summary>
         /// The grid host is built only on the first call; later calls just rebind it to fresh data
         /// for the current employee.
@@ -79,10 +79,10 @@ namespace mirevik {
             subs.FormatPhone2(AxAeEntryBox14);
         }
 
-        private void EmployemireVikr_Load(object sender, EventArgs e) {
+        private void EmployeeManager_Load(object sender, EventArgs e) {
             ValueList vlist = new ValueList();
             ComboBoxTool cboToolC = UltraToolbarsManager1.Tools["cboCorporateDivision"] as ComboBoxTool;
-            foreach (var item in em7User.CurrentUser.GrantedCorporateDivisions) {
+            foreach (CorporateDivision item in em7User.CurrentUser.GrantedCorporateDivisions) {
                 vlist.ValueListItems.Add(item.CorporateDivisionID, item.Name);
                 cboEmpDivision.Items.Add(item.CorporateDivisionID, item.Name);
             }
@@ -95,7 +95,7 @@ namespace mirevik {
             }
             subs.ReccursiveColorChangeRemade(this);
             subs.LoadToolBarLayout(UltraToolbarsManager1);
-            em7User.CurrentUser.CheckRight(82);
+            jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(82);
             AxAeEntryBox23.Items.Add(0, "Hourly");
             AxAeEntryBox23.Items.Add(1, "Salary");
             AxAeEntryBox23.Items.Add(2, "Contract");

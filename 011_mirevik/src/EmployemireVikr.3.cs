@@ -7,7 +7,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace mirevik
 {
-    public partial class EmployemireVikr : System.Windows.Forms.UserControl
+    public partial class EmployeeManager : System.Windows.Forms.UserControl
     {
         private void Button1_Click(object sender, EventArgs e)
         {

@@ -15,7 +15,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace mirevik
 {
-    public partial class EmployemireVikr
+    public partial class EmployeeManager
     {
         private int _employeeID = 0;
 

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinToolbars;
 
 namespace mirevik
 {
-    public partial class EmployemireVikr : UserControl
+    public partial class EmployeeManager : UserControl
 	{
 		/// <summary>
 		/// Plain wrappers like this one hook no events, so assigning another instance changes only
@@ -65,33 +65,33 @@ namespace mirevik
 		/// One of the four toolbar dock areas. Each has only a stored reference and hooks no events
 		/// here.
 		/// </summary>
-		internal virtual UltraToolbarsDockArea _EmployemireVikr_Toolbars_Dock_Area_Left
+		internal virtual UltraToolbarsDockArea _EmployeeManager_Toolbars_Dock_Area_Left
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			get { return __EmployemireVikr_Toolbars_Dock_Area_Left; }
+			get { return __EmployeeManager_Toolbars_Dock_Area_Left; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { __EmployemireVikr_Toolbars_Dock_Area_Left = value; }
+			set { __EmployeeManager_Toolbars_Dock_Area_Left = value; }
 		}
-		internal virtual UltraToolbarsDockArea _EmployemireVikr_Toolbars_Dock_Area_Right
+		internal virtual UltraToolbarsDockArea _EmployeeManager_Toolbars_Dock_Area_Right
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			get { return __EmployemireVikr_Toolbars_Dock_Area_Right; }
+			get { return __EmployeeManager_Toolbars_Dock_Area_Right; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { __EmployemireVikr_Toolbars_Dock_Area_Right = value; }
+			set { __EmployeeManager_Toolbars_Dock_Area_Right = value; }
 		}
-		internal virtual UltraToolbarsDockArea _EmployemireVikr_Toolbars_Dock_Area_Top
+		internal virtual UltraToolbarsDockArea _EmployeeManager_Toolbars_Dock_Area_Top
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			get { return __EmployemireVikr_Toolbars_Dock_Area_Top; }
+			get { return __EmployeeManager_Toolbars_Dock_Area_Top; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { __EmployemireVikr_Toolbars_Dock_Area_Top = value; }
+			set { __EmployeeManager_Toolbars_Dock_Area_Top = value; }
 		}
-		internal virtual UltraToolbarsDockArea _EmployemireVikr_Toolbars_Dock_Area_Bottom
+		internal virtual UltraToolbarsDockArea _EmployeeManager_Toolbars_Dock_Area_Bottom
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			get { return __EmployemireVikr_Toolbars_Dock_Area_Bottom; }
+			get { return __EmployeeManager_Toolbars_Dock_Area_Bottom; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { __EmployemireVikr_Toolbars_Dock_Area_Bottom = value; }
+			set { __EmployeeManager_Toolbars_Dock_Area_Bottom = value; }
 		}
 		internal virtual UltraNumericEditor TextBoxEx10
 		{

@@ -327,7 +327,7 @@ namespace mirevik
                 string granted = null;
                 // This reads the static CurrentUser, not this instance, so it reflects whichever
                 // user StartSession registered and fails if no session has been started.
-                foreach (var corp in CurrentUser.GrantedCorporateDivisions)
+                foreach (CorporateDivision corp in CurrentUser.GrantedCorporateDivisions)
                 {
                     // Builds a comma-joined list of granted division IDs, e.g. divisions 3 and 7
                     // give "3,7"; with none granted the result stays null rather than an empty

@@ -21,5 +21,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int Position { get; set; }
+        public void Reset() { Value = Minimum; Position = 0; }
     }
 }

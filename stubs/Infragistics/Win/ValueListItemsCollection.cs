@@ -42,5 +42,7 @@ namespace Infragistics.Win
         }
 
         public bool Contains(object dataValue) => this.Any(i => Equals(i.DataValue, dataValue) || (dataValue is string s && i.DisplayText == s));
+        /// <summary>The index of the item given, or of the first item whose data value is the value given; -1 when none.</summary>
+        public int IndexOf(object value) { if (value is ValueListItem item) return IndexOf(item); for (int i = 0; i < Count; i++) if (Equals(this[i].DataValue, value)) return i; return -1; }
     }
 }

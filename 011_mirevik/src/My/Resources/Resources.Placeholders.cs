@@ -8,18 +8,26 @@ namespace mirevik.My.Resources
     /// </summary>
     internal partial class Resources
     {
+        internal static Bitmap Calendar_1__31_Day_ => new Bitmap(16, 16);
         internal static Bitmap Cancel_32x32 => new Bitmap(16, 16);
         internal static Bitmap Cash_Stack => new Bitmap(16, 16);
         internal static Bitmap Clear_32x32 => new Bitmap(16, 16);
         internal static Bitmap CloseRatioIM => new Bitmap(16, 16);
+        internal static Bitmap CopyBwLight => new Bitmap(16, 16);
         internal static Bitmap DelBW => new Bitmap(16, 16);
         internal static Bitmap DoNotEnterNoWhite => new Bitmap(16, 16);
         internal static Bitmap Galimg => new Bitmap(16, 16);
+        internal static Bitmap GotoAssistIcon => new Bitmap(16, 16);
         internal static Bitmap Home_16x16 => new Bitmap(16, 16);
+        internal static Bitmap Home_and_Garden => new Bitmap(16, 16);
         internal static Bitmap HotJob => new Bitmap(16, 16);
         internal static Bitmap InstNotInv => new Bitmap(16, 16);
         internal static Bitmap LoadDayPlannerData => new Bitmap(16, 16);
         internal static Bitmap LoaderLighter => new Bitmap(16, 16);
+        internal static Bitmap Manufacturing => new Bitmap(16, 16);
+        internal static Bitmap New_16x161 => new Bitmap(16, 16);
+        internal static Bitmap News => new Bitmap(16, 16);
+        internal static Bitmap Notes_16x16 => new Bitmap(16, 16);
         internal static Bitmap OnHoldImage => new Bitmap(16, 16);
         internal static Bitmap Open_32x32 => new Bitmap(16, 16);
         internal static Bitmap OpportunitiesImage => new Bitmap(16, 16);
@@ -29,6 +37,7 @@ namespace mirevik.My.Resources
         internal static Bitmap PriceQuote => new Bitmap(16, 16);
         internal static Bitmap Print_16x16 => new Bitmap(16, 16);
         internal static Bitmap ReceivedImage => new Bitmap(16, 16);
+        internal static Bitmap RemoveItem_16x16 => new Bitmap(16, 16);
         internal static Bitmap Report => new Bitmap(16, 16);
         internal static Bitmap Report2_16x16 => new Bitmap(16, 16);
         internal static Bitmap SaveAndNew_16x161 => new Bitmap(16, 16);
@@ -39,15 +48,24 @@ namespace mirevik.My.Resources
         internal static Bitmap SaveTo_32x32 => new Bitmap(16, 16);
         internal static Bitmap Search_ico_8 => new Bitmap(16, 16);
         internal static Bitmap Send_32x321 => new Bitmap(16, 16);
+        internal static Bitmap ServiceScheduleNew => new Bitmap(16, 16);
         internal static Bitmap Sharing2 => new Bitmap(16, 16);
+        internal static Bitmap Ship1Trans => new Bitmap(16, 16);
+        internal static Bitmap Ship1White => new Bitmap(16, 16);
         internal static Bitmap Shipped => new Bitmap(16, 16);
         internal static DevExpress.Utils.Svg.SvgImage SpecIcon => new DevExpress.Utils.Svg.SvgImage();
         internal static Bitmap Symbol_Delete1 => new Bitmap(16, 16);
         internal static Bitmap Team_16x16 => new Bitmap(16, 16);
         internal static Bitmap TimeLineView_16x16 => new Bitmap(16, 16);
+        internal static Bitmap compAddWhite => new Bitmap(16, 16);
         internal static Bitmap companyLayout => new Bitmap(16, 16);
         internal static Bitmap completedFlag => new Bitmap(16, 16);
+        internal static Bitmap copyWhite => new Bitmap(16, 16);
+        internal static Bitmap deletecross => new Bitmap(16, 16);
+        internal static Bitmap deletecrosswhite => new Bitmap(16, 16);
+        internal static Bitmap disc => new Bitmap(16, 16);
         internal static Bitmap formatting_symbols => new Bitmap(16, 16);
+        internal static Bitmap help => new Bitmap(16, 16);
         internal static Bitmap loaderWhite => new Bitmap(16, 16);
         internal static Bitmap mailwithshadow => new Bitmap(16, 16);
         internal static Bitmap newdiscbw => new Bitmap(16, 16);
@@ -176,6 +194,7 @@ namespace mirevik.My.Resources
         internal static Bitmap statusgreen => new Bitmap(16, 16);
         internal static Bitmap stopwatch_start => new Bitmap(16, 16);
         internal static Bitmap sum => new Bitmap(16, 16);
+        internal static Bitmap supportGirlNew => new Bitmap(16, 16);
         internal static Bitmap table_select_all => new Bitmap(16, 16);
         internal static Bitmap table_select_column => new Bitmap(16, 16);
         internal static Bitmap table_select_row => new Bitmap(16, 16);

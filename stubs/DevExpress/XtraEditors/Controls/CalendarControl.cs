@@ -16,6 +16,7 @@ namespace DevExpress.XtraEditors.Controls
         public DateTime DateTime { get => SelectionStart; set => SetDate(value); }
         public event EventHandler DateTimeCommit;
         protected override void OnDateSelected(DateRangeEventArgs drevent) { base.OnDateSelected(drevent); DateTimeCommit?.Invoke(this, EventArgs.Empty); }
-        public System.DateTime EditValue { get; set; }
+        public System.DateTime EditValue { get => DateTime; set => DateTime = value; }
+        public void SetSelection(System.DateTime date) => SetDate(date);
     }
 }

@@ -27,5 +27,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout(null);
         public Infragistics.Win.UltraWinGrid.UltraGridRow SelectedRow { get; set; }
         public System.Windows.Forms.TextBox Textbox { get; set; }
+        public Infragistics.Win.UltraWinGrid.EditAreaDisplayStyle EditAreaDisplayStyle { get; set; }
     }
 }

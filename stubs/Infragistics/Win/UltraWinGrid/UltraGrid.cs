@@ -88,7 +88,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
-            if (e.RowIndex >= 0 && e.RowIndex < Rows.Count) { ActiveRow = Rows[e.RowIndex]; DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(ActiveRow)); }
+            if (e.RowIndex >= 0 && e.RowIndex < Rows.Count) { ActiveRow = Rows[e.RowIndex]; DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(ActiveRow)); if (e.ColumnIndex >= 0) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(ActiveRow.Cells[Columns[e.ColumnIndex].Name])); }
         }
         protected override void OnSelectionChanged(EventArgs e)
         {
@@ -114,5 +114,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void ResumeRowSynchronization() { }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public event Infragistics.Win.UltraWinGrid.BeforeSelectChangeEventHandler BeforeSelectChange;
+        public event Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler DoubleClickCell;
     }
 }

@@ -47,5 +47,6 @@ namespace Infragistics.Win.UltraWinListView
         public int ScrollbarSmallChangeHorizontal { get; set; }
         public int ScrollbarSmallChangeVertical { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; } = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook();
     }
 }

@@ -19,5 +19,6 @@ namespace Infragistics.Win.UltraWinListView
         public override Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
         public Infragistics.Win.UIElementBorderStyle ColumnHeaderBorderStyle { get; set; }
         public Infragistics.Win.Appearance ColumnHeaderAppearance { get; set; }
+        public Infragistics.Win.HeaderStyle ColumnHeaderStyle { get; set; }
     }
 }

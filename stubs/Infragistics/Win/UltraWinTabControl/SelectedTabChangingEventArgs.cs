@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class SelectedTabChangingEventArgs : CancelEventArgs
     {
-        public object Tab { get; set; }
+        public Infragistics.Win.UltraWinTabControl.UltraTab Tab { get; set; }
     }
 }

@@ -17,8 +17,8 @@ namespace Infragistics.Win.UltraWinTabControl
         public object TabPage { get; set; }
         public object Tag { get; set; }
         public string Text { get; set; }
-        public bool Visible { get; set; }
-        public bool Enabled { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
         public UltraTab() { }
         public UltraTab(bool visible) { Visible = visible; }
         public Infragistics.Win.DefaultableBoolean AllowMoving { get; set; }

@@ -42,5 +42,7 @@ namespace Infragistics.Win.UltraWinTree
         protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e) { base.OnAfterLabelEdit(e); AfterLabelEdit?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
         protected override void OnBeforeExpand(TreeViewCancelEventArgs e) { var args = new CancelableNodeEventArgs { TreeNode = e.Node as UltraTreeNode }; BeforeExpand?.Invoke(this, args); e.Cancel = args.Cancel; base.OnBeforeExpand(e); }
         protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SelectedNodes.Clear(); if (e.Node is UltraTreeNode node) SelectedNodes.Add(node); }
+        public event Infragistics.Win.UltraWinTree.BeforeNodeChangedEventHandler BeforeActivate;
+        protected override void OnBeforeSelect(TreeViewCancelEventArgs e) { var args = new CancelableNodeEventArgs { TreeNode = e.Node as UltraTreeNode }; BeforeActivate?.Invoke(this, args); e.Cancel = args.Cancel; base.OnBeforeSelect(e); }
     }
 }
