@@ -166,7 +166,7 @@ namespace mirevik
 			((Control)lblAttention).Size = new Size(24, 14);
 			((Control)lblAttention).TabIndex = 353;
 			((Control)lblAttention).Text = "Attn";
-			((UltraButtonBase)btnQuickCompany).AcceptsFocus = false;
+			btnQuickCompany.AcceptsFocus = false;
 			((Control)btnQuickCompany).Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			appearance.BackColorAlpha = Alpha.Transparent;
 			appearance.BorderAlpha = Alpha.Transparent;
@@ -175,25 +175,25 @@ namespace mirevik
 			appearance.ImageBackgroundStyle = ImageBackgroundStyle.Centered;
 			appearance.ImageHAlign = HAlign.Center;
 			appearance.ImageVAlign = VAlign.Middle;
-			((ControlBase)btnQuickCompany).Appearance = appearance;
+			btnQuickCompany.Appearance = appearance;
 			((Control)btnQuickCompany).AutoSize = true;
-			((UltraButtonBase)btnQuickCompany).ButtonStyle = UIElementButtonStyle.FlatBorderless;
-			((UltraButtonBase)btnQuickCompany).ImeMode = ImeMode.NoControl;
+			btnQuickCompany.ButtonStyle = UIElementButtonStyle.FlatBorderless;
+			btnQuickCompany.ImeMode = ImeMode.NoControl;
 			((Control)btnQuickCompany).Location = new Point(220, 33);
 			((Control)btnQuickCompany).Name = "btnQuickCompany";
 			btnQuickCompany.ShapeImage = Resources.Add_16x16;
-			((UltraButtonBase)btnQuickCompany).ShowFocusRect = false;
-			((UltraButtonBase)btnQuickCompany).ShowOutline = false;
+			btnQuickCompany.ShowFocusRect = false;
+			btnQuickCompany.ShowOutline = false;
 			((Control)btnQuickCompany).Size = new Size(16, 16);
 			((Control)btnQuickCompany).TabIndex = 353;
 			((Control)btnQuickCompany).TabStop = false;
 			ultraToolTipInfo.ToolTipText = "Click this button to change the company listed by searching or adding new";
 			UltraToolTipManager1.SetUltraToolTip((Control)(object)btnQuickCompany, ultraToolTipInfo);
-			((UltraControlBase)btnQuickCompany).UseAppStyling = false;
-			((ControlBase)btnQuickCompany).UseHotTracking = DefaultableBoolean.False;
-			((UltraControlBase)btnQuickCompany).UseOsThemes = DefaultableBoolean.False;
+			btnQuickCompany.UseAppStyling = false;
+			btnQuickCompany.UseHotTracking = DefaultableBoolean.False;
+			btnQuickCompany.UseOsThemes = DefaultableBoolean.False;
 			((Control)btnQuickCompany).Click += btnQuickCompany_Click;
-			((UltraButtonBase)UltraButton1).AcceptsFocus = false;
+			UltraButton1.AcceptsFocus = false;
 			((Control)UltraButton1).Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			appearance2.BackColorAlpha = Alpha.Transparent;
 			appearance2.BorderAlpha = Alpha.Transparent;
@@ -202,25 +202,25 @@ namespace mirevik
 			appearance2.ImageBackgroundStyle = ImageBackgroundStyle.Stretched;
 			appearance2.ImageHAlign = HAlign.Center;
 			appearance2.ImageVAlign = VAlign.Middle;
-			((ControlBase)UltraButton1).Appearance = appearance2;
+			UltraButton1.Appearance = appearance2;
 			((Control)UltraButton1).AutoSize = true;
-			((UltraButtonBase)UltraButton1).ButtonStyle = UIElementButtonStyle.FlatBorderless;
-			((ControlBase)UltraButton1).ImageSize = new Size(14, 14);
-			((ControlBase)UltraButton1).ImageTransparentColor = Color.White;
-			((UltraButtonBase)UltraButton1).ImeMode = ImeMode.NoControl;
+			UltraButton1.ButtonStyle = UIElementButtonStyle.FlatBorderless;
+			UltraButton1.ImageSize = new Size(14, 14);
+			UltraButton1.ImageTransparentColor = Color.White;
+			UltraButton1.ImeMode = ImeMode.NoControl;
 			((Control)UltraButton1).Location = new Point(220, 100);
 			((Control)UltraButton1).Name = "UltraButton1";
 			UltraButton1.ShapeImage = Resources.copyWhite;
-			((UltraButtonBase)UltraButton1).ShowFocusRect = false;
-			((UltraButtonBase)UltraButton1).ShowOutline = false;
+			UltraButton1.ShowFocusRect = false;
+			UltraButton1.ShowOutline = false;
 			((Control)UltraButton1).Size = new Size(16, 16);
 			((Control)UltraButton1).TabIndex = 361;
 			((Control)UltraButton1).TabStop = false;
 			ultraToolTipInfo2.ToolTipText = "Click this button to copy the text of the company name and address for use in another program";
 			UltraToolTipManager1.SetUltraToolTip((Control)(object)UltraButton1, ultraToolTipInfo2);
-			((UltraControlBase)UltraButton1).UseAppStyling = false;
-			((ControlBase)UltraButton1).UseHotTracking = DefaultableBoolean.False;
-			((UltraControlBase)UltraButton1).UseOsThemes = DefaultableBoolean.False;
+			UltraButton1.UseAppStyling = false;
+			UltraButton1.UseHotTracking = DefaultableBoolean.False;
+			UltraButton1.UseOsThemes = DefaultableBoolean.False;
 			((Control)UltraButton1).Visible = false;
 			((Control)UltraButton1).Click += UltraButton1_Click;
 			((Control)Label17).AllowDrop = true;
@@ -228,7 +228,7 @@ namespace mirevik
 			appearance3.ForeColor = Color.Gray;
 			appearance3.TextHAlignAsString = "Left";
 			appearance3.TextVAlignAsString = "Middle";
-			((ControlBase)Label17).Appearance = appearance3;
+			Label17.Appearance = appearance3;
 			((Control)Label17).Location = new Point(10, 53);
 			((Control)Label17).Name = "Label17";
 			((Control)Label17).Size = new Size(220, 68);
@@ -269,12 +269,12 @@ namespace mirevik
 			((Control)txtBillToAttention).Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			editorButton.ButtonStyle = UIElementButtonStyle.FlatBorderless;
 			editorButton.Text = "Save";
-			((EditorButtonControlBase)txtBillToAttention).ButtonsRight.Add(editorButton);
+			txtBillToAttention.ButtonsRight.Add(editorButton);
 			((Control)txtBillToAttention).Location = new Point(39, 123);
 			((Control)txtBillToAttention).Name = "txtBillToAttention";
 			((Control)txtBillToAttention).Size = new Size(197, 21);
 			((Control)txtBillToAttention).TabIndex = 370;
-			((EditorButtonControlBase)txtBillToAttention).EditorButtonClick += txtBillToAttention_EditorButtonClick;
+			txtBillToAttention.EditorButtonClick += txtBillToAttention_EditorButtonClick;
 			((Control)cboDelTo).Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			cboDelTo.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
 			((Control)cboDelTo).AutoSize = false;
@@ -286,7 +286,7 @@ namespace mirevik
 			((Control)cboDelTo).TabStop = false;
 			((Control)cboDelTo).Visible = false;
 			cboDelTo.SelectionChanged += cboDelTo_SelectionChanged;
-			((UltraButtonBase)btnDelTo).AcceptsFocus = false;
+			btnDelTo.AcceptsFocus = false;
 			((Control)btnDelTo).Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			appearance4.BackColor = Color.Transparent;
 			appearance4.BorderAlpha = Alpha.Transparent;
@@ -294,30 +294,30 @@ namespace mirevik
 			appearance4.ImageBackgroundAlpha = Alpha.UseAlphaLevel;
 			appearance4.ImageHAlign = HAlign.Center;
 			appearance4.ImageVAlign = VAlign.Middle;
-			((ControlBase)btnDelTo).Appearance = appearance4;
+			btnDelTo.Appearance = appearance4;
 			((Control)btnDelTo).AutoSize = true;
-			((UltraButtonBase)btnDelTo).ButtonStyle = UIElementButtonStyle.FlatBorderless;
-			((ControlBase)btnDelTo).ImageTransparentColor = Color.White;
-			((UltraButtonBase)btnDelTo).ImeMode = ImeMode.NoControl;
+			btnDelTo.ButtonStyle = UIElementButtonStyle.FlatBorderless;
+			btnDelTo.ImageTransparentColor = Color.White;
+			btnDelTo.ImeMode = ImeMode.NoControl;
 			((Control)btnDelTo).Location = new Point(220, 9);
 			((Control)btnDelTo).Name = "btnDelTo";
 			btnDelTo.ShapeImage = Resources.Ship1White;
-			((UltraButtonBase)btnDelTo).ShowFocusRect = false;
-			((UltraButtonBase)btnDelTo).ShowOutline = false;
+			btnDelTo.ShowFocusRect = false;
+			btnDelTo.ShowOutline = false;
 			((Control)btnDelTo).Size = new Size(16, 16);
 			((Control)btnDelTo).TabIndex = 368;
 			((Control)btnDelTo).TabStop = false;
 			ultraToolTipInfo3.ToolTipText = "Click this button to get a drop down of your other and global deliver to locations";
 			UltraToolTipManager1.SetUltraToolTip((Control)(object)btnDelTo, ultraToolTipInfo3);
-			((UltraControlBase)btnDelTo).UseAppStyling = false;
-			((ControlBase)btnDelTo).UseHotTracking = DefaultableBoolean.False;
-			((UltraControlBase)btnDelTo).UseOsThemes = DefaultableBoolean.False;
+			btnDelTo.UseAppStyling = false;
+			btnDelTo.UseHotTracking = DefaultableBoolean.False;
+			btnDelTo.UseOsThemes = DefaultableBoolean.False;
 			((Control)btnDelTo).Visible = false;
 			((Control)btnDelTo).Click += btnDelTo_Click;
 			((Control)cboShipToOther).Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			appearance5.FontData.Name = "Tahoma";
 			appearance5.FontData.SizeInPoints = 7.75f;
-			((TextEditorControlBase)cboShipToOther).Appearance = appearance5;
+			cboShipToOther.Appearance = appearance5;
 			cboShipToOther.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
 			((Control)cboShipToOther).AutoSize = false;
 			cboShipToOther.DropDownResizeHandleStyle = (DropDownResizeHandleStyle)3;
@@ -333,7 +333,7 @@ namespace mirevik
 			UltraToolTipManager1.SetUltraToolTip((Control)(object)cboShipToOther, ultraToolTipInfo4);
 			((Control)cboShipToOther).Visible = false;
 			cboShipToOther.SelectionChanged += cboShipToOther_SelectionChanged;
-			((UltraButtonBase)btnShipTo).AcceptsFocus = false;
+			btnShipTo.AcceptsFocus = false;
 			((Control)btnShipTo).Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			appearance7.BackColorAlpha = Alpha.Transparent;
 			appearance7.BorderAlpha = Alpha.Transparent;
@@ -341,25 +341,25 @@ namespace mirevik
 			appearance7.ImageBackgroundAlpha = Alpha.UseAlphaLevel;
 			appearance7.ImageHAlign = HAlign.Center;
 			appearance7.ImageVAlign = VAlign.Middle;
-			((ControlBase)btnShipTo).Appearance = appearance7;
-			((ControlBase)btnShipTo).ImageTransparentColor = Color.White;
-			((UltraButtonBase)btnShipTo).ImeMode = ImeMode.NoControl;
+			btnShipTo.Appearance = appearance7;
+			btnShipTo.ImageTransparentColor = Color.White;
+			btnShipTo.ImeMode = ImeMode.NoControl;
 			((Control)btnShipTo).Location = new Point(218, 8);
 			((Control)btnShipTo).Name = "btnShipTo";
 			btnShipTo.ShapeImage = Resources.Ship1Trans;
-			((UltraButtonBase)btnShipTo).ShowFocusRect = false;
-			((UltraButtonBase)btnShipTo).ShowOutline = false;
+			btnShipTo.ShowFocusRect = false;
+			btnShipTo.ShowOutline = false;
 			((Control)btnShipTo).Size = new Size(18, 18);
 			((Control)btnShipTo).TabIndex = 366;
 			((Control)btnShipTo).TabStop = false;
 			ultraToolTipInfo5.ToolTipText = "Click this button to get a drop down of your other and global ship to locations";
 			UltraToolTipManager1.SetUltraToolTip((Control)(object)btnShipTo, ultraToolTipInfo5);
-			((UltraControlBase)btnShipTo).UseAppStyling = false;
-			((UltraControlBase)btnShipTo).UseFlatMode = DefaultableBoolean.True;
-			((ControlBase)btnShipTo).UseHotTracking = DefaultableBoolean.False;
-			((UltraControlBase)btnShipTo).UseOsThemes = DefaultableBoolean.False;
+			btnShipTo.UseAppStyling = false;
+			btnShipTo.UseFlatMode = DefaultableBoolean.True;
+			btnShipTo.UseHotTracking = DefaultableBoolean.False;
+			btnShipTo.UseOsThemes = DefaultableBoolean.False;
 			((Control)btnShipTo).Click += btnShipTo_Click;
-			((UltraButtonBase)btnRemove).AcceptsFocus = false;
+			btnRemove.AcceptsFocus = false;
 			((Control)btnRemove).Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			appearance8.BackColorAlpha = Alpha.Transparent;
 			appearance8.BorderAlpha = Alpha.Transparent;
@@ -367,27 +367,27 @@ namespace mirevik
 			appearance8.ImageBackgroundStyle = ImageBackgroundStyle.Stretched;
 			appearance8.ImageHAlign = HAlign.Center;
 			appearance8.ImageVAlign = VAlign.Middle;
-			((ControlBase)btnRemove).Appearance = appearance8;
+			btnRemove.Appearance = appearance8;
 			((Control)btnRemove).AutoSize = true;
-			((UltraButtonBase)btnRemove).ButtonStyle = UIElementButtonStyle.FlatBorderless;
-			((ControlBase)btnRemove).ImageTransparentColor = Color.White;
-			((UltraButtonBase)btnRemove).ImeMode = ImeMode.NoControl;
+			btnRemove.ButtonStyle = UIElementButtonStyle.FlatBorderless;
+			btnRemove.ImageTransparentColor = Color.White;
+			btnRemove.ImeMode = ImeMode.NoControl;
 			((Control)btnRemove).Location = new Point(220, 53);
 			((Control)btnRemove).Name = "btnRemove";
 			btnRemove.ShapeImage = Resources.deletecrosswhite;
-			((UltraButtonBase)btnRemove).ShowFocusRect = false;
-			((UltraButtonBase)btnRemove).ShowOutline = false;
+			btnRemove.ShowFocusRect = false;
+			btnRemove.ShowOutline = false;
 			((Control)btnRemove).Size = new Size(16, 16);
 			((Control)btnRemove).TabIndex = 364;
 			((Control)btnRemove).TabStop = false;
 			ultraToolTipInfo6.ToolTipText = "Click here to remove the Company Location from this label";
 			UltraToolTipManager1.SetUltraToolTip((Control)(object)btnRemove, ultraToolTipInfo6);
-			((UltraControlBase)btnRemove).UseAppStyling = false;
-			((ControlBase)btnRemove).UseHotTracking = DefaultableBoolean.False;
-			((UltraControlBase)btnRemove).UseOsThemes = DefaultableBoolean.False;
+			btnRemove.UseAppStyling = false;
+			btnRemove.UseHotTracking = DefaultableBoolean.False;
+			btnRemove.UseOsThemes = DefaultableBoolean.False;
 			((Control)btnRemove).Visible = false;
 			((Control)btnRemove).Click += btnRemove_Click;
-			((UltraButtonBase)btnOpen).AcceptsFocus = false;
+			btnOpen.AcceptsFocus = false;
 			((Control)btnOpen).Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			appearance9.BackColorAlpha = Alpha.Transparent;
 			appearance9.BorderAlpha = Alpha.Transparent;
@@ -396,24 +396,24 @@ namespace mirevik
 			appearance9.ImageBackgroundStyle = ImageBackgroundStyle.Stretched;
 			appearance9.ImageHAlign = HAlign.Center;
 			appearance9.ImageVAlign = VAlign.Middle;
-			((ControlBase)btnOpen).Appearance = appearance9;
+			btnOpen.Appearance = appearance9;
 			((Control)btnOpen).AutoSize = true;
-			((UltraButtonBase)btnOpen).ButtonStyle = UIElementButtonStyle.FlatBorderless;
-			((ControlBase)btnOpen).ImageTransparentColor = Color.White;
-			((UltraButtonBase)btnOpen).ImeMode = ImeMode.NoControl;
+			btnOpen.ButtonStyle = UIElementButtonStyle.FlatBorderless;
+			btnOpen.ImageTransparentColor = Color.White;
+			btnOpen.ImeMode = ImeMode.NoControl;
 			((Control)btnOpen).Location = new Point(220, 77);
 			((Control)btnOpen).Name = "btnOpen";
 			btnOpen.ShapeImage = Resources.compAddWhite;
-			((UltraButtonBase)btnOpen).ShowFocusRect = false;
-			((UltraButtonBase)btnOpen).ShowOutline = false;
+			btnOpen.ShowFocusRect = false;
+			btnOpen.ShowOutline = false;
 			((Control)btnOpen).Size = new Size(16, 16);
 			((Control)btnOpen).TabIndex = 365;
 			((Control)btnOpen).TabStop = false;
 			ultraToolTipInfo7.ToolTipText = "Click this button to open the Company / Vendor Location Window";
 			UltraToolTipManager1.SetUltraToolTip((Control)(object)btnOpen, ultraToolTipInfo7);
-			((UltraControlBase)btnOpen).UseAppStyling = false;
-			((ControlBase)btnOpen).UseHotTracking = DefaultableBoolean.False;
-			((UltraControlBase)btnOpen).UseOsThemes = DefaultableBoolean.False;
+			btnOpen.UseAppStyling = false;
+			btnOpen.UseHotTracking = DefaultableBoolean.False;
+			btnOpen.UseOsThemes = DefaultableBoolean.False;
 			((Control)btnOpen).Visible = false;
 			((Control)btnOpen).Click += btnOpen_Click;
 			UltraToolTipManager1.AutoPopDelay = 5500;
@@ -1337,7 +1337,7 @@ namespace mirevik
 				((DbConnection)sqlConnection).Close();
 				// With at least one site, the label moves down from y 35 to y 52 to leave room for
 				// the ship-to button row.
-				if (((Infragistics.Shared.DisposableObjectCollectionBase)OtherShipTo.ValueListItems).Count > 0)
+				if (OtherShipTo.ValueListItems.Count > 0)
 				{
 					((Control)btnShipTo).Visible = true;
 					((Control)Label17).Location = new Point(10, 52);
@@ -1370,7 +1370,7 @@ namespace mirevik
 				}
 				((DbDataReader)sqlDataReader2).Close();
 				((DbConnection)sqlConnection2).Close();
-				if (((Infragistics.Shared.DisposableObjectCollectionBase)OtherDeliverTo.ValueListItems).Count > 0)
+				if (OtherDeliverTo.ValueListItems.Count > 0)
 				{
 					((Control)btnDelTo).Visible = true;
 					cboDelTo.ValueList = OtherDeliverTo;
@@ -1499,7 +1499,7 @@ namespace mirevik
 			{
 					// ChangeCompany is also called here, on top of the write that the RecordID
 					// setter makes when ParentID > 0.
-					RecordID = Conversions.ToInteger(((TextEditorControlBase)cboShipToOther).Value);
+					RecordID = Conversions.ToInteger(cboShipToOther.Value);
 					ChangeCompany();
 					((Control)cboShipToOther).Visible = false;
 					// Resetting to -1 raises SelectionChanged again, which the > -1 check ignores.
@@ -1591,7 +1591,7 @@ namespace mirevik
 			{
 				// Unlike ship-to, no explicit ChangeCompany call is made here. The database write
 				// comes only from the RecordID setter when ParentID > 0.
-				RecordID = Conversions.ToInteger(((TextEditorControlBase)cboDelTo).Value);
+				RecordID = Conversions.ToInteger(cboDelTo.Value);
 				((Control)cboDelTo).Visible = false;
 				cboDelTo.SelectedIndex = -1;
 			}
@@ -1635,9 +1635,9 @@ namespace mirevik
 		private void LoadDropDown(LookUpEdit cbo, IEnumerable<object> datalist, LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn)
 		{
 			RepositoryItemLookUpEdit properties = cbo.Properties;
-			((RepositoryItemLookUpEditBase)properties).DataSource = datalist;
-			((RepositoryItemLookUpEditBase)properties).DisplayMember = Display;
-			((RepositoryItemLookUpEditBase)properties).KeyMember = Key;
+			properties.DataSource = datalist;
+			properties.DisplayMember = Display;
+			properties.KeyMember = Key;
 			properties.Columns.AddRange(ColumnList);
 			properties.SearchMode = (SearchMode)4;
 			// Typing searches column 1, which is "Name" in the list built above.

@@ -26,26 +26,26 @@ public static class EMGridUpdateRegistry
     /// <typeparam name="TDto">DTO type (e.g. EMPersonSearchPersonDTO)</typeparam>
     /// <typeparam name="TEntity">Target EM entity type (e.g. EMPerson, EMPersonDesignation)</typeparam>
     /// <typeparam name="TProp">Property type on the entity (e.g. string, bool, int)</typeparam>
-    /// <param name="dtoFieldName">DTO property name, e.g. "DesignationDescription"</param>
+    /// <param name="gridField">DTO property name, e.g. "DesignationDescription"</param>
     /// <param name="getId">Extract the scalar ID from the DTO</param>
-    /// <param name="setEntityId">Attach a stub entity with the given ID (so EF has a keyed instance to update)</param>
-    /// <param name="entityProperty">Property accessor for the field on the entity, e.g. x => x.Description</param>
+    /// <param name="setId">Attach a stub entity with the given ID (so EF has a keyed instance to update)</param>
+    /// <param name="efProperty">Property accessor for the field on the entity, e.g. x => x.Description</param>
     /// <param name="convert">Convert grid value (object) to TProp, e.g. o => Convert.ToBoolean(o)</param>
     public static void Register<TDto, TEntity, TProp>(
-        string dtoFieldName,
+        string gridField,
         Func<TDto, int> getId,
-        Action<TEntity, int> setEntityId,
-        System.Linq.Expressions.Expression<Func<TEntity, TProp>> entityProperty,
+        Action<TEntity, int> setId,
+        System.Linq.Expressions.Expression<Func<TEntity, TProp>> efProperty,
         Func<object, TProp> convert)
         where TEntity : class, new()
     {
-        if (string.IsNullOrWhiteSpace(dtoFieldName)) throw new ArgumentException("dtoFieldName is required.", nameof(dtoFieldName));
+        if (string.IsNullOrWhiteSpace(gridField)) throw new ArgumentException("gridField is required.", nameof(gridField));
         if (getId == null) throw new ArgumentNullException(nameof(getId));
-        if (setEntityId == null) throw new ArgumentNullException(nameof(setEntityId));
-        if (entityProperty == null) throw new ArgumentNullException(nameof(entityProperty));
+        if (setId == null) throw new ArgumentNullException(nameof(setId));
+        if (efProperty == null) throw new ArgumentNullException(nameof(efProperty));
         if (convert == null) throw new ArgumentNullException(nameof(convert));
 
-        string key = Key(typeof(TDto), dtoFieldName);
+        string key = Key(typeof(TDto), gridField);
 
         // A later registration for the same DTO and field replaces the earlier one, with no error.
         _map[key] = async (db, dtoObj, raw) =>
@@ -55,24 +55,24 @@ public static class EMGridUpdateRegistry
             // Zero and negative IDs are rejected before anything is attached, so a new or unsaved
             // row is never written as an update of a stub.
             if (id <= 0)
-                throw new InvalidOperationException($"Invalid update ID for {typeof(TDto).Name}.{dtoFieldName}: {id}");
+                throw new InvalidOperationException($"Invalid update ID for {typeof(TDto).Name}.{gridField}: {id}");
 
             // The value is converted before the stub is attached, so a failed conversion leaves
             // the context untouched.
             TProp value = convert(raw);
 
             var entity = new TEntity();
-            setEntityId(entity, id);
+            setId(entity, id);
 
             // The stub is tracked as Unchanged, and only the one property flagged below is
             // written; its other properties keep their default values and are not sent.
             db.Set<TEntity>().Attach(entity);
             var entry = db.Entry(entity);
-            entry.Property(entityProperty).CurrentValue = value;
+            entry.Property(efProperty).CurrentValue = value;
             // Setting CurrentValue alone may not mark the property as changed when the new value
             // equals the stub's default, so the flag is forced to make sure the column is always
             // written.
-            entry.Property(entityProperty).IsModified = true;
+            entry.Property(efProperty).IsModified = true;
 
             await db.SaveChangesAsync();
         };

@@ -1,6 +1,9 @@
 // Stand-in for Word interop's Find (Office interop is not served): only the called members.
+using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Word
 {
+    // A COM interface, as in Word's interop: callers may pass Execute's optional object parameters by reference or leave them out.
+    [ComImport, Guid("2911AB73-ACBA-414C-90D8-8F7EEBA2FF26")]
     public interface Find
     {
         bool Format { get; set; }
@@ -13,6 +16,6 @@ namespace Microsoft.Office.Interop.Word
         string Text { get; set; }
         WdFindWrap Wrap { get; set; }
         void ClearFormatting();
-        bool Execute(object FindText = null, object MatchCase = null, object MatchWholeWord = null, object MatchWildcards = null, object MatchSoundsLike = null, object MatchAllWordForms = null, object Forward = null, object Wrap = null, object Format = null, object ReplaceWith = null, object Replace = null, object MatchKashida = null, object MatchDiacritics = null, object MatchAlefHamza = null, object MatchControl = null);
+        bool Execute([Optional] ref object FindText, [Optional] ref object MatchCase, [Optional] ref object MatchWholeWord, [Optional] ref object MatchWildcards, [Optional] ref object MatchSoundsLike, [Optional] ref object MatchAllWordForms, [Optional] ref object Forward, [Optional] ref object Wrap, [Optional] ref object Format, [Optional] ref object ReplaceWith, [Optional] ref object Replace, [Optional] ref object MatchKashida, [Optional] ref object MatchDiacritics, [Optional] ref object MatchAlefHamza, [Optional] ref object MatchControl);
     }
 }
