@@ -342,7 +342,7 @@ public class InvWarehouse : UserControl
     /// </summary>
     public void LoadCorporateDivisions()
     {
-        foreach (var cd in em7User.CurrentUser.GrantedCorporateDivisions)
+        foreach (CorporateDivision cd in em7User.CurrentUser.GrantedCorporateDivisions)
             cDiv += cd.CorporateDivisionID + ",";
 
         if (!string.IsNullOrEmpty(cDiv))

@@ -375,7 +375,7 @@ namespace mirevik
                     {
                         if (e.Alt && e.Control)
                         {
-                            var frmCustom = new Forms.ctlImportSurveys();
+                            var frmCustom = new ctlImportSurveys();
                             subs.AddV7ToolWindow(frmCustom, "Import Surveys");
                         }
 
@@ -398,7 +398,7 @@ namespace mirevik
                     {
                         if (e.Alt && e.Control)
                         {
-                            var frmCustom = new Forms.ctlCopyQBAccountsToAnotherDivision();
+                            var frmCustom = new ctlCopyQBAccountsToAnotherDivision();
                             subs.AddV7ToolWindow(frmCustom, "Copy Accounts");
                         }
 
@@ -447,7 +447,7 @@ namespace mirevik
                     {
                         if (e.Shift && e.Control)
                         {
-                            var frmCustom = new Forms.ctlUpdateFontSizeHTML();
+                            var frmCustom = new ctlUpdateFontSizeHTML();
                             subs.AddV7ToolWindow(frmCustom, "Update Font Size");
                         }
 
@@ -537,7 +537,7 @@ namespace mirevik
                             // connection string.
                             if ((em7User.CurrentUser.UserID == 4 && em7User.CurrentUser.FullName == "Jordan Blake") || (em7User.CurrentUser.UserID == 1 && em7User.CurrentUser.FullName == "Administrator Account" && Functions.ADONet.ToLower().Contains("catalog=mirevik-systemcenter")))
                             {
-                                var frmCustom = new Forms.uploadDefaultGridLayouts();
+                                var frmCustom = new uploadDefaultGridLayouts();
                                 subs.AddV7ToolWindow(frmCustom);
                             }
                         }
@@ -567,7 +567,7 @@ namespace mirevik
                     {
                         if (e.Shift)
                         {
-                            var frmCustom = new Forms.ctlQuickNoteEntry(0, 0);
+                            var frmCustom = new ctlQuickNoteEntry(0, 0);
                             subs.AddV7ToolWindow(frmCustom, "New Quick Note / Task Entry Window");
                             frmCustom.txtNote.Focus();
                         }
@@ -604,7 +604,7 @@ namespace mirevik
                         }
                         else
                         {
-                            var frmCustom = new Forms.ReversePhone();
+                            var frmCustom = new ReversePhone();
                             subs.AddV7ToolWindow(frmCustom, "Reverse Phone # Lookup");
                             frmCustom.txtPhone.Focus();
                         }

@@ -212,7 +212,7 @@ namespace mirevik
                     {
                         if (Yellow == null || Yellow.FindForm() != this)
                         {
-                            Yellow = new ctlProspecting();
+                            Yellow = new ctlGoogleProspecting();
                             Yellow.Dock = DockStyle.Fill;
                             pnlLookup.Controls.Add(Yellow);
                             subs.UserControlBackgroundChanger(Yellow);
@@ -460,7 +460,7 @@ namespace mirevik
                     {
                         if (nSched == null || nSched.FindForm() != this)
                         {
-                            nSched = new ECalendarControl();
+                            nSched = new EventsV7(em7User.CurrentUser.UserID) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Visible = true };
                             // The user id is set before the control is added to the panel.
                             nSched.UID = em7User.CurrentUser.UserID;
                             nSched.Dock = DockStyle.Fill;

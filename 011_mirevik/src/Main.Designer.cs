@@ -135,7 +135,7 @@ namespace mirevik
 		private bool alertedOpenLeads;
 		private bool alertedPassReq;
 		private ctlToday nToday;
-		private ECalendarControl nSched;
+		private EventsV7 nSched;
 		public AlertsControl AlertsControl1;
 		public ctlQuickNote NoteAlertsControl1;
 		private AddToFavorites aFaves;
@@ -152,7 +152,7 @@ namespace mirevik
 		private mirevik.Forms.AskEMO.AskEMOForm askEMOForm;
 		private short _OldAlertCount;
 		private short _AlertCount;
-		private ctlProspecting Yellow;
+		private ctlGoogleProspecting Yellow;
 		public ctlLoggedInUsers LoggedUsers;
 		private GridTemplate StatusCTL;
 		private Infragistics.Win.UltraWinGrid.UltraGrid StatusGrid;

@@ -255,7 +255,7 @@ namespace mirevik
             // as a template, so each print starts a new document.
             object oTemplate = Updates.ReportsFolder.File("AssetLabel.dotx");
 
-            Documents oDocs = myApp.Documents;
+            Microsoft.Office.Interop.Word.Documents oDocs = myApp.Documents;
             Document newDoc = oDocs.Add(oTemplate);
 
             myApp.Visible = true;

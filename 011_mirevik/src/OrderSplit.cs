@@ -64,7 +64,7 @@ namespace mirevik
             }
 
         }
-        private Object newNode(string part, int quantity)
+        private UltraTreeNode newNode(string part, int quantity)
         {
             UltraTreeNode node = new UltraTreeNode(part);
             return node;

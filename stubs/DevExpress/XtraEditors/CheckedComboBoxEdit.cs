@@ -21,5 +21,6 @@ namespace DevExpress.XtraEditors
         public event EventHandler BeforePopup;
         DevExpress.XtraEditors.Popup.CheckedPopupContainerForm popupForm;
         public DevExpress.XtraEditors.Popup.CheckedPopupContainerForm GetPopupEditForm() => popupForm ?? (popupForm = new DevExpress.XtraEditors.Popup.CheckedPopupContainerForm(this));
+        public void UncheckAll() { foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in Properties.Items) item.CheckState = CheckState.Unchecked; }
     }
 }

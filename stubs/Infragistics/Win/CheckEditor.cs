@@ -10,5 +10,6 @@ namespace Infragistics.Win
     public class CheckEditor
     {
         public Infragistics.Win.CheckStyle CheckStyle { get; set; }
+        public ContentAlignment CheckAlign { get; set; }
     }
 }

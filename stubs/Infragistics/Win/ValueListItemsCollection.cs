@@ -43,5 +43,6 @@ namespace Infragistics.Win
 
         public bool Contains(object dataValue) => this.Any(i => Equals(i.DataValue, dataValue) || (dataValue is string s && i.DisplayText == s));
         public void Remove(int index) => RemoveAt(index);
+        public void Remove(string displayText) { foreach (var item in System.Linq.Enumerable.ToList(this)) if (item.DisplayText == displayText || Equals(item.DataValue, displayText)) { Remove(item); return; } }
     }
 }

@@ -9,6 +9,6 @@ namespace DevExpress.Utils.Base
 {
     public class BasePropertiesProvider
     {
-        public static void Attach(System.Windows.Forms.Control control, DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings settings) => DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings.Attach(control, settings);
+        public static void Attach(object control, DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings settings) { if (control is System.Windows.Forms.Control c) DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings.Attach(c, settings); }
     }
 }

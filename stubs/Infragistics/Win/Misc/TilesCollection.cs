@@ -10,5 +10,6 @@ namespace Infragistics.Win.Misc
 {
     public class TilesCollection : System.Collections.Generic.List<UltraTile>
     {
+        public UltraTile this[string key] => Find(t => t.Name == key);
     }
 }

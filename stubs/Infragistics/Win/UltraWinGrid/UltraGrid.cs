@@ -114,5 +114,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void ResumeRowSynchronization() { }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public event Infragistics.Win.UltraWinGrid.BeforeSelectChangeEventHandler BeforeSelectChange;
+        public event EventHandler AfterRowActivate;
     }
 }

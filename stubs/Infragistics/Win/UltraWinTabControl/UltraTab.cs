@@ -14,7 +14,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public int Index { get; set; }
         public string Key { get; set; }
         public bool Selected { get; set; }
-        public object TabPage { get; set; }
+        public UltraTabPageControl TabPage { get; set; }
         public object Tag { get; set; }
         public string Text { get; set; }
         public bool Visible { get; set; }

@@ -40,5 +40,6 @@ namespace Infragistics.Win.UltraWinToolbars
         }
         public ComboBoxTool() { }
         public Infragistics.Win.Appearance EditAppearance { get; set; }
+        public event Infragistics.Win.UltraWinToolbars.ToolEventHandler ToolValueChanged;
     }
 }
