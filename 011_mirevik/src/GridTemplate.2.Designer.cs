@@ -33,7 +33,7 @@ namespace mirevik
                 case "btnDeleteMPlace":
                     {
                         sqlQuery = "DELETE MarketplaceDefaultGridLayouts2 WHERE GridName = '" + GridName.Replace("'", "''") + "'";
-                        this.subs.PerformUpdateQry(sqlQuery);
+                        subs.PerformUpdateQry(sqlQuery);
                         Interaction.MsgBox("Layout Cleared Succesfully", MsgBoxStyle.OkOnly);
                         break;
                     }
@@ -76,9 +76,9 @@ namespace mirevik
                                 if (Information.IsNumeric(strSplitter[0]))
                                 {
                                     sqlQuery = "Delete from GridLayoutDefault where gridlayoutid = " + strSplitter[0];
-                                    this.subs.PerformUpdateQry(sqlQuery);
+                                    subs.PerformUpdateQry(sqlQuery);
                                     sqlQuery = "Delete from GridLayout where gridlayoutid = " + strSplitter[0];
-                                    this.subs.PerformUpdateQry(sqlQuery);
+                                    subs.PerformUpdateQry(sqlQuery);
                                 }
                             }
 

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Functions = Constants.Functions;
-using em7User = EM7Objects.User;
 
 namespace mirevik
 {
@@ -1085,7 +1083,7 @@ namespace mirevik
             {
                 // Items are loaded only for a saved title. With 0, the grid keeps whatever rows it
                 // already shows.
-                System.Data.DataTable Tbl = SharedFunctions.subs.CreateDataTable("Select * from SafetyTrainingItems where SafetyTrainingID = " + CurrentTrainingTitle + " order by numbersequence");
+                System.Data.DataTable Tbl = subs.CreateDataTable("Select * from SafetyTrainingItems where SafetyTrainingID = " + CurrentTrainingTitle + " order by numbersequence");
                 gridSafteyDetails.DataSource = Tbl;
                 gridSafteyDetails.Refresh();
             }

@@ -300,7 +300,7 @@ namespace mirevik
 				break;
 			case "btnSignatures":
 			{
-				EmailSignatures dockableControl = new EmailSignatures();
+				frmEmailSignature dockableControl = new frmEmailSignature();
 				subs.AddDXToolWindow(dockableControl, "Manage e-mail Signatures", null);
 				break;
 			}

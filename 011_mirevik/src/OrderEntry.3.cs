@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using em7 = mirevik.subs;
-using dsql = emanage.DataLayer.emanageSqlDB;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
 

@@ -238,7 +238,7 @@ namespace mirevik
 
                 case "Configure e-mail Signature(s)":
                     {
-                        var o1 = new EmailSignatures();
+                        var o1 = new frmEmailSignature();
                         subs.AddV7ToolWindow(o1, "Manage e-mail Signatures");
                         break;
                     }

@@ -2,8 +2,6 @@ namespace mirevik
 {
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
-    using mirevikSecurity.Domains.Interfaces;
-    using mirevikService;
     using Infragistics.Win.UltraWinGrid;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
@@ -91,7 +89,7 @@ namespace mirevik
                         // Only a query that returns exactly one row fills cRow; any other result
                         // leaves cRow null and skips all field loading below, though the id is
                         // still stored and the contact grid is still built.
-                        System.Data.DataTable dt = this.subs.CreateDataTable("Select * from BaseProjectView " + value.ToString());
+                        System.Data.DataTable dt = subs.CreateDataTable("Select * from BaseProjectView " + value.ToString());
                         if (dt != null && dt.Rows.Count == 1)
                         {
                             this.cRow = dt.Rows[0];
@@ -215,7 +213,7 @@ namespace mirevik
 
                     this._cboProjectContactTypes.Enabled = true;
                     this.LinkLabel2.Enabled = true;
-                    this.CheckBoxEx2.Enabled = this.subs.CheckRights(em7User.CurrentUser.UserID, "Can Register Projects");
+                    this.CheckBoxEx2.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Register Projects");
 
                     // Rights are checked from broadest to narrowest: edit all projects, then edit
                     // owned or managed projects, which is checked against the project's
@@ -236,7 +234,7 @@ namespace mirevik
                         // ends with a trailing comma; with no salespeople the string is empty and
                         // Remove is called with -1.
                         projectSalespersonIDs.Remove(projectSalespersonIDs.Length - 1);
-                        if (this.subs.CheckProjectSecurityV7(projectSalespersonIDs))
+                        if (subs.CheckProjectSecurityV7(projectSalespersonIDs))
                         {
                             this.Button3.Enabled = true;
                             this._cboProjectContactTypes.Enabled = true;
