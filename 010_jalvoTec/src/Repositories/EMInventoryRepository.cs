@@ -146,8 +146,6 @@ namespace jalvoTec.Repositories
 			var warehouses = await _context.InventoryWarehouse
 				.AsNoTracking()
 				.Include(c => c.Company)
-				.Include(b => b.BaseInventoryAccount)
-				.Include(i => i.ShippingItem)
 				.Include(c => c.CorporateDivision)
 				.ToListAsync();
 
@@ -171,8 +169,6 @@ namespace jalvoTec.Repositories
 			var warehouses = await _context.InventoryWarehouse
 				.AsNoTracking()
 				.Include(c => c.Company)
-				.Include(b => b.BaseInventoryAccount)
-				.Include(i => i.ShippingItem)
 				.Include(c => c.CorporateDivision)
 				.Where(w => divIds.Contains(w.CorporateDivisionID) || w.CorporateDivisionID == -1)
 				.ToListAsync();

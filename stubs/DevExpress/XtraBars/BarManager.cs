@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class BarManager : Component
+    public class BarManager : Component, System.ComponentModel.ISupportInitialize
     {
         public DevExpress.XtraBars.BarDockControls DockControls { get; } = new DevExpress.XtraBars.BarDockControls();
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
@@ -22,5 +22,7 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraBars.Bar StatusBar { get; set; }
         /// <summary>The editor of a bar edit item that has the focus, if any.</summary>
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => System.Windows.Forms.Form.ActiveForm?.ActiveControl as DevExpress.XtraEditors.BaseEdit;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

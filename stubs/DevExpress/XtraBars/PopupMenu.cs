@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, System.ComponentModel.ISupportInitialize
     {
         public DevExpress.XtraBars.LinksInfo LinksPersistInfo { get; } = new DevExpress.XtraBars.LinksInfo();
         public event EventHandler BeforePopup;
@@ -22,5 +22,7 @@ namespace DevExpress.XtraBars
         public PopupMenu(IContainer container) { container?.Add(this); }
         public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; set; }
         public object Tag { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

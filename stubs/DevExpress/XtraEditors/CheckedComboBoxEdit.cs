@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
         public void SetEditValue(string p0) { }
         public event System.ComponentModel.CancelEventHandler QueryPopUp;
         DevExpress.XtraEditors.Popup.PopupCheckedListBox listBox;
-        public new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit)GetProperties();
         /// <summary>The drop-down's list: it shows the editor's items.</summary>
         public DevExpress.XtraEditors.Popup.PopupCheckedListBox InternalListBox => listBox ?? (listBox = new DevExpress.XtraEditors.Popup.PopupCheckedListBox(Properties.Items));
         public event System.EventHandler Popup;
@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors
         DevExpress.XtraEditors.Popup.CheckedPopupContainerForm popupForm;
         public DevExpress.XtraEditors.Popup.CheckedPopupContainerForm GetPopupEditForm() => popupForm ?? (popupForm = new DevExpress.XtraEditors.Popup.CheckedPopupContainerForm(this));
         public void UncheckAll() { foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in Properties.Items) item.CheckState = CheckState.Unchecked; }
+        public CheckedComboBoxEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit()) { }
     }
 }

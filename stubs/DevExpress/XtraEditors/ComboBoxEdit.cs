@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors
 {
     public class ComboBoxEdit : ButtonEdit
     {
-        public new DevExpress.XtraEditors.Repository.RepositoryItemComboBox Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemComboBox Properties => (DevExpress.XtraEditors.Repository.RepositoryItemComboBox)GetProperties();
         public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
         public object MenuManager { get; set; }
         public int SelectedIndex { get; set; }
@@ -18,5 +18,7 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public object SelectedItem { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }
+        protected ComboBoxEdit(DevExpress.XtraEditors.Repository.RepositoryItemComboBox properties) : base(properties) { }
     }
 }

@@ -10,10 +10,12 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
-    public class PanelControl : Panel
+    public class PanelControl : Panel, System.ComponentModel.ISupportInitialize
     {
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public void AddControl(Control control) => Controls.Add(control);
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

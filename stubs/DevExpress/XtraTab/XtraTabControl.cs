@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
@@ -21,5 +21,7 @@ namespace DevExpress.XtraTab
         public DevExpress.Utils.DefaultBoolean HeaderAutoFill { get; set; }
         public DevExpress.Utils.DefaultBoolean MultiLine { get => Multiline ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False; set => Multiline = value == DevExpress.Utils.DefaultBoolean.True; }
         public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

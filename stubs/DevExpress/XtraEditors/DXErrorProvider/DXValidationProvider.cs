@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, System.ComponentModel.ISupportInitialize
     {
         public void RemoveControlError(object p0) { }
         public void SetValidationRule(object p0, object p1) { }
@@ -34,5 +34,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
         public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
         public ValidationRule GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var rule) ? rule : null;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

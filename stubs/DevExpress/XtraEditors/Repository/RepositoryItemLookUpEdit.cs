@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         public DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
@@ -20,8 +20,8 @@ namespace DevExpress.XtraEditors.Repository
         public int AutoSearchColumnIndex { get; set; }
         public void BestFit() { }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; }
+        public object DataSource { get => dataSource; set { dataSource = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
         public string KeyMember { get; set; }
         public string Name { get; set; }
         public string NullText { get; set; }
@@ -31,7 +31,7 @@ namespace DevExpress.XtraEditors.Repository
         public int PopupWidth { get; set; }
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
-        public string ValueMember { get; set; }
+        public string ValueMember { get => valueMember; set { valueMember = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
         public int ActionButtonIndex { get; set; }
         public bool AllowMouseWheel { get; set; }
         public int DropDownRows { get; set; }
@@ -70,5 +70,8 @@ namespace DevExpress.XtraEditors.Repository
         }
         public Size PopupFormMinSize { get; set; }
         public event DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler ProcessNewValue;
+        object dataSource;
+        string displayMember;
+        string valueMember;
     }
 }

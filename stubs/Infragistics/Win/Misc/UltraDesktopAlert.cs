@@ -14,7 +14,15 @@ namespace Infragistics.Win.Misc
     {
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { container.Add(this); }
-        public void Show(string caption, string text) => System.Windows.Forms.MessageBox.Show(text, caption);
+
+        public void Show(string caption, string text)
+        {
+            var form = new Form { Text = caption, Size = new Size(320, 140), FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, TopMost = true, StartPosition = FormStartPosition.Manual };
+            form.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill });
+            var area = Screen.PrimaryScreen.WorkingArea;
+            form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
+            form.Show();
+        }
         public List<Infragistics.Win.Misc.UltraDesktopAlertButton> AlertButtons { get; } = new List<Infragistics.Win.Misc.UltraDesktopAlertButton>();
         public void Show(Infragistics.Win.Misc.UltraDesktopAlertShowWindowInfo info) => System.Windows.Forms.MessageBox.Show(info.Text, info.Caption);
     }

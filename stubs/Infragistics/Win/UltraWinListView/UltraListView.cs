@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public class UltraListView : ListView
+    public class UltraListView : ListView, System.ComponentModel.ISupportInitialize
     {
         public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
         public UltraListViewItem ActiveItem => base.SelectedItems.Count > 0 ? base.SelectedItems[0] as UltraListViewItem : null;
@@ -44,5 +44,7 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
         public Infragistics.Win.AppearancesCollection Appearances { get; } = new Infragistics.Win.AppearancesCollection();
         public bool UseAppStyling { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public class UltraTree : TreeView
+    public class UltraTree : TreeView, System.ComponentModel.ISupportInitialize
     {
         public Color ImageTransparentColor { get; set; }
         public Color NodeConnectorColor { get; set; }
@@ -46,5 +46,7 @@ namespace Infragistics.Win.UltraWinTree
         public new event AfterNodeChangedEventHandler AfterCollapse;
         protected override void OnAfterExpand(TreeViewEventArgs e) { base.OnAfterExpand(e); AfterExpand?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
         protected override void OnAfterCollapse(TreeViewEventArgs e) { base.OnAfterCollapse(e); AfterCollapse?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
