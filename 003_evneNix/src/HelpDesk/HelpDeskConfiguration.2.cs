@@ -16,10 +16,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data;
 using DevExpress.XtraBars;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec.BusinessObjects;
 using mirevikSecurity;
 using evneNix.Users;
-using evneNix.CorporateDivision.DropDownLists;
 using System.Security.Policy;
 
 namespace evneNix.HelpDesk
@@ -348,6 +347,12 @@ namespace evneNix.HelpDesk
 
         #region Drop Down Lists
 
+        /// <summary>Reloads the groups and incident types once pending changes are settled, keeping the selection.</summary>
+        private async void btnRefresh_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (await ResolvePendingChangesAsync()) await LoadAsync(_group?.ID, _type?.ID);
+        }
+
         /// <summary>
         /// Open the Drop Down Lists tool window.
         /// </summary>
@@ -356,11 +361,10 @@ namespace evneNix.HelpDesk
             if (!await ResolvePendingChangesAsync())
                 return;
 
-            subs.AddDXToolWindow(new DropDownListConfiguration(), "Drop Down Lists",
+            subs.AddDXToolWindow(new CorporateDivisions(), "Drop Down Lists",
                             async () =>
                             {
-                                await ReloadListsAsync();
-                                PopulateScreen();
+                                await LoadAsync(_group?.ID, _type?.ID);
                                 ShowSaved("Drop Down Lists updated.");
                             });
         }

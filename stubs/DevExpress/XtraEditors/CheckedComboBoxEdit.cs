@@ -14,12 +14,14 @@ namespace DevExpress.XtraEditors
         public void SetEditValue(string p0) { }
         public event System.ComponentModel.CancelEventHandler QueryPopUp;
         DevExpress.XtraEditors.Popup.PopupCheckedListBox listBox;
-        public new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit();
+        public new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit)GetProperties();
         /// <summary>The drop-down's list: it shows the editor's items.</summary>
         public DevExpress.XtraEditors.Popup.PopupCheckedListBox InternalListBox => listBox ?? (listBox = new DevExpress.XtraEditors.Popup.PopupCheckedListBox(Properties.Items));
         public event System.EventHandler Popup;
         public event EventHandler BeforePopup;
         DevExpress.XtraEditors.Popup.CheckedPopupContainerForm popupForm;
         public DevExpress.XtraEditors.Popup.CheckedPopupContainerForm GetPopupEditForm() => popupForm ?? (popupForm = new DevExpress.XtraEditors.Popup.CheckedPopupContainerForm(this));
+        public void UncheckAll() { foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in Properties.Items) item.CheckState = CheckState.Unchecked; }
+        public CheckedComboBoxEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit()) { }
     }
 }

@@ -12,14 +12,14 @@ namespace Infragistics.Win
 {
     public class ValueListItem
     {
-        public ValueListItem() { }
-        public ValueListItem(object dataValue) { DataValue = dataValue; DisplayText = Convert.ToString(dataValue); }
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
         public object DataValue { get; set; }
         public string DisplayText { get; set; }
+        public override string ToString() => DisplayText ?? Convert.ToString(DataValue);
+        public ValueListItem() { }
+        public ValueListItem(object dataValue) { DataValue = dataValue; DisplayText = Convert.ToString(dataValue); }
         public object Tag { get; set; }
         public Appearance Appearance { get; set; }
-        public override string ToString() => DisplayText ?? Convert.ToString(DataValue);
         public System.Windows.Forms.CheckState CheckState { get; set; }
     }
 }

@@ -68,5 +68,8 @@ namespace DevExpress.XtraReports.UI
         public void ExportToPdf(Stream stream) => PrintingSystem.ExportToPdf(stream);
         public void ExportToPdf(string fileName) { using (var stream = File.Create(fileName)) ExportToPdf(stream); }
         public string WatermarkId { get; set; }
+
+        /// <summary>Builds the pages to show; the stand-in lays nothing out (PrintingSystem exports the listing).</summary>
+        public void CreateDocument() { }
     }
 }

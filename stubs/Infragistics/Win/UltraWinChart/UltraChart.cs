@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinChart
 {
-    public class UltraChart : Control
+    public class UltraChart : Control, System.ComponentModel.ISupportInitialize
     {
         public Infragistics.UltraChart.Resources.Appearance.AxisAppearances Axis { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisAppearances();
         public Infragistics.UltraChart.Resources.Appearance.ColorAppearance ColorModel { get; set; } = new Infragistics.UltraChart.Resources.Appearance.ColorAppearance();
@@ -30,5 +30,7 @@ namespace Infragistics.Win.UltraWinChart
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleRight { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleTop { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
         public Infragistics.UltraChart.Resources.Appearance.View3DAppearance Transform3D { get; set; } = new Infragistics.UltraChart.Resources.Appearance.View3DAppearance();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

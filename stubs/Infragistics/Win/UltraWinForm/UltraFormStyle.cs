@@ -6,5 +6,5 @@ namespace Infragistics.Win.UltraWinForm
         Default, Office2007, Office2010, Office2013, Windows8,
         OfficeCompatible,
         OfficeWhiteOnBlack
-    }
+,Window    }
 }

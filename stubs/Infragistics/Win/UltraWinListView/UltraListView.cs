@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public class UltraListView : ListView
+    public class UltraListView : ListView, System.ComponentModel.ISupportInitialize
     {
         public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
         public UltraListViewItem ActiveItem => base.SelectedItems.Count > 0 ? base.SelectedItems[0] as UltraListViewItem : null;
@@ -48,5 +48,7 @@ namespace Infragistics.Win.UltraWinListView
         public int ScrollbarSmallChangeVertical { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; } = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public class UltraToolbarsManager : Component
+    public class UltraToolbarsManager : Component, System.ComponentModel.ISupportInitialize
     {
         public UltraToolbarsManager() { Tools = new ToolsCollection(this); Toolbars.Manager = this; }
         public UltraToolbarsManager(IContainer container) : this() { container?.Add(this); }
@@ -78,5 +78,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Visible { get; set; }
         public bool ShowQuickCustomizeButton { get; set; }
         public System.Drawing.Color ImageTransparentColor { get; set; }
+        public void SaveAsXml(System.IO.Stream stream, bool saveUserCustomizations) { }
+        public void SaveAsXml(string fileName, bool saveUserCustomizations) { }
     }
 }

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public class UltraTree : TreeView
+    public class UltraTree : TreeView, System.ComponentModel.ISupportInitialize
     {
         public Color ImageTransparentColor { get; set; }
         public Color NodeConnectorColor { get; set; }
@@ -44,5 +44,11 @@ namespace Infragistics.Win.UltraWinTree
         protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SelectedNodes.Clear(); if (e.Node is UltraTreeNode node) SelectedNodes.Add(node); }
         public event Infragistics.Win.UltraWinTree.BeforeNodeChangedEventHandler BeforeActivate;
         protected override void OnBeforeSelect(TreeViewCancelEventArgs e) { var args = new CancelableNodeEventArgs { TreeNode = e.Node as UltraTreeNode }; BeforeActivate?.Invoke(this, args); e.Cancel = args.Cancel; base.OnBeforeSelect(e); }
+        public new event AfterNodeChangedEventHandler AfterExpand;
+        public new event AfterNodeChangedEventHandler AfterCollapse;
+        protected override void OnAfterExpand(TreeViewEventArgs e) { base.OnAfterExpand(e); AfterExpand?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
+        protected override void OnAfterCollapse(TreeViewEventArgs e) { base.OnAfterCollapse(e); AfterCollapse?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

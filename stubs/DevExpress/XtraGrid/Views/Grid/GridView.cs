@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void EndSelection() { }
         public string FindFilterText { get; set; }
         public object GetGroupRowValue(object p0) => null;
-        public object GetViewInfo() => null;
+        public object GetViewInfo() => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo();
         public int GroupCount { get; set; }
         public string GroupFormat { get; set; }
         public void HideLoadingPanel() { }
@@ -205,5 +205,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler TopRowChanged;
         int topRowIndex;
         public int TopRowIndex { get => topRowIndex; set { value = Math.Max(0, Math.Min(value, Math.Max(0, RowCount - 1))); if (value == topRowIndex) return; topRowIndex = value; TopRowChanged?.Invoke(this, EventArgs.Empty); } }
+        public void BestFitColumns(bool applyAutoWidth) => BestFitColumns();
     }
 }
