@@ -126,12 +126,12 @@ namespace mirevik.Project.Action_Items
             var path = GetPath(key);
             try
             {
-                if (!File.Exists(path))
+                if (!System.IO.File.Exists(path))
                     return null;
 
                 // If the file contains the literal "null", this returns null just as a missing
                 // file does.
-                return JsonConvert.DeserializeObject<ActionItemDraft>(File.ReadAllText(path));
+                return JsonConvert.DeserializeObject<ActionItemDraft>(System.IO.File.ReadAllText(path));
             }
             catch (Exception)
             {
@@ -149,7 +149,7 @@ namespace mirevik.Project.Action_Items
                 // CreateDirectory does nothing if the folder already exists, so calling it on
                 // every save is harmless.
                 Directory.CreateDirectory(DraftFolder);
-                File.WriteAllText(GetPath(key), ToJson(draft));
+                System.IO.File.WriteAllText(GetPath(key), ToJson(draft));
                 return true;
             }
             catch (Exception)
@@ -165,8 +165,8 @@ namespace mirevik.Project.Action_Items
             try
             {
                 var path = GetPath(key);
-                if (File.Exists(path))
-                    File.Delete(path);
+                if (System.IO.File.Exists(path))
+                    System.IO.File.Delete(path);
             }
             catch (Exception)
             {

@@ -61,7 +61,7 @@ namespace mirevik.Project.Action_Items
                     {
                         // FileDrop also lists dropped folders; File.Exists is false for a
                         // directory, so folders are skipped without an error.
-                        if (!File.Exists(filePath)) continue;          // skip folders
+                        if (!System.IO.File.Exists(filePath)) continue;          // skip folders
                         if (!seen.Add(filePath)) continue;             // skip duplicates
 
                         try
@@ -71,7 +71,7 @@ namespace mirevik.Project.Action_Items
                             var ext = Path.GetExtension(filePath);
                             // The whole file is held in memory, both in the byte array and on the
                             // document, until the save completes.
-                            var bytes = File.ReadAllBytes(filePath);
+                            var bytes = System.IO.File.ReadAllBytes(filePath);
 
                             var doc = new EMDocument
                             {

@@ -15,14 +15,8 @@ using System.Data.Common;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static mirevik.Global.Globals;
-using static mirevik.Global.TimeClockUtils;
-using static mirevik.AttachFile;
 using mirevik.Project;
 using DevExpress.XtraGrid.Views.Grid;
-using static mirevik.Global.QBPosting;
-using static jalvoTec.Utils.DB;
-using static mirevikCore.Globals;
 
 namespace mirevik.Project.Modules
 {

@@ -164,8 +164,8 @@ namespace mirevik.Project.Modules
         {
             // The profit values are loaded first and the grids only after that finishes, so the
             // two loads never run at the same time.
-            await LoadProfit();
-            await LoadAllGrids();
+            await CalculateFinalProfit();
+            await ProjectSalesExtraEntries();
         }
 
         /// <summary>

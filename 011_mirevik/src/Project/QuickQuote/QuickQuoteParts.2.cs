@@ -97,7 +97,7 @@ namespace mirevik.Project.QuickQuote
                     // doubled separator, e.g. PMPath + "\\\\ItemSpecification.exe". File.Exists
                     // still resolves it on Windows.
                     var itemSpecPath = em7User.CurrentUser.PMPath + "\\" + pmExeName;
-                    if (File.Exists(itemSpecPath))
+                    if (System.IO.File.Exists(itemSpecPath))
                     {
                         string sifOutputPath = $"{Functions.pth}\\BOMItem{idPart}.sif";
                         string sifInputPath = $"{Functions.pth}\\BOMItemSifs\\BOMItem{idPart}.sif";
@@ -109,13 +109,13 @@ namespace mirevik.Project.QuickQuote
                         // mode, so a leftover output file would otherwise gain a second copy of
                         // the part. A leftover input file would let the watcher pick up stale
                         // results.
-                        if (File.Exists(sifOutputPath))
+                        if (System.IO.File.Exists(sifOutputPath))
                         {
-                            File.Delete(sifOutputPath);
+                            System.IO.File.Delete(sifOutputPath);
                         }
-                        if (File.Exists(sifInputPath))
+                        if (System.IO.File.Exists(sifInputPath))
                         {
-                            File.Delete(sifInputPath);
+                            System.IO.File.Delete(sifInputPath);
                         }
                         StreamWriter writer;
                         writer = new StreamWriter(sifOutputPath, true);
@@ -199,7 +199,7 @@ namespace mirevik.Project.QuickQuote
                         // reused and the watcher sees a fresh Created event.
                         if (specFileInfo2 != null && !String.IsNullOrEmpty(specFileInfo2.FullName.ToString()))
                         {
-                            File.Delete(specFileInfo2.FullName);
+                            System.IO.File.Delete(specFileInfo2.FullName);
                             specFileInfo2 = null;
                         }
                         startInfo.WorkingDirectory = em7User.CurrentUser.PMPath;
@@ -265,13 +265,13 @@ namespace mirevik.Project.QuickQuote
             // The blank template and the output path are joined with '%' and then split, so they
             // can be rejoined as two space-separated arguments.
             var args = $"{Functions.pth}\\blank.sif%{Functions.pth}\\Sifs\\QQ{quickQuoteId}.sif".Split('%');
-            if (File.Exists(importFile))
+            if (System.IO.File.Exists(importFile))
             {
-                File.Delete(importFile);
+                System.IO.File.Delete(importFile);
             }
             if (specFileInfo != null && !String.IsNullOrEmpty(specFileInfo.FullName))
             {
-                File.Delete(specFileInfo.FullName);
+                System.IO.File.Delete(specFileInfo.FullName);
                 specFileInfo = null;
             }
             fileWatcherForSpec.Created += new FileSystemEventHandler(fileWatcherForSpec_Created);
@@ -507,11 +507,11 @@ namespace mirevik.Project.QuickQuote
                             dInsertSifPartCom.ExecuteNonQuery();
                             if (tag.StartsWith("IM") && !String.IsNullOrEmpty(value))
                             {
-                                if (File.Exists(value))
+                                if (System.IO.File.Exists(value))
                                 {
                                     dConPicture.Open();
                                     dComPicture.CommandText = "Update SifPartImportID set Picture = @Picture where sifImportID = " + SifPartImportID.ToString();
-                                    var barray = File.ReadAllBytes(value);
+                                    var barray = System.IO.File.ReadAllBytes(value);
                                     var dParam = new SqlParameter("@Picture", SqlDbType.Image);
                                     dParam.Value = barray;
                                     dComPicture.Parameters.Add(dParam);
@@ -622,11 +622,11 @@ namespace mirevik.Project.QuickQuote
                                 dInsertSifPartCom.ExecuteNonQuery();
                                 if (tag.StartsWith("IM") && !String.IsNullOrEmpty(value))
                                 {
-                                    if (File.Exists(value))
+                                    if (System.IO.File.Exists(value))
                                     {
                                         dConPicture.Open();
                                         dComPicture.CommandText = "Update SifPartImportID set Picture = @Picture where sifImportID = " + SifPartImportID.ToString();
-                                        var barray = File.ReadAllBytes(value);
+                                        var barray = System.IO.File.ReadAllBytes(value);
                                         var dParam = new SqlParameter("@Picture", SqlDbType.Image);
                                         dParam.Value = barray;
                                         dComPicture.Parameters.Add(dParam);

@@ -451,7 +451,7 @@ namespace mirevik.Project.Modules.PuchList
                 sfd.DefaultExt = ".png";
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    File.WriteAllBytes(sfd.FileName, selecteditem.Document);
+                    System.IO.File.WriteAllBytes(sfd.FileName, selecteditem.Document);
                     XtraMessageBox.Show("Punchlist Document Saved Succesfully!", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     try
                     {
