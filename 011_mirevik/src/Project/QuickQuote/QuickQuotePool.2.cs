@@ -451,7 +451,7 @@ namespace mirevik.Project.QuickQuote
                 XtraMessageBox.Show("This Contact has already been added to this project.");
             }
 
-            await LoadContactsGrid();
+            await loadQuickQuoteContacts();
         }
 
         private async void btnPrimaryContact_ItemClick(object sender, ItemClickEventArgs e)
@@ -501,7 +501,7 @@ namespace mirevik.Project.QuickQuote
                     await qqrepo.RemoveFromProjectAsync(contactId);
                 }
 
-                await LoadContactsGrid();
+                await loadQuickQuoteContacts();
             }
         }
 

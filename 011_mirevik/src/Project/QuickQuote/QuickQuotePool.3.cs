@@ -63,7 +63,7 @@ namespace mirevik.Project.QuickQuote
 
         private async void btnRefreshContacts_ItemClick(object sender, ItemClickEventArgs e)
         {
-            await LoadContactsGrid();
+            await loadQuickQuoteContacts();
         }
         #endregion
 
@@ -244,16 +244,16 @@ namespace mirevik.Project.QuickQuote
                 {
                     // Inventory is reserved before the project exists, and a false result stops
                     // the save so no project, BOM or order is created.
-                    var shouldContinue = await ReserveQuickQuoteInventoryAsync();
+                    var shouldContinue = await GetInventoryBid(null);
                     if (!shouldContinue) return;
-                    await CreateProject(createBOM: true, createOrder: true, processOrder: true);
+                    await ProcessQuickQuote(createBOM: true, createOrder: true, processOrder: true);
                     // CreateProject is expected to set projectId, which is then copied into both
                     // number boxes and the main window.
                     txtJobNumber.Text = txtProjectNumber.Text = projectId.ToString().Trim();
                 }
                 else if (partCount == 0 && chkPoolCompany.Checked)
                 {
-                    await CreateProject(createBOM: true, createOrder: true, processOrder: false);
+                    await ProcessQuickQuote(createBOM: true, createOrder: true, processOrder: false);
                 }
                 else
                 {
@@ -273,7 +273,7 @@ namespace mirevik.Project.QuickQuote
             }
             else
             {
-                await UpdateExistingProject(newProject);
+                await SaveQuickQuoteToProjectAsync(newProject);
             }
             #endregion
             saveFlyoutPanel.ShowPopup();

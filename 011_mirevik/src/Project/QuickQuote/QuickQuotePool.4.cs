@@ -14,48 +14,6 @@ namespace mirevik.Project.QuickQuote
 {
     public partial class QuickQuotePool : XtraUserControl
     {
-        private async Task UpdateExistingProject(bool newProject)
-        {
-            // Equipment
-            if (newProject)
-                CopyPartsList();
-
-            // Control Panel
-            if (newProject)
-                copyControlPanel();
-
-            // IVC Key Pad
-            if (newProject)
-                CopyKeyPad();
-
-            GeneralCalculations();
-            // Calculations run in this order: general, quick-quote, then copy. The copy takes the
-            // values the first two produce.
-            QuickQuoteCaluations(false);
-            CopyCalculations();
-
-            // Set Delivery date and time appropriately
-            GrabProjectDeliveryDateAndTime(projectId);
-
-            // Only the three listed module names get project setup; any other result skips setup.
-            switch (EMUtilities.CheckModulesConfigured())
-            {
-                case "TDS":
-                    EMUtilities.TDSProjSetup(projectId);
-                    break;
-                case "FP":
-                    EMUtilities.FPProjSetup(projectId);
-                    break;
-                case "MMRG":
-                    EMUtilities.MMRGProjSetup(projectId);
-                    break;
-            }
-
-            MirevikChouse choseDlg = new(projectId);
-            choseDlg.ShowChouseNew(projectId);
-
-            await ParentProject.GetProjectInformation(projectId);
-        }
         private void QuickQuotePool_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Unsubscribing from the static event stops it from holding this closed panel and

@@ -7,7 +7,6 @@ using DevExpress.XtraBars;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using D = em.DataAccess.Client.MainDAO;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
@@ -98,17 +97,17 @@ namespace mirevik.Project.QuickQuote
                 // of materials is built. Without one, only an unprocessed order can be created.
                 EMQuote addedQuote = BuildBOM(ParentProject);
                 if (processOrder)
-                    await ProcessOrder(ParentProject, addedQuote, true);
+                    await CreateEditQuickQuote2Async(ParentProject, addedQuote, true);
                 else
                 {
                     if(createOrder)
-                        await ProcessOrder(ParentProject, null);
+                        await CreateEditQuickQuote2Async(ParentProject, null, false);
                 }
             }
             else
             {
                 if (createOrder)
-                    await ProcessOrder(ParentProject, null);
+                    await CreateEditQuickQuote2Async(ParentProject, null, false);
             }
 
             // The gate code is written only after the order steps finish, and only when the text

@@ -29,7 +29,7 @@ namespace mirevik.Project.QuickQuote
                 await quickQuoteRepo.ValidateProjectID(quickQuoteId, projectId);
 
                 // Stops before anything is saved when the reservation does not succeed.
-                bool canProceed = await ReserveQuickQuoteInventoryAsync(projectId);
+                bool canProceed = await GetInventoryBid(projectId);
                 if (!canProceed) return;
 
                 EMOrder workingOrder = new EMOrder();

@@ -380,7 +380,7 @@ namespace mirevik.Project.QuickQuote
 
             // These four loaders are independent and run together. Each one that opens a context
             // opens its own.
-            await Task.WhenAll(LoadCompanies(), LoadContacts(), LoadContactsGrid(), LoadPaymentGrid());
+            await Task.WhenAll(LoadCompanies(), LoadContacts(), loadQuickQuoteContacts(), LoadPaymentGrid());
 
             // The parts panel is added only after the loaders above finish, because
             // AssignParentValues reads values from this control. partsControl stays null until
@@ -444,7 +444,7 @@ namespace mirevik.Project.QuickQuote
                 new LookUpColumnInfo("Name"),
             };
 
-            LoadDropDownProperties(cboCorpDiv, corpList, corpDisplayColumns, "ID", "Name");
+            LoadDropDownProperties(cboCorpDiv, corpList, corpDisplayColumns, "ID", "Name", 0);
 
             // The project's own division wins for an existing project. Otherwise the logged-in
             // user's default division is used. If neither exists, nothing is selected.
@@ -558,7 +558,7 @@ namespace mirevik.Project.QuickQuote
                 };
 
                 // The stored key is FilterCharacter, while the user sees CustomerTypeFilter.
-                LoadDropDownProperties(cboCustomerType, customerTypeList, customerTypesDisplayColumns, "FilterCharacter", "CustomerTypeFilter");
+                LoadDropDownProperties(cboCustomerType, customerTypeList, customerTypesDisplayColumns, "FilterCharacter", "CustomerTypeFilter", 0);
                 // The list is sorted by its first (and only) display column.
                 cboCustomerType.Properties.SortColumnIndex = 0;
 
@@ -596,7 +596,7 @@ namespace mirevik.Project.QuickQuote
         /// </summary>
         private void AddPartsControl()
         {
-            QuickQuoteParts page = new QuickQuoteParts(this);
+            QuickQuoteParts page = new QuickQuoteParts(this, null);
             page.Dock = System.Windows.Forms.DockStyle.Fill;
             pnlParts.AddControl(page);
             partsControl = page;
