@@ -20,5 +20,7 @@ namespace DevExpress.XtraEditors
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }
         protected ComboBoxEdit(DevExpress.XtraEditors.Repository.RepositoryItemComboBox properties) : base(properties) { }
+        public bool IsPopupOpen { get; private set; }
+        public void ShowPopup() => IsPopupOpen = true;
     }
 }

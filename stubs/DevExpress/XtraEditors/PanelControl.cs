@@ -17,5 +17,6 @@ namespace DevExpress.XtraEditors
         public void AddControl(Control control) => Controls.Add(control);
         public void BeginInit() { }
         public void EndInit() { }
+        public void AddControl<T>(T control) where T : Control => Controls.Add(control);
     }
 }

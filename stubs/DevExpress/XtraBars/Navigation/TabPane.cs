@@ -31,7 +31,5 @@ namespace DevExpress.XtraBars.Navigation
         public Size RegularSize { get; set; }
         public DevExpress.Utils.Animation.TransitionAnimationProperties TransitionAnimationProperties { get; } = new DevExpress.Utils.Animation.TransitionAnimationProperties();
         public DevExpress.Utils.DefaultBoolean AllowTransitionAnimation { get; set; }
-        public DevExpress.XtraEditors.Alignment TabAlignment { get; set; }
-        public DevExpress.Utils.Animation.TransitionManager TransitionManager { get; } = new DevExpress.Utils.Animation.TransitionManager();
     }
 }

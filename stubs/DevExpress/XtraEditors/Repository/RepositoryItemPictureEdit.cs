@@ -13,18 +13,15 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemPictureEdit : RepositoryItem, ISupportInitialize
     {
-        public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public PictureSizeMode SizeMode { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
         public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
-        public bool ReadOnly { get; set; }
         public bool ShowMenu { get; set; }
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
         public string NullText { get; set; }
         public PictureEditInitialImageOptions InitialImageOptions { get; } = new PictureEditInitialImageOptions();
-        public string Name { get; set; }
         public Size SvgImageSize { get; set; }
         public DevExpress.XtraEditors.Repository.PictureEditCaption Caption { get; } = new DevExpress.XtraEditors.Repository.PictureEditCaption();
     }

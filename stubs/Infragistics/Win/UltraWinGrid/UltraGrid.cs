@@ -116,5 +116,6 @@ namespace Infragistics.Win.UltraWinGrid
         public event Infragistics.Win.UltraWinGrid.BeforeSelectChangeEventHandler BeforeSelectChange;
         public event Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler DoubleClickCell;
         public event EventHandler AfterRowActivate;
+        public event CellEventHandler CellChange;
     }
 }
