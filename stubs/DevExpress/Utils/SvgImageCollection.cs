@@ -15,5 +15,7 @@ namespace DevExpress.Utils
         public SvgImageCollection(IContainer container) { container.Add(this); }
         public DevExpress.Utils.Svg.SvgImage this[string name] { get => images.TryGetValue(name, out var image) ? image : null; set => images[name] = value; }
         public void Add(string name, DevExpress.Utils.Svg.SvgImage image) { images[name] = image; }
+        /// <summary>An image of the suite's gallery, named by its URI: the gallery is not here, so the image is a blank placeholder.</summary>
+        public void Add(string name, string imageUri) { images[name] = new DevExpress.Utils.Svg.SvgImage(); }
     }
 }
