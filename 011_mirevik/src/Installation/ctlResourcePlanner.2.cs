@@ -263,7 +263,7 @@ public partial class ctlResourcePlanner : XtraUserControl
 			// skipped and the status falls through to the result block below.
 			if (resource.SelectedInstallationCount == 0)
 			{
-				resource.AvailabilityStatus = EMPlannerResource.PlannerAvailabilityStatus.NoCommitments;
+				resource.AvailabilityStatus = EMPlannerResource.PlannerAvailabilityStatus.None;
 				return;
 			}
 
@@ -303,11 +303,11 @@ public partial class ctlResourcePlanner : XtraUserControl
 		}
 		else if (resource.AvailableInstallationCount == 0)
 		{
-			resource.AvailabilityStatus = EMPlannerResource.PlannerAvailabilityStatus.Unavailable;
+			resource.AvailabilityStatus = EMPlannerResource.PlannerAvailabilityStatus.Conflict;
 		}
 		else
 		{
-			resource.AvailabilityStatus = EMPlannerResource.PlannerAvailabilityStatus.PartiallyAvailable;
+			resource.AvailabilityStatus = EMPlannerResource.PlannerAvailabilityStatus.Partial;
 		}
 	}
 	void ApplyResourceTypeFilter(EMPlannerResource.PlannerResourceType resourceType)
@@ -322,8 +322,8 @@ public partial class ctlResourcePlanner : XtraUserControl
 		{
 			column.ClearFilter();
 
-			// The filter is cleared first, so choosing None leaves the grid unfiltered.
-			if (resourceType == EMPlannerResource.PlannerResourceType.None)
+			// The filter is cleared first, so choosing All leaves the grid unfiltered.
+			if (resourceType == EMPlannerResource.PlannerResourceType.All)
 				return;
 
 			// The filter compares against the enum's name as text, so it depends on the column
@@ -497,6 +497,6 @@ public partial class ctlResourcePlanner : XtraUserControl
 	void barNewInstallation_ItemClick(object sender, ItemClickEventArgs e)
 	{
 		// The planner week reloads through the callback passed with the tool window.
-		subs.AddDXToolWindow(new ctlNewInstallItem(CorpDivId), "Schedule New Installation", async (_, __) => await LoadPlannerWeek());
+		subs.AddDXToolWindow(new ctlNewInstallItem(CorpDivId, 0, 0, null, null, 0), "Schedule New Installation", async (_, __) => await LoadPlannerWeek());
 	}
 }

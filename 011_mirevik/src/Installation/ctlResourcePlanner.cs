@@ -16,11 +16,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using static DevExpress.Utils.VisualEffects.Guide;
-using static DevExpress.XtraBars.Docking2010.Customization.DockingCustomizationForm;
-using static jalvoTec.Classes.emGridHelpers;
-using static jalvoTec.Database.DewpointCalc;
-using static mirevikSecurity.Security;
 
 namespace mirevik.Installation
 {
@@ -190,7 +187,7 @@ namespace mirevik.Installation
             popupCalendar.BringToFront();
 
             // set button tags
-            btnAllResources.Tag = EMPlannerResource.PlannerResourceType.Resource;
+            btnAllResources.Tag = EMPlannerResource.PlannerResourceType.All;
             btnInstallers.Tag = EMPlannerResource.PlannerResourceType.Installer;
             btnSubs.Tag = EMPlannerResource.PlannerResourceType.Subcontractor;
             btnTrucks.Tag = EMPlannerResource.PlannerResourceType.Truck;

@@ -16,6 +16,7 @@ namespace DevExpress.LookAndFeel
             public static Color Critical => Color.Firebrick;
             public static Color Information => Color.RoyalBlue;
             public static Color DisabledText => SystemColors.GrayText;
+            public static Color Warning => Color.DarkOrange;
         }
         public static class FillColors
         {
@@ -25,5 +26,6 @@ namespace DevExpress.LookAndFeel
             public static Color Success => Color.FromArgb(16, 124, 16);
             public static Color Warning => Color.FromArgb(255, 185, 0);
         }
+
     }
 }

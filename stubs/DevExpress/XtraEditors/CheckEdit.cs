@@ -28,9 +28,12 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         /// <summary>The box seen as an editor: setting the editor's Enabled sets the box's.</summary>
         public static implicit operator BaseEdit(CheckEdit edit) => new CheckEditAsBaseEdit(edit);
+        /// <summary>The box an editor seen this way stands for.</summary>
+        public static explicit operator CheckEdit(BaseEdit edit) => edit is CheckEditAsBaseEdit wrapper ? wrapper.Edit : throw new InvalidCastException("The editor is not a check box.");
         sealed class CheckEditAsBaseEdit : BaseEdit
         {
             readonly CheckEdit edit;
+            public CheckEdit Edit => edit;
             public CheckEditAsBaseEdit(CheckEdit edit) { this.edit = edit; base.Enabled = edit.Enabled; }
             protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); edit.Enabled = Enabled; }
         }

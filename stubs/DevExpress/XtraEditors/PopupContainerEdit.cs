@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit();
         public PopupContainerEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit()) { }
+        public void ClosePopup() { if (Properties.PopupControl != null) Properties.PopupControl.Visible = false; }
     }
 }

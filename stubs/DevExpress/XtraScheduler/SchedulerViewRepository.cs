@@ -14,5 +14,7 @@ namespace DevExpress.XtraScheduler
         public DevExpress.XtraScheduler.FullWeekView FullWeekView { get; set; } = new DevExpress.XtraScheduler.FullWeekView();
         public DevExpress.XtraScheduler.WeekView WeekView { get; set; } = new DevExpress.XtraScheduler.WeekView();
         public DevExpress.XtraScheduler.WorkWeekView WorkWeekView { get; set; } = new DevExpress.XtraScheduler.WorkWeekView();
+        public TimelineView TimelineView { get; } = new TimelineView();
+        public YearView YearView { get; } = new YearView();
     }
 }

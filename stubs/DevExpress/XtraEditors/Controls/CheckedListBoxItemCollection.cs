@@ -13,5 +13,6 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
         public CheckedListBoxItem Add(object value, string description) { var item = new CheckedListBoxItem(value, description); Add(item); return item; }
         public List<object> GetCheckedValues() => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(this, i => i.CheckState == CheckState.Checked), i => i.Value));
+        public CheckedListBoxItem Add(object value) { var item = new CheckedListBoxItem(value, Convert.ToString(value)); Add(item); return item; }
     }
 }

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemPictureEdit : ISupportInitialize
+    public class RepositoryItemPictureEdit : RepositoryItem, ISupportInitialize
     {
         public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
@@ -19,12 +19,9 @@ namespace DevExpress.XtraEditors.Repository
         public void BeginInit() { }
         public void EndInit() { }
         public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
-        public bool ReadOnly { get; set; }
         public bool ShowMenu { get; set; }
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
         public PictureEditInitialImageOptions InitialImageOptions { get; } = new PictureEditInitialImageOptions();
-        public string Name { get; set; }
-        public string NullText { get; set; }
         public Size SvgImageSize { get; set; }
     }
 }

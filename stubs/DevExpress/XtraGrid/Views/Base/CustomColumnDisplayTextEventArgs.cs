@@ -14,6 +14,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
         public object Value { get; set; }
         public bool IsForGroupRow { get; set; }
-        public object ListSourceRowIndex { get; set; }
+        public int ListSourceRowIndex { get; set; }
     }
 }

@@ -1,0 +1,15 @@
+// Stand-in for DevExpress's TimeScaleCollection (DevExpress is not served): a list of TimeScale; only called members.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraScheduler
+{
+    public class TimeScaleCollection : List<TimeScale>
+    {
+
+    }
+}
