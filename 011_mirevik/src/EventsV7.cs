@@ -1090,7 +1090,7 @@ namespace mirevik
         }
         private void UltraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
         {
-            if (((Infragistics.Shared.KeyedSubObjectBase)e.Tool).Key == "Print Preview")
+            if (e.Tool.Key == "Print Preview")
             {
                 UltraSchedulePrintDocument1.CalendarInfo = Functions.ShowExplorer.UltraCalendarInfo1;
                 UltraSchedulePrintDocument1.CalendarLook = Functions.ShowExplorer.UltraCalendarLook1;
@@ -1099,7 +1099,7 @@ namespace mirevik
             }
 
 
-            else if (((Infragistics.Shared.KeyedSubObjectBase)e.Tool).Key == "NewAppointment" | ((Infragistics.Shared.KeyedSubObjectBase)e.Tool).Key == "ActionAddAppointment")
+            else if (e.Tool.Key == "NewAppointment" | e.Tool.Key == "ActionAddAppointment")
             {
                 // The start and end for a toolbar-created appointment come from the active view.
                 // Date-range ends get one second added so the end reaches the next boundary. If
@@ -1137,7 +1137,7 @@ namespace mirevik
                 NewAppointment(curStartDate, curEndDate, false);
 
             }
-            else if (((Infragistics.Shared.KeyedSubObjectBase)e.Tool).Key == "DeleteAppt")
+            else if (e.Tool.Key == "DeleteAppt")
             {
                 if ((Microsoft.VisualBasic.Interaction.MsgBox("Are you sure ou want to delete the " + Functions.ShowExplorer.UltraCalendarInfo1.SelectedAppointments.Count + " selected Appointments?", Microsoft.VisualBasic.MsgBoxStyle.YesNo) == Microsoft.VisualBasic.MsgBoxResult.Yes))
                 {
@@ -1149,7 +1149,7 @@ namespace mirevik
 
             // The layout and view commands are handled here. The keys tested above also pass
             // through this switch without matching a case.
-            switch ((((Infragistics.Shared.KeyedSubObjectBase)e.Tool).Key ?? ""))
+            switch ((e.Tool.Key ?? ""))
             {
                 case "btnReload":
                     {
@@ -2053,7 +2053,7 @@ namespace mirevik
         /// </summary>
         private void InitializePrintDocumentWithDisplay()
         {
-            switch (((Infragistics.Shared.KeyedSubObjectBase)tabCalendarControls.SelectedTab).Key ?? "")
+            switch (tabCalendarControls.SelectedTab.Key ?? "")
             {
                 case "DayView":
                     {
@@ -2400,7 +2400,7 @@ namespace mirevik
                     var myCommand = new System.Data.SqlClient.SqlCommand();
                     foreach (Infragistics.Win.UltraWinSchedule.Appointment appt in Functions.ShowExplorer.UltraCalendarInfo1.SelectedAppointments)
                     {
-                        if (subs.GetDeleteStatus(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(((Infragistics.Shared.KeyedSubObjectBase)((Infragistics.Win.UltraWinSchedule.ActivityBase)appt).Owner).Key)))
+                        if (subs.GetDeleteStatus(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(appt.Owner.Key)))
                         {
                             if (appt.Tag.GetType() == typeof(AppointmenV7))
                             {

@@ -18,5 +18,7 @@ namespace Infragistics.Win.Printing
         public PreviewSettings PreviewSettings { get; } = new PreviewSettings();
         public Infragistics.Win.UltraWinToolbars.ToolbarStyle Style { get; set; }
         public ViewBoxDragMode ThumbnailViewBoxDragMode { get; set; }
+        public event Infragistics.Win.Printing.PageSetupDialogDisplayingEventHandler PageSetupDialogDisplaying;
+        public void InvalidatePreview() => PrintPreviewControl.InvalidatePreview();
     }
 }

@@ -32,5 +32,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.Owner Owner { get; set; }
         public string OwnerKey { get; set; }
         public bool HasReminder { get; set; }
+        public Infragistics.Win.UltraWinSchedule.Reminder Reminder { get; } = new Infragistics.Win.UltraWinSchedule.Reminder();
     }
 }

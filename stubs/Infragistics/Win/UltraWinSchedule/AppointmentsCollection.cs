@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public Appointment[] All => this.ToArray();
         public new AppointmentEnumerator GetEnumerator() => new AppointmentEnumerator(this.ToList());
         public bool Exists(Predicate<Appointment> match) => System.Linq.Enumerable.Any(this, a => match(a));
+        public void RemoveAllAppointmentsForOwner(Owner owner) { foreach (var a in this.Where(a => a.Owner == owner || (owner != null && a.OwnerKey == owner.Key)).ToList()) Remove(a); }
     }
 }

@@ -19,7 +19,9 @@ namespace Infragistics.Win.UltraWinSchedule
         public UltraCalendarInfo() { }
         public UltraCalendarInfo(IContainer container) { container?.Add(this); }
         public event Infragistics.Win.UltraWinSchedule.DisplayAppointmentDialogEventHandler BeforeDisplayAppointmentDialog;
-        public event EventHandler AfterActiveDayChanged;
+        public event AfterActiveDayChangedEventHandler AfterActiveDayChanged;
+        public event BeforeSelectedDateRangeChangeEventHandler BeforeSelectedDateRangeChange;
+        public NotesCollection Notes { get; } = new NotesCollection();
         public event EventHandler AfterSelectedDateRangeChange;
         public AppointmentsCollection Appointments { get; } = new AppointmentsCollection();
         public AppointmentsCollection SelectedAppointments { get; } = new AppointmentsCollection();
@@ -36,7 +38,7 @@ namespace Infragistics.Win.UltraWinSchedule
             set
             {
                 activeDay = value;
-                if (EventManager.IsEnabled(CalendarInfoEventIds.AfterActiveDayChanged)) AfterActiveDayChanged?.Invoke(this, EventArgs.Empty);
+                if (EventManager.IsEnabled(CalendarInfoEventIds.AfterActiveDayChanged)) AfterActiveDayChanged?.Invoke(this, new AfterActiveDayChangedEventArgs());
             }
         }
         public Day GetDay(DateTime date, bool create) => new Day(date) { Selected = SelectedDateRanges.Contains(date) };
@@ -100,6 +102,23 @@ namespace Infragistics.Win.UltraWinSchedule
             void Set(string column, object value) { if (table.Columns.Contains(column)) row[column] = value ?? DBNull.Value; }
             Set("Subject", appointment.Subject); Set("Description", appointment.Description); Set("StartDateTime", appointment.StartDateTime); Set("EndDateTime", appointment.EndDateTime);
             table.Rows.Add(row);
+        }
+        /// <summary>The date itself when it falls in working hours (8:00 to 17:00 on a work day), else the nearest working time after it (forward) or before it.</summary>
+        public DateTime GetClosestWorkTime(DateTime date, bool forward)
+        {
+            TimeSpan start = TimeSpan.FromHours(8), end = TimeSpan.FromHours(17);
+            var at = date;
+            for (int i = 0; i < 8; i++)
+            {
+                if (DaysOfWeek[at.DayOfWeek].IsWorkDay)
+                {
+                    if (at.TimeOfDay >= start && at.TimeOfDay < end) return at;
+                    if (forward && at.TimeOfDay < start) return at.Date + start;
+                    if (!forward && at.TimeOfDay >= end) return at.Date + end - TimeSpan.FromMinutes(1);
+                }
+                at = forward ? at.Date.AddDays(1) : at.Date.AddTicks(-1);
+            }
+            return date;
         }
     }
 }

@@ -49,5 +49,9 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.DefaultableBoolean CurrentTimeIndicatorVisible { get; set; }
         public int PreferredColumnWidth { get; set; }
         public int PreferredInViewGroupCount { get; set; }
+        public TimeSlot GetTimeSlotFromPoint(int x, int y) => GetTimeSlotFromPoint(new System.Drawing.Point(x, y));
+        public Owner OwnerFromPoint(System.Drawing.Point point) => OwnerAt(CalendarInfo, this, point);
+        public Infragistics.Win.UltraWinSchedule.AllDayEventAreaScrolling AllDayEventAreaScrolling { get; set; }
+        public Infragistics.Win.UltraWinSchedule.DayViewColumnScrolling ColumnScrolling { get; set; }
     }
 }

@@ -18,5 +18,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.TipStyleDay TipStyle { get; set; }
         public bool TrailingDaysVisible { get; set; }
         public object WeekNumbersVisible { get; set; }
+        /// <summary>The size that shows the given rows and columns of months: seven day columns and six week rows of the font's height each, plus a caption row.</summary>
+        public System.Drawing.Size GetControlSize(int rows, int columns) { int cell = Font.Height + 4; return new System.Drawing.Size(columns * 7 * (cell + 4) + 4, rows * 8 * cell + 4); }
     }
 }

@@ -15,7 +15,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.UltraCalendarInfo CalendarInfo { get; set; }
         public Infragistics.Win.UltraWinSchedule.UltraCalendarLook CalendarLook { get; set; }
         /// <summary>The date under a point: six weeks of seven days, starting the week that holds the first of the active month.</summary>
-        public DateTime DateTimeFromPoint(System.Drawing.Point point)
+        public DateTime? DateTimeFromPoint(System.Drawing.Point point)
         {
             var active = CalendarInfo?.ActiveDay.Date ?? DateTime.Today;
             var first = new DateTime(active.Year, active.Month, 1);
@@ -36,5 +36,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public int VisibleWeeks { get; set; } = 6;
         public Infragistics.Win.UltraWinSchedule.WeekendDisplayStyleEnum WeekendDisplayStyle { get; set; }
         public int MaximumOwnersInView { get; set; }
+        public Owner OwnerFromPoint(System.Drawing.Point point) => OwnerAt(CalendarInfo, this, point);
+        public event Infragistics.Win.UltraWinSchedule.AppointmentsDraggingHandler AppointmentsDragging;
     }
 }

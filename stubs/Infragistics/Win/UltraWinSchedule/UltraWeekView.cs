@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.UltraCalendarInfo CalendarInfo { get; set; }
         public Infragistics.Win.UltraWinSchedule.UltraCalendarLook CalendarLook { get; set; }
         /// <summary>The date under a point: the seven days of the active week side by side.</summary>
-        public DateTime DateTimeFromPoint(System.Drawing.Point point)
+        public DateTime? DateTimeFromPoint(System.Drawing.Point point)
         {
             var active = CalendarInfo?.ActiveDay.Date ?? DateTime.Today;
             var start = CalendarInfo?.GetDateForFirstDayOfWeek(active) ?? active.AddDays(-(int)active.DayOfWeek);
@@ -32,5 +32,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
         public event Infragistics.Win.UltraWinSchedule.BeforeActivitiesDeletedEventHandler BeforeActivitiesDeleted;
         public int MaximumOwnersInView { get; set; }
+        public Owner OwnerFromPoint(System.Drawing.Point point) => OwnerAt(CalendarInfo, this, point);
     }
 }

@@ -80,5 +80,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public System.Drawing.Color ImageTransparentColor { get; set; }
         public void SaveAsXml(System.IO.Stream stream, bool saveUserCustomizations) { }
         public void SaveAsXml(string fileName, bool saveUserCustomizations) { }
+        public event Infragistics.Win.UltraWinToolbars.QuickAccessToolbarModifiedEventHandler QuickAccessToolbarModified;
+        public System.Windows.Forms.Cursor Cursor { get; set; }
     }
 }

@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.Appearance SelectedNodeAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.DefaultableBoolean LabelEdit { get; set; }
         public Infragistics.Win.DefaultableBoolean ReserveCheckBoxSpace { get; set; }
+        public Infragistics.Win.UltraWinTree.TipStyleNode TipStyleNode { get; set; }
     }
 }
