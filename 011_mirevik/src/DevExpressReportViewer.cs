@@ -151,7 +151,7 @@ namespace mirevik
                     a.ReplacementFileName = StripReportExtension(a.ReplacementFileName);
 
                 // Alternatives whose report file is not on this computer are dropped.
-                alternatives = alternatives.Where(a => File.Exists(ReportFile(a.ReplacementFileName))).ToList();
+                alternatives = alternatives.Where(a => System.IO.File.Exists(ReportFile(a.ReplacementFileName))).ToList();
 
                 // When alternatives exist, loading is left to the chooser. If ShowChooser is
                 // false, nothing is loaded here.
@@ -195,7 +195,7 @@ namespace mirevik
         {
             try
             {
-                if (!File.Exists(ReportFile(SelectedReportName)))
+                if (!System.IO.File.Exists(ReportFile(SelectedReportName)))
                 {
                     XtraMessageBox.Show("The selected report below could not be found on your computer:" + "\n" +
                                         SelectedReportName + ".repx" + "\n\n" +
@@ -314,11 +314,11 @@ namespace mirevik
             var terms = ReportEngine.QuoteTerms(first.Value);
             // The quote goes ahead without a prompt when there are no terms or when the printable
             // layout is already a DevExpress one.
-            if (terms == null || ReportEngine.IsDevExpressLayout(ReportEngine.PrintableTerms(terms.Value.Content, terms.Value.Layout)))
+            if (terms == null || ReportEngine.IsDevExpressLayout(ReportEngine.PrintableTerms(terms.Value.DocumentData, terms.Value.DocEditorData)))
                 return true;
 
             var answer = XtraMessageBox.Show(
-                "The terms and conditions on this quote, \"" + terms.Value.Name + "\", are a Telerik report that hasn't been converted to DevExpress yet.\n\n" +
+                "The terms and conditions on this quote, \"" + terms.Value.FullName + "\", are a Telerik report that hasn't been converted to DevExpress yet.\n\n" +
                 "Yes: convert them now and print the quote with them.\n" +
                 "No: print the quote without its terms and conditions.\n" +
                 "Cancel: don't print the quote.",
@@ -329,7 +329,7 @@ namespace mirevik
 
             // A successful conversion lets the quote print with its terms. The flag stays false,
             // so the next build checks the terms again.
-            if (answer == DialogResult.Yes && ConvertTerms(terms.Value.TermsId, terms.Value.Name))
+            if (answer == DialogResult.Yes && ConvertTerms(terms.Value.ID, terms.Value.FullName))
                 return true;
 
             // When the user answered No this is true straight away. When they answered Yes but the
@@ -688,7 +688,7 @@ namespace mirevik
             {
                 // The whole export is held in memory and then written in one go. Any existing file
                 // is replaced.
-                File.WriteAllBytes(dlgSave.FileName, ReportEngine.Export(_report, format));
+                System.IO.File.WriteAllBytes(dlgSave.FileName, ReportEngine.Export(_report, format));
             }
             catch (Exception exception)
             {

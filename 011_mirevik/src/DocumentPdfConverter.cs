@@ -29,7 +29,7 @@ namespace mirevik
                 switch (extension.ToLowerInvariant())
                 {
                     case ".pdf":
-                        using (var source = File.OpenRead(sourcePath)) source.CopyTo(pdf);
+                        using (var source = System.IO.File.OpenRead(sourcePath)) source.CopyTo(pdf);
                         break;
                     case ".doc":
                     case ".docx":

@@ -51,5 +51,17 @@ namespace DevExpress.Spreadsheet
             }
             public CellRange FromLTRB(int leftColumn, int topRow, int rightColumn, int bottomRow) => throw new InvalidOperationException("A workbook range needs a sheet.");
         }
+        /// <summary>Writes the sheets' used cells as text pages of a PDF, a sheet after another, cells of a row split by tabs.</summary>
+        public void ExportToPdf(System.IO.Stream stream)
+        {
+            var text = new System.Text.StringBuilder();
+            foreach (var sheet in Book.Worksheets)
+            {
+                text.AppendLine(sheet.Name);
+                foreach (var row in sheet.RowsUsed()) text.AppendLine(string.Join("\t", System.Linq.Enumerable.Select(row.Cells(1, row.LastCellUsed()?.Address.ColumnNumber ?? 0), c => c.GetFormattedString())));
+                text.Append('\f');
+            }
+            DevExpress.XtraRichEdit.PdfTextFile.Write(text.ToString().TrimEnd('\f'), stream);
+        }
     }
 }

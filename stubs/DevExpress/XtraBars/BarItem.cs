@@ -27,5 +27,6 @@ namespace DevExpress.XtraBars
         public DevExpress.Utils.ImageOptions ImageOptions { get; } = new DevExpress.Utils.ImageOptions();
         public event ItemClickEventHandler ItemClick;
         public void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
+        public BarShortcut ItemShortcut { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace DevExpress.XtraPrinting
         public PrintingSystem() { }
         public PrintingSystem(XtraReport report) { this.report = report; }
 
-        protected override string CurrentDocument() => report == null ? Document : Describe(report);
+        protected override string CurrentDocument() => report == null ? DocumentText : Describe(report);
 
         private static string Describe(XtraReport report)
         {

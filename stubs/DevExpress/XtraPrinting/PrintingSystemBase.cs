@@ -6,14 +6,14 @@ using System.Text;
 
 namespace DevExpress.XtraPrinting
 {
-    public abstract class PrintingSystemBase
+    public abstract class PrintingSystemBase : IDisposable
     {
-        protected string Document = "";
+        protected string DocumentText = "";
 
         public void SaveDocument(Stream stream) { var w = new StreamWriter(stream); w.Write(CurrentDocument()); w.Flush(); }
-        public void LoadDocument(Stream stream) { Document = new StreamReader(stream).ReadToEnd(); }
+        public void LoadDocument(Stream stream) { DocumentText = new StreamReader(stream).ReadToEnd(); }
 
-        protected virtual string CurrentDocument() => Document;
+        protected virtual string CurrentDocument() => DocumentText;
 
         public void ExportToPdf(Stream stream) => Export(stream, "PDF");
         public void ExportToCsv(Stream stream) => Export(stream, "CSV");
@@ -28,5 +28,23 @@ namespace DevExpress.XtraPrinting
             writer.Write(format + Environment.NewLine + CurrentDocument());
             writer.Flush();
         }
+        /// <summary>The built document: its build state, bookmarks and scaling.</summary>
+        public Document Document { get; } = new Document();
+        /// <summary>The lines of the listing, the document every export and print writes.</summary>
+        public string[] DocumentLines() => CurrentDocument().Replace("\r\n", "\n").Split('\n');
+        /// <summary>Pages of the listing at 60 lines a page; none while nothing has been built.</summary>
+        public int PageCount => string.IsNullOrEmpty(CurrentDocument()) ? 0 : (DocumentLines().Length + 59) / 60;
+        public event ExceptionEventHandler CreateDocumentException;
+        public event EventHandler AfterBuildPages;
+        /// <summary>Builds the document: a listing error goes to CreateDocumentException and is thrown again unless a handler marks it handled; AfterBuildPages follows a build.</summary>
+        public void BuildPages()
+        {
+            Document.IsCreating = true;
+            try { CurrentDocument(); }
+            catch (Exception ex) { var e = new ExceptionEventArgs(ex); CreateDocumentException?.Invoke(this, e); if (!e.Handled) throw; return; }
+            finally { Document.IsCreating = false; }
+            AfterBuildPages?.Invoke(this, EventArgs.Empty);
+        }
+        public void Dispose() { }
     }
 }

@@ -3,6 +3,6 @@ namespace DevExpress.XtraRichEdit
 {
     public enum DocumentFormat
     {
-        Undefined, PlainText, Html, OpenXml, WordML, Dotx, Dotm, Dot
+        Undefined, PlainText, Html, OpenXml, WordML, Dotx, Dotm, Dot, Rtf, Doc
     }
 }

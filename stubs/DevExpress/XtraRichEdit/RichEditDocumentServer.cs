@@ -82,5 +82,28 @@ namespace DevExpress.XtraRichEdit
         public void ExportToPdf(System.IO.Stream stream) => PdfTextFile.Write(Document.Text, stream);
         /// <summary>The document as a Word (Office Open XML) file.</summary>
         public byte[] SaveDocument(DocumentFormat format) => WordDocumentFile.Write(Document.Text);
+        /// <summary>Loads a file in the format its extension names (.txt text, .htm/.html HTML, .rtf RTF, .doc Word 97-2003, else Word Open XML).</summary>
+        public bool LoadDocument(string fileName)
+        {
+            switch (System.IO.Path.GetExtension(fileName).ToLowerInvariant())
+            {
+                case ".txt": return LoadDocument(fileName, DocumentFormat.PlainText);
+                case ".htm": case ".html": return LoadDocument(fileName, DocumentFormat.Html);
+                case ".rtf": return LoadDocument(fileName, DocumentFormat.Rtf);
+                case ".doc": return LoadDocument(fileName, DocumentFormat.Doc);
+                default: return LoadDocument(fileName, DocumentFormat.OpenXml);
+            }
+        }
+        /// <summary>Loads a file in the format given: text, HTML and RTF as their text, Word Open XML through its reader; a format it cannot read is told to InvalidFormatException and gives false.</summary>
+        public bool LoadDocument(string fileName, DocumentFormat format)
+        {
+            switch (format)
+            {
+                case DocumentFormat.PlainText: Text = System.IO.File.ReadAllText(fileName); return true;
+                case DocumentFormat.Html: HtmlText = System.IO.File.ReadAllText(fileName); return true;
+                case DocumentFormat.Rtf: using (var box = new System.Windows.Forms.RichTextBox()) { box.Rtf = System.IO.File.ReadAllText(fileName); Text = box.Text; } return true;
+                default: return LoadDocumentTemplate(System.IO.File.ReadAllBytes(fileName), format);
+            }
+        }
     }
 }

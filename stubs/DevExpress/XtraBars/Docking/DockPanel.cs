@@ -18,5 +18,9 @@ namespace DevExpress.XtraBars.Docking
             get { switch (base.Dock) { case DockStyle.Top: return DockingStyle.Top; case DockStyle.Bottom: return DockingStyle.Bottom; case DockStyle.Left: return DockingStyle.Left; case DockStyle.Right: return DockingStyle.Right; case DockStyle.Fill: return DockingStyle.Fill; default: return DockingStyle.Float; } }
             set { switch (value) { case DockingStyle.Top: base.Dock = DockStyle.Top; break; case DockingStyle.Bottom: base.Dock = DockStyle.Bottom; break; case DockingStyle.Left: base.Dock = DockStyle.Left; break; case DockingStyle.Right: base.Dock = DockStyle.Right; break; case DockingStyle.Fill: base.Dock = DockStyle.Fill; break; default: base.Dock = DockStyle.None; break; } }
         }
+        /// <summary>Visible or hidden, over the panel's Visible; auto-hide shows it.</summary>
+        public DockVisibility Visibility { get => Visible ? DockVisibility.Visible : DockVisibility.Hidden; set => Visible = value != DockVisibility.Hidden; }
+        public event EventHandler VisibilityChanged;
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); VisibilityChanged?.Invoke(this, e); }
     }
 }

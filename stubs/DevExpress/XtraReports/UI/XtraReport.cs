@@ -12,7 +12,7 @@ using System.IO;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : XtraReportBase
+    public class XtraReport : XtraReportBase, IDisposable
     {
         private int pageWidth = 816, pageHeight = 1056;
         public string DisplayName { get; set; }
@@ -71,5 +71,9 @@ namespace DevExpress.XtraReports.UI
 
         /// <summary>Builds the pages to show; the stand-in lays nothing out (PrintingSystem exports the listing).</summary>
         public void CreateDocument() { }
+        public XRWatermark Watermark { get; } = new XRWatermark();
+        /// <summary>Builds the pages (see CreateDocument()) through the printing system, which raises its build events.</summary>
+        public void CreateDocument(bool buildPagesInBackground) { CreateDocument(); PrintingSystem.BuildPages(); }
+        public void Dispose() => printingSystem?.Dispose();
     }
 }
