@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int Position { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get; set; }
+        public void Reset() { Value = Minimum; Position = 0; }
     }
 }

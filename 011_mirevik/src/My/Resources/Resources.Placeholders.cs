@@ -187,5 +187,25 @@ namespace mirevik.My.Resources
         internal static Icon emanage1616 => Icon.FromHandle(new Bitmap(16, 16).GetHicon());
         // Range G screens.
         internal static Bitmap qbIcon => new Bitmap(16, 16);
+        // Range A screens.
+        internal static Bitmap Calendar_1__31_Day_ => new Bitmap(16, 16);
+        internal static Bitmap CopyBwLight => new Bitmap(16, 16);
+        internal static Bitmap GotoAssistIcon => new Bitmap(16, 16);
+        internal static Bitmap Home_and_Garden => new Bitmap(16, 16);
+        internal static Bitmap Manufacturing => new Bitmap(16, 16);
+        internal static Bitmap New_16x161 => new Bitmap(16, 16);
+        internal static Bitmap News => new Bitmap(16, 16);
+        internal static Bitmap Notes_16x16 => new Bitmap(16, 16);
+        internal static Bitmap RemoveItem_16x16 => new Bitmap(16, 16);
+        internal static Bitmap ServiceScheduleNew => new Bitmap(16, 16);
+        internal static Bitmap Ship1Trans => new Bitmap(16, 16);
+        internal static Bitmap Ship1White => new Bitmap(16, 16);
+        internal static Bitmap compAddWhite => new Bitmap(16, 16);
+        internal static Bitmap copyWhite => new Bitmap(16, 16);
+        internal static Bitmap deletecross => new Bitmap(16, 16);
+        internal static Bitmap deletecrosswhite => new Bitmap(16, 16);
+        internal static Bitmap disc => new Bitmap(16, 16);
+        internal static Bitmap help => new Bitmap(16, 16);
+        internal static Bitmap supportGirlNew => new Bitmap(16, 16);
     }
 }

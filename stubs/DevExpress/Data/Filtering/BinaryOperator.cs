@@ -34,5 +34,7 @@ namespace DevExpress.Data.Filtering
             }
             return LeftOperand + " " + op + " " + RightOperand;
         }
+        private readonly string propertyName;
+        private readonly object value;
     }
 }

@@ -45,5 +45,7 @@ namespace DevExpress.XtraBars.Docking
             Visible = true;
             BringToFront();
         }
+        public event EventHandler VisibilityChanged;
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); VisibilityChanged?.Invoke(this, e); }
     }
 }

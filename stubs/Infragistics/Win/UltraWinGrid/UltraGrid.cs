@@ -88,7 +88,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
-            if (e.RowIndex >= 0 && e.RowIndex < Rows.Count) { ActiveRow = Rows[e.RowIndex]; DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(ActiveRow)); }
+            if (e.RowIndex >= 0 && e.RowIndex < Rows.Count) { ActiveRow = Rows[e.RowIndex]; DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(ActiveRow)); if (e.ColumnIndex >= 0) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(ActiveRow.Cells[Columns[e.ColumnIndex].Name])); }
         }
         protected override void OnSelectionChanged(EventArgs e)
         {
@@ -115,5 +115,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public event Infragistics.Win.UltraWinGrid.BeforeSelectChangeEventHandler BeforeSelectChange;
         public event CellEventHandler CellChange;
+        public event Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler DoubleClickCell;
+        public event EventHandler AfterRowActivate;
     }
 }

@@ -47,6 +47,7 @@ namespace Infragistics.Win.UltraWinListView
         public int ScrollbarSmallChangeHorizontal { get; set; }
         public int ScrollbarSmallChangeVertical { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; } = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook();
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -14,11 +14,11 @@ namespace Infragistics.Win.UltraWinTabControl
         public int Index { get; set; }
         public string Key { get; set; }
         public bool Selected { get; set; }
-        public object TabPage { get; set; }
+        public UltraTabPageControl TabPage { get; set; }
         public object Tag { get; set; }
         public string Text { get; set; }
-        public bool Visible { get; set; }
-        public bool Enabled { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
         public UltraTab() { }
         public UltraTab(bool visible) { Visible = visible; }
         public Infragistics.Win.DefaultableBoolean AllowMoving { get; set; }
