@@ -115,5 +115,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public event Infragistics.Win.UltraWinGrid.BeforeSelectChangeEventHandler BeforeSelectChange;
         public event EventHandler AfterRowActivate;
+        public event CellEventHandler CellChange;
     }
 }

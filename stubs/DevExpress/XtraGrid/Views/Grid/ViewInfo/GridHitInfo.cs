@@ -22,5 +22,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public bool InRowCell => InRow && Column != null;
         public bool InDataRow => InRow && RowHandle >= 0;
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
     }
 }
