@@ -33,8 +33,11 @@ namespace DevExpress.XtraEditors
             readonly CheckEdit edit;
             public CheckEditAsBaseEdit(CheckEdit edit) { this.edit = edit; base.Enabled = edit.Enabled; }
             protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); edit.Enabled = Enabled; }
+            public CheckEdit Edit => edit;
         }
         public bool ReadOnly { get; set; }
         public event DevExpress.XtraEditors.Controls.QueryCheckStateByValueEventHandler QueryCheckStateByValue;
+        /// <summary>The box an editor seen this way stands for.</summary>
+        public static explicit operator CheckEdit(BaseEdit edit) => edit is CheckEditAsBaseEdit wrapper ? wrapper.Edit : throw new InvalidCastException("The editor is not a check box.");
     }
 }
