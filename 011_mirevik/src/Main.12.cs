@@ -538,7 +538,7 @@ namespace mirevik
                             if ((em7User.CurrentUser.UserID == 4 && em7User.CurrentUser.FullName == "Jordan Blake") || (em7User.CurrentUser.UserID == 1 && em7User.CurrentUser.FullName == "Administrator Account" && Functions.ADONet.ToLower().Contains("catalog=mirevik-systemcenter")))
                             {
                                 var frmCustom = new uploadDefaultGridLayouts();
-                                subs.AddV7ToolWindow(frmCustom);
+                                subs.AddV7ToolWindow(frmCustom, "Upload Default Grid Layouts");
                             }
                         }
 
@@ -550,7 +550,7 @@ namespace mirevik
                         {
                             // Shift+F1 forces an alert check, Ctrl+F1 shows the quick order
                             // search, and plain F1 opens the help guide.
-                            ForceCheckForAlerts();
+                            ForceCheckForAlerts(false);
                         }
                         else if (e.Control)
                         {
@@ -567,7 +567,7 @@ namespace mirevik
                     {
                         if (e.Shift)
                         {
-                            var frmCustom = new ctlQuickNoteEntry(0, 0);
+                            var frmCustom = new ctlQuickNoteEntry(0, 0, false);
                             subs.AddV7ToolWindow(frmCustom, "New Quick Note / Task Entry Window");
                             frmCustom.txtNote.Focus();
                         }

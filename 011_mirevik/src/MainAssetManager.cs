@@ -256,7 +256,7 @@ namespace mirevik
             object oTemplate = Updates.ReportsFolder.File("AssetLabel.dotx");
 
             Microsoft.Office.Interop.Word.Documents oDocs = myApp.Documents;
-            Document newDoc = oDocs.Add(oTemplate);
+            Microsoft.Office.Interop.Word.Document newDoc = oDocs.Add(oTemplate);
 
             myApp.Visible = true;
             myApp.Activate();

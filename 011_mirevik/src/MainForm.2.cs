@@ -440,7 +440,7 @@ namespace mirevik
             // being hidden.
             if (askEMOForm == null || askEMOForm.IsDisposed)
             {
-                askEMOForm = new Forms.AskEMO.AskEMOForm(secondaryForm: true) { Owner = this };
+                askEMOForm = new Forms.AskEMO.AskEMOForm(useNewTheme: true) { Owner = this };
             }
             askEMOForm.ShowAt(this.Bounds);
         }
@@ -538,11 +538,11 @@ namespace mirevik
             // window that is already open.
             if (subs.DoesWindowExistFromCaptionDevExpress(openActionWindow.Text) == true) return;
             this.Cursor = Cursors.WaitCursor;
-            // Salespeople who see their primary items load the Salesperson_Furniture view;
-            // everyone else loads the Searcher view.
+            // Salespeople who see their primary items load the SalesPeople view;
+            // everyone else loads the General view.
             openActionWindow.LoadActionItems((ActionItemsOpenView.ActionItemFacilitator)Convert.ToInt32(em7User.CurrentUser.ShowPrimarySalespersonOpenActionItems 
-                ? ActionItemsOpenView.ActionItemFacilitator.Salesperson_Furniture 
-                : ActionItemsOpenView.ActionItemFacilitator.Searcher));
+                ? ActionItemsOpenView.ActionItemFacilitator.SalesPeople 
+                : ActionItemsOpenView.ActionItemFacilitator.General));
             this.Cursor = Cursors.Default;
             subs.AddNewMDIWindowDevExpress(openActionWindow);
         }

@@ -16,5 +16,7 @@ namespace mirevik
             Text = "Please wait";
             Controls.Add(new Label { Text = "Loading data...", AutoSize = false, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
         }
+        /// <summary>Shows what the loading screen is doing, in place of its "Loading data..." text.</summary>
+        public void SetDescription(string text) => Controls[0].Text = text;
     }
 }

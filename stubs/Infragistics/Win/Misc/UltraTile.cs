@@ -11,7 +11,7 @@ namespace Infragistics.Win.Misc
     public class UltraTile : Panel
     {
         public string Caption { get; set; }
-        public System.Windows.Forms.Panel Control { get; set; }
+        public System.Windows.Forms.Control Control { get; set; }
         public System.Drawing.Point PositionInNormalMode { get; set; }
         public UltraTile() { }
         public UltraTile(string caption) { Caption = caption; }

@@ -12,5 +12,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public string Caption { get; set; }
         public System.Windows.Forms.Control Control { get; set; }
         public DevExpress.XtraBars.Docking2010.Views.DocumentProperties Properties { get; set; } = new DevExpress.XtraBars.Docking2010.Views.DocumentProperties();
+        public System.Windows.Forms.Form Form => Control as System.Windows.Forms.Form;
     }
 }
