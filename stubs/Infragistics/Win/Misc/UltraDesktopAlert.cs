@@ -25,5 +25,6 @@ namespace Infragistics.Win.Misc
         }
         public List<Infragistics.Win.Misc.UltraDesktopAlertButton> AlertButtons { get; } = new List<Infragistics.Win.Misc.UltraDesktopAlertButton>();
         public void Show(Infragistics.Win.Misc.UltraDesktopAlertShowWindowInfo info) => System.Windows.Forms.MessageBox.Show(info.Text, info.Caption);
+        public event Infragistics.Win.Misc.AlertButtonClickedEventHandler AlertButtonClicked;
     }
 }

@@ -101,5 +101,8 @@ namespace Infragistics.Win.UltraWinSchedule
             Set("Subject", appointment.Subject); Set("Description", appointment.Description); Set("StartDateTime", appointment.StartDateTime); Set("EndDateTime", appointment.EndDateTime);
             table.Rows.Add(row);
         }
+        public event Infragistics.Win.UltraWinSchedule.CancelableAppointmentEventHandler BeforeAppointmentAdded;
+        public event Infragistics.Win.UltraWinSchedule.AppointmentEventHandler AfterAppointmentAdded;
+        public event Infragistics.Win.UltraWinSchedule.CalendarInfoChangedEventHandler CalendarInfoChanged;
     }
 }

@@ -26,5 +26,8 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         /// <summary>The tab of the MDI parent's active child form, or null.</summary>
         public MdiTab ActiveTab => MdiParent?.ActiveMdiChild == null ? null : TabGroups.SelectMany(g => g.Tabs).FirstOrDefault(t => t.Form == MdiParent.ActiveMdiChild) ?? new MdiTab { Form = MdiParent.ActiveMdiChild };
         public Infragistics.Win.UltraWinTabbedMdi.MdiTab TabFromForm(System.Windows.Forms.Form p0) => default;
+        public event Infragistics.Win.UltraWinTabbedMdi.MdiTabGroupEventHandler InitializeTabGroup;
+        public event Infragistics.Win.UltraWinTabbedMdi.MdiTabEventHandler TabClosed;
+        public event Infragistics.Win.UltraWinTabbedMdi.MdiTabEventHandler TabDisplaying;
     }
 }

@@ -1,0 +1,176 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinSchedule;
+using Infragistics.Win.UltraWinTabbedMdi;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinToolTip;
+
+namespace mirevik
+{
+    public partial class Main
+    {
+        /// <summary>
+        /// The designer part of the explorer window is not in this snapshot: this creates the components
+        /// its pieces declare (Main.Designer.cs) and hooks the handlers the pieces hold for them, by the
+        /// designer's naming (field_Event). The window is an MDI host whose tabs and toolbars are managed by
+        /// the tabbed-MDI and toolbars managers; the side panels are filled and placed by the pieces.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            components = new Container();
+            UltraToolbarsManager1 = new UltraToolbarsManager();
+            Main_Fill_Panel = new Infragistics.Win.Misc.UltraPanel();
+            _Main_Toolbars_Dock_Area_Left = new UltraToolbarsDockArea();
+            _Main_Toolbars_Dock_Area_Right = new UltraToolbarsDockArea();
+            _Main_Toolbars_Dock_Area_Bottom = new UltraToolbarsDockArea();
+            _Main_Toolbars_Dock_Area_Top = new UltraToolbarsDockArea();
+            UltraTabbedMdiManager1 = new UltraTabbedMdiManager();
+            dcSearchEM = new System.Windows.Forms.Panel();
+            btnSearchEMBreakout = new Infragistics.Win.Misc.UltraButton();
+            dcNewRecent = new System.Windows.Forms.Panel();
+            btnRecentBreakout = new UltraButton();
+            dcNewFavorites = new System.Windows.Forms.Panel();
+            btnFavoritesBreakout = new UltraButton();
+            dcAlert = new System.Windows.Forms.Panel();
+            btnAlertsBreakout = new UltraButton();
+            dcCo = new System.Windows.Forms.Panel();
+            btnCOBreakout = new UltraButton();
+            dcNoteTasks = new System.Windows.Forms.Panel();
+            btnNoteBreakout = new UltraButton();
+            dcOA = new System.Windows.Forms.Panel();
+            btnOABreakout = new UltraButton();
+            dcQry = new System.Windows.Forms.Panel();
+            btnQryBreakout = new UltraButton();
+            dcTempDocs = new System.Windows.Forms.Panel();
+            btnTempDocsBreakout = new UltraButton();
+            dcTodayWindow = new System.Windows.Forms.Panel();
+            btnTodayBreakout = new UltraButton();
+            dcUsers = new System.Windows.Forms.Panel();
+            pnlLaunchPad = new System.Windows.Forms.Panel();
+            btnLaunchpadBreakout = new UltraButton();
+            pnlLookup = new System.Windows.Forms.Panel();
+            btnProspectingBreakout = new UltraButton();
+            pnlSnippets = new System.Windows.Forms.Panel();
+            btnSnippetsBreakout = new Infragistics.Win.Misc.UltraButton();
+            pnlStatus = new System.Windows.Forms.Panel();
+            btnStatusBreakout = new UltraButton();
+            TempDocsWorker = new System.ComponentModel.BackgroundWorker();
+            BackgroundWorker1 = new System.ComponentModel.BackgroundWorker();
+            ExitTimer = new System.Windows.Forms.Timer();
+            AlertsTimer = new System.Windows.Forms.Timer();
+            UltraCalendarInfo2 = new UltraCalendarInfo();
+            UltraDesktopAlert1 = new UltraDesktopAlert();
+            SaveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            TempDocsWorker2 = new System.ComponentModel.BackgroundWorker();
+            TempDocsWatcher = new System.IO.FileSystemWatcher();
+            UploadThread = new System.ComponentModel.BackgroundWorker();
+            delayDocUpload = new System.Windows.Forms.Timer();
+            AppStylistRuntime1 = new Infragistics.Win.AppStyling.Runtime.AppStylistRuntime();
+            UltraCalendarInfo1 = new UltraCalendarInfo();
+            UltraCalendarLook2 = new UltraCalendarLook();
+            UploadTimer = new System.Windows.Forms.Timer();
+            DeleteFilesWorker = new System.ComponentModel.BackgroundWorker();
+            cboDocumentTypes = new UltraComboEditor();
+            cboLeadSalesperson = new UltraComboEditor();
+            cboOpportunitySearch = new UltraComboEditor();
+            cboOrderSearch = new UltraComboEditor();
+            cboPrefWarehouse = new UltraComboEditor();
+            cboProbability = new UltraComboEditor();
+            cboProjectStatus = new UltraComboEditor();
+            cboProjectTouchType = new UltraComboEditor();
+            cboServiceTicketSearch = new UltraComboEditor();
+            dtProjDecision = new UltraDateTimeEditor();
+            dtTouchDate = new UltraDateTimeEditor();
+            Panel3 = new System.Windows.Forms.Panel();
+            dcMess = new Panel();
+            btnMessBreakout = new UltraButton();
+            dcFollow = new Panel();
+            btnFollowBreakout = new UltraButton();
+            dcGroups = new Panel();
+            btnGroupsBreakout = new UltraButton();
+            btnLeadsBreakout = new UltraButton();
+            dcAP = new Panel();
+            btnAPBreakout = new UltraButton();
+            dcDaily = new Panel();
+            UltraCalendarLook1 = new UltraCalendarLook();
+            UltraToolTipManager1 = new UltraToolTipManager();
+            UltraValidator1 = new UltraValidator();
+            TeletracTimer = new System.Windows.Forms.Timer();
+            TeletracWorker = new System.ComponentModel.BackgroundWorker();
+            tmrGalteZa = new System.Windows.Forms.Timer();
+            bwGalteZa = new System.ComponentModel.BackgroundWorker();
+            RadThemeManager1 = new Telerik.WinControls.RadThemeManager();
+            LongLoadingWindows = new System.ComponentModel.BackgroundWorker();
+            dxSpeller = new DevExpress.XtraSpellChecker.SpellChecker();
+            TaskbarAssistant1 = new DevExpress.Utils.Taskbar.TaskbarAssistant();
+            tmrOrderStatusCheck = new System.Windows.Forms.Timer();
+            bwCheckOrderStatus = new System.ComponentModel.BackgroundWorker();
+            TextEdit1 = new DevExpress.XtraEditors.TextEdit();
+            toastNotificationsManager1 = new DevExpress.XtraBars.ToastNotifications.ToastNotificationsManager();
+            SuspendLayout();
+            IsMdiContainer = true;
+            Text = "e-manage | ONE";
+            Main_Fill_Panel.Dock = DockStyle.Fill;
+            _Main_Toolbars_Dock_Area_Left.Dock = DockStyle.Left;
+            _Main_Toolbars_Dock_Area_Right.Dock = DockStyle.Right;
+            _Main_Toolbars_Dock_Area_Top.Dock = DockStyle.Top;
+            _Main_Toolbars_Dock_Area_Bottom.Dock = DockStyle.Bottom;
+            _Main_Toolbars_Dock_Area_Left.ToolbarsManager = UltraToolbarsManager1;
+            _Main_Toolbars_Dock_Area_Right.ToolbarsManager = UltraToolbarsManager1;
+            _Main_Toolbars_Dock_Area_Top.ToolbarsManager = UltraToolbarsManager1;
+            _Main_Toolbars_Dock_Area_Bottom.ToolbarsManager = UltraToolbarsManager1;
+            UltraToolbarsManager1.DockWithinContainer = this;
+            UltraTabbedMdiManager1.MdiParent = this;
+            AlertsTimer.Tick += AlertsTimer_Tick;
+            BackgroundWorker1.DoWork += BackgroundWorker1_DoWork;
+            BackgroundWorker1.RunWorkerCompleted += BackgroundWorker1_RunWorkerCompleted;
+            DeleteFilesWorker.DoWork += DeleteFilesWorker_DoWork;
+            DeleteFilesWorker.RunWorkerCompleted += DeleteFilesWorker_RunWorkerCompleted;
+            ExitTimer.Tick += ExitTimer_Tick;
+            TeletracTimer.Tick += TeletracTimer_Tick;
+            TeletracWorker.DoWork += TeletracWorker_DoWork;
+            TeletracWorker.RunWorkerCompleted += TeletracWorker_RunWorkerCompleted;
+            TempDocsWatcher.Changed += TempDocsWatcher_Changed;
+            TempDocsWatcher.Created += TempDocsWatcher_Created;
+            TempDocsWatcher.Renamed += TempDocsWatcher_Renamed;
+            TempDocsWorker.DoWork += TempDocsWorker_DoWork;
+            TempDocsWorker.RunWorkerCompleted += TempDocsWorker_RunWorkerCompleted;
+            TempDocsWorker2.DoWork += TempDocsWorker2_DoWork;
+            TempDocsWorker2.RunWorkerCompleted += TempDocsWorker2_RunWorkerCompleted;
+            UltraCalendarInfo1.BeforeAppointmentAdded += UltraCalendarInfo1_BeforeAppointmentAdded;
+            UltraCalendarInfo1.BeforeDisplayAppointmentDialog += UltraCalendarInfo1_BeforeDisplayAppointmentDialog;
+            UltraCalendarInfo1.CalendarInfoChanged += UltraCalendarInfo1_CalendarInfoChanged;
+            UltraCalendarInfo2.AfterAppointmentAdded += UltraCalendarInfo2_AfterAppointmentAdded;
+            UltraDesktopAlert1.AlertButtonClicked += UltraDesktopAlert1_AlertButtonClicked;
+            UltraTabbedMdiManager1.InitializeTabGroup += UltraTabbedMdiManager1_InitializeTabGroup;
+            UltraTabbedMdiManager1.TabClosed += UltraTabbedMdiManager1_TabClosed;
+            UltraTabbedMdiManager1.TabDisplaying += UltraTabbedMdiManager1_TabDisplaying;
+            UploadTimer.Tick += UploadTimer_Tick;
+            bwCheckOrderStatus.DoWork += bwCheckOrderStatus_DoWork;
+            bwCheckOrderStatus.RunWorkerCompleted += bwCheckOrderStatus_RunWorkerCompleted;
+            bwGalteZa.DoWork += bwGalteZa_DoWork;
+            bwGalteZa.RunWorkerCompleted += bwGalteZa_RunWorkerCompleted;
+            cboOpportunitySearch.Enter += cboOpportunitySearch_Enter;
+            cboOpportunitySearch.KeyDown += cboOpportunitySearch_KeyDown;
+            cboOrderSearch.Enter += cboOrderSearch_Enter;
+            cboOrderSearch.KeyDown += cboOrderSearch_KeyDown;
+            cboProbability.EditorButtonClick += cboProbability_EditorButtonClick;
+            cboProjectStatus.EditorButtonClick += cboProjectStatus_EditorButtonClick;
+            cboProjectTouchType.EditorButtonClick += cboProjectTouchType_EditorButtonClick;
+            cboServiceTicketSearch.Enter += cboServiceTicketSearch_Enter;
+            cboServiceTicketSearch.KeyDown += cboServiceTicketSearch_KeyDown;
+            dtProjDecision.EditorButtonClick += dtProjDecision_EditorButtonClick;
+            dtTouchDate.EditorButtonClick += dtTouchDate_EditorButtonClick;
+            tmrGalteZa.Tick += tmrGalteZa_Tick;
+            tmrOrderStatusCheck.Tick += tmrOrderStatusCheck_Tick;
+            Controls.Add(Main_Fill_Panel);
+            Controls.Add(_Main_Toolbars_Dock_Area_Left);
+            Controls.Add(_Main_Toolbars_Dock_Area_Right);
+            Controls.Add(_Main_Toolbars_Dock_Area_Top);
+            Controls.Add(_Main_Toolbars_Dock_Area_Bottom);
+            ResumeLayout(false);
+        }
+    }
+}
