@@ -122,5 +122,8 @@ namespace Infragistics.Win.UltraWinSchedule
             }
             return date;
         }
+        public event Infragistics.Win.UltraWinSchedule.CancelableAppointmentEventHandler BeforeAppointmentAdded;
+        public event Infragistics.Win.UltraWinSchedule.AppointmentEventHandler AfterAppointmentAdded;
+        public event Infragistics.Win.UltraWinSchedule.CalendarInfoChangedEventHandler CalendarInfoChanged;
     }
 }
