@@ -10,7 +10,8 @@ using System.Xml.Linq;
 namespace mirevik.Integrations.OFDA
 {
     /// <summary>
-    /// Represents an OFDA web service connection.
+    /// Represents an OFDA web service connection. A vendor overrides the exchanges its service
+    /// supports; the others are not implemented, as the vendors that list them say.
     /// </summary>
     public abstract class OFDAService
     {
@@ -88,7 +89,7 @@ namespace mirevik.Integrations.OFDA
         /// </summary>
         /// <param name="quote">The quote.</param>
         /// <returns></returns>
-        public abstract Task<XDocument> GenerateQuoteXML(EMWebServiceQuote quote);
+        public virtual Task<XDocument> GenerateQuoteXML(EMWebServiceQuote quote) => throw new System.NotImplementedException();
 
         /// <summary>
         /// Gets the order settings input view.
@@ -96,73 +97,73 @@ namespace mirevik.Integrations.OFDA
         /// <param name="datasource">The datasource.</param>
         /// <param name="saveCallback">The save callback.</param>
         /// <returns></returns>
-        public abstract UserControl GetOrderSettings(BindingSource datasource, System.Action saveCallback);
+        public virtual UserControl GetOrderSettings(BindingSource datasource, System.Action saveCallback) => throw new System.NotImplementedException();
 
         /// <summary>
         /// Generates the order XML.
         /// </summary>
         /// <param name="poId">The po identifier.</param>
         /// <returns></returns>
-        public abstract Task<XDocument> GenerateOrderXML(int poId);
+        public virtual Task<XDocument> GenerateOrderXML(int poId) => throw new System.NotImplementedException();
 
         /// <summary>
         /// Sends the order.
         /// </summary>
         /// <param name="poId">The po identifier.</param>
         /// <returns></returns>
-        public abstract Task<XDocument> SendOrder(int poId);
+        public virtual Task<XDocument> SendOrder(int poId) => throw new System.NotImplementedException();
 
         /// <summary>
         /// Gets the acknowledgments.
         /// </summary>
         /// <returns></returns>
-        public abstract Task<string> GetAcknowledgments();
+        public virtual Task<string> GetAcknowledgments() => throw new System.NotImplementedException();
 
         /// <summary>
         /// Gets the DG acknowledgments.
         /// </summary>
         /// <returns></returns>
-        public abstract Task<string> GetDGAcknowledgments();
+        public virtual Task<string> GetDGAcknowledgments() => throw new System.NotImplementedException();
 
         /// <summary>
         /// Gets the shipments.
         /// </summary>
         /// <returns></returns>
-        public abstract Task<string> GetShipments();
+        public virtual Task<string> GetShipments() => throw new System.NotImplementedException();
 
         /// <summary>
         /// Gets the invoices.
         /// </summary>
         /// <returns></returns>
-        public abstract Task<string> GetInvoices();
+        public virtual Task<string> GetInvoices() => throw new System.NotImplementedException();
 
         /// <summary>
         /// Processes the acknowledgments.
         /// </summary>
         /// <param name="poNumber">The po number.</param>
         /// <returns></returns>
-        public abstract Task<bool> ProcessAcknowledgments(string poNumber);
+        public virtual Task<bool> ProcessAcknowledgments(string poNumber) => throw new System.NotImplementedException();
 
         /// <summary>
         /// Processes the DG acknowledgments.
         /// </summary>
         /// <param name="poNumber">The po number.</param>
         /// <returns></returns>
-        public abstract Task<bool> ProcessDGAcknowledgments(string poNumber);
+        public virtual Task<bool> ProcessDGAcknowledgments(string poNumber) => throw new System.NotImplementedException();
 
         /// <summary>
         /// Processes the shipments.
         /// </summary>
         /// <param name="poNumber">The po number.</param>
         /// <returns></returns>
-        public abstract Task<bool> ProcessShipments(string poNumber);
+        public virtual Task<bool> ProcessShipments(string poNumber) => throw new System.NotImplementedException();
 
         /// <summary>
         /// Processes the invoices.
         /// </summary>
         /// <param name="poNumber">The po number.</param>
         /// <returns></returns>
-        public abstract Task<bool> ProcessInvoices(string poNumber);
+        public virtual Task<bool> ProcessInvoices(string poNumber) => throw new System.NotImplementedException();
 
         /// <summary>
         /// Initializes the services.

@@ -64,7 +64,7 @@ namespace mirevik.Project.Action_Items
                     // A null document collection compares as false here, so documents load only
                     // when at least one is attached.
                     if (ActionItem.ActionItemDocuments?.Count > 0)
-                        await LoadDocuments(db);
+                        await LoadActionItemDetails(db);
 
 
                     // The forward list is filled only while checking out or rejecting. In other

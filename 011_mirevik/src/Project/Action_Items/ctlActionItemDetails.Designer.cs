@@ -715,7 +715,7 @@ namespace mirevik.Project.Action_Items
             this.cboOrder.Size = new System.Drawing.Size(243, 22);
             this.cboOrder.StyleController = this.layoutControlOpenActionItem;
             this.cboOrder.TabIndex = 15;
-            this.cboOrder.EditValueChanged += new System.EventHandler(this.cboOrder_EditValueChanged);
+            this.cboOrder.EditValueChanged += new System.EventHandler(this.gridViewOrder_ValueChanged);
             // 
             // dtExpectedComplete
             // 
@@ -1421,7 +1421,7 @@ namespace mirevik.Project.Action_Items
             this.Margin = new System.Windows.Forms.Padding(2);
             this.Name = "ctlActionItemDetails";
             this.Size = new System.Drawing.Size(1150, 900);
-            this.Load += new System.EventHandler(this.ctlOpenActionItem_Load);
+            this.Load += new System.EventHandler(this.ctlActionItemDetails_LoadAsync);
             ((System.ComponentModel.ISupportInitialize)(this.tabControlOpenActionItem)).EndInit();
             this.tabControlOpenActionItem.ResumeLayout(false);
             this.tabActionItemDetails.ResumeLayout(false);

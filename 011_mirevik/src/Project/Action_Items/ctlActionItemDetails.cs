@@ -22,8 +22,6 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static mirevik.ctlActionItem;
-using static mirevik.ctlAgendaTasks;
 using static jalvoTec.BusinessObjects.Globals;
 using static System.Net.Mime.MediaTypeNames;
 
@@ -155,73 +153,6 @@ namespace mirevik.Project.Action_Items
             openedAt = DateTime.Now;
             layoutControlOpenActionItem.EnableEmanageCustomization();
             layoutControlActionDetailsHeader.EnableEmanageCustomization();
-        }
-
-        async void ctlOpenActionItem_Load(object sender, EventArgs e)
-        {
-            EMDataContext context = new EMDataContext();
-
-            await context.LoadAsync(context.EMActionItems
-                .Where(x => x.ActionItemID == actionID));
-
-            ActionItem = context.EMActionItems.FirstOrDefault(x => x.ActionItemID == actionID);
-
-            // A missing item stops loading before any label, grid or button is touched. Those
-            // paths dereference ActionItem and would throw.
-            if (ActionItem == null) { MessageBox.Show($"Empty action item with an ActionItemID of {actionID}", "Cannot Load Action Item.", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
-
-            // Info must be populated first. EnableDisableButtons reads IsClosed and the title, and
-            // HandleTaskProgress inside PopulateInfo sets the Complete button, which the state
-            // switch may then override.
-            await PopulateInfo();
-            EnableDisableButtons();
-
-            // Order choices and forwarding are only set up when checking or checking out.
-            // Documents load in this branch too, so in any other state the documents grid stays
-            // empty.
-            if (currentState == ActionItemState.Checking || currentState == ActionItemState.CheckingOut)
-            {
-                if (!IsClosed)
-                {
-                    // Only orders for this project whose ExtraData is 0 are loaded into the
-                    // context. The lookup binds to the context's order set, and DropDownRows is
-                    // sized to its count so every order is visible without scrolling.
-                    await context.LoadAsync(context.EMProjectOrders
-                        .Where(x => x.ProjectID == ActionItem.ProjectID &&
-                                    x.ExtraData == 0));
-
-                    cboOrder.Properties.Columns.Add(new LookUpColumnInfo { FieldName = "OrderName" });
-                    cboOrder.Properties.DataSource = context.EMProjectOrders;
-                    cboOrder.Properties.DisplayMember = "OrderName";
-                    cboOrder.Properties.DropDownRows = context.EMProjectOrders.Count();
-                    cboOrder.Properties.PopupWidth = 300;
-                    cboOrder.EditValue = ActionItem.ProjectOrderId;
-                }
-
-                await LoadDocuments(context);
-
-                // Only do this if forwarding isn't disabled by the authoring person
-                // if ActionItem.Forward is false, that means the action item is locked to the use that currently has it checked out
-                if (ActionItem.Forward)
-                {
-                    // The current assignee and assigner are left out of the loop and then appended
-                    // at the end. This keeps each of them in the list exactly once, even if the
-                    // project user list also contains them.
-                    EMUser[] assignable = new EMUser[] { ActionItem.AssignedTo, ActionItem.AssignedBy };
-                    List<EMUser> forwardUsers = new List<EMUser>();
-                    foreach (var user in LoggedInUser.GetUsersForProject(ActionItem.ProjectID))
-                        if (assignable.FirstOrDefault(x => x.UserId == user.UserId) == null)
-                            forwardUsers.Add(user);
-
-                    // Only managers can change the forward target. Other users see the list but
-                    // cannot pick from it.
-                    cboFoward.Enabled = LoggedInUser.IsManager;
-                    forwardUsers.Add(ActionItem.AssignedBy);
-                    forwardUsers.Add(ActionItem.AssignedTo);
-                    cboFoward.Properties.DataSource = forwardUsers;
-                    cboFoward.Properties.SortColumnIndex = 1;
-                }
-            }
         }
 
         private async Task PopulateInfo()
@@ -381,21 +312,6 @@ namespace mirevik.Project.Action_Items
             ParentForm.Text = ActionItem.ActionItem;
 
             ParentForm.FormClosing += ActionItemClosing;
-        }
-
-        async private Task LoadDocuments(EMDataContext context)
-        {
-            // Pending additions are cleared before each load so documents from an earlier load are
-            // not carried over.
-            documentsToAdd.Clear();
-
-            await context.LoadAsync(
-                context.EMDocumentActionItems
-                    .Where(x => x.ActionItem.ActionItemID == actionID));
-
-            // The grid binds to the context's local view, so rows added to or removed from that
-            // set appear in the grid.
-            gridOpenActionDocs.DataSource = context.EMDocumentActionItems.Local.ToBindingList();
         }
 
         private void tabOpenActionItem_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
@@ -634,5 +550,216 @@ namespace mirevik.Project.Action_Items
             else
                 ((System.Windows.Forms.Control)btnComplete).Enabled = currentlyBeingWorkedOn && !IsClosed;
         }
+        #region Buttons and editors the designer wires
+        private async void btnComplete_Click(object sender, EventArgs e)
+        {
+            if (IsClosed) return;
+            await CompleteActionItemAsync();
+        }
+
+        /// <summary>
+        /// Rejects the item with the notes as the reason. The repository writes the status, reply
+        /// and who closed it and when, so those are set on the item first.
+        /// </summary>
+        private async void btnReject_Click(object sender, EventArgs e)
+        {
+            if (IsClosed) return;
+            if (string.IsNullOrWhiteSpace(txtProgressNotes.Text))
+            {
+                XtraMessageBox.Show("Please enter the reason for rejecting this Action Item in the notes.", "Reason Required", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            btnReject.Enabled = btnComplete.Enabled = btnUpdate.Enabled = false;
+            try
+            {
+                ActionItem.Reply = txtProgressNotes.Text;
+                ActionItem.Status = "Rejected";
+                ActionItem.CompletedBy = Globals.LoggedInUser.FullName.Trim();
+                ActionItem.CompletedDate = DateTime.Now;
+                using (EMDataContext context = new EMDataContext())
+                    await new EMActionItemRepository(context).RejectActionItem(ActionItem);
+            }
+            finally
+            {
+                btnReject.Enabled = btnComplete.Enabled = btnUpdate.Enabled = true;
+            }
+            ParentForm.Close();
+        }
+
+        /// <summary>Marks the alert this window was opened for as acknowledged and closes it.</summary>
+        private async void btnAcknowledge_Click(object sender, EventArgs e)
+        {
+            using (EMDataContext context = new EMDataContext())
+                await new EMActionItemRepository(context).AcknowledgeActionItemAlertAsync(actionItemAlertID);
+            ParentForm.Close();
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start("https://help.example/wiki/spaces/HelpGuide/pages/1775730689/Submitting+an+Action+Item");
+        }
+
+        /// <summary>
+        /// Forwards the item to the user picked, with the notes as the forwarding notes, once
+        /// confirmed; declining puts the list back to no one.
+        /// </summary>
+        private async void cboFoward_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!(cboFoward.EditValue is int userId) || userId == 0) return;
+            if (XtraMessageBox.Show($"Forward this Action Item to {cboFoward.Text}?", "Forward Action Item", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                cboFoward.EditValue = null;
+                return;
+            }
+            using (EMDataContext context = new EMDataContext())
+                await new EMActionItemRepository(context).ForwardActionItem(ActionItem.ID, userId, txtProgressNotes.Text, Globals.LoggedInUser.FullName.Trim());
+            ParentForm.Close();
+        }
+
+        /// <summary>The percent pill shows the track bar's value.</summary>
+        private void trackPercentComplete_EditValueChanged(object sender, EventArgs e)
+        {
+            percentCompleteText = $"{trackPercentComplete.Value}% Complete";
+            layoutControlActionDetailsHeader.Invalidate(true);
+        }
+
+        /// <summary>A double click opens the document from a preview copy in the user's folder.</summary>
+        private async void viewOpenActionDocs_RowClick(object sender, RowClickEventArgs e)
+        {
+            if (e.Clicks != 2 || !(viewOpenActionDocs.GetRow(e.RowHandle) is EMActionItemDocument aDoc) || aDoc.Document == null) return;
+            Directory.CreateDirectory(docPreviewFolder);
+            string path = Path.Combine(docPreviewFolder, aDoc.Document.ID + (aDoc.Document.FileExtension ?? ""));
+            await FetchDocumentToFileAsync(Globals.ConnectionString, aDoc.Document.ID, path, default);
+            System.Diagnostics.Process.Start(path);
+        }
+
+        /// <summary>The row menu downloads or deletes the selected documents.</summary>
+        private void viewOpenActionDocs_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        {
+            if (e.MenuType != GridMenuType.Row || IsClosed) return;
+            int[] rows = viewOpenActionDocs.GetSelectedRows();
+            e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Download", async (s, a) => await DownloadDocumentsToComputer(rows)));
+            e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Delete", async (s, a) => await DeleteDocumentsAsync(rows)));
+        }
+
+        /// <summary>A document type picked in the grid is saved to the document.</summary>
+        private async void viewOpenActionDocs_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            if (e.Column != colAIDocsType || !(viewOpenActionDocs.GetRow(e.RowHandle) is EMActionItemDocument aDoc) || aDoc.Document == null) return;
+            using (EMDataContext context = new EMDataContext())
+                await new EMDocumentRepository(context).UpdateDocumentTypeAsync(aDoc.Document.ID, e.Value as string);
+        }
+
+        private async void layoutGroupDocuments_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
+        {
+            switch (e.Button.Properties.Tag?.ToString())
+            {
+                case "btnAddFromProject":
+                    // The chosen documents are collected in documentsToAdd and attached when the window closes.
+                    var attachDocs = new AttachDocsToActionItem(documentsToAdd, ActionItem.Project.ID);
+                    subs.AddDXToolWindow(ownerForm: attachDocs, title: "Attach Documents to Action Item", onMdiClosed: async (_, __) => await AddNewActionItemDocuments());
+                    break;
+                case "btnDownloadDocs":
+                    await DownloadDocumentsToComputer(viewOpenActionDocs.GetSelectedRows());
+                    break;
+                case "btnDeleteDocument":
+                    await DeleteDocumentsAsync(viewOpenActionDocs.GetSelectedRows());
+                    break;
+                case "btnFullscreen":
+                    ToggleFullScreen(layoutGroupDocuments);
+                    break;
+            }
+        }
+
+        private void layoutGroupCompletionTasks_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
+        {
+            if (e.Button.Properties.Tag?.ToString() == "btnFullscreen") ToggleFullScreen(layoutGroupCompletionTasks);
+        }
+
+        private void layoutGroupSubmittedNotes_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
+        {
+            switch (e.Button.Properties.Tag?.ToString())
+            {
+                case "btnCopy":
+                    if (!string.IsNullOrEmpty(txtAIInfo.Text)) Clipboard.SetText(txtAIInfo.Text);
+                    break;
+                case "btnFullscreen":
+                    ToggleFullScreen(layoutGroupSubmittedNotes);
+                    break;
+            }
+        }
+
+        private void layoutGroupActionItemNotes_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
+        {
+            switch (e.Button.Properties.Tag?.ToString())
+            {
+                case "btnCopy":
+                    if (!string.IsNullOrEmpty(txtProgressNotes.Text)) Clipboard.SetText(txtProgressNotes.Text);
+                    break;
+                case "btnFullscreen":
+                    ToggleFullScreen(layoutGroupActionItemNotes);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Shows only the group, hiding the other top-level items; a second press restores the
+        /// saved layout.
+        /// </summary>
+        private void ToggleFullScreen(DevExpress.XtraLayout.LayoutControlGroup target)
+        {
+            layoutControlOpenActionItem.BeginUpdate();
+            try
+            {
+                if (layoutBackup == null)
+                {
+                    layoutBackup = new MemoryStream();
+                    layoutControlOpenActionItem.SaveLayoutToStream(layoutBackup);
+                    layoutBackup.Position = 0;
+                    foreach (DevExpress.XtraLayout.BaseLayoutItem item in layoutControlOpenActionItem.Root.Items)
+                        if (item != target) item.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
+                else
+                {
+                    layoutBackup.Position = 0;
+                    layoutControlOpenActionItem.RestoreLayoutFromStream(layoutBackup);
+                    layoutBackup.Dispose();
+                    layoutBackup = null;
+                }
+            }
+            finally
+            {
+                layoutControlOpenActionItem.EndUpdate();
+            }
+        }
+
+        /// <summary>Removes the selected documents from the item once confirmed.</summary>
+        private async Task DeleteDocumentsAsync(int[] rows)
+        {
+            List<EMActionItemDocument> docs = rows.Select(r => viewOpenActionDocs.GetRow(r) as EMActionItemDocument).Where(d => d != null).ToList();
+            if (docs.Count == 0)
+            {
+                XtraMessageBox.Show("Please select the documents you would like to delete in the grid.", "No Selection");
+                return;
+            }
+            if (XtraMessageBox.Show($"Remove {docs.Count} document(s) from this Action Item?", "Delete Documents", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            using (EMDataContext context = new EMDataContext())
+                await new EMActionItemRepository(context).RemoveActionItemDocumentRange(docs);
+            foreach (EMActionItemDocument doc in docs) ActionItem.ActionItemDocuments.Remove(doc);
+            gridOpenActionDocs.DataSource = new BindingList<EMActionItemDocument>(ActionItem.ActionItemDocuments);
+        }
+
+        /// <summary>Writes a project document's stored bytes to a file.</summary>
+        private async Task FetchDocumentToFileAsync(string connectionString, int docId, string targetPath, CancellationToken ct)
+        {
+            byte[] bytes;
+            using (EMDataContext context = new EMDataContext(connectionString, Globals.LoggedInUser.ID))
+                bytes = await new EMDocumentRepository(context).GetDocumentBytesAsync(docId, "Project");
+            if (bytes == null) throw new InvalidOperationException("Document not found. Document ID =" + docId);
+            using (var fs = new FileStream(targetPath, FileMode.Create, FileAccess.Write, FileShare.Read, 4096, FileOptions.Asynchronous))
+                await fs.WriteAsync(bytes, 0, bytes.Length, ct);
+        }
+        #endregion
+
     }
 }
