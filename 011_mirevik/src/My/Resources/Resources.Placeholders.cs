@@ -183,6 +183,7 @@ namespace mirevik.My.Resources
         internal static Bitmap timelineIM => new Bitmap(16, 16);
         // Range F screens.
         internal static DevExpress.Utils.Svg.SvgImage dollar => new DevExpress.Utils.Svg.SvgImage();
+        internal static DevExpress.Utils.Svg.SvgImage money2 => new DevExpress.Utils.Svg.SvgImage();
         internal static Bitmap calendar0 => new Bitmap(16, 16);
         internal static Icon emanage1616 => Icon.FromHandle(new Bitmap(16, 16).GetHicon());
     }

@@ -49,6 +49,18 @@ namespace mirevik.Integrations.OFDA.Ixrelin {
         private SimpleButton _btnGuideBack;
         private SimpleButton _btnGuideNext;
 
+        /// <summary>
+        /// Builds the signed-in user's Ixrelin services (one per vendor and division with
+        /// credentials), then fills the orders and acknowledgments pages.
+        /// </summary>
+        private async void IxrelinEDI_Load(object sender, EventArgs e) {
+            SetServiceButtons(false);
+            services = await OFDAService.InitializeServices(Ixrelin.OFDAType);
+            SetServiceButtons(IxrelinServices.Any());
+            await RunOrdersAsync(btnRefreshOrders.Caption, () => LoadOrdersAsync());
+            await RunAcksAsync(btnRefreshAcks.Caption, LoadAcksAsync);
+        }
+
         private void SetServiceButtons(bool enabled) {
             canUseServices = enabled;
             UpdateButtons();

@@ -32,6 +32,9 @@ namespace mirevik.Project.Modules.Acks___Costing
 
     public partial class VendorInvoice : DevExpress.XtraEditors.XtraUserControl
     {
+        /// <summary>Processes an invoice downloaded from a vendor's web service (the services call it by this name).</summary>
+        public static Task<string> ProcessFromWebService(string hmiid, SavedOfdaxml sox) => SaveFile(sox, hmiid);
+
         static async Task<string> SaveFile(SavedOfdaxml dbXml, string HMIID = null)
         {
             string xml = dbXml.Xmlstring;
@@ -47,14 +50,14 @@ namespace mirevik.Project.Modules.Acks___Costing
                 string xmlFullFilePath = Path.Combine(path, "invoice.xml");
 
                 xdoc.Save(xmlFullFilePath);
-                string invNum = xdoc.GetXmlValueByPath("Invoice/Header/InvoiceNumber");
+                string invNum = GetXmlValue("Invoice/Header/InvoiceNumber", xdoc);
                 var invCnt = await context.Poinvoices.AsNoTracking().Where(s => s.InvoiceNumber == invNum).CountAsync();
                 if (invCnt > 0)
 
                     return "Invoice " + invNum + " already exists. Nothing was updated.";
 
                 string ackNum = "";
-                ackNum = xdoc.GetXmlValueByPath("Invoice/Header/AcknowledgmentNumber");
+                ackNum = GetXmlValue("Invoice/Header/AcknowledgmentNumber", xdoc);
 
                 var vendorInvoiceRepo =
                     new jalvoTec.Repositories.EMVendorInvoiceRepository(context);
@@ -64,7 +67,7 @@ namespace mirevik.Project.Modules.Acks___Costing
                 if (acksEm.Count == 0)
                     return "Could not find an Acknowledgement with Acknowledgement #: " + ackNum + " ";
 
-                string poNum = xdoc.GetXmlValueByPath("Invoice/Header/PONumber");
+                string poNum = GetXmlValue("Invoice/Header/PONumber", xdoc);
 
                 var selectedPurchaseOrder = acksEm.Where(a => a.AcknowledgementItems.First().ProjectPurchaseOrderItem.ProjectPurchaseOrder.PurchaseOrder.Number == poNum)
                                                   .Select(a => a.PurchaseOrder)
@@ -74,11 +77,11 @@ namespace mirevik.Project.Modules.Acks___Costing
                     return "Could not find a PO with PO #: " + poNum + " ";
 
                 // Dates
-                DateTime.TryParse(xdoc.GetXmlValueByPath("Invoice/Header/InvoiceDate"), out DateTime invoiceDate);
+                DateTime.TryParse(GetXmlValue("Invoice/Header/InvoiceDate", xdoc), out DateTime invoiceDate);
 
 
-                double.TryParse(xdoc.GetXmlValueByPath("Invoice/Header/InvoiceTotals/Total"), NumberStyles.Any, CultureInfo.InvariantCulture, out double total);
-                double.TryParse(xdoc.GetXmlValueByPath("Invoice/Header/InvoiceTotals/TaxNet"), NumberStyles.Any, CultureInfo.InvariantCulture, out double taxTotal);
+                double.TryParse(GetXmlValue("Invoice/Header/InvoiceTotals/Total", xdoc), NumberStyles.Any, CultureInfo.InvariantCulture, out double total);
+                double.TryParse(GetXmlValue("Invoice/Header/InvoiceTotals/TaxNet", xdoc), NumberStyles.Any, CultureInfo.InvariantCulture, out double taxTotal);
 
                 if (em7User.CurrentUser.UseGST) total = total - taxTotal;
                 var productTypes = new List<string>();
@@ -166,7 +169,7 @@ namespace mirevik.Project.Modules.Acks___Costing
 
                 #region build GL for invoice
                 //build the gl records to create
-                var glPosting = await BuildGLAccountsForWebService(items, selectedPurchaseOrder.ID, selectedPurchaseOrder.Project.CorporateDivision.ID, accounts, accountsOk, Convert.ToDecimal(taxTotal), selectedPurchaseOrder.Vendor, selectedPurchaseOrder.Order.ID);
+                var glPosting = await getJSONOutputListAsync(selectedPurchaseOrder.Order.ID, Convert.ToDecimal(taxTotal), items, 0, accountsOk, selectedPurchaseOrder.Vendor, selectedPurchaseOrder.Project.CorporateDivision.ID, accounts);
                 var finalItemAccounts = new List<ProjectVendorInvoiceItemAccount>();
                 foreach (var posting in glPosting)
                 {

@@ -92,7 +92,7 @@ namespace mirevik.Project.Modules.Acks___Costing
             // are applied instead.
             if (isFullyCustomerInvoiced && allPurchaseOrdersComplete)
             {
-                var canContinue = await ApplyFinalBillPostingsAsync(groupedItems, cogsAccounts);
+                var canContinue = await PerformFinalBillingCOGSOnlyAsync(groupedItems, cogsAccounts);
 
                 if (!canContinue)
                 {

@@ -90,7 +90,7 @@ namespace mirevik.Project.Modules.Acks___Costing
 
             RequiredFields.ForEach(c => ApplyRequiredFields<EMVendorInvoice>(c, layoutControlVendorInvoice, true));
 
-            await LoadBaseInformation();
+            await LoadDropDowns();
 
             // The acknowledgement mode comes from the loaded base information, and the toggle only
             // shows it. The toggle is disabled in both branches, so the user can never switch
