@@ -14,7 +14,7 @@ namespace evneNix.Grid_Template
     using evneNix.Properties;
     using jalvoTec;
     using jalvoTec.BusinessObjects;
-    using emanageDataAccess.Database_Fixes;
+    using Globals = jalvoTec.BusinessObjects.Globals;
     using jalvoTec.Models;
     using Microsoft.EntityFrameworkCore;
     using Microsoft.VisualBasic;
@@ -1080,5 +1080,10 @@ namespace evneNix.Grid_Template
             PerformLayout();
         }
         #endregion
+    }
+
+    /// <summary>Design-time support named by the control's Designer attribute; the default control designer.</summary>
+    internal class GridTemplateControlDesigner : System.Windows.Forms.Design.ControlDesigner
+    {
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's BarItemVisibility (DevExpress is not served): an enum; only called members.
+// Stand-in for DevExpress's BarItemVisibility (DevExpress is not served): whether a bar item shows.
 using System;
 
 namespace DevExpress.XtraBars
@@ -6,6 +6,8 @@ namespace DevExpress.XtraBars
     public enum BarItemVisibility
     {
         Always,
-        Never
-,OnlyInCustomizing,OnlyInRuntime    }
+        Never,
+        OnlyInCustomizing,
+        OnlyInRuntime
+    }
 }

@@ -12,11 +12,11 @@ namespace Infragistics.Win
 {
     public class ValueList
     {
+        public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
         public DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
         public ValueList() { }
         public ValueList(int key) { Key = Convert.ToString(key); }
         public string Key { get; set; }
-        public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
         public Size PreferredDropDownSize { get; set; }
         public ValueListSortStyle SortStyle { get; set; }
         public ValueListItem FindByDataValue(object dataValue) => ValueListItems.FindByDataValue(dataValue);

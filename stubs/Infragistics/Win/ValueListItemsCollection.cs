@@ -1,4 +1,4 @@
-// Stand-in for Infragistics's ValueListItemsCollection (Infragistics is not served): the items of a value list; adding one tells the list's owner.
+// Stand-in for Infragistics's ValueListItemsCollection (Infragistics is not served): the items of a value list.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.FluentDesignSystem
 {
-    public class FluentDesignFormControl : Control
+    public class FluentDesignFormControl : Control, System.ComponentModel.ISupportInitialize
     {
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
         public DevExpress.XtraBars.BarItemLinkCollection TitleItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
@@ -19,5 +19,7 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public object FluentDesignForm { get; set; }
         public FluentDesignFormControl() { Dock = DockStyle.Top; AutoSize = true; }
         public FluentFormDefaultManager Manager { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
