@@ -894,7 +894,7 @@ namespace mirevik
                         .FirstOrDefault();
                 }
                     
-                mirevik.Functions.ShowExplorer.OpenReplyWindow(replyFollowUpRecipsID);
+                mirevik.Functions.ShowExplorer.OpenReplyWindow(replyFollowUpRecipsID, _id);
             }
             catch
             {

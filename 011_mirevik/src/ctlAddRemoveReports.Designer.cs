@@ -584,7 +584,7 @@ namespace mirevik
         {
             if (ExistingReportsGrid.Selected.Rows.Count == 1)
             {
-                var ctlCustRepParam = new ctlCustomReportParameterConfig(Conversions.ToInteger(ExistingReportsGrid.Selected.Rows[0].Cells["CustomReportID"].Value));
+                var ctlCustRepParam = new ctlCustomReportParameterConfig(new jalvoTec.BusinessObjects.EMCustomReport { ID = Conversions.ToInteger(ExistingReportsGrid.Selected.Rows[0].Cells["CustomReportID"].Value) });
                 subs.AddV7ToolWindow(ctlCustRepParam, "Configure Custom Report Parameters");
             }
         }

@@ -148,7 +148,7 @@ namespace mirevik
                         }
 
                         // CompareString above zero means the token is not empty.
-                        if (Strings.CompareString(NextPageLink, "", false) > 0)
+                        if (Operators.CompareString(NextPageLink, "", false) > 0)
                         {
                             btnNext.Enabled = true;
                         }
@@ -607,7 +607,7 @@ namespace mirevik
                 result = txtLookFor.Text.Replace(" ", "+");
                 // CompareString above zero means the "In" text is not empty. It is joined to the
                 // query as "+in+" followed by the place.
-                if (Strings.CompareString(txtIn.Text, "", false) > 0)
+                if (Operators.CompareString(txtIn.Text, "", false) > 0)
                 {
                     result = result + "+in+" + txtIn.Text.Replace(" ", "+");
                 }

@@ -97,7 +97,7 @@ public class ctlAttachDocuments : XtraForm
         SplashScreenManager.ActiveSplashFormTypeInfo = new TypeInfo("emanage.ctlWaitingForData", Mode.WaitForm);
         // This compares the exact full type name, so a subclass of EMMyCompanyDocument is not
         // treated as a My Company parent.
-        if (ParentObj.GetType().ToString() == "emanageDataAccess.BusinessObjects.EMMyCompanyDocument")
+        if (ParentObj.GetType().ToString() == "jalvoTec.BusinessObjects.EMMyCompanyDocument")
         {
             myCompanyDocs = true;
         }
@@ -564,13 +564,13 @@ public class ctlAttachDocuments : XtraForm
             securityLevelValues.Add("Medium");
         }
         RepositoryItemLookUpEdit withBlock = ddlSecurityLevel.Properties;
-        ((RepositoryItemLookUpEditBase)withBlock).DataSource = securityLevelValues;
+        withBlock.DataSource = securityLevelValues;
         withBlock.SearchMode = (SearchMode)2;
         withBlock.AutoSearchColumnIndex = 1;
         ddlSecurityLevel.Properties.BestFit();
         // The popup is sized to the total width of the fitted columns, plus 4 pixels of margin.
         int num = 0;
-        foreach (LookUpColumnInfo column in (System.Collections.CollectionBase)ddlSecurityLevel.Properties.Columns)
+        foreach (LookUpColumnInfo column in ddlSecurityLevel.Properties.Columns)
         {
             num += column.Width;
         }
@@ -595,7 +595,7 @@ public class ctlAttachDocuments : XtraForm
         EMDropDownValues dropdowns = new EMDropDownValues(context);
         List<string> resultList = await dropdowns.GetDropDownValuesAsync(listName, em7User.CurrentUser.DefaultCorporateDivisionID);
         RepositoryItemLookUpEdit props = cbo.Properties;
-        ((RepositoryItemLookUpEditBase)props).DataSource = resultList;
+        props.DataSource = resultList;
         props.SearchMode = (SearchMode)4;
         props.PopupFilterMode = PopupFilterMode.StartsWith;
         props.BestFit();
@@ -641,10 +641,10 @@ public class ctlAttachDocuments : XtraForm
     private void LoadDropDown(LookUpEdit cbo, IEnumerable<object> datalist, LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn = 1)
     {
         RepositoryItemLookUpEdit repositoryItemLookUpEdit = cbo.Properties;
-        ((System.Collections.CollectionBase)repositoryItemLookUpEdit.Columns).Clear();
-        ((RepositoryItemLookUpEditBase)repositoryItemLookUpEdit).DataSource = datalist;
-        ((RepositoryItemLookUpEditBase)repositoryItemLookUpEdit).DisplayMember = Display;
-        ((RepositoryItemLookUpEditBase)repositoryItemLookUpEdit).KeyMember = Key;
+        repositoryItemLookUpEdit.Columns.Clear();
+        repositoryItemLookUpEdit.DataSource = datalist;
+        repositoryItemLookUpEdit.DisplayMember = Display;
+        repositoryItemLookUpEdit.KeyMember = Key;
         repositoryItemLookUpEdit.Columns.AddRange(ColumnList);
         repositoryItemLookUpEdit.SearchMode = (SearchMode)4;
         repositoryItemLookUpEdit.AutoSearchColumnIndex = 1;

@@ -203,7 +203,7 @@ namespace mirevik
 
                     // A saved sales tax item takes priority. Failing that, a lone item is picked
                     // automatically so the user need not choose it.
-                    if (Strings.Compare(QBTaxItem, "", false) > 0)
+                    if (Operators.CompareString(QBTaxItem, "", false) > 0)
                     {
                         cboSalesTaxItem.Value = QBTaxItem;
                     }

@@ -128,5 +128,7 @@ namespace Jam.Shell
         }
 
         private bool Visible(FileSystemInfo info) => ShowHidden || (info.Attributes & FileAttributes.Hidden) == 0;
+        /// <summary>Reads the folder's contents again (both levels do, as nothing is cached here).</summary>
+        public void Refresh(RefreshLevel level) { Fill(); base.Refresh(); }
     }
 }

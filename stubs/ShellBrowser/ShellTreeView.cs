@@ -102,5 +102,7 @@ namespace Jam.Shell
             {
             }
         }
+        /// <summary>Reads the folders again from the root (both levels do, as nothing is cached here).</summary>
+        public void Refresh(RefreshLevel level) { Root(rootFolder); base.Refresh(); }
     }
 }

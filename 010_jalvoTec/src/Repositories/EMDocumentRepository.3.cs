@@ -44,6 +44,35 @@ namespace jalvoTec.Repositories
             return true;
         }
 
+        /// <summary>The folder rows of a company's own documents, by name.</summary>
+        public async Task<List<EMMyCompanyDocument>> GetMyCompanyDocFolders(int companyId)
+        {
+            var folders = await _context.MyCompanyDocuments.AsNoTracking()
+                .Where(d => d.CompanyId == companyId && d.IsFolder == 1)
+                .OrderBy(d => d.DocumentName)
+                .ToListAsync();
+            return folders.Select(EMMyCompanyDocument.ConvertBaseProperties).ToList();
+        }
+
+        /// <summary>Stores new company documents in one save, stamped with the signed-in user and the time.</summary>
+        public async Task AddMyCompanyDocsRangeAsync(List<EMMyCompanyDocument> entities)
+        {
+            if (entities == null)
+            {
+                throw new Exception("EMDocumentRepository - AddMyCompanyDocsRangeAsync: A List of Documents must be provided.");
+            }
+            string loggedInUser = Globals.LoggedInUser.FullName;
+            var dbEntities = entities.Select(EMMyCompanyDocument.ConvertBaseProperties).ToList();
+            foreach (var dbEntity in dbEntities)
+            {
+                dbEntity.CreateDate = DateTime.Now;
+                dbEntity.UserId = _context.CurrentUserID;
+                dbEntity.CreatedBy = loggedInUser;
+            }
+            await _context.MyCompanyDocuments.AddRangeAsync(dbEntities);
+            await _context.SaveChangesAsync();
+        }
+
         public async Task AddStreamedAsync(EMDocument entity, Stream content, IProgress<double> progress)
         {
             if (entity == null) throw new Exception("EMDocumentRepository - AddStreamedAsync: Document cannot be null.");

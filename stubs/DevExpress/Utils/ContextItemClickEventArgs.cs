@@ -13,5 +13,6 @@ namespace DevExpress.Utils
         public DevExpress.Utils.ContextItem Item { get; set; }
         public Rectangle ScreenBounds { get; set; }
         public object DataItem { get; set; }
+        public DevExpress.Utils.ContextItemViewInfo ItemInfo { get; set; }
     }
 }

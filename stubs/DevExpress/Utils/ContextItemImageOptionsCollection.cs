@@ -11,5 +11,7 @@ namespace DevExpress.Utils
     public class ContextItemImageOptionsCollection
     {
         public DevExpress.Utils.ImageOptions ItemNormal { get; set; } = new DevExpress.Utils.ImageOptions();
+        public DevExpress.Utils.ImageOptions ItemHovered { get; set; } = new DevExpress.Utils.ImageOptions();
+        public DevExpress.Utils.ImageOptions ItemPressed { get; set; } = new DevExpress.Utils.ImageOptions();
     }
 }

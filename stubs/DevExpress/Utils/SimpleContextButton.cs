@@ -11,5 +11,7 @@ namespace DevExpress.Utils
     public class SimpleContextButton : DevExpress.Utils.ContextButton
     {
 
+        public DevExpress.Utils.AppearanceObject AppearanceNormal { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceHover { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

@@ -19,5 +19,12 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
         public List<string> Separators { get; } = new List<string>();
+        /// <summary>The tokens the edit holds.</summary>
+        public List<DevExpress.XtraEditors.TokenEditToken> Tokens { get; } = new List<DevExpress.XtraEditors.TokenEditToken>();
+        public bool Enabled { get; set; } = true;
+        public event DevExpress.XtraEditors.TokenEditTokenAddedEventHandler TokenAdded;
+        public event DevExpress.XtraEditors.TokenEditTokenRemovedEventHandler TokenRemoved;
+        internal void RaiseTokenAdded(object sender, DevExpress.XtraEditors.TokenEditToken token) => TokenAdded?.Invoke(sender, new DevExpress.XtraEditors.TokenEditTokenAddedEventArgs(token));
+        internal void RaiseTokenRemoved(object sender, DevExpress.XtraEditors.TokenEditToken token) => TokenRemoved?.Invoke(sender, new DevExpress.XtraEditors.TokenEditTokenRemovedEventArgs(token));
     }
 }

@@ -20,5 +20,6 @@ namespace DevExpress.XtraEditors.TableLayout
         public DevExpress.XtraEditors.TileItemContentAlignment TextAlignment { get; set; }
         public DevExpress.XtraEditors.TileItemImageOptions ImageOptions { get; } = new DevExpress.XtraEditors.TileItemImageOptions();
         public DevExpress.XtraEditors.TileItemAppearances Appearance { get; } = new DevExpress.XtraEditors.TileItemAppearances();
+        public System.Drawing.Point TextLocation { get; set; }
     }
 }
