@@ -150,7 +150,7 @@ namespace mirevik
                 .Distinct()
                 .ToHashSet();
 
-            AttachUniversalLocker(viewAssociatedBOMParts, lockedIDs, p => p.ID);
+            AttachUniversalLocker<EMPart>(viewAssociatedBOMParts, lockedIDs, p => p.ID);
 
             // The returned handler is added alongside any RowCellStyle handler already attached,
             // so each call adds another handler.

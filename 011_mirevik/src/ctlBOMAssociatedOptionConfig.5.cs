@@ -52,11 +52,24 @@ namespace mirevik
                     {
                         // Group 0 already has its phase in the blank quote, so only groups 1
                         // onward need new phases.
-                        var projectPhases = phaseGroups.Skip(1).Select(g => new ProjectPhases
+                        // Each new phase belongs to the new option and gets one BOM, which the
+                        // parts of its group are added to below.
+                        var projectPhases = phaseGroups.Skip(1).Select(g =>
                         {
-                            BreakoutPhaseName = g.Key?.Name ?? txtPhase.Text,
-                            BreakoutPhaseDescription = g.Key?.Description ?? "",
-                            BreakoutSortOrder = g.Key?.SortOrder ?? 0
+                            var phase = new ProjectPhases
+                            {
+                                PhaseName = g.Key?.Name ?? txtPhase.Text,
+                                Description = g.Key?.Description ?? "",
+                                PhaseSort = g.Key?.PhaseSort,
+                                ProjectId = MainBOMWindow.ThisProject.ID,
+                                ProjectOptionId = curOpt.ID,
+                                UserId = Globals.LoggedInUser.ID,
+                                CreateDate = DateTime.Now,
+                                Deleted = 0,
+                                BOMs = new List<ProjectBom>()
+                            };
+                            phase.BOMs.Add(new ProjectBom { Bomname = "New BOM", Deleted = 0, CreateDate = DateTime.Now, UserId = Globals.LoggedInUser.ID, ProjectId = MainBOMWindow.ThisProject.ID, ProjectOptionId = curOpt.ID, ParentPhase = phase });
+                            return phase;
                         }).ToList();
 
                         var phaseRepo = new EMPhaseRepository(context);
@@ -175,11 +188,8 @@ namespace mirevik
                     {
                         ID = (int)p.MasterPartID,
                         PartNumber = p.PartNumber,
-                        SubCategoryCode = p.SubCategoryCode,
-                        Manufacturer = new EMManufacturer
-                        {
-                            Code = p.MfgCode
-                        }
+                        PartsCategory = p.PartsCategory,
+                        MFGCode = p.MFGCode
                     }
                 }))).ToList();
             }
@@ -190,8 +200,7 @@ namespace mirevik
             if (btnBreakoutByPhase.Checked)
                 parts = parts.Where(p => p.QuantityToAdd != 0m).ToList();
 
-            // This totals Quantity, not QuantityToAdd.
-            txtAssociatedPrice.EditValue = parts.Sum(p => p.Quantity);
+            txtAssociatedPrice.EditValue = parts.Sum(p => p.Price);
             AssociatedParts = new BindingList<EMAssociatedPart>(parts);
             gridAssociatedOptionAssociatedParts.DataSource = AssociatedParts;
 

@@ -1976,7 +1976,7 @@ namespace mirevik {
             btnReloadAssociatedParts.SuperTip = superToolTip8;
             btnReloadAssociatedParts.TabIndex = 12;
             btnReloadAssociatedParts.Text = "Load";
-            btnReloadAssociatedParts.Click += btnReloadAssociatedParts_Click;
+            btnReloadAssociatedParts.Click += btnSearch_Click;
             // 
             // txtContractPrice
             // 
@@ -2276,7 +2276,7 @@ namespace mirevik {
             btnCreateOption.SuperTip = superToolTip10;
             btnCreateOption.TabIndex = 6;
             btnCreateOption.Text = "Create Option";
-            btnCreateOption.Click += btnCreateOption_Click;
+            btnCreateOption.Click += btnMakeOption_Click;
             // 
             // txtPhase
             // 

@@ -24,11 +24,13 @@ namespace mirevik
         /// triggering itself.
         /// </summary>
         bool _cascadeGuard;
+        // The event-log source this control's errors are written under.
+        static readonly string log = "mirevik";
         int? _currentAssociatedId;
         private readonly EMBOMWorkspace BOMWorkspace;
         DevExpress.Utils.VisualEffects.Guide[] _guideSteps;
         int _currentGuideStep;
-        Dictionary<DevExpress.Utils.VisualEffects.Guide, (string label, string text)> _guideText;
+        Dictionary<DevExpress.Utils.VisualEffects.Guide, (string Title, string Description)> _guideText;
 
         DevExpress.XtraEditors.PanelControl _guideFlyout;
         DevExpress.XtraEditors.LabelControl  _lblGuideTitle;
@@ -153,7 +155,7 @@ namespace mirevik
 
             // The associated-parts grid is reloaded after every toggle so rows are rebuilt for the
             // new grouping.
-            btnReloadAssociatedParts_Click(sender, e);
+            btnSearch_Click(sender, e);
         }
 
         /// <summary>

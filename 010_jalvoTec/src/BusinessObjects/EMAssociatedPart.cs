@@ -136,6 +136,14 @@ namespace jalvoTec.BusinessObjects
         /// Phase used for calculating quantity of associated part
         /// </summary>
         public EMPhase? Phase { get; set; }
+        /// <summary>
+        /// The BOM part a phase breakout row stands for
+        /// </summary>
+        public EMPart? Part { get; set; }
+        /// <summary>
+        /// Sale price of the quantity to add: the master part's sell price times QuantityToAdd
+        /// </summary>
+        public decimal Price => (MasterPart?.SellPrice ?? 0m) * QuantityToAdd;
 
         /// <summary>
         /// Copies this association for a different phase. A shallow clone is made

@@ -13,7 +13,19 @@ namespace DevExpress.XtraBars
     public class BarCheckItem : BarItem
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-        public bool Checked { get; set; }
+        /// <summary>Whether the item is checked (pressed); a change raises CheckedChanged and DownChanged.</summary>
+        public bool Checked
+        {
+            get => isChecked;
+            set
+            {
+                if (isChecked == value) return;
+                isChecked = value;
+                CheckedChanged?.Invoke(this, new DevExpress.XtraBars.ItemClickEventArgs(this, null));
+                DownChanged?.Invoke(this, new DevExpress.XtraBars.ItemClickEventArgs(this, null));
+            }
+        }
+        public event DevExpress.XtraBars.ItemClickEventHandler DownChanged;
         public bool BindableChecked { get; set; }
         public string Caption { get; set; }
         public DevExpress.XtraBars.CheckBoxVisibility CheckBoxVisibility { get; set; }

@@ -20,5 +20,13 @@ namespace DevExpress.XtraEditors
         public event System.EventHandler Popup;
         public void UncheckAll() { foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in Properties.Items) item.CheckState = CheckState.Unchecked; }
         public CheckedComboBoxEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit()) { }
+        public event DevExpress.XtraEditors.Controls.CloseUpEventHandler CloseUp;
+        /// <summary>Ends the choosing of items: CloseUp hears the value, which is kept unless it refuses it.</summary>
+        public void ClosePopup()
+        {
+            var e = new DevExpress.XtraEditors.Controls.CloseUpEventArgs(EditValue);
+            CloseUp?.Invoke(this, e);
+            if (e.AcceptValue) EditValue = e.Value;
+        }
     }
 }

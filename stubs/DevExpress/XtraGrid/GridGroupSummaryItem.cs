@@ -17,5 +17,6 @@ namespace DevExpress.XtraGrid
         public GridGroupSummaryItem() { }
         public GridGroupSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, DevExpress.XtraGrid.Columns.GridColumn showInColumn, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInColumn; }
         public DevExpress.XtraGrid.Columns.GridColumn ShowInGroupColumnFooter { get; set; }
+        public GridGroupSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, DevExpress.XtraGrid.Columns.GridColumn showInColumn, string displayFormat, object tag) : this(summaryType, fieldName, showInColumn, displayFormat) { Tag = tag; }
     }
 }

@@ -18,5 +18,6 @@ namespace DevExpress.XtraGrid
         public DevExpress.Data.SummaryItemType SummaryType { get; set; }
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
+        public object Tag { get; set; }
     }
 }
