@@ -41,6 +41,12 @@ namespace jalvoTec
         public HashSet<int> AutoPartTemplateIDs { get; set; }
 
         public decimal TaxRate { get; set; }
+
+        /// <summary>Whether any part of the workspace is on an order.</summary>
+        public bool ReferencedByOrder => Parts?.Any(p => p.OrderID > 0) ?? false;
+
+        /// <summary>The final discount check before the BOM closes: it passes when no part's stacked discount calculation ended in "Error".</summary>
+        public bool CalculateFinalDiscountsManual() => Parts == null || !Parts.Any(p => p.CalculatedStackedDiscountStatus == "Error");
         #endregion
 
         #region Current/Visible Object IDs for Tracking

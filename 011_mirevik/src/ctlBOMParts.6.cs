@@ -201,7 +201,7 @@ namespace mirevik
             {
                 // Freight parts are added and then removed for the same option, in this order, and
                 // only for the focused option.
-                await BOMWorkspace.AddFreightParts(opt.ID, CurrentQuoteID, ParentQuote);
+                await BOMWorkspace.AddFreightPartsToBOMWorkspace(opt.ID, ParentQuote, CurrentQuoteID);
                 await BOMWorkspace.RemoveFreightParts(opt.ID);
             }
         }

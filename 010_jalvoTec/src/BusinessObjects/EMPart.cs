@@ -54,6 +54,8 @@ namespace jalvoTec.BusinessObjects
         public bool HideOptions { get; set; }
         public double UseTaxRate { get; set; }
         public int? OrderID { get; set; }
+        /// <summary>How the part's stacked discount calculation stands: "Loading..." while it runs, "Error" when it failed, empty otherwise.</summary>
+        public string CalculatedStackedDiscountStatus { get; set; } = "";
         public int? POID { get; set; }
         public byte[] Picture { get; set; }
         public double Manhours { get; set; }

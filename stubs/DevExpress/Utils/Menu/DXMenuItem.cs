@@ -16,6 +16,8 @@ namespace DevExpress.Utils.Menu
         public DXMenuItem() { }
         public DXMenuItem(string caption) { Caption = caption; }
         public DXMenuItem(string caption, EventHandler click) { Caption = caption; if (click != null) Click += click; }
+        public DXMenuItem(string caption, EventHandler click, DevExpress.Utils.Svg.SvgImage svgImage) : this(caption, click) { SvgImage = svgImage; }
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public string Caption { get; set; }
         public event EventHandler Click;
         public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
