@@ -586,5 +586,22 @@ namespace mirevik
             }
             return newPhase;
         }
+
+        /// <summary>The phase and option a pasted BOM goes into.</summary>
+        private sealed class PhaseOptionIds<TPhase, TOption>
+        {
+            public PhaseOptionIds(TPhase phaseID, TOption optionID) { PhaseID = phaseID; OptionID = optionID; }
+            public TPhase PhaseID { get; }
+            public TOption OptionID { get; }
+        }
+
+        /// <summary>The phase, option and BOM pasted parts go into.</summary>
+        private sealed class PhaseOptionBomIds<TPhase, TOption, TBom>
+        {
+            public PhaseOptionBomIds(TPhase phaseID, TOption optionID, TBom bomID) { PhaseID = phaseID; OptionID = optionID; BOMID = bomID; }
+            public TPhase PhaseID { get; }
+            public TOption OptionID { get; }
+            public TBom BOMID { get; }
+        }
     }
 }

@@ -251,7 +251,7 @@ public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl
             var result = XtraMessageBox.Show("There was an error calculating the stacked discount for: \n\n" +
                                             string.Join("\n", BOMWorkspace.Parts
                                                 .Where(p => p.CalculatedStackedDiscountStatus == "Error")
-                                                .Select(p => p.TradeLanguageDescription)) + "\n\n" +
+                                                .Select(p => p.Description)) + "\n\n" +
                                             "Please review these parts on closure.\n" +
                                             "Do you want to continue?",
                                             "Stacked Discount Errors",

@@ -208,5 +208,12 @@ namespace mirevik.My.Resources
         internal static Bitmap disc => new Bitmap(16, 16);
         internal static Bitmap help => new Bitmap(16, 16);
         internal static Bitmap supportGirlNew => new Bitmap(16, 16);
+        // Range D screens.
+        internal static Bitmap Last_16x16 => new Bitmap(16, 16);
+        internal static Bitmap Next_16x161 => new Bitmap(16, 16);
+        internal static Bitmap Preview => new Bitmap(16, 16);
+        internal static Bitmap Prev_16x16 => new Bitmap(16, 16);
+        internal static Bitmap Send_16x16 => new Bitmap(16, 16);
+        internal static Bitmap pyramidbw => new Bitmap(16, 16);
     }
 }
