@@ -1,3 +1,5 @@
+// DragRecordType (namespace mirevik) is compiled here from 011_mirevik/src/mirevik.DragRecordType.cs.
+global using mirevik;
 using System.Data;
 using System.Security.Cryptography;
 using System.Windows.Forms;
@@ -6,8 +8,8 @@ using Infragistics.Win.UltraWinSpellChecker;
 using System.Collections;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using mirevikDataAccess.Services.ConnectionProfiles;
-using mirevikDataAccess.BusinessObjects.User;
+using jalvoTec.Services.ConnectionProfiles;
+using jalvoTec.BusinessObjects.User;
 
 namespace lorleVo
 {

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's BarItemVisibility (DevExpress is not served): whether a bar item shows.
+// Stand-in for DevExpress's BarItemVisibility (DevExpress is not served): an enum; only called members.
 using System;
 
 namespace DevExpress.XtraBars

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseEdit : TextBox
+    public class BaseEdit : TextBox, ISupportInitialize
     {
         private object _editValue;
         private bool _syncing;
@@ -79,5 +79,7 @@ namespace DevExpress.XtraEditors
         public virtual string EditorTypeName => GetType().Name;
         /// <summary>Shows the value again, e.g. after the list its text comes from was given.</summary>
         internal void RefreshDisplayText() { _syncing = true; try { Text = FormatEditValue(_editValue); } finally { _syncing = false; } }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

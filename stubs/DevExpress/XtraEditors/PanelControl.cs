@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
-    public class PanelControl : Panel, System.ComponentModel.ISupportInitialize
+    public class PanelControl : Panel, ISupportInitialize
     {
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();

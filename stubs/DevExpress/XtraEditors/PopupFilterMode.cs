@@ -3,7 +3,8 @@ namespace DevExpress.XtraEditors
 {
     public enum PopupFilterMode
     {
-        Default, StartsWith,
-        Contains,
+        Default,
+        StartsWith,
+        Contains
     }
 }

@@ -14,9 +14,13 @@ namespace DevExpress.XtraEditors
 ,ISupportInitialize
     {
         public DevExpress.XtraEditors.SplitCollapsePanel CollapsePanel { get; set; }
-        public bool Collapsed { get; set; }
-        public event SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;
-        public int SplitterPosition { get; set; }
+        public bool Collapsed
+        {
+            get => CollapsePanel == SplitCollapsePanel.Panel2 ? Panel2Collapsed : Panel1Collapsed;
+            set { if (CollapsePanel == SplitCollapsePanel.Panel2) Panel2Collapsed = value; else Panel1Collapsed = value; }
+        }
+        public event DevExpress.XtraEditors.SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;
+        public int SplitterPosition { get => SplitterDistance; set { try { SplitterDistance = value; } catch (InvalidOperationException) { } catch (ArgumentException) { } } }
         /// <summary>The two sides; each fills its half of the split container.</summary>
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };

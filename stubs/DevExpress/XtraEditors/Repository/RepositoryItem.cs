@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component, System.ComponentModel.ISupportInitialize
+    public class RepositoryItem : Component, ISupportInitialize
     {
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public bool ReadOnly { get; set; }

@@ -20,8 +20,8 @@ namespace DevExpress.XtraEditors.Repository
         public int AutoSearchColumnIndex { get; set; }
         public void BestFit() { }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public object DataSource { get => dataSource; set { dataSource = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
-        public string DisplayMember { get => displayMember; set { displayMember = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
+        public object DataSource { get => dataSource; set { dataSource = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
         public string KeyMember { get; set; }
         public string Name { get; set; }
         public string NullText { get; set; }
@@ -73,5 +73,7 @@ namespace DevExpress.XtraEditors.Repository
         object dataSource;
         string displayMember;
         string valueMember;
+        /// <summary>Raised when the rows or the shown member change, so the editor shows its value anew.</summary>
+        public event EventHandler ListChanged;
     }
 }

@@ -21,5 +21,6 @@ namespace Infragistics.Win.UltraWinEditors
         public object Tag { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
+        public bool Enabled { get; set; } = true;
     }
 }
