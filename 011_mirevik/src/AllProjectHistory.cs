@@ -1,6 +1,5 @@
 using mirevik.Grid_Template;
 using mirevik.Project.Action_Items;
-using emanage.Support;
 using jalvoTec;
 using System;
 using System.Collections.Generic;

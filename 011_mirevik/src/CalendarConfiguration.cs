@@ -11,7 +11,6 @@ using System.Threading.Tasks;
 using jalvoTec.Repositories;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using emanageSecurity;
 using Microsoft.EntityFrameworkCore;
 
 namespace mirevik

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Resources;
-using emanage.Properties;
 
 namespace mirevik
 {

@@ -4,7 +4,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using emanage.Utils;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Models;
 using jalvoTec.Services;

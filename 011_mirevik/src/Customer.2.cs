@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using mirevik.My;
-using emanage.Code;
 
 namespace mirevik
 {

@@ -7,8 +7,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
-using emanage.emanageData;
-using emanage.emanageData.Models;
 using Microsoft.EntityFrameworkCore;
 
 namespace mirevik

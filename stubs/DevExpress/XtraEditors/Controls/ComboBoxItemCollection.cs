@@ -14,5 +14,7 @@ namespace DevExpress.XtraEditors.Controls
         public void BeginUpdate() { }
         public void EndUpdate() { }
         public List<object> GetCheckedValues() => this.OfType<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
+        /// <summary>Adds each item of any collection (an int[] too, which is no IEnumerable&lt;object&gt;).</summary>
+        public void AddRange(System.Collections.ICollection items) { foreach (var item in items) Add(item); }
     }
 }

@@ -277,5 +277,23 @@ namespace DevExpress.XtraGrid.Views.Base
             return !e.Cancel;
         }
         public string LevelName { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior OptionsBehavior { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior();
+        /// <summary>Makes a visible column for each field of the source's rows (a table's columns, else the row type's properties), in place of the columns there were.</summary>
+        public void PopulateColumns(object dataSource)
+        {
+            object source = dataSource is IListSource listSource ? listSource.GetList() : dataSource;
+            PropertyDescriptorCollection fields = null;
+            if (source is ITypedList typed) fields = typed.GetItemProperties(null);
+            else if (source is IList list && list.Count > 0) fields = TypeDescriptor.GetProperties(list[0]);
+            else if (source != null)
+            {
+                var rowType = source.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0];
+                if (rowType != null) fields = TypeDescriptor.GetProperties(rowType);
+            }
+            if (fields == null) return;
+            Columns.Clear();
+            foreach (PropertyDescriptor field in fields) Columns.AddVisible(field.Name, field.DisplayName);
+        }
+        public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
     }
 }

@@ -20,7 +20,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Grid.GridViewAppearances Appearance { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridViewAppearances();
         DevExpress.XtraGrid.Columns.GridColumnCollection columns;
         public DevExpress.XtraGrid.Columns.GridColumnCollection Columns => columns ?? (columns = new DevExpress.XtraGrid.Columns.GridColumnCollection(this));
-        public DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior OptionsBehavior { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization OptionsCustomization { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsDetail OptionsDetail { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsDetail();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsEditForm OptionsEditForm { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsEditForm();
@@ -60,8 +59,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
         public string Name { get; set; }
         public string NewItemRowText { get; set; }
-        public void PopulateColumns(object dataSource) { }
-        public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
         public event DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler PopupMenuShowing;
         public event DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyle;
         public event DevExpress.XtraGrid.Views.Grid.RowClickEventHandler RowClick;
@@ -118,7 +115,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void GetListSourceRowCellValue(object p0, string p1) { }
         public bool IsEditing { get; set; }
         public bool IsMasterRow(int p0) => default;
-        public string LevelName { get; set; }
         public string PreviewFieldName { get; set; }
         public event System.EventHandler RowCountChanged;
         public void SelectAll() { }
