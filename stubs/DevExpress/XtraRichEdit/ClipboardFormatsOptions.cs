@@ -10,5 +10,7 @@ namespace DevExpress.XtraRichEdit
     public class ClipboardFormatsOptions
     {
         public bool AllowHtml { get; set; } = true;
+        public DevExpress.XtraRichEdit.RichEditClipboardMode Html { get; set; }
+        public DevExpress.XtraRichEdit.HtmlImageSourceType HtmlImageSourceType { get; set; }
     }
 }

@@ -25,5 +25,6 @@ namespace DevExpress.XtraRichEdit
         public DevExpress.XtraRichEdit.DocumentCapability Sections { get; set; }
         public DevExpress.XtraRichEdit.DocumentCapability TrackChanges { get; set; }
         public DevExpress.XtraRichEdit.DocumentCapability Watermarks { get; set; }
+        public DevExpress.XtraRichEdit.DocumentCapability InlinePictures { get; set; }
     }
 }

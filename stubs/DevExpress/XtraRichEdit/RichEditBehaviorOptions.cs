@@ -11,5 +11,8 @@ namespace DevExpress.XtraRichEdit
     public class RichEditBehaviorOptions
     {
         public bool UseThemeFonts { get; set; }
+        public DevExpress.XtraRichEdit.DocumentCapability Printing { get; set; }
+        public DevExpress.XtraRichEdit.DocumentCapability ShowPopupMenu { get; set; }
+        public DevExpress.XtraRichEdit.DocumentCapability Zooming { get; set; }
     }
 }

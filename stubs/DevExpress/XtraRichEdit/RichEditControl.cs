@@ -23,5 +23,17 @@ namespace DevExpress.XtraRichEdit
         string html, htmlShownAs;
         public event EventHandler RtfTextChanged { add => TextChanged += value; remove => TextChanged -= value; }
         public string RtfText { get => Rtf; set => Rtf = value; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public DevExpress.XtraRichEdit.RichEditViewRepository Views { get; } = new DevExpress.XtraRichEdit.RichEditViewRepository();
+        /// <summary>Shows a file: RTF as such, text as text, else a Word (Office Open XML) document's text.</summary>
+        public void LoadDocument(string fileName)
+        {
+            switch (System.IO.Path.GetExtension(fileName).ToLowerInvariant())
+            {
+                case ".rtf": Rtf = System.IO.File.ReadAllText(fileName); break;
+                case ".txt": Text = System.IO.File.ReadAllText(fileName); break;
+                default: var document = new DevExpress.XtraRichEdit.API.Native.Document(); WordDocumentFile.Read(System.IO.File.ReadAllBytes(fileName), document); Text = document.Text; break;
+            }
+        }
     }
 }

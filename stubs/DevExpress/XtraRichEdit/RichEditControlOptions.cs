@@ -18,5 +18,7 @@ namespace DevExpress.XtraRichEdit
         public DevExpress.XtraRichEdit.ClipboardFormatsOptions ClipboardFormats { get; } = new DevExpress.XtraRichEdit.ClipboardFormatsOptions();
         public DevExpress.XtraRichEdit.DocumentSaveOptions DocumentSaveOptions { get; } = new DevExpress.XtraRichEdit.DocumentSaveOptions();
         public DevExpress.XtraRichEdit.PrintingOptions Printing { get; } = new DevExpress.XtraRichEdit.PrintingOptions();
+        public DevExpress.XtraRichEdit.AutoCorrectOptions AutoCorrect { get; } = new DevExpress.XtraRichEdit.AutoCorrectOptions();
+        public DevExpress.XtraRichEdit.RichEditDocumentImportOptions Import { get; } = new DevExpress.XtraRichEdit.RichEditDocumentImportOptions();
     }
 }
