@@ -12,6 +12,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using mirevik.Updates;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

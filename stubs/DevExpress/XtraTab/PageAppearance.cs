@@ -11,5 +11,6 @@ namespace DevExpress.XtraTab
     public class PageAppearance
     {
         public DevExpress.Utils.AppearanceObject Header { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject PageClient { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

@@ -1,0 +1,8 @@
+// Stand-in for DevExpress's RepositoryItemRichTextEdit (DevExpress is not served): the settings of a rich-text cell editor; only called members.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemRichTextEdit : RepositoryItem
+    {
+        public bool ShowCaretInReadOnly { get; set; } = true;
+    }
+}
