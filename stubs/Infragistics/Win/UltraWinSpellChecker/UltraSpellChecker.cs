@@ -23,5 +23,8 @@ namespace Infragistics.Win.UltraWinSpellChecker
         public void IgnoreAll(object p0) { }
         public event Infragistics.Win.UltraWinSpellChecker.SpellErrorEventHandler SpellError;
         public string UserDictionary { get; set; }
+        public UltraSpellChecker() { }
+        public UltraSpellChecker(IContainer container) { container?.Add(this); }
+        public System.Windows.Forms.ContainerControl ContainingControl { get; set; }
     }
 }

@@ -16,5 +16,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public int Width { get; set; }
         public RibbonToolSize MinimumSizeOnRibbon { get; set; }
         public object PreferredSizeOnRibbon { get; set; }
+        public Infragistics.Win.UltraWinToolbars.AppearancesLarge AppearancesLarge { get; } = new Infragistics.Win.UltraWinToolbars.AppearancesLarge();
     }
 }
