@@ -6,7 +6,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using em7UI;
 using jalvoTec.BusinessObjects;
 using jalvoTec;
 

@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraSpellChecker.Parser;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using jalvoTec.Models.Domain;
 using Infragistics.Win.UltraWinDock;
 
 namespace mirevik

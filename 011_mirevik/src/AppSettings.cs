@@ -231,14 +231,14 @@ namespace mirevik
 				string tempPath = FilePath + ".tmp";
 				// Writing to a temporary file first means an interrupted write leaves the existing
 				// settings file intact.
-				File.WriteAllText(tempPath, CurrentSettings.ToString(Formatting.Indented));
+				System.IO.File.WriteAllText(tempPath, CurrentSettings.ToString(Formatting.Indented));
 
 				// File.Replace needs the destination to exist, so the first save moves the file
 				// into place instead.
-				if (File.Exists(FilePath))
-					File.Replace(tempPath, FilePath, null);
+				if (System.IO.File.Exists(FilePath))
+					System.IO.File.Replace(tempPath, FilePath, null);
 				else
-					File.Move(tempPath, FilePath);
+					System.IO.File.Move(tempPath, FilePath);
 			}
 		}
 
@@ -255,8 +255,8 @@ namespace mirevik
 			{
 				// A missing, unreadable or malformed file starts with no overrides, meaning all
 				// defaults.
-				raw = File.Exists(FilePath)
-					? JObject.Parse(File.ReadAllText(FilePath))
+				raw = System.IO.File.Exists(FilePath)
+					? JObject.Parse(System.IO.File.ReadAllText(FilePath))
 					: new JObject();
 			}
 			catch (Exception)

@@ -1,4 +1,3 @@
-using jalvoTec.DataAccessDapper;
 using jalvoTec.Models;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -84,7 +84,7 @@ namespace mirevik
       SqlConnection conn = new SqlConnection(Functions.ADONet);
       SqlCommand cmd = new SqlCommand();
       cmd.Connection = conn;
-      if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
+      if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
         "\\mirevik\\Documents\\" + doc.DocumentName))
       {
         byte[] fileData;

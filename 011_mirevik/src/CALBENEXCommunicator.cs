@@ -25,6 +25,7 @@ using jalvoTec.Repositories;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

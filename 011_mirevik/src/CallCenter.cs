@@ -15,6 +15,7 @@ namespace mirevik
     using mirevik.My.Resources;
 
     using jalvoTec.BusinessObjects;
+    using Globals = jalvoTec.BusinessObjects.Globals;
 
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;

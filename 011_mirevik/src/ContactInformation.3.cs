@@ -1,14 +1,12 @@
 #pragma warning disable 618
 #pragma warning disable 612
 
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.Customization;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
@@ -24,8 +22,6 @@ using mirevik.CustomizableLayoutControl;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using mirevik.UI.Email.Outlook;
-using mirevik.UI.Document;
 using mirevik.Email.ComposeEmail;
 using System.Threading.Tasks;
 

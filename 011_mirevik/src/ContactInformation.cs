@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Models;
 using jalvoTec.Services;
-using ValidationResult = DevExpress.XtraEditors.DXErrorProvider.ValidationResult;
 
 namespace mirevik {
     public partial class ContactInformation : DevExpress.XtraEditors.XtraUserControl {

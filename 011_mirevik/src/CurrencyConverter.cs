@@ -1,8 +1,8 @@
-using global::emanage.net.webservicex.www;
+using global::mirevik.net.webservicex.www;
 using global::Infragistics.Win;
 using global::Microsoft.VisualBasic;
-using enumCurrency = global::emanage.net.webservicex.www.Currency;
-using projCheckCurrencyRate = global::emanage.net.webservicex.www.CheckCurrencyRate;
+using enumCurrency = global::mirevik.net.webservicex.www.Currency;
+using projCheckCurrencyRate = global::mirevik.CheckCurrencyRate;
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;

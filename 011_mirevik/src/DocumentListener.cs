@@ -94,7 +94,7 @@ namespace mirevik
 			SqlCommand cmd = new SqlCommand();
 			cmd.Connection = conn;		
 
-			if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName))
+			if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName))
 			{
 				//Create the byte array and set its values
 				byte[] buffer;

@@ -455,7 +455,7 @@ namespace mirevik
             byte[] bytes = ms.ToArray();
             // The snapshot pairs the bytes with the file's UTC write time, and the tracker
             // compares against it later.
-            snapshot = DocumentSnapshot.FromBytes(bytes, File.GetLastWriteTimeUtc(path));
+            snapshot = DocumentSnapshot.FromBytes(bytes, System.IO.File.GetLastWriteTimeUtc(path));
             return bytes;
         }
         /// <summary>
@@ -637,13 +637,13 @@ namespace mirevik
                             // The cheapest source wins: first the file already cached for preview,
                             // then bytes already loaded on the row, and only then a stream from
                             // the database.
-                            if (!string.IsNullOrEmpty(doc.LocalCachePath) && File.Exists(doc.LocalCachePath))
+                            if (!string.IsNullOrEmpty(doc.LocalCachePath) && System.IO.File.Exists(doc.LocalCachePath))
                             {
-                                File.Copy(doc.LocalCachePath, fullPath, true);
+                                System.IO.File.Copy(doc.LocalCachePath, fullPath, true);
                             }
                             else if (doc.Document is not null && doc.Document.Length > 0)
                             {
-                                File.WriteAllBytes(fullPath, doc.Document);
+                                System.IO.File.WriteAllBytes(fullPath, doc.Document);
                             }
                             else
                             {
@@ -724,7 +724,7 @@ namespace mirevik
                     try
                     {
                         string sourcePath;
-                        if (!string.IsNullOrEmpty(doc.LocalCachePath) && File.Exists(doc.LocalCachePath))
+                        if (!string.IsNullOrEmpty(doc.LocalCachePath) && System.IO.File.Exists(doc.LocalCachePath))
                         {
                             sourcePath = doc.LocalCachePath;
                         }
@@ -737,7 +737,7 @@ namespace mirevik
                             // saves and previews reuse it.
                             string cachePath = Path.Combine(cacheFolder,
                                 $"{doc.ID}_{Guid.NewGuid():N}{Path.GetExtension(fileName)}");
-                            File.WriteAllBytes(cachePath, doc.Document);
+                            System.IO.File.WriteAllBytes(cachePath, doc.Document);
                             doc.LocalCachePath = cachePath;
                             sourcePath = cachePath;
                         }
@@ -749,7 +749,7 @@ namespace mirevik
                             saved++;
                             continue;
                         }
-                        File.Copy(sourcePath, fullPath, true);
+                        System.IO.File.Copy(sourcePath, fullPath, true);
                         saved++;
                     }
                     catch (Exception ex)
@@ -1060,7 +1060,7 @@ namespace mirevik
         /// </summary>
         private async Task<string> CacheDocumentLocallyAsync(EMDocument doc, CancellationToken ct)
         {
-            if (!string.IsNullOrWhiteSpace(doc.LocalCachePath) && File.Exists(doc.LocalCachePath))
+            if (!string.IsNullOrWhiteSpace(doc.LocalCachePath) && System.IO.File.Exists(doc.LocalCachePath))
                 return doc.LocalCachePath;
             Directory.CreateDirectory(_docPreviewFolder);
             string fileName;
@@ -1071,7 +1071,7 @@ namespace mirevik
             fileName = ToLocalFileName(fileName);
             string fullPath = Path.Combine(_docPreviewFolder, fileName);
             if (doc.Document is not null && doc.Document.Length > 0)
-                File.WriteAllBytes(fullPath, doc.Document);
+                System.IO.File.WriteAllBytes(fullPath, doc.Document);
             else
                 await FetchDocumentToFileAsync(Globals.ConnectionString, doc.ID, fullPath, ct);
             // The path is kept on the row, so later previews, opens and saves skip the database.
@@ -1571,7 +1571,7 @@ namespace mirevik
             catch
             {
                 // On error, remove any half-written file so we don’t leave garbage behind
-                try { if (File.Exists(targetPath)) File.Delete(targetPath); } catch { /* ignore */ }
+                try { if (System.IO.File.Exists(targetPath)) System.IO.File.Delete(targetPath); } catch { /* ignore */ }
                 throw;
             }
             finally

@@ -43,7 +43,7 @@ namespace mirevik
             using (SHA256 sha = SHA256.Create())
             {
                 byte[] hash = sha.ComputeHash(stream);
-                return new DocumentSnapshot(stream.Length, BitConverter.ToString(hash), File.GetLastWriteTimeUtc(path));
+                return new DocumentSnapshot(stream.Length, BitConverter.ToString(hash), System.IO.File.GetLastWriteTimeUtc(path));
             }
         }
 
@@ -147,7 +147,7 @@ namespace mirevik
             // Missing or unreadable files are never tracked, so every tracked entry starts with a
             // baseline snapshot. Documents are keyed by ID, which means tracking the same document
             // again resets its path and baseline.
-            if (document == null || string.IsNullOrWhiteSpace(path) || !File.Exists(path)) return;
+            if (document == null || string.IsNullOrWhiteSpace(path) || !System.IO.File.Exists(path)) return;
             DocumentSnapshot snapshot;
             if (!DocumentSnapshot.TryCapture(path, out snapshot)) return;
             TrackedDocument existing = _tracked.FirstOrDefault(t => t.Document.ID == document.ID);

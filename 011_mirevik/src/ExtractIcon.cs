@@ -16,7 +16,7 @@ namespace mirevik
             var path = Path.Combine(Path.GetTempPath(), "icon" + extension);
             try
             {
-                if (!File.Exists(path)) File.WriteAllBytes(path, new byte[0]);
+                if (!System.IO.File.Exists(path)) System.IO.File.WriteAllBytes(path, new byte[0]);
                 var icon = Icon.ExtractAssociatedIcon(path) ?? SystemIcons.WinLogo;
                 return small ? new Icon(icon, 16, 16) : icon;
             }

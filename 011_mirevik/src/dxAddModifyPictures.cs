@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.IO;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Data;
 using System.Windows.Forms;
 using System.Drawing;
 
