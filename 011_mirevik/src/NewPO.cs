@@ -140,7 +140,7 @@ namespace mirevik
             }
         }
 
-        PurchaseOrders POWindow;
+        ctlPurchaseOrders POWindow;
         DropCompanyLabel stLabel;
         Infragistics.Win.Misc.UltraButton _Button8;
 
@@ -579,9 +579,9 @@ namespace mirevik
             ProjID = PID;
             STicketID = stikID;
 
-            if (POWind != null && POWind.GetType() == typeof(PurchaseOrders))
+            if (POWind != null && POWind.GetType() == typeof(ctlPurchaseOrders))
             {
-                POWindow = (PurchaseOrders)POWind;
+                POWindow = (ctlPurchaseOrders)POWind;
             }
 
             if (stikID == 0)
@@ -1169,7 +1169,7 @@ namespace mirevik
                 }
 
                 if (POWindow != null)
-                    POWindow.LoadPurchaseOrders();
+                    _ = POWindow.LoadPurchaseOrdersAsync();
                 connection.Close();
                 // The panel closes its host form after every successful save, so it cannot stay
                 // open for a second edit.

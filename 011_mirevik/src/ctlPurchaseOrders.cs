@@ -320,7 +320,7 @@ namespace mirevik
 			layoutControlPurchaseOrders.EnableMirevikCustomization();
 		}
 
-		private async Task LoadPurchaseOrdersAsync()
+		internal async Task LoadPurchaseOrdersAsync()
 		{
 			using (var context = new EMDataContext())
 			{

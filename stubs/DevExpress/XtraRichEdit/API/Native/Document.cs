@@ -54,6 +54,10 @@ namespace DevExpress.XtraRichEdit.API.Native
         }
         public MailMergeOptions CreateMailMergeOptions() => new MailMergeOptions();
         /// <summary>The text as HTML paragraphs.</summary>
-        public string HtmlText => "<html><body>" + string.Join("", Text.Replace("\r\n", "\n").Split('\n').Select(line => "<p>" + System.Net.WebUtility.HtmlEncode(line) + "</p>")) + "</body></html>";
+        public string HtmlText
+        {
+            get => "<html><body>" + string.Join("", Text.Replace("\r\n", "\n").Split('\n').Select(line => "<p>" + System.Net.WebUtility.HtmlEncode(line) + "</p>")) + "</body></html>";
+            set => Text = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(value ?? "", @"</p>|<br\s*/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^>]+>", "")).TrimEnd('\n');
+        }
     }
 }
