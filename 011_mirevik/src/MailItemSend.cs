@@ -17,6 +17,10 @@ namespace mirevik
         internal TextBox radCC = new TextBox { Dock = DockStyle.Top };
         internal TextBox txtSubject = new TextBox { Dock = DockStyle.Top };
         internal RichEditControl txtBody = new RichEditControl { Dock = DockStyle.Fill };
+        // The project the caller files the message under (the lead and contact screens set it).
+        internal Infragistics.Win.UltraWinEditors.UltraComboEditor TextCombobox2 = new Infragistics.Win.UltraWinEditors.UltraComboEditor { Dock = DockStyle.Top };
+
+        public MailItemSend(MailItem mailItem) : this(mailItem, 0, -1) { }
 
         public MailItemSend(MailItem mailItem, int mode) : this(mailItem, mode, -1) { }
 
@@ -29,6 +33,7 @@ namespace mirevik
             Controls.Add(Labelled("Subject:", txtSubject));
             Controls.Add(Labelled("CC:", radCC));
             Controls.Add(Labelled("To:", radTo));
+            Controls.Add(Labelled("Project:", TextCombobox2));
             Controls.Add(send);
             radTo.Text = mail.To ?? "";
             radCC.Text = mail.CC ?? "";
