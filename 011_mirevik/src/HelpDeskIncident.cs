@@ -320,7 +320,7 @@ public partial class HelpDeskIncident : UserControl
 
         // Levels depend on the chosen type and are reloaded on every change. If there is exactly
         // one level, it is selected automatically.
-        LoadDropDown(cboIncidentLevel, parentWindow.incidentService.getIncidentLevels(typeSelectedID), "Level", "Level");
+        LoadDropDown(cboIncidentLevel, parentWindow.incidentService.getIncidentLevels(typeSelectedID).Cast<object>(), "Level", "Level");
 
     }
     private void cboIncidentLevel_ValueChanged(object sender, EventArgs e)
@@ -338,6 +338,14 @@ public partial class HelpDeskIncident : UserControl
     private void cboIncidentFollowUpType_ValueChanged(object sender, EventArgs e)
     {
         parentWindow.thisIncident.FollowUpType = Conversions.ToString(cboIncidentFollowUpType.EditValue);
+    }
+    private void cboCorporateDivision_SelectionChanged(object sender, EventArgs e)
+    {
+        // Like the other pickers, the choice is written straight to the incident; the designer
+        // raises this before the constructor has set parentWindow.
+        if (parentWindow == null)
+            return;
+        parentWindow.thisIncident.CorporateDivisionId = cboCorporateDivision.EditValue == null ? (int?)null : Conversions.ToInteger(cboCorporateDivision.EditValue);
     }
     private void dateFollowUpOn_EditValueChanged(object sender, EventArgs e)
     {

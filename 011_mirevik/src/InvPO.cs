@@ -2137,9 +2137,9 @@ namespace mirevik
                         // POID. Changing that label's text would break this parse.
                         cm.Parameters.AddWithValue("@POID", Conversions.ToInteger(lblPO.Text));
                         cm.Parameters.AddWithValue("@Qty", Conversion.Val(AxAeEntryBox10.Text));
-                        cm.Parameters.AddWithValue("@PriceEach", AxAeEntryBox2.Value ?? DBNull.Value);
+                        cm.Parameters.AddWithValue("@PriceEach", (object)AxAeEntryBox2.Value ?? DBNull.Value);
                         cm.Parameters.AddWithValue("@WeightEach", AxAeEntryBox3.Value ?? DBNull.Value);
-                        cm.Parameters.AddWithValue("@Tax", AxAeEntryBox8.Value ?? DBNull.Value);
+                        cm.Parameters.AddWithValue("@Tax", (object)AxAeEntryBox8.Value ?? DBNull.Value);
                         cm.Parameters.AddWithValue("@PartID", PartID);
                         cm.Parameters.AddWithValue("@PartNumber", AxAeEntryBox5.Text);
                         cm.Parameters.AddWithValue("@Description", TextBoxEx1.Text);

@@ -180,7 +180,7 @@ namespace mirevik
 
             // For this customization type, the quick-quote button is hidden whatever rights the
             // user has.
-            if (em7User.CurrentUser.CustomizationType == (int)CustomizationType.EVRIDEX)
+            if (em7User.CurrentUser.CustomizationType == (int)Functions.eCustomizationType.EVRIDEX)
                 BtnCreateQuickQuote.Visibility = BarItemVisibility.Never;
         }
 
@@ -591,7 +591,7 @@ namespace mirevik
 
         private void BtnCreateLeadRecord_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var frm = new ctlNewLead(CorporateDivisionID, EntityID);
+            var frm = new ctlNewLead(CorporateDivisionID, EntityID, 0);
             subs.AddDXToolWindow(frm, "Add / Edit Lead Record");
         }
 
@@ -599,7 +599,7 @@ namespace mirevik
         {
             // Except for this customization type, a standalone AddNewProject form opens. For this
             // type, a project window opens on its information tab instead.
-            if (em7User.CurrentUser.CustomizationType != (int)CustomizationType.EVRIDEX)
+            if (em7User.CurrentUser.CustomizationType != (int)Functions.eCustomizationType.EVRIDEX)
             {
                 var frm = new AddNewProject();
                 frm.companyId = _CompanyID;
@@ -717,7 +717,7 @@ namespace mirevik
             frmSMSTypeChooser.Num3.Text = phone_full.Substring(8, 4);
             frmSMSTypeChooser.AxAeEntrybox4.Text = carrier;
             frmSMSTypeChooser.AxAeEntryBox3.Focus();
-            frmSMSTypeChooser.initiatedby = CommunicationType.Contact;
+            frmSMSTypeChooser.initiatedby = (short)CommunicationType.Contact;
         }
 
         private void BtnAddPhoneMessage_ItemClick(object sender, ItemClickEventArgs e)
@@ -732,7 +732,7 @@ namespace mirevik
 
         private void BtnScheduleEvent_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ContactMenu.EventSchedule(_EntityID);
+            ContactMenu.EventSchedule(_EntityID, 0, 0);
             // The sales lead number is reset after scheduling, so a later event is not linked to
             // an earlier lead.
             Functions.SalesLeadNumber = 0;

@@ -284,7 +284,7 @@ namespace mirevik
             {
                 // Document rows are resolved through the ContactDocuments table, so RecordID must
                 // be a ContactDocumentID for this lookup to find the file.
-                Document documentFromEmanageDocument = DocumentManager.GetDocumentFromEmanageDocument("ContactDocuments", "ContactDocumentID", "ContactID", Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), DocumentMapping.DocumentTypes.Contact);
+                Document documentFromEmanageDocument = DocumentManager.GetDocumentFromMirevikDocument("ContactDocuments", "ContactDocumentID", "ContactID", Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), DocumentMapping.DocumentTypes.Contact);
                 DocumentManager.OpenDocument(documentFromEmanageDocument);
             }
         }
@@ -297,7 +297,7 @@ namespace mirevik
         {
             if (this.hstGrid.ActiveRow != null)
             {
-                Document documentFromEmanageDocument = DocumentManager.GetDocumentFromEmanageDocument("ContactDocuments", "ContactDocumentID", "ContactID", Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), DocumentMapping.DocumentTypes.Contact);
+                Document documentFromEmanageDocument = DocumentManager.GetDocumentFromMirevikDocument("ContactDocuments", "ContactDocumentID", "ContactID", Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), DocumentMapping.DocumentTypes.Contact);
                 DocumentManager.SaveDocument(documentFromEmanageDocument);
             }
         }
@@ -306,7 +306,7 @@ namespace mirevik
         {
             if (this.hstGrid.ActiveRow != null)
             {
-                Document documentFromEmanageDocument = DocumentManager.GetDocumentFromEmanageDocument("ContactDocuments", "ContactDocumentID", "ContactID", Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), DocumentMapping.DocumentTypes.Contact);
+                Document documentFromEmanageDocument = DocumentManager.GetDocumentFromMirevikDocument("ContactDocuments", "ContactDocumentID", "ContactID", Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), DocumentMapping.DocumentTypes.Contact);
                 DocumentManager.SendDocumentAsEmail(documentFromEmanageDocument);
             }
         }

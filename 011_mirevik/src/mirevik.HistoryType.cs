@@ -20,6 +20,7 @@ namespace mirevik
 	Employee,
 	User,
 	HelpDesk,
+	Location,
 	Empty = 99
 }
 }

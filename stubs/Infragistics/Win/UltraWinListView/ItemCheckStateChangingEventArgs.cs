@@ -9,7 +9,7 @@ namespace Infragistics.Win.UltraWinListView
 {
     public class ItemCheckStateChangingEventArgs : CancelEventArgs
     {
-        public object NewValue { get; set; }
+        public System.Windows.Forms.CheckState NewValue { get; set; }
         public UltraListViewItem Item { get; set; }
     }
 }
