@@ -2375,28 +2375,28 @@ public class FinalProfit : System.Windows.Forms.UserControl
         InitializeComponent();
         ProjID = prjID;
 
-        IncomeCTL = new GridTemplate();
+        IncomeCTL = new GridTemplate(null, "", DragRecordType.None);
         this.IncomeCTL.Dock = DockStyle.Fill;
         this.pnlIncome.Controls.Add(this.IncomeCTL);
         this.IncomeGrid = this.IncomeCTL.grid;
 
-        this.ExpenseCTL = new GridTemplate();
+        this.ExpenseCTL = new GridTemplate(null, "", DragRecordType.None);
         this.ExpenseCTL.Dock = DockStyle.Fill;
         this.pnlExpense.Controls.Add(this.ExpenseCTL);
         this.ExpenseGrid = this.ExpenseCTL.grid;
 
-        this.CommissionCTL = new GridTemplate();
+        this.CommissionCTL = new GridTemplate(null, "", DragRecordType.None);
         this.CommissionCTL.Dock = DockStyle.Fill;
         this.pnlCommission.Controls.Add(this.CommissionCTL);
         this.CommissionGrid = this.CommissionCTL.grid;
 
-        this.qbPostCTL = new GridTemplate();
+        this.qbPostCTL = new GridTemplate(null, "", DragRecordType.None);
         this.qbPostCTL.Dock = DockStyle.Fill;
         this.pnlQBPostings.Controls.Add(this.qbPostCTL);
         this.qbPostGrid = this.qbPostCTL.grid;
 
 
-        this.TimeSheetCTL = new GridTemplate();
+        this.TimeSheetCTL = new GridTemplate(null, "", DragRecordType.None);
         this.TimeSheetCTL.Dock = DockStyle.Fill;
         this.pnlTimeSheets.Controls.Add(this.TimeSheetCTL);
         this.TimeSheetGrid = this.TimeSheetCTL.grid;
@@ -2408,17 +2408,17 @@ public class FinalProfit : System.Windows.Forms.UserControl
 
         // The costing control starts with order 0 and this project. The selection handler later
         // points it at a specific order, or back at 0 for all orders.
-        Costing = new ctlCostGrid("Project", 0, ProjID);
+        Costing = new ctlCostGrid("Project", 0, ProjID, 0, 0, 0);
         this.Costing.CostType = "Project";
         this.Costing.Dock = DockStyle.Fill;
         this.pnlLaborCosting.Controls.Add(this.Costing);
 
-        EmployeeCostCTL = new GridTemplate();
+        EmployeeCostCTL = new GridTemplate(null, "", DragRecordType.None);
         this.EmployeeCostCTL.Dock = DockStyle.Fill;
         this.pnlEmployeeCost.Controls.Add(this.EmployeeCostCTL);
         this.EmployeeCostGrid = this.EmployeeCostCTL.grid;
 
-        JournalCostCTL = new GridTemplate();
+        JournalCostCTL = new GridTemplate(null, "", DragRecordType.None);
         this.JournalCostCTL.Dock = DockStyle.Fill;
         this.pnlJournalCosts.Controls.Add(this.JournalCostCTL);
         this.JournalCostGrid = this.JournalCostCTL.grid;

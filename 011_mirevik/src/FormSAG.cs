@@ -120,7 +120,7 @@ namespace mirevik
                 {
                     // This is recorded before the database lookup, so even an ID that has no
                     // matching row is added to the recent list.
-                    subs.InsertRecent((int)RecentType.ServiceAgreement, EntityID);
+                    subs.InsertRecent(3, EntityID);
 
                     SqlConnection s = new SqlConnection(Functions.ADONet);
                     SqlCommand sc = new SqlCommand("", s);
@@ -562,7 +562,7 @@ namespace mirevik
 
         private void btnSaveToolBar_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var sttg = new SaveToolBarLayoutProfile();
+            var sttg = new SaveToolBarLayoutProfile(null);
             subs.AddV7ToolWindow(sttg, "Save Project Toolbar Layout");
            
 

@@ -171,7 +171,7 @@ namespace mirevik
                                 corpDivision = Conversions.ToInteger(e.Row.Cells["CorporateDivisionID"].Value);
                             else
                                 corpDivision = em7User.CurrentUser.DefaultCorporateDivisionID;
-                            var P = new ctlNewEditPart(corpDivision);
+                            var P = new ctlNewEditPart(corpDivision, null);
                             P.PartID = Conversions.ToInteger(e.Row.Cells["PartID"].Value);
                             subs.AddV7ToolWindow(P, "Edit Master Part Listing");
                         }

@@ -715,6 +715,14 @@ namespace mirevik
             }
         }
 
+        /// <summary>The acknowledgement lines selected in the items grid (acknowledgements mode).</summary>
+        private List<EMVendorAcknowledgementItem> GetSelectedAckItems() =>
+            viewInventoryReceiveItems.GetSelectedRows().Where(h => h >= 0).Select(h => viewInventoryReceiveItems.GetRow(h)).OfType<EMVendorAcknowledgementItem>().ToList();
+
+        /// <summary>The acknowledgements selected in the header grid (acknowledgements mode).</summary>
+        private List<EMVendorAcknowledgement> GetSelectedAcks() =>
+            viewInventoryReceivePOAcks.GetSelectedRows().Where(h => h >= 0).Select(h => viewInventoryReceivePOAcks.GetRow(h)).OfType<EMVendorAcknowledgement>().ToList();
+
         private async Task ReceiveSelectedAckItemsAsync(bool receive)
         {
             var items = GetSelectedAckItems();

@@ -258,7 +258,7 @@ namespace mirevik
 
         private void CreateItemsTab()
         {
-            var control = new InventoryStock(_selectedWarehouse?.ID ?? 0, _selectedWarehouse?.CorporateDivisionID ?? 0, readOnly: true);
+            var control = new InventoryStock(_selectedWarehouse?.ID ?? 0, _selectedWarehouse?.CorporateDivisionID ?? 0, hostedInModule: true);
             var doc = CreateTab(control, "Items");
             // The Items tab cannot be closed, so FindDocument<InventoryStock> normally finds it
             // for refreshes after receiving or adding parts.

@@ -271,7 +271,7 @@ namespace mirevik
                 GraphService.ListAddressesAsync(this.Handle).ContinueWith(task =>
                 {
                     if (!task.Result.Any())
-                        GraphService.AddAccountAsync();
+                        GraphService.AddAccountAsync(Handle);
                 }, TaskContinuationOptions.OnlyOnRanToCompletion).ContinueWith(task =>
                 {
                 }, TaskContinuationOptions.OnlyOnFaulted);

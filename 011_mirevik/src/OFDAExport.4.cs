@@ -286,11 +286,11 @@ namespace mirevik
                             enterprise.AppendChild(CreateElement(doc, "TandemTrailers", "0"));
                         }
                         else if (
-                            Enum.TryParse(s, out ShippingTypeRequestedPackaging _))
+                            Enum.TryParse(s, out mirevik.GalteZa.ShippingTypeRequestedPackaging _))
                         {
                             shippingRequest.AppendChild(CreateElement(doc, "RequestedPackaging", s));
                         }
-                        else if (Enum.TryParse(s, out ShippingTypeRequestedServices _))
+                        else if (Enum.TryParse(s, out mirevik.GalteZa.ShippingTypeRequestedServices _))
                         {
                             shippingRequest.AppendChild(CreateElement(doc, "RequestedServices", s));
                         }

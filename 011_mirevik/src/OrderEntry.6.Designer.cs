@@ -295,7 +295,7 @@ namespace mirevik
         {
             if (OrderListingGrid.Rows.Count > 0 && OrderListingGrid.Selected.Rows.Count == 1)
             {
-                var f = new ProjectDeposit(Conversions.ToInteger(OrderListingGrid.Selected.Rows[0].Cells["ProjectOrderID"].Value), 0, CorpDivID, ProjNumber, this, Conversions.ToString(Operators.ConcatenateObject(OrderListingGrid.Selected.Rows[0].Cells["TermsOfSale"].Value, "")), Conversions.ToDouble(Operators.AddObject(OrderListingGrid.Selected.Rows[0].Cells["SalePrice"].Value, OrderListingGrid.Selected.Rows[0].Cells["Tax"].Value)));
+                var f = new ProjectDeposit(Conversions.ToInteger(OrderListingGrid.Selected.Rows[0].Cells["ProjectOrderID"].Value), 0, CorpDivID, ProjNumber, Conversions.ToString(Operators.ConcatenateObject(OrderListingGrid.Selected.Rows[0].Cells["TermsOfSale"].Value, "")), Conversions.ToDouble(Operators.AddObject(OrderListingGrid.Selected.Rows[0].Cells["SalePrice"].Value, OrderListingGrid.Selected.Rows[0].Cells["Tax"].Value)));
                 subs.AddDXToolWindow(f, "Add Customer Deposit");
             }
             else

@@ -761,7 +761,7 @@ namespace mirevik{
                 psales.CorpDivID = CorpDivID;
             }
 
-            if (em7User.CurrentUser.CustomizationType == Customization_Enum.CDS)
+            if (em7User.CurrentUser.CustomizationType == Functions.eCustomizationType.CDS.GetHashCode())
             {
                 UltraLabel5.Text = "Contract Amount";
             }

@@ -23,5 +23,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn AddVisible(string fieldName, string caption) { var column = AddField(fieldName); column.Caption = caption; column.Visible = true; column.VisibleIndex = this.Count(c => c.Visible) - 1; return column; }
         public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public void ForEach(Action<GridColumn> action) { foreach (var c in this.ToList()) action(c); }
+        public GridColumn AddVisible(string fieldName) => AddVisible(fieldName, fieldName);
     }
 }
