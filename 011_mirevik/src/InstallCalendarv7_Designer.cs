@@ -244,5 +244,10 @@ namespace mirevik
             public readonly System.Collections.Generic.Dictionary<string, bool> PrintOptions = new System.Collections.Generic.Dictionary<string, bool> { ["PrintProjectName"] = false, ["PrintPunchList"] = false, ["PrintOrderName"] = false, ["PrintScopeOfWork"] = false, ["PrintInstallers"] = false, ["PrintMap"] = false };
         }
         private readonly PrintSettings Settings = new PrintSettings();
+        // The pending-implementation filter lists of the same version (item, roof, agency and system kinds).
+        internal Infragistics.Win.UltraWinListView.UltraListView ListViewEx3 = new Infragistics.Win.UltraWinListView.UltraListView();
+        internal Infragistics.Win.UltraWinListView.UltraListView ListViewEx4 = new Infragistics.Win.UltraWinListView.UltraListView();
+        internal Infragistics.Win.UltraWinListView.UltraListView ListViewEx5 = new Infragistics.Win.UltraWinListView.UltraListView();
+        internal Infragistics.Win.UltraWinListView.UltraListView ListViewEx8 = new Infragistics.Win.UltraWinListView.UltraListView();
     }
 }

@@ -158,6 +158,10 @@ namespace mirevik
 		}
 
 
+		// The tick stops the timer before starting the worker, so the next poll is scheduled when the
+		// worker has finished.
+		private void bwWebServiceOrders_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e) => tmrWebServiceOrders.Start();
+
 		private async void bwWebServiceOrders_DoWork(object? sender, DoWorkEventArgs e)
 		{
 			using (var ctx = new EMDataContext())
@@ -168,7 +172,7 @@ namespace mirevik
 				// with the name compared case-insensitively; rows with SubOrderStatusKind 1 are
 				// passed over.
 				var mfgs = FurnitureManufacturer.AllManufacturersThatUseInAppPricing();
-				var processed = await webRepo.GetProcessedNotAppliedRequestsAsync(UserID);
+				var processed = await webRepo.GetProcessedNotAppliedRequestsForCurrentUserAsync(UserID);
 				foreach (var r in processed
 					.Where(r => r.SubOrderStatusKind != 1
 						        && mfgs.Contains(r.Manufacturer, StringComparer.OrdinalIgnoreCase)))

@@ -10,5 +10,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonForm : DevExpress.XtraEditors.XtraForm
     {
         public RibbonControl Ribbon { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonStatusBar StatusBar { get; set; }
     }
 }
