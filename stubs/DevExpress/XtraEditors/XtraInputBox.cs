@@ -2,10 +2,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
@@ -29,7 +29,6 @@ namespace DevExpress.XtraEditors
                 return editor is BaseEdit result ? result.EditValue : editor.Text;
             }
         }
-        /// <summary>Asks for a line of text; an empty answer (or Cancel) gives an empty string.</summary>
-        public static string Show(string prompt, string title, string defaultResponse) => Microsoft.VisualBasic.Interaction.InputBox(prompt, title, defaultResponse);
+        public static string Show(string prompt, string title, string defaultResponse) => Show(new XtraInputBoxArgs { Prompt = prompt, Caption = title, DefaultResponse = defaultResponse })?.ToString();
     }
 }
