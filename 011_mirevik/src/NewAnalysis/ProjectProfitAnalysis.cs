@@ -340,7 +340,7 @@ namespace mirevik.NewAnalysis
             {
                 // Any failure in the query or the mapping is reported here and not rethrown, so
                 // the async void callers never see an exception.
-                DevExpress.XtraEditors.XtraMessageBox.Show("Error retrieving data. Please contact support with error information." + Environment.NewLine + e.Details(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show("Error retrieving data. Please contact support with error information." + Environment.NewLine + StartupCrashLog.Describe(e), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -12,16 +12,29 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup();
         public object MenuManager { get; set; }
-        public int SelectedIndex { get; set; }
+        /// <summary>The chosen item's index (-1: none); a change checks its button and is told to SelectedIndexChanged and EditValueChanged.</summary>
+        public int SelectedIndex
+        {
+            get => selectedIndex;
+            set
+            {
+                if (value == selectedIndex) return;
+                selectedIndex = value;
+                SyncButtons();
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
         public event EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
-        public short EditValue { get; set; }
+        public object EditValue { get; set; }
         public event System.EventHandler EditValueChanged;
         int selectedIndex = -1;
         bool syncing;
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
+            if (selectedIndex < 0 && unmatchedValue != null) SelectValue(unmatchedValue);
             Controls.Clear();
             var columns = Math.Max(1, Properties.Columns > 0 ? Properties.Columns : Properties.Items.Count);
             var width = Math.Max(1, ClientSize.Width / columns);
@@ -39,6 +52,15 @@ namespace DevExpress.XtraEditors
             syncing = true;
             foreach (Control c in Controls) if (c is RadioButton b) b.Checked = (int)b.Tag == selectedIndex;
             syncing = false;
+        }
+        // A value set before the items are added (as a designer does) is chosen once its item is there.
+        object unmatchedValue;
+        void SelectValue(object value)
+        {
+            int index = -1;
+            for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, value) || Convert.ToString(Properties.Items[i].Value) == Convert.ToString(value)) { index = i; break; }
+            unmatchedValue = index < 0 ? value : null;
+            SelectedIndex = index;
         }
     }
 }

@@ -310,14 +310,14 @@ namespace mirevik.Project.Action_Items
             // gridTemplateControl1
             // 
             this.gridTemplateControl1.Location = new Point(16, 16);
-            this.gridTemplateControl1.Margin = new Padding(4, 4, 4, 4);
+            this.gridTemplateControl1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.gridTemplateControl1.Name = "gridTemplateControl1";
             this.gridTemplateControl1.Size = new Size(1536, 694);
             this.gridTemplateControl1.SplitContainer.Collapsed = true;
             this.gridTemplateControl1.SplitContainer.CollapsePanel = SplitCollapsePanel.Panel1;
             this.gridTemplateControl1.SplitContainer.Dock = DockStyle.Fill;
             this.gridTemplateControl1.SplitContainer.Location = new Point(0, 0);
-            this.gridTemplateControl1.SplitContainer.Margin = new Padding(4, 4, 4, 4);
+            this.gridTemplateControl1.SplitContainer.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.gridTemplateControl1.SplitContainer.Name = "SplitContainer";
             this.gridTemplateControl1.SplitContainer.Panel1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.gridTemplateControl1.SplitContainer.Panel1.Text = "Panel1";

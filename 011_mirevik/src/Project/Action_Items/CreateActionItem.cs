@@ -21,7 +21,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static jalvoTec.UserActionItem;
 
 namespace mirevik.Project.Action_Items
 {
@@ -1152,7 +1151,7 @@ namespace mirevik.Project.Action_Items
 
                     if (emDoc != null)
                     {
-                        mirevik.DocumentMapping docMap = new mirevik.DocumentMapping(docType) { MapID = emDoc.ParentObject.ID };
+                        mirevik.DocumentMapping docMap = new mirevik.DocumentMapping(docType) { MapID = ((EMObject)emDoc.ParentObject).ID };
                         docMap.DocumentID = emDoc.ID;
                         docMap.ApplyMappings(docType);
 
@@ -1168,7 +1167,7 @@ namespace mirevik.Project.Action_Items
                         doc.FileExtension = emDoc.FileExtension.Trim();
                         doc.OriginalFileName = emDoc.OriginalFileName.Trim();
                         doc.KeywordDescription = "";
-                        doc.ParentID = emDoc.ParentObject.ID;
+                        doc.ParentID = ((EMObject)emDoc.ParentObject).ID;
 
                         selectedDocuments.Add(doc);
                         Functions.RecordArray.Add(emDoc.ID, viewAIDocs.GetDataRow(rowHandle));
@@ -1241,7 +1240,7 @@ namespace mirevik.Project.Action_Items
                 ProjectId = parentId,
                 ActionItem = cboActionItem.Text,
                 Notes = boxAIDetails.Text.TrimEnd(),
-                NoteHTML = boxAIDetails.HtmlText.TrimEnd().CleanHTMLTextForTelerik(),
+                NoteHTML = subs.CleanHTMLTextForTelerik(boxAIDetails.HtmlText.TrimEnd()),
                 UserId = Globals.LoggedInUser.ID,
                 SubmittedBy = em7User.CurrentUser.FullName.TrimEnd(),
                 SubmittedDate = DateTime.Now,

@@ -83,6 +83,29 @@ namespace mirevik.Project.Action_Items
 
             }
         }
+        /// <summary>
+        /// Tells the project's salespeople that the item was completed, from the user's default
+        /// e-mail account (picked once when none is set); each gets the message on their own.
+        /// </summary>
+        private async Task EmailSalespeople(string action, List<string> salespeople)
+        {
+            if (salespeople == null || salespeople.Count == 0) return;
+            string from = AppSettings.Get<string>(settings => settings.Email.DefaultEmail);
+            if (string.IsNullOrEmpty(from)) from = await SelectDefaultEmailAsync();
+            if (string.IsNullOrEmpty(from)) return;
+            var client = await GraphService.GetClientForAsync(from, Handle);
+            var message = new Microsoft.Graph.Models.Message
+            {
+                Subject = $"Action Item {action}d: {ActionItem.ActionItem?.Trim()} - Project {ActionItem.Project.ID} {ActionItem.Project.ProjectName}",
+                Body = new Microsoft.Graph.Models.ItemBody
+                {
+                    ContentType = Microsoft.Graph.Models.BodyType.Text,
+                    Content = $"{ActionItem.ActionItem?.Trim()} for project {ActionItem.Project.ID} - {ActionItem.Project.ProjectName} was {action.ToLower()}d by {Globals.LoggedInUser.FullName.Trim()}.{Environment.NewLine}{Environment.NewLine}{ActionItem.Reply}"
+                }
+            };
+            await OutlookEmailService.SendIndividuallyAsync(client, message, salespeople);
+        }
+
         #region Action Item Events
         private  async Task CompleteActionItemAsync()
         {

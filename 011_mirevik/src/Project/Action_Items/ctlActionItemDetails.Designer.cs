@@ -616,7 +616,7 @@ namespace mirevik.Project.Action_Items
             this.gridOpenActionDocs.TabIndex = 0;
             this.gridOpenActionDocs.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.viewOpenActionDocs});
-            this.gridOpenActionDocs.DragDrop += new System.Windows.Forms.DragEventHandler(this.gridOpenActionDocs_DragDrop);
+            this.gridOpenActionDocs.DragDrop += new System.Windows.Forms.DragEventHandler(this.gridDocuments_DragDrop);
             this.gridOpenActionDocs.DragEnter += new System.Windows.Forms.DragEventHandler(this.gridOpenActionDocs_DragEnter);
             // 
             // viewOpenActionDocs

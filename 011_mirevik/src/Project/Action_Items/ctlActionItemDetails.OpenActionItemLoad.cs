@@ -110,5 +110,89 @@ namespace mirevik.Project.Action_Items
             // set appear in the grid.
             gridOpenActionDocs.DataSource = context.EMDocumentActionItems.Local.ToBindingList();
         }
+
+        private async void gridOpenActionDocs_DragDrop(object sender, DragEventArgs e)
+        {
+            // Only drops carrying a list under the "mirevik.Document" format are handled; other
+            // drag data is ignored, even though DragEnter always offers Copy.
+            if (e.Data.GetData("mirevik.Document") is List<Document> docs)
+            {
+                List<EMActionItemDocument> aidocs = new List<EMActionItemDocument>();
+                using (EMDataContext context = new EMDataContext())
+                {
+                    EMProjectRepository pRepo = new EMProjectRepository(context);
+                    EMDocumentRepository docRepo = new EMDocumentRepository(context);
+
+                    foreach (Document doc in docs)
+                    {
+                        // Throws if the mapping has no MapID or it is not numeric, which aborts
+                        // the whole drop.
+                        int documentMapId = Convert.ToInt32(doc.DocumentMap.MapID);
+
+                        EMDocument newDoc = new EMDocument
+                        {
+                            CopiedFromDocId = doc.CopiedFromDocId,
+                            DocumentType = !string.IsNullOrEmpty(doc.EMDocumentType) ? doc.EMDocumentType : "General",
+                            Name = doc.DocumentName,
+                            FileExtension = doc.FileExtension,
+                            OriginalFileName = doc.OriginalFileName,
+                            CreateDate = DateTime.Now,
+                            Current = doc.IsCurrentVersion,
+                            Public = doc.IsPublic,
+                            CustomerViewable = doc.CustomerViewable,
+                            UserID = Convert.ToInt32(Globals.LoggedInUserID),
+                            Status = doc.Status,
+                            IsCopy = doc.IsCopy
+                        };
+                        // A new document record is created for every dropped item, even for map
+                        // types that the switch below does not link to this action item.
+                        docRepo.Add(newDoc);
+
+                        switch (doc.DocumentMap.DocumentType)
+                        {
+                            case DocumentMapping.DocumentTypes.Project:
+                            case DocumentMapping.DocumentTypes.ProjectAction:
+
+                                if (doc.DocumentMap.DocumentType == DocumentMapping.DocumentTypes.Project)
+                                {
+                                    // The project link is added only when the mapped project
+                                    // exists; the action item link below is made either way.
+                                    if (pRepo.GetAll().Any(ip => ip.ID == documentMapId))
+                                    {
+                                        EMProject proj = await pRepo.Get(documentMapId);
+                                        proj.Documents.Add(new EMProjectDocument { DocumentID = newDoc.ID, ProjectID = documentMapId, UserID = Globals.LoggedInUser.ID });
+                                        await pRepo.Update(proj);
+                                    }
+                                }
+
+                                EMProjectMilestoneRepository aiRepo = new EMProjectMilestoneRepository(context);
+                                EMActionItemDocument aiDoc = new EMActionItemDocument
+                                {
+                                    DocumentID = newDoc.ID, ActionItemID = ActionItem.ID, JoinTable = "ProjectDocuments", JoinColumn = "ProjectDocumentID",
+                                    CreateDate = DateTime.Now, UserID = Globals.LoggedInUser.ID
+                                };
+
+                                aiRepo.Add(aiDoc);
+                                EMProjectMilestone item = await aiRepo.Get(ActionItem.ID);
+                                // The dropped document reaches the grid list only when the
+                                // milestone with this action item's ID is found.
+                                if (item != null)
+                                {
+                                    item.ActionItemDocuments.Add(aiDoc);
+                                    await aiRepo.Update(item);
+                                    aidocs.Add(aiDoc);
+                                }
+                                break;
+                        }
+                    }
+
+                    // Binding is suspended while the new rows are appended so the grid refreshes
+                    // once, after all of them are added.
+                    gridOpenActionDocs.BindingContext[ActionItem.ActionItemDocuments].SuspendBinding();
+                    ActionItem.ActionItemDocuments.AddRange(aidocs);
+                    gridOpenActionDocs.BindingContext[ActionItem.ActionItemDocuments].ResumeBinding();
+                }
+            }
+        }
     }
 }

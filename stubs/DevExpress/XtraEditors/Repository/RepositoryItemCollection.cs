@@ -10,5 +10,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemCollection : List<DevExpress.XtraEditors.Repository.RepositoryItem>
     {
+        public new int Add(RepositoryItem item) { base.Add(item); return Count - 1; }
     }
 }

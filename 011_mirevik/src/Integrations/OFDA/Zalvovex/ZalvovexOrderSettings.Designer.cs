@@ -19,6 +19,7 @@ using System.Windows;
 using System.Windows.Forms;
 using DevExpress.Utils.Svg;
 using jalvoTec;
+using mirevik.Integrations.Zalvovex;
 using DevExpress.XtraWaitForm;
 using DevExpress.Utils.Animation;
 using Microsoft.EntityFrameworkCore;

@@ -14,6 +14,7 @@ using System.Data.SqlClient;
 using System.Windows;
 using DevExpress.Utils.Svg;
 using jalvoTec;
+using mirevik.Integrations.Zalvovex;
 using DevExpress.XtraWaitForm;
 using DevExpress.Utils.Animation;
 using Microsoft.EntityFrameworkCore;

@@ -373,7 +373,7 @@ namespace mirevik.Project.Modules.Accounting
                     // price. Unticking zeroes both, so the line adds nothing to the sum below.
                     if (Convert.ToBoolean(e.Value))
                     {
-                        dr.CreditQty = dr.Qty;
+                        dr.CreditQty = (decimal)dr.Qty;
                         dr.CreditAmount = dr.PriceEach;
                     }
                     else
