@@ -186,5 +186,7 @@ namespace mirevik.My.Resources
         internal static DevExpress.Utils.Svg.SvgImage money2 => new DevExpress.Utils.Svg.SvgImage();
         internal static Bitmap calendar0 => new Bitmap(16, 16);
         internal static Icon emanage1616 => Icon.FromHandle(new Bitmap(16, 16).GetHicon());
+        // Range G screens.
+        internal static Bitmap qbIcon => new Bitmap(16, 16);
     }
 }

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using System;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
-using static mirevik.Project.Utility.Shared;
 using jalvoTec.BusinessObjects;
 using System.Threading.Tasks;
 using jalvoTec;

@@ -32,8 +32,9 @@ namespace mirevik.Project.Modules.Acks___Costing
 
     public partial class VendorInvoice : DevExpress.XtraEditors.XtraUserControl
     {
-        /// <summary>Processes an invoice downloaded from a vendor's web service (the services call it by this name).</summary>
-        public static Task<string> ProcessFromWebService(string hmiid, SavedOfdaxml sox) => SaveFile(sox, hmiid);
+        /// <summary>Processes an invoice downloaded from a vendor's web service (the services call it by this name).
+        /// <paramref name="message"/> is the HMI invoice id to record on the header; the services pass none.</summary>
+        public static Task<string> ProcessFromWebService(string message, SavedOfdaxml savedOfdaxml) => SaveFile(savedOfdaxml, message);
 
         static async Task<string> SaveFile(SavedOfdaxml dbXml, string HMIID = null)
         {
