@@ -2,8 +2,9 @@ using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors.Repository;
 using evneNix.Configuration;
 using evneNix.Configuration.Commissions;
-using evneNix.Configuration.Sales;
 using evneNix.Users;
+using evneNix.HelpDesk;
+using evneNix.Support;
 using System;
 using System.Collections;
 using System.Data;
@@ -668,7 +669,7 @@ namespace evneNix
 
         private void mnuSalesGoals_Click(object sender, EventArgs e)
         {
-            var f = new ConfigureSalesGoals();
+            var f = new SalesGoals();
             f.Dock = DockStyle.Fill;
             fluentDesignFormContainer1.Controls.Clear();
             fluentDesignFormContainer1.Controls.Add(f);

@@ -16,6 +16,28 @@ namespace jalvoTec.BusinessObjects
         // Logged in user
         public static EMUser LoggedInUser;
 
+        // The signed-in user's id (null before sign-in).
+        public static int? LoggedInUserID => LoggedInUser?.ID;
+
+        // Program-wide switches the main program's screens read and set: master-part mode of the
+        // part option editors, whether master MRP sub-statuses are handled, and whether saves
+        // raise the data-changed event.
+        public static bool MasterPartMode;
+        public static bool HandleMasterMRPSubStatus;
+        public static bool UseEMEventForDataChanged;
+
+        // The warehouse auto parts and their phases are kept for.
+        public static EMInventoryWarehouse DefaultDistributionCenter;
+
+        // The helper for the program's web API (its address is set by the program).
+        public static EMApiHelper APIHelper = new EMApiHelper();
+
+        /// <summary>
+        /// When set, every context that is given no options is configured by this instead of SQL
+        /// Server with ConnectionString (the administrator's tests point it at SQLite).
+        /// </summary>
+        public static Action<Microsoft.EntityFrameworkCore.DbContextOptionsBuilder> ConfigureDatabase;
+
         // Users alerted of completed action items in this session, each once.
         public static System.Collections.Generic.List<int> ActionItemAlertIDs = new System.Collections.Generic.List<int>();
         #endregion
@@ -39,6 +61,8 @@ namespace jalvoTec.BusinessObjects
 
         public static string LastQBRequest;
         public static string LastQBResponse;
+        /// <summary>The accounting operation a screen is running, named in the log of any error it raises.</summary>
+        public static string GenericError;
 
         // diagnostics of the last accounting request
         public static string QBTraceId;

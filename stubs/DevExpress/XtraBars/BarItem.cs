@@ -1,8 +1,8 @@
-// Stand-in for DevExpress's BarItem (DevExpress is not served): a Component; only called members.
+// Stand-in for DevExpress's BarItem (DevExpress is not served): a command of a bar: its caption and visibility.
+using System.ComponentModel;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
@@ -13,12 +13,12 @@ namespace DevExpress.XtraBars
 {
     public class BarItem : Component
     {
-        public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public string Caption { get; set; }
         public BarItemVisibility Visibility { get; set; }
+        public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public bool Enabled { get; set; } = true;
         public string Name { get; set; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; } = new DevExpress.Utils.SuperToolTip();
-        public string Caption { get; set; }
         public int Id { get; set; }
         public string Hint { get; set; }
         public object Tag { get; set; }

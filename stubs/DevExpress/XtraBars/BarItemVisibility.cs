@@ -6,6 +6,8 @@ namespace DevExpress.XtraBars
     public enum BarItemVisibility
     {
         Always,
-        Never
-,OnlyInCustomizing,OnlyInRuntime    }
+        Never,
+        OnlyInCustomizing,
+        OnlyInRuntime
+    }
 }

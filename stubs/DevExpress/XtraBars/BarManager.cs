@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class BarManager : Component
+    public class BarManager : Component, System.ComponentModel.ISupportInitialize
     {
         public DevExpress.XtraBars.BarDockControls DockControls { get; } = new DevExpress.XtraBars.BarDockControls();
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
@@ -17,5 +17,7 @@ namespace DevExpress.XtraBars
         public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

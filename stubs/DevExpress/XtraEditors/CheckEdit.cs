@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class CheckEdit : CheckBox
+    public class CheckEdit : CheckBox, ISupportInitialize
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
         public object MenuManager { get; set; }
@@ -36,5 +36,7 @@ namespace DevExpress.XtraEditors
         }
         public bool ReadOnly { get; set; }
         public event DevExpress.XtraEditors.Controls.QueryCheckStateByValueEventHandler QueryCheckStateByValue;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
-    public class ProgressBarControl : ProgressBar
+    public class ProgressBarControl : ProgressBar, ISupportInitialize
     {
         public ProgressBarControl() { Properties = new RepositoryItemProgressBar(this); }
 
@@ -21,5 +21,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int Position { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : DataGridView
+    public class GridControl : DataGridView, ISupportInitialize
     {
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public new DevExpress.XtraEditors.ControlNavigator EmbeddedNavigator { get; } = new DevExpress.XtraEditors.ControlNavigator();
@@ -21,13 +21,13 @@ namespace DevExpress.XtraGrid
         public DevExpress.XtraGrid.ViewRepositoryCollection ViewCollection { get; } = new DevExpress.XtraGrid.ViewRepositoryCollection();
         public void ExportToXls(object p0, object p1) { }
         public void ExportToXlsx(object p0, object p1) { }
-        public event EventHandler FocusedViewChanged;
+        public event ViewFocusEventHandler FocusedViewChanged;
 
         public event EventHandler Load;
-        public DevExpress.XtraGrid.Views.Base.BaseView MainView { get; set; }
+        public BaseView MainView { get => mainView; set { mainView = value; if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); } } }
         public object MenuManager { get; set; }
         public void PrintDialog() { }
-        public void RefreshDataSource() { }
+        public void RefreshDataSource() { if (BindingContext != null && base.DataSource != null) (BindingContext[base.DataSource, DataMember] as CurrencyManager)?.Refresh(); mainView?.RefreshData(); }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public const int NewItemRowHandle = int.MinValue + 1;
         protected override void OnDataSourceChanged(EventArgs e) { base.OnDataSourceChanged(e); MainView?.RefreshData(); }
@@ -61,5 +61,7 @@ namespace DevExpress.XtraGrid
             get => toolTipController;
             set { toolTipController?.Detach(this); toolTipController = value; toolTipController?.Attach(this); }
         }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

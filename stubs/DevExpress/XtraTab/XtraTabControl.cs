@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
         public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
@@ -18,5 +18,7 @@ namespace DevExpress.XtraTab
         public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -5,9 +5,9 @@ using System.Threading.Tasks;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using evneNix.CorporateDivision.DropDownLists;
-using mirevikDataAccess;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 namespace evneNix.CorporateDivision.DropDownLists
 {
@@ -47,7 +47,7 @@ namespace evneNix.CorporateDivision.DropDownLists
 
             // Inactive accounts and accounts without UseInMireVik are dropped for every box,
             // which is what makes stored IDs go unlisted.
-            accounts = accounts.Where(a => a.Active && a.UseInMireVik).ToList();
+            accounts = accounts.Where(a => a.Active && a.UseInEManage).ToList();
 
             LookUpColumnInfo[] columns =
             {

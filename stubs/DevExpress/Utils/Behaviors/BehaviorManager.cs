@@ -8,11 +8,13 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils.Behaviors
 {
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, System.ComponentModel.ISupportInitialize
     {
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
         readonly Dictionary<object, Behavior[]> behaviors = new Dictionary<object, Behavior[]>();
         public void SetBehaviors(object target, Behavior[] items) { foreach (var b in items) b.Target = target; behaviors[target] = items; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

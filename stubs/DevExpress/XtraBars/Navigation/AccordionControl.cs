@@ -10,19 +10,23 @@ using System.Linq;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public class AccordionControl : FlowLayoutPanel
+    public class AccordionControl : FlowLayoutPanel, ISupportInitialize
     {
         public DevExpress.Utils.ContextItemCollection ItemContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlAppearances Appearance { get; set; } = new DevExpress.XtraBars.Navigation.AccordionControlAppearances();
         public DevExpress.XtraBars.Navigation.AccordionOptionsMinimizing OptionsMinimizing { get; set; } = new DevExpress.XtraBars.Navigation.AccordionOptionsMinimizing();
-        public AccordionControlElement SelectedElement { get; set; }
+        /// <summary>The selected item; setting it tells SelectedElementChanged.</summary>
+        public AccordionControlElement SelectedElement
+        {
+            get => _selectedElement;
+            set { if (_selectedElement == value) return; _selectedElement = value; SelectedElementChanged?.Invoke(this, new SelectedElementChangedEventArgs { Element = value }); }
+        }
         public bool AllowItemSelection { get; set; }
         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
         public bool ExpandGroupOnHeaderClick { get; set; }
         public bool ExpandItemOnHeaderClick { get; set; }
         public DevExpress.XtraBars.Navigation.ScrollBarMode ScrollBarMode { get; set; }
-        public object SelectElement(object p0) => null;
         public event DevExpress.XtraBars.Navigation.SelectedElementChangedEventHandler SelectedElementChanged;
         public DevExpress.XtraBars.Navigation.ShowFilterControl ShowFilterControl { get; set; }
         public bool ShowGroupExpandButtons { get; set; }
@@ -47,5 +51,10 @@ namespace DevExpress.XtraBars.Navigation
         }
         public event System.EventHandler StateChanged;
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        private AccordionControlElement _selectedElement;
+        /// <summary>Selects the element (SelectedElementChanged follows).</summary>
+        public void SelectElement(AccordionControlElement element) => SelectedElement = element;
     }
 }

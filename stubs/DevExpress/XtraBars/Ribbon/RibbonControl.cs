@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonControl : Control
+    public class RibbonControl : FlowLayoutPanel, ISupportInitialize
     {
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
@@ -63,5 +63,7 @@ namespace DevExpress.XtraBars.Ribbon
         public DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         public DevExpress.XtraBars.BarItem SearchEditItem { get; set; } = new DevExpress.XtraBars.BarButtonItem();
         public DevExpress.XtraBars.Ribbon.ShowPageKeyTipsMode ShowPageKeyTipsMode { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

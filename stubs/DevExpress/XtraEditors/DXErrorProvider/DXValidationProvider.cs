@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, ISupportInitialize
     {
         public void RemoveControlError(object p0) { }
         public void SetValidationRule(object p0, object p1) { }
@@ -33,5 +33,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             return ok;
         }
         public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraButton : Button
+    public class UltraButton : Button, ISupportInitialize
     {
         public new Size Padding { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
@@ -28,5 +28,7 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseOsThemes { get; set; }
         public Color BackColorInternal { get; set; }
         public Color ImageTransparentColor { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinTabbedMdi;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraGroupBox : GroupBox
+    public class UltraGroupBox : GroupBox, ISupportInitialize
     {
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
@@ -25,5 +25,7 @@ namespace Infragistics.Win.Misc
         public bool UseMnemonic { get; set; }
         public Infragistics.Win.Misc.GroupBoxVerticalTextOrientation VerticalTextOrientation { get; set; }
         public Infragistics.Win.Margins ContentPadding { get; set; } = new Infragistics.Win.Margins();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

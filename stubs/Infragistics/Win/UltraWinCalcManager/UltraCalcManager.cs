@@ -10,12 +10,14 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinCalcManager
 {
-    public class UltraCalcManager : Component
+    public class UltraCalcManager : Component, ISupportInitialize
     {
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container.Add(this); }
         public Control ContainingControl { get; set; }
         public void ResumeCalc() { }
         public void SuspendCalc() { }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component
+    public class BaseView : Component, ISupportInitialize
     {
         private GridControl _grid;
 
@@ -45,5 +45,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RestoreLayoutFromXml(object p0, object p1) { }
         public void SaveLayoutToStream(object p0, object p1) { }
         public void SaveLayoutToXml(object p0, object p1) { }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void EndSelection() { }
         public string FindFilterText { get; set; }
         public object GetGroupRowValue(object p0) => null;
-        public object GetViewInfo() => null;
+        public object GetViewInfo() => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo();
         public int GroupCount { get; set; }
         public string GroupFormat { get; set; }
         public void HideLoadingPanel() { }
