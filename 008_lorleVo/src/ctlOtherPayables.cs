@@ -3,7 +3,6 @@ using System.Data;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DevExpress.XtraPrinting;
 using lorleVo;
 using QBPIntegration;
 
@@ -105,7 +104,7 @@ namespace lorleVo
                 .Columns["QBCurrency"].ValueList =
                 ddlists.LoadCurrencies();
             QBGrid.DisplayLayout.Bands["POs"]
-                .Columns["QBCurrency"].Style = ColumnStyle.DropDownList;
+                .Columns["QBCurrency"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
 
 
             Cursor = Cursors.Default;

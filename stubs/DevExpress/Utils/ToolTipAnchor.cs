@@ -3,6 +3,7 @@ namespace DevExpress.Utils
 {
     public enum ToolTipAnchor
     {
-        Default
-,Cursor    }
+        Default,
+        Cursor
+    }
 }

@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class CheckEdit : CheckBox
+    public class CheckEdit : CheckBox, ISupportInitialize
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
         public object MenuManager { get; set; }
@@ -39,5 +39,7 @@ namespace DevExpress.XtraEditors
         public event DevExpress.XtraEditors.Controls.QueryCheckStateByValueEventHandler QueryCheckStateByValue;
         /// <summary>The box an editor seen this way stands for.</summary>
         public static explicit operator CheckEdit(BaseEdit edit) => edit is CheckEditAsBaseEdit wrapper ? wrapper.Edit : throw new InvalidCastException("The editor is not a check box.");
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

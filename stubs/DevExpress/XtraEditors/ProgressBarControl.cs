@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
-    public class ProgressBarControl : ProgressBar
+    public class ProgressBarControl : ProgressBar, ISupportInitialize
     {
         public ProgressBarControl() { Properties = new RepositoryItemProgressBar(this); }
 
@@ -22,5 +22,7 @@ namespace DevExpress.XtraEditors
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int Position { get; set; }
         public void Reset() { Value = Minimum; Position = 0; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

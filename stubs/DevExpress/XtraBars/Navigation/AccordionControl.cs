@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public class AccordionControl : FlowLayoutPanel, System.ComponentModel.ISupportInitialize
+    public class AccordionControl : FlowLayoutPanel, ISupportInitialize
     {
         public DevExpress.Utils.ContextItemCollection ItemContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();

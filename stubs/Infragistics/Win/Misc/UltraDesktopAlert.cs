@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraDesktopAlert : Component
+    public class UltraDesktopAlert : Component, ISupportInitialize
     {
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { container.Add(this); }
@@ -26,5 +26,7 @@ namespace Infragistics.Win.Misc
         public List<Infragistics.Win.Misc.UltraDesktopAlertButton> AlertButtons { get; } = new List<Infragistics.Win.Misc.UltraDesktopAlertButton>();
         public void Show(Infragistics.Win.Misc.UltraDesktopAlertShowWindowInfo info) => System.Windows.Forms.MessageBox.Show(info.Text, info.Caption);
         public event Infragistics.Win.Misc.AlertButtonClickedEventHandler AlertButtonClicked;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

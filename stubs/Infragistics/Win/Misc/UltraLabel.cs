@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraLabel : Label
+    public class UltraLabel : Label, ISupportInitialize
     {
         public new Size Padding { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
@@ -28,5 +28,7 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.UIElementBorderStyle BorderStyleOuter { get; set; }
         public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
         public System.Drawing.Size ImageSize { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,12 +10,14 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraPanel : Panel
+    public class UltraPanel : Panel, ISupportInitialize
     {
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Control ClientArea => this;
         public Infragistics.Win.Appearance Appearance { get; set; }
         public event System.Windows.Forms.PaintEventHandler PaintClient;
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,13 +10,13 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinForm
 {
-    public class UltraFormManager : Component, System.ComponentModel.ISupportInitialize
+    public class UltraFormManager : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public UltraFormManager() { }
         public UltraFormManager(IContainer container) { container.Add(this); }
         public Form Form { get; set; }
         public FormStyleSettings FormStyleSettings { get; } = new FormStyleSettings();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

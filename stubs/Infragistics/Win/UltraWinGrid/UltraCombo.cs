@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraCombo : ComboBox
+    public class UltraCombo : ComboBox, ISupportInitialize
     {
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinSpellChecker;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : UltraGridBase
+    public class UltraGrid : UltraGridBase, ISupportInitialize
     {
         object dataSource;
         string dataMember = "";
@@ -97,10 +97,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         public event Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler AfterSelectChange;
         public new UltraGridRow GetRow(object child) => child is ChildRow c ? base.GetRow(c) : null;
-        public void PerformAction(object p0) { }
-        public void PerformAction(object p0, bool p1, bool p2) { }
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
-        public Infragistics.Win.UltraWinGrid.UltraGridRow ActiveRow { get; set; }
         public event System.EventHandler AfterRowsDeleted;
         public event Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventHandler BeforeExitEditMode;
         public void BeginUpdate() { }
@@ -117,5 +114,7 @@ namespace Infragistics.Win.UltraWinGrid
         public event Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler DoubleClickCell;
         public event EventHandler AfterRowActivate;
         public event CellEventHandler CellChange;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
