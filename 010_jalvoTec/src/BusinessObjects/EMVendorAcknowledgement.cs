@@ -270,6 +270,8 @@ namespace jalvoTec.BusinessObjects
         public List<EMAcknowledgementItemPart> Parts { get; set; }
         public int ItemID { get; set; }
         public EMVendorPurchaseOrder PurchaseOrder { get; set; }
+        /// <summary>The product type of the ordered item (the vendor invoice screens post by it); null until the order item is loaded.</summary>
+        public string ProductType => PurchaseOrderItem?.ProductType;
 
         /// <summary>Adds the parts not already held (by ID), each pointing back to this item.</summary>
         public void AddParts(IEnumerable<EMAcknowledgementItemPart> parts)

@@ -442,6 +442,29 @@ namespace jalvoTec.Repositories
             context.SaveChanges();
         }
 
+        /// <summary>
+        /// The customers of a division that have an invoice not fully paid (payments, credits and
+        /// discount below amount plus tax): the invoices' bill-to companies, or with billTo false
+        /// their end users; ID and name, for the batch payments screen's customer list.
+        /// </summary>
+        public async Task<List<EMCompany>> GetCustomersWithOpenInvoicesAsync(int corporateDivisionId, bool billTo)
+        {
+            var open = context.ProjectPayments.AsNoTracking()
+                .Where(i => (i.Project != null && i.Project.CorporateDivisionId == corporateDivisionId)
+                         || (i.ServiceTicket != null && i.ServiceTicket.CorporateDivisionID == corporateDivisionId)
+                         || (i.ServiceAgreement != null && i.ServiceAgreement.CorporateDivisionId == corporateDivisionId))
+                .Where(i => i.InvoiceAmount + (i.Tax ?? 0) >
+                            i.PaymentsReceived.Sum(r => (r.PaymentAmount ?? 0) + (r.CreditAmount ?? 0)) + (i.DiscountAmount ?? 0));
+            var companyIds = billTo
+                ? open.Select(i => i.BillToId ?? i.Order.CompanyId)
+                : open.Select(i => i.EndUserId ?? (int?)i.Project.CompanyId);
+            var ids = await companyIds.Where(id => id != null).Distinct().ToListAsync();
+            return await context.Companies.AsNoTracking()
+                .Where(c => ids.Contains(c.CompanyId))
+                .Select(c => new EMCompany { ID = c.CompanyId, Name = c.CompanyName })
+                .ToListAsync();
+        }
+
         public async Task<List<EMCustomerInvoice>> GetInvoiceInfoForCollectionsAsync(HashSet<int> companyIds = null, bool billTo = true, int? corporateDivisionId = null)
         {
             using (var connection = context.Database.GetDbConnection())

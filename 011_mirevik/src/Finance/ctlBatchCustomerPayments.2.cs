@@ -20,15 +20,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using jalvoTec.BusinessObjects;
-using em_mb = jalvoTec.emMasterBroker;
-using em_mb_cls = jalvoTec.emMasterBroker.classAccess;
-using em_mb_com = jalvoTec.emMasterBroker.companyaccess;
-using em_mb_div = jalvoTec.emMasterBroker.divisionAccess;
-using em_mb_fin = jalvoTec.emMasterBroker.financeAccess;
-using em_mb_proj = jalvoTec.emMasterBroker.projectAccess;
-using em_mb_ser = jalvoTec.emMasterBroker.serviceandWarrantyAccess;
-using em_msg = jalvoTec.emMessageBroker;
 using jalvoTec;
+using jalvoTec.Repositories;
 
 namespace mirevik.Finance
 {
@@ -463,14 +456,20 @@ namespace mirevik.Finance
                 List<EMCustomerPayment> payments = applied
                     .Select(row => new EMCustomerPayment
                     {
-                        CorporateParentID = row.CorporateDivisionID,
                         InvoiceID = row.InvoiceID,
-                        AmountPaid = row.PaymentAmount,
-                        Reference = reference,
-                        PaidBy = paidBy,
-                        Received = received,
+                        ProjectID = row.ParentType == CollectionsParentType.Project ? row.ParentID : null,
+                        ServiceTicketID = row.ParentType == CollectionsParentType.ServiceTicket ? row.ParentID : null,
+                        ServiceAgreementID = row.ParentType == CollectionsParentType.ServiceAgreement ? row.ParentID : null,
+                        Amount = row.PaymentAmount,
+                        ReferenceNumber = reference,
+                        PaymentMethod = paidBy,
+                        ReceivedDate = received,
                         ReceivedBy = receivedBy,
-                        Entered = now
+                        UserId = Globals.LoggedInUser.ID,
+                        CreateDate = now,
+                        DiscountAmount = row.DiscountAmount,
+                        DiscountAccountID = row.DiscountAccountID,
+                        DiscountClassID = row.DiscountClassID
                     })
                     .ToList();
 
@@ -481,37 +480,12 @@ namespace mirevik.Finance
 
                 try
                 {
-                    // Order of work: the payment batch is inserted first, then each order is
-                    // completed, then each project. Each completion opens its own broker.
-                    await System.Threading.Tasks.Task.Run(() =>
+                    // The payment batch, the order completions and the project completions (with
+                    // their remaining orders) are saved together.
+                    using (var context = new EMDataContext())
                     {
-                        if (payments.Count > 0)
-                        {
-                            using (emMasterBroker mb = new emMasterBroker())
-                            using (em_mb_fin fa = mb.GetFinanceAccessClass())
-                            {
-                                fa.InsertCustomerPaymentsBatch(payments);
-                            }
-                        }
-
-                        foreach (int orderId in orderIds)
-                        {
-                            using (emMasterBroker mb = new emMasterBroker())
-                            using (em_mb_proj pa = mb.GetProjectAccessClass())
-                            {
-                                pa.SetOrderCompleteDate(orderId, 0, now);
-                            }
-                        }
-
-                        foreach (int projectId in projectIds)
-                        {
-                            using (emMasterBroker mb = new emMasterBroker())
-                            using (em_mb_proj pa = mb.GetProjectAccessClass())
-                            {
-                                pa.SetProjectCompleteDate(projectId, 0, now);
-                            }
-                        }
-                    });
+                        await new EMCustomerPaymentRepository(context).SaveBatchPaymentsAsync(payments, orderIds, projectIds);
+                    }
                 }
                 catch (Exception ex)
                 {

@@ -246,7 +246,7 @@ namespace mirevik.Finance
                         }
                         break;
                     case CollectionsParentType.ServiceTicket:
-                        var list2 = new mirevik.Project.ServiceTickets.AR.STCredit(row.InvoiceID, row.ParentID.GetValueOrDefault(), null);
+                        var list2 = new STCredit(row.InvoiceID, row.ParentID.GetValueOrDefault(), null);
                         subs.AddDXToolWindow(list2, "Add Service Ticket Credit", async (_, __) => await ReloadAfterProcessAsync());
                         break;
                     case CollectionsParentType.ServiceAgreement:

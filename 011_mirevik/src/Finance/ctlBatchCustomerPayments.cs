@@ -1,7 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using mirevik.CustomizableLayoutControl;
+using jalvoTec;
 using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -204,10 +206,12 @@ namespace mirevik.Finance
         // Loading
         // ---------------------------------------------------------------
 
-        private Task<List<EMCollectionsInvoiceRow>> LoadInvoices(HashSet<int> companyIds, bool billTo, int divId) =>
-            Task.Run(() => jalvoTec.BusinessObjects.EMCollectionsBatchInvoiceRow
-                .GetPageOpenInvoices(companyIds.ToList(), billTo, divId,
-                    EMCorporateDivision.GetCorporateDivision(divId)));
+        private async Task<List<EMCollectionsInvoiceRow>> LoadInvoices(HashSet<int> companyIds, bool billTo, int divId)
+        {
+            using (var context = new EMDataContext())
+                return EMCollectionsInvoiceRow.MapAll(
+                    await new EMCustomerInvoiceRepository(context).GetInvoiceInfoForCollectionsAsync(companyIds, billTo, divId));
+        }
 
         /// <summary>
         /// Returns the first group whose ID set holds the company, or null when no customer in the
@@ -265,15 +269,23 @@ namespace mirevik.Finance
             if (!keepName) ClearInvoices();
         }
 
-        private async Task<List<EMCompany>> LoadCustomers(int divId, bool billTo) =>
-            await Task.Run(() =>
-                EMCollectionsBatchInvoiceRow.GetBatchCustomersForParents(divId, billTo));
+        private async Task<List<EMCompany>> LoadCustomers(int divId, bool billTo)
+        {
+            using (var context = new EMDataContext())
+                return await new EMCustomerInvoiceRepository(context).GetCustomersWithOpenInvoicesAsync(divId, billTo);
+        }
 
-        private async Task<List<EMAccount>> LoadAccounts(int divId) =>
-            await Task.Run(() => EMAccount.GetAllInDivision(divId));
+        private async Task<List<EMAccount>> LoadAccounts(int divId)
+        {
+            using (var context = new EMDataContext())
+                return await new EMAccountRepository(context).GetAllActiveAccountsForCorpDiv(divId);
+        }
 
-        private async Task<List<EMAccountingClasses>> LoadClasses(int divId) =>
-            await Task.Run(() => EMAccountingClasses.GetAllInDivision(divId));
+        private async Task<List<EMAccountingClasses>> LoadClasses(int divId)
+        {
+            using (var context = new EMDataContext())
+                return await new EMAccountingClassesRepository(context).GetAllAccountingClassesForDropDownAsync(divId);
+        }
 
         // Reloads the customers and the selected customer's invoices after the
         // payments were processed. Everything keyed by customer is resolved BEFORE
@@ -343,12 +355,14 @@ namespace mirevik.Finance
             }
         }
 
-        private async Task<EMDropDownListItemData> loadDropDowns(int divId) =>
-        await Task.Run(() => new EMDropDownListItemData
+        private async Task<EMDropDownListItemData> loadDropDowns(int divId)
         {
-            PaidByItems = EMList.GetListItems(divId, PaidByListName)
-        .Where(i => i.Active).OrderBy(i => i.Top).ToList(),
-        });
+            using (var context = new EMDataContext())
+            {
+                var lists = await new EMDropDownValues(context).GetActiveDropDownValuesCombinedAsync(new[] { PaidByListName }, divId);
+                return lists.TryGetValue(PaidByListName, out var paidBy) ? paidBy : null;
+            }
+        }
 
         private async Task<bool> OnDivisionChangedAsync()
         {

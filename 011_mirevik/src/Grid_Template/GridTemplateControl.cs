@@ -12,6 +12,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using mirevik.My.Resources;
 using mirevik.Updates;
 using jalvoTec;
+using GridLayoutOptions = evneNix.Grid_Template.GridLayoutOptions;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Models;
 using Microsoft.EntityFrameworkCore;

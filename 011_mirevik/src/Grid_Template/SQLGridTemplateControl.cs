@@ -30,6 +30,7 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using mirevik.Updates;
 using jalvoTec;
+using GridLayoutOptions = evneNix.Grid_Template.GridLayoutOptions;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
@@ -646,7 +647,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
                                           .ToArray();
             var currentSelectedLayoutId = accordionControl1.SelectedElement?.Tag as int?;
 
-            var result = await options.Save();
+            await options.Save();
 
             LoadLayoutsList();
 

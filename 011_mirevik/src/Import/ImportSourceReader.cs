@@ -9,6 +9,8 @@ using DevExpress.XtraSpreadsheet.Import;
 
 namespace mirevik.Import
 {
+    using DocumentFormat = DevExpress.Spreadsheet.DocumentFormat;
+
     /// <summary>A wrapped-up failure that can be shown to the operator.</summary>
     public class ImportSourceException : Exception
     {

@@ -28,7 +28,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static DevExpress.XtraSplashScreen.FluentDesignSplashScreenOptions;
 
 
 #endregion
@@ -66,7 +65,7 @@ namespace mirevik.Inventory
                 }
 
                 // Get and load all inventory accounts for the products we're posting to
-                InventoryAccounts = await invRepo.GetInventoryAccountsForProductTypesAsync(acks.SelectMany(ack => ack.AcknowledgementItems.Select(item => item.ProductTypeName)).Distinct().ToHashSet(), CorpDivID);
+                InventoryAccounts = await invRepo.GetInventoryAccountsForProductTypesAsync(acks.SelectMany(ack => ack.AcknowledgementItems.Select(item => item.ProductType)).Distinct().ToHashSet(), CorpDivID);
 
                 viewVendorInvoiceAckItems.LoadingPanelVisible = false;
             }
@@ -487,7 +486,7 @@ namespace mirevik.Inventory
             info.EditValue = Checked;
             info.Bounds = r;
             info.CalcViewInfo(g);
-            ControlGraphicsInfoArgs args = new ControlGraphicsInfoArgs(info, new GraphicsCache(g), r);
+            ControlGraphicsInfoArgs args = new ControlGraphicsInfoArgs(info, new DevExpress.Utils.Drawing.GraphicsCache(g), r);
             painter.Draw(args);
             args.Cache.Dispose();
         }

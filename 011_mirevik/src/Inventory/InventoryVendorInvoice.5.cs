@@ -19,9 +19,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using static jalvoTec.BusinessObjects.Globals;
-using subs = jalvoTec.BusinessObjects.Subs;
 using Infragistics.Win.Printing;
-using ControlEntitySecurityAccessLevels = jalvoTec.BusinessObjects.ControlEntitySecurityAccessLevels;
 
 namespace mirevik.Inventory
 {

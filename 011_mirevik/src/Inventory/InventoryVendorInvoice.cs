@@ -259,7 +259,7 @@ namespace mirevik.Inventory
             // loads, so the markers show even while the loading panel is up.
             RequiredFields.ForEach(c => ApplyRequiredFields<EMVendorInvoice>(c, layoutControlInventoryVendorInvoice, true));
             // LOAD Base Information
-            await LoadBaseInformation();
+            await LoadInvoiceDetailHeaderInformation();
 
             // Check Acks
             if (UseAcks)

@@ -60,15 +60,15 @@ namespace mirevik.Mirevik
         {
             if (em7User.CurrentUser.PMPath.Length > 0)
             {
-                if (File.Exists(string.Format("{0}\\ItemSpecification{1}.exe", em7User.CurrentUser.PMPath, Interaction.IIf(em7User.CurrentUser.PMVersion == "5", "V5", ""))))
+                if (System.IO.File.Exists(string.Format("{0}\\ItemSpecification{1}.exe", em7User.CurrentUser.PMPath, Interaction.IIf(em7User.CurrentUser.PMVersion == "5", "V5", ""))))
                 {
                     // The watcher handler is detached before the old output file is deleted, and
                     // reattached only after the path is set, so a handler is never added twice.
                     FileSystemWatcher1.Created -= FileSystemWatcher1_Created;
-                    if (File.Exists(Functions.pth + @"\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif"))
-                        File.Delete(Functions.pth + @"\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif");
-                    if (File.Exists(Functions.pth + @"\BOMItemSifs\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif"))
-                        File.Delete(Functions.pth + @"\BOMItemSifs\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif");
+                    if (System.IO.File.Exists(Functions.pth + @"\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif"))
+                        System.IO.File.Delete(Functions.pth + @"\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif");
+                    if (System.IO.File.Exists(Functions.pth + @"\BOMItemSifs\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif"))
+                        System.IO.File.Delete(Functions.pth + @"\BOMItemSifs\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif");
                     // The request file is opened in append mode, so the deletes above keep output
                     // from an earlier double-click from mixing into this one.
                     var sifFile = new StreamWriter(Functions.pth + @"\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif", true);
@@ -148,7 +148,7 @@ namespace mirevik.Mirevik
                     string[] arrs = Strings.Split(Conversions.ToString(Functions.pth + "\\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif%" + Functions.pth + "\\BOMItemSifs\\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif"), "%");
                     if ((sInf2 != null) && string.Compare(sInf2.FullName, "", 0) > 0)
                     {
-                        File.Delete(sInf2.FullName);
+                        System.IO.File.Delete(sInf2.FullName);
                         sInf2 = null;
                     }
 

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Web.WebView2.WinForms;
-using static mirevik.Mirevik.GridTemplate;
+using static mirevik.GridTemplate;
 
 namespace mirevik.Mirevik
 {

@@ -358,11 +358,11 @@ namespace mirevik.Mirevik
                             cmn2.ExecuteNonQuery();
                             if (Key.StartsWith("IM") && Operators.CompareString(Value, "", false) > 0)
                             {
-                                if (File.Exists(Value))
+                                if (System.IO.File.Exists(Value))
                                 {
                                     cnnP.Open();
                                     cmdP.CommandText = "Update SifPartImportID set Picture = @Picture where sifImportID = " + sifImportID.ToString();
-                                    var photo = File.ReadAllBytes(Value);
+                                    var photo = System.IO.File.ReadAllBytes(Value);
                                     var prm = new SqlParameter("@Picture", SqlDbType.Image);
                                     prm.Value = photo;
                                     cmdP.Parameters.Add(prm);
@@ -488,11 +488,11 @@ namespace mirevik.Mirevik
                                 cmn2.ExecuteNonQuery();
                                 if (Key.StartsWith("IM") && Operators.CompareString(Value, "", false) > 0)
                                 {
-                                    if (File.Exists(Value))
+                                    if (System.IO.File.Exists(Value))
                                     {
                                         cnnP.Open();
                                         cmdP.CommandText = "Update SifPartImportID set Picture = @Picture where sifImportID = " + sifImportID.ToString();
-                                        var photo = File.ReadAllBytes(Value);
+                                        var photo = System.IO.File.ReadAllBytes(Value);
                                         var prm = new SqlParameter("@Picture", SqlDbType.Image);
                                         prm.Value = photo;
                                         cmdP.Parameters.Add(prm);

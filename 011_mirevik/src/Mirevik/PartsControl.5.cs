@@ -17,8 +17,8 @@ namespace mirevik.Mirevik
     public partial class PartsControl : UserControl
     {
 
-        public GridTemplate PartsListing = new GridTemplate();
-        private GridTemplate FoundParts = new GridTemplate();
+        public GridTemplate PartsListing = new GridTemplate((System.Data.DataSet)null, "", DragRecordType.None);
+        private GridTemplate FoundParts = new GridTemplate((System.Data.DataSet)null, "", DragRecordType.None);
 
         public void AddItemQty()
         {

@@ -340,21 +340,21 @@ namespace mirevik.Mirevik
 				arr = Strings.Split(Functions.pth + "\\blank.sif%" + Functions.pth + "\\STSifs\\QQ" + TempQQID + ".sif", "%");
 				// The old output file for this quote is deleted, so a new file can only come from
 				// this run of the tool.
-				if (File.Exists(Functions.pth + "\\STSifs\\QQ" + TempQQID + ".sif"))
-					File.Delete(Functions.pth + "\\STSifs\\QQ" + TempQQID + ".sif");
+				if (System.IO.File.Exists(Functions.pth + "\\STSifs\\QQ" + TempQQID + ".sif"))
+					System.IO.File.Delete(Functions.pth + "\\STSifs\\QQ" + TempQQID + ".sif");
 			}
 			else if (BTSERV is not null)
 			{
 				arr = Strings.Split(Functions.pth + "\\blank.sif%" + Functions.pth + "\\Sifs\\QQ" + TempQQID + ".sif", "%");
-				if (File.Exists(Functions.pth + "\\Sifs\\QQ" + TempQQID + ".sif"))
-					File.Delete(Functions.pth + "\\Sifs\\QQ" + TempQQID + ".sif");
+				if (System.IO.File.Exists(Functions.pth + "\\Sifs\\QQ" + TempQQID + ".sif"))
+					System.IO.File.Delete(Functions.pth + "\\Sifs\\QQ" + TempQQID + ".sif");
 			}
 
 			// The file from the last import is deleted as well, so the folder does not keep old
 			// spec files.
 			if (sInf is not null && Strings.Len(sInf.FullName) > 0)
 			{
-				File.Delete(sInf.FullName);
+				System.IO.File.Delete(sInf.FullName);
 				sInf = null;
 			}
 

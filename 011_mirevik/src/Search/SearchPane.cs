@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils.Extensions;
+using DevExpress.Utils.Helpers;
 using DevExpress.XtraEditors;
 using ContextItemVisibility = DevExpress.Utils.ContextItemVisibility;
 using ContextItemClickEventArgs = DevExpress.Utils.ContextItemClickEventArgs;

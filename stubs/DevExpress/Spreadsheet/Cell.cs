@@ -36,5 +36,7 @@ namespace DevExpress.Spreadsheet
             }
             if ((what & PasteSpecial.Formats) != 0) XLCell.Style = source.XLCell.Style;
         }
+        /// <summary>The value as the cell shows it, with its number format applied.</summary>
+        public string DisplayText => XLCell.GetFormattedString();
     }
 }

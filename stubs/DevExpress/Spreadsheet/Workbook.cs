@@ -51,5 +51,63 @@ namespace DevExpress.Spreadsheet
             }
             public CellRange FromLTRB(int leftColumn, int topRow, int rightColumn, int bottomRow) => throw new InvalidOperationException("A workbook range needs a sheet.");
         }
+
+        /// <summary>
+        /// Loads the file as the given format: a delimited file (Csv, Text) becomes one sheet of the
+        /// file's lines split by the import options; a workbook format loads as a workbook.
+        /// </summary>
+        public bool LoadDocument(string fileName, DocumentFormat format)
+        {
+            if (format != DocumentFormat.Csv && format != DocumentFormat.Text) return LoadDocument(fileName);
+            var options = format == DocumentFormat.Csv ? (DevExpress.XtraSpreadsheet.Import.CsvDocumentImporterOptions)Options.Import.Csv : Options.Import.Txt;
+            string[] lines = System.IO.File.ReadAllLines(fileName);
+            char delimiter = options.Delimiter;
+            if (options.AutoDetectDelimiter && lines.Length > 0)
+            {
+                string first = lines[0];
+                delimiter = ',';
+                foreach (char candidate in new[] { ';', '\t' })
+                    if (first.Split(candidate).Length > first.Split(delimiter).Length) delimiter = candidate;
+            }
+            Book.Dispose();
+            Book = new XLWorkbook();
+            sheets.Clear();
+            var sheet = Book.AddWorksheet("Sheet1");
+            for (int r = 0; r < lines.Length; r++)
+            {
+                var fields = SplitDelimited(lines[r], delimiter);
+                for (int c = 0; c < fields.Count; c++)
+                {
+                    if (fields[c].Length == 0) continue;
+                    var cell = sheet.Cell(r + 1, c + 1);
+                    if (options.ValueTypeDetectMode == DevExpress.XtraSpreadsheet.Import.CsvValueTypeDetectMode.Disabled) cell.Value = fields[c];
+                    else new Cell(Sheet(sheet), cell).SetValueFromText(fields[c]);
+                }
+            }
+            return true;
+        }
+
+        /// <summary>One line's fields; a field in double quotes may hold the delimiter, and "" stands for one quote.</summary>
+        private static List<string> SplitDelimited(string line, char delimiter)
+        {
+            var fields = new List<string>();
+            var field = new System.Text.StringBuilder();
+            bool quoted = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                char ch = line[i];
+                if (quoted)
+                {
+                    if (ch == '"' && i + 1 < line.Length && line[i + 1] == '"') { field.Append('"'); i++; }
+                    else if (ch == '"') quoted = false;
+                    else field.Append(ch);
+                }
+                else if (ch == '"' && field.Length == 0) quoted = true;
+                else if (ch == delimiter) { fields.Add(field.ToString()); field.Clear(); }
+                else field.Append(ch);
+            }
+            fields.Add(field.ToString());
+            return fields;
+        }
     }
 }

@@ -6,5 +6,6 @@ namespace DevExpress.Spreadsheet
     public class WorkbookOptions
     {
         public WorkbookCellsOptions Cells { get; } = new WorkbookCellsOptions();
+        public WorkbookImportOptions Import { get; } = new WorkbookImportOptions();
     }
 }

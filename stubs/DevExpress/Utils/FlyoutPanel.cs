@@ -21,5 +21,8 @@ namespace DevExpress.Utils
         public Control OwnerControl { get; set; }
         public bool IsPopupOpen { get; set; }
         public DevExpress.Utils.FlyoutPanelBeakOptions OptionsBeakPanel { get; set; } = new DevExpress.Utils.FlyoutPanelBeakOptions();
+        private Form _parentForm;
+        /// <summary>The form the panel shows over; the control's own form until one is set.</summary>
+        public new Form ParentForm { get => _parentForm ?? base.ParentForm; set => _parentForm = value; }
     }
 }

@@ -16,7 +16,7 @@ namespace DevExpress.XtraEditors
         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
         public DevExpress.Utils.ContextItemOptions ContextButtonOptions { get; } = new DevExpress.Utils.ContextItemOptions();
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
-        public event EventHandler<ListBoxControlContextButtonCustomizeEventArgs> CustomizeContextItem;
+        public event EventHandler<DevExpress.XtraEditors.ViewInfo.ListBoxControlContextButtonCustomizeEventArgs> CustomizeContextItem;
         public event EventHandler<CustomizeTemplatedItemEventArgs> CustomizeItem;
         public HotTrackSelectMode HotTrackSelectMode { get; set; }
         public int ItemCount => Items.Count;

@@ -15,5 +15,10 @@ namespace DevExpress.XtraEditors
         public object Client { get; set; }
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
+        /// <summary>The stand-in shows no suggestion popup.</summary>
+        public bool IsPopupOpen => false;
+        public void ClosePopup() { }
+        /// <summary>Handles the key as if it was pressed in the box.</summary>
+        public void SendKey(KeyEventArgs e) => OnKeyDown(e);
     }
 }

@@ -25,5 +25,11 @@ namespace DevExpress.XtraWaitForm
         public bool ShowDescription { get; set; } = true;
         public object StyleController { get; set; }
         public DevExpress.Utils.Animation.WaitingAnimatorType WaitAnimationType { get; set; }
+        /// <summary>The panel's border in DevExpress's terms; drawn as the label's border.</summary>
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? DevExpress.XtraEditors.Controls.BorderStyles.NoBorder : DevExpress.XtraEditors.Controls.BorderStyles.Default;
+            set => base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+        }
     }
 }

@@ -401,7 +401,7 @@ namespace mirevik.CompaniesAndContacts.Leads
 
             try
             {
-                ctlPlaceLeadOnHold onHold = new ctlPlaceLeadOnHold(_napkinLead);
+                ctlPlaceLeadOnHold onHold = new ctlPlaceLeadOnHold(_napkinLead, null);
                 subs.AddDXToolWindow(onHold, "Place / Remove Hold for " + _napkinLead.Name);
             }
             finally

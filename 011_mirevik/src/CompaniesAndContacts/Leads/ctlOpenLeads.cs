@@ -17,8 +17,8 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static em7User;
-using static Functions;
+using static mirevik.em7User;
+using static mirevik.Functions;
 
 namespace mirevik.CompaniesAndContacts.Leads
 {
@@ -137,7 +137,7 @@ namespace mirevik.CompaniesAndContacts.Leads
 
                 var data = await emDrop.GetActiveDropDownValuesCombinedAsync(
                     keys,
-                    divisionId: Globals.LoggedInUser.DefaultDivision?.ID ?? 0);
+                    corporateDivisionId: Globals.LoggedInUser.DefaultDivision?.ID ?? 0);
 
                 subs.ConfigureDevXRepositoryEditFromDictionary(cboLeadGridPriority, "Sales Lead Priority", data);
                 subs.ConfigureDevXRepositoryEditFromDictionary(cboLeadGridStatus, "Sales Lead Status", data);

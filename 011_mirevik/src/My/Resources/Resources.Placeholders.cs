@@ -98,5 +98,6 @@ namespace mirevik.My.Resources
         internal static Bitmap stackimage => new Bitmap(16, 16);
         // Range G screens.
         internal static Bitmap qbIcon => new Bitmap(16, 16);
+        internal static Bitmap Refresh_32x32 => new Bitmap(16, 16);
     }
 }

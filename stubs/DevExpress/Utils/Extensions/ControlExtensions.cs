@@ -15,5 +15,11 @@ namespace DevExpress.Utils.Extensions
                 foreach (var c in child.CollectControls()) yield return c;
             }
         }
+
+        /// <summary>The control's parents, nearest first.</summary>
+        public static IEnumerable<Control> CollectParents(this Control control)
+        {
+            for (var p = control.Parent; p != null; p = p.Parent) yield return p;
+        }
     }
 }

@@ -30,5 +30,9 @@ namespace DevExpress.XtraBars.Navigation
         public DevExpress.Utils.StateAppearances AppearanceButton { get; } = new DevExpress.Utils.StateAppearances();
         public Size RegularSize { get; set; }
         public DevExpress.Utils.Animation.TransitionAnimationProperties TransitionAnimationProperties { get; } = new DevExpress.Utils.Animation.TransitionAnimationProperties();
+        /// <summary>Selects the next page, if there is one.</summary>
+        public void SelectNextPage() { if (SelectedPageIndex + 1 < Pages.Count) SelectedPageIndex++; }
+        /// <summary>Selects the previous page, if there is one.</summary>
+        public void SelectPrevPage() { if (SelectedPageIndex > 0) SelectedPageIndex--; }
     }
 }

@@ -12,5 +12,15 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowFilterModeChanging { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowInHeaderSearch { get; set; }
+        /// <summary>Takes the other column's filter options.</summary>
+        public void Assign(OptionsColumnFilter source)
+        {
+            AllowFilter = source.AllowFilter;
+            AllowAutoFilter = source.AllowAutoFilter;
+            AllowFilterModeChanging = source.AllowFilterModeChanging;
+            AllowInHeaderSearch = source.AllowInHeaderSearch;
+        }
     }
 }

@@ -28,5 +28,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolBase() { }
         public bool IsActiveTool { get; set; }
         public System.Windows.Forms.Control Control { get; set; }
+        /// <summary>The caption the tool shows.</summary>
+        public string CaptionResolved => SharedProps.Caption;
     }
 }

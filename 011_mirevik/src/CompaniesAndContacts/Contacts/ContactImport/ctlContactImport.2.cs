@@ -38,7 +38,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
                     return RequireFile() ? ImportSourceReader.ReadText(FilePath, delimiter, chkHasHeader.Checked) : null;
                 case ImportSourceType.Access:
                     return RequireFile() && RequireSheet() ? ImportSourceReader.ReadAccess(FilePath, SheetName) : null;
-                case ImportSourceType.EManage:
+                case ImportSourceType.MireVik:
                     string query = (txtQuery.Text ?? "").Trim();
 
                     // An empty or blank query is refused before reaching the reader.
@@ -124,7 +124,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
             UpdateLeadState();
             // Campaigns are loaded only when leads are actually turned on.
             if (CreateLeads)
-                await LoadCampaignsAsync();
+                await LoadMarketingCampaignsAsync();
         }
 
         private void UpdateLeadState()
@@ -164,7 +164,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
             if (e.Button.Kind == ButtonPredefines.Plus)
                 subs.AddV7ToolWindow(new CampaignManager(), "Marketing Campaign Manager", null);
             else if (e.Button.Kind == ButtonPredefines.Redo)
-                await LoadCampaignsAsync();
+                await LoadMarketingCampaignsAsync();
         }
 
         private async void cboGroup_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -180,7 +180,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
             }
             else if (e.Button.Kind == ButtonPredefines.Redo)
             {
-                await LoadGroupsAsync();
+                await LoadAvailableGroupsAsync();
             }
         }
 
@@ -190,7 +190,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
             // list does not apply a map.
             if (loadingMaps)
                 return;
-            await ApplySelectedMapAsync();
+            await LoadSelectedMapAsync();
         }
 
         private async void cboSavedMap_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -198,7 +198,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
             if (e.Button.Kind == ButtonPredefines.Glyph)
                 await SaveMapAsync();
             else if (e.Button.Kind == ButtonPredefines.Delete)
-                await DeleteMapAsync();
+                await DeleteSelectedMapAsync();
         }
 
         private ColumnMap BuildColumnMap()

@@ -36,7 +36,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport {
             using (EMDataContext ctx = new EMDataContext()) {
               EMImportContactMapRepository mapRepo = new EMImportContactMapRepository(ctx);
               // A null ID makes the repository save a new map instead of updating one.
-              long? savedID = picked?.ID;
+              int? savedID = picked?.ID;
               string name1 = mapName;
               List<EMImportContactMapField> src = this.BuildColumnMap().ToSavedFields();
               num = await mapRepo.SaveAsync(savedID, name1, (IEnumerable<EMImportContactMapField>) src);

@@ -305,8 +305,8 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
 
             // Maps load before groups and both finish before the value lists, because each await
             // returns to the UI thread and the steps run in this order.
-            await LoadMapsAsync();
-            await LoadGroupsAsync();
+            await LoadMapsAsync(null);
+            await LoadAvailableGroupsAsync();
 
             // The division assignment above can already have raised EditValueChanged and loaded
             // the lists, so they are loaded here only when still empty.
@@ -639,7 +639,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
             lblImportStatus.Text = session.Table.Rows.Count + " rows loaded";
 
             // The selected saved map is applied last, after the editors offer the new columns.
-            await ApplySelectedMapAsync();
+            await LoadSelectedMapAsync();
         }
 
         #endregion

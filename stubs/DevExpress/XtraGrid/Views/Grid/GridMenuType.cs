@@ -10,5 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         GroupFooter,
         Row,
         User,
+        GroupPanel,
     }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsFilter
     {
-        public bool FilterEditorAllowCustomExpressions { get; set; }
+        public DevExpress.Utils.DefaultBoolean FilterEditorAllowCustomExpressions { get; set; }
         public bool AllowFilterEditor { get; set; }
     }
 }

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace DevExpress.XtraEditors
+namespace DevExpress.XtraEditors.ViewInfo
 {
     public class ListBoxControlContextButtonCustomizeEventArgs : EventArgs
     {
