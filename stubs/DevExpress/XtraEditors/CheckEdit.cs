@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class CheckEdit : CheckBox
+    public class CheckEdit : CheckBox, ISupportInitialize
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
         public object MenuManager { get; set; }
@@ -38,5 +38,7 @@ namespace DevExpress.XtraEditors
             protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); edit.Enabled = Enabled; }
         }
         public bool ReadOnly { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -5,6 +5,7 @@ namespace DevExpress.XtraEditors
     {
         Default,
         MiddleRight,
-        TopRight
-,MiddleLeft    }
+        TopRight,
+        MiddleLeft
+    }
 }

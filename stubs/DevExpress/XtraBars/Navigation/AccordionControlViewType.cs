@@ -5,6 +5,8 @@ namespace DevExpress.XtraBars.Navigation
 {
     public enum AccordionControlViewType
     {
-        HamburgerMenu
-,Standard,ExplorerBar    }
+        HamburgerMenu,
+        Standard,
+        ExplorerBar
+    }
 }

@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public class DXValidationProvider : Component, System.ComponentModel.ISupportInitialize
+    public class DXValidationProvider : Component, ISupportInitialize
     {
         public void RemoveControlError(object p0) { }
         public void SetValidationRule(object p0, object p1) { }

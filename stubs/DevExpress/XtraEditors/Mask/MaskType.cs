@@ -3,6 +3,9 @@ namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType
     {
-        None, DateTime, Numeric
-,Regular    }
+        None,
+        DateTime,
+        Numeric,
+        Regular
+    }
 }

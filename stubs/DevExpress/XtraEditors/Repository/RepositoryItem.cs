@@ -12,10 +12,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component, System.ComponentModel.ISupportInitialize
+    public class RepositoryItem : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public bool ReadOnly { get; set; }
         public string Name { get; set; }
@@ -32,5 +30,7 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get; set; }
         public DevExpress.XtraEditors.ShowNullValuePromptOptions ShowNullValuePrompt { get; set; }
         public Control OwnerEdit { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

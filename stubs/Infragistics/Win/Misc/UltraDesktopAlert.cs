@@ -1,16 +1,16 @@
-// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component whose Show opens a small window with the alert at the screen's corner.
-using System.ComponentModel;
-using System.Drawing;
+// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraDesktopAlert : Component
+    public class UltraDesktopAlert : Component, ISupportInitialize
     {
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { container.Add(this); }
@@ -23,5 +23,7 @@ namespace Infragistics.Win.Misc
             form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
             form.Show();
         }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,11 +10,13 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraPanel : Panel
+    public class UltraPanel : Panel, ISupportInitialize
     {
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Control ClientArea => this;
         public Infragistics.Win.Appearance Appearance { get; set; }
         public event System.Windows.Forms.PaintEventHandler PaintClient;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinSpellChecker;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : UltraGridBase
+    public class UltraGrid : UltraGridBase, ISupportInitialize
     {
         object dataSource;
         string dataMember = "";
@@ -96,10 +96,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (base.CurrentRow != null && base.CurrentRow.Index < Rows.Count) ActiveRow = Rows[base.CurrentRow.Index];
         }
         public event Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler AfterSelectChange;
-        public void PerformAction(object p0) { }
-        public void PerformAction(object p0, bool p1, bool p2) { }
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
-        public Infragistics.Win.UltraWinGrid.UltraGridRow ActiveRow { get; set; }
         public event System.EventHandler AfterRowsDeleted;
         public event Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventHandler BeforeExitEditMode;
         public void BeginUpdate() { }
@@ -108,5 +105,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void SetDataBinding(System.Data.DataSet p0, string p1) { }
         public void UpdateData() { }
         public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,10 +10,8 @@ using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component, System.ComponentModel.ISupportInitialize
+    public class BaseView : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         private GridControl _grid;
 
         /// <summary>The grid this view shows; setting it makes this view the grid's main view.</summary>
@@ -40,5 +38,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RestoreLayoutFromXml(object p0, object p1) { }
         public void SaveLayoutToStream(object p0, object p1) { }
         public void SaveLayoutToXml(object p0, object p1) { }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
