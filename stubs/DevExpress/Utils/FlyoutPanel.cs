@@ -22,5 +22,6 @@ namespace DevExpress.Utils
         public new Form ParentForm { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+        private Form _parentForm;
     }
 }

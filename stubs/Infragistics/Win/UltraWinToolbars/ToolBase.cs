@@ -31,5 +31,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Checked => (this as StateButtonTool)?.Checked ?? false;
         public void Dispose() => Control?.Dispose();
         public event Infragistics.Win.UltraWinToolbars.ToolKeyEventHandler ToolKeyDown;
+        /// <summary>The caption the tool shows.</summary>
+        public string CaptionResolved => SharedProps.Caption;
     }
 }
