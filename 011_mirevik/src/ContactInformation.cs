@@ -4,11 +4,9 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using emanage.Utils;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Models;
 using jalvoTec.Services;
-using ValidationResult = DevExpress.XtraEditors.DXErrorProvider.ValidationResult;
 
 namespace mirevik {
     public partial class ContactInformation : DevExpress.XtraEditors.XtraUserControl {
