@@ -12,12 +12,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using _Interfaces;
 using jalvoTec;
 using jalvoTec.Repositories;
 using DevExpress.XtraGrid.Views.Base;
 using jalvoTec.BusinessObjects;
-using lorleVo.Grid_Template;
+using mirevik.Grid_Template;
 
 namespace lorleVo
 {
@@ -253,7 +252,7 @@ namespace lorleVo
             // against EMVendorInvoice.
             RequiredFields.ForEach(c => ApplyRequiredFields<EMVendorInvoice>(c, layoutControlVendorInvoice, true));
 
-            await LoadBaseInformation();
+            await Subs_LoadAsync();
             
             // The confirmation mode is fixed by the base data, so the toggle only displays it and
             // is disabled in both branches. The final-bill switch is hidden when billing against
@@ -310,7 +309,7 @@ namespace lorleVo
                     gridVendorInvoiceItems.MainView = viewVendorInvoiceAcks;
                     // Categories come from every item across all confirmations, deduplicated
                     // before the query.
-                    WIPCOGAccounts = await invRepo.GetAccountsForProductTypeAsync(acks.SelectMany(ack => ack.AcknowledgementItems.Select(ai => ai.PartsCategory)).Distinct().ToList(), CorpDivID);
+                    WIPCOGAccounts = await invRepo.GetAccountsForProductTypeAsync(acks.SelectMany(ack => ack.AcknowledgementItems.Select(ai => ai.PurchaseOrderItem?.ProductType)).Distinct().ToList(), CorpDivID);
                     viewVendorInvoiceAckItems.LoadingPanelVisible = false;
                 }
                 else

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseEdit : TextBox
+    public class BaseEdit : TextBox, ISupportInitialize
     {
         private object _editValue;
         private bool _syncing;
@@ -73,9 +73,11 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraEditors.Repository.RepositoryItem Properties => GetProperties();
         protected virtual DevExpress.XtraEditors.Repository.RepositoryItem GetProperties() => null;
         protected virtual string GetDisplayText(object value) => value == null || value is DBNull ? "" : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
-        /// <summary>Shows the value again, e.g. after the list its text comes from was given.</summary>
-        internal void RefreshDisplayText() { _syncing = true; try { Text = FormatEditValue(_editValue); } finally { _syncing = false; } }
         protected virtual object ParseEditValue(string text) => text;
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
+        public void BeginInit() { }
+        public void EndInit() { }
+        /// <summary>Shows the value again, e.g. after the list its text comes from was given.</summary>
+        internal void RefreshDisplayText() { _syncing = true; try { Text = FormatEditValue(_editValue); } finally { _syncing = false; } }
     }
 }

@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
         public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }

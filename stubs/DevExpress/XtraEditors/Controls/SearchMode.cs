@@ -6,6 +6,7 @@ namespace DevExpress.XtraEditors.Controls
         OnlyInPopup,
         AutoComplete,
         AutoFilter,
-        AutoSearch
-,AutoSuggest    }
+        AutoSearch,
+        AutoSuggest
+    }
 }

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabbedMdi
 {
-    public class UltraTabbedMdiManager : Component
+    public class UltraTabbedMdiManager : Component, ISupportInitialize
     {
         public UltraTabbedMdiManager() { }
         public UltraTabbedMdiManager(IContainer container) { container.Add(this); }
@@ -29,5 +29,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public event Infragistics.Win.UltraWinTabbedMdi.MdiTabGroupEventHandler InitializeTabGroup;
         public event Infragistics.Win.UltraWinTabbedMdi.MdiTabEventHandler TabClosed;
         public event Infragistics.Win.UltraWinTabbedMdi.MdiTabEventHandler TabDisplaying;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

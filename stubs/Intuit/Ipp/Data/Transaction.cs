@@ -10,6 +10,10 @@ namespace Intuit.Ipp.Data
         [System.Xml.Serialization.XmlElement("LinkedTxn")]
         public LinkedTxn[] LinkedTxn { get; set; }
         public string PrivateNote { get; set; }
+        [System.Xml.Serialization.XmlAttribute]
+        public bool sparse { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public bool sparseSpecified { get; set; }
         public System.DateTime TxnDate { get; set; }
         [System.Xml.Serialization.XmlIgnore]
         public bool TxnDateSpecified { get; set; }

@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component, System.ComponentModel.ISupportInitialize
+    public class BaseView : Component, ISupportInitialize
     {
         private GridControl _grid;
 
