@@ -215,6 +215,5 @@ namespace mirevik.My.Resources
         internal static Bitmap Prev_16x16 => new Bitmap(16, 16);
         internal static Bitmap Send_16x16 => new Bitmap(16, 16);
         internal static Bitmap pyramidbw => new Bitmap(16, 16);
-        internal static Bitmap Refresh_32x32 => new Bitmap(16, 16);
     }
 }
