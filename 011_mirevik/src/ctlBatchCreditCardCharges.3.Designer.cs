@@ -33,7 +33,7 @@ namespace mirevik
         List<jalvoTec.BusinessObjects.EMOrder> orders = new List<jalvoTec.BusinessObjects.EMOrder>();
         List<jalvoTec.BusinessObjects.EMAccount> accounts = new List<jalvoTec.BusinessObjects.EMAccount>();
         List<jalvoTec.BusinessObjects.EMAccountingClasses> classes = new List<jalvoTec.BusinessObjects.EMAccountingClasses>();
-        List<jalvoTec.BusinessObjects.Accounting.EMCreditCardChargeDetails> curCreditDetails = new List<jalvoTec.BusinessObjects.Accounting.EMCreditCardChargeDetails>();
+        List<jalvoTec.BusinessObjects.EMCreditCardChargeDetails> curCreditDetails = new List<jalvoTec.BusinessObjects.EMCreditCardChargeDetails>();
         public int CreditCardChargeID = 0;
         List<int> ManagedProjectIDs = new List<int>();
         List<BaseEdit> requiredChargeFields = new List<BaseEdit>();

@@ -17,7 +17,7 @@ namespace mirevik
         public double Tax = 0;
         private int _POID = 0;
         private System.Data.DataTable GLList = new System.Data.DataTable();
-        private GridTemplate aList = new GridTemplate();
+        private GridTemplate aList = new GridTemplate(null, "", DragRecordType.None);
         private string HMIIDNum = "";
 
         internal virtual Infragistics.Win.UltraWinGrid.UltraGrid POItemsGrid

@@ -554,7 +554,7 @@ namespace mirevik
 
 		public void LoadQBAccountList()
 		{
-			if (em7User.CurrentUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
+			if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003"))
 			{
 
 				Panel4.Enabled = true;

@@ -22,6 +22,10 @@ namespace mirevik
     public partial class ctlCALBENEXQuoteTool : DevExpress.XtraEditors.XtraUserControl
     {
         private CALBENEXWebService _webService;
+
+        /// <summary>The pricing service's response statuses: 0 when the request is done (the only success its responses' CheckStatus
+        /// accepts), 1 while the pricing is still being worked out.</summary>
+        private enum ResponseStatus { Success = 0, InProcess = 1 }
         private EMQuote _quote;
         private string _VendorId;
         private int _CorpDivId;

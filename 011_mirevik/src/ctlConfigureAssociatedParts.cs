@@ -26,26 +26,26 @@ namespace mirevik
             // Add any initialization after the InitializeComponent() call
             ddlists.LoadVendorDropDown(cboVendor);
             ddlists.LoadVendorDropDown(cboCatalogVendor);
-            AssociatedPartsCTL = new GridTemplate();
+            AssociatedPartsCTL = new GridTemplate(null, "", DragRecordType.None);
             AssociatedPartsCTL.Dock = DockStyle.Fill;
             Panel2.Controls.Add(AssociatedPartsCTL);
             AssociatedPartsGrid = AssociatedPartsCTL.grid;
-            ResultsCTL = new GridTemplate();
+            ResultsCTL = new GridTemplate(null, "", DragRecordType.None);
             ResultsCTL.Dock = DockStyle.Fill;
             pnlResults.Controls.Add(ResultsCTL);
             ResultsGrid = ResultsCTL.grid;
             subs.LoadCorporateDivisionsInfra(cboCorpDiv);
             if (cboCorpDiv.Items.Count == 1)
                 cboCorpDiv.SelectedIndex = 0;
-            ProdCTL = new GridTemplate();
+            ProdCTL = new GridTemplate(null, "", DragRecordType.None);
             ProdCTL.Dock = DockStyle.Fill;
             pnlProductTypesGrid.Controls.Add(ProdCTL);
             ProdGrid = ProdCTL.grid;
-            CalcCTL = new GridTemplate();
+            CalcCTL = new GridTemplate(null, "", DragRecordType.None);
             CalcCTL.Dock = DockStyle.Fill;
             pnlCalcParts.Controls.Add(CalcCTL);
             CalcGrid = CalcCTL.grid;
-            MFGCodesCTL = new GridTemplate();
+            MFGCodesCTL = new GridTemplate(null, "", DragRecordType.None);
             MFGCodesCTL.Dock = DockStyle.Fill;
             pnlMFGCodesGrid.Controls.Add(MFGCodesCTL);
             MFGCodesGrid = MFGCodesCTL.grid;
@@ -395,7 +395,7 @@ namespace mirevik
         {
             if (cboCorpDiv.SelectedIndex > -1)
             {
-                var myUC = new ctlNewEditPart(Conversions.ToInteger(cboCorpDiv.Value));
+                var myUC = new ctlNewEditPart(Conversions.ToInteger(cboCorpDiv.Value), null);
                 myUC.PartID = 0;
                 subs.AddV7ToolWindow(myUC, "Add New Part to Master Part Listing");
             }
@@ -670,7 +670,7 @@ namespace mirevik
         {
             if (cboCorpDiv.SelectedIndex > -1)
             {
-                var myUC = new PartsSearch(Conversions.ToInteger(cboCorpDiv.Value));
+                var myUC = new PartsSearch(Conversions.ToInteger(cboCorpDiv.Value), null);
                 subs.AddV7ToolWindow(myUC, "Find Existing Parts in your Master Parts Listing");
                 myUC.txtPartNum.Focus();
             }

@@ -10,7 +10,6 @@ using System.Runtime;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
@@ -37,6 +36,13 @@ namespace mirevik
 {
     public partial class ctlCreateProjectPurchaseOrders : DevExpress.XtraEditors.XtraUserControl
     {
+        /// <summary>The customization types this screen tells apart. The number the database gives Calnelix is not in
+        /// this snapshot (the code names 0 to 3 for others); 99 stands for it, so no known customization matches it.</summary>
+        private static class SettingUtils
+        {
+            public enum Customizations : byte { Calnelix = 99 }
+        }
+
         private List<EMCompany> ShipToCompanies = new List<EMCompany>();
         private List<DevExpress.XtraEditors.BaseEdit> requiredFields = new List<DevExpress.XtraEditors.BaseEdit>();
         private EMProject ParentProject;

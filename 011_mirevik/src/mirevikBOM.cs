@@ -55,5 +55,8 @@ namespace mirevik
         void AddAssociatedParts(int partID);
         void SpecImporter(System.IO.FileInfo sifFile);
         System.Threading.Tasks.Task delBOMItems();
+        // Members the catalog screen of range D calls (kit insertion into the current option, reload at a record).
+        UltraGridRow CurrentOptionRow { get; }
+        void LoadMainGrid(string rowType, int recordID);
     }
 }

@@ -19,6 +19,9 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (value == selectedIndex) return;
+                var changing = new DevExpress.XtraEditors.Controls.ChangingEventArgs(ItemValue(selectedIndex), ItemValue(value));
+                EditValueChanging?.Invoke(this, changing);
+                if (changing.Cancel) { SyncButtons(); return; }
                 selectedIndex = value;
                 SyncButtons();
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
@@ -29,6 +32,9 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public object EditValue { get; set; }
         public event System.EventHandler EditValueChanged;
+        /// <summary>Told before the chosen item changes; it may cancel the change.</summary>
+        public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
+        object ItemValue(int index) => index >= 0 && index < Properties.Items.Count ? Properties.Items[index].Value : null;
         int selectedIndex = -1;
         bool syncing;
         protected override void OnCreateControl()

@@ -40,8 +40,41 @@ namespace DevExpress.XtraLayout
             return null;
         }
         public void EnableMirevikCustomization() { }
-        public void RestoreLayoutFromStream(System.IO.MemoryStream p0) { }
-        public void SaveLayoutToStream(System.IO.MemoryStream p0) { }
+        /// <summary>Every item of the layout: the root group's tree, its tab pages and the hidden items.</summary>
+        IEnumerable<BaseLayoutItem> AllItems()
+        {
+            var pending = new Stack<BaseLayoutItem>();
+            if (Root != null) pending.Push(Root);
+            foreach (var hidden in HiddenItems) pending.Push(hidden);
+            while (pending.Count > 0)
+            {
+                var item = pending.Pop();
+                yield return item;
+                if (item is LayoutControlGroup group) foreach (var child in group.Items) pending.Push(child);
+                if (item is TabbedControlGroup tabs) foreach (var page in tabs.TabPages) pending.Push(page);
+            }
+        }
+        /// <summary>Puts back the items' visibility written by SaveLayoutToStream (items are matched by name).</summary>
+        public void RestoreLayoutFromStream(System.IO.Stream stream)
+        {
+            var items = AllItems().Where(i => !string.IsNullOrEmpty(i.Name)).GroupBy(i => i.Name).ToDictionary(g => g.Key, g => g.First());
+            var reader = new System.IO.BinaryReader(stream, System.Text.Encoding.UTF8, true);
+            int count = reader.ReadInt32();
+            for (int i = 0; i < count; i++)
+            {
+                string name = reader.ReadString(); var visibility = (DevExpress.XtraLayout.Utils.LayoutVisibility)reader.ReadInt32();
+                if (items.TryGetValue(name, out var item)) item.Visibility = visibility;
+            }
+        }
+        /// <summary>Writes each named item's visibility.</summary>
+        public void SaveLayoutToStream(System.IO.Stream stream)
+        {
+            var items = AllItems().Where(i => !string.IsNullOrEmpty(i.Name)).ToList();
+            var writer = new System.IO.BinaryWriter(stream, System.Text.Encoding.UTF8, true);
+            writer.Write(items.Count);
+            foreach (var item in items) { writer.Write(item.Name); writer.Write((int)item.Visibility); }
+            writer.Flush();
+        }
         public DevExpress.XtraLayout.CustomizationModes CustomizationMode { get; set; }
         private System.Type customizationFormType;
         private System.IO.MemoryStream defaultLayout;

@@ -7,8 +7,13 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.ToastNotifications
 {
-    public class ToastNotification
+    public class ToastNotification : IToastNotificationProperties
     {
+        public ToastNotification() { }
+        public ToastNotification(object id, Image image, string header, string body, string body2, DevExpress.XtraBars.ToastNotifications.ToastNotificationTemplate template)
+        {
+            ID = id; Image = image; Header = header; Body = body; Body2 = body2; Template = template;
+        }
         public object ID { get; set; }
         public string Header { get; set; }
         public string Body { get; set; }

@@ -13,7 +13,12 @@ namespace DevExpress.XtraBars.ToastNotifications
         public ToastNotificationsManager(IContainer container) { container?.Add(this); }
         public string ApplicationId { get; set; }
         public string ApplicationName { get; set; }
-        public List<DevExpress.XtraBars.ToastNotifications.ToastNotification> Notifications { get; } = new List<DevExpress.XtraBars.ToastNotifications.ToastNotification>();
+        public NotificationList Notifications { get; } = new NotificationList();
+        /// <summary>The manager's toasts; the designer adds them as toast properties.</summary>
+        public class NotificationList : List<DevExpress.XtraBars.ToastNotifications.ToastNotification>
+        {
+            public void AddRange(IToastNotificationProperties[] notifications) { foreach (var n in notifications) if (n is DevExpress.XtraBars.ToastNotifications.ToastNotification toast) Add(toast); }
+        }
         public event EventHandler<DevExpress.XtraBars.ToastNotifications.ToastNotificationEventArgs> Activated;
         public event EventHandler<DevExpress.XtraBars.ToastNotifications.UpdateToastContentEventArgs> UpdateToastContent;
         public event EventHandler<DevExpress.XtraBars.ToastNotifications.ToastNotificationEventArgs> UserCancelled;

@@ -4,5 +4,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemRichTextEdit : RepositoryItem
     {
         public bool ShowCaretInReadOnly { get; set; } = true;
+        /// <summary>The format the cell's text is stored in.</summary>
+        public DevExpress.XtraRichEdit.DocumentFormat DocumentFormat { get; set; }
     }
 }

@@ -43,5 +43,6 @@ namespace Infragistics.Win.Misc
         }
         public void BeginInit() { }
         public void EndInit() { }
+        public int MaximumVisibleLargeTiles { get; set; }
     }
 }

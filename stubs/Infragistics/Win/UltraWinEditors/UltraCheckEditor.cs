@@ -26,5 +26,7 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public bool UseMnemonics { get; set; }
         public object GlyphInfo { get; set; }
+        /// <summary>The look the editor takes while checked.</summary>
+        public Infragistics.Win.Appearance CheckedAppearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -28,5 +28,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.UltraGridRow SelectedRow { get; set; }
         public System.Windows.Forms.TextBox Textbox { get; set; }
         public Infragistics.Win.UltraWinGrid.EditAreaDisplayStyle EditAreaDisplayStyle { get; set; }
+        public bool LimitToList { get; set; }
     }
 }

@@ -22,7 +22,22 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public Infragistics.Win.Appearance Appearance { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode DisplayMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
-        public object Value { get; set; }
+        object value;
+        bool settingValue;
+        /// <summary>The edit's value: a value set here is shown as its text; typing makes the text the value. Both raise ValueChanged.</summary>
+        public object Value
+        {
+            get => value;
+            set { this.value = value; settingValue = true; try { Text = Convert.ToString(value); } finally { settingValue = false; } ValueChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        public event EventHandler ValueChanged;
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (settingValue) return;
+            value = Text;
+            ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
         public string NullText { get; set; }
     }
 }

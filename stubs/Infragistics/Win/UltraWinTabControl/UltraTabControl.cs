@@ -34,5 +34,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public System.Drawing.Color BackColorInternal { get; set; }
         public Infragistics.Win.DefaultableBoolean ShowPartialTabs { get; set; }
         public bool UseAppStyling { get; set; }
+        public int AutoSelectDelay { get; set; }
     }
 }

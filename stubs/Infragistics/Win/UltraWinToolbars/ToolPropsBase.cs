@@ -25,5 +25,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool ShowInCustomizer { get; set; }
         public ToolDisplayStyle DisplayStyle { get; set; }
         public Infragistics.Win.AppearancesHolder AppearancesSmall { get; } = new Infragistics.Win.AppearancesHolder();
+        public Infragistics.Win.AppearancesHolder AppearancesLarge { get; } = new Infragistics.Win.AppearancesHolder();
     }
 }

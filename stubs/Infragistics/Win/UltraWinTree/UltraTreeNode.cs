@@ -36,5 +36,7 @@ namespace Infragistics.Win.UltraWinTree
         public UltraTreeNode(string key) : this(key, key) { }
         public bool Selected { get; set; }
         public bool HasNodes => Nodes.Count > 0;
+        /// <summary>A copy of the node (text, tag, check, children) that keeps its key.</summary>
+        public new UltraTreeNode Clone() { var copy = (UltraTreeNode)base.Clone(); copy.Key = Key; copy.Expanded = Expanded; return copy; }
     }
 }
