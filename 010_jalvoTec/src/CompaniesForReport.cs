@@ -7,5 +7,11 @@ namespace jalvoTec
     // Written from its callers: the CompaniesForReport table's row, with the columns the data layer reads and writes.
     public class CompaniesForReport
     {
+        [Key]
+        public int CompaniesForReportId { get; set; }
+        public int CompanyId { get; set; }
+        public int UserId { get; set; }
+        [StringLength(100)]
+        public string ReportName { get; set; }
     }
 }

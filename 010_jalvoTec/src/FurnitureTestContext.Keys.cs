@@ -23,10 +23,8 @@ public partial class FurnitureTestContext
         modelBuilder.Entity<AssociatedPartsProductCategories>().HasKey(e => e.AssociatedPartProdCategoryId);
         modelBuilder.Entity<Association>().HasNoKey();
         modelBuilder.Entity<AzureKeyVault>().HasKey(e => e.KeyName);
-        modelBuilder.Entity<BOMPrintOptions>().HasNoKey();
         modelBuilder.Entity<CommissionPlans>().HasKey(e => e.CommissionPlanId);
         modelBuilder.Entity<CommissionPlanSalespeopleJoin>().HasKey(e => e.CommissionPlanSalepeopleId);
-        modelBuilder.Entity<CompaniesForReport>().HasNoKey();
         modelBuilder.Entity<CompanyOfdasettings>().HasKey(e => e.OfdacompanySettingsId);
         modelBuilder.Entity<CompanySalespeople>().HasKey(e => e.CompanySalespersonId);
         modelBuilder.Entity<Contacts>().HasKey(e => e.ContactId);

@@ -95,7 +95,7 @@ namespace mirevik
 
                     var quoteRepo = new EMQuoteRepository(context);
                     // The report data must be built before OpenReport runs.
-                    await quoteRepo.BuildBOMReportAsync(BOMPrintOptions, vendorIds, ProjID);
+                    await quoteRepo.SavePrintProjectBOMItemsAsync(BOMPrintOptions, vendorIds, ProjID);
                 }
 
                 subs.OpenReport(

@@ -11,7 +11,6 @@ using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using DevExpress.XtraCharts;
-using DataAccess = jalvoTec.EMDataAccess;
 
 
 

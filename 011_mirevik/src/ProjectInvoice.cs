@@ -9,11 +9,8 @@ using System.Data;
 using System.Windows.Forms;
 using mirevik.CustomizableLayoutControl;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.ViewModels;
 using jalvoTec.Repositories;
 using jalvoTec;
-using jalvoTec.Repositories.IRepositories;
-using jalvoTec.Utilities;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Layout;
 

@@ -16,10 +16,6 @@ using DevExpress.XtraTreeList;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DataExport.Models;
-using jalvoTec.FileIO;
-using jalvoTec.HTMLConverter;
-using jalvoTec.ProductionPlanner;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -44,7 +40,6 @@ using System.Windows.Forms;
 
 using Control = System.Windows.Forms.Control;
 using DevExpress.XtraEditors.Repository;
-using jalvoTec.BLL;
 using System.Text.Json;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -54,7 +49,6 @@ using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
 using System.Collections.Immutable;
 using System.Reflection.Emit;
-using jalvoTec.BLL.Orders;
 using System.Linq.Expressions;
 using jalvoTec.Services;
 

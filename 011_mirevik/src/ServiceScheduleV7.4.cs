@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.API;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
