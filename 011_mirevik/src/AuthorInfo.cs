@@ -8,6 +8,13 @@ namespace mirevik
 	{
 		
 		private MailMerge.ctlMailMerge mrgW;
+		private WriteLetters lettersW;
+
+		/// <summary>The older merge window (WriteLetters) opens the author panel too; its author list is reloaded the same way.</summary>
+		public AuthorInfo(WriteLetters lettersWindow, int AID) : this((MailMerge.ctlMailMerge)null, AID)
+		{
+			lettersW = lettersWindow;
+		}
 		/// <summary>
 		/// Builds the author panel. When AID is above zero the record is read from the database at
 		/// once; zero means a new author who gets a row only when Save is pressed.
@@ -18,8 +25,8 @@ namespace mirevik
 			// This call is required by the designer.
 			InitializeComponent();
 
-			// Kept so Save and Delete can refresh the merge window's author list. Delete checks it
-			// for null, but Save calls it unconditionally.
+			// Kept so Save and Delete can refresh the merge window's author list (null when the
+			// older WriteLetters window opened the panel).
 			mrgW = mrgWindow;
 			AuthorID = AID;
 			if (AID > 0)
@@ -788,6 +795,7 @@ namespace mirevik
 			{
 				mrgW.LoadAuthors();
 			}
+			lettersW?.LoadAuthors();
 
 			// The panel closes its host form after deleting, because the record it shows is gone.
 			if (ParentForm != null)
@@ -909,7 +917,8 @@ namespace mirevik
 				cn.Close();
 				// The merge window's list is reloaded before the host form closes, so it already
 				// shows the change.
-				mrgW.LoadAuthors();
+				mrgW?.LoadAuthors();
+				lettersW?.LoadAuthors();
 				// The wait cursor is reset only on this path; the validation branch leaves it as
 				// it is.
 				Cursor.Current = Cursors.Default;

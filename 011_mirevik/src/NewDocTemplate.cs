@@ -19,6 +19,15 @@ namespace mirevik
             wMerge = mrg;
         }
 
+        private WriteLetters wLetters;
+
+        /// <summary>The older merge window (WriteLetters) opens it too, and has its list reloaded the same way.</summary>
+        public NewDocTemplate(WriteLetters letters)
+        {
+            InitializeComponent();
+            wLetters = letters;
+        }
+
         private int FolderID;
 
         public int FID
@@ -103,7 +112,8 @@ namespace mirevik
             cmd = null;
             cn.Close();
             cn = null;
-            wMerge.LoadTemplates();
+            wMerge?.LoadTemplates();
+            wLetters?.LoadTemplates();
             Cursor.Current = Cursors.Default;
             ParentForm.Close();
         }

@@ -801,9 +801,9 @@ namespace mirevik
 					Button5.Enabled = false;
 				}
 
-				// The return value of CheckRight is ignored here. The lines below read the outcome
-				// from Functions.ReturnRights, so that check has to stay right before them.
-				jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(38);
+				// The outcome of each right check is kept in Functions.ReturnRights, which the lines
+				// below read, so that check has to stay right before them.
+				Functions.ReturnRights = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(38);
 				AxAeEntryBox15.Enabled = Functions.ReturnRights;
 				AxAeEntryBox16.Enabled = Functions.ReturnRights;
 				Button2.Enabled = Functions.ReturnRights;
@@ -813,7 +813,7 @@ namespace mirevik
 				Button1.Enabled = Functions.ReturnRights;
 				if (Functions.ReturnRights)
 				{
-					jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(87);
+					Functions.ReturnRights = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(87);
 					if (!Button1.Enabled)
 					{
 						Button1.Enabled = Functions.ReturnRights;
@@ -823,7 +823,7 @@ namespace mirevik
 				{
 					// A user who fails both right 38 and right 87 sees an empty panel. The method
 					// returns before any PO data is read.
-					jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(87);
+					Functions.ReturnRights = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(87);
 					if (Functions.ReturnRights)
 					{
 					}
@@ -833,7 +833,7 @@ namespace mirevik
 						return;
 					}
 
-					jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(87);
+					Functions.ReturnRights = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(87);
 					if (Button1.Enabled)
 					{
 					}

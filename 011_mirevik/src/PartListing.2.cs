@@ -184,7 +184,7 @@ namespace mirevik
             if (subs.CrystalReportRetired()) return;
             var RP = new frmReport();
             RP.Initialize();
-            RP.RunReport2("TelviriaPriceList", Functions.UserID.ToString());
+            RP.RunReport2("TelviriaPriceList", Functions.UserID.ToString(), null, null);
             RP.AccessibleDescription = "Price List";
             subs.AddNewMDIWindow(RP);
         }

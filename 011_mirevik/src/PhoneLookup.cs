@@ -290,7 +290,7 @@ namespace mirevik
 			{
 				this.FinalizedDataTable.Rows.Clear();
 			}
-			this.nQry = new ctlGeneralQuery(this.FinalizedDataTable, DragRecordType.None, true);
+			this.nQry = new ctlGeneralQuery(this.FinalizedDataTable, DragRecordType.None, true, "Yahoo Local Search Results");
 			subs.AddV7ToolWindow(this.nQry, "Yahoo Local Search Results");
 			this.nQry.isProspectingGrid = true;
 			// The tool window is given a chance to paint before the blocking fetch loop below

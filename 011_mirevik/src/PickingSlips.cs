@@ -762,7 +762,7 @@ public class PickingSlips : System.Windows.Forms.UserControl
     public void LoadCorporateDivisions()
     {
         cDiv = "";
-        foreach (var c in em7User.CurrentUser.GrantedCorporateDivisions)
+        foreach (CorporateDivision c in em7User.CurrentUser.GrantedCorporateDivisions)
             cDiv = cDiv + c.CorporateDivisionID.ToString() + ",";
         if (!string.IsNullOrEmpty(cDiv))
         {

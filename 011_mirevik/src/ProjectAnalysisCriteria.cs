@@ -675,7 +675,7 @@ namespace mirevik
         {
             if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
             {
-                if (!em7User.CurrentUser.CheckRight(FixedRights.Can_Perform_Analysis_Project))
+                if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Analyze Projects and Jobs in Query Analyzer"))
                 {
                     Interaction.MsgBox("You do not have sufficient rights to Perform Analysis on Projects and Jobs", MsgBoxStyle.OkOnly);
                     return;
@@ -1447,16 +1447,13 @@ namespace mirevik
             BuildSubClause();
         }
 
-        private void btnFilterColumns_Click(object sender, EventArgs e)
+        private async void btnFilterColumns_Click(object sender, EventArgs e)
         {
-            using (frmAnalysisFieldChooser fc = new frmAnalysisFieldChooser("ProjectViewV7"))
-            {
-                if (fc.ShowDialog() == DialogResult.OK)
-                {
-                    QueryText = fc.SelectedColumnsSQL + " ";
-                    BuildSubClause();
-                }
-            }
+            // The chooser rebuilds the query's column list; null means the user cancelled.
+            string query = await frmAnalysisFieldChooser.ChooseColumnsAsync(this, QueryText, DragRecordType.Project, "Project");
+            if (query == null) return;
+            QueryText = query + " ";
+            BuildSubClause();
         }
     }
 }

@@ -128,7 +128,7 @@ namespace mirevik
                     {
                         var poList = cxt.InventoryStockItems
                             .Where(i => i.AllocatedToProject == thisProj.ID 
-                            && i.ProjectOrderID == _PendingInvoiceID)
+                            && i.ProjectOrderId == _PendingInvoiceID)
                             .ToList();
 
                         if (poList.Any())

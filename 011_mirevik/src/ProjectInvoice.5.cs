@@ -424,7 +424,7 @@ namespace mirevik
                 }
                 else
                 {
-                    var invoice = await invoiceRepo.GetInvoiceLoadInfoAsync(_InvoiceID);
+                    var invoice = await invoiceRepo.GetInvoiceAsync(_InvoiceID);
                     // An invoice without its own bill-to falls back to the base order's bill-to.
                     if (invoice.BillTo != null)
                     {

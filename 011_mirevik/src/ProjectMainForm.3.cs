@@ -772,7 +772,7 @@ namespace mirevik
 
         private void BtnInstallation_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var ctlForm = new mirevik.Controls.ctlPrintWorkOrder(_EntityID);
+            var ctlForm = new ctlPrintWorkOrder(_EntityID);
             subs.AddDXToolWindow(ctlForm, "Print Work Order for Project " + _EntityID, null);
         }
 

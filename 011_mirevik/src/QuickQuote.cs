@@ -1753,9 +1753,9 @@ namespace mirevik
         {
             if (CheckBox4.Enabled)
             {
-                jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
-                // CheckRight reports its result through Functions.ReturnRights, so the value is
-                // read straight after each call.
+                Functions.ReturnRights = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
+                // Each right check's result is kept in Functions.ReturnRights, which is read
+                // straight after each call.
                 CheckBox4.Enabled = Functions.ReturnRights;
                 AxAeEntryBox1.Enabled = Functions.ReturnRights;
                 if (!Functions.ReturnRights)
@@ -1771,7 +1771,7 @@ namespace mirevik
 
             if (CheckBox2.Enabled)
             {
-                jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(16);
+                Functions.ReturnRights = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(16);
                 CheckBox2.Enabled = Functions.ReturnRights;
                 if (!Functions.ReturnRights)
                 {

@@ -2563,7 +2563,7 @@ namespace mirevik
                         short type;
                         // Only users with the AddNewMailMergeLocations right may create
                         // enterprise-wide folders. Everyone else gets private ones.
-                        if(em7User.CurrentUser.CheckRight(EmanageRight.AddNewMailMergeLocations))
+                        if(jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Add Enterprise-Wide Folders & Templates for Word Merge"))
                         {
                             MsgBoxResult w = Interaction.MsgBox("Will this folder be an enterprise-wide folder for all to use?", MsgBoxStyle.YesNo, "Enterprise-Wide Folder");
                             if (w == MsgBoxResult.Yes)
@@ -2756,7 +2756,7 @@ namespace mirevik
                         {
                             // Public templates are allowed only in public folders and only for
                             // users with the AddNewMailMergeLocations right.
-                            newDoc.CheckBox1.Enabled = em7User.CurrentUser.CheckRight(EmanageRight.AddNewMailMergeLocations);
+                            newDoc.CheckBox1.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Add Enterprise-Wide Folders & Templates for Word Merge");
                         }
                         else
                         {
@@ -2860,9 +2860,7 @@ namespace mirevik
 
                         case 1:
                             {
-                                // The right check sets Functions.ReturnRights, which is read next.
-                                em7User.CurrentUser.CheckRight(EmanageRight.ManagePublicMergeFoldersAndTemplates);
-                                if(!Functions.ReturnRights)
+                                if(!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Edit Enterprise-Wide Templates"))
                                 {
                                     Interaction.MsgBox("You do not have sufficient rights to perform this operation");
                                     return;
@@ -2900,8 +2898,7 @@ namespace mirevik
                                     w = Conversions.ToShort(cmd.ExecuteScalar());
                                 if(w == 1)
                                 {
-                                    em7User.CurrentUser.CheckRight(EmanageRight.ManagePublicMergeFoldersAndTemplates);
-                                    if(!Functions.ReturnRights)
+                                    if(!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Edit Enterprise-Wide Templates"))
                                     {
                                         Interaction.MsgBox("You do not have sufficient rights to perform this operation");
                                         return;

@@ -165,6 +165,45 @@ namespace jalvoTec.Repositories
             await context.SaveChangesAsync();
         }
 
+        /// <summary>
+        /// The rate the order's taxed line items carry (the rate UpdateTaxRateOnProjectOrderItems
+        /// replaces); null when no line of the order has a positive rate.
+        /// </summary>
+        public async Task<decimal?> GetOrderLineItemTaxRateForProject(int ProjectOrderID)
+        {
+            return await context.ProjectOrderItems.AsNoTracking()
+                .Where(p => p.ProjectOrderId == ProjectOrderID && p.TaxRate > 0M)
+                .OrderBy(p => p.ProjectOrderLineItemId)
+                .Select(p => p.TaxRate)
+                .FirstOrDefaultAsync();
+        }
+
+        /// <summary>
+        /// Puts the chosen custom invoice items on an invoice whole (their full quantity and total
+        /// price, as the project invoice bills them); items already on the invoice keep their row.
+        /// </summary>
+        public void AssignCustomInvoiceItemsToInvoice(int invoiceId, HashSet<int> customInvoiceItemIds)
+        {
+            var onInvoice = context.CustomInvoiceItemInvoiceQuantities
+                .Where(q => q.ProjectPaymentId == invoiceId)
+                .Select(q => q.CustomInvoiceItemId)
+                .ToList();
+            var items = context.CustomInvoiceItems
+                .Where(i => customInvoiceItemIds.Contains(i.CustomInvoiceItemId) && !onInvoice.Contains(i.CustomInvoiceItemId))
+                .ToList();
+            foreach (var item in items)
+            {
+                context.CustomInvoiceItemInvoiceQuantities.Add(new CustomInvoiceItemInvoiceQuantities
+                {
+                    ProjectPaymentId = invoiceId,
+                    CustomInvoiceItemId = item.CustomInvoiceItemId,
+                    Quantity = item.Quantity,
+                    Amount = item.TotalPrice
+                });
+            }
+            context.SaveChanges();
+        }
+
         #region SPLIT METHODS
 
         // ─────────────────────────────────────────────

@@ -125,6 +125,62 @@ namespace jalvoTec.Repositories
             return _context.SaveChanges();
         }
 
+        /// <summary>The project's acknowledgements to receive (ReceivingView), as the receiving screen's "POListing" table.</summary>
+        public DataTable GetReceivingView(int projectId)
+        {
+            return ReadView("POListing", "Select * from ReceivingView where ProjectID = @ProjectID", projectId, null);
+        }
+
+        /// <summary>The items of the chosen acknowledgements (ReceivingView2), as the "Receiving Qty" table.</summary>
+        public DataTable GetReceivingView2(int projectId, IEnumerable<int> ackIds)
+        {
+            return ReadView("Receiving Qty", "Select * from ReceivingView2 where ProjectID = @ProjectID and ProjectPOAcknowledgementID in ({0})", projectId, ackIds);
+        }
+
+        /// <summary>The quantities already received for those items (ReceivingViewQty), as the "Received Qty" table.</summary>
+        public DataTable GetReceivingViewQty(int projectId, IEnumerable<int> ackIds)
+        {
+            return ReadView("Received Qty", "Select * from ReceivingViewQty where POAckItemID in (Select POAckItemID from ReceivingView2 where ProjectID = @ProjectID and ProjectPOAcknowledgementID in ({0}))", projectId, ackIds);
+        }
+
+        // Fills a named table from a view on the context's connection; the ids become parameters @a0, @a1, ...
+        private DataTable ReadView(string tableName, string sql, int projectId, IEnumerable<int> ids)
+        {
+            var table = new DataTable(tableName);
+            var conn = _context.Database.GetDbConnection();
+            bool opened = conn.State != ConnectionState.Open;
+            if (opened) conn.Open();
+            try
+            {
+                using (var cmd = conn.CreateCommand())
+                {
+                    var names = new List<string>();
+                    foreach (int id in ids ?? Enumerable.Empty<int>())
+                    {
+                        var p = cmd.CreateParameter();
+                        p.ParameterName = "@a" + names.Count;
+                        p.Value = id;
+                        cmd.Parameters.Add(p);
+                        names.Add(p.ParameterName);
+                    }
+                    cmd.CommandText = string.Format(sql, names.Count > 0 ? string.Join(", ", names) : "NULL");
+                    var project = cmd.CreateParameter();
+                    project.ParameterName = "@ProjectID";
+                    project.Value = projectId;
+                    cmd.Parameters.Add(project);
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        table.Load(reader);
+                    }
+                }
+            }
+            finally
+            {
+                if (opened) conn.Close();
+            }
+            return table;
+        }
+
         /// <summary>
         /// Update the bin location for a qty record
         /// </summary>

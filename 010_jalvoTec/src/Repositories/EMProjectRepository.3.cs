@@ -275,6 +275,41 @@ public partial class EMProjectRepository : IEMProjectRepository, IEMObjectReposi
         return proj == null ? null : EMProject.ConvertBaseProperties(proj);
     }
 
+    /// <summary>
+    /// After a quote's Valid or MostLikely flag changes: where the project's division has
+    /// UpdateApproxValue set, the project's approximate value becomes the sale price of its valid,
+    /// most-likely quotes; with no such quote it keeps its value.
+    /// </summary>
+    public void UpdateProjectApproxValues(int projectId)
+    {
+        _context.Database.ExecuteSqlInterpolated($@"Update Projects set ApproxValue = isnull((Select sum(Saleprice) from ProjectQuotesView where ProjectID = {projectId} and Valid = 1 and MostLikely = 1), ApproxValue)
+where ProjectID = {projectId} and CorporateDivisionID in (Select CorporateDivisionID from CorporateDivision where UpdateApproxValue = 1)");
+    }
+
+    /// <summary>
+    /// The project window's values: the project with its division, company and the company's zip
+    /// code, and the counts the window checks (contacts, salespeople and their total credit,
+    /// orders, invoices, pop-up notes). Null when no project has this id.
+    /// </summary>
+    public EMProject GetProjectValues(int projectId)
+    {
+        var proj = _context.Projects.AsNoTracking()
+            .Include(p => p.CorporateDivision)
+            .Include(p => p.Company).ThenInclude(c => c.ZipCode)
+            .SingleOrDefault(p => p.ProjectId == projectId);
+        if (proj == null) return null;
+        var result = EMProject.ConvertBaseProperties(proj);
+        result.ContactCount = _context.ProjectContacts.Count(c => c.ProjectId == projectId);
+        var salesCredits = _context.ProjectSalesPeople.Where(s => s.ProjectId == projectId).Select(s => s.SalesCredit).ToList();
+        result.SalesCount = salesCredits.Count;
+        result.TotalSalesCredit = (decimal)salesCredits.Sum();
+        result.NumberOfOrders = _context.ProjectOrderEntry.Count(o => o.ProjectId == projectId);
+        // Invoice numbers are the job number and this count plus one.
+        result.TotalInvoiceCount = _context.ProjectPayments.Count(i => i.ProjectId == projectId);
+        result.PopUpNotes = _context.ProjectNotes.Count(n => n.ProjectId == projectId && n.UseAsPopUp == true);
+        return result;
+    }
+
     public EMProject Save(EMProject entity)
     {
         // Get dbObject to update

@@ -1691,6 +1691,13 @@ namespace mirevik
             cbo.Items.Insert(0, 0, "");
         }
 
+        /// <summary>The warehouses after an "All Warehouses" item (value 0, no warehouse filter).</summary>
+        public static void LoadWarehouseDropDownWithAll(UltraComboEditor cbo)
+        {
+            LoadWarehouses(cbo);
+            cbo.Items.Insert(0, 0, "All Warehouses");
+        }
+
         /// <summary>The warehouses; a single one is selected.</summary>
         public static void LoadWarehouseDropDown2(UltraComboEditor cbo)
         {

@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors
     {
         public DevExpress.XtraEditors.SplitCollapsePanel CollapsePanel { get; set; }
         public bool Collapsed { get; set; }
-        public event EventHandler SplitGroupPanelCollapsed;
+        public event SplitGroupPanelCollapsedEventHandler SplitGroupPanelCollapsed;
         public int SplitterPosition { get; set; }
         /// <summary>The two sides; each fills its half of the split container.</summary>
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
