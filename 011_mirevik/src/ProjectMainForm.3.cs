@@ -43,7 +43,7 @@ namespace mirevik
                 {
                     // The cast is safe only because the "Customer Invoices" caption is always
                     // opened with a ctlCustomerInvoices control.
-                    await ((ctlCustomerInvoices)dest).LoadOrdersGrid(refreshEDT: true);
+                    await ((ctlCustomerInvoices)dest).LoadOrdersGrid(true);
                 }
                 else if (src.Name == "ctlCustomerInvoices" || src.Name == "ctlCreateReoccurringQuotes")
                 {
