@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 
-using mirevikDataAccess;
-using mirevikDataAccess.Repositories;
-using mirevikDataAccess.BusinessObjects;
+using jalvoTec;
+using jalvoTec.Repositories;
+using jalvoTec.BusinessObjects;
 
 
 namespace evneNix
@@ -293,7 +293,7 @@ namespace evneNix
 
 			// The division is saved before the global settings, so it is stored even if the
 			// settings step that follows throws.
-			await corpRepo.AddOrUpdateFullDivision(newDiv);
+			await corpRepo.SaveFullDivisionAsync(newDiv);
 
 			// This assumes a GlobalSettings row exists; with an empty table, FirstOrDefault
 			// returns null and the next line throws.
@@ -306,6 +306,18 @@ namespace evneNix
 			LoadCorporateDivisions();
 
 			this.Cursor = Cursors.Default;
+		}
+
+		/// <summary>Lists every corporate division, by name, in the division grid.</summary>
+		public void LoadCorporateDivisions()
+		{
+			using (var cn = new SqlConnection(AdminFunctions.AdoNet))
+			using (var da = new SqlDataAdapter("SELECT CorporateDivisionID, rtrim(Name) as Name, Active FROM CorporateDivision ORDER BY Name", cn))
+			{
+				var dt = new DataTable("CorporateDivision");
+				da.Fill(dt);
+				DivisionGrid.DataSource = dt;
+			}
 		}
 
 		private void LoadDivisions(int dropDownListItemID)

@@ -11,5 +11,10 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public enum GridHitTest
     {
         RowIndicator,
+        None,
+        EmptyRow,
+        Row,
+        RowCell,
+        Column
     }
 }
