@@ -707,7 +707,7 @@ namespace mirevik
 
             conn2.Close();
 
-            if (em7User.CurrentUser.CustomizationType == CustomizationType.GalveNia)
+            if (em7User.CurrentUser.CustomizationType == (int)Functions.eCustomizationType.GalveNia)
                 CheckBoxEx1.Visible = true;
             else
                 CheckBoxEx1.Visible = false;
@@ -715,7 +715,7 @@ namespace mirevik
             // Only this customization checks whether the contract is taxable, sets up commission
             // entry and shows the install-phase grid. Every other user gets the short form with
             // the grid panel hidden.
-            if (em7User.CurrentUser.CustomizationType == CustomizationType.GalveNia)
+            if (em7User.CurrentUser.CustomizationType == (int)Functions.eCustomizationType.GalveNia)
             {
                 command.CommandText = "Select isnull(Taxable, 0) from dropdownlistitems where dropdownlistitemtext = (Select ContractType from Projects where projectid = " + _ProjectID.ToString() + ") and dropdownlistid = (select dropdownlistid from dropdownlists where dropdownlisttext = 'Contract Types')";
                 bool TaxableContract;
@@ -825,7 +825,7 @@ namespace mirevik
 
             dr.Close();
 
-            if (em7User.CurrentUser.CustomizationType == CustomizationType.GalveNia)
+            if (em7User.CurrentUser.CustomizationType == (int)Functions.eCustomizationType.GalveNia)
             {
                 command.CommandText = "Select isnull(Taxable, 0) from dropdownlistitems where dropdownlistitemtext = (Select ContractType from Projects where projectid = " + _ProjectID.ToString() + ") and dropdownlistid = (select dropdownlistid from dropdownlists where dropdownlisttext = 'Contract Types')";
                 bool TaxableContract;

@@ -211,7 +211,7 @@ namespace mirevik
                 try
                 {
                     System.Xml.Serialization.XmlSerializer serializer =
-                        new System.Xml.Serialization.XmlSerializer(typeof(jalvoTec.OFDA.Version04_02_00.Envelope));
+                        new System.Xml.Serialization.XmlSerializer(typeof(jalvoTec.OFDA.Version04_00_01.Envelope));
                     string xsdPath = "OFDASchema\\OFDAOrder_04_00_01.xsd";
                     sifDoc.Schemas.Add(null, xsdPath);
                     jalvoTec.OFDA.XMLValidationErrorBuilder builder1 = new jalvoTec.OFDA.XMLValidationErrorBuilder();
@@ -229,7 +229,7 @@ namespace mirevik
                     System.Xml.XmlReader reader = System.Xml.XmlReader.Create(new System.IO.StringReader(xml), settings);
                     errs = builder1.GetErrors();
 
-                    var env = (jalvoTec.OFDA.Version04_03_00.Envelope)serializer.Deserialize(reader);
+                    var env = (jalvoTec.OFDA.Version04_00_01.Envelope)serializer.Deserialize(reader);
                     project.ImportOFDAXML(env);
                     if (project.Options != null && project.Options.Count == 1)
                     {

@@ -345,7 +345,7 @@ namespace mirevik
             tmpQQID = Conversions.ToInteger(subs.PerformScalarQry("Insert TempQQ(UserID) VALUES(" + em7User.CurrentUser.UserID + "); Select @@IDENTITY"));
             // The parts control is built after tmpQQID is known because every part it adds is
             // stored against that scratch ID.
-            QuickPart = new mirevik.Mirevik.PartsControl(tmpQQID, this, null, null, null);
+            QuickPart = new mirevik.Mirevik.PartsControl(tmpQQID, null, null, null);
             QuickPart.PartAddedUpdatedNotify += QuickPart_PartsUpdated;
             QuickPart.PartDeletedNotify += QuickPart_PartsDeleted;
             Panel4.Controls.Add(QuickPart);

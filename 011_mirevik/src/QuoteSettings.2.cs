@@ -486,7 +486,7 @@ namespace mirevik
             // then opens with the saved quote.
             if (isNewQuote) thisQuote.SelectedOptions.Clear();                  //Clears selections if the quote is new and hasn't been saved in the db yet
             if (!SaveQuote()) return;
-            await ParentBOMWindow.OpenAndLoadNewBOMWithAutoParts(thisQuote);
+            await ParentBOMWindow.OpenAndLoadNewBOMWithAutoParts(thisQuote, isNewQuote);
             this.ParentForm.Close();
         }
 
@@ -501,7 +501,7 @@ namespace mirevik
             }
             if (isNewQuote) thisQuote.SelectedOptions.Clear();
             if (!SaveQuote()) return;
-            await ParentBOMWindow.OpenAndLoadNewBOMWithAutoParts(thisQuote);
+            await ParentBOMWindow.OpenAndLoadNewBOMWithAutoParts(thisQuote, isNewQuote);
             // The name is trimmed and may be null, in which case null is passed on to the import
             // window.
             ParentBOMWindow.OpenImportProductWindowForwarded(thisQuote.Name?.Trim());

@@ -557,7 +557,7 @@ namespace mirevik {
             Controls.Add(LayoutControlQuoteSettings);
             Name = "QuoteSettings";
             Size = new System.Drawing.Size(962, 799);
-            Load += new System.EventHandler(QuoteSettings_LoadAsync);
+            Load += (sender, e) => SetupBindings(null, ParentBOMWindow);
             ((System.ComponentModel.ISupportInitialize)LayoutControlQuoteSettings).EndInit();
             LayoutControlQuoteSettings.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)txtInstallAtAttention.Properties).EndInit();

@@ -574,7 +574,7 @@ public class TempInvoiceWindow : System.Windows.Forms.UserControl
                 {
                     // These menu items act on ActiveRow. The right-click handler shows the menu
                     // only when ActiveRow is a data row.
-                    var Win = new ctlCustomerInvoice(0, Conversions.ToInteger(TInvGrid.ActiveRow.Cells["ProjectID"].Value), Conversions.ToInteger(TInvGrid.ActiveRow.Cells["ProjectOrderID"].Value), Conversions.ToInteger(TInvGrid.ActiveRow.Cells["CorporateDivisionID"].Value));
+                    var Win = new ctlCustomerInvoice(0, Conversions.ToInteger(TInvGrid.ActiveRow.Cells["ProjectID"].Value), Conversions.ToInteger(TInvGrid.ActiveRow.Cells["ProjectOrderID"].Value), Conversions.ToInteger(TInvGrid.ActiveRow.Cells["CorporateDivisionID"].Value), null);
                     subs.AddV7ToolWindow(Win, "Create New Invoice");
                     // Round-tripping through the short date string drops the time part, so the
                     // invoice date is today at midnight.

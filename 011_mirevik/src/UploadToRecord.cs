@@ -290,15 +290,15 @@ namespace mirevik {
             var windows = _explorer.GetOpenRecordWindows().Where(w => w.RecordID > 0).ToList();
             // Types with windows that were not open at the last scan are returned so callers can
             // drop their cached records.
-            var openedTypes = windows.Where(w => !_openWindows.Contains((w.RecordType, w.RecordID))).Select(w => w.RecordType).Distinct().ToList();
-            _openWindows = new System.Collections.Generic.HashSet<(string RecordType, int RecordID)>(windows.Select(w => (w.RecordType, w.RecordID)));
+            var openedTypes = windows.Where(w => !_openWindows.Contains((w.Type, w.RecordID))).Select(w => w.Type).Distinct().ToList();
+            _openWindows = new System.Collections.Generic.HashSet<(string RecordType, int RecordID)>(windows.Select(w => (w.Type, w.RecordID)));
             // _suppress stops the rebuilt item list from firing EditValueChanged as if the user
             // had made a choice.
             _suppress++;
             try {
                 cboOpenWindows.Properties.Items.Clear();
                 foreach (var window in windows)
-                    cboOpenWindows.Properties.Items.Add(new DevExpress.XtraEditors.Controls.CheckedListBoxItem((window.RecordType, window.RecordID), window.TabText));
+                    cboOpenWindows.Properties.Items.Add(new DevExpress.XtraEditors.Controls.CheckedListBoxItem((window.Type, window.RecordID), window.Text));
             }
             finally { _suppress--; }
             SyncOpenWindows();
@@ -312,12 +312,12 @@ namespace mirevik {
             LoadOpenWindows();
             // reload the records and, when nothing is checked, preselect the active record window
             _records.Clear();
-            var active = _explorer.GetOpenRecordWindows().FirstOrDefault(w => w.Active && w.RecordID > 0);
+            var active = _explorer.GetOpenRecordWindows().FirstOrDefault(w => w.IsActive && w.RecordID > 0);
             // Preselection happens only when no record is checked yet, so reopening the window
             // keeps an earlier selection.
-            var activeItem = _checkedRecordIds.Count == 0 && active.RecordType != null
+            var activeItem = _checkedRecordIds.Count == 0 && active.Type != null
                 ? cboOpenWindows.Properties.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>()
-                    .FirstOrDefault(i => i.Value is (string t, int id) && t == active.RecordType && id == active.RecordID)
+                    .FirstOrDefault(i => i.Value is (string t, int id) && t == active.Type && id == active.RecordID)
                 : null;
             if (activeItem == null) {
                 await ReloadRecordsAsync();

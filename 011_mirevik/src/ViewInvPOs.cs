@@ -53,6 +53,8 @@ namespace mirevik
 			
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
+			// An acknowledgement saved in a window opened from here reloads that PO's acknowledgements.
+			frmAcknowledgement.AcknowledgementUpdated += AcknowledgementUpdated;
 			
 			invPOCTl = new GridTemplate((DataSet)null, "", DragRecordType.None);
 			invPOCTl.Dock = DockStyle.Fill;
@@ -83,6 +85,7 @@ namespace mirevik
 		{
 			
 			if (disposing) {
+				frmAcknowledgement.AcknowledgementUpdated -= AcknowledgementUpdated;
 				if (components != null) {
 					components.Dispose();
 				}
@@ -1742,6 +1745,11 @@ namespace mirevik
 			
 		}
 		
+		private void AcknowledgementUpdated(int ackID, int poID)
+		{
+			LoadAcknowledgements(poID);
+		}
+
 		public void LoadAcknowledgements(int ackPOID)
 		{
 			
@@ -1897,7 +1905,6 @@ namespace mirevik
 			if (this.invPOGrid.Selected.Rows.Count > 0) {
 				foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.invPOGrid.Selected.Rows) {
 					frmAcknowledgement acknow = new frmAcknowledgement(0, Convert.ToInt32(row.Cells["POID"].Value));
-					acknow.InvPO = this;
 					subs.AddV7ToolWindow(acknow, "Add / Edit Vendor Acknowledgement for PO# " + row.Cells["POID"].Value, null);
 				}
 			} else {
@@ -1909,7 +1916,6 @@ namespace mirevik
 		{
 			if (this.invPOGrid.Selected.Rows.Count > 0) {
 				frmAcknowledgement acknow = new frmAcknowledgement(0, Convert.ToInt32(this.invPOGrid.Selected.Rows[0].Cells["POID"].Value));
-				acknow.InvPO = this;
 				acknow.isNew = true;
 				subs.AddV7ToolWindow(acknow, "Add / Edit Vendor Acknowledgement for PO# " + this.invPOGrid.Selected.Rows[0].Cells["POID"].Value, null);
 			} else {

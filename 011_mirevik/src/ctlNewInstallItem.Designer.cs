@@ -2663,7 +2663,7 @@ namespace mirevik
         private DevExpress.XtraWaitForm.ProgressPanel loadingPanel;
         private System.Windows.Forms.Panel pnlItemSubs;
         private Grid_Template.GridTemplateControl gridTemplateSubs;
-        private DevExpress.XtraGrid.GridControl gridScheduledSubcontractors;
+        internal DevExpress.XtraGrid.GridControl gridScheduledSubcontractors;
         private DevExpress.XtraGrid.Views.Grid.GridView viewScheduledSubcontractors;
         private DevExpress.XtraGrid.Columns.GridColumn colSchedSubsID;
         private DevExpress.XtraGrid.Columns.GridColumn colSchedSubsInstalling;
@@ -2763,7 +2763,7 @@ namespace mirevik
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem14;
         private DevExpress.XtraTab.XtraTabPage tabContractors;
         private DevExpress.XtraLayout.LayoutControl layoutControlSubContractors;
-        private DevExpress.XtraEditors.CheckedListBoxControl listAvailSubs;
+        internal DevExpress.XtraEditors.CheckedListBoxControl listAvailSubs;
         private DevExpress.XtraEditors.SearchControl scAvailableSubs;
         private DevExpress.XtraEditors.SimpleButton btnRateSubcontractors;
         private DevExpress.XtraEditors.SimpleButton btnAddSubcontractor;

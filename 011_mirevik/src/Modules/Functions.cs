@@ -27,7 +27,13 @@ namespace mirevik
         public enum eCustomizationType
         {
             None = 0,
-            EVVATO = 1
+            EVVATO = 1,
+            /// <summary>Pool companies: the project window's PoolCompany is CustomizationType == 2.</summary>
+            Pool = 2,
+            /// <summary>The GalveNia customization (contract tax, commission entry and install phases on
+            /// payments). Its stored code is in no part of this snapshot, so no user matches it until the
+            /// code is set here.</summary>
+            GalveNia = -1
         }
 
         #region Connection and login

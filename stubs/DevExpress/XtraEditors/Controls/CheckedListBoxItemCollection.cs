@@ -12,5 +12,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
         public CheckedListBoxItem Add(object value, string description) { var item = new CheckedListBoxItem(value, description); Add(item); return item; }
+        public CheckedListBoxItem Add(object value, System.Windows.Forms.CheckState checkState) { var item = new CheckedListBoxItem(value, null, checkState); Add(item); return item; }
     }
 }

@@ -10,7 +10,6 @@ namespace Infragistics.Documents.Excel
 {
     public class Worksheet  : Sheet
     {
-        public object Name { get; set; }
         public Infragistics.Documents.Excel.WorksheetRowCollection Rows { get; set; } = new Infragistics.Documents.Excel.WorksheetRowCollection();
         public WorksheetColumnCollection Columns { get; set; }
         public Workbook Workbook { get; set; }

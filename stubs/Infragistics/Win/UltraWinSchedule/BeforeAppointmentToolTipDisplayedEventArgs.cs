@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinSchedule
     public class BeforeAppointmentToolTipDisplayedEventArgs : CancelEventArgs
     {
         public Appointment Appointment { get; set; }
-        public object ToolTipText { get; set; }
+        public string ToolTipText { get; set; }
     }
 }

@@ -8,14 +8,14 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public class UltraTab
+    public class UltraTab : Infragistics.Shared.KeyedSubObjectBase
     {
         public bool Active { get; set; }
         public int Index { get; set; }
-        public string Key { get; set; }
+        public override string Key { get; set; }
         public bool Selected { get; set; }
         public object TabPage { get; set; }
-        public object Tag { get; set; }
+        public override object Tag { get; set; }
         public string Text { get; set; }
         public bool Visible { get; set; }
         public bool Enabled { get; set; }

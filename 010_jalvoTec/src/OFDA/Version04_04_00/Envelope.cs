@@ -1,0 +1,78 @@
+using System;
+using System.Xml.Serialization;
+using jalvoTec.OFDA.Version04_00_01;
+
+namespace jalvoTec.OFDA.Version04_04_00
+{
+    // Written from its callers (the manufacturer web service's document download): the OFDA 04.04.00
+    // envelope's acknowledgments, invoices and shipments, in the style of the xsd-made types beside it.
+    // The acknowledgment is the type built from this version's header and line items
+    // (Version02_04_02.AcknowledgmentType).
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
+    [XmlRoot(Namespace = "http://www.ofdaxml.org/schema", IsNullable = false)]
+    public class Envelope
+    {
+        [XmlElement("Acknowledgment")]
+        public Version02_04_02.AcknowledgmentType[] Acknowledgment { get; set; }
+        [XmlElement("Shipment")]
+        public ShipmentType[] Shipment { get; set; }
+        [XmlElement("Invoice")]
+        public InvoiceType[] Invoice { get; set; }
+        [XmlAttribute]
+        public string SchemaVersion { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class InvoiceType
+    {
+        public InvoiceHeaderType Header { get; set; }
+        [XmlElement("UserDefined")]
+        public UserDefinedType[] UserDefined { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class InvoiceHeaderType
+    {
+        public string InvoiceNumber { get; set; }
+        public string AcknowledgmentNumber { get; set; }
+        public OFDATextType PONumber { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class ShipmentType
+    {
+        public ShipmentHeaderType Header { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class ShipmentHeaderType
+    {
+        public string ShipmentNumber { get; set; }
+        public ShipmentHeaderTypeOrderCode OrderCode { get; set; }
+        [XmlElement("UserDefined")]
+        public UserDefinedType[] UserDefined { get; set; }
+    }
+
+    /// <summary>The order a shipment belongs to.</summary>
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class ShipmentHeaderTypeOrderCode
+    {
+        public OFDATextType PONumber { get; set; }
+        public OFDATextType AcknowledgmentNumber { get; set; }
+    }
+
+    /// <summary>An element whose text is its value.</summary>
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class OFDATextType
+    {
+        [XmlText]
+        public string Value { get; set; }
+    }
+}
