@@ -135,7 +135,7 @@ namespace mirevik
                         {
                             foreach (var item in poList)
                             {
-                                item.ProjectID = _ProjectID;
+                                item.ProjectId = _ProjectID;
                                 item.AllocatedToProject = null;
                                 cxt.InventoryStockItems.Update(item);
                             }

@@ -1927,15 +1927,15 @@ namespace mirevik
             cboDepositInvoiceType.Properties.DataSource = SummaryTypeChoicesOnly;
 
             // Header/Footer setup
-            HTMLTextBoxControl AltScopeControl = new HTMLTextBoxControl(altScopeBox, null, "QuoteAlternateScope", altScopeBox.HtmlText);
+            HTMLTextBoxControl AltScopeControl = new HTMLTextBoxControl(altScopeBox, (jalvoTec.BusinessObjects.EMQuote)null, "QuoteAlternateScope", altScopeBox.HtmlText);
             AltScopeControl.Dock = DockStyle.Fill;
             pnlAltScope.Controls.Add(AltScopeControl);
             
-            HTMLTextBoxControl HeaderScopeControl = new HTMLTextBoxControl(headerScopeBox, null, "QuoteHeader", headerScopeBox.HtmlText);
+            HTMLTextBoxControl HeaderScopeControl = new HTMLTextBoxControl(headerScopeBox, (jalvoTec.BusinessObjects.EMQuote)null, "QuoteHeader", headerScopeBox.HtmlText);
             HeaderScopeControl.Dock = DockStyle.Fill;
             pnlHeader.Controls.Add(HeaderScopeControl);
 
-            HTMLTextBoxControl FooterScopeControl = new HTMLTextBoxControl(footerScopeBox, null, "QuoteFooter", footerScopeBox.HtmlText);
+            HTMLTextBoxControl FooterScopeControl = new HTMLTextBoxControl(footerScopeBox, (jalvoTec.BusinessObjects.EMQuote)null, "QuoteFooter", footerScopeBox.HtmlText);
             FooterScopeControl.Dock = DockStyle.Fill;
             pnlFooter.Controls.Add(FooterScopeControl);
         }

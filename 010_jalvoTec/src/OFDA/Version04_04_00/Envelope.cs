@@ -6,21 +6,31 @@ namespace jalvoTec.OFDA.Version04_04_00
 {
     // Written from its callers (the manufacturer web service's document download): the OFDA 04.04.00
     // envelope's acknowledgments, invoices and shipments, in the style of the xsd-made types beside it.
-    // The acknowledgment is the type built from this version's header and line items
-    // (Version02_04_02.AcknowledgmentType).
     [Serializable]
     [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
     [XmlRoot(Namespace = "http://www.ofdaxml.org/schema", IsNullable = false)]
     public class Envelope
     {
         [XmlElement("Acknowledgment")]
-        public Version02_04_02.AcknowledgmentType[] Acknowledgment { get; set; }
+        public AcknowledgmentType[] Acknowledgment { get; set; }
         [XmlElement("Shipment")]
         public ShipmentType[] Shipment { get; set; }
         [XmlElement("Invoice")]
         public InvoiceType[] Invoice { get; set; }
         [XmlAttribute]
         public string SchemaVersion { get; set; }
+    }
+
+    /// <summary>An acknowledgment: this version's header and line items.</summary>
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class AcknowledgmentType
+    {
+        public AcknowledgmentHeaderType Header { get; set; }
+        [XmlElement("OrderLineItem")]
+        public AcknowledgmentLineItemType[] OrderLineItem { get; set; }
+        [XmlElement("UserDefined")]
+        public UserDefinedType[] UserDefined { get; set; }
     }
 
     [Serializable]
