@@ -128,14 +128,14 @@ namespace mirevik
                     {
                         var poList = cxt.InventoryStockItems
                             .Where(i => i.AllocatedToProject == thisProj.ID 
-                            && i.ProjectOrderID == _PendingInvoiceID)
+                            && i.ProjectOrderId == _PendingInvoiceID)
                             .ToList();
 
                         if (poList.Any())
                         {
                             foreach (var item in poList)
                             {
-                                item.ProjectID = _ProjectID;
+                                item.ProjectId = _ProjectID;
                                 item.AllocatedToProject = null;
                                 cxt.InventoryStockItems.Update(item);
                             }
