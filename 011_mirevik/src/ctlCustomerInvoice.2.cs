@@ -619,7 +619,7 @@ namespace mirevik
             EMProject project = projectWindow?.ThisProject ?? await Task.Run(() =>
             {
                 using (EMDataContext context = new EMDataContext())
-                    return new EMProjectRepository(context).GetProject(new EMProject { ID = projectId });
+                    return new EMProjectRepository(context).GetProjectValues(projectId);
             });
 
             // The number is the job number plus the next invoice count, e.g. job "J100" with 3

@@ -211,7 +211,7 @@ namespace mirevik
                 if (invoiceId == 0)
                     await PromptForTaxRateAsync();
 
-                await LoadInvoiceAsync();
+                await OnLoadInvoiceAsync();
             }
             finally
             {

@@ -7,14 +7,14 @@ namespace mirevik
         /// </summary>
         private System.ComponentModel.IContainer components = null; 
 
-        public void RefreshBillToLookup()
+        public async void RefreshBillToLookup()
         {
             // Store current values
             var currentBillTo = cboBillTo.EditValue;
             var currentGridValue = this.viewInvoiceOrders?.GetFocusedRowCellValue(colOrdersBillTo);
 
             // Refresh the data
-            RefreshBillToData();
+            await LoadCompanies();
 
             // Restore the values ONLY if the objects still exist
             if (currentBillTo != null && cboBillTo != null)

@@ -60,7 +60,7 @@ namespace mirevik
         #endregion
         #region Order Grid
         /// <summary>
-        /// Selecting an order reloads only its invoices (refreshPayments false) and labels the
+        /// Selecting an order reloads only its invoices (no reselection) and labels the
         /// invoice group with that order's name and ID. With no order focused, the label falls back
         /// to the plain "Invoices".
         /// </summary>
@@ -72,7 +72,7 @@ namespace mirevik
             if (CurrentOrder != null)
             {
                 PopulateOrderDetails(CurrentOrder);
-                await LoadInvoiceGrid(refreshPayments: false);
+                await LoadInvoiceGrid(reselect: false);
 
                 layoutGroupInvoices.Text = $"Invoices for Order: {CurrentOrder.Name} (ID: {CurrentOrder.ID})";
             }
@@ -271,11 +271,11 @@ namespace mirevik
                 && CheckInvoiceRight())
             {
                 ctlCustomerInvoice InvoicesWin = new ctlCustomerInvoice(
-                    invoiceID: CurrentInvoice.ID,
-                    parentProjectID: ParentProject.ID,
-                    currentOrderID: CurrentInvoice.ProjectOrderID.GetValueOrDefault(),
-                    divisionID: ParentProject.CorporateDivision.ID,
-                    projMainForm: ProjMainForm);
+                    invoiceId: CurrentInvoice.ID,
+                    projectId: ParentProject.ID,
+                    orderId: CurrentInvoice.ProjectOrderID.GetValueOrDefault(),
+                    corpDivId: ParentProject.CorporateDivision.ID,
+                    projectWindow: ProjMainForm);
                 subs.AddDXToolWindow(InvoicesWin, "Update Project Invoice", null);
                 InvoicesWin.btnSaveAndClose.Text = "Update";
             }
@@ -297,10 +297,10 @@ namespace mirevik
                 if (!curPayment.IsCredit)
                 {
                     var payWin = new ProjectPayment(
-                        invoiceId: curPayment.InvoiceID,
-                        paymentId: curPayment.ID,
-                        projectId: ParentProject.ID,
-                        divisionId: ParentProject.CorporateDivision.ID);
+                        InvoiceID: curPayment.InvoiceID,
+                        PaymentID: curPayment.ID,
+                        ProjectID: ParentProject.ID,
+                        corpDivID: ParentProject.CorporateDivision.ID);
                     subs.AddDXToolWindow(payWin, "View / Edit Received Payment", null);
                     payWin.Button5.Text = "Update";
                 }
@@ -483,11 +483,11 @@ namespace mirevik
             else
             {
                 ctlCustomerInvoice InvoicesWin = new ctlCustomerInvoice(
-                    invoiceID: CurrentInvoice.ID,
-                    parentProjectID: ParentProject.ID,
-                    currentOrderID: CurrentInvoice.ProjectOrderID.GetValueOrDefault(),
-                    divisionID: ParentProject.CorporateDivision.ID,
-                    projMainForm: ProjMainForm);
+                    invoiceId: CurrentInvoice.ID,
+                    projectId: ParentProject.ID,
+                    orderId: CurrentInvoice.ProjectOrderID.GetValueOrDefault(),
+                    corpDivId: ParentProject.CorporateDivision.ID,
+                    projectWindow: ProjMainForm);
                 subs.AddDXToolWindow(InvoicesWin,
                     $"Update Invoice {CurrentInvoice.InvoiceNumber} on Project {ParentProject.ID}",
                     async (_, __) => await RefreshOnCreateDeleteUpdate());
@@ -577,10 +577,10 @@ namespace mirevik
                 if (!curPaymentCredit.IsCredit)
                 {
                     var payWin = new ProjectPayment(
-                        invoiceId: curPaymentCredit.InvoiceID,
-                        paymentId: curPaymentCredit.ID,
-                        projectId: ParentProject.ID,
-                        divisionId: ParentProject.CorporateDivision.ID);
+                        InvoiceID: curPaymentCredit.InvoiceID,
+                        PaymentID: curPaymentCredit.ID,
+                        ProjectID: ParentProject.ID,
+                        corpDivID: ParentProject.CorporateDivision.ID);
                     subs.AddDXToolWindow(payWin, "View / Edit Received Payment", null);
                     payWin.Button5.Text = "Update";
                 }
@@ -614,11 +614,11 @@ namespace mirevik
         private void OpenAddNewInvoiceWindow()
         {
             ctlCustomerInvoice InvoicesWin = new ctlCustomerInvoice(
-                    invoiceID: 0,
-                    parentProjectID: ParentProject.ID,
-                    currentOrderID: CurrentOrder.ID,
-                    divisionID: ParentProject.CorporateDivision.ID,
-                    projMainForm: ProjMainForm);
+                    invoiceId: 0,
+                    projectId: ParentProject.ID,
+                    orderId: CurrentOrder.ID,
+                    corpDivId: ParentProject.CorporateDivision.ID,
+                    projectWindow: ProjMainForm);
             subs.AddDXToolWindow(InvoicesWin,
                 "Add Customer Invoice",
                 async (_, __) => await RefreshOnCreateDeleteUpdate());
@@ -674,7 +674,7 @@ namespace mirevik
         private async Task UpdateOrderBillTo(EMDataContext context)
         {
             EMOrderRepository orderRepo = new EMOrderRepository(context);
-            await orderRepo.UpdateOrderBillToAsync(CurrentOrder);
+            await orderRepo.UpdateOrderBillToAsync(CurrentOrder.ID, CurrentOrder.BillTo?.ID ?? 0);
         }
 
         private async Task DeleteCustomerPaymentCredit(EMCustomerPayment payment)

@@ -1487,7 +1487,7 @@ namespace mirevik
                 currItem.SubItems.Add(RTrim(dr["ProductType"] + ""));
                 try
                 {
-                    switch (((UltraTabControlBase)UltraTabControl1).SelectedTab.Key ?? "")
+                    switch (UltraTabControl1.SelectedTab.Key ?? "")
                     {
                         case "Search":
                             currItem.SubItems.Add("");

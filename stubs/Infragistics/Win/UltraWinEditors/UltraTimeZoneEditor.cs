@@ -20,5 +20,10 @@ namespace Infragistics.Win.UltraWinEditors
         }
         public void BeginInit() { }
         public void EndInit() { }
+        /// <summary>Raised when another zone is chosen.</summary>
+        public event System.EventHandler SelectionChanged;
+        protected override void OnSelectedIndexChanged(System.EventArgs e) { base.OnSelectedIndexChanged(e); SelectionChanged?.Invoke(this, e); }
+        public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
+        public bool HideSelection { get; set; }
     }
 }

@@ -18,5 +18,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindNullPrompt { get; set; }
         public object Condition { get; set; }
         public bool ClearFindOnClose { get; set; } = true;
+        public DevExpress.XtraEditors.FindMode FindMode { get; set; }
     }
 }

@@ -14,5 +14,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
         public DevExpress.XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; }
+        /// <summary>The value of the cell the editor is chosen for.</summary>
+        public object CellValue { get; set; }
     }
 }
