@@ -18,7 +18,7 @@ namespace mirevik
         readonly EMOption option;
         readonly EMPhase phase;
         readonly MemoEdit txtDescription = new MemoEdit { Dock = DockStyle.Fill };
-        readonly PictureEdit picPicture = new PictureEdit { Dock = DockStyle.Right, Width = 200, SizeMode = PictureBoxSizeMode.Zoom, BorderStyle = BorderStyle.FixedSingle };
+        readonly PictureEdit picPicture = new PictureEdit { Dock = DockStyle.Right, Width = 200, SizeMode = PictureBoxSizeMode.Zoom };
 
         /// <param name="level">"Option" or "Phase".</param>
         public EditDescriptionAndPicture(int id, string level, Infragistics.Win.UltraWinGrid.UltraGridRow row, EMOption option, EMPhase phase)
