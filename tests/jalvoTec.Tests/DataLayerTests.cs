@@ -254,6 +254,7 @@ public class OfdaTests
     }
 }
 
+[Collection("Globals")]
 public class ContextRuleTests
 {
     [Fact]
@@ -271,6 +272,38 @@ public class ContextRuleTests
         finally
         {
             (Globals.ConnectionString, Globals.LoggedInUser) = saved;
+        }
+    }
+}
+
+[Collection("Globals")]
+public class CompanyDocumentTests
+{
+    static EMMyCompanyDocument Doc(string name, bool folder, int companyId) => new EMMyCompanyDocument
+    {
+        Name = name, IsFolder = folder, Company = new EMCompany { ID = companyId },
+        DocumentType = folder ? "Folder" : "General", SecurityLevel = "Low", OriginalFileName = name, FileExtension = folder ? "" : ".pdf"
+    };
+
+    [Fact]
+    public async Task Company_documents_are_saved_together_and_a_companys_folders_listed_by_name()
+    {
+        var saved = Globals.LoggedInUser;
+        Globals.LoggedInUser = new EMUser { ID = 7, FullName = "Ann Lee" };
+        try
+        {
+            using var context = TestDb.Open(Guid.NewGuid().ToString());
+            var repo = new EMDocumentRepository(context);
+            await repo.AddMyCompanyDocsRangeAsync(new List<EMMyCompanyDocument>
+                { Doc("Warranties", true, 4), Doc("Brochures", true, 4), Doc("Price list", false, 4), Doc("Archive", true, 5) });
+
+            var folders = await repo.GetMyCompanyDocFolders(4);
+            Assert.Equal(new[] { "Brochures", "Warranties" }, folders.Select(f => f.Name));
+            Assert.All(context.MyCompanyDocuments, d => Assert.Equal(("Ann Lee", 7), (d.CreatedBy, d.UserId)));
+        }
+        finally
+        {
+            Globals.LoggedInUser = saved;
         }
     }
 }
