@@ -93,8 +93,8 @@ namespace mirevik.FollowUps
             // is rethrown here and stops the rest of this handler.
             await Task.WhenAll(
                 LoadFollowUpsGrid(),
-                LoadFollowUpTypeDropDown(),
-                LoadAssignedToUsers()
+                LoadTypeFilterAsync(),
+                LoadAssignedToUsersAsync()
             );
 
             LoadParentTypesDropDown();
@@ -107,20 +107,6 @@ namespace mirevik.FollowUps
             InitSplitRatio(splitContainerControlFollowUps, 0.80);
             layoutItemViewMenu.Width = _expandedWidth;
         }
-
-        private async Task LoadFollowUpTypeDropDown()
-        {
-            var follows = await jalvoTec.Repositories.EMFollowUpRepository.GetDistinctFollowUpTypesAsync();
-            cboTypeFilter.DataSource = follows;
-            cboTypeFilter.DisplayMember = "FollowUpType";
-            cboTypeFilter.ValueMember = "FollowUpType";
-            cboTypeFilter.PopulateColumns();
-            cboTypeFilter.Columns["FollowUpType"].Visible = true;
-            // "All" does not come from the loaded data. barTypeFilter_EditValueChanged treats it
-            // as meaning no type filter.
-            barTypeFilter.EditValue = "All";
-        }
-
 
         private async Task LoadFollowUpsGrid()
         {
@@ -148,76 +134,6 @@ namespace mirevik.FollowUps
                 // The progress bar is hidden on both success and failure.
                 layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
-        }
-
-        private async Task LoadAssignedToUsers()
-        {
-            tknAssignedto.Properties.TokenRemoveButtons = TokenEditRemoveButtons.All;
-
-            using EMDataContext context = new EMDataContext();
-            var members = await new EMAgencyMemberRepository(context)
-                .GetAllAgencyMembersAsync(Globals.LoggedInUser.AgencyId);
-
-            var list = members
-                .Where(u => (u.Status == 1 || u.Status == 4) && u.PrivilegeId > 1)
-                .Select(u => new
-                {
-                    u.ID,
-                    u.EMUser.FirstName,
-                    u.EMUser.LastName
-                })
-                .OrderBy(u => u.LastName)
-                .ThenBy(u => u.FirstName)
-                .ToList();
-
-            tknAssignedto.Properties.DataSource = list;
-            tknAssignedto.Properties.DisplayMember = "FirstName";
-            tknAssignedto.Properties.ValueMember = "ID";
-            tknAssignedto.Properties.NewTokenLocation = TokenEditNewTokenLocation.Bottom;
-            tknAssignedto.Properties.TextEditStyle = TextEditStyles.Standard;
-
-            // Ensure we always have a PopupView to style
-            if (tknAssignedto.Properties.PopupView is not TileView tileView)
-            {
-                tileView = new TileView();
-                tknAssignedto.Properties.PopupView = tileView;
-            }
-
-            if (tileView != null)
-            {
-                tileView.RowHeight = 35;
-                // Surface ValueMember
-                if (!tileView.Columns.ColumnByFieldName("ID").Visible)
-                {
-                    var col = tileView.Columns.ColumnByFieldName("ID");
-                    col.Visible = true;
-                    col.Width = 25;
-                }
-
-                // Surface Name
-                if (!tileView.Columns.ColumnByFieldName("FirstName").Visible)
-                {
-                    var col = tileView.Columns.ColumnByFieldName("FirstName");
-                    col.Visible = true;
-                    col.Width = 200;
-                }
-
-                // Surface Last name
-                if (!tileView.Columns.ColumnByFieldName("LastName").Visible)
-                {
-                    var col = tileView.Columns.ColumnByFieldName("LastName");
-                    col.Visible = true;
-                    col.Width = 200;
-                }
-
-                tileView.BestFitColumns();
-                tileView.Layout();
-
-            }
-
-            // The editor starts with an empty array rather than null, so no token shows until a
-            // row is focused.
-            tknAssignedto.EditValue = Array.Empty<int>();  // nothing checked initially
         }
 
         void LoadParentTypesDropDown()

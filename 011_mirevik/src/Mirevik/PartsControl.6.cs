@@ -82,7 +82,7 @@ namespace mirevik.Mirevik
 			DataTable availableChoices = subs.CreateDataTable("Select * from ChoosePartAssociations where UseWithPartID = " + PrtID.ToString() + " Order By Priority");
 			if (availableChoices.Rows.Count > 0)
 			{
-				var c = new ctlAddAssociatedParts(availableChoices, this);
+				var c = new ctlAddAssociatedParts(availableChoices, this, null);
 				c.Dock = DockStyle.Fill;
 				subs.AddV7ToolWindow(c, "Add Parts Associated with " + partNum);
 			}

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using DevExpress.DashboardCommon;
 
 namespace mirevik.Win_Dashboards
 {

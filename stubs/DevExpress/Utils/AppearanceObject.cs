@@ -42,5 +42,12 @@ namespace DevExpress.Utils
             Font = source.Font; FontSizeDelta = source.FontSizeDelta; FontStyleDelta = source.FontStyleDelta;
         }
         public Pen GetBorderPen(DevExpress.Utils.Drawing.GraphicsCache cache) => new Pen(BorderColor.IsEmpty ? ForeColor : BorderColor);
+        /// <summary>Draws the text in the bounds with this appearance's font and color.</summary>
+        public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
+        {
+            if (cache?.Graphics == null) return;
+            System.Windows.Forms.TextRenderer.DrawText(cache.Graphics, text, Font ?? System.Drawing.SystemFonts.DefaultFont, bounds, ForeColor.IsEmpty ? Color.Black : ForeColor,
+                System.Windows.Forms.TextFormatFlags.VerticalCenter | System.Windows.Forms.TextFormatFlags.Left);
+        }
     }
 }

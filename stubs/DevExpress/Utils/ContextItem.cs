@@ -13,5 +13,7 @@ namespace DevExpress.Utils
         public ContextItemVisibility Visibility { get; set; }
         public string Name { get; set; }
         public object Clone() => MemberwiseClone();
+        public string ToolTip { get; set; }
+        public DevExpress.Utils.ContextItemImageOptionsCollection ImageOptionsCollection { get; set; } = new DevExpress.Utils.ContextItemImageOptionsCollection();
     }
 }

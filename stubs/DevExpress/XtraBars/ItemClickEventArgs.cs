@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars
     public class ItemClickEventArgs : EventArgs
     {
         public BarItem Item { get; set; }
-        public object Link { get; set; }
+        public BarItemLink Link { get; set; }
         public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
     }
 }

@@ -8,9 +8,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class StandaloneBarDockControl : Panel
+    public class StandaloneBarDockControl : DevExpress.XtraBars.BarDockControl
     {
-        public object Manager { get; set; }
         public bool CausesValidation { get; set; }
         public bool AutoSize { get; set; }
     }

@@ -11,5 +11,6 @@ namespace DevExpress.XtraRichEdit
     public class RichEditBehaviorOptions
     {
         public bool UseThemeFonts { get; set; }
+        public DevExpress.XtraRichEdit.LineBreakSubstitute PasteLineBreakSubstitution { get; set; }
     }
 }

@@ -16,7 +16,7 @@ namespace DevExpress.XtraRichEdit
         public event System.EventHandler ContentChanged;
         public string HtmlText { get; set; }
         public object LayoutUnit { get; set; }
-        public DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get; set; }
+        public object MenuManager { get; set; }
         public DevExpress.XtraSpellChecker.SpellChecker SpellChecker { get; set; }
         public DevExpress.XtraRichEdit.API.Native.Document Document { get; set; } = new DevExpress.XtraRichEdit.API.Native.Document();
         public DevExpress.XtraRichEdit.RichEditControlOptions Options { get; set; } = new DevExpress.XtraRichEdit.RichEditControlOptions();

@@ -15,5 +15,7 @@ namespace DevExpress.XtraRichEdit
         public DevExpress.XtraRichEdit.RichEditDocumentExportOptions Export { get; set; } = new DevExpress.XtraRichEdit.RichEditDocumentExportOptions();
         public DevExpress.XtraRichEdit.HorizontalRulerOptions HorizontalRuler { get; set; } = new DevExpress.XtraRichEdit.HorizontalRulerOptions();
         public DevExpress.XtraRichEdit.VerticalRulerOptions VerticalRuler { get; set; } = new DevExpress.XtraRichEdit.VerticalRulerOptions();
+        public DevExpress.XtraRichEdit.DocumentSaveOptions DocumentSaveOptions { get; } = new DevExpress.XtraRichEdit.DocumentSaveOptions();
+        public DevExpress.XtraRichEdit.HorizontalScrollbarOptions HorizontalScrollbar { get; } = new DevExpress.XtraRichEdit.HorizontalScrollbarOptions();
     }
 }

@@ -11,7 +11,7 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsFind
     {
         public bool AlwaysVisible { get; set; }
-        public bool ExpandNodesOnSearch { get; set; }
+        public DevExpress.Utils.DefaultBoolean ExpandNodesOnSearch { get; set; }
         public bool ExpandNodesOnIncrementalSearch { get; set; }
     }
 }

@@ -10,6 +10,6 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonOptionsTouch
     {
-        public DevExpress.Utils.DefaultBoolean ShowTouchUISelectorInSearchMenu { get; set; }
+        public bool ShowTouchUISelectorInSearchMenu { get; set; }
     }
 }

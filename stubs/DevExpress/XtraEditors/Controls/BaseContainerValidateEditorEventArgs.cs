@@ -13,6 +13,6 @@ namespace DevExpress.XtraEditors.Controls
         public string DisplayText { get; set; }
         public string ErrorText { get; set; }
         public bool Valid { get; set; }
-        public System.DBNull Value { get; set; }
+        public object Value { get; set; }
     }
 }

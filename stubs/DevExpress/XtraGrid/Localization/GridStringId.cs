@@ -5,6 +5,7 @@ namespace DevExpress.XtraGrid.Localization
 {
     public enum GridStringId
     {
-        MenuColumnBestFit
+        MenuColumnBestFit,
+        MenuFooterSum
     }
 }

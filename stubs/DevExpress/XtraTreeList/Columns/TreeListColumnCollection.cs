@@ -13,5 +13,7 @@ namespace DevExpress.XtraTreeList.Columns
         public void AddRange(TreeListColumn[] columns) { foreach (var column in columns) Add(column); }
         public TreeListColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
         public TreeListColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+        /// <summary>Adds a new column and returns it.</summary>
+        public TreeListColumn Add() { var column = new TreeListColumn(); Add(column); return column; }
     }
 }

@@ -13,5 +13,6 @@ namespace DevExpress.XtraTreeList.Columns
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public bool ReadOnly { get; set; }
+        public bool AllowSize { get; set; } = true;
     }
 }

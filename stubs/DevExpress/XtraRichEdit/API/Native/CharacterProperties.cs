@@ -11,6 +11,6 @@ namespace DevExpress.XtraRichEdit.API.Native
     public class CharacterProperties
     {
         public string FontName { get; set; }
-        public int FontSize { get; set; }
+        public float? FontSize { get; set; }
     }
 }

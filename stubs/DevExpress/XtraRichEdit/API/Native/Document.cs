@@ -55,5 +55,13 @@ namespace DevExpress.XtraRichEdit.API.Native
         public MailMergeOptions CreateMailMergeOptions() => new MailMergeOptions();
         /// <summary>The text as HTML paragraphs.</summary>
         public string HtmlText => "<html><body>" + string.Join("", Text.Replace("\r\n", "\n").Split('\n').Select(line => "<p>" + System.Net.WebUtility.HtmlEncode(line) + "</p>")) + "</body></html>";
+        /// <summary>Inserts the text at the position; fields at or after it move on with the text.</summary>
+        public DocumentRange InsertText(DocumentPosition position, string text)
+        {
+            int start = Math.Max(0, Math.Min(position.ToInt(), Text.Length));
+            Text = Text.Insert(start, text ?? "");
+            foreach (var field in Fields) if (field.Position >= start) field.Position += (text ?? "").Length;
+            return new DocumentRange(start, (text ?? "").Length);
+        }
     }
 }
