@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Ribbon;
@@ -14,8 +13,6 @@ using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Newtonsoft.Json.Linq;
-using WinFormHtmlEditor;
-using TreeNode = Infragistics.Win.UltraWinTree.TreeNode;
 
 namespace mirevik
 {
@@ -123,7 +120,7 @@ namespace mirevik
                 {
                     // This is recorded before the database lookup, so even an ID that has no
                     // matching row is added to the recent list.
-                    subs.InsertRecent((int)RecentType.ServiceAgreement, EntityID);
+                    subs.InsertRecent(3, EntityID);
 
                     SqlConnection s = new SqlConnection(Functions.ADONet);
                     SqlCommand sc = new SqlCommand("", s);
@@ -565,7 +562,7 @@ namespace mirevik
 
         private void btnSaveToolBar_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var sttg = new SaveToolBarLayoutProfile();
+            var sttg = new SaveToolBarLayoutProfile(null);
             subs.AddV7ToolWindow(sttg, "Save Project Toolbar Layout");
            
 

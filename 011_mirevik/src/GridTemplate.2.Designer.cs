@@ -33,7 +33,7 @@ namespace mirevik
                 case "btnDeleteMPlace":
                     {
                         sqlQuery = "DELETE MarketplaceDefaultGridLayouts2 WHERE GridName = '" + GridName.Replace("'", "''") + "'";
-                        this.subs.PerformUpdateQry(sqlQuery);
+                        subs.PerformUpdateQry(sqlQuery);
                         Interaction.MsgBox("Layout Cleared Succesfully", MsgBoxStyle.OkOnly);
                         break;
                     }
@@ -76,9 +76,9 @@ namespace mirevik
                                 if (Information.IsNumeric(strSplitter[0]))
                                 {
                                     sqlQuery = "Delete from GridLayoutDefault where gridlayoutid = " + strSplitter[0];
-                                    this.subs.PerformUpdateQry(sqlQuery);
+                                    subs.PerformUpdateQry(sqlQuery);
                                     sqlQuery = "Delete from GridLayout where gridlayoutid = " + strSplitter[0];
-                                    this.subs.PerformUpdateQry(sqlQuery);
+                                    subs.PerformUpdateQry(sqlQuery);
                                 }
                             }
 
@@ -303,7 +303,7 @@ namespace mirevik
 
         public void ReloadGrid()
         {
-            if (Versioned.StrComp(SQLQuery, "", CompareMethod.Binary) > 0)
+            if (Strings.StrComp(SQLQuery, "", CompareMethod.Binary) > 0)
             {
                 UltraGrid1.DisplayLayout.SaveAsXml(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\tmpGrid.xml", PropertyCategories.All);
                 DataTable dt = subs.CreateDataTable(SQLQuery);
@@ -315,7 +315,7 @@ namespace mirevik
 
         public void ReloadGridWithLayout()
         {
-            if (Versioned.StrComp(SQLQuery, "", CompareMethod.Binary) > 0)
+            if (Strings.StrComp(SQLQuery, "", CompareMethod.Binary) > 0)
             {
                 string templayoutName = gName;
                 GridName = "";

@@ -5,12 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using emanage.Client.Features.Admin;
-using emanage.Client.Features.Orders;
-using emanage.Client.Features.Projects;
-using emanage.Client.Features.Shell;
-using emanage.Client.Features.Work;
-using emanage.Client.Modals.Support;
 using jalvoTec;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -209,7 +203,7 @@ namespace mirevik
 
                     // A saved sales tax item takes priority. Failing that, a lone item is picked
                     // automatically so the user need not choose it.
-                    if (Strings.Compare(QBTaxItem, "", false) > 0)
+                    if (Operators.CompareString(QBTaxItem, "", false) > 0)
                     {
                         cboSalesTaxItem.Value = QBTaxItem;
                     }
@@ -233,10 +227,10 @@ namespace mirevik
                 else
                 {
                     this.glAccount.DropDownStyle = DropDownStyle.DropDown;
-                    this.glAccount.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+                    this.glAccount.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
                     this.glAccount.AutoSuggestFilterMode = AutoSuggestFilterMode.Contains;
                     this.cboAccount.DropDownStyle = DropDownStyle.DropDown;
-                    this.cboAccount.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+                    this.cboAccount.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
                     this.cboAccount.AutoSuggestFilterMode = AutoSuggestFilterMode.Contains;
                 }
             }

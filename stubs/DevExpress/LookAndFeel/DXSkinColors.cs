@@ -18,14 +18,6 @@ namespace DevExpress.LookAndFeel
             public static Color DisabledText => SystemColors.GrayText;
             public static Color Warning => Color.DarkOrange;
         }
-        public static class FillColors
-        {
-            public static Color Danger => Color.FromArgb(232, 17, 35);
-            public static Color Primary => Color.FromArgb(0, 120, 215);
-            public static Color Question => Color.FromArgb(0, 99, 177);
-            public static Color Success => Color.FromArgb(16, 124, 16);
-            public static Color Warning => Color.FromArgb(255, 185, 0);
-        }
-
+        public static class FillColors { public static Color Danger => Color.IndianRed; public static Color Primary => Color.SteelBlue; public static Color Question => Color.SkyBlue; public static Color Success => Color.SeaGreen; public static Color Warning => Color.Goldenrod; }
     }
 }

@@ -34,13 +34,7 @@ namespace DevExpress.Utils
         public void Reset() { }
         public static object DefaultFont { get; set; }
         public System.Drawing.Color BackColor2 { get; set; }
-        /// <summary>Takes the colours, font and options of another appearance.</summary>
-        public void Assign(AppearanceObject source)
-        {
-            if (source == null) return;
-            BackColor = source.BackColor; BackColor2 = source.BackColor2; ForeColor = source.ForeColor; BorderColor = source.BorderColor;
-            Font = source.Font; FontSizeDelta = source.FontSizeDelta; FontStyleDelta = source.FontStyleDelta;
-        }
+        public void Assign(DevExpress.Utils.AppearanceObject source) { if (source == null) return; BackColor = source.BackColor; ForeColor = source.ForeColor; Font = source.Font; }
         public Pen GetBorderPen(DevExpress.Utils.Drawing.GraphicsCache cache) => new Pen(BorderColor.IsEmpty ? ForeColor : BorderColor);
         /// <summary>Draws the text in the bounds with this appearance's font and color.</summary>
         public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
@@ -49,5 +43,8 @@ namespace DevExpress.Utils
             System.Windows.Forms.TextRenderer.DrawText(cache.Graphics, text, Font ?? System.Drawing.SystemFonts.DefaultFont, bounds, ForeColor.IsEmpty ? Color.Black : ForeColor,
                 System.Windows.Forms.TextFormatFlags.VerticalCenter | System.Windows.Forms.TextFormatFlags.Left);
         }
+        public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { using (var brush = new SolidBrush(BackColor)) cache?.Graphics?.FillRectangle(brush, bounds); }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
+        public System.Drawing.Image Image { get; set; }
     }
 }

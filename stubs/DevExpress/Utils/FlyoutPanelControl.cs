@@ -10,9 +10,11 @@ namespace DevExpress.Utils
 {
     public class FlyoutPanelControl : Panel, System.ComponentModel.ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public object FlyoutPanel { get; set; }
+        public void AddControl(Control control) { Controls.Add(control); }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

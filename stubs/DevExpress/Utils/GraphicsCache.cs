@@ -1,12 +1,12 @@
-// Stand-in for DevExpress's GraphicsCache (DevExpress is not served): an IDisposable; only called members.
+// Stand-in for DevExpress's GraphicsCache (DevExpress is not served) as earlier stand-ins named it: the one in DevExpress.Utils.Drawing; only called members.
 using System;
+using System.Drawing;
+using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {

@@ -19,6 +19,9 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (value == selectedIndex) return;
+                var changing = new DevExpress.XtraEditors.Controls.ChangingEventArgs(ItemValue(selectedIndex), ItemValue(value));
+                EditValueChanging?.Invoke(this, changing);
+                if (changing.Cancel) { SyncButtons(); return; }
                 selectedIndex = value;
                 SyncButtons();
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
@@ -27,26 +30,11 @@ namespace DevExpress.XtraEditors
         }
         public event EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
-        /// <summary>The chosen item's value; setting a value chooses the item that holds it.</summary>
-        public object EditValue
-        {
-            get
-            {
-                if (selectedIndex < 0 && unmatchedValue != null) SelectValue(unmatchedValue);
-                return selectedIndex >= 0 && selectedIndex < Properties.Items.Count ? Properties.Items[selectedIndex].Value : unmatchedValue;
-            }
-            set => SelectValue(value);
-        }
-        // A value set before the items are added (as a designer does) is chosen once its item is there.
-        object unmatchedValue;
-        void SelectValue(object value)
-        {
-            int index = -1;
-            for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, value) || Convert.ToString(Properties.Items[i].Value) == Convert.ToString(value)) { index = i; break; }
-            unmatchedValue = index < 0 ? value : null;
-            SelectedIndex = index;
-        }
+        public object EditValue { get; set; }
         public event System.EventHandler EditValueChanged;
+        /// <summary>Told before the chosen item changes; it may cancel the change.</summary>
+        public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
+        object ItemValue(int index) => index >= 0 && index < Properties.Items.Count ? Properties.Items[index].Value : null;
         int selectedIndex = -1;
         bool syncing;
         protected override void OnCreateControl()
@@ -71,5 +59,17 @@ namespace DevExpress.XtraEditors
             foreach (Control c in Controls) if (c is RadioButton b) b.Checked = (int)b.Tag == selectedIndex;
             syncing = false;
         }
+        // A value set before the items are added (as a designer does) is chosen once its item is there.
+        object unmatchedValue;
+        void SelectValue(object value)
+        {
+            int index = -1;
+            for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, value) || Convert.ToString(Properties.Items[i].Value) == Convert.ToString(value)) { index = i; break; }
+            unmatchedValue = index < 0 ? value : null;
+            SelectedIndex = index;
+        }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
     }
 }

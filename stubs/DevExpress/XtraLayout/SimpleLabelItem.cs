@@ -21,5 +21,6 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
         public string CustomizationFormText { get; set; }
+        public event EventHandler<DevExpress.XtraLayout.ItemCustomDrawEventArgs> CustomDraw;
     }
 }

@@ -20,5 +20,8 @@ namespace DevExpress.XtraLayout
         public bool IsCollapsed { get; set; }
         public DevExpress.Utils.DefaultBoolean IsCollapsible { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
+        public DevExpress.XtraLayout.SplitterItemFixedStyles FixedStyle { get; set; }
+        public bool Inverted { get; set; }
+        public event System.EventHandler Click;
     }
 }

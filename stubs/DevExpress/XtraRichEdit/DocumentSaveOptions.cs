@@ -1,16 +1,16 @@
-// Stand-in for DevExpress's DocumentSaveOptions (DevExpress is not served): the formats a rich edit saves in; only called members.
+// Stand-in for DevExpress's DocumentSaveOptions (DevExpress is not served): the format a rich edit control saves its document in; only called members.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Collections;
 
 namespace DevExpress.XtraRichEdit
 {
     public class DocumentSaveOptions
     {
-        public DocumentFormat CurrentFormat { get; set; }
-        public DocumentFormat DefaultFormat { get; set; }
+        public DevExpress.XtraRichEdit.DocumentFormat CurrentFormat { get; set; }
+        public DevExpress.XtraRichEdit.DocumentFormat DefaultFormat { get; set; }
     }
 }

@@ -12,5 +12,8 @@ namespace DevExpress.XtraRichEdit
     {
         public bool UseThemeFonts { get; set; }
         public DevExpress.XtraRichEdit.LineBreakSubstitute PasteLineBreakSubstitution { get; set; }
+        public DevExpress.XtraRichEdit.DocumentCapability Printing { get; set; }
+        public DevExpress.XtraRichEdit.DocumentCapability ShowPopupMenu { get; set; }
+        public DevExpress.XtraRichEdit.DocumentCapability Zooming { get; set; }
     }
 }

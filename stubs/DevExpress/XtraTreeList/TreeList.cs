@@ -48,6 +48,9 @@ namespace DevExpress.XtraTreeList
             set
             {
                 if (focusedNode == value) return;
+                var before = new BeforeFocusNodeEventArgs(focusedNode, value);
+                BeforeFocusNode?.Invoke(this, before);
+                if (!before.CanFocus) { base.SelectedNode = focusedNode?.ViewNode; return; }
                 var old = focusedNode;
                 focusedNode = value;
                 base.SelectedNode = value?.ViewNode;
@@ -194,5 +197,48 @@ namespace DevExpress.XtraTreeList
         /// <summary>Expands the nodes down to the level (0: the root nodes show their children).</summary>
         public void ExpandToLevel(int level) { foreach (var node in AllNodes()) if (node.Level <= level) node.Expanded = true; }
         public void MakeNodeVisible(TreeListNode node) => node?.ViewNode.EnsureVisible();
+        public int FixedLineWidth { get; set; }
+        public int HorzScrollStep { get; set; }
+        public int MinWidth { get; set; }
+        public int TreeLevelWidth { get => Indent; set => Indent = Math.Max(value, 1); }
+        public void UncheckAll() { foreach (var node in AllNodes()) node.Checked = false; }
+        /// <summary>Gives each node the look that NodeCellStyle sets for its first column (font style and colours).</summary>
+        void ApplyNodeStyles()
+        {
+            if (NodeCellStyle == null) return;
+            var column = Columns.FirstOrDefault();
+            foreach (var node in AllNodes())
+            {
+                var e = new GetCustomNodeCellStyleEventArgs(node, column);
+                NodeCellStyle(this, e);
+                if (e.Appearance.FontStyleDelta != FontStyle.Regular) node.ViewNode.NodeFont = new Font(Font, e.Appearance.FontStyleDelta);
+                if (!e.Appearance.ForeColor.IsEmpty) node.ViewNode.ForeColor = e.Appearance.ForeColor;
+                if (!e.Appearance.BackColor.IsEmpty) node.ViewNode.BackColor = e.Appearance.BackColor;
+            }
+        }
+        public event BeforeFocusNodeEventHandler BeforeFocusNode;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public object MenuManager { get; set; }
+        public TreeListOptionsFilter OptionsFilter { get; } = new TreeListOptionsFilter();
+        public Rectangle CustomizationFormBounds { get; set; }
+        public TreeListNodesIterator NodesIterator => new TreeListNodesIterator(this);
+        public void ClearNodes() { Nodes.Clear(); FocusedNode = null; }
+        /// <summary>Adds a node holding the values under the parent and keeps the tag on it.</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag) { var node = AppendNode(nodeData, parentNode); node.Tag = tag; return node; }
+        /// <summary>The first node, parents before children, that the predicate accepts.</summary>
+        public TreeListNode FindNode(Predicate<TreeListNode> match) => AllNodes().FirstOrDefault(n => match(n));
+        /// <summary>The first node whose value in the field equals the value.</summary>
+        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => AllNodes().FirstOrDefault(n => Equals(n.GetValue(fieldName), value) || Convert.ToString(n.GetValue(fieldName)) == Convert.ToString(value));
+        public TreeListHitInfo CalcHitInfo(Point point) => new TreeListHitInfo(TreeListNode.Of(GetNodeAt(point)));
+        public void CloseEditor() { }
+        public void PostEditor() { }
+        /// <summary>Sets a cell as an edit does: CellValueChanging, the value, then CellValueChanged.</summary>
+        public void SetCellValue(TreeListNode node, TreeListColumn column, object value)
+        {
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(node, column, value));
+            node.SetValue(column, value);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(node, column, value));
+        }
     }
 }

@@ -16,5 +16,6 @@ namespace DevExpress.XtraTreeList
         public bool AllowExpandOnDblClick { get; set; } = true;
         public bool AllowIndeterminateCheckState { get; set; }
         public bool AllowRecursiveNodeChecking { get; set; }
+        public bool AutoExpandAllGroups { get; set; }
     }
 }

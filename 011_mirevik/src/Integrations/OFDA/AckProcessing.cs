@@ -14,8 +14,6 @@ using Microsoft.EntityFrameworkCore;
 using jalvoTec;
 using jalvoTec.Repositories;
 
-using mirevikWin.Forms;
-using mirevikWin.Includes;
 
 namespace mirevik.Integrations.OFDA;
 
@@ -213,8 +211,8 @@ public static class AckProcessing
             Poid = po.Poid,
             AcknowledgementNumber = sox.AcknowledgmentNumber,
             LynxDocId = lynxDocId,
-            AckShipDate = tup.ShipDate,
-            PlannedDeliveryDate = tup.PlannedDeliveryDate,
+            AckShipDate = tup.ShippingDate,
+            PlannedDeliveryDate = tup.DeliveryDate,
             AckNote = note,
             UserId = ctx.CurrentUserID,
             CreateDate = DateTime.Now,

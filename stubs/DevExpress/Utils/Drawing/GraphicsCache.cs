@@ -8,14 +8,21 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils.Drawing
 {
-    public class GraphicsCache : IDisposable
+    public class GraphicsCache  : IDisposable
     {
         public GraphicsCache() { }
         public GraphicsCache(Graphics graphics) { Graphics = graphics; }
         public Graphics Graphics { get; }
-        public void Dispose() { }
         public System.Drawing.Drawing2D.SmoothingMode SmoothingMode { get => Graphics?.SmoothingMode ?? default; set { if (Graphics != null) Graphics.SmoothingMode = value; } }
-        public void DrawString(object p0, object p1, object p2, object p3, object p4) { }
+
+        /// <summary>Draws text with a font and brush (or colour) in a rectangle, with an optional StringFormat.</summary>
+        public void DrawString(object text, object font, object brush, object bounds, object format)
+        {
+            Brush b = BrushOf(brush);
+            if (Graphics == null || b == null || !(font is Font f)) return;
+            RectangleF r = bounds is Rectangle rect ? rect : bounds is RectangleF rf ? rf : RectangleF.Empty;
+            Graphics.DrawString(Convert.ToString(text), f, b, r, format as StringFormat);
+        }
         /// <summary>Fills the rectangle with a brush or a colour.</summary>
         public void FillRectangle(object brush, object bounds)
         {
@@ -32,5 +39,9 @@ namespace DevExpress.Utils.Drawing
             if (brush is Brush b) Graphics.FillPath(b, path);
             else if (brush is Color c) using (var solid = new SolidBrush(c)) Graphics.FillPath(solid, path);
         }
+        public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
+        public void Dispose() { }
+
+        static Brush BrushOf(object brush) => brush as Brush ?? (brush is Color c ? new SolidBrush(c) : null);
     }
 }

@@ -12,6 +12,7 @@ namespace DevExpress.Utils.Win
         Top,
         TopRight,
         BottomRight,
-        Left, Right, TopLeft
-    }
+        Left,
+        TopLeft
+,Right    }
 }

@@ -51,6 +51,9 @@ namespace DevExpress.XtraBars.Navigation
         }
         public event System.EventHandler StateChanged;
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public event DevExpress.XtraBars.Navigation.ElementClickEventHandler ElementClick;
+        public void BeginUpdate() => SuspendLayout();
+        public void EndUpdate() => ResumeLayout();
         /// <summary>Every element of the control, groups and their items.</summary>
         public AccordionControlElementCollection GetElements()
         {

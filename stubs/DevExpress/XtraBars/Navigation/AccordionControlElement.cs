@@ -11,9 +11,9 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public class AccordionControlElement : AccordionControlElementBase
+    public class AccordionControlElement  : AccordionControlElementBase
     {
-        public DevExpress.Utils.ContextItemCollection ContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
+        public DevExpress.XtraBars.Navigation.AccordionContextItemCollection ContextButtons { get; } = new DevExpress.XtraBars.Navigation.AccordionContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public bool Expanded { get; set; }
@@ -28,5 +28,7 @@ namespace DevExpress.XtraBars.Navigation
         public bool Enabled { get; set; }
         public object SuperTip { get; set; }
         public HeaderElementInfoCollection HeaderTemplate { get; set; }
+        public DevExpress.XtraBars.Navigation.AccordionElementStateAppearances Appearance { get; } = new DevExpress.XtraBars.Navigation.AccordionElementStateAppearances();
+        public int Height { get; set; }
     }
 }

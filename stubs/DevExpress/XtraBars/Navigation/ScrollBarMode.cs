@@ -6,6 +6,10 @@ namespace DevExpress.XtraBars.Navigation
         Default,
         TouchOverlap,
         Hide
-,Touch, Auto, Fluent, Hidden, Show, TouchUI
-    }
+,Touch,
+    Auto,
+    Fluent,
+    Hidden,
+    Show
+,TouchUI}
 }

@@ -6,6 +6,7 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonPageGroupItemsLayout
     {
         ThreeRows
-,TwoRows, Flow, OneRow
-    }
+,TwoRows,
+    Flow
+,OneRow}
 }

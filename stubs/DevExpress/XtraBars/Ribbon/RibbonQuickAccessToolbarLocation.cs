@@ -3,8 +3,8 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonQuickAccessToolbarLocation
     {
-        Default,
-        Hidden,
-        Below
-    }
+        Default, Hidden
+,Below,
+    BelowRibbon
+}
 }

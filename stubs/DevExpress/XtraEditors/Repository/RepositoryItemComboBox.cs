@@ -38,5 +38,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool SelectAllItemVisible { get; set; }
         public DevExpress.XtraEditors.Controls.ResizeMode PopupResizeMode { get; set; }
         public ComboBoxAdvancedModeOptions AdvancedModeOptions { get; } = new ComboBoxAdvancedModeOptions();
+        public DevExpress.XtraEditors.Controls.ShowDropDown ShowDropDown { get; set; }
     }
 }

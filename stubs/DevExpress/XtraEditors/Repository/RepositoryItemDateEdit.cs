@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowYearNavigationButtons { get; set; }
     }
 }

@@ -68,6 +68,8 @@ namespace DevExpress.XtraEditors.Repository
             if (first == null) return;
             foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(first)) Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo(p.Name, p.DisplayName));
         }
+        public Size PopupFormMinSize { get; set; }
+        public event DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler ProcessNewValue;
         object dataSource;
         string displayMember;
         string valueMember;

@@ -13,7 +13,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemPictureEdit : RepositoryItem, ISupportInitialize
     {
-        public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public PictureSizeMode SizeMode { get; set; }
         public void BeginInit() { }
@@ -23,5 +22,6 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
         public PictureEditInitialImageOptions InitialImageOptions { get; } = new PictureEditInitialImageOptions();
         public Size SvgImageSize { get; set; }
+        public DevExpress.XtraEditors.Repository.PictureEditCaption Caption { get; } = new DevExpress.XtraEditors.Repository.PictureEditCaption();
     }
 }

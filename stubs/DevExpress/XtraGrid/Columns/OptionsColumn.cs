@@ -31,5 +31,6 @@ namespace DevExpress.XtraGrid.Columns
             ShowCaption = source.ShowCaption; ShowInCustomizationForm = source.ShowInCustomizationForm; AllowGroup = source.AllowGroup;
             AllowIncrementalSearch = source.AllowIncrementalSearch; AllowMerge = source.AllowMerge; ShowInExpressionEditor = source.ShowInExpressionEditor;
         }
+        public bool AllowMove { get; set; } = true;
     }
 }

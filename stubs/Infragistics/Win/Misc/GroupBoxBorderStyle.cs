@@ -12,6 +12,9 @@ namespace Infragistics.Win.Misc
         Default,
         Rectangular3D,
         RectangularRounded,
-        RoundedSoftFlat
+        RoundedSoftFlat,
+        HeaderDoubleSolid,
+        HeaderSolid,
+        RectangularSolid,
     }
 }

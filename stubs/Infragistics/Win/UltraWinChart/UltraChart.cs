@@ -10,8 +10,6 @@ namespace Infragistics.Win.UltraWinChart
 {
     public class UltraChart : Control, System.ComponentModel.ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public Infragistics.UltraChart.Resources.Appearance.AxisAppearances Axis { get; set; } = new Infragistics.UltraChart.Resources.Appearance.AxisAppearances();
         public Infragistics.UltraChart.Resources.Appearance.ColorAppearance ColorModel { get; set; } = new Infragistics.UltraChart.Resources.Appearance.ColorAppearance();
         public Infragistics.UltraChart.Resources.Appearance.EffectsAppearance Effects { get; set; } = new Infragistics.UltraChart.Resources.Appearance.EffectsAppearance();
@@ -31,5 +29,10 @@ namespace Infragistics.Win.UltraWinChart
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleLeft { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleRight { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
         public Infragistics.UltraChart.Resources.Appearance.TitleAppearance TitleTop { get; set; } = new Infragistics.UltraChart.Resources.Appearance.TitleAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.View3DAppearance Transform3D { get; set; } = new Infragistics.UltraChart.Resources.Appearance.View3DAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.FunnelChartAppearance FunnelChart { get; set; } = new Infragistics.UltraChart.Resources.Appearance.FunnelChartAppearance();
+        public Infragistics.UltraChart.Resources.Appearance.DoughnutChartAppearance DoughnutChart3D { get; set; } = new Infragistics.UltraChart.Resources.Appearance.DoughnutChartAppearance();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

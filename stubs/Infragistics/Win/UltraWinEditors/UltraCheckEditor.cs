@@ -25,5 +25,8 @@ namespace Infragistics.Win.UltraWinEditors
         public bool UseAppStyling { get; set; }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public bool UseMnemonics { get; set; }
+        public object GlyphInfo { get; set; }
+        /// <summary>The look the editor takes while checked.</summary>
+        public Infragistics.Win.Appearance CheckedAppearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -10,6 +10,9 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum CalendarInfoEventIds
     {
         AfterActiveDayChanged,
-        AfterSelectedDateRangeChange
+        AfterSelectedDateRangeChange,
+        BeforeSelectedDateRangeChange,
+        SelectedDateRangesCollection,
+        ActiveDay,
     }
 }

@@ -10,6 +10,8 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum ResizeMode
     {
         Default,
-        VariableRowSize
+        VariableRowSize,
+        FitToClientWidth,
+        Show,
     }
 }

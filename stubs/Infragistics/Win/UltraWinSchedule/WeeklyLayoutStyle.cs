@@ -10,6 +10,10 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum WeeklyLayoutStyle
     {
         FiveDay,
-        SevenDay
+        SevenDay,
+        Horizontal,
+        Vertical,
+        WorkWeek,
+        SelectedDates,
     }
 }

@@ -7,6 +7,9 @@ namespace Infragistics.Win.UltraWinScrollBar
     Show,
     TipOnly,
     ShowButtonTooltipsIfAvailable,
-    Standard
+    Standard,
+    Page,
+    ShowPageNumbersOnly,
+        ShowTopAndBottomItemNumbers,
 }
 }

@@ -35,5 +35,8 @@ namespace Infragistics.Win.UltraWinTree
         public new UltraTreeNode Parent => base.Parent as UltraTreeNode;
         public UltraTreeNode(string key) : this(key, key) { }
         public bool Selected { get; set; }
+        public bool HasNodes => Nodes.Count > 0;
+        /// <summary>A copy of the node (text, tag, check, children) that keeps its key.</summary>
+        public new UltraTreeNode Clone() { var copy = (UltraTreeNode)base.Clone(); copy.Key = Key; copy.Expanded = Expanded; return copy; }
     }
 }

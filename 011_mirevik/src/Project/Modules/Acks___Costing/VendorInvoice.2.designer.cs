@@ -19,7 +19,6 @@ namespace mirevik.Project.Modules.Acks___Costing
     using DevExpress.XtraSpellChecker;
     using jalvoTec;
     using jalvoTec.BusinessObjects;
-    using jalvoTec.ExtensionMethods;
     using jalvoTec.Services;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
@@ -33,6 +32,10 @@ namespace mirevik.Project.Modules.Acks___Costing
 
     public partial class VendorInvoice : DevExpress.XtraEditors.XtraUserControl
     {
+        /// <summary>Processes an invoice downloaded from a vendor's web service (the services call it by this name).
+        /// <paramref name="message"/> is the HMI invoice id to record on the header; the services pass none.</summary>
+        public static Task<string> ProcessFromWebService(string message, SavedOfdaxml savedOfdaxml) => SaveFile(savedOfdaxml, message);
+
         static async Task<string> SaveFile(SavedOfdaxml dbXml, string HMIID = null)
         {
             string xml = dbXml.Xmlstring;
@@ -48,14 +51,14 @@ namespace mirevik.Project.Modules.Acks___Costing
                 string xmlFullFilePath = Path.Combine(path, "invoice.xml");
 
                 xdoc.Save(xmlFullFilePath);
-                string invNum = xdoc.GetXmlValueByPath("Invoice/Header/InvoiceNumber");
+                string invNum = GetXmlValue("Invoice/Header/InvoiceNumber", xdoc);
                 var invCnt = await context.Poinvoices.AsNoTracking().Where(s => s.InvoiceNumber == invNum).CountAsync();
                 if (invCnt > 0)
 
                     return "Invoice " + invNum + " already exists. Nothing was updated.";
 
                 string ackNum = "";
-                ackNum = xdoc.GetXmlValueByPath("Invoice/Header/AcknowledgmentNumber");
+                ackNum = GetXmlValue("Invoice/Header/AcknowledgmentNumber", xdoc);
 
                 var vendorInvoiceRepo =
                     new jalvoTec.Repositories.EMVendorInvoiceRepository(context);
@@ -65,7 +68,7 @@ namespace mirevik.Project.Modules.Acks___Costing
                 if (acksEm.Count == 0)
                     return "Could not find an Acknowledgement with Acknowledgement #: " + ackNum + " ";
 
-                string poNum = xdoc.GetXmlValueByPath("Invoice/Header/PONumber");
+                string poNum = GetXmlValue("Invoice/Header/PONumber", xdoc);
 
                 var selectedPurchaseOrder = acksEm.Where(a => a.AcknowledgementItems.First().ProjectPurchaseOrderItem.ProjectPurchaseOrder.PurchaseOrder.Number == poNum)
                                                   .Select(a => a.PurchaseOrder)
@@ -75,11 +78,11 @@ namespace mirevik.Project.Modules.Acks___Costing
                     return "Could not find a PO with PO #: " + poNum + " ";
 
                 // Dates
-                DateTime.TryParse(xdoc.GetXmlValueByPath("Invoice/Header/InvoiceDate"), out DateTime invoiceDate);
+                DateTime.TryParse(GetXmlValue("Invoice/Header/InvoiceDate", xdoc), out DateTime invoiceDate);
 
 
-                double.TryParse(xdoc.GetXmlValueByPath("Invoice/Header/InvoiceTotals/Total"), NumberStyles.Any, CultureInfo.InvariantCulture, out double total);
-                double.TryParse(xdoc.GetXmlValueByPath("Invoice/Header/InvoiceTotals/TaxNet"), NumberStyles.Any, CultureInfo.InvariantCulture, out double taxTotal);
+                double.TryParse(GetXmlValue("Invoice/Header/InvoiceTotals/Total", xdoc), NumberStyles.Any, CultureInfo.InvariantCulture, out double total);
+                double.TryParse(GetXmlValue("Invoice/Header/InvoiceTotals/TaxNet", xdoc), NumberStyles.Any, CultureInfo.InvariantCulture, out double taxTotal);
 
                 if (em7User.CurrentUser.UseGST) total = total - taxTotal;
                 var productTypes = new List<string>();
@@ -167,7 +170,7 @@ namespace mirevik.Project.Modules.Acks___Costing
 
                 #region build GL for invoice
                 //build the gl records to create
-                var glPosting = await BuildGLAccountsForWebService(items, selectedPurchaseOrder.ID, selectedPurchaseOrder.Project.CorporateDivision.ID, accounts, accountsOk, Convert.ToDecimal(taxTotal), selectedPurchaseOrder.Vendor, selectedPurchaseOrder.Order.ID);
+                var glPosting = await getJSONOutputListAsync(selectedPurchaseOrder.Order.ID, Convert.ToDecimal(taxTotal), items, 0, accountsOk, selectedPurchaseOrder.Vendor, selectedPurchaseOrder.Project.CorporateDivision.ID, accounts);
                 var finalItemAccounts = new List<ProjectVendorInvoiceItemAccount>();
                 foreach (var posting in glPosting)
                 {

@@ -10,6 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         GroupFooter,
         Row,
         User,
-        GroupPanel,
-    }
+        Group,
+GroupPanel    }
 }

@@ -54,7 +54,11 @@ namespace DevExpress.XtraRichEdit.API.Native
         }
         public MailMergeOptions CreateMailMergeOptions() => new MailMergeOptions();
         /// <summary>The text as HTML paragraphs.</summary>
-        public string HtmlText => "<html><body>" + string.Join("", Text.Replace("\r\n", "\n").Split('\n').Select(line => "<p>" + System.Net.WebUtility.HtmlEncode(line) + "</p>")) + "</body></html>";
+        public string HtmlText
+        {
+            get => "<html><body>" + string.Join("", Text.Replace("\r\n", "\n").Split('\n').Select(line => "<p>" + System.Net.WebUtility.HtmlEncode(line) + "</p>")) + "</body></html>";
+            set => Text = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(value ?? "", @"</p>|<br\s*/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^>]+>", "")).TrimEnd('\n');
+        }
         /// <summary>Inserts the text at the position; fields at or after it move on with the text.</summary>
         public DocumentRange InsertText(DocumentPosition position, string text)
         {
