@@ -43,7 +43,7 @@ namespace mirevik
             LocalContactID = ConID;
 
             CDivID = CorporateDivisionID;
-            layoutControlContactInfo.EnableMirevikCustomization();
+            layoutControlContactInfo.EnableEmanageCustomization();
 
             chkAddToOutlook.Enabled = em7User.CurrentUser.IntegrateOutlookContacts;
 

@@ -39,8 +39,8 @@ namespace mirevik
             // including on the no-rights path, so every exit from Load must call it.
             SplashScreenManager.ShowForm(typeof(ctlWaitingForData));
             InitializeComponent();
-            layoutControlOrderInfo.EnableMirevikCustomization();
-            layoutControlProjCommMain.EnableMirevikCustomization();
+            layoutControlOrderInfo.EnableEmanageCustomization();
+            layoutControlProjCommMain.EnableEmanageCustomization();
             projectId = prjID;
             corpDivId = CorpDivID;
             curProject = proj;

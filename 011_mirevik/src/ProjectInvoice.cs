@@ -49,8 +49,8 @@ namespace mirevik
             _PendingInvoiceID = PendingInvoiceID;
             currentCorpDiv = Globals.LoggedInUser.CorporateDivisions.Where(c => c.ID == corpId).FirstOrDefault();
             Load += ProjectInvoice_Load;
-            layoutControlInvoiceMain.EnableMirevikCustomization();
-            layoutControQBPanel.EnableMirevikCustomization();
+            layoutControlInvoiceMain.EnableEmanageCustomization();
+            layoutControQBPanel.EnableEmanageCustomization();
         }
 
         /// <summary>An existing customer invoice.</summary>
@@ -69,8 +69,8 @@ namespace mirevik
             CorpDivID = corpId;
             currentCorpDiv = Globals.LoggedInUser.CorporateDivisions.Where(c => c.ID == corpId).FirstOrDefault();
             Load += ProjectInvoice_Load;
-            layoutControlInvoiceMain.EnableMirevikCustomization();
-            layoutControQBPanel.EnableMirevikCustomization();
+            layoutControlInvoiceMain.EnableEmanageCustomization();
+            layoutControQBPanel.EnableEmanageCustomization();
         }
 
         /// <summary>Loads a form from an existing customer invoice.</summary>

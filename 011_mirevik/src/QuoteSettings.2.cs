@@ -67,7 +67,7 @@ namespace mirevik
             requiredFields.ForEach(c => ApplyRequiredFields<jalvoTec.BusinessObjects.EMQuote>(c, LayoutControlQuoteSettings, true));
 
             //Allow all tab groups to be moved
-            LayoutControlQuoteSettings.EnableMirevikCustomization();
+            LayoutControlQuoteSettings.EnableEmanageCustomization();
             //Relocate the project tag tab
             if (layoutGroupTagSettings.IsHidden) tabbedGroupQuoteSettings.AddTabPage(layoutGroupTagSettings);
         }

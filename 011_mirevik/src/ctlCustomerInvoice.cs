@@ -191,8 +191,8 @@ namespace mirevik
             this.projectWindow = projectWindow;
             corpDiv = Globals.LoggedInUser.CorporateDivisions.FirstOrDefault(c => c.ID == corpDivId);
             Load += ctlCustomerInvoice_Load;
-            layoutControlInvoiceMain.EnableMirevikCustomization();
-            layoutControlQBPanel.EnableMirevikCustomization();
+            layoutControlInvoiceMain.EnableEmanageCustomization();
+            layoutControlQBPanel.EnableEmanageCustomization();
         }
         #endregion
 

@@ -44,7 +44,7 @@ namespace mirevik
             InitializeComponent();
             this.ProjMainForm = projForm;
             this.ParentProject = proj;
-            this.layoutControlCustomerInvoices.EnableMirevikCustomization();
+            this.layoutControlCustomerInvoices.EnableEmanageCustomization();
         }
 
         private async void ctlCustomerInvoices_Load(object sender, EventArgs e)

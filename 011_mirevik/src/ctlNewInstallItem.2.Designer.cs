@@ -123,12 +123,12 @@ private void LoadUIStuff()
         tabContractors.PageEnabled = false;
         tabItemsToInstall.PageEnabled = false;
     }
-    layoutControlAssignedItems.EnableMirevikCustomization();
-    layoutControlGeneralInfo.EnableMirevikCustomization();
-    layoutControlInstallers.EnableMirevikCustomization();
-    layoutControlInventoryItems.EnableMirevikCustomization();
-    layoutControlMainPanel.EnableMirevikCustomization();
-    layoutControlSubContractors.EnableMirevikCustomization();
+    layoutControlAssignedItems.EnableEmanageCustomization();
+    layoutControlGeneralInfo.EnableEmanageCustomization();
+    layoutControlInstallers.EnableEmanageCustomization();
+    layoutControlInventoryItems.EnableEmanageCustomization();
+    layoutControlMainPanel.EnableEmanageCustomization();
+    layoutControlSubContractors.EnableEmanageCustomization();
 }
 private void getDropDownList(DevExpress.XtraEditors.LookUpEdit cbo, string listName, int CDivID, System.Collections.Generic.Dictionary<string, jalvoTec.BusinessObjects.EMDropDownListItemData> dropDownDataDict)
 {

@@ -111,7 +111,7 @@ namespace mirevik
             ApplyReadOnlyLook(dtReceived);
             ApplyReadOnlyLook(dtInstallCompleted);
 
-            layoutControlOrderEntryMain.EnableMirevikCustomization();
+            layoutControlOrderEntryMain.EnableEmanageCustomization();
 
             ConfigureEditableFields();
         }

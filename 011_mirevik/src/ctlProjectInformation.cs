@@ -42,7 +42,7 @@ namespace mirevik
             ParentProject = project;
             MainProjectForm = pWind;
             EMProjectBindingSource.DataSource = ParentProject;
-            layoutControlProjectInfoMain.EnableMirevikCustomization();
+            layoutControlProjectInfoMain.EnableEmanageCustomization();
             if (string.IsNullOrEmpty(this.ParentProject.JobNumber))
                 this.layoutGroupInfo.Text = string.Format("Project: {0}",
                     this.ParentProject.ID);

@@ -317,7 +317,7 @@ namespace mirevik
 			// Rights are checked a second time here because the first check ran before the data
 			// and scope were known, and isRunning was still set during loading.
 			CheckRights();
-			layoutControlPurchaseOrders.EnableMirevikCustomization();
+			layoutControlPurchaseOrders.EnableEmanageCustomization();
 		}
 
 		internal async Task LoadPurchaseOrdersAsync()

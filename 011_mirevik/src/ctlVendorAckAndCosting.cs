@@ -167,7 +167,7 @@ namespace mirevik {
             InitializeComponent();
             ParentProject = proj;
             CorpDivID = ParentProject.CorporateDivision.ID;
-            this.layoutControlAckAndCosting.EnableMirevikCustomization();
+            this.layoutControlAckAndCosting.EnableEmanageCustomization();
         }
 
         public ctlVendorAckAndCosting(EMInventoryWarehouse warehouse) {
@@ -176,7 +176,7 @@ namespace mirevik {
             // A warehouse screen takes its corporate division from the warehouse. A project screen
             // takes it from the project's CorporateDivision.
             this.CorpDivID = InventoryWarehouse.CorporateDivisionID;
-            this.layoutControlAckAndCosting.EnableMirevikCustomization();
+            this.layoutControlAckAndCosting.EnableEmanageCustomization();
 
             // Inventory actions and the date range picker exist only in the warehouse form of this
             // control.

@@ -159,9 +159,9 @@ namespace mirevik.CompaniesAndContacts
             // btnSaveAndProject_Click.
             if (em7User.CurrentUser.CustomizationType == 2) poolCompany = true;
 
-            layoutControlCompany.EnableMirevikCustomization();
-            layoutControlContact.EnableMirevikCustomization();
-            layoutControlLead.EnableMirevikCustomization();
+            layoutControlCompany.EnableEmanageCustomization();
+            layoutControlContact.EnableEmanageCustomization();
+            layoutControlLead.EnableEmanageCustomization();
         }
         private void InsertFromProspecting(CopiedCompany copiedCompany)
         {

@@ -176,7 +176,7 @@ namespace mirevik.Finance
             InitializeComponent();
             preselectCompanyId = companyId;
             initialDivisionId = corporateDivisionId;
-            lcBatchCustomerPayments.EnableMirevikCustomization();
+            lcBatchCustomerPayments.EnableEmanageCustomization();
         }
 
         // ---------------------------------------------------------------

@@ -237,7 +237,7 @@ namespace mirevik.Inventory
             InvoiceID = invId;
             // Layout customisation is turned on after InitializeComponent, because the layout
             // control only exists once the designer code has run.
-            layoutControlInventoryVendorInvoice.EnableMirevikCustomization();
+            layoutControlInventoryVendorInvoice.EnableEmanageCustomization();
         }
 
         /// <summary>

@@ -39,7 +39,6 @@ namespace DevExpress.XtraLayout
             }
             return null;
         }
-        public void EnableMirevikCustomization() { }
         /// <summary>Every item of the layout: the root group's tree, its tab pages and the hidden items.</summary>
         IEnumerable<BaseLayoutItem> AllItems()
         {

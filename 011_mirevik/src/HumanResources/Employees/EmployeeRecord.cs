@@ -362,12 +362,12 @@ namespace mirevik.HumanResources.Employees
             }
             // Each layout control that the user may rearrange is switched into customization mode.
             // This happens after InitializeComponent, since the controls must already exist.
-            layoutControlMainInfo.EnableMirevikCustomization();
-            layoutControlPoolPayInfo.EnableMirevikCustomization();
-            layoutControlGeneralInfo.EnableMirevikCustomization();
-            layoutControlSave.EnableMirevikCustomization();
-            layoutControlGeneralInfo.EnableMirevikCustomization();
-            layoutControlPayRates.EnableMirevikCustomization();
+            layoutControlMainInfo.EnableEmanageCustomization();
+            layoutControlPoolPayInfo.EnableEmanageCustomization();
+            layoutControlGeneralInfo.EnableEmanageCustomization();
+            layoutControlSave.EnableEmanageCustomization();
+            layoutControlGeneralInfo.EnableEmanageCustomization();
+            layoutControlPayRates.EnableEmanageCustomization();
         }
 
         /// <summary>

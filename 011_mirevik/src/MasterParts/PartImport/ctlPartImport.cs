@@ -184,7 +184,7 @@ namespace mirevik.MasterParts.PartImport
             // An import still running when the control is disposed is cancelled rather than left
             // writing to a closed screen.
             Disposed += (s, e) => { if (importCancellation != null) importCancellation.Cancel(); };
-            this.layoutControlPartImport.EnableMirevikCustomization();
+            this.layoutControlPartImport.EnableEmanageCustomization();
         }
 
         private async void ctlPartImport_Load(object sender, EventArgs e)

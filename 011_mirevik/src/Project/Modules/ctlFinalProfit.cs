@@ -156,8 +156,8 @@ namespace mirevik.Project.Modules
             viewCommissions = Globals.LoggedInUser.CheckRight("Commissions are visible in grids") || Globals.LoggedInUser.CheckRight("COMMISSION VALUES ARE VISIBLE IN GRIDS");
 
             // Customization is switched on for both the tiles panel and the values panel.
-            layoutControlFinalProfitTiles.EnableMirevikCustomization();
-            layoutControlFinalProfitValues.EnableMirevikCustomization();
+            layoutControlFinalProfitTiles.EnableEmanageCustomization();
+            layoutControlFinalProfitValues.EnableEmanageCustomization();
         }
 
         private async void cboOrder_EditValueChanged(object sender, EventArgs e)

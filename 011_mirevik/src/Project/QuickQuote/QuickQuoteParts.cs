@@ -272,7 +272,7 @@ namespace mirevik.Project.QuickQuote{
             cboSearchFrom.EditValue = "All Parts";
 
             // Enable customizable layout
-            layoutControlMain.EnableMirevikCustomization();
+            layoutControlMain.EnableEmanageCustomization();
         }
 
         /// <summary>

@@ -281,7 +281,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
             };
 
             // Enable layout customization with the standard mirevik pattern.
-            layoutControlImportContacts.EnableMirevikCustomization();
+            layoutControlImportContacts.EnableEmanageCustomization();
         }
 
         private async void ctlContactImport_Load(object sender, EventArgs e)

@@ -78,7 +78,7 @@ namespace mirevik.Project.Modules.Accounting
 
             layoutApplyCredit.Visibility = LayoutVisibility.Never;
 
-            layoutControlCreditForm.EnableMirevikCustomization();
+            layoutControlCreditForm.EnableEmanageCustomization();
 
             requiredFields.AddRange(new List<BaseEdit>()
             {

@@ -1,3 +1,4 @@
+using mirevik.CustomizableLayoutControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -64,7 +65,7 @@ namespace mirevik.Project.Modules.Acks___Costing
             this.POID = poId;
             this.CorpDivID = corpDivId;
             this.InvoiceID = invId;
-            layoutControlVendorInvoice.EnableMirevikCustomization();
+            layoutControlVendorInvoice.EnableEmanageCustomization();
         }
 
         /// <summary>
