@@ -172,7 +172,7 @@ namespace mirevik
                         case "Action Item":
                             ctlActionItemDetails actionItemDetails = new ctlActionItemDetails(System.Convert.ToInt32(current.Cells["ProjectMilestoneID"].Value), ctlActionItemDetails.ActionItemState.Acknowledging, false);
                             actionItemDetails.actionItemAlertID = System.Convert.ToInt32(current.Cells["AlertID"].Value);
-                            subs.AddDXToolWindow((UserControl)actionItemDetails, "Acknowledge Action Item", (object)null);
+                            subs.AddDXToolWindow((UserControl)actionItemDetails, "Acknowledge Action Item", null);
                             continue;
                         case "Contact":
                             rt = HistoryType.Contact;

@@ -282,7 +282,7 @@ namespace mirevik
         /// <summary>
         /// Toggles the <paramref name="panel"/> flyout and collapses the <paramref name="other"/> one.
         /// </summary>
-        private static void ToggleFlyout(FlyoutPanel panel, FlyoutPanel other)
+        private static void ToggleFlyout(DevExpress.Utils.FlyoutPanel panel, DevExpress.Utils.FlyoutPanel other)
         {
             // Only one flyout is open at a time: the other one is closed first, then this one
             // toggles.

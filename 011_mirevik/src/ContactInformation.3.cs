@@ -382,20 +382,17 @@ namespace mirevik
 
         private async Task CheckEmailRequired()
         {
-            if (cboType.EditValue != null && cboType.EditValue.ToString().Contains("*") || (!string.IsNullOrEmpty(this.cboType.Text) && new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID).EMDropDownValuesLists.Any(m =>
+            if (cboType.EditValue != null && cboType.EditValue.ToString().Contains("*") || (!string.IsNullOrEmpty(this.cboType.Text) && (await new EMDropDownValues(new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID)).GetActiveDropDownValuesNoCorp("Contact Types")).Any(value =>
+                value == cboType.Text && value.Contains("*"))))
             {
-                return m.Active && m.Name == "Contact Types" && m.EMDropDownValuesListItems.Any(i =>
-                i.Active && i.Value == cboType.Text && i.Value.Contains("*"));
-            })))
-            {
-                layoutControlItemEmail.AllowHtmlStringInCaption = true;
-                layoutControlItemEmail.Text = "E-mail: <color=red>*</color>";
+                layoutItemWorkEmail.AllowHtmlStringInCaption = true;
+                layoutItemWorkEmail.Text = "E-mail: <color=red>*</color>";
                 emailAddressRequired = true;
             }
             else
             {
-                layoutControlItemEmail.AllowHtmlStringInCaption = true;
-                layoutControlItemEmail.Text = "E-mail:";
+                layoutItemWorkEmail.AllowHtmlStringInCaption = true;
+                layoutItemWorkEmail.Text = "E-mail:";
                 emailAddressRequired = false;
             }
         }

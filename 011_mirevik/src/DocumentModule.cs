@@ -868,18 +868,7 @@ namespace mirevik
                 string? additionalMsg = "Your file(s) are attached and ready to send with this message.";
                 DocumentParentKey parentKey = new DocumentParentKey(parentType, this.recordId);
 
-                ComposeEmailView.Open(
-                    emailAddressTo: null,
-                    emailAddressCc: null,
-                    subject: null,
-                    htmlBody: null,
-                    additionalMsg: additionalMsg,
-                    duration: null,
-                    locked: true,
-                    documentParentKey: parentKey,
-                    exportDocToPDF: null,
-                    attachments: attachments
-                );
+                ComposeEmailView.Open(null, null, null, null, additionalMsg, null, true, parentKey, null, attachments);
                 #endregion File All
             }
             catch (Exception ex)

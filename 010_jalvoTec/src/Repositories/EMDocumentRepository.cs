@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using Microsoft.EntityFrameworkCore;
@@ -33,6 +34,22 @@ namespace jalvoTec.Repositories
         public EMDocumentRepository(EMDataContext context)
         {
             _context = context;
+        }
+
+        /// <summary>The file extensions the user has said whether they can edit on their computer.</summary>
+        public async System.Threading.Tasks.Task<System.Collections.Generic.List<EMUserEditableFile>> GetEditableFileTypesAsync(int userId)
+        {
+            var rows = await _context.UserEditableFiles.AsNoTracking().Where(f => f.UserId == userId).ToListAsync();
+            return rows.Select(EMUserEditableFile.ConvertBaseProperties).ToList();
+        }
+
+        /// <summary>Records, for the context's user, whether files of the extension can be edited (saved as new) on this computer.</summary>
+        public async System.Threading.Tasks.Task<EMUserEditableFile> AddEditableFileTypeAsync(string extension, bool allowSaveNew)
+        {
+            var row = EMUserEditableFile.ConvertBaseProperties(new EMUserEditableFile { UserID = _context.CurrentUserID, Extension = extension, AllowSaveNew = allowSaveNew });
+            _context.UserEditableFiles.Add(row);
+            await _context.SaveChangesAsync();
+            return EMUserEditableFile.ConvertBaseProperties(row);
         }
     }
 }

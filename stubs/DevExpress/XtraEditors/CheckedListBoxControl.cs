@@ -29,5 +29,16 @@ namespace DevExpress.XtraEditors
         public bool ShowToolTips { get; set; }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
+        private CustomItemDisplayTextEventHandler customItemDisplayText;
+        /// <summary>Lets a handler give each item the text it shows.</summary>
+        public event CustomItemDisplayTextEventHandler CustomItemDisplayText { add { customItemDisplayText += value; FormattingEnabled = true; } remove { customItemDisplayText -= value; } }
+        protected override void OnFormat(ListControlConvertEventArgs e)
+        {
+            base.OnFormat(e);
+            if (customItemDisplayText == null) return;
+            var args = new CustomItemDisplayTextEventArgs(e.ListItem, Convert.ToString(e.Value));
+            customItemDisplayText(this, args);
+            e.Value = args.DisplayText;
+        }
     }
 }

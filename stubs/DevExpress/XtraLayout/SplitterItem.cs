@@ -23,5 +23,6 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.SplitterItemFixedStyles FixedStyle { get; set; }
         public bool Inverted { get; set; }
         public event System.EventHandler Click;
+        public DevExpress.Utils.AppearanceObject AppearanceItemCaptionDisabled { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

@@ -16,5 +16,6 @@ namespace Infragistics.Win.Misc
         public int RestoreExtent { get; set; }
         public event System.EventHandler CollapsedChanged;
         public event Infragistics.Win.Misc.SplitterDragCompletedEventHandler SplitterDragCompleted;
+        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

@@ -34,5 +34,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         public event System.EventHandler ValueChanged;
         object value;
+        public bool UseAppStyling { get; set; }
     }
 }

@@ -49,5 +49,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int Height { get; set; } = 20;
         public bool IsGroupByRow => false;
         public void PerformAutoSize() { }
+        public object Tag { get; set; }
     }
 }

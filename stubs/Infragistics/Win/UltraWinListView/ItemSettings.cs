@@ -24,5 +24,6 @@ namespace Infragistics.Win.UltraWinListView
         public Image DefaultImage { get; set; }
         public Infragistics.Win.Appearance SelectedAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.Appearance HotTrackingAppearance { get; set; }
+        public Infragistics.Win.UltraWinListView.LassoSelectMode LassoSelectMode { get; set; }
     }
 }

@@ -26,5 +26,6 @@ namespace Infragistics.Win.UltraWinSpellChecker
         public UltraSpellChecker() { }
         public UltraSpellChecker(IContainer container) { container?.Add(this); }
         public System.Windows.Forms.ContainerControl ContainingControl { get; set; }
+        public Infragistics.Win.UltraWinSpellChecker.SpellOptions SpellOptions { get; } = new Infragistics.Win.UltraWinSpellChecker.SpellOptions();
     }
 }

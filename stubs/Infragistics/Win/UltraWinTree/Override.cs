@@ -22,5 +22,6 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.DefaultableBoolean LabelEdit { get; set; }
         public Infragistics.Win.DefaultableBoolean ReserveCheckBoxSpace { get; set; }
         public Infragistics.Win.UltraWinTree.TipStyleNode TipStyleNode { get; set; }
+        public Infragistics.Win.Appearance NodeAppearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -12,5 +12,6 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class SelectedNodesCollection : List<UltraTreeNode>
     {
+        public new NodeEnumerator GetEnumerator() => new NodeEnumerator(this);
     }
 }
