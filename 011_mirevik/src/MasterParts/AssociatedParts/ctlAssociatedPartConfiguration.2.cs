@@ -360,7 +360,7 @@ namespace mirevik.MasterParts.AssociatedParts {
             EnableDisableCalcGrids();
         }
 
-        private async void viewMFGCodeConfig_CellValueChanged(object sender, CellValueChangedEventArgs e) {
+        private async void viewMFGCodeConfig_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e) {
             // This guard drops edits made while a bulk change or another save is running, because
             // isRunning stays set across the await below.
             if (isRunning) return;
@@ -403,7 +403,7 @@ namespace mirevik.MasterParts.AssociatedParts {
             EnableDisableCalcGrids();
         }
 
-        private async void viewProductTypeConfig_CellValueChanged(object sender, CellValueChangedEventArgs e) {
+        private async void viewProductTypeConfig_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e) {
             if (isRunning) return;
             isRunning = true;
             EMAssociatedPart selectedPart = viewAssociatedParts.GetFocusedRow() as EMAssociatedPart;

@@ -118,7 +118,7 @@ namespace mirevik.MasterParts.AssociatedParts
         }
 
         // Update associated part in the database
-        private async void viewAssociatedParts_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        private async void viewAssociatedParts_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             // Each cell edit is saved at once in its own context, so there is no separate save
             // step.
