@@ -17,6 +17,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {
@@ -92,7 +93,7 @@ namespace mirevik
                 panel1.Visible = false;
             }
 
-            await LoadPending();
+            LoadTBS();
         }
 
         private static void LoadComboEditor(UltraComboEditor comboBox, jalvoTec.BusinessObjects.EMDropDownListItemData list)

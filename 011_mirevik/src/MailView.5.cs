@@ -11,11 +11,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
-using mirevik.Common;
-using mirevik.DragDrop;
 using mirevik.Email;
-using mirevikDataLibrary;
-using mirevikSecurity;
 
 namespace mirevik
 {
@@ -93,6 +89,7 @@ namespace mirevik
 		{
 		}
 
+		private UltraGrid _MailGrid;
 		internal virtual UltraGrid MailGrid
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
@@ -303,7 +300,7 @@ namespace mirevik
 				break;
 			case "btnSignatures":
 			{
-				EmailSignatures dockableControl = new EmailSignatures();
+				frmEmailSignature dockableControl = new frmEmailSignature();
 				subs.AddDXToolWindow(dockableControl, "Manage e-mail Signatures", null);
 				break;
 			}

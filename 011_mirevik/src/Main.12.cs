@@ -7,12 +7,9 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Speech.Synthesis;
 using System.Windows.Forms;
-using DevExpress.API.Native;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using mirevik.Web;
-using mirevik.Data.Edmx;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Microsoft.VisualBasic;
@@ -378,7 +375,7 @@ namespace mirevik
                     {
                         if (e.Alt && e.Control)
                         {
-                            var frmCustom = new Forms.ctlImportSurveys();
+                            var frmCustom = new ctlImportSurveys();
                             subs.AddV7ToolWindow(frmCustom, "Import Surveys");
                         }
 
@@ -401,7 +398,7 @@ namespace mirevik
                     {
                         if (e.Alt && e.Control)
                         {
-                            var frmCustom = new Forms.ctlCopyQBAccountsToAnotherDivision();
+                            var frmCustom = new ctlCopyQBAccountsToAnotherDivision();
                             subs.AddV7ToolWindow(frmCustom, "Copy Accounts");
                         }
 
@@ -450,7 +447,7 @@ namespace mirevik
                     {
                         if (e.Shift && e.Control)
                         {
-                            var frmCustom = new Forms.ctlUpdateFontSizeHTML();
+                            var frmCustom = new ctlUpdateFontSizeHTML();
                             subs.AddV7ToolWindow(frmCustom, "Update Font Size");
                         }
 
@@ -540,8 +537,8 @@ namespace mirevik
                             // connection string.
                             if ((em7User.CurrentUser.UserID == 4 && em7User.CurrentUser.FullName == "Jordan Blake") || (em7User.CurrentUser.UserID == 1 && em7User.CurrentUser.FullName == "Administrator Account" && Functions.ADONet.ToLower().Contains("catalog=mirevik-systemcenter")))
                             {
-                                var frmCustom = new Forms.uploadDefaultGridLayouts();
-                                subs.AddV7ToolWindow(frmCustom);
+                                var frmCustom = new uploadDefaultGridLayouts();
+                                subs.AddV7ToolWindow(frmCustom, "Upload Default Grid Layouts");
                             }
                         }
 
@@ -553,7 +550,7 @@ namespace mirevik
                         {
                             // Shift+F1 forces an alert check, Ctrl+F1 shows the quick order
                             // search, and plain F1 opens the help guide.
-                            ForceCheckForAlerts();
+                            ForceCheckForAlerts(false);
                         }
                         else if (e.Control)
                         {
@@ -570,7 +567,7 @@ namespace mirevik
                     {
                         if (e.Shift)
                         {
-                            var frmCustom = new Forms.ctlQuickNoteEntry(0, 0);
+                            var frmCustom = new ctlQuickNoteEntry(0, 0, false);
                             subs.AddV7ToolWindow(frmCustom, "New Quick Note / Task Entry Window");
                             frmCustom.txtNote.Focus();
                         }
@@ -607,7 +604,7 @@ namespace mirevik
                         }
                         else
                         {
-                            var frmCustom = new Forms.ReversePhone();
+                            var frmCustom = new ReversePhone();
                             subs.AddV7ToolWindow(frmCustom, "Reverse Phone # Lookup");
                             frmCustom.txtPhone.Focus();
                         }

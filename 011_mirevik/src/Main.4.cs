@@ -10,10 +10,10 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabbedMdi;
 using DevExpress.XtraBars;
 using System.Data.SqlClient;
-using em7Support2015;
 using jalvoTec.BusinessObjects;
 using DevExpress.Utils;
 using mirevik.Updates;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

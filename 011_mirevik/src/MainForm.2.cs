@@ -231,8 +231,8 @@ namespace mirevik
                     wc.DownloadFile(addressToDownload, tempDownloadPath);
                 }
                 // 2) Replace previous zip
-                if (File.Exists(zipFilePath)) File.Delete(zipFilePath);
-                File.Move(tempDownloadPath, zipFilePath);
+                if (System.IO.File.Exists(zipFilePath)) System.IO.File.Delete(zipFilePath);
+                System.IO.File.Move(tempDownloadPath, zipFilePath);
 
                 using (var zip = ZipFile.OpenRead(zipFilePath))
                 {
@@ -269,7 +269,7 @@ namespace mirevik
             catch (Exception ex)
             {
                 // Clean up the temp if something failed
-                try { if (File.Exists(tempDownloadPath)) File.Delete(tempDownloadPath); } catch { }
+                try { if (System.IO.File.Exists(tempDownloadPath)) System.IO.File.Delete(tempDownloadPath); } catch { }
                 // Once the move has succeeded the temp path no longer exists, so the cleanup only
                 // matters for failures during the download.
                 throw new Exception("Download Base Reports failed.", ex);
@@ -440,7 +440,7 @@ namespace mirevik
             // being hidden.
             if (askEMOForm == null || askEMOForm.IsDisposed)
             {
-                askEMOForm = new Forms.AskEMO.AskEMOForm(secondaryForm: true) { Owner = this };
+                askEMOForm = new Forms.AskEMO.AskEMOForm(useNewTheme: true) { Owner = this };
             }
             askEMOForm.ShowAt(this.Bounds);
         }
@@ -538,11 +538,11 @@ namespace mirevik
             // window that is already open.
             if (subs.DoesWindowExistFromCaptionDevExpress(openActionWindow.Text) == true) return;
             this.Cursor = Cursors.WaitCursor;
-            // Salespeople who see their primary items load the Salesperson_Furniture view;
-            // everyone else loads the Searcher view.
+            // Salespeople who see their primary items load the SalesPeople view;
+            // everyone else loads the General view.
             openActionWindow.LoadActionItems((ActionItemsOpenView.ActionItemFacilitator)Convert.ToInt32(em7User.CurrentUser.ShowPrimarySalespersonOpenActionItems 
-                ? ActionItemsOpenView.ActionItemFacilitator.Salesperson_Furniture 
-                : ActionItemsOpenView.ActionItemFacilitator.Searcher));
+                ? ActionItemsOpenView.ActionItemFacilitator.SalesPeople 
+                : ActionItemsOpenView.ActionItemFacilitator.General));
             this.Cursor = Cursors.Default;
             subs.AddNewMDIWindowDevExpress(openActionWindow);
         }

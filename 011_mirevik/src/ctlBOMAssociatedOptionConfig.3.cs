@@ -2,20 +2,11 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using mirevik;
 using mirevik.Updates;
-using mirevikControls;
-using mirevikControls.Models;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Enhancements;
-using jalvoTec.KendoUI;
-using jalvoTec.QuoteStatuses;
 using jalvoTec.Repositories;
-using static jalvoTec.Repositories.EMAssociatedPartRepository;
 using jalvoTec.Services;
-using jalvoTec.ViewModels;
-using mirevikForms;
 using mirevikSecurity;
-using mirevikReports;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
@@ -292,7 +283,7 @@ namespace mirevik
             {
                 BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder,
                 Width = LogicalToDeviceUnits(360),
-                Padding = new Padding(pad),
+                Padding = new System.Windows.Forms.Padding(pad),
             };
 
             _lblGuideTitle = new LabelControl
@@ -307,7 +298,7 @@ namespace mirevik
             {
                 Dock = DockStyle.Top,
                 AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical,
-                Padding = new Padding(0, 0, 0, pad / 2),
+                Padding = new System.Windows.Forms.Padding(0, 0, 0, pad / 2),
             };
             _lblGuideStep.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.DisabledText;
 
@@ -315,7 +306,7 @@ namespace mirevik
             {
                 Dock = DockStyle.Top,
                 AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical,
-                Padding = new Padding(0, 0, 0, pad),
+                Padding = new System.Windows.Forms.Padding(0, 0, 0, pad),
             };
             // The description does not wrap, so the lines in the guide text decide the flyout
             // layout.

@@ -4,10 +4,8 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.XtraRichEdit.Layout;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using emanageSecurity;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -19,7 +17,7 @@ namespace mirevik
         public double Tax = 0;
         private int _POID = 0;
         private System.Data.DataTable GLList = new System.Data.DataTable();
-        private GridTemplate aList = new GridTemplate();
+        private GridTemplate aList = new GridTemplate(null, "", DragRecordType.None);
         private string HMIIDNum = "";
 
         internal virtual Infragistics.Win.UltraWinGrid.UltraGrid POItemsGrid

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout;
 using mirevik.CustomizableLayoutControl;
 using mirevik.Project.QuickQuote;
@@ -160,9 +159,9 @@ namespace mirevik.CompaniesAndContacts
             // btnSaveAndProject_Click.
             if (em7User.CurrentUser.CustomizationType == 2) poolCompany = true;
 
-            layoutControlCompany.EnableMirevikCustomization();
-            layoutControlContact.EnableMirevikCustomization();
-            layoutControlLead.EnableMirevikCustomization();
+            layoutControlCompany.EnableEmanageCustomization();
+            layoutControlContact.EnableEmanageCustomization();
+            layoutControlLead.EnableEmanageCustomization();
         }
         private void InsertFromProspecting(CopiedCompany copiedCompany)
         {

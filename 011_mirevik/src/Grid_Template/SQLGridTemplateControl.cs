@@ -19,24 +19,21 @@ using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraExport;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using mirevik.Updates;
 using jalvoTec;
+using GridLayoutOptions = evneNix.Grid_Template.GridLayoutOptions;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using RalritoGridTemplateControl;
 using Microsoft.EntityFrameworkCore;
 using Component = System.ComponentModel.Component;
 using Timer = System.Windows.Forms.Timer;
@@ -651,7 +648,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
                                           .ToArray();
             var currentSelectedLayoutId = accordionControl1.SelectedElement?.Tag as int?;
 
-            var result = await options.Save();
+            await options.Save();
 
             LoadLayoutsList();
 

@@ -1,10 +1,7 @@
-using componentControls;
 using DevExpress.Utils.Extensions;
 using DevExpress.Utils.Svg;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.IBO;
-using mirevikNavigation;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.VisualBasic;
@@ -19,12 +16,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WinFormHtmlEditor;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using static DevExpress.Utils.VisualEffects.Guide;
-using static DevExpress.XtraBars.Docking2010.Customization.DockingCustomizationForm;
-using static jalvoTec.Classes.emGridHelpers;
-using static jalvoTec.Database.DewpointCalc;
-using static mirevikSecurity.Security;
 
 namespace mirevik.Installation
 {
@@ -194,7 +187,7 @@ namespace mirevik.Installation
             popupCalendar.BringToFront();
 
             // set button tags
-            btnAllResources.Tag = EMPlannerResource.PlannerResourceType.Resource;
+            btnAllResources.Tag = EMPlannerResource.PlannerResourceType.All;
             btnInstallers.Tag = EMPlannerResource.PlannerResourceType.Installer;
             btnSubs.Tag = EMPlannerResource.PlannerResourceType.Subcontractor;
             btnTrucks.Tag = EMPlannerResource.PlannerResourceType.Truck;

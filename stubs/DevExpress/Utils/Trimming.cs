@@ -3,9 +3,9 @@ namespace DevExpress.Utils
 {
     public enum Trimming
     {
-        Default,
-        Character,
+        Default, Character,
         EllipsisCharacter,
-        Word
+Word,
+        EllipsisWord,
     }
 }

@@ -5,8 +5,8 @@ namespace DevExpress.XtraBars
 {
     public enum BarItemPaintStyle
     {
-        CaptionGlyph,
-        Standard,
-        Caption
-    }
+        CaptionGlyph
+,Standard,Caption,
+    CaptionInMenu
+}
 }

@@ -18,5 +18,6 @@ namespace DevExpress.XtraBars
         public event System.EventHandler GetItemData;
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public DevExpress.XtraBars.BarItemLinkCollection ItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
+        public event EventHandler Popup;
     }
 }

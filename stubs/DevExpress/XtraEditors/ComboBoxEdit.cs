@@ -11,13 +11,16 @@ namespace DevExpress.XtraEditors
     public class ComboBoxEdit : ButtonEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemComboBox Properties => (DevExpress.XtraEditors.Repository.RepositoryItemComboBox)GetProperties();
-        public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }
-        protected ComboBoxEdit(DevExpress.XtraEditors.Repository.RepositoryItemComboBox properties) : base(properties) { }
         public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
         public object MenuManager { get; set; }
         public int SelectedIndex { get; set; }
         public event System.EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
         public object SelectedItem { get; set; }
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public bool IsPopupOpen { get; private set; }
+        public void ShowPopup() => IsPopupOpen = true;
+        public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }
+        protected ComboBoxEdit(DevExpress.XtraEditors.Repository.RepositoryItemComboBox properties) : base(properties) { }
     }
 }

@@ -5,7 +5,9 @@ namespace DevExpress.XtraEditors
     {
         Default,
         MiddleRight,
-        TopRight,
-        MiddleLeft
+        TopRight
+,MiddleLeft,
+        TopLeft,
+        MiddleCenter
     }
 }

@@ -11,5 +11,7 @@ namespace DevExpress.XtraGrid
     public enum ColumnSortMode
     {
         DisplayText,
+        Custom,
+        Value,
     }
 }

@@ -54,6 +54,19 @@ namespace DevExpress.XtraGrid
                 mainView?.RefreshData();
             }
         }
+        public event System.Windows.Forms.KeyEventHandler EditorKeyDown;
+        public event DevExpress.XtraGrid.ViewOperationEventHandler ViewRegistered;
+        /// <summary>The grid's views: the main view and those of its levels.</summary>
+        public List<DevExpress.XtraGrid.Views.Base.BaseView> Views => new[] { MainView }.Concat(ViewCollection).Where(v => v != null).Distinct().ToList();
+        /// <summary>The view shown at the point: this stand-in shows the main view only.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView GetViewAt(Point point) => ClientRectangle.Contains(point) ? MainView : null;
+        /// <summary>The controller asked for a tool tip wherever the mouse rests on the grid.</summary>
+        public DevExpress.Utils.ToolTipController ToolTipController
+        {
+            get => toolTipController;
+            set { toolTipController?.Detach(this); toolTipController = value; toolTipController?.Attach(this); }
+        }
+        DevExpress.Utils.ToolTipController toolTipController;
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -42,5 +42,9 @@ namespace Infragistics.Win
         }
 
         public bool Contains(object dataValue) => this.Any(i => Equals(i.DataValue, dataValue) || (dataValue is string s && i.DisplayText == s));
+        public void Remove(int index) => RemoveAt(index);
+        /// <summary>The index of the item given, or of the first item whose data value is the value given; -1 when none.</summary>
+        public int IndexOf(object value) { if (value is ValueListItem item) return IndexOf(item); for (int i = 0; i < Count; i++) if (Equals(this[i].DataValue, value)) return i; return -1; }
+        public void Remove(string displayText) { foreach (var item in System.Linq.Enumerable.ToList(this)) if (item.DisplayText == displayText || Equals(item.DataValue, displayText)) { Remove(item); return; } }
     }
 }

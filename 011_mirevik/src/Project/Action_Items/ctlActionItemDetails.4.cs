@@ -6,14 +6,9 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Nodes;
-using emanage.MainApp;
-using emanage.MainApp.Constants;
-using emanage.Order.Default.ProcessForms;
-using mirevik.Project.Collaboration_Center;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -69,7 +64,7 @@ namespace mirevik.Project.Action_Items
                     // A null document collection compares as false here, so documents load only
                     // when at least one is attached.
                     if (ActionItem.ActionItemDocuments?.Count > 0)
-                        await LoadDocuments(db);
+                        await LoadActionItemDetails(db);
 
 
                     // The forward list is filled only while checking out or rejecting. In other

@@ -1,15 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using mirevik.DataAccess;
-using mirevik.DataAccess.Repositories;
-using mirevik.Global.CustomControls;
-using mirevik.Lists.BusinessObjects;
-using mirevik.Models.Communication;
-using mirevik.Project.BusinessObjects;
-using mirevik.Project.CommunicationHelpers;
-using mirevik.Project.Financial;
-using mirevik.Project.Lien_Tracking;
-using mirevik.Try_catch_handling;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -71,7 +61,7 @@ namespace mirevik.Project.Action_Items
                     {
                         // FileDrop also lists dropped folders; File.Exists is false for a
                         // directory, so folders are skipped without an error.
-                        if (!File.Exists(filePath)) continue;          // skip folders
+                        if (!System.IO.File.Exists(filePath)) continue;          // skip folders
                         if (!seen.Add(filePath)) continue;             // skip duplicates
 
                         try
@@ -81,7 +71,7 @@ namespace mirevik.Project.Action_Items
                             var ext = Path.GetExtension(filePath);
                             // The whole file is held in memory, both in the byte array and on the
                             // document, until the save completes.
-                            var bytes = File.ReadAllBytes(filePath);
+                            var bytes = System.IO.File.ReadAllBytes(filePath);
 
                             var doc = new EMDocument
                             {

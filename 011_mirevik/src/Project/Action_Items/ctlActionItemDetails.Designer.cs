@@ -616,7 +616,7 @@ namespace mirevik.Project.Action_Items
             this.gridOpenActionDocs.TabIndex = 0;
             this.gridOpenActionDocs.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.viewOpenActionDocs});
-            this.gridOpenActionDocs.DragDrop += new System.Windows.Forms.DragEventHandler(this.gridOpenActionDocs_DragDrop);
+            this.gridOpenActionDocs.DragDrop += new System.Windows.Forms.DragEventHandler(this.gridDocuments_DragDrop);
             this.gridOpenActionDocs.DragEnter += new System.Windows.Forms.DragEventHandler(this.gridOpenActionDocs_DragEnter);
             // 
             // viewOpenActionDocs
@@ -715,7 +715,7 @@ namespace mirevik.Project.Action_Items
             this.cboOrder.Size = new System.Drawing.Size(243, 22);
             this.cboOrder.StyleController = this.layoutControlOpenActionItem;
             this.cboOrder.TabIndex = 15;
-            this.cboOrder.EditValueChanged += new System.EventHandler(this.cboOrder_EditValueChanged);
+            this.cboOrder.EditValueChanged += new System.EventHandler(this.gridViewOrder_ValueChanged);
             // 
             // dtExpectedComplete
             // 
@@ -1421,7 +1421,7 @@ namespace mirevik.Project.Action_Items
             this.Margin = new System.Windows.Forms.Padding(2);
             this.Name = "ctlActionItemDetails";
             this.Size = new System.Drawing.Size(1150, 900);
-            this.Load += new System.EventHandler(this.ctlOpenActionItem_Load);
+            this.Load += new System.EventHandler(this.ctlActionItemDetails_LoadAsync);
             ((System.ComponentModel.ISupportInitialize)(this.tabControlOpenActionItem)).EndInit();
             this.tabControlOpenActionItem.ResumeLayout(false);
             this.tabActionItemDetails.ResumeLayout(false);

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraRichEdit;
@@ -21,7 +20,6 @@ using DevExpress.XtraSpellChecker;
 
 
 using mirevik.Grid_Template;
-using mirevik.BarcodeLib;
 using mirevik.CustomizableLayoutControl;
 
 using jalvoTec;
@@ -274,7 +272,7 @@ namespace mirevik.Project.QuickQuote{
             cboSearchFrom.EditValue = "All Parts";
 
             // Enable customizable layout
-            layoutControlMain.EnableMirevikCustomization();
+            layoutControlMain.EnableEmanageCustomization();
         }
 
         /// <summary>

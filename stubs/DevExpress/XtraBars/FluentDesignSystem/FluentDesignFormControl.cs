@@ -18,6 +18,7 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public object FluentDesignForm { get; set; }
         public FluentDesignFormControl() { Dock = DockStyle.Top; AutoSize = true; }
+        public FluentFormDefaultManager Manager { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void OnCreateControl()

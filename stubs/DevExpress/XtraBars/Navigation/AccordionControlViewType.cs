@@ -5,8 +5,9 @@ namespace DevExpress.XtraBars.Navigation
 {
     public enum AccordionControlViewType
     {
-        HamburgerMenu,
-        Standard,
-        ExplorerBar
-    }
+        HamburgerMenu
+,Standard,ExplorerBar,
+    SideBar,
+        Outlook,
+}
 }

@@ -5,7 +5,11 @@ namespace DevExpress.XtraBars.Navigation
     {
         Default,
         TouchOverlap,
-        Hide,
-        Touch
-    }
+        Hide
+,Touch,
+    Auto,
+    Fluent,
+    Hidden,
+    Show
+,TouchUI}
 }

@@ -3,9 +3,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType
     {
-        None,
-        Default,
-        Critical,
-        Warning
+        None, Default, Critical
+,Warning, Information
     }
 }

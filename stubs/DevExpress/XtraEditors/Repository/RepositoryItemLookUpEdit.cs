@@ -20,10 +20,6 @@ namespace DevExpress.XtraEditors.Repository
         public int AutoSearchColumnIndex { get; set; }
         public void BestFit() { }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        object dataSource;
-        string displayMember;
-        /// <summary>Raised when the rows or the shown member change, so the editor shows its value anew.</summary>
-        public event EventHandler ListChanged;
         public object DataSource { get => dataSource; set { dataSource = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
         public string DisplayMember { get => displayMember; set { displayMember = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
         public string KeyMember { get; set; }
@@ -64,6 +60,20 @@ namespace DevExpress.XtraEditors.Repository
             var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
             return row == null ? null : Member(row, ValueMember);
         }
+        /// <summary>One column for each public property of the first record of the data source.</summary>
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            object first = (DataSource as IEnumerable)?.Cast<object>().FirstOrDefault();
+            if (first == null) return;
+            foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(first)) Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo(p.Name, p.DisplayName));
+        }
+        public Size PopupFormMinSize { get; set; }
+        public event DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler ProcessNewValue;
+        object dataSource;
+        string displayMember;
         string valueMember;
+        /// <summary>Raised when the rows or the shown member change, so the editor shows its value anew.</summary>
+        public event EventHandler ListChanged;
     }
 }

@@ -19,8 +19,10 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnCollection(ColumnView view) { this.view = view; }
         public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
         public void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) Add(c); }
-        public void ForEach(Action<GridColumn> action) { foreach (var c in this.ToList()) action(c); }
         protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); }
         public GridColumn AddVisible(string fieldName, string caption) { var column = AddField(fieldName); column.Caption = caption; column.Visible = true; column.VisibleIndex = this.Count(c => c.Visible) - 1; return column; }
+        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+        public void ForEach(Action<GridColumn> action) { foreach (var c in this.ToList()) action(c); }
+        public GridColumn AddVisible(string fieldName) => AddVisible(fieldName, fieldName);
     }
 }

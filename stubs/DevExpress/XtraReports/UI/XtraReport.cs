@@ -12,7 +12,7 @@ using System.IO;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : XtraReportBase
+    public class XtraReport : XtraReportBase, IDisposable
     {
         private int pageWidth = 816, pageHeight = 1056;
         public string DisplayName { get; set; }
@@ -65,9 +65,15 @@ namespace DevExpress.XtraReports.UI
             using (var stream = File.OpenRead(fileName)) return FromStream(stream, loadState);
         }
 
-        /// <summary>Builds the pages to show; the stand-in lays nothing out (PrintingSystem exports the listing).</summary>
-        public void CreateDocument() { }
         public void ExportToPdf(Stream stream) => PrintingSystem.ExportToPdf(stream);
         public void ExportToPdf(string fileName) { using (var stream = File.Create(fileName)) ExportToPdf(stream); }
+        public string WatermarkId { get; set; }
+
+        /// <summary>Builds the pages to show; the stand-in lays nothing out (PrintingSystem exports the listing).</summary>
+        public void CreateDocument() { }
+        public XRWatermark Watermark { get; } = new XRWatermark();
+        /// <summary>Builds the pages (see CreateDocument()) through the printing system, which raises its build events.</summary>
+        public void CreateDocument(bool buildPagesInBackground) { CreateDocument(); PrintingSystem.BuildPages(); }
+        public void Dispose() => printingSystem?.Dispose();
     }
 }

@@ -13,6 +13,8 @@ namespace Infragistics.Win.Misc
     TopOutsideBorder,
     BottomOutsideBorder,
     LeftInsideBorder,
-    LeftTop
+    LeftTop,
+    TopRight,
+        TopBorder,
 }
 }

@@ -1,10 +1,10 @@
-// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component; only called members.
+// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component whose Show opens a small window with the alert at the screen's corner.
+using System.ComponentModel;
+using System.Drawing;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -23,6 +23,9 @@ namespace Infragistics.Win.Misc
             form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
             form.Show();
         }
+        public List<Infragistics.Win.Misc.UltraDesktopAlertButton> AlertButtons { get; } = new List<Infragistics.Win.Misc.UltraDesktopAlertButton>();
+        public void Show(Infragistics.Win.Misc.UltraDesktopAlertShowWindowInfo info) => System.Windows.Forms.MessageBox.Show(info.Text, info.Caption);
+        public event Infragistics.Win.Misc.AlertButtonClickedEventHandler AlertButtonClicked;
         public void BeginInit() { }
         public void EndInit() { }
     }

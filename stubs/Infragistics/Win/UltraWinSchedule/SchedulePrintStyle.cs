@@ -15,6 +15,16 @@ namespace Infragistics.Win.UltraWinSchedule
         TriFold,
         CalendarDetails,
         Memo,
-        Yearly
+        Yearly,
+        Day,
+        Month,
+        Week,
+        DailyCalendarStyle,
+        WeeklyCalendarStyle,
+        MonthlyCalendarStyle,
+        YearlyCalendarStyle,
+        TriFoldCalendarStyle,
+        CalendarDetailsStyle,
+        AppointmentsOnlyMemoStyle,
     }
 }

@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public UltraCalendarInfo() { }
         public UltraCalendarInfo(IContainer container) { container?.Add(this); }
         public event Infragistics.Win.UltraWinSchedule.DisplayAppointmentDialogEventHandler BeforeDisplayAppointmentDialog;
-        public event EventHandler AfterActiveDayChanged;
+        public event AfterActiveDayChangedEventHandler AfterActiveDayChanged;
         public event EventHandler AfterSelectedDateRangeChange;
         public AppointmentsCollection Appointments { get; } = new AppointmentsCollection();
         public AppointmentsCollection SelectedAppointments { get; } = new AppointmentsCollection();
@@ -36,7 +36,7 @@ namespace Infragistics.Win.UltraWinSchedule
             set
             {
                 activeDay = value;
-                if (EventManager.IsEnabled(CalendarInfoEventIds.AfterActiveDayChanged)) AfterActiveDayChanged?.Invoke(this, EventArgs.Empty);
+                if (EventManager.IsEnabled(CalendarInfoEventIds.AfterActiveDayChanged)) AfterActiveDayChanged?.Invoke(this, new AfterActiveDayChangedEventArgs());
             }
         }
         public Day GetDay(DateTime date, bool create) => new Day(date) { Selected = SelectedDateRanges.Contains(date) };
@@ -87,5 +87,43 @@ namespace Infragistics.Win.UltraWinSchedule
             BeforeDisplayAppointmentDialog?.Invoke(this, e);
             return !e.Cancel;
         }
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public Infragistics.Win.UltraWinSchedule.DataBindingsBase DataBindingsForAppointments { get; } = new Infragistics.Win.UltraWinSchedule.DataBindingsBase();
+        public Infragistics.Win.UltraWinSchedule.DataBindingsBase DataBindingsForOwners { get; } = new Infragistics.Win.UltraWinSchedule.DataBindingsBase();
+        public Infragistics.Win.UltraWinSchedule.OwnersCollection Owners { get; } = new Infragistics.Win.UltraWinSchedule.OwnersCollection();
+        /// <summary>Writes the appointment into the table its appointments are bound to (DataBindingsForAppointments), by column name; with no table bound there is nothing to write.</summary>
+        public void SaveAppointmentInDatabase(Appointment appointment)
+        {
+            if (!(DataBindingsForAppointments.DataSource is System.Data.DataTable table)) return;
+            var row = table.NewRow();
+            void Set(string column, object value) { if (table.Columns.Contains(column)) row[column] = value ?? DBNull.Value; }
+            Set("Subject", appointment.Subject); Set("Description", appointment.Description); Set("StartDateTime", appointment.StartDateTime); Set("EndDateTime", appointment.EndDateTime);
+            table.Rows.Add(row);
+        }
+        /// <summary>The owners whose calendars are shown.</summary>
+        public Infragistics.Win.UltraWinSchedule.OwnersCollection VisibleOwners { get { var visible = new Infragistics.Win.UltraWinSchedule.OwnersCollection(); foreach (var owner in Owners) if (owner.Visible) visible.Add(owner); return visible; } }
+        public event BeforeSelectedDateRangeChangeEventHandler BeforeSelectedDateRangeChange;
+        public NotesCollection Notes { get; } = new NotesCollection();
+        /// <summary>The date itself when it falls in working hours (8:00 to 17:00 on a work day), else the nearest working time after it (forward) or before it.</summary>
+        public DateTime GetClosestWorkTime(DateTime date, bool forward)
+        {
+            TimeSpan start = TimeSpan.FromHours(8), end = TimeSpan.FromHours(17);
+            var at = date;
+            for (int i = 0; i < 8; i++)
+            {
+                if (DaysOfWeek[at.DayOfWeek].IsWorkDay)
+                {
+                    if (at.TimeOfDay >= start && at.TimeOfDay < end) return at;
+                    if (forward && at.TimeOfDay < start) return at.Date + start;
+                    if (!forward && at.TimeOfDay >= end) return at.Date + end - TimeSpan.FromMinutes(1);
+                }
+                at = forward ? at.Date.AddDays(1) : at.Date.AddTicks(-1);
+            }
+            return date;
+        }
+        public event Infragistics.Win.UltraWinSchedule.CancelableAppointmentEventHandler BeforeAppointmentAdded;
+        public event Infragistics.Win.UltraWinSchedule.AppointmentEventHandler AfterAppointmentAdded;
+        public event Infragistics.Win.UltraWinSchedule.CalendarInfoChangedEventHandler CalendarInfoChanged;
     }
 }

@@ -10,7 +10,8 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public class SelectedNodesCollection : List<TreeNode>
+    public class SelectedNodesCollection : List<UltraTreeNode>
     {
+        public new NodeEnumerator GetEnumerator() => new NodeEnumerator(this);
     }
 }

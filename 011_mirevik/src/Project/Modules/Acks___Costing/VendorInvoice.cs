@@ -1,7 +1,7 @@
+using mirevik.CustomizableLayoutControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using mirevik.AC_and_CA;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -65,7 +65,7 @@ namespace mirevik.Project.Modules.Acks___Costing
             this.POID = poId;
             this.CorpDivID = corpDivId;
             this.InvoiceID = invId;
-            layoutControlVendorInvoice.EnableMirevikCustomization();
+            layoutControlVendorInvoice.EnableEmanageCustomization();
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace mirevik.Project.Modules.Acks___Costing
 
             RequiredFields.ForEach(c => ApplyRequiredFields<EMVendorInvoice>(c, layoutControlVendorInvoice, true));
 
-            await LoadBaseInformation();
+            await LoadDropDowns();
 
             // The acknowledgement mode comes from the loaded base information, and the toggle only
             // shows it. The toggle is disabled in both branches, so the user can never switch
