@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraCurrencyEditor : TextEditorControlBase
+    public class UltraCurrencyEditor : UltraNumericEditorBase
     {
         public string MaskInput { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
@@ -20,8 +20,6 @@ namespace Infragistics.Win.UltraWinEditors
             get => decimal.TryParse(Text, System.Globalization.NumberStyles.Currency, null, out var d) ? d : 0m;
             set => Text = value.ToString("N2");
         }
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-        public event System.EventHandler ValueChanged;
         public object ValueObject { get; set; }
         decimal value;
     }

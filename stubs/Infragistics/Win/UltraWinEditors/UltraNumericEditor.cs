@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraNumericEditor : TextEditorControlBase
+    public class UltraNumericEditor : UltraNumericEditorBase
     {
         public UIElementButtonStyle ButtonStyle { get; set; }
         public string MaskInput { get; set; }
@@ -22,17 +22,12 @@ namespace Infragistics.Win.UltraWinEditors
             get => decimal.TryParse(Text, System.Globalization.NumberStyles.Any, null, out var d) ? (NumericType == NumericType.Integer ? (object)(int)d : NumericType == NumericType.Double ? (object)(double)d : d) : 0;
             set => Text = Convert.ToString((object)value);
         }
-        public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
-        public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskClipMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public bool Nullable { get; set; }
         public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public int SpinIncrement { get; set; }
-        public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public string NullText { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
-        public event System.EventHandler ValueChanged;
         object value;
         public bool UseAppStyling { get; set; }
     }

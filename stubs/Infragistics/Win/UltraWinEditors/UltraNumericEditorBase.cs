@@ -4,9 +4,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraNumericEditorBase : TextBox
+    public class UltraNumericEditorBase : TextEditorControlBase
     {
-        public event EventHandler ValueChanged;
-        protected void OnValueChanged() => ValueChanged?.Invoke(this, EventArgs.Empty);
     }
 }
