@@ -431,7 +431,7 @@ namespace mirevik {
             CorporateDivision cd = null;
             // The division whose UseQBTax setting is used is the user's default division, not the
             // one picked in the combo.
-            foreach (var divLoop in em7User.CurrentUser.AllCorporateDivisions) {
+            foreach (CorporateDivision divLoop in em7User.CurrentUser.AllCorporateDivisions) {
                 if (divLoop.CorporateDivisionID == em7User.CurrentUser.DefaultCorporateDivisionID) {
                     cd = divLoop;
                     break;

@@ -14,7 +14,6 @@ using DevExpress.XtraLayout.Utils;
 using Microsoft.Web.WebView2.WinForms;
 using System.Data.SqlClient;
 using jalvoTec.BusinessObjects;
-using static jalvoTec.emDAFuncs;
 using DevExpress.XtraBars.Ribbon;
 using jalvoTec;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -93,7 +92,7 @@ namespace mirevik
     ParentProject,
     CurrentOrder.ID,
     defaultPhase,
-    em7User.CurrentUser.CustomizationType == OrderCompanyCustomizationTypes.TORDENO,
+    em7User.CurrentUser.CustomizationType == (int)Functions.eCustomizationType.Pool,
     (decimal)taxRate,
     (short)viewItems.RowCount,
     CurrentCADTaxProfile,

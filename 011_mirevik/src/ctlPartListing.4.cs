@@ -520,7 +520,7 @@ namespace mirevik
 
         private string PartStoringProcedure(string procedure, UltraGridRow row, object partID, object warehouseID)
         {
-            return $"{procedure} {row.Cells["ProjectOptionID"].Value}, {row.Cells["ProjectPhaseID"].Value}, {row.Cells["ProjectBOMID"].Value}, {partID}, {Conversions.ToDouble(NewEst.STax.Text) / 100d}, {Interaction.IIf(NewEst.defProfit > 1d, NewEst.defProfit / 100d, NewEst.defProfit)}, {Interaction.IIf(NewEst.defcustdisc > 1m, NewEst.defcustdisc / 100m, NewEst.defcustdisc)}, {Interaction.IIf(NewEst.DefMarkup > 1m, NewEst.DefMarkup / 100m, NewEst.DefMarkup)}, {this.CorpDivID}, '{NewEst.MPForm.State}', {warehouseID ?? "null"}";
+            return $"{procedure} {row.Cells["ProjectOptionID"].Value}, {row.Cells["ProjectPhaseID"].Value}, {row.Cells["ProjectBOMID"].Value}, {partID}, {Conversions.ToDouble(NewEst.STax.Text) / 100d}, {Interaction.IIf(Conversions.ToDouble(NewEst.defProfit) > 1d, Conversions.ToDouble(NewEst.defProfit) / 100d, NewEst.defProfit)}, {Interaction.IIf(NewEst.defcustdisc > 1m, NewEst.defcustdisc / 100m, NewEst.defcustdisc)}, {Interaction.IIf(NewEst.DefMarkup > 1m, NewEst.DefMarkup / 100m, NewEst.DefMarkup)}, {this.CorpDivID}, '{NewEst.MPForm.State}', {warehouseID ?? "null"}";
         }
 
         private void Panel1_Click(object sender, EventArgs e)

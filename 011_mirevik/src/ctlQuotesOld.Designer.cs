@@ -216,7 +216,7 @@ namespace mirevik
         {
             //check if the user has rights to the corporate division
             CorporateDivision corpDiv = null;
-            foreach (var item in em7User.CurrentUser.GrantedCorporateDivisions)
+            foreach (CorporateDivision item in em7User.CurrentUser.GrantedCorporateDivisions)
             {
                 if (item.CorporateDivisionID == NewEst.CorpDivID)
                 {

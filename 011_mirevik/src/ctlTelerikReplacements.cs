@@ -61,7 +61,7 @@ namespace mirevik
             foreach (string file in repxFiles)
             {
                 var fname = System.IO.Path.GetFileNameWithoutExtension(file);
-                if (bribeRia.ReportEngine.KindOf(fname) != bribeRia.ReportEngine.EngineReportType.DevExpressBuiltIn)
+                if (bribeRia.ReportEngine.KindOf(fname) == bribeRia.DocumentKind.None)
                 {
                     this.cboOriginal.Items.Add(fname + ".repx");
                 }

@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinToolbars;
 using mirevik.My;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using DataAccess = jalvoTec.DataAccess;
-using UI = jalvoTec.UserInterface;
 using mmaClasses = jalvoTec.BusinessObjects;
 
 namespace mirevik

@@ -250,6 +250,23 @@ namespace mirevik
             FinishLoadingUserSettings();
         }
 
+        /// <summary>
+        /// The last step of loading: the default e-mail list is filled with the user's account addresses.
+        /// </summary>
+        private async void FinishLoadingUserSettings() => await LoadDefaultEmailAddressesAsync();
+
+        /// <summary>
+        /// The grid's delete button forgets the focused remembered report and reloads the grid.
+        /// </summary>
+        private async void btnGridDelete_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            if (viewRememberedReports.GetFocusedRow() is not EMRememberedReport report)
+                return;
+            using (EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
+                await new EMTelerikRepository(context).DeleteRememberedReportAsync(report.ID);
+            await BuildCustomReportGrid();
+        }
+
         private async void layoutGroupVoiceSettings_CustomButtonClick(object sender, BaseButtonEventArgs e)
         {
             // The custom header buttons are told apart by AccessibleName, which means the sender
@@ -281,8 +298,8 @@ namespace mirevik
 
         private void layoutGroupUserInfo_CustomButtonClick(object sender, BaseButtonEventArgs e)
         {
-            ChangePassword CP = new ChangePassword();
-            subs.AddDXToolWindow(CP, "Change Password");
+            ChangePasswordRequired CP = new ChangePasswordRequired(LoggedInUser.ID, "Never", 0, LoggedInUser);
+            CP.ShowDialog();
         }
 
         private async void txtEmail_EditValueChanged(object sender, EventArgs e)

@@ -294,7 +294,7 @@ namespace mirevik {
                 XtraMessageBox.Show("This purchase order does not have a valid customer order attached.\nYou may not add vendor acknowledgments to purchase orders without a valid order.\nPlease correct this before attempting to add vendor acknowledgments", "Invalid Order on PO", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            VendorAcknowledgement ack = new VendorAcknowledgement(curPO.ID) {
+            mirevik.Project.Modules.Acks___Costing.VendorAcknowledgement ack = new mirevik.Project.Modules.Acks___Costing.VendorAcknowledgement(curPO.ID) {
                 Text = "Add Vendor Acknowledgement"
             };
             ack.NewParentForm = this;

@@ -12,10 +12,13 @@ namespace DevExpress.XtraTab
 {
     public class XtraTabControl : TabControl, ISupportInitialize
     {
-        public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
+        /// <summary>The page shown: the tab control's selected tab.</summary>
+        public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
+        public new XtraTabPageCollection TabPages => new XtraTabPageCollection(this);
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
         public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
         public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs { Page = SelectedTabPage }); }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
         public DevExpress.Utils.DefaultBoolean HeaderAutoFill { get; set; }

@@ -26,7 +26,7 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public bool Nullable { get; set; }
         public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
-        public int SpinIncrement { get; set; }
+        public object SpinIncrement { get; set; } = 1;
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         object value;
         public bool UseAppStyling { get; set; }

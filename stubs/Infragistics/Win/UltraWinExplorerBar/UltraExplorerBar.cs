@@ -12,7 +12,8 @@ namespace Infragistics.Win.UltraWinExplorerBar
     {
         public Infragistics.Win.DefaultableBoolean AcceptsFocus { get; set; }
         public object AutoScrollStyle { get; set; }
-        public void GetItemByKey(string p0) { }
+        /// <summary>The item with the key in any group, or null.</summary>
+        public UltraExplorerBarItem GetItemByKey(string p0) { foreach (var g in Groups) foreach (var i in g.Items) if (i.Key == p0) return i; return null; }
         public int GroupSpacing { get; set; }
         public event Infragistics.Win.UltraWinExplorerBar.ItemClickEventHandler ItemClick;
         public int NavigationCurrentGroupAreaMinHeight { get; set; }

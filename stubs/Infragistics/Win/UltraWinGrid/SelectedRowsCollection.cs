@@ -20,6 +20,8 @@ namespace Infragistics.Win.UltraWinGrid
             public Counted(SelectedRowsCollection rows) { this.rows = rows; }
             public override int Count => rows.Count;
         }
+        /// <summary>The selected rows as an array.</summary>
+        public object[] All => ToArray();
         public new void Clear() { foreach (var r in ToArray()) r.Selected = false; base.Clear(); }
     }
 }

@@ -25,6 +25,15 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewItem(object value) { Value = value; }
         public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
         public string Key { get; set; }
+        /// <summary>The item seen as the suite's keyed object: its Key and Tag are the item's.</summary>
+        public static explicit operator Infragistics.Shared.KeyedSubObjectBase(UltraListViewItem item) => new Keyed(item);
+        sealed class Keyed : Infragistics.Shared.KeyedSubObjectBase
+        {
+            readonly UltraListViewItem item;
+            public Keyed(UltraListViewItem item) { this.item = item; }
+            public override string Key { get => item.Key; set => item.Key = value; }
+            public override object Tag { get => item.Tag; set => item.Tag = value; }
+        }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public string Text { get; set; }
         public UltraListViewItem(object value, UltraListViewSubItem[] subItems, Infragistics.Win.Appearance appearance) : this(value, subItems) { if (appearance != null) Appearance = appearance; }

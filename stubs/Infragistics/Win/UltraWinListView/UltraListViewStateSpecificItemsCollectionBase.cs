@@ -19,15 +19,14 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewItemEnumerator GetEnumerator() => new UltraListViewItemEnumerator(Items.ToList());
         IEnumerator<UltraListViewItem> IEnumerable<UltraListViewItem>.GetEnumerator() => GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-        public class UltraListViewItemEnumerator : IEnumerator<UltraListViewItem>
+        public class UltraListViewItemEnumerator : Infragistics.Shared.DisposableObjectEnumeratorBase, IEnumerator<UltraListViewItem>
         {
             readonly IList<UltraListViewItem> items; int index = -1;
             public UltraListViewItemEnumerator(IList<UltraListViewItem> items) { this.items = items; }
-            public UltraListViewItem Current => items[index];
-            object IEnumerator.Current => Current;
-            public bool MoveNext() => ++index < items.Count;
-            public void Reset() => index = -1;
-            public void Dispose() { }
+            public new UltraListViewItem Current => items[index];
+            protected override object CurrentObject => Current;
+            public override bool MoveNext() => ++index < items.Count;
+            public override void Reset() => index = -1;
         }
     }
 }

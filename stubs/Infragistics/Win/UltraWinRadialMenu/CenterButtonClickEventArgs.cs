@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class CenterButtonClickEventArgs : EventArgs
     {
-        public object Action { get; set; }
+        public CenterButtonClickAction Action { get; set; }
     }
 }

@@ -10,7 +10,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuNumericGaugeTool : RadialMenuNumericTool
     {
-        public double Value { get; set; }
         public System.Collections.Generic.List<Infragistics.Win.UltraWinRadialMenu.NumericGaugeToolTickmark> Tickmarks { get; set; } = new System.Collections.Generic.List<Infragistics.Win.UltraWinRadialMenu.NumericGaugeToolTickmark>();
     }
 }

@@ -10,7 +10,8 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     public class UltraTabStripControl : Panel
     {
-        public object ActiveTab { get; set; }
+        /// <summary>The tab that is active: the selected one.</summary>
+        public UltraTab ActiveTab { get => SelectedTab; set => SelectedTab = value; }
         public event Infragistics.Win.UltraWinTabControl.ActiveTabChangingEventHandler ActiveTabChanging;
         UltraTab selectedTab;
         /// <summary>Setting it raises SelectedTabChanging (which may cancel), then SelectedTabChanged; the tab's Index is its place in Tabs.</summary>
