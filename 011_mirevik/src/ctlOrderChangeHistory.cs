@@ -304,5 +304,7 @@ namespace mirevik
         }
 
         private EMOrder GetOrderAt(int rowHandle) => viewOrderHistory.GetRow(rowHandle) as EMOrder;
+        /// <summary>The orders selected in the order grid.</summary>
+        private IEnumerable<EMOrder> SelectedOrders() => viewOrderHistory.GetSelectedRows().Select(GetOrderAt).Where(o => o != null);
     }
 }

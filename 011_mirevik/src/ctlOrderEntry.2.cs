@@ -151,7 +151,7 @@ namespace mirevik
             using (var context = new jalvoTec.EMDataContext())
             {
                 var quoteRepo = new jalvoTec.Repositories.EMQuoteRepository(context);
-                var quotes = await quoteRepo.GetQuotesForDropDownAsync(ParentProject.ID);
+                var quotes = await quoteRepo.GetFilteredByProjectAsync(ParentProject.ID);
 
                 var quoteCols = new LookUpColumnInfo[]
                 {
@@ -476,6 +476,22 @@ namespace mirevik
 
             edit.Leave -= Edit_Leave;
             edit.Leave += Edit_Leave;
+        }
+
+        /// <summary>
+        /// A read-only date's value is remembered when its drop-down opens or it gains focus, and put
+        /// back when the drop-down closes or it loses focus, so a day picked in the calendar is not kept.
+        /// </summary>
+        private readonly Dictionary<DateEdit, object> readOnlyDates = new Dictionary<DateEdit, object>();
+        private void Edit_QueryPopUp(object sender, EventArgs e) => RememberReadOnlyDate((DateEdit)sender);
+        private void Edit_Enter(object sender, EventArgs e) => RememberReadOnlyDate((DateEdit)sender);
+        private void Edit_Closed(object sender, EventArgs e) => RestoreReadOnlyDate((DateEdit)sender);
+        private void Edit_Leave(object sender, EventArgs e) => RestoreReadOnlyDate((DateEdit)sender);
+        private void RememberReadOnlyDate(DateEdit edit) => readOnlyDates[edit] = edit.EditValue;
+        private void RestoreReadOnlyDate(DateEdit edit)
+        {
+            if (readOnlyDates.TryGetValue(edit, out object value) && !Equals(edit.EditValue, value))
+                edit.EditValue = value;
         }
 
 

@@ -93,7 +93,7 @@ namespace mirevik
             // Chosen parts are added to whichever order is current when the callback runs.
             x.OnPartsChosen = async parts =>
             {
-                await AddPartsToOrder(parts);
+                await AddPartsFromSearchAsync(parts);
             };
             subs.AddDXToolWindow(x, "Add Parts to Order From Search");
         }
@@ -177,7 +177,7 @@ namespace mirevik
             if (XtraMessageBox.Show("Are you sure you would like to move items to the Order: " + newOrder.Name + "?", "Confirm Move", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
 
             // false means the target order already exists; its ID is passed through.
-            await MoveItemsToDifferentOrder(false, newOrder.ID);
+            await MoveItemsToOrder(false, newOrder.ID);
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace mirevik
         private async void btnMoveToNewOrder_ItemClick(object sender, ItemClickEventArgs e)
         {
             // true with an ID of 0 asks for a new order to be created as the target.
-            await MoveItemsToDifferentOrder(true, 0);
+            await MoveItemsToOrder(true, 0);
         }
 
         /// <summary>
@@ -623,7 +623,7 @@ namespace mirevik
 
                         using var context = new jalvoTec.EMDataContext();
                         var quoteRepo = new jalvoTec.Repositories.EMQuoteRepository(context);
-                        var quotes = await quoteRepo.GetQuotesForDropDownAsync(ParentProject.ID);
+                        var quotes = await quoteRepo.GetFilteredByProjectAsync(ParentProject.ID);
 
                         var quoteCols = new[]
                         {

@@ -141,6 +141,36 @@ namespace mirevik
             OpenChangeHistory(orderIds: orderIds);
         }
 
+        /// <summary>
+        /// The change history of the current order's selected items.
+        /// </summary>
+        private void btnItemChangeHistory_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            HashSet<int> orderIds = CurrentOrder != null ? new HashSet<int> { CurrentOrder.ID } : null;
+            var itemIds = new HashSet<int>(viewItems.GetSelectedRows().Select(GetOrderItem).Where(i => i != null).Select(i => i.ID));
+
+            OpenChangeHistory(orderIds: orderIds, itemIds: itemIds);
+        }
+
+        /// <summary>
+        /// Unlinks the current order from its QuickBooks job (desktop and online IDs), after asking.
+        /// </summary>
+        private async void btnClearQBID_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (CurrentOrder == null || CurrentOrder.ID <= 0) return;
+            if (XtraMessageBox.Show("This will unlink this order from QuickBooks and can not be undone.\r\n\r\nClear the QuickBooks ID?", "Clear QB ID",
+                MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return;
+
+            using (var db = new EMDataContext(Conn, UserID))
+            {
+                var orderRepo = new EMOrderRepository(db);
+                await orderRepo.UpdateOrderJobQbId_QBDesktop(CurrentOrder.ID, null);
+                await orderRepo.UpdateOrderJobQbId_QBOnline(CurrentOrder.ID, null);
+            }
+            CurrentOrder.QBListID = null;
+            CurrentOrder.QBListIDQBO = null;
+        }
+
        
 
         private void OpenChangeHistory(HashSet<int> orderIds = null, HashSet<int> itemIds = null)
@@ -323,7 +353,7 @@ namespace mirevik
             // Breakout and ignore-zero apply only to line-item processing. Their defaults come
             // from the registry, breakout defaulting to on and ignore-zero to off; for any other
             // mode both are cleared and hidden.
-            if (radioProcessBy.EditValue?.ToString() == nameof(EMOrder.ProcessedBy.LineItem))
+            if (radioProcessBy.EditValue?.ToString() == "LineItem")
             {
                 layoutItemBreakoutPhases.Visibility = LayoutVisibility.Always;
                 layoutItemIgnoreZero.Visibility = LayoutVisibility.Always;

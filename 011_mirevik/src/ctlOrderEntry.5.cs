@@ -160,7 +160,7 @@ namespace mirevik
                 if (e.Data.GetDataPresent(typeof(List<EMMasterPart>)))//moving a part into the order from MasterParts.
                 {
                     List<EMMasterPart> partsList = (List<EMMasterPart>)e.Data.GetData(typeof(List<EMMasterPart>));
-                    if (partsList.Any()) await AddPartsToOrder(partsList);
+                    if (partsList.Any()) await AddPartsFromSearchAsync(partsList);
                 }
                 else if (e.Data.GetDataPresent(typeof(List<Tuple<int, double>>)))//moving a group of parts into the order from a scanner.
                 {
@@ -179,7 +179,7 @@ namespace mirevik
                             partsList.Add(part);
                         }
                         if (partsList.Any()) //ignore if none present~~not likely to occur.
-                            await AddPartsToOrder(partsList);
+                            await AddPartsFromSearchAsync(partsList);
                     }
                 }
             }

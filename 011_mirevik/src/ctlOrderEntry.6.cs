@@ -313,7 +313,7 @@ namespace mirevik
             conditionValidationRule2.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
             conditionValidationRule2.ErrorText = "Tax Code is Required.";
             this.dxValidationProvider1.SetValidationRule(this.cboTaxCodes, conditionValidationRule2);
-            this.cboTaxCodes.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.cboTaxCodes_ButtonClick);
+            this.cboTaxCodes.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.simpleCalcSpTax_ButtonClick);
             //
             // pnlProcess
             // 
@@ -381,7 +381,7 @@ namespace mirevik
             this.btnProcessBOMItems.StyleController = this.layoutControlProcessBOM;
             this.btnProcessBOMItems.TabIndex = 8;
             this.btnProcessBOMItems.Text = "Process";
-            this.btnProcessBOMItems.Click += new System.EventHandler(this.btnProcessBOMItems_Click);
+            this.btnProcessBOMItems.Click += new System.EventHandler(this.popupProcessByLineItem_QueryResultValue);
             // 
             // chkBreakoutPhases
             // 

@@ -99,7 +99,7 @@ namespace mirevik
             if (createNewOrder)
                 newOrder = await orderRepo.MoveToNewOrderAsync(CurrentOrder, itemsToMovePartials, itemsToMovePartialsWithModifiedQty);
             else if (existingId > 0)
-                await orderRepo.MoveToExistingOrderAsync(CurrentOrder.ID, existingId, itemsToMovePartials, itemsToMovePartialsWithModifiedQty);
+                await orderRepo.MoveToExistingOrderAsync(existingId, CurrentOrder.ID, itemsToMovePartials, itemsToMovePartialsWithModifiedQty);
         }
         finally { db.Dispose(); }
 

@@ -222,7 +222,7 @@ namespace mirevik
 
                 #endregion
 
-                await orderRepo.SaveOrderAsync(CurrentOrder, Functions.ProjectAsJob);
+                await orderRepo.UpdateOrderSettingsAsync(CurrentOrder);
 
                 orderRepo = null;
                 billTo = null;

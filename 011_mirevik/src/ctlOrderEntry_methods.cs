@@ -416,6 +416,25 @@ namespace mirevik
             }
         }
 
+        /// <summary>
+        /// Readies the saved order for processing: it needs a quote of the project to process from;
+        /// the order's own quote is offered when none is chosen, and line-item processing is the
+        /// default. Returns false, with a message, when the project has no quote.
+        /// </summary>
+        private Task<bool> PreopareOrderForProcess()
+        {
+            if (Quotes.Count == 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("This project has no quote to process into the order.", "Process", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return Task.FromResult(false);
+            }
+            if (cboQuote.EditValue == null && CurrentOrder.ProjectQuoteID is int quoteId && Quotes.TryGetValue(quoteId, out EMQuote quote))
+                cboQuote.EditValue = quote;
+            if (radioProcessBy.EditValue == null)
+                radioProcessBy.EditValue = "LineItem";
+            return Task.FromResult(true);
+        }
+
         private void ValidateControls(List<DevExpress.XtraEditors.BaseEdit> controlList, DevExpress.XtraLayout.LayoutControl layoutControl)
         {
             foreach (DevExpress.XtraEditors.BaseEdit control in controlList)

@@ -382,6 +382,8 @@ namespace mirevik
         #endregion
 
         private EMVendorPurchaseOrder PurchaseOrderAt(int rowHandle) => (viewPOHistory.GetRow(rowHandle) as EMVendorPurchaseOrder);
+        /// <summary>The purchase orders selected in the PO grid.</summary>
+        private IEnumerable<EMVendorPurchaseOrder> SelectedPurchaseOrders() => viewPOHistory.GetSelectedRows().Select(PurchaseOrderAt).Where(p => p != null);
 
         protected override void Dispose(bool disposing)
         {

@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
         public event System.EventHandler Closed;
         public event System.EventHandler QueryPopUp;
-        public object SuperTip { get; set; }
         public object Value { get; set; }
         public DateEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit()) { }
         protected override string GetDisplayText(object value) => value is DateTime d ? d.ToShortDateString() : base.GetDisplayText(value);

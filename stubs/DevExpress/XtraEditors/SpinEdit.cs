@@ -20,7 +20,6 @@ namespace DevExpress.XtraEditors
         /// <summary>The number shown; EditValue holds the same decimal.</summary>
         public decimal Value { get => EditValue == null ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
         protected override object ParseEditText(string text) => decimal.TryParse(text, out var d) ? (object)d : null;
-        public object SuperTip { get; set; }
         public SpinEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit()) { }
         protected override object ParseEditValue(string text) => decimal.TryParse(text, System.Globalization.NumberStyles.Any, null, out var d) ? d : 0m;
         public event System.EventHandler ValueChanged;
