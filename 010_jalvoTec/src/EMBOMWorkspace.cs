@@ -82,6 +82,9 @@ namespace jalvoTec
         /// <summary>Raised when the parts have been loaded or rewired.</summary>
         public event EventHandler PartsChanged;
 
+        /// <summary>Tells the subscribers that the parts changed outside the workspace (e.g. a new master part).</summary>
+        public void OnPartsChanged() => PartsChanged?.Invoke(this, EventArgs.Empty);
+
         public event EventHandler PartQuantitiesChanged;
 
         public event EventHandler<ManualAssociatedPartsNeededEventArgs> ManualAssociatedPartsNeeded;

@@ -70,7 +70,7 @@ namespace mirevik
                         }
 
                         //## Dictionary-Based Pre-Check for Counts and Errors
-                        var dictValuesModern = await modernQuoteRepo.ValidateQuoteInfoAsDictionaryAsync(qleaModern);
+                        var dictValuesModern = await modernQuoteRepo.GetProductionErrorCounts(qleaModern);
                         // A null dictionary skips every pre-check and goes straight to the rebuild
                         // and print.
                         if (dictValuesModern != null)
@@ -258,7 +258,7 @@ namespace mirevik
                     newMasterPart.ClearPartsForm();
                     // When the tool window closes, the parts repository is told that parts
                     // changed, so lists built from the master part listing pick up the new part.
-                    subs.AddDXToolWindow(newMasterPart, "Add New Part to Master Part Listing", (snd, ev) => { BOMWorkspace.PartsRepo.PartsChanged(null); });
+                    subs.AddDXToolWindow(newMasterPart, "Add New Part to Master Part Listing", (snd, ev) => { BOMWorkspace.OnPartsChanged(); });
                     break;
 
                 case "btnConfigureBOMLayout":

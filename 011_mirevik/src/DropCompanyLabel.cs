@@ -98,6 +98,8 @@ namespace mirevik
 		public int _EndUserID;
 		public DropCompanyLabel STLabel;
 		public DropCompanyLabel BTLabel;
+		/// <summary>The quote settings screen this label belongs to, when it is a quote's bill-to.</summary>
+		public ctlQuoteSettings qSettings;
 
 		[DebuggerNonUserCode()]
 		protected override void Dispose(bool disposing)

@@ -369,7 +369,7 @@ namespace mirevik
                 {
                     if (string.IsNullOrEmpty(Functions.DashboarSalesFilter))
                     {
-                        if (Globals.LoggedInUser.CheckRight("View All Projects"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
                             baseString = baseString.Replace("#SalespersonCriteria#", "");
                         }
@@ -548,7 +548,7 @@ namespace mirevik
             p2.GraphName = "Pie Chart Dates";
             p1.SiblingPreset = p2;
             p2.SiblingPreset = p1;
-            if (!Globals.LoggedInUser.CheckRight("User Can Create Custom Table / Views for Graphs"))
+            if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("User Can Create Custom Table / Views for Graphs"))
             {
                 cboDataViews.ReadOnly = true;
                 cboDataViews.ButtonsRight[0].Enabled = false;
@@ -681,7 +681,7 @@ namespace mirevik
                 {
                     if (string.IsNullOrEmpty(Functions.DashboarSalesFilter))
                     {
-                        if (Globals.LoggedInUser.CheckRight("View All Projects"))
+                        if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
                             baseString = baseString.Replace("#SalespersonCriteria#", "");
                         }

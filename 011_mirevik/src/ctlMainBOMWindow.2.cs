@@ -230,7 +230,7 @@ namespace mirevik
                                         // BomCount, QuoteItemCount and VendorErrors, so the
                                         // validation result must contain all four or the indexer
                                         // throws.
-                                        Dictionary<string, int> values = await quoteRepo.ValidateQuoteInfoAsDictionaryAsync(quote);
+                                        Dictionary<string, int> values = await quoteRepo.GetProductionErrorCounts(quote);
 
                                         if (values != null)
                                         {

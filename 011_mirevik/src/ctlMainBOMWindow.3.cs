@@ -97,6 +97,15 @@ namespace mirevik
             }
         }
 
+        /// <summary>
+        /// The BOM a quote-settings window was opened from is reloaded when that window closes.
+        /// </summary>
+        private async void RefreshBOMAfterSettingsClose(ctlBOMParts frm)
+        {
+            if (!frm.IsDisposed)
+                await frm.LoadFullBOM(false);
+        }
+
         private async Task OpenQuoteSettingsFromBOM(ctlBOMParts frm)
         {
             using (var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
@@ -221,7 +230,7 @@ namespace mirevik
             if (e.Button?.Tag?.ToString() == "btnRefreshTax")
             {
                 if (docManagerBOM.View.ActiveDocument?.Control is ctlBOMParts bomMainCtrl)
-                    HandleBOMRibbonButtonClicks(bomMainCtrl, e.Button.Tag.ToString());
+                    ProcessBOMButton(bomMainCtrl, e.Button.Tag.ToString());
             }
         }
 

@@ -13,10 +13,12 @@ namespace mirevik
     {
         private bool LoadBOMLayout()
         {
-            List<EMBOMLayout>? layouts = UserDefaultBOMLayouts;
+            List<EMBOMLayout>? layouts = bomLayouts?.ToList() ?? new List<EMBOMLayout>();
+            if (docManagerBOM.View.ActiveDocument?.Control is not ctlBOMParts bomControl) return false;
             // The user's own default wins over the company default; if neither is flagged, null is
-            // passed to the workspace.
-            return BOMWorkspace.LoadBOMLayout(layouts.Where(l => l.ThisUsersDefault).FirstOrDefault() ?? layouts.Where(l => l.IsCompanyDefault).FirstOrDefault());
+            // passed to the active BOM, which then keeps its default layout.
+            bomControl.HandleLayoutSelectionChanged(layouts.Where(l => l.ThisUsersDefault).FirstOrDefault() ?? layouts.Where(l => l.IsCompanyDefault).FirstOrDefault());
+            return true;
         }
 
         public bool EditExcelQuote(EMQuote quote)
@@ -43,7 +45,11 @@ namespace mirevik
             return true;
         }
 
-        private async Task WithBarCanadianTaxTemplateListItems()
+        /// <summary>
+        /// Shows the project's current tax: the GST/PST profiles (with the company's template chosen)
+        /// for Canadian users, else the read-only sales-tax rate and its make-up.
+        /// </summary>
+        public async Task FigureCurrentTaxRate()
         {
             if (em7User.CurrentUser.UseGST)
             {

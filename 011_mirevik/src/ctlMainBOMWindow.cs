@@ -443,7 +443,7 @@ namespace mirevik
                 case "pageBOMHome":
                     if (docManagerBOM.View.ActiveDocument?.Control is ctlBOMParts bomForm)
                     {
-                        HandleBOMRibbonButtonClicks(bomForm, e.Item.Name);
+                        ProcessBOMButton(bomForm, e.Item.Name);
                     }
                     break;
             }

@@ -622,7 +622,7 @@ namespace mirevik
                 {
                     EMProjectInstallationRepository instRepo = new EMProjectInstallationRepository(context);
                     // Calling without a truck id is the clear path for the selected items.
-                    await instRepo.AssignTruckToInstallItemsAsync(itemIds);
+                    await instRepo.AssignTruckToInstallItemsAsync(itemIds, null);
                 }
             }
 
@@ -648,7 +648,7 @@ namespace mirevik
                     EMProjectInstallationRepository installRepo = new EMProjectInstallationRepository(context);
                     // The custom items of the order are copied as install items onto
                     // CurrentInstID. The install list is then reloaded.
-                    await installRepo.InsertInstallItemsFromCustomInvoiceItems(CurrentInstID, order.ID);
+                    await installRepo.InsertInstallItemsFromCustomInvoiceItems(CurrentInstID, order.ID, 0);
                 }
                 await LoadInstallPOs();
             }

@@ -1327,7 +1327,7 @@ namespace mirevik
             CorporateDivisionID = cDivID;
             _ContactID = cid;
             SalesLeadID = lid;
-            poolCompany = em7User.CurrentUser.CustomizationType == (int)clsSubs.CustomizationType.Pool;
+            poolCompany = em7User.CurrentUser.CustomizationType == (int)Functions.eCustomizationType.Pool;
         }
 
         /// <summary>
@@ -1349,7 +1349,7 @@ namespace mirevik
             _ContactID = lead.Contact?.Company?.ID ?? 0;
             SalesLeadID = lead.ID;
 
-            poolCompany = em7User.CurrentUser.CustomizationType == (int)clsSubs.CustomizationType.Pool;
+            poolCompany = em7User.CurrentUser.CustomizationType == (int)Functions.eCustomizationType.Pool;
         }
 
         public int SalesLeadID { get => _SalesLeadID; set => _SalesLeadID = value; }
@@ -1821,7 +1821,7 @@ namespace mirevik
             // The shared lead number is reset once the appointment screen has been opened.
             Functions.SalesLeadNumber = 0;
             // Pool customizations close this screen after scheduling.
-            if (em7User.CurrentUser.CustomizationType == (int)clsSubs.CustomizationType.Pool) this.ParentForm.Close();
+            if (em7User.CurrentUser.CustomizationType == (int)Functions.eCustomizationType.Pool) this.ParentForm.Close();
 
         }
 
@@ -1969,7 +1969,7 @@ namespace mirevik
 
                     // For pool customizations, the company's salesperson is updated from the lead
                     // once the lead has a non-zero ID.
-                    if (em7User.CurrentUser.CustomizationType == (int)clsSubs.CustomizationType.Pool && SalesLeadID != 0) await leadRepo.UpdateCompanySalespersonFromLead(SalesLeadID);
+                    if (em7User.CurrentUser.CustomizationType == (int)Functions.eCustomizationType.Pool && SalesLeadID != 0) await leadRepo.UpdateCompanySalespersonFromLead(SalesLeadID);
 
                     return true;
                 }

@@ -18,6 +18,16 @@ namespace mirevik
             }
         }
 
+        /// <summary>
+        /// An edited price-by cell is saved: the handler (attached on entering edit mode) detaches
+        /// and flags the update, so leaving edit mode reloads the estimate's values and this row.
+        /// </summary>
+        private void PriceByGrid_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
+        {
+            PriceByGrid.AfterCellUpdate -= PriceByGrid_AfterCellUpdate;
+            PriceByCellUpdated = true;
+        }
+
         private void PriceByGrid_AfterExitEditMode(object sender, EventArgs e)
         {
             if (!PriceByGrid.IsUpdating)

@@ -44,11 +44,10 @@ namespace mirevik
         private void sQryGrid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
             // for regular searches
-            CustomSavedQueries qry = new CustomSavedQueries();
-            subs.AddNewMDIWindow(qry);
             // Saved queries pass their ID in this slot and 0 for the list ID; the list handler
             // does the reverse.
-            qry.AddNewGrid(null, null, Conversions.ToInteger(e.Row.Cells["SavedQueryID"].Value), Conversions.ToString(e.Row.Cells["QueryName"].Value), 0, null, null, (DragRecordType)Conversions.ToInteger(e.Row.Cells["DragRecordType"].Value));
+            TodayClassic qry = new TodayClassic(null, null, Conversions.ToInteger(e.Row.Cells["SavedQueryID"].Value), Conversions.ToString(e.Row.Cells["QueryName"].Value), 0, null, null, (DragRecordType)Conversions.ToInteger(e.Row.Cells["DragRecordType"].Value));
+            subs.AddNewMDIWindow(qry);
             // Renames whichever tab is active, so this must run after AddNewMDIWindow has added
             // the new window.
             Functions.ShowExplorer.UltraTabbedMdiManager1.ActiveTab.Text = Conversions.ToString(e.Row.Cells["QueryName"].Value);
@@ -56,11 +55,10 @@ namespace mirevik
 
         private void cListGrid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
-            CustomSavedQueries qry = new CustomSavedQueries();
-            subs.AddNewMDIWindow((UserControl)qry);
             // A null or non-numeric CustomListID or DragRecordType cell makes
             // Conversions.ToInteger throw before the grid is built.
-            qry.AddNewGrid(null, null, 0, null, Conversions.ToInteger(e.Row.Cells["CustomListID"].Value), Conversions.ToString(e.Row.Cells["ListType"].Value), Conversions.ToString(e.Row.Cells["CustomListName"].Value), (DragRecordType)Conversions.ToInteger(e.Row.Cells["DragRecordType"].Value));
+            TodayClassic qry = new TodayClassic(null, null, 0, null, Conversions.ToInteger(e.Row.Cells["CustomListID"].Value), Conversions.ToString(e.Row.Cells["ListType"].Value), Conversions.ToString(e.Row.Cells["CustomListName"].Value), (DragRecordType)Conversions.ToInteger(e.Row.Cells["DragRecordType"].Value));
+            subs.AddNewMDIWindow(qry);
             Functions.ShowExplorer.UltraTabbedMdiManager1.ActiveTab.Text = Conversions.ToString(e.Row.Cells["CustomListName"].Value);
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using jalvoTec;
@@ -361,9 +362,10 @@ namespace mirevik
 
                 // Refreshes open windows so they show the saved quote. This is reached only after
                 // a successful save.
-                if (MainProjectForm?.OEWind is not null)
+                var oeWind = MainProjectForm?.DocManagerControl.View.Documents.Select(d => d.Control).OfType<ctlOrderEntry>().FirstOrDefault();
+                if (oeWind is not null)
                 {
-                    MainProjectForm.OEWind.LoadQuotes();
+                    _ = oeWind.LoadQuotes();
                 }
 
                 if (qWind is not null)

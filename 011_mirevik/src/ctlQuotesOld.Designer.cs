@@ -546,7 +546,7 @@ namespace mirevik
                                 using (EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
                                 {
                                     EMQuoteRepository quoteRepo = new EMQuoteRepository(context);
-                                    Dictionary<string, int> values = await quoteRepo.ValidateQuoteInfoAsDictionaryAsync(thisQuote);
+                                    Dictionary<string, int> values = await quoteRepo.GetProductionErrorCounts(thisQuote);
 
                                     if (values != null)
                                     {

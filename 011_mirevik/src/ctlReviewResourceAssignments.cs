@@ -223,7 +223,7 @@ namespace mirevik
 
                 switch (type)
                 {
-                    case EMPlannerResource.PlannerResourceType.Personnel:
+                    case EMPlannerResource.PlannerResourceType.Installer:
                         {
 
                             // Already-assigned installers are compared by their trimmed name, not
@@ -277,7 +277,7 @@ namespace mirevik
 
                             break;
                         }
-                    case EMPlannerResource.PlannerResourceType.Trucks:
+                    case EMPlannerResource.PlannerResourceType.Truck:
                         {
                             installTrucks.TryGetValue(prop.Installation.ID, out var installedTrucks);
 
@@ -386,7 +386,14 @@ namespace mirevik
 
                 if (trucksToAdd.Any())
                 {
-                    await installRepo.AddTrucksToInstallItem(trucksToAdd);
+                    // The repository sets an installation's whole truck list, so each installation gets
+                    // its present trucks with the new ones (one entry a truck).
+                    foreach (var byInstall in trucksToAdd.GroupBy(t => t.InstallationID))
+                    {
+                        var trucks = groupedTrucks.Where(t => t.InstallationID == byInstall.Key).Concat(byInstall)
+                            .GroupBy(t => t.TruckID).Select(g => g.First()).ToList();
+                        await installRepo.AddTrucksToInstallItem(trucks, byInstall.Key);
+                    }
 
                 }
 

@@ -220,9 +220,10 @@ public partial class ctlUserOptions : UserControl
     {
         em7User.CurrentUser.ShowManagedLeads = this.chkShowManagedLeads.Checked;
         // The leads view may not be open. This setting is kept only in memory; no query is run.
-        if (Functions.ShowExplorer.OpenLeadsView1 != null)
+        OpenLeadsView openLeadsView = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<OpenLeadsView>(System.Linq.Enumerable.Select(Functions.ShowExplorer.MdiChildren, f => f.ActiveControl)));
+        if (openLeadsView != null)
         {
-            Functions.ShowExplorer.OpenLeadsView1.chkManaged.Checked = this.chkShowManagedLeads.Checked;
+            openLeadsView.chkManaged.Checked = this.chkShowManagedLeads.Checked;
         }
     }
 

@@ -402,6 +402,17 @@ namespace mirevik
             else SelectPoByNumber(poNumber);
         }
 
+        /// <summary>
+        /// Focuses and selects the PO with the given number, when the grid holds it.
+        /// </summary>
+        private void SelectPoByNumber(string poNumber)
+        {
+            int rowHandle = viewPOs.LocateByValue("Number", poNumber?.Trim());
+            if (rowHandle < 0) return;
+            viewPOs.SelectRow(rowHandle);
+            viewPOs.FocusedRowHandle = rowHandle;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -1740,7 +1740,7 @@ namespace mirevik
             barPrintPO.Id = 9;
             barPrintPO.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barPrintPO.ImageOptions.SvgImage");
             barPrintPO.Name = "barPrintPO";
-            barPrintPO.ItemClick += barPrintPO_ItemClick;
+            barPrintPO.ItemClick += barPrint_ItemClick;
             // 
             // barReceivePOs
             // 

@@ -198,10 +198,8 @@ namespace mirevik {
             InventoryWarehouse = warehouse;
             this.CorpDivID = InventoryWarehouse.CorporateDivisionID;
             // Switching warehouse reloads POs without reselecting, since the old focused row
-            // belongs to another warehouse. Inventory batches are then loaded for the new
-            // warehouse.
+            // belongs to another warehouse; the POs bring their acknowledgements and invoices.
             await LoadPOs(false);
-            await LoadInventoryBatchesAsync();
         }
 
         /// <summary>
@@ -274,8 +272,8 @@ namespace mirevik {
             EMVendorPurchaseOrder curPO = viewPOs.GetFocusedRow() as EMVendorPurchaseOrder;
             if (curPO == null) return;
             using (EMDataContext context = new EMDataContext()) {
-                EMReportingRepository emr = new EMReportingRepository(context);
-                EMReport rep = await emr.GetPOReportAsync();
+                EMCustomReportRepository emr = new EMCustomReportRepository(context);
+                EMCustomReport rep = (await emr.GetAllAsync()).FirstOrDefault(r => r.ReportName?.Trim() == "OnePO");
                 List<string> names = new List<string>() { "ParentProject", "ParentPO" },
                              vals = new List<string>() { ParentProject != null ? ParentProject.ID.ToString() : "0", curPO.ID.ToString() };
                 subs.ViewReportHelper(rep, names, vals);
@@ -294,7 +292,7 @@ namespace mirevik {
                 XtraMessageBox.Show("This purchase order does not have a valid customer order attached.\nYou may not add vendor acknowledgments to purchase orders without a valid order.\nPlease correct this before attempting to add vendor acknowledgments", "Invalid Order on PO", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            mirevik.Project.Modules.Acks___Costing.VendorAcknowledgement ack = new mirevik.Project.Modules.Acks___Costing.VendorAcknowledgement(curPO.ID) {
+            mirevik.Project.Modules.Acks___Costing.VendorAcknowledgement ack = new mirevik.Project.Modules.Acks___Costing.VendorAcknowledgement(curPO.ID, false) {
                 Text = "Add Vendor Acknowledgement"
             };
             ack.NewParentForm = this;

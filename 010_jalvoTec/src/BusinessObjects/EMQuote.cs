@@ -17,6 +17,8 @@ namespace jalvoTec.BusinessObjects
 		public DateTime? LastPrintDate { get; set; }
 		public string LastPrintedBy { get; set; }
 		public bool Accepted { get; set; }
+		/// <summary>A quote that became an order (Accepted) is locked: it is no longer renamed or edited.</summary>
+		public bool IsLockedForEditOrLogisticsConflict => Accepted;
 		public DateTime? DateAccepted { get; set; }
 		public bool MostLikely { get; set; }
 		public bool IsABid { get; set; }

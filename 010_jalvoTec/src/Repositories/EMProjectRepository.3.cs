@@ -287,6 +287,19 @@ where ProjectID = {projectId} and CorporateDivisionID in (Select CorporateDivisi
     }
 
     /// <summary>
+    /// UpdateProjectApproxValues, then the project's approximate value and profit as stored (a
+    /// project carrying only those); null when no project has this id.
+    /// </summary>
+    public async Task<EMProject?> UpdateProjectApproxValuesAsync(int projectId)
+    {
+        UpdateProjectApproxValues(projectId);
+        return await _context.Projects.AsNoTracking()
+            .Where(p => p.ProjectId == projectId)
+            .Select(p => new EMProject { ID = p.ProjectId, ApproxValue = p.ApproxValue, ApproxProfit = p.ApproxProfit })
+            .SingleOrDefaultAsync();
+    }
+
+    /// <summary>
     /// The project window's values: the project with its division, company and the company's zip
     /// code, and the counts the window checks (contacts, salespeople and their total credit,
     /// orders, invoices, pop-up notes). Null when no project has this id.

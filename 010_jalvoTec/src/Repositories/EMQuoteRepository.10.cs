@@ -61,5 +61,34 @@ namespace jalvoTec.Repositories
 
             return ret;
         }
+
+        /// <summary>
+        /// The project's quotes for the quotes grid, valid or not, each with its order, creator and
+        /// options; the sale total is the sum of its BOM items' TaxedTotal and the tax the sum of
+        /// their Tax (null counted as 0). An optionId above 0 keeps the quotes holding that option.
+        /// </summary>
+        public async Task<List<EMQuote>> GetQuotesOnProjectForGridAsync(EMProject parent, int optionId = 0)
+        {
+            var query = _context.ProjectQuotes.AsNoTracking()
+                .Include(q => q.Order).Include(q => q.CreatedBy)
+                .Include(q => q.QuoteOptions).ThenInclude(o => o.Option)
+                .Where(q => q.ProjectId == parent.ID);
+            if (optionId > 0)
+                query = query.Where(q => q.QuoteOptions.Any(o => o.ProjectOptionId == optionId));
+            var rows = await query.ToListAsync();
+            var ids = rows.Select(q => q.ProjectQuoteId).ToList();
+            var totals = await _context.ProjectQuotes.AsNoTracking()
+                .Where(q => ids.Contains(q.ProjectQuoteId))
+                .Select(q => new { q.ProjectQuoteId, Sale = q.QuoteBOMItems.Sum(b => b.BOMItem.TaxedTotal ?? 0), Tax = q.QuoteBOMItems.Sum(b => b.BOMItem.Tax ?? 0) })
+                .ToDictionaryAsync(t => t.ProjectQuoteId);
+            return rows.Select(q =>
+            {
+                var quote = EMQuote.ConvertBaseProperties(q);
+                quote.ParentProject = parent;
+                quote.SelectedOptions = (q.QuoteOptions ?? new List<ProjectQuoteOptions>()).Where(o => o.Option != null).Select(o => EMOption.ConvertBaseProperties(o.Option)).ToList();
+                if (totals.TryGetValue(q.ProjectQuoteId, out var t)) { quote.TotalSalePrice = t.Sale; quote.TotalQuoteTax = t.Tax; }
+                return quote;
+            }).ToList();
+        }
     }
 }

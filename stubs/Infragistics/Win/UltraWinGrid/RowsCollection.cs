@@ -24,7 +24,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow[] GetFilteredInNonGroupByRows() => rows.Where(r => !r.Hidden).ToArray();
         public UltraGridRow[] All => rows.ToArray();
         public void ExpandAll(bool recursive) { }
-        public IEnumerator<UltraGridRow> GetEnumerator() => rows.GetEnumerator();
+        public RowEnumerator GetEnumerator() => new RowEnumerator(rows);
+        IEnumerator<UltraGridRow> IEnumerable<UltraGridRow>.GetEnumerator() => GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         public UltraGridRow[] GetAllNonGroupByRows() => rows.ToArray();
         public IEnumerable<UltraGridRow> GetRowEnumerator(Infragistics.Win.UltraWinGrid.GridRowType rowType, object band, object lowestBand) => rowType == GridRowType.DataRow ? rows : Enumerable.Empty<UltraGridRow>();

@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinListView
         public int VisiblePositionInDetailsView { get; set; }
         public DefaultableBoolean VisibleInDetailsView { get; set; }
         public DefaultableBoolean AllowMoving { get; set; }
+        public DefaultableBoolean AllowSizing { get; set; }
         public Infragistics.Win.Appearance HeaderAppearance { get; set; }
         public Infragistics.Win.Appearance SubItemAppearance { get; set; }
         public Infragistics.Win.UltraWinListView.ColumnAutoSizeMode AutoSizeMode { get; set; }
