@@ -50,17 +50,15 @@ private async void ctlNewInstallItem_Load(object sender, System.EventArgs e)
 
     if (CurrentInstID > 0)
     {
-        var startDateStr = this.inst?.StartDateString;
-        if (string.IsNullOrWhiteSpace(startDateStr) && instEvent != null)
-        {
-            startDateStr = instEvent.StartDateString;
-        }
-        this.dtStart.Value = startDateStr;
+        // The start date is the calendar appointment's the item was opened from.
+        var startDateStr = RealAppt?.StartDateTime.ToShortDateString();
+        if (!string.IsNullOrWhiteSpace(startDateStr))
+            this.dtStart.EditValue = startDateStr;
         
         if (instEvent != null)
         {
-            //at this point EditValue might not have been set yet. Set directly from instEvent
-            ((DevExpress.XtraEditors.BaseEdit)cboProjectsDropDown).EditValue = instEvent.Project;
+            //at this point EditValue might not have been set yet. Set directly from instEvent (its project's ID)
+            ((DevExpress.XtraEditors.BaseEdit)cboProjectsDropDown).EditValue = instEvent.PID;
         }
     }
 }
@@ -178,8 +176,8 @@ public async System.Threading.Tasks.Task GetOrdersForProject()
 
             using (var context = new jalvoTec.EMDataContext())
             {
-                var projectRepo = new jalvoTec.Repositories.EMProjectRepository(context);
-                var Orderlist = await projectRepo.GetOrdersForProjectAsync((System.Convert.ToInt32(cboProjectsDropDown.EditValue)));
+                var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
+                var Orderlist = await orderRepo.GetForProjectDropDown((System.Convert.ToInt32(cboProjectsDropDown.EditValue)));
                 subs.LoadDevExpressDropDown(cboOrder, Orderlist, orderDisplayColumns, "ID", "PONumber",0);
                 cboOrder.Properties.PopupWidth = 600;
             }
@@ -227,12 +225,12 @@ public async System.Threading.Tasks.Task LoadAvailablePhases(long projectID, int
 }
 public async System.Threading.Tasks.Task LoadAvailableInstallers()
 {
-    if (Convert.ToInt32(cboInstallerDivisions.EditValue) > 0)
+    // The installer division is chosen by its name (the editor holds the division's text).
+    if (!string.IsNullOrEmpty(cboInstallerDivisions.Text))
     {
         using (var context = new jalvoTec.EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
         {
-            var installRepo = new jalvoTec.Repositories.EMProjectInstallationRepository(context);
-            var installerlist = await installRepo.GetSchedulableInstallersByDivisionAsync(Convert.ToInt32(cboInstallerDivisions.EditValue), true);
+            var installerlist = await new jalvoTec.BusinessObjects.EMDropDownValues(context).GetInstallersByDivisionAsync("Installers", corpDivId, cboInstallerDivisions.Text);
             
             gridAvailableInstallers.DataSource = installerlist;
         }

@@ -68,12 +68,14 @@ namespace mirevik
             return emProjectInstallationSchedule1;
         }
 
+        private HTMLTextBoxControl generalInstructionWindow;
+
         private void CreateGeneralInstructionBox(string existing)
         {
             // The panel is cleared before the new editor is added, so it never holds two
             // instruction editors.
             pnlGeneralInstructions.Controls.Clear();
-            generalInstructionWindow = new HTMLTextBoxControl(instructionsBox, null, "Installation Instructions", existing);
+            generalInstructionWindow = new HTMLTextBoxControl(instructionsBox, (Control)null, "Installation Instructions", existing);
             generalInstructionWindow.Dock = DockStyle.Fill;
             pnlGeneralInstructions.Controls.Add(generalInstructionWindow);
             generalInstructionWindow.MinimizeRibbon();

@@ -428,7 +428,7 @@ namespace mirevik
                 DevExpress.XtraEditors.XtraMessageBox.Show("This project has no quote to process into the order.", "Process", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return Task.FromResult(false);
             }
-            if (cboQuote.EditValue == null && CurrentOrder.ProjectQuoteID is int quoteId && Quotes.TryGetValue(quoteId, out EMQuote quote))
+            if (cboQuote.EditValue == null && CurrentOrder.ProjectQuoteID is int quoteId && Quotes.TryGetValue(quoteId, out var quote))
                 cboQuote.EditValue = quote;
             if (radioProcessBy.EditValue == null)
                 radioProcessBy.EditValue = "LineItem";

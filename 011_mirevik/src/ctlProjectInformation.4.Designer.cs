@@ -306,7 +306,7 @@ namespace mirevik
       this.btnSave.StyleController = this.layoutControlProjectInfoMain;
       this.btnSave.TabIndex = 11;
       this.btnSave.Text = "Save";
-      this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+      this.btnSave.Click += new System.EventHandler(this.butSaveProject_Click);
       this.chkRegistered.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.EMProjectBindingSource, "Registered", true));
       this.chkRegistered.Location = new System.Drawing.Point(850, 181);
       this.chkRegistered.MenuManager = this.ribbonControlContacts;
