@@ -2153,15 +2153,14 @@ namespace mirevik
             }
         }
 
-        private void btnFilterColumns_Click(object sender, EventArgs e)
+        private async void btnFilterColumns_Click(object sender, EventArgs e)
         {
-            using (frmAnalysisFieldChooser chooser = new frmAnalysisFieldChooser("OrderBookings"))
+            // The chooser rebuilds the order-bookings query's select list; null when cancelled.
+            string selectedColumnsSQL = await frmAnalysisFieldChooser.ChooseColumnsAsync(this, queryText, DragRecordType.Project, "Project");
+            if (selectedColumnsSQL != null)
             {
-                if (chooser.ShowDialog() == DialogResult.OK)
-                {
-                    queryText = chooser.SelectedColumnsSQL + " ";
-                    this.BuildSubClause();
-                }
+                queryText = selectedColumnsSQL + " ";
+                this.BuildSubClause();
             }
         }
     }

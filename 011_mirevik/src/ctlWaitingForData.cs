@@ -18,5 +18,14 @@ namespace mirevik
         }
         /// <summary>Shows what the loading screen is doing, in place of its "Loading data..." text.</summary>
         public void SetDescription(string text) => Controls[0].Text = text;
+        /// <summary>The wait window's title.</summary>
+        public void SetCaption(string caption) => Text = caption;
+        /// <summary>Whether the window stays above the others (AboveAll keeps it on top).</summary>
+        public DevExpress.XtraWaitForm.ShowFormOnTopMode ShowOnTopMode
+        {
+            get => showOnTopMode;
+            set { showOnTopMode = value; TopMost = value == DevExpress.XtraWaitForm.ShowFormOnTopMode.AboveAll; }
+        }
+        private DevExpress.XtraWaitForm.ShowFormOnTopMode showOnTopMode;
     }
 }

@@ -13,6 +13,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
 using mirevik.Integrations.OFDA;
+using MockupInfoControl = mirevik.Integrations.Zalvovex.MockupInfoControl;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

@@ -93,6 +93,9 @@ namespace mirevik
             }
         }
 
+        /// <summary>Where a sent order's XML is written before it is submitted (the folder the quote tool saves to).</summary>
+        private static readonly string XMLSAVEPATH = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "emanage", "Documents")).FullName;
+
         public ctlZalvovexServices()
         {
             InitializeComponent();

@@ -145,7 +145,7 @@ namespace mirevik
             if (chkDGAcknowledgments.Checked)
                 tasks.Add(DownloadNewDGAcks(existingFiles));
             if (chkShipments.Checked)
-                tasks.Add(DownloadNewShipments(existingFiles));
+                tasks.Add(DownloadShipments(existingFiles));
 
             try {
                 // Delivery-group and shipment downloads run together and share the progress bar

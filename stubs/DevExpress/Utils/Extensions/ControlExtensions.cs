@@ -16,6 +16,13 @@ namespace DevExpress.Utils.Extensions
             }
         }
 
+        /// <summary>Adds the control to the container's controls and returns it.</summary>
+        public static T AddControl<T>(this Control container, T control) where T : Control
+        {
+            container.Controls.Add(control);
+            return control;
+        }
+
         /// <summary>The control's parents, nearest first.</summary>
         public static IEnumerable<Control> CollectParents(this Control control)
         {

@@ -29,6 +29,7 @@ namespace mirevik.Integrations.Zalvovex
             {
                 int empty = Save();
                 if (empty > 0) MessageBox.Show($"{empty} mockup value(s) are still empty.", "Mockup Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                else OnSave?.Invoke(this, EventArgs.Empty);
             };
             Controls.Add(grid);
             Controls.Add(saveButton);
@@ -38,6 +39,44 @@ namespace mirevik.Integrations.Zalvovex
         public int ProjectId { get; }
 
         public bool ShowSaveButton { get => saveButton.Visible; set => saveButton.Visible = value; }
+
+        /// <summary>Raised when the save button stored the values.</summary>
+        public event EventHandler OnSave;
+
+        /// <summary>Whether the window holding the control takes its height (InnerClientHeight).</summary>
+        public bool ResizeParentForm { get; set; }
+
+        /// <summary>The height that shows the header, every value row and the save button.</summary>
+        public int InnerClientHeight => grid.ColumnHeadersHeight + grid.RowTemplate.Height * (grid.Rows.Count + 1) + (saveButton.Visible ? saveButton.Height : 0);
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (ResizeParentForm && Parent is Form form)
+                form.ClientSize = new System.Drawing.Size(form.ClientSize.Width, InnerClientHeight);
+        }
+
+        /// <summary>The same for an XML document of the System.Xml kind (an order's OFDA XML).</summary>
+        public static void AddMockupInfoToXML(ref System.Xml.XmlDocument orderXml, int quoteId)
+        {
+            var xml = XDocument.Parse(orderXml.OuterXml);
+            AddMockupInfoToXML(xml, quoteId);
+            orderXml.LoadXml(xml.ToString(SaveOptions.DisableFormatting));
+        }
+
+        /// <summary>
+        /// Adds the quote's stored mockup values (its MockupInfo element) to the end of the quote XML's
+        /// root; nothing when none are stored.
+        /// </summary>
+        public static void AddMockupInfoToXML(XDocument quoteXml, int quoteId)
+        {
+            using (var context = new EMDataContext())
+            {
+                string info = context.MockupInfo.Where(m => m.QuoteId == quoteId).Select(m => m.Info).FirstOrDefault();
+                if (!string.IsNullOrEmpty(info) && quoteXml?.Root != null)
+                    quoteXml.Root.Add(XElement.Parse(info));
+            }
+        }
 
         private void LoadInfo()
         {
