@@ -37,7 +37,7 @@ namespace mirevik
             {
                 // One menu button per filled form; each handler captures its own form, so every
                 // button opens the editor for that form.
-                barExcelQuote.ItemLinks.Add(new BarButtonItem()).Item.ItemClick += (a, _) =>
+                mnuOpenExcelQuote.ItemLinks.Add(new BarButtonItem()).Item.ItemClick += (a, _) =>
                 {
                     subs.AddDXToolWindow(new ctlExcelQuoteEditor(ThisProject, quote, form), $"Excel Quote - {quote.Name}", null);
                 };

@@ -21,6 +21,22 @@ namespace mirevik
 {
     public partial class ctlNewInstallItem
     {
+        // The installer list's delete button, clear-installing choice and installer combo.
+        private readonly SimpleButton cmdDelInstaller = new SimpleButton { Text = "Delete Installer", Enabled = false };
+        private readonly ComboBoxEdit cbClear = new ComboBoxEdit();
+        private readonly LookUpEdit repInstallerCombo = new LookUpEdit();
+
+        /// <summary>
+        /// Focuses the scheduled installer row and opens its Installer cell for editing.
+        /// </summary>
+        private void RenderInstallerEditor(int rowHandle)
+        {
+            if (!viewScheduledInstallers.IsValidRowHandle(rowHandle)) return;
+            viewScheduledInstallers.FocusedRowHandle = rowHandle;
+            viewScheduledInstallers.FocusedColumn = viewScheduledInstallers.Columns["Installer"];
+            viewScheduledInstallers.ShowEditor();
+        }
+
 
         private async void cmdDone_Click(object sender, EventArgs e)
         {
@@ -174,12 +190,12 @@ namespace mirevik
                     int employeeID = await dataContext.Employees.Where(i => i.Installer.TrimEnd() == "" && i.TerminationDate == null).Select(i => i.EmployeeId).FirstOrDefaultAsync();
                     // This takes the first "Installing" dropdown entry as the default process. It
                     // yields 0 if the category is empty.
-                    int dropDownId = await dataContext.ProcessDropDownList.Where(i => i.DropDownCategory == "Installing").Select(i => i.DropDownListId).FirstOrDefaultAsync();
+                    int dropDownId = await dataContext.DropDownListItems.Where(i => i.ParentList.DropDownListText.Trim() == "Installing").Select(i => i.DropDownListItemId).FirstOrDefaultAsync();
                     var newInstaller = new EMProjectInstaller
                     {
                         EmployeeID = employeeID,
                         Installer = "",
-                        InstallationId = CurrentInstID ?? 0,
+                        InstallationId = CurrentInstID,
                         StartTime = Convert.ToDateTime(Convert.ToDateTime(dtStart.EditValue).ToShortDateString() + " " + Convert.ToDateTime(teStart.Time).ToLongTimeString()),
                         EndTime = Convert.ToDateTime(Convert.ToDateTime(dtEnd.EditValue).ToShortDateString() + " " + Convert.ToDateTime(teEnd.Time).ToLongTimeString()),
                         Installing = "",

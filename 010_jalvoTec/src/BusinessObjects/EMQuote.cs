@@ -19,6 +19,30 @@ namespace jalvoTec.BusinessObjects
 		public bool Accepted { get; set; }
 		/// <summary>A quote that became an order (Accepted) is locked: it is no longer renamed or edited.</summary>
 		public bool IsLockedForEditOrLogisticsConflict => Accepted;
+
+		/// <summary>The quote's saved (filled) Excel quote forms, newest first.</summary>
+		public static async System.Threading.Tasks.Task<List<EMExcelQuoteDocument>> GetExcelEditFormsAsync(int quoteId)
+		{
+			using (var context = new EMDataContext())
+				return await new jalvoTec.Repositories.EMExcelQuoteRepository(context).GetFilledFormsForQuoteAsync(quoteId);
+		}
+
+		/// <summary>
+		/// Writes a saved Excel quote form to a new file in the temporary folder (named by the document,
+		/// in a folder of its own) and returns its path; the file is empty when the form has no content.
+		/// </summary>
+		public static string SaveDocumentToTempFile(EMExcelQuoteDocument form)
+		{
+			byte[] content;
+			using (var context = new EMDataContext())
+				content = new jalvoTec.Repositories.EMExcelQuoteRepository(context).GetFilledFormContentAsync(form.ID).GetAwaiter().GetResult();
+			string name = string.IsNullOrWhiteSpace(form.DocumentName) ? "ExcelQuote" + form.ID + ".xlsx" : form.DocumentName.Trim();
+			foreach (char c in System.IO.Path.GetInvalidFileNameChars()) name = name.Replace(c, '_');
+			string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName())).FullName;
+			string path = System.IO.Path.Combine(folder, name);
+			System.IO.File.WriteAllBytes(path, content ?? new byte[0]);
+			return path;
+		}
 		public DateTime? DateAccepted { get; set; }
 		public bool MostLikely { get; set; }
 		public bool IsABid { get; set; }

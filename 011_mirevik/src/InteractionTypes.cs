@@ -1,0 +1,8 @@
+namespace mirevik
+{
+    /// <summary>What a request on the interest list (CommonFunctions) is about.</summary>
+    public enum InteractionTypes
+    {
+        Installation
+    }
+}
