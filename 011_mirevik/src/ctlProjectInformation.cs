@@ -302,7 +302,7 @@ namespace mirevik
             using (EMDataContext context = new EMDataContext())
             {
                 EMProjectContactRepository projContactRepo = new EMProjectContactRepository(context);
-                List<EMProjectContact> projContactList = await projContactRepo.GetForProject(this.ParentProject.ID);
+                List<EMProjectContact> projContactList = await projContactRepo.GetProjectContactsForGrid(this.ParentProject.ID);
                 gridProjContacts.DataSource = projContactList;
             }
         }

@@ -24,11 +24,11 @@ namespace mirevik
             var docs = await ZalvovexLynxService.RetrieveRecentDocumentIDsAsync (localZalvovexUserID, localZalvovexPassword, cboDocsCombo.EditValue.ToString (), ZalvovexLynxService.TransactionType.ORDER, ZalvovexLynxService.DocumentType.SHIPMENT);
             using var ctx = new EMDataContext (Functions.ADONet, em7User.CurrentUser.UserID);
             // This is filtered again on each Count, without restarting any downloads.
-            var resp = docs.Where(d => !alreadyDownloaded.Contains(d.DocumentId));
+            var resp = docs.Where(d => IsNotDownloaded(alreadyDownloaded, d));
             // The maximum grows rather than being reset, so several calls add to one shared
             // progress range.
             progDownloaded.Properties.Maximum += resp.Count();
-            var tasks = resp.Select(d => ZalvovexLynxService.GetDocumentFromIDAsync (localZalvovexUserID, localZalvovexPassword, d, ZalvovexLynxService.DocumentFormat.SHIPMENT_XML, progDocsAndOrders));
+            var tasks = resp.Select(d => DownloadShipmentAsync(ctx, d));
             var activeTasks = new HashSet<Task>();
             // Select is lazy, so each download starts only when the loop reaches it; past 40
             // running downloads, the loop waits for one to finish before starting the next.

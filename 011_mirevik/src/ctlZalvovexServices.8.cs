@@ -17,7 +17,7 @@ namespace mirevik
 		/// Returns one result tuple per document touched. Shipment documents are handled only when
 		/// a delivery-group acknowledgment is stored for the same acknowledgment number.
 		/// </summary>
-		public async Task<IEnumerable<(string PoNumber, string LynxId, string DocType, string Result, int OfdaxmlId, string ZalvovexDocId)>> ProcessOFDAXMLs(int ackNum)
+		public async Task<IEnumerable<(string PoNumber, string LynxId, string DocType, string Result, int OfdaxmlId, string ZalvovexDocId)>> ProcessOFDAXMLs(string ackNum)
     {
       using EMDataContext context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
       // Unprocessed shipments and every delivery-group acknowledgment are loaded. Processed
@@ -65,7 +65,7 @@ namespace mirevik
           // Only the newest acknowledgment is parsed. dgXml is not read further in this method.
           XDocument dgXml = XDocument.Parse(sttXmls.Where(sox => sox.Xmltype == "DG Acknowledgment").OrderByDescending(sox => sox.CreateDate).First().Xmlstring);
           // Shipments are grouped by the delivery-group number in the header DocumentCode. Later
-          // each number is matched to an acknowledgment RevNo.
+          // each number is matched to an acknowledgment DeliveryGroup.
           IEnumerable<IGrouping<int, (SavedOfdaxml sox, XDocument xdoc, int dgNumber)>> shipmentGroups = shipments.Select(shipment => (shipment.sox, shipment.xdoc, dgNumber: int.Parse(shipment.xdoc.Root.Element("{http://www.ofdaxml.org/schema}Header").Element("{http://www.ofdaxml.org/schema}DocumentCode").Value))).GroupBy(shipment => shipment.dgNumber);
           IList<ProjectPurchaseOrderAcknowledgements> ppoas = await context.ProjectPurchaseOrderAcknowledgements.Include(ppoa => ppoa.AcknowledgementItems).ThenInclude(item => item.Parts).ThenInclude(part => part.Cartons).Where(ppoa => ppoa.AcknowledgementNumber == ackNum).ToListAsync();
           foreach (IGrouping<int, (SavedOfdaxml sox, XDocument xdoc, int dgNumber)> shipmentGroup in shipmentGroups)
@@ -76,9 +76,9 @@ namespace mirevik
             {
               // The load was filtered to ackNum, so the first Single succeeds only when there is
               // exactly one acknowledgment. After a split there are several, and it throws instead
-              // of returning null. The RevNo branch is reached only when the list is empty, and
+              // of returning null. The DeliveryGroup branch is reached only when the list is empty, and
               // then Single also throws.
-              ProjectPurchaseOrderAcknowledgements purchaseOrderAcknowledgements = ppoas.SingleOrDefault(ppoa => ppoa.AcknowledgementNumber == ackNum) ?? ppoas.Single(ppoa => ppoa.RevNo == dgNumber);
+              ProjectPurchaseOrderAcknowledgements purchaseOrderAcknowledgements = ppoas.SingleOrDefault(ppoa => ppoa.AcknowledgementNumber == ackNum) ?? ppoas.Single(ppoa => ppoa.DeliveryGroup == dgNumber);
               // Parts are keyed by ChildLineNumber across all items. A duplicate child line number
               // makes ToImmutableDictionary throw.
               ImmutableDictionary<int, ProjectPOItemsAckQtyParts> dictionary = purchaseOrderAcknowledgements.AcknowledgementItems.SelectMany(ackItem => ackItem.Parts).ToImmutableDictionary(part => part.ChildLineNumber);

@@ -29,6 +29,12 @@ namespace mirevik
 {
     public partial class ctlZalvovexServices : XtraUserControl
     {
+            /// <summary>The "Process Selected" button processes the documents selected in the grid.</summary>
+            private void btnProcess_Click(object sender, EventArgs e) => ProcessSelectedDocuments();
+
+            /// <summary>The help button opens the help guide (its articles cover the Zalvovex web services).</summary>
+            private void btnHelp_Click(object sender, EventArgs e) => System.Diagnostics.Process.Start("https://help.example/wiki/spaces/HelpGuide");
+
             /// <summary>
             /// Runs entirely on the UI thread; isRunning is the only guard against a second run
             /// starting while an await is pending.
@@ -196,7 +202,7 @@ namespace mirevik
                     // the DG set, so each number is processed only once, as a shipment.
                     var dgAcksShipmentsResults = await Task.WhenAll(dgAckNums.Except(shipmentAckNums)
                         .Select(ProcessDGAcks)
-                        .Concat(shipmentAckNums.Select(ProcessShipments))
+                        .Concat(shipmentAckNums.Select(ProcessOFDAXMLs))
                         .ToArray());
                     ((Control)this).Cursor = Cursors.Default;
                     // Task.WhenAll returns one entry per task, so this is false only when there
