@@ -136,7 +136,7 @@ namespace mirevik
                     subs.AddDXToolWindow(ctlFollowUp, "Follow-Up");
                     break;
                 case "Document":
-                    Document document = DocumentManager.GetDocumentFromEmanageDocument("ProjectDocuments", "ProjectDocumentID", "ProjectID", recordId, DocumentMapping.DocumentTypes.Project);
+                    Document document = DocumentManager.GetDocumentFromMirevikDocument("ProjectDocuments", "ProjectDocumentID", "ProjectID", recordId, DocumentMapping.DocumentTypes.Project);
                     DocumentManager.OpenDocument(document);
                     break;
                 case "Phone Call":

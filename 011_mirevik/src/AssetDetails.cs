@@ -2080,7 +2080,7 @@ namespace mirevik
     {
         // Each button is chosen by the Key set in InitializeComponent. A null key becomes an empty
         // string and falls through to default.
-        switch (((Infragistics.Shared.KeyedSubObjectBase)e.Button).Key ?? "")
+        switch (e.Button.Key ?? "")
         {
             case "Clear":
                 {

@@ -272,7 +272,7 @@ namespace mirevik
             grdMfgManrepertoryband.Columns["CompanyID"].AutoSuggestFilterMode = AutoSuggestFilterMode.Contains;
             // DropDownValidate together with the value list limits CompanyID edits to listed
             // vendors.
-            grdMfgManrepertoryband.Columns["CompanyID"].Style = ColumnStyle.DropDownValidate;
+            grdMfgManrepertoryband.Columns["CompanyID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
             cboBOMVendor.LimitToList = true;
             grdMfgManrepertoryband.Columns["RepositoryCategory"].CellClickAction = CellClickAction.EditAndSelectText;
             grdMfgManrepertoryband.Columns["RepositoryCategory"].CellActivation = Activation.AllowEdit;

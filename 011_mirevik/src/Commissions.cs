@@ -156,7 +156,7 @@ public partial class Commissions : System.Windows.Forms.UserControl
             qry.CommandText = "Update ProjectPurchaseOrders set commissionablecost = 0 where (deleted = 1 or revisedponumber is not null) and projectid = @ProjectID";
             subs.PerformUpdateQry(qry);
 
-            this.SchedCommCtl = new GridTemplate(null, string.Empty);
+            this.SchedCommCtl = new GridTemplate(null, string.Empty, DragRecordType.None);
             this.SchedCommCtl.Dock = DockStyle.Fill;
             Panel1.Controls.Add(SchedCommCtl);
             // Setting the property wires DoubleClickRow and KeyDown on the template's grid.
@@ -166,7 +166,7 @@ public partial class Commissions : System.Windows.Forms.UserControl
             // menu must only open from this grid.
             SchedCommGrid.ContextMenuStrip = ContextMenuStrip1;
 
-            this.OrdersGridTemplate = new GridTemplate(null, string.Empty);
+            this.OrdersGridTemplate = new GridTemplate(null, string.Empty, DragRecordType.None);
             this.OrdersGridTemplate.Dock = DockStyle.Fill;
             PnlOrders.Controls.Add(OrdersGridTemplate);
             // Assigning through the OrdersGrid property, not the field, is what hooks
@@ -781,7 +781,7 @@ public partial class Commissions : System.Windows.Forms.UserControl
 
             // This is all or nothing. If any selected commission was already sent to accounting,
             // none of them is marked unpaid.
-            List<ProjectCommissions> selectedCommRows = _dbContext.ProjectCommissions.Where(comm => Ids.Contains(comm.ProjectCommissionId) && comm.SentToAccounting == 1).ToList();
+            List<jalvoTec.ProjectCommissions> selectedCommRows = _dbContext.ProjectCommissions.Where(comm => Ids.Contains(comm.ProjectCommissionId) && comm.SentToAccounting == 1).ToList();
 
             if (selectedCommRows.Count() != 0)
             {
@@ -2366,6 +2366,15 @@ public partial class Commissions : System.Windows.Forms.UserControl
 
 
     /// <summary>
+    /// The scheduled commission payments of one order of the project, newest schedule last.
+    /// </summary>
+    public void LoadPayments(int Prj, int orderID)
+    {
+        SchedCommGrid.DataSource = subs.Query("Select * from ProjectCommissions where ProjectID = @ProjectID and ProjectOrderID = @ProjectOrderID order by SchedulePayDate", "@ProjectID", Prj, "@ProjectOrderID", orderID);
+        SchedCommCtl.GridName = "Scheduled Comm V7";
+    }
+
+    /// <summary>
     /// Fills the Sales Credit list with the project's salespeople.
     /// </summary>
     public void LoadPSalespeople(int Prj)
@@ -2412,7 +2421,7 @@ public partial class Commissions : System.Windows.Forms.UserControl
             EMCommissionPayment commPayment = null;
             // The payment starts as null, so the form opens without an existing payment.
             // SchedCommGrid_DoubleClickRow passes a payment loaded from the repository instead.
-            frmCommissionPayment f = new frmCommissionPayment(project, ord, ref commPayment);
+            frmCommissionPayment f = new frmCommissionPayment(project, ord, _dbContext.GlobalSettings.Select(g => g.UseActualCost == 1).FirstOrDefault(), ref commPayment);
             f.StartPosition = FormStartPosition.CenterScreen;
             f.FormClosed += (_, __) => PaymentFormClosed();
             f.Load += (_, __) => PaymentFormLoaded();
@@ -2468,7 +2477,7 @@ public partial class Commissions : System.Windows.Forms.UserControl
 
                 EMCommissionPayment commPayment = commPaymentRepo.Get(Conversions.ToInteger(SchedCommGrid.Selected.Rows[0].Cells["ProjectCommissionID"].Value));
 
-                frmCommissionPayment f = new frmCommissionPayment(project, ord, ref commPayment);
+                frmCommissionPayment f = new frmCommissionPayment(project, ord, _dbContext.GlobalSettings.Select(g => g.UseActualCost == 1).FirstOrDefault(), ref commPayment);
                 f.FormClosed += (_, __) => PaymentFormClosed();
                 f.Load += (_, __) => PaymentFormLoaded();
                 f.Show();

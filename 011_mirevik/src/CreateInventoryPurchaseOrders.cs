@@ -156,17 +156,17 @@ namespace mirevik
                             {
                                 // Insert the PO header for this vendor.
                                 int newPOId = await poRepo.InsertInventoryPOAsync(
-                                    wORecordID: 0,
-                                    vendorID: vendorId,
-                                    shipToID: _shipToRecordID,
-                                    employeeID: em7User.CurrentUser.UserID,
-                                    workOrderRecordSource: 1,   // inventory warehouse
-                                    inventoryWarehouseID: invWarehouseId);
+                                    projectId: 0,
+                                    vendorId: vendorId,
+                                    companyId: _shipToRecordID,
+                                    userId: em7User.CurrentUser.UserID,
+                                    commissionable: 0,
+                                    invWarehouseId: invWarehouseId);
 
                                 // Number the PO from its own ID.
                                 await poRepo.UpdatePOFieldsAsync(
                                     newPOId,
-                                    poNumberOverride: $"{newPOId}-INV");
+                                    assignedPO: $"{newPOId}-INV");
 
                                 // Optional per-PO overrides from the dialog.
                                 // Only emit UpdatePOFields when at least one
@@ -202,13 +202,13 @@ namespace mirevik
                                     shipVia is not null)
                                 {
                                     await poRepo.UpdatePOFieldsAsync(
-                                        po_PO_ID: newPOId,
+                                        poId: newPOId,
                                         attention: attention,
                                         processDate: processDate,
                                         reqShipDate: reqShipDate,
                                         specialInstructions: specialInstructions,
                                         markFor: markFor,
-                                        shippingMethod: shipVia);
+                                        shipVia: shipVia);
                                 }
 
                                 // These steps depend on each other in this order: items are copied

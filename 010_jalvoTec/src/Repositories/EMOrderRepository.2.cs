@@ -74,6 +74,9 @@ namespace jalvoTec.Repositories
             await _context.SaveChangesAsync();
         }
 
+        /// <summary>The project's orders, each read as Get reads it.</summary>
+        public List<EMOrder> GetForProject(int projectId) => _context.ProjectOrderEntry.AsNoTracking().Where(o => o.ProjectId == projectId).Select(o => o.ProjectOrderId).ToList().Select(Get).ToList();
+
         /// <summary>
         /// Loads one order with its quote and fills in creator, bill-to, ship-to and deliver-to. It
         /// throws when the order ID does not exist.

@@ -183,6 +183,54 @@ namespace jalvoTec.Repositories
             await _context.SaveChangesAsync();
         }
 
+        /// <summary>The vendors of the stock rows marked for order in the warehouse, once each, with the warehouse.</summary>
+        public async Task<List<(int InvWarehouseId, int VendorId)>> GetDistinctWarehouseVendorsForOrderAsync(int warehouseId)
+        {
+            var vendorIds = await _context.InventoryStockItems
+                .AsNoTracking()
+                .Where(i => i.MarkForOrder == 1 && i.InvWarehouseId == warehouseId && i.VendorId != null)
+                .Select(i => i.VendorId.Value)
+                .Distinct()
+                .ToListAsync();
+            return vendorIds.Select(v => (warehouseId, v)).ToList();
+        }
+
+        /// <summary>
+        /// Ties each stock row ordered on the PO to the PO line made from it: the line of the same part
+        /// whose extended part number is the row's option numbers joined in priority order, as
+        /// InsertPOItemsFromInventoryAsync builds it. SetLineNumbersAndCopySifOptionsAsync finds a
+        /// line's source row through this link.
+        /// </summary>
+        public async Task AssignPOItemIDsToStockAsync(int poId)
+        {
+            var poItems = await _context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => i.Poid == poId).ToListAsync();
+            var stockItems = await _context.InventoryStockItems.Where(i => i.Poid == poId).ToListAsync();
+            var stockIds = stockItems.Select(i => i.InventoryStockId).ToList();
+            var options = await _context.InventoryStockItemsSifOptions
+                .AsNoTracking()
+                .Where(o => stockIds.Contains(o.InventoryStockID))
+                .OrderBy(o => o.Priority)
+                .ToListAsync();
+            foreach (var stock in stockItems)
+            {
+                var ext = string.Join("", options.Where(o => o.InventoryStockID == stock.InventoryStockId).Select(o => o.OptionNumber?.Trim() ?? ""));
+                var line = poItems.FirstOrDefault(i => i.PartId == stock.PartId && (i.ExtPartNum ?? "") == ext);
+                if (line != null) stock.ProjectPoitemId = line.ProjectPoitemId;
+            }
+            await _context.SaveChangesAsync();
+        }
+
+        /// <summary>Writes the PO's total and tax as the sums over its lines (quantity times price each, and line tax).</summary>
+        public async Task UpdatePOTotalsAsync(int poId)
+        {
+            var po = await _context.ProjectPurchaseOrders.FirstOrDefaultAsync(p => p.Poid == poId);
+            if (po is null) return;
+            var lines = await _context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => i.Poid == poId).ToListAsync();
+            po.Total = lines.Sum(i => (decimal)i.Qty * i.PriceEa);
+            po.Tax = lines.Sum(i => i.Tax);
+            await _context.SaveChangesAsync();
+        }
+
         public async Task SetLineNumbersAndCopySifOptionsAsync(int poId)
         {
             // Ordering by the key makes the line numbers follow insert order, starting at 1.
