@@ -798,7 +798,7 @@ namespace mirevik
                             if (ReferenceEquals(bdoc.Caption, "Purchase Orders"))
                             {
                                 aa = true;
-                                ((PurchaseOrders)bdoc.Control).LoadPurchaseOrders();
+                                _ = ((ctlPurchaseOrders)bdoc.Control).LoadPurchaseOrdersAsync();
                             }
                             else if (ReferenceEquals(bdoc.Caption, "Acknowledgements and Costing"))
                             {
