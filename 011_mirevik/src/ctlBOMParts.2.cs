@@ -8,16 +8,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit.Import.Html;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static mirevik_Office_365.Url;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout.DataStorage;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using evneNix.Grid_Template;
@@ -406,7 +403,7 @@ namespace mirevik
         }
 
 
-        public async Task CreateNewPhase(bool refresh, string name = null)
+        public async Task CreateNewPhase(bool refresh = true, string name = null)
         {
             viewBOMPhases.LoadingPanelVisible = true;
             try
@@ -429,7 +426,7 @@ namespace mirevik
             }
         }
 
-        public async Task CreateNewBOM(bool refresh, string name = null, int? optId = null)
+        public async Task CreateNewBOM(bool refresh = true, string name = null, int? optId = null)
         {
             viewBOMBOMs.LoadingPanelVisible = true;
             try
@@ -460,7 +457,7 @@ namespace mirevik
         /// <summary>
         ///   Builds a context menu item using a ribbon item's image
         /// </summary>
-        private static DevExpress.Utils.Menu.DXMenuItem RibbonMenuItem(string caption, DevExpress.XtraBars.BarItem ribbonItem, EventHandler onClick, bool beginGroup = false, bool enabled = true) => new DevExpress.Utils.Menu.DXMenuItem(caption, onClick, ribbonItem.ImageOptions.SvgImage) { BeginGroup = beginGroup, Enabled = enabled };
+        private DevExpress.Utils.Menu.DXMenuItem RibbonMenuItem(string caption, DevExpress.XtraBars.BarItem ribbonItem, EventHandler onClick, bool checked_ = false, bool enabled = true) => new DevExpress.Utils.Menu.DXMenuItem(caption, onClick, ribbonItem.ImageOptions.SvgImage) { BeginGroup = checked_, Enabled = enabled };
 
 
         #endregion

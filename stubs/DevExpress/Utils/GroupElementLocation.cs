@@ -3,8 +3,8 @@ namespace DevExpress.Utils
 {
     public enum GroupElementLocation
     {
-        Default,
-        AfterText,
-        BeforeText
+        Default, AfterText,
+        BeforeText,
+        AfterCaptionImage
     }
 }

@@ -3,9 +3,8 @@ namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType
     {
-        None,
-        DateTime,
-        Numeric,
-        Regular
+        None, DateTime, Numeric
+,Regular,
+        RegEx
     }
 }

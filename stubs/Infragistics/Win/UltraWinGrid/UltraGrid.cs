@@ -111,9 +111,9 @@ namespace Infragistics.Win.UltraWinGrid
         public void ResumeRowSynchronization() { }
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public event Infragistics.Win.UltraWinGrid.BeforeSelectChangeEventHandler BeforeSelectChange;
+        public event CellEventHandler CellChange;
         public event Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler DoubleClickCell;
         public event EventHandler AfterRowActivate;
-        public event CellEventHandler CellChange;
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -4,7 +4,8 @@ namespace Infragistics.Win.UltraWinSchedule
     public class Reminder
     {
         public bool Enabled { get; set; }
-        /// <summary>How long before the start the reminder shows, in minutes.</summary>
+        /// <summary>How long before the start the reminder shows, in DisplayIntervalUnits (minutes unless set).</summary>
         public int DisplayInterval { get; set; } = 15;
+        public DisplayIntervalUnits DisplayIntervalUnits { get; set; } = DisplayIntervalUnits.Minutes;
     }
 }

@@ -20,8 +20,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public UltraCalendarInfo(IContainer container) { container?.Add(this); }
         public event Infragistics.Win.UltraWinSchedule.DisplayAppointmentDialogEventHandler BeforeDisplayAppointmentDialog;
         public event AfterActiveDayChangedEventHandler AfterActiveDayChanged;
-        public event BeforeSelectedDateRangeChangeEventHandler BeforeSelectedDateRangeChange;
-        public NotesCollection Notes { get; } = new NotesCollection();
         public event EventHandler AfterSelectedDateRangeChange;
         public AppointmentsCollection Appointments { get; } = new AppointmentsCollection();
         public AppointmentsCollection SelectedAppointments { get; } = new AppointmentsCollection();
@@ -103,6 +101,10 @@ namespace Infragistics.Win.UltraWinSchedule
             Set("Subject", appointment.Subject); Set("Description", appointment.Description); Set("StartDateTime", appointment.StartDateTime); Set("EndDateTime", appointment.EndDateTime);
             table.Rows.Add(row);
         }
+        /// <summary>The owners whose calendars are shown.</summary>
+        public Infragistics.Win.UltraWinSchedule.OwnersCollection VisibleOwners { get { var visible = new Infragistics.Win.UltraWinSchedule.OwnersCollection(); foreach (var owner in Owners) if (owner.Visible) visible.Add(owner); return visible; } }
+        public event BeforeSelectedDateRangeChangeEventHandler BeforeSelectedDateRangeChange;
+        public NotesCollection Notes { get; } = new NotesCollection();
         /// <summary>The date itself when it falls in working hours (8:00 to 17:00 on a work day), else the nearest working time after it (forward) or before it.</summary>
         public DateTime GetClosestWorkTime(DateTime date, bool forward)
         {
