@@ -1744,7 +1744,7 @@ namespace mirevik
                 Microsoft.Office.Interop.Word.Application app = (Microsoft.Office.Interop.Word.Application)System.Activator.CreateInstance(System.Runtime.InteropServices.Marshal.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
                 object oTemplatePath = Updates.ReportsFolder.File("AssetLabel.dotx");
     
-        Documents doc = app.Documents;
+        word.Documents doc = app.Documents;
                 // Adds a new document based on the label template. That document becomes
                 // app.ActiveDocument, whose tables are filled below.
                 doc.Add(Updates.ReportsFolder.File("AssetLabel.dotx"));

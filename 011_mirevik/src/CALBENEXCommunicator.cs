@@ -2044,7 +2044,7 @@ namespace mirevik
                     }
                     else
                     {
-                        var ctlPO = new ctlChoosePOForUpload(null, null, Conversions.ToString(ack.Cells["PONumber"].Value), this);
+                        var ctlPO = new ctlChoosePOForUpload(null, null, Conversions.ToString(ack.Cells["PONumber"].Value), this, null, null);
                         // The dialog is expected to set POIDToUse through the reference to this
                         // control. If the user picks nothing, POIDToUse keeps whatever value an
                         // earlier acknowledgement in this loop left in it.
@@ -2550,7 +2550,7 @@ namespace mirevik
             CALBENEXWebService webService = CALBENEXWebService.GetInstance();
             // If the service call throws, the async void handler ends the process path with no
             // message, and the progress panel stays visible.
-            var res = await webService.GetAccounts(context: null, cboDownloadManufacturer.EditValue as EMCompany, (cboCorpDiv.EditValue as EMCorporateDivision).ID);
+            var res = await webService.GetAccounts(null, cboDownloadManufacturer.EditValue as EMCompany, (cboCorpDiv.EditValue as EMCorporateDivision).ID);
 
             progressPanelDownloads.Visible = false;
         }

@@ -4,6 +4,7 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.Services.Auth;
 using jalvoTec.Services.User;
 using System;
+using System.Threading.Tasks;
 
 namespace mirevik
 {

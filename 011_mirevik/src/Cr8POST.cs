@@ -58,7 +58,7 @@ public partial class Cr8POST : global::System.Windows.Forms.UserControl
 		STID = ServTickID;
 		// The ship-to control needs the ticket id and the division set before the defaults and the
 		// other addresses are loaded.
-		shST = new DropCompanyLabel("Service Ticket PO Ship To", isSoldTo: false);
+		shST = new DropCompanyLabel("Service Ticket PO Ship To", false);
 		shST.ParentID = ServTickID;
 		Panel1.Controls.Add(shST);
 		corpDivID = subs.getDivisionFromRecord(HistoryType.ServiceTicket, STID);

@@ -11,7 +11,7 @@ namespace mirevik
 {
     public partial class Customer : System.Windows.Forms.UserControl
     {
-        public ZipCode zCode = new ZipCode();
+        public ZipCode zCode = new ZipCode(0);
         private bool requireCampaign = false;
         private string Latitude;
         private string MapID;
@@ -37,7 +37,7 @@ namespace mirevik
                 if (Functions.SalesLeadNumber > 0)
                 {
                     Functions.ScheduleUser = cboSalesperson.Text;
-                    ContactMenu.EventSchedule(contactID);
+                    ContactMenu.EventSchedule(contactID, 0, 0, Functions.SalesLeadNumber);
                 }
 
                 ParentForm.Close();

@@ -106,12 +106,12 @@ namespace mirevik
                 // request.
                 if (string.IsNullOrEmpty(Latitude))
                 {
-                    if (Strings.Compare(value, "") > 0)
+                    if (string.Compare(value, "") > 0)
                     {
                         // The returned text is split on "%": [0] latitude, [1] longitude, [2]
                         // accuracy level, [3] the level the address was resolved to.
                         string text = GeoCoding.GeocodeByAddressForMap(value, companyID);
-                        if (Strings.Compare(text, "") > 0 && Strings.Split(text, "%").Count() > 1)
+                        if (string.Compare(text, "") > 0 && Strings.Split(text, "%").Count() > 1)
                         {
                             AccuracyLevel = Conversions.ToShort(Strings.Split(text, "%")[2]);
                             ResolveLevel = Strings.Split(text, "%")[3];
@@ -138,7 +138,7 @@ namespace mirevik
 
         private void txtCity_Enter(object sender, System.EventArgs e)
         {
-            if (Strings.Compare(txtCity.Text, "") > 0)
+            if (string.Compare(txtCity.Text, "") > 0)
                 currentCity = txtCity.Text;
         }
 
@@ -146,7 +146,7 @@ namespace mirevik
         {
             // This runs only when the city was edited since Enter and a zip is present. The single
             // & evaluates every operand.
-            if (Strings.Compare(txtCity.Text, "") > 0 & !((txtCity.Text ?? "") == (currentCity ?? "")) & txtZipCode.TextLength > 0)
+            if (string.Compare(txtCity.Text, "") > 0 & !((txtCity.Text ?? "") == (currentCity ?? "")) & txtZipCode.TextLength > 0)
             {
                 SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
                 SqlCommand sqlCommand = new SqlCommand

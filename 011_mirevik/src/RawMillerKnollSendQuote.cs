@@ -132,8 +132,15 @@ namespace mirevik {
         }
     }
 
-    // Kept as elements of the acknowledgment; nothing reads their content.
+    // Kept as an element of the acknowledgment; nothing reads its content.
     public class MillerKnollRSendQuoteVendor { }
 
-    public class MillerKnollRSendQuoteReference { }
+    /// <summary>A transaction reference: its &lt;Type&gt; (e.g. "QUOTE NUMBER", "QUOTE URI") and &lt;Code&gt;.</summary>
+    public class MillerKnollRSendQuoteReference {
+        [XmlElement("Type")]
+        public string Type { get; set; }
+
+        [XmlElement("Code")]
+        public string Code { get; set; }
+    }
 }

@@ -156,6 +156,8 @@ namespace mirevik
                 CopySettings(saved, printDocument);
         }
 
+        internal static void DeleteSavedStyleSettings(SchedulePrintStyle printStyle) => savedStyleSettings.Remove(printStyle);
+
         private void SavePrintStyleSettings()
         {
             var copy = new UltraSchedulePrintDocument();

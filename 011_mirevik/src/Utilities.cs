@@ -12,5 +12,8 @@ namespace mirevik
         /// <summary>Gives the print document the settings last accepted in the page setup dialog for the style, if any.</summary>
         public static void LoadSavedPrintStyleSettings(UltraSchedulePrintDocument printDocument, SchedulePrintStyle printStyle)
             => UltraPageSetup.LoadSavedStyleSettings(printDocument, printStyle);
+
+        /// <summary>Forgets the settings last accepted for the print style, so its documents print with their own again.</summary>
+        public static void DeleteSavedPrintStyleSettings(SchedulePrintStyle printStyle) => UltraPageSetup.DeleteSavedStyleSettings(printStyle);
     }
 }

@@ -573,6 +573,21 @@ namespace mirevik.GalteZa {
             }
         }
 
+        private string descriptionFieldField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string descriptionField {
+            get {
+                return this.descriptionFieldField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.descriptionFieldField, value) != true)) {
+                    this.descriptionFieldField = value;
+                    this.RaisePropertyChanged("descriptionField");
+                }
+            }
+        }
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
@@ -599,6 +614,21 @@ namespace mirevik.GalteZa {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+
+        private string codeFieldField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string codeField {
+            get {
+                return this.codeFieldField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.codeFieldField, value) != true)) {
+                    this.codeFieldField = value;
+                    this.RaisePropertyChanged("codeField");
+                }
             }
         }
 

@@ -22,5 +22,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraEditors.FormBorderEffect FormBorderEffect { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void AddControl(object p0) { }
+        public Color ActiveGlowColor { get; set; }
     }
 }

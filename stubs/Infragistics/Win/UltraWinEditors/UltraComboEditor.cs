@@ -34,6 +34,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); SelectionChanged?.Invoke(this, e); ValueChanged?.Invoke(this, e); }
         public event EventHandler SelectionChanged;
+        public new void DropDown() { if (IsHandleCreated) DroppedDown = true; }
         public event EventHandler ValueChanged;
         public event EditorButtonEventHandler EditorButtonClick;
         public Infragistics.Win.Appearance Appearance { get; set; }

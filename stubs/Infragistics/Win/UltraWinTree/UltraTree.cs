@@ -39,6 +39,8 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.UltraWinTree.SelectedNodesCollection SelectedNodes { get; set; } = new Infragistics.Win.UltraWinTree.SelectedNodesCollection();
         public new event AfterNodeChangedEventHandler AfterLabelEdit;
         public new event BeforeNodeChangedEventHandler BeforeExpand;
+        public new event BeforeNodeChangedEventHandler BeforeLabelEdit;
+        protected override void OnBeforeLabelEdit(NodeLabelEditEventArgs e) { var args = new CancelableNodeEventArgs { TreeNode = e.Node as UltraTreeNode }; BeforeLabelEdit?.Invoke(this, args); if (args.Cancel) e.CancelEdit = true; base.OnBeforeLabelEdit(e); }
         protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e) { base.OnAfterLabelEdit(e); AfterLabelEdit?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
         protected override void OnBeforeExpand(TreeViewCancelEventArgs e) { var args = new CancelableNodeEventArgs { TreeNode = e.Node as UltraTreeNode }; BeforeExpand?.Invoke(this, args); e.Cancel = args.Cancel; base.OnBeforeExpand(e); }
         protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SelectedNodes.Clear(); if (e.Node is UltraTreeNode node) SelectedNodes.Add(node); }
