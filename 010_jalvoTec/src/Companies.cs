@@ -13,6 +13,7 @@ namespace jalvoTec
     /// </summary>
     public class Companies
     {
+        [Key]
         public int CompanyId { get; set; }
         public string CompanyName { get; set; }
         public string LocationName { get; set; }
@@ -239,8 +240,6 @@ namespace jalvoTec
         public string CompanyTaxCode { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int Accounting { get; set; }
-        [Key]
-        public int Id { get; set; }
         public int IsVendor { get; set; }
         public int VendorsVendorId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.

@@ -233,7 +233,7 @@ namespace jalvoTec.Repositories
                 .AsNoTracking()
                 .Where(x => !installedAckIds.Contains(x.Id))
                 .GroupJoin(_context.Companies.AsNoTracking(),
-                    v => v.VendorID, ven => ven.Id,
+                    v => v.VendorID, ven => ven.CompanyId,
                     (v, ven) => new { v, ven })
                 .SelectMany(x => x.ven.DefaultIfEmpty(), (x, ven) => new { x.v, venDesc = ven.VendorDescription == null ? null : ven.VendorDescription.TrimEnd(), venNum = ven.VendorNumber == null ? null : ven.VendorNumber.TrimEnd() })
                 .Select(x => new EMVendorAcknowledgement
@@ -283,7 +283,7 @@ namespace jalvoTec.Repositories
                     && a.PrimaryDocnumber == v.OrderId && a.SecondaryDocumentNumber == orderId) || _context.SalesOrder.Any(s => s.OrderID == v.OrderId && s.ParentOrderID == orderId)))
                     && v.Id == x.VendorAcknowledgementId))
                 .GroupJoin(_context.Companies.AsNoTracking(),
-                    v => v.VendorID, ven => ven.Id,
+                    v => v.VendorID, ven => ven.CompanyId,
                     (v, ven) => new { v, ven })
                 .SelectMany(x => x.ven.DefaultIfEmpty(), (x, ven) => new EMVendorPurchaseOrder
                 {
