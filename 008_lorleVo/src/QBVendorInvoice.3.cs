@@ -1,12 +1,10 @@
 namespace lorleVo
 {
-    using emAccounting.QuickBooks;
     using DevExpress.Data;
     using DevExpress.Utils;
-    using mirevikDataAccess;
-    using mirevikDataAccess.BusinessObjects;
-    using mirevikDataAccess.Internal.CRM;
-    using Infragistics.Documents.Excel;
+    using jalvoTec;
+    using jalvoTec.BusinessObjects;
+    using Globals = jalvoTec.BusinessObjects.Globals;
     using Infragistics.Win.Printing;
     using Infragistics.Win.UltraWinToolbars;
     using Intuit.Ipp.Data;

@@ -4,23 +4,18 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting;
-using mirevikDataAccess.BusinessObjects;
-using mirevikDataAccess.Repositories;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraPrinting.HtmlExport;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraPrinting.Drawing;
 using System.Threading.Tasks;
-using mirevik.Updates.ApplicationUpdates.ApplicationUpdates;
 using mirevik.Updates;
 using DevExpress.XtraRichEdit;
-using mirevikDataAccess;
+using jalvoTec;
 using Microsoft.EntityFrameworkCore;
 
 namespace lorleVo
@@ -207,7 +202,7 @@ namespace lorleVo
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbnGroupActions;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private Grid_Template.GridTemplateControl gridTemplateControl1;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateControl1;
         private DevExpress.XtraGrid.GridControl gridQBSuccessLogs;
         private DevExpress.XtraGrid.Views.Grid.GridView viewQBSuccessLogs;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
@@ -258,7 +253,7 @@ namespace lorleVo
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.loadingBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.gridTemplateControl1 = new Grid_Template.GridTemplateControl();
+            this.gridTemplateControl1 = new mirevik.Grid_Template.GridTemplateControl();
             this.gridQBSuccessLogs = new DevExpress.XtraGrid.GridControl();
             this.viewQBSuccessLogs = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colLogID = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using em7Security;
 using mirevik.My;
 using jalvoTec.BusinessObjects;
 using Infragistics.Shared;
@@ -17,6 +16,7 @@ using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
+using DateInterval = Microsoft.VisualBasic.DateInterval;
 
 namespace mirevik
 {
@@ -240,7 +240,7 @@ namespace mirevik
                         DateTime dtEnd = default(DateTime);
                         // The tool window is shown before its dates are filled in. The date and
                         // time fields below are set on the visible control.
-                        var ctl = new ctlNewInstallItem(Conversions.ToInteger(TextComboBox2.Value), 0, CurrentProjectID, null, this);
+                        var ctl = new ctlNewInstallItem(Conversions.ToInteger(TextComboBox2.Value), 0, CurrentProjectID, null, this, 0);
                         if (CurrentPO > 0)
                         {
                             ctl.currentPO = CurrentPO;
@@ -290,7 +290,7 @@ namespace mirevik
                         // Phases load after the fields are set. Because the handler is async void,
                         // any exception thrown here goes to the synchronization context and is not
                         // caught by a caller.
-                        await ctl.LoadAvailablePhases(CurrentProjectID);
+                        await ctl.LoadAvailablePhases(CurrentProjectID, 0, 0);
                         ctl = null;
                         break;
                     }

@@ -53,7 +53,7 @@ namespace mirevik
         private DevExpress.XtraGrid.Columns.GridColumn warehouseShipToCity;
 
         private XtraUserControl pnlTabHost;
-        private DocumentManager docManagerInventory;
+        private DevExpress.XtraBars.Docking2010.DocumentManager docManagerInventory;
         private TabbedView tabbedViewInventory;
 
         private System.ComponentModel.IContainer components = null;
@@ -258,7 +258,7 @@ namespace mirevik
 
         private void CreateItemsTab()
         {
-            var control = new InventoryStock(_selectedWarehouse?.ID ?? 0, _selectedWarehouse?.CorporateDivisionID ?? 0, readOnly: true);
+            var control = new InventoryStock(_selectedWarehouse?.ID ?? 0, _selectedWarehouse?.CorporateDivisionID ?? 0, hostedInModule: true);
             var doc = CreateTab(control, "Items");
             // The Items tab cannot be closed, so FindDocument<InventoryStock> normally finds it
             // for refreshes after receiving or adding parts.

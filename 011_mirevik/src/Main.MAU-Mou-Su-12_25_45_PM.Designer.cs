@@ -10,7 +10,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Xml;
-using Core.Models.ProcessItem;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -18,7 +17,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ED;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using mirevik;
@@ -163,7 +161,7 @@ namespace mirevik
                                                     throw new InvalidDataException("Invalid Lynx document number: " + lynxRetDoc.DocumentNumber);
                                                 }
 
-                                                File.WriteAllBytes(lynxDocPath, lynxRetDoc.Document);
+                                                System.IO.File.WriteAllBytes(lynxDocPath, lynxRetDoc.Document);
                                                 hwtRetXMLDoc.Load(lynxDocPath);
                                                 xString = hwtRetXMLDoc.InnerXml;
                                                 if (!xString.StartsWith("<?xml"))
@@ -388,7 +386,7 @@ namespace mirevik
                                 continue;
 
                             string rqPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\mirevik\\HONXMLs\\HMIQT" + Path.GetRandomFileName().Replace(".", "") + ".xml";
-                            File.WriteAllText(rqPath, mkStatus.RawXml);
+                            System.IO.File.WriteAllText(rqPath, mkStatus.RawXml);
                             string mkStat = mkStatus.QuoteStatus ?? "";
                             if (mkStat == "Complete")
                             {

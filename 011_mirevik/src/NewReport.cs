@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Configuration;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
-using Telerik.ReportViewer.Common.Accessibility;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -413,7 +412,7 @@ namespace mirevik
             PerformLayout();
         }
 
-        public NewReport(string ReportName, string UserID, string OptionID, string entityID, DateTime? FromDate, DateTime? ToDate, string documentname = "")
+        public NewReport(string ReportName, string UserID, string OptionID, string entityID, DateTime? FromDate = null, DateTime? ToDate = null, string documentname = "")
         {
             InitializeComponent();
 

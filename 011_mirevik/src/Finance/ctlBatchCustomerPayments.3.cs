@@ -10,18 +10,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using mirevik.Enums;
 using mirevik.Project.Modules.Accounting;
-using mirevik.Project.Reporting;
-using mirevik.Project.ServiceTickets;
-using mirevik.Project.ServiceTickets.AR;
-using mirevik.Project.ServiceTickets.Payments;
-using mirevik.Project.Utilities;
-using mirevik.Utilities;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using mirevikSecurity;
 using Infragistics.Win.UltraWinGrid;
 using Newtonsoft.Json;
 
@@ -254,15 +246,15 @@ namespace mirevik.Finance
                         }
                         break;
                     case CollectionsParentType.ServiceTicket:
-                        var list2 = new mirevik.Project.ServiceTickets.AR.STCredit(row.InvoiceID, row.ParentID.GetValueOrDefault(), null);
-                        this.subs.AddDXToolWindow(list2, "Add Service Ticket Credit", async (_, __) => await ReloadAfterProcessAsync());
+                        var list2 = new STCredit(row.InvoiceID, row.ParentID.GetValueOrDefault(), null);
+                        subs.AddDXToolWindow(list2, "Add Service Ticket Credit", async (_, __) => await ReloadAfterProcessAsync());
                         break;
                     case CollectionsParentType.ServiceAgreement:
                         // For Service Agreement rows, ParentID is passed as the third argument and
                         // 0 as the second, unlike the other credit constructors, which take
                         // ParentID second.
-                        var list3 = new mirevik.Project.ServiceTickets.AR.ProjectCredit(row.InvoiceID, 0, row.ParentID.GetValueOrDefault(), null);
-                        this.subs.AddDXToolWindow(list3, "Add Service Agreement Credit", async (_, __) => await ReloadAfterProcessAsync());
+                        var list3 = new mirevik.ProjectCredit(row.InvoiceID, 0, row.ParentID.GetValueOrDefault(), null);
+                        subs.AddDXToolWindow(list3, "Add Service Agreement Credit", async (_, __) => await ReloadAfterProcessAsync());
                         break;
                 }
             }

@@ -3,7 +3,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraPivotGrid;
 using System;
 using System.Collections.Generic;
@@ -19,7 +18,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using jalvoTec.BusinessAccess;
 using jalvoTec.BusinessObjects;
 namespace mirevik.NewAnalysis
 {

@@ -10,8 +10,6 @@ namespace DevExpress.Utils
 {
     public class FlyoutPanel : DevExpress.XtraEditors.XtraUserControl, System.ComponentModel.ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public DevExpress.Utils.FlyoutPanelOptions Options { get; set; } = new DevExpress.Utils.FlyoutPanelOptions();
         public DevExpress.Utils.FlyoutPanelButtonOptions OptionsButtonPanel { get; set; } = new DevExpress.Utils.FlyoutPanelButtonOptions();
         public int AnimationRate { get; set; }
@@ -21,5 +19,9 @@ namespace DevExpress.Utils
         public Control OwnerControl { get; set; }
         public bool IsPopupOpen { get; set; }
         public DevExpress.Utils.FlyoutPanelBeakOptions OptionsBeakPanel { get; set; } = new DevExpress.Utils.FlyoutPanelBeakOptions();
+        public new Form ParentForm { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        private Form _parentForm;
     }
 }

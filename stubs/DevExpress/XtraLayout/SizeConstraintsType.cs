@@ -3,6 +3,8 @@ namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType
     {
-        Default, Custom
-,SupportHorzAlignment    }
+        Default,
+        Custom,
+        SupportHorzAlignment
+    }
 }

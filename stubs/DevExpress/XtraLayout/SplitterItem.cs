@@ -17,5 +17,11 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public DevExpress.XtraLayout.SplitterItemResizeMode ResizeMode { get; set; }
+        public bool IsCollapsed { get; set; }
+        public DevExpress.Utils.DefaultBoolean IsCollapsible { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
+        public DevExpress.XtraLayout.SplitterItemFixedStyles FixedStyle { get; set; }
+        public bool Inverted { get; set; }
+        public event System.EventHandler Click;
     }
 }

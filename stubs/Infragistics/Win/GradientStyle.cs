@@ -7,6 +7,15 @@ namespace Infragistics.Win
     None,
     Horizontal,
     Vertical,
-    Elliptical
+    Elliptical,
+    ForwardDiagonal,
+        BackwardDiagonal,
+        GlassLeft37,
+        VerticalWithGlassTop50,
+        GlassTop37,
+        VerticalWithGlassBottom50,
+        Circular,
+        GlassLeft50,
+        GlassTop50,
 }
 }

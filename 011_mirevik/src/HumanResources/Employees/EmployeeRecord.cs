@@ -1,8 +1,6 @@
 using DevExpress.XtraBars;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DataRepository;
-using mirevikSecurity;
 using jalvoTec.Repositories;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -14,13 +12,10 @@ using System.Dynamic;
 using System.Linq;
 using System.Threading.Tasks;
 using DevExpress.XtraGrid.Views.Tile;
-using DevExpress.Utils.Text;
 using DevExpress.XtraRichEdit;
 using Newtonsoft.Json;
 using DevExpress.XtraLayout;
-using mirevik.Properties;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraGrid;
 using mirevik.CustomizableLayoutControl;
 
@@ -42,7 +37,7 @@ namespace mirevik.HumanResources.Employees
         /// True only for pool-pay companies, as decided in the constructor.
         /// </summary>
         public bool poolCompany;
-        private EmployemireVikrGrid parent;
+        private EmployeeManagerGrid parent;
         private bool isRunning = false;
         /// <summary>
         /// The mandatory editors; it is filled once in the Load handler and then used to mark each
@@ -344,7 +339,7 @@ namespace mirevik.HumanResources.Employees
         /// parentGrid is kept as the owning grid form. Data loading is deferred to the Load event,
         /// so the constructor only sets state and prepares the layout.
         /// </summary>
-        public EmployeeRecord(int empId, int corpDiv, EmployemireVikrGrid parentGrid)
+        public EmployeeRecord(int empId, int corpDiv, EmployeeManagerGrid parentGrid)
         {
             InitializeComponent();
             parent = parentGrid;
@@ -367,12 +362,12 @@ namespace mirevik.HumanResources.Employees
             }
             // Each layout control that the user may rearrange is switched into customization mode.
             // This happens after InitializeComponent, since the controls must already exist.
-            layoutControlMainInfo.EnableMirevikCustomization();
-            layoutControlPoolPayInfo.EnableMirevikCustomization();
-            layoutControlGeneralInfo.EnableMirevikCustomization();
-            layoutControlSave.EnableMirevikCustomization();
-            layoutControlGeneralInfo.EnableMirevikCustomization();
-            layoutControlPayRates.EnableMirevikCustomization();
+            layoutControlMainInfo.EnableEmanageCustomization();
+            layoutControlPoolPayInfo.EnableEmanageCustomization();
+            layoutControlGeneralInfo.EnableEmanageCustomization();
+            layoutControlSave.EnableEmanageCustomization();
+            layoutControlGeneralInfo.EnableEmanageCustomization();
+            layoutControlPayRates.EnableEmanageCustomization();
         }
 
         /// <summary>

@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Selection;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using mirevik;
-using mirevik.DevExpressControls;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

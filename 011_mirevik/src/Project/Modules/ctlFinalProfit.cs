@@ -156,16 +156,16 @@ namespace mirevik.Project.Modules
             viewCommissions = Globals.LoggedInUser.CheckRight("Commissions are visible in grids") || Globals.LoggedInUser.CheckRight("COMMISSION VALUES ARE VISIBLE IN GRIDS");
 
             // Customization is switched on for both the tiles panel and the values panel.
-            layoutControlFinalProfitTiles.EnableMirevikCustomization();
-            layoutControlFinalProfitValues.EnableMirevikCustomization();
+            layoutControlFinalProfitTiles.EnableEmanageCustomization();
+            layoutControlFinalProfitValues.EnableEmanageCustomization();
         }
 
         private async void cboOrder_EditValueChanged(object sender, EventArgs e)
         {
             // The profit values are loaded first and the grids only after that finishes, so the
             // two loads never run at the same time.
-            await LoadProfit();
-            await LoadAllGrids();
+            await CalculateFinalProfit();
+            await ProjectSalesExtraEntries();
         }
 
         /// <summary>

@@ -10,10 +10,8 @@ using System.Linq;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public class AccordionControl : FlowLayoutPanel, System.ComponentModel.ISupportInitialize
+    public class AccordionControl : FlowLayoutPanel, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public DevExpress.Utils.ContextItemCollection ItemContextButtons { get; } = new DevExpress.Utils.ContextItemCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlElementCollection Elements { get; } = new DevExpress.XtraBars.Navigation.AccordionControlElementCollection();
         public DevExpress.XtraBars.Navigation.AccordionControlAppearances Appearance { get; set; } = new DevExpress.XtraBars.Navigation.AccordionControlAppearances();
@@ -24,14 +22,11 @@ namespace DevExpress.XtraBars.Navigation
             get => _selectedElement;
             set { if (_selectedElement == value) return; _selectedElement = value; SelectedElementChanged?.Invoke(this, new SelectedElementChangedEventArgs { Element = value }); }
         }
-        private AccordionControlElement _selectedElement;
         public bool AllowItemSelection { get; set; }
         public event DevExpress.Utils.ContextItemClickEventHandler ContextButtonClick;
         public bool ExpandGroupOnHeaderClick { get; set; }
         public bool ExpandItemOnHeaderClick { get; set; }
         public DevExpress.XtraBars.Navigation.ScrollBarMode ScrollBarMode { get; set; }
-        /// <summary>Selects the element (SelectedElementChanged follows).</summary>
-        public void SelectElement(AccordionControlElement element) => SelectedElement = element;
         public event DevExpress.XtraBars.Navigation.SelectedElementChangedEventHandler SelectedElementChanged;
         public DevExpress.XtraBars.Navigation.ShowFilterControl ShowFilterControl { get; set; }
         public bool ShowGroupExpandButtons { get; set; }
@@ -56,5 +51,21 @@ namespace DevExpress.XtraBars.Navigation
         }
         public event System.EventHandler StateChanged;
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public event DevExpress.XtraBars.Navigation.ElementClickEventHandler ElementClick;
+        public void BeginUpdate() => SuspendLayout();
+        public void EndUpdate() => ResumeLayout();
+        /// <summary>Every element of the control, groups and their items.</summary>
+        public AccordionControlElementCollection GetElements()
+        {
+            var all = new AccordionControlElementCollection();
+            void Walk(AccordionControlElementCollection elements) { foreach (var e in elements) { all.Add(e); Walk(e.Elements); } }
+            Walk(Elements);
+            return all;
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+        private AccordionControlElement _selectedElement;
+        /// <summary>Selects the element (SelectedElementChanged follows).</summary>
+        public void SelectElement(AccordionControlElement element) => SelectedElement = element;
     }
 }

@@ -10,10 +10,8 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public class DXValidationProvider : Component, System.ComponentModel.ISupportInitialize
+    public class DXValidationProvider : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public void RemoveControlError(object p0) { }
         public void SetValidationRule(object p0, object p1) { }
         public bool Validate() => false;
@@ -35,5 +33,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             return ok;
         }
         public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
+        public ValidationRule GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var rule) ? rule : null;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

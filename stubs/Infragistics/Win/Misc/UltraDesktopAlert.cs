@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraDesktopAlert : Component
+    public class UltraDesktopAlert : Component, ISupportInitialize
     {
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { container.Add(this); }
@@ -23,5 +23,10 @@ namespace Infragistics.Win.Misc
             form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height);
             form.Show();
         }
+        public List<Infragistics.Win.Misc.UltraDesktopAlertButton> AlertButtons { get; } = new List<Infragistics.Win.Misc.UltraDesktopAlertButton>();
+        public void Show(Infragistics.Win.Misc.UltraDesktopAlertShowWindowInfo info) => System.Windows.Forms.MessageBox.Show(info.Text, info.Caption);
+        public event Infragistics.Win.Misc.AlertButtonClickedEventHandler AlertButtonClicked;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,14 +10,14 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinCalcManager
 {
-    public class UltraCalcManager : Component, System.ComponentModel.ISupportInitialize
+    public class UltraCalcManager : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public UltraCalcManager() { }
         public UltraCalcManager(IContainer container) { container.Add(this); }
         public Control ContainingControl { get; set; }
         public void ResumeCalc() { }
         public void SuspendCalc() { }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraCombo : ComboBox
+    public class UltraCombo : ComboBox, ISupportInitialize
     {
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public Infragistics.Win.DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
@@ -27,5 +27,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout(null);
         public Infragistics.Win.UltraWinGrid.UltraGridRow SelectedRow { get; set; }
         public System.Windows.Forms.TextBox Textbox { get; set; }
+        public Infragistics.Win.UltraWinGrid.EditAreaDisplayStyle EditAreaDisplayStyle { get; set; }
+        public bool LimitToList { get; set; }
     }
 }

@@ -8,6 +8,9 @@ namespace Infragistics.Win.UltraWinListView
     Disabled,
     ShowCustomTip,
     Show,
-    ShowTruncatedText
+    ShowTruncatedText,
+    ShowAll,
+        None,
+        NotShown,
 }
 }

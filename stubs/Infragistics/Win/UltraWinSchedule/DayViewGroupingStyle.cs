@@ -10,6 +10,9 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum DayViewGroupingStyle
     {
         NoGrouping,
-        DateWithinOwner
+        DateWithinOwner,
+        OwnerWithinDate,
+        Horizontal,
+        Unified,
     }
 }

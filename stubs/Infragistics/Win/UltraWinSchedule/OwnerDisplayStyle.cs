@@ -10,6 +10,9 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum OwnerDisplayStyle
     {
         Merged,
-        Separate
+        Separate,
+        Button,
+        Unified,
+        SingleOwner,
     }
 }

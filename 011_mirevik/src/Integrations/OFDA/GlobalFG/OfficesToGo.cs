@@ -4,15 +4,12 @@ using System.Net.Http.Headers;
 using System.Net.Http;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout.Helpers;
 using jalvoTec.Services;
-using emanage.Security;
 using System.Windows.Forms;
 using mirevik.Updates;
 using DevExpress.XtraRichEdit.API.Native;
 using jalvoTec;
 using System.Runtime.CompilerServices;
-using TwoFactorAuth.Net;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace mirevik.Integrations.OFDA.GlobalFG

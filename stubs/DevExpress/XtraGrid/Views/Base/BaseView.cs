@@ -10,10 +10,8 @@ using System.Linq;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component, System.ComponentModel.ISupportInitialize
+    public class BaseView : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         private GridControl _grid;
 
         /// <summary>The grid this view shows; setting it makes this view the grid's main view.</summary>
@@ -30,6 +28,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void PostEditor() { }
 
+        /// <summary>The editor open in a cell, if any.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; set; }
+
+        public virtual int DataRowCount => RowCount;
+
+        public virtual object GetRow(int rowHandle) => null;
+
         public virtual void RefreshData() => OnDataSourceChanged();
 
         /// <summary>Called when the grid's data source is set or changes.</summary>
@@ -40,5 +45,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RestoreLayoutFromXml(object p0, object p1) { }
         public void SaveLayoutToStream(object p0, object p1) { }
         public void SaveLayoutToXml(object p0, object p1) { }
+        public object Tag { get; set; }
+        /// <summary>A view that is not its grid's main view shows detail rows.</summary>
+        public bool IsDetailView => GridControl != null && GridControl.MainView != this;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -40,7 +40,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override int RowCount => Rows.Count;
 
-        public int DataRowCount => Rows.Count;
+        public override int DataRowCount => Rows.Count;
 
         public int SelectedRowsCount => _selected.Count;
 
@@ -79,7 +79,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);
 
-        public object GetRow(int rowHandle) => IsDataRow(rowHandle) ? Rows[rowHandle] : null;
+        public override object GetRow(int rowHandle) => IsDataRow(rowHandle) ? Rows[rowHandle] : null;
 
         public object GetFocusedRow() => GetRow(_focused);
 
@@ -263,5 +263,52 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CancelEventHandler ShowingEditor;
         public event EventHandler RowCountChanged;
         public event MouseEventHandler MouseUp;
+        public DevExpress.XtraGrid.GridFormatRuleCollection FormatRules { get; } = new DevExpress.XtraGrid.GridFormatRuleCollection();
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) => Convert.ToString(GetRowCellValue(rowHandle, fieldName));
+        public event CustomColumnSortEventHandler CustomColumnSort;
+
+        /// <summary>Raises ShowingEditor; true when no handler cancels the editor.</summary>
+        protected bool RaiseShowingEditor()
+        {
+            var e = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, e);
+            return !e.Cancel;
+        }
+        public string LevelName { get; set; }
+        readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
+        /// <summary>Marks a cell of the focused row as wrong, with the text to show.</summary>
+        public void SetColumnError(GridColumn column, string errorText) { if (column == null) return; if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(column); else columnErrors[column] = errorText; }
+        public string GetColumnError(GridColumn column) => column != null && columnErrors.TryGetValue(column, out var text) ? text : "";
+        public void ClearColumnErrors() => columnErrors.Clear();
+        public bool HasColumnErrors => columnErrors.Count > 0;
+        /// <summary>Leaves the row being edited without keeping its pending changes: the editor closes and the errors go.</summary>
+        public void CancelUpdateCurrentRow() { ActiveEditor = null; columnErrors.Clear(); }
+        DevExpress.Data.Filtering.CriteriaOperator activeFilterCriteria;
+        /// <summary>The filter as criteria; setting it writes its text to ActiveFilterString.</summary>
+        public DevExpress.Data.Filtering.CriteriaOperator ActiveFilterCriteria
+        {
+            get => activeFilterCriteria != null && activeFilterCriteria.ToString() == ActiveFilterString ? activeFilterCriteria : null;
+            set { activeFilterCriteria = value; ActiveFilterString = value?.ToString(); }
+        }
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior OptionsBehavior { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior();
+        /// <summary>Makes a visible column for each field of the source's rows (a table's columns, else the row type's properties), in place of the columns there were.</summary>
+        public void PopulateColumns(object dataSource)
+        {
+            object source = dataSource is IListSource listSource ? listSource.GetList() : dataSource;
+            PropertyDescriptorCollection fields = null;
+            if (source is ITypedList typed) fields = typed.GetItemProperties(null);
+            else if (source is IList list && list.Count > 0) fields = TypeDescriptor.GetProperties(list[0]);
+            else if (source != null)
+            {
+                var rowType = source.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0];
+                if (rowType != null) fields = TypeDescriptor.GetProperties(rowType);
+            }
+            if (fields == null) return;
+            Columns.Clear();
+            foreach (PropertyDescriptor field in fields) Columns.AddVisible(field.Name, field.DisplayName);
+        }
+        public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
     }
 }

@@ -13,5 +13,13 @@ namespace Infragistics.UltraChart.Shared.Styles
         PieChart,
         BarChart,
         ColumnChart,
+        StackColumnChart,
+        StackBarChart,
+        HorizontalBarChart,
+        RadarChart,
+        LineChart,
+        DynamicFloatBar,
+        AreaChart,
+        DoughnutChart3D, FunnelChart
     }
 }

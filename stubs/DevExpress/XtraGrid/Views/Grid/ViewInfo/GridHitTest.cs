@@ -10,11 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public enum GridHitTest
     {
-        RowIndicator,
-        None,
-        EmptyRow,
-        Row,
-        RowCell,
-        Column
-    }
+        RowIndicator, EmptyRow, Row
+,Column,RowCell,None    }
 }
