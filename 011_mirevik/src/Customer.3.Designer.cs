@@ -13,9 +13,9 @@ namespace mirevik
     {
         public ZipCode zCode = new ZipCode();
         private bool requireCampaign = false;
-        private string Latitude;
-        private string MapID;
-        private string Longitude;
+        internal string Latitude;
+        internal string MapID;
+        internal string Longitude;
         private bool PerformNew;
         private bool emailRequired = false;
         internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboSalutation { get; set; }

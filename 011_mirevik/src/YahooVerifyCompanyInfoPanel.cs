@@ -157,7 +157,7 @@ namespace mirevik
         }
 
         private CopiedCompany nComp;
-        private frmCompanyView cForm;
+        private Customer cForm;
 
         /// <summary>
         /// Setting this shows the listing. A null value is stored, but the label text and button
@@ -246,7 +246,7 @@ namespace mirevik
         /// <summary>
         /// compForm is the record that "Replace Current With This" overwrites and saves.
         /// </summary>
-        public YahooVerifyCompanyInfoPanel(frmCompanyView compForm)
+        public YahooVerifyCompanyInfoPanel(Customer compForm)
         {
             // This call is required by the Windows Form Designer.
             InitializeComponent();
