@@ -28,7 +28,7 @@ namespace mirevik
         /// built for (none when it is built fresh).
         /// </summary>
         public HTMLTextBoxControl(RichEditControl existingRichEdit, Control originalControl, string inHeader, string inHTMLText)
-            : this(existingRichEdit, null, inHeader, inHTMLText)
+            : this(existingRichEdit, (jalvoTec.BusinessObjects.EMQuote)null, inHeader, inHTMLText)
         {
             Text = inHeader;
             if (originalControl?.Parent == null) return;

@@ -185,7 +185,7 @@ namespace mirevik
 
                 if (dropRow.Band.Columns.Exists("ProjectOrderID"))
                 {
-                    newInstallItem1.cboOrder.EditValue = itms?.FirstOrDefault(x => x.EMOID == Conversions.ToInteger(dropRow.Cells["ProjectOrderID"].Value));
+                    newInstallItem1.cboOrder.EditValue = itms?.FirstOrDefault(x => x.ID == Conversions.ToInteger(dropRow.Cells["ProjectOrderID"].Value));
                 }
 
                 // Crew, day and truck counts are copied only when the column exists and holds a
@@ -223,7 +223,7 @@ namespace mirevik
                                 {
                                     // Phase is matched on ProgPanelID, although it is guarded on
                                     // PhaseName; no match leaves the phase empty.
-                                    newInstallItem1.cboPhase.EditValue = phases.FirstOrDefault(x => x.EMPID == Convert.ToInt32(dropRow.Cells["ProgPanelID"].Value));
+                                    newInstallItem1.cboPhase.EditValue = phases.FirstOrDefault(x => x.ID == Convert.ToInt32(dropRow.Cells["ProgPanelID"].Value));
                                 }
 
                                 // The type text copies the phase just selected, so it must follow

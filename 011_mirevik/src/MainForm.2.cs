@@ -608,7 +608,7 @@ namespace mirevik
                     case "zalvovex":
                         // A failure on one request is written to debug output only, so the loop
                         // moves on to the next request.
-                        try { await ProcessZalvovexPricingRequest(request); }
+                        try { await UpdateZalvovexQuoteStatusByLynxID(request); }
                         catch (Exception ex) { Debug.WriteLine(ex.InnerException?.ToString() ?? ex.Message); }
                         break;
                     case "herman miller":

@@ -13,15 +13,13 @@ namespace mirevik
     public partial class MainForm
     {
         /// <summary>
-        /// BackgroundWorker handler that fetches one pricing reply, saves a copy of the XML, and
-        /// routes on the header "Quote Status". Being async void, the worker treats it as finished
-        /// at the first await, and an exception escaping it is not caught by the worker.
+        /// Processes one MillerKnoll (Herman Miller, Nemschoff, Geiger) pricing request of the quotes worker: fetches
+        /// the quote's pricing reply, saves a copy of the XML, and routes on the header "Quote Status" (pricing applied
+        /// to the quote's BOM, errors marked on its parts, or the status recorded). The quotes worker awaits it for
+        /// each request it holds.
         /// </summary>
-        private async void DownloadAndProcessZALVEBEXPricingThread(object sender, System.ComponentModel.DoWorkEventArgs e)
+        private async System.Threading.Tasks.Task ProcessMillerKnollPricingRequest(EMWebServiceSubmssion request)
         {
-            // The worker argument must be an EMWebServiceRequest; any other type throws here,
-            // before anything is written for the request.
-            EMWebServiceRequest request = (EMWebServiceRequest)e.Argument;
 
             string quoteXml = "";
             string status = null, quoteNumber = null, quoteUrl = null, headerError = null;

@@ -612,6 +612,34 @@ namespace jalvoTec.Repositories {
                           }).ToListAsync();
         }
         
+        /// <summary>
+        /// The companies (not deleted) marked as furniture dealers, for a look-up: id, name, location and address.
+        /// </summary>
+        public List<BusinessObjects.EMCompany> GetAllFurnitureDealersForDropDown() {
+            return (from c in _context.Companies.AsNoTracking()
+                    where c.Deleted == 0 && c.IsFurnitureDealer == 1
+                    select new BusinessObjects.EMCompany {
+                        ID = c.CompanyId,
+                        Name = c.CompanyName,
+                        Location = c.LocationName,
+                        Address = c.Address
+                    }).ToList();
+        }
+
+        /// <summary>
+        /// The companies (not deleted) marked as architects, for a look-up: id, name, location and address.
+        /// </summary>
+        public List<BusinessObjects.EMCompany> GetAllArchitectsForDropDown() {
+            return (from c in _context.Companies.AsNoTracking()
+                    where c.Deleted == 0 && c.IsArchitect == 1
+                    select new BusinessObjects.EMCompany {
+                        ID = c.CompanyId,
+                        Name = c.CompanyName,
+                        Location = c.LocationName,
+                        Address = c.Address
+                    }).ToList();
+        }
+
         public async Task<List<BusinessObjects.EMCompany>> GetAllCompaniesWithFurnitureAndArchitectForDropDownAsync() {
             return await (from c in _context.Companies.AsNoTracking()
                           where c.Deleted == 0

@@ -436,5 +436,67 @@ namespace jalvoTec.Repositories
             }
             await context.SaveChangesAsync();
         }
+    
+
+        /// <summary>
+        /// The sales credited to a salesperson in the calendar year of date: for each order booked
+        /// that year on a project that lists the salesperson, the order's line totals times the
+        /// salesperson's sales credit on the project (a fraction, e.g. 0.5 for half).
+        /// </summary>
+        public async Task<decimal> GetSalespersonSalesForYear(string salesperson, DateTime date)
+        {
+            var credits = await GetCreditedOrdersForYearAsync(salesperson, date.Year);
+            if (credits.Count == 0) return 0M;
+            var orderIds = credits.Keys.ToList();
+            var sales = await context.ProjectOrderItems.AsNoTracking()
+                .Where(i => i.ProjectOrderId.HasValue && orderIds.Contains(i.ProjectOrderId.Value))
+                .GroupBy(i => i.ProjectOrderId.Value)
+                .Select(g => new { OrderID = g.Key, Total = g.Sum(x => (decimal?)x.LineTotal) ?? 0M })
+                .ToListAsync();
+            return sales.Sum(s => s.Total * credits[s.OrderID]);
+        }
+
+        /// <summary>
+        /// The commissionable profit credited to a salesperson in the calendar year of date: for
+        /// each order booked that year on a project that lists the salesperson, the order items'
+        /// commissionable amount less the commissionable cost of its purchase orders (not deleted,
+        /// not revised), times the salesperson's sales credit on the project.
+        /// </summary>
+        public async Task<decimal> GetSalespersonProfitForYear(string salesperson, DateTime date)
+        {
+            var credits = await GetCreditedOrdersForYearAsync(salesperson, date.Year);
+            if (credits.Count == 0) return 0M;
+            var orderIds = credits.Keys.ToList();
+            var sales = await context.ProjectOrderItems.AsNoTracking()
+                .Where(i => i.ProjectOrderId.HasValue && orderIds.Contains(i.ProjectOrderId.Value))
+                .GroupBy(i => i.ProjectOrderId.Value)
+                .Select(g => new { OrderID = g.Key, Total = g.Sum(x => (decimal?)x.Commissionable) ?? 0M })
+                .ToDictionaryAsync(x => x.OrderID, x => x.Total);
+            var costs = await context.ProjectPurchaseOrders.AsNoTracking()
+                .Where(po => po.ProjectOrderId.HasValue && po.Deleted == 0 && po.RevisedPonumber == null
+                          && orderIds.Contains(po.ProjectOrderId.Value))
+                .GroupBy(po => po.ProjectOrderId.Value)
+                .Select(g => new { OrderID = g.Key, Total = g.Sum(x => (decimal?)(x.CommissionableCost ?? 0M)) ?? 0M })
+                .ToDictionaryAsync(x => x.OrderID, x => x.Total);
+            return credits.Sum(c => ((sales.TryGetValue(c.Key, out var sale) ? sale : 0M)
+                                     - (costs.TryGetValue(c.Key, out var cost) ? cost : 0M)) * c.Value);
+        }
+
+        /// <summary>
+        /// The orders booked in the year on projects that list the salesperson (names compared
+        /// without trailing blanks), each with the salesperson's total sales credit on its project.
+        /// </summary>
+        private async Task<Dictionary<int, decimal>> GetCreditedOrdersForYearAsync(string salesperson, int year)
+        {
+            var start = new DateTime(year, 1, 1);
+            var end = start.AddYears(1);
+            string name = (salesperson ?? string.Empty).TrimEnd();
+            var rows = await (from o in context.ProjectOrderEntry.AsNoTracking()
+                              join s in context.ProjectSalesPeople.AsNoTracking() on o.ProjectId equals s.ProjectId
+                              where o.OrderBookDate >= start && o.OrderBookDate < end && s.Salesperson.TrimEnd() == name
+                              select new { o.ProjectOrderId, s.SalesCredit })
+                .ToListAsync();
+            return rows.GroupBy(r => r.ProjectOrderId).ToDictionary(g => g.Key, g => (decimal)g.Sum(r => r.SalesCredit));
+        }
     }
 }

@@ -188,6 +188,5 @@ namespace mirevik.My.Resources
         internal static Icon emanage1616 => Icon.FromHandle(new Bitmap(16, 16).GetHicon());
         // Range G screens.
         internal static Bitmap qbIcon => new Bitmap(16, 16);
-        internal static Bitmap Refresh_32x32 => new Bitmap(16, 16);
     }
 }

@@ -15,7 +15,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public BaseView(IContainer container) { container?.Add(this); }
         public DocumentManager Manager { get; internal set; }
         public BaseDocumentCollection Documents { get; } = new BaseDocumentCollection();
-        public BaseDocumentCollection FloatDocuments { get; } = new BaseDocumentCollection();
+        public FloatDocumentCollection FloatDocuments { get; } = new FloatDocumentCollection();
         public BaseDocument ActiveDocument { get; private set; }
         /// <summary>Adds a control as a document, captioned by the DocumentSettings attached to it (or its Text).</summary>
         public BaseDocument AddDocument(Control control, string caption) { var document = AddDocument(control); if (caption != null) document.Caption = caption; return document; }
