@@ -1,14 +1,12 @@
 #pragma warning disable 618
 #pragma warning disable 612
 
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.Customization;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
@@ -24,8 +22,6 @@ using mirevik.CustomizableLayoutControl;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using mirevik.UI.Email.Outlook;
-using mirevik.UI.Document;
 using mirevik.Email.ComposeEmail;
 using System.Threading.Tasks;
 
@@ -47,7 +43,7 @@ namespace mirevik
             LocalContactID = ConID;
 
             CDivID = CorporateDivisionID;
-            layoutControlContactInfo.EnableMirevikCustomization();
+            layoutControlContactInfo.EnableEmanageCustomization();
 
             chkAddToOutlook.Enabled = em7User.CurrentUser.IntegrateOutlookContacts;
 
@@ -386,20 +382,17 @@ namespace mirevik
 
         private async Task CheckEmailRequired()
         {
-            if (cboType.EditValue != null && cboType.EditValue.ToString().Contains("*") || (!string.IsNullOrEmpty(this.cboType.Text) && new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID).EMDropDownValuesLists.Any(m =>
+            if (cboType.EditValue != null && cboType.EditValue.ToString().Contains("*") || (!string.IsNullOrEmpty(this.cboType.Text) && (await new EMDropDownValues(new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID)).GetActiveDropDownValuesNoCorp("Contact Types")).Any(value =>
+                value == cboType.Text && value.Contains("*"))))
             {
-                return m.Active && m.Name == "Contact Types" && m.EMDropDownValuesListItems.Any(i =>
-                i.Active && i.Value == cboType.Text && i.Value.Contains("*"));
-            })))
-            {
-                layoutControlItemEmail.AllowHtmlStringInCaption = true;
-                layoutControlItemEmail.Text = "E-mail: <color=red>*</color>";
+                layoutItemWorkEmail.AllowHtmlStringInCaption = true;
+                layoutItemWorkEmail.Text = "E-mail: <color=red>*</color>";
                 emailAddressRequired = true;
             }
             else
             {
-                layoutControlItemEmail.AllowHtmlStringInCaption = true;
-                layoutControlItemEmail.Text = "E-mail:";
+                layoutItemWorkEmail.AllowHtmlStringInCaption = true;
+                layoutItemWorkEmail.Text = "E-mail:";
                 emailAddressRequired = false;
             }
         }

@@ -4,10 +4,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraSpellChecker.Native;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Logic.SaveLogic;
 using jalvoTec.Repositories;
 using Newtonsoft.Json;
 using System;
@@ -152,7 +150,7 @@ namespace mirevik
                 .Distinct()
                 .ToHashSet();
 
-            AttachUniversalLocker(viewAssociatedBOMParts, lockedIDs, p => p.ID);
+            AttachUniversalLocker<EMPart>(viewAssociatedBOMParts, lockedIDs, p => p.ID);
 
             // The returned handler is added alongside any RowCellStyle handler already attached,
             // so each call adds another handler.

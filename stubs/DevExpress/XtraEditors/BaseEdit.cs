@@ -75,9 +75,11 @@ namespace DevExpress.XtraEditors
         protected virtual string GetDisplayText(object value) => value == null || value is DBNull ? "" : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
         protected virtual object ParseEditValue(string text) => text;
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
-        public void BeginInit() { }
-        public void EndInit() { }
+        /// <summary>The editor's type name ("TextEdit", "MemoEdit").</summary>
+        public virtual string EditorTypeName => GetType().Name;
         /// <summary>Shows the value again, e.g. after the list its text comes from was given.</summary>
         internal void RefreshDisplayText() { _syncing = true; try { Text = FormatEditValue(_editValue); } finally { _syncing = false; } }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

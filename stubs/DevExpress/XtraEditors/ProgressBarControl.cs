@@ -21,6 +21,8 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int Position { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get; set; }
+        public void Reset() { Value = Minimum; Position = 0; }
         public void BeginInit() { }
         public void EndInit() { }
     }

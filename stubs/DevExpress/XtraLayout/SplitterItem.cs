@@ -21,5 +21,8 @@ namespace DevExpress.XtraLayout
         public DevExpress.Utils.DefaultBoolean IsCollapsible { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
         public DevExpress.XtraLayout.SplitterItemFixedStyles FixedStyle { get; set; }
+        public bool Inverted { get; set; }
+        public event System.EventHandler Click;
+        public DevExpress.Utils.AppearanceObject AppearanceItemCaptionDisabled { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

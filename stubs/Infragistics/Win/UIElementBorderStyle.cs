@@ -23,6 +23,8 @@ namespace Infragistics.Win
     Rounded2,
     Rounded4Thick,
     WindowsXPExplorerBar,
-    WindowsXPExplorerBarContainer
-}
+    WindowsXPExplorerBarContainer,
+        Rounded,
+        RoundedSolid
+    }
 }

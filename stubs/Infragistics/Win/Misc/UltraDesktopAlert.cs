@@ -1,10 +1,10 @@
-// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component; only called members.
+// Stand-in for Infragistics's UltraDesktopAlert (Infragistics is not served): a Component whose Show opens a small window with the alert at the screen's corner.
+using System.ComponentModel;
+using System.Drawing;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 

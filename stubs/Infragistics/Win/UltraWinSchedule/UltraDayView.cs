@@ -45,5 +45,13 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.AppointmentsCollection Appointments => CalendarInfo?.Appointments;
         public bool AutoAppointmentDialog { get; set; }
         public event Infragistics.Win.UltraWinSchedule.BeforeAppointmentsDeletedEventHandler BeforeAppointmentsDeleted;
+        public int AllDayEventAreaPreferredMaxHeight { get; set; }
+        public Infragistics.Win.DefaultableBoolean CurrentTimeIndicatorVisible { get; set; }
+        public int PreferredColumnWidth { get; set; }
+        public int PreferredInViewGroupCount { get; set; }
+        public TimeSlot GetTimeSlotFromPoint(int x, int y) => GetTimeSlotFromPoint(new System.Drawing.Point(x, y));
+        public Owner OwnerFromPoint(System.Drawing.Point point) => OwnerAt(CalendarInfo, this, point);
+        public Infragistics.Win.UltraWinSchedule.AllDayEventAreaScrolling AllDayEventAreaScrolling { get; set; }
+        public Infragistics.Win.UltraWinSchedule.DayViewColumnScrolling ColumnScrolling { get; set; }
     }
 }

@@ -23,5 +23,9 @@ namespace Infragistics.Win.UltraWinSpellChecker
         public void IgnoreAll(object p0) { }
         public event Infragistics.Win.UltraWinSpellChecker.SpellErrorEventHandler SpellError;
         public string UserDictionary { get; set; }
+        public UltraSpellChecker() { }
+        public UltraSpellChecker(IContainer container) { container?.Add(this); }
+        public System.Windows.Forms.ContainerControl ContainingControl { get; set; }
+        public Infragistics.Win.UltraWinSpellChecker.SpellOptions SpellOptions { get; } = new Infragistics.Win.UltraWinSpellChecker.SpellOptions();
     }
 }

@@ -11,6 +11,8 @@ namespace Infragistics.Win.UltraWinToolbars
     WindowsXP,
     VisualStudio2005,
     Office2010Silver,
-    WindowsXPExplorerBar
-}
+    WindowsXPExplorerBar,
+        OfficeXP,
+        VisualStudio2012
+    }
 }

@@ -75,7 +75,12 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.SaveSettingsFormat SaveSettingsFormat { get; set; }
         public bool ShowToolTips { get; set; } = true;
         public void LoadFromXml(string fileName) { }
+        public bool Visible { get; set; }
+        public bool ShowQuickCustomizeButton { get; set; }
+        public System.Drawing.Color ImageTransparentColor { get; set; }
         public void SaveAsXml(System.IO.Stream stream, bool saveUserCustomizations) { }
         public void SaveAsXml(string fileName, bool saveUserCustomizations) { }
+        public event Infragistics.Win.UltraWinToolbars.QuickAccessToolbarModifiedEventHandler QuickAccessToolbarModified;
+        public System.Windows.Forms.Cursor Cursor { get; set; }
     }
 }
