@@ -41,6 +41,8 @@ namespace mirevik
             }
             // Both web service timers start switched off.
             tmrWebServiceQuotes.Enabled = false; tmrWebServiceOrders.Enabled = false;
+            // The orders worker's pricing notices are shown by this window.
+            PricingNotificationHandler.PricingStatusSet += PricingNotificationHandler_PricingStatusSet;
         }
 
         private void MainForm_Load(object sender, EventArgs e)

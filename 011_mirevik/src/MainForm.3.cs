@@ -162,6 +162,29 @@ namespace mirevik
 		// worker has finished.
 		private void bwWebServiceOrders_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e) => tmrWebServiceOrders.Start();
 
+		/// <summary>
+		/// Shows a processed pricing request to the user as a toast (on this window's thread); clicking it opens the
+		/// quote like the quotes worker's pricing toasts.
+		/// </summary>
+		private void PricingNotificationHandler_PricingStatusSet(jalvoTec.BusinessObjects.EMWebServiceSubmssion sub)
+		{
+			if (IsDisposed || !IsHandleCreated) return;
+			BeginInvoke(new Action(() =>
+			{
+				string notificationId = $"PRICING_APPLIED_{Guid.NewGuid()}";
+				_toastPayloads[notificationId] = new ToastPayload(ToastNotificationType.PricingApplied, sub.ProjectID, sub.QuoteID, sub.Manufacturer, sub.URLToDocument);
+				var notif = new ToastNotification
+				{
+					ID = notificationId,
+					Header = sub.HasError ? $"{sub.Manufacturer} Pricing FAILED for Quote {sub.QuoteID}" : $"{sub.Manufacturer} Pricing Applied for Quote {sub.QuoteID}",
+					Body = $"Open project # {sub.ProjectID} to view the quote, or see the 'MFG Pricing Requests' Today Grid.",
+					Template = ToastNotificationTemplate.Generic
+				};
+				toastNotificationsManager1.Notifications.Add(notif);
+				toastNotificationsManager1.ShowNotification(notif);
+			}));
+		}
+
 		private async void bwWebServiceOrders_DoWork(object? sender, DoWorkEventArgs e)
 		{
 			using (var ctx = new EMDataContext())
@@ -219,6 +242,15 @@ namespace mirevik
 			}
 
 		}
+
+			/// <summary>
+			/// The text of the proposal header's Comment whose Type attribute is type (ignoring case), trimmed; null
+			/// when there is none (as MillerKnollRQuoteStatus reads the same comments).
+			/// </summary>
+			private static string? Gh(System.Xml.Linq.XElement header, System.Xml.Linq.XNamespace ns, string type) =>
+				header.Elements(ns + "Comment")
+					  .FirstOrDefault(c => string.Equals((string?)c.Attribute("Type"), type, StringComparison.OrdinalIgnoreCase))
+					  ?.Value.Trim();
 
 			/// <summary>
 			/// SafeInt, SafeShort, SafeDouble and SafeDecimal parse with the invariant culture and

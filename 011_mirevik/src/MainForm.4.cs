@@ -1,6 +1,7 @@
 using DevExpress.XtraBars.ToastNotifications;
 using DevExpress.XtraBars.ToolbarForm;
 using mirevik.LYNX_DOCUMENT;
+using mirevik.OM45Orders;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;

@@ -170,16 +170,15 @@ namespace mirevik
                             });
                         }
 
-                        // In this call directbill receives OnlyCheckParts and directOrder receives
-                        // DirectBill. The last two arguments are positional.
+                        // The last two arguments are positional.
                         await partRepository.ApplyWebServiceQuotePricing(
                                     parsedLines,
-                                    factoryName: "Herman Miller",
-                                    includeWeightAndCubes: includeWeightAndCubes,
-                                    directbill: request.OnlyCheckParts,
-                                    directOrder: request.DirectBill,
-                                    customerDiscount: request.ApplyCustomerDiscount,
-                                    isGst: em7User.CurrentUser.UseGST,
+                                    vendor: "Herman Miller",
+                                    CalcWeightCubes: includeWeightAndCubes,
+                                    OnlyCheckParts: request.OnlyCheckParts,
+                                    directBill: request.DirectBill,
+                                    applyCust: request.ApplyCustomerDiscount,
+                                    cadTax: em7User.CurrentUser.UseGST,
                                     request.ID,
                                     quoteXml
 

@@ -298,5 +298,17 @@ namespace mirevik
 
             System.Windows.Forms.Cursor.Current = Cursors.Default;
         }
+
+        /// <summary>
+        /// Runs the action of one of the explorer window's menu or toolbar buttons (keys holding "mnu", "btn", "tbi" or
+        /// "MenuItem"), by its key. Neither the explorer's menu designer (its tools) nor the table of key actions is in
+        /// this snapshot, so no key's action is known here: the user is told the item has no action.
+        /// </summary>
+        public static void ProcessItemClick(Infragistics.Win.UltraWinToolbars.ButtonTool tool)
+        {
+            if (tool == null) return;
+            string caption = tool.SharedProps?.Caption;
+            XtraMessageBox.Show($"The menu item '{(string.IsNullOrEmpty(caption) ? tool.Key : caption)}' ({tool.Key}) has no action in this build.", "Menu");
+        }
     }
 }

@@ -783,6 +783,8 @@ namespace mirevik
         private System.ComponentModel.IContainer components;
 		public STPOShip frmSTPOShip;
 		public POShip2 frmPOShipTo;
+		// The inventory PO window that opened this invoice (InvPO sets it when it opens one).
+		public InvPO frmInvPO;
 		public int CorporateDivisionID; 
 
 		private GridTemplate AppliedAcksCTl;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Linq;
 
@@ -15,6 +16,8 @@ namespace jalvoTec.BusinessObjects
         public string TextColor { get; set; }
         public string InstallationType { get; set; }
         public int? CorporateDivisionID { get; set; }
+        /// <summary>The salespeople the item is for (its stored SalespersonId, when it has one).</summary>
+        public List<int> SalespersonPositions { get; set; }
 
         /// <summary>
         /// Start as date plus time of day, falling back to defaultTime when StartTime is unusable.
@@ -64,7 +67,8 @@ namespace jalvoTec.BusinessObjects
                 ItemColor = input.ItemColor?.Trim(),
                 TextColor = input.TextColor?.Trim(),
                 InstallationType = input.InstallationType?.Trim(),
-                CorporateDivisionID = input.CorporateDivisionId
+                CorporateDivisionID = input.CorporateDivisionId,
+                SalespersonPositions = input.SalespersonId.HasValue ? new List<int> { input.SalespersonId.Value } : new List<int>()
             };
 
             return returnObject;

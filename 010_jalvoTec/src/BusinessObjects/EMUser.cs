@@ -45,6 +45,9 @@ namespace jalvoTec.BusinessObjects
         public DateTime? LastPasswordChange { get; set; }
 
         public int? ReportLogoID { get; set; }
+        /// <summary>The salesperson the user is (as pending implementation items name their SalespersonId); no stored
+        /// column holds it, so it is null unless the program sets it.</summary>
+        public int? SalesRepID { get; set; }
         public int FollowUpDaysInAdvance { get; set; }
         public string CynclySpecifierPath { get; set; }
         public bool DayPlannerState { get; set; }

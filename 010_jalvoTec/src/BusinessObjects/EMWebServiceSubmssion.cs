@@ -57,6 +57,13 @@ namespace jalvoTec.BusinessObjects
         public int CorporateDivisionID { get; set; }
         public EMUser CreatedBy { get; set; }
         public EMQuote Quote { get; set; }
+        /// <summary>
+        /// The kind of sub-order the request's status belongs to; the main window's orders worker passes over kind 1
+        /// when it notifies the user of processed requests. No stored column holds it, so a loaded request has 0.
+        /// </summary>
+        public int SubOrderStatusKind { get; set; }
+        /// <summary>Set once the user has been told of the processed request (the stored mark is UserNotificationDate).</summary>
+        public bool HasNotified { get; set; }
 
         #region "Converters"
 

@@ -31,6 +31,8 @@ namespace jalvoTec.BusinessObjects
 
         // The helper for the program's web API (its address is set by the program).
         public static EMApiHelper APIHelper = new EMApiHelper();
+        /// <summary>The program's web API calls of the install calendar (read through the data layer, see EMApi).</summary>
+        public static EMApi API = new EMApi();
 
         /// <summary>
         /// When set, every context that is given no options is configured by this instead of SQL

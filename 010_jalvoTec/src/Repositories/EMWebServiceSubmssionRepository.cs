@@ -282,6 +282,31 @@ namespace jalvoTec.Repositories
             .ToListAsync();
         }
 
+        /// <summary>
+        /// The user's requests whose returned pricing was applied to the quote's BOM (processed without error,
+        /// MarkAsProcessedAsync) and of which the user has not yet been told.
+        /// </summary>
+        public async Task<List<EMWebServiceSubmssion>> GetCompletedBOMOrders(int userId)
+        {
+            return await _context.OfdaautoQuotePricing
+            .AsNoTracking()
+            .Where(s => s.UserId == userId && s.Processed == 1 && (s.IsError ?? 0) == 0 && s.UserNotificationDate == null)
+            .Select(a => new EMWebServiceSubmssion()
+            {
+                ID = a.AutoQuotePricingId,
+                UserID = a.UserId,
+                CurrentStatus = a.CurrentStatus,
+                QuoteID = a.QuoteId ?? 0,
+                ProjectID = a.ProjectId ?? 0,
+                Manufacturer = a.Manufacturer,
+                ManufacturersUniqueID = a.ManufacturerUniqueId,
+                URLToDocument = a.ManufacturerUrl,
+                Processed = true,
+                ProcessedDate = a.ProcessedDate
+            })
+            .ToListAsync();
+        }
+
         public async Task MarkAsUserNotifiedAsync(HashSet<int> ids)
         {
             if (ids.Count == 0) return;
