@@ -41,6 +41,8 @@ namespace mirevik
             }
             // Both web service timers start switched off.
             tmrWebServiceQuotes.Enabled = false; tmrWebServiceOrders.Enabled = false;
+            // The orders worker's pricing notices are shown by this window.
+            PricingNotificationHandler.PricingStatusSet += PricingNotificationHandler_PricingStatusSet;
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -608,7 +610,7 @@ namespace mirevik
                     case "zalvovex":
                         // A failure on one request is written to debug output only, so the loop
                         // moves on to the next request.
-                        try { await ProcessZalvovexPricingRequest(request); }
+                        try { await UpdateZalvovexQuoteStatusByLynxID(request); }
                         catch (Exception ex) { Debug.WriteLine(ex.InnerException?.ToString() ?? ex.Message); }
                         break;
                     case "herman miller":
