@@ -376,4 +376,6 @@ public partial class FurnitureTestContext : DbContext
     public virtual DbSet<VisibleDropDownListItemsCorporateOfficeSplits> VisibleDropDownListItemsCorporateOfficeSplits { get; set; }
 
     public virtual DbSet<vwProductCatalogOrderStyleOptions> vwProductCatalogOrderStyleOptions { get; set; }
+
+    public virtual DbSet<vwAccountingProjects> vwAccountingProjects { get; set; }
 }

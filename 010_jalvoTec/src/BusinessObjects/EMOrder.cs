@@ -166,6 +166,9 @@ namespace jalvoTec.BusinessObjects
             }
         }
 
+        /// <summary>What is still to be billed: the sale with tax less customer invoices (with tax) and unapplied deposits.</summary>
+        public decimal Unbilled => TotalSaleWithTax - TotalInvoicedWithTax - DepositTotal;
+
         public decimal BacklogNoTax
         {
             get

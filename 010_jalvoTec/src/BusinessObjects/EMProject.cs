@@ -107,6 +107,10 @@ namespace jalvoTec.BusinessObjects
         public int TotalInvoiceCount { get; set; }
         public int CorporateDivisionID { get; set; }
         public string PrimarySalesName { get; set; }
+        /// <summary>The division of the primary salesperson of the project's company.</summary>
+        public string SalesDivision { get; set; }
+        /// <summary>The sales territory of the project's company.</summary>
+        public string SalesTerritory { get; set; }
         public bool ActualLaborCommissionable { get; set; }
         public decimal CurrentBOMProfit { get; set; }
 

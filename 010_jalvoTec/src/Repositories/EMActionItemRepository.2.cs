@@ -216,6 +216,65 @@ namespace jalvoTec.Repositories
             await _context.SaveChangesAsync();
         }
 
+        /// <summary>
+        /// Creates one incomplete checklist row per completion task configured for the action
+        /// item and project type, all tied to actionId, saves them and returns them with their ids.
+        /// </summary>
+        public async Task<List<EMCompletionTask>> InsertActionItemCompletionTasks(int actionId, string actionItem, string projectType)
+        {
+            var compTasks = await _context.ActionItemCompletionTasks.AsNoTracking()
+                .Where(a => a.ActionItemJoin.Milestone.TrimEnd() == actionItem.TrimEnd()
+                         && a.ActionItemJoin.ProjectType.DropDownListItemText.TrimEnd() == projectType.TrimEnd())
+                .Select(a => new ActionItemTasksCompleted
+                {
+                    ProjectMilestoneId = actionId,
+                    CompTask = a.CompTask.DropDownListItemText.Trim(),
+                    Complete = 0,
+                    CreateDate = DateTime.Now
+                }).ToListAsync();
+
+            if (!compTasks.Any())
+                return new List<EMCompletionTask>();
+
+            _context.ActionItemTasksCompleted.AddRange(compTasks);
+            await _context.SaveChangesAsync();
+
+            // The ids are read after SaveChangesAsync, so they hold the values the database generated.
+            return compTasks.Select(t => new EMCompletionTask
+            {
+                ID = t.ActionItemTaskCompleteId,
+                ProjectMilestoneId = t.ProjectMilestoneId,
+                Task = t.CompTask,
+                Complete = false,
+                CreateDate = t.CreateDate
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The e-mail addresses of the project's salespeople, as the project's division lists them
+        /// on its Salespeople drop-down (blank addresses left out, each address once).
+        /// </summary>
+        public async Task<List<string>> GetSalespersonEmailAsync(int projectId)
+        {
+            int? divisionId = await _context.Projects.AsNoTracking().Where(p => p.ProjectId == projectId)
+                .Select(p => p.CorporateDivisionId).FirstOrDefaultAsync();
+            var names = await _context.ProjectSalesPeople.AsNoTracking()
+                .Where(s => s.ProjectId == projectId && s.Salesperson != null)
+                .Select(s => s.Salesperson.Trim()).Distinct().ToListAsync();
+            if (names.Count == 0)
+                return new List<string>();
+
+            return await _context.DropDownListItems.AsNoTracking()
+                .Where(d => d.ParentList.DropDownListText == "Salespeople"
+                         && d.Deleted == 0
+                         && names.Contains(d.DropDownListItemText.Trim())
+                         && d.CorporateDivisionDropDown.Active == 1
+                         && (divisionId == null || d.CorporateDivisionDropDown.CorporateDivisionId == divisionId)
+                         && d.CorporateDivisionDropDown.Email != null && d.CorporateDivisionDropDown.Email.Trim() != "")
+                .Select(d => d.CorporateDivisionDropDown.Email.Trim())
+                .Distinct().ToListAsync();
+        }
+
         public async Task CompleteActionItemTaskAsync(EMCompletionTask task)
         {
             if (task.ID == 0)

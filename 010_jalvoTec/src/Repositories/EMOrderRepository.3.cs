@@ -43,6 +43,55 @@ namespace jalvoTec.Repositories
 			return EMOrder.ConvertBaseProperties(orderEntry);
 		}
 
+        /// <summary>
+        /// Saves the order: a new one (ID 0) is inserted for its project with the fields set on
+        /// it and gets its new ID; an existing one has its order fields written through Save.
+        /// </summary>
+        public async Task<EMOrder> SaveOrderAsync(EMOrder order)
+        {
+            if (order.ID != 0)
+            {
+                Save(order);
+                await _context.SaveChangesAsync();
+                return order;
+            }
+
+            var entry = new ProjectOrderEntry
+            {
+                ProjectId = order.ProjectID != 0 ? order.ProjectID : (order.ParentProject?.ID ?? 0),
+                Name = order.Name,
+                OrderType = order.OrderType,
+                ContractType = order.ContractType,
+                TermsofSale = order.TermsOfSale,
+                ShipVia = order.ShipVia,
+                CustomerPo = order.CustomerPO,
+                UserId = order.CreatedBy?.ID ?? Globals.LoggedInUser.ID,
+                CreateDate = order.CreateDate == default ? DateTime.Now : order.CreateDate,
+                CompanyId = order.CompanyId ?? order.BillTo?.ID,
+                ShipTo = order.Quote?.ShipTo?.ID,
+                DeliverTo = order.Quote?.DeliverTo?.ID,
+                ExpectedComplete = order.ExpectedComplete,
+                RequestedComplete = order.RequestedComplete,
+                RequestedInstallStart = order.RequestedInstallStart,
+                OrderBookDate = order.OrderBookDate ?? DateTime.Now,
+                BookingCredit = order.BookingCredit,
+                ProjectQuoteId = order.ProjectQuoteID,
+                OrderStatus = order.Status,
+                ProcessedBy = 0,
+                RequiresInstallation = (short)(order.RequiresInstall ? 1 : 0),
+                UseAutomations = (short)(order.AutomationsOn ? 1 : 0),
+                QuickQuoteCreated = order.CreatedFromQuickQuote ?? 0,
+                OrderComplete = (short)(order.Complete ? 1 : 0),
+                PortfolioItem = (short)(order.UseForPortfolio ? 1 : 0),
+                OrderLocked = 0,
+                AllProductReceived = (short)(order.AllProductReceived ? 1 : 0)
+            };
+            _context.ProjectOrderEntry.Add(entry);
+            await _context.SaveChangesAsync();
+            order.ID = entry.ProjectOrderId;
+            return order;
+        }
+
         public async Task UpdateOrderBillToAsync(int orderId, int billToId)
         {
             var prev = _context.ChangeTracker.AutoDetectChangesEnabled;

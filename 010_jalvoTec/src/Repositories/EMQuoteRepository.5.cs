@@ -261,6 +261,39 @@ namespace jalvoTec.Repositories
             return allquotecompanies;
         }
 
+        /// <summary>
+        /// The quote's lines for one vendor, as a vendor's web service is sent them: each line's
+        /// number and its BOM item with the item's option, phase, SIF tags and options (finishes).
+        /// </summary>
+        public async Task<List<EMQuotePart>> GetQuoteItemsForWebServiceSubmission(int quoteId, int vendorId)
+        {
+            var rows = await _context.ProjectQuoteBomitems.AsNoTracking()
+                .Include(q => q.BOMItem).ThenInclude(b => b.ParentOption)
+                .Include(q => q.BOMItem).ThenInclude(b => b.ParentPhase)
+                .Include(q => q.BOMItem).ThenInclude(b => b.SIFPart)
+                .Include(q => q.BOMItem).ThenInclude(b => b.Finishes)
+                .Where(q => q.ProjectQuoteId == quoteId && q.BOMItem.CompanyId == vendorId)
+                .ToListAsync();
+
+            return rows.Select(q =>
+            {
+                EMPart part = EMPart.ConvertBaseProperties(q.BOMItem);
+                part.OptionName = q.BOMItem.ParentOption?.OptionName?.Trim();
+                part.PhaseName = q.BOMItem.ParentPhase?.PhaseName?.Trim();
+                part.Phase = q.BOMItem.ParentPhase == null ? new EMPhase() : EMPhase.ConvertBaseProperties(q.BOMItem.ParentPhase);
+                part.SIFPart = new EMSIFPart { T3 = q.BOMItem.SIFPart?.T3, T4 = q.BOMItem.SIFPart?.T4, T5 = q.BOMItem.SIFPart?.T5 };
+                part.PartOptions = (q.BOMItem.Finishes ?? new List<ProjectBomitemsSifOptions>()).Select(EMPartOption.ConvertBaseProperties).ToList();
+                return new EMQuotePart
+                {
+                    ID = q.ProjectQuoteBomitemId,
+                    QuoteID = quoteId,
+                    BOMPartID = q.BomitemId,
+                    LineNumber = q.LineNumber ?? 0,
+                    BOMItem = part
+                };
+            }).ToList();
+        }
+
         public async Task UpdateWebServiceQuoteInfoAsync(int quoteId, string contractName, string billName, string manufacturerQuoteId = null, string quoteDetailsUrl = null)
         {
             // Attaches a key-only stub, so ContractName and BillName are always written, including

@@ -884,8 +884,6 @@ namespace mirevik.NewAnalysis
             this.gridTemplateInvoicedBySalesperson.Location = new System.Drawing.Point(7, 93);
             this.gridTemplateInvoicedBySalesperson.Margin = new System.Windows.Forms.Padding(6);
             this.gridTemplateInvoicedBySalesperson.Name = "gridTemplateInvoicedBySalesperson";
-            this.gridTemplateInvoicedBySalesperson.NonGridControls = null;
-            this.gridTemplateInvoicedBySalesperson.PromptText = "";
             this.gridTemplateInvoicedBySalesperson.Size = new System.Drawing.Size(1456, 865);
             // 
             // gridTemplateInvoicedBySalesperson.SplitContainer

@@ -35,6 +35,8 @@ namespace DevExpress.XtraEditors
             protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); edit.Enabled = Enabled; }
         }
         public bool ReadOnly { get; set; }
+        /// <summary>Turns the box to its other state.</summary>
+        public void Toggle() => Checked = !Checked;
         public event DevExpress.XtraEditors.Controls.QueryCheckStateByValueEventHandler QueryCheckStateByValue;
         public void BeginInit() { }
         public void EndInit() { }

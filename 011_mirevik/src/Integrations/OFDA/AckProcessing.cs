@@ -284,7 +284,7 @@ public static class AckProcessing
     /// </summary>
     /// <param name='EMDataContext' name='ctx'>EF Context where the acknowledgment was saved.</param>
     /// <param name='ProjectPurchaseOrders' name='po'>PO to update.</param>
-    public static Task UpdateAckStatusAsync(EMDataContext ctx, ProjectPurchaseOrders po) => new EMVendorPurchaseOrderRepository(ctx).UpdateAckStatus(po);
+    public static Task UpdateAckStatusAsync(EMDataContext ctx, ProjectPurchaseOrders po) => new EMVendorPurchaseOrderRepository(ctx).RecalculateAckPercentAsync(po);
 
     /// <summary>
     /// Copies the deposit PO item/ack ids into FixDepositPOInvoices, in case they just got saved.

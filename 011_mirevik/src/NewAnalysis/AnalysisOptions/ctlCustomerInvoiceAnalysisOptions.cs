@@ -962,24 +962,21 @@ namespace mirevik.NewAnalysis.AnalysisOptions
                 if (ctl.Name == "cboCorpDiv" || ctl.Name == "listDropDowns" || ctl.Name == "rgInvoiceType")
                     continue;
 
-                if (ctl is BaseEdit baseEdit)
+                switch (ctl)
                 {
-                    switch (baseEdit)
-                    {
-                        case CheckEdit checkEdit:
-                            checkEdit.Checked = false;
-                            break;
-                        case ToggleSwitch tgl:
-                            tgl.IsOn = false;
-                            break;
-                        case RadioGroup rg:
-                            // clear the selection
-                            rg.EditValue = null;
-                            break;
-                        default:
-                            baseEdit.EditValue = null;
-                            break;
-                    }
+                    case ToggleSwitch tgl:
+                        tgl.IsOn = false;
+                        break;
+                    case CheckEdit checkEdit:
+                        checkEdit.Checked = false;
+                        break;
+                    case RadioGroup rg:
+                        // clear the selection
+                        rg.EditValue = null;
+                        break;
+                    case BaseEdit baseEdit:
+                        baseEdit.EditValue = null;
+                        break;
                 }
 
                 if (ctl.HasChildren)

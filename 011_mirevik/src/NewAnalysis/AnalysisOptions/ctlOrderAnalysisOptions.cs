@@ -994,17 +994,14 @@ namespace mirevik.NewAnalysis.AnalysisOptions
                 if (c.Name == "cboCorpDiv" || c.Name == "listDropDowns")
                     continue;
 
-                if (c is BaseEdit edit)
+                // CheckEdit/ToggleSwitch/RadioGroup have bool-based state —
+                // must go through .Checked / .IsOn / .EditValue respectively.
+                switch (c)
                 {
-                    // CheckEdit/ToggleSwitch/RadioGroup have bool-based state —
-                    // must go through .Checked / .IsOn / .EditValue respectively.
-                    switch (edit)
-                    {
-                        case CheckEdit ce: ce.Checked = false; break;
-                        case ToggleSwitch ts: ts.IsOn = false; break;
-                        case RadioGroup rg: rg.EditValue = null; break;
-                        default: edit.EditValue = null; break;
-                    }
+                    case ToggleSwitch ts: ts.IsOn = false; break;
+                    case CheckEdit ce: ce.Checked = false; break;
+                    case RadioGroup rg: rg.EditValue = null; break;
+                    case BaseEdit edit: edit.EditValue = null; break;
                 }
 
                 if (c.HasChildren)

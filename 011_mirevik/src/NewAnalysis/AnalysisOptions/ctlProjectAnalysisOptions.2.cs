@@ -558,27 +558,24 @@ namespace mirevik.NewAnalysis.AnalysisOptions
                 if (c.Name == "cboCorpDiv" || c.Name == "listDropDowns")
                     continue;
 
-                if (c is BaseEdit edit)
+                switch (c)
                 {
-                    switch (edit)
-                    {
-                        case CheckEdit chk:
-                            chk.Checked = false;
-                            break;
+                    case ToggleSwitch sw:
+                        sw.IsOn = false;
+                        break;
 
-                        case ToggleSwitch sw:
-                            sw.IsOn = false;
-                            break;
+                    case CheckEdit chk:
+                        chk.Checked = false;
+                        break;
 
-                        case RadioGroup rg:
-                            rg.EditValue = null;
-                            break;
+                    case RadioGroup rg:
+                        rg.EditValue = null;
+                        break;
 
-                        default:
-                            // LookUpEdit, DateEdit, SpinEdit, TextEdit, MemoEdit, etc.
-                            edit.EditValue = null;
-                            break;
-                    }
+                    case BaseEdit edit:
+                        // LookUpEdit, DateEdit, SpinEdit, TextEdit, MemoEdit, etc.
+                        edit.EditValue = null;
+                        break;
                 }
 
                 if (c.HasChildren)

@@ -288,7 +288,7 @@ namespace mirevik.Project.QuickQuote{
             // Core context does not allow overlapping async operations. Each resumes on the UI
             // thread and binds its own controls.
             await Task.WhenAll(
-                LoadPartDropDowns(),
+                getDropDownValuesAsync(),
                 LoadAutoPartTemplates(),
                 LoadVendors(),
                 LoadPartsGrid()

@@ -567,7 +567,7 @@ namespace mirevik.Project.Modules.Acks___Costing
             var poRepo = new EMVendorPurchaseOrderRepository(this.ctx);
             // The PO status is updated after both saves, so it reflects the stored
             // acknowledgement.
-            await poRepo.UpdateAckStatus(this.deliveryGroup.PurchaseOrder);
+            await poRepo.RecalculateAckPercentAsync(this.deliveryGroup.PurchaseOrder);
 
             this.Saved?.Invoke(this, new EventArgs());
             if (this.NewParentForm != null)

@@ -70,7 +70,7 @@ namespace mirevik.Project.Modules.Acks___Costing
 
                 string poNum = GetXmlValue("Invoice/Header/PONumber", xdoc);
 
-                var selectedPurchaseOrder = acksEm.Where(a => a.AcknowledgementItems.First().ProjectPurchaseOrderItem.ProjectPurchaseOrder.PurchaseOrder.Number == poNum)
+                var selectedPurchaseOrder = acksEm.Where(a => a.AcknowledgementItems.First().PurchaseOrderItem.PurchaseOrder.Number == poNum)
                                                   .Select(a => a.PurchaseOrder)
                                                   .FirstOrDefault();
 
@@ -88,7 +88,7 @@ namespace mirevik.Project.Modules.Acks___Costing
                 var productTypes = new List<string>();
                 foreach (var ack in acksEm)
                 {
-                    productTypes.AddRange(ack.AcknowledgementItems.Select(a => a.getProductType()).Distinct().ToList());
+                    productTypes.AddRange(ack.AcknowledgementItems.Select(a => a.PurchaseOrderItem.ProductType).Distinct().ToList());
                 }
                 var accounts =
                     await vendorInvoiceRepo.GetAccountsForProductTypeAsync(productTypes, selectedPurchaseOrder.Project.CorporateDivision.ID);

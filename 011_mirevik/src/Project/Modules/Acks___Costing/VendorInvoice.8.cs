@@ -21,7 +21,7 @@ namespace mirevik.Project.Modules.Acks___Costing
 {
     public partial class VendorInvoice : XtraUserControl
     {
-        internal static async Task<List<EMVendorInvoiceAccountPosting>> getJSONOutputListAsync(int projectOrderId, decimal Tax, List<PoinvoiceItems> VendorInvoiceItems, decimal Charge, bool UseWIP, Vendor Vendor, int CorpDivID, List<EMAccount> WIPCOGSAccounts)
+        internal static async Task<List<EMVendorInvoiceAccountPosting>> getJSONOutputListAsync(int projectOrderId, decimal Tax, List<PoinvoiceItems> VendorInvoiceItems, decimal Charge, bool UseWIP, EMCompany Vendor, int CorpDivID, List<EMAccount> WIPCOGSAccounts)
         {
             using (var dbContext = new EMDataContext())
             {

@@ -163,7 +163,7 @@ namespace mirevik.Project.Modules.Acks___Costing
                     // Product types come from every item of every acknowledgement. Distinct means
                     // each type is looked up once, so two acknowledgements that share a type still
                     // make one lookup.
-                    WIPCOGAccounts = await invRepo.GetAccountsForProductTypeAsync(acks.SelectMany(ack => ack.AcknowledgementItems.Select(ai => ai.ProductType)).Distinct().ToList(), CorpDivID);
+                    WIPCOGAccounts = await invRepo.GetAccountsForProductTypeAsync(acks.SelectMany(ack => ack.AcknowledgementItems.Select(ai => ai.PurchaseOrderItem.ProductType)).Distinct().ToList(), CorpDivID);
                     viewVendorInvoiceAckItems.LoadingPanelVisible = false;
                 }
                 else

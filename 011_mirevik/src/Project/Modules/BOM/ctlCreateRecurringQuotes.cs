@@ -78,7 +78,7 @@ namespace mirevik.Project.Modules.BOM
                 var pasteRepo = new EMUserCopyPasteRepository(context);
                 // Only saved copies of type BOMOption are listed. PasteFromCopiedBOM handles only
                 // that copy type.
-                var bomTemps = await pasteRepo.GetAllForDropdown(CopyType.BOMOption.ToString());
+                var bomTemps = await pasteRepo.GetAllForDropdown(DragRecordType.BOMOption.ToString());
 
                 LookUpColumnInfo[] dispCols = new[]
                 {

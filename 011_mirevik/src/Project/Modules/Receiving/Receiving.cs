@@ -282,7 +282,7 @@ namespace mirevik.Project.Modules.Receiving
                 // The editor is opened and toggled in one click. Clearing the focused column keeps
                 // the row out of edit mode, and Handled stops the grid's own click handling.
                 this.viewReceiveItems.ShowEditor();
-                (this.viewReceiveItems.ActiveEditor as CheckEdit)?.Toggle();
+                ((object)this.viewReceiveItems.ActiveEditor as CheckEdit)?.Toggle();
                 this.viewReceiveItems.FocusedColumn = null;
                 e.Handled = true;
             }
@@ -417,7 +417,7 @@ namespace mirevik.Project.Modules.Receiving
                     this.viewReceiveCartons.ClearSelection(); //clear selection if we haven't selected the checkbox for the focused line
                 }
                 this.viewReceiveCartons.ShowEditor();//brings us into edit checkbox mode
-                (this.viewReceiveCartons.ActiveEditor as CheckEdit)?.Toggle();//toggle the checkbox
+                ((object)this.viewReceiveCartons.ActiveEditor as CheckEdit)?.Toggle();//toggle the checkbox
                 this.viewReceiveCartons.FocusedColumn = null; // stop row from going into editmode, no need for an edit box
                 e.Handled = true;
             }
@@ -439,11 +439,11 @@ namespace mirevik.Project.Modules.Receiving
                     case "Received":
                         if (e.Value is bool val && val)
                         {
-                            await repo.SetCartonsReceived(recItemParts);
+                            await repo.ReceiveCartons(true, new[] { recItemParts }, this.receivableTypes);
                         }
                         else
                         {
-                            await repo.SetCartonsUnreceived(recItemParts);
+                            await repo.ReceiveCartons(false, new[] { recItemParts }, this.receivableTypes);
                         }
                         break;
                     default:
@@ -476,6 +476,19 @@ namespace mirevik.Project.Modules.Receiving
                 // for example "57@PO-1001@12".
                 var paramString = $"{ack.ID}@{ack.PurchaseOrder.Number?.Trim()}@{ack.PurchaseOrder.ID}";
                 subs.OpenReport("Receiver", Globals.LoggedInUser.ID.ToString(), paramString, this.projectId.ToString(), "Receiver " + ack.VendorName?.Trim() + " PO " + ack.PurchaseOrder.Number?.Trim() + " Ack " + ack.Number, "Receiver for PO " + ack.PurchaseOrder.Number?.Trim());
+            }
+        }
+
+        private void PrintPalletsBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(this.viewReceivingAcks.GetFocusedRow() is EMVendorAcknowledgement ack))
+            {
+                XtraMessageBox.Show("Please select one Acknowledgement to print Pallet Labels for.", "No Acknowledgement Selected", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            else
+            {
+                // The pallet label report takes the acknowledgement's ID, as the Today screen opens it.
+                subs.OpenReport("Pallet", Globals.LoggedInUser.ID.ToString(), ack.ID.ToString(), this.projectId.ToString(), "Pallet Label Ack " + ack.Number?.Trim(), "Pallet Label For Ack # " + ack.Number);
             }
         }
 
@@ -652,7 +665,7 @@ namespace mirevik.Project.Modules.Receiving
                 using (var ctx = new EMDataContext())
                 {
                     var repo = new EMVendorPurchaseOrderRepository(ctx);
-                    await repo.SetCartonsReceived(carton, Globals.LoggedInUser);
+                    await repo.ReceiveCartons(true, new[] { carton }, this.receivableTypes);
                     this.RefreshGridViews();
                 }
             }
@@ -671,7 +684,7 @@ namespace mirevik.Project.Modules.Receiving
                 using (var ctx = new EMDataContext())
                 {
                     var repo = new EMVendorPurchaseOrderRepository(ctx);
-                    await repo.SetCartonsUnreceived(carton);
+                    await repo.ReceiveCartons(false, new[] { carton }, this.receivableTypes);
                     this.RefreshGridViews();
                 }
             }
@@ -690,17 +703,19 @@ namespace mirevik.Project.Modules.Receiving
             using (var ctx = new EMDataContext())
             {
                 var repo = new EMVendorPurchaseOrderRepository(ctx);
-                await repo.SetItemQuantitiesForSelected(Globals.LoggedInUser, this.receivableTypes);
+                await repo.ReceiveItems(true, locationBarEditItem.EditValue as string, SelectedAckItems(), this.receivableTypes);
 
                 this.RefreshGridViews();
             }
         }
+        private List<EMVendorAcknowledgementItem> SelectedAckItems() =>
+            this.viewReceiveItems.GetSelectedRows().Select(h => this.viewReceiveItems.GetRow(h) as EMVendorAcknowledgementItem).Where(i => i != null).ToList();
         private async Task UnReceiveSelectedItems()
         {
             using (var ctx = new EMDataContext())
             {
                 var repo = new EMVendorPurchaseOrderRepository(ctx);
-                await repo.SetItemQuantitiesForSelected(Globals.LoggedInUser, this.receivableTypes);
+                await repo.ReceiveItems(false, locationBarEditItem.EditValue as string, SelectedAckItems(), this.receivableTypes);
 
                 this.RefreshGridViews();
             }
