@@ -24,7 +24,6 @@ using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
-using Page = jalvoTec.Page;
 #endregion
 
 namespace mirevik
@@ -895,7 +894,7 @@ namespace mirevik
                         .FirstOrDefault();
                 }
                     
-                mirevik.Functions.ShowExplorer.OpenReplyWindow(replyFollowUpRecipsID);
+                mirevik.Functions.ShowExplorer.OpenReplyWindow(replyFollowUpRecipsID, _id);
             }
             catch
             {

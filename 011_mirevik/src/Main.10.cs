@@ -1,4 +1,3 @@
-using jalvoTec.DataHelpers;
 using jalvoTec.BusinessObjects;
 using System;
 using System.Windows.Forms;
@@ -11,6 +10,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using Globals = jalvoTec.BusinessObjects.Globals;
 
 namespace mirevik
 {

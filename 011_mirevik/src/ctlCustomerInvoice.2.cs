@@ -23,12 +23,10 @@ using System.Linq.Expressions;
 using System.Xml.Linq;
 using Microsoft.VisualBasic;
 using mirevikSecurity;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraTab;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using Newtonsoft.Json.Linq;
-using static mirevik.vwIvtTransRevision;
-using DevExpress.Pdf;
 using jalvoTec.Repositories;
 using jalvoTec;
 using jalvoTec.Services;
@@ -621,7 +619,7 @@ namespace mirevik
             EMProject project = projectWindow?.ThisProject ?? await Task.Run(() =>
             {
                 using (EMDataContext context = new EMDataContext())
-                    return new EMProjectRepository(context).GetProject(new EMProject { ID = projectId });
+                    return new EMProjectRepository(context).GetProjectValues(projectId);
             });
 
             // The number is the job number plus the next invoice count, e.g. job "J100" with 3

@@ -1,6 +1,5 @@
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -8,13 +7,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using mirevik.viewModels.FixedAssetModels;
-using mirevik.WinUtil;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.DTOs;
 using jalvoTec.Repositories;
-using mirevik.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -24,10 +19,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using static jalvoTec.BusinessObjects.Globals;
-using subs = jalvoTec.BusinessObjects.Subs;
-using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Printing;
-using ControlEntitySecurityAccessLevels = jalvoTec.BusinessObjects.ControlEntitySecurityAccessLevels;
 
 namespace mirevik.Inventory
 {

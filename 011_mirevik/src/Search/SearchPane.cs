@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.Data.Helpers;
 using DevExpress.Utils.Extensions;
 using DevExpress.Utils.Helpers;
 using DevExpress.XtraEditors;

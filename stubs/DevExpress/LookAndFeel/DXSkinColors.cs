@@ -16,10 +16,8 @@ namespace DevExpress.LookAndFeel
             public static Color Critical => Color.Firebrick;
             public static Color Information => Color.RoyalBlue;
             public static Color DisabledText => SystemColors.GrayText;
+            public static Color Warning => Color.DarkOrange;
         }
-        public static class FillColors
-        {
-            public static Color Primary => SystemColors.Highlight;
-        }
+        public static class FillColors { public static Color Danger => Color.IndianRed; public static Color Primary => Color.SteelBlue; public static Color Question => Color.SkyBlue; public static Color Success => Color.SeaGreen; public static Color Warning => Color.Goldenrod; }
     }
 }

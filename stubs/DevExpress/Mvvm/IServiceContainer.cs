@@ -4,7 +4,7 @@ namespace DevExpress.Mvvm
     public interface IServiceContainer
     {
         void RegisterService(object service);
-        T GetService<T>(ServiceSearchMode searchMode) where T : class;
         void RegisterService(object service, bool yieldToParent);
+        T GetService<T>(ServiceSearchMode searchMode) where T : class;
     }
 }

@@ -1,5 +1,9 @@
-// Stand-in for DevExpress's DXMouseEventArgs (DevExpress is not served): a MouseEventArgs a handler may mark handled; only called members.
+// Stand-in for DevExpress's DXMouseEventArgs (DevExpress is not served): a MouseEventArgs that can be marked handled; only called members.
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils

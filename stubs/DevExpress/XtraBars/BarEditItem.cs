@@ -27,6 +27,8 @@ namespace DevExpress.XtraBars
         public int CaptionToEditorIndent { get; set; }
         object editValue;
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
+        public DevExpress.Utils.DefaultBoolean AutoFillWidthInMenu { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler ShownEditor;
+        public bool CanOpenEdit { get; set; } = true;
     }
 }

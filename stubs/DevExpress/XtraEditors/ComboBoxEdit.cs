@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors
         public event System.EventHandler SelectedIndexChanged;
         public object StyleController { get; set; }
         public object SelectedItem { get; set; }
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public bool IsPopupOpen { get; private set; }
         public void ShowPopup() => IsPopupOpen = true;
         public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }

@@ -20,12 +20,13 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public event EventHandler BeforePopup;
         public int ItemIndex { get; set; }
         public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { Properties.ListChanged += (s, e) => { var v = EditValue; if (v != null) Text = GetDisplayText(v); }; }
         protected override string GetDisplayText(object value) => Properties.GetDisplayText(value);
         protected override object ParseEditValue(string text) => Properties.GetValueByDisplayText(text);
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-        public event EventHandler BeforePopup;
+        public event EventHandler<DevExpress.XtraEditors.Controls.PopupSelectionChangedEventArgs> SelectionChanged;
         public bool IsPopupOpen { get; private set; }
         public void ShowPopup() { BeforePopup?.Invoke(this, EventArgs.Empty); IsPopupOpen = true; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }

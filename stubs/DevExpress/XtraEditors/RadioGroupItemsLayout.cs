@@ -1,10 +1,11 @@
-// Stand-in for DevExpress's RadioGroupItemsLayout (DevExpress is not served): an enum; only the values the code names.
-using System;
-
+// Stand-in for DevExpress's RadioGroupItemsLayout (DevExpress is not served): an enumeration; only called members.
 namespace DevExpress.XtraEditors
 {
+using System;
     public enum RadioGroupItemsLayout
     {
-        Default, Flow
+        Default,
+        Column,
+        Flow
     }
 }

@@ -1,5 +1,7 @@
-// Stand-in for DevExpress's RatingControl (DevExpress is not served): a Control drawing its rating as five stars, filled up to the rating; only called members.
+// Stand-in for DevExpress's RatingControl (DevExpress is not served): a row of stars the user clicks to rate from 1 to the item count; only called members.
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,5 +25,7 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < 5; i++)
                     TextRenderer.DrawText(e.Graphics, i < Rating ? "\u2605" : "\u2606", font, new Rectangle(i * size, 0, size, Height), Color.Goldenrod);
         }
+        protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); int size = Math.Max(8, Height - 2); Rating = Math.Min(Properties.ItemCount, e.X / (size + 2) + 1); }
+        public object EditValue { get => Rating; set { Rating = decimal.TryParse(Convert.ToString(value), out var r) ? r : 0; } }
     }
 }

@@ -27,5 +27,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public DevExpress.Utils.ToolTipAnchor ToolTipAnchor { get; set; }
         public DevExpress.XtraEditors.Controls.PaintStyles PaintStyle { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowFocusRectangle { get; set; }
     }
 }

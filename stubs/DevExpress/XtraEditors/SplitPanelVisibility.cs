@@ -1,10 +1,11 @@
-// Stand-in for DevExpress's SplitPanelVisibility (DevExpress is not served): an enum; only the values the code names.
-using System;
-
+// Stand-in for DevExpress's SplitPanelVisibility (DevExpress is not served): an enumeration; only called members.
 namespace DevExpress.XtraEditors
 {
+using System;
     public enum SplitPanelVisibility
     {
-        Both, Panel1, Panel2
+        Both,
+        Panel1,
+        Panel2
     }
 }

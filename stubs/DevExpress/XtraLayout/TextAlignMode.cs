@@ -7,7 +7,7 @@ namespace DevExpress.XtraLayout
     {
         AlignInGroups,
         AlignInLayoutControl
-,AutoSize    ,CustomSize,
-        AlignInGroupsRecursive,
-    }
+,AutoSize,
+    CustomSize
+,AlignInGroupsRecursive}
 }

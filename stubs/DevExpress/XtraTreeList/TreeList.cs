@@ -48,6 +48,9 @@ namespace DevExpress.XtraTreeList
             set
             {
                 if (focusedNode == value) return;
+                var before = new BeforeFocusNodeEventArgs(focusedNode, value);
+                BeforeFocusNode?.Invoke(this, before);
+                if (!before.CanFocus) { base.SelectedNode = focusedNode?.ViewNode; return; }
                 var old = focusedNode;
                 focusedNode = value;
                 base.SelectedNode = value?.ViewNode;
@@ -145,7 +148,6 @@ namespace DevExpress.XtraTreeList
                     else
                         Nodes.Add(node);
                 }
-                ApplyNodeStyles();
             }
             finally
             {
@@ -164,17 +166,41 @@ namespace DevExpress.XtraTreeList
                 foreach (var child in node.Nodes.Reverse()) stack.Push(child);
             }
         }
+        public TreeListOptionsView OptionsView => optionsView ??= new TreeListOptionsView(this);
+        private TreeListOptionsView optionsView;
+        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
+        public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
+        public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public bool LoadingPanelVisible { get; set; }
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
+        public event GetSelectImageEventHandler GetSelectImage;
+        /// <summary>Each node asks GetSelectImage for its image index (from SelectImageList) and NodeCellStyle for its colours.</summary>
+        public ImageList SelectImageList { get => ImageList; set => ImageList = value; }
+        internal void StyleNode(TreeListNode node)
+        {
+            if (GetSelectImage != null)
+            {
+                var args = new GetSelectImageEventArgs(node, node.ViewNode.ImageIndex);
+                GetSelectImage(this, args);
+                node.ViewNode.ImageIndex = node.ViewNode.SelectedImageIndex = args.NodeImageIndex;
+            }
+            if (NodeCellStyle != null && Columns.Count > 0)
+            {
+                var args = new GetCustomNodeCellStyleEventArgs(node, Columns[0]);
+                NodeCellStyle(this, args);
+                if (!args.Appearance.ForeColor.IsEmpty) node.ViewNode.ForeColor = args.Appearance.ForeColor;
+                if (!args.Appearance.BackColor.IsEmpty) node.ViewNode.BackColor = args.Appearance.BackColor;
+            }
+        }
+        /// <summary>Expands the nodes down to the level (0: the root nodes show their children).</summary>
+        public void ExpandToLevel(int level) { foreach (var node in AllNodes()) if (node.Level <= level) node.Expanded = true; }
+        public void MakeNodeVisible(TreeListNode node) => node?.ViewNode.EnsureVisible();
         public int FixedLineWidth { get; set; }
         public int HorzScrollStep { get; set; }
-        public bool LoadingPanelVisible { get; set; }
         public int MinWidth { get; set; }
         public int TreeLevelWidth { get => Indent; set => Indent = Math.Max(value, 1); }
-        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
-        public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
-        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
-        TreeListOptionsView optionsView;
-        public TreeListOptionsView OptionsView => optionsView ?? (optionsView = new TreeListOptionsView(this));
         public void UncheckAll() { foreach (var node in AllNodes()) node.Checked = false; }
         /// <summary>Gives each node the look that NodeCellStyle sets for its first column (font style and colours).</summary>
         void ApplyNodeStyles()
@@ -189,6 +215,30 @@ namespace DevExpress.XtraTreeList
                 if (!e.Appearance.ForeColor.IsEmpty) node.ViewNode.ForeColor = e.Appearance.ForeColor;
                 if (!e.Appearance.BackColor.IsEmpty) node.ViewNode.BackColor = e.Appearance.BackColor;
             }
+        }
+        public event BeforeFocusNodeEventHandler BeforeFocusNode;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public object MenuManager { get; set; }
+        public TreeListOptionsFilter OptionsFilter { get; } = new TreeListOptionsFilter();
+        public Rectangle CustomizationFormBounds { get; set; }
+        public TreeListNodesIterator NodesIterator => new TreeListNodesIterator(this);
+        public void ClearNodes() { Nodes.Clear(); FocusedNode = null; }
+        /// <summary>Adds a node holding the values under the parent and keeps the tag on it.</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag) { var node = AppendNode(nodeData, parentNode); node.Tag = tag; return node; }
+        /// <summary>The first node, parents before children, that the predicate accepts.</summary>
+        public TreeListNode FindNode(Predicate<TreeListNode> match) => AllNodes().FirstOrDefault(n => match(n));
+        /// <summary>The first node whose value in the field equals the value.</summary>
+        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => AllNodes().FirstOrDefault(n => Equals(n.GetValue(fieldName), value) || Convert.ToString(n.GetValue(fieldName)) == Convert.ToString(value));
+        public TreeListHitInfo CalcHitInfo(Point point) => new TreeListHitInfo(TreeListNode.Of(GetNodeAt(point)));
+        public void CloseEditor() { }
+        public void PostEditor() { }
+        /// <summary>Sets a cell as an edit does: CellValueChanging, the value, then CellValueChanged.</summary>
+        public void SetCellValue(TreeListNode node, TreeListColumn column, object value)
+        {
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(node, column, value));
+            node.SetValue(column, value);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(node, column, value));
         }
     }
 }

@@ -1,5 +1,10 @@
-// Stand-in for DevExpress's TreeListOptionsSelection (DevExpress is not served): a tree list's selection options; only called members.
+// Stand-in for DevExpress's TreeListOptionsSelection (DevExpress is not served): how nodes of a tree list are selected; only called members.
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraTreeList
 {

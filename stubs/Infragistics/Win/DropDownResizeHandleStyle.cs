@@ -16,6 +16,11 @@ namespace Infragistics.Win
     UpAndDown,
     WindowsVista,
     DragBothSides,
-    MoveGrab
-,DimpleBottomRight,Native,SizingGripAndWindowCorners,SoftEdge}
+    MoveGrab,
+    DimpleBottomRight,
+    Native,
+    SizingGripAndWindowCorners,
+    SoftEdge,
+        In2007Mode, TriangleAtBottomRight
+    }
 }

@@ -3,6 +3,9 @@ namespace Infragistics.Win
 {
     public enum GradientAlignment
     {
-        Default, Element
-,Container    }
+        Default, Element,
+        Container,
+        Client,
+        Form,
+    }
 }

@@ -11,6 +11,8 @@ namespace Infragistics.Win
     CharacterWithLineLimit,
     EllipsisCharacterWithLineLimit,
     EllipsisRight,
-    Character
-,EndEllipsis}
+    Character,
+    EndEllipsis,
+        Word,
+}
 }

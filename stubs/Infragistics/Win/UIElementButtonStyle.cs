@@ -20,6 +20,14 @@ namespace Infragistics.Win
     WindowsVistaRibbonToolbarButton,
     WindowsXPCommandButton,
     Borderless,
-    FlatBorder
-,Button3D,ButtonSoft,FlatButton,NoUI,Office2010Button,VisualStudio2005Button}
+    FlatBorder,
+    Button3D,
+    ButtonSoft,
+    FlatButton,
+    NoUI,
+    Office2010Button,
+    VisualStudio2005Button,
+        Button3DFlat,
+        ButtonSoftExtended
+    }
 }

@@ -1,10 +1,11 @@
-// Stand-in for DevExpress's PopupToolWindowAnimation (DevExpress is not served): an enum; only the values the code names.
-using System;
-
+// Stand-in for DevExpress's PopupToolWindowAnimation (DevExpress is not served): an enumeration; only called members.
 namespace DevExpress.Utils.Win
 {
+using System;
     public enum PopupToolWindowAnimation
     {
-        Slide, None
+        None,
+        Fade,
+        Slide
     }
 }

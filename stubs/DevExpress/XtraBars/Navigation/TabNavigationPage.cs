@@ -10,7 +10,9 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class TabNavigationPage : NavigationPageBase
     {
+        public Padding BackgroundPadding { get; set; }
 
         public bool PageVisible { get; set; } = true;
+
     }
 }

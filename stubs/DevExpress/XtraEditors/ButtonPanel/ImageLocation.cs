@@ -11,5 +11,7 @@ namespace DevExpress.XtraEditors.ButtonPanel
     public enum ImageLocation
     {
         AfterText,
+        BeforeText,
+        LeftCenter
     }
 }

@@ -9,6 +9,6 @@ namespace DevExpress.XtraEditors.Controls
         Glyph,
         Clear,
         DropDown,
-        Plus,
-OK,Redo,Right,Up    }
+        Plus, OK, Redo, Right, Up
+    }
 }

@@ -7,6 +7,7 @@ namespace DevExpress.XtraEditors.Controls
         AutoComplete,
         AutoFilter,
         AutoSearch,
-        AutoSuggest
+        AutoSuggest,
+        Default
     }
 }

@@ -3,6 +3,6 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum StyleIndeterminate
     {
-        Inactive, Unchecked
-,Checked,Grayed    }
+        Inactive, Unchecked, Checked, Grayed
+    }
 }

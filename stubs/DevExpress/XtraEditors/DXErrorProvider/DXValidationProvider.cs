@@ -33,6 +33,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             return ok;
         }
         public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
+        public ValidationRule GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var rule) ? rule : null;
         public void BeginInit() { }
         public void EndInit() { }
     }

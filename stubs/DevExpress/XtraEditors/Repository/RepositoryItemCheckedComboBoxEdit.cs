@@ -12,6 +12,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowMultiSelect { get; set; }
         public bool SelectAllItemVisible { get; set; }
         public new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection();
+        public char SeparatorChar { get; set; } = ',';
+        public List<object> GetCheckedItems() => Items.GetCheckedValues();
         public Size PopupFormSize { get; set; }
         public DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
     }

@@ -20,5 +20,8 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.PictureStoreMode PictureStoreMode { get; set; }
         public bool ShowMenu { get; set; }
         public DevExpress.Utils.ContextItemCollection ContextButtons { get; set; } = new DevExpress.Utils.ContextItemCollection();
+        public PictureEditInitialImageOptions InitialImageOptions { get; } = new PictureEditInitialImageOptions();
+        public Size SvgImageSize { get; set; }
+        public DevExpress.XtraEditors.Repository.PictureEditCaption Caption { get; } = new DevExpress.XtraEditors.Repository.PictureEditCaption();
     }
 }

@@ -14,5 +14,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public void ClearAndAddRange(object p0, int p1) { }
         public void ClearAndAddRange(object p0) { Clear(); if (p0 is IEnumerable<GridColumnSortInfo> items) AddRange(items); }
+        public void Add(DevExpress.XtraGrid.Columns.GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder) => Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(column, sortOrder));
     }
 }

@@ -19,6 +19,9 @@ namespace DevExpress.XtraTreeList.Columns
         public int MinWidth { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceCell { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.XtraTreeList.Columns.TreeListOptionsColumn OptionsColumn { get; } = new DevExpress.XtraTreeList.Columns.TreeListOptionsColumn();
+        public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
+        public string ToolTip { get; set; }
+        public System.Windows.Forms.SortOrder SortOrder { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
     }
 }

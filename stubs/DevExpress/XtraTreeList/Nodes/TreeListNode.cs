@@ -1,4 +1,5 @@
-// Stand-in for DevExpress's TreeListNode (DevExpress is not served): a class; only called members.
+// Stand-in for DevExpress's TreeListNode (DevExpress is not served): a node of a tree list, holding a value per column (or a
+// data record) and shown through a TreeNode; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -12,6 +12,9 @@ namespace Infragistics.Win.Misc
         Default,
         Rectangular3D,
         RectangularRounded,
-        RoundedSoftFlat
-,HeaderDoubleSolid    }
+        RoundedSoftFlat,
+        HeaderDoubleSolid,
+        HeaderSolid,
+        RectangularSolid,
+    }
 }

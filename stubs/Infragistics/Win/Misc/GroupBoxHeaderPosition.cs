@@ -13,6 +13,8 @@ namespace Infragistics.Win.Misc
     TopOutsideBorder,
     BottomOutsideBorder,
     LeftInsideBorder,
-    LeftTop
-,TopRight}
+    LeftTop,
+    TopRight,
+        TopBorder,
+}
 }

@@ -6,6 +6,9 @@ namespace Infragistics.Win.Printing
     PageNofM,
     Default,
     Both,
-    XofY
-,AsFraction,CurrentNumberOfTotal}
+    XofY,
+    AsFraction,
+    CurrentNumberOfTotal,
+        OverPreview,
+}
 }

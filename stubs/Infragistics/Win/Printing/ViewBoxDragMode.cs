@@ -6,6 +6,9 @@ namespace Infragistics.Win.Printing
     AutoDragScroll,
     ShiftKeyOnly,
     Manual,
-    ScrollOnlyOnDrag
-,DragWithoutClick,VisibleSideFirst}
+    ScrollOnlyOnDrag,
+    DragWithoutClick,
+    VisibleSideFirst,
+        ScrollOnMouseDrag,
+}
 }

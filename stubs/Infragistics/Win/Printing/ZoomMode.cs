@@ -4,6 +4,8 @@ namespace Infragistics.Win.Printing
     public enum ZoomMode
 {
     PageWidth,
-    FitWholePage
-,Normal,Page}
+    FitWholePage,
+    Normal,
+    Page
+}
 }

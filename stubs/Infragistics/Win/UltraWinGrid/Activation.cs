@@ -3,6 +3,7 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum Activation
     {
-        AllowEdit, NoEdit
-,Disabled    }
+        AllowEdit, NoEdit,
+        Disabled
+    }
 }

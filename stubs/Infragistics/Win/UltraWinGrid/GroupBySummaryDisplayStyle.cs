@@ -3,6 +3,8 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public enum GroupBySummaryDisplayStyle
     {
-        Default, SummaryCellsAlwaysBelowDescription
-,SummaryCells,Text    }
+        Default, SummaryCellsAlwaysBelowDescription,
+        SummaryCells,
+        Text
+    }
 }

@@ -10,6 +10,9 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum CalendarInfoEventIds
     {
         AfterActiveDayChanged,
-        AfterSelectedDateRangeChange
-,BeforeSelectedDateRangeChange    }
+        AfterSelectedDateRangeChange,
+        BeforeSelectedDateRangeChange,
+        SelectedDateRangesCollection,
+        ActiveDay,
+    }
 }

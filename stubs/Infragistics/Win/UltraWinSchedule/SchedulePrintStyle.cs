@@ -15,6 +15,16 @@ namespace Infragistics.Win.UltraWinSchedule
         TriFold,
         CalendarDetails,
         Memo,
-        Yearly
-,Day,Month,Week    }
+        Yearly,
+        Day,
+        Month,
+        Week,
+        DailyCalendarStyle,
+        WeeklyCalendarStyle,
+        MonthlyCalendarStyle,
+        YearlyCalendarStyle,
+        TriFoldCalendarStyle,
+        CalendarDetailsStyle,
+        AppointmentsOnlyMemoStyle,
+    }
 }

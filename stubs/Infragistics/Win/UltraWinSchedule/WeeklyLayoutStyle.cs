@@ -10,6 +10,10 @@ namespace Infragistics.Win.UltraWinSchedule
     public enum WeeklyLayoutStyle
     {
         FiveDay,
-        SevenDay
-,Horizontal,Vertical    }
+        SevenDay,
+        Horizontal,
+        Vertical,
+        WorkWeek,
+        SelectedDates,
+    }
 }

@@ -7,6 +7,9 @@ namespace Infragistics.Win.UltraWinScrollBar
     Immediate,
     ThumbTracking,
     ByPixel,
-    PagesOnly
-,Normal,Thumb}
+    PagesOnly,
+    Normal,
+    Thumb,
+        ItemBased,
+}
 }

@@ -9,6 +9,13 @@ namespace Infragistics.Win.UltraWinToolbars
     MenuToolArrow,
     DropDown,
     None,
-    Split
-,DropDownList,Flexible,SplitButton,SplitDropDown,ToolSetting,Visible}
+    Split,
+    DropDownList,
+    Flexible,
+    SplitButton,
+    SplitDropDown,
+    ToolSetting,
+    Visible,
+        DisplayOnHotTracking,
+}
 }

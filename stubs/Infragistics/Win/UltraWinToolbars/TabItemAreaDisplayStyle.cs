@@ -11,5 +11,9 @@ namespace Infragistics.Win.UltraWinToolbars
     public enum TabItemAreaDisplayStyle
     {
         Left,
-AutoHide,FillEntireAreaEqually,Ribbon    }
+        AutoHide,
+        FillEntireAreaEqually,
+        Ribbon,
+        InAddition
+    }
 }

@@ -17,5 +17,11 @@ namespace Infragistics.Win.UltraWinTree
         public int NodeSpacingBefore { get; set; }
         public Infragistics.Win.UltraWinTree.SelectType SelectionType { get; set; }
         public Infragistics.Win.UltraWinTree.AllowAutoDragExpand AllowAutoDragExpand { get; set; }
+        public Infragistics.Win.Appearance ActiveNodeAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance SelectedNodeAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.DefaultableBoolean LabelEdit { get; set; }
+        public Infragistics.Win.DefaultableBoolean ReserveCheckBoxSpace { get; set; }
+        public Infragistics.Win.UltraWinTree.TipStyleNode TipStyleNode { get; set; }
+        public Infragistics.Win.Appearance NodeAppearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -11,8 +11,6 @@ namespace Infragistics.Win.UltraWinTree
 {
     public class UltraTree : TreeView, System.ComponentModel.ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public Color ImageTransparentColor { get; set; }
         public Color NodeConnectorColor { get; set; }
         public UltraTreeNode GetNodeByKey(string key) => Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;
@@ -39,5 +37,18 @@ namespace Infragistics.Win.UltraWinTree
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes);
         public Infragistics.Win.UltraWinTree.SelectedNodesCollection SelectedNodes { get; set; } = new Infragistics.Win.UltraWinTree.SelectedNodesCollection();
+        public new event AfterNodeChangedEventHandler AfterLabelEdit;
+        public new event BeforeNodeChangedEventHandler BeforeExpand;
+        protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e) { base.OnAfterLabelEdit(e); AfterLabelEdit?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
+        protected override void OnBeforeExpand(TreeViewCancelEventArgs e) { var args = new CancelableNodeEventArgs { TreeNode = e.Node as UltraTreeNode }; BeforeExpand?.Invoke(this, args); e.Cancel = args.Cancel; base.OnBeforeExpand(e); }
+        protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SelectedNodes.Clear(); if (e.Node is UltraTreeNode node) SelectedNodes.Add(node); }
+        public event Infragistics.Win.UltraWinTree.BeforeNodeChangedEventHandler BeforeActivate;
+        protected override void OnBeforeSelect(TreeViewCancelEventArgs e) { var args = new CancelableNodeEventArgs { TreeNode = e.Node as UltraTreeNode }; BeforeActivate?.Invoke(this, args); e.Cancel = args.Cancel; base.OnBeforeSelect(e); }
+        public new event AfterNodeChangedEventHandler AfterExpand;
+        public new event AfterNodeChangedEventHandler AfterCollapse;
+        protected override void OnAfterExpand(TreeViewEventArgs e) { base.OnAfterExpand(e); AfterExpand?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
+        protected override void OnAfterCollapse(TreeViewEventArgs e) { base.OnAfterCollapse(e); AfterCollapse?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -1,7 +1,7 @@
-// Stand-in for DevExpress's CustomColumnSortEventHandler (DevExpress is not served): a delegate.
-using System;
-
+// Stand-in for DevExpress's CustomColumnSortEventHandler (DevExpress is not served): a delegate; only called members.
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);
+// Stand-in for DevExpress's CustomColumnSortEventHandler (DevExpress is not served): a delegate.
+using System;
+    public delegate void CustomColumnSortEventHandler(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e);
 }

@@ -11,5 +11,5 @@ namespace DevExpress.XtraGrid.Views.Grid
         Row,
         User,
         Group,
-    }
+GroupPanel    }
 }

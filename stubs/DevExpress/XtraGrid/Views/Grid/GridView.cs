@@ -20,7 +20,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Grid.GridViewAppearances Appearance { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridViewAppearances();
         DevExpress.XtraGrid.Columns.GridColumnCollection columns;
         public DevExpress.XtraGrid.Columns.GridColumnCollection Columns => columns ?? (columns = new DevExpress.XtraGrid.Columns.GridColumnCollection(this));
-        public DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior OptionsBehavior { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization OptionsCustomization { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsDetail OptionsDetail { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsDetail();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsEditForm OptionsEditForm { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsEditForm();
@@ -60,8 +59,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
         public string Name { get; set; }
         public string NewItemRowText { get; set; }
-        public void PopulateColumns(object dataSource) { }
-        public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
         public event DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler PopupMenuShowing;
         public event DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyle;
         public event DevExpress.XtraGrid.Views.Grid.RowClickEventHandler RowClick;
@@ -118,7 +115,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void GetListSourceRowCellValue(object p0, string p1) { }
         public bool IsEditing { get; set; }
         public bool IsMasterRow(int p0) => default;
-        public string LevelName { get; set; }
         public string PreviewFieldName { get; set; }
         public event System.EventHandler RowCountChanged;
         public void SelectAll() { }
@@ -136,7 +132,33 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ClearFindFilter() { }
         public event DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; set; }
+        public void ClearGrouping() { foreach (DevExpress.XtraGrid.Columns.GridColumn column in Columns) column.GroupIndex = -1; GroupCount = 0; }
+        public event DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler CustomColumnSort;
+        public event DevExpress.XtraGrid.Views.Grid.GroupLevelStyleEventHandler GroupLevelStyle;
+        public void InvalidateRows() => GridControl?.Invalidate();
+        public void RefreshRowCell(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
+        public int RowHeight { get; set; } = -1;
+        public DevExpress.XtraGrid.Views.Base.ScrollVisibility VertScrollVisibility { get; set; }
+        public string ViewCaption { get; set; }
+        public string AccessibleDescription { get; set; }
+        public string AccessibleName { get; set; }
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public int BestFitMaxRowCount { get; set; }
         public event DevExpress.XtraGrid.Views.Grid.RowHeightEventHandler CalcRowHeight;
+        public event DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler RowCellClick;
+        public event DevExpress.Data.SelectionChangingEventHandler SelectionChanging;
+        public event MouseEventHandler MouseWheel;
+        public int FixedLineWidth { get; set; }
+        /// <summary>The detail view open under a master row: this stand-in opens none.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView GetDetailView(int rowHandle, int relationIndex) => null;
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsDragDrop OptionsDragDrop { get; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsDragDrop();
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsFilter OptionsFilter { get; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsFilter();
+        /// <summary>The master view of a detail view; the main view has none.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView ParentView { get; set; }
+        /// <summary>The master row a detail view belongs to; the main view has none.</summary>
+        public int SourceRowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public int PreviewLineCount { get; set; }
         public string ChildGridLevelName { get; set; }
         public void ClearInHeaderSearchText() { foreach (DevExpress.XtraGrid.Columns.GridColumn column in Columns) column.SearchText = null; }
         public void CollapseGroupRow(int rowHandle) => SetRowExpanded(rowHandle, false);
@@ -174,17 +196,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int LevelIndent { get; set; }
         public void MakeRowVisible(int rowHandle) { if (IsDataRow(rowHandle) && rowHandle < TopRowIndex) TopRowIndex = rowHandle; }
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationDisplayCaption;
-        public DevExpress.XtraGrid.Views.Grid.GridOptionsFilter OptionsFilter { get; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsFilter();
-        public DevExpress.XtraGrid.Views.Base.BaseView ParentView { get; set; }
         public int PreviewIndent { get; set; }
-        public void RefreshRowCell(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
-        public event DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler RowCellClick;
-        public int RowHeight { get; set; } = -1;
         public int RowSeparatorHeight { get; set; }
-        public int SourceRowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public event EventHandler TopRowChanged;
         int topRowIndex;
         public int TopRowIndex { get => topRowIndex; set { value = Math.Max(0, Math.Min(value, Math.Max(0, RowCount - 1))); if (value == topRowIndex) return; topRowIndex = value; TopRowChanged?.Invoke(this, EventArgs.Empty); } }
-        public string ViewCaption { get; set; }
+        public void BestFitColumns(bool applyAutoWidth) => BestFitColumns();
+        public event System.EventHandler Click;
     }
 }

@@ -1,5 +1,10 @@
-// Stand-in for DevExpress's RowHeightEventArgs (DevExpress is not served): an EventArgs; only called members.
+// Stand-in for DevExpress's RowHeightEventArgs (DevExpress is not served): a row's height, which the handler may change; only called members.
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {

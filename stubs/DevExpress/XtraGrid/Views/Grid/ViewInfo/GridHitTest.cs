@@ -10,10 +10,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public enum GridHitTest
     {
-        RowIndicator,
-EmptyRow,Row,
-        Column,
-        RowCell,
-        None,
-    }
+        RowIndicator, EmptyRow, Row
+,Column,RowCell,None    }
 }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public class GridViewInfo
     {
-        public GridColumnsInfo ColumnsInfo { get; } = new GridColumnsInfo();
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo GetGridCellInfo(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => null;
+        public DevExpress.XtraGrid.Drawing.GridColumnsInfo ColumnsInfo { get; } = new DevExpress.XtraGrid.Drawing.GridColumnsInfo();
     }
 }
