@@ -13,16 +13,17 @@ namespace DevExpress.XtraBars.Navigation
         public TabPane() { Pages = new NavigationPageCollection(this); }
         public NavigationPageCollection Pages { get; }
         private NavigationPageBase selectedPage;
-        public event EventHandler SelectedPageChanged;
+        public event SelectedPageChangedEventHandler SelectedPageChanged;
         public NavigationPageBase SelectedPage
         {
             get => selectedPage;
             set
             {
                 if (selectedPage == value) return;
+                var oldPage = selectedPage;
                 selectedPage = value;
                 foreach (var page in Pages) page.Visible = page == value;
-                SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(oldPage, value));
             }
         }
         public int SelectedPageIndex { get => selectedPage == null ? -1 : Pages.IndexOf(selectedPage); set => SelectedPage = value >= 0 && value < Pages.Count ? Pages[value] : null; }

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version02_04_02
+{
+    // Written from its caller, the GlobalFG order export (OFDA 02.04.02, elements in no namespace).
+    public class CommentType
+    {
+        public string Type;
+
+        public string Description;
+    }
+}

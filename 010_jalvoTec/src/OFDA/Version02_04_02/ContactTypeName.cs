@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version02_04_02
+{
+    // Written from its caller, the GlobalFG order export (OFDA 02.04.02, elements in no namespace).
+    public class ContactTypeName
+    {
+        [XmlAttribute]
+        public ContactTypeNameType Type;
+
+        [XmlIgnore]
+        public bool TypeSpecified;
+
+        [XmlText]
+        public string Value;
+    }
+}
