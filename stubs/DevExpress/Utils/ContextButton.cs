@@ -13,11 +13,9 @@ namespace DevExpress.Utils
         public DevExpress.Utils.ContextItemAlignmentOptions AlignmentOptions { get; set; } = new DevExpress.Utils.ContextItemAlignmentOptions();
         public DevExpress.Utils.ContextItemImageOptionsCollection ImageOptionsCollection { get; set; } = new DevExpress.Utils.ContextItemImageOptionsCollection();
         public System.Guid Id { get; set; }
-        public string Name { get; set; }
         public string ToolTip { get; set; }
         public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
-        public DevExpress.Utils.ContextItemVisibility Visibility { get; set; }
         public DevExpress.Utils.AnchorAlignment AnchorAlignment { get; set; }
         public string Caption { get; set; }
     }

@@ -12,8 +12,5 @@ namespace DevExpress.Utils
 {
     public class ToolTipTitleItem  : ToolTipItem
     {
-        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-        public string Text { get; set; }
-        public int LeftIndent { get; set; }
     }
 }

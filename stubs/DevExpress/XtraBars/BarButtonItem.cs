@@ -14,13 +14,7 @@ namespace DevExpress.XtraBars
     {
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
-        public string Caption { get; set; }
-        public bool Enabled { get; set; }
-        public string Hint { get; set; }
-        public int Id { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
-        public string Name { get; set; }
-        public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public BarButtonItem() { }
         public BarButtonItem(DevExpress.XtraBars.BarManager manager, string caption) { Caption = caption; }

@@ -15,12 +15,8 @@ namespace DevExpress.XtraBars
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public bool Checked { get; set; }
         public bool BindableChecked { get; set; }
-        public string Caption { get; set; }
         public DevExpress.XtraBars.CheckBoxVisibility CheckBoxVisibility { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler CheckedChanged;
-        public bool Enabled { get; set; }
-        public int Id { get; set; }
-        public string Name { get; set; }
         public object SuperTip { get; set; }
         bool isChecked;
     }

@@ -14,16 +14,10 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         public object EditValue { get; set; }
-        public string Caption { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public event System.EventHandler EditValueChanged;
         public int EditWidth { get; set; }
-        public bool Enabled { get; set; }
-        public int Id { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
-        public string Name { get; set; }
-        public DevExpress.XtraBars.BarItemPaintStyle PaintStyle { get; set; }
-        public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
         public int CaptionToEditorIndent { get; set; }
         object editValue;
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }

@@ -14,10 +14,8 @@ namespace DevExpress.XtraBars
     {
         public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
         public void AddItem(DevExpress.XtraBars.BarButtonItem p0) { }
-        public string Caption { get; set; }
         public void ClearLinks() { }
         public event System.EventHandler GetItemData;
-        public int Id { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.XtraBars.BarItemLinkCollection ItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();

@@ -10,11 +10,7 @@ namespace DevExpress.XtraBars
 {
     public class BarToggleSwitchItem : BarItem
     {
-        public string Caption { get; set; }
         public bool Checked { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler CheckedChanged;
-        public int Id { get; set; }
-        public string Name { get; set; }
-        public DevExpress.XtraBars.BarItemVisibility Visibility { get; set; }
     }
 }

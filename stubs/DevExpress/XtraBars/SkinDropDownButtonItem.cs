@@ -12,8 +12,5 @@ namespace DevExpress.XtraBars
 {
     public class SkinDropDownButtonItem : BarItem
     {
-        public DevExpress.XtraBars.BarItemLinkAlignment Alignment { get; set; }
-        public int Id { get; set; }
-        public string Name { get; set; }
     }
 }

@@ -16,10 +16,6 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)GetProperties();
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
-        public object MenuManager { get; set; }
-        public object StyleController { get; set; }
-        public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
         public ButtonEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit()) { }
         protected ButtonEdit(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit properties) : base(properties) { }
     }

@@ -13,6 +13,5 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit)GetProperties();
         public ColorPickEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemColorPickEdit()) { }
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
-        public object StyleController { get; set; }
     }
 }

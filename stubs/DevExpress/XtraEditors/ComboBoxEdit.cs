@@ -14,10 +14,8 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }
         protected ComboBoxEdit(DevExpress.XtraEditors.Repository.RepositoryItemComboBox properties) : base(properties) { }
         public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
-        public object MenuManager { get; set; }
         public int SelectedIndex { get; set; }
         public event System.EventHandler SelectedIndexChanged;
-        public object StyleController { get; set; }
         public object SelectedItem { get; set; }
     }
 }

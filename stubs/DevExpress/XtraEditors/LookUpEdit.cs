@@ -15,10 +15,6 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)GetProperties();
         public object GetColumnValue(string p0) => null;
-        public object MenuManager { get; set; }
-        public object StyleController { get; set; }
-        public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int ItemIndex { get; set; }
         public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { }

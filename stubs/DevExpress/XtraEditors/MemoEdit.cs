@@ -14,8 +14,6 @@ namespace DevExpress.XtraEditors
     public class MemoEdit : TextEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)GetProperties();
-        public object StyleController { get; set; }
-        public string ToolTip { get; set; }
         public DevExpress.XtraEditors.MemoEditLayoutControlAutoHeightMode LayoutControlAutoHeightMode { get; set; }
         public MemoEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit()) { Multiline = true; }
     }

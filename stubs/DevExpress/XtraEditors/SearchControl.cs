@@ -13,7 +13,5 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl Properties => (DevExpress.XtraEditors.Repository.RepositoryItemSearchControl)GetProperties();
         public SearchControl() : base(new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl()) { }
         public object Client { get; set; }
-        public object MenuManager { get; set; }
-        public object StyleController { get; set; }
     }
 }

@@ -15,11 +15,7 @@ namespace DevExpress.XtraEditors
 {
     public class SimpleButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
-        public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; }
-        public SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public Image Image { get; set; }
-        public ImageLocation Location { get; set; }
     }
 }

@@ -14,9 +14,6 @@ namespace DevExpress.XtraEditors
     public class SpinEdit : TextEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit)GetProperties();
-        public object MenuManager { get; set; }
-        public object StyleController { get; set; }
-        public string ToolTip { get; set; }
         /// <summary>The number shown; EditValue holds the same decimal.</summary>
         public decimal Value { get => EditValue == null ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
         protected override object ParseEditText(string text) => decimal.TryParse(text, out var d) ? (object)d : null;

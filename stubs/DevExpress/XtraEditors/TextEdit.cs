@@ -16,8 +16,6 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)GetProperties();
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
-        public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
         readonly DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties;
         public TextEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit()) { }
         protected TextEdit(DevExpress.XtraEditors.Repository.RepositoryItemTextEdit properties) { this.properties = properties; properties.OwnerEdit = this; }

@@ -12,8 +12,6 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit)GetProperties();
         public TimeEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit()) { }
-        public object MenuManager { get; set; }
-        public object StyleController { get; set; }
         public object Time { get; set; }
     }
 }

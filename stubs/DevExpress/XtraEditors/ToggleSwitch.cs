@@ -14,9 +14,6 @@ namespace DevExpress.XtraEditors
     public class ToggleSwitch : CheckEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemToggleSwitch Properties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemToggleSwitch();
-        public object MenuManager { get; set; }
-        public bool ReadOnly { get; set; }
-        public object StyleController { get; set; }
         public event EventHandler Toggled;
         public bool IsOn { get => Checked; set => Checked = value; }
         protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); Toggled?.Invoke(this, e); }

@@ -12,14 +12,6 @@ namespace DevExpress.XtraLayout
 {
     public class EmptySpaceItem : BaseLayoutItem
     {
-        public bool AllowHotTrack { get; set; }
-        public Point Location { get; set; }
-        public string Name { get; set; }
-        public Size Size { get; set; }
-        public Size TextSize { get; set; }
-        public System.Drawing.Size MaxSize { get; set; }
-        public System.Drawing.Size MinSize { get; set; }
-        public DevExpress.XtraLayout.SizeConstraintsType SizeConstraintsType { get; set; }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
     }
 }

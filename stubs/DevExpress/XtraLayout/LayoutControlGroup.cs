@@ -20,19 +20,11 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get; set; } = true;
         public DevExpress.Utils.ImageOptions CaptionImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection();
-        public bool AllowHtmlStringInCaption { get; set; }
         public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
         public string CustomizationFormText { get; set; }
         public DevExpress.XtraLayout.Utils.LayoutType DefaultLayoutType { get; set; }
         public bool Enabled { get; set; }
         public DevExpress.Utils.GroupElementLocation HeaderButtonsLocation { get; set; }
-        public Point Location { get; set; }
-        public string Name { get; set; }
-        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
-        public Size Size { get; set; }
-        public string Text { get; set; }
-        public bool TextVisible { get; set; }
-        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         public object Tag { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceGroup { get; set; } = new DevExpress.Utils.AppearanceObject();

@@ -17,25 +17,12 @@ namespace DevExpress.XtraLayout
         public Control Control { get; set; }
         public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public Size MinSize { get; set; }
-        public string Text { get; set; }
-        public bool AllowHtmlStringInCaption { get; set; }
         public DevExpress.Utils.HorzAlignment ContentHorzAlignment { get; set; }
         public DevExpress.Utils.VertAlignment ContentVertAlignment { get; set; }
         public string CustomizationFormText { get; set; }
         public bool Enabled { get; set; }
-        public Point Location { get; set; }
-        public Size MaxSize { get; set; }
-        public string Name { get; set; }
-        public Size Size { get; set; }
-        public DevExpress.XtraLayout.SizeConstraintsType SizeConstraintsType { get; set; }
-        public DevExpress.Utils.Locations TextLocation { get; set; }
-        public Size TextSize { get; set; }
-        public bool TextVisible { get; set; } = true;
-        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public int Width { get; set; }
         public bool FillControlToClientArea { get; set; }
-        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public object Tag { get; set; }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
         public int TextToControlDistance { get; set; }

@@ -11,14 +11,7 @@ namespace DevExpress.XtraLayout
     public class SimpleLabelItem : BaseLayoutItem
     {
         public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public bool AllowHotTrack { get; set; }
-        public Point Location { get; set; }
-        public string Name { get; set; }
-        public Size Size { get; set; }
-        public string Text { get; set; }
-        public Size TextSize { get; set; }
         public void Update() { }
-        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
     }
 }

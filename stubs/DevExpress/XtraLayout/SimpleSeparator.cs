@@ -10,6 +10,5 @@ namespace DevExpress.XtraLayout
 {
     public class SimpleSeparator : BaseLayoutItem
     {
-        public bool AllowHotTrack { get; set; }
     }
 }

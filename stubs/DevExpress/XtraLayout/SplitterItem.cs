@@ -12,10 +12,6 @@ namespace DevExpress.XtraLayout
 {
     public class SplitterItem : BaseLayoutItem
     {
-        public Point Location { get; set; }
-        public string Name { get; set; }
-        public Size Size { get; set; }
-        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public DevExpress.XtraLayout.SplitterItemResizeMode ResizeMode { get; set; }
     }
 }

@@ -11,12 +11,8 @@ namespace DevExpress.XtraLayout
     public class TabbedControlGroup : BaseLayoutItem
     {
         public DevExpress.XtraLayout.TabbedGroupsCollection TabPages { get; } = new DevExpress.XtraLayout.TabbedGroupsCollection();
-        public Point Location { get; set; }
-        public string Name { get; set; }
-        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public object SelectedTabPage { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
-        public Size Size { get; set; }
         public void AddTabPage(DevExpress.XtraLayout.LayoutControlGroup arg0) { }
         public string CustomizationFormText { get; set; }
     }

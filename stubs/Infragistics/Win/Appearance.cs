@@ -25,7 +25,6 @@ namespace Infragistics.Win
         public GradientStyle BackGradientStyle { get; set; }
         public Alpha BorderAlpha { get; set; }
         public Alpha ForegroundAlpha { get; set; }
-        public Alpha ImageAlpha { get; set; }
         public Alpha ImageBackgroundAlpha { get; set; }
         public object Image { get; set; }
         public Image ImageBackground { get; set; }

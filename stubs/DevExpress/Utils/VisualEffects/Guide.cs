@@ -10,6 +10,5 @@ namespace DevExpress.Utils.VisualEffects
 {
     public class Guide : AdornerElement
     {
-        public object TargetElement { get; set; }
     }
 }

@@ -12,6 +12,5 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class AccordionControlSeparator : AccordionControlElement
     {
-        public string Name { get; set; }
     }
 }

@@ -12,9 +12,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
 {
     public class BaseButtonProperties  : IButtonProperties
     {
-        public string Caption { get; set; }
-        public object Tag { get; set; }
-        public bool Enabled { get; set; }
         public bool Visible { get; set; }
     }
 }

@@ -13,8 +13,5 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
-        public DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
     }
 }

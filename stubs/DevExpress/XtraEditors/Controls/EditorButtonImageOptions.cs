@@ -13,9 +13,5 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class EditorButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
-        public DevExpress.XtraEditors.ImageLocation Location { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
-        public DevExpress.XtraEditors.ImageAlignToText ImageToTextAlignment { get; set; }
     }
 }

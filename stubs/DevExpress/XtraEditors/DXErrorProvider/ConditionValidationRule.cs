@@ -13,8 +13,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public class ConditionValidationRule  : ValidationRule
     {
         public DevExpress.XtraEditors.DXErrorProvider.ConditionOperator ConditionOperator { get; set; }
-        public string ErrorText { get; set; }
-        public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorType { get; set; }
         public object Value1 { get; set; }
         public object Value2 { get; set; }
         public override bool Validate(Control control, object value)

@@ -14,16 +14,10 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
-        public bool AutoHeight { get; set; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
-        public string Name { get; set; }
-        public string NullText { get; set; }
-        public string NullValuePrompt { get; set; }
         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonsStyle { get; set; }
         public event System.EventHandler Click;
-        public object DataSource { get; set; }
         public DevExpress.Utils.ImageOptions ContextImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public void PerformButtonClick(DevExpress.XtraEditors.Controls.EditorButton button) => ButtonClick?.Invoke(OwnerEdit ?? (object)this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
         public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }

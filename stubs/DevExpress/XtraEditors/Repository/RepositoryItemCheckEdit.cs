@@ -15,16 +15,11 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemCheckEdit : RepositoryItem
     {
-        public bool AutoHeight { get; set; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public string Caption { get; set; }
         public event System.EventHandler EditValueChanged;
         public event DevExpress.XtraEditors.Controls.ChangingEventHandler EditValueChanging;
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
-        public string Name { get; set; }
         public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
-        public string NullText { get; set; }
-        public bool ReadOnly { get; set; }
         public Int16 ValueChecked { get; set; }
         public Int16 ValueUnchecked { get; set; }
         public DevExpress.Utils.HorzAlignment ContentAlignment { get; set; }

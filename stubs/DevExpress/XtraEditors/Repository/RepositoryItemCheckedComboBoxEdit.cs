@@ -10,7 +10,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemComboBox
     {
         public bool AllowMultiSelect { get; set; }
-        public bool SelectAllItemVisible { get; set; }
         public new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection();
     }
 }

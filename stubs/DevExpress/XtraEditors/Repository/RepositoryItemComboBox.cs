@@ -13,24 +13,12 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        public DevExpress.Utils.FormatInfo DisplayFormat { get; set; } = new DevExpress.Utils.FormatInfo();
-        public DevExpress.Utils.FormatInfo EditFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.FormatInfo PopupDisplayFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.XtraEditors.Controls.ComboBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Controls.ComboBoxItemCollection();
-        public bool AutoHeight { get; set; }
         public event EventHandler EditValueChanged;
-        public int MaxLength { get; set; }
-        public string Name { get; set; }
-        public string NullText { get; set; }
-        public bool PopupSizeable { get; set; }
-        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; }
         public DevExpress.XtraEditors.Repository.EditValueTypeCollection EditValueType { get; set; }
         public DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection GetItems() => default;
         public bool Sorted { get; set; }
-        public string ValueMember { get; set; }
         public int DropDownRows { get; set; }
         public bool HideSelection { get; set; }
         public System.Drawing.Color NullValuePromptForeColor { get; set; }

@@ -14,11 +14,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
         public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; }
-        public bool AutoHeight { get; set; }
-        public string Name { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
-        public bool UseReadOnlyAppearance { get; set; }
         public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
     }

@@ -10,9 +10,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemGridLookUpEdit : RepositoryItemButtonEdit
     {
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; }
-        public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get; set; }
         public DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
     }
 }

@@ -15,21 +15,14 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         public DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
-        public bool AutoHeight { get; set; }
         public int AutoSearchColumnIndex { get; set; }
         public void BestFit() { }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public object DataSource { get => dataSource; set { dataSource = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
         object dataSource;
         public string DisplayMember { get => displayMember; set { displayMember = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
         string displayMember;
         public string KeyMember { get; set; }
-        public string Name { get; set; }
-        public string NullText { get; set; }
-        public string NullValuePrompt { get; set; }
         public object PopupFilterMode { get; set; }
-        public bool PopupSizeable { get; set; }
         public int PopupWidth { get; set; }
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
@@ -44,7 +37,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; }
         public bool ShowHeader { get; set; }
         public LookUpEditValueType EditValueType { get; set; }
-        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
         IEnumerable<object> Rows()
         {
             var src = DataSource is IListSource ls ? ls.GetList() : DataSource as IEnumerable;

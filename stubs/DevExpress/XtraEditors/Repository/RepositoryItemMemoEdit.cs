@@ -12,12 +12,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        public int MaxLength { get; set; }
-        public string Name { get; set; }
-        public bool ReadOnly { get; set; }
         public ScrollBars ScrollBars { get; set; }
-        public bool UseReadOnlyAppearance { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
         public bool WordWrap { get; set; }
     }
 }

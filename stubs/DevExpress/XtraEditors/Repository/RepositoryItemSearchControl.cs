@@ -10,7 +10,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemSearchControl : DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit
     {
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public object Client { get; set; }
         public int FindDelay { get; set; }
         public DevExpress.XtraEditors.Controls.ShowDropDown ShowDropDown { get; set; }

@@ -16,19 +16,11 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.FormatInfo DisplayFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.FormatInfo EditFormat { get; set; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.XtraEditors.Mask.MaskSettings MaskSettings { get; set; } = new DevExpress.XtraEditors.Mask.MaskSettings();
-        public bool AutoHeight { get; set; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public event System.EventHandler EditValueChanged;
         public int MaxLength { get; set; }
-        public string Name { get; set; }
-        public string NullText { get; set; }
-        public string NullValuePrompt { get; set; }
-        public bool ReadOnly { get; set; }
-        public DevExpress.XtraEditors.ShowNullValuePromptOptions ShowNullValuePrompt { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool UseSystemPasswordChar { get; set; }
         public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; set; } = new DevExpress.XtraEditors.Mask.MaskProperties();
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public DevExpress.XtraEditors.TokenEditMode EditMode { get; set; }

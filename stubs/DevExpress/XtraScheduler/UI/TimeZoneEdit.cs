@@ -15,7 +15,5 @@ namespace DevExpress.XtraScheduler.UI
         public string TimeZoneId { get; set; }
         public object EditValue { get; set; }
         public int ItemIndex { get; set; }
-        public object MenuManager { get; set; }
-        public object StyleController { get; set; }
     }
 }

@@ -10,7 +10,6 @@ namespace Infragistics.Documents.Excel
 {
     public class WorksheetRow  : RowColumnBase
     {
-        public int Index { get; set; }
         public Infragistics.Documents.Excel.WorksheetCellCollection Cells { get; set; } = new Infragistics.Documents.Excel.WorksheetCellCollection();
     }
 }

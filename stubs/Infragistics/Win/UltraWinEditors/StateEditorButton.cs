@@ -22,6 +22,5 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.UltraWinEditors.StateButtonDisplayStyle DisplayStyle { get; set; }
         public string Key { get; set; }
         public string Text { get; set; }
-        public int Width { get; set; }
     }
 }

@@ -12,7 +12,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraCheckEditor : UltraToggleEditorBase
     {
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public new Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public void BeginInit() { }
         public object ButtonStyle { get; set; }

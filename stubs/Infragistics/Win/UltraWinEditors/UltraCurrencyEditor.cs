@@ -20,7 +20,6 @@ namespace Infragistics.Win.UltraWinEditors
             get => decimal.TryParse(Text, System.Globalization.NumberStyles.Currency, null, out var d) ? d : 0m;
             set => Text = value.ToString("N2");
         }
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public event System.EventHandler ValueChanged;
         public object ValueObject { get; set; }
         decimal value;

@@ -29,8 +29,6 @@ namespace Infragistics.Win.UltraWinEditors
         public bool Nullable { get; set; }
         public Infragistics.Win.ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public int SpinIncrement { get; set; }
-        public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-        public string NullText { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         public event System.EventHandler ValueChanged;
         object value;

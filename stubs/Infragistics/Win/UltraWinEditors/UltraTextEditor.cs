@@ -19,16 +19,9 @@ namespace Infragistics.Win.UltraWinEditors
         public object Value { get => Text; set => Text = Convert.ToString(value); }
         public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
-        public string NullText { get; set; }
-        public bool ShowOverflowIndicator { get; set; }
-        public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
-        public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
-        public bool AlwaysInEditMode { get; set; }
         public void BeginInit() { }
-        public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public void EndInit() { }
         public Infragistics.Win.Appearance NullTextAppearance { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
-        public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

@@ -99,7 +99,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void PerformAction(object p0) { }
         public void PerformAction(object p0, bool p1, bool p2) { }
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
-        public Infragistics.Win.UltraWinGrid.UltraGridRow ActiveRow { get; set; }
         public event System.EventHandler AfterRowsDeleted;
         public event Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventHandler BeforeExitEditMode;
         public void BeginUpdate() { }

@@ -10,14 +10,9 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuColorTool : RadialMenuTool
     {
-        public bool Checkable { get; set; }
-        public bool Checked { get; set; }
         public Infragistics.Win.UltraWinRadialMenu.ChildToolDisplayStyle ChildToolDisplayStyle { get; set; }
         public System.Drawing.Color Color { get; set; }
         public bool Enabled { get; set; }
-        public string Key { get; set; }
-        public int LastToggledChildToolIndex { get; set; }
-        public string Text { get; set; }
         public RadialMenuColorTool(string key, System.Drawing.Color color) : base(key) { Color = color; }
         public RadialMenuColorTool() { }
     }

@@ -10,12 +10,8 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuColorWellTool : RadialMenuTool
     {
-        public bool Checked { get; set; }
-        public Infragistics.Win.UltraWinRadialMenu.ChildToolCheckBehavior ChildToolCheckBehavior { get; set; }
-        public Infragistics.Win.UltraWinRadialMenu.ChildToolRelativeOrigin ChildToolRelativeOrigin { get; set; }
         public System.Drawing.Color Color { get; set; }
         public void FindAncestor(System.Type p0) { }
-        public int LastToggledChildToolIndex { get; set; }
         public RadialMenuColorWellTool(System.Drawing.Color color) : base(color.Name) { Color = color; }
         public RadialMenuColorWellTool() { }
     }

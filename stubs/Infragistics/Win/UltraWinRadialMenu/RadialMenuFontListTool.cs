@@ -10,10 +10,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuFontListTool : RadialMenuListTool
     {
-        public string Key { get; set; }
-        public string Text { get; set; }
-        public int VisiblePosition { get; set; }
-        public object SelectedValue { get; set; }
         public RadialMenuFontListTool() { }
         public RadialMenuFontListTool(string key) : base(key) { }
     }

@@ -10,10 +10,7 @@ namespace Infragistics.Win.UltraWinRadialMenu
 {
     public class RadialMenuNumericTool : RadialMenuTool
     {
-        public string Key { get; set; }
-        public string Text { get; set; }
         public int Value { get; set; }
-        public int VisiblePosition { get; set; }
         public RadialMenuNumericTool() { }
         public RadialMenuNumericTool(string key) : base(key) { }
     }

@@ -13,7 +13,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class ControlContainerTool : ToolBase
     {
         public ControlContainerTool(string key) : base(key) { }
-        public Control Control { get; set; }
         public string ControlName { get; set; }
         public bool CanSetWidth { get; set; }
         public ControlContainerTool() { }

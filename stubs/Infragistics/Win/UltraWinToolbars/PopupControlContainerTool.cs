@@ -13,7 +13,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class PopupControlContainerTool : ToolBase
     {
         public PopupControlContainerTool(string key) : base(key) { }
-        public Control Control { get; set; }
         public string ControlName { get; set; }
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
         public void DropDown() { if (Control != null) { Control.Visible = true; Control.BringToFront(); } }

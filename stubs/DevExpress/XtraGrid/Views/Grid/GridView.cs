@@ -55,12 +55,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event System.Windows.Forms.KeyEventHandler KeyDown;
         public event System.Windows.Forms.KeyEventHandler KeyUp;
         public void LayoutChanged() { }
-        public bool LoadingPanelVisible { get; set; }
         public event DevExpress.XtraGrid.Views.Grid.MasterRowEmptyEventHandler MasterRowEmpty;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventHandler MasterRowGetChildList;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
-        public string Name { get; set; }
         public string NewItemRowText { get; set; }
         public void PopulateColumns(object dataSource) { }
         public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
@@ -79,7 +77,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler ValidateRow;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public object AddUnboundColumn() => null;
-        public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn { get; set; }
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point) => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point };
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseMove;

@@ -13,6 +13,5 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
     public class FilterButtonTool : FilterTool
     {
         public FilterButtonTool(string key) : base(key) { }
-        public string DisplayText { get; set; }
     }
 }
