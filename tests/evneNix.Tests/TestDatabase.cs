@@ -40,6 +40,16 @@ namespace evneNix.Tests
 
         public EMDataContext Context() => new EMDataContext(Globals.ConnectionString, 1);
 
+        /// <summary>Stores the given rows.</summary>
+        public void Add(params object[] rows)
+        {
+            using (var context = Context())
+            {
+                context.AddRange(rows);
+                context.SaveChanges();
+            }
+        }
+
         public void Dispose()
         {
             Globals.ConfigureDatabase = null;

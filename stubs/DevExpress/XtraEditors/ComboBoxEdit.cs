@@ -14,8 +14,11 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }
         protected ComboBoxEdit(DevExpress.XtraEditors.Repository.RepositoryItemComboBox properties) : base(properties) { }
         public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
-        public int SelectedIndex { get; set; }
+        /// <summary>The position of the value in the list's items; -1 when the value is none of them.</summary>
+        public int SelectedIndex { get => Properties.Items.IndexOf(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         public event System.EventHandler SelectedIndexChanged;
-        public object SelectedItem { get; set; }
+        /// <summary>The chosen item: the editor's value.</summary>
+        public object SelectedItem { get => SelectedIndex >= 0 ? EditValue : null; set => EditValue = value; }
+        protected override void OnEditValueChanged(EventArgs e) { base.OnEditValueChanged(e); SelectedIndexChanged?.Invoke(this, e); }
     }
 }

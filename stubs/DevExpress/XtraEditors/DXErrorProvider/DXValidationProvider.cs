@@ -14,14 +14,15 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public void RemoveControlError(object p0) { }
-        public void SetValidationRule(object p0, object p1) { }
-        public bool Validate() => false;
-        public void Validate(object p0) { }
+        public void RemoveControlError(object control) { if (control is Control c) { invalid.Remove(c); errors.SetError(c, ""); } }
+        public void SetValidationRule(object control, object rule) { if (control is Control c) SetValidationRule(c, rule as ValidationRule); }
+        /// <summary>Checks every control that has a rule; true when all pass.</summary>
+        public bool Validate() => rules.Keys.ToList().Select(Validate).ToList().All(ok => ok);
+        public void Validate(object control) { if (control is Control c) Validate(c); }
         public bool ValidateHiddenControls { get; set; }
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
-        public List<Control> GetInvalidControls() => new List<Control>();
+        public List<Control> GetInvalidControls() => invalid.ToList();
         readonly Dictionary<Control, ValidationRule> rules = new Dictionary<Control, ValidationRule>();
         readonly HashSet<Control> invalid = new HashSet<Control>();
         readonly ErrorProvider errors = new ErrorProvider();
