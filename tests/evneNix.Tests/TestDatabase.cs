@@ -14,7 +14,7 @@ namespace evneNix.Tests
     /// </summary>
     internal sealed class TestDatabase : IDisposable
     {
-        private readonly SqliteConnection _connection = new SqliteConnection("Data Source=:memory:");
+        private readonly SqliteConnection _connection = new SqliteConnection("Data Source=:memory:;Foreign Keys=False");
 
         public TestDatabase()
         {

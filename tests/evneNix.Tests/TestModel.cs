@@ -44,6 +44,9 @@ namespace evneNix.Tests
                     builder.Ignore(member.Substring(type.Name.Length + 1));
                 foreach (PropertyInfo p in type.GetProperties().Where(p => p.PropertyType == typeof(object) || p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() != typeof(Nullable<>) && p.PropertyType.GetGenericArguments()[0].IsPrimitive))
                     builder.Ignore(p.Name);
+                // SQLite keeps a decimal as text and sums none: the tests keep it as a real number.
+                foreach (PropertyInfo p in type.GetProperties().Where(p => p.CanWrite && (Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType) == typeof(decimal) && !Dropped.Contains(type.Name + "." + p.Name)))
+                    builder.Property(p.Name).HasConversion<double>();
                 if (builder.Metadata.IsKeyless || builder.Metadata.FindPrimaryKey() != null && !type.GetProperties().Any(p => p.IsDefined(typeof(KeyAttribute))))
                     continue;
                 string[] marked = type.GetProperties().Where(p => p.IsDefined(typeof(KeyAttribute))).Select(p => p.Name).ToArray();

@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
-        public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
         public DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
