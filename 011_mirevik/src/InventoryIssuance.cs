@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraSpellChecker.Native;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 using System;
@@ -13,7 +12,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using System.ComponentModel.Design;
-using jalvoTec.Models.Domain;
 
 namespace mirevik
 {

@@ -13,89 +13,35 @@ using System.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Docking;
 using DevExpress.XtraBars.Docking2010.Views;
-using DevExpress.XtraBars.Docking.Helpers;
 using DevExpress.XtraBars.ToolbarForm;
-using mirevik.Commissions;
-using mirevik.Core.MAPP;
-using mirevik.Menu;
-using mirevik.Sales;
-using mirevik.Security;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.MAPP3Service;
 using mirevik.LYNX_DOCUMENT;
-using mirevik.LYNX_PurchaseOrder;
-using mirevik.LYNX_QuoteResponse;
 using jalvoTec.Repositories;
-using mirevik.HermanMillerService;
 using DevExpress;
 using System.IO.Compression;
 using DevExpress.XtraSpellChecker;
 using mirevik.Project.Modules.BOM;
 using DevExpress.XtraBars.ToastNotifications;
-using jalvoTec.Data;
-using jalvoTec.Migrations;
 using System.Runtime.CompilerServices;
-using jalvoTec.BusinessObjects.Products;
 using System.Xml.Serialization;
-using mirevik.Project.Modules.Tasks;
-using mirevik.Project.Modules.Tasks.Requirements;
-using mirevik.Tasks.RequirementCategories;
-using mirevik.Settings.UserControls;
-using mirevik.Project.Modules.Time;
-using TimmireVikrCore.Classes;
 using Microsoft.EntityFrameworkCore;
 using System.Diagnostics;
 using System.ComponentModel.Design;
-using mirevik.Utitilities;
-using mirevik.Utitilities.SpecialActivity;
-using mirevik.Project.Modules.Fabricare;
 using DevExpress.XtraEditors;
-using mirevik.Core.GM;
-using mirevik.GeneralTable;
-using mirevik.Models;
-using mirevik.Catalog;
-using mirevik.Products;
-using mirevik.User_Controls;
-using DevExpress.XtraDashboard;
 using System.CodeDom.Compiler;
-using mirevik.Security.Users;
-using Telerik.Reporting.Barcodes;
-using mirevik.Project.Modules.Orders;
-using jalvoTec.Repositories.Orders;
-using mirevik.Services.DataServices;
-using mirevik.Dashboards.Dashboards.Sales;
-using mirevik.Dashboards.Dashboards;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
-using jalvoTec.Enums;
 using Infragistics.Win.UltraWinTree;
 using System.CodeDom;
-using jalvoTec.DataStore;
-using mirevik.Tasks.RequirementCategories.DataServices;
-using mirevik.My_Items.Entry_Items;
 using System.Collections.Generic;
 using Microsoft.Data.SqlClient;
 using System.CodeDom.Compiler;
-using mirevik.WarrantyTracking;
-using mirevik.My_Items;
-using mirevik.Manufacturers.Service;
-using mirevik.Services.WebServices.WebReferences.TrafficManagement;
-using GraphBdCore;
-using mirevik.Organization.Bdm;
-using mirevik.MarketPlace.Datastore;
-using mirevik.QuoteModule.ExcelExport;
-using mirevik.QuoteModule;
 using DevExpress.XtraGrid.Views.Layout;
 using Microsoft.VisualBasic;
-using DevExpress.XtraDashboard.Native;
-using DevExpress.Data.ODataLinq.Helpers;
 using System.Globalization;
-using mirevik.Project.Modules.BOM.AIScanner.Handlers;
 using mirevik.Action_Items;
-using mirevik.Manufacturers;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid.Columns;
 
@@ -212,6 +158,10 @@ namespace mirevik
 		}
 
 
+		// The tick stops the timer before starting the worker, so the next poll is scheduled when the
+		// worker has finished.
+		private void bwWebServiceOrders_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e) => tmrWebServiceOrders.Start();
+
 		private async void bwWebServiceOrders_DoWork(object? sender, DoWorkEventArgs e)
 		{
 			using (var ctx = new EMDataContext())
@@ -222,7 +172,7 @@ namespace mirevik
 				// with the name compared case-insensitively; rows with SubOrderStatusKind 1 are
 				// passed over.
 				var mfgs = FurnitureManufacturer.AllManufacturersThatUseInAppPricing();
-				var processed = await webRepo.GetProcessedNotAppliedRequestsAsync(UserID);
+				var processed = await webRepo.GetProcessedNotAppliedRequestsForCurrentUserAsync(UserID);
 				foreach (var r in processed
 					.Where(r => r.SubOrderStatusKind != 1
 						        && mfgs.Contains(r.Manufacturer, StringComparer.OrdinalIgnoreCase)))

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Xml;
 using System.Data.SqlClient;
-using jalvoTec.OFDA.Version04_03_00;
 using jalvoTec.Repositories;
 
 namespace mirevik
@@ -287,11 +286,11 @@ namespace mirevik
                             enterprise.AppendChild(CreateElement(doc, "TandemTrailers", "0"));
                         }
                         else if (
-                            Enum.TryParse(s, out ShippingTypeRequestedPackaging _))
+                            Enum.TryParse(s, out mirevik.GalteZa.ShippingTypeRequestedPackaging _))
                         {
                             shippingRequest.AppendChild(CreateElement(doc, "RequestedPackaging", s));
                         }
-                        else if (Enum.TryParse(s, out ShippingTypeRequestedServices _))
+                        else if (Enum.TryParse(s, out mirevik.GalteZa.ShippingTypeRequestedServices _))
                         {
                             shippingRequest.AppendChild(CreateElement(doc, "RequestedServices", s));
                         }

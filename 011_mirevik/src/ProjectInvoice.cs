@@ -9,11 +9,8 @@ using System.Data;
 using System.Windows.Forms;
 using mirevik.CustomizableLayoutControl;
 using jalvoTec.BusinessObjects;
-using jalvoTec.BusinessObjects.ViewModels;
 using jalvoTec.Repositories;
 using jalvoTec;
-using jalvoTec.Repositories.IRepositories;
-using jalvoTec.Utilities;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Layout;
 
@@ -52,8 +49,8 @@ namespace mirevik
             _PendingInvoiceID = PendingInvoiceID;
             currentCorpDiv = Globals.LoggedInUser.CorporateDivisions.Where(c => c.ID == corpId).FirstOrDefault();
             Load += ProjectInvoice_Load;
-            layoutControlInvoiceMain.EnableMirevikCustomization();
-            layoutControQBPanel.EnableMirevikCustomization();
+            layoutControlInvoiceMain.EnableEmanageCustomization();
+            layoutControQBPanel.EnableEmanageCustomization();
         }
 
         /// <summary>An existing customer invoice.</summary>
@@ -72,8 +69,8 @@ namespace mirevik
             CorpDivID = corpId;
             currentCorpDiv = Globals.LoggedInUser.CorporateDivisions.Where(c => c.ID == corpId).FirstOrDefault();
             Load += ProjectInvoice_Load;
-            layoutControlInvoiceMain.EnableMirevikCustomization();
-            layoutControQBPanel.EnableMirevikCustomization();
+            layoutControlInvoiceMain.EnableEmanageCustomization();
+            layoutControQBPanel.EnableEmanageCustomization();
         }
 
         /// <summary>Loads a form from an existing customer invoice.</summary>

@@ -43,7 +43,7 @@ namespace mirevik
                 {
                     // The cast is safe only because the "Customer Invoices" caption is always
                     // opened with a ctlCustomerInvoices control.
-                    await ((ctlCustomerInvoices)dest).LoadOrdersGrid(refreshEDT: true);
+                    await ((ctlCustomerInvoices)dest).LoadOrdersGrid(true);
                 }
                 else if (src.Name == "ctlCustomerInvoices" || src.Name == "ctlCreateReoccurringQuotes")
                 {
@@ -772,7 +772,7 @@ namespace mirevik
 
         private void BtnInstallation_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var ctlForm = new mirevik.Controls.ctlPrintWorkOrder(_EntityID);
+            var ctlForm = new ctlPrintWorkOrder(_EntityID);
             subs.AddDXToolWindow(ctlForm, "Print Work Order for Project " + _EntityID, null);
         }
 

@@ -345,7 +345,7 @@ namespace mirevik
             tmpQQID = Conversions.ToInteger(subs.PerformScalarQry("Insert TempQQ(UserID) VALUES(" + em7User.CurrentUser.UserID + "); Select @@IDENTITY"));
             // The parts control is built after tmpQQID is known because every part it adds is
             // stored against that scratch ID.
-            QuickPart = new mirevik.Mirevik.PartsControl(tmpQQID, this, null, null, null);
+            QuickPart = new mirevik.Mirevik.PartsControl(tmpQQID, null, null, null);
             QuickPart.PartAddedUpdatedNotify += QuickPart_PartsUpdated;
             QuickPart.PartDeletedNotify += QuickPart_PartsDeleted;
             Panel4.Controls.Add(QuickPart);
@@ -1753,9 +1753,9 @@ namespace mirevik
         {
             if (CheckBox4.Enabled)
             {
-                jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
-                // CheckRight reports its result through Functions.ReturnRights, so the value is
-                // read straight after each call.
+                Functions.ReturnRights = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(24);
+                // Each right check's result is kept in Functions.ReturnRights, which is read
+                // straight after each call.
                 CheckBox4.Enabled = Functions.ReturnRights;
                 AxAeEntryBox1.Enabled = Functions.ReturnRights;
                 if (!Functions.ReturnRights)
@@ -1771,7 +1771,7 @@ namespace mirevik
 
             if (CheckBox2.Enabled)
             {
-                jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(16);
+                Functions.ReturnRights = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight(16);
                 CheckBox2.Enabled = Functions.ReturnRights;
                 if (!Functions.ReturnRights)
                 {

@@ -10,9 +10,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using mirevikSecurity;
-using static mirevik.EMFunctions;
 using System.Security.Cryptography;
-using DevExpress.XtraDialogs;
 using System.Threading.Tasks;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors.Repository;
@@ -20,6 +18,7 @@ using System.Diagnostics;
 using DevExpress.XtraEditors.Controls;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using DevExpress.XtraGrid;
 using System.Xml;
 using DevExpress.XtraRichEdit;
@@ -586,6 +585,23 @@ namespace mirevik
                 }
             }
             return newPhase;
+        }
+
+        /// <summary>The phase and option a pasted BOM goes into.</summary>
+        private sealed class PhaseOptionIds<TPhase, TOption>
+        {
+            public PhaseOptionIds(TPhase phaseID, TOption optionID) { PhaseID = phaseID; OptionID = optionID; }
+            public TPhase PhaseID { get; }
+            public TOption OptionID { get; }
+        }
+
+        /// <summary>The phase, option and BOM pasted parts go into.</summary>
+        private sealed class PhaseOptionBomIds<TPhase, TOption, TBom>
+        {
+            public PhaseOptionBomIds(TPhase phaseID, TOption optionID, TBom bomID) { PhaseID = phaseID; OptionID = optionID; BOMID = bomID; }
+            public TPhase PhaseID { get; }
+            public TOption OptionID { get; }
+            public TBom BOMID { get; }
         }
     }
 }

@@ -191,8 +191,8 @@ namespace mirevik
             this.projectWindow = projectWindow;
             corpDiv = Globals.LoggedInUser.CorporateDivisions.FirstOrDefault(c => c.ID == corpDivId);
             Load += ctlCustomerInvoice_Load;
-            layoutControlInvoiceMain.EnableMirevikCustomization();
-            layoutControlQBPanel.EnableMirevikCustomization();
+            layoutControlInvoiceMain.EnableEmanageCustomization();
+            layoutControlQBPanel.EnableEmanageCustomization();
         }
         #endregion
 
@@ -211,7 +211,7 @@ namespace mirevik
                 if (invoiceId == 0)
                     await PromptForTaxRateAsync();
 
-                await LoadInvoiceAsync();
+                await OnLoadInvoiceAsync();
             }
             finally
             {

@@ -23,14 +23,13 @@ using DevExpress.Data;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using jalvoTec.BusinessObjects;
+using Globals = jalvoTec.BusinessObjects.Globals;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.Utils;
 using DevExpress.XtraSpellChecker;
-using DevExpress.XtraRichEdit.Export.Rtf;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList;
 
 

@@ -317,10 +317,10 @@ namespace mirevik
 			// Rights are checked a second time here because the first check ran before the data
 			// and scope were known, and isRunning was still set during loading.
 			CheckRights();
-			layoutControlPurchaseOrders.EnableMirevikCustomization();
+			layoutControlPurchaseOrders.EnableEmanageCustomization();
 		}
 
-		private async Task LoadPurchaseOrdersAsync()
+		internal async Task LoadPurchaseOrdersAsync()
 		{
 			using (var context = new EMDataContext())
 			{

@@ -2,13 +2,11 @@ using System.ComponentModel;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.Docs;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraRichEdit;
-using mirevik.ST.DA;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.EntityFrameworkCore;
 

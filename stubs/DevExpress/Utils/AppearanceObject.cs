@@ -34,5 +34,17 @@ namespace DevExpress.Utils
         public void Reset() { }
         public static object DefaultFont { get; set; }
         public System.Drawing.Color BackColor2 { get; set; }
+        public void Assign(DevExpress.Utils.AppearanceObject source) { if (source == null) return; BackColor = source.BackColor; ForeColor = source.ForeColor; Font = source.Font; }
+        public Pen GetBorderPen(DevExpress.Utils.Drawing.GraphicsCache cache) => new Pen(BorderColor.IsEmpty ? ForeColor : BorderColor);
+        /// <summary>Draws the text in the bounds with this appearance's font and color.</summary>
+        public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
+        {
+            if (cache?.Graphics == null) return;
+            System.Windows.Forms.TextRenderer.DrawText(cache.Graphics, text, Font ?? System.Drawing.SystemFonts.DefaultFont, bounds, ForeColor.IsEmpty ? Color.Black : ForeColor,
+                System.Windows.Forms.TextFormatFlags.VerticalCenter | System.Windows.Forms.TextFormatFlags.Left);
+        }
+        public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { using (var brush = new SolidBrush(BackColor)) cache?.Graphics?.FillRectangle(brush, bounds); }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
+        public System.Drawing.Image Image { get; set; }
     }
 }

@@ -12,5 +12,7 @@ namespace DevExpress.Utils
 {
     public class ToolTipTitleItem  : ToolTipItem
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public System.Drawing.Image Image { get; set; }
     }
 }

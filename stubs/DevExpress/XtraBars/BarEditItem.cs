@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars
 {
     public class BarEditItem : BarItem
     {
-        public object EditValue { get; set; }
+        public object EditValue { get => editValue; set { if (Equals(editValue, value)) return; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public event System.EventHandler EditValueChanged;
         public int EditWidth { get; set; }
@@ -21,5 +21,8 @@ namespace DevExpress.XtraBars
         public int CaptionToEditorIndent { get; set; }
         object editValue;
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
+        public DevExpress.Utils.DefaultBoolean AutoFillWidthInMenu { get; set; }
+        public event DevExpress.XtraBars.ItemClickEventHandler ShownEditor;
+        public bool CanOpenEdit { get; set; } = true;
     }
 }

@@ -5,6 +5,8 @@ namespace DevExpress.XtraBars
 {
     public enum BarItemLinkAlignment
     {
-        Right
-,Default,Left    }
+        Right,
+        Default,
+        Left
+    }
 }

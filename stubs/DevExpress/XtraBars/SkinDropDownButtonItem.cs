@@ -12,5 +12,6 @@ namespace DevExpress.XtraBars
 {
     public class SkinDropDownButtonItem : BarItem
     {
+        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
     }
 }

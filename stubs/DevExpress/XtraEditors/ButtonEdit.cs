@@ -18,5 +18,6 @@ namespace DevExpress.XtraEditors
         public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
         public ButtonEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit()) { }
         protected ButtonEdit(DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit properties) : base(properties) { }
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonPressed;
     }
 }

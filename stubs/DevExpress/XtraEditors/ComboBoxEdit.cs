@@ -20,5 +20,8 @@ namespace DevExpress.XtraEditors
         /// <summary>The chosen item: the editor's value.</summary>
         public object SelectedItem { get => SelectedIndex >= 0 ? EditValue : null; set => EditValue = value; }
         protected override void OnEditValueChanged(EventArgs e) { base.OnEditValueChanged(e); SelectedIndexChanged?.Invoke(this, e); }
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public bool IsPopupOpen { get; private set; }
+        public void ShowPopup() => IsPopupOpen = true;
     }
 }

@@ -6,5 +6,8 @@ namespace DevExpress.XtraEditors
         Default,
         MiddleRight,
         TopRight
-,MiddleLeft    }
+,MiddleLeft,
+        TopLeft,
+        MiddleCenter
+    }
 }

@@ -10,11 +10,13 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors
 {
-    public class PanelControl : Panel, System.ComponentModel.ISupportInitialize
+    public class PanelControl : Panel, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public void AddControl(Control control) => Controls.Add(control);
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void AddControl<T>(T control) where T : Control => Controls.Add(control);
     }
 }

@@ -13,5 +13,10 @@ namespace DevExpress.XtraEditors
         public new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl Properties => (DevExpress.XtraEditors.Repository.RepositoryItemSearchControl)GetProperties();
         public SearchControl() : base(new DevExpress.XtraEditors.Repository.RepositoryItemSearchControl()) { }
         public object Client { get; set; }
+        /// <summary>The stand-in shows no suggestion popup.</summary>
+        public bool IsPopupOpen => false;
+        public void ClosePopup() { }
+        /// <summary>Handles the key as if it was pressed in the box.</summary>
+        public void SendKey(KeyEventArgs e) => OnKeyDown(e);
     }
 }

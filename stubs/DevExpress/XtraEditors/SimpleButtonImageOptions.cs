@@ -17,5 +17,6 @@ namespace DevExpress.XtraEditors
     {
         public int ImageToTextIndent { get; set; }
         public Image Image { get; set; }
+        public DevExpress.Utils.SvgImageColorizationMode SvgImageColorizationMode { get; set; }
     }
 }

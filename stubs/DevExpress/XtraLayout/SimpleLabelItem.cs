@@ -13,5 +13,7 @@ namespace DevExpress.XtraLayout
         public DevExpress.Utils.AppearanceObject AppearanceItemCaption { get; set; } = new DevExpress.Utils.AppearanceObject();
         public void Update() { }
         public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
+        public string CustomizationFormText { get; set; }
+        public event EventHandler<DevExpress.XtraLayout.ItemCustomDrawEventArgs> CustomDraw;
     }
 }

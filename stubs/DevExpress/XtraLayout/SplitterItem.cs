@@ -13,5 +13,12 @@ namespace DevExpress.XtraLayout
     public class SplitterItem : BaseLayoutItem
     {
         public DevExpress.XtraLayout.SplitterItemResizeMode ResizeMode { get; set; }
+        public bool IsCollapsed { get; set; }
+        public DevExpress.Utils.DefaultBoolean IsCollapsible { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
+        public DevExpress.XtraLayout.SplitterItemFixedStyles FixedStyle { get; set; }
+        public bool Inverted { get; set; }
+        public event System.EventHandler Click;
+        public DevExpress.Utils.AppearanceObject AppearanceItemCaptionDisabled { get; } = new DevExpress.Utils.AppearanceObject();
     }
 }

@@ -15,5 +15,6 @@ namespace DevExpress.XtraLayout
         public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
         public void AddTabPage(DevExpress.XtraLayout.LayoutControlGroup arg0) { }
         public string CustomizationFormText { get; set; }
+        public event DevExpress.XtraLayout.LayoutTabPageChangedEventHandler SelectedPageChanged;
     }
 }

@@ -10,15 +10,18 @@ using System.Linq;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
         public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
         public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public DevExpress.Utils.DefaultBoolean HeaderAutoFill { get; set; }
+        public DevExpress.Utils.DefaultBoolean MultiLine { get => Multiline ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False; set => Multiline = value == DevExpress.Utils.DefaultBoolean.True; }
+        public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

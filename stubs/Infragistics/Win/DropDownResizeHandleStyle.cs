@@ -16,6 +16,11 @@ namespace Infragistics.Win
     UpAndDown,
     WindowsVista,
     DragBothSides,
-    MoveGrab
-}
+    MoveGrab,
+    DimpleBottomRight,
+    Native,
+    SizingGripAndWindowCorners,
+    SoftEdge,
+        In2007Mode, TriangleAtBottomRight
+    }
 }

@@ -3,6 +3,9 @@ namespace Infragistics.Win
 {
     public enum GradientAlignment
     {
-        Default, Element
+        Default, Element,
+        Container,
+        Client,
+        Form,
     }
 }

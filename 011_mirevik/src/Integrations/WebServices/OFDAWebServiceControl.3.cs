@@ -16,24 +16,17 @@ using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.LookUpEdit.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Handler;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using Microsoft.EntityFrameworkCore;
-using mirevik.Company;
 using mirevik.Integrations;
 using mirevik.Integrations.WebServices;
 using mirevik.Project.Modules.Acks___Costing;
-using mirevik.Project.Modules.Costing;
-using mirevik.Support;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
-using ShellBrowser.Extensions;
-using jalvoTec.Repositories.Company;
 
 namespace mirevik.Integrations.WebServices
 {

@@ -1,4 +1,3 @@
-using DevExpress.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -9,8 +8,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using emanage.Properties;
-using emanage.ProjectNamespace;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -24,7 +21,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static jalvoTec.UserActionItem;
 
 namespace mirevik.Project.Action_Items
 {
@@ -1155,7 +1151,7 @@ namespace mirevik.Project.Action_Items
 
                     if (emDoc != null)
                     {
-                        mirevik.DocumentMapping docMap = new mirevik.DocumentMapping(docType) { MapID = emDoc.ParentObject.ID };
+                        mirevik.DocumentMapping docMap = new mirevik.DocumentMapping(docType) { MapID = ((EMObject)emDoc.ParentObject).ID };
                         docMap.DocumentID = emDoc.ID;
                         docMap.ApplyMappings(docType);
 
@@ -1171,7 +1167,7 @@ namespace mirevik.Project.Action_Items
                         doc.FileExtension = emDoc.FileExtension.Trim();
                         doc.OriginalFileName = emDoc.OriginalFileName.Trim();
                         doc.KeywordDescription = "";
-                        doc.ParentID = emDoc.ParentObject.ID;
+                        doc.ParentID = ((EMObject)emDoc.ParentObject).ID;
 
                         selectedDocuments.Add(doc);
                         Functions.RecordArray.Add(emDoc.ID, viewAIDocs.GetDataRow(rowHandle));
@@ -1244,7 +1240,7 @@ namespace mirevik.Project.Action_Items
                 ProjectId = parentId,
                 ActionItem = cboActionItem.Text,
                 Notes = boxAIDetails.Text.TrimEnd(),
-                NoteHTML = boxAIDetails.HtmlText.TrimEnd().CleanHTMLTextForTelerik(),
+                NoteHTML = subs.CleanHTMLTextForTelerik(boxAIDetails.HtmlText.TrimEnd()),
                 UserId = Globals.LoggedInUser.ID,
                 SubmittedBy = em7User.CurrentUser.FullName.TrimEnd(),
                 SubmittedDate = DateTime.Now,

@@ -10,5 +10,6 @@ namespace DevExpress.Utils.VisualEffects
 {
     public class Guide : AdornerElement
     {
+        public GuideProperties Properties { get; } = new GuideProperties();
     }
 }

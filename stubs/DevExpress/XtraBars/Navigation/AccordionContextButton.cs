@@ -14,5 +14,6 @@ namespace DevExpress.XtraBars.Navigation
         public Padding Padding { get; set; }
         public object SuperTip { get; set; }
         public object Tag { get; set; }
+        public DevExpress.Utils.ContextItemImageOptionsCollection ImageOptions => ImageOptionsCollection;
     }
 }

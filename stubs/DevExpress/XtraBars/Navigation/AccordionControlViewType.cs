@@ -6,5 +6,8 @@ namespace DevExpress.XtraBars.Navigation
     public enum AccordionControlViewType
     {
         HamburgerMenu
-,Standard,ExplorerBar    }
+,Standard,ExplorerBar,
+    SideBar,
+        Outlook,
+}
 }

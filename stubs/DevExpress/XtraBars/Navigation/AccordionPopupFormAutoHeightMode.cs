@@ -11,6 +11,8 @@ namespace DevExpress.XtraBars.Navigation
     {
         Default,
         Content,
-        FitToScreen
+        FitToScreen,
+        Maximum,
+        BestFit,
     }
 }

@@ -12,10 +12,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonControl : Control, System.ComponentModel.ISupportInitialize
+    public class RibbonControl : FlowLayoutPanel, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public DevExpress.XtraBars.BarItems Items { get; } = new DevExpress.XtraBars.BarItems();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public DevExpress.XtraBars.Ribbon.RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; set; } = new DevExpress.XtraBars.Ribbon.RibbonEmptyAreaImageOptions();
@@ -64,5 +62,14 @@ namespace DevExpress.XtraBars.Ribbon
         }
         public DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         public DevExpress.XtraBars.BarItem SearchEditItem { get; set; } = new DevExpress.XtraBars.BarButtonItem();
+        public DevExpress.XtraBars.Ribbon.ShowPageKeyTipsMode ShowPageKeyTipsMode { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonStatusBar StatusBar { get; set; }
+        public bool AllowKeyTips { get; set; }
+        public bool AllowTrimPageText { get; set; }
+        public RibbonSearchMenuOptions OptionsSearchMenu { get; } = new RibbonSearchMenuOptions();
+        public RibbonOptionsTouch OptionsTouch { get; } = new RibbonOptionsTouch();
+        public SearchItemPosition SearchItemPosition { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

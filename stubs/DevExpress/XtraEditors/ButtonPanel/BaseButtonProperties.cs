@@ -12,6 +12,5 @@ namespace DevExpress.XtraEditors.ButtonPanel
 {
     public class BaseButtonProperties  : IButtonProperties
     {
-        public bool Visible { get; set; }
     }
 }

@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public class DXValidationProvider : Component, System.ComponentModel.ISupportInitialize
+    public class DXValidationProvider : Component, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
@@ -36,5 +36,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             return ok;
         }
         public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
+        public ValidationRule GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var rule) ? rule : null;
     }
 }

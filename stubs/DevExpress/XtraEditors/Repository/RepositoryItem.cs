@@ -12,10 +12,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component, System.ComponentModel.ISupportInitialize
+    public class RepositoryItem : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
         public bool ReadOnly { get; set; }
         public string Name { get; set; }
@@ -32,5 +30,17 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get; set; }
         public DevExpress.XtraEditors.ShowNullValuePromptOptions ShowNullValuePrompt { get; set; }
         public Control OwnerEdit { get; set; }
+        public DevExpress.Utils.AppearanceObject AppearanceFocused { get; } = new DevExpress.Utils.AppearanceObject();
+        public string AccessibleName { get; set; }
+        int updateDepth;
+        public bool IsLockUpdate => updateDepth > 0;
+        public void BeginUpdate() => updateDepth++;
+        public void EndUpdate() { if (updateDepth > 0) updateDepth--; }
+        public event System.Windows.Forms.KeyEventHandler KeyDown;
+        public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
+        public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler FormatEditValue;
+        public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler ParseEditValue;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

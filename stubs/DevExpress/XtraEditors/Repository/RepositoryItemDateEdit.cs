@@ -17,5 +17,7 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public DevExpress.XtraEditors.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowYearNavigationButtons { get; set; }
     }
 }

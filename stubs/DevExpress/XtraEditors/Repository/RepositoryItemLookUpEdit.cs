@@ -17,9 +17,9 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
         public int AutoSearchColumnIndex { get; set; }
         public void BestFit() { }
-        public object DataSource { get => dataSource; set { dataSource = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
+        public object DataSource { get => dataSource; set { dataSource = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
         object dataSource;
-        public string DisplayMember { get => displayMember; set { displayMember = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
         string displayMember;
         public string KeyMember { get; set; }
         public object PopupFilterMode { get; set; }
@@ -55,5 +55,17 @@ namespace DevExpress.XtraEditors.Repository
             var row = Rows().FirstOrDefault(r => Convert.ToString(Member(r, DisplayMember)) == text);
             return row == null ? null : Member(row, ValueMember);
         }
+        /// <summary>One column for each public property of the first record of the data source.</summary>
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            object first = (DataSource as IEnumerable)?.Cast<object>().FirstOrDefault();
+            if (first == null) return;
+            foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(first)) Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo(p.Name, p.DisplayName));
+        }
+        public Size PopupFormMinSize { get; set; }
+        public event DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler ProcessNewValue;
+        /// <summary>Raised when the rows or the shown member change, so the editor shows its value anew.</summary>
+        public event EventHandler ListChanged;
     }
 }

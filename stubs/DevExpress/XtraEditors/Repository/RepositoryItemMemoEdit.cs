@@ -14,5 +14,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ScrollBars ScrollBars { get; set; }
         public bool WordWrap { get; set; }
+        public bool AcceptsReturn { get; set; } = true;
+        public DevExpress.Utils.AppearanceObject AppearanceFocused { get; } = new DevExpress.Utils.AppearanceObject();
+        public int LinesCount { get; set; }
     }
 }

@@ -18,5 +18,7 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Increment { get; set; }
         public decimal Maximum { get; set; }
         public decimal Minimum { get; set; }
+        public decimal MinValue { get; set; }
+        public bool AllowMouseWheel { get; set; } = true;
     }
 }

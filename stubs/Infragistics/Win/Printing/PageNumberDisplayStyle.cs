@@ -6,6 +6,9 @@ namespace Infragistics.Win.Printing
     PageNofM,
     Default,
     Both,
-    XofY
+    XofY,
+    AsFraction,
+    CurrentNumberOfTotal,
+        OverPreview,
 }
 }

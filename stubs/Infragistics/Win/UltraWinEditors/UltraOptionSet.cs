@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraOptionSet : FlowLayoutPanel, System.ComponentModel.ISupportInitialize
+    public class UltraOptionSet : FlowLayoutPanel, ISupportInitialize
     {
         int checkedIndex = -1;
         ValueList valueList;

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinSpellChecker;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : UltraGridBase
+    public class UltraGrid : UltraGridBase, ISupportInitialize
     {
         object dataSource;
         string dataMember = "";
@@ -37,7 +37,7 @@ namespace Infragistics.Win.UltraWinGrid
             rows = null;
             DisplayLayout.Bind(dataSource, dataMember);
             try { base.DataMember = dataSource is DataSet && dataMember == "" ? ((DataSet)dataSource).Tables.Count > 0 ? ((DataSet)dataSource).Tables[0].TableName : "" : dataMember; base.DataSource = dataSource; } catch (ArgumentException) { } catch (InvalidOperationException) { }
-            InitializeLayout?.Invoke(this, EventArgs.Empty);
+            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
         }
         public override RowsCollection Rows => rows ?? (rows = new RowsCollection(this, DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null, ListOf(dataSource, dataMember)));
         public UltraGridCell ActiveCell { get; set; }
@@ -64,7 +64,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }
         public UpdateMode UpdateMode { get; set; }
         public Infragistics.Win.DefaultableBoolean UseFlatMode { get; set; }
-        public event EventHandler InitializeLayout;
+        public event InitializeLayoutEventHandler InitializeLayout;
         public event CellEventHandler AfterCellUpdate;
         public event EventHandler AfterEnterEditMode;
         public event EventHandler AfterExitEditMode;
@@ -88,7 +88,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
-            if (e.RowIndex >= 0 && e.RowIndex < Rows.Count) { ActiveRow = Rows[e.RowIndex]; DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(ActiveRow)); }
+            if (e.RowIndex >= 0 && e.RowIndex < Rows.Count) { ActiveRow = Rows[e.RowIndex]; DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(ActiveRow)); if (e.ColumnIndex >= 0) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(ActiveRow.Cells[Columns[e.ColumnIndex].Name])); }
         }
         protected override void OnSelectionChanged(EventArgs e)
         {
@@ -96,8 +96,6 @@ namespace Infragistics.Win.UltraWinGrid
             if (base.CurrentRow != null && base.CurrentRow.Index < Rows.Count) ActiveRow = Rows[base.CurrentRow.Index];
         }
         public event Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler AfterSelectChange;
-        public void PerformAction(object p0) { }
-        public void PerformAction(object p0, bool p1, bool p2) { }
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
         public event System.EventHandler AfterRowsDeleted;
         public event Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventHandler BeforeExitEditMode;
@@ -107,5 +105,16 @@ namespace Infragistics.Win.UltraWinGrid
         public void SetDataBinding(System.Data.DataSet p0, string p1) { }
         public void UpdateData() { }
         public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
+        public new UltraGridRow GetRow(object child) => child is ChildRow c ? base.GetRow(c) : null;
+        public Infragistics.Win.IUIElementDrawFilter DrawFilter { get; set; }
+        public void SuspendRowSynchronization() { }
+        public void ResumeRowSynchronization() { }
+        public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
+        public event Infragistics.Win.UltraWinGrid.BeforeSelectChangeEventHandler BeforeSelectChange;
+        public event CellEventHandler CellChange;
+        public event Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler DoubleClickCell;
+        public event EventHandler AfterRowActivate;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -10,17 +10,15 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public class UltraListView : ListView, System.ComponentModel.ISupportInitialize
+    public class UltraListView : ListView, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public UltraListView() { base.View = System.Windows.Forms.View.Details; FullRowSelect = true; }
         public UltraListViewItem ActiveItem => base.SelectedItems.Count > 0 ? base.SelectedItems[0] as UltraListViewItem : null;
         public new UltraListViewItemsCollection Items => new UltraListViewItemsCollection(this);
         public new UltraListViewCheckedItemsCollection CheckedItems => new UltraListViewCheckedItemsCollection(this);
         public new UltraListViewSelectedItemsCollection SelectedItems => new UltraListViewSelectedItemsCollection(this);
         public new event ItemSelectionChangedEventHandler ItemSelectionChanged;
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); ItemSelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs()); }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); ItemSelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs(SelectedItems)); }
         public UltraListViewSubItemColumn MainColumn { get; } = new UltraListViewSubItemColumn("Main");
         public UltraListViewSubItemColumnsCollection SubItemColumns { get; } = new UltraListViewSubItemColumnsCollection();
         public DefaultableBoolean GroupHeadersVisible { get; set; }
@@ -44,5 +42,13 @@ namespace Infragistics.Win.UltraWinListView
         public event Infragistics.Win.UltraWinListView.ItemDoubleClickEventHandler ItemDoubleClick;
         public Infragistics.Win.UltraWinListView.UltraListViewItem ItemFromPoint(int x, int y, bool includeSubItems) => GetItemAt(x, y) as UltraListViewItem;
         public Infragistics.Win.UltraWinListView.UltraListViewListViewSettings ViewSettingsList { get; set; } = new Infragistics.Win.UltraWinListView.UltraListViewListViewSettings();
+        public Infragistics.Win.AppearancesCollection Appearances { get; } = new Infragistics.Win.AppearancesCollection();
+        public bool UseAppStyling { get; set; }
+        public int ScrollbarSmallChangeHorizontal { get; set; }
+        public int ScrollbarSmallChangeVertical { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; } = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

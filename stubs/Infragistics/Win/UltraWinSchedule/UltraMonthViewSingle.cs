@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraMonthViewSingle : Control
+    public class UltraMonthViewSingle : UltraCalendarView
     {
         public event Infragistics.Win.UltraWinSchedule.AppointmentsDragDropHandler AppointmentsDragDrop;
         public bool AutoAppointmentDialog { get; set; }
@@ -15,7 +15,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.UltraCalendarInfo CalendarInfo { get; set; }
         public Infragistics.Win.UltraWinSchedule.UltraCalendarLook CalendarLook { get; set; }
         /// <summary>The date under a point: six weeks of seven days, starting the week that holds the first of the active month.</summary>
-        public DateTime DateTimeFromPoint(System.Drawing.Point point)
+        public DateTime? DateTimeFromPoint(System.Drawing.Point point)
         {
             var active = CalendarInfo?.ActiveDay.Date ?? DateTime.Today;
             var first = new DateTime(active.Year, active.Month, 1);
@@ -29,5 +29,14 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.OwnerNavigationStyle OwnerNavigationStyle { get; set; }
         public Infragistics.Win.DefaultableBoolean ShowClickToAddIndicator { get; set; }
         public Infragistics.Win.UltraWinSchedule.TipStyleActivity TipStyleActivity { get; set; }
+        public bool AppointmentEndTimeVisible { get; set; }
+        public event Infragistics.Win.UltraWinSchedule.AppointmentResizedHandler AppointmentResized;
+        public event Infragistics.Win.UltraWinSchedule.BeforeActivitiesDeletedEventHandler BeforeActivitiesDeleted;
+        public event Infragistics.Win.UltraWinSchedule.MoreActivityIndicatorClickedEventHandler MoreActivityIndicatorClicked;
+        public int VisibleWeeks { get; set; } = 6;
+        public Infragistics.Win.UltraWinSchedule.WeekendDisplayStyleEnum WeekendDisplayStyle { get; set; }
+        public int MaximumOwnersInView { get; set; }
+        public Owner OwnerFromPoint(System.Drawing.Point point) => OwnerAt(CalendarInfo, this, point);
+        public event Infragistics.Win.UltraWinSchedule.AppointmentsDraggingHandler AppointmentsDragging;
     }
 }

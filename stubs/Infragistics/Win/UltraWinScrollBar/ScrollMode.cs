@@ -7,6 +7,9 @@ namespace Infragistics.Win.UltraWinScrollBar
     Immediate,
     ThumbTracking,
     ByPixel,
-    PagesOnly
+    PagesOnly,
+    Normal,
+    Thumb,
+        ItemBased,
 }
 }

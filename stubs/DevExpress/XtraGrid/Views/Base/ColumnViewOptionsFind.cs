@@ -17,5 +17,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindFilterColumns { get; set; }
         public string FindNullPrompt { get; set; }
         public object Condition { get; set; }
+        public bool ClearFindOnClose { get; set; } = true;
+        public DevExpress.XtraEditors.FindMode FindMode { get; set; }
     }
 }

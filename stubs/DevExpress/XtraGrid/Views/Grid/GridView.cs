@@ -20,8 +20,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Views.Grid.GridViewAppearances Appearance { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridViewAppearances();
         DevExpress.XtraGrid.Columns.GridColumnCollection columns;
         public DevExpress.XtraGrid.Columns.GridColumnCollection Columns => columns ?? (columns = new DevExpress.XtraGrid.Columns.GridColumnCollection(this));
-        public DevExpress.XtraGrid.GridFormatRuleCollection FormatRules { get; } = new DevExpress.XtraGrid.GridFormatRuleCollection();
-        public DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior OptionsBehavior { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsBehavior();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization OptionsCustomization { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsDetail OptionsDetail { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsDetail();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsEditForm OptionsEditForm { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsEditForm();
@@ -37,7 +35,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public void ClearColumnsFilter() { }
         public void ClearSorting() { }
-        public event DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler CustomDrawGroupRow;
         public event DevExpress.XtraGrid.Views.Base.RowFilterEventHandler CustomRowFilter;
         public event DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler CustomUnboundColumnData;
@@ -60,8 +57,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
         public string NewItemRowText { get; set; }
-        public void PopulateColumns(object dataSource) { }
-        public void PopulateColumns() => PopulateColumns(GridControl?.DataSource);
         public event DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler PopupMenuShowing;
         public event DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyle;
         public event DevExpress.XtraGrid.Views.Grid.RowClickEventHandler RowClick;
@@ -77,11 +72,31 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler ValidateRow;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public object AddUnboundColumn() => null;
-        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point) => new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point };
+        /// <summary>What lies at a point of the grid control: a row (its handle), a column header or empty space.</summary>
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point)
+        {
+            var info = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = point, HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.None, View = this };
+            var grid = GridControl;
+            if (grid == null) return info;
+            DataGridView.HitTestInfo hit = grid.HitTest(point.X, point.Y);
+            string field = hit.ColumnIndex >= 0 && hit.ColumnIndex < grid.Columns.Count ? grid.Columns[hit.ColumnIndex].DataPropertyName : null;
+            info.Column = string.IsNullOrEmpty(field) ? null : Columns[field];
+            switch (hit.Type)
+            {
+                case DataGridViewHitTestType.Cell:
+                    info.InRow = true; info.RowHandle = hit.RowIndex; info.HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell; break;
+                case DataGridViewHitTestType.RowHeader:
+                    info.InRow = true; info.RowHandle = hit.RowIndex; info.HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator; break;
+                case DataGridViewHitTestType.ColumnHeader:
+                    info.InColumn = true; info.InColumnPanel = true; info.HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Column; break;
+                default:
+                    if (grid.Rows.Count == 0 || point.Y > grid.ColumnHeadersHeight) info.HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.EmptyRow; break;
+            }
+            return info;
+        }
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseMove;
         public event DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; set; }
         public int GetChildRowCount(int rowHandle) => 0;
         public int GetChildRowHandle(int rowHandle, int childIndex) => DevExpress.XtraGrid.GridControl.InvalidRowHandle;
         public bool IsEditorFocused { get; set; }
@@ -97,7 +112,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void GetListSourceRowCellValue(object p0, string p1) { }
         public bool IsEditing { get; set; }
         public bool IsMasterRow(int p0) => default;
-        public string LevelName { get; set; }
         public string PreviewFieldName { get; set; }
         public event System.EventHandler RowCountChanged;
         public void SelectAll() { }
@@ -107,14 +121,84 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView() { }
         public GridView(DevExpress.XtraGrid.GridControl grid) { if (grid != null) grid.MainView = this; }
         protected override bool MultiSelect => OptionsSelection.MultiSelect;
-        public List<DevExpress.XtraGrid.GridSummaryItem> GroupSummary { get; } = new List<DevExpress.XtraGrid.GridSummaryItem>();
+        public DevExpress.XtraGrid.GridGroupSummaryItemCollection GroupSummary { get; } = new DevExpress.XtraGrid.GridGroupSummaryItemCollection();
         public DevExpress.XtraGrid.Views.Base.BaseView GetVisibleDetailView(int rowHandle) => null;
         public void InvalidateColumnHeader(DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
         public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => listSourceRowIndex >= 0 && listSourceRowIndex < Rows.Count ? GetRowCellValue(listSourceRowIndex, fieldName) : null;
         public void ClearFindFilter() { }
         public event DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
-        public string GetRowCellDisplayText(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => Convert.ToString(GetRowCellValue(rowHandle, column));
         public GridOptionsScrollAnnotations OptionsScrollAnnotations { get; set; }
+        public void ClearGrouping() { foreach (DevExpress.XtraGrid.Columns.GridColumn column in Columns) column.GroupIndex = -1; GroupCount = 0; }
+        public event DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler CustomColumnSort;
+        public event DevExpress.XtraGrid.Views.Grid.GroupLevelStyleEventHandler GroupLevelStyle;
+        public void InvalidateRows() => GridControl?.Invalidate();
+        public void RefreshRowCell(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => GridControl?.Invalidate();
+        public int RowHeight { get; set; } = -1;
+        public DevExpress.XtraGrid.Views.Base.ScrollVisibility VertScrollVisibility { get; set; }
+        public string ViewCaption { get; set; }
+        public string AccessibleDescription { get; set; }
+        public string AccessibleName { get; set; }
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public int BestFitMaxRowCount { get; set; }
+        public event DevExpress.XtraGrid.Views.Grid.RowHeightEventHandler CalcRowHeight;
+        public event DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler RowCellClick;
+        public event DevExpress.Data.SelectionChangingEventHandler SelectionChanging;
+        public event MouseEventHandler MouseWheel;
+        public int FixedLineWidth { get; set; }
+        /// <summary>The detail view open under a master row: this stand-in opens none.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView GetDetailView(int rowHandle, int relationIndex) => null;
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsDragDrop OptionsDragDrop { get; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsDragDrop();
+        public DevExpress.XtraGrid.Views.Grid.GridOptionsFilter OptionsFilter { get; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsFilter();
+        /// <summary>The master view of a detail view; the main view has none.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView ParentView { get; set; }
+        /// <summary>The master row a detail view belongs to; the main view has none.</summary>
+        public int SourceRowHandle { get; set; } = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public int PreviewLineCount { get; set; }
+        public string ChildGridLevelName { get; set; }
+        public void ClearInHeaderSearchText() { foreach (DevExpress.XtraGrid.Columns.GridColumn column in Columns) column.SearchText = null; }
+        public void CollapseGroupRow(int rowHandle) => SetRowExpanded(rowHandle, false);
+        public void ExpandGroupRow(int rowHandle) => SetRowExpanded(rowHandle, true);
+        public event EventHandler ColumnPositionChanged;
+        public event DevExpress.XtraGrid.Views.Base.ColumnEventHandler ColumnWidthChanged;
+        public int DefaultRelationIndex { get; set; }
+        public void ExpandMasterRow(int rowHandle) => SetMasterRowExpanded(rowHandle, true);
+        public void ExpandMasterRow(int rowHandle, int relationIndex) => SetMasterRowExpanded(rowHandle, true);
+        public bool Focus() => GridControl != null && GridControl.Focus();
+        public event DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public object FocusedRowObject => GetFocusedRow();
+        public object FocusedValue => GetFocusedValue();
+        public event DevExpress.XtraGrid.Views.Grid.FormatRuleGridDataUpdateTriggerEventHandler FormatRuleDataUpdateCustomTrigger;
+        public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(FocusedRowHandle);
+        public string GetGroupRowDisplayText(int rowHandle) => Convert.ToString(GetGroupRowValue(rowHandle));
+        public bool GetMasterRowExpandedEx(int rowHandle, int relationIndex) => false;
+        public int GetParentRowHandle(int rowHandle) => DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+        public int GetRelationIndex(int rowHandle, string relationName) => -1;
+        readonly HashSet<int> expandedRows = new HashSet<int>();
+        public bool GetRowExpanded(int rowHandle) => expandedRows.Contains(rowHandle);
+        public void SetRowExpanded(int rowHandle, bool expanded) { if (expanded) expandedRows.Add(rowHandle); else expandedRows.Remove(rowHandle); }
+        public int GetVisibleDetailRelationIndex(int rowHandle) => -1;
+        public event EventHandler GotFocus;
+        public event DevExpress.XtraGrid.Views.Base.RowEventHandler GroupRowCollapsed;
+        public event DevExpress.XtraGrid.Views.Base.RowEventHandler GroupRowExpanded;
+        public bool IsFindPanelVisible { get; private set; }
+        /// <summary>Shows the find panel at the top of the grid (once).</summary>
+        public void ShowFindPanel()
+        {
+            if (IsFindPanelVisible) return;
+            IsFindPanelVisible = true;
+            GridControl?.Controls.Add(new DevExpress.XtraGrid.Controls.FindControl(this));
+        }
+        public int LevelIndent { get; set; }
+        public void MakeRowVisible(int rowHandle) { if (IsDataRow(rowHandle) && rowHandle < TopRowIndex) TopRowIndex = rowHandle; }
+        public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationDisplayCaption;
+        public int PreviewIndent { get; set; }
+        public int RowSeparatorHeight { get; set; }
+        public event EventHandler TopRowChanged;
+        int topRowIndex;
+        public int TopRowIndex { get => topRowIndex; set { value = Math.Max(0, Math.Min(value, Math.Max(0, RowCount - 1))); if (value == topRowIndex) return; topRowIndex = value; TopRowChanged?.Invoke(this, EventArgs.Empty); } }
+        public void BestFitColumns(bool applyAutoWidth) => BestFitColumns();
+        public event System.EventHandler Click;
     }
 }
