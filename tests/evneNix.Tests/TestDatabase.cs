@@ -5,6 +5,9 @@ using jalvoTec.BusinessObjects;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
 
+// The screens reach the database and the signed-in user through static settings: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace evneNix.Tests
 {
     /// <summary>

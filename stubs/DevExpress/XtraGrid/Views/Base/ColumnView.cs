@@ -109,7 +109,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRowCellValue(int rowHandle, string fieldName) => ReadField(GetRow(rowHandle), fieldName);
 
-        public object GetRowCellValue(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column) => ReadField(GetRow(rowHandle), column?.FieldName);
+        /// <summary>A cell's value; an unbound column's comes from the CustomUnboundColumnData handlers.</summary>
+        public object GetRowCellValue(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column)
+        {
+            if (column == null || column.UnboundDataType == null && column.UnboundType == DevExpress.Data.UnboundColumnType.Bound) return ReadField(GetRow(rowHandle), column?.FieldName);
+            var e = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), GetRow(rowHandle), null, true);
+            CustomUnboundColumnData?.Invoke(this, e);
+            return e.Value;
+        }
 
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(_focused, fieldName);
 

@@ -37,7 +37,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ClearSorting() { }
         public event DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler CustomDrawGroupRow;
         public event DevExpress.XtraGrid.Views.Base.RowFilterEventHandler CustomRowFilter;
-        public event DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler CustomUnboundColumnData;
         public System.Drawing.Rectangle CustomizationFormBounds { get; set; }
         public int DetailHeight { get; set; }
         public event System.EventHandler DoubleClick;
