@@ -15,12 +15,8 @@ namespace DevExpress.XtraEditors
 {
     public class SimpleButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
-        public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; }
-        public SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public Image Image { get; set; }
-        public ImageLocation Location { get; set; }
         public DevExpress.Utils.SvgImageColorizationMode SvgImageColorizationMode { get; set; }
     }
 }
