@@ -13,5 +13,8 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
+        /// <summary>Where a panel button's image sits beside its text: the button panel's own kind of
+        /// location (before/after the text), not the editors' ImageLocation the base class holds.</summary>
+        public new DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
     }
 }
