@@ -487,7 +487,7 @@ namespace mirevik
             {
                 EMVendorPurchaseOrderRepository repo = new EMVendorPurchaseOrderRepository(context);
                 fresh = await repo.GetForPurchaseOrderGridAsync(_project, _serviceTicketId, _corpDivId, ids);
-                freshItems = await repo.GetVendorPOItemsForPOs(_projectId, _serviceTicketId, ids, true);
+                freshItems = await repo.GetItemsForPurchaseOrdersAsync(_projectId, _serviceTicketId, ids, true);
             }
 
             foreach (int poId in ids)

@@ -341,7 +341,7 @@ namespace mirevik
 			{
 				// The items of the project's or the service ticket's POs, keyed by PO, with their SIF
 				// options for the options detail view.
-				_itemsByPO = await new EMVendorPurchaseOrderRepository(context).GetVendorPOItemsForPOs(_projectId, _serviceTicketId, null, true);
+				_itemsByPO = await new EMVendorPurchaseOrderRepository(context).GetItemsForPurchaseOrdersAsync(_projectId, _serviceTicketId, null, true);
 			}
 		}
 

@@ -63,6 +63,20 @@ namespace jalvoTec.Repositories
         }
 
         /// <summary>
+        /// The sale total of each listed quote counting only the option's BOM items (their TaxedTotal,
+        /// null as 0), keyed by quote id; a quote with no such item is left out.
+        /// </summary>
+        private async Task<Dictionary<int, (int quoteId, decimal value)>> GetProjQuotesTotalsAsync(EMProject parent, int optId, int[] quoteIds)
+        {
+            var rows = await _context.ProjectQuoteBomitems.AsNoTracking()
+                .Where(qb => quoteIds.Contains(qb.ProjectQuoteId) && qb.BOMItem.ProjectOptionId == optId)
+                .GroupBy(qb => qb.ProjectQuoteId)
+                .Select(g => new { QuoteId = g.Key, Value = g.Sum(qb => qb.BOMItem.TaxedTotal ?? 0) })
+                .ToListAsync();
+            return rows.ToDictionary(r => r.QuoteId, r => (r.QuoteId, r.Value));
+        }
+
+        /// <summary>
         /// The project's quotes for the quotes grid, valid or not, each with its order, creator and
         /// options; the sale total is the sum of its BOM items' TaxedTotal and the tax the sum of
         /// their Tax (null counted as 0). An optionId above 0 keeps the quotes holding that option.
