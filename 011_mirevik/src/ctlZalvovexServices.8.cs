@@ -246,5 +246,107 @@ namespace mirevik
       }
       return results;
     }
+
+    /// <summary>
+    /// Processes the delivery-group acknowledgments (DG Acks) of an acknowledgment number, as the
+    /// e-mailing ProcessZalvovexDeliveryGroup does, and reports each pending document's result: the
+    /// PO's acknowledgments are replaced by one per delivery group (ShippingPlan) of the newest DG Ack,
+    /// each holding its acknowledged items, surcharge and service lines on a miscellaneous one. Nothing
+    /// is saved when the PO is invoiced, when the acknowledgment before it is not processed, when the
+    /// document has lines the PO lacks, or when a PO line is missing from it; each pending document then
+    /// reports why.
+    /// </summary>
+    private async Task<IEnumerable<(string PoNumber, string LynxId, string DocType, string Result, int OfdaxmlId, string ZalvovexDocId)>> ProcessDGAcks(string ackNum)
+    {
+      const string ns = "{http://www.ofdaxml.org/schema}";
+      using EMDataContext context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+      List<SavedOfdaxml> dgsoxes = await context.SavedOfdaxml.Where(sox => sox.AcknowledgmentNumber == ackNum && sox.Xmltype == "DG Acknowledgment").ToListAsync();
+      SavedOfdaxml dgsox = dgsoxes.OrderByDescending(sox => sox.CreateDate).First();
+      List<SavedOfdaxml> pending = dgsoxes.Where(sox => !sox.ProcessedDate.HasValue).ToList();
+      if (!dgsox.ProcessedDate.HasValue)
+      {
+        ProjectPurchaseOrderAcknowledgements[] oldacks = await context.ProjectPurchaseOrderAcknowledgements.Where(ack => ack.AcknowledgementNumber == dgsox.AcknowledgmentNumber).ToArrayAsync();
+        if (oldacks.Any(ack => ack.PoinvoiceId.HasValue))
+          return pending.Select(sox => InvoicedDgAckResult(dgsox, sox)).ToList();
+        bool ackProcessed = oldacks.Any() && (await context.SavedOfdaxml.Where(sox => sox.AcknowledgmentNumber == ackNum && sox.Xmltype == "Acknowledgment" && sox.CreateDate < dgsox.CreateDate).OrderByDescending(sox => sox.CreateDate).Select(sox => sox.ProcessedDate).FirstOrDefaultAsync()).HasValue;
+        if (!ackProcessed)
+          return pending.Select(sox => AcksFirstDgAckResult(dgsox, sox)).ToList();
+        bool isRevision = oldacks.Any(ack => ack.AckNote?.Contains("DG Ack") ?? false);
+        List<string> oldNotes = oldacks.SelectMany(ack => ack.AckNote?.Split(new[] { "\r\n\r\n" }, StringSplitOptions.RemoveEmptyEntries) ?? Array.Empty<string>())
+          .Where(line => !string.IsNullOrWhiteSpace(line) && !line.StartsWith("Previous Notes:")).Distinct().ToList();
+        XDocument dgxdoc = XDocument.Parse(dgsox.Xmlstring);
+        int poid = oldacks.First().Poid;
+        List<ProjectPurchaseOrderAcknowledgements> dgacks = dgxdoc.Descendants(ns + "ShippingPlan").Select(plan => CreateDgAcknowledgement(dgxdoc, plan, dgsox, poid, isRevision, oldNotes)).ToList();
+        List<int> oldAckIds = oldacks.Select(ack => ack.ProjectPoacknowledgementId).ToList();
+        ProjectPoitemsAckQty[] acks = await context.ProjectPoitemsAckQty.Include(ackItem => ackItem.PurchaseOrderItem).Include(ackItem => ackItem.Parts).Where(ackItem => oldAckIds.Contains(ackItem.ProjectPoacknowledgementId ?? -1)).ToArrayAsync();
+        HashSet<string> ackItemNums = acks.Select(ackItem => ackItem.MfglineNumber).ToHashSet();
+        List<string> extraXmlItems = dgxdoc.Descendants(ns + "OrderLineItem").Where(line => !ackItemNums.Contains(line.Element(ns + "MfgLineItemNumber").Value))
+          .Select(line => line.Descendants(ns + "Number").First().Value + " (MfgLineItemNumber " + line.Element(ns + "MfgLineItemNumber").Value + ")").ToList();
+        if (extraXmlItems.Any())
+          return pending.Select(sox => ExtraItemsDgAckResult(dgsox, extraXmlItems, sox)).ToList();
+        foreach (ProjectPoitemsAckQty ackItem in acks)
+        {
+          // Surcharge and service lines have no delivery group; they share one miscellaneous acknowledgment.
+          if (ackItem.PurchaseOrderItem.LineNumber >= 890000 || jalvoTec.Repositories.EMMasterPartRepository.ZalvovexServiceParts.Contains(ackItem.PurchaseOrderItem.MfgpartNumber) || ackItem.PurchaseOrderItem.MfgpartNumber.StartsWith("1-0"))
+          {
+            ProjectPurchaseOrderAcknowledgements miscAck = dgacks.SingleOrDefault(ack => ack.AckNote == "Miscellaneous (surcharges, adjustments, etc.)");
+            if (miscAck == null)
+            {
+              miscAck = new ProjectPurchaseOrderAcknowledgements { Poid = poid, AcknowledgementNumber = dgsox.AcknowledgmentNumber, AckNote = "Miscellaneous (surcharges, adjustments, etc.)", UserId = em7User.CurrentUser.UserID, CreateDate = DateTime.Now, AcknowledgementItems = new List<ProjectPoitemsAckQty>(), TrackOnReceiving = 0 };
+              dgacks.Add(miscAck);
+            }
+            miscAck.AcknowledgementItems.Add(ackItem);
+            continue;
+          }
+          List<XElement> xmlLines = dgxdoc.Descendants(ns + "OrderLineItem").Where(line => IsSameLineItem(line, ackItem)).ToList();
+          if (xmlLines.Count == 0)
+            return pending.Select(sox => MissingLineItemDgAckResult(dgsox, ackItem, sox)).ToList();
+          // A line the document splits over several delivery groups gets a copy of the item for each.
+          (ProjectPoitemsAckQty, XElement)[] pairs = xmlLines.Count == 1 ? new[] { (ackItem, xmlLines[0]) } : xmlLines.Select(line => CopyAckItem(line, ackItem)).ToArray();
+          if (xmlLines.Count > 1)
+          {
+            context.ProjectPoitemsAckQty.AddRange(pairs.Select(pair => pair.Item1));
+            context.ProjectPoitemsAckQty.Remove(ackItem);
+          }
+          foreach ((ProjectPoitemsAckQty item, XElement line) in pairs)
+          {
+            int deliveryGroup = int.Parse(line.Elements(ns + "UserDefined").Single(elem => elem.Attribute("Type").Value == "DeliveryGroup").Value);
+            dgacks.Single(ack => ack.DeliveryGroup == deliveryGroup).AcknowledgementItems.Add(item);
+            item.DeliveryGroup = deliveryGroup;
+            item.MfglineNumber = line.Element(ns + "MfgLineItemNumber").Value;
+            item.AcknowledgedQty = decimal.Parse(line.Element(ns + "Quantity").Value);
+            // One part a Position; a line without positions is one part of its own.
+            item.Parts = line.Descendants(ns + "Position").Select(position => new ProjectPOItemsAckQtyParts
+            {
+              ChildLineNumber = int.Parse(position.Element(ns + "Value").Value),
+              SpecPartNumber = position.Element(ns + "SpecItem").Element(ns + "Number").Value,
+              SpecPartDescription = position.Element(ns + "SpecItem").Element(ns + "Description").Value,
+              Quantity = double.Parse(position.Element(ns + "Quantity").Value)
+            }).ToList();
+            if (item.Parts.Count == 0)
+              item.Parts.Add(new ProjectPOItemsAckQtyParts
+              {
+                ChildLineNumber = int.Parse(line.Element(ns + "ShippingLineItemNumber").Value),
+                SpecPartNumber = line.Element(ns + "SpecItem").Element(ns + "Number").Value,
+                SpecPartDescription = line.Element(ns + "SpecItem").Element(ns + "Description").Value,
+                Quantity = double.Parse(line.Element(ns + "Quantity").Value)
+              });
+            item.Shipped = false;
+            item.PartsShipped = 0.0;
+            item.Received = false;
+            item.PartsReceived = 0.0;
+          }
+        }
+        context.ProjectPurchaseOrderAcknowledgements.AddRange(dgacks);
+        context.ProjectPurchaseOrderAcknowledgements.RemoveRange(oldacks);
+      }
+      foreach (SavedOfdaxml sox in pending)
+      {
+        sox.ProcessedDate = DateTime.Now;
+        sox.ProcessedBy = em7User.CurrentUser.UserID;
+      }
+      await context.SaveChangesAsync();
+      return pending.Select(sox => SuccessDgAckResult(dgsox, sox)).ToList();
+    }
   }
 }

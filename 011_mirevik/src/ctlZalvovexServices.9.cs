@@ -209,7 +209,7 @@ namespace mirevik
                     // were no DG acknowledgments and no shipments.
                     if (dgAcksShipmentsResults.Any())
                     {
-                        var grid = new GridControl() { Dock = DockStyle.Fill, DataSource = dgAcksShipmentsResults.SelectMany(x => x).Select(tup => new { PONumber = tup.PONumber, InvoiceNumber = tup.InvoiceNumber, AcknowledgmentNumber = tup.AckNumber, Reason = tup.Result, StatusCode = tup.StatusCode, OFDAXMLID = tup.OFDAXMLID }) };
+                        var grid = new GridControl() { Dock = DockStyle.Fill, DataSource = dgAcksShipmentsResults.SelectMany(x => x).Select(tup => new { PONumber = tup.PoNumber, LynxID = tup.LynxId, DocType = tup.DocType, Reason = tup.Result, OFDAXMLID = tup.OfdaxmlId, ZalvovexDocID = tup.ZalvovexDocId }) };
                         var form = new XtraForm() { Size = new Size(1000, 600), StartPosition = FormStartPosition.CenterScreen, Text = "DG Acknowledgment/Shipment Processing Results" };
                         // Closing the results window reloads the grid and clears isRunning, so the
                         // displayed documents reflect whatever the mark button changed.
@@ -226,12 +226,11 @@ namespace mirevik
                             var noActionButton = new SimpleButton() { Dock = DockStyle.Bottom, Text = "Take No Action", ToolTip = "Documents that failed to process will remain in the 'Downloaded Documents' grid" };
                             markButton.Click += (s, e) => 
                             {
-                                // This filters on StatusCode while the check above and the row
-                                // colouring use Result, so which rows count as failed can differ
-                                // between them.
+                                // The failed rows are those whose result is not "Success", as the check above and the
+                                // row colouring read them.
                                 var failed = dgAcksShipmentsResults.SelectMany(x => x)
-                                    .Where(x => x.StatusCode != "Success")
-                                    .Select(x => x.OFDAXMLID)
+                                    .Where(x => x.Result != "Success")
+                                    .Select(x => x.OfdaxmlId)
                                     .ToList();
                                 if (failed.Any())
                                 {
