@@ -24,10 +24,10 @@ namespace mirevik
 		private int SAGID;
 		private int TempQQID;
 		private int CorpDivID;
-		private float taxrate;
-		private bool DirtyTicket;
-		private DropCompanyLabel BTLabel;
-		private DropCompanyLabel EULabel;
+		internal float taxrate;
+		internal bool DirtyTicket;
+		internal DropCompanyLabel BTLabel;
+		internal DropCompanyLabel EULabel;
 		private mirevik.Mirevik.PartsControl ServiceParts;
 		private ctlProjectSalespeople psales;
 		private GridTemplate RatingCTL;

@@ -59,13 +59,13 @@ namespace mirevik.MasterParts.PartImport
             if (options.CorporateDivisionID <= 0)
                 problems.Add("Choose a corporate division.");
 
-            if (options.InventoryItem && map.IsSupplied(EMPartImportField.Quantity))
+            if (options.InventoryItem && map.IsSupplied(EMPartImportField.InventoryQty))
             {
                 if (!options.WarehouseID.HasValue)
                     problems.Add("Choose a warehouse.");
 
-                if (!map.IsSupplied(EMPartImportField.DefaultBin))
-                    problems.Add("Map or set " + PartImportMap.Definition(EMPartImportField.DefaultBin).Caption + ".");
+                if (!map.IsSupplied(EMPartImportField.BinLocation))
+                    problems.Add("Map or set " + PartImportMap.Definition(EMPartImportField.BinLocation).Caption + ".");
             }
 
             return problems;
@@ -80,7 +80,7 @@ namespace mirevik.MasterParts.PartImport
             switch (field)
             {
                 case EMPartImportField.PartNumber:
-                case EMPartImportField.UOM:
+                case EMPartImportField.UnitOfMeasure:
                     return true;
 
                 case EMPartImportField.WebPartNumber:
@@ -398,6 +398,21 @@ namespace mirevik.MasterParts.PartImport
             {
                 return await fetch(new EMPartImportRepository(ctx));
             }
+        }
+
+        /// <summary>
+        /// Saves a map of the part import under its name (a new one when id is null); returns its id.
+        /// </summary>
+        public async Task<int> SaveMapAsync(string name, int? id, IEnumerable<EMImportSavedMapField> fields)
+        {
+            using (var ctx = _contextFactory())
+                return await new EMImportSavedMapRepository(ctx).SaveAsync(PartImportMap.ImportType, id, name, fields);
+        }
+
+        public async Task DeleteMapAsync(int id)
+        {
+            using (var ctx = _contextFactory())
+                await new EMImportSavedMapRepository(ctx).DeleteAsync(id);
         }
 
         /// <summary>

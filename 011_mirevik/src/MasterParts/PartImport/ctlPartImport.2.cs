@@ -91,20 +91,16 @@ namespace mirevik.MasterParts.PartImport
                 await DeleteMapAsync();
         }
 
-        // Applying the field map happens locally, off the serialized FieldMap and HeaderInfo
+        // Applying the field map happens locally, off the saved map's fields and options
         private async Task ApplySelectedMapAsync()
         {
-            ImportSaveFile save = getSelectedMap();
-            if (save == null)
-                return;
+            await LoadSavedMapAsync();
+        }
 
-            // Each part is restored only if it was saved. An empty field map or options leaves the
-            // screen as it is.
-            if (!string.IsNullOrWhiteSpace(save.FieldMap))
-                ImportSaveFile.setFieldMapSettings(save.FieldMap, viewPartImportMap, table, save.HeaderInfo, false, true);
-
-            if (!string.IsNullOrWhiteSpace(save.OptionsJson))
-                ApplyOptions(System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, string>>(save.OptionsJson));
+        // The saved map chosen in the drop-down, or null when the box holds a new name
+        private int? getSelectedMapId()
+        {
+            return (cboSavedMap.EditValue as EMImportSavedMap)?.ID;
         }
 
         private async Task SaveMapAsync()
@@ -115,7 +111,7 @@ namespace mirevik.MasterParts.PartImport
                 return;
             }
 
-            string name = Convert.ToString(cboSavedMap.EditValue);
+            string name = (cboSavedMap.EditValue as EMImportSavedMap)?.Name ?? Convert.ToString(cboSavedMap.EditValue);
 
             // An empty box means the user never asked for a new map
             if (string.IsNullOrWhiteSpace(name))
@@ -136,22 +132,9 @@ namespace mirevik.MasterParts.PartImport
 
             try
             {
-                // Replacing a map keeps the headers it was first saved with. A new map records the
-                // headers of the file loaded now.
-                Dictionary<string, string> excelHeaders = id.HasValue
-                    ? ImportSaveFile.getMap(cboSavedMap, maps).HeaderInfo
-                    : GetExcelHeaders();
-
-                await runner.SaveMapAsync(new PartImportMap(name, id, table, viewPartImportMap, excelHeaders, CurrentOptions()));
-                await LoadMapsAsync(null);
-
-                // The list is reloaded, so the new map is found again by name. If several maps
-                // share the name, the last one wins.
-                foreach (var save in maps)
-                {
-                    if (save.Name == name)
-                        cboSavedMap.EditValue = save.ID;
-                }
+                int savedId = await runner.SaveMapAsync(name, id, BuildMap().ToSavedFields(CurrentOptions()));
+                // The list is reloaded and the saved map selected again.
+                await LoadMapsAsync(savedId);
             }
             catch (Exception ex)
             {
@@ -493,7 +476,7 @@ namespace mirevik.MasterParts.PartImport
         }
 
         /// <summary>Locks the controls while the API is at work, and unlocks them afterwards.</summary>
-        private void SetBusy(bool busy, bool importing)
+        private void SetBusy(bool busy, bool importing = false)
         {
             layoutGroupSource.Enabled = !busy;
             layoutGroupOptions.Enabled = !busy;

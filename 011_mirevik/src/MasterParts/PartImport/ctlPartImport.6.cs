@@ -132,19 +132,19 @@ namespace mirevik.MasterParts.PartImport
 
       public void Set(EMPartImportField field, MapSource source, string value)
       {
-         // A None source or a blank value removes the mapping instead of storing it, so the
+         // A NotUsed source or a blank value removes the mapping instead of storing it, so the
          // dictionary only ever holds supplied fields and IsSupplied can be a plain key check.
-         if (source == MapSource.None || String.IsNullOrWhiteSpace(value))
+         if (source == MapSource.NotUsed || String.IsNullOrWhiteSpace(value))
             _sources.Remove(field);
          else
             _sources[field] = new KeyValuePair<MapSource, string>(source, value);
       }
 
-      /// <summary>How the field's value is currently supplied (None when unmapped).</summary>
+      /// <summary>How the field's value is currently supplied (NotUsed when unmapped).</summary>
       public MapSource SourceOf(EMPartImportField field)
       {
          KeyValuePair<MapSource, string> source;
-         return _sources.TryGetValue(field, out source) ? source.Key : MapSource.None;
+         return _sources.TryGetValue(field, out source) ? source.Key : MapSource.NotUsed;
       }
 
       /// <summary>The mapped column name or fixed value, or null when the field isn't mapped.</summary>
@@ -246,38 +246,38 @@ namespace mirevik.MasterParts.PartImport
       /// </summary>
       public static readonly IReadOnlyList<PartImportFieldDefinition> Definitions = new List<PartImportFieldDefinition>
       {
-         new PartImportFieldDefinition(EMPartImportField.RawPartNumber, "Internal Part #", FixedKind.Text, required: true, aliases: new[] { "Part #", "Part Number", "PartNumber", "Part No", "Item #", "Item Number", "Internal Part Number" }),
-         new PartImportFieldDefinition(EMPartImportField.ManufacturingPartNumber, "MFG Part #", FixedKind.Text, aliases: new[] { "MFG Part Number", "Mfg Part No", "Manufacturer Part #" }),
-         new PartImportFieldDefinition(EMPartImportField.PartDescription1, "Description", FixedKind.Text, aliases: new[] { "Desc", "Part Description" }),
-         new PartImportFieldDefinition(EMPartImportField.VendorId, "Vendor", FixedKind.Vendor, required: true, aliases: new[] { "Vendor Name", "Vendor ID", "Supplier" }),
+         new PartImportFieldDefinition(EMPartImportField.PartNumber, "Internal Part #", FixedKind.Text, required: true, aliases: new[] { "Part #", "Part Number", "PartNumber", "Part No", "Item #", "Item Number", "Internal Part Number" }),
+         new PartImportFieldDefinition(EMPartImportField.MfgPartNumber, "MFG Part #", FixedKind.Text, aliases: new[] { "MFG Part Number", "Mfg Part No", "Manufacturer Part #" }),
+         new PartImportFieldDefinition(EMPartImportField.Description, "Description", FixedKind.Text, aliases: new[] { "Desc", "Part Description" }),
+         new PartImportFieldDefinition(EMPartImportField.Vendor, "Vendor", FixedKind.Vendor, required: true, aliases: new[] { "Vendor Name", "Vendor ID", "Supplier" }),
          new PartImportFieldDefinition(EMPartImportField.UnitOfMeasure, "Unit of Measure", FixedKind.DropDown, required: true, dropDownListName: "Units of Measure", aliases: new[] { "UOM", "Unit", "Unit/Measure" }),
-         new PartImportFieldDefinition(EMPartImportField.UnitWeight, "Weight", FixedKind.Number, aliases: new[] { "Wt" }),
-         new PartImportFieldDefinition(EMPartImportField.ListPrice, "List Each", FixedKind.Number, required: true, aliases: new[] { "List", "List Price", "List Ea" }),
-         new PartImportFieldDefinition(EMPartImportField.ManufacturingDiscount, "MFG Disc %", FixedKind.Percent, aliases: new[] { "Discount", "Disc", "MFG Discount", "Mfg Disc" }),
-         new PartImportFieldDefinition(EMPartImportField.NetCost, "Cost Each", FixedKind.Number, aliases: new[] { "Cost", "Net", "Net Cost" }),
-         new PartImportFieldDefinition(EMPartImportField.UnitCost, "Price Each", FixedKind.Number, aliases: new[] { "Price", "Sell", "Sell Price", "Customer Price" }),
+         new PartImportFieldDefinition(EMPartImportField.Weight, "Weight", FixedKind.Number, aliases: new[] { "Wt" }),
+         new PartImportFieldDefinition(EMPartImportField.List, "List Each", FixedKind.Number, required: true, aliases: new[] { "List", "List Price", "List Ea" }),
+         new PartImportFieldDefinition(EMPartImportField.MfgDiscount, "MFG Disc %", FixedKind.Percent, aliases: new[] { "Discount", "Disc", "MFG Discount", "Mfg Disc" }),
+         new PartImportFieldDefinition(EMPartImportField.Cost, "Cost Each", FixedKind.Number, aliases: new[] { "Cost", "Net", "Net Cost" }),
+         new PartImportFieldDefinition(EMPartImportField.Price, "Price Each", FixedKind.Number, aliases: new[] { "Price", "Sell", "Sell Price", "Customer Price" }),
          new PartImportFieldDefinition(EMPartImportField.Margin, "Margin %", FixedKind.Percent, aliases: new[] { "Margin", "Profit", "Profit %" }),
          new PartImportFieldDefinition(EMPartImportField.Markup, "Markup %", FixedKind.Percent, aliases: new[] { "Markup" }),
          new PartImportFieldDefinition(EMPartImportField.CustomerDiscount, "Cust Disc %", FixedKind.Percent, aliases: new[] { "Customer Discount", "Cust Disc" }),
-         new PartImportFieldDefinition(EMPartImportField.UseCustomerPriceWhenAddingToBOM, "Use Cust Price When Adding To BOM", FixedKind.Bool, aliases: new[] { "Use Customer Price", "Use Set Price" }),
-         new PartImportFieldDefinition(EMPartImportField.GSAUnitCost, "GSA Each", FixedKind.Number, aliases: new[] { "GSA" }),
-         new PartImportFieldDefinition(EMPartImportField.WebsitePartNumber, "Web Part #", FixedKind.Text, aliases: new[] { "Web Part Number" }),
+         new PartImportFieldDefinition(EMPartImportField.UseCustomerPrice, "Use Cust Price When Adding To BOM", FixedKind.Bool, aliases: new[] { "Use Customer Price", "Use Set Price" }),
+         new PartImportFieldDefinition(EMPartImportField.Gsa, "GSA Each", FixedKind.Number, aliases: new[] { "GSA" }),
+         new PartImportFieldDefinition(EMPartImportField.WebPartNumber, "Web Part #", FixedKind.Text, aliases: new[] { "Web Part Number" }),
          new PartImportFieldDefinition(EMPartImportField.WebCategory, "Web Category", FixedKind.DropDown, dropDownListName: "Web Categories"),
          new PartImportFieldDefinition(EMPartImportField.WebDiscount, "Web Discount %", FixedKind.Percent, aliases: new[] { "Web Discount" }),
          new PartImportFieldDefinition(EMPartImportField.ProductType, "Product Type", FixedKind.DropDown, required: true, dropDownListName: "Product Types"),
          new PartImportFieldDefinition(EMPartImportField.PartsCategory, "Parts Category", FixedKind.DropDown, required: true, dropDownListName: "Parts Categories"),
-         new PartImportFieldDefinition(EMPartImportField.PartCategory, "Product Category", FixedKind.DropDown, dropDownListName: "Product Category"),
+         new PartImportFieldDefinition(EMPartImportField.ProductCategory, "Product Category", FixedKind.DropDown, dropDownListName: "Product Category"),
          new PartImportFieldDefinition(EMPartImportField.Manufacturer, "Manufacturer", FixedKind.Manufacturer, aliases: new[] { "MFG", "Mfr" }),
          new PartImportFieldDefinition(EMPartImportField.ProductLine, "Product Line", FixedKind.ProductLine),
-         new PartImportFieldDefinition(EMPartImportField.PurchaseUnitOfMeasure, "Purchase UOM", FixedKind.DropDown, dropDownListName: "Units of Measure"),
-         new PartImportFieldDefinition(EMPartImportField.VendorConversion, "Purch. Conversion", FixedKind.Number, aliases: new[] { "Purchase Conversion" }),
-         new PartImportFieldDefinition(EMPartImportField.VendorCost, "Purch. Cost", FixedKind.Number, aliases: new[] { "Purchase Cost" }),
-         new PartImportFieldDefinition(EMPartImportField.QuantityOnHand, "Inventory Qty", FixedKind.Number, inventory: true, aliases: new[] { "Qty", "Quantity", "On Hand" }),
-         new PartImportFieldDefinition(EMPartImportField.Cost, "Inventory Cost", FixedKind.Number, inventory: true),
+         new PartImportFieldDefinition(EMPartImportField.PurchaseUom, "Purchase UOM", FixedKind.DropDown, dropDownListName: "Units of Measure"),
+         new PartImportFieldDefinition(EMPartImportField.PurchaseConversion, "Purch. Conversion", FixedKind.Number, aliases: new[] { "Purchase Conversion" }),
+         new PartImportFieldDefinition(EMPartImportField.PurchaseCost, "Purch. Cost", FixedKind.Number, aliases: new[] { "Purchase Cost" }),
+         new PartImportFieldDefinition(EMPartImportField.InventoryQty, "Inventory Qty", FixedKind.Number, inventory: true, aliases: new[] { "Qty", "Quantity", "On Hand" }),
+         new PartImportFieldDefinition(EMPartImportField.InventoryCost, "Inventory Cost", FixedKind.Number, inventory: true),
          new PartImportFieldDefinition(EMPartImportField.SerialNumber, "Serial #", FixedKind.Text, inventory: true, aliases: new[] { "Serial", "Serial Number" }),
          new PartImportFieldDefinition(EMPartImportField.BinLocation, "Bin Location", FixedKind.Text, inventory: true, aliases: new[] { "Bin" }),
-         new PartImportFieldDefinition(EMPartImportField.Min, "Min", FixedKind.Number, inventory: true, aliases: new[] { "Minimum", "Min Qty" }),
-         new PartImportFieldDefinition(EMPartImportField.Max, "Max", FixedKind.Number, inventory: true, aliases: new[] { "Maximum", "Max Qty" })
+         new PartImportFieldDefinition(EMPartImportField.MinQty, "Min", FixedKind.Number, inventory: true, aliases: new[] { "Minimum", "Min Qty" }),
+         new PartImportFieldDefinition(EMPartImportField.MaxQty, "Max", FixedKind.Number, inventory: true, aliases: new[] { "Maximum", "Max Qty" })
       };
 
       private readonly Dictionary<EMPartImportField, KeyValuePair<MapSource, string>> _sources = new Dictionary<EMPartImportField, KeyValuePair<MapSource, string>>();

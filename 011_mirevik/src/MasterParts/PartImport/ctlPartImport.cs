@@ -218,7 +218,7 @@ namespace mirevik.MasterParts.PartImport
 
         private async void cboCorporateDivision_EditValueChanged(object sender, EventArgs e)
         {
-            await LoadDivisionListsAsync();
+            await LoadDropDownListsAsync();
         }
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace mirevik.MasterParts.PartImport
             cboSheet.EditValue = null;
             // Text sources have no sheets, and a missing or empty path leaves the sheet list empty
             // rather than reporting an error.
-            if (FilePath == "" || !File.Exists(FilePath) || SelectedSource == ImportSourceType.Text) return;
+            if (FilePath == "" || !System.IO.File.Exists(FilePath) || SelectedSource == ImportSourceType.Text) return;
             try
             {
                 List<string> names = SelectedSource == ImportSourceType.Access
@@ -336,7 +336,7 @@ namespace mirevik.MasterParts.PartImport
 
         private async void btnLoadData_Click(object sender, EventArgs e)
         {
-            if (!File.Exists(FilePath))
+            if (!System.IO.File.Exists(FilePath))
             {
                 Info("Choose the file to import.", "File Required");
                 return;

@@ -25,8 +25,8 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
         public string NullText { get; set; }
         public bool ReadOnly { get; set; }
-        public Int16 ValueChecked { get; set; }
-        public Int16 ValueUnchecked { get; set; }
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
         public DevExpress.Utils.HorzAlignment ContentAlignment { get; set; }
         public DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo CreateViewInfo() => new DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo(this);
         public DevExpress.XtraEditors.Drawing.CheckEditPainter CreatePainter() => new DevExpress.XtraEditors.Drawing.CheckEditPainter();

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace mirevik.MasterParts.PartImport
+{
+    /// <summary>
+    /// Written from its callers: the import options saved with a map, by option name.
+    /// </summary>
+    public struct SavedPartImportOptions
+    {
+        public Dictionary<string, string> options;
+    }
+}
