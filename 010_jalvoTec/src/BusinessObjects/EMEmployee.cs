@@ -87,6 +87,67 @@ namespace jalvoTec.BusinessObjects
         public string QBListIDQBO { get; set; }
         public string CompanyCode { get; set; }
 
+        // The employee record fields that EmployeeRecord's save sets (a record screen of another version):
+        // this version's Employees table has no columns for them, so Save does not store them.
+        public DateTime? TermDate { get; set; }
+        public int? ReportTo { get; set; }
+        public string EmployeeCategory { get; set; }
+        public DateTime? DOB { get; set; }
+        public string SSN { get; set; }
+        public string COMPGROUP { get; set; }
+        public string LANGUAGE { get; set; }
+        public string EmailAddress { get; set; }
+        public string Address1 { get; set; }
+        public string EmployeeMultiSite { get; set; }
+        public string ServiceTech { get; set; }
+        public short ActiveFlag { get; set; }
+        public short RequirePINReclockout { get; set; }
+        public short ClockOutWarning { get; set; }
+        public string OverTimePayBarCodeTextValue { get; set; }
+        public string NEWJOB { get; set; }
+        public short LockStatus { get; set; }
+        public DateTime? PromotionDate { get; set; }
+        public int PromotionDays { get; set; }
+        public short AlertPromotionDate { get; set; }
+        public short SalesUser { get; set; }
+        public short ProductionUser { get; set; }
+        public short ServiceUser { get; set; }
+        public int EQUSalespersonId { get; set; }
+        public string EMPStatus { get; set; }
+        public string Nickname { get; set; }
+        public string DriversLicense { get; set; }
+        public DateTime? DriversLicenseExpiration { get; set; }
+        public short BackgroundCheck { get; set; }
+        public DateTime? LastBackgroundCheck { get; set; }
+        public string JobPlace { get; set; }
+        public string JobAddress { get; set; }
+        public string JobCity { get; set; }
+        public string JobState { get; set; }
+        public string JobZip { get; set; }
+        public string JobPhoneNumber { get; set; }
+        public string HomePhoneNumber { get; set; }
+        public int SalesGroup { get; set; }
+        public int ReviewFrequency { get; set; }
+        public string EstClockinTime { get; set; }
+        public short Photographed { get; set; }
+        public short ReceivedStarter { get; set; }
+        public DateTime? YearEndFormSentDate { get; set; }
+        public DateTime? PhotographedDate { get; set; }
+        public DateTime? StarterPackDate { get; set; }
+        public int? PayAsPayrollId { get; set; }
+        public string EmailPassword { get; set; }
+        public string EmailDisplayName { get; set; }
+        public string EmailUserID { get; set; }
+        public string POPServer { get; set; }
+        public int? POPPort { get; set; }
+        public bool POPSecure { get; set; }
+        public string SMTPServer { get; set; }
+        public int? SMTPPort { get; set; }
+        public bool SMTPSecure { get; set; }
+        public jalvoTec.BusinessObjects.HR.SMTPAuthenticationStyle SMTPAuthenticate { get; set; }
+        public int UpdatedBy { get; set; }
+        public DateTime? UpdatedDate { get; set; }
+
         // Convenience properties for combined name fields
         public string FirstLastName => $"{FirstName?.Trim()} {LastName?.Trim()}";  
         public string LastFirstName => $"{LastName?.Trim()}, {FirstName?.Trim()}";

@@ -565,6 +565,27 @@ namespace jalvoTec.Repositories
             _context.SaveChanges();
         }
 
+        /// <summary>The employee's stored picture, or null when there is none.</summary>
+        public EMEmployeePicture GetEmployeePic(int employeeId)
+        {
+            var record = _context.EmployeePictures.Where(p => p.EmployeeId == employeeId).SingleOrDefault();
+            return record == null ? null : EMEmployeePicture.ConvertBaseProperties(record);
+        }
+
+        /// <summary>Replaces the picture (and printed flag) of the employee's stored picture row.</summary>
+        public void UpdateEmployeePic(EMEmployeePicture entity)
+        {
+            var record = _context.EmployeePictures.Where(p => p.EmployeeId == entity.ID).SingleOrDefault();
+            if (record == null)
+            {
+                throw new EMObjectNotFoundException(string.Format("EMEmployeeRepository - UpdateEmployeePic: no picture for Employee with ID of {0}.", entity.ID));
+            }
+
+            record.Picture = entity.Picture;
+            record.Printed = entity.Printed;
+            _context.SaveChanges();
+        }
+
         /// <summary>
         /// Returns every pay schedule row for the employee, in no particular order. An employee
         /// with none gets an empty list.

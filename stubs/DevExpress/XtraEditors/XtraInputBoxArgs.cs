@@ -8,10 +8,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class XtraInputBoxArgs
+    public class XtraInputBoxArgs : XtraBaseArgs
     {
-        public string Caption { get; set; }
-        public int DefaultButtonIndex { get; set; }
         public object DefaultResponse { get; set; }
         public string Prompt { get; set; }
         public DevExpress.XtraEditors.BaseEdit Editor { get; set; } = new DevExpress.XtraEditors.BaseEdit();

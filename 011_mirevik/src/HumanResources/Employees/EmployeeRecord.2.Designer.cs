@@ -564,7 +564,7 @@ namespace mirevik.HumanResources.Employees
             Controls.Add(saveFlyoutPanel);
             Controls.Add(pnlMainPanel);
             Controls.Add(ribbonControl1);
-            IconOptions.Image = (Image)Resources.Resources._32x32;
+            IconOptions.Image = (Image)My.Resources.Resources._32x32;
             Margin = new Padding(4);
             Name = "EmployeeRecord";
             Load += EmployeeRecord_Load;

@@ -319,7 +319,7 @@ namespace mirevik.HumanResources.Employees
 
                 // Save stops quietly while any control fails validation. The validation provider
                 // is expected to mark the fields at fault.
-                if (dxValidationProvider.GetInvalidControls().Count() > 0)
+                if (dxValidationProviderMainRecord.GetInvalidControls().Count() > 0)
                 {
                     return;
                 }
@@ -329,7 +329,6 @@ namespace mirevik.HumanResources.Employees
                 // Cancel is turned off so the save cannot be abandoned halfway through.
                 progressDialog.AllowCancel = false;
 
-                EMSubs subs = new EMSubs();
                 EMDataContext context = new EMDataContext();
                 EMEmployeeRepository repo = new EMEmployeeRepository(context);
                 var emp = repo.Get(employeeId);
@@ -347,7 +346,7 @@ namespace mirevik.HumanResources.Employees
                 if (dtHireDate.EditValue != DBNull.Value)
                 { newemp.HireDate = System.Convert.ToDateTime(dtHireDate.EditValue); }
                 else
-                { newemp.HireDate = null; }
+                { newemp.HireDate = DateTime.MinValue; }
 
                 if (dtTerminated.EditValue != DBNull.Value)
                 { newemp.TermDate = System.Convert.ToDateTime(dtTerminated.EditValue); }
@@ -388,12 +387,12 @@ namespace mirevik.HumanResources.Employees
                 // Only the hour part of the time limit is kept, for example 17:45 is stored as 17.
                 // An empty editor stores 0.
                 if (dtClockOutTimeLimit.EditValue != DBNull.Value)
-                { newemp.ClockOutWarning = Convert.ToInt16(dtClockOutTimeLimit.Value.Hour); }
+                { newemp.ClockOutWarning = Convert.ToInt16(dtClockOutTimeLimit.DateTime.Hour); }
                 else
                 { newemp.ClockOutWarning = 0; }
 
                 newemp.OverTimePayBarCodeTextValue = cboOvertime.Text;
-                newemp.EmployeeType = cboEmployeeType.Text;
+                newemp.EmployeeTypeText = cboEmployeeType.Text;
                 newemp.NEWJOB = cboNewJob.Text;
                 newemp.LockStatus = Convert.ToInt16(chkLockStatus.CheckState);
                 newemp.PromotionDate = Convert.ToDateTime(dtEmployeePromDate.EditValue);
@@ -467,7 +466,7 @@ namespace mirevik.HumanResources.Employees
 
                 // The employee row is saved before the picture, so a picture failure does not roll
                 // back the employee changes.
-                await repo.UpdateAsync(newemp);
+                repo.Save(newemp);
 
 
 
@@ -508,7 +507,7 @@ namespace mirevik.HumanResources.Employees
                 progressDialog.Close();
 
                 // The owning list is reloaded only after a save that did not throw.
-                parent.loadDataGrid('E');
+                await parent.LoadEmployeeGrid();
 
 
             }

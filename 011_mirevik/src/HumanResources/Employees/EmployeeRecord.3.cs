@@ -79,7 +79,7 @@ namespace mirevik.HumanResources.Employees
     {
       if (((ColumnView) this.gridNotesView).SelectedRowsCount != 1)
         return;
-      this.subs.OpenNote(HistoryType.Employee, Convert.ToInt32(((ColumnView) this.gridNotesView).GetFocusedRowCellValue("Id")), this.employeeId);
+      subs.OpenNote(HistoryType.Employee, Convert.ToInt32(((ColumnView) this.gridNotesView).GetFocusedRowCellValue("Id")), this.employeeId);
     }
 
     private void gridEmergencyContactView_CellValueChanged(
@@ -122,13 +122,13 @@ namespace mirevik.HumanResources.Employees
       UltraComboEditor comboEditor = emergencyContact.AxAeEntryBox3;
       // The relationship list is filtered by the employee's corporate division. It is loaded into
       // the window's combo through a ref local, which is then assigned back.
-      this.subs.LoadDropDownInfra(Convert.ToInt32(byId.CorporateDivisionId), ref comboEditor, "Employee Emergency Contact Relationships");
+      subs.LoadDropDownInfra(Convert.ToInt32(byId.CorporateDivisionId), ref comboEditor, "Employee Emergency Contact Relationships");
       emergencyContact.AxAeEntryBox3 = comboEditor;
       // LoadExisting runs after the ID is placed in Tag, so it depends on Tag being set first.
       emergencyContact.Tag = (object) num;
       emergencyContact.LoadExisting();
       // A direct cast of a null Name cell gives a null string, which concatenates as empty text.
-      this.subs.AddV7ToolWindow(emergencyContact, "Emergency Contact Record for " + (string) ((ColumnView) this.gridEmergencyContactView).GetFocusedRowCellValue("Name"), null);
+      subs.AddV7ToolWindow(emergencyContact, "Emergency Contact Record for " + (string) ((ColumnView) this.gridEmergencyContactView).GetFocusedRowCellValue("Name"), null);
     }
 
     private XtraInputBoxArgs CreateCustomInputBox(

@@ -112,13 +112,13 @@ namespace mirevik.HumanResources.Employees
 			// Clearing the user clears both the linked id and the name, so they never disagree.
 			if (this.cboUser.EditValue != null)
 			{
-		  		employee.MirevikUserId = (this.cboUser.EditValue as jalvoTec.BusinessObjects.EMUser).ID;
-		  		employee.MirevikUser = this.cboUser.Text ?? "";
+		  		employee.EmanageUserId = (this.cboUser.EditValue as jalvoTec.BusinessObjects.EMUser).ID;
+		  		employee.EmanageUser = this.cboUser.Text ?? "";
 			}
 			else
 			{
-		  		employee.MirevikUserId = null;
-		  		employee.MirevikUser = null;
+		  		employee.EmanageUserId = null;
+		  		employee.EmanageUser = null;
 			}
 			employee.Installer = this.cboInstaller.Text ?? "";
 			employee.Tech = this.cboTech.Text ?? "";

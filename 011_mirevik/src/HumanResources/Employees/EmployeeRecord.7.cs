@@ -17,6 +17,20 @@ namespace mirevik.HumanResources.Employees
         /// Fills every editor from one employee record. The form's controls are set after each
         /// await, so the call has to start on the UI thread for those writes to land on it.
         /// </summary>
+        /// <summary>
+        /// Fills the pool company list (the sites saved as EmployeeMultiSite) with the farm companies, by
+        /// company ID.
+        /// </summary>
+        private async Task GetAllFarms()
+        {
+            System.Collections.Generic.List<EMCompany> farms;
+            using (var context = new EMDataContext())
+                farms = await new EMCompanyRepository(context).GetAllFarmsForDropDown();
+            PoolCompanyList.Properties.Items.Clear();
+            foreach (EMCompany farm in farms)
+                PoolCompanyList.Properties.Items.Add(farm.ID, farm.Name);
+        }
+
         private async Task LoadEmployeeAsync()
         {
             // isRunning stays true for the whole load and is cleared in the finally block, so it
@@ -41,7 +55,7 @@ namespace mirevik.HumanResources.Employees
                     // The division is looked up in the logged-in user's own division list, not
                     // loaded from the database; if the user has no matching category, the combo is
                     // set to null.
-                    var corporateDivision = divisions.Where(x => x.CorporateDivisionCategoryId == employee.CorporateDivisionCategoryId).FirstOrDefault();
+                    var corporateDivision = divisions.Where(x => x.ID == employee.CorporateDivisionId).FirstOrDefault();
 
                     EMUser emanageUserLinkedToEmployee = null;
 

@@ -390,7 +390,7 @@ namespace mirevik.HumanResources.Employees
             // and finish in any order. None of them may depend on another having completed first.
             // If any one throws, the await rethrows after all have finished, and the ticking and
             // required-field marking below are skipped.
-            await Task.WhenAll(loadDropDowns(), loadEmployee(corpDivId),this.GetSupervisors(),this.GetAllUsers(), this.GetAllFarms());
+            await Task.WhenAll(loadDropDowns(), LoadEmployeeAsync(),this.GetSupervisors(),this.loadSupervisorDropDown(), this.GetAllFarms());
             // Only runs after every task in the WhenAll has finished, because it needs both the
             // supervisor IDs from GetSupervisors and the items already in cboSupervisors. Ticking
             // any earlier could match against an empty item list or the initial empty

@@ -896,25 +896,25 @@ namespace mirevik.MasterParts.AutoParts
         }
 
         private DevExpress.Utils.VisualEffects.AdornerUIManager adornerUIManagerGuides;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideViews;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideTemplateActions;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideTemplates;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideTemplateDetails;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideTemplateParts;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideLibraryActions;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideLibrary;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideLibraryPart;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideAutoPartEditor;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideAssignmentActions;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideAssignmentValues;
-        private DevExpress.Utils.VisualEffects.AdornerElement guideAssignmentParts;
+        private DevExpress.Utils.VisualEffects.Guide guideViews;
+        private DevExpress.Utils.VisualEffects.Guide guideTemplateActions;
+        private DevExpress.Utils.VisualEffects.Guide guideTemplates;
+        private DevExpress.Utils.VisualEffects.Guide guideTemplateDetails;
+        private DevExpress.Utils.VisualEffects.Guide guideTemplateParts;
+        private DevExpress.Utils.VisualEffects.Guide guideLibraryActions;
+        private DevExpress.Utils.VisualEffects.Guide guideLibrary;
+        private DevExpress.Utils.VisualEffects.Guide guideLibraryPart;
+        private DevExpress.Utils.VisualEffects.Guide guideAutoPartEditor;
+        private DevExpress.Utils.VisualEffects.Guide guideAssignmentActions;
+        private DevExpress.Utils.VisualEffects.Guide guideAssignmentValues;
+        private DevExpress.Utils.VisualEffects.Guide guideAssignmentParts;
 
         /// <summary>
         /// The detail panel for a calculation phase, anchored to the navigationFrameViews.
         /// </summary>
         private DevExpress.Utils.FlyoutPanel flyoutPanelPhase;
         private DevExpress.Utils.FlyoutPanelControl flyoutPanelControlPhase;
-        private ctlPhaseEditor ctlPhaseEditor;
+        private ctlAutoPartPhaseEditor ctlPhaseEditor;
 
         /// <summary>
         /// A brief green confirmation shown after a part is added.
@@ -934,7 +934,7 @@ namespace mirevik.MasterParts.AutoParts
         private DevExpress.Utils.FlyoutPanelControl flyoutPanelControlMerge;
         private DevExpress.XtraLayout.LayoutControl layoutControlMerge;
         private DevExpress.XtraEditors.LabelControl lblMergeHeading;
-        private mirevik.XtraFormHelper.clsGridFind gridTemplateAutoPartMergeParts;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateAutoPartMergeParts;
         private DevExpress.XtraGrid.GridControl gridAutoPartMergeParts;
         private DevExpress.XtraGrid.Views.Grid.GridView viewAutoPartMergeParts;
         private DevExpress.XtraGrid.Columns.GridColumn colMergePartNumber;
@@ -965,7 +965,7 @@ namespace mirevik.MasterParts.AutoParts
         private DevExpress.XtraLayout.LayoutControlItem layoutItemCancelAssign;
 
         // Class variables
-        private mirevik.XtraFormHelper.clsGridFind gridTemplateAutoPartAssignParts;
+        private mirevik.Grid_Template.GridTemplateControl gridTemplateAutoPartAssignParts;
         private DevExpress.XtraGrid.GridControl gridAutoPartAssignParts;
         private DevExpress.XtraGrid.Views.Grid.GridView viewAutoPartAssignParts;
         private DevExpress.Utils.FlyoutPanel flyoutPanelAssignParts;

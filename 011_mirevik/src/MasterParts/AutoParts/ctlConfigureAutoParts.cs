@@ -22,6 +22,52 @@ namespace mirevik.MasterParts.AutoParts
 {
     public partial class ctlConfigureAutoParts : XtraUserControl
     {
+        #region Fields
+
+        // The workspace's state, which no piece declares: written from the pieces that read and set it.
+        private List<EMAutoPartPhase> _phases = new List<EMAutoPartPhase>();
+        private List<EMMasterPart> _assemblies = new List<EMMasterPart>();
+        private System.ComponentModel.BindingList<EMAutoPartTemplate> _templates = new System.ComponentModel.BindingList<EMAutoPartTemplate>();
+        private System.ComponentModel.BindingList<EMAutoPart> _library = new System.ComponentModel.BindingList<EMAutoPart>();
+        private List<EMMFGCodeInfo> _catCodes = new List<EMMFGCodeInfo>();
+        private List<EMCorporateDivisionDropDown> _productTypes = new List<EMCorporateDivisionDropDown>();
+        private List<EMCorporateDivisionDropDown> _productCategories = new List<EMCorporateDivisionDropDown>();
+        private List<EMCorporateDivisionDropDown> _partsCategories = new List<EMCorporateDivisionDropDown>();
+        private Dictionary<int, string> _divisionNames = new Dictionary<int, string>();
+        private Dictionary<int, List<string>> _categoriesByDivision = new Dictionary<int, List<string>>();
+        private EMAutoPartTemplate _currentTemplate;
+        private EMAutoPartTemplate _snapshot;
+        private EMAutoPart _libraryPart;
+        private EMAutoPart _editPart;
+        private EMAutoPart _editSnapshot;
+        private List<EMAutoPart> _mergeParts;
+        private int _editingPhaseId;
+        private EMAutoPartsLookupTable _lookupTable;
+        private DataTable _autoPartTable;
+        private EMAutoPartCriterion _assignmentCriterion;
+        private object _assignmentValue;
+        private (int id, int divisionId) _assignmentKey;
+        private string _assignmentManufacturer;
+        private List<EMAutoPart> _assignmentParts = new List<EMAutoPart>();
+        private HashSet<int> _assignmentSaved = new HashSet<int>();
+        private HashSet<int> _assignmentIncluded = new HashSet<int>();
+        private HashSet<int> _manufacturerCodeIds = new HashSet<int>();
+        private Dictionary<(int id, int divisionId), int> _valueUsage = new Dictionary<(int id, int divisionId), int>();
+        private DevExpress.Utils.VisualEffects.Guide[] _guideSteps;
+        private Dictionary<DevExpress.Utils.VisualEffects.Guide, (string Title, string Description, DevExpress.XtraBars.Ribbon.RibbonPage Page)> _guideText;
+        private int _currentGuideStep;
+        private bool _busy;
+        private bool _closeConfirmed;
+        private bool _switchingPage;
+        private bool _loadingLibraryPart;
+        private bool _loadingAssignmentParts;
+        private bool _reassertingSelection;
+        private bool _suppressFocusChange;
+        private bool _suppressAssignmentFocus;
+        private bool _suppressAssignmentFilterGuard;
+
+        #endregion
+
         #region Methods
 
         // Adds master parts as auto parts, to the library or to a template.

@@ -23,6 +23,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (valueList != null) foreach (var i in valueList.ValueListItems) base.Items.Add(i);
         }
         public new ValueListItem SelectedItem { get => base.SelectedItem as ValueListItem; set => base.SelectedItem = value; }
+        public ValueListItem ActiveItem { get => SelectedItem; set => SelectedItem = value; }
         public object Value
         {
             get => SelectedItem != null ? SelectedItem.DataValue : (string.IsNullOrEmpty(Text) ? null : Text);
