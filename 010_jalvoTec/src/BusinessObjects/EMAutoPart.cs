@@ -45,6 +45,8 @@ namespace jalvoTec.BusinessObjects {
         public int TemplateCount => TemplateIDs.Count;
 
         public bool Use { get; set; }
+        // Checked in the merge window: the part takes part in the merge (written from its caller).
+        public bool MergeParticipant { get; set; }
 
         public HashSet<int> TemplateIDs { get; } = new HashSet<int>();
         public HashSet<int> CATCodeIDs { get; } = new HashSet<int>();

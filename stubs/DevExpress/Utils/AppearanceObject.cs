@@ -26,6 +26,7 @@ namespace DevExpress.Utils
         }
         public Color BorderColor { get; set; }
         public Font Font { get; set; }
+        public Font GetFont() => Font ?? System.Windows.Forms.Control.DefaultFont;
         public int FontSizeDelta { get; set; }
         public FontStyle FontStyleDelta { get; set; }
         public object GetBackBrush(object p0) => null;

@@ -1305,6 +1305,20 @@ namespace mirevik.HumanResources.Employees
             InitializeComponentPart4();
             InitializeComponentPart5();
             InitializeComponentPart6();
+            // The handlers the missing first part wired (by their names).
+            this.btnAddEmergencyContact.ItemClick += this.btnAddEmergencyContact_ItemClick;
+            this.btnAddNote.ItemClick += this.btnAddNote_ItemClick;
+            this.btnAttachDoc.ItemClick += this.btnAttachDoc_ItemClick;
+            this.btnDeletePayRate.ItemClick += this.btnDeletePayRate_ItemClick;
+            this.btnNewEmployee.ItemClick += this.btnNewEmployee_ItemClick;
+            this.btnNewPayRate.ItemClick += this.btnNewPayRate_ItemClick;
+            this.btnPayRateSave.ItemClick += this.btnPayRateSave_ItemClick;
+            this.btnRehire.ItemClick += this.btnRehire_ItemClick;
+            this.btnResetKioskPin.ItemClick += this.btnResetKioskPin_ItemClick;
+            this.btnTerminate.ItemClick += this.btnTerminate_ItemClick;
+            // Save runs this version's save of the record, which reads the controls on screen (btnSave_ItemClick
+            // saves another version's record fields from controls that no layout shows).
+            this.btnSave.ItemClick += this.SaveToolStripButton_Click;
         }
 
         private DevExpress.XtraEditors.CheckedComboBoxEdit PoolCompanyList;

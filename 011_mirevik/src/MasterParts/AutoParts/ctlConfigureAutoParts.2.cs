@@ -90,7 +90,7 @@ namespace mirevik.MasterParts.AutoParts
             lblMergePreview.Text = $"The selected auto part ({AddedAsLabel(survivor)}, {CalculateFromLabel(survivor.CalculateFrom)}, {survivor.CalculateOnSummary}) will be assigned to: {templateList}. The other {_mergeParts.Count - 1} will be retired; quotes that use them keep calculating.";
         }
 
-        private async void btnMergeConfirm_Click(object sender, EventArgs e) => await RunExclusiveAsync(MergeSelectedAsync);
+        private async void btnMergeConfirm_Click(object sender, EventArgs e) => await RunExclusiveAsync(ApplyMergeAsync);
 
         private void btnMergeCancel_Click(object sender, EventArgs e)
         {
@@ -108,11 +108,11 @@ namespace mirevik.MasterParts.AutoParts
         {
             if (e.Button.Kind == ButtonPredefines.Plus)
             {
-                await RunExclusiveAsync(() => OpenPhaseEditorAsync(null));
+                await RunExclusiveAsync(() => ShowPhaseEditorOverlay(null));
             }
             else if (e.Button.Kind == ButtonPredefines.Ellipsis && cboPhase.EditValue is EMAutoPartPhase phase)
             {
-                await RunExclusiveAsync(() => OpenPhaseEditorAsync(phase));
+                await RunExclusiveAsync(() => ShowPhaseEditorOverlay(phase));
             }
         }
 
@@ -165,7 +165,7 @@ namespace mirevik.MasterParts.AutoParts
                 // With "show selected only", division is ignored and every checked value is
                 // listed. Otherwise only values in the chosen division are listed. A division ID
                 // of 0 is the fallback when nothing is chosen.
-                gridAutoPartCatCodes.DataSource = _catCodes.Where(c => showSelected ? c.PartsCalculateOn : c.DivisionId == divisionId).ToList();
+                gridAutoPartCatCodes.DataSource = _catCodes.Where(c => showSelected ? c.PartsCalculateOn : c.CorporateDivision?.ID == divisionId).ToList();
                 gridAutoPartProductTypes.DataSource = _productTypes.Where(r => showSelected ? r.PartsCalculateOn : r.CorporateDivisionID == divisionId).ToList();
                 gridAutoPartProductCategories.DataSource = _productCategories.Where(r => showSelected ? r.PartsCalculateOn : r.CorporateDivisionID == divisionId).ToList();
                 gridAutoPartPartsCategories.DataSource = _partsCategories.Where(r => showSelected ? r.PartsCalculateOn : r.CorporateDivisionID == divisionId).ToList();

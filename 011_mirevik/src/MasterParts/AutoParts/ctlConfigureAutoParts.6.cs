@@ -18,6 +18,6 @@ namespace mirevik.MasterParts.AutoParts
                 ? OpenMasterPartSearchAsync(_currentTemplate.ID, $"Add Auto Parts to {_currentTemplate.Name}")
                 : Task.CompletedTask;
 
-        private Task PhaseAdd_ItemClickAsync() => OpenPhaseEditorAsync(null);
+        private Task PhaseAdd_ItemClickAsync() => ShowPhaseEditorOverlay(null);
     }
 }

@@ -12,8 +12,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static mirevik.clsSubroutines;
-using static mirevik.clsValidate;
+using DevExpress.XtraEditors;
 
 namespace mirevik.MasterParts.AutoParts
 {
@@ -32,18 +31,18 @@ namespace mirevik.MasterParts.AutoParts
 
             try
             {
-                // Not used by the loads below.
+                // The templates of these divisions (and those for all divisions) are loaded.
                 var divisionIds = new HashSet<int>(
                     Globals.LoggedInUser.CorporateDivisions.Select(d => d.ID));
 
-                var templatesTask = LoadAsync(ctx => new EMAutoPartTemplateRepository(ctx).GetAllAsync());
-                var librariesTask = LoadAsync(ctx => new EMAutoPartLibraryRepository(ctx).GetAllAsync());
-                var phasesTask = LoadAsync(ctx => new EMAutoPartPhaseRepository(ctx).GetAllAsync());
+                var templatesTask = LoadAsync(ctx => new EMAutoPartLibraryRepository(ctx).GetTemplatesAsync(divisionIds));
+                var librariesTask = LoadAsync(ctx => new EMAutoPartLibraryRepository(ctx).GetLibraryAsync());
+                var phasesTask = LoadAsync(ctx => new EMAutoPartLibraryRepository(ctx).GetPhasesAsync());
                 var assembliesTask = LoadAsync(ctx => new EMMasterPartRepository(ctx).GetAssemblies());
-                var catCodesTask = LoadAsync(ctx => new EMMFGCodeInfoRepository(ctx).GetForDropDown());
-                var productTypesTask = LoadAsync(ctx => new EMCorporateDivisionDropdownRepository(ctx).GetProductTypesForDropDown());
-                var productCategoriesTask = LoadAsync(ctx => new EMCorporateDivisionDropdownRepository(ctx).GetProductCategoriesForDropDown());
-                var partsCategoriesTask = LoadAsync(ctx => new EMCorporateDivisionDropdownRepository(ctx).GetPartsCategoriesForDropDown());
+                var catCodesTask = LoadAsync(ctx => new EMMasterPartRepository(ctx).GetAllMFGCodesAsync());
+                var productTypesTask = LoadAsync(ctx => new EMDropDownValues(ctx).GetDropDownListItemsAllCorpsAsync("Product Types"));
+                var productCategoriesTask = LoadAsync(ctx => new EMDropDownValues(ctx).GetDropDownListItemsAllCorpsAsync("Product Category"));
+                var partsCategoriesTask = LoadAsync(ctx => new EMDropDownValues(ctx).GetDropDownListItemsAllCorpsAsync("Parts Categories"));
 
                 // All eight loads run concurrently, each through its own context from LoadAsync;
                 // any failure surfaces here and skips all assignments, leaving the previous
@@ -239,12 +238,9 @@ namespace mirevik.MasterParts.AutoParts
                     _library.Add(new EMAutoPart
                     {
                         ID = p.ID,
-                        PartDescription = p.Description,
+                        Name = p.Description,
                         PartNumber = p.PartNumber,
-                        IsAssembly = p.IsAssembly,
-                        PartClass = p.PartClass,
-                        Active = p.Active,
-                        Checked = true
+                        Use = true
                     });
                 }
                 // Clearing the filter lets newly added rows appear even if the current filter

@@ -14,7 +14,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
+using jalvoTec;
 using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
 
 #endregion
 
@@ -42,8 +44,6 @@ namespace mirevik.MasterParts.AutoParts
         private EMAutoPart _editSnapshot;
         private List<EMAutoPart> _mergeParts;
         private int _editingPhaseId;
-        private EMAutoPartsLookupTable _lookupTable;
-        private DataTable _autoPartTable;
         private EMAutoPartCriterion _assignmentCriterion;
         private object _assignmentValue;
         private (int id, int divisionId) _assignmentKey;
@@ -132,70 +132,9 @@ namespace mirevik.MasterParts.AutoParts
                 if (!await ResolvePendingChangesAsync()) return;
 
                 // This runs only after the pending changes are resolved, so a cancel leaves the
-                // editor untouched.
-                ResetForQuest();
-
-                if (templateId == null)
-                {
-                    ShowAdded(masterParts.Count == 1
-                        ? $"Added Part# {masterParts[0].PartNumber?.Trim()} to the library."
-                        : $"Added {masterParts.Count} parts to the library ({string.Join(", ", masterParts.Take(6).Select(m => m.PartNumber?.Trim()))}{(masterParts.Count > 6 ? ", ..." : "")}).");
-
-                    return;
-                }
-
-                // The phases are loaded once and cached; a failed load leaves the cache empty, so
-                // the next add tries again.
-                var phases = _phases;
-
-                if (phases == null)
-                {
-                    phases = await Task.Run(() => EMAutoPartPhase.GetActiveByDistributionCenter(Globals.DefaultDistributionCenter.ID, true, true));
-                    _phases = phases;
-
-                    if (phases == null) return;
-                }
-
-                ShowAdded(masterParts.Count == 1
-                    ? $"Added Part# {masterParts[0].PartNumber?.Trim()} to the on-screen master parts list."
-                    : $"Added {masterParts.Count} parts to the on-screen master parts list ({string.Join(", ", masterParts.Take(6).Select(m => m.PartNumber?.Trim()))}{(masterParts.Count > 6 ? ", ..." : "")}).");
-
-                // Every new part starts on the first active phase, so an empty phase list would
-                // fail here.
-                var part = await Task.Run(() => EMAutoPart.CreateNewForTemplate(masterParts[0], templateId, phases[0]));
-
-                // The quantity is worked out from the part's own rule before it is shown, so the
-                // editor opens with the value that would be stored.
-                part.SetNumberOfParts(part.CalculateQuantity());
-
-                _editPart = part;
-                ShowLibraryPart(part);
-
-                // The parts beyond the first are saved now and opened as
-                // iterations of it.
-                foreach (var master in masterParts.Skip(1))
-                {
-                    var iteration = await Task.Run(() => EMAutoPart.CreateNewForTemplate(master, templateId, phases[0]));
-                    iteration.SetNumberOfParts(iteration.CalculateQuantity());
-
-                    await Task.Run(() =>
-                    {
-                        iteration.DistributionCenterID = Globals.DefaultDistributionCenter.ID;
-                        iteration.IsLockedToTemplate = false;
-                        iteration.SaveWithOtherData(Globals.LoggedInUser.ID, Globals.DefaultDistributionCenter.ID, Globals.UseEMEventForDataChanged);
-                    });
-
-                    // The save can leave 0 in these IDs for "none"; they go back to null so the
-                    // combo lookups in ShowLibraryPart and the comparisons in SameSettings treat
-                    // them as unset.
-                    if (iteration.AutoPartPhaseID == 0) iteration.AutoPartPhaseID = null;
-                    if (iteration.PartAssemblyID  == 0) iteration.PartAssemblyID  = null;
-
-                    // Each iteration replaces the one before in the editor, so the last one added
-                    // is the part left showing.
-                    _editPart = iteration;
-                    ShowLibraryPart(iteration);
-                }
+                // editor untouched. The parts are created in the library (and put on the template,
+                // when one is given) and the first is opened in the editor.
+                await AddSelectedAsync(masterParts, templateId);
             });
         }
 
@@ -324,28 +263,13 @@ namespace mirevik.MasterParts.AutoParts
 
             try
             {
-                await Globals.APIHelper.Put($"autopart/templates/{_currentTemplate.ID}/assign-library-parts", toAdd);
+                using (var context = new EMDataContext())
+                    await new EMAutoPartLibraryRepository(context).AssignToTemplateAsync(_currentTemplate.ID, new HashSet<int>(toAdd));
 
-                // The template's assignment data and its lookup table are
-                // loaded side by side.
-                var assignedPartsTask = Task.Run(() => EMAutoPart.GetByTemplateId(_currentTemplate.ID));
-                // Both loads start before either is awaited, so they overlap; the detail table is
-                // fetched in between.
-                var lookupTask        = Globals.APIHelper.GetEntity<EMAutoPartsLookupTable>($"entities/auto-parts-lookup-table/{_currentTemplate.ID}");
-
-                var assignedParts = await assignedPartsTask;
-
-                _autoPartTable = await Globals.APIHelper.GetEntity<DataTable>($"entities/{_currentTemplate.ID}/auto-part-details");
-                _lookupTable   = await lookupTask;
-
-                SetAutoPartsOnScreen(assignedParts);
-
-                // With nothing assigned, the ID falls back to 0 and the editor is shown for no
-                // part.
-                var autoPartId = assignedParts.FirstOrDefault()?.ID ?? 0;
-                FocusAutoPart(autoPartId);
-                FillPhaseAssemblyInto(autoPartId);
-                ShowAutoPartEditor(autoPartId);
+                // The template and the library are reloaded, and the first part assigned is shown.
+                var autoPartId = toAdd.FirstOrDefault();
+                await LoadAll(_currentTemplate.ID);
+                FocusLibraryPart(autoPartId);
             }
             catch (Exception ex)
             {
@@ -724,17 +648,21 @@ namespace mirevik.MasterParts.AutoParts
             {
                 // Used in more templates than this one: it is removed
                 // from them all, and the library is reloaded.
+                List<EMAutoPart> all;
                 try
                 {
-                    await Globals.APIHelper.Put($"autopart/status/{part.ID}", new { Cmd = "DELETE" });
+                    using (var context = new EMDataContext())
+                    {
+                        var repository = new EMAutoPartLibraryRepository(context);
+                        await repository.DeleteAutoPartAsync(part.ID);
+                        all = await repository.GetLibraryAsync();
+                    }
                 }
                 catch (Exception ex)
                 {
                     HandleError(ex);
                     return;
                 }
-
-                var all = await Task.Run(() => EMAutoPart.GetAllByDistrictCenter(Globals.DefaultDistributionCenter.ID, true));
 
                 // The list is cleared and filled in place rather than replaced, so anything bound
                 // to this collection sees the reload.
@@ -744,7 +672,8 @@ namespace mirevik.MasterParts.AutoParts
             }
             else
             {
-                part.SaveStatus("DELETE", Globals.DefaultDistributionCenter.ID, Globals.UseEMEventForDataChanged);
+                using (var context = new EMDataContext())
+                    await new EMAutoPartLibraryRepository(context).DeleteAutoPartAsync(part.ID);
                 _library.Remove(part);
             }
 

@@ -42,18 +42,16 @@ namespace mirevik.MasterParts.AutoParts
             EMDataContext context = new EMDataContext();
             try
             {
-                List<EMAutoPartTemplate> templates = await context.EMAutoPartTemplates
-                    .OrderBy(t => t.Name).ToListAsync();
-                // Each template's AutoParts are loaded while the context is still open. After
-                // disposal the template list and the parts grid cannot load them.
-                foreach (EMAutoPartTemplate template in templates)
-                {
-                    await context.Entry(template).Collection(t => t.AutoParts).LoadAsync();
-                }
+                // The templates come with their auto part IDs (the template's parts), read while the
+                // context is still open.
+                var repository = new jalvoTec.Repositories.EMAutoPartLibraryRepository(context);
+                List<EMAutoPartTemplate> templates = (await repository.GetTemplatesAsync(
+                    new HashSet<int>(Globals.LoggedInUser.CorporateDivisions.Select(d => d.ID))))
+                    .OrderBy(t => t.Name).ToList();
 
                 _templates = new BindingList<EMAutoPartTemplate>(templates);
                 _library = new BindingList<EMAutoPart>(
-                    await context.EMAutoParts.OrderBy(p => p.Name).ToListAsync());
+                    (await repository.GetLibraryAsync()).OrderBy(p => p.Name).ToList());
             }
             finally
             {
@@ -512,7 +510,7 @@ namespace mirevik.MasterParts.AutoParts
 
             // After a save the panel becomes the snapshot, so the card reads as clean.
             _snapshot = panel;
-            ((EMFluentForm)ParentForm)?.ShowSuccess($"{panel.Name} saved.");
+            ShowAdded($"{panel.Name} saved.");
             return true;
         }
 
@@ -659,7 +657,7 @@ namespace mirevik.MasterParts.AutoParts
             // reported as unsaved.
             _snapshot = null;
             await RefreshAllAsync();
-            SetStatus($"{template.Name} deleted.");
+            ShowAdded($"{template.Name} deleted.");
         }
 
         private async void btnCopyTemplate_ItemClick(object sender, ItemClickEventArgs e)
@@ -708,7 +706,7 @@ namespace mirevik.MasterParts.AutoParts
             // This reloads and selects the new copy, for example "Doors - Copy" when the template
             // is named "Doors".
             await LoadAllAsync(panel.ID);
-            ((EMFluentForm)ParentForm)?.ShowSuccess($"{copyName} created.");
+            ShowAdded($"{copyName} created.");
         }
 
         // ---- Help and guide ----------------------------------------------------------------
@@ -792,38 +790,9 @@ namespace mirevik.MasterParts.AutoParts
 
         private async Task OpenMasterPartSearchAsync(int? templateId, string title)
         {
-            DialogResult result;
-            int divisionId;
-            using (masterPartSearch dialog = new masterPartSearch($"{title} - Search"))
-            {
-                // The division is read before ShowDialog, while the dialog is still open. It is
-                // read from the dialog, not from the template card.
-                divisionId = dialog.DivisionIDReportingInSearch;
-                result = dialog.ShowDialog(this);
-            }
-
-            if (result != DialogResult.OK)
-                return;
-
-            // Pending edits are confirmed only after the user accepts the search, so cancelling
-            // the search asks nothing.
-            if (!await ResolvePendingChangesAsync())
-                return;
-
-            // The global flag is restored in finally, so it comes back even when opening the page
-            // throws.
-            bool originalMasterHandling = Globals.HandleMasterMRPSubStatus;
-            try
-            {
-                Globals.HandleMasterMRPSubStatus = false;
-
-                // Save the new part into the user's division and check it into the template.
-                await this.OpenAutoPartsPage(templateId, divisionId);
-            }
-            finally
-            {
-                Globals.HandleMasterMRPSubStatus = originalMasterHandling;
-            }
+            // The master parts are chosen in this version's part search, which adds them to the library (and
+            // checks them for the template) when the user picks them.
+            await ShowSearchPartsAsync(templateId, title);
         }
     }
 }

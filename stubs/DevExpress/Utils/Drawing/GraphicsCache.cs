@@ -13,6 +13,12 @@ namespace DevExpress.Utils.Drawing
         public GraphicsCache() { }
         public GraphicsCache(Graphics graphics) { Graphics = graphics; }
         public Graphics Graphics { get; }
+        /// <summary>The size the text takes in the font (measured on the cache's graphics, or a screen one).</summary>
+        public SizeF CalcTextSize(string text, Font font)
+        {
+            if (Graphics != null) return Graphics.MeasureString(text ?? "", font);
+            return System.Windows.Forms.TextRenderer.MeasureText(text ?? "", font);
+        }
         public System.Drawing.Drawing2D.SmoothingMode SmoothingMode { get => Graphics?.SmoothingMode ?? default; set { if (Graphics != null) Graphics.SmoothingMode = value; } }
 
         /// <summary>Draws text with a font and brush (or colour) in a rectangle, with an optional StringFormat.</summary>
