@@ -11,11 +11,11 @@ namespace mirevik
 {
     public partial class Customer : System.Windows.Forms.UserControl
     {
-        public ZipCode zCode = new ZipCode();
+        public ZipCode zCode = new ZipCode(0);
         private bool requireCampaign = false;
-        private string Latitude;
-        private string MapID;
-        private string Longitude;
+        internal string Latitude;
+        internal string MapID;
+        internal string Longitude;
         private bool PerformNew;
         private bool emailRequired = false;
         internal virtual Infragistics.Win.UltraWinEditors.UltraComboEditor cboSalutation { get; set; }
@@ -37,7 +37,7 @@ namespace mirevik
                 if (Functions.SalesLeadNumber > 0)
                 {
                     Functions.ScheduleUser = cboSalesperson.Text;
-                    ContactMenu.EventSchedule(contactID);
+                    ContactMenu.EventSchedule(contactID, 0, 0, Functions.SalesLeadNumber);
                 }
 
                 ParentForm.Close();

@@ -36,10 +36,12 @@ namespace DevExpress.XtraEditors
             public CheckEdit Edit => edit;
         }
         public bool ReadOnly { get; set; }
+        /// <summary>Turns the box to its other state.</summary>
+        public void Toggle() => Checked = !Checked;
         public event DevExpress.XtraEditors.Controls.QueryCheckStateByValueEventHandler QueryCheckStateByValue;
-        /// <summary>The box an editor seen this way stands for.</summary>
-        public static explicit operator CheckEdit(BaseEdit edit) => edit is CheckEditAsBaseEdit wrapper ? wrapper.Edit : throw new InvalidCastException("The editor is not a check box.");
         public void BeginInit() { }
         public void EndInit() { }
+        /// <summary>The box an editor seen this way stands for.</summary>
+        public static explicit operator CheckEdit(BaseEdit edit) => edit is CheckEditAsBaseEdit wrapper ? wrapper.Edit : throw new InvalidCastException("The editor is not a check box.");
     }
 }

@@ -75,5 +75,6 @@ namespace Infragistics.Win.UltraWinEditors
         public event CancelEventHandler BeforeEnterEditMode;
         public event Infragistics.Win.UIElementEventHandler MouseEnterElement;
         public bool UseAppStyling { get; set; }
+        public new void DropDown() { if (IsHandleCreated) DroppedDown = true; }
     }
 }
