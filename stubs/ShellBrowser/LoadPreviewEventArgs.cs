@@ -12,5 +12,8 @@ namespace Jam.Shell
 
         public string Path { get; }
         public Guid? PreviewHandlerGuid { get; set; }
+        public string FileName => Path;
+        /// <summary>Set by a handler to preview the file as plain text.</summary>
+        public bool UseTextPreview { get; set; }
     }
 }

@@ -27,6 +27,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTree;
 using jalvoTec.BusinessObjects;
 using Microsoft.VisualBasic;

@@ -8,6 +8,10 @@ namespace AddinExpress.Outlook
         public bool DisableSMAPIWarnings { get; set; }
         public bool DisableCDOWarnings { get; set; }
 
+        public void ConnectTo(object outlookApplication)
+        {
+        }
+
         public void Disconnect(object outlookApplication)
         {
         }

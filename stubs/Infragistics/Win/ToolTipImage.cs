@@ -6,6 +6,7 @@ namespace Infragistics.Win
     public enum ToolTipImage
 {
     Default,
-    Info
+    Info,
+    Custom
 }
 }

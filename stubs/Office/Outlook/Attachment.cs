@@ -6,5 +6,6 @@ namespace Microsoft.Office.Interop.Outlook
         string DisplayName { get; set; }
         string FileName { get; }
         void SaveAsFile(string Path);
+        PropertyAccessor PropertyAccessor { get; }
     }
 }

@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinListView
         public CheckState CheckState { get; set; }
         public bool IsSelected { get; set; }
         public UltraListViewItem() { }
+        public UltraListViewItem(object value, object[] subItemValues) : this(value, subItemValues?.Select(v => new UltraListViewSubItem(v)).ToArray()) { }
         public UltraListViewItem(object value) { Value = value; }
         public UltraListViewItem Clone() => (UltraListViewItem)MemberwiseClone();
         public string Key { get; set; }

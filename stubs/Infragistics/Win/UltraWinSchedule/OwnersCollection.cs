@@ -12,5 +12,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public Owner this[string key] => System.Linq.Enumerable.FirstOrDefault(this, o => o.Key == key);
         public Owner Add(string key, string name) { var owner = new Owner(key, name); Add(owner); return owner; }
         public bool Exists(string key) => this[key] != null;
+        /// <summary>The owner of appointments assigned to no one (not one of the listed owners).</summary>
+        public Owner UnassignedOwner { get; } = new Owner("", "Unassigned");
     }
 }

@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinToolTip
         public UltraToolTipInfo(string toolTipText, Infragistics.Win.ToolTipImage toolTipImage, string toolTipTitle, Infragistics.Win.DefaultableBoolean enabled) { ToolTipText = toolTipText; ToolTipImage = toolTipImage; ToolTipTitle = toolTipTitle; Enabled = enabled; }
         public Infragistics.Win.ToolTipImage ToolTipImage { get; set; }
         public string ToolTipTitle { get; set; }
+        public System.Drawing.Image Image { get; set; }
         public Infragistics.Win.DefaultableBoolean Enabled { get; set; }
     }
 }
