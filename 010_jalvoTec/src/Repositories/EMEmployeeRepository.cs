@@ -572,20 +572,6 @@ namespace jalvoTec.Repositories
             return record == null ? null : EMEmployeePicture.ConvertBaseProperties(record);
         }
 
-        /// <summary>Replaces the picture (and printed flag) of the employee's stored picture row.</summary>
-        public void UpdateEmployeePic(EMEmployeePicture entity)
-        {
-            var record = _context.EmployeePictures.Where(p => p.EmployeeId == entity.ID).SingleOrDefault();
-            if (record == null)
-            {
-                throw new EMObjectNotFoundException(string.Format("EMEmployeeRepository - UpdateEmployeePic: no picture for Employee with ID of {0}.", entity.ID));
-            }
-
-            record.Picture = entity.Picture;
-            record.Printed = entity.Printed;
-            _context.SaveChanges();
-        }
-
         /// <summary>
         /// Returns every pay schedule row for the employee, in no particular order. An employee
         /// with none gets an empty list.

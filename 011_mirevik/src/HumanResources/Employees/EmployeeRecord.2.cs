@@ -484,7 +484,7 @@ namespace mirevik.HumanResources.Employees
                         ImageConverter converter = new ImageConverter();
                         var imageBytes = (byte[])converter.ConvertTo(ratioImage, typeof(byte[]));
                         newPic.Picture = imageBytes;
-                        repo.UpdateEmployeePic(newPic);
+                        new EMEmployeePictureRepository(context).Save(newPic);
                     }
                     else
                     {
