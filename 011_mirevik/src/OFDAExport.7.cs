@@ -405,51 +405,5 @@ namespace mirevik
 
             return env;
         }
-
-        //// creates an xml element
-        private static System.Xml.XmlNode CreateElement(System.Xml.XmlDocument doc, string name, string value = null)
-        {
-            // The element takes the namespace of the static envelope node, so envelope must be
-            // assigned before this is called.
-            System.Xml.XmlNode node = doc.CreateNode(System.Xml.XmlNodeType.Element, name, envelope.NamespaceURI);
-            if (value != null) node.InnerText = value;
-            return node;
-        }
-
-        //// create an xml attribute
-        private static System.Xml.XmlAttribute CreateAttribute(System.Xml.XmlDocument doc, string name, string value)
-        {
-            // Attributes are created with no namespace.
-            System.Xml.XmlAttribute node = (System.Xml.XmlAttribute)doc.CreateNode(System.Xml.XmlNodeType.Attribute, name, "");
-            node.InnerText = value;
-            return node;
-        }
-
-        //// change date to yyyy-mm-dd, ex 2010-07-12
-        private static string XMLDate(DateTime dt)
-        {
-            string date = "";
-            date = dt.Year.ToString() + "-";
-            // Month and day are zero-padded to two digits, so 5 July 2010 becomes "2010-07-05".
-            // The year is not padded.
-            if (dt.Month < 10)
-            {
-                date += "0" + dt.Month.ToString() + "-";
-            }
-            else
-            {
-                date += dt.Month.ToString() + "-";
-            }
-            if (dt.Day < 10)
-            {
-                date += "0" + dt.Day.ToString();
-            }
-            else
-            {
-                date += dt.Day.ToString();
-            }
-
-            return date;
-        }
     }
 }
