@@ -25,16 +25,12 @@ namespace DevExpress.XtraBars
                 DownChanged?.Invoke(this, new DevExpress.XtraBars.ItemClickEventArgs(this, null));
             }
         }
-        public event DevExpress.XtraBars.ItemClickEventHandler DownChanged;
         public bool BindableChecked { get; set; }
-        public string Caption { get; set; }
         public DevExpress.XtraBars.CheckBoxVisibility CheckBoxVisibility { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler CheckedChanged;
-        public bool Enabled { get; set; }
-        public int Id { get; set; }
-        public string Name { get; set; }
         public object SuperTip { get; set; }
         bool isChecked;
+        public event DevExpress.XtraBars.ItemClickEventHandler DownChanged;
         public int GroupIndex { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
     }

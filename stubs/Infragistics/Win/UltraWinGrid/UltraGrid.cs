@@ -96,7 +96,6 @@ namespace Infragistics.Win.UltraWinGrid
             if (base.CurrentRow != null && base.CurrentRow.Index < Rows.Count) ActiveRow = Rows[base.CurrentRow.Index];
         }
         public event Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler AfterSelectChange;
-        public new UltraGridRow GetRow(object child) => child is ChildRow c ? base.GetRow(c) : null;
         public event Infragistics.Win.UltraWinGrid.CancelableCellEventHandler BeforeCellActivate;
         public event System.EventHandler AfterRowsDeleted;
         public event Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventHandler BeforeExitEditMode;
@@ -106,6 +105,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void SetDataBinding(System.Data.DataSet p0, string p1) { }
         public void UpdateData() { }
         public Infragistics.Win.UltraWinGrid.RowScrollRegion ActiveRowScrollRegion { get; set; } = new Infragistics.Win.UltraWinGrid.RowScrollRegion();
+        public new UltraGridRow GetRow(object child) => child is ChildRow c ? base.GetRow(c) : null;
         public Infragistics.Win.IUIElementDrawFilter DrawFilter { get; set; }
         public void SuspendRowSynchronization() { }
         public void ResumeRowSynchronization() { }

@@ -37,7 +37,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ClearSorting() { }
         public event DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler CustomDrawGroupRow;
         public event DevExpress.XtraGrid.Views.Base.RowFilterEventHandler CustomRowFilter;
-        public event DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler CustomUnboundColumnData;
         public System.Drawing.Rectangle CustomizationFormBounds { get; set; }
         public int DetailHeight { get; set; }
         public event System.EventHandler DoubleClick;
@@ -52,12 +51,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event System.Windows.Forms.KeyEventHandler KeyDown;
         public event System.Windows.Forms.KeyEventHandler KeyUp;
         public void LayoutChanged() { }
-        public bool LoadingPanelVisible { get; set; }
         public event DevExpress.XtraGrid.Views.Grid.MasterRowEmptyEventHandler MasterRowEmpty;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventHandler MasterRowGetChildList;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
         public event DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
-        public string Name { get; set; }
         public string NewItemRowText { get; set; }
         public event DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler PopupMenuShowing;
         public event DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyle;
@@ -74,7 +71,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler ValidateRow;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public object AddUnboundColumn() => null;
-        public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn { get; set; }
         /// <summary>What lies at a point of the grid control: a row (its handle), a column header or empty space.</summary>
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point)
         {
