@@ -307,3 +307,30 @@ public class CompanyDocumentTests
         }
     }
 }
+
+public class PricingRequestTests
+{
+    [Fact]
+    public async Task Completed_BOM_pricing_is_listed_for_its_user_until_the_user_is_notified()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var seed = TestDb.Open(db))
+        {
+            seed.OfdaautoQuotePricing.AddRange(
+                new OfdaautoQuotePricing { AutoQuotePricingId = 1, UserId = 5, Manufacturer = "Herman Miller", QuoteId = 9, Processed = 1, IsError = 0, ReturnedDate = DateTime.Now },
+                new OfdaautoQuotePricing { AutoQuotePricingId = 2, UserId = 5, Manufacturer = "Geiger", Processed = 1, IsError = 1, ReturnedDate = DateTime.Now },
+                new OfdaautoQuotePricing { AutoQuotePricingId = 3, UserId = 5, Manufacturer = "Zalvovex", Processed = 0, ReturnedDate = DateTime.Now },
+                new OfdaautoQuotePricing { AutoQuotePricingId = 4, UserId = 6, Manufacturer = "Nemschoff", Processed = 1, IsError = 0 });
+            seed.SaveChanges();
+        }
+        using var context = TestDb.Open(db);
+        var repo = new EMWebServiceSubmssionRepository(context);
+
+        var completed = await repo.GetCompletedBOMOrders(5);
+        Assert.Equal(new[] { (1, 9, "Herman Miller") }, completed.Select(c => (c.ID, c.QuoteID, c.Manufacturer)));
+
+        // The orders worker marks every processed request of the user as notified, after which none is listed again.
+        await repo.MarkAsUserNotifiedAsync((await repo.GetProcessedNotAppliedRequestsForCurrentUserAsync(5)).Select(r => r.ID).ToHashSet());
+        Assert.Empty(await repo.GetCompletedBOMOrders(5));
+    }
+}
