@@ -158,9 +158,14 @@ namespace mirevik
 		}
 
 
-		// The tick stops the timer before starting the worker, so the next poll is scheduled when the
-		// worker has finished.
-		private void bwWebServiceOrders_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e) => tmrWebServiceOrders.Start();
+		// When the worker has finished, the checked orders are released (errored ones announced and sent back to the
+		// web services window); the tick stopped the timer before starting the worker, so the next poll is
+		// scheduled here.
+		private async void bwWebServiceOrders_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e)
+		{
+			await ButtonRemoveOrderFromChecked_ItemClick(sender, e);
+			tmrWebServiceOrders.Start();
+		}
 
 		/// <summary>
 		/// Shows a processed pricing request to the user as a toast (on this window's thread); clicking it opens the
@@ -187,6 +192,10 @@ namespace mirevik
 
 		private async void bwWebServiceOrders_DoWork(object? sender, DoWorkEventArgs e)
 		{
+			// The statuses of the purchase orders the tick gathered are checked first, the worker's thread waiting for
+			// the check; a failure is written to debug output only, like the quotes worker's.
+			try { CheckWebServiceOrderStatuses().GetAwaiter().GetResult(); }
+			catch (Exception ex) { Debug.WriteLine(ex.InnerException?.ToString() ?? ex.Message); }
 			using (var ctx = new EMDataContext())
 			{
 				var webRepo = new EMWebServiceSubmssionRepository(ctx);

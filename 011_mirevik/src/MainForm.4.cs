@@ -30,7 +30,7 @@ namespace mirevik;
         /// saves any new statuses. Vendors without an OFDA type or with an unhandled type are
         /// skipped.
         /// </summary>
-        private async void CheckWebServiceOrderStatuses()
+        private async System.Threading.Tasks.Task CheckWebServiceOrderStatuses()
         {
             Dictionary<int, EMCorporateDivisionUserSettings> settingsByDivision = Globals.LoggedInUser.CorporateDivisionUserSettings.ToDictionary((EMCorporateDivisionUserSettings c) => c.ID, (EMCorporateDivisionUserSettings c) => c);
             Dictionary<int, string> webResponses = new Dictionary<int, string>();
@@ -150,7 +150,7 @@ namespace mirevik;
         /// Releases every checked order for this user, then shows a notice for each errored order
         /// and sends those orders back to the submission queue. The list is cleared at the end.
         /// </summary>
-        private async void ButtonRemoveOrderFromChecked_ItemClick(object? sender, RunWorkerCompletedEventArgs? e)
+        private async System.Threading.Tasks.Task ButtonRemoveOrderFromChecked_ItemClick(object? sender, RunWorkerCompletedEventArgs? e)
         {
             // With no orders there is nothing to release or notify.
             if (WebServicePurchaseOrders.Count == 0)
