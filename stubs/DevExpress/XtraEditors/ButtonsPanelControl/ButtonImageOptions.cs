@@ -13,5 +13,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
+        /// <summary>Where a panel button's image stands beside its caption (the button panel's own placement, not an editor's).</summary>
+        public new DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
     }
 }
