@@ -32,7 +32,7 @@ namespace DevExpress.Utils
         public object GetForeBrush(object p0) => null;
         public object GetStringFormat() => null;
         public void Reset() { }
-        public static object DefaultFont { get; set; }
+        public static Font DefaultFont { get; set; } = SystemFonts.DefaultFont;
         public System.Drawing.Color BackColor2 { get; set; }
         public void Assign(DevExpress.Utils.AppearanceObject source) { if (source == null) return; BackColor = source.BackColor; ForeColor = source.ForeColor; Font = source.Font; }
         public Pen GetBorderPen(DevExpress.Utils.Drawing.GraphicsCache cache) => new Pen(BorderColor.IsEmpty ? ForeColor : BorderColor);
