@@ -315,5 +315,14 @@ namespace mirevik
 		private ProjectMainForm MainProjectForm;
 		private int originCompany;
 		private System.IO.MemoryStream _layoutBackup;
+
+		// Used by the division change and the progress pie (ctlProjectInformation.cs), which no designer part
+		// lays out: the state editors, salesperson search, task notification item and the pie of the
+		// project's approved, ordered and shipped products.
+		private DevExpress.XtraEditors.LookUpEdit cboOriginStateID = new DevExpress.XtraEditors.LookUpEdit();
+		private DevExpress.XtraEditors.LookUpEdit cboDestStateID = new DevExpress.XtraEditors.LookUpEdit();
+		private DevExpress.XtraEditors.SearchLookUpEdit salespersonSearch = new DevExpress.XtraEditors.SearchLookUpEdit();
+		private DevExpress.XtraLayout.LayoutControlItem layoutTaskManagerNotifications = new DevExpress.XtraLayout.LayoutControlItem();
+		private System.Windows.Forms.DataVisualization.Charting.Chart chartPieChart = new System.Windows.Forms.DataVisualization.Charting.Chart { Series = { new System.Windows.Forms.DataVisualization.Charting.Series("Chart") { ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Pie } } };
 	}
 }

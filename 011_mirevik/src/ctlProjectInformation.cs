@@ -302,7 +302,7 @@ namespace mirevik
             using (EMDataContext context = new EMDataContext())
             {
                 EMProjectContactRepository projContactRepo = new EMProjectContactRepository(context);
-                List<EMProjectContact> projContactList = await projContactRepo.GetForProject(this.ParentProject.ID);
+                List<EMProjectContact> projContactList = projContactRepo.GetForProject(this.ParentProject.ID);
                 gridProjContacts.DataSource = projContactList;
             }
         }
@@ -441,6 +441,15 @@ namespace mirevik
             }
         }
 
+        // Readies the origin and destination state editors for the division's lists loaded after it:
+        // their previous lists are cleared.
+        private Task InitStateIDCombo()
+        {
+            cboOriginStateID.Properties.DataSource = null;
+            cboDestStateID.Properties.DataSource = null;
+            return Task.CompletedTask;
+        }
+
         private async void cboCorpDiv_EditValueChanged(object sender, EventArgs e)
         {
             EMCorporateDivision c = cboCorpDiv.EditValue as EMCorporateDivision;
@@ -471,7 +480,7 @@ namespace mirevik
                     // add this state id to the list
                     InvList.Add(new EMInventoryLocation((int)ParentProject.OriginStateID, "", ""));
                 }
-                subs.LoadDevExpressDropDown(cboOriginStateID, InvList, InvDisplaycolumns, "CorporateDivisionID", "StateIDTrimmed", 0, ((EMCorporateDivision)cboCorpDiv.EditValue).ID.ToString(), false);
+                subs.LoadDevExpressDropDown(cboOriginStateID, InvList.Where(i => i.CorporateDivisionID == ((EMCorporateDivision)cboCorpDiv.EditValue).ID), InvDisplaycolumns, "CorporateDivisionID", "StateIDTrimmed", 0);
                 cboOriginStateID.EditValue = ParentProject.OriginStateID;
 
                 if (ParentProject.DestStateID != null && InvList.Where(i => i.StateIDTrimmed == ParentProject.DestStateID.TrimTo(10)).Count() == 0)
@@ -479,23 +488,23 @@ namespace mirevik
                     // add this state id to the list
                     InvList.Add(new EMInventoryLocation((int)ParentProject.DestStateID, "", ""));
                 }
-                subs.LoadDevExpressDropDown(cboDestStateID, InvList, InvDisplaycolumns, "CorporateDivisionID", "StateIDTrimmed", 0, ((EMCorporateDivision)cboCorpDiv.EditValue).ID.ToString(), false);
+                subs.LoadDevExpressDropDown(cboDestStateID, InvList.Where(i => i.CorporateDivisionID == ((EMCorporateDivision)cboCorpDiv.EditValue).ID), InvDisplaycolumns, "CorporateDivisionID", "StateIDTrimmed", 0);
                 // Divisions that tax by state ID use the trimmed state ID as the stored value; the
                 // others use the company name.
                 if (((EMCorporateDivision)cboCorpDiv.EditValue).UseTaxByStateID)
                 {
-                    cboDestStateID.ValueMember = "StateIDTrimmed";
-                    cboOriginStateID.ValueMember = "StateIDTrimmed";
+                    cboDestStateID.Properties.ValueMember = "StateIDTrimmed";
+                    cboOriginStateID.Properties.ValueMember = "StateIDTrimmed";
                 }
                 else
                 {
-                    cboDestStateID.ValueMember = "CompanyName";
-                    cboOriginStateID.ValueMember = "CompanyName";
+                    cboDestStateID.Properties.ValueMember = "CompanyName";
+                    cboOriginStateID.Properties.ValueMember = "CompanyName";
                 }
                 cboDestStateID.EditValue = ParentProject.DestStateID;
 
                 EMSalespersonRepository spRepot = new EMSalespersonRepository(context);
-                var salespersonsForSelect = await spRepot.GetSalespersonListFromCDiv(((EMCorporateDivision)cboCorpDiv.EditValue).ID);
+                var salespersonsForSelect = spRepot.GetAllSalespeople(((EMCorporateDivision)cboCorpDiv.EditValue).ID);
                 salespersonSearch.Properties.DataSource = salespersonsForSelect;
                 await Task.WhenAll(taskList.ToArray()).ContinueWith(_ => { BuildTeamMembers(); });
             }
@@ -514,8 +523,10 @@ namespace mirevik
             if (oldCompany.ID > 0)
             {
                 bool bProceed = false;
-                EMCompany oldOldCompany = new EMCompany(oldCompany.ID);
-                string s = (oldOldCompany.PrimaryCompanyContacts.Count() > 0)
+                EMCompany oldOldCompany;
+                using (EMDataContext context = new EMDataContext())
+                    oldOldCompany = new EMCompanyRepository(context).Get(oldCompany.ID);
+                string s = (oldOldCompany.Contacts.Count() > 0)
                     ? string.Format(@"~You have removed an existing company from this project. Would you like to transfer the existing contacts from this company to {0}?", newCompany.Name)
                     : @"~Do you want to change this project's company?";
                 // Drops the first character of the question for use as the dialog title.
@@ -531,7 +542,7 @@ namespace mirevik
                 if (bProceed)
                 {
                     this.ParentProject.Company = newCompany;
-                    if (oldOldCompany.PrimaryCompanyContacts.Count() > 0)
+                    if (oldOldCompany.Contacts.Count() > 0)
                         subs.TransferContacts(oldOldCompany.ID.ToString(), this.ParentProject.Company.ID.ToString(), "Company", "Company");
                 }
                 else
@@ -545,9 +556,9 @@ namespace mirevik
             }
             else
                 this.ParentProject.Company = newCompany;
-            // The project object returned for this ID and type receives the new end user, division
-            // and child flag.
-            EMProject proj = (EMProject)jalvoTec.BusinessObjects.Globals.GetObject(this.ParentProject.GetType(), this.ParentProject.ID.ToString());
+            // The project object for this ID is the screen's own; it receives the new end user,
+            // division and child flag.
+            EMProject proj = this.ParentProject;
             proj.EndUserID = this.ParentProject.Company.ID;
             proj.CorporateDivision = ParentProject.CorporateDivision;
             proj.IsChild = ParentProject.IsChild;
@@ -555,7 +566,8 @@ namespace mirevik
             // binding edit is ended.
             await Task.WhenAll(LoadProjectDropDowns(new EMDataContext()), LoadContacts()).ContinueWith(_ =>
           {
-              jalvoTec.BusinessObjects.Globals.Update(this.ParentProject);
+              using (EMDataContext context = new EMDataContext())
+                  new EMProjectRepository(context).Save(this.ParentProject);
               EMProjectBindingSource.EndEdit();
           });
 

@@ -68,6 +68,11 @@ namespace jalvoTec.BusinessObjects
         public string GlobalFGUsername { get; set; }
         public string GlobalFGPassword { get; set; }
         public bool UseOriginSalesTax { get; set; }
+        // Read by the project screen: task notifications show for a division that uses task
+        // management, and its state editors store the tax state ID when the division taxes by it
+        // (else the tax item's name). No column holds these, so they are off unless set.
+        public bool UseTaskMgmt { get; set; }
+        public bool UseTaxByStateID { get; set; }
         public int? MyCompany { get; set; }
         public int UserId { get; set; }
         public string WorkOrderApprovalActionItem { get; set; }

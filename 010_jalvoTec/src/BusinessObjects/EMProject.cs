@@ -109,6 +109,12 @@ namespace jalvoTec.BusinessObjects
         public string PrimarySalesName { get; set; }
         public bool ActualLaborCommissionable { get; set; }
         public decimal CurrentBOMProfit { get; set; }
+        // The project screen's origin and destination sales-tax state IDs, end-user company ID and
+        // child-project flag.
+        public int? OriginStateID { get; set; }
+        public int? DestStateID { get; set; }
+        public int EndUserID { get; set; }
+        public bool IsChild { get; set; }
 
         [Required]
         [Display(Name = "Corporate Division")]

@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, int width) { FieldName = fieldName; Width = width; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
