@@ -11,16 +11,17 @@ namespace DevExpress.XtraEditors
     public class ComboBoxEdit : ButtonEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemComboBox Properties => (DevExpress.XtraEditors.Repository.RepositoryItemComboBox)GetProperties();
+        public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }
+        protected ComboBoxEdit(DevExpress.XtraEditors.Repository.RepositoryItemComboBox properties) : base(properties) { }
         public event DevExpress.XtraEditors.ListBoxDrawItemEventHandler DrawItem;
-        public object MenuManager { get; set; }
-        public int SelectedIndex { get; set; }
+        /// <summary>The position of the value in the list's items; -1 when the value is none of them.</summary>
+        public int SelectedIndex { get => Properties.Items.IndexOf(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         public event System.EventHandler SelectedIndexChanged;
-        public object StyleController { get; set; }
-        public object SelectedItem { get; set; }
+        /// <summary>The chosen item: the editor's value.</summary>
+        public object SelectedItem { get => SelectedIndex >= 0 ? EditValue : null; set => EditValue = value; }
+        protected override void OnEditValueChanged(EventArgs e) { base.OnEditValueChanged(e); SelectedIndexChanged?.Invoke(this, e); }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public bool IsPopupOpen { get; private set; }
         public void ShowPopup() => IsPopupOpen = true;
-        public ComboBoxEdit() : this(new DevExpress.XtraEditors.Repository.RepositoryItemComboBox()) { }
-        protected ComboBoxEdit(DevExpress.XtraEditors.Repository.RepositoryItemComboBox properties) : base(properties) { }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's BaseButtonProperties (DevExpress is not served): a button's properties (caption, tag, enabled, visible), all held by IButtonProperties; only called members.
+// Stand-in for DevExpress's BaseButtonProperties (DevExpress is not served): only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
