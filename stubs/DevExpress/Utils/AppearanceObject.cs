@@ -46,5 +46,6 @@ namespace DevExpress.Utils
         public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { using (var brush = new SolidBrush(BackColor)) cache?.Graphics?.FillRectangle(brush, bounds); }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public System.Drawing.Image Image { get; set; }
+        public Font GetFont() => Font ?? System.Windows.Forms.Control.DefaultFont;
     }
 }
