@@ -23,6 +23,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (valueList != null) foreach (var i in valueList.ValueListItems) base.Items.Add(i);
         }
         public new ValueListItem SelectedItem { get => base.SelectedItem as ValueListItem; set => base.SelectedItem = value; }
+        public ValueListItem ActiveItem { get => SelectedItem; set => SelectedItem = value; }
         public object Value
         {
             get => SelectedItem != null ? SelectedItem.DataValue : (string.IsNullOrEmpty(Text) ? null : Text);
@@ -34,7 +35,6 @@ namespace Infragistics.Win.UltraWinEditors
         }
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); SelectionChanged?.Invoke(this, e); ValueChanged?.Invoke(this, e); }
         public event EventHandler SelectionChanged;
-        public new void DropDown() { if (IsHandleCreated) DroppedDown = true; }
         public event EventHandler ValueChanged;
         public event EditorButtonEventHandler EditorButtonClick;
         public Infragistics.Win.Appearance Appearance { get; set; }
@@ -75,5 +75,6 @@ namespace Infragistics.Win.UltraWinEditors
         public event CancelEventHandler BeforeEnterEditMode;
         public event Infragistics.Win.UIElementEventHandler MouseEnterElement;
         public bool UseAppStyling { get; set; }
+        public new void DropDown() { if (IsHandleCreated) DroppedDown = true; }
     }
 }
