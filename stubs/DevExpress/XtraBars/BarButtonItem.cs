@@ -12,13 +12,9 @@ namespace DevExpress.XtraBars
 {
     public class BarButtonItem : BarItem
     {
-        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
-        public DevExpress.XtraBars.BarItemLinkCollection Links { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
-        public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public BarButtonItem() { }
         public BarButtonItem(DevExpress.XtraBars.BarManager manager, string caption) { Caption = caption; }
-        public object SuperTip { get; set; }
         public bool RememberLastCommand { get; set; }
         public bool VisibleInSearchMenu { get; set; }
         public string AccessibleDescription { get; set; }

@@ -17,7 +17,6 @@ namespace DevExpress.XtraBars
         public void ClearLinks() { }
         public event System.EventHandler GetItemData;
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
-        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         public DevExpress.XtraBars.BarItemLinkCollection ItemLinks { get; set; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public event EventHandler Popup;
     }
