@@ -209,8 +209,8 @@ namespace mirevik.MasterParts.AutoParts
 
         // ══════════════════════════════ Library — Server Search Flyout ══════════════════════════════
         /// <summary>
-        /// Opens the Search Parts tool window. Chosen parts are appended into <see cref="_library"/>,
-        /// pre-assigned (<c>Checked</c> = true).
+        /// Opens the Search Parts tool window. Chosen parts are created as auto parts in
+        /// <see cref="_library"/> (and on the template, when one is given).
         /// </summary>
         private async Task ShowSearchPartsAsync(int? templateId, string title)
         {
@@ -230,19 +230,10 @@ namespace mirevik.MasterParts.AutoParts
             var search = new ctlSearchParts(companies);
             search.OnPartsChosen = async chosen =>
             {
-                foreach (var p in chosen)
-                {
-                    // Parts already in the library are skipped, so picking an existing part
-                    // neither duplicates it nor re-checks it.
-                    if (_library.Any(lp => lp.ID == p.ID)) continue;
-                    _library.Add(new EMAutoPart
-                    {
-                        ID = p.ID,
-                        Name = p.Description,
-                        PartNumber = p.PartNumber,
-                        Use = true
-                    });
-                }
+                // The chosen master parts are created as library auto parts (and put on the template,
+                // when one is given); a master part already in the library is added again only if
+                // the user says so.
+                await AddNewAutoPartsAsync(templateId, chosen);
                 // Clearing the filter lets newly added rows appear even if the current filter
                 // would hide them.
                 viewAutoPartsLibrary.ActiveFilterString = null;
