@@ -13,6 +13,8 @@ using jalvoTec.Repositories;
 
 namespace mirevik
 {
+    // The spreadsheet's document format (the OpenXml library's root namespace DocumentFormat would hide it).
+    using DocumentFormat = DevExpress.Spreadsheet.DocumentFormat;
     /// <summary>
     /// A quote filled into an Excel quote template, in a spreadsheet the user can edit and save as a
     /// filled form of the quote (opened from the quotes tab's "Fill Excel Quote", or with a saved form
