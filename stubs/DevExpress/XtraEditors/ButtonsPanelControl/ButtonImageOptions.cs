@@ -13,5 +13,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
+        // A button panel's image places itself before or after the text (its own ImageLocation), not as other images do.
+        public new DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
     }
 }
