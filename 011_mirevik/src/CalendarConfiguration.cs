@@ -157,7 +157,8 @@ namespace mirevik
         private DevExpress.XtraGrid.Columns.GridColumn colEventLegendRemove;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btnEventLegendRemove;
         private DevExpress.XtraEditors.ColorEdit cboLegendBackColor;
-        private static readonly int[] CalendarNumbers;
+        // The install calendar shows four calendars (ShowHideCalendar1 to 4); a configuration names one of them.
+        private static readonly int[] CalendarNumbers = { 1, 2, 3, 4 };
         EMInstallCalendarConfiguration newConfig = new EMInstallCalendarConfiguration();
         EMCorporateDivision DefaultDivision = new EMCorporateDivision();
         private System.ComponentModel.IContainer components = null;

@@ -590,6 +590,7 @@ namespace mirevik
 			}
 			set
 			{
+				dTerms = value;
 				// Terms are passed to eb only for "Quote Bill To", only when the value is
 				// non-empty, and only when eb is set.
 				if (string.Equals(RecordType, "Quote Bill To") & Operators.CompareString(value ?? "", "", false) > 0 && eb != null)

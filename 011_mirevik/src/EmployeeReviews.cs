@@ -2104,7 +2104,7 @@ namespace mirevik
             dcon.Open();
             // Each selected goal is deleted by the ID in its first cell. The whole review is then
             // reloaded.
-            var selectedRowsEnumerator = GoalGrid.Selected.Rows.GetEnumerator();
+            var selectedRowsEnumerator = ERGoalsGrid.Selected.Rows.GetEnumerator();
             while (selectedRowsEnumerator.MoveNext())
             {
                 dcmd.Parameters.Clear();
@@ -2147,7 +2147,7 @@ namespace mirevik
             copiedGoals.Clear();
 
             bool args;
-            var selectedRowsEnumerator = GoalGrid.Selected.Rows.GetEnumerator();
+            var selectedRowsEnumerator = ERGoalsGrid.Selected.Rows.GetEnumerator();
 
             while (selectedRowsEnumerator.MoveNext())
             {

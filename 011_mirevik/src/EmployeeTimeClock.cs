@@ -149,6 +149,9 @@ namespace mirevik
                 // raises AfterCheck, which loads the pay schedules for that employee.
                 if (CurrentEMEmployee is not null)
                 {
+                    // The employee's own time-clock rules: a project (or ticket) must be chosen, and a paid lunch is not deducted.
+                    RequireProject = CurrentEMEmployee.RequireProject == 1;
+                    PaidLunch = CurrentEMEmployee.PaidLunch == 1;
                     foreach (UltraTreeNode SelEmployee in UltraTree1.Nodes["Employees"].Nodes)
                     {
                         // Node keys are EmployeeId values stored as strings by LoadLoggedUsers.
