@@ -12,7 +12,6 @@ namespace DevExpress.XtraBars
 {
     public class BarCheckItem : BarItem
     {
-        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         /// <summary>Whether the item is checked (pressed); a change raises CheckedChanged and DownChanged.</summary>
         public bool Checked
         {
@@ -28,7 +27,6 @@ namespace DevExpress.XtraBars
         public bool BindableChecked { get; set; }
         public DevExpress.XtraBars.CheckBoxVisibility CheckBoxVisibility { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler CheckedChanged;
-        public object SuperTip { get; set; }
         bool isChecked;
         public event DevExpress.XtraBars.ItemClickEventHandler DownChanged;
         public int GroupIndex { get; set; }

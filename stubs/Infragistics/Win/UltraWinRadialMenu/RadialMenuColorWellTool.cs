@@ -11,7 +11,6 @@ namespace Infragistics.Win.UltraWinRadialMenu
     public class RadialMenuColorWellTool : RadialMenuTool
     {
         public System.Drawing.Color Color { get; set; }
-        public void FindAncestor(System.Type p0) { }
         public RadialMenuColorWellTool(System.Drawing.Color color) : base(color.Name) { Color = color; }
         public RadialMenuColorWellTool() { }
     }
