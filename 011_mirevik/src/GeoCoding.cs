@@ -17,14 +17,13 @@ namespace mirevik
         /// <summary>
         /// "latitude%longitude%accuracy%level", or "" when the address is not found. Accuracy runs from 0 (unknown)
         /// to 9 (a building); level names what the address resolved to (e.g. street_address, locality).
-        /// A company id above 0 also gets the coordinates stored on its company row.
+        /// Nothing is stored: the callers decide (the customer form keeps only accurate coordinates).
         /// </summary>
         public static string GeocodeByAddressForMap(string address, int companyID)
         {
             var result = Lookup(address);
             if (result == null) return "";
             var (lat, lng, level) = result.Value;
-            StoreOnCompany(companyID, lat, lng);
             return lat.ToString(CultureInfo.InvariantCulture) + "%" + lng.ToString(CultureInfo.InvariantCulture) + "%" + Accuracy(level) + "%" + level;
         }
 
