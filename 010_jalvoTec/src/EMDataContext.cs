@@ -49,6 +49,9 @@ namespace jalvoTec
             Order = e.Order == null ? null : new EMOrder { ID = e.Order.ProjectOrderId, OrderDate = e.Order.OrderDate },
         });
         public Users CurrentUser => Users.FirstOrDefault(u => u.UserId == CurrentUserID);
+        // The context's user as a business object (the delivery-group notices name its division): the
+        // signed-in user, loaded in full, when it is the context's; else the user's base properties.
+        public EMUser GetEMUser() => Globals.LoggedInUser?.ID == CurrentUserID ? Globals.LoggedInUser : new Repositories.EMUserRepository(this).Get(CurrentUserID);
 
         // Scopes opened around bulk edits of an order. While a scope is open, line item history for its order
         // is dropped; a scope with a change type logs one history row describing the whole operation instead.

@@ -30,6 +30,10 @@ namespace jalvoTec
         public string? Manufacturer { get; set; }
         public string? Message { get; set; }
         public string? DocType { get; set; }
+        // The EDI address a document came from and a delivery-group acknowledgment's group number
+        // (read by the delivery-group processing of the Zalvovex services screen).
+        public string? SentByEdiAddress { get; set; }
+        public int? Dgnumber { get; set; }
 
         /// <summary>
         /// These NotMapped strings hold display values only and are never read from or written to

@@ -131,7 +131,7 @@ namespace mirevik
 							// make SingleOrDefault throw, and that lands in the catch below.
 							if (ackLines.Count() == xmlLines.Count())
 							{
-								dgItems = new (ProjectPoitemsAckQty, XElement)[1] { (ackItem, xmlLines.SingleOrDefault((XElement elem) => elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value == ackItem.PurchaseOrderItem.OrderedQty.ToString()) ?? xmlLines.First((XElement elem) => elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value == ackItem.PurchaseOrderItem.OrderedQty.ToString())) };
+								dgItems = new (ProjectPoitemsAckQty, XElement)[1] { (ackItem, xmlLines.SingleOrDefault((XElement elem) => elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value == ackItem.PurchaseOrderItem.Qty.ToString()) ?? xmlLines.First((XElement elem) => elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value == ackItem.PurchaseOrderItem.Qty.ToString())) };
 							}
 							else if (ackLines.Count() < xmlLines.Count())
 							{

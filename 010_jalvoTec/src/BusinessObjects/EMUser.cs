@@ -63,6 +63,8 @@ namespace jalvoTec.BusinessObjects
         public EMCorporateDivision[] CorporateDivisions { get; set; }
         public EMCorporateDivisionUserSettings[] CorporateDivisionUserSettings { get; set; }
         public EMCorporateDivision DefaultDivision { get; set; }
+        // The dealer name the delivery-group notices give for this user: the default division's name.
+        public string Attribute1088 => DefaultDivision?.Name;
         public EMUserPicture ProfilePicture{ get; set; }
 
         public Dictionary<int, string> GrantedUserRightsByID { get; set; }

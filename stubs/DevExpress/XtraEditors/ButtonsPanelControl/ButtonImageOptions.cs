@@ -13,5 +13,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
+        // A panel button's image location is the button panel's own enumeration (the base's is the editors').
+        public new DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
     }
 }
