@@ -16,6 +16,103 @@ namespace mirevik
 {
 	public partial class ctlZalvovexServices : XtraUserControl
 	{
+		// The dealer's Lynx header for the document service's partner and price-agreement listings.
+		private LYNX_DOCUMENT.ZalvovexSoapHeader PartnerHeader() => new LYNX_DOCUMENT.ZalvovexSoapHeader { DealerNumber = DealerNum, UserName = localZalvovexUserID, Password = localZalvovexPassword, TransactionType = "QUOTE" };
+
+		/// <summary>
+		/// Downloads the dealer's business partners of each type (sold-to, ship-to, install-at, bill-to) and
+		/// adds the new ones to the division's Zalvovex OFDA accounts, or updates the name, address and types
+		/// of the ones it has; the counts are shown at the end.
+		/// </summary>
+		private async void btnGetPartners_Click(object sender, EventArgs e)
+		{
+			NewPartnersAdded = 0;
+			ExistingPartnersUpdated = 0;
+			progPartnerPA.Visible = true;
+			try
+			{
+				var ws = new LYNX_DOCUMENT.LYNX_DOCUMENTSoapClient();
+				using (var context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+				{
+					foreach (string partnerType in new[] { "SoldTo", "ShipTo", "InstallAt", "BillTo" })
+					{
+						byte[] data = (await ws.RetrieveBusinessPartnersByDealerAsync(PartnerHeader(), DealerNum, partnerType)).RetrieveBusinessPartnersByDealerResult;
+						if (data == null)
+							continue;
+						foreach (XElement profile in XDocument.Load(new System.IO.MemoryStream(data)).Root.Elements("Profile"))
+						{
+							string code = (string)profile.Element("Code");
+							XElement location = profile.Element("Location");
+							string address = string.Join(" ", (location?.Elements("Address").Select(a => a.Value) ?? Enumerable.Empty<string>())
+								.Concat(new[] { (string)location?.Element("City"), (string)location?.Element("StateOrProvince"), (string)location?.Element("PostalCode") })
+								.Where(t => !string.IsNullOrWhiteSpace(t)));
+							var account = await context.Ofdaaccounts.FirstOrDefaultAsync(a => a.OfdaaccountNum == code && a.VendorId == VendID && a.CorporateDivisionId == localDivision);
+							if (account == null)
+							{
+								account = new Ofdaaccounts { OfdaaccountNum = code, VendorId = VendID, CorporateDivisionId = localDivision, AccountType = partnerType };
+								context.Ofdaaccounts.Add(account);
+								NewPartnersAdded++;
+							}
+							else
+							{
+								if (!(account.AccountType ?? "").Contains(partnerType))
+									account.AccountType = string.IsNullOrEmpty(account.AccountType) ? partnerType : account.AccountType + "," + partnerType;
+								ExistingPartnersUpdated++;
+							}
+							account.OfdaaccountName = (string)profile.Element("Name");
+							account.AddressInfo = address;
+						}
+						await context.SaveChangesAsync();
+					}
+				}
+			}
+			finally
+			{
+				progPartnerPA.Visible = false;
+			}
+			XtraMessageBox.Show(NewPartnersAdded + " new partners added\r\n\r\n" + ExistingPartnersUpdated + " existing partners updated", "Zalvovex Partners");
+		}
+
+		/// <summary>
+		/// Downloads the dealer's special pricing agreements and adds those the division lacks to its
+		/// Zalvovex OFDA contracts (number and option joined by a space, customer / description / option
+		/// description as the type), or updates the type and dates of those it has.
+		/// </summary>
+		private async void btnGetSPAs_Click(object sender, EventArgs e)
+		{
+			int added = 0, updated = 0;
+			progPartnerPA.Visible = true;
+			try
+			{
+				var agreements = (await new LYNX_DOCUMENT.LYNX_DOCUMENTSoapClient().RetrievePriceAgreementListingByDealerAsync(PartnerHeader(), DealerNum)).RetrievePriceAgreementListingByDealerResult ?? new LYNX_DOCUMENT.PriceAgreement[0];
+				using (var context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+				{
+					foreach (var pa in agreements)
+					{
+						string number = pa.PANumber + " " + pa.PAOption;
+						var contract = await context.Ofdacontracts.FirstOrDefaultAsync(c => c.OfdacontractNum == number && c.VendorId == VendID && c.CorporateDivisionId == localDivision);
+						if (contract == null)
+						{
+							contract = new Ofdacontracts { OfdacontractNum = number, VendorId = VendID, CorporateDivisionId = localDivision };
+							context.Ofdacontracts.Add(contract);
+							added++;
+						}
+						else
+							updated++;
+						contract.OfdacontractType = pa.PACustName + " / " + pa.PADescription + " / " + pa.PAOptionDescription;
+						contract.StartsOn = DateTime.TryParse(pa.PAValidFromDate, out DateTime starts) ? starts : (DateTime?)null;
+						contract.ExpiresOn = DateTime.TryParse(pa.PAValidToDate, out DateTime expires) ? expires : (DateTime?)null;
+					}
+					await context.SaveChangesAsync();
+				}
+			}
+			finally
+			{
+				progPartnerPA.Visible = false;
+			}
+			XtraMessageBox.Show(added + " new SPAs added\r\n\r\n" + updated + " existing SPAs updated", "Zalvovex SPAs");
+		}
+
 		/// <summary>
 		/// The pending delivery-group acknowledgments of an acknowledgment number, processed through
 		/// ProcessZalvovexDeliveryGroup: one result per document pending before, "Success" once it is
