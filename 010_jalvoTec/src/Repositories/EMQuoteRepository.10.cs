@@ -63,6 +63,20 @@ namespace jalvoTec.Repositories
         }
 
         /// <summary>
+        /// The sale totals within one option of the given quotes of a project, by quote ID: the TaxedTotal
+        /// of each quote's BOM items of that option (null counted as 0). A quote with no such item is absent.
+        /// </summary>
+        public async Task<Dictionary<int, (int id, decimal value)>> GetProjQuotesTotalsAsync(EMProject parent, int optId, int[] quoteIds)
+        {
+            var totals = await _context.ProjectQuoteBomitems.AsNoTracking()
+                .Where(b => quoteIds.Contains(b.ProjectQuoteId) && b.ProjectOptionId == optId && b.Quote.ProjectId == parent.ID)
+                .GroupBy(b => b.ProjectQuoteId)
+                .Select(g => new { ID = g.Key, Value = g.Sum(b => b.BOMItem.TaxedTotal ?? 0) })
+                .ToListAsync();
+            return totals.ToDictionary(t => t.ID, t => (t.ID, t.Value));
+        }
+
+        /// <summary>
         /// The project's quotes for the quotes grid, valid or not, each with its order, creator and
         /// options; the sale total is the sum of its BOM items' TaxedTotal and the tax the sum of
         /// their Tax (null counted as 0). An optionId above 0 keeps the quotes holding that option.
