@@ -63,17 +63,17 @@ namespace jalvoTec.Repositories
         }
 
         /// <summary>
-        /// The sale totals within one option of the given quotes of a project, by quote ID: the TaxedTotal
-        /// of each quote's BOM items of that option (null counted as 0). A quote with no such item is absent.
+        /// The sale total of each listed quote counting only the option's BOM items (their TaxedTotal,
+        /// null as 0), keyed by quote id; a quote with no such item is left out.
         /// </summary>
-        public async Task<Dictionary<int, (int id, decimal value)>> GetProjQuotesTotalsAsync(EMProject parent, int optId, int[] quoteIds)
+        private async Task<Dictionary<int, (int quoteId, decimal value)>> GetProjQuotesTotalsAsync(EMProject parent, int optId, int[] quoteIds)
         {
-            var totals = await _context.ProjectQuoteBomitems.AsNoTracking()
-                .Where(b => quoteIds.Contains(b.ProjectQuoteId) && b.ProjectOptionId == optId && b.Quote.ProjectId == parent.ID)
-                .GroupBy(b => b.ProjectQuoteId)
-                .Select(g => new { ID = g.Key, Value = g.Sum(b => b.BOMItem.TaxedTotal ?? 0) })
+            var rows = await _context.ProjectQuoteBomitems.AsNoTracking()
+                .Where(qb => quoteIds.Contains(qb.ProjectQuoteId) && qb.BOMItem.ProjectOptionId == optId)
+                .GroupBy(qb => qb.ProjectQuoteId)
+                .Select(g => new { QuoteId = g.Key, Value = g.Sum(qb => qb.BOMItem.TaxedTotal ?? 0) })
                 .ToListAsync();
-            return totals.ToDictionary(t => t.ID, t => (t.ID, t.Value));
+            return rows.ToDictionary(r => r.QuoteId, r => (r.QuoteId, r.Value));
         }
 
         /// <summary>
