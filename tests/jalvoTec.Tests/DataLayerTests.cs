@@ -307,3 +307,38 @@ public class CompanyDocumentTests
         }
     }
 }
+
+public class DashboardServiceTests
+{
+    [Fact]
+    public async Task A_projects_pie_counts_its_approved_ordered_and_shipped_products()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        context.Add(new ProjectBom { ProjectBomid = 1, ProjectId = 5 });
+        context.Add(new ProjectBom { ProjectBomid = 2, ProjectId = 6 });
+        context.Add(new ProjectQuotes { ProjectQuoteId = 1, ProjectId = 5, Chosen = 1 });
+        context.Add(new ProjectQuotes { ProjectQuoteId = 2, ProjectId = 5, Chosen = 0 });
+        context.AddRange(
+            new ProjectBomitems { BomitemId = 1, ProjectBomid = 1, ProjectOrderId = 9 },
+            new ProjectBomitems { BomitemId = 2, ProjectBomid = 1, ProjectOrderId = 9 },
+            new ProjectBomitems { BomitemId = 3, ProjectBomid = 1 },
+            new ProjectBomitems { BomitemId = 4, ProjectBomid = 1, Deleted = 1 },
+            new ProjectBomitems { BomitemId = 5, ProjectBomid = 2 });
+        context.AddRange(
+            new ProjectQuoteBomitems { ProjectQuoteBomitemId = 1, ProjectQuoteId = 1, BomitemId = 1 },
+            new ProjectQuoteBomitems { ProjectQuoteBomitemId = 2, ProjectQuoteId = 1, BomitemId = 2 },
+            new ProjectQuoteBomitems { ProjectQuoteBomitemId = 3, ProjectQuoteId = 2, BomitemId = 3 });
+        // Item 1's PO line is fully received, item 2's only in part.
+        context.AddRange(
+            new ProjectPurchaseOrderItems { ProjectPoitemId = 1, BomitemId = 1, Qty = 2, Received = 2 },
+            new ProjectPurchaseOrderItems { ProjectPoitemId = 2, BomitemId = 2, Qty = 2, Received = 1 });
+        context.SaveChanges();
+
+        var items = (await new DashboardService(context).GetChartPriceList(0, 5, 0)).OrderBy(i => i.BOMItemID).ToList();
+
+        Assert.Equal(new[] { 1, 2, 3 }, items.Select(i => i.BOMItemID));
+        Assert.Equal(new[] { true, true, false }, items.Select(i => i.IsApproved));
+        Assert.Equal(new[] { true, true, false }, items.Select(i => i.IsOrdered));
+        Assert.Equal(new[] { true, false, false }, items.Select(i => i.IsShipped));
+    }
+}
