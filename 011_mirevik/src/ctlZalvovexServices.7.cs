@@ -113,22 +113,6 @@ namespace mirevik
 			XtraMessageBox.Show(added + " new SPAs added\r\n\r\n" + updated + " existing SPAs updated", "Zalvovex SPAs");
 		}
 
-		/// <summary>
-		/// The pending delivery-group acknowledgments of an acknowledgment number, processed through
-		/// ProcessZalvovexDeliveryGroup: one result per document pending before, "Success" once it is
-		/// stamped processed, else the notice the processing gave.
-		/// </summary>
-		public async Task<IEnumerable<(string PoNumber, string LynxId, string DocType, string Result, int OfdaxmlId, string ZalvovexDocId)>> ProcessDGAcks(string ackNum)
-		{
-			using (var context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
-			{
-				var pendingIds = await context.SavedOfdaxml.Where(sox => sox.AcknowledgmentNumber == ackNum && sox.Xmltype == "DG Acknowledgment" && sox.ProcessedDate == null).Select(sox => sox.Ofdaxmlid).ToListAsync();
-				string notice = (await ProcessZalvovexDeliveryGroup(ackNum)).Select(n => n.content).FirstOrDefault();
-				var docs = await context.SavedOfdaxml.AsNoTracking().Where(sox => pendingIds.Contains(sox.Ofdaxmlid)).ToListAsync();
-				return docs.Select(sox => (sox.Ponumber, sox.LynxId, "DG Acknowledgment", sox.ProcessedDate.HasValue ? "Success" : notice ?? "Not processed", sox.Ofdaxmlid, sox.ZalvovexDocId)).ToList();
-			}
-		}
-
 		public async Task<IEnumerable<(string source, string recipients, string cc, string content, int contentId, string name)>> ProcessZalvovexDeliveryGroup(string ackNum)
 		{
 			using (var context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
