@@ -340,6 +340,8 @@ public class DashboardServiceTests
         Assert.Equal(new[] { true, true, false }, items.Select(i => i.IsApproved));
         Assert.Equal(new[] { true, true, false }, items.Select(i => i.IsOrdered));
         Assert.Equal(new[] { true, false, false }, items.Select(i => i.IsShipped));
+    }
+}
 
 public class PricingRequestTests
 {
