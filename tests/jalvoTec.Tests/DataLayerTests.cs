@@ -307,3 +307,65 @@ public class CompanyDocumentTests
         }
     }
 }
+
+public class DashboardServiceTests
+{
+    [Fact]
+    public async Task A_projects_pie_counts_its_approved_ordered_and_shipped_products()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        context.Add(new ProjectBom { ProjectBomid = 1, ProjectId = 5 });
+        context.Add(new ProjectBom { ProjectBomid = 2, ProjectId = 6 });
+        context.Add(new ProjectQuotes { ProjectQuoteId = 1, ProjectId = 5, Chosen = 1 });
+        context.Add(new ProjectQuotes { ProjectQuoteId = 2, ProjectId = 5, Chosen = 0 });
+        context.AddRange(
+            new ProjectBomitems { BomitemId = 1, ProjectBomid = 1, ProjectOrderId = 9 },
+            new ProjectBomitems { BomitemId = 2, ProjectBomid = 1, ProjectOrderId = 9 },
+            new ProjectBomitems { BomitemId = 3, ProjectBomid = 1 },
+            new ProjectBomitems { BomitemId = 4, ProjectBomid = 1, Deleted = 1 },
+            new ProjectBomitems { BomitemId = 5, ProjectBomid = 2 });
+        context.AddRange(
+            new ProjectQuoteBomitems { ProjectQuoteBomitemId = 1, ProjectQuoteId = 1, BomitemId = 1 },
+            new ProjectQuoteBomitems { ProjectQuoteBomitemId = 2, ProjectQuoteId = 1, BomitemId = 2 },
+            new ProjectQuoteBomitems { ProjectQuoteBomitemId = 3, ProjectQuoteId = 2, BomitemId = 3 });
+        // Item 1's PO line is fully received, item 2's only in part.
+        context.AddRange(
+            new ProjectPurchaseOrderItems { ProjectPoitemId = 1, BomitemId = 1, Qty = 2, Received = 2 },
+            new ProjectPurchaseOrderItems { ProjectPoitemId = 2, BomitemId = 2, Qty = 2, Received = 1 });
+        context.SaveChanges();
+
+        var items = (await new DashboardService(context).GetChartPriceList(0, 5, 0)).OrderBy(i => i.BOMItemID).ToList();
+
+        Assert.Equal(new[] { 1, 2, 3 }, items.Select(i => i.BOMItemID));
+        Assert.Equal(new[] { true, true, false }, items.Select(i => i.IsApproved));
+        Assert.Equal(new[] { true, true, false }, items.Select(i => i.IsOrdered));
+        Assert.Equal(new[] { true, false, false }, items.Select(i => i.IsShipped));
+    }
+}
+
+public class PricingRequestTests
+{
+    [Fact]
+    public async Task Completed_BOM_pricing_is_listed_for_its_user_until_the_user_is_notified()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var seed = TestDb.Open(db))
+        {
+            seed.OfdaautoQuotePricing.AddRange(
+                new OfdaautoQuotePricing { AutoQuotePricingId = 1, UserId = 5, Manufacturer = "Herman Miller", QuoteId = 9, Processed = 1, IsError = 0, ReturnedDate = DateTime.Now },
+                new OfdaautoQuotePricing { AutoQuotePricingId = 2, UserId = 5, Manufacturer = "Geiger", Processed = 1, IsError = 1, ReturnedDate = DateTime.Now },
+                new OfdaautoQuotePricing { AutoQuotePricingId = 3, UserId = 5, Manufacturer = "Zalvovex", Processed = 0, ReturnedDate = DateTime.Now },
+                new OfdaautoQuotePricing { AutoQuotePricingId = 4, UserId = 6, Manufacturer = "Nemschoff", Processed = 1, IsError = 0 });
+            seed.SaveChanges();
+        }
+        using var context = TestDb.Open(db);
+        var repo = new EMWebServiceSubmssionRepository(context);
+
+        var completed = await repo.GetCompletedBOMOrders(5);
+        Assert.Equal(new[] { (1, 9, "Herman Miller") }, completed.Select(c => (c.ID, c.QuoteID, c.Manufacturer)));
+
+        // The orders worker marks every processed request of the user as notified, after which none is listed again.
+        await repo.MarkAsUserNotifiedAsync((await repo.GetProcessedNotAppliedRequestsForCurrentUserAsync(5)).Select(r => r.ID).ToHashSet());
+        Assert.Empty(await repo.GetCompletedBOMOrders(5));
+    }
+}

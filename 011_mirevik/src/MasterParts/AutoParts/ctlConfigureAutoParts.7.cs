@@ -12,8 +12,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static mirevik.clsSubroutines;
-using static mirevik.clsValidate;
+using DevExpress.XtraEditors;
 
 namespace mirevik.MasterParts.AutoParts
 {
@@ -32,18 +31,18 @@ namespace mirevik.MasterParts.AutoParts
 
             try
             {
-                // Not used by the loads below.
+                // The templates of these divisions (and those for all divisions) are loaded.
                 var divisionIds = new HashSet<int>(
                     Globals.LoggedInUser.CorporateDivisions.Select(d => d.ID));
 
-                var templatesTask = LoadAsync(ctx => new EMAutoPartTemplateRepository(ctx).GetAllAsync());
-                var librariesTask = LoadAsync(ctx => new EMAutoPartLibraryRepository(ctx).GetAllAsync());
-                var phasesTask = LoadAsync(ctx => new EMAutoPartPhaseRepository(ctx).GetAllAsync());
+                var templatesTask = LoadAsync(ctx => new EMAutoPartLibraryRepository(ctx).GetTemplatesAsync(divisionIds));
+                var librariesTask = LoadAsync(ctx => new EMAutoPartLibraryRepository(ctx).GetLibraryAsync());
+                var phasesTask = LoadAsync(ctx => new EMAutoPartLibraryRepository(ctx).GetPhasesAsync());
                 var assembliesTask = LoadAsync(ctx => new EMMasterPartRepository(ctx).GetAssemblies());
-                var catCodesTask = LoadAsync(ctx => new EMMFGCodeInfoRepository(ctx).GetForDropDown());
-                var productTypesTask = LoadAsync(ctx => new EMCorporateDivisionDropdownRepository(ctx).GetProductTypesForDropDown());
-                var productCategoriesTask = LoadAsync(ctx => new EMCorporateDivisionDropdownRepository(ctx).GetProductCategoriesForDropDown());
-                var partsCategoriesTask = LoadAsync(ctx => new EMCorporateDivisionDropdownRepository(ctx).GetPartsCategoriesForDropDown());
+                var catCodesTask = LoadAsync(ctx => new EMMasterPartRepository(ctx).GetAllMFGCodesAsync());
+                var productTypesTask = LoadAsync(ctx => new EMDropDownValues(ctx).GetDropDownListItemsAllCorpsAsync("Product Types"));
+                var productCategoriesTask = LoadAsync(ctx => new EMDropDownValues(ctx).GetDropDownListItemsAllCorpsAsync("Product Category"));
+                var partsCategoriesTask = LoadAsync(ctx => new EMDropDownValues(ctx).GetDropDownListItemsAllCorpsAsync("Parts Categories"));
 
                 // All eight loads run concurrently, each through its own context from LoadAsync;
                 // any failure surfaces here and skips all assignments, leaving the previous
@@ -210,8 +209,8 @@ namespace mirevik.MasterParts.AutoParts
 
         // ══════════════════════════════ Library — Server Search Flyout ══════════════════════════════
         /// <summary>
-        /// Opens the Search Parts tool window. Chosen parts are appended into <see cref="_library"/>,
-        /// pre-assigned (<c>Checked</c> = true).
+        /// Opens the Search Parts tool window. Chosen parts are created as auto parts in
+        /// <see cref="_library"/> (and on the template, when one is given).
         /// </summary>
         private async Task ShowSearchPartsAsync(int? templateId, string title)
         {
@@ -231,22 +230,10 @@ namespace mirevik.MasterParts.AutoParts
             var search = new ctlSearchParts(companies);
             search.OnPartsChosen = async chosen =>
             {
-                foreach (var p in chosen)
-                {
-                    // Parts already in the library are skipped, so picking an existing part
-                    // neither duplicates it nor re-checks it.
-                    if (_library.Any(lp => lp.ID == p.ID)) continue;
-                    _library.Add(new EMAutoPart
-                    {
-                        ID = p.ID,
-                        PartDescription = p.Description,
-                        PartNumber = p.PartNumber,
-                        IsAssembly = p.IsAssembly,
-                        PartClass = p.PartClass,
-                        Active = p.Active,
-                        Checked = true
-                    });
-                }
+                // The chosen master parts are created as library auto parts (and put on the template,
+                // when one is given); a master part already in the library is added again only if
+                // the user says so.
+                await AddNewAutoPartsAsync(templateId, chosen);
                 // Clearing the filter lets newly added rows appear even if the current filter
                 // would hide them.
                 viewAutoPartsLibrary.ActiveFilterString = null;
