@@ -149,11 +149,16 @@ namespace QuickBooksDesktop
             }
         }
 
-        private class NodeProxy : RealProxy
+        private class NodeProxy : RealProxy, IRemotingTypeInfo
         {
             public NodeProxy(RequestNode node, Type type) : base(type) { Node = node; }
 
             public RequestNode Node { get; }
+
+            public string TypeName { get; set; }
+
+            // An answer's detail comes as a base interface (IQBBase) that the code casts to the record's own.
+            public bool CanCastTo(Type fromType, object o) => fromType.IsInterface;
 
             public override IMessage Invoke(IMessage msg)
             {

@@ -1,6 +1,7 @@
 // Stand-in for QuickBooks Desktop's session manager (the QBFC 13 COM server; QuickBooks is not on these machines and
 // there is no COM under Mono). It builds the request sets the code fills in, keeps every set it is given, and answers
-// each request plainly: status 0 and no detail, since it holds no company data. Only the members the code calls.
+// each request plainly: status 0, and no detail unless whoever holds the session gave one (it holds no company data).
+// Only the members the code calls.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,6 +13,12 @@ namespace QuickBooksDesktop
     {
         /// <summary>Every request set handed to DoRequests, in order, so that what the code sent can be read.</summary>
         public List<TRequestSet> RequestSets { get; } = new List<TRequestSet>();
+
+        /// <summary>
+        /// Details to answer with, by response name (such as "EmployeeQueryRs"), as the holder of the session
+        /// hands them in; a response with none has no detail.
+        /// </summary>
+        public Dictionary<string, RequestNode> Details { get; } = new Dictionary<string, RequestNode>();
 
         public string AppName { get; private set; }
         public string CompanyFile { get; private set; }
@@ -58,6 +65,7 @@ namespace QuickBooksDesktop
                 rs.Set("StatusSeverity", "Info");
                 rs.Set("StatusMessage", "Received; the stand-in holds no company data, so no object is returned.");
                 rs.Set("Type", RequestNode.Value("Type", "rt" + rs.Name));
+                if (Details.TryGetValue(rs.Name, out var detail)) rs.Set("Detail", detail);
                 responses.Items.Add(rs);
             }
             var set = new RequestNode("QBXMLMsgsRs", false);

@@ -1,41 +1,105 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
-using lorleVo;
+using System.Xml.Linq;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Diagnostics;
+using QuickBooksDesktop;
+using Xunit;
 
-/// <summary>
-/// Signs a user in as the login does once the database has answered: the data layer's globals,
-/// the program's Functions, and the session's user with one QuickBooks division whose company
-/// file is a temporary file, so the QuickBooks stand-in opens a session on it. Nothing is read
-/// from a database: the connection string names a port on this machine where none listens.
-/// </summary>
-internal static class Session
+// The program keeps its session in statics (signed-in user, QuickBooks connection): one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace lorleVo.Tests
 {
-    public const int Division = 3;
-    public const string NoDatabase = "Server=localhost,1;Database=none;User Id=sa;Password=x;Connect Timeout=1";
-
-    public static string SignIn()
+    /// <summary>
+    /// Signs a user in as the login does once SQL Server has answered: the data layer's globals, the
+    /// program's Functions and the session's user with one QuickBooks division, whose company file is a
+    /// temporary file the QuickBooks Desktop stand-in opens. Every data context the screens make is a fresh
+    /// EF Core in-memory database; the raw SqlClient calls (session rows, error log) reach a port where
+    /// nothing listens and fail as the program lets them.
+    /// </summary>
+    internal static class Session
     {
-        string companyFile = Path.GetTempFileName();
-        jalvoTec.BusinessObjects.Globals.ConnectionString = NoDatabase;
-        jalvoTec.BusinessObjects.Globals.LoggedInUser = new jalvoTec.BusinessObjects.EMUser { ID = 1, CorporateDivisions = new[] { new jalvoTec.BusinessObjects.EMCorporateDivision { ID = Division, Name = "Main" } } };
-        var functions = typeof(em7User).Assembly.GetType("lorleVo.Functions");
-        functions.GetField("ADONet").SetValue(null, NoDatabase);
-        functions.GetField("ignoreLogout").SetValue(null, true);
-        functions.GetField("qbC").SetValue(null, null);
-        functions.GetField("ShowExplorer").SetValue(null, new NewExplorer63());
-        QBPIntegration.QBOProxy.qboActive = false;
+        public const int Division = 3;
+        public const string NoDatabase = "Server=localhost,1;Database=none;User Id=sa;Password=x;Connect Timeout=1";
+        private static readonly Type Functions = typeof(em7User).Assembly.GetType("lorleVo.Functions");
 
-        var user = new em7User();
-        var divisions = new CorporateDivisionCollection();
-        divisions.Add(new CorporateDivision(Division, "Main", "", true, false, true, 0m, 0, "", "", companyFile, 0m, "", 0, false));
-        typeof(em7User).GetField("_corporatedivisions", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, divisions);
-        typeof(em7User).GetField("_userID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, 1);
-        em7User.StartSesion(user);
-        return companyFile;
+        public static void SignIn()
+        {
+            string database = Guid.NewGuid().ToString();
+            Globals.ConfigureDatabase = options => options.UseInMemoryDatabase(database)
+                .ConfigureWarnings(w => w.Ignore(InMemoryEventId.TransactionIgnoredWarning));
+            Globals.ConnectionString = NoDatabase;
+            var division = new EMCorporateDivision { ID = Division, Name = "Main", Active = true };
+            Globals.LoggedInUser = new EMUser { ID = 1, DefaultDivision = division, CorporateDivisions = new[] { division } };
+            Set("ADONet", NoDatabase);
+            Set("ignoreLogout", true);
+            Set("qbC", null);
+            if (Functions.GetField("ShowExplorer").GetValue(null) == null) Set("ShowExplorer", new NewExplorer63());
+            QBPIntegration.QBOProxy.qboActive = false;
+
+            var user = new em7User();
+            var divisions = new CorporateDivisionCollection();
+            divisions.Add(new CorporateDivision(Division, "Main", "", true, false, true, 0m, 0, "", "", Path.GetTempFileName(), 0m, "", 0, false));
+            typeof(em7User).GetField("_corporatedivisions", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, divisions);
+            typeof(em7User).GetField("_userID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, 1);
+            em7User.StartSesion(user);
+            // The connection to QuickBooks, opened for the division as a screen's first send does.
+            ((System.Threading.Tasks.Task)typeof(em7User).Assembly.GetType("lorleVo.Subs").GetMethod("GetQBPath").Invoke(null, new object[] { Division })).Wait();
+        }
+
+        private static void Set(string field, object value) => Functions.GetField(field).SetValue(null, value);
+
+        public static EMDataContext Db() => new EMDataContext(NoDatabase, 1);
+
+        /// <summary>Stores the given rows in the session's database.</summary>
+        public static void Add(params object[] rows)
+        {
+            using (var db = Db())
+            {
+                db.AddRange(rows);
+                db.SaveChanges();
+            }
+        }
+
+        public static QBFC13Lib.QBSessionManager QuickBooks => QBPIntegration.qbfunc.qbC.SessionManager;
+
+        /// <summary>The requests of a kind (such as "EmployeeAddRq") that QuickBooks was sent.</summary>
+        public static XElement[] Sent(string request) => QuickBooks.RequestSets
+            .SelectMany(r => XDocument.Parse(r.ToXMLString()).Descendants(request)).ToArray();
+
+        /// <summary>Has QuickBooks answer a kind of request (such as "EmployeeAddRs") with this record or list.</summary>
+        public static void Answer(string response, RequestNode detail) => QuickBooks.Details[response] = detail;
+
+        /// <summary>A list of records, as a query's answer.</summary>
+        public static RequestNode List(string name, params RequestNode[] records)
+        {
+            var list = new RequestNode(name, false);
+            list.Items.AddRange(records);
+            return list;
+        }
+
+        /// <summary>One record of an answer, such as ("EmployeeRet", "ListID", "80-1", "FirstName", "Ada").</summary>
+        public static RequestNode Record(string name, params string[] values)
+        {
+            var record = new RequestNode(name, false);
+            for (int i = 0; i < values.Length; i += 2)
+            {
+                string[] path = values[i].Split('.');
+                RequestNode node = record;
+                foreach (string part in path.Take(path.Length - 1))
+                {
+                    var child = node.Members.FirstOrDefault(m => m.Key == part).Value as RequestNode;
+                    if (child == null) node.Set(part, child = new RequestNode(part, false));
+                    node = child;
+                }
+                node.Set(path.Last(), RequestNode.Value(path.Last(), values[i + 1]));
+            }
+            return record;
+        }
     }
-
-    /// <summary>Every request set the QuickBooks stand-in was handed, as QuickBooks' XML.</summary>
-    public static string SentXml() =>
-        string.Join("\n", QBPIntegration.qbfunc.qbC.SessionManager.RequestSets.ConvertAll(r => r.ToXMLString()));
 }

@@ -493,6 +493,8 @@ namespace jalvoTec.Repositories
             return await recs.Select(e => new EMEmployee
                                 {
                                     ID = e.EmployeeId,
+                                    // The send looks the employee up in QuickBooks by this name.
+                                    Name = e.FirstName.Trim() + " " + e.LastName.Trim(),
                                     FirstName = e.FirstName.Trim(),
                                     LastName = e.LastName.Trim(),
                                     MiddleName = e.MiddleName,
