@@ -71,15 +71,15 @@ namespace lorleVo
             {
                 QBPIntegration.ReceivePayment rp = new QBPIntegration.ReceivePayment();
                 int[] selectedRows = viewCustomerCredits.GetSelectedRows();
-                // One response string is passed by ref to every memo call and shown once after the
-                // loop.
-                string strResponse = "";
+                // One error holder is passed to every memo call and shown once after the loop.
+                var strResponse = new QBPIntegration.ResaleNumError();
 
                 jalvoTec.EMDataContext tempDataContext = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
 
                 // The bookkeeping path is resolved once for the current division before any credit
                 // is posted.
-                Subs.GetQBPath(this.CorpDiv);
+                await Subs.GetQBPath(this.CorpDiv);
+                var credits = await new EMCustomerPaymentRepository(tempDataContext).GetAllCreditsForQBAsync(this.CorpDiv);
                 for (int i = 0; i < selectedRows.Length; i++)
                 {
                     Int32 rowHandle = selectedRows[i];
@@ -89,7 +89,7 @@ namespace lorleVo
                     {
                         // A credit is marked as sent only when the memo call returns true, so a
                         // rejected credit stays in the list to be sent again.
-                        if (rp.AddPaymentCreditMemo(projectPaymentReceivedId, ref strResponse))
+                        if (await rp.AddPaymentCreditMemoAsync(credits.First(c => c.ID == projectPaymentReceivedId), strResponse))
                         {
                             new EMProjectPaymentsReceivedRepository(tempDataContext).MarkCustomerCreditAsSent(projectPaymentReceivedId);
                         }
@@ -102,9 +102,9 @@ namespace lorleVo
                     }
                 }
 
-                if (strResponse != "")
+                if (!string.IsNullOrEmpty(strResponse.ErrorMsg))
                 {
-                    XtraMessageBox.Show(strResponse);
+                    XtraMessageBox.Show(strResponse.ErrorMsg);
                 }
             }
             catch (Exception ex)

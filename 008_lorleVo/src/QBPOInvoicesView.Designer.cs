@@ -533,7 +533,7 @@ namespace lorleVo
                     {
                         try
                         {
-                            if (await withBlock.AddSTBillAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value),ResaleNumPopUpStr))
+                            if (await withBlock.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
                             {
                                 dCom.CommandText = "UPDATE POInvoices Set SendToAccounting = 1 WHERE POInvoiceID = " + x.Cells["POInvoiceID"].Value;
                                 Subs.PerformUpdateQry(dCom);
@@ -582,7 +582,7 @@ namespace lorleVo
                             try
                             {
                                 {
-                                    if (await withBlock.AddOtherBillAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value), ResaleNumPopUpStr))
+                                    if (await withBlock.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
                                     {
                                         dCOm.CommandText = "UPDATE POInvoices Set SendToAccounting = 1 WHERE POInvoiceID = " + x.Cells["POInvoiceID"].Value;
                                         Subs.PerformUpdateQry(dCOm);
@@ -624,7 +624,7 @@ namespace lorleVo
                             try
                             {
                                 {
-                                    if (await withBlock.AddInventoryBillAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value), ResaleNumPopUpStr))
+                                    if (await withBlock.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
                                     {
                                         dCOm.CommandText = "UPDATE POInvoices Set SendToAccounting = 1 WHERE POInvoiceID = " + x.Cells["POInvoiceID"].Value;
                                         Subs.PerformUpdateQry(dCOm);

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
 using SqlClient = System.Data.SqlClient;
-using Functions = global::QBPIntegration.Functions;
+using Functions = lorleVo.Functions;
 using QBPIntegration;
 using jalvoTec;
 
@@ -360,10 +360,10 @@ namespace lorleVo
                                 // stay in the list.
                                 if (x.ChildBands[0].Rows.Count > 0)
                                 {
-                                    // The database is only marked and logged after AddSTBillAsync
+                                    // The database is only marked and logged after AddBillAsync
                                     // returns true. A failed bill leaves SendToAccounting
                                     // unchanged, so the invoice reappears after the reload.
-                                    if (await SendBill.AddSTBillAsync(x.Cells["POInvoiceID"].Value.ToInteger(), ResaleNumPopUpStr))
+                                    if (await SendBill.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(x.Cells["POInvoiceID"].Value.ToInteger())))
                                     {
                                         // update the po to indicate it is synched with qb
                                         dCom.CommandText = "UPDATE POInvoices Set SendToAccounting = 1 WHERE POInvoiceID = " + x.Cells["POInvoiceID"].Value.ToInteger();

@@ -100,9 +100,9 @@ namespace lorleVo
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The event data.</param>
-        private void btnSendToQB_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private async void btnSendToQB_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            SendSelectedReceivables();
+            await SendSelectedReceivables();
         }
 
         /// <summary>
@@ -151,18 +151,18 @@ namespace lorleVo
         /// <summary>
         /// Sends the selected receivables to QuickBooks.
         /// </summary>
-        private void SendSelectedReceivables()
+        private async System.Threading.Tasks.Task SendSelectedReceivables()
         {
             Cursor = Cursors.WaitCursor;
-            // Every customer and job call appends to this one string by reference. Errors from all
+            // Every customer and job call appends to this one error holder. Errors from all
             // orders are shown together in a single box after the loop, and an error here does not
             // stop the loop or keep the row in the list.
-            string errorMessage = "";
+            var errorMessage = new QBPIntegration.ResaleNumError();
             using (EMDataContext dbContext = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
             {
                 try
                 {
-                    string qbPath = Subs.GetQBPath(_corpDiv);
+                    await Subs.GetQBPath(_corpDiv);
 
                     var selectedRows = viewProjectOrders.GetSelectedRows();
 
@@ -175,7 +175,7 @@ namespace lorleVo
 
                     // The flag is read once for the whole batch, so every order in one click goes
                     // down the same branch even if the setting changes during the loop.
-                    bool qboActive = QBPIntegration.QBOnline.GetInstance().qboActive;
+                    bool qboActive = QBPIntegration.QBOProxy.qboActive;
 
                     // Loop through the selected orders
                     foreach (var rowHandle in selectedRows)
@@ -190,25 +190,25 @@ namespace lorleVo
                             // desktop branch below applies the same rule to its own ID field.
                             if (string.IsNullOrEmpty(_selectedProjectOrder.BillToQBListIDQBO))
                             {
-                                _customer.CExists(_selectedProjectOrder.BillTo.ID, _selectedProjectOrder.ParentProject.CorporateDivision.ID, ref errorMessage);
+                                await _customer.CExistsAsync(_selectedProjectOrder.BillTo.ID, _selectedProjectOrder.ParentProject.CorporateDivision.ID, errorMessage);
                             }
                             else
                             {
-                                _customer.CExists(_selectedProjectOrder.BillToQBListIDQBO, _selectedProjectOrder.BillTo.ID, _selectedProjectOrder.ParentProject.CorporateDivision.ID, ref errorMessage);
+                                await _customer.CExistsAsync(_selectedProjectOrder.BillToQBListIDQBO, _selectedProjectOrder.BillTo.ID, _selectedProjectOrder.ParentProject.CorporateDivision.ID, errorMessage);
                             }
-                            _job.HandleJob(_selectedProjectOrder.ParentProject.ID, _selectedProjectOrder.ID, ref errorMessage, 0);
+                            await _job.HandleJobAsync(_selectedProjectOrder.ParentProject.ID, _selectedProjectOrder.ID, errorMessage, 0);
                         }
                         else
                         {
                             if (string.IsNullOrEmpty(_selectedProjectOrder.BillToQBListID))
                             {
-                                _customer.CExists(_selectedProjectOrder.BillTo.ID, _selectedProjectOrder.ParentProject.CorporateDivision.ID, ref errorMessage);
+                                await _customer.CExistsAsync(_selectedProjectOrder.BillTo.ID, _selectedProjectOrder.ParentProject.CorporateDivision.ID, errorMessage);
                             }
                             else
                             {
-                                _customer.CExists(_selectedProjectOrder.BillToQBListID, _selectedProjectOrder.BillTo.ID, _selectedProjectOrder.ParentProject.CorporateDivision.ID, ref errorMessage);
+                                await _customer.CExistsAsync(_selectedProjectOrder.BillToQBListID, _selectedProjectOrder.BillTo.ID, _selectedProjectOrder.ParentProject.CorporateDivision.ID, errorMessage);
                             }
-                            _job.HandleJob(_selectedProjectOrder.ParentProject.ID, _selectedProjectOrder.ID, ref errorMessage, 0);
+                            await _job.HandleJobAsync(_selectedProjectOrder.ParentProject.ID, _selectedProjectOrder.ID, errorMessage, 0);
                         }
 
                         // The row is queued for removal only after both the customer and the job
@@ -238,9 +238,9 @@ namespace lorleVo
                     DevExpress.XtraEditors.XtraMessageBox.Show("An error occured during SendSelectedReceivables in Project Orders:" + Environment.NewLine + ex.Message);
                 }
             }
-            if (errorMessage != "")
+            if (!string.IsNullOrEmpty(errorMessage.ErrorMsg))
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(errorMessage);
+                DevExpress.XtraEditors.XtraMessageBox.Show(errorMessage.ErrorMsg);
             }
             this.Cursor = Cursors.Default;
 

@@ -345,7 +345,7 @@ namespace lorleVo
             }
         }
 
-        private void UltraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
+        private async void UltraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
         {
             switch (e.Tool.Key ?? "")
             {
@@ -355,7 +355,7 @@ namespace lorleVo
                         try
                         {
                             var comm = new System.Data.SqlClient.SqlCommand();
-                            string strAppPath = Subs.GetQBPath(Conversions.ToInteger(cboCorp.Value));
+                            await Subs.GetQBPath(Conversions.ToInteger(cboCorp.Value));
                             var ReceivePmt = new QBPIntegration.ReceivePayment();
                             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in QBGrid.Selected.Rows)
                             {

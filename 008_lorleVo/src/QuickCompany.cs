@@ -26,8 +26,8 @@ namespace lorleVo
 
             Subs.LoadCorporateDivisionsInfra(cboCorporateDivision);
             // ReadOnly and the Exempt button's Enabled state both follow the same user right.
-            txtTaxRate.ReadOnly =  emSecurity.em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            txtTaxRate.ButtonsRight["Exempt"].Enabled = emSecurity.em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            txtTaxRate.ReadOnly =  jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            txtTaxRate.ButtonsRight["Exempt"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
             // The matches grid is built in code, not in the designer, and fills the
             // possible-matches group box. MatchesGrid is a shortcut to its inner grid, which
             // txtCompanyName_Leave fills.
@@ -47,8 +47,8 @@ namespace lorleVo
             cLabel = refLabel;
 
             Subs.LoadCorporateDivisionsInfra(cboCorporateDivision);
-            txtTaxRate.ReadOnly = em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            txtTaxRate.ButtonsRight["Exempt"].Enabled = em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            txtTaxRate.ReadOnly = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            txtTaxRate.ButtonsRight["Exempt"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
             MatchesCTL = new GridTemplate(null, "", DragRecordType.None);
             MatchesCTL.Dock = DockStyle.Fill;
             grpPossibleMatches.Controls.Add(MatchesCTL);
@@ -67,8 +67,8 @@ namespace lorleVo
             refCTL = refLabel;
 
             Subs.LoadCorporateDivisionsInfra(cboCorporateDivision);
-            txtTaxRate.ReadOnly = em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Companies");
-            txtTaxRate.ButtonsRight["Exempt"].Enabled = em7User.CurrentUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            txtTaxRate.ReadOnly = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
+            txtTaxRate.ButtonsRight["Exempt"].Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Set Tax Exempt Status on Companies");
             MatchesCTL = new GridTemplate(null, "", DragRecordType.None);
             MatchesCTL.Dock = DockStyle.Fill;
             grpPossibleMatches.Controls.Add(MatchesCTL);

@@ -1104,5 +1104,50 @@ namespace lorleVo
         public static string GetRegistryString(string folder, string item, string key, string defaultValue = "") => Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\VB and VBA Program Settings\" + folder + @"\" + item, key, defaultValue) as string ?? defaultValue;
 
         public static void SaveRegistryString(string folder, string item, string key, string value) => Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\VB and VBA Program Settings\" + folder + @"\" + item, key, value, Microsoft.Win32.RegistryValueKind.String);
+
+        /// <summary>A payable (a POInvoices row) as the bill sends take it.</summary>
+        public static async Task<jalvoTec.BusinessObjects.EMVendorInvoice> GetVendorInvoiceAsync(int poInvoiceId)
+        {
+            using (var context = new jalvoTec.EMDataContext())
+                return await new jalvoTec.Repositories.EMVendorInvoiceRepository(context).Get(poInvoiceId);
+        }
+
+        /// <summary>
+        /// Puts the number in a phone box in the form "(555) 123-4567" (7 digits "123-4567", an
+        /// 11th leading 1 as "1 (555) 123-4567", more digits as " x89"); other text is only trimmed.
+        /// </summary>
+        public static void FormatPhone2(UltraTextEditor txt)
+        {
+            string digits = new string((txt.Text ?? "").Where(char.IsDigit).ToArray());
+            string prefix = digits.Length >= 11 && digits[0] == '1' ? "1 " : "";
+            if (prefix != "") digits = digits.Substring(1);
+            if (digits.Length == 7) txt.Text = digits.Substring(0, 3) + "-" + digits.Substring(3);
+            else if (digits.Length < 10) txt.Text = (txt.Text ?? "").Trim();
+            else txt.Text = prefix + "(" + digits.Substring(0, 3) + ") " + digits.Substring(3, 3) + "-" + digits.Substring(6, 4) + (digits.Length > 10 ? " x" + digits.Substring(10) : "");
+        }
+
+        /// <summary>Entering an empty phone box starts it with the area code of the record's zip code.</summary>
+        public static void AreaCodeEnter2(UltraTextEditor txt, ZipCode zCode)
+        {
+            if (string.IsNullOrWhiteSpace(txt.Text) && !string.IsNullOrWhiteSpace(zCode?.AreaCode))
+            {
+                txt.Text = "(" + zCode.AreaCode.Trim() + ") ";
+                txt.SelectionStart = txt.Text.Length;
+            }
+        }
+
+        /// <summary>Leaving a phone box that holds only the area code clears it.</summary>
+        public static void AreaCodeLeave2(UltraTextEditor txt)
+        {
+            if ((txt.Text ?? "").Count(char.IsDigit) <= 3) txt.Text = "";
+        }
+
+        /// <summary>The name of the signed-in user's own company (the one of the user's logo).</summary>
+        public static string GetMyCompany2()
+        {
+            var cmd = new SqlCommand("Select CompanyName from Companies where CompanyID = (Select MyCompanyID from MyCompanyLogos where CrystalLogoCompanyID = (Select isnull(CrystalLogoCompanyID, 0) from Users where UserID = @UserID))");
+            cmd.Parameters.AddWithValue("@UserID", Functions.UserID);
+            return Convert.ToString(PerformScalarQry(cmd))?.Trim() ?? "";
+        }
     }
 }

@@ -215,7 +215,7 @@ namespace lorleVo
 
         /// <summary>
         /// Sends each selected payable that has item rows to the accounting package as a bill. A
-        /// payable is marked as sent only when AddOtherBillAsync returns true.
+        /// payable is marked as sent only when AddBillAsync returns true.
         /// </summary>
         private async Task SendSelectedReceivables()
         {
@@ -240,7 +240,7 @@ namespace lorleVo
                         // lines.
                         if (x.ChildBands.Count > 0)
                         {
-                            if (await bill.AddOtherBillAsync(x.Cells["POInvoiceID"].Value.ToInteger(), ResaleNumPopUpStr))
+                            if (await bill.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(x.Cells["POInvoiceID"].Value.ToInteger())))
                             {
                                 dCOm.CommandText = "UPDATE POInvoices Set SendToAccounting = 1 WHERE POInvoiceID = @POInvoiceID";
                                 dCOm.Parameters.Clear();

@@ -140,7 +140,7 @@ WHERE
     /// <summary>
     ///     Send the selected credit card charges to QuickBooks.
     /// </summary>
-    private void SendSelectedReceivables()
+    private async System.Threading.Tasks.Task SendSelectedReceivables()
     {
         if (cboCorp?.Value == null || !int.TryParse(cboCorp.Value.ToString(), out var corpDiv))
         {
@@ -152,17 +152,21 @@ WHERE
             Cursor = Cursors.WaitCursor;
             try
             {
-                var sPath = Subs.GetQBPath(corpDiv);
+                await Subs.GetQBPath(corpDiv);
                 var QBCreditCharge = new CreditCharge();
-                var ErrMsg = "";
+                var ErrMsg = new ResaleNumError();
+                using var context = new jalvoTec.EMDataContext();
+                var repo = new jalvoTec.Repositories.EMCreditCardChargesRepository(context);
+                var charges = await repo.GetCreditCardChargesForQBAsync(corpDiv);
+                var sent = new System.Collections.Generic.HashSet<int>();
 
                 // Loop through all the selected charges and add them to QB
                 foreach (UltraGridRow dr in QBGrid.Selected.Rows)
                 {
-                    // The charge ID, not a vendor ID, is what AddCharge and AddCredit receive.
+                    // The charge ID, not a vendor ID, picks the charge AddChargeAsync and AddCreditAsync receive.
                     var VendorID = Convert.ToInt32(dr.Cells["CreditCardChargeID"].Value);
                     var qbVendor = new Vendor();
-                    qbVendor.VExists(Convert.ToInt32(dr.Cells["VendorID"].Value), corpDiv);
+                    await qbVendor.VExistsAsync(Convert.ToInt32(dr.Cells["VendorID"].Value), corpDiv);
 
                     // A row is sent as a purchase when PurchaseCharge is 1, otherwise as a refund
                     // when RefundCredit is 1; rows with neither flag set are skipped without any
@@ -173,7 +177,7 @@ WHERE
                         {
                             // A failure on one row is shown and the loop moves on, so later
                             // selected rows are still sent.
-                            QBCreditCharge.AddCharge(VendorID, ref ErrMsg);
+                            if (await QBCreditCharge.AddChargeAsync(charges.First(c => c.ID == VendorID), ErrMsg)) sent.Add(VendorID);
                         }
                         catch (Exception ex)
                         {
@@ -186,7 +190,7 @@ WHERE
                     {
                         try
                         {
-                            QBCreditCharge.AddCredit(VendorID, ref ErrMsg);
+                            if (await QBCreditCharge.AddCreditAsync(charges.First(c => c.ID == VendorID), ErrMsg)) sent.Add(VendorID);
                         }
                         catch (Exception ex)
                         {
@@ -197,9 +201,11 @@ WHERE
                     }
                 }
 
-                // ErrMsg is shared across all rows, so any messages AddCharge or AddCredit write
+                // The charges QuickBooks took leave the list.
+                if (sent.Count > 0) await repo.MarkAsSentAsync(sent);
+                // ErrMsg is shared across all rows, so any messages AddChargeAsync or AddCreditAsync write
                 // to it are shown once after the loop.
-                if (ErrMsg != "") MessageBox.Show(ErrMsg);
+                if (!string.IsNullOrEmpty(ErrMsg.ErrorMsg)) MessageBox.Show(ErrMsg.ErrorMsg);
             }
             catch (Exception ex)
             {
@@ -225,12 +231,12 @@ WHERE
     /// </summary>
     /// <param name="sender"></param>
     /// <param name="e"></param>
-    private void UltraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
+    private async void UltraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
     {
         switch (e.Tool.Key ?? "")
         {
             case "Send To QuickBooks":
-                SendSelectedReceivables();
+                await SendSelectedReceivables();
                 break;
             case "btnRefresh":
                 LoadOrders();

@@ -194,7 +194,7 @@ namespace lorleVo
                         if (x.ChildBands.Count > 0)
                         {
                             // Send the individual bill to QuickBooks
-                            if (await bill.AddInventoryBillAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value), ResaleNumPopUpStr))
+                            if (await bill.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
                             {
                                 // The payable is marked as sent only when the bill call reports
                                 // success, so failed rows stay in the list for another try.

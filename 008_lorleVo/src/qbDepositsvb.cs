@@ -83,7 +83,7 @@ namespace lorleVo
             {
                 if (e.Row.Band.Key == InvoicesBandName)
                 {
-                    var newOrderLine = new ProjectInvoice(Conversions.ToInteger(QBGrid.ActiveRow.Cells["ProjectPaymentID"].Value),Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools[ComboBoxToolName]).Value));
+                    var newOrderLine = new ProjectInvoice(Conversions.ToInteger(QBGrid.ActiveRow.Cells["ProjectPaymentID"].Value),Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools[ComboBoxToolName]).Value), Conversions.ToString(QBGrid.ActiveRow.Cells["JobNumber"].Value));
                     Subs.AddV7ToolWindow(newOrderLine, "Modify Existing Invoice");
                     newOrderLine.AxAeEntryBox7.Focus();
 
