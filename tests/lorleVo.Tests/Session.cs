@@ -26,7 +26,7 @@ namespace lorleVo.Tests
     {
         public const int Division = 3;
         public const string NoDatabase = "Server=localhost,1;Database=none;User Id=sa;Password=x;Connect Timeout=1";
-        private static readonly Type Functions = typeof(em7User).Assembly.GetType("lorleVo.Functions");
+        private static readonly Type FunctionsType = typeof(em7User).Assembly.GetType("lorleVo.Functions");
 
         public static void SignIn()
         {
@@ -39,7 +39,7 @@ namespace lorleVo.Tests
             Set("ADONet", NoDatabase);
             Set("ignoreLogout", true);
             Set("qbC", null);
-            if (Functions.GetField("ShowExplorer").GetValue(null) == null) Set("ShowExplorer", new NewExplorer63());
+            if (FunctionsType.GetField("ShowExplorer").GetValue(null) == null) Set("ShowExplorer", new NewExplorer63());
             QBPIntegration.QBOProxy.qboActive = false;
 
             var user = new em7User();
@@ -52,7 +52,10 @@ namespace lorleVo.Tests
             ((System.Threading.Tasks.Task)typeof(em7User).Assembly.GetType("lorleVo.Subs").GetMethod("GetQBPath").Invoke(null, new object[] { Division })).Wait();
         }
 
-        private static void Set(string field, object value) => Functions.GetField(field).SetValue(null, value);
+        private static void Set(string field, object value) => FunctionsType.GetField(field).SetValue(null, value);
+
+        /// <summary>A setting of the program's Functions, such as the connection string "ADONet".</summary>
+        public static string Functions(string field) => (string)FunctionsType.GetField(field).GetValue(null);
 
         public static EMDataContext Db() => new EMDataContext(NoDatabase, 1);
 

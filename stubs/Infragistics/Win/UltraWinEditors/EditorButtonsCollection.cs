@@ -15,7 +15,8 @@ namespace Infragistics.Win.UltraWinEditors
         public EditorButton this[string key] => this.FirstOrDefault(b => b.Key == key);
         public void AddRange(IEnumerable<EditorButton> buttons) { foreach (var b in buttons) Add(b); }
         public void AddRange(EditorButtonBase[] buttons) { foreach (var b in buttons) Add((EditorButton)b); }
-        public void Add(EditorButtonBase button) => Add((EditorButton)button);
+        // base.Add: a call of Add here would pick this overload again and never end.
+        public void Add(EditorButtonBase button) => base.Add((EditorButton)button);
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
     }
 }

@@ -13,9 +13,14 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraComboEditor : ComboBox, ISupportInitialize
     {
         ValueList valueList;
-        public UltraComboEditor() { Items = new ValueListItemsCollection(); Items.Changed += (s, e) => SyncItems(); }
+        // Like the editor it stands in for, it starts with an empty value list of its own.
+        public UltraComboEditor() { Items = new ValueListItemsCollection(); Items.Changed += (s, e) => SyncItems(); ValueList = new ValueList(); }
         public new ValueListItemsCollection Items { get; }
-        public ValueList ValueList { get => valueList; set { valueList = value; SyncItems(); } }
+        public ValueList ValueList
+        {
+            get => valueList;
+            set { valueList = value; if (value != null) value.ValueListItems.Changed += (s, e) => { if (valueList == value) SyncItems(); }; SyncItems(); }
+        }
         void SyncItems()
         {
             base.Items.Clear();
