@@ -13,6 +13,7 @@ namespace jalvoTec
         public ProjectPayments()
         {
         }
+        [Key]
         public int ProjectPaymentId { get; set; }
         public int? ProjectId { get; set; }
         public int? ServiceTicketId { get; set; }
@@ -118,7 +119,6 @@ namespace jalvoTec
         public List<PhoneMessages> Messages { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         [NotMapped] public string CustomerPo { get => CustomerPO; set => CustomerPO = value; }
-        [Key]
         public int DivisionId { get; set; }
         public DateTime DueDate { get; set; }
         public decimal GstHstTax { get; set; }

@@ -12,6 +12,7 @@ namespace jalvoTec
     /// </summary>
     public class Projects
     {
+        [Key]
         public int ProjectId { get; set; }
         public int CompanyId { get; set; }
         public int UserId { get; set; }
@@ -138,7 +139,6 @@ namespace jalvoTec
         public string Address { get; set; }
         public string BusinessUnit { get; set; }
         public string City { get; set; }
-        [Key]
         public int? CoordinatorUserID { get; set; }
         public string CriticalDeliveryFlag { get; set; }
         public int CustomerId { get; set; }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec;
 using Xunit;
@@ -32,6 +33,28 @@ namespace lorleVo.Tests
             Assert.Equal(("7", "Ada Lovelace", "London"), (add.Element("AccountNumber").Value, add.Element("Name").Value, add.Element("EmployeeAddress").Element("City").Value));
             using (var db = Session.Db()) Assert.Equal("80-7", db.Employees.Find(7).QblistId);
             Assert.Equal(0, view.RowCount);
+        }
+
+        [Fact]
+        public void Sending_a_payment_applies_it_to_its_QuickBooks_invoice_and_marks_it_sent()
+        {
+            Session.SignIn();
+            Session.Add(new ServiceTickets { ServiceTicketId = 5, CorporateDivisionID = Session.Division },
+                        new jalvoTec.ProjectPayments { ProjectPaymentId = 9, ServiceTicketId = 5, RecordType = "Service Ticket", SentToAccounting = 1, InvoiceNumber = "ST-9", TxnId = "T-9" },
+                        new ProjectPaymentsReceived { ProjectPaymentReceivedId = 4, ProjectPaymentId = 9, ServiceTicketId = 5, PaymentAmount = 120.5m, ReferenceNumber = "CHK 77", SentToAccounting = 0, IsCredit = 0 });
+            Session.Answer("InvoiceQueryRs", Session.List("InvoiceRetList", Session.Record("InvoiceRet", "TxnID", "T-9", "RefNumber", "ST-9", "BalanceRemaining", 500.0, "CustomerRef.ListID", "C-1", "ARAccountRef.ListID", "AR-1")));
+            Session.Answer("ReceivePaymentAddRs", Session.Record("ReceivePaymentRet", "TxnID", "P-4"));
+            var menu = new AccordionControlElement();
+            var screen = new ctlSendCustomerPayments(ref menu, new BarEditItem());
+            Invoke(screen, "ctlSendCustomerPayments_Load", screen, EventArgs.Empty);
+            Field<GridView>(screen, "viewCustomerPayments").SelectRow(0);
+            Answer = "Yes";
+            Invoke(screen, "btnSendToQB_ItemClick", screen, null);
+
+            var add = Session.Sent("ReceivePaymentAddRq").Single();
+            Assert.Equal(("C-1", "120.5", "CHK 77", "T-9"), (add.Element("CustomerRef").Element("ListID").Value, add.Element("TotalAmount").Value, add.Element("RefNumber").Value, add.Descendants("TxnID").Single().Value));
+            using (var db = Session.Db())
+                Assert.Equal(("P-4", (short?)1), (db.ProjectPaymentsReceived.Find(4).TxnId, db.ProjectPaymentsReceived.Find(4).SentToAccounting));
         }
     }
 }

@@ -86,13 +86,13 @@ namespace lorleVo.Tests
             return list;
         }
 
-        /// <summary>One record of an answer, such as ("EmployeeRet", "ListID", "80-1", "FirstName", "Ada").</summary>
-        public static RequestNode Record(string name, params string[] values)
+        /// <summary>One record of an answer, such as ("EmployeeRet", "ListID", "80-1", "FirstName", "Ada"): names, each with its value.</summary>
+        public static RequestNode Record(string name, params object[] values)
         {
             var record = new RequestNode(name, false);
             for (int i = 0; i < values.Length; i += 2)
             {
-                string[] path = values[i].Split('.');
+                string[] path = ((string)values[i]).Split('.');
                 RequestNode node = record;
                 foreach (string part in path.Take(path.Length - 1))
                 {
