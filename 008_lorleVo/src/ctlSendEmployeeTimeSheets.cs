@@ -75,7 +75,7 @@ namespace lorleVo
                 using (jalvoTec.EMDataContext context = new jalvoTec.EMDataContext())
                 {
                     jalvoTec.Repositories.EMEmployeeRepository empRepo = new jalvoTec.Repositories.EMEmployeeRepository(context);
-                    List<EMTimeEntry> timesheets = await empRepo.GetEmployeeTimesheetsToSendToQBAsync(CorpDivID);
+                    List<EMTimeEntry> timesheets = await empRepo.GetTimeEntriesToSendAsync(CorpDivID);
 
                     gridQBSendTimesheets.DataSource = timesheets;
 

@@ -56,5 +56,27 @@ namespace lorleVo.Tests
             using (var db = Session.Db())
                 Assert.Equal(("P-4", (short?)1), (db.ProjectPaymentsReceived.Find(4).TxnId, db.ProjectPaymentsReceived.Find(4).SentToAccounting));
         }
+
+        [Fact]
+        public void Sending_a_time_sheet_posts_its_hours_for_the_QuickBooks_employee_and_marks_it_sent()
+        {
+            Session.SignIn();
+            Session.Add(new Employees { EmployeeId = 7, CorporateDivisionId = Session.Division, FirstName = "Ada", LastName = "Lovelace", QblistId = "80-7", EmployeeTypeText = "", EmployeeCoverage = "" },
+                        new QBWageTypes { QBWageTypeId = 1, CorporateDivisionId = Session.Division, Name = "Hourly", QBListId = "W-1" },
+                        new EmployeeTime { TimeClockId = 11, EmployeeId = 7, AuditDate = new DateTime(2026, 3, 2), TotalHours = 7.5, PayRate = 30m, WorkPerformed = "Install", SentToQb = 0,
+                                           PaySchedule = "Hourly", OvertimePaySchedule = "", TravelTimePaySchedule = "", DoubleTimePaySchedule = "" });
+            Session.Answer("EmployeeQueryRs", Session.List("EmployeeRetList", Session.Record("EmployeeRet", "ListID", "80-7", "Name", "Ada Lovelace")));
+            var menu = new AccordionControlElement();
+            var screen = new ctlSendEmployeeTimeSheets(ref menu, new BarEditItem());
+            Invoke(screen, "ctlSendEmployeeTimeSheets_Load", screen, EventArgs.Empty);
+            Field<GridView>(screen, "viewSendTimesheets").SelectRow(0);
+            Answer = "Yes";
+            Invoke(screen, "btnSendToQB_ItemClick", screen, null);
+
+            var time = Session.Sent("TimeTrackingAddRq").Single();
+            Assert.Equal(("80-7", "W-1", "hour=7 minute=30 second=0 isNegative=false", "2026-03-02", "Install"),
+                (time.Element("EntityRef").Element("ListID").Value, time.Element("PayrollItemWageRef").Element("ListID").Value, time.Element("Duration").Value, time.Element("TxnDate").Value, time.Element("Notes").Value));
+            using (var db = Session.Db()) Assert.Equal((short?)1, db.EmployeeTime.Find(11).SentToQb);
+        }
     }
 }
