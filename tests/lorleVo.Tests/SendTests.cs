@@ -4,6 +4,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec;
+using jalvoTec.BusinessObjects;
 using Xunit;
 using static lorleVo.Tests.ScreenRunner;
 
@@ -77,6 +78,27 @@ namespace lorleVo.Tests
             Assert.Equal(("80-7", "W-1", "hour=7 minute=30 second=0 isNegative=false", "2026-03-02", "Install"),
                 (time.Element("EntityRef").Element("ListID").Value, time.Element("PayrollItemWageRef").Element("ListID").Value, time.Element("Duration").Value, time.Element("TxnDate").Value, time.Element("Notes").Value));
             using (var db = Session.Db()) Assert.Equal((short?)1, db.EmployeeTime.Find(11).SentToQb);
+        }
+
+        [Fact]
+        public void Sending_a_commission_posts_its_amount_for_the_salespersons_QuickBooks_employee_and_marks_it_sent()
+        {
+            Session.SignIn();
+            Session.Add(new Projects { ProjectId = 2, CorporateDivisionId = Session.Division, JobNumber = "J-2", ProjectName = "Lobby", QblistId = "P-2" },
+                        new Employees { EmployeeId = 7, EmanageUserId = 1, QblistId = "80-7", FirstName = "Ada", LastName = "Lovelace", Title = "Sales", EmployeeTypeText = "", EmployeeCoverage = "" },
+                        new ProjectCommissions { ProjectCommissionId = 21, ProjectId = 2, UserId = 1, PayAmount = 125.5m, SchedulePayDate = new DateTime(2026, 4, 1), Note = "Q1" });
+            var menu = new AccordionControlElement();
+            var screen = new ctlSendCommissions(ref menu, new BarEditItem());
+            Invoke(screen, "ctlSendCommissions_Load", screen, EventArgs.Empty);
+            Field<GridView>(screen, "viewSendCommissions").SelectRow(0);
+            Field<BarEditItem>(screen, "barWageTypes").EditValue = new EMWageType { QBListId = "W-C" };
+            Answer = "Yes";
+            Invoke(screen, "btnSendToQB_ItemClick", screen, null);
+
+            var time = Session.Sent("TimeTrackingAddRq").Single();
+            Assert.Equal(("80-7", "P-2", "W-C", "hour=125 minute=30 second=0 isNegative=false", "J-2 - Lobby - Q1"),
+                (time.Element("EntityRef").Element("ListID").Value, time.Element("CustomerRef").Element("ListID").Value, time.Element("PayrollItemWageRef").Element("ListID").Value, time.Element("Duration").Value, time.Element("Notes").Value));
+            using (var db = Session.Db()) Assert.Equal((short?)1, db.ProjectCommissions.Find(21).SentToAccounting);
         }
     }
 }

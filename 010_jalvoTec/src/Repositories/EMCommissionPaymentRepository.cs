@@ -321,13 +321,14 @@ namespace jalvoTec.Repositories
                 payment.ParentProject = EMProject.ConvertBaseProperties(dbPayment.Project);
                 if (dbPayment.Order != null) payment.Order = EMOrder.ConvertBaseProperties(dbPayment.Order);
                 var employee = employees.FirstOrDefault(e => e.EmanageUserId == (dbPayment.OtherUserId ?? dbPayment.UserId));
+                // The employee paid (the other user, else the salesperson): the sends post to its list ids.
                 if (employee != null)
                 {
-                    payment.OtherUserEmployeeRecord = EMEmployee.ConvertBaseProperties(employee);
                     payment.EmployeeQBListID = employee.QblistId;
+                    payment.EmployeeQBListIDQBO = employee.QbListIdQbo;
                 }
                 payment.SalespersonName = dbPayment.Salesperson;
-                payment.ParentRecordType = dbPayment.ServiceTicketId != null ? "Service Ticket" : dbPayment.ServiceAgreementId != null ? "Service Agreement" : "Project";
+                payment.ParentRecordType = dbPayment.ServiceTicketId != null ? "ServiceTicket" : dbPayment.ServiceAgreementId != null ? "ServiceAgreement" : "Project";
                 payments.Add(payment);
             }
             return payments;
