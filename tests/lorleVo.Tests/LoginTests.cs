@@ -13,8 +13,8 @@ namespace lorleVo.Tests
             string before = Session.Functions("ADONet");
             using (var login = new frmDatabaseLogin())
             {
-                Invoke(login, "Login");
-                Assert.Contains(Messages, m => m.Contains("Please select a profile"));
+                Invoke(login, "btnLogin_Click", login, EventArgs.Empty);
+                Assert.Contains(Messages, m => m.Contains("Please choose a profile"));
             }
             Assert.Equal(before, Session.Functions("ADONet"));
         }
