@@ -12,7 +12,6 @@ namespace DevExpress.XtraBars
 {
     public class BarCheckItem : BarItem
     {
-        public DevExpress.Utils.ImageOptions ImageOptions { get; set; } = new DevExpress.Utils.ImageOptions();
         /// <summary>Whether the item is checked (pressed); a change raises CheckedChanged and DownChanged.</summary>
         public bool Checked
         {
@@ -25,16 +24,11 @@ namespace DevExpress.XtraBars
                 DownChanged?.Invoke(this, new DevExpress.XtraBars.ItemClickEventArgs(this, null));
             }
         }
-        public event DevExpress.XtraBars.ItemClickEventHandler DownChanged;
         public bool BindableChecked { get; set; }
-        public string Caption { get; set; }
         public DevExpress.XtraBars.CheckBoxVisibility CheckBoxVisibility { get; set; }
         public event DevExpress.XtraBars.ItemClickEventHandler CheckedChanged;
-        public bool Enabled { get; set; }
-        public int Id { get; set; }
-        public string Name { get; set; }
-        public object SuperTip { get; set; }
         bool isChecked;
+        public event DevExpress.XtraBars.ItemClickEventHandler DownChanged;
         public int GroupIndex { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
     }

@@ -13,8 +13,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
-        public DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
+        /// <summary>Where a panel button's image stands beside its caption (the button panel's own placement, not an editor's).</summary>
+        public new DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
     }
 }

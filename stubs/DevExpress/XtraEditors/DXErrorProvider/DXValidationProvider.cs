@@ -12,14 +12,17 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public class DXValidationProvider : Component, ISupportInitialize
     {
-        public void RemoveControlError(object p0) { }
-        public void SetValidationRule(object p0, object p1) { }
-        public bool Validate() => false;
-        public void Validate(object p0) { }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void RemoveControlError(object control) { if (control is Control c) { invalid.Remove(c); errors.SetError(c, ""); } }
+        public void SetValidationRule(object control, object rule) { if (control is Control c) SetValidationRule(c, rule as ValidationRule); }
+        /// <summary>Checks every control that has a rule; true when all pass.</summary>
+        public bool Validate() => rules.Keys.ToList().Select(Validate).ToList().All(ok => ok);
+        public void Validate(object control) { if (control is Control c) Validate(c); }
         public bool ValidateHiddenControls { get; set; }
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
-        public List<Control> GetInvalidControls() => new List<Control>();
+        public List<Control> GetInvalidControls() => invalid.ToList();
         readonly Dictionary<Control, ValidationRule> rules = new Dictionary<Control, ValidationRule>();
         readonly HashSet<Control> invalid = new HashSet<Control>();
         readonly ErrorProvider errors = new ErrorProvider();
@@ -34,7 +37,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
         public DevExpress.XtraEditors.DXErrorProvider.ValidationMode ValidationMode { get; set; }
         public ValidationRule GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var rule) ? rule : null;
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 }

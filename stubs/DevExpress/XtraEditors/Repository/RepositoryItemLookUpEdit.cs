@@ -15,23 +15,19 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         public DevExpress.Utils.DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
-        public bool AutoHeight { get; set; }
         public int AutoSearchColumnIndex { get; set; }
         public void BestFit() { }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public object DataSource { get => dataSource; set { dataSource = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
+        object dataSource;
         public string DisplayMember { get => displayMember; set { displayMember = value; ListChanged?.Invoke(this, EventArgs.Empty); } }
+        string displayMember;
         public string KeyMember { get; set; }
-        public string Name { get; set; }
-        public string NullText { get; set; }
-        public string NullValuePrompt { get; set; }
         public object PopupFilterMode { get; set; }
-        public bool PopupSizeable { get; set; }
         public int PopupWidth { get; set; }
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
         public string ValueMember { get => valueMember; set { valueMember = value; (OwnerEdit as BaseEdit)?.RefreshDisplayText(); } }
+        string valueMember;
         public int ActionButtonIndex { get; set; }
         public bool AllowMouseWheel { get; set; }
         public int DropDownRows { get; set; }
@@ -41,7 +37,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; }
         public bool ShowHeader { get; set; }
         public LookUpEditValueType EditValueType { get; set; }
-        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
         IEnumerable<object> Rows()
         {
             var src = DataSource is IListSource ls ? ls.GetList() : DataSource as IEnumerable;
@@ -70,9 +65,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         public Size PopupFormMinSize { get; set; }
         public event DevExpress.XtraEditors.Controls.ProcessNewValueEventHandler ProcessNewValue;
-        object dataSource;
-        string displayMember;
-        string valueMember;
         /// <summary>Raised when the rows or the shown member change, so the editor shows its value anew.</summary>
         public event EventHandler ListChanged;
     }

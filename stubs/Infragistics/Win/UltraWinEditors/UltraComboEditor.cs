@@ -79,5 +79,7 @@ namespace Infragistics.Win.UltraWinEditors
         public event CancelEventHandler BeforeEnterEditMode;
         public event Infragistics.Win.UIElementEventHandler MouseEnterElement;
         public bool UseAppStyling { get; set; }
+        public ValueListItem ActiveItem { get => SelectedItem; set => SelectedItem = value; }
+        public new void DropDown() { if (IsHandleCreated) DroppedDown = true; }
     }
 }
