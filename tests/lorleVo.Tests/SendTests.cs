@@ -100,5 +100,36 @@ namespace lorleVo.Tests
                 (time.Element("EntityRef").Element("ListID").Value, time.Element("CustomerRef").Element("ListID").Value, time.Element("PayrollItemWageRef").Element("ListID").Value, time.Element("Duration").Value, time.Element("Notes").Value));
             using (var db = Session.Db()) Assert.Equal((short?)1, db.ProjectCommissions.Find(21).SentToAccounting);
         }
+
+        [Fact]
+        public void Sending_a_card_charge_posts_it_to_the_card_account_for_its_QuickBooks_vendor_and_marks_it_sent()
+        {
+            Session.SignIn();
+            Session.Add(new Users { UserId = 1, FullName = "Ada Lovelace" },
+                        new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY", Country = "USA" },
+                        new Companies { CompanyId = 40, CompanyName = "Office Depot", ZipCodeId = 1 },
+                        new QbcorporateDivisionListId { CompanyQblistId = 1, CompanyId = 40, CorporateDivisionId = Session.Division, IsVendor = 1, QblistId = "V-40" },
+                        new Accounts { AccountId = 1, Name = "Visa", ExternalAccountNumber = "CC-1" },
+                        new Accounts { AccountId = 2, Name = "Supplies", ExternalAccountNumber = "EX-2" },
+                        new AccountingClasses { ClassId = 1, ClassFullName = "Ops", ClassListId = "CL-1" },
+                        new CreditCardCharges { CreditCardChargeId = 30, CorporateDivisionId = Session.Division, VendorId = 40, AccountId = 1, UserId = 1, RefNo = "R-30", TxnDate = new DateTime(2026, 5, 4), Amount = 45m, PurchaseCharge = 1 },
+                        new CreditCardChargeDetails { CreditCardChargeExpenseId = 31, CreditCardChargeId = 30, AccountId = 2, ClassId = 1, UserId = 1, Amount = 45m, Note = "Paper" });
+            Session.Answer("VendorQueryRs", Session.List("VendorRetList", Session.Record("VendorRet", "ListID", "V-40", "EditSequence", "1")));
+            Session.Answer("VendorModRs", Session.Record("VendorRet", "ListID", "V-40"));
+            Session.Answer("CreditCardChargeAddRs", Session.Record("CreditCardChargeRet", "TxnID", "C-30"));
+            var menu = new AccordionControlElement();
+            var screen = new SendToQB.ctlSendCreditCardTransactions(ref menu, new BarEditItem());
+            Invoke(screen, "ctlSendCreditCardTransactions_Load", screen, EventArgs.Empty);
+            Field<GridView>(screen, "viewCCTransactions").SelectRow(0);
+            Answer = "Yes";
+            Invoke(screen, "btnSendToQB_ItemClick", screen, null);
+
+            var charge = Session.Sent("CreditCardChargeAddRq").Single();
+            var line = charge.Descendants("ExpenseLineAdd").Single();
+            Assert.Equal(("CC-1", "V-40", "R-30", "EX-2", "45", "CL-1", "Paper"),
+                (charge.Element("AccountRef").Element("ListID").Value, charge.Element("PayeeEntityRef").Element("ListID").Value, charge.Element("RefNumber").Value,
+                 line.Element("AccountRef").Element("ListID").Value, line.Element("Amount").Value, line.Element("ClassRef").Element("ListID").Value, line.Element("Memo").Value));
+            using (var db = Session.Db()) Assert.Equal((short)1, db.CreditCardCharges.Find(30).SentToQB);
+        }
     }
 }
