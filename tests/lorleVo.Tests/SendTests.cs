@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Xml.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
@@ -130,6 +131,34 @@ namespace lorleVo.Tests
                 (charge.Element("AccountRef").Element("ListID").Value, charge.Element("PayeeEntityRef").Element("ListID").Value, charge.Element("RefNumber").Value,
                  line.Element("AccountRef").Element("ListID").Value, line.Element("Amount").Value, line.Element("ClassRef").Element("ListID").Value, line.Element("Memo").Value));
             using (var db = Session.Db()) Assert.Equal((short)1, db.CreditCardCharges.Find(30).SentToQB);
+        }
+
+        [Fact]
+        public void Sending_a_journal_cost_posts_a_balanced_entry_for_its_QuickBooks_vendor_and_marks_it_sent()
+        {
+            Session.SignIn();
+            Session.Add(new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY", Country = "USA" },
+                        new Companies { CompanyId = 40, CompanyName = "Office Depot", ZipCodeId = 1 },
+                        new QbcorporateDivisionListId { CompanyQblistId = 1, CompanyId = 40, CorporateDivisionId = Session.Division, IsVendor = 1, QblistId = "V-40" },
+                        new Accounts { AccountId = 1, Name = "Accrued", ItemListId = "A-1" },
+                        new Accounts { AccountId = 2, Name = "Freight", ItemListId = "A-2" },
+                        new JournalCosts { JournalCostId = 50, CorporateDivisionId = Session.Division, VendorId = 40, JournalCostType = "Freight", JournalCost = 80m, Note = "Truck",
+                                           TransactionDate = new DateTime(2026, 6, 1), QbcreditAccountId = 1, QbdebitAccountId = 2, SentToQb = 0 });
+            Session.Answer("VendorQueryRs", Session.List("VendorRetList", Session.Record("VendorRet", "ListID", "V-40", "EditSequence", "1")));
+            Session.Answer("VendorModRs", Session.Record("VendorRet", "ListID", "V-40"));
+            var menu = new AccordionControlElement();
+            var screen = new ctlSendJournalCosts(ref menu, new BarEditItem());
+            Invoke(screen, "ctlSendJournalCosts_Load", screen, EventArgs.Empty);
+            Field<GridView>(screen, "viewJournalCosts").SelectRow(0);
+            Answer = "Yes";
+            Invoke(screen, "btnSendToQB_ItemClick", screen, null);
+
+            var entry = Session.Sent("JournalEntryAddRq").Single();
+            XElement credit = entry.Descendants("JournalCreditLine").Single(), debit = entry.Descendants("JournalDebitLine").Single();
+            Assert.Equal(("A-1", "A-2", "V-40", "V-40", "80", "80", "Truck"),
+                ((string)credit.Element("AccountRef"), (string)debit.Element("AccountRef"), (string)credit.Element("EntityRef"), (string)debit.Element("EntityRef"),
+                 (string)credit.Element("Amount"), (string)debit.Element("Amount"), (string)entry.Element("Memo")));
+            using (var db = Session.Db()) Assert.Equal((short?)1, db.JournalCosts.Find(50).SentToQb);
         }
     }
 }
