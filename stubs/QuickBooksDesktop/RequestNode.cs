@@ -157,8 +157,10 @@ namespace QuickBooksDesktop
 
             public string TypeName { get; set; }
 
-            // An answer's detail comes as a base interface (IQBBase) that the code casts to the record's own.
-            public bool CanCastTo(Type fromType, object o) => fromType.IsInterface;
+            // An answer's detail comes as a base interface (IQBBase) that the code casts to the record's own
+            // interface, named after the node (an "EmployeeRet" node is an IEmployeeRet).
+            public bool CanCastTo(Type fromType, object o) =>
+                fromType.IsInterface && (fromType.Name == "I" + Node.Name || fromType.IsAssignableFrom(GetProxiedType()));
 
             public override IMessage Invoke(IMessage msg)
             {
