@@ -31,6 +31,22 @@ namespace QuickBooksDesktop
 
         public string Name { get; }
 
+        /// <summary>The value set on this node, or null.</summary>
+        public object NodeValue => _value;
+
+        /// <summary>The value of a member (such as "ListID"), or of a member's member ("NameFilter.Name"), or null.</summary>
+        public object ValueOf(string path)
+        {
+            RequestNode node = this;
+            foreach (string part in path.Split('.'))
+                node = node?.Members.FirstOrDefault(m => m.Key == part).Value as RequestNode;
+            return node?._value;
+        }
+
+        /// <summary>This node and every node below it.</summary>
+        public IEnumerable<RequestNode> Nodes() =>
+            new[] { this }.Concat(Members.Select(m => m.Value).Concat(Items).OfType<RequestNode>().SelectMany(n => n.Nodes()));
+
         /// <summary>Sub-objects and values by member name, in the order the code first reached them.</summary>
         public List<KeyValuePair<string, object>> Members { get; } = new List<KeyValuePair<string, object>>();
 

@@ -65,12 +65,54 @@ namespace QuickBooksDesktop
                 rs.Set("StatusSeverity", "Info");
                 rs.Set("StatusMessage", "Received; the stand-in holds no company data, so no object is returned.");
                 rs.Set("Type", RequestNode.Value("Type", "rt" + rs.Name));
-                if (Details.TryGetValue(rs.Name, out var detail)) rs.Set("Detail", detail);
+                var answer = Details.TryGetValue(rs.Name, out var detail) ? Answer(rq, detail)
+                    : rq.Name.EndsWith("ModRq") ? Modified(rq) : null;
+                if (answer != null) rs.Set("Detail", answer);
                 responses.Items.Add(rs);
             }
             var set = new RequestNode("QBXMLMsgsRs", false);
             set.Set("ResponseList", responses);
             return (TResponseSet)set.ProxyFor(typeof(TResponseSet));
+        }
+
+        /// <summary>
+        /// A query answered from a list of records keeps the records its filters name (ListIDList, FullNameList,
+        /// NameFilter with its match criterion); with none left there is no detail. Other details answer as given.
+        /// </summary>
+        private static RequestNode Answer(RequestNode request, RequestNode detail)
+        {
+            if (!detail.Name.EndsWith("RetList")) return detail;
+            var nodes = request.Nodes().ToList();
+            var ids = nodes.Where(n => n.Name == "ListIDList").SelectMany(n => n.Items).Select(i => i as string ?? Convert.ToString((i as RequestNode)?.NodeValue)).ToList();
+            var names = nodes.Where(n => n.Name == "FullNameList").SelectMany(n => n.Items).Select(i => i as string ?? Convert.ToString((i as RequestNode)?.NodeValue)).ToList();
+            var filter = nodes.FirstOrDefault(n => n.Name == "NameFilter");
+            string name = Convert.ToString(filter?.ValueOf("Name")), match = Convert.ToString(filter?.ValueOf("MatchCriterion"));
+            var kept = detail.Items.OfType<RequestNode>().Where(r =>
+            {
+                string id = Convert.ToString(r.ValueOf("ListID")), fullName = Convert.ToString(r.ValueOf("FullName") ?? r.ValueOf("Name"));
+                if (ids.Count > 0 && !ids.Contains(id)) return false;
+                if (names.Count > 0 && !names.Contains(fullName)) return false;
+                if (name == null) return true;
+                switch (match)
+                {
+                    case "mcStartsWith": return fullName.StartsWith(name, StringComparison.OrdinalIgnoreCase);
+                    case "mcContains": return fullName.IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0;
+                    default: return fullName.EndsWith(name, StringComparison.OrdinalIgnoreCase);
+                }
+            }).ToList();
+            if (kept.Count == 0) return null;
+            var list = new RequestNode(detail.Name, false);
+            list.Items.AddRange(kept);
+            return list;
+        }
+
+        /// <summary>A modify is answered with the record it names (its ListID and name), as QuickBooks returns it.</summary>
+        private static RequestNode Modified(RequestNode request)
+        {
+            var record = new RequestNode(request.Name.Substring(0, request.Name.Length - "ModRq".Length) + "Ret", false);
+            foreach (string member in new[] { "ListID", "Name" })
+                if (request.ValueOf(member) != null) record.Set(member, RequestNode.Value(member, request.ValueOf(member)));
+            return record;
         }
 
         public void EndSession()

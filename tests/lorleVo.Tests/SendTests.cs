@@ -116,7 +116,6 @@ namespace lorleVo.Tests
                         new CreditCardCharges { CreditCardChargeId = 30, CorporateDivisionId = Session.Division, VendorId = 40, AccountId = 1, UserId = 1, RefNo = "R-30", TxnDate = new DateTime(2026, 5, 4), Amount = 45m, PurchaseCharge = 1 },
                         new CreditCardChargeDetails { CreditCardChargeExpenseId = 31, CreditCardChargeId = 30, AccountId = 2, ClassId = 1, UserId = 1, Amount = 45m, Note = "Paper" });
             Session.Answer("VendorQueryRs", Session.List("VendorRetList", Session.Record("VendorRet", "ListID", "V-40", "EditSequence", "1")));
-            Session.Answer("VendorModRs", Session.Record("VendorRet", "ListID", "V-40"));
             Session.Answer("CreditCardChargeAddRs", Session.Record("CreditCardChargeRet", "TxnID", "C-30"));
             var menu = new AccordionControlElement();
             var screen = new SendToQB.ctlSendCreditCardTransactions(ref menu, new BarEditItem());
@@ -145,7 +144,6 @@ namespace lorleVo.Tests
                         new JournalCosts { JournalCostId = 50, CorporateDivisionId = Session.Division, VendorId = 40, JournalCostType = "Freight", JournalCost = 80m, Note = "Truck",
                                            TransactionDate = new DateTime(2026, 6, 1), QbcreditAccountId = 1, QbdebitAccountId = 2, SentToQb = 0 });
             Session.Answer("VendorQueryRs", Session.List("VendorRetList", Session.Record("VendorRet", "ListID", "V-40", "EditSequence", "1")));
-            Session.Answer("VendorModRs", Session.Record("VendorRet", "ListID", "V-40"));
             var menu = new AccordionControlElement();
             var screen = new ctlSendJournalCosts(ref menu, new BarEditItem());
             Invoke(screen, "ctlSendJournalCosts_Load", screen, EventArgs.Empty);
@@ -159,6 +157,32 @@ namespace lorleVo.Tests
                 ((string)credit.Element("AccountRef"), (string)debit.Element("AccountRef"), (string)credit.Element("EntityRef"), (string)debit.Element("EntityRef"),
                  (string)credit.Element("Amount"), (string)debit.Element("Amount"), (string)entry.Element("Memo")));
             using (var db = Session.Db()) Assert.Equal((short?)1, db.JournalCosts.Find(50).SentToQb);
+        }
+
+        [Fact]
+        public void Sending_an_order_brings_its_customer_and_job_up_to_date_in_QuickBooks_and_marks_it_sent()
+        {
+            Session.SignIn();
+            Session.Add(new jalvoTec.CorporateDivision { CorporateDivisionId = Session.Division },
+                        new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY", Country = "USA" },
+                        new Companies { CompanyId = 40, CompanyName = "Acme", LocationName = "NYC", ZipCodeId = 1 },
+                        new QbcorporateDivisionListId { CompanyQblistId = 1, CompanyId = 40, CorporateDivisionId = Session.Division, IsVendor = 0, QblistId = "C-40" },
+                        new Projects { ProjectId = 2, CorporateDivisionId = Session.Division, CompanyId = 40, JobNumber = "J-2", ProjectName = "Lobby" },
+                        new ProjectOrderEntry { ProjectOrderId = 5, ProjectId = 2, CompanyId = 40, Name = "Chairs", OrderBookDate = new DateTime(2026, 2, 1) });
+            Session.Answer("CustomerQueryRs", Session.List("CustomerRetList",
+                Session.Record("CustomerRet", "ListID", "C-40", "EditSequence", "1", "FullName", "Acme - NYC-40"),
+                Session.Record("CustomerRet", "ListID", "J-5", "EditSequence", "1", "FullName", "Acme - NYC-40:2 - Lobby - 5")));
+            var menu = new AccordionControlElement();
+            var screen = new ctlSendProjectOrders(ref menu, new BarEditItem { EditValue = new EMCorporateDivision { ID = Session.Division } });
+            Invoke(screen, "QBProjectOrdersView_Load", screen, EventArgs.Empty);
+            Field<GridView>(screen, "viewProjectOrders").SelectRow(0);
+            Invoke(screen, "btnSendToQB_ItemClick", screen, null);
+
+            var mods = Session.Sent("CustomerModRq");
+            Assert.Equal(new[] { ("C-40", "Acme - NYC-40", ""), ("J-5", "2 - Lobby - 5", "C-40") },
+                mods.Select(m => ((string)m.Element("ListID"), (string)m.Element("Name"), (string)m.Element("ParentRef") ?? "")).Distinct().ToArray());
+            using (var db = Session.Db())
+                Assert.Equal(("J-5", "J-5", (short?)1), (db.ProjectOrderEntry.Find(5).QBListID, db.Projects.Find(2).QblistId, db.ProjectOrderEntry.Find(5).SentToQB));
         }
     }
 }
