@@ -162,16 +162,7 @@ namespace lorleVo.Tests
         [Fact]
         public void Sending_an_order_brings_its_customer_and_job_up_to_date_in_QuickBooks_and_marks_it_sent()
         {
-            Session.SignIn();
-            Session.Add(new jalvoTec.CorporateDivision { CorporateDivisionId = Session.Division },
-                        new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY", Country = "USA" },
-                        new Companies { CompanyId = 40, CompanyName = "Acme", LocationName = "NYC", ZipCodeId = 1 },
-                        new QbcorporateDivisionListId { CompanyQblistId = 1, CompanyId = 40, CorporateDivisionId = Session.Division, IsVendor = 0, QblistId = "C-40" },
-                        new Projects { ProjectId = 2, CorporateDivisionId = Session.Division, CompanyId = 40, JobNumber = "J-2", ProjectName = "Lobby" },
-                        new ProjectOrderEntry { ProjectOrderId = 5, ProjectId = 2, CompanyId = 40, Name = "Chairs", OrderBookDate = new DateTime(2026, 2, 1) });
-            Session.Answer("CustomerQueryRs", Session.List("CustomerRetList",
-                Session.Record("CustomerRet", "ListID", "C-40", "EditSequence", "1", "FullName", "Acme - NYC-40"),
-                Session.Record("CustomerRet", "ListID", "J-5", "EditSequence", "1", "FullName", "Acme - NYC-40:2 - Lobby - 5")));
+            SignInWithAnOrderAndItsJob();
             var menu = new AccordionControlElement();
             var screen = new ctlSendProjectOrders(ref menu, new BarEditItem { EditValue = new EMCorporateDivision { ID = Session.Division } });
             Invoke(screen, "QBProjectOrdersView_Load", screen, EventArgs.Empty);
@@ -183,6 +174,46 @@ namespace lorleVo.Tests
                 mods.Select(m => ((string)m.Element("ListID"), (string)m.Element("Name"), (string)m.Element("ParentRef") ?? "")).Distinct().ToArray());
             using (var db = Session.Db())
                 Assert.Equal(("J-5", "J-5", (short?)1), (db.ProjectOrderEntry.Find(5).QBListID, db.Projects.Find(2).QblistId, db.ProjectOrderEntry.Find(5).SentToQB));
+        }
+
+        [Fact]
+        public void Sending_a_deposit_invoices_it_to_the_orders_job_and_pays_that_invoice_in_QuickBooks()
+        {
+            SignInWithAnOrderAndItsJob();
+            Session.Add(new Accounts { AccountId = 3, Name = "Deposits", ItemListId = "I-3" },
+                        new Deposits { DepositId = 60, DepositAmount = 500m, AccountId = 3, TxnDate = new DateTime(2026, 2, 3), ReferenceNumber = "CHK 9",
+                                       ShowAsQbdeposit = true, SentToQb = false, ProjectId = 2, ProjectOrderId = 5 });
+            Session.Answer("InvoiceAddRs", Session.Record("InvoiceRet", "TxnID", "T-60"));
+            Session.Answer("InvoiceQueryRs", Session.List("InvoiceRetList", Session.Record("InvoiceRet", "TxnID", "T-60", "CustomerRef.ListID", "J-5", "ARAccountRef.ListID", "AR-1")));
+            Session.Answer("ReceivePaymentAddRs", Session.Record("ReceivePaymentRet", "TxnID", "P-60"));
+            var menu = new AccordionControlElement();
+            var screen = new ctlSendDepoits(ref menu, new BarEditItem());
+            Invoke(screen, "ctlSendDepoits_Load", screen, EventArgs.Empty);
+            Field<GridView>(screen, "viewSendDeposits").SelectRow(0);
+            Answer = "Yes";
+            Invoke(screen, "btnSendToQB_ItemClick", screen, null);
+
+            XElement invoice = Session.Sent("InvoiceAddRq").Single(), payment = Session.Sent("ReceivePaymentAddRq").Single();
+            Assert.Equal(("J-5", "Dep-60", "I-3", "500"), ((string)invoice.Element("CustomerRef"), (string)invoice.Element("RefNumber"),
+                (string)invoice.Descendants("ItemRef").Single(), (string)invoice.Descendants("Amount").Single()));
+            Assert.Equal(("J-5", "CHK 9", "500", "T-60"), ((string)payment.Element("CustomerRef"), (string)payment.Element("RefNumber"),
+                (string)payment.Element("TotalAmount"), (string)payment.Descendants("TxnID").Single()));
+            using (var db = Session.Db()) Assert.Equal(true, db.Deposits.Find(60).SentToQb);
+        }
+
+        /// <summary>A signed-in user, an order (5) of a project (2) for the customer Acme (40), and both in QuickBooks.</summary>
+        private static void SignInWithAnOrderAndItsJob()
+        {
+            Session.SignIn();
+            Session.Add(new jalvoTec.CorporateDivision { CorporateDivisionId = Session.Division },
+                        new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY", Country = "USA" },
+                        new Companies { CompanyId = 40, CompanyName = "Acme", LocationName = "NYC", ZipCodeId = 1 },
+                        new QbcorporateDivisionListId { CompanyQblistId = 1, CompanyId = 40, CorporateDivisionId = Session.Division, IsVendor = 0, QblistId = "C-40" },
+                        new Projects { ProjectId = 2, CorporateDivisionId = Session.Division, CompanyId = 40, JobNumber = "J-2", ProjectName = "Lobby" },
+                        new ProjectOrderEntry { ProjectOrderId = 5, ProjectId = 2, CompanyId = 40, Name = "Chairs", OrderBookDate = new DateTime(2026, 2, 1) });
+            Session.Answer("CustomerQueryRs", Session.List("CustomerRetList",
+                Session.Record("CustomerRet", "ListID", "C-40", "EditSequence", "1", "FullName", "Acme - NYC-40"),
+                Session.Record("CustomerRet", "ListID", "J-5", "EditSequence", "1", "FullName", "Acme - NYC-40:2 - Lobby - 5")));
         }
     }
 }
