@@ -33,6 +33,7 @@ public class Poinvoices
     [ForeignKey("ProjectId")]
     public Projects? Project { get; set; }
 
+    [Key]
     public int PoinvoiceId { get; set; }
 
     /// <summary>
@@ -126,7 +127,6 @@ public class Poinvoices
     public int FromPoamendment { get; set; }
     public int IsInventoryInvoice { get; set; }
     public bool IsUpdateItems { get; set; }
-    [Key]
     public int ProjectPurchaseOrderSectionId { get; set; }
     public int Taxed { get; set; }
     public int VendorInvoiceRecordType { get; set; }

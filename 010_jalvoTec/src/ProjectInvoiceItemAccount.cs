@@ -22,6 +22,7 @@ public class ProjectInvoiceItemAccount
     [ForeignKey("CreditId")]
     public ProjectPaymentsReceived? ParentCredit { get; set; }
 
+    [Key]
     public int ProjectInvoiceItemAccountId { get; set; }
 
     public int InvoiceId { get; set; }
@@ -52,7 +53,6 @@ public class ProjectInvoiceItemAccount
     public int? CreditId { get; set; }
     // Columns, links and values the data layer's callers use, written from those callers.
     public DateTime CreateDate { get; set; }
-    [Key]
     public int DepartmentID { get; set; }
     public string Memo1 { get; set; }
     public int QBListID { get; set; }

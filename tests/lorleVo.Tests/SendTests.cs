@@ -201,6 +201,30 @@ namespace lorleVo.Tests
             using (var db = Session.Db()) Assert.Equal(true, db.Deposits.Find(60).SentToQb);
         }
 
+        [Fact]
+        public void Sending_a_customer_credit_adds_a_credit_memo_for_the_orders_job_and_stores_its_id()
+        {
+            SignInWithAnOrderAndItsJob();
+            Session.Add(new Accounts { AccountId = 7, Name = "Returns", AccountNumber = "4100", ItemListId = "I-7" },
+                        new jalvoTec.ProjectPayments { ProjectPaymentId = 9, ProjectId = 2, ProjectOrderId = 5, BillToId = 40, RecordType = "Project", SentToAccounting = 1, InvoiceNumber = "1001", TxnId = "T-9" },
+                        new ProjectPaymentsReceived { ProjectPaymentReceivedId = 4, ProjectId = 2, ProjectPaymentId = 9, IsCredit = 1, SentToAccounting = 0, ReferenceNumber = "CR 4", CreditReason = "Damaged", CreditAmount = 50m },
+                        new ProjectInvoiceItemAccount { ProjectInvoiceItemAccountId = 70, InvoiceId = 9, AccountId = 7, CreditId = 4, CreditAmount = -50m });
+            Session.Answer("InvoiceQueryRs", Session.List("InvoiceRetList", Session.Record("InvoiceRet", "TxnID", "T-9")));
+            Session.Answer("CreditMemoAddRs", Session.Record("CreditMemoRet", "TxnID", "M-4"));
+            var menu = new AccordionControlElement();
+            var screen = new ctlSendCustomerCredits(ref menu, new BarEditItem { EditValue = new EMCorporateDivision { ID = Session.Division } });
+            Invoke(screen, "QBCustomerCreditsView_Load", screen, EventArgs.Empty);
+            Field<GridView>(screen, "viewCustomerCredits").SelectRow(0);
+            Answer = "Yes";
+            Invoke(screen, "btnSendToQB_ItemClick", screen, null);
+
+            var memo = Session.Sent("CreditMemoAddRq").Single();
+            Assert.Equal(("J-5", "CR 4", "I-7", "50", "Damaged", "70"), ((string)memo.Element("CustomerRef"), (string)memo.Element("RefNumber"),
+                (string)memo.Descendants("ItemRef").Single(), (string)memo.Descendants("Amount").Single(), (string)memo.Descendants("Desc").Single(), (string)memo.Descendants("Other1").Single()));
+            using (var db = Session.Db())
+                Assert.Equal(("M-4", (short?)1), (db.ProjectPaymentsReceived.Find(4).TxnId, db.ProjectPaymentsReceived.Find(4).SentToAccounting));
+        }
+
         /// <summary>A signed-in user, an order (5) of a project (2) for the customer Acme (40), and both in QuickBooks.</summary>
         private static void SignInWithAnOrderAndItsJob()
         {
