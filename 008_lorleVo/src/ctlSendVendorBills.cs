@@ -92,7 +92,7 @@ namespace lorleVo
             {
                 using var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
                 var billRepo = new EMVendorInvoiceRepository(context);
-                var bills = await billRepo.GetVendorBillsToSendToQBAsync(CorpDivID);
+                var bills = await billRepo.GetEMObjectListAsync(CorpDivID);
                 gridQBSendBills.DataSource = bills;
                 gridQBSendBills.Refresh();
                 mnuBills.Text = $"Vendor Bills ({bills.Count})";

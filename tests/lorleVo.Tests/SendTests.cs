@@ -225,6 +225,34 @@ namespace lorleVo.Tests
                 Assert.Equal(("M-4", (short?)1), (db.ProjectPaymentsReceived.Find(4).TxnId, db.ProjectPaymentsReceived.Find(4).SentToAccounting));
         }
 
+        [Fact]
+        public void Sending_a_vendor_bill_adds_it_for_its_QuickBooks_vendor_with_its_account_postings()
+        {
+            Session.SignIn();
+            Session.Add(new Users { UserId = 1, FullName = "Ada Lovelace" },
+                        new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY", Country = "USA" },
+                        new Companies { CompanyId = 40, CompanyName = "Office Depot", ZipCodeId = 1 },
+                        new QbcorporateDivisionListId { CompanyQblistId = 1, CompanyId = 40, CorporateDivisionId = Session.Division, IsVendor = 1, QblistId = "V-40" },
+                        new Accounts { AccountId = 2, Name = "Supplies", ExternalAccountNumber = "EX-2" },
+                        new AccountingClasses { ClassId = 1, ClassFullName = "Ops", ClassListId = "CL-1" },
+                        new Poinvoices { PoinvoiceId = 80, CorpDivId = Session.Division, Qbinvoice = 1, SendToAccounting = 0, Other = 1, RemitTo = 40, UserId = 1,
+                                         InvoiceNumber = "INV-80", InvDate = new DateTime(2026, 7, 1), Amount = 120m, Memo = "Toner" },
+                        new ProjectVendorInvoiceItemAccount { ProjectVendorInvoiceItemAccountId = 81, VendorInvoiceId = 80, AccountId = 2, ClassId = 1, Amount = 120m });
+            Session.Answer("VendorQueryRs", Session.List("VendorRetList", Session.Record("VendorRet", "ListID", "V-40", "EditSequence", "1")));
+            Session.Answer("BillAddRs", Session.Record("BillRet", "TxnID", "B-80"));
+            var menu = new AccordionControlElement();
+            var screen = new ctlSendVendorBills(ref menu, new BarEditItem());
+            Invoke(screen, "ctlSendVendorBills_Load", screen, EventArgs.Empty);
+            Field<GridView>(screen, "viewSendBills").SelectRow(0);
+            Answer = "Yes";
+            Invoke(screen, "btnSendToQB_ItemClick", screen, null);
+
+            var bill = Session.Sent("BillAddRq").Single();
+            var line = bill.Descendants("ExpenseLineAdd").Single();
+            Assert.Equal(("V-40", "INV-80", "2026-07-01", "Toner", "EX-2", "120", "CL-1"), ((string)bill.Element("VendorRef"), (string)bill.Element("RefNumber"),
+                (string)bill.Element("TxnDate"), (string)bill.Element("Memo"), (string)line.Element("AccountRef"), (string)line.Element("Amount"), (string)line.Element("ClassRef")));
+        }
+
         /// <summary>A signed-in user, an order (5) of a project (2) for the customer Acme (40), and both in QuickBooks.</summary>
         private static void SignInWithAnOrderAndItsJob()
         {
