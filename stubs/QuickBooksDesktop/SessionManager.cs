@@ -1,7 +1,8 @@
 // Stand-in for QuickBooks Desktop's session manager (the QBFC 13 COM server; QuickBooks is not on these machines and
 // there is no COM under Mono). It builds the request sets the code fills in, keeps every set it is given, and answers
-// each request plainly: status 0, and no detail unless whoever holds the session gave one (it holds no company data).
-// Only the members the code calls.
+// each request plainly: status 0, and no detail unless whoever holds the session gave records for that kind of answer
+// (it holds no company data of its own); a query keeps the given records its filters name, a modify returns the record
+// it names. Only the members the code calls.
 using System;
 using System.Collections.Generic;
 using System.IO;
