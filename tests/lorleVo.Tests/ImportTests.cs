@@ -1,24 +1,25 @@
 using System.Data;
 using System.Linq;
-using lorleVo;
 using Xunit;
+using static lorleVo.Tests.ScreenRunner;
 
-public class ImportTests
+namespace lorleVo.Tests
 {
-    [Fact]
-    public void ImportingEmployeesAsksQuickBooksForActiveEmployeesAndShowsTheAnswer()
+    /// <summary>Each import asks QuickBooks for its list and shows what QuickBooks answers.</summary>
+    public class ImportTests
     {
-        Session.SignIn();
-        ctlImportEmployeesFromQB screen = null;
-        Screen.Run(async () =>
+        [Fact]
+        public void Importing_employees_asks_for_the_active_ones_and_lists_each_answered_employee()
         {
-            screen = new ctlImportEmployeesFromQB();
-            var division = (Infragistics.Win.UltraWinToolbars.ComboBoxTool)Screen.Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(screen, "UltraToolbarsManager1").Tools["Corporate Division"];
-            division.SelectedIndex = 0;
-            await screen.ImportEmployees();
-        });
-        Assert.Contains("EmployeeQueryRq", Session.SentXml());
-        var shown = (DataTable)Screen.Field<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, "QBGrid").DataSource;
-        Assert.Contains("QBListID", shown.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Session.SignIn();
+            Session.Answer("EmployeeQueryRs", Session.List("EmployeeRetList",
+                Session.Record("EmployeeRet", "ListID", "80-1", "FirstName", "Ada", "LastName", "Lovelace", "EmployeeAddress.City", "London")));
+            var screen = new ctlImportEmployeesFromQB();
+            Invoke(screen, "ImportEmployees");
+
+            Assert.Equal("ActiveOnly", Session.Sent("EmployeeQueryRq").Single().Descendants("ActiveStatus").Single().Value.Substring(2));
+            var row = ((DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, "QBGrid").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(("80-1", "Ada", "Lovelace", "London"), ((string)row["QBListID"], (string)row["FirstName"], (string)row["LastName"], (string)row["City"]));
+        }
     }
 }

@@ -13,9 +13,14 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraComboEditor : ComboBox, ISupportInitialize
     {
         ValueList valueList;
-        public UltraComboEditor() { Items = new ValueListItemsCollection(); Items.Changed += (s, e) => SyncItems(); }
+        // Like the editor it stands in for, it starts with an empty value list of its own.
+        public UltraComboEditor() { Items = new ValueListItemsCollection(); Items.Changed += (s, e) => SyncItems(); ValueList = new ValueList(); }
         public new ValueListItemsCollection Items { get; }
-        public ValueList ValueList { get => valueList; set { valueList = value; SyncItems(); } }
+        public ValueList ValueList
+        {
+            get => valueList;
+            set { valueList = value; if (value != null) value.ValueListItems.Changed += (s, e) => { if (valueList == value) SyncItems(); }; SyncItems(); }
+        }
         void SyncItems()
         {
             base.Items.Clear();
@@ -23,7 +28,6 @@ namespace Infragistics.Win.UltraWinEditors
             if (valueList != null) foreach (var i in valueList.ValueListItems) base.Items.Add(i);
         }
         public new ValueListItem SelectedItem { get => base.SelectedItem as ValueListItem; set => base.SelectedItem = value; }
-        public ValueListItem ActiveItem { get => SelectedItem; set => SelectedItem = value; }
         public object Value
         {
             get => SelectedItem != null ? SelectedItem.DataValue : (string.IsNullOrEmpty(Text) ? null : Text);
@@ -75,6 +79,7 @@ namespace Infragistics.Win.UltraWinEditors
         public event CancelEventHandler BeforeEnterEditMode;
         public event Infragistics.Win.UIElementEventHandler MouseEnterElement;
         public bool UseAppStyling { get; set; }
+        public ValueListItem ActiveItem { get => SelectedItem; set => SelectedItem = value; }
         public new void DropDown() { if (IsHandleCreated) DroppedDown = true; }
     }
 }
