@@ -3,6 +3,9 @@ using System.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using CommissionModelSimulator = evneNix.Configuration.Commissions.CommissionModelSimulator;
+using CommissionPlansScreen = evneNix.Configuration.Commissions.CommissionPlans;
+using DevExpress.XtraGrid.Views.Base;
+using jalvoTec.BusinessObjects;
 using jalvoTec;
 using Xunit;
 using static evneNix.Tests.ScreenRunner;
@@ -11,6 +14,31 @@ namespace evneNix.Tests
 {
     public class CommissionTests
     {
+        [Fact]
+        public void A_band_added_to_a_plan_on_the_commission_plans_screen_is_saved_once_its_low_is_not_above_its_high()
+        {
+            using (var db = new TestDatabase())
+            using (var screen = new CommissionPlansScreen())
+            {
+                db.Add(new CommissionPlans { CommissionPlanId = 1, CommissionPlanName = "Standard", Profit = "Profit" });
+                Invoke(screen, "LoadAsync", screen, EventArgs.Empty);
+
+                // A new band typed with its low above its high is refused, then saved once corrected.
+                var bands = Field<GridView>(screen, "viewCommPlanDetailConfig");
+                var band = new EMCommissionPlanLineItem { CommissionPlanId = 1, MarginLow = 50, MarginHigh = 30, CommissionPercent = 10 };
+                Field<System.ComponentModel.BindingList<EMCommissionPlanLineItem>>(screen, "commissionDetails").Add(band);
+                var refused = new ValidateRowEventArgs(0, band) { Valid = true };
+                Invoke(screen, "viewCommPlanDetailConfig_ValidateRow", bands, refused);
+                Assert.False(refused.Valid);
+                (band.MarginLow, band.MarginHigh) = (30, 50);
+                Invoke(screen, "viewCommPlanDetailConfig_ValidateRow", bands, new ValidateRowEventArgs(0, band));
+
+                using (var context = db.Context())
+                    Assert.Equal((30.0, 50.0, 10.0), context.CommissionPlanDetails.Select(d => new { d.ProfLow, d.ProfHigh, d.CommissionPercent }).AsEnumerable().Select(d => (d.ProfLow, d.ProfHigh, d.CommissionPercent)).Single());
+                Assert.Equal(1, bands.RowCount);
+            }
+        }
+
         [Fact]
         public void The_simulator_computes_a_salespersons_commission_from_the_plan_band_of_an_orders_margin()
         {

@@ -260,6 +260,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridControl?.Invalidate();
             var count = List.Count;
+            // The first row takes the focus once there are rows, as when the grid's data comes.
+            if (!IsDataRow(FocusedRowHandle)) FocusedRowHandle = count > 0 ? 0 : global::DevExpress.XtraGrid.GridControl.InvalidRowHandle;
             if (count != lastCount) { lastCount = count; RowCountChanged?.Invoke(this, EventArgs.Empty); }
         }
         public event CellValueChangedEventHandler CellValueChanging;
