@@ -132,6 +132,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             if (row == null || string.IsNullOrEmpty(fieldName)) return;
+            if (column != null && (column.UnboundDataType != null || column.UnboundType != DevExpress.Data.UnboundColumnType.Bound))
+            {
+                // An unbound column's value goes to the CustomUnboundColumnData handlers.
+                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), row, value, false) { IsSetData = true });
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+                return;
+            }
             PropertyDescriptor property = TypeDescriptor.GetProperties(row)[fieldName];
             if (property == null || property.IsReadOnly) return;
             Type target = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
