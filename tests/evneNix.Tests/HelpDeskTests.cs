@@ -1,0 +1,37 @@
+using System;
+using System.Linq;
+using DevExpress.XtraEditors;
+using jalvoTec;
+using Xunit;
+using static evneNix.Tests.ScreenRunner;
+
+namespace evneNix.Tests
+{
+    public class HelpDeskTests
+    {
+        [Fact]
+        public void A_help_desk_group_is_created_at_a_level_and_a_name_already_taken_is_refused()
+        {
+            using (var db = new TestDatabase())
+            using (var screen = new evneNix.HelpDesk.HelpDeskConfiguration())
+            {
+                db.Add(new DropDownLists { DropDownListId = 1, DropDownListText = "Help Desk Incident Levels" },
+                       new DropDownListItems { DropDownListItemId = 1, DropDownListId = 1, DropDownListItemText = "Tier 1" },
+                       new HelpDeskIncidentGroups { HelpDeskGroupId = 1, GroupName = "Network", HelpDeskIncidentLevel = "Tier 1", CreateDate = DateTime.Today });
+                Invoke(screen, "HelpDeskConfiguration_Load", screen, EventArgs.Empty);
+
+                foreach (string name in new[] { " network ", "Printers" })
+                {
+                    Invoke(screen, "btnNewGroup_ItemClick", screen, null);
+                    Field<TextEdit>(screen, "txtNewGroupName").Text = name;
+                    Field<ComboBoxEdit>(screen, "cboNewGroupLevel").SelectedItem = "Tier 1";
+                    if (name == "Printers") Invoke(screen, "btnApplyNewGroup_Click", screen, EventArgs.Empty);
+                    else Assert.Throws<InvalidOperationException>(() => Invoke(screen, "btnApplyNewGroup_Click", screen, EventArgs.Empty));
+                }
+
+                using (var context = db.Context())
+                    Assert.Equal(new[] { "Network", "Printers/Tier 1" }, context.HelpDeskIncidentGroups.OrderBy(g => g.HelpDeskGroupId).Select(g => g.HelpDeskGroupId == 1 ? g.GroupName : g.GroupName + "/" + g.HelpDeskIncidentLevel).ToArray());
+            }
+        }
+    }
+}
