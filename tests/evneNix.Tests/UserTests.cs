@@ -68,5 +68,26 @@ namespace evneNix.Tests
                 using (var context = db.Context()) Assert.Equal(2, context.Users.Single(u => u.UserId == 2).RightsProfileId);
             }
         }
+
+        [Fact]
+        public void A_right_granted_on_a_rights_profile_is_saved_and_passed_to_its_users()
+        {
+            using (var db = Seeded())
+            using (var screen = new evneNix.Users.RightsProfiles())
+            {
+                db.Add(new RightsProfileItems { RightsProfileId = 1, ApplicationRightId = 10, Granted = 0 });
+                Invoke(screen, "RightsProfiles_Load", screen, EventArgs.Empty);
+                var profiles = Field<GridView>(screen, "viewProfiles");
+                Run(() => profiles.FocusedRowHandle = Enumerable.Range(0, profiles.RowCount).Single(r => ((EMRightProfile)profiles.GetRow(r)).Name == "Sales"));
+
+                var rights = Field<GridView>(screen, "viewRights");
+                Run(() => rights.SetRowCellValue(0, rights.Columns["Granted"], true));
+                Answer = "Yes";
+                try { Invoke(screen, "btnSave_ItemClick", screen, null); } finally { Answer = null; }
+
+                using (var context = db.Context()) Assert.Equal(1, context.RightsProfileItems.Single(i => i.RightsProfileId == 1 && i.ApplicationRightId == 10).Granted);
+                Assert.Equal(1, Granted(db, 10));
+            }
+        }
     }
 }
