@@ -16,11 +16,14 @@ namespace DevExpress.XtraEditors
         public string CheckMember { get; set; }
         public int CheckedItemsCount { get; set; }
         public object GetItem(object p0) => null;
-        public object GetItemValue(object p0) => null;
+        /// <summary>The value of the item at the index: its ValueMember field when the list is bound.</summary>
+        public object GetItemValue(int index) => index >= 0 && index < Items.Count ? FilterItemOnProperty(Items[index], ValueMember) : null;
+        /// <summary>The text the item at the index shows.</summary>
+        public string GetItemText(int index) => index >= 0 && index < Items.Count ? GetItemText(Items[index]) : null;
         public event EventHandler ResetItemsCheck;
         public object SortOrder { get; set; }
         public object StyleController { get; set; }
-        public object UnCheckAll() => null;
+        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public int ItemCount => Items.Count;
         public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
