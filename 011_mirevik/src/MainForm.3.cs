@@ -158,12 +158,44 @@ namespace mirevik
 		}
 
 
-		// The tick stops the timer before starting the worker, so the next poll is scheduled when the
-		// worker has finished.
-		private void bwWebServiceOrders_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e) => tmrWebServiceOrders.Start();
+		// When the worker has finished, the checked orders are released (errored ones announced and sent back to the
+		// web services window); the tick stopped the timer before starting the worker, so the next poll is
+		// scheduled here.
+		private async void bwWebServiceOrders_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e)
+		{
+			await ButtonRemoveOrderFromChecked_ItemClick(sender, e);
+			tmrWebServiceOrders.Start();
+		}
+
+		/// <summary>
+		/// Shows a processed pricing request to the user as a toast (on this window's thread); clicking it opens the
+		/// quote like the quotes worker's pricing toasts.
+		/// </summary>
+		private void PricingNotificationHandler_PricingStatusSet(jalvoTec.BusinessObjects.EMWebServiceSubmssion sub)
+		{
+			if (IsDisposed || !IsHandleCreated) return;
+			BeginInvoke(new Action(() =>
+			{
+				string notificationId = $"PRICING_APPLIED_{Guid.NewGuid()}";
+				_toastPayloads[notificationId] = new ToastPayload(ToastNotificationType.PricingApplied, sub.ProjectID, sub.QuoteID, sub.Manufacturer, sub.URLToDocument);
+				var notif = new ToastNotification
+				{
+					ID = notificationId,
+					Header = sub.HasError ? $"{sub.Manufacturer} Pricing FAILED for Quote {sub.QuoteID}" : $"{sub.Manufacturer} Pricing Applied for Quote {sub.QuoteID}",
+					Body = $"Open project # {sub.ProjectID} to view the quote, or see the 'MFG Pricing Requests' Today Grid.",
+					Template = ToastNotificationTemplate.Generic
+				};
+				toastNotificationsManager1.Notifications.Add(notif);
+				toastNotificationsManager1.ShowNotification(notif);
+			}));
+		}
 
 		private async void bwWebServiceOrders_DoWork(object? sender, DoWorkEventArgs e)
 		{
+			// The statuses of the purchase orders the tick gathered are checked first, the worker's thread waiting for
+			// the check; a failure is written to debug output only, like the quotes worker's.
+			try { CheckWebServiceOrderStatuses().GetAwaiter().GetResult(); }
+			catch (Exception ex) { Debug.WriteLine(ex.InnerException?.ToString() ?? ex.Message); }
 			using (var ctx = new EMDataContext())
 			{
 				var webRepo = new EMWebServiceSubmssionRepository(ctx);
@@ -219,6 +251,15 @@ namespace mirevik
 			}
 
 		}
+
+			/// <summary>
+			/// The text of the proposal header's Comment whose Type attribute is type (ignoring case), trimmed; null
+			/// when there is none (as MillerKnollRQuoteStatus reads the same comments).
+			/// </summary>
+			private static string? Gh(System.Xml.Linq.XElement header, System.Xml.Linq.XNamespace ns, string type) =>
+				header.Elements(ns + "Comment")
+					  .FirstOrDefault(c => string.Equals((string?)c.Attribute("Type"), type, StringComparison.OrdinalIgnoreCase))
+					  ?.Value.Trim();
 
 			/// <summary>
 			/// SafeInt, SafeShort, SafeDouble and SafeDecimal parse with the invariant culture and

@@ -1,6 +1,7 @@
 using DevExpress.XtraBars.ToastNotifications;
 using DevExpress.XtraBars.ToolbarForm;
 using mirevik.LYNX_DOCUMENT;
+using mirevik.OM45Orders;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -29,7 +30,7 @@ namespace mirevik;
         /// saves any new statuses. Vendors without an OFDA type or with an unhandled type are
         /// skipped.
         /// </summary>
-        private async void CheckWebServiceOrderStatuses()
+        private async System.Threading.Tasks.Task CheckWebServiceOrderStatuses()
         {
             Dictionary<int, EMCorporateDivisionUserSettings> settingsByDivision = Globals.LoggedInUser.CorporateDivisionUserSettings.ToDictionary((EMCorporateDivisionUserSettings c) => c.ID, (EMCorporateDivisionUserSettings c) => c);
             Dictionary<int, string> webResponses = new Dictionary<int, string>();
@@ -149,7 +150,7 @@ namespace mirevik;
         /// Releases every checked order for this user, then shows a notice for each errored order
         /// and sends those orders back to the submission queue. The list is cleared at the end.
         /// </summary>
-        private async void ButtonRemoveOrderFromChecked_ItemClick(object? sender, RunWorkerCompletedEventArgs? e)
+        private async System.Threading.Tasks.Task ButtonRemoveOrderFromChecked_ItemClick(object? sender, RunWorkerCompletedEventArgs? e)
         {
             // With no orders there is nothing to release or notify.
             if (WebServicePurchaseOrders.Count == 0)

@@ -216,7 +216,7 @@ namespace mirevik
         {
             //check if the user has rights to the corporate division
             CorporateDivision corpDiv = null;
-            foreach (var item in em7User.CurrentUser.GrantedCorporateDivisions)
+            foreach (CorporateDivision item in em7User.CurrentUser.GrantedCorporateDivisions)
             {
                 if (item.CorporateDivisionID == NewEst.CorpDivID)
                 {
@@ -546,7 +546,7 @@ namespace mirevik
                                 using (EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
                                 {
                                     EMQuoteRepository quoteRepo = new EMQuoteRepository(context);
-                                    Dictionary<string, int> values = await quoteRepo.ValidateQuoteInfoAsDictionaryAsync(thisQuote);
+                                    Dictionary<string, int> values = await quoteRepo.GetProductionErrorCounts(thisQuote);
 
                                     if (values != null)
                                     {

@@ -565,6 +565,13 @@ namespace jalvoTec.Repositories
             _context.SaveChanges();
         }
 
+        /// <summary>The employee's stored picture, or null when there is none.</summary>
+        public EMEmployeePicture GetEmployeePic(int employeeId)
+        {
+            var record = _context.EmployeePictures.Where(p => p.EmployeeId == employeeId).SingleOrDefault();
+            return record == null ? null : EMEmployeePicture.ConvertBaseProperties(record);
+        }
+
         /// <summary>
         /// Returns every pay schedule row for the employee, in no particular order. An employee
         /// with none gets an empty list.

@@ -32,7 +32,7 @@ namespace DevExpress.Utils
         public object GetForeBrush(object p0) => null;
         public object GetStringFormat() => null;
         public void Reset() { }
-        public static object DefaultFont { get; set; }
+        public static Font DefaultFont { get; set; } = SystemFonts.DefaultFont;
         public System.Drawing.Color BackColor2 { get; set; }
         public void Assign(DevExpress.Utils.AppearanceObject source) { if (source == null) return; BackColor = source.BackColor; ForeColor = source.ForeColor; Font = source.Font; }
         public Pen GetBorderPen(DevExpress.Utils.Drawing.GraphicsCache cache) => new Pen(BorderColor.IsEmpty ? ForeColor : BorderColor);
@@ -46,5 +46,6 @@ namespace DevExpress.Utils
         public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { using (var brush = new SolidBrush(BackColor)) cache?.Graphics?.FillRectangle(brush, bounds); }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public System.Drawing.Image Image { get; set; }
+        public Font GetFont() => Font ?? System.Windows.Forms.Control.DefaultFont;
     }
 }

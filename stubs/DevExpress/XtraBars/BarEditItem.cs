@@ -17,7 +17,6 @@ namespace DevExpress.XtraBars
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public event System.EventHandler EditValueChanged;
         public int EditWidth { get; set; }
-        public event DevExpress.XtraBars.ItemClickEventHandler ItemClick;
         public int CaptionToEditorIndent { get; set; }
         object editValue;
         public DevExpress.Utils.HorzAlignment CaptionAlignment { get; set; }
