@@ -35,7 +35,8 @@ namespace evneNix.Tests
                 foreach (string statement in context.Database.GenerateCreateScript().Split(new[] { ";\r\n", ";\n" }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     if (string.IsNullOrWhiteSpace(statement)) continue;
-                    try { context.Database.ExecuteSqlRaw(statement); }
+                    // SQLite reads no "(max)" size in a column type ("varbinary(MAX)"): it goes.
+                    try { context.Database.ExecuteSqlRaw(System.Text.RegularExpressions.Regex.Replace(statement, @"\(max\)", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase)); }
                     catch (SqliteException) { }
                 }
             }
