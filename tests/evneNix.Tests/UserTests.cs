@@ -89,5 +89,31 @@ namespace evneNix.Tests
                 Assert.Equal(1, Granted(db, 10));
             }
         }
+
+        [Fact]
+        public void A_user_is_disabled_on_the_users_grid_and_the_support_administrator_cannot_be()
+        {
+            using (var db = Seeded())
+            {
+                db.Add(new jalvoTec.Users { UserId = 1, FullName = "Administrator", UserName = "admin", Password = "x", UserType = "User" });
+                evneNix.Users.UserGrid screen = null;
+                Run(() => screen = new evneNix.Users.UserGrid());
+                using (screen)
+                {
+                    var users = Field<GridView>(screen, "gridUsers");
+                    void Disable(int id)
+                    {
+                        int row = Enumerable.Range(0, users.RowCount).Single(r => ((EMUser)users.GetRow(r)).ID == id);
+                        Run(() => { users.FocusedRowHandle = row; users.SetRowCellValue(row, users.Columns["Enabled"], false); });
+                    }
+                    Disable(1);
+                    Assert.Contains(Messages, m => m.Contains("The Administrator user is for support purposes"));
+                    Disable(2);
+
+                    using (var context = db.Context())
+                        Assert.Equal(new short[] { 0, 1 }, context.Users.OrderBy(u => u.UserId).Select(u => u.Disabled).ToArray());
+                }
+            }
+        }
     }
 }
