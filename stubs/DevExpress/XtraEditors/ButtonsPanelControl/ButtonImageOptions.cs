@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
     public class ButtonImageOptions  : DevExpress.Utils.ImageOptions
     {
-        /// <summary>Where a panel button's image stands beside its caption (the button panel's own placement, not an editor's).</summary>
+        // A button panel's image places itself before or after the text (its own ImageLocation), not as other images do.
         public new DevExpress.XtraEditors.ButtonPanel.ImageLocation Location { get; set; }
     }
 }
