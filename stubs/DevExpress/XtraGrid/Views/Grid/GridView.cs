@@ -18,8 +18,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public Rectangle ViewRect { get; set; }
         public DevExpress.XtraGrid.Views.Base.ViewFilter ActiveFilter { get; set; } = new DevExpress.XtraGrid.Views.Base.ViewFilter();
         public DevExpress.XtraGrid.Views.Grid.GridViewAppearances Appearance { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridViewAppearances();
-        DevExpress.XtraGrid.Columns.GridColumnCollection columns;
-        public DevExpress.XtraGrid.Columns.GridColumnCollection Columns => columns ?? (columns = new DevExpress.XtraGrid.Columns.GridColumnCollection(this));
         public DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization OptionsCustomization { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsDetail OptionsDetail { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsDetail();
         public DevExpress.XtraGrid.Views.Grid.GridOptionsEditForm OptionsEditForm { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridOptionsEditForm();
