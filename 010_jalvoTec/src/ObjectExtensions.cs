@@ -1,6 +1,6 @@
 namespace jalvoTec
 {
-    // Written from its callers (the project screen's state editors, the inventory location's trimmed state ID).
+    // Written from its callers (the project screen's state editors, the inventory location's trimmed state ID, OFDAExport's option note costs).
     public static class ObjectExtensions
     {
         /// <summary>The value's text without surrounding spaces, cut to at most the given length; empty for null.</summary>
@@ -9,5 +9,9 @@ namespace jalvoTec
             string text = value?.ToString()?.Trim() ?? "";
             return text.Length > length ? text.Substring(0, length) : text;
         }
+
+        /// <summary>The amount with two decimals, led by a dollar sign when withSign is set ("$12.50" or "12.50").</summary>
+        public static string DollarSign(this float value, bool withSign) =>
+            (withSign ? "$" : "") + value.ToString("#,##0.00", System.Globalization.CultureInfo.InvariantCulture);
     }
 }

@@ -277,5 +277,11 @@ namespace jalvoTec
         public decimal IsPostTax { get; set; }
         public bool IsTax { get; set; }
         public string Ppid { get; set; }
+        // The room and order a line names in OFDAExport's order envelope (item description, option notes);
+        // no column holds them here, so they stay blank unless set.
+        [NotMapped]
+        public string RoomDescription { get; set; }
+        [NotMapped]
+        public string OrderNumber { get; set; }
     }
 }

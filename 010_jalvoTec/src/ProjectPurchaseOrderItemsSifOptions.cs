@@ -58,5 +58,11 @@ namespace jalvoTec
         public int SifoptionId { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
         public int PurchaseOrderItemsSifOptionsId { get; set; }
+        // An option's tag and labor hours as OFDAExport's order envelope notes them; no column holds them
+        // here, so they stay blank unless set.
+        [NotMapped]
+        public string TagText { get; set; }
+        [NotMapped]
+        public string AuxLaborReq { get; set; }
     }
 }

@@ -18,8 +18,8 @@ namespace mirevik
             PurchaseOrderEnvelopeFromProjectPurchaseOrderAsync(string poId,
                 bool useCompanyIdsInsteadOfAcctNums)
         {
-            using var ctx = new EMDataContext(BusinessObjects.Globals.ConnectionString
-                , BusinessObjects.Globals.LoggedInUser.ID);
+            using var ctx = new EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString
+                , jalvoTec.BusinessObjects.Globals.LoggedInUser.ID);
             // SingleAsync throws if there is no purchase order with this poId or if there is more
             // than one.
             var po = await ctx.ProjectPurchaseOrders.Include(p => p.Vendor)
@@ -29,7 +29,7 @@ namespace mirevik
                     .ThenInclude(poi => poi.RequestedShipTo)
                 .Include(p => p.PurchaseOrderItems)
                     .ThenInclude(poi => poi.SifOptions)
-                .SingleAsync(p => p.Poid == poId);
+                .SingleAsync(p => p.Poid.ToString() == poId);
             // Maps each manufacturer code on this PO, within the project's corporate division, to
             // whether its options are hidden (HideOpts == 1). ToDictionaryAsync throws if the
             // division holds the same code twice.
@@ -218,9 +218,9 @@ namespace mirevik
                 // number unless it already starts with "car", ignoring case. For example, 12345
                 // becomes CAR12345, while car999 stays as it is.
                 var acctNum = po.Vendor.CompanyName.ToLower().Contains("carolina") &&
-                              !acct.AccountNum.ToLower().StartsWith("car")
-                    ? $"CAR{acct.AccountNum}"
-                    : acct.AccountNum;
+                              !acct.OfdashipAccount.ToLower().StartsWith("car")
+                    ? $"CAR{acct.OfdashipAccount}"
+                    : acct.OfdashipAccount;
                 outEnv.PurchaseOrder[0].Profile[3].Code = acctNum;
                 // Bill-to and sold-to take the dealer code only when their first address line
                 // exactly matches the dealer-delivery address. Otherwise their Code is left unset
@@ -334,20 +334,20 @@ namespace mirevik
                 .Select((poi, i) => new jalvoTec.OFDA.Version04_00_01
                     .PurchaseOrderLineItemType
                 {
-                    LineItemNumber = poi.Poiid,
-                    LineItemSupplierReference = poi.Poiid, // same as lineItemNumber
-                    LineItemQuantity = poi.Quantity.Value,
-                    UnitCost = poi.Cost.Value,
+                    LineItemNumber = poi.ProjectPoitemId.ToString(),
+                    LineItemSupplierReference = poi.ProjectPoitemId.ToString(), // same as lineItemNumber
+                    LineItemQuantity = (decimal)poi.Qty,
+                    UnitCost = poi.PriceEa,
                     LineItemNote = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(
                         System.Linq.Enumerable.Where(
                             System.Linq.Enumerable.Union
                             (
                                 System.Linq.Enumerable.Select(poi.SifOptions, o => new[]
-                                    { o.OptCode, o.Description, o.TagText, o.AuxCost, o.AuxLaborReq }),
+                                    { o.OptionNumber, o.OptionDescription, o.TagText, o.OptionCost?.ToString(), o.AuxLaborReq }),
                                 System.Linq.Enumerable.Select(
-                                    System.Linq.Enumerable.Except(poi.Remarks.Split('\n'),
+                                    System.Linq.Enumerable.Except(poi.Ofdacomments.Split('\n'),
                                         poi.SifOptions.Select(so =>
-                                            $"{so.TagText} {so.Description}")),
+                                            $"{so.TagText} {so.OptionDescription}")),
                                     r => new[] { null, "NONSTOCK", r, "0", null })
                             ), opt => !hideOptsDict[poi.Mfgcode]
                                       && poi.RoomDescription != opt[2]
@@ -361,7 +361,7 @@ namespace mirevik
                     {
                         ItemID = new jalvoTec.OFDA.Version04_00_01.ItemTypeItemID
                         {
-                            BuyerPartNumber = poi.PartNo
+                            BuyerPartNumber = poi.PartNumber
                         },
                         Description =
                             $"Mfg: {poi.Mfgcode}; {poi.RoomDescription}{(string.IsNullOrWhiteSpace(poi.OrderNumber) ? "" : $"; {poi.OrderNumber}")}",
@@ -377,7 +377,7 @@ namespace mirevik
                                     TaxableAmount = new jalvoTec.OFDA.Version04_00_01
                                         .TaxDetailTypeTaxableAmount
                                     {
-                                        Value = poi.SalesTax.Value
+                                        Value = poi.Tax
                                     }
                                 }
                             }

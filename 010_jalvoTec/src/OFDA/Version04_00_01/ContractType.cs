@@ -10,6 +10,8 @@ namespace jalvoTec.OFDA.Version04_00_01
     {
         [XmlAttribute]
         public string Code { get; set; }
+        [XmlAttribute]
+        public string Qualifier { get; set; }
         [XmlText]
         public string Value { get; set; }
     }

@@ -238,6 +238,7 @@ namespace jalvoTec.OFDA.Version04_00_01 {
         [System.Xml.Serialization.XmlElementAttribute("SpecGroup", typeof(SpecGroupType))]
         [System.Xml.Serialization.XmlElementAttribute("SpecItem", typeof(SpecItemType))]
         [System.Xml.Serialization.XmlElementAttribute("SpecMisc", typeof(SpecMiscType))]
+        [System.Xml.Serialization.XmlElementAttribute("Item", typeof(ItemType))]
         public object Item {
             get {
                 return this.itemField;
@@ -321,6 +322,14 @@ namespace jalvoTec.OFDA.Version04_00_01 {
                 this.userDefinedField = value;
             }
         }
+
+        // Written from their caller, OFDAExport's order envelope from a project purchase order: the line's
+        // supplier reference, quantity, unit cost and notes.
+        public string LineItemSupplierReference { get; set; }
+        public decimal LineItemQuantity { get; set; }
+        public decimal UnitCost { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute("LineItemNote")]
+        public NoteType[] LineItemNote { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

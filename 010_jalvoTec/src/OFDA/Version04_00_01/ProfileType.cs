@@ -8,12 +8,13 @@ namespace jalvoTec.OFDA.Version04_00_01
     [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
     public class ProfileType
     {
-        public string Type { get; set; }
+        public ProfileTypeType Type { get; set; }
         public string Code { get; set; }
         public string CompanyMasterCode { get; set; }
         public string Name { get; set; }
         public string PONumber { get; set; }
-        public string Location { get; set; }
-        public string Contact { get; set; }
+        public AddressType Location { get; set; }
+        [XmlElement("Contact")]
+        public ContactType[] Contact { get; set; }
     }
 }

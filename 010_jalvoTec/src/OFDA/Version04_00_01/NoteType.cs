@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its caller, OFDAExport's order envelope from a project purchase order: the OFDA XML schema's NoteType, in the style of the types beside it.
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class NoteType
+    {
+        [XmlAttribute]
+        public string ReferenceNumber { get; set; }
+        [XmlText]
+        public string Value { get; set; }
+    }
+}

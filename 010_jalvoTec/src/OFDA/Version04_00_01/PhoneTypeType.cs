@@ -1,0 +1,12 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its caller, OFDAExport's order envelope from a project purchase order: the OFDA XML schema's PhoneTypeType, in the style of the types beside it.
+    public enum PhoneTypeType
+    {
+        BusinessDirect,
+        MobilePhone,
+    }
+}
