@@ -72,7 +72,7 @@ namespace mirevik
                 foreach (var order in orders)
                 {
                     // The type test is an exact, case-sensitive string match.
-                    if (order.Type == "Change Order")
+                    if (order.OrderType == "Change Order")
                         order.CalcGroup(this, expression);
                 }
             }
@@ -80,7 +80,7 @@ namespace mirevik
             return orders;
         }
 
-        private void btnEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) => EditInvoice();
+        private void btnEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) => btnEditInvoice_ItemClick(sender, null);
 
         private async void btnDelete_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {

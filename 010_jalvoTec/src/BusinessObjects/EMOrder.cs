@@ -190,6 +190,13 @@ namespace jalvoTec.BusinessObjects
             }
         }
 
+        /// <summary>
+        /// A figure (sale, tax, payments, balance …) summed over this order's group: the orders of its project
+        /// (ParentProject.Orders) of the same order type, this order counted once. The owner is the screen asking.
+        /// </summary>
+        public decimal CalcGroup(object owner, Func<EMOrder, decimal> figure) =>
+            figure(this) + (ParentProject?.Orders ?? new List<EMOrder>()).Where(o => o.ID != ID && o.OrderType == OrderType).Sum(figure);
+
         public decimal TotalCommissionsPaid { get; set; }
 
         public DateTime? ExpectedComplete { get; set; }
