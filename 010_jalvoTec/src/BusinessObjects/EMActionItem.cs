@@ -41,6 +41,10 @@ namespace jalvoTec.BusinessObjects
 
         public int? AssignedTo { get; set; }
 
+        /// <summary>Whether the item may be forwarded (false locks it to whoever has it checked out). ProjectMilestones keeps
+        /// no such lock, so an item read here may always be forwarded.</summary>
+        public bool Forward { get; set; } = true;
+
         public int? RecurrenceCreator { get; set; }
 
         public double PercentComplete { get; set; }

@@ -291,6 +291,66 @@ namespace mirevik.Project.Action_Items
             e.Effect = DragDropEffects.Copy;
         }
 
+        private async void gridOpenActionDocs_DragDrop(object sender, DragEventArgs e)
+        {
+            // Only drops carrying a list under the "mirevik.Document" format are handled; other
+            // drag data is ignored, even though DragEnter always offers Copy.
+            if (e.Data.GetData("mirevik.Document") is List<Document> docs)
+            {
+                List<EMActionItemDocument> aidocs = new List<EMActionItemDocument>();
+                using (EMDataContext context = new EMDataContext())
+                {
+                    EMDocumentRepository docRepo = new EMDocumentRepository(context);
+
+                    foreach (Document doc in docs)
+                    {
+                        // Throws if the mapping has no MapID or it is not numeric, which aborts
+                        // the whole drop.
+                        int documentMapId = Convert.ToInt32(doc.DocumentMap.MapID);
+
+                        EMDocument newDoc = new EMDocument
+                        {
+                            DocumentType = !string.IsNullOrEmpty(doc.EMDocumentType) ? doc.EMDocumentType : "General",
+                            Name = doc.DocumentName,
+                            FileExtension = doc.FileExtension,
+                            OriginalFileName = doc.OriginalFileName,
+                            CreateDate = DateTime.Now,
+                            Current = doc.IsCurrentVersion,
+                            Public = doc.IsPublic,
+                            CustomerViewable = doc.CustomerViewable,
+                            UserID = Convert.ToInt32(Globals.LoggedInUserID)
+                        };
+                        // A copy of the dropped document is made for every dropped item, filed under the
+                        // action item's project (this data layer's copy of a document to another parent),
+                        // even for map types that the switch below does not link to this action item.
+                        newDoc.ID = await docRepo.CopyDocumentToAnotherParentSQLAsync(doc.DocumentMap.Table, "ProjectDocuments", doc.DocumentMap.Column,
+                            "ProjectDocumentID", doc.DocumentMap.MapColumn, "ProjectID", doc.DocumentMap.DocumentID, ActionItem.Project.ID, Globals.LoggedInUser.FullName, false);
+
+                        switch (doc.DocumentMap.Type)
+                        {
+                            case DocumentMapping.DocumentTypes.Project:
+                                EMActionItemRepository aiRepo = new EMActionItemRepository(context);
+                                EMActionItemDocument aiDoc = new EMActionItemDocument
+                                {
+                                    DocumentID = newDoc.ID, ActionItemID = ActionItem.ID, JoinTable = "ProjectDocuments", JoinColumn = "ProjectDocumentID",
+                                    CreateDate = DateTime.Now, UserID = Globals.LoggedInUser.ID
+                                };
+
+                                aiDoc.Document = newDoc;
+                                aidocs.AddRange(await aiRepo.AddActionItemDocuments(new List<EMActionItemDocument> { aiDoc }));
+                                break;
+                        }
+                    }
+
+                    // Binding is suspended while the new rows are appended so the grid refreshes
+                    // once, after all of them are added.
+                    gridOpenActionDocs.BindingContext[ActionItem.ActionItemDocuments].SuspendBinding();
+                    ActionItem.ActionItemDocuments.AddRange(aidocs);
+                    gridOpenActionDocs.BindingContext[ActionItem.ActionItemDocuments].ResumeBinding();
+                }
+            }
+        }
+
         private void viewOpenActionDocs_MouseDown(object sender, MouseEventArgs e)
         {
             GridView view = sender as GridView;

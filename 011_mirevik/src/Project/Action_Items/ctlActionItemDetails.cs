@@ -157,6 +157,69 @@ namespace mirevik.Project.Action_Items
             layoutControlActionDetailsHeader.EnableEmanageCustomization();
         }
 
+        async void ctlOpenActionItem_Load(object sender, EventArgs e)
+        {
+            EMDataContext context = new EMDataContext();
+
+            ActionItem = await new EMActionItemRepository(context).GetOpenActionAsync(actionID);
+
+            // A missing item stops loading before any label, grid or button is touched. Those
+            // paths dereference ActionItem and would throw.
+            if (ActionItem == null) { MessageBox.Show($"Empty action item with an ActionItemID of {actionID}", "Cannot Load Action Item.", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+
+            // Info must be populated first. EnableDisableButtons reads IsClosed and the title, and
+            // HandleTaskProgress inside PopulateInfo sets the Complete button, which the state
+            // switch may then override.
+            await PopulateInfo();
+            EnableDisableButtons();
+
+            // Order choices and forwarding are only set up when checking or checking out.
+            // Documents load in this branch too, so in any other state the documents grid stays
+            // empty.
+            if (currentState == ActionItemState.Completing || currentState == ActionItemState.CheckingOut)
+            {
+                if (!IsClosed)
+                {
+                    // The project's orders are read through the action item repository. The lookup
+                    // binds to them, and DropDownRows is sized to their count so every order is
+                    // visible without scrolling.
+                    List<EMOrder> orders = await new EMActionItemRepository(context).GetActionItemOrders(ActionItem.Project.ID);
+
+                    cboOrder.Properties.Columns.Add(new LookUpColumnInfo { FieldName = "Name" });
+                    cboOrder.Properties.DataSource = orders;
+                    cboOrder.Properties.DisplayMember = "Name";
+                    cboOrder.Properties.ValueMember = "ID";
+                    cboOrder.Properties.DropDownRows = orders.Count;
+                    cboOrder.Properties.PopupWidth = 300;
+                    cboOrder.EditValue = ActionItem.ProjectOrderId;
+                }
+
+                await LoadDocuments(context);
+
+                // Only do this if forwarding isn't disabled by the authoring person
+                // if ActionItem.Forward is false, that means the action item is locked to the use that currently has it checked out
+                if (ActionItem.Forward)
+                {
+                    // The current assignee and assigner are left out of the loop and then appended
+                    // at the end. This keeps each of them in the list exactly once, even if the
+                    // project user list also contains them.
+                    EMUser[] assignable = new EMUser[] { ActionItem.AssignedToUser, ActionItem.CreatedBy };
+                    List<EMUser> forwardUsers = new List<EMUser>();
+                    foreach (var user in await new EMProjectRepository(context).GetProjectTeamMembers(ActionItem.Project.ID))
+                        if (assignable.FirstOrDefault(x => x.ID == user.ID) == null)
+                            forwardUsers.Add(user);
+
+                    // Only managers can change the forward target. Other users see the list but
+                    // cannot pick from it.
+                    cboFoward.Enabled = LoggedInUser.CheckRight("Manage Users");
+                    forwardUsers.Add(ActionItem.CreatedBy);
+                    forwardUsers.Add(ActionItem.AssignedToUser);
+                    cboFoward.Properties.DataSource = forwardUsers;
+                    cboFoward.Properties.SortColumnIndex = 1;
+                }
+            }
+        }
+
         private async Task PopulateInfo()
         {
             // Turnaround is in hours with up to two decimals. Example: submitted at 9:00 and
@@ -314,6 +377,18 @@ namespace mirevik.Project.Action_Items
             ParentForm.Text = ActionItem.ActionItem;
 
             ParentForm.FormClosing += ActionItemClosing;
+        }
+
+        async private Task LoadDocuments(EMDataContext context)
+        {
+            // Pending additions are cleared before each load so documents from an earlier load are
+            // not carried over.
+            documentsToAdd.Clear();
+
+            ActionItem.ActionItemDocuments = await new EMActionItemRepository(context).LoadActionItemDocDetailsAsync(ActionItem.ActionItemDocuments);
+
+            // The grid binds to the item's document list.
+            gridOpenActionDocs.DataSource = new BindingList<EMActionItemDocument>(ActionItem.ActionItemDocuments);
         }
 
         private void tabOpenActionItem_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
