@@ -25,7 +25,7 @@ namespace mirevik
         /// </summary>
         private async void DownloadAndProcessHONPricingThread(object sender, DoWorkEventArgs e)
         {
-            EMWebServiceRequest request = (EMWebServiceRequest)e.Argument;
+            EMWebServiceSubmssion request = (EMWebServiceSubmssion)e.Argument;
             // ns is declared outside the try so it exists before parsing and can fall back to no
             // namespace.
             var ns = System.Xml.Linq.XNamespace.None;
@@ -149,10 +149,10 @@ namespace mirevik
                         {
                             try
                             {
-                                // These repositories are built without a shared context. Pricing
+                                // These repositories are built each on a context of its own. Pricing
                                 // is applied through a separate context further down.
-                                EMPartRepository emParts = new EMPartRepository();
-                                EMWebServiceSubmssionRepository repo = new EMWebServiceSubmssionRepository();
+                                EMPartRepository emParts = new EMPartRepository(new EMDataContext());
+                                EMWebServiceSubmssionRepository repo = new EMWebServiceSubmssionRepository(new EMDataContext());
 
                                 var lineItems = await repo.GetBOMItemsOnPricingQuote(request.QuoteID, request.Manufacturer);
                                 var first = lineItems.FirstOrDefault();
@@ -215,16 +215,14 @@ namespace mirevik
                                     var partRepo = new EMPartRepository(dC);
                                     var subRepo = new EMWebServiceSubmssionRepository(dC);
 
-                                    // In this call directbill receives OnlyCheckParts and
-                                    // directOrder receives DirectBill.
                                     await partRepo.ApplyWebServiceQuotePricing(
                                                 parsedLines,
-                                                factoryName: "Herman Miller",
-                                                includeWeightAndCubes: includeWeightAndCubes,
-                                                directbill: request.OnlyCheckParts,
-                                                directOrder: request.DirectBill,
-                                                customerDiscount: request.ApplyCustomerDiscount,
-                                                isGst: em7User.CurrentUser.UseGST,
+                                                vendor: "Herman Miller",
+                                                CalcWeightCubes: includeWeightAndCubes,
+                                                OnlyCheckParts: request.OnlyCheckParts,
+                                                directBill: request.DirectBill,
+                                                applyCust: request.ApplyCustomerDiscount,
+                                                cadTax: em7User.CurrentUser.UseGST,
                                                 request.ID,
                                                 xml
                                             );

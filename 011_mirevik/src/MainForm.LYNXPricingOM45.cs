@@ -9,12 +9,8 @@ using System.Xml.Linq;
 using static jalvoTec.BusinessObjects.EMPartRepair;
 using static System.Collections.Specialized.BitVector32;
 
+using mirevik.OM45Orders;
 using System.Text;
-using static mirevik.LYNX_DOCUMENT;
-using static mirevik.MainOrderControl;
-using static mirevik.LYNXSingleLineUploadControl;
-using static mirevik.Invoice;
-using static mirevik.PartFeedbackForm;
 using System.Data;
 
 
@@ -29,7 +25,7 @@ namespace mirevik
         /// </summary>
         private async void DownloadAndProcessLYNXPricingThread(object sender, DoWorkEventArgs e)
         {
-            EMWebServiceRequest request = (EMWebServiceRequest)e.Argument;
+            EMWebServiceSubmssion request = (EMWebServiceSubmssion)e.Argument;
             string answer = null;
             try
             {
@@ -54,10 +50,10 @@ namespace mirevik
                   .Append("<xmlOrderRequest>");
 
                 // embed the serialized EMWebServiceRequest
-                var reqForXml = new EMWebServiceRequest { OD_XML = request.OD_XML };
-                // Only OD_XML is copied into a new request before serializing, so no other field
+                var reqForXml = new EMWebServiceSubmssion { SubmittedXML = request.SubmittedXML };
+                // Only SubmittedXML is copied into a new request before serializing, so no other field
                 // of the original request goes into the payload.
-                var systemRandomAccessMemory = new System.Xml.Serialization.XmlSerializer(typeof(EMWebServiceRequest));
+                var systemRandomAccessMemory = new System.Xml.Serialization.XmlSerializer(typeof(EMWebServiceSubmssion));
                 using (var ms = new System.IO.MemoryStream())
                 {
                     // Position is reset to 0 after serializing so the reader starts at the
@@ -275,7 +271,7 @@ namespace mirevik
                                             if (part != null)
                                             {
                                                 thedetails.Add("ApartID", part.ID);
-                                                thedetails.Add("ApartListEach", part.ListUnitPrice);
+                                                thedetails.Add("ApartListEach", part.List);
                                                 thedetails.Add("ApartClassification", part.UserDefinedClassification);
                                                 // PartRepair is dereferenced without a null check. A
                                                 // part with no repair record throws and cancels
@@ -331,12 +327,12 @@ namespace mirevik
 
                                     await partRepo.ApplyWebServiceQuotePricing(
                                                 parsedLines,
-                                                factoryName: "Geiger " + request.CropFactoryID.ToString(),
-                                                includeWeightAndCubes: includeWeightAndCubes,
-                                                directbill: request.OnlyCheckParts,
-                                                directOrder: request.DirectBill,
-                                                customerDiscount: request.ApplyCustomerDiscount,
-                                                isGst: em7User.CurrentUser.UseGST,
+                                                vendor: "Geiger " + request.CropFactoryID.ToString(),
+                                                CalcWeightCubes: includeWeightAndCubes,
+                                                OnlyCheckParts: request.OnlyCheckParts,
+                                                directBill: request.DirectBill,
+                                                applyCust: request.ApplyCustomerDiscount,
+                                                cadTax: em7User.CurrentUser.UseGST,
                                                 request.ID,
                                                 answer
                                             );

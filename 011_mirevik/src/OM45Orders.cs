@@ -5,7 +5,8 @@ namespace mirevik.OM45Orders
     /// <summary>
     /// The manufacturer's OM 4.5 order service (service version 2016-04-06, also used for Nemschoff and Geiger):
     /// order processing status, new and date-ranged acknowledgments, shipments and invoices as OFDA 04.00.01 XML,
-    /// and purchase orders created as drafts or sent. Its generated service reference is not in this snapshot;
+    /// purchase orders created as drafts or sent, and orders submitted (the LYNX pricing handler's order-status
+    /// request, its account number beside the order XML). Its generated service reference is not in this snapshot;
     /// the contract holds the operations the callers use.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName = "OM45Orders.IService20160406")]
@@ -37,6 +38,9 @@ namespace mirevik.OM45Orders
 
         [System.ServiceModel.OperationContractAttribute()]
         string SendPurchaseOrder_OFDAxml040001(string PurchaseOrderXml, bool Draft);
+
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<string> SubmitOrderAsync(string accountNumber, string xmlOrderRequest, bool onlyCheckParts);
     }
 
     /// <summary>
@@ -68,6 +72,7 @@ namespace mirevik.OM45Orders
         public string GetInvoicesByDateRange_OFDAxml040001(string BrandCode, DateTime StartDate, DateTime EndDate) => base.Channel.GetInvoicesByDateRange_OFDAxml040001(BrandCode, StartDate, EndDate);
         public string CreatePurchaseOrder_OFDAxml040001(string PurchaseOrderXml, bool Draft) => base.Channel.CreatePurchaseOrder_OFDAxml040001(PurchaseOrderXml, Draft);
         public string SendPurchaseOrder_OFDAxml040001(string PurchaseOrderXml, bool Draft) => base.Channel.SendPurchaseOrder_OFDAxml040001(PurchaseOrderXml, Draft);
+        public System.Threading.Tasks.Task<string> SubmitOrderAsync(string accountNumber, string xmlOrderRequest, bool onlyCheckParts) => base.Channel.SubmitOrderAsync(accountNumber, xmlOrderRequest, onlyCheckParts);
     }
 
     /// <summary>The service's purchase order status message; the download window creates one and reads nothing from it.</summary>

@@ -200,6 +200,19 @@ namespace mirevik
         }
 
 
+        /// <summary>
+        /// The user's web-service sign-in that the LYNX pricing handler sends its order-status requests with (the
+        /// password stored encrypted). No user setting or column of this version holds it, so nothing loads it.
+        /// </summary>
+        public WebServiceLogin WebServiceLib = new WebServiceLogin();
+
+        public class WebServiceLogin
+        {
+            public string UserName;
+            public string Password;
+            public string AccountNumber;
+        }
+
         public static em7User CurrentUser
         {
             get { return _currentUser; }

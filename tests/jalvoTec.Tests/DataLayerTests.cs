@@ -368,4 +368,26 @@ public class PricingRequestTests
         await repo.MarkAsUserNotifiedAsync((await repo.GetProcessedNotAppliedRequestsForCurrentUserAsync(5)).Select(r => r.ID).ToHashSet());
         Assert.Empty(await repo.GetCompletedBOMOrders(5));
     }
+
+    [Fact]
+    public async Task A_reply_under_review_keeps_its_status_and_order_pack()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var seed = TestDb.Open(db))
+        {
+            seed.OfdaautoQuotePricing.Add(new OfdaautoQuotePricing { AutoQuotePricingId = 3, Manufacturer = "Geiger" });
+            seed.SaveChanges();
+        }
+        // The LYNX pricing handler records a "Review" reply through one context: the status, then the reply itself.
+        using (var context = TestDb.Open(db))
+        {
+            var repo = new EMWebServiceSubmssionRepository(context);
+            await repo.UpdateStatusAsync(3, "Review");
+            await repo.SaveOrderPackAsync(3, "<XMLResponseData/>");
+        }
+        using var check = TestDb.Open(db);
+        var row = check.OfdaautoQuotePricing.Single();
+        Assert.Equal(("Review", "<XMLResponseData/>"), (row.CurrentStatus, row.ReturnedXml));
+        Assert.NotNull(row.ReturnedDate);
+    }
 }

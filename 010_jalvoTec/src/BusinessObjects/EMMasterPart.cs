@@ -115,6 +115,12 @@ namespace jalvoTec.BusinessObjects
         public int CurrentAssociatedPartID { get; set; }
         public int? AssociatedPartID { get; set; }
         public int KitID { get; set; }
+        /// <summary>
+        /// The part's user-defined classification and its repair (spare part) record, which the LYNX pricing handler
+        /// passes on with a priced line; no column of the parts table holds them, so a loaded part has neither.
+        /// </summary>
+        public string UserDefinedClassification { get; set; }
+        public EMPartRepair PartRepair { get; set; }
 
         /// <summary>
         /// Throws on null input. A null cost becomes 0, a null quantity multiplier becomes 1, and a

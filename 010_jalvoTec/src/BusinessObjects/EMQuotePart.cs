@@ -15,6 +15,13 @@ namespace jalvoTec.BusinessObjects {
         public int ProjectID { get; set; }
 
         public bool IncludeWeightAndCubes { get; set; }
+        /// <summary>
+        /// The line's preference (alternate) number, by which the LYNX pricing handler matches the reply's lines. No
+        /// stored column holds it, so a loaded line has 0.
+        /// </summary>
+        public int PreferenceNumber { get; set; }
+        /// <summary>The line's part in the parts master, where a caller loads it (GetBOMItemsOnPricingQuote does not).</summary>
+        public EMMasterPart Part { get; set; }
 
         public EMPart BOMItem { get; set; }
         public EMOption ParentOption { get; set; }

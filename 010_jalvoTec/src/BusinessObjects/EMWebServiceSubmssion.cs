@@ -55,7 +55,10 @@ namespace jalvoTec.BusinessObjects
         public string MillerKnollUserName { get; set; }
         public string MillerKnollPassword { get; set; }
         public int CorporateDivisionID { get; set; }
+        // The LYNX pricing handler serializes a request into its order-status call; these two objects are left out.
+        [System.Xml.Serialization.XmlIgnore]
         public EMUser CreatedBy { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
         public EMQuote Quote { get; set; }
         /// <summary>
         /// The kind of sub-order the request's status belongs to; the main window's orders worker passes over kind 1
@@ -64,6 +67,12 @@ namespace jalvoTec.BusinessObjects
         public int SubOrderStatusKind { get; set; }
         /// <summary>Set once the user has been told of the processed request (the stored mark is UserNotificationDate).</summary>
         public bool HasNotified { get; set; }
+        /// <summary>
+        /// The factory (vendor company) in whose master parts the LYNX pricing handler looks up a part the factory
+        /// substituted, and whose number it puts in the pricing's vendor name. No stored column holds it, so a loaded
+        /// request has 0.
+        /// </summary>
+        public int CropFactoryID { get; set; }
 
         #region "Converters"
 

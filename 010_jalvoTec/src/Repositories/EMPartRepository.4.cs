@@ -31,6 +31,17 @@ namespace jalvoTec.Repositories
         }
 
         /// <summary>
+        /// The master part with this part number from the given factory (vendor company), or null when there is none;
+        /// the LYNX pricing handler looks up with it a part that the factory substituted on a line.
+        /// </summary>
+        public async Task<EMMasterPart> GetEMPartsForPartNumberFactory(string partNumber, int factoryId)
+        {
+            var row = await _context.Parts.AsNoTracking()
+                                    .FirstOrDefaultAsync(p => p.PartNumber == partNumber && p.CompanyId == factoryId);
+            return row == null ? null : EMMasterPart.ConvertBaseProperties(row);
+        }
+
+        /// <summary>
         /// Applies one quote-tool result per priced item to the matching loaded line item and logs
         /// history rows for changed list, discount, cost and customer discount. Everything,
         /// including the pricing status row, is saved in the single SaveChangesAsync at the end, so

@@ -482,6 +482,28 @@ namespace jalvoTec.Repositories
             await _context.SaveChangesAsync();
         }
 
+        /// <summary>
+        /// Stores the manufacturer's reply (the order pack) on the request with the time it came back. A request this
+        /// context already tracks (its status just updated) is written through, not attached twice.
+        /// </summary>
+        public async Task SaveOrderPackAsync(int id, string xml)
+        {
+            if (id == 0) return;
+            var stub = _context.OfdaautoQuotePricing.Local.FirstOrDefault(x => x.AutoQuotePricingId == id);
+            if (stub == null)
+            {
+                stub = new OfdaautoQuotePricing { AutoQuotePricingId = id };
+                _context.OfdaautoQuotePricing.Attach(stub);
+            }
+            var entry = _context.Entry(stub);
+            entry.Property(x => x.ReturnedXml).CurrentValue = xml;
+            entry.Property(x => x.ReturnedXml).IsModified = true;
+            entry.Property(x => x.ReturnedDate).CurrentValue = DateTime.Now;
+            entry.Property(x => x.ReturnedDate).IsModified = true;
+
+            await _context.SaveChangesAsync();
+        }
+
         public async Task UpdateStatusAsync(int id, string status)
         {
             if (id == 0) return;
