@@ -12,6 +12,8 @@ namespace Infragistics.Win.Misc
 {
     public class UltraSplitter : Splitter
     {
+        // The splitter's designer gives it a transparent back colour, which a Splitter takes only when allowed.
+        public UltraSplitter() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public bool Collapsed { get; set; }
         public int RestoreExtent { get; set; }
         public event System.EventHandler CollapsedChanged;

@@ -13,6 +13,6 @@ namespace Infragistics.Win.UltraWinSchedule
         public Infragistics.Win.UltraWinSchedule.UltraCalendarInfo CalendarInfo { get; set; }
         public Infragistics.Win.UltraWinSchedule.UltraCalendarLook CalendarLook { get; set; }
         public Infragistics.Win.UltraWinSchedule.TimeInterval PrimaryInterval { get; set; }
-        public DateIntervalsCollection AdditionalIntervals { get; set; }
+        public DateIntervalsCollection AdditionalIntervals { get; set; } = new DateIntervalsCollection();
     }
 }
