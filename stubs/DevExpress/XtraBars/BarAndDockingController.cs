@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class BarAndDockingController : Component
+    public class BarAndDockingController : Component, System.ComponentModel.ISupportInitialize
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraExpandableGroupBox : GroupBox
+    public class UltraExpandableGroupBox : GroupBox, System.ComponentModel.ISupportInitialize
     {
         public bool Expanded { get; set; }
         public System.Drawing.Size ExpandedSize { get; set; }

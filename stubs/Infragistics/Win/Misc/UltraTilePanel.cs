@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraTilePanel : Panel
+    public class UltraTilePanel : Panel, System.ComponentModel.ISupportInitialize
     {
         public System.Drawing.Size NormalModeDimensions { get; set; }
         public Infragistics.Win.Misc.TilesCollection Tiles { get; set; } = new Infragistics.Win.Misc.TilesCollection();

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 {
-    public class TabbedView : DevExpress.XtraBars.Docking2010.Views.BaseView
+    public class TabbedView : DevExpress.XtraBars.Docking2010.Views.BaseView, System.ComponentModel.ISupportInitialize
     {
         public TabbedView() { }
         public TabbedView(IContainer container) : base(container) { }
