@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.DashboardWin
 {
-    public class DashboardViewer : Panel
+    public class DashboardViewer : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DashboardViewer() { }
         public DashboardViewer(IContainer container) { container?.Add(this); }
         public bool AsyncMode { get; set; }

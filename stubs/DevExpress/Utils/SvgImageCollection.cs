@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class SvgImageCollection : Component
+    public class SvgImageCollection : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly Dictionary<string, DevExpress.Utils.Svg.SvgImage> images = new Dictionary<string, DevExpress.Utils.Svg.SvgImage>();
         public SvgImageCollection() { }
         public SvgImageCollection(IContainer container) { container.Add(this); }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraCharts
 {
-    public class ChartControl : Control
+    public class ChartControl : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public event DevExpress.XtraCharts.CustomDrawCrosshairEventHandler CustomDrawCrosshair;
         public object DataSource { get; set; }
         public object Diagram { get; set; }

@@ -10,7 +10,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class ListBoxControl : BaseListBoxControl
+    public class ListBoxControl : BaseListBoxControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
         public object GetItemValue(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
         public void UnSelectAll() => ClearSelected();

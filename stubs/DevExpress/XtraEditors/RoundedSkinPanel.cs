@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class RoundedSkinPanel : Panel
+    public class RoundedSkinPanel : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

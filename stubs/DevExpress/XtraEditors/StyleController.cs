@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    public class StyleController : Component
+    public class StyleController : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
         public DevExpress.Utils.AppearanceObject Appearance { get; set; }

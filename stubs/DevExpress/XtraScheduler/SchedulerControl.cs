@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraScheduler
 {
-    public class SchedulerControl : Control
+    public class SchedulerControl : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraScheduler.SchedulerViewType ActiveViewType { get; set; }
         public DevExpress.XtraScheduler.SchedulerStorage DataStorage { get; set; }
         public System.DateTime Start { get; set; }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraScheduler
 {
-    public class SchedulerStorage : Component
+    public class SchedulerStorage : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SchedulerStorage() { }
         public SchedulerStorage(IContainer container) { container?.Add(this); }
     }

@@ -3,7 +3,9 @@ using System;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public class NavigationFrame : TabPane
+    public class NavigationFrame : TabPane, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public class TabPane : Panel
+    public class TabPane : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public TabPane() { Pages = new NavigationPageCollection(this); }
         public NavigationPageCollection Pages { get; }
         private NavigationPageBase selectedPage;

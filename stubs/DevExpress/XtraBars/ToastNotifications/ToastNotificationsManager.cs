@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.ToastNotifications
 {
-    public class ToastNotificationsManager : Component
+    public class ToastNotificationsManager : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ToastNotificationsManager() { }
         public ToastNotificationsManager(IContainer container) { container?.Add(this); }
         public string ApplicationId { get; set; }

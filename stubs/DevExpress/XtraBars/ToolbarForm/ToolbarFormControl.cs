@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.ToolbarForm
 {
-    public class ToolbarFormControl : Panel
+    public class ToolbarFormControl : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraBars.ToolbarForm.ToolbarFormManager Manager { get; set; }
         public DevExpress.XtraBars.BarItemLinkCollection TitleItemLinks { get; } = new DevExpress.XtraBars.BarItemLinkCollection();
         public DevExpress.XtraBars.ToolbarForm.ToolbarForm ToolbarForm { get; set; }

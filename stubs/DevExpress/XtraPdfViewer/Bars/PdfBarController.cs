@@ -5,8 +5,10 @@ using DevExpress.XtraBars;
 
 namespace DevExpress.XtraPdfViewer.Bars
 {
-    public class PdfBarController : Component
+    public class PdfBarController : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public PdfBarController() { }
         public PdfBarController(IContainer container) { container?.Add(this); }
         public List<BarItem> BarItems { get; } = new List<BarItem>();

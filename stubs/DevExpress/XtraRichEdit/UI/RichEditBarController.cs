@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraRichEdit.UI
 {
-    public class RichEditBarController : Component
+    public class RichEditBarController : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.XtraRichEdit.RichEditControl Control { get; set; }
         public System.Collections.Generic.List<DevExpress.XtraBars.BarItem> BarItems { get; set; } = new System.Collections.Generic.List<DevExpress.XtraBars.BarItem>();
         public RichEditBarController() { }

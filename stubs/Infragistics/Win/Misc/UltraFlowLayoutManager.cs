@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraFlowLayoutManager : Component
+    public class UltraFlowLayoutManager : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public object ContainerControl { get; set; }
         public Infragistics.Win.Layout.DefaultableFlowLayoutAlignment HorizontalAlignment { get; set; }
         public int HorizontalGap { get; set; }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.Touch
 {
-    public class UltraTouchProvider : Component
+    public class UltraTouchProvider : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public object ContainingControl { get; set; }
         public UltraTouchProvider() { }
         public UltraTouchProvider(IContainer container) { container?.Add(this); }

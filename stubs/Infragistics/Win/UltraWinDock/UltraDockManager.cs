@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinDock
 {
-    public class UltraDockManager : Component
+    public class UltraDockManager : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public UltraDockManager() { }
         public UltraDockManager(System.ComponentModel.IContainer container) { container?.Add(this); }
         public bool CompressUnpinnedTabs { get; set; }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraColorPicker : TextBox
+    public class UltraColorPicker : TextBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Infragistics.Win.Appearance Appearance { get; set; }
         System.Drawing.Color color;

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinExplorerBar
 {
-    public class UltraExplorerBar : Panel
+    public class UltraExplorerBar : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Infragistics.Win.DefaultableBoolean AcceptsFocus { get; set; }
         public object AutoScrollStyle { get; set; }
         /// <summary>The item with the key in any group, or null.</summary>

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinLiveTileView
 {
-    public class UltraLiveTileView : Panel
+    public class UltraLiveTileView : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool DpiAware { get; set; }
         public Infragistics.Win.UltraWinLiveTileView.ImageScaling ImageScaling { get; set; }
         public Infragistics.Win.UltraWinLiveTileView.ResolutionScale ResolutionScale { get; set; }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinRadialMenu
 {
-    public class UltraRadialMenu : Component
+    public class UltraRadialMenu : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public event System.EventHandler<Infragistics.Win.UltraWinRadialMenu.CenterButtonClickEventArgs> CenterButtonClick;
         public bool Expanded { get; set; }
         public System.Drawing.Color ImageTransparentColor { get; set; }

@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraCalendarCombo : DateTimePicker
+    public class UltraCalendarCombo : DateTimePicker, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         object value;
         public int NonAutoSizeHeight { get; set; }
         /// <summary>The chosen date, or null (DBNull) when none is chosen; picking a date sets it.</summary>

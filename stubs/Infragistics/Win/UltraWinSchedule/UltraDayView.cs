@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraDayView : UltraCalendarView
+    public class UltraDayView : UltraCalendarView, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public event Infragistics.Win.UltraWinSchedule.AfterAppointmentResizedEventHandler AfterAppointmentResized;
         public event Infragistics.Win.UltraWinSchedule.AfterAppointmentsMovedEventHandler AfterAppointmentsMoved;
         public Infragistics.Win.DefaultableBoolean AllowColumnResizing { get; set; }

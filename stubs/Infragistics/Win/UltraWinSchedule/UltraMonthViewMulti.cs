@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraMonthViewMulti : Control
+    public class UltraMonthViewMulti : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public void BeginUpdate() { }
         public Infragistics.Win.UltraWinSchedule.UltraCalendarInfo CalendarInfo { get; set; }
         public Infragistics.Win.UltraWinSchedule.UltraCalendarLook CalendarLook { get; set; }

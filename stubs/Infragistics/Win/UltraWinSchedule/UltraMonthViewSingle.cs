@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraMonthViewSingle : UltraCalendarView
+    public class UltraMonthViewSingle : UltraCalendarView, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public event Infragistics.Win.UltraWinSchedule.AppointmentsDragDropHandler AppointmentsDragDrop;
         public bool AutoAppointmentDialog { get; set; }
         public event Infragistics.Win.UltraWinSchedule.BeforeAppointmentEditEventHandler BeforeAppointmentEdit;

@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSchedule
 {
-    public class UltraWeekView : UltraCalendarView
+    public class UltraWeekView : UltraCalendarView, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool AppointmentEndTimeVisible { get; set; }
         public event Infragistics.Win.UltraWinSchedule.AppointmentResizedHandler AppointmentResized;
         public event Infragistics.Win.UltraWinSchedule.AppointmentsDragDropHandler AppointmentsDragDrop;

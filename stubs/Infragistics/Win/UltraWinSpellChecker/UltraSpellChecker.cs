@@ -10,8 +10,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinSpellChecker
 {
-    public class UltraSpellChecker : Component
+    public class UltraSpellChecker : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly HashSet<string> userWords = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         readonly HashSet<string> ignored = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         public SpellCheckingMode Mode { get; set; }

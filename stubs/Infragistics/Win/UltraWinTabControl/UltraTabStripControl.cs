@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public class UltraTabStripControl : Panel
+    public class UltraTabStripControl : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         /// <summary>The tab that is active: the selected one.</summary>
         public UltraTab ActiveTab { get => SelectedTab; set => SelectedTab = value; }
         public event Infragistics.Win.UltraWinTabControl.ActiveTabChangingEventHandler ActiveTabChanging;

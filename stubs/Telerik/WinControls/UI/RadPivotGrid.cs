@@ -11,8 +11,10 @@ using System.Xml.Linq;
 
 namespace Telerik.WinControls.UI
 {
-    public class RadPivotGrid : Control
+    public class RadPivotGrid : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public System.Data.DataTable DataSource { get; set; }
         public void LoadLayout(object arg0) { }
         public void PrintPreview() { }

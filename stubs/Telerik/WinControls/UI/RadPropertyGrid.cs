@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
 {
-    public class RadPropertyGrid : Panel
+    public class RadPropertyGrid : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public event Telerik.WinControls.UI.PropertyGridItemEditedEventHandler Edited;
         public float HelpBarHeight { get; set; }
         public int ItemHeight { get; set; }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.AppStyling.Runtime
 {
-    public class InboxControlStyler : Component
+    public class InboxControlStyler : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Infragistics.Win.AppStyling.Runtime.ApplyAppStyling ApplyAppStyling { get; set; }
         public void SetStyleSettings(object p0, Infragistics.Win.AppStyling.Runtime.InboxControlStyleSettings p1) { }
         public InboxControlStyler() { }

@@ -7,8 +7,10 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors.UltraWinCalc
 {
-    public class UltraCalculator : UserControl
+    public class UltraCalculator : UserControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly TextBox display = new TextBox { Dock = DockStyle.Top, ReadOnly = true, TextAlign = HorizontalAlignment.Right };
         private decimal total;
         private char pending = '=';
