@@ -10,6 +10,6 @@ namespace Infragistics.Win
 {
     public class AppearanceHolder
     {
-        public Infragistics.Win.Appearance Normal { get; set; }
+        public Infragistics.Win.Appearance Normal { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -12,6 +12,6 @@ namespace Infragistics.Win
 {
     public class AppearancesHolder
     {
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -19,7 +19,7 @@ namespace Infragistics.Win
         public ValueListItem() { }
         public ValueListItem(object dataValue) { DataValue = dataValue; DisplayText = Convert.ToString(dataValue); }
         public object Tag { get; set; }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public System.Windows.Forms.CheckState CheckState { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace Infragistics.Win.FormattedLinkLabel
 {
     public class UltraFormattedLinkLabel : Label
     {
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public string Value { get; set; }
     }
 }

@@ -13,8 +13,8 @@ namespace Infragistics.Win.Misc
     public class UltraButton : Button, ISupportInitialize
     {
         public new Size Padding { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
-        public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance HotTrackAppearance { get; set; } = new Infragistics.Win.Appearance();
         public bool AcceptsFocus { get; set; } = true;
         public UIElementButtonStyle ButtonStyle { get; set; }
         public Size ImageSize { get; set; }

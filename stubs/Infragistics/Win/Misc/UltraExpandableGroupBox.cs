@@ -16,11 +16,11 @@ namespace Infragistics.Win.Misc
         public Infragistics.Win.Misc.GroupBoxHeaderClickAction HeaderClickAction { get; set; }
         public object HeaderPosition { get; set; }
         public object ViewStyle { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.Misc.GroupBoxBorderStyle BorderStyle { get; set; }
         public event System.EventHandler ExpandedStateChanged;
         public event System.ComponentModel.CancelEventHandler ExpandedStateChanging;
-        public Infragistics.Win.Appearance HeaderAppearance { get; set; }
+        public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UIElementBorderStyle HeaderBorderStyle { get; set; }
         public bool ShowFocus { get; set; }
         public Infragistics.Win.DefaultableBoolean UseHotTracking { get; set; }

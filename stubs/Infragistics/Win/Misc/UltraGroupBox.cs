@@ -16,11 +16,11 @@ namespace Infragistics.Win.Misc
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.Misc.GroupBoxBorderStyle BorderStyle { get; set; }
         public Infragistics.Win.Misc.GroupBoxCaptionAlignment CaptionAlignment { get; set; }
-        public Infragistics.Win.Appearance ContentAreaAppearance { get; set; }
-        public Infragistics.Win.Appearance HeaderAppearance { get; set; }
+        public Infragistics.Win.Appearance ContentAreaAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UIElementBorderStyle HeaderBorderStyle { get; set; }
         public bool UseMnemonic { get; set; }
         public Infragistics.Win.Misc.GroupBoxVerticalTextOrientation VerticalTextOrientation { get; set; }

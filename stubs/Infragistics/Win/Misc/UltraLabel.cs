@@ -13,7 +13,7 @@ namespace Infragistics.Win.Misc
     public class UltraLabel : Label, ISupportInitialize
     {
         public new Size Padding { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public TextRenderingMode TextRenderingMode { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseFlatMode { get; set; }
@@ -26,7 +26,7 @@ namespace Infragistics.Win.Misc
         public System.Drawing.Color BackColorInternal { get; set; }
         public Infragistics.Win.UIElementBorderStyle BorderStyleInner { get; set; }
         public Infragistics.Win.UIElementBorderStyle BorderStyleOuter { get; set; }
-        public Infragistics.Win.Appearance HotTrackAppearance { get; set; }
+        public Infragistics.Win.Appearance HotTrackAppearance { get; set; } = new Infragistics.Win.Appearance();
         public System.Drawing.Size ImageSize { get; set; }
         public void BeginInit() { }
         public void EndInit() { }

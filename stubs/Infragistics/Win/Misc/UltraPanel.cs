@@ -14,7 +14,7 @@ namespace Infragistics.Win.Misc
     {
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
         public Control ClientArea => this;
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public event System.Windows.Forms.PaintEventHandler PaintClient;
         public Infragistics.Win.DefaultableBoolean UseOsThemes { get; set; }
         public void BeginInit() { }

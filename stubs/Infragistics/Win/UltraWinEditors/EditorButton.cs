@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinEditors
         public int Width { get; set; }
         public bool Visible { get; set; } = true;
         public object Tag { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool Enabled { get; set; } = true;
     }

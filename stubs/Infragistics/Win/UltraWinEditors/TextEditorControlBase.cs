@@ -12,8 +12,8 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class TextEditorControlBase : TextBox, ISupportInitialize
     {
-        public Infragistics.Win.Appearance Appearance { get; set; }
-        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance ButtonAppearance { get; set; } = new Infragistics.Win.Appearance();
         public new UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }

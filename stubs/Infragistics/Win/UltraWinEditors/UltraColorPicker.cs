@@ -13,7 +13,7 @@ namespace Infragistics.Win.UltraWinEditors
         public void BeginInit() { }
         public void EndInit() { }
         public new Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         System.Drawing.Color color;
         /// <summary>The colour chosen; a change raises ColorChanged.</summary>
         public System.Drawing.Color Color { get => color; set { if (color == value) return; color = value; ColorChanged?.Invoke(this, EventArgs.Empty); } }

@@ -37,9 +37,9 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler SelectionChanged;
         public event EventHandler ValueChanged;
         public event EditorButtonEventHandler EditorButtonClick;
-        public Infragistics.Win.Appearance Appearance { get; set; }
-        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
-        public Infragistics.Win.Appearance ItemAppearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance ButtonAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance ItemAppearance { get; set; } = new Infragistics.Win.Appearance();
         public bool AutoCompleteIgnoreDiacritics { get; set; }
         public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
         public new AutoCompleteMode AutoCompleteMode { get; set; }
@@ -68,7 +68,7 @@ namespace Infragistics.Win.UltraWinEditors
         public bool AlwaysInEditMode { get; set; }
         public void CloseUp() { }
         public Infragistics.Win.ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
-        public Infragistics.Win.Appearance NullTextAppearance { get; set; }
+        public Infragistics.Win.Appearance NullTextAppearance { get; set; } = new Infragistics.Win.Appearance();
         public System.Collections.Generic.List<Infragistics.Win.ValueListItem> CheckedItems { get; set; } = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
         public Infragistics.Win.CheckedListSettings CheckedListSettings { get; set; } = new Infragistics.Win.CheckedListSettings();
         public event System.ComponentModel.CancelEventHandler BeforeDropDown;

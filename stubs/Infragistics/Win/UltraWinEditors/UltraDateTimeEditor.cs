@@ -12,8 +12,8 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
-        public Infragistics.Win.Appearance Appearance { get; set; }
-        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance ButtonAppearance { get; set; } = new Infragistics.Win.Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public string MaskInput { get; set; }

@@ -53,7 +53,7 @@ namespace Infragistics.Win.UltraWinEditors
         public int ItemSpacingVertical { get; set; }
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public System.Drawing.Point ItemOrigin { get; set; }
         public int TextIndentation { get; set; }
         public Infragistics.Win.TextRenderingMode TextRenderingMode { get; set; }

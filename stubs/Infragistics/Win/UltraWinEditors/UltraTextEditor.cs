@@ -21,7 +21,7 @@ namespace Infragistics.Win.UltraWinEditors
         public event Infragistics.Win.UltraWinEditors.EditorButtonEventHandler EditorButtonClick;
         public void BeginInit() { }
         public void EndInit() { }
-        public Infragistics.Win.Appearance NullTextAppearance { get; set; }
+        public Infragistics.Win.Appearance NullTextAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

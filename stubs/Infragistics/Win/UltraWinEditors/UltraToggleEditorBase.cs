@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraToggleEditorBase : CheckBox, ISupportInitialize
     {
-        public new Infragistics.Win.Appearance Appearance { get; set; }
+        public new Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public TextRenderingMode TextRenderingMode { get; set; }
         public void BeginInit() { }
         public void EndInit() { }

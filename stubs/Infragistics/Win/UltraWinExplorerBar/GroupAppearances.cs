@@ -10,8 +10,8 @@ namespace Infragistics.Win.UltraWinExplorerBar
 {
     public class GroupAppearances
     {
-        public Infragistics.Win.Appearance Appearance { get; set; }
-        public Infragistics.Win.Appearance HeaderAppearance { get; set; }
-        public Infragistics.Win.Appearance ItemAreaAppearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance ItemAreaAppearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -13,9 +13,9 @@ namespace Infragistics.Win.UltraWinGrid
     public class GroupByBox
     {
         public bool Hidden { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
-        public Infragistics.Win.Appearance BandLabelAppearance { get; set; }
-        public Infragistics.Win.Appearance PromptAppearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance BandLabelAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance PromptAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UIElementBorderStyle BorderStyle { get; set; }
     }
 }

@@ -50,16 +50,16 @@ namespace Infragistics.Win.UltraWinGrid
         public TipStyle TipStyleRowConnector { get; set; }
         public DefaultableBoolean AutoEditMode { get; set; }
         public Infragistics.Win.UltraWinGrid.SupportDataErrorInfo SupportDataErrorInfo { get; set; }
-        public Infragistics.Win.Appearance ActiveCellAppearance { get; set; }
-        public Infragistics.Win.Appearance ActiveRowAppearance { get; set; }
+        public Infragistics.Win.Appearance ActiveCellAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance ActiveRowAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UIElementBorderStyle BorderStyleCell { get; set; }
         public Infragistics.Win.UIElementBorderStyle BorderStyleRow { get; set; }
-        public Infragistics.Win.Appearance CardAreaAppearance { get; set; }
-        public Infragistics.Win.Appearance CellAppearance { get; set; }
-        public Infragistics.Win.Appearance GroupByRowAppearance { get; set; }
-        public Infragistics.Win.Appearance HeaderAppearance { get; set; }
-        public Infragistics.Win.Appearance RowAppearance { get; set; }
-        public Infragistics.Win.Appearance TemplateAddRowAppearance { get; set; }
+        public Infragistics.Win.Appearance CardAreaAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance CellAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance GroupByRowAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance RowAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance TemplateAddRowAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinGrid.AllowColMoving AllowColMoving { get; set; }
         public Infragistics.Win.DefaultableBoolean AllowGroupBy { get; set; }
         public Infragistics.Win.UltraWinGrid.RowLayoutSizing AllowRowLayoutCellSizing { get; set; }

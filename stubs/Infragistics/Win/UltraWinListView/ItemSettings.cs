@@ -23,7 +23,7 @@ namespace Infragistics.Win.UltraWinListView
         public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Image DefaultImage { get; set; }
         public Infragistics.Win.Appearance SelectedAppearance { get; set; } = new Infragistics.Win.Appearance();
-        public Infragistics.Win.Appearance HotTrackingAppearance { get; set; }
+        public Infragistics.Win.Appearance HotTrackingAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinListView.LassoSelectMode LassoSelectMode { get; set; }
     }
 }

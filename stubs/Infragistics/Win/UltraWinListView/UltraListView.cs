@@ -46,7 +46,7 @@ namespace Infragistics.Win.UltraWinListView
         public bool UseAppStyling { get; set; }
         public int ScrollbarSmallChangeHorizontal { get; set; }
         public int ScrollbarSmallChangeVertical { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; } = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook();
         public void BeginInit() { }
         public void EndInit() { }

@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinListView
     {
         public Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
         public bool FullRowSelect { get; set; }
-        public Infragistics.Win.Appearance SubItemAppearance { get; set; }
+        public Infragistics.Win.Appearance SubItemAppearance { get; set; } = new Infragistics.Win.Appearance();
         public object SubItemTipStyle { get; set; }
     }
 }

@@ -23,13 +23,13 @@ namespace Infragistics.Win.UltraWinListView
         public DefaultableBoolean VisibleInDetailsView { get; set; }
         public DefaultableBoolean AllowMoving { get; set; }
         public DefaultableBoolean AllowSizing { get; set; }
-        public Infragistics.Win.Appearance HeaderAppearance { get; set; }
-        public Infragistics.Win.Appearance SubItemAppearance { get; set; }
+        public Infragistics.Win.Appearance HeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance SubItemAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinListView.ColumnAutoSizeMode AutoSizeMode { get; set; }
         public Infragistics.Win.UltraWinListView.Sorting Sorting { get; set; }
         public Infragistics.Win.DefaultableBoolean ShowSortIndicators { get; set; }
         public object Editor { get; set; }
         public Infragistics.Win.UltraWinEditors.UltraCheckEditor EditorComponent { get; set; }
-        public Infragistics.Win.Appearance ItemAppearance { get; set; }
+        public Infragistics.Win.Appearance ItemAppearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -13,12 +13,12 @@ namespace Infragistics.Win.UltraWinListView
     public class ViewSettingsDetails : UltraListViewListSettingsBase
     {
         public bool FullRowSelect { get; set; }
-        public Infragistics.Win.Appearance SubItemAppearance { get; set; }
+        public Infragistics.Win.Appearance SubItemAppearance { get; set; } = new Infragistics.Win.Appearance();
         public SubItemTipStyle SubItemTipStyle { get; set; }
         public Infragistics.Win.UltraWinListView.AutoFitColumns AutoFitColumns { get; set; }
         public override Infragistics.Win.UltraWinListView.CheckBoxStyle CheckBoxStyle { get; set; }
         public Infragistics.Win.UIElementBorderStyle ColumnHeaderBorderStyle { get; set; }
-        public Infragistics.Win.Appearance ColumnHeaderAppearance { get; set; }
+        public Infragistics.Win.Appearance ColumnHeaderAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.HeaderStyle ColumnHeaderStyle { get; set; }
     }
 }

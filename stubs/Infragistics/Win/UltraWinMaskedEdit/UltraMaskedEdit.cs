@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public void BeginInit() { }
         public void EndInit() { }
         public int NonAutoSizeHeight { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode DisplayMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         object value;

@@ -10,6 +10,6 @@ namespace Infragistics.Win.UltraWinProgressBar
 {
     public class UltraProgressBar : ProgressBar
     {
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
     }
 }

@@ -11,7 +11,7 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         public UltraCalendarLook() { }
         public UltraCalendarLook(IContainer container) { container?.Add(this); }
-        public Infragistics.Win.Appearance AppointmentAppearance { get; set; }
+        public Infragistics.Win.Appearance AppointmentAppearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.UltraWinSchedule.ViewStyle ViewStyle { get; set; }
         /// <summary>Writes the look's view style to the stream as XML.</summary>
         public void Save(System.IO.Stream stream, CalendarLookCategories categories)

@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public object CloseButtonLocation { get; set; }
         public event Infragistics.Win.UltraWinTabControl.SelectedTabChangingEventHandler SelectedTabChanging;
         public event Infragistics.Win.UltraWinTabControl.ActiveTabChangedEventHandler ActiveTabChanged;
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public void BeginInit() { }
         public void EndInit() { }
         public System.Drawing.Color BackColorInternal { get; set; }

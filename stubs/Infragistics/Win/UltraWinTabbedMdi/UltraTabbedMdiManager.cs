@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public Form MdiParent { get; set; }
         public bool AllowMaximize { get; set; }
         public DefaultableBoolean AllowNestedTabGroups { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public MdiClientBorderStyle BorderStyle { get; set; }
         public ViewStyle ViewStyle { get; set; }
         public TabGroupSettings TabGroupSettings { get; } = new TabGroupSettings();

@@ -39,7 +39,7 @@ namespace Infragistics.Win.UltraWinToolbars
             return c;
         }
         public ComboBoxTool() { }
-        public Infragistics.Win.Appearance EditAppearance { get; set; }
+        public Infragistics.Win.Appearance EditAppearance { get; set; } = new Infragistics.Win.Appearance();
         public event Infragistics.Win.UltraWinToolbars.ToolEventHandler ToolValueChanged;
     }
 }

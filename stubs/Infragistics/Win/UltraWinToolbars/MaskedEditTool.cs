@@ -18,7 +18,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public Infragistics.Win.SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public MaskedEditTool() { }
-        public Infragistics.Win.Appearance EditAppearance { get; set; }
+        public Infragistics.Win.Appearance EditAppearance { get; set; } = new Infragistics.Win.Appearance();
         public string SelectedText { get; set; }
         public object Value { get; set; }
         public event Infragistics.Win.UltraWinToolbars.ToolKeyEventHandler ToolKeyDown;

@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public List<OptionSet> OptionSets { get; } = new List<OptionSet>();
         public ContainerControl DockWithinContainer { get; set; }
         public Type DockWithinContainerBaseType { get; set; }
-        public Infragistics.Win.Appearance Appearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
         public Infragistics.Win.DefaultableBoolean AlwaysShowMenusExpanded { get; set; }
         public bool AutoGenerateKeyTips { get; set; }
         public int DesignerFlags { get; set; }
