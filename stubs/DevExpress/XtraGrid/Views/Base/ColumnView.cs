@@ -132,6 +132,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object row = GetRow(rowHandle);
             if (row == null || string.IsNullOrEmpty(fieldName)) return;
+            if (column != null && (column.UnboundDataType != null || column.UnboundType != DevExpress.Data.UnboundColumnType.Bound))
+            {
+                // An unbound column's value goes to the CustomUnboundColumnData handlers.
+                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), row, value, false) { IsSetData = true });
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+                return;
+            }
             PropertyDescriptor property = TypeDescriptor.GetProperties(row)[fieldName];
             if (property == null || property.IsReadOnly) return;
             Type target = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
@@ -260,6 +267,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridControl?.Invalidate();
             var count = List.Count;
+            // The first row takes the focus once there are rows, as when the grid's data comes.
+            if (!IsDataRow(FocusedRowHandle)) FocusedRowHandle = count > 0 ? 0 : global::DevExpress.XtraGrid.GridControl.InvalidRowHandle;
             if (count != lastCount) { lastCount = count; RowCountChanged?.Invoke(this, EventArgs.Empty); }
         }
         public event CellValueChangedEventHandler CellValueChanging;
