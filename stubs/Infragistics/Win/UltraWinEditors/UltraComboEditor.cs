@@ -28,6 +28,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (valueList != null) foreach (var i in valueList.ValueListItems) base.Items.Add(i);
         }
         public new ValueListItem SelectedItem { get => base.SelectedItem as ValueListItem; set => base.SelectedItem = value; }
+        public ValueListItem ActiveItem { get => SelectedItem; set => SelectedItem = value; }
         public object Value
         {
             get => SelectedItem != null ? SelectedItem.DataValue : (string.IsNullOrEmpty(Text) ? null : Text);
@@ -41,9 +42,9 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler SelectionChanged;
         public event EventHandler ValueChanged;
         public event EditorButtonEventHandler EditorButtonClick;
-        public Infragistics.Win.Appearance Appearance { get; set; }
-        public Infragistics.Win.Appearance ButtonAppearance { get; set; }
-        public Infragistics.Win.Appearance ItemAppearance { get; set; }
+        public Infragistics.Win.Appearance Appearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance ButtonAppearance { get; set; } = new Infragistics.Win.Appearance();
+        public Infragistics.Win.Appearance ItemAppearance { get; set; } = new Infragistics.Win.Appearance();
         public bool AutoCompleteIgnoreDiacritics { get; set; }
         public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
         public new AutoCompleteMode AutoCompleteMode { get; set; }
@@ -72,14 +73,13 @@ namespace Infragistics.Win.UltraWinEditors
         public bool AlwaysInEditMode { get; set; }
         public void CloseUp() { }
         public Infragistics.Win.ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
-        public Infragistics.Win.Appearance NullTextAppearance { get; set; }
+        public Infragistics.Win.Appearance NullTextAppearance { get; set; } = new Infragistics.Win.Appearance();
         public System.Collections.Generic.List<Infragistics.Win.ValueListItem> CheckedItems { get; set; } = new System.Collections.Generic.List<Infragistics.Win.ValueListItem>();
         public Infragistics.Win.CheckedListSettings CheckedListSettings { get; set; } = new Infragistics.Win.CheckedListSettings();
         public event System.ComponentModel.CancelEventHandler BeforeDropDown;
         public event CancelEventHandler BeforeEnterEditMode;
         public event Infragistics.Win.UIElementEventHandler MouseEnterElement;
         public bool UseAppStyling { get; set; }
-        public ValueListItem ActiveItem { get => SelectedItem; set => SelectedItem = value; }
         public new void DropDown() { if (IsHandleCreated) DroppedDown = true; }
     }
 }
