@@ -28,7 +28,13 @@ if [ ${#projects[@]} -gt 0 ]; then
     dll="$(dirname "$proj")/bin/Release/$name.dll"
     xml="tests/results/$name.xml"
     rm -f "$xml"
-    mono "$runner" "$dll" -noshadow -noappdomain -xml "$xml" || status=1
+    mono "$runner" "$dll" -noshadow -noappdomain -xml "$xml"; rc=$?
+    # Mono itself now and then crashes (ends on a signal) in its thread pool: such a run is repeated once.
+    if [ $rc -ge 128 ]; then
+      echo "mono ended on signal $((rc - 128)) in $name; running it once more"
+      rm -f "$xml"; mono "$runner" "$dll" -noshadow -noappdomain -xml "$xml"; rc=$?
+    fi
+    [ $rc -eq 0 ] || status=1
     if [ -f "$xml" ]; then
       read -r p f < <(python3 - "$xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
