@@ -28,5 +28,10 @@ namespace DevExpress.XtraEditors
             CloseUp?.Invoke(this, e);
             if (e.AcceptValue) EditValue = e.Value;
         }
+        /// <summary>Raised before the drop-down opens.</summary>
+        public event System.EventHandler BeforePopup;
+        DevExpress.XtraEditors.Popup.CheckedPopupContainerForm popupForm;
+        /// <summary>The drop-down's window, holding the editor's list.</summary>
+        public DevExpress.XtraEditors.Popup.CheckedPopupContainerForm GetPopupEditForm() => popupForm ?? (popupForm = new DevExpress.XtraEditors.Popup.CheckedPopupContainerForm(InternalListBox));
     }
 }

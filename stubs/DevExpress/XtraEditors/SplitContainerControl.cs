@@ -33,5 +33,7 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
         public DevExpress.XtraEditors.SplitPanelVisibility PanelVisibility { get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; } }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        /// <summary>Collapses or restores the collapsible panel.</summary>
+        public void SetPanelCollapsed(bool collapsed) => Collapsed = collapsed;
     }
 }

@@ -69,5 +69,6 @@ namespace DevExpress.XtraGrid
         DevExpress.Utils.ToolTipController toolTipController;
         public void BeginInit() { }
         public void EndInit() { }
+        public DevExpress.Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
     }
 }

@@ -8,7 +8,11 @@ namespace jalvoTec.OFDA.Version04_00_01
     [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
     public class EnvelopeFunctionalAcknowledgment
     {
-        public string Status { get; set; }
+        public EnvelopeFunctionalAcknowledgmentStatus Status { get; set; }
+        [XmlElement("ProcessErrors")]
+        public FAProcessErrorsType[] ProcessErrors { get; set; }
+        [XmlElement("TransactionReference")]
+        public FATransactionReferenceType[] TransactionReference { get; set; }
         [XmlElement("Comment")]
         public CommentType[] Comment { get; set; }
     }

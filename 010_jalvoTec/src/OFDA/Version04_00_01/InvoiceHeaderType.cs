@@ -10,6 +10,8 @@ namespace jalvoTec.OFDA.Version04_00_01
     {
         public string InvoiceNumber { get; set; }
         public string PONumber { get; set; }
+        public string AcknowledgmentNumber { get; set; }
+        public InvoiceHeaderTypeInvoiceDate InvoiceDate { get; set; }
         [XmlElement("Comment")]
         public CommentType[] Comment { get; set; }
     }

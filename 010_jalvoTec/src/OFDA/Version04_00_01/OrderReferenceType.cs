@@ -12,5 +12,8 @@ namespace jalvoTec.OFDA.Version04_00_01
         public string Type { get; set; }
         [XmlText]
         public string Value { get; set; }
+        public string PONumber { get; set; }
+        public OrderReferenceTypeAcknowledgmentNumber AcknowledgmentNumber { get; set; }
+        public string InvoiceNumber { get; set; }
     }
 }

@@ -14,7 +14,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.LookUpEdit.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -27,6 +26,7 @@ using mirevik.Project.Modules.Acks___Costing;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
+using jalvoTec.OFDA.Version04_00_01;
 
 namespace mirevik.Integrations.WebServices
 {
@@ -158,19 +158,19 @@ namespace mirevik.Integrations.WebServices
 
 			// cboDocsCombo.EditValue is expected to hold the checked accounts as a List of object.
 			// One download task is started per account.
-			var ackTasks = chkAcknowlwedgments.Checked ? (cboDocsCombo.EditValue as List<object>).Cast<CorpDivAccount>().Select(this.WebService.GetAcknowledgment) : Enumerable.Empty<Task<List<SavedOfdaxml>>>();
+			var ackTasks = chkAcknowlwedgments.Checked ? (cboDocsCombo.EditValue as List<object>).Cast<CorpDivAccount>().Select(GetAcknowledgments) : Enumerable.Empty<Task<List<SavedOfdaxml>>>();
 		
-			var invTasks = chkInvoices.Checked ? (cboDocsCombo.EditValue as List<object>).Cast<CorpDivAccount>().Select(this.WebService.GetInvoice) : Enumerable.Empty<Task<List<SavedOfdaxml>>>();
-			var shpTasks = chkShipments.Checked ? (cboDocsCombo.EditValue as List<object>).Cast<CorpDivAccount>().Select(this.WebService.GetShipment) : Enumerable.Empty<Task<List<SavedOfdaxml>>>();
+			var invTasks = chkInvoices.Checked ? (cboDocsCombo.EditValue as List<object>).Cast<CorpDivAccount>().Select(GetInvoices) : Enumerable.Empty<Task<List<SavedOfdaxml>>>();
+			var shpTasks = chkShipments.Checked ? (cboDocsCombo.EditValue as List<object>).Cast<CorpDivAccount>().Select(async acct => { Envelope env = await WebService.GetShipments(acct); return (env.Shipment ?? new ShipmentType[0]).Select(shipment => GetShipment(acct, shipment, env)).ToList(); }) : Enumerable.Empty<Task<List<SavedOfdaxml>>>();
 
 			using var ctx = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
 			// Each group first awaits all of its downloads, then saves the flattened list. A group
 			// whose box is unchecked waits on an empty set, so it saves an empty list. If any
 			// download in a group faults, result.Result throws inside the continuation, and the
 			// outer WhenAll surfaces that exception.
-			await Task.WhenAll(Task.WhenAll(ackTasks).ContinueWith(result => this.WebService.SaveAcknowledgments(ctx, result.Result.SelectMany(x => x).ToList())),
-								Task.WhenAll(invTasks).ContinueWith(result => this.WebService.SaveInvoices(ctx, result.Result.SelectMany(x => x).ToList())),
-								Task.WhenAll(shpTasks).ContinueWith(result => this.WebService.SaveShipments(ctx, result.Result.SelectMany(x => x).ToList())));
+			await Task.WhenAll(Task.WhenAll(ackTasks).ContinueWith(result => ctx.SavedOfdaxml.AddRange(result.Result.SelectMany(x => x).ToList())),
+								Task.WhenAll(invTasks).ContinueWith(result => ctx.SavedOfdaxml.AddRange(result.Result.SelectMany(x => x).ToList())),
+								Task.WhenAll(shpTasks).ContinueWith(result => ctx.SavedOfdaxml.AddRange(result.Result.SelectMany(x => x).ToList())));
 			// The Save* calls only stage changes on the shared context. This single
 			// SaveChangesAsync commits all three document kinds together, and only after every
 			// group has finished.

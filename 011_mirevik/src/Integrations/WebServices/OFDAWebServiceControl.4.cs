@@ -95,7 +95,7 @@ namespace mirevik.Integrations.WebServices
         public class MyAlertPainter : AlertPainter
         {
             public MyAlertPainter(AlertFormCore form) : base(form) { }
-            protected override void DrawContent(GraphicsCache graphicsCache, Skin skin)
+            protected override void DrawContent(DevExpress.Utils.Drawing.GraphicsCache graphicsCache, Skin skin)
             {
                 // The skin content is drawn first and then painted over, so the form's BackColor
                 // covers everything the base painter drew inside the border.

@@ -26,7 +26,7 @@ namespace mirevik.Integrations.WebServices
             List<SavedOfdaxml> savedXmls = new List<SavedOfdaxml>();
             using EMDataContext db = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
             XmlSerializer ser = new XmlSerializer(typeof(AcknowledgmentType));
-            Envelope env = await aiws.WebService.GetAcknowledgments(acct);
+            Envelope env = await WebService.GetAcknowledgments(acct);
 
             // A response with no acknowledgments gives an empty array, so the loop runs zero times
             // and an empty list is returned.
@@ -55,12 +55,12 @@ namespace mirevik.Integrations.WebServices
                             Xmltype = "Acknowledgment",
                             Xmlstring = xml.ToString(),
                             AcknowledgmentNumber = ack.Header.AcknowledgmentNumber,
-                            Ponumber = (int)ack.Header.PONumber,
-                            DealerNumber = ack.Profile?.SingleOrDefault(profile => profile.Type == ProfileTypeType.AccountNumber)?.Code ?? acct.AccountNum,
-                            VendorId = aiws.WebService.Vendor.CompanyId.ToString(),
+                            Ponumber = ack.Header.PONumber.Value,
+                            DealerNumber = ack.Profile?.SingleOrDefault(profile => profile.Type == "AccountNumber")?.Code ?? acct.AccountNum,
+                            VendorId = WebService.Vendor.CompanyId.ToString(),
                             UserId = Globals.LoggedInUser.ID,
                             CreateDate = ack.Header.CreatedDate.Value.Add(ack.Header.CreatedDate.Time.TimeOfDay),
-                            DirectBill = (short)(ack.Header.BillType == AcknowledgmentHeaderTypeBillType.Billed ? 1 : 0)
+                            DirectBill = (short)(ack.Header.BillType == jalvoTec.OFDA.Version04_04_00.AcknowledgmentHeaderTypeBillType.Billed ? 1 : 0)
 
                         });
                     }
@@ -78,7 +78,7 @@ namespace mirevik.Integrations.WebServices
             List<SavedOfdaxml> savedXmls = new List<SavedOfdaxml>();
             using EMDataContext db = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
             XmlSerializer ser = new XmlSerializer(typeof(InvoiceType));
-            Envelope env = await aiws.WebService.GetInvoices(acct);
+            Envelope env = await WebService.GetInvoices(acct);
             InvoiceType[] invoiceArray = env.Invoice ?? new InvoiceType[0];
 
             foreach (InvoiceType invoice in invoiceArray)
@@ -100,10 +100,10 @@ namespace mirevik.Integrations.WebServices
                             Xmltype = "Invoice",
                             Xmlstring = xml.ToString(),
                             InvoiceNumber = invoice.Header.InvoiceNumber,
-                            Ponumber = (int)invoice.Header.PONumber,
+                            Ponumber = invoice.Header.PONumber,
                             AcknowledgmentNumber = invoice.Header.AcknowledgmentNumber,
-                            DealerNumber = invoice.Profile?.SingleOrDefault(profile => profile.Type == ProfileTypeType.AccountNumber)?.Code ?? acct.AccountNum,
-                            VendorId = aiws.WebService.Vendor.CompanyId.ToString(),
+                            DealerNumber = invoice.Profile?.SingleOrDefault(profile => profile.Type == "AccountNumber")?.Code ?? acct.AccountNum,
+                            VendorId = WebService.Vendor.CompanyId.ToString(),
                             UserId = Globals.LoggedInUser.ID,
                             CreateDate = invoice.Header.InvoiceDate.Value,
                             DirectBill = (short)0
@@ -131,11 +131,11 @@ namespace mirevik.Integrations.WebServices
                     {
                         Xmltype = "Shipment",
                         Xmlstring = xml.ToString(),
-                        Ponumber = (int)shipment.Header.OrderCode.PONumber,
-                        AcknowledgmentNumber = (int?)shipment.Header.OrderCode?.AcknowledgmentNumber?.Value,
+                        Ponumber = shipment.Header.OrderCode.PONumber,
+                        AcknowledgmentNumber = shipment.Header.OrderCode?.AcknowledgmentNumber?.Value,
                         InvoiceNumber = shipment.Header.OrderCode?.InvoiceNumber,
-                        DealerNumber = shipment.Profile?.SingleOrDefault(profile => profile.Type == ProfileTypeType.AccountNumber)?.Code ?? acct.AccountNum,
-                        VendorId = aiws.WebService.Vendor.CompanyId.ToString(),
+                        DealerNumber = shipment.Profile?.SingleOrDefault(profile => profile.Type == "AccountNumber")?.Code ?? acct.AccountNum,
+                        VendorId = WebService.Vendor.CompanyId.ToString(),
                         UserId = Globals.LoggedInUser.ID,
                         CreateDate = shipment.Header.CreatedDate.Value.Add(shipment.Header.CreatedDate.Time.TimeOfDay)
                     };

@@ -21,7 +21,7 @@ public partial class OFDAWebServiceControl : UserControl
 	/// was skipped) and the XML id passed in. Nothing is written until the single SaveChangesAsync
 	/// near the end.
 	/// </summary>
-	private async Task<(int PoId, int LastAckId, int XmlID)> HandleAcknowledmentXml(int ofdaXmlID, string assignedPO)
+	private async Task<(int PoId, int LastAckId, int XmlID)> ProcessAcknowledgment(int ofdaXmlID, string acknowledgmentNumber, string assignedPO, bool isDirectBill)
 	{
 		using var conn = new SqlConnection(Globals.ConnectionString);
 		await conn.OpenAsync();
@@ -40,10 +40,10 @@ public partial class OFDAWebServiceControl : UserControl
 			if (po == null)
 			{
 				int choosenPoId = 0;
-				// The number before the first '-' in the assigned PO is parsed as an int; a value
-				// without a numeric leading part throws here.
-				OFDAChoosePOForm form = new OFDAChoosePOForm(assignedPO, int.Parse(assignedPO.Split('-')[0]), poid => choosenPoId = poid);
-				form.ShowDialog(ParentForm);
+				// The user picks the purchase order among this vendor's orders that the acknowledgment can belong to.
+				var choices = await new jalvoTec.Repositories.EMVendorPurchaseOrderRepository(freshTestContext).GetForAcknowledgmentChoiceAsync(assignedPO, WebService.VendorIds);
+				using var form = new mirevik.Integrations.OFDA.Ixrelin.IxrelinChoosePOForm(assignedPO, choices);
+				if (form.ShowDialog(ParentForm) == DialogResult.OK) choosenPoId = form.SelectedPO.ID;
 
 				// If the dialog closes without a choice, choosenPoId stays 0, and the lookup uses
 				// that value.
@@ -92,12 +92,12 @@ public partial class OFDAWebServiceControl : UserControl
 					.Cast<SpecOptionType>()
 					.Select(o => (o.Code, string.Join(Environment.NewLine, o.Description)))
 					.ToList();
-				var phase = ackItem.Tag?.SingleOrDefault(tag => tag.Type == "Phase")?.Value.SingleOrDefault();
+				var phase = ackItem.Tag?.SingleOrDefault(tag => tag.Type == "Phase")?.Value;
 				// A LineItemNumber of 0 falls back to the manufacturer line number divided by ten,
 				// e.g. "120" gives line 12.
 				var lineNumber = int.Parse(ackItem.LineItemNumber.Value) == 0 ? int.Parse(ackItem.MfgLineItemNumber.Value) / 10 : int.Parse(ackItem.LineItemNumber.Value);
 
-				var poItem1 = poItems.Where(d => d.BasePartNumber == basePartNumber && d.LineNumber == lineNumber).ToList();
+				var poItem1 = poItems.Where(d => d.PartNumber == basePartNumber && d.LineNumber == lineNumber).ToList();
 				// With several candidates, narrow first to lines that require acknowledgment and
 				// then to the tagged phase; a filter that would leave nothing is not applied.
 				if (poItem1.Count > 1)
@@ -127,8 +127,8 @@ public partial class OFDAWebServiceControl : UserControl
 
 				// Saved XML options for this item are replaced on every run, and new ones are
 				// stored only on a mismatch, so a matching acknowledgment clears an earlier error.
-				freshTestContext.XMLOptionsFromAcknowledgment.RemoveRange(xmlSavedOpts.Where(x => x.PROJECT_POITEM_ID == poItem.ProjectPoitemId));
-				if (!matchingOptions) freshTestContext.XMLOptionsFromAcknowledgment.AddRange(options.Select(o => new XMLOptionsFromAcknowledgment() { PROJECT_POITEM_ID = poItem.ProjectPoitemId, OptionNumber = o.Code }));
+				freshTestContext.XMLOptionsFromAcknowledgment.RemoveRange(xmlSavedOpts.Where(x => x.ProjectPOItemId == poItem.ProjectPoitemId));
+				if (!matchingOptions) freshTestContext.XMLOptionsFromAcknowledgment.AddRange(options.Select(o => new XMLOptionsFromAcknowledgment() { ProjectPOItemId = poItem.ProjectPoitemId, OptionNumber = o.Code }));
 
 				// can not save the acknowledgment because we do not have sufficient balance
 				if (!acknowledgedQtyByPoItem.TryGetValue(poItem.ProjectPoitemId, out var ackBalance) || ackBalance < ackItem.Quantity.Value)
@@ -145,7 +145,7 @@ public partial class OFDAWebServiceControl : UserControl
 					MfglineNumber = ackItem.MfgLineItemNumber.Value,
 					OptionsError = matchingOptions ? (short)0 : (short)1,
 					OptsFromXml = matchingOptions ? null : string.Join("", options.Select(o => o.Code))
-				}, ackItem.PlannedDeliveryDate.Date, ackItem.PlannedShipDateSpecified ? ackItem.PlannedShipDate.Date : (DateTime?)null));
+				}, ackItem.PlannedDeliveryDate.Date, ackItem.PlannedShipDateSpecified ? DateTime.Parse(ackItem.PlannedShipDate).Date : (DateTime?)null));
 			}
 
 			List<ProjectPurchaseOrderAcknowledgements> acks = new List<ProjectPurchaseOrderAcknowledgements>();

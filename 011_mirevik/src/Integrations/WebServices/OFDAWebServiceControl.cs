@@ -19,6 +19,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
+using jalvoTec.DataHelpers;
 
 namespace mirevik.Integrations.WebServices
 {
@@ -148,9 +149,9 @@ namespace mirevik.Integrations.WebServices
             cboCurrentOrders.Properties.GetItems().Clear();
             cboCurrentOrders.Properties.Items.AddRange(cboDealer.Properties.Items.ToArray());
             cboCurrentOrders.DataBindings.Add(new Binding("EditValue", cboDealer, "EditValue"));
-            cboDealer.BeforePopup += AccountCombo_BeforePopup;
-            cboDocsCombo.BeforePopup += AccountCombo_BeforePopup;
-            cboCurrentOrders.BeforePopup += AccountCombo_BeforePopup;
+            cboDealer.BeforePopup += GenPoFilter_BeforePopup;
+            cboDocsCombo.BeforePopup += GenPoFilter_BeforePopup;
+            cboCurrentOrders.BeforePopup += GenPoFilter_BeforePopup;
             cboDealer.EditValueChanged += cboDealer_EditValueChanged;
             cboDocsCombo.EditValueChanged += cboDocsCombo_EditValueChanged;
             cboCurrentOrders.EditValueChanged += cboCurrentOrders_EditValueChanged;
@@ -247,10 +248,7 @@ namespace mirevik.Integrations.WebServices
             // stays focused on data that is about to be replaced.
             SendOrdersGridView.OptionsBehavior.Editable = true;
             SendOrdersGridView.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
-            await WebService.PopulateAndQueryUI(cboDealer);
-            // The data source is set only after the awaited query, so the grid is not bound to a
-            // half-filled list.
-            SendOrdersGridControl.DataSource = WebService.PendingOrders;
+            await LoadSendableOrders();
             // Called with null arguments to apply the layout that follows splitter moves to the
             // freshly bound grid.
             SplitContainerControl1_SplitterPositionChanged(splitContainerControl1, null);
@@ -324,9 +322,7 @@ namespace mirevik.Integrations.WebServices
         {
             // The query uses the documents combo's selection, which the change handlers keep in
             // step with the dealer combo.
-            await WebService.PopulateAndQueryUI(cboDocsCombo);
-
-            DocumentsGridControl.DataSource = WebService.Orders;
+            await LoadDocuments();
             Attachments?.Clear();
 
             // Columns are rebuilt from the data source on every load, so each VisibleIndex below
@@ -355,11 +351,7 @@ namespace mirevik.Integrations.WebServices
 
         private async Task LoadCurrentOrdersGrid()
         {
-            await WebService.PopulateAndQueryUI(cboCurrentOrders);
-
-            // This grid binds to the completed orders, not to the orders used by the documents
-            // grid.
-            CurrentOrderGridControl.DataSource = WebService.CompletedOrders;
+            await LoadUnmappedOrders();
 
             // As with the documents grid, columns are rebuilt on each load, and only names that
             // exist are reordered.

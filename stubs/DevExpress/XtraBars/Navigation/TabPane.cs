@@ -38,5 +38,7 @@ namespace DevExpress.XtraBars.Navigation
         public void SelectNextPage() { if (SelectedPageIndex + 1 < Pages.Count) SelectedPageIndex++; }
         /// <summary>Selects the previous page, if there is one.</summary>
         public void SelectPrevPage() { if (SelectedPageIndex > 0) SelectedPageIndex--; }
+        public DevExpress.XtraEditors.Alignment TabAlignment { get; set; }
+        public DevExpress.Utils.Animation.TransitionManager TransitionManager { get; } = new DevExpress.Utils.Animation.TransitionManager();
     }
 }

@@ -15,5 +15,7 @@ namespace DevExpress.XtraEditors.Repository
         public List<object> GetCheckedItems() => Items.GetCheckedValues();
         public Size PopupFormSize { get; set; }
         public DevExpress.XtraEditors.PopupWidthMode PopupWidthMode { get; set; }
+        public DevExpress.Utils.DefaultBoolean ForceUpdateEditValue { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowToolTipForTrimmedText { get; set; }
     }
 }

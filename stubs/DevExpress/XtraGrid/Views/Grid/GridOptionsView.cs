@@ -34,5 +34,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowHtmlDrawHeaders { get; set; }
         public bool AutoCalcPreviewLineCount { get; set; }
         public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public DevExpress.XtraGrid.Views.Base.GridAnimationType AnimationType { get; set; }
     }
 }

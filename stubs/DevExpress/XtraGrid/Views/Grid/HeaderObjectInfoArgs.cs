@@ -12,6 +12,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class HeaderObjectInfoArgs
     {
-        public List<object> InnerElements { get; } = new List<object>();
+        public List<DevExpress.Utils.Drawing.DrawElementInfo> InnerElements { get; } = new List<DevExpress.Utils.Drawing.DrawElementInfo>();
     }
 }

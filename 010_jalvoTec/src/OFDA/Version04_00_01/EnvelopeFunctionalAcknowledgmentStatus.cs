@@ -1,0 +1,15 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its callers (the OFDA web-service window): the OFDA XML schema's EnvelopeFunctionalAcknowledgmentStatus, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
+    public enum EnvelopeFunctionalAcknowledgmentStatus
+    {
+        Accepted,
+        PartiallyAccepted,
+        Rejected
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+
+namespace jalvoTec.OFDA.Version04_00_01
+{
+    // Written from its callers (the OFDA web-service window): the OFDA XML schema's FAProcessErrorsType, in the style of the xsd-made types beside it.
+    [Serializable]
+    [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
+    public class FAProcessErrorsType
+    {
+        public string Description { get; set; }
+        public string PathToError { get; set; }
+    }
+}
