@@ -22,6 +22,9 @@ namespace jalvoTec
 
         public double OnBackOrder { get; set; }
 
+        /// <summary>1 when this line needs the vendor's acknowledgment.</summary>
+        public short? AckRequired { get; set; }
+
         public string MfgpartNumber { get; set; }
 
         public string PartNumber { get; set; }

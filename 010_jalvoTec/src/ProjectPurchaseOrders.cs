@@ -111,6 +111,10 @@ namespace jalvoTec
 
         public short? DropShip { get; set; }
 
+        /// <summary>Whether the order ships straight to the customer (a drop-ship purchase order) or to stock.</summary>
+        [NotMapped]
+        public OrderStockDesignation OrderStockDesignationId => DropShip == 1 ? OrderStockDesignation.DirectShip : OrderStockDesignation.Stock;
+
         public string OfdadealerOrderContact { get; set; }
 
         public int? OfdadeliveryApptContactId { get; set; }

@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors
         /// <summary>The two sides; each fills its half of the split container.</summary>
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
-        public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
+        public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty); }
         public bool Horizontal { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowSplitGlyph { get; set; }
         /// <summary>Which panel keeps its size when the control resizes (the split container's fixed panel).</summary>
@@ -35,5 +35,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         /// <summary>Collapses or restores the collapsible panel.</summary>
         public void SetPanelCollapsed(bool collapsed) => Collapsed = collapsed;
+        /// <summary>Raised when the splitter has moved.</summary>
+        public event EventHandler SplitterPositionChanged;
     }
 }

@@ -10,5 +10,6 @@ namespace jalvoTec.OFDA.Version04_00_01
         IndividualSoldTo,
         ShipTo,
         DealerDelivery,
+        AccountNumber,
     }
 }

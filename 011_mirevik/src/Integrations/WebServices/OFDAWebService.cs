@@ -48,6 +48,15 @@ namespace mirevik.Integrations.WebServices
 		public readonly List<int> VendorIds;
 		public readonly List<CorpDivAccount> Accounts;
 		public readonly bool useCompanyIdsInsteadOfAcctNums;
+		/// <summary>The orders whose purchase orders the window's send tab lists, as the tab last loaded them.</summary>
+		public List<OkaOrder> Orders { get; set; } = new List<OkaOrder>();
+		/// <summary>How the window's order settings work with this service: IsReadOnly when a service takes no order settings.</summary>
+		public readonly SettingsLayout SettingsDataLayout = new SettingsLayout();
+
+		public class SettingsLayout
+		{
+			public bool IsReadOnly { get; set; }
+		}
 
 		protected OFDAWebService(string numberFieldName, string usernameFieldName, string passwordFieldName, bool useCompanyIdsInsteadOfAcctNums, params string[] webserviceNames)
 		{

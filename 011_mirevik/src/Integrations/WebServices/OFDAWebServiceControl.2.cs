@@ -154,7 +154,7 @@ namespace mirevik.Integrations.WebServices
 							return (notSet, po_acct.Item1.Poid);
 						}
 
-						Envelope env = await OFDAExport.GenerateOFDA04_00_01POXMLAsync(po_acct.Item1.Poid, po_acct.Item2, WebService.useCompanyIdsInsteadOfAcctNums);
+						Envelope env = await OFDAExport.PurchaseOrderEnvelopeFromProjectPurchaseOrderAsync(po_acct.Item1.Poid.ToString(), WebService.useCompanyIdsInsteadOfAcctNums);
 						XmlSerializer ser = new(env.GetType());
 						// The serializer writes to the StringWriter directly, so the XmlWriter and
 						// its indent setting have no effect on the saved text.
@@ -309,6 +309,30 @@ namespace mirevik.Integrations.WebServices
 
 
 			SendOrdersGridView.Focus();
+		}
+
+		/// <summary>
+		/// Writes one purchase order's order envelope to a file to send by hand (under the user's documents, as the
+		/// program's other manual XML exports are), marks the order sent as a manual XML, and says where the file is:
+		/// clicking the "Manual XML Created" alert opens that folder.
+		/// </summary>
+		private async Task GenerateAndSaveOrder(int poid)
+		{
+			Envelope env = await OFDAExport.PurchaseOrderEnvelopeFromProjectPurchaseOrderAsync(poid.ToString(), WebService.useCompanyIdsInsteadOfAcctNums);
+			string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "OFDA XML Exports");
+			Directory.CreateDirectory(folder);
+			using (StreamWriter writer = new(Path.Combine(folder, $"PO {poid} {DateTime.Now:yyyyMMddHHmmss}.xml")))
+				new XmlSerializer(env.GetType()).Serialize(writer, env);
+			using (EMDataContext ctx = new(Globals.ConnectionString, Globals.LoggedInUser.ID))
+			{
+				ProjectPurchaseOrders po = await ctx.ProjectPurchaseOrders.SingleAsync(p => p.Poid == poid);
+				po.Ofdastatus = "Manual XML";
+				po.SentOfda = 1;
+				po.SentOfdadate = po.IssuedToVendorOn = po.OfdasubmittedDate = DateTime.UtcNow;
+				po.OfdasubmittedBy = ctx.CurrentUserID;
+				await ctx.SaveChangesAsync();
+			}
+			alertControl1.Show(ParentForm, "Manual XML Created", "Saved in " + folder, true);
 		}
 
 		#region PopoutWindow Functions

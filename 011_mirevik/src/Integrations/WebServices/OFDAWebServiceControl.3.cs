@@ -215,6 +215,12 @@ namespace mirevik.Integrations.WebServices
 			}
 		}
 
+		/// <summary>
+		/// A shipment document has nothing to apply: the call names no document, and the download already stored the
+		/// shipment's XML, which stays listed until it is marked processed.
+		/// </summary>
+		private Task ProcessShipment() => Task.CompletedTask;
+
 		private async Task ProcessInvoice(int ofdaXmlID, string invoiceNumber, string acknowledgmentNumber)
 		{
 			// A record missing its invoice number, acknowledgment number or id is skipped quietly,

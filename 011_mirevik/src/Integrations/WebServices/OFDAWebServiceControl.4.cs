@@ -82,7 +82,23 @@ namespace mirevik.Integrations.WebServices
             {
                 return new MyAlertForm(location, control, info);
             }
+
+            /// <summary>Shows this control's content through the control on screen; a plain alert control has none.</summary>
+            public virtual void Populate(MyAlertControl target) { }
         }
+        /// <summary>The send tab's readiness hints, shown together in one alert through the control on screen.</summary>
+        public class InfoAlertControl : MyAlertControl
+        {
+            private readonly System.Collections.Generic.List<string> hints = new System.Collections.Generic.List<string>();
+            public void AddHint(string hint) => hints.Add(hint);
+            public override void Populate(MyAlertControl target)
+            {
+                if (hints.Count > 0)
+                    target.Show(null, "OKA Orders", string.Join(Environment.NewLine, hints), true);
+            }
+        }
+        /// <summary>The send tab's empty state: with no orders there is nothing to report.</summary>
+        public class NoAlertControl : MyAlertControl { }
         public class MyAlertForm : AlertForm
         {
             public MyAlertForm(Point location, IAlertControl control, AlertInfo info) : base(location, control, info) { }

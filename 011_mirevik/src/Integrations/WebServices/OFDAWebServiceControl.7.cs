@@ -65,6 +65,8 @@ namespace mirevik.Integrations.WebServices
                     var sendableOrders = await dataContext.ProjectPurchaseOrders
                         .Include(po => po.Order)
                         .ThenInclude(o => o.Company)
+                        .Include(po => po.Order)
+                        .ThenInclude(o => o.DeliverToCompany)
                         .Include(po => po.Vendor)
                         .Include(po => po.Project)
                         .ThenInclude(proj => proj.CorporateDivision)
@@ -86,6 +88,7 @@ namespace mirevik.Integrations.WebServices
                     // objects.
                     bindingSource.DataSource = sendableOrders;
                     gridControl.DataSource = sendableOrders;
+                    WebService.Orders = sendableOrders.GroupBy(po => po.ProjectOrderId).Select(g => new OkaOrder(g.First().Order, g.ToList())).ToList();
                 }
                 finally
                 {

@@ -193,6 +193,7 @@ namespace mirevik.Integrations.WebServices
             splitContainerControl1.Size = new System.Drawing.Size(1472, 804);
             splitContainerControl1.SplitterPosition = 369;
             splitContainerControl1.TabIndex = 28;
+            splitContainerControl1.SplitterPositionChanged += SplitContainerControl1_SplitterPositionChanged;
             // 
             // gridTemplateControl1
             // 

@@ -318,6 +318,9 @@ namespace mirevik.Integrations.WebServices
             alertControl.Populate(alertControl1);
         }
 
+        /// <summary>Keeps the send grid's columns fitted to the width that the splitter leaves it.</summary>
+        private void SplitContainerControl1_SplitterPositionChanged(object sender, EventArgs e) => SendOrdersGridView.BestFitColumns();
+
         private async Task LoadDocumentsGrid()
         {
             // The query uses the documents combo's selection, which the change handlers keep in
