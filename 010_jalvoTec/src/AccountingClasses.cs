@@ -24,7 +24,7 @@ namespace jalvoTec
 		public int? CorporateDivisionId { get; set; }
 		public string ClassListIDQBO { get; set; }
 		#endregion
-	    // Columns, links and values the data layer's callers use, written from those callers.
+	    // Columns, links and values the data layer's callers use.
 	    public bool? UseInEmanage { get; set; }
 	}
 }

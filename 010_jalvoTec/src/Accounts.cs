@@ -56,12 +56,12 @@ namespace jalvoTec
 		public string ExternalAccountNumberQBO { get; set; }
 		public string ItemListIDQBO { get; set; }
 		#endregion
-	    // Columns, links and values the data layer's callers use, written from those callers.
+	    // Columns, links and values the data layer's callers use.
 	    public int? UseInEmanage { get; set; }
-	    // Columns, links and values the data layer's callers use, written from those callers.
+	    // Columns, links and values the data layer's callers use.
 	    public string AccountDescription { get; set; }
 	    public int OldActNumber { get; set; }
-	    // Columns, links and values the data layer's callers use, written from those callers.
+	    // Columns, links and values the data layer's callers use.
 	    public int Parent { get; set; }
 	}
 

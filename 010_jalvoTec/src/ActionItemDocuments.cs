@@ -33,7 +33,7 @@ namespace jalvoTec
         [ForeignKey("ProjectMilestoneId")]
         public ProjectMilestones ActionItem { get; set; }
 
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public CustomReports Document { get; set; }
     }
 }

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ActionItemNotesList table's row, with the columns the data layer reads and writes.
+    // The ActionItemNotesList table's row, with the columns the data layer reads and writes.
     public class ActionItemNotesList
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string ItemText { get; set; }
         public DateTime ModifiedDate { get; set; }
         [Key]

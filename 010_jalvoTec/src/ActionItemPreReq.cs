@@ -16,7 +16,7 @@ namespace jalvoTec
         public DropDownListItems PreReq { get; set; }
         [ForeignKey("ProjectMilestoneJoinId")]
         public ProjectMilestoneJoin ActionItemJoin { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Milestone { get; set; }
         public string Pktype { get; set; }
     }

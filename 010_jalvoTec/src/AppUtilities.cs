@@ -1,7 +1,7 @@
 namespace jalvoTec
 {
     /// <summary>
-    /// Written from its callers: whether this is a development (test) build; the program sets it,
+    /// Whether this is a development (test) build; the program sets it,
     /// and queries that differ between test and production read it.
     /// </summary>
     public static class AppUtilities

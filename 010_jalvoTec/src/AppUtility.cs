@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace jalvoTec
 {
-    // Written from its callers in the purchase-order grids: rounding of money shown to the user and the
+    // For the purchase-order grids: rounding of money shown to the user and the
     // ship-to text of a purchase order.
     public static class AppUtility
     {

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the Association table's row, with the columns the data layer reads and writes.
+    // The Association table's row, with the columns the data layer reads and writes.
     public class Association
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int PrimaryDocnumber { get; set; }
         public string PrimaryDocType { get; set; }
         public int SecondaryCompanyCode { get; set; }

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the AutoPartPhases table's row, with the columns the data layer reads and writes.
+    // The AutoPartPhases table's row, with the columns the data layer reads and writes.
     public class AutoPartPhases
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int AutoPartPhaseID { get; set; }
         public DateTime CreateDate { get; set; }

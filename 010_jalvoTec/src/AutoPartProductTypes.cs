@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the AutoPartProductTypes table's row, with the columns the data layer reads and writes.
+    // The AutoPartProductTypes table's row, with the columns the data layer reads and writes.
     public class AutoPartProductTypes
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int AutoPartId { get; set; }
         public int AutoPartProductJoinId { get; set; }

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the AutoPartTemplateParts table's row, with the columns the data layer reads and writes.
+    // The AutoPartTemplateParts table's row, with the columns the data layer reads and writes.
     public class AutoPartTemplateParts
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public AutoParts AutoPart { get; set; }
         public int AutoPartID { get; set; }
         public int AutoPartTemplateID { get; set; }

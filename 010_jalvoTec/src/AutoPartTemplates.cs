@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the AutoPartTemplates table's row, with the columns the data layer reads and writes.
+    // The AutoPartTemplates table's row, with the columns the data layer reads and writes.
     public class AutoPartTemplates
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int AllDivisions { get; set; }
         [Key]
         public int AutoPartTemplateID { get; set; }

@@ -5,10 +5,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the AutoParts table's row, with the columns the data layer reads and writes.
+    // The AutoParts table's row, with the columns the data layer reads and writes.
     public class AutoParts
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public short? AddAsBOM { get; set; }
         public short? AddAsPhase { get; set; }
         [Key]
@@ -40,7 +40,7 @@ namespace jalvoTec
         public int UserId { get; set; }
         public decimal? UseThisFactor { get; set; }
         public decimal? UseThisQty { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public bool? Dynamic1 { get; set; }
         public bool? Dynamic2 { get; set; }
         public bool? Dynamic3 { get; set; }

@@ -6,7 +6,7 @@ using Azure.Security.KeyVault.Secrets;
 namespace jalvoTec
 {
     /// <summary>
-    /// Written from its callers: reads one secret from Azure Key Vault, signing in with the
+    /// Reads one secret from Azure Key Vault, signing in with the
     /// directory credentials kept as key rows in the AzureKeyVault table of the given database
     /// (TENANT_ID, CLIENT_ID, CLIENT_SECRET, and VAULT_URI for the vault's address).
     /// </summary>

@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the BOMFavorites table's row, a master part a user keeps among
+    // The BOMFavorites table's row, a master part a user keeps among
     // their favorites (EMMasterPartRepository.GetAllFavoriteParts).
     public class BOMFavorites
     {

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the BOMImportItems table's row, with the columns the data layer reads and writes.
+    // The BOMImportItems table's row, with the columns the data layer reads and writes.
     public class BOMImportItems
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public short? Adjustable { get; set; }
         [Key]
         public int BOMImportId { get; set; }

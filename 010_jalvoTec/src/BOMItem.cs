@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row EMVendorPurchaseOrderItem.BOMItem links to, with the columns the data layer reads.
+    // The row EMVendorPurchaseOrderItem.BOMItem links to, with the columns the data layer reads.
     public class BOMItem
     {
         [Key]
         public int BOMItemId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int? Bomid { get; set; }
         [NotMapped] public int BOMItemID { get => BOMItemId; set => BOMItemId = value; }
         [NotMapped] public int Id { get => BOMItemId; set => BOMItemId = value; }
@@ -28,9 +28,9 @@ namespace jalvoTec
         public string SectionName { get; set; }
         public string SectionNumber { get; set; }
         public int SpecificationSectionId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public Parts Part { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int PartId { get; set; }
         public decimal Quantity { get; set; }
         public string ItemNo { get; set; }

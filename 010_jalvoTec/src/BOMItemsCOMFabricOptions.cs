@@ -4,15 +4,15 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the BOMItemsCOMFabricOptions table's row, with the columns the data layer reads and writes.
+    // The BOMItemsCOMFabricOptions table's row, with the columns the data layer reads and writes.
     public class BOMItemsCOMFabricOptions
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int BOMItemId { get; set; }
         public int COMFabricId { get; set; }
         public int? POId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public ProjectBomitems BOMPart { get; set; }
         public double COMQty { get; set; }
         public string MarkForText { get; set; }

@@ -5,12 +5,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the BOMLayouts table's row, with the columns the data layer reads and writes.
+    // The BOMLayouts table's row, with the columns the data layer reads and writes.
     public class BOMLayouts
     {
         [InverseProperty(nameof(jalvoTec.UserBOMLayouts.BOMLayout))]
         public virtual ICollection<UserBOMLayouts> UserBOMLayouts { get; set; } = new HashSet<UserBOMLayouts>();
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int BOMLayoutId { get; set; }
         public DateTime CreateDate { get; set; }

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the BomItems table's row, with the columns the data layer reads and writes.
+    // The BomItems table's row, with the columns the data layer reads and writes.
     public class BomItems
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int ID { get; set; }
         public string ProductType { get; set; }

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the CatalogParts table's row, with the columns the data layer reads and writes.
+    // The CatalogParts table's row, with the columns the data layer reads and writes.
     public class CatalogParts
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public PartsCatalog Catalog { get; set; }
         [Key]
         public int CatalogPartID { get; set; }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrderItems.CategoryNavigation links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrderItems.CategoryNavigation links to, with the columns the data layer reads.
     public class Category
     {
         [Key]
         public int CategoryId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string PartsCategoryName { get; set; }
     }
 }

@@ -231,24 +231,24 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("Company")]
         public List<Contacts> CompanyContacts { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string CommonAddress1 { get; set; }
         public List<ContactLine> ContactLines { get; set; }
         public string Name { get; set; }
         public string VendorName { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string CompanyTaxCode { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int Accounting { get; set; }
         public int IsVendor { get; set; }
         public int VendorsVendorId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string DefaultShipMethod { get; set; }
         public string Finchekforshipping { get; set; }
         public string Fincheknote { get; set; }
         public string VendorDescription { get; set; }
         public string VendorNumber { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string QbvendorName { get; set; }
         public int? ChartOfAccountsId { get; set; }
         public string CommonName { get; set; }

@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the CompaniesForReport table's row, with the columns the data layer reads and writes.
+    // The CompaniesForReport table's row, with the columns the data layer reads and writes.
     public class CompaniesForReport
     {
         [Key]

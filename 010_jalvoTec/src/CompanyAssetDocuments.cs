@@ -4,15 +4,15 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the CompanyAssetDocuments table's row, with the columns the data layer reads and writes.
+    // The CompanyAssetDocuments table's row, with the columns the data layer reads and writes.
     public class CompanyAssetDocuments
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public CompanyAssets CompanyAsset { get; set; }
         [Key]
         public int CompanyAssetDocumentId { get; set; }
         public int CompanyAssetId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public DateTime CreateDate { get; set; }
         public Users CreatedByUser { get; set; }
         public int CurrentDocument { get; set; }

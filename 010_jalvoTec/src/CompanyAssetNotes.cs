@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the CompanyAssetNotes table's row, with the columns the data layer reads and writes.
+    // The CompanyAssetNotes table's row, with the columns the data layer reads and writes.
     public class CompanyAssetNotes
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int CompanyAssetId { get; set; }
         [Key]
         public int CompanyAssetNoteId { get; set; }

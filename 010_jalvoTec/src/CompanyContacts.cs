@@ -4,15 +4,15 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the CompanyContacts table's row, with the columns the data layer reads and writes.
+    // The CompanyContacts table's row, with the columns the data layer reads and writes.
     public class CompanyContacts
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int CompanyId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string DefaultContact { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Name { get; set; }
         public string WorkPhone { get; set; }
     }

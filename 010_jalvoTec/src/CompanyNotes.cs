@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the CompanyNotes table's row, with the columns the data layer reads and writes.
+    // The CompanyNotes table's row, with the columns the data layer reads and writes.
     public class CompanyNotes
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int CompanyId { get; set; }
         [Key]
         public int CompanyNoteId { get; set; }

@@ -5,14 +5,14 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the CompanyTypes table's row, with the columns the data layer reads and writes.
+    // The CompanyTypes table's row, with the columns the data layer reads and writes.
     public class CompanyTypes
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int CompanyTypeId { get; set; }
         public short CompanyTypeNumber { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public List<DefaultValueLine> DefaultValueLines { get; set; }
         public string Name { get; set; }
     }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its caller (the default ship-to of a purchase order): a company's labelled contact line.
+    // For the default ship-to of a purchase order: a company's labelled contact line.
     public class ContactLine
     {
         [Key]

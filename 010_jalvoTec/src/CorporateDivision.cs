@@ -220,9 +220,9 @@ namespace jalvoTec
         /// </summary>
         [ForeignKey("UserId")]
         public Users CreatedBy { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string CorporateDivisionName { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string PurchaseOrderCode { get; set; }
     }
 }

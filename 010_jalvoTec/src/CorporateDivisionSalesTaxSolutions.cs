@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the CorporateDivisionSalesTaxSolutions table's row, with the columns the data layer reads and writes.
+    // The CorporateDivisionSalesTaxSolutions table's row, with the columns the data layer reads and writes.
     public class CorporateDivisionSalesTaxSolutions
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int ApplicableStateId { get; set; }
         public int CorporateDivisionId { get; set; }

@@ -27,7 +27,7 @@ namespace jalvoTec
 
         [ForeignKey("CustomInvoiceItemId")]
         public CustomInvoiceItems CustomInvoiceItem { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal CustomInvoiceQty { get; set; }
     }
 }

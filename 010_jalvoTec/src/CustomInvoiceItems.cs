@@ -46,7 +46,7 @@ namespace jalvoTec
         [ForeignKey("OrderId")]
         public ProjectOrderEntry? Order { get; set; }
         public ICollection<CustomInvoiceItemInvoiceQuantities> InvoiceQuantities { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [NotMapped] public string CustomerPo { get => CustomerPO; set => CustomerPO = value; }
         public decimal Invoiced { get; set; }
         public int ProjectPaymentId { get; set; }

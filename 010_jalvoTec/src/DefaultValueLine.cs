@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its caller (the default ship-to of a purchase order): a company type's default value line, one per result type.
+    // For the default ship-to of a purchase order: a company type's default value line, one per result type.
     public class DefaultValueLine
     {
         [Key]

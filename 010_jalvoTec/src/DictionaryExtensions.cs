@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace jalvoTec
 {
-    // Written from its caller, the uninvoiced purchase-order list: a missing key reads as zero.
+    // For the uninvoiced purchase-order list: a missing key reads as zero.
     public static class DictionaryExtensions
     {
         public static decimal GetValueOrZero<TKey>(this IDictionary<TKey, decimal> values, TKey key) =>

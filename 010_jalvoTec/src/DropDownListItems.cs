@@ -143,10 +143,10 @@ namespace jalvoTec
         /// Navigation to per-division settings, with no foreign key attribute on this side.
         /// </summary>
         public CorporateDivisionDropDown CorporateDivisionDropDown { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [NotMapped] public int DropDownListItemID { get => DropDownListItemId; set => DropDownListItemId = value; }
         public int Hide_Herman_Miller { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string DropDownListItemName { get; set; }
         public string HermanMillerEnablerEmail { get; set; }
     }

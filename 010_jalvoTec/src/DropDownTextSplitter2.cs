@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row SpecificationSection.DropDownTextSplitter2 links to, with the columns the data layer reads.
+    // The row SpecificationSection.DropDownTextSplitter2 links to, with the columns the data layer reads.
     public class DropDownTextSplitter2
     {
         [Key]
         public int DropDownTextSplitter2Id { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public ListItem ListItem { get; set; }
         public string Number { get; set; }
     }

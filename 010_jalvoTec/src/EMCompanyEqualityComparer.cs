@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace jalvoTec
 {
     /// <summary>
-    /// Written from its callers: two companies are the same company when their IDs match.
+    /// Two companies are the same company when their IDs match.
     /// </summary>
     public class EMCompanyEqualityComparer : IEqualityComparer<BusinessObjects.EMCompany>
     {

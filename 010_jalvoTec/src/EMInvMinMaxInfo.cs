@@ -28,7 +28,7 @@ namespace jalvoTec
         public int? VendorID { get; set; }
         public decimal? Cost { get; set; }
         public byte[] BasePicture { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string InvWarehouseName { get; set; }
         public string StockLevel { get; set; }
     }

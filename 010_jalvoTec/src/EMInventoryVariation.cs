@@ -11,7 +11,7 @@ namespace jalvoTec
         public string ExtendedDescription { get; set; }
         public int PartID { get; set; }
         public int? InvWarehouseID { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public bool Allocated { get; set; }
         public bool Available { get; set; }
         public string BinLocation { get; set; }

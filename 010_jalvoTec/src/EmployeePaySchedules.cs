@@ -4,13 +4,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the EmployeePaySchedules table's row, with the columns the data layer reads and writes.
+    // The EmployeePaySchedules table's row, with the columns the data layer reads and writes.
     public class EmployeePaySchedules
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int? EmployeeId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string DoubleTimePaySchedule { get; set; }
         public string OvertimePaySchedule { get; set; }
         public string RegularPaySchedule { get; set; }

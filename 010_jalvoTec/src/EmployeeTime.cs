@@ -349,7 +349,7 @@ namespace jalvoTec
         /// </summary>
         [ForeignKey("ProjectOrderId")]
         public ProjectOrderEntry Order { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int DoubleJobCodeListId { get; set; }
         public string DoubleJobCodeListIdQbo { get; set; }
         public int? DoubleTimeHours { get; set; }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace jalvoTec
 {
-    // Written from its callers (receiving's related-part chains).
+    // Sequence helpers for receiving's related-part chains.
     public static class EnumerableExtensions
     {
         /// <summary>Takes items while the condition holds, and the first item that ends the run.</summary>

@@ -33,7 +33,7 @@ namespace jalvoTec
         public Nullable<System.DateTime> ModifiedDate { get; set; }
     
         public virtual ICollection<ExcelQuoteTemplateFields> Fields { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int MapToMergePartId { get; set; }
     }

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the FolderxAssociations table's row, with the columns the data layer reads and writes.
+    // The FolderxAssociations table's row, with the columns the data layer reads and writes.
     public class FolderxAssociations
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int AssocId { get; set; }
         public int TableId { get; set; }

@@ -223,7 +223,7 @@ public partial class FurnitureTestContext : DbContext
     /// </summary>
     public virtual DbSet<jalvoTec.Models.InitUserSettingsV7> InitUserSettingsV7 { get; set; }
 
-    // Sets the data layer's callers query, written from those callers.
+    // Sets the data layer's callers query.
     public virtual DbSet<ActionItemNotesList> ActionItemNotesList { get; set; }
 
     public virtual DbSet<ActionItemOrderList> ActionItemOrderList { get; set; }

@@ -109,7 +109,7 @@ namespace jalvoTec
         /// Plain bool, so it always has a value, unlike the short flags.
         /// </summary>
         public bool UseNewReports { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         // The settings the program runs with; the values below are not columns.
         public static GlobalSettings Instance { get; set; } = new GlobalSettings();
         [System.ComponentModel.DataAnnotations.Schema.NotMapped] public string DefaultTermsOfSale { get; set; }

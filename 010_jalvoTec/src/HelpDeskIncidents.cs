@@ -58,7 +58,7 @@ namespace jalvoTec
         public jalvoTec.Contacts Contact { get; set; }
         [ForeignKey("CorporateDivisionId")]
         public jalvoTec.CorporateDivision CorporateDivision { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string IncidentTitle { get; set; }
     }
 }

@@ -4,7 +4,7 @@ using jalvoTec.BusinessObjects;
 
 namespace jalvoTec
 {
-    // Written from its callers (receiving into a warehouse): the inventory purchase order an
+    // For receiving into a warehouse: the inventory purchase order an
     // acknowledgement (ProjectPurchaseOrderAcknowledgements.Po) belongs to, with its links and the
     // columns receiving reads.
     public class InventoryPo

@@ -317,7 +317,7 @@ public partial class InventoryStockItems
     public bool Issued { get; set; }
 
     public bool Removed { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public DateTime AcquiredDate { get; set; }
     public int BomItemId { get; set; }
     public string Comments { get; set; }
@@ -331,7 +331,7 @@ public partial class InventoryStockItems
     public int? OrderItemDetailId { get; set; }
     public Parts Part { get; set; }
     public SalesOrder SalesOrder { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public decimal InventoryQty { get; set; }
     public string PoPart { get; set; }
     public int PoPartId { get; set; }
@@ -344,8 +344,8 @@ public partial class InventoryStockItems
     public int ShopOrderId { get; set; }
     public WoPart WoPart { get; set; }
     public int WoPartId { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public string WarehouseBin { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public DateTime? AllocatedOn { get; set; }
 }

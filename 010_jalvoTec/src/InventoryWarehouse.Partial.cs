@@ -64,10 +64,10 @@ namespace jalvoTec
         public string ReservedLength { get; set; }
 
         #endregion
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [NotMapped] public int CorporateDivisionId { get => CorporateDivisionID; set => CorporateDivisionID = value; }
-        // Columns, links and values the data layer's callers use, written from those callers.
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
+        // Columns, links and values the data layer's callers use.
         public int WarehouseId { get; set; }
         public bool? MainWarehouse { get; set; }
     }

@@ -24,7 +24,7 @@ namespace jalvoTec
         public decimal Maximum { get; set; }
 
         public Nullable<DateTime> LastOrderDate { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public EMInvMinMaxInfo InvStockLevel { get; set; }
         public InvWarehouse InvWarehouse { get; set; }
     }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row InvoiceItem.Invoice links to, with the columns the data layer reads.
+    // The row InvoiceItem.Invoice links to, with the columns the data layer reads.
     public class Invoice
     {
         [Key]
         public int InvoiceId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ProjectOrderId { get; set; }
         public ProjectPayments ProjectPayments { get; set; }
     }

@@ -4,15 +4,15 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the InvoiceItem table's row, with the columns the data layer reads and writes.
+    // The InvoiceItem table's row, with the columns the data layer reads and writes.
     public class InvoiceItem
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public Accounts Account { get; set; }
         public Invoice Invoice { get; set; }
         [Key]
         public int InvoiceId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal Amount { get; set; }
         public decimal Quantity { get; set; }
         public decimal UnitPrice { get; set; }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row DropDownTextSplitter2.ListItem links to, with the columns the data layer reads.
+    // The row DropDownTextSplitter2.ListItem links to, with the columns the data layer reads.
     public class ListItem
     {
         [Key]
         public int ListItemId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Name { get; set; }
     }
 }

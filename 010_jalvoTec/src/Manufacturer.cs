@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row EMQuoteOptionVendorCommission.Manufacturer links to, with the columns the data layer reads.
+    // The row EMQuoteOptionVendorCommission.Manufacturer links to, with the columns the data layer reads.
     public class Manufacturer
     {
         [Key]
         public int ManufacturerId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ID { get; set; }
     }
 }

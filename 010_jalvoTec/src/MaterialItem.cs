@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrderItems.MaterialItem links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrderItems.MaterialItem links to, with the columns the data layer reads.
     public class MaterialItem
     {
         [Key]
         public int MaterialItemId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string LineItemNumber { get; set; }
         public Material Material { get; set; }
         public int MaterialId { get; set; }

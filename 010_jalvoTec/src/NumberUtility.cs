@@ -2,7 +2,7 @@ using System;
 
 namespace jalvoTec
 {
-    // Written from its callers in the purchase-order grid: how a purchase order is stocked and the
+    // For the purchase-order grid: how a purchase order is stocked and the
     // currency an amount is shown in.
     public static class NumberUtility
     {

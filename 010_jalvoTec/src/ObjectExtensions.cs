@@ -1,6 +1,6 @@
 namespace jalvoTec
 {
-    // Written from its callers (the project screen's state editors, the inventory location's trimmed state ID, OFDAExport's option note costs).
+    // Value helpers for the project screen's state editors, the inventory location's trimmed state ID and OFDAExport's option note costs.
     public static class ObjectExtensions
     {
         /// <summary>The value's text without surrounding spaces, cut to at most the given length; empty for null.</summary>

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectOrderEntry.OrderStatusCode links to, with the columns the data layer reads.
+    // The row ProjectOrderEntry.OrderStatusCode links to, with the columns the data layer reads.
     public class OrderStatusCode
     {
         [Key]
         public int OrderStatusCodeId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string OrderStatus { get; set; }
     }
 }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order): the sales (GL), cost and WIP
+    // For adding catalogue parts to an order: the sales (GL), cost and WIP
     // accounts a part posts to in a corporate division.
     public class PartAccountMapping
     {

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row AutoParts.PartAssembly links to, with the columns the data layer reads.
+    // The row AutoParts.PartAssembly links to, with the columns the data layer reads.
     public class PartAssembly
     {
         [Key]
         public int PartAssemblyId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string CategoryKey { get; set; }
         public short? IsAutoCalc { get; set; }
     }

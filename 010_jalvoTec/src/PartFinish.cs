@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order, which loads them): a finish of a part.
+    // A finish of a part, loaded when catalogue parts are added to an order.
     public class PartFinish
     {
         [Key]

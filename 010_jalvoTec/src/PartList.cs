@@ -4,16 +4,16 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the PartList table's row, with the columns the data layer reads and writes.
+    // The PartList table's row, with the columns the data layer reads and writes.
     public class PartList
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int Id { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public bool IsInventoryItem { get; set; }
         public bool IsObsolete { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal AvgCost { get; set; }
         public string Description { get; set; }
         public decimal ListPriceQc { get; set; }

@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order): a replacement rule of a catalogue
+    // For adding catalogue parts to an order: a replacement rule of a catalogue
     // part, copied onto each order line of the part.
     public class PartReplacement
     {

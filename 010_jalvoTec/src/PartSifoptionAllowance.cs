@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order): the allowance amount of a part's SIF option.
+    // For adding catalogue parts to an order: the allowance amount of a part's SIF option.
     public class PartSifoptionAllowance
     {
         [Key]

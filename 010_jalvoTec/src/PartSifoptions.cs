@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order): a SIF option a part offers, fixed or
+    // For adding catalogue parts to an order: a SIF option a part offers, fixed or
     // a choice, possibly required, with its allowance.
     public class PartSifoptions
     {

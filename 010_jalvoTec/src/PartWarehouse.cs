@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order): a warehouse a part is kept in.
+    // For adding catalogue parts to an order: a warehouse a part is kept in.
     public class PartWarehouse
     {
         [Key]

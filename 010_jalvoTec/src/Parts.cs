@@ -203,23 +203,23 @@ public partial class Parts
     public decimal? LinealFootAdd { get; set; }
 
     public bool HideOnAssociatedOptions { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public string ChargeType { get; set; }
     public string LabelType { get; set; }
     public int? MasterCatId { get; set; }
     public string PartNum { get; set; }
     public double? TaxRate { get; set; }
     public int? CategoryId { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public List<PartWarehouse> PartWarehouse { get; set; } = new List<PartWarehouse>();
     public string Prepickable { get; set; }
     public string PrintName { get; set; }
     public string StockPart { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public string Name { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public bool Taxable { get; set; }
-    // The catalogue links adding parts to an order reads, written from that caller.
+    // The catalogue links adding parts to an order reads.
     public bool? Active { get; set; }
     public bool? PartSifOptionsRestricted { get; set; }
     public bool? PartSifOptionRequired { get; set; }

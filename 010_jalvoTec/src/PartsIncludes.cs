@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrderItems.PartsIncludesNavigation links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrderItems.PartsIncludesNavigation links to, with the columns the data layer reads.
     public class PartsIncludes
     {
         [Key]
         public int PartsIncludesId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int Id { get; set; }
         public string PartDescription { get; set; }
         public string PartNumber { get; set; }

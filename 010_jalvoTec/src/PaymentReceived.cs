@@ -4,15 +4,15 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the PaymentReceived table's row, with the columns the data layer reads and writes.
+    // The PaymentReceived table's row, with the columns the data layer reads and writes.
     public class PaymentReceived
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string DepositTo { get; set; }
         [Key]
         public int? InvoiceId { get; set; }
         public int PaymentTypeId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal? CreditAdjustAmount { get; set; }
         public decimal? DepositAmount { get; set; }
         public int PaymentReceivedId { get; set; }

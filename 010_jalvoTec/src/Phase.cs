@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row BOMItemToOption.Phase links to, with the columns the data layer reads.
+    // The row BOMItemToOption.Phase links to, with the columns the data layer reads.
     public class Phase
     {
         [Key]
         public int PhaseId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public ParentPhase ParentPhase { get; set; }
         public decimal? HideListOfPartsIncluded { get; set; }
     }

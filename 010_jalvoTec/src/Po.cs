@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row PoinvoiceItems.Po links to, with the columns the data layer reads.
+    // The row PoinvoiceItems.Po links to, with the columns the data layer reads.
     public class Po
     {
         [Key]
         public int PoId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Approved { get; set; }
         public string PoNumber { get; set; }
         public string PurchaseType { get; set; }

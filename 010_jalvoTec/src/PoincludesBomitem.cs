@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrderItems.PoincludesBomitemNavigation links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrderItems.PoincludesBomitemNavigation links to, with the columns the data layer reads.
     public class PoincludesBomitem
     {
         [Key]
         public int PoincludesBomitemId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public BOMItem Bomitem { get; set; }
         public string Bomitemid { get; set; }
         public decimal? QuantityBackOrdered { get; set; }

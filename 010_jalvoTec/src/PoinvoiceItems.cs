@@ -61,7 +61,7 @@ public class PoinvoiceItems
     public int? GsthsttaxAccountId { get; set; }
 
     public int? PstqsttaxAccountId { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public int Active { get; set; }
     public decimal? AmountWithUnitPriceQuantity { get; set; }
     public string InvoiceNumber { get; set; }

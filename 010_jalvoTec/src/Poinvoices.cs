@@ -120,7 +120,7 @@ public class Poinvoices
     /// IsCredit defaults to false, so a new invoice starts as a non-credit unless this is set.
     /// </summary>
     public bool IsCredit { get; set; } = false;
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     [NotMapped] public List<int> Acknowledgements { get; set; }
     public int Active { get; set; }
     public int FromDownload { get; set; }
@@ -130,11 +130,11 @@ public class Poinvoices
     public int ProjectPurchaseOrderSectionId { get; set; }
     public int Taxed { get; set; }
     public int VendorInvoiceRecordType { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public int ImportedToQb { get; set; }
     public PoinvoiceItems PoinvoiceItems { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public bool IsLabor { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public int Poinvoicing { get; set; }
 }

@@ -4,14 +4,14 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProductTypeTaxCodeIntegrationSolutions table's row, with the columns the data layer reads and writes.
+    // The ProductTypeTaxCodeIntegrationSolutions table's row, with the columns the data layer reads and writes.
     public class ProductTypeTaxCodeIntegrationSolutions
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int CorporateDivisionId { get; set; }
         public int? ProjectOrderId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public short InvoiceByLineItem { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace jalvoTec
 {
     /// <summary>
     /// A read-only view of a stream that reports how much of it has been read, as a fraction from 0 to
-    /// 1 of its length, while it is read (written from its caller, the streamed document upload).
+    /// 1 of its length, while it is read (the streamed document upload shows it).
     /// </summary>
     public class ProgressStream : Stream
     {

@@ -4,13 +4,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectBillings table's row, with the columns the data layer reads and writes.
+    // The ProjectBillings table's row, with the columns the data layer reads and writes.
     public class ProjectBillings
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int ProjectBillingsId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int BillingCompanyId { get; set; }
     }
 }

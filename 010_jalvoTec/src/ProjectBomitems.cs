@@ -333,7 +333,7 @@ public class ProjectBomitems
     public bool FromInventory { get; set; }
 
     public int? InvWarehouseId { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public short BomitemSort { get; set; }
     public ProjectBom Bomname { get; set; }
     public CompanyIcreatedFrom CompanyIcreatedFrom { get; set; }
@@ -351,14 +351,14 @@ public class ProjectBomitems
     [Key]
     public int ParentOptionId { get; set; }
     public bool? WarrantyNa { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public int Ordered { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public PoPart PoPart { get; set; }
     public int PoPartId { get; set; }
     public string QtyAllocated { get; set; }
     public string QtyOrdered { get; set; }
     public DateTime? ReservedDate { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public string CompanyName { get; set; }
 }

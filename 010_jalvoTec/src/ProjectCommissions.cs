@@ -92,7 +92,7 @@ public class ProjectCommissions
     /// CalculateForProject defaults to false for new rows.
     /// </summary>
     public bool CalculateForProject { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public int MemberId { get; set; }
     [ForeignKey("MemberId")]
     public Members Member { get; set; }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ordered event item an acknowledgement (ProjectPurchaseOrderAcknowledgements.ProjectEventTypeItemsOrderItemQuantity) stands for, with the columns the vendor-invoice reads use.
+    // The ordered event item an acknowledgement (ProjectPurchaseOrderAcknowledgements.ProjectEventTypeItemsOrderItemQuantity) stands for, with the columns the vendor-invoice reads use.
     public class ProjectEventTypeItemsOrderItemQuantity
     {
         [Key]

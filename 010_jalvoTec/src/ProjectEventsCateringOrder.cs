@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers: the event order an acknowledgement (ProjectPurchaseOrderAcknowledgements.ProjectEventsCateringOrder) belongs to, with the columns the vendor-invoice reads use.
+    // The event order an acknowledgement (ProjectPurchaseOrderAcknowledgements.ProjectEventsCateringOrder) belongs to, with the columns the vendor-invoice reads use.
     public class ProjectEventsCateringOrder
     {
         [Key]

@@ -36,7 +36,7 @@ namespace jalvoTec
         /// </summary>
         [StringLength(512)]
         public string OutlookId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string VendorName { get; set; }
     }
 }

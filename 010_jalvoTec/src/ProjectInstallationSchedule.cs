@@ -91,7 +91,7 @@ namespace jalvoTec
         public short? PrintContacts { get; set; }
         public string Foreman { get; set; }
         public string GeneralInstructionsHtml { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public DateTime EndTime { get; set; }
         [Key]
         public int OrderId { get; set; }
@@ -127,9 +127,9 @@ namespace jalvoTec
         public string Truck8No { get; set; }
         public bool Truck9 { get; set; }
         public string Truck9No { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public bool IsArchived { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int IncludeInvoiceDate { get; set; }
         public string OrderNumber { get; set; }
         public string PodName { get; set; }

@@ -22,7 +22,7 @@ namespace jalvoTec
         /// </summary>
         [StringLength(255)]
         public string TruckName { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string CrewTruckName { get; set; }
     }
 }

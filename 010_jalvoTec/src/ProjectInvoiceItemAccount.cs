@@ -51,7 +51,7 @@ public class ProjectInvoiceItemAccount
     public int? Poid { get; set; }
 
     public int? CreditId { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public DateTime CreateDate { get; set; }
     public int DepartmentID { get; set; }
     public string Memo1 { get; set; }

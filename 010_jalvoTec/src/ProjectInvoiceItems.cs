@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectInvoiceItems table's row, with the columns the data layer reads and writes.
+    // The ProjectInvoiceItems table's row, with the columns the data layer reads and writes.
     public class ProjectInvoiceItems
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public ProjectInvoice ProjectInvoice { get; set; }
         public ProjectReceivingItem ProjectReceivingItem { get; set; }
     }

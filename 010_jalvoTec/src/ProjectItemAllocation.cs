@@ -4,14 +4,14 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectItemAllocation table's row, with the columns the data layer reads and writes.
+    // The ProjectItemAllocation table's row, with the columns the data layer reads and writes.
     public class ProjectItemAllocation
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int ProjectBomitemId { get; set; }
         public string Status { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int? Quantity { get; set; }
     }
 }

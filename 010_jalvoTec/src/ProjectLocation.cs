@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row Company.ProjectLocation links to, with the columns the data layer reads.
+    // The row Company.ProjectLocation links to, with the columns the data layer reads.
     public class ProjectLocation
     {
         [Key]
         public int ProjectLocationId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int Projectid { get; set; }
     }
 }

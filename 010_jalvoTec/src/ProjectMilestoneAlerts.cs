@@ -19,7 +19,7 @@ namespace jalvoTec
         public short Acknowledged { get; set; } 
         [Column(TypeName = "datetime")]
         public DateTime? AcknowledgedDate { get; set; } 
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int AlertActive { get; set; }
         public int AlertTriggered { get; set; }
         public int ChangedBy { get; set; }

@@ -20,7 +20,7 @@ namespace jalvoTec
         public int ProjectMilestoneJoinId { get; set; }
         public int DropDownListItemId { get; set; }
         public string Milestone { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ProjectTypeId { get; set; }
     }
 }

@@ -80,7 +80,7 @@ public class ProjectMilestones
     /// EstimatedHours is a non-nullable decimal and defaults to zero.
     /// </summary>
     public decimal EstimatedHours { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public DateTime? PaymentAlertDate { get; set; }
     public DateTime? PaymentDueDate { get; set; }
 }

@@ -73,7 +73,7 @@ namespace jalvoTec
         public List<ProjectQuoteBomitems> QuoteItems { get; set; }
         [InverseProperty("ParentOption")]
         public List<ProjectBom> BOMs { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int LotId { get; set; }
     }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectStatus.ProjectOrderAvailableStatuses links to, with the columns the data layer reads.
+    // The row ProjectStatus.ProjectOrderAvailableStatuses links to, with the columns the data layer reads.
     public class ProjectOrderAvailableStatuses
     {
         [Key]
         public int ProjectOrderAvailableStatusesId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ProjectOrderId { get; set; }
     }
 }

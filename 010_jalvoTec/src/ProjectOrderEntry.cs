@@ -124,7 +124,7 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("Order")]
         public Deposits Deposit { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string BillAndShip { get; set; }
         public string BusinessUnit { get; set; }
         public DateTime ExtPoDate { get; set; }
@@ -144,7 +144,7 @@ namespace jalvoTec
         public int? Tgmqaf { get; set; }
         public int? Tgmqat { get; set; }
         public DateTime UsrCompDate { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string BillingStatus { get; set; }
         public decimal CommissionableEquipmentCost { get; set; }
         public decimal CommissionableHrlyTax { get; set; }
@@ -168,7 +168,7 @@ namespace jalvoTec
         public Users SalesRepUser { get; set; }
         public bool? UseProjectsNreorCommfield { get; set; }
         public bool? UsrCommissionableCostMaterial { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Date2 { get; set; }
         public int DivisionId { get; set; }
         public DateTime? LastUpdatedDate { get; set; }
@@ -176,7 +176,7 @@ namespace jalvoTec
         public string ProjectOrderNumber { get; set; }
         public int? Shippingstateid { get; set; }
         public bool Void { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string EMOrderNo { get; set; }
         public string InstallPONo { get; set; }
         public string VendorOrderNo { get; set; }

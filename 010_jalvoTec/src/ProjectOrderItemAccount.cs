@@ -62,7 +62,7 @@ namespace jalvoTec
         public Accounts Account { get; set; }
         [ForeignKey("BomitemId")]
         public ProjectBomitems BOMItem { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         /// <summary>The BOM item whose parts this row includes, with its quantity.</summary>
         [InverseProperty("OrderItemAccount")]
         public ProjectOrderItemAccountBOMItem Bomitem { get; set; }
@@ -71,7 +71,7 @@ namespace jalvoTec
         /// <summary>The quote an account row was built from while an order is processed; not stored.</summary>
         [NotMapped] public int? QuoteId { get; set; }
         public decimal InvoicedAmount { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public Accounts Cogsaccount { get; set; }
         public int? Locked { get; set; }
         public string Priority { get; set; }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers (order processing): the BOM item an order item account row includes, with
+    // For order processing: the BOM item an order item account row includes, with
     // its quantity; the stored procedure pr_ProjectOrderItemAccount_List_Clear empties these lists.
     public class ProjectOrderItemAccountBOMItem
     {

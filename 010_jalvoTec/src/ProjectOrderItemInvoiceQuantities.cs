@@ -40,7 +40,7 @@ namespace jalvoTec
         public ProjectPayments Invoice { get; set; }
 
 
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal InvoiceQty { get; set; }
         public int OrderItemId { get; set; }
     }

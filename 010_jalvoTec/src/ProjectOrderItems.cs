@@ -101,7 +101,7 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("OrderItem")]
         public virtual List<ProjectOrderItemAccount> ItemAccountMapping { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public DateTime? ExpectedDelivery { get; set; }
         public int? Extra { get; set; }
         public decimal FinishCreditCollectedTotal { get; set; }
@@ -132,13 +132,13 @@ namespace jalvoTec
         public decimal ShippingTotal { get; set; }
         public string Status { get; set; }
         public int StockPart { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public Parts Part { get; set; }
         public int? ProjectBomitemId { get; set; }
         public int? QtyPickedConfirmed { get; set; }
         public int? QuoteBomitemId { get; set; }
         public int UserAddedExtra { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal Total { get; set; }
     
         /// <summary>

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectOrderItemsPartReplacement table's row, with the columns the data layer reads and writes.
+    // The ProjectOrderItemsPartReplacement table's row, with the columns the data layer reads and writes.
     public class ProjectOrderItemsPartReplacement
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Description { get; set; }
         public int PartId { get; set; }
         public int PartToReplaceId { get; set; }

@@ -44,7 +44,7 @@ namespace jalvoTec
 
         [ForeignKey("ProjectOrderLineItemId")]
         public ProjectOrderItems OrderItem { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal Allowance { get; set; }
         public bool Choice { get; set; }
         [Key]

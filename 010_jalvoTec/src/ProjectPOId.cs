@@ -4,8 +4,8 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (moving lines to a new PO, revising, deleting and listing POs with
-    // their history): the purchase-order header these pieces read and write, with its columns and links.
+    // The purchase-order header that moving lines to a new PO, revising, deleting and listing POs with
+    // their history read and write, with its columns and links.
     public class ProjectPOId
     {
         [Key]

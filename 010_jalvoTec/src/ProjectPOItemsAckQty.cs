@@ -86,7 +86,7 @@ public class ProjectPoitemsAckQty
 
     [InverseProperty("AckItem")]
     public List<PoinvoiceItems> InvoiceItems { get; set; } = new();
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public string Description { get; set; }
     public ProjectPoacknowledgement ProjectPoacknowledgement { get; set; }
     public ProjectPoitem ProjectPoitem { get; set; }

@@ -117,7 +117,7 @@ namespace jalvoTec
         public List<ProjectInvoiceItemAccount> LineItems { get; set; }
         [InverseProperty("Invoice")]
         public List<PhoneMessages> Messages { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [NotMapped] public string CustomerPo { get => CustomerPO; set => CustomerPO = value; }
         public int DivisionId { get; set; }
         public DateTime DueDate { get; set; }

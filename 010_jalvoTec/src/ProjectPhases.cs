@@ -69,7 +69,7 @@ namespace jalvoTec
         public List<ProjectQuoteBomitems> QuoteItems { get; set; }
         [InverseProperty("ParentPhase")]
         public List<ProjectBomitems> BOMItems { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Name { get; set; }
         public int Subtotal { get; set; }
     }

@@ -4,16 +4,16 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row StuffToADD.ProjectPo links to, with the columns the data layer reads.
+    // The row StuffToADD.ProjectPo links to, with the columns the data layer reads.
     public class ProjectPo
     {
         [Key]
         public int ProjectPoId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public ReportsProjectPo ReportsProjectPoNavigation { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ProjectId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string AssignedPo { get; set; }
         public string Ponumber { get; set; }
     }

@@ -4,13 +4,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectPoackItemsPartsCartons table's row, with the columns the data layer reads and writes.
+    // The ProjectPoackItemsPartsCartons table's row, with the columns the data layer reads and writes.
     public class ProjectPoackItemsPartsCartons
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public ProjectPoitemsAckQtyPart ProjectPoitemsAckQtyPart { get; set; }
         public bool Received { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Huid { get; set; }
         public string Location { get; set; }
         [Key]

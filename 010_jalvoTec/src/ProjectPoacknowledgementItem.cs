@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrderItemsAckQtyReceived.ProjectPoacknowledgementItem links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrderItemsAckQtyReceived.ProjectPoacknowledgementItem links to, with the columns the data layer reads.
     public class ProjectPoacknowledgementItem
     {
         [Key]
         public int ProjectPoacknowledgementItemId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int PoackItemId { get; set; }
     }
 }

@@ -5,12 +5,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPoitemsAckQty.ProjectPoitem links to, with the columns the data layer reads.
+    // The row ProjectPoitemsAckQty.ProjectPoitem links to, with the columns the data layer reads.
     public class ProjectPoitem
     {
         [Key]
         public int ProjectPoitemId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public Item Item { get; set; }
         public string LineNumber { get; set; }
         public DateTime? Needby { get; set; }
@@ -19,7 +19,7 @@ namespace jalvoTec
         public decimal? Amount { get; set; }
         public decimal Qty { get; set; }
         public double Received { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int? ProjectPoId { get; set; }
     }
 }

@@ -100,7 +100,7 @@ public class ProjectPurchaseOrderAcknowledgements
 
     [NotMapped]
     public decimal? ReceivableItemsCount { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public bool Active { get; set; }
     public decimal Amount { get; set; }
     public bool? CustomerAccpted { get; set; }
@@ -125,12 +125,12 @@ public class ProjectPurchaseOrderAcknowledgements
     public ProjectPoitem ProjectPoitem { get; set; }
     public int ProjectPoitemId { get; set; }
     public List<ProjectVendorInvoiceItemAccount> ProjectVendorInvoiceItemAccount { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public DateTime? AckDate { get; set; }
     public decimal? Pototal { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public DateTime? ModifiedAt { get; set; }
-    // Columns, links and values the data layer's callers use, written from those callers.
+    // Columns, links and values the data layer's callers use.
     public string AckNumber { get; set; }
     public string Comment { get; set; }
     public DateTime? CreatedAt { get; set; }

@@ -4,13 +4,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectPurchaseOrderAcksAttch table's row, with the columns the data layer reads and writes.
+    // The ProjectPurchaseOrderAcksAttch table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderAcksAttch
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int ProjectPoacknowledgementId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string AttachmentName { get; set; }
         public string Extension { get; set; }
         public string FilePath { get; set; }

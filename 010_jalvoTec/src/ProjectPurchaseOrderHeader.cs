@@ -4,18 +4,18 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectPurchaseOrderHeader table's row, with the columns the data layer reads and writes.
+    // The ProjectPurchaseOrderHeader table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderHeader
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int ProjectPurchaseOrderHeaderId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ProjectId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public bool IsProjectOrderTemplate { get; set; }
         public bool IsRealOrder { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string OrderStatusHeader { get; set; }
     }
 }

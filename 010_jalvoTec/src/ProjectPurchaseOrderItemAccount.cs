@@ -4,16 +4,16 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectPurchaseOrderItemAccount table's row, with the columns the data layer reads and writes.
+    // The ProjectPurchaseOrderItemAccount table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderItemAccount
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int AccountId { get; set; }
         public POItem POItem { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string ItemDisplayOrder { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal Amount { get; set; }
         public int EccPercentage { get; set; }
         public int? Item { get; set; }

@@ -179,7 +179,7 @@ namespace jalvoTec
         
         [InverseProperty("POItem")]
         public List<PoinvoiceItems> InvoiceItems { get; set; } = new();
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int Active { get; set; }
         public int? ApAccountId { get; set; }
         public int? Bomid { get; set; }
@@ -264,7 +264,7 @@ namespace jalvoTec
         public int? UomId { get; set; }
         public int? VendorInvoiceItemQuantity { get; set; }
         public int WarehouseId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Code { get; set; }
         public string EstimatedListPrice { get; set; }
         public decimal? FinalUnitPrice { get; set; }
@@ -275,7 +275,7 @@ namespace jalvoTec
         public decimal? TaxAmount { get; set; }
         public string Type { get; set; }
         public decimal? UnitPrice { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal Amount { get; set; }
         public decimal IsPostTax { get; set; }
         public bool IsTax { get; set; }

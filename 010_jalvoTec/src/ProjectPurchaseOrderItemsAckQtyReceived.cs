@@ -54,9 +54,9 @@ namespace jalvoTec
         public string BinLocation { get; set; }
         [Column("ProjectPOItemID")]
         public int? ProjectPoitemId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public ProjectPoacknowledgement ProjectPoacknowledgement { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public ProjectPoacknowledgementItem ProjectPoacknowledgementItem { get; set; }
         public ProjectPoitem ProjectPoitem { get; set; }
         public Users User { get; set; }

@@ -48,7 +48,7 @@ namespace jalvoTec
         
         [ForeignKey("ProjectPoitemId")]
         public ProjectPurchaseOrderItems ParentItem { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string AdjustmentPercentage { get; set; }
         public string AdjustmentValue { get; set; }
         public DateTime CreateDate { get; set; }
@@ -56,7 +56,7 @@ namespace jalvoTec
         public string ShippingHandling { get; set; }
         [Key]
         public int SifoptionId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int PurchaseOrderItemsSifOptionsId { get; set; }
         // An option's tag and labor hours as OFDAExport's order envelope notes them; no column holds them
         // here, so they stay blank unless set.

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectPurchaseOrderReconciliations table's row, with the columns the data layer reads and writes.
+    // The ProjectPurchaseOrderReconciliations table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderReconciliations
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int Poid { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal ItemNumber { get; set; }
         public decimal ReceivedQuantity { get; set; }
     }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrderItems.ProjectPurchaseOrderSection links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrderItems.ProjectPurchaseOrderSection links to, with the columns the data layer reads.
     public class ProjectPurchaseOrderSection
     {
         [Key]
         public int ProjectPurchaseOrderSectionId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int Active { get; set; }
         public bool IsTaxIncludedCost { get; set; }
         public int? Markup { get; set; }

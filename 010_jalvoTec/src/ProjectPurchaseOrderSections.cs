@@ -4,19 +4,19 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectPurchaseOrderSections table's row, with the columns the data layer reads and writes.
+    // The ProjectPurchaseOrderSections table's row, with the columns the data layer reads and writes.
     public class ProjectPurchaseOrderSections
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ProjectPurchaseOrderHeaderId { get; set; }
         [Key]
         public int ProjectPurchaseOrderSectionId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int VendorsVendorId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int Active { get; set; }
         public int CorporateDivisionId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Code { get; set; }
         public decimal? RealOrderAmount { get; set; }
         public decimal RealOrderSectionSubTotal { get; set; }

@@ -442,7 +442,7 @@ namespace jalvoTec
         
         [NotMapped]
         public Dictionary<int, bool> Documents { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int BillingInvoiceId { get; set; }
         public string CloseOfdaNotes { get; set; }
@@ -471,7 +471,7 @@ namespace jalvoTec
         public string Terms { get; set; }
         public ToWarehouse ToWarehouse { get; set; }
         public int? ToWarehouseId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int? AddDate { get; set; }
         public string ExpDocNum { get; set; }
         public bool IsPocheck { get; set; }
@@ -481,7 +481,7 @@ namespace jalvoTec
         public string ShipMethod { get; set; }
         public int? SiteContactId { get; set; }
         public string TransferPonumber { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int? AdjustedCost { get; set; }
         public decimal AdjustedListPrice { get; set; }
         public decimal? AdjustedTotal { get; set; }

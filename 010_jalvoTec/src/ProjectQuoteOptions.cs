@@ -22,7 +22,7 @@ namespace jalvoTec
         public ProjectQuotes ParentQuote { get; set; } = null!;
         [ForeignKey("ProjectOptionId")]
         public ProjectOptions Option { get; set; } = null!;
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int OptionId { get; set; }
     }

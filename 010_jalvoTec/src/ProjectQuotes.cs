@@ -156,7 +156,7 @@ namespace jalvoTec
         public List<ProjectQuoteBomitems> QuoteBOMItems { get; set; } = null!;
         [InverseProperty("Quote")]
         public List<ProjectQuotePaymentBreakdownTerms>? PaymentBreakdownTerms { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int ID { get; set; }
     }

@@ -91,7 +91,7 @@ namespace jalvoTec
         [Column("GlobalFGKeyCode")]
         [StringLength(15)]
         public string  GlobalFGKeyCode { get; set; } // GlobalFGKeyCode
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string CommissionCredit { get; set; }
         public int DivisionId { get; set; }
         public decimal InvoiceGrandTotal { get; set; }
@@ -104,7 +104,7 @@ namespace jalvoTec
         public int SalespersonId { get; set; }
         public int SalesPersonOrder { get; set; }
         public string SequenceNo { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public Employees Employee { get; set; }
     }
 

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectStatus table's row, with the columns the data layer reads and writes.
+    // The ProjectStatus table's row, with the columns the data layer reads and writes.
     public class ProjectStatus
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal? ActualCost { get; set; }
         public ProjectOrderAvailableStatuses ProjectOrderAvailableStatuses { get; set; }
     }

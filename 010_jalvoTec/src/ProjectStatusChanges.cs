@@ -30,9 +30,9 @@ namespace jalvoTec
         /// </summary>
         [StringLength(650)]
         public string ActionItemInformation { get; set; } // ActionItemInformation (length: 650)
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string DateChange { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string ChangeTo { get; set; }
         public string ChangeType { get; set; }
     }

@@ -29,7 +29,7 @@ namespace jalvoTec
         public Accounts Account { get; set; } = null!;
         [ForeignKey("ClassId")]
         public AccountingClasses? Class { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int AcknowledgementId { get; set; }
         public int Active { get; set; }
         public decimal? DollarAmount { get; set; }

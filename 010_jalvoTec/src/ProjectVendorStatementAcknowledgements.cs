@@ -4,13 +4,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ProjectVendorStatementAcknowledgements table's row, with the columns the data layer reads and writes.
+    // The ProjectVendorStatementAcknowledgements table's row, with the columns the data layer reads and writes.
     public class ProjectVendorStatementAcknowledgements
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int ProjectOrderId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public DateTime? AckDate { get; set; }
         public string AckNumber { get; set; }
         public string Comment { get; set; }

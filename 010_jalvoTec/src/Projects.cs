@@ -133,7 +133,7 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("Project")]
         public ProjectScope Scope { get; set; } = null!;
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public decimal ActualPartCost { get; set; }
         public decimal AdditionsSalesTax { get; set; }
         public string Address { get; set; }
@@ -157,16 +157,16 @@ namespace jalvoTec
         public decimal TotalAmountReceived { get; set; }
         public decimal TotalSalePrice { get; set; }
         public string Zip { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public Companies Branch { get; set; }
         public DateTime? CreatedDate { get; set; }
         public string JobName { get; set; }
         public DateTime? OpenDate { get; set; }
         public DateTime? SchedCompDate { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string BillAndShip { get; set; }
         public int ID { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Code { get; set; }
         public DateTime ProjectDate { get; set; }
 
@@ -177,7 +177,7 @@ namespace jalvoTec
         /// </summary>
         public string Average(string sign) => "";
 
-        // Written from the PO pieces that read them: the project's work type and its soonest labor rate.
+        // The project's work type and its soonest labor rate, which the PO screens read.
         public WorkType WorkType { get; set; }
         public decimal? RateScheduleSoonest { get; set; }
     }

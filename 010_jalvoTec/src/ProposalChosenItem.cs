@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrderItems.ProposalItem links to (a proposal's chosen item), with the columns the data layer reads.
+    // The row ProjectPurchaseOrderItems.ProposalItem links to (a proposal's chosen item), with the columns the data layer reads.
     public class ProposalChosenItem
     {
         [Key]
@@ -20,7 +20,7 @@ namespace jalvoTec
             return manualPrice != 0 || manualCost != 0 ? text + " (manual)" : text;
         }
 
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Description { get; set; }
         public string ID { get; set; }
         public string LineItemNumber { get; set; }

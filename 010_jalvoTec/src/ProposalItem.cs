@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers: the proposal item a chosen item (ProposalChosenItem.ProposalItem) stands for, with the column the data layer reads.
+    // The proposal item a chosen item (ProposalChosenItem.ProposalItem) stands for, with the column the data layer reads.
     public class ProposalItem
     {
         [Key]

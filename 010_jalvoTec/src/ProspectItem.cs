@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrderItems.ProspectItem links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrderItems.ProspectItem links to, with the columns the data layer reads.
     public class ProspectItem
     {
         [Key]
         public int ProspectItemId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public PoincludesBomitem Bomitem { get; set; }
         public string LineItemNumber { get; set; }
         public Prospect Prospect { get; set; }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (receiving's acknowledgement list): a line of a PO's purchase report, with the columns receiving reads.
+    // For receiving's acknowledgement list: a line of a PO's purchase report, with the columns receiving reads.
     public class PurReportItem
     {
         [Key]

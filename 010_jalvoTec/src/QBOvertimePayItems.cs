@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the QBOvertimePayItems table's row, with the columns the data layer reads and writes.
+    // The QBOvertimePayItems table's row, with the columns the data layer reads and writes.
     public class QBOvertimePayItems
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string DefaultOvertimePaySchedule { get; set; }
         [Key]
         public int QBOvertimePayItemId { get; set; }

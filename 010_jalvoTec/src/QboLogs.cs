@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the QboLogs table's row, with the columns the data layer reads and writes.
+    // The QboLogs table's row, with the columns the data layer reads and writes.
     public class QboLogs
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int CorporateDivision { get; set; }
         public string DetailedError { get; set; }
         public string GenericError { get; set; }

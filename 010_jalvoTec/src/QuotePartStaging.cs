@@ -5,13 +5,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the QuotePartStaging table's row, with the columns the data layer reads and writes.
+    // The QuotePartStaging table's row, with the columns the data layer reads and writes.
     public class QuotePartStaging
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public bool? OptionOrdered { get; set; }
         public int QuoteID { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int AccountID { get; set; }
         public bool? AddedOption { get; set; }
         public bool? ApplyMarkup { get; set; }

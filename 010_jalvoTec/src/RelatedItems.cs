@@ -5,13 +5,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the RelatedItems table's row, with the columns the data layer reads and writes.
+    // The RelatedItems table's row, with the columns the data layer reads and writes.
     public class RelatedItems
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int BillOfMaterialsId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public List<RelatedXref> RelatedXref { get; set; }
         public int ItemAdded { get; set; }
     }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (receiving's related parts): one link of a related-items chain, with the BOM item it added (0 while none).
+    // For receiving's related parts: one link of a related-items chain, with the BOM item it added (0 while none).
     public class RelatedXref
     {
         [Key]

@@ -5,14 +5,14 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPo.ReportsProjectPoNavigation links to, with the columns the data layer reads.
+    // The row ProjectPo.ReportsProjectPoNavigation links to, with the columns the data layer reads.
     public class ReportsProjectPo
     {
         [Key]
         public int ReportsProjectPoId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public List<PurReportItem> PurReportItemNavigation { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public Company Company { get; set; }
     }
 }

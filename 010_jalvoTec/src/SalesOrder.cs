@@ -4,19 +4,19 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the SalesOrder table's row, with the columns the data layer reads and writes.
+    // The SalesOrder table's row, with the columns the data layer reads and writes.
     public class SalesOrder
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int OrderID { get; set; }
         public int ParentOrderID { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ProspectID { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string PMTem1 { get; set; }
         public string PMTem2 { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string ReferenceNumber { get; set; }
     }
 }

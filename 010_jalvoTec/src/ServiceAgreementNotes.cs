@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the ServiceAgreementNotes table's row, with the columns the data layer reads and writes.
+    // The ServiceAgreementNotes table's row, with the columns the data layer reads and writes.
     public class ServiceAgreementNotes
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public DateTime CreateDate { get; set; }
         public string Note { get; set; }
         public string NoteHtml { get; set; }

@@ -112,7 +112,7 @@ namespace jalvoTec
         public string TechNoteHTML { get; set; }
         [StringLength(128)]
         public string QBListIDQBO { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int Cancelled { get; set; }
         public int Completed { get; set; }
         public string Name { get; set; }

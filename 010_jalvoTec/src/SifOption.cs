@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order): a SIF option, its text and its type.
+    // For adding catalogue parts to an order: a SIF option, its text and its type.
     public class SifOption
     {
         [Key]

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrders.SiteContact links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrders.SiteContact links to, with the columns the data layer reads.
     public class SiteContact
     {
         [Key]
         public int SiteContactId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string SiteName { get; set; }
         public string Address { get; set; }
     }

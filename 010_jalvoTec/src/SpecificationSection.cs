@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row SpecificationSectionItem.SpecificationSection links to, with the columns the data layer reads.
+    // The row SpecificationSectionItem.SpecificationSection links to, with the columns the data layer reads.
     public class SpecificationSection
     {
         [Key]
         public int SpecificationSectionId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public DropDownTextSplitter2 DropDownTextSplitter2 { get; set; }
     }
 }

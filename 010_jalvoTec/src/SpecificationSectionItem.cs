@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrderItems.SpecificationSectionItemNavigation links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrderItems.SpecificationSectionItemNavigation links to, with the columns the data layer reads.
     public class SpecificationSectionItem
     {
         [Key]
         public int SpecificationSectionItemId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public BOMItem Bomitem { get; set; }
         public int? BomitemId { get; set; }
         public int? PartsCategory { get; set; }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row Projects.StatusCode links to, with the columns the data layer reads.
+    // The row Projects.StatusCode links to, with the columns the data layer reads.
     public class StatusCode
     {
         [Key]
         public int StatusCodeId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string StatusCodeName { get; set; }
     }
 }

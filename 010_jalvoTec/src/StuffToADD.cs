@@ -4,18 +4,18 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the StuffToADD table's row, with the columns the data layer reads and writes.
+    // The StuffToADD table's row, with the columns the data layer reads and writes.
     public class StuffToADD
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public ProjectPo ProjectPo { get; set; }
         public Vendor Vendor { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int? DateAckPrinted { get; set; }
         [Key]
         public int SaId { get; set; }
     public short AckStatus { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string AckNum { get; set; }
         public string Availability { get; set; }
         public DateTime? EnteredOn { get; set; }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row Po.SubcontractorNameNavigation links to, with the columns the data layer reads.
+    // The row Po.SubcontractorNameNavigation links to, with the columns the data layer reads.
     public class SubcontractorName
     {
         [Key]
         public int SubcontractorNameId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string Name { get; set; }
         public string Sc { get; set; }
     }

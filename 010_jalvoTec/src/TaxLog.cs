@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the TaxLog table's row, with the columns the data layer reads and writes.
+    // The TaxLog table's row, with the columns the data layer reads and writes.
     public class TaxLog
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ActionType { get; set; }
         [Key]
         public int? EntityId { get; set; }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the TechnicianPerDay table's row, with the columns the data layer reads and writes.
+    // The TechnicianPerDay table's row, with the columns the data layer reads and writes.
     public class TechnicianPerDay
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public DateTime PayrollDate { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int Count { get; set; }
         public string Technicians { get; set; }
     }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row ProjectPurchaseOrders.ToWarehouse links to, with the columns the data layer reads.
+    // The row ProjectPurchaseOrders.ToWarehouse links to, with the columns the data layer reads.
     public class ToWarehouse
     {
         [Key]
         public int ToWarehouseId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string ApStdMethod { get; set; }
         public string WarehouseCode { get; set; }
         public string WarehouseName { get; set; }

@@ -4,13 +4,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the UserBasicInformation table's row, with the columns the data layer reads and writes.
+    // The UserBasicInformation table's row, with the columns the data layer reads and writes.
     public class UserBasicInformation
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int UserId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string FirstAndLast { get; set; }
     }
 }

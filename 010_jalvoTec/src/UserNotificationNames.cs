@@ -4,13 +4,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the UserNotificationNames table's row, with the columns the data layer reads and writes.
+    // The UserNotificationNames table's row, with the columns the data layer reads and writes.
     public class UserNotificationNames
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int UserId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public int ActionItem { get; set; }
         public int EnotesAi { get; set; }
     }

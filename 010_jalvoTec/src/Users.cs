@@ -402,7 +402,7 @@ namespace jalvoTec
         /// </summary>
         [InverseProperty("User")]
         public UserPictures ProfilePicture { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public short ActiveDirectory { get; set; }
         public int? CorporateOfficeId { get; set; }
         public string Email { get; set; }
@@ -413,9 +413,9 @@ namespace jalvoTec
         public string LastName { get; set; }
         public short OndemandEnabled { get; set; }
         public short SecurityLevel { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string ManagedBy { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [NotMapped] public int ID { get => UserId; set => UserId = value; }
     }
 }

@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row StuffToADD.Vendor links to, with the columns the data layer reads.
+    // The row StuffToADD.Vendor links to, with the columns the data layer reads.
     public class Vendor
     {
         [Key]

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the row InventoryStockItems.WoPart links to, with the columns the data layer reads.
+    // The row InventoryStockItems.WoPart links to, with the columns the data layer reads.
     public class WoPart
     {
         [Key]
         public int WoPartId { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string AssignedTo { get; set; }
         public int PartId { get; set; }
         public decimal PlusQty { get; set; }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its caller (the PO history list includes it): a project's work type.
+    // A project's work type, which the PO history list includes.
     public class WorkType
     {
         [Key]

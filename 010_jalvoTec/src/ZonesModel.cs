@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order): a part's zones model, whose via
+    // For adding catalogue parts to an order: a part's zones model, whose via
     // colours each corporate division may offer.
     public class ZonesModel
     {

@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order): a colour of a zones model's via option.
+    // For adding catalogue parts to an order: a colour of a zones model's via option.
     public class ZonesModelColor
     {
         [Key]

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers (adding catalogue parts to an order): a via option of a zones model that
+    // For adding catalogue parts to an order: a via option of a zones model that
     // a corporate division offers, with its colours.
     public class ZonesModelViaColor
     {

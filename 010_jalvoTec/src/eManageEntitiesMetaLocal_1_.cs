@@ -501,10 +501,10 @@ namespace jalvoTec
         public short? Active { get; set; }
 
         public short? OutForService { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public bool ActiveStatus { get; set; }
         public int AssetType { get; set; }
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         public string AssetDescription { get; set; }
         public int UnitNo { get; set; }
     }

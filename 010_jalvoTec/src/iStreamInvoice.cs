@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace jalvoTec
 {
-    // Written from its callers: the iStreamInvoice table's row, with the columns the data layer reads and writes.
+    // The iStreamInvoice table's row, with the columns the data layer reads and writes.
     public class iStreamInvoice
     {
-        // Columns, links and values the data layer's callers use, written from those callers.
+        // Columns, links and values the data layer's callers use.
         [Key]
         public int OrderID { get; set; }
     }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace jalvoTec
 {
-    // Written from its callers: the vwAccountingProjects view's row (one a project), with the columns the project profit analysis reads.
+    // The vwAccountingProjects view's row (one a project), with the columns the project profit analysis reads.
     public class vwAccountingProjects
     {
         [Key]

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its caller (EMPMXReader): a secret fetched once on first use and then kept.
+    // For EMPMXReader: a secret fetched once on first use and then kept.
     public class CachedSecret
     {
         private readonly Lazy<Task<string>> _value;

@@ -104,10 +104,10 @@ namespace jalvoTec.BusinessObjects
             };
         }
 
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string AccountDescription { get; set; }
         public int OldActNumber { get; set; }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int QboAccountTypeId { get; set; }
     }
     public static class EMAccountTypeExtensions

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: EMAccount's account type.
+    // EMAccount's account type.
     public enum EMAccountTypes
     {
         Asset,

@@ -299,7 +299,7 @@ namespace jalvoTec.BusinessObjects
             };
         }
 
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public bool AddStatusToListItems { get; set; }
         public object AddUsersUponCreation { get; set; }
         public int? CheckoutOrderStatusId { get; set; }

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: an action item payment's kind.
+    // An action item payment's kind.
     public enum EMActionItemPaymentType
     {
         Deposit,

@@ -75,7 +75,7 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int BomItemId { get => BOMItemID; set => BOMItemID = value; }
         public int CurrentInventory { get; set; }
         public string Note { get; set; }

@@ -7,8 +7,8 @@ namespace jalvoTec.BusinessObjects
 {
     /// <summary>
     /// The program's web API as the install calendar calls it (Globals.API): the pending-implementation filter
-    /// lists, one installation and one pending item. The web API service is not in this snapshot; these calls
-    /// read the same data through the data layer: each list is the division's active drop-down list of the name
+    /// lists, one installation and one pending item. These calls read the data through the data layer:
+    /// each list is the division's active drop-down list of the name
     /// given beside it (an absent list comes back empty).
     /// </summary>
     public class EMApi

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 namespace jalvoTec.BusinessObjects
 {
     /// <summary>
-    /// Written from its callers (Globals.APIHelper): puts JSON to and reads JSON entities from
+    /// For Globals.APIHelper: puts JSON to and reads JSON entities from
     /// the program's web API, by paths relative to BaseAddress, which the program sets.
     /// </summary>
     public class EMApiHelper

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: a worker assigned to an installation, with the picture shown for them.
+    // A worker assigned to an installation, with the picture shown for them.
     public class EMAssignedWorkerAvatar
     {
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string FullName { get; set; }
         public string ProfilePicUrl { get; set; }
         public int RowId { get; set; }

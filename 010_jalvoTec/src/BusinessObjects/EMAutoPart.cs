@@ -45,7 +45,7 @@ namespace jalvoTec.BusinessObjects {
         public int TemplateCount => TemplateIDs.Count;
 
         public bool Use { get; set; }
-        // Checked in the merge window: the part takes part in the merge (written from its caller).
+        // Checked in the merge window: the part takes part in the merge.
         public bool MergeParticipant { get; set; }
 
         public HashSet<int> TemplateIDs { get; } = new HashSet<int>();
@@ -228,7 +228,7 @@ namespace jalvoTec.BusinessObjects {
             UseQuantityFromAutoPart = useThisQty != null;
             Quantity = useThisQty ?? default;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int? DescriptionKey { get; set; }
         public int? DescriptionMachineKey { get; set; }
         public int? DescriptionMaterialKey { get; set; }

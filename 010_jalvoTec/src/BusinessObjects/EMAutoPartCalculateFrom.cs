@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: what an auto part's quantity is calculated from; None when no flag is set.
+    // What an auto part's quantity is calculated from; None when no flag is set.
     public enum EMAutoPartCalculateFrom
     {
         None,

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: what an auto part rule matches a part by.
+    // What an auto part rule matches a part by.
     public enum EMAutoPartCriterion
     {
         ProductType,

@@ -119,7 +119,7 @@ namespace jalvoTec.BusinessObjects
 
             return newBOM;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public EMOption ParentOption { get; set; }
         public EMPhase ParentPhase { get; set; }
         public EMQuote ParentQuote { get; set; }

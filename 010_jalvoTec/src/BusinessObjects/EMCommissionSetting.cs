@@ -4,8 +4,8 @@ using System.Globalization;
 namespace jalvoTec.BusinessObjects
 {
     /// <summary>
-    /// The commission rates of a division's own members, written from its caller (the orders listed for
-    /// commissions): the application settings "ManagerCommissionRate" and "AccountRepCommissionRate",
+    /// The commission rates of a division's own members, for the orders listed for
+    /// commissions: the application settings "ManagerCommissionRate" and "AccountRepCommissionRate",
     /// 0 when a setting is not there.
     /// </summary>
     public static class EMCommissionSetting

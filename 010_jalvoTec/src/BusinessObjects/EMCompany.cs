@@ -286,10 +286,10 @@ namespace jalvoTec.BusinessObjects
         }
 
         #endregion
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string CompanyName { get; set; }
         public string TaxCode { get; set; }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string TaxCodeDesc { get; set; }
     }
 }

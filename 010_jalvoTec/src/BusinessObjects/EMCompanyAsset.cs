@@ -112,7 +112,7 @@ namespace jalvoTec.BusinessObjects
                 Active = Convert.ToInt16(input.Active)
             };
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int Id { get => ID; set => ID = value; }
         public string Name { get; set; }
     }

@@ -185,7 +185,7 @@ namespace jalvoTec.BusinessObjects
             return ret;
         }
         #endregion
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string Email { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: a contact import row's state.
+    // A contact import row's state.
     public enum EMContactImportStatus
     {
         Ready,

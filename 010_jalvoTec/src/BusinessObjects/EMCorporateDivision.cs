@@ -187,7 +187,7 @@ namespace jalvoTec.BusinessObjects
         public List<EMCorporateDivisionUserSettings> UserAccess { get; set; } = new List<EMCorporateDivisionUserSettings>();
 
         #endregion
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string CorporateDivisionName { get; set; }
     }
 }

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: a credit card charge's detail line.
+    // A credit card charge's detail line.
     public class EMCreditCardChargeDetails
     {
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public EMAccount Account { get; set; }
         public decimal Amount { get; set; }
         public EMCreditCardCharge Charge { get; set; }

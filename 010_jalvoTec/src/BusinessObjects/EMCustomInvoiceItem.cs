@@ -147,7 +147,7 @@ namespace jalvoTec.BusinessObjects
 
             SetInvoiceQty(qty);
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string BusinessUnitDisplay { get; set; }
         public int CustomInvoiceItemId { get; set; }
     }

@@ -392,7 +392,7 @@ namespace jalvoTec.BusinessObjects
             }
         }
 
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string AdditionalBillToNotes { get; set; }
         public string Comment { get; set; }
         public EMQBCorporateDivisionListID CorporateDivisionList { get; set; }

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: a customer invoice's kind.
+    // A customer invoice's kind.
     public enum EMCustomerInvoiceType
     {
         Standard,

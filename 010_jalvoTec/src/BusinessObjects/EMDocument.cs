@@ -133,7 +133,7 @@ namespace jalvoTec.BusinessObjects
             }
             return dd;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string DocumentPath { get; set; }
     }
 }

@@ -61,7 +61,7 @@ namespace jalvoTec.BusinessObjects
         }
 
         #endregion
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string ListName { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace jalvoTec.BusinessObjects
         /// to it without a null check.
         /// </summary>
         public Dictionary<string, int> ExpectedCompleteDays { get; set; } = new Dictionary<string, int>();
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int ListID { get; set; }
         public string ListName { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers, the vendor-bill reads.
+    // Values the vendor-bill reads use.
     public static class EMEnums
     {
         /// <summary>Poinvoices.VendorInvoiceRecordType. Nothing here writes the column, so the bills

@@ -2,7 +2,7 @@ using System;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its caller: a data-layer failure naming the method it happened in, wrapping the cause.
+    // A data-layer failure naming the method it happened in, wrapping the cause.
     public class EMGeneralExceptions : Exception
     {
         public string MethodName { get; }

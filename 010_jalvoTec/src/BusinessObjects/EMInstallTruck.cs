@@ -10,7 +10,7 @@ namespace jalvoTec.BusinessObjects
         public string Name { get; set; }
         public EMProjectInstallationSchedule Install { get; set; }
         public EMCompanyAsset Truck { get; set; }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string TruckNumber { get; set; }
     }
 }

@@ -99,7 +99,7 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public decimal AvgCost { get; set; }
         public string Comments { get; set; }
         public string Description { get; set; }
@@ -116,7 +116,7 @@ namespace jalvoTec.BusinessObjects
         public decimal Price { get; set; }
         public string Unit { get; set; }
         public string WarehouseName { get; set; }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string Name { get; set; }
     }
 }

@@ -88,7 +88,7 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string Comments { get; set; }
         public int Id { get; set; }
         public DateTime? LastStatusDate { get; set; }

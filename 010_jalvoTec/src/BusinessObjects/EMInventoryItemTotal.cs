@@ -124,7 +124,7 @@ namespace jalvoTec.BusinessObjects
 
             return _new;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int CorpDivID { get; set; }
         public string Description { get; set; }
         public int? InventoryVendorID { get; set; }

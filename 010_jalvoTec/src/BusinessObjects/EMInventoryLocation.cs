@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers (the project screen's origin and destination state editors): a corporate
+    // For the project screen's origin and destination state editors: a corporate
     // division's sales-tax location, its state ID and the name it is taxed under.
     public class EMInventoryLocation
     {

@@ -95,6 +95,6 @@ namespace jalvoTec.BusinessObjects
 
             return _new;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
     }
 }

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: the values the data layer fills in and reads back.
+    // The values the data layer fills in and reads back.
     public class EMInvoiceItem
     {
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public EMAccount Account { get; set; }
         public decimal Amount { get; set; }
     }

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: the filters of a vendor invoice search.
+    // The filters of a vendor invoice search.
     public class EMInvoiceSearchModel
     {
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string Approved { get; set; }
         public DateTime EndDate { get; set; }
         public string InvoiceNumber { get; set; }

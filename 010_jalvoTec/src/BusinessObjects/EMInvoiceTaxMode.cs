@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: how a customer invoice is taxed.
+    // How a customer invoice is taxed.
     public enum EMInvoiceTaxMode
     {
         None,

@@ -18,7 +18,7 @@ namespace jalvoTec.BusinessObjects
         public string Warehouse { get; set; }
         public string PartNumber { get; set; }
         public string? Description { get; set; }  
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int DefaultOrderQuantity { get; set; }
         public string OrderName { get; set; }
     }

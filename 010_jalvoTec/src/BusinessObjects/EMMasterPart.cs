@@ -184,7 +184,7 @@ namespace jalvoTec.BusinessObjects
             }
             return newMasterPart;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string Features { get; set; }
         public object PartDescription { get; set; }
         public string VendorPartNumber { get; set; }

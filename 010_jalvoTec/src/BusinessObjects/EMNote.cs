@@ -73,7 +73,7 @@ namespace jalvoTec.BusinessObjects
         #endregion
 
 
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public EMNoteTable Table { get; set; }
         public int TableID { get; set; }
     }

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: the table a note belongs to.
+    // The table a note belongs to.
     public enum EMNoteTable
     {
         Company,

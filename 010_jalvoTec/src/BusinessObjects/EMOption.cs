@@ -234,7 +234,7 @@ namespace jalvoTec.BusinessObjects
 
             return props;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string AddedBy { get; set; }
         public DateTime? AddedDate { get; set; }
         public string AddedName { get; set; }

@@ -492,7 +492,7 @@ namespace jalvoTec.BusinessObjects
 
             return result;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string BillingStatus { get; set; }
         public DateTime BookDate { get; set; }
         public string CancelDate { get; set; }

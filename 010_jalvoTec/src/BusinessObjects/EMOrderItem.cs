@@ -216,7 +216,7 @@ namespace jalvoTec.BusinessObjects
             return result;
         }
 
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public decimal CommissionableTotal { get; set; }
         public DateTime ExpectedDelivery { get; set; }
         public int ExtraItem { get; set; }

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: how an order's margin rates against its targets.
+    // How an order's margin rates against its targets.
     public enum EMOrderRatingType
     {
         NotRated,

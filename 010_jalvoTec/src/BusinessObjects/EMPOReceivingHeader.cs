@@ -34,7 +34,7 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int ContactId { get; set; }
         public string ContactName { get; set; }
         public DateTime? CreatedDate { get; set; }

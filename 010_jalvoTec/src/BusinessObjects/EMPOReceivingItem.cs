@@ -42,7 +42,7 @@ namespace jalvoTec.BusinessObjects
         {
 
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string PartDescription { get; set; }
         public string PartName { get; set; }
         public int Poid { get => POID; set => POID = value; }

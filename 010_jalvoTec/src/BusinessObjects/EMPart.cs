@@ -1059,7 +1059,7 @@ namespace jalvoTec.BusinessObjects
             }
             return newObj;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int AccountID { get; set; }
         public bool AddedOption { get; set; }
         public bool ApplyMarkup { get; set; }

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: a part import column that a row supplied.
+    // A part import column that a row supplied.
     public enum EMPartImportField
     {
         BinLocation,

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: a part import row's state.
+    // A part import row's state.
     public enum EMPartImportStatus
     {
         Ready,

@@ -221,7 +221,7 @@ namespace jalvoTec.BusinessObjects
 
         #endregion
 
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int Group { get; set; }
         public DateTime ModifyDate { get; set; }
     }

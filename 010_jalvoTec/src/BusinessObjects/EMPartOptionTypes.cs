@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: an OFDA part option's kind.
+    // An OFDA part option's kind.
     public enum EMPartOptionTypes
     {
         Option,

@@ -271,7 +271,7 @@ namespace jalvoTec.BusinessObjects
             return output;
         }
         #endregion
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int Id { get; set; }
         public List<EMVendorPurchaseOrderItem> Items { get; set; } = new List<EMVendorPurchaseOrderItem>();
         public string Number { get; set; }

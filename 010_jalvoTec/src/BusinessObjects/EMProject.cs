@@ -355,7 +355,7 @@ namespace jalvoTec.BusinessObjects
                 Options.Add(option);
             }
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public List<EMProjectBOMItem> AggregatedBOM { get; set; }
         public decimal Balance { get; set; }
         public string BaseQuotes { get; set; }

@@ -264,7 +264,7 @@ namespace jalvoTec.BusinessObjects
             newEntity.CompletedOn = input.CompletedOn;
             return newEntity;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public bool AlreadyInvoiced { get; set; }
         public string CriticalDeliveryFlag { get; set; }
         public int CustomerId { get; set; }

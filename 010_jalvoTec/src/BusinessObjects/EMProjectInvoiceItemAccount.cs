@@ -74,7 +74,7 @@ namespace jalvoTec.BusinessObjects
 
             return temp;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int DepartmentId { get; set; }
         public string Description { get; set; }
         public int LineId { get; set; }

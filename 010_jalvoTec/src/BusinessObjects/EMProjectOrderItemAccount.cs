@@ -93,11 +93,11 @@ namespace jalvoTec.BusinessObjects
 
             return result;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int ClassID { get; set; }
         public string EMAccounting { get; set; }
         public decimal ServiceTaxRate { get; set; }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public bool IsTaxable { get; set; }
     }
 }

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: the values the data layer fills in and reads back.
+    // The values the data layer fills in and reads back.
     public class EMProposalChosenItem
     {
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string DescriptionText { get; set; }
         public decimal EstimatedCost { get; set; }
         public decimal EstimatedListPrice { get; set; }

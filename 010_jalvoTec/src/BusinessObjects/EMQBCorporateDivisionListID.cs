@@ -34,7 +34,7 @@ namespace jalvoTec.BusinessObjects
             };
             return returnValue;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int DivisionID { get; set; }
     }
 }

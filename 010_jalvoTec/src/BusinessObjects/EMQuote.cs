@@ -721,7 +721,7 @@ namespace jalvoTec.BusinessObjects
 
 			return trimmedName + " - Copy";
 		}
-	    // Values the data layer's callers use, written from those callers.
+	    // Values the data layer's callers use.
 	    public List<EMQuoteOptionVendorCommission> CommissionVendors { get; set; } = new List<EMQuoteOptionVendorCommission>();
 	    public string GroupBy { get; set; }
 	    public string ItemView { get; set; }
@@ -747,7 +747,7 @@ namespace jalvoTec.BusinessObjects
 	    public string QuoteSalesperson { get; set; }
 	    public string ShippingOption { get; set; }
 	    public bool SpecialOrder { get; set; }
-	    // Values the data layer's callers use, written from those callers.
+	    // Values the data layer's callers use.
 	    public List<EMOption> Options { get; set; }
 	}
 }

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: the values the data layer fills in and reads back.
-    // Written from its caller: the ship-to a purchase order takes by default, a company with its
+    // The values the data layer fills in and reads back.
+    // The ship-to a purchase order takes by default, a company with its
     // address prefix and name.
     public class EMShipToPO
     {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its caller (creating an order's purchase orders): one SIF-priced line of an order
+    // For creating an order's purchase orders: one SIF-priced line of an order
     // with the finish options chosen for it.
     public class EMSifParameter
     {

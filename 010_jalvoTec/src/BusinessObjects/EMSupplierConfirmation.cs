@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its caller, the warehouse PO grid: a supplier's confirmation of an issued purchase
+    // For the warehouse PO grid: a supplier's confirmation of an issued purchase
     // order, taken from the PO's latest live acknowledgement.
     public class EMSupplierConfirmation
     {

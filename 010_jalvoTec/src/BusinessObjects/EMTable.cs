@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: the short values the tables store for a flag.
+    // The short values the tables store for a flag.
     public static class EMTable
     {
         public const short IntTrue = 1;

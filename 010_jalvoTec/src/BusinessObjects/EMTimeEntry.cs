@@ -118,7 +118,7 @@ namespace jalvoTec.BusinessObjects
         public EMProject Project { get; set; }
         public EMServiceTicket ServiceTicket { get; set; }
         public EMOrder Order { get; set; }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int DoubleJobCodeListId { get; set; }
         public string DoubleJobCodeListIdQBO { get; set; }
         public string DoubleTimePayItemDefaultSchedule { get; set; }

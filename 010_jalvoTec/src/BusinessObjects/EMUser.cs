@@ -254,7 +254,7 @@ namespace jalvoTec.BusinessObjects
         {
             return FullName;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string FirstName { get; set; }
         public string LastName { get; set; }
         public short OnDemandEnabled { get; set; }

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: the values the data layer fills in and reads back.
+    // The values the data layer fills in and reads back.
     // A vendor company with its first contact.
     public class EMVendor : EMCompany
     {
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public EMContact Contact1 { get; set; }
     }
 }

@@ -175,7 +175,7 @@ namespace jalvoTec.BusinessObjects
             AcknowledgementItems.Add(item);
         }
 
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string ACacknowledgementStatus { get; set; }
         public DateTime? AckDate { get; set; }
         public string AckFilePath { get; set; }
@@ -529,7 +529,7 @@ namespace jalvoTec.BusinessObjects
                 IsDeposit = (short)(input.IsDeposit == true ? 1 : 0)
             };
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public decimal InvoiceTotal { get; set; }
         public int PurchaseOrderID { get; set; }
         public string PurchaseOrderNumber { get; set; }
@@ -572,7 +572,7 @@ namespace jalvoTec.BusinessObjects
                 Quantity = input.InvoiceQty
             };
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public bool IsMainAccount { get; set; }
         public bool IsTax { get; set; }
         public int PoappId { get; set; }

@@ -551,7 +551,7 @@ namespace jalvoTec.BusinessObjects
                 propertyInfo.SetValue(target, propertyInfo.GetValue(source));
             }
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string AckNumber { get; set; }
         public decimal? ActualCost { get; set; }
         public string ActualSpecialPrice { get; set; }

@@ -188,7 +188,7 @@ namespace jalvoTec.BusinessObjects
 
             return target;
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public List<EMVendorInvoiceItemAccount> AccountBalances { get; set; }
         public int AccruedBalance { get; set; }
         public int? AckConfirmedQuantity { get; set; }
@@ -286,7 +286,7 @@ namespace jalvoTec.BusinessObjects
         public bool? Active { get; set; }
 
 
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public int? Poid { get => POID; set => POID = value; }
         public int Status { get; set; }
     }

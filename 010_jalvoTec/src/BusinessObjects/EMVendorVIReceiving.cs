@@ -3,10 +3,10 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: a vendor invoice line as received.
+    // A vendor invoice line as received.
     public class EMVendorVIReceiving
     {
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public DateTime Date { get; set; }
         public string Item { get; set; }
         public string Number { get; set; }

@@ -56,7 +56,7 @@ namespace jalvoTec.BusinessObjects
                 Parts.Add(item);
             }
         }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string ACKNumber { get; set; }
         public string ChildLineNumber { get; set; }
         public string Location { get; set; }

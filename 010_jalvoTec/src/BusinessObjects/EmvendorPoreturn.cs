@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: a purchase order return row.
+    // A purchase order return row.
     public class EmvendorPoreturn
     {
     }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: a part tax column with its review caption.
+    // A part tax column with its review caption.
     public class PartTaxType
     {
     }

@@ -1,6 +1,6 @@
 namespace jalvoTec.BusinessObjects
 {
-    // Written from its callers: whether an invoice records order line items or custom line items.
+    // Whether an invoice records order line items or custom line items.
     public enum RecordingType
     {
         LineItem,

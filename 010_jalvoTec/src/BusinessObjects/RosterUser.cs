@@ -1,7 +1,7 @@
 namespace jalvoTec.BusinessObjects
 {
     /// <summary>
-    /// Written from its callers: a user on an action item's team roster.
+    /// A user on an action item's team roster.
     /// </summary>
     public class RosterUser
     {

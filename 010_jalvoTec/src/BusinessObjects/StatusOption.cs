@@ -1,7 +1,7 @@
 namespace jalvoTec.BusinessObjects
 {
     /// <summary>
-    /// Written from its callers: a status an action item may set, with the action item it is
+    /// A status an action item may set, with the action item it is
     /// recorded for (0 when offered to every action item).
     /// </summary>
     public class StatusOption

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 namespace jalvoTec.DataHelpers
 {
     /// <summary>
-    /// Written from its callers (the OFDA web-service window): the first row a data helper method returns.
+    /// For the OFDA web-service window: the first row a data helper method returns.
     /// The type argument names the kind of key the helper is asked about; the callers read only Row.
     /// </summary>
     public class DataRow<T>

@@ -6,7 +6,7 @@ using Microsoft.Data.SqlClient;
 namespace jalvoTec.DataHelpers
 {
     /// <summary>
-    /// Written from its callers (the OFDA web-service window): the purchase orders' stored procedures that
+    /// For the OFDA web-service window: the purchase orders' stored procedures that
     /// report when the OFDA order and showroom import data were last brought up to date. Each returns the
     /// procedure's result set.
     /// </summary>

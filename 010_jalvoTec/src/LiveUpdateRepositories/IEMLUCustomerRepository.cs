@@ -1,6 +1,6 @@
 namespace jalvoTec.LiveUpdateRepositories
 {
-    // Written from its caller: EMLUCustomerRepository's declaration names this interface; nothing calls through it, so it adds no members.
+    // The interface EMLUCustomerRepository implements; it adds no members of its own.
     public interface IEMLUCustomerRepository
     {
     }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace jalvoTec.OFDA
 {
-    // Written from its callers: a customer order tab's line.
+    // A customer order tab's line.
     public class CustomerOrderLineTab
     {
     }

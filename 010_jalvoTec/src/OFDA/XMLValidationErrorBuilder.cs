@@ -4,7 +4,7 @@ using System.Xml.Schema;
 namespace jalvoTec.OFDA
 {
     /// <summary>
-    /// Written from its callers (the OFDA order import): collects the schema validation messages of
+    /// For the OFDA order import: collects the schema validation messages of
     /// a document, one line each with its severity and position, for the import to show.
     /// </summary>
     public class XMLValidationErrorBuilder

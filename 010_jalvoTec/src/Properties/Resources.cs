@@ -1,8 +1,7 @@
 namespace jalvoTec.Properties
 {
     /// <summary>
-    /// The data layer's SQL texts that its repositories run as plain text. Written from their
-    /// callers: the resource file that held them is not in the first commit.
+    /// The data layer's SQL texts that its repositories run as plain text.
     /// </summary>
     internal static class Resources
     {

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace jalvoTec.Repositories
 {
-    // Written from its caller (the project screen's progress pie): the products on a project's bills of
+    // For the project screen's progress pie: the products on a project's bills of
     // materials, each marked approved, ordered and shipped.
     public class DashboardService
     {

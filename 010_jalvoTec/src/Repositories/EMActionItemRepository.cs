@@ -9,19 +9,19 @@ using System.Threading.Tasks;
 
 namespace jalvoTec.Repositories {
 	public partial class EMActionItemRepository : IEMActionItemRepository {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMActionItem IEMObjectRepository<EMActionItem>.Add(EMActionItem entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMActionItem>.Delete(EMActionItem entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMActionItem IEMObjectRepository<EMActionItem>.Save(EMActionItem entity)
         {
             throw new NotSupportedException();

@@ -5,7 +5,7 @@ using Microsoft.EntityFrameworkCore;
 namespace jalvoTec.Repositories
 {
     /// <summary>
-    /// Commission rates for orders, written from its caller (the orders listed for commissions).
+    /// Commission rates for the orders listed for commissions.
     /// </summary>
     public class EMCommissionRepository
     {

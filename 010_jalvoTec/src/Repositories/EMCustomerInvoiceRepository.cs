@@ -10,19 +10,19 @@ namespace jalvoTec.Repositories
 {
     public partial class EMCustomerInvoiceRepository : IEMCustomerInvoiceRepository, IEMObjectRepository<EMCustomerInvoice>
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMCustomerInvoice IEMObjectRepository<EMCustomerInvoice>.Add(EMCustomerInvoice entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMCustomerInvoice>.Delete(EMCustomerInvoice entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMCustomerInvoice IEMObjectRepository<EMCustomerInvoice>.Save(EMCustomerInvoice entity)
         {
             throw new NotSupportedException();

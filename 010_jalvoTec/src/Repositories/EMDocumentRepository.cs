@@ -10,13 +10,13 @@ namespace jalvoTec.Repositories
 {
     public partial class EMDocumentRepository : IEMDocumentRepository, IEMObjectRepository<EMDocument>
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMDocument>.Delete(EMDocument entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMDocument IEMObjectRepository<EMDocument>.Save(EMDocument entity)
         {
             throw new NotSupportedException();

@@ -14,7 +14,7 @@ namespace jalvoTec.Repositories
     /// </summary>
     public class EMEditableFieldsRepository : IEMEditableFieldsRepository, IEMObjectRepository<EMEditableField>
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMEditableField IEMObjectRepository<EMEditableField>.Get(int entityID)
         {
             throw new NotSupportedException();

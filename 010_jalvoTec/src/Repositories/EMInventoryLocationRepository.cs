@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 namespace jalvoTec.Repositories
 {
-    // Written from its callers (the project screen's state editors): the divisions' sales-tax locations.
+    // For the project screen's state editors: the divisions' sales-tax locations.
     public class EMInventoryLocationRepository
     {
         private readonly EMDataContext _context;

@@ -8,8 +8,8 @@ using Microsoft.EntityFrameworkCore;
 namespace jalvoTec.Repositories
 {
     /// <summary>
-    /// Written from its callers (the BOM workspace, the part repository and the main program's
-    /// part, catalog, kit and associated-part screens): the master part list (Parts) with its
+    /// For the BOM workspace, the part repository and the main program's
+    /// part, catalog, kit and associated-part screens: the master part list (Parts) with its
     /// catalogs, kits, favorites and library, and the associated parts configured on it.
     /// An associated part is a PartAssociationChoices row: PartID is the associated master part,
     /// UseWithPartID the master part it is used with. Its calculation parts are
@@ -23,7 +23,7 @@ namespace jalvoTec.Repositories
 
         /// <summary>
         /// The vendor's service part numbers, which its order exports send as one unit at their
-        /// extended price. The program adds them; none come with the first commit.
+        /// extended price. The program adds them; the set starts empty.
         /// </summary>
         public static HashSet<string> ZalvovexServiceParts { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 

@@ -9,25 +9,25 @@ namespace jalvoTec.Repositories
 {
     public class EMOFDAAccountRepository : IEMOFDAAccountRepository
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMOFDAAccount IEMObjectRepository<EMOFDAAccount>.Add(EMOFDAAccount entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMOFDAAccount>.Delete(EMOFDAAccount entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMOFDAAccount IEMObjectRepository<EMOFDAAccount>.Get(int entityID)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMOFDAAccount IEMObjectRepository<EMOFDAAccount>.Save(EMOFDAAccount entity)
         {
             throw new NotSupportedException();

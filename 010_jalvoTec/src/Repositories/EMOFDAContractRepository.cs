@@ -9,25 +9,25 @@ namespace jalvoTec.Repositories
 {
     public class EMOFDAContractRepository : IEMOFDAContractRepository
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMOFDAContract IEMObjectRepository<EMOFDAContract>.Add(EMOFDAContract entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMOFDAContract>.Delete(EMOFDAContract entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMOFDAContract IEMObjectRepository<EMOFDAContract>.Get(int entityID)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMOFDAContract IEMObjectRepository<EMOFDAContract>.Save(EMOFDAContract entity)
         {
             throw new NotSupportedException();

@@ -9,7 +9,7 @@ namespace jalvoTec.Repositories
 {
     public class EMOptionRepository : IEMOptionRepository
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMOption>.Delete(EMOption entity)
         {
             throw new NotSupportedException();

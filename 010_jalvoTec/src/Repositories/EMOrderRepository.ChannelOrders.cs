@@ -8,7 +8,7 @@ namespace jalvoTec.Repositories
     public partial class EMOrderRepository
     {
         /// <summary>
-        /// Written from its caller (comm-fabric purchase orders): the project's orders, oldest first;
+        /// For comm-fabric purchase orders: the project's orders, oldest first;
         /// tracked by the context only when asked.
         /// </summary>
         public async Task<List<ProjectOrderEntry>> GetProjectChannelOrders(int projectId, bool tracked)

@@ -8,13 +8,13 @@ namespace jalvoTec.Repositories
 {
     public partial class EMOrderRepository : IEMOrderRepository, IEMObjectRepository<BusinessObjects.EMOrder>
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         BusinessObjects.EMOrder IEMObjectRepository<BusinessObjects.EMOrder>.Add(BusinessObjects.EMOrder entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<BusinessObjects.EMOrder>.Delete(BusinessObjects.EMOrder entity)
         {
             throw new NotSupportedException();

@@ -10,13 +10,13 @@ namespace jalvoTec.Repositories
 {
     public partial class EMPartRepository : IEMPartRepository, IEMObjectRepository<EMPart>
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMPart IEMObjectRepository<EMPart>.Add(EMPart entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMPart>.Delete(EMPart entity)
         {
             throw new NotSupportedException();

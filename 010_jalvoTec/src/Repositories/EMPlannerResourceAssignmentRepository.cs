@@ -7,7 +7,7 @@ namespace jalvoTec.Repositories
     /// <summary>
     /// Writes the resource planner's assignments of resources to installations: an installer becomes an
     /// installer row with the assignment's times, a subcontractor an outsourcing row for its company, a
-    /// truck a truck row. Written from the resource planner, which drops resources onto an installation.
+    /// truck a truck row. The resource planner calls it when resources are dropped onto an installation.
     /// </summary>
     public class EMPlannerResourceAssignmentRepository
     {

@@ -13,19 +13,19 @@ namespace jalvoTec.Repositories
     /// </summary>
     public partial class EMProjectInstallationRepository : IEMProjectInstallationRepository, IEMObjectRepository<EMProjectInstallationSchedule>
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMProjectInstallationSchedule IEMObjectRepository<EMProjectInstallationSchedule>.Add(EMProjectInstallationSchedule entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMProjectInstallationSchedule>.Delete(EMProjectInstallationSchedule entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMProjectInstallationSchedule IEMObjectRepository<EMProjectInstallationSchedule>.Save(EMProjectInstallationSchedule entity)
         {
             throw new NotSupportedException();

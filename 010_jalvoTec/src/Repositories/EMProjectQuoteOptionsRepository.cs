@@ -7,25 +7,25 @@ namespace jalvoTec.Repositories
 {
     public class EMProjectQuoteOptionsRepository : IEMProjectQuoteOptionsRepository
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMProjectQuoteOptions IEMObjectRepository<EMProjectQuoteOptions>.Add(EMProjectQuoteOptions entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMProjectQuoteOptions>.Delete(EMProjectQuoteOptions entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMProjectQuoteOptions IEMObjectRepository<EMProjectQuoteOptions>.Get(int entityID)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMProjectQuoteOptions IEMObjectRepository<EMProjectQuoteOptions>.Save(EMProjectQuoteOptions entity)
         {
             throw new NotSupportedException();

@@ -252,7 +252,7 @@ public partial class EMProjectRepository : IEMProjectRepository, IEMObjectReposi
         return proj;
     }
 
-    // Nothing calls these through the object repository; like the other unsupported members here they throw.
+    // Not supported through the object repository; like the other unsupported members here they throw.
     EMProject IEMObjectRepository<EMProject>.Add(EMProject entity)
     {
         throw new NotSupportedException();

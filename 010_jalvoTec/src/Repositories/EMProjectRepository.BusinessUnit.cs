@@ -11,12 +11,12 @@ public partial class EMProjectRepository
 {
     /// <summary>
     /// The projects behind the business unit dashboard for a date range (taken in whole months):
-    /// every project, not cancelled, with an order booked before the range ends and not completed
+    /// every project, not cancelled, with an order booked before the range's end and not completed
     /// before the twelve months that lead up to the range (the closings the backlog is measured
     /// against). Each project comes with its company (type, territory, user field), its primary
     /// salesperson (the one with the most sales credit), the division of its company's primary
     /// salesperson, and all of its orders with their sale and BOM totals, the customer invoices
-    /// and the unapplied deposits dated before the range ends. A project's current BOM profit is
+    /// and the unapplied deposits dated before the range's end. A project's current BOM profit is
     /// the total of its orders' BOM profit.
     /// </summary>
     public async Task<List<EMProject>> GetBusinessUnitActivityAsync(DateTime startDate, DateTime endDate)

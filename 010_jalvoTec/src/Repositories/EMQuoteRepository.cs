@@ -12,7 +12,7 @@ namespace jalvoTec.Repositories
 {
     public partial class EMQuoteRepository : IEMQuoteRepository, IEMObjectRepository<EMQuote>
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMQuote>.Delete(EMQuote entity)
         {
             throw new NotSupportedException();

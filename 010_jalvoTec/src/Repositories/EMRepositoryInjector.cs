@@ -2,7 +2,7 @@ using System;
 
 namespace jalvoTec.Repositories
 {
-    // Written from its callers: hands out the repository for an interface, over one data context.
+    // Hands out the repository for an interface, over one data context.
     public class EMRepositoryInjector
     {
         private readonly EMDataContext _context;

@@ -13,25 +13,25 @@ namespace jalvoTec.Repositories
     /// </summary>
     public class EMTermsAndConditionsRepository : IEMTermsAndConditionsRepository
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMTermsAndConditions IEMObjectRepository<EMTermsAndConditions>.Add(EMTermsAndConditions entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMTermsAndConditions>.Delete(EMTermsAndConditions entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMTermsAndConditions IEMObjectRepository<EMTermsAndConditions>.Get(int entityID)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMTermsAndConditions IEMObjectRepository<EMTermsAndConditions>.Save(EMTermsAndConditions entity)
         {
             throw new NotSupportedException();

@@ -10,7 +10,7 @@ namespace jalvoTec.Repositories
 {
   public class EMUserRepository : IEMUserRepository, IEMObjectRepository<EMUser>
   {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMUser>.Delete(EMUser entity)
         {
             throw new NotSupportedException();

@@ -10,25 +10,25 @@ namespace jalvoTec.Repositories
 {
     public partial class EMVendorPurchaseOrderRepository : IEMVendorPurchaseOrderRepository, IEMObjectRepository<EMVendorPurchaseOrder>
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMVendorPurchaseOrder IEMObjectRepository<EMVendorPurchaseOrder>.Add(EMVendorPurchaseOrder entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMVendorPurchaseOrder>.Delete(EMVendorPurchaseOrder entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMVendorPurchaseOrder IEMObjectRepository<EMVendorPurchaseOrder>.Get(int entityID)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMVendorPurchaseOrder IEMObjectRepository<EMVendorPurchaseOrder>.Save(EMVendorPurchaseOrder entity)
         {
             throw new NotSupportedException();

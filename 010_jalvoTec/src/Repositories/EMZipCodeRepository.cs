@@ -12,13 +12,13 @@ namespace jalvoTec.Repositories
     /// </summary>
     public class EMZipCodeRepository : IEMZipCodeRepository
     {
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         void IEMObjectRepository<EMZipCode>.Delete(EMZipCode entity)
         {
             throw new NotSupportedException();
         }
 
-        // Nothing calls this through the object repository; like the other unsupported members here it throws.
+        // Not supported through the object repository; like the other unsupported members here it throws.
         EMZipCode IEMObjectRepository<EMZipCode>.Save(EMZipCode entity)
         {
             throw new NotSupportedException();

@@ -1,6 +1,6 @@
 namespace jalvoTec.Repositories
 {
-    // Written from its caller: EMAccountRepository's declaration names this interface; nothing calls through it, so it adds no members.
+    // The interface EMAccountRepository implements; it adds no members of its own.
     public interface IEMAccountRepository
     {
     }

@@ -1,6 +1,6 @@
 namespace jalvoTec
 {
-    // Written from its caller: EMAzureKeyVaultRepository's declaration names this interface; nothing calls through it, so it adds no members.
+    // The interface EMAzureKeyVaultRepository implements; it adds no members of its own.
     public interface IEMAzureKeyVaultRepository
     {
     }

@@ -2,7 +2,7 @@ using jalvoTec.BusinessObjects;
 
 namespace jalvoTec.Repositories
 {
-    // Written from its caller: EMDepositsRepository's declaration names this interface; nothing calls through it, so it adds no members to the object repository.
+    // The interface EMDepositsRepository implements; it adds no members to the object repository of its own.
     public interface IEMDepositRepository : IEMObjectRepository<EMDeposit>
     {
     }

@@ -1,6 +1,6 @@
 namespace jalvoTec.Repositories
 {
-    // Written from its caller: EMEmployeeRepository's declaration names this interface; nothing calls through it, so it adds no members.
+    // The interface EMEmployeeRepository implements; it adds no members of its own.
     public interface IEMEmployeeRepository
     {
     }

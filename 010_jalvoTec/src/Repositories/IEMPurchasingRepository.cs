@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 namespace jalvoTec.Repositories
 {
-    // Written from its caller (creating an order's purchase orders): where a built purchase order is saved.
+    // For creating an order's purchase orders: where a built purchase order is saved.
     public interface IEMPurchasingRepository
     {
         Task SavePurchaseOrderAsync(ProjectPurchaseOrders purchaseOrder, EMLog log);

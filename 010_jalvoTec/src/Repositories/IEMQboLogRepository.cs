@@ -2,7 +2,7 @@ using jalvoTec.BusinessObjects;
 
 namespace jalvoTec.Repositories
 {
-    // Written from its caller: EMQboLogRepository's declaration names this interface; nothing calls through it, so it adds no members to the object repository.
+    // The interface EMQboLogRepository implements; it adds no members to the object repository of its own.
     public interface IEMQboLogRepository : IEMObjectRepository<EMQboLog>
     {
     }

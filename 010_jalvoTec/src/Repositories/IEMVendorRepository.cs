@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 
 namespace jalvoTec.Repositories
 {
-    // Written from its caller (comm-fabric purchase orders): the vendors a PO can go to.
+    // For comm-fabric purchase orders: the vendors a PO can go to.
     public interface IEMVendorRepository
     {
         Task<List<EMVendor>> GetByCorporateDivisionIdAsync();

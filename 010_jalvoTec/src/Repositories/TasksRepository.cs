@@ -5,7 +5,7 @@ using Microsoft.EntityFrameworkCore;
 namespace jalvoTec.Repositories
 {
     /// <summary>
-    /// Written from its caller (EMEmployeeRepository's timesheets to send to accounting): the names
+    /// For EMEmployeeRepository's timesheets to send to accounting: the names
     /// of the service items a time entry names by id. Service items are drop-down list items, so
     /// an id gives that item's text; an unknown id gives null. It opens its own context from the
     /// signed-in globals, as its parameterless constructor has no other.

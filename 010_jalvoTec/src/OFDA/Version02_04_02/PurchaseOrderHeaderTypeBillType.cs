@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace jalvoTec.OFDA.Version02_04_02
 {
-    // Written from its callers: the OFDA XML schema's PurchaseOrderHeaderTypeBillType, in the style of the xsd-made types beside it.
+    // The OFDA XML schema's PurchaseOrderHeaderTypeBillType.
     [Serializable]
     [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
     public enum PurchaseOrderHeaderTypeBillType

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace jalvoTec.OFDA.Version02_04_02
 {
-    // Written from its caller, the GlobalFG order export (OFDA 02.04.02, elements in no namespace).
+    // An element of the GlobalFG order export (OFDA 02.04.02, elements in no namespace).
     public class ShippingTypeCarrier
     {
         public string SCAC;

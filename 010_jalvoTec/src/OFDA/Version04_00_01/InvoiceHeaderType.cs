@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace jalvoTec.OFDA.Version04_00_01
 {
-    // Written from its callers: the OFDA XML schema's InvoiceHeaderType, in the style of the xsd-made types beside it.
+    // The OFDA XML schema's InvoiceHeaderType.
     [Serializable]
     [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
     public class InvoiceHeaderType

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace jalvoTec.OFDA.Version04_00_01
 {
-    // Written from its caller, OFDAExport's order envelope from a project purchase order: the OFDA XML schema's ItemTypeItemID, in the style of the types beside it.
+    // The OFDA XML schema's ItemTypeItemID, as OFDAExport's order envelope from a project purchase order fills it.
     [Serializable]
     [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
     public class ItemTypeItemID

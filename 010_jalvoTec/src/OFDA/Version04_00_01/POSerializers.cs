@@ -323,8 +323,8 @@ namespace jalvoTec.OFDA.Version04_00_01 {
             }
         }
 
-        // Written from their caller, OFDAExport's order envelope from a project purchase order: the line's
-        // supplier reference, quantity, unit cost and notes.
+        // The line's supplier reference, quantity, unit cost and notes, as OFDAExport's order envelope
+        // from a project purchase order fills them.
         public string LineItemSupplierReference { get; set; }
         public decimal LineItemQuantity { get; set; }
         public decimal UnitCost { get; set; }

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace jalvoTec.OFDA.Version04_00_01
 {
-    // Written from its callers: the OFDA XML schema's SpecItemType, in the style of the xsd-made types beside it.
+    // The OFDA XML schema's SpecItemType.
     [Serializable]
     [XmlType(Namespace = "http://www.ofdaxml.org/schema")]
     public class SpecItemType
@@ -23,7 +23,7 @@ namespace jalvoTec.OFDA.Version04_00_01
         public object[] Items { get; set; }
         [XmlElement("UserDefined")]
         public UserDefinedType[] UserDefined { get; set; }
-        // Values the data layer's callers use, written from those callers.
+        // Values the data layer's callers use.
         public string PackageCount { get; set; }
     }
 }

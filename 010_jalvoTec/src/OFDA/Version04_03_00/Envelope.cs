@@ -4,9 +4,9 @@ using jalvoTec.OFDA.Version04_00_01;
 
 namespace jalvoTec.OFDA.Version04_03_00
 {
-    // Written from its callers (acknowledgments processed from the manufacturer web service's stored
-    // documents): the OFDA 04.03.00 envelope's acknowledgments, each with its header and line items,
-    // in the style of the xsd-made types beside it. The header is the one 04.04.00 kept; a line's
+    // For acknowledgments processed from the manufacturer web service's stored
+    // documents: the OFDA 04.03.00 envelope's acknowledgments, each with its header and line items.
+    // The header is the one 04.04.00 kept; a line's
     // planned dates are dates in this version.
     [Serializable]
     [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]

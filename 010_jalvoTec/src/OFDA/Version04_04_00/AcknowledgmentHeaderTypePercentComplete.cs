@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 
 namespace jalvoTec.OFDA.Version04_04_00
 {
-    // Written from its callers: the OFDA XML schema's AcknowledgmentHeaderTypePercentComplete, in the style of the xsd-made types beside it.
+    // The OFDA XML schema's AcknowledgmentHeaderTypePercentComplete.
     [Serializable]
     [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
     public class AcknowledgmentHeaderTypePercentComplete

@@ -4,8 +4,8 @@ using jalvoTec.OFDA.Version04_00_01;
 
 namespace jalvoTec.OFDA.Version04_04_00
 {
-    // Written from its callers (the manufacturer web service's document download): the OFDA 04.04.00
-    // envelope's acknowledgments, invoices and shipments, in the style of the xsd-made types beside it.
+    // For the manufacturer web service's document download: the OFDA 04.04.00
+    // envelope's acknowledgments, invoices and shipments.
     [Serializable]
     [XmlType(AnonymousType = true, Namespace = "http://www.ofdaxml.org/schema")]
     [XmlRoot(Namespace = "http://www.ofdaxml.org/schema", IsNullable = false)]
