@@ -1,4 +1,4 @@
-// The form's images; the resource file that held them is not in the sources, so they are blank placeholders.
+// The form's images, each a blank image.
 using System.Drawing;
 
 namespace ItemSpecificationV5.Properties

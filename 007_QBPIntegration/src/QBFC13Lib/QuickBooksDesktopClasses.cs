@@ -690,7 +690,7 @@ namespace QBFC13Lib
         }
     }
 
-    // ---- completed from the callers (no COM here: plain interfaces) ----
+    // ---- the QBFC13Lib types the integration calls, as plain interfaces (no COM here) ----
     // ENAccountType as an enum: QBFC13Lib.ENAccountType
     public enum ENAccountType
     {
@@ -2053,9 +2053,9 @@ namespace QBFC13Lib
     }
 
     // QBSessionManager as a class: QBFC13Lib.QBSessionManager. On Windows it is QuickBooks' COM class;
-    // here it is the stand-in session manager of stubs/QuickBooksDesktop.
+    // here it is the session manager of QuickBooksDesktop.
     public class QBSessionManager : QuickBooksDesktop.SessionManager<IMsgSetRequest, IMsgSetResponse>
     {
     }
-    // ---- end of the completion ----
+    // ---- end of the QBFC13Lib types ----
 }

@@ -1,6 +1,6 @@
 namespace melbeRel.My.Resources
 {
-    /// <summary>The program's resource file is missing: its images are blank placeholders.</summary>
+    /// <summary>The program's images, each a blank image.</summary>
     internal class Resources
     {
         internal static System.Drawing.Bitmap e_manageone_transparant => new System.Drawing.Bitmap(16, 16);

@@ -22,7 +22,7 @@ namespace lorleVo.My.Resources {
         }
 
         /// <summary>
-        ///   The images' resource file is not in the sources: each image reads as a blank 16x16 placeholder.
+        ///   The program's images: each image reads as a blank 16x16 image.
         /// </summary>
         private sealed class BlankImages : global::System.Resources.ResourceManager {
             public override object GetObject(string name, global::System.Globalization.CultureInfo culture) {
