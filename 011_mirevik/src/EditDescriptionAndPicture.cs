@@ -8,8 +8,8 @@ using jalvoTec.BusinessObjects;
 namespace mirevik
 {
     /// <summary>
-    /// Edits the description and picture of a BOM option or phase (written from its caller, the BOM parts
-    /// screen's Modify Description command). Saving writes both to the record and to the object shown.
+    /// Edits the description and picture of a BOM option or phase (the BOM parts screen's Modify
+    /// Description command opens it). Saving writes both to the record and to the object shown.
     /// </summary>
     public class EditDescriptionAndPicture : XtraForm
     {

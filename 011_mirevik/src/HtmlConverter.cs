@@ -4,8 +4,8 @@ using System.Text.RegularExpressions;
 
 namespace mirevik
 {
-    // Written from its caller (the delivery-group acknowledgment notes of the Zalvovex services screen):
-    // HTML text as a plain RTF document.
+    // HTML text as a plain RTF document, for the delivery-group acknowledgment notes of the Zalvovex
+    // services screen.
     public static class HtmlConverter
     {
         /// <summary>

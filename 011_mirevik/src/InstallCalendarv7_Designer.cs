@@ -215,8 +215,8 @@ namespace mirevik
         /// </summary>
         bool wasPreviewRequested;
         bool wasPrintDialogRequested;
-        // Filters of another version's pending-implementation criteria that LoadDropDownsAndLists fills; no
-        // designer of this snapshot creates them, so they stand here, off the form.
+        // Filters of another version's pending-implementation criteria that LoadDropDownsAndLists fills;
+        // they stand here, off the form.
         internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboSales = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
         internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboItem = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
         internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboUpgradeType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();

@@ -6,8 +6,7 @@ namespace mirevik.OM45Orders
     /// The manufacturer's OM 4.5 order service (service version 2016-04-06, also used for Nemschoff and Geiger):
     /// order processing status, new and date-ranged acknowledgments, shipments and invoices as OFDA 04.00.01 XML,
     /// purchase orders created as drafts or sent, and orders submitted (the LYNX pricing handler's order-status
-    /// request, its account number beside the order XML). Its generated service reference is not in this snapshot;
-    /// the contract holds the operations the callers use.
+    /// request, its account number beside the order XML). The contract holds the operations the program uses.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName = "OM45Orders.IService20160406")]
     public interface IService20160406

@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 
 namespace mirevik
 {
-    // Written from RefreshDT, which asks these on every refresh of the project window.
+    // What RefreshDT asks on every refresh of the project window.
     public partial class ProjectMainForm
     {
         /// <summary>

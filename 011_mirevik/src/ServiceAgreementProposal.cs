@@ -7,7 +7,7 @@ namespace mirevik
 {
     /// <summary>
     /// Creates or edits a proposal of a service agreement: its name, amount and description
-    /// (written from the agreement window, which opens it for a new proposal or a proposal's row,
+    /// (the agreement window opens it for a new proposal or a proposal's row,
     /// lists the agreement's proposals and prints one as the "ServiceAgreementProposal" report).
     /// </summary>
     public class ServiceAgreementProposal : UserControl

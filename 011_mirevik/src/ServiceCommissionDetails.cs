@@ -9,8 +9,8 @@ namespace mirevik
     /// <summary>
     /// Schedules or updates one commission payment of a service ticket or service agreement
     /// (the ProjectCommissions row of that record): salesperson, payment type, rate, whether it is
-    /// paid on the invoiced or the paid amount, amount, pay date and note. Written from the
-    /// ticket's and agreement's commission windows, which open STCommDetails and SAGCommDetails
+    /// paid on the invoiced or the paid amount, amount, pay date and note. The ticket's and
+    /// agreement's commission windows open STCommDetails and SAGCommDetails
     /// for a new payment (id 0) or an unpaid one and hand in the invoiced and paid shares.
     /// </summary>
     public abstract class ServiceCommissionDetails : UserControl

@@ -10,7 +10,7 @@ namespace mirevik
 {
     /// <summary>
     /// Schedules a service ticket on the service calendar, or edits a scheduled item: its start and
-    /// end dates and times and the technicians assigned to it (written from its callers: the
+    /// end dates and times and the technicians assigned to it (the
     /// calendar opens it for a new item, a dropped ticket or a selected appointment and fills the
     /// dates and times; the technician panel it opens refreshes it through ExistingItem). Saving
     /// writes the ServiceSchedule row and reloads the calendar.

@@ -2,8 +2,7 @@ namespace mirevik.SpaceNetAcks
 {
     /// <summary>
     /// The dealer's order acknowledgement web service (SOAP): the acknowledgements waiting for an
-    /// automation account, as XML. Its generated service reference is not in this snapshot; the
-    /// contract holds the operation the acknowledgement upload calls.
+    /// automation account, as XML. The contract holds the operation the acknowledgement upload calls.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName = "SpaceNetAcks.SSCOrderAcknowledgementsSoap")]
     public interface SSCOrderAcknowledgementsSoap

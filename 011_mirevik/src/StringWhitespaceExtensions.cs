@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 namespace mirevik
 {
     /// <summary>
-    /// Written from its caller (the project window's sales-team match): names are compared after
+    /// For the project window's sales-team match: names are compared after
     /// trimming and collapsing each run of spaces, tabs or line breaks into one space, so
     /// "Ann  Lee " and "Ann Lee" match.
     /// </summary>

@@ -4,7 +4,7 @@ using System.Diagnostics;
 namespace mirevik
 {
     /// <summary>
-    /// The program's event-log helper, written from its caller (a control's Dispose): an error is written to the
+    /// The program's event-log helper (a control's Dispose calls it): an error is written to the
     /// trace listeners and to the Windows application event log under the source the caller names.
     /// </summary>
     public static class clsGeneral

@@ -36,8 +36,8 @@ namespace mirevik
 {
     public partial class ctlCreateProjectPurchaseOrders : DevExpress.XtraEditors.XtraUserControl
     {
-        /// <summary>The customization types this screen tells apart. The number the database gives Calnelix is not in
-        /// this snapshot (the code names 0 to 3 for others); 99 stands for it, so no known customization matches it.</summary>
+        /// <summary>The customization types this screen tells apart. The number the database gives Calnelix is not
+        /// known (the code names 0 to 3 for others); 99 stands for it, so no known customization matches it.</summary>
         private static class SettingUtils
         {
             public enum Customizations : byte { Calnelix = 99 }

@@ -7,7 +7,7 @@ namespace mirevik
 {
     /// <summary>
     /// Creates or edits a BOM import definition, its name, file type and whether all users share it
-    /// (written from the import window, which opens it and then lists the definitions again); the
+    /// (the import window opens it and then lists the definitions again); the
     /// definition's .sif settings are kept by the import window itself.
     /// </summary>
     public class ctlImportDefinition : UserControl

@@ -62,8 +62,8 @@ namespace mirevik
 
         // Another version's import of exchange-format documents: it reads a vendor process setup
         // table, a document table with site codes and modify dates, and converts each document
-        // through an XPC format reader. This database has none of those tables, nothing calls the
-        // method, and the parts it reads are discarded; so it stays out of the build.
+        // through an XPC format reader. This database has none of those tables, no screen calls the
+        // method, and the parts it reads are discarded; so it compiles only with VENDOR_PROCESS_DOCUMENTS.
 #if VENDOR_PROCESS_DOCUMENTS
         private async Task<bool> EMActImportProductFilesAsync()
         {

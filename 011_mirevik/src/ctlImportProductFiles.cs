@@ -237,8 +237,8 @@ namespace mirevik
 		// a corporation-level CAT code repository, and vendor references keyed "division-vendor".
 		// No table of this database holds CAT codes or plant IDs per vendor, and every reader of
 		// ConfiguredCATCodes/ConfiguredMFGCodes looks codes up by MFG code and by vendor reference,
-		// which GetCorpMfgCodesInfoAsync and GetCorpMfgCodesInfoAsyncM read; so these two stay out
-		// of the build.
+		// which GetCorpMfgCodesInfoAsync and GetCorpMfgCodesInfoAsyncM read; so these two compile
+		// only with CORPORATE_CAT_CODES.
 #if CORPORATE_CAT_CODES
 		private static async Task<List<EMMFGCodeInfo>> GetConfiguredCATCodes(EMDataContext context, int corpId, Dictionary<int, string> vendorInfo)
 		{

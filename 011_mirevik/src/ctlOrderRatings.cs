@@ -8,8 +8,8 @@ namespace mirevik
 {
     /// <summary>
     /// Enters or edits an order's ratings (overall, installation, sales, 0 to 5) and its reference
-    /// description, the text the references search shows (written from its callers, which open it
-    /// for an order for users with the ratings right).
+    /// description, the text the references search shows (it is opened for an order for users with
+    /// the ratings right).
     /// </summary>
     public class ctlOrderRatings : UserControl
     {

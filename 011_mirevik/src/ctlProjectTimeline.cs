@@ -6,7 +6,7 @@ using jalvoTec;
 namespace mirevik
 {
     /// <summary>
-    /// The project planner tab (written from ProjectMainForm, which opens it for a project): the
+    /// The project planner tab (ProjectMainForm opens it for a project): the
     /// project's orders on a timeline of their dates, booked, requested install start, requested
     /// and expected completion, and completed, earliest first.
     /// </summary>

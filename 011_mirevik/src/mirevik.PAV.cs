@@ -19,7 +19,7 @@ namespace mirevik
             return db.Companies.Where(c => c.CompanyId == companyId).Select(c => c.VerificationReturnCode).FirstOrDefault() ?? 0;
         }
 
-        /// <summary>The text shown for a verification code (the service's own names for its codes are not in this snapshot).</summary>
+        /// <summary>The text shown for a verification code, by its number.</summary>
         public static string ReturnCodeName(int code) => "Address verification code " + code;
     }
 }

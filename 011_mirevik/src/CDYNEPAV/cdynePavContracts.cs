@@ -1,5 +1,5 @@
-// The address verification web reference's data contracts that its other types, interface and client name and
-// no file of this snapshot holds. No screen reads their members, so each keeps what the service sends in its
+// The address verification web reference's data contracts that its other types, interface and client
+// name. No screen reads their members, so each keeps what the service sends in its
 // extension data, which the data contract serializer fills and writes back as it was.
 namespace mirevik.CDYNEPAV {
 

@@ -1,5 +1,5 @@
-// The phone notification web reference's message contracts and data types that its interface and client name
-// and no file of this snapshot holds: the messages are written from the client's calls; no screen reads the data
+// The phone notification web reference's message contracts and data types that its interface and client
+// name: the messages carry the client's calls; no screen reads the data
 // types' members, so each keeps the elements and attributes the service sends.
 namespace mirevik.CDYNEPhone {
 

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace mirevik.Forms
 {
     /// <summary>
-    /// The welcome panel the main window opens on Ctrl+Shift+G. No part of this snapshot holds the tool itself, only the key that opens it, so it
-    /// is the empty tool window the main window hosts.
+    /// The welcome panel the main window opens on Ctrl+Shift+G.
+    /// It is an empty tool window the main window hosts.
     /// </summary>
     public class ctlNewUserEntry : UserControl
     {

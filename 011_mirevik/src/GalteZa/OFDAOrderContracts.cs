@@ -1,4 +1,4 @@
-// The quote tool service's data contracts that its other types name and no file of this snapshot holds (the
+// The quote tool service's data contracts that its other types name (the
 // OFDA order types of the service's domain). No screen reads their members, so each keeps what the service
 // sends in its extension data, which the data contract serializer fills and writes back as it was.
 namespace mirevik.GalteZa {

@@ -1,8 +1,8 @@
 namespace mirevik.GalteZa
 {
     /// <summary>
-    /// Client of the manufacturer's quote tool service (IService20151215), whose generated client is not in this
-    /// snapshot: each operation goes to the service through the channel; the address and credentials come from
+    /// Client of the manufacturer's quote tool service (IService20151215): each operation goes to the
+    /// service through the channel; the address and credentials come from
     /// the endpoint configuration and the caller.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,4 @@
-// The OFDA submission web reference's types (its generated proxy is not in this snapshot), written from
+// The OFDA submission web reference's types, for
 // what ZalvovexLynxService sends: the login header, the OFDA file or attachment, and the service's
 // string replies. The address comes from the endpoint configuration, as for every WCF client.
 namespace mirevik.LYNX_OFDA_QA {

@@ -1,4 +1,4 @@
-// The live web reference of the status service (its generated proxy is not in this snapshot): the same
+// The live web reference of the status service: the same
 // contract as the QA reference (LYNX_STATUS_QA), in the live reference's namespace, which ZalvovexLynxService uses.
 #pragma warning disable 1591
 

@@ -31,11 +31,11 @@ namespace mirevik
             /// <summary>Pool companies: the project window's PoolCompany is CustomizationType == 2.</summary>
             Pool = 2,
             /// <summary>The GalveNia customization (contract tax, commission entry and install phases on
-            /// payments). Its stored code is in no part of this snapshot, so no user matches it until the
+            /// payments). Its stored code is not known, so no user matches it until the
             /// code is set here.</summary>
             GalveNia = -1,
             /// <summary>The CDS, EVRIDEX and Western customizations (the project window's, the contact window's and the
-            /// install calendar's); like GalveNia their stored codes are in no part of this snapshot, so no user
+            /// install calendar's); like GalveNia their stored codes are not known, so no user
             /// matches them until the codes are set here.</summary>
             CDS = -2,
             EVRIDEX = -3,

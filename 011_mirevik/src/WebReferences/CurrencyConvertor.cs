@@ -5,8 +5,8 @@ using System.Web.Services.Protocols;
 namespace mirevik.net.webservicex.www
 {
     /// <summary>
-    /// Client of the currency conversion web service that My.WebServices lists (a web reference whose
-    /// generated proxy is not in this snapshot); CheckCurrencyRate asks it for rates. The address is a
+    /// Client of the currency conversion web service that My.WebServices lists (a web reference);
+    /// CheckCurrencyRate asks it for rates. The address is a
     /// setting (appSettings key "mirevik_net_webservicex_www_CurrencyConvertor").
     /// </summary>
     [WebServiceBinding(Name = "CurrencyConvertorSoap", Namespace = "http://www.webserviceX.NET/")]

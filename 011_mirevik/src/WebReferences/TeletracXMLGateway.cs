@@ -7,8 +7,8 @@ using System.Xml.Serialization;
 namespace mirevik.net.teletrac.xmlgateway
 {
     /// <summary>
-    /// Client of the fleet-tracking XML gateway (a web reference whose generated proxy is not in this
-    /// snapshot): TeletracDataImport reads the vehicles' message events through it. The address is a
+    /// Client of the fleet-tracking XML gateway (a web reference): TeletracDataImport reads the
+    /// vehicles' message events through it. The address is a
     /// setting (appSettings key "mirevik_net_teletrac_xmlgateway_TeletracXMLGateway"), not fixed here.
     /// </summary>
     [WebServiceBinding(Name = "TeletracXMLGatewaySoap", Namespace = "http://xmlgateway.teletrac.net/")]

@@ -5,11 +5,10 @@ using Microsoft.Office.Interop.Outlook;
 namespace mirevik.Email.ComposeEmail
 {
     /// <summary>
-    /// Opens a new e-mail for the screens that send one. The compose view of the newer e-mail model is
-    /// not in this snapshot (its view models are left out), so the message is composed through the
+    /// Opens a new e-mail for the screens that send one. The message is composed through the
     /// program's Outlook integration: recipients, subject, body and files are put on an Outlook mail
-    /// item and shown in the compose panel, MailItemSend. The newer model's template, signature,
-    /// saved-document attachments and save-to-record steps belong to the left-out view model.
+    /// item and shown in the compose panel, MailItemSend. The newer e-mail model's template, signature,
+    /// saved-document attachments and save-to-record steps are not taken here.
     /// </summary>
     public static class ComposeEmailView
     {

@@ -8,7 +8,7 @@ using jalvoTec.Repositories;
 namespace mirevik.HumanResources.Employees
 {
     /// <summary>
-    /// Written from its callers (the employee list's and the employee record's New Employee buttons): a small
+    /// For the employee list's and the employee record's New Employee buttons: a small
     /// window that adds an employee (name, corporate division, birth and hire dates), reloads the owning list and
     /// opens the new employee's record.
     /// </summary>

@@ -1305,7 +1305,7 @@ namespace mirevik.HumanResources.Employees
             InitializeComponentPart4();
             InitializeComponentPart5();
             InitializeComponentPart6();
-            // The handlers the missing first part wired (by their names).
+            // The buttons' and controls' handlers, by their names.
             this.btnAddEmergencyContact.ItemClick += this.btnAddEmergencyContact_ItemClick;
             this.btnAddNote.ItemClick += this.btnAddNote_ItemClick;
             this.btnAttachDoc.ItemClick += this.btnAttachDoc_ItemClick;

@@ -1115,7 +1115,7 @@ namespace mirevik.MasterParts.AutoParts
             InitializeComponentPart4();
             InitializeComponentPart5();
             InitializeComponentPart6();
-            // The handlers the missing first part wired (by their names).
+            // The buttons' and controls' handlers, by their names.
             this.btnCopyTemplate.ItemClick += this.btnCopyTemplate_ItemClick;
             this.btnDeleteTemplate.ItemClick += this.btnDeleteTemplate_ItemClick;
             this.btnNewTemplate.ItemClick += this.btnNewTemplate_ItemClick;

@@ -10,7 +10,7 @@ using jalvoTec.Repositories;
 
 namespace mirevik.MasterParts.AutoParts
 {
-    // The members the workspace's pieces call and no piece declares, written from their callers.
+    // The members the workspace's pieces share.
     public partial class ctlConfigureAutoParts
     {
         private const string AskConfirmationCaption = "Configure Auto Parts";

@@ -26,7 +26,7 @@ namespace mirevik.MasterParts.AutoParts
     {
         #region Fields
 
-        // The workspace's state, which no piece declares: written from the pieces that read and set it.
+        // The workspace's state, which its pieces read and set.
         private List<EMAutoPartPhase> _phases = new List<EMAutoPartPhase>();
         private List<EMMasterPart> _assemblies = new List<EMMasterPart>();
         private System.ComponentModel.BindingList<EMAutoPartTemplate> _templates = new System.ComponentModel.BindingList<EMAutoPartTemplate>();

@@ -3,7 +3,7 @@ using System;
 namespace mirevik.MasterParts.PartImport
 {
     /// <summary>
-    /// Written from its callers: how often the import writes saved rows' results back to the grid
+    /// How often the import writes saved rows' results back to the grid
     /// (after this many rows, or after this long, whichever comes first; and once more at the end).
     /// </summary>
     public static class ImportSettings

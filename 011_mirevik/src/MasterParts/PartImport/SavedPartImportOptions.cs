@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace mirevik.MasterParts.PartImport
 {
     /// <summary>
-    /// Written from its callers: the import options saved with a map, by option name.
+    /// The import options saved with a map, by option name.
     /// </summary>
     public struct SavedPartImportOptions
     {

@@ -3,8 +3,8 @@ using System.Drawing;
 namespace mirevik.My.Resources
 {
     /// <summary>
-    /// Resources the screens name that no resource file of this snapshot holds: images are blank 16x16
-    /// placeholders (no art is made up), and the radial menu's tool captions are the words their names spell.
+    /// Resources the screens name: images are blank 16x16 images, and the radial menu's tool captions are
+    /// the words their names spell.
     /// </summary>
     internal partial class Resources
     {
@@ -81,7 +81,6 @@ namespace mirevik.My.Resources
         internal static string Tool_Caption_Italic => "Italic";
         internal static string Tool_Caption_Paste => "Paste";
         internal static string Tool_Caption_Redo => "Redo";
-        // Range C screens.
         internal static Bitmap Cancel_16x16 => new Bitmap(16, 16);
         internal static Bitmap DeleteMPlace => new Bitmap(16, 16);
         internal static Bitmap Delete_16x16 => new Bitmap(16, 16);
@@ -96,7 +95,6 @@ namespace mirevik.My.Resources
         internal static Bitmap mapof => new Bitmap(16, 16);
         internal static Bitmap mplaceDefault => new Bitmap(16, 16);
         internal static Bitmap stackimage => new Bitmap(16, 16);
-        // Range B screens.
         internal static Bitmap Clear_16x16 => new Bitmap(16, 16);
         internal static Bitmap Close_32x32 => new Bitmap(16, 16);
         internal static Bitmap Company => new Bitmap(16, 16);
@@ -181,14 +179,11 @@ namespace mirevik.My.Resources
         internal static Bitmap table_select_row => new Bitmap(16, 16);
         internal static Bitmap threads => new Bitmap(16, 16);
         internal static Bitmap timelineIM => new Bitmap(16, 16);
-        // Range F screens.
         internal static DevExpress.Utils.Svg.SvgImage dollar => new DevExpress.Utils.Svg.SvgImage();
         internal static Bitmap calendar0 => new Bitmap(16, 16);
         internal static Icon emanage1616 => Icon.FromHandle(new Bitmap(16, 16).GetHicon());
         internal static DevExpress.Utils.Svg.SvgImage money2 => new DevExpress.Utils.Svg.SvgImage();
-        // Range G screens.
         internal static Bitmap qbIcon => new Bitmap(16, 16);
-        // Range A screens.
         internal static Bitmap Calendar_1__31_Day_ => new Bitmap(16, 16);
         internal static Bitmap CopyBwLight => new Bitmap(16, 16);
         internal static Bitmap GotoAssistIcon => new Bitmap(16, 16);
@@ -208,7 +203,6 @@ namespace mirevik.My.Resources
         internal static Bitmap disc => new Bitmap(16, 16);
         internal static Bitmap help => new Bitmap(16, 16);
         internal static Bitmap supportGirlNew => new Bitmap(16, 16);
-        // Range D screens.
         internal static Bitmap Last_16x16 => new Bitmap(16, 16);
         internal static Bitmap Next_16x161 => new Bitmap(16, 16);
         internal static Bitmap Preview => new Bitmap(16, 16);

@@ -16,8 +16,8 @@ using jalvoTec.Repositories;
 namespace mirevik.Project.Modules.BOM
 {
     /// <summary>
-    /// Surcharges a Zalvovex acknowledgement returns for a pricing quote (order lines numbered from 89000), written from
-    /// its callers. The acknowledgement readers keep each surcharge line as a small CSV file under
+    /// Surcharges a Zalvovex acknowledgement returns for a pricing quote (order lines numbered from 89000).
+    /// The acknowledgement readers keep each surcharge line as a small CSV file under
     /// SURCHARGESFOLDERPATH\{project}\ (in an {option} subfolder when the quote has one option); the BOM screen opens
     /// this window for each file it finds, which adds the surcharge to an option's BOM as a part (found or added in
     /// the master parts by its number) or dismisses it, and then deletes the file.
