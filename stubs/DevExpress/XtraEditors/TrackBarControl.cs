@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's TrackBarControl (DevExpress is not served): a TrackBar whose edit value is its position; its properties' range and ticks are passed on; only called members.
+// Stand-in for DevExpress's TrackBarControl (DevExpress is not served): a TrackBar whose edit value is its position; its properties' bounds and ticks are passed on; only called members.
 using System;
 using System.Windows.Forms;
 

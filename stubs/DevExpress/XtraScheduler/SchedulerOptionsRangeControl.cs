@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's SchedulerOptionsRangeControl (DevExpress is not served): the scales of a scheduler's range control; only called members.
+// Stand-in for DevExpress's SchedulerOptionsRangeControl (DevExpress is not served): the scales of a scheduler's RangeControl; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
-// Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
+// Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the minimum, maximum and step of the bar it belongs to.
 using System.ComponentModel;
 using System.Windows.Forms;
-// Stand-in for DevExpress's RepositoryItemProgressBar (DevExpress is not served): the range and step of the bar it belongs to.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's SummaryRunning (DevExpress is not served): the range a summary runs over.
+// Stand-in for DevExpress's SummaryRunning (DevExpress is not served): the span of rows a summary runs over.
 using System;
 
 namespace DevExpress.XtraReports.UI
