@@ -637,7 +637,7 @@ namespace evneNix
 
         private void mnuActionItems_Click(object sender, EventArgs e)
         {
-            var frm = new ProjectActionItems();
+            var frm = new ActionItemConfiguration();
             frm.Dock = DockStyle.Fill;
             fluentDesignFormContainer1.Controls.Clear();
             fluentDesignFormContainer1.Controls.Add(frm);
@@ -701,7 +701,7 @@ namespace evneNix
 
         private void mnuUserRightsProfile_Click(object sender, EventArgs e)
         {
-            var frm = new Profiles();
+            var frm = new RightsProfiles();
             frm.Dock = DockStyle.Fill;
             fluentDesignFormContainer1.Controls.Clear();
             fluentDesignFormContainer1.Controls.Add(frm);

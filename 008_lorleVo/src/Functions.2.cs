@@ -38,7 +38,7 @@ namespace lorleVo
         public static string currentQPath;
         public static bool JobAsInvoice;
         public static QBPIntegration.qbMain qbC;
-public static Telerik.Controls32.Crypto strKey = new Telerik.Controls32.Crypto();
+public static emanageSecurity.Crypto strKey = new emanageSecurity.Crypto();
 
 
         /// <summary>

@@ -424,7 +424,7 @@ namespace mirevik
                                                  elapsedTime.Minutes, elapsedTime.Seconds);
             }
         }
-        private Telerik.Controls32.Crypto strKey = new Telerik.Controls32.Crypto();
+        private emanageSecurity.Crypto strKey = new emanageSecurity.Crypto();
 
         public async Task LoadAvailableStates()
         {

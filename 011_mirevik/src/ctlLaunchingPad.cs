@@ -273,10 +273,10 @@ namespace mirevik
                         // strings the same.
                         if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Perform Bookkeeping Fucntions With Quick Books 2003") == true)
                         {
-                            // The user ID goes to the integration program as an encrypted
+                            // The sign-in token goes to the integration program as an encrypted
                             // command-line argument. The program is looked up in the application's
                             // startup folder.
-                            System.Diagnostics.Process.Start(Application.StartupPath + @"\lorleVo.exe", Functions.strKey.Encrypt(Functions.UserID.ToString()));
+                            System.Diagnostics.Process.Start(Application.StartupPath + @"\lorleVo.exe", Functions.strKey.Encrypt(Functions.frmLogin.JWT));
                         }
                         else
                         {

@@ -142,8 +142,8 @@ public partial class ctlFinance : DevExpress.XtraEditors.XtraUserControl
     private void accQuickBooksIntegration_Click(object sender, EventArgs e)
     {
         // The integration executable must sit in the application's startup folder; it receives the
-        // user ID encrypted with Functions.strKey as its only argument.
-        System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\lorleVo.exe", Functions.strKey.Encrypt(UserID.ToString()));
+        // sign-in token encrypted with Functions.strKey as its only argument.
+        System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + @"\lorleVo.exe", Functions.strKey.Encrypt(Functions.frmLogin.JWT));
     }
 
     private void accChartOfAccounts_Click(object sender, EventArgs e)

@@ -80,7 +80,7 @@ namespace mirevik
         public static string regStartupKey { get; set; } = @"HKEY_CURRENT_USER\Software\VB and VBA Program Settings\mirevik\startup";
 
         /// <summary>Encrypts and decrypts the passwords kept in settings and records.</summary>
-        public static Telerik.Controls32.Crypto strKey { get; set; } = new Telerik.Controls32.Crypto();
+        public static emanageSecurity.Crypto strKey { get; set; } = new emanageSecurity.Crypto();
 
         public static short licx { get; set; }
         public static short uLoggedIn { get; set; }

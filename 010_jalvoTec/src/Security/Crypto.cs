@@ -1,3 +1,6 @@
+// The Crypto class of emanageSecurity, the product's own security library, which is not among the parts:
+// the string cipher of connection-profile keys and stored passwords that the administrator (003), the
+// main program (011) and lorleVo (008) share, so that what one encrypts the others decrypt.
 using System;
 using System.IO;
 using System.Security.Cryptography;

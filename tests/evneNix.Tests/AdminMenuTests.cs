@@ -1,0 +1,34 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using DevExpress.XtraBars.FluentDesignSystem;
+using Xunit;
+using static evneNix.Tests.ScreenRunner;
+
+namespace evneNix.Tests
+{
+    public class AdminMenuTests
+    {
+        /// <summary>
+        /// The administrator's item opens its screen in the window's container. The window is taken
+        /// as its items use it, its container alone: its constructor reads SQL Server.
+        /// </summary>
+        [Theory]
+        [InlineData("mnuUserRightsProfile_Click", typeof(evneNix.Users.RightsProfiles))]
+        [InlineData("mnuActionItems_Click", typeof(evneNix.Configuration.ActionItemConfiguration))]
+        [InlineData("mnuLogoReportSeetings_Click", typeof(ReportLogoSettings))]
+        public void A_menu_item_opens_its_screen(string item, Type screen)
+        {
+            var admin = (AdminMDI)FormatterServices.GetUninitializedObject(typeof(AdminMDI));
+            GC.SuppressFinalize(admin);
+            using (var container = new FluentDesignFormContainer())
+            {
+                typeof(AdminMDI).GetField("fluentDesignFormContainer1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(admin, container);
+                Invoke(admin, item, null, EventArgs.Empty);
+                Assert.IsType(screen, Assert.Single(container.Controls.Cast<Control>()));
+            }
+        }
+    }
+}
