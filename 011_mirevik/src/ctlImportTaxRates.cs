@@ -401,7 +401,7 @@ namespace mirevik
         public ctlImportTaxRates()
         {
             InitializeComponent();
-            adoLU = Functions.ADOHelp;
+            adoLU = strKey.Decrypt(Properties.Settings2.Default.AzureLU);
             OpenFileDialog1.Filter =
                 "Excel 2007-2010 File (*.xlsx)|*.xlsx|" +
                 "Excel 97-2003 File (*.xls)|*.xls";

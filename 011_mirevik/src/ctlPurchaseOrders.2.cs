@@ -237,18 +237,27 @@ namespace mirevik
                 }
                 else if (row is EMVendorPurchaseOrder po)
                 {
-                    await repo.UpdatePOFieldsAsync(po.ID, assignedPO: po.Number);
-                    await repo.UpdatePurchaseOrderDatesAsync(new[] { po.ID }, po.SendToVendorOn, po.IssuedToVendorOn);
+                    // The QB mapping flag and the customer order are written with the columns
+                    // saved beside them; the number and the dates by themselves.
+                    if (column == "QBMapping")
+                        await repo.UpdateBaseVendorInfoAsync(po);
+                    else if (column == "OrderID")
+                        await repo.UpdatePurchaseOrderDetailsAsync(po);
+                    else
+                    {
+                        await repo.UpdatePOFieldsAsync(po.ID, assignedPO: po.Number);
+                        await repo.UpdatePurchaseOrderDatesAsync(new[] { po.ID }, po.SendToVendorOn, po.IssuedToVendorOn);
+                    }
                 }
                 else if (row is EMPartOption option)
                     await repo.UpdatePurchaseOrderItemOptionsAsync(new[] { option });
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // A failed save reverts the in-memory value so the grid does not show an unsaved
-                // edit.
+                // edit, and says why it failed.
                 RevertCellEdit(view, row, e);
-                XtraMessageBox.Show("Could not save the edit.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show("Could not save the edit." + Environment.NewLine + Environment.NewLine + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 

@@ -386,14 +386,7 @@ namespace mirevik
 
                 if (trucksToAdd.Any())
                 {
-                    // The repository sets an installation's whole truck list, so each installation gets
-                    // its present trucks with the new ones (one entry a truck).
-                    foreach (var byInstall in trucksToAdd.GroupBy(t => t.InstallationID))
-                    {
-                        var trucks = groupedTrucks.Where(t => t.InstallationID == byInstall.Key).Concat(byInstall)
-                            .GroupBy(t => t.TruckID).Select(g => g.First()).ToList();
-                        await installRepo.AddTrucksToInstallItem(trucks, byInstall.Key);
-                    }
+                    await installRepo.SaveInstallationTrucksAsync(0, trucksToAdd);
 
                 }
 

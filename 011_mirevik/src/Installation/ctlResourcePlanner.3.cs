@@ -421,7 +421,10 @@ namespace mirevik.Installation
                         });
                     }
 
-                    await HandleInsertingNewResourcesToExisting(newAssignments, targetInstallation);
+                    await CreateInstallItemsFromNewPlannerAssignments(newAssignments, targetInstallation);
+                    // The week is read again so the new rows' assignments carry their stored IDs, which the
+                    // remove button and later moves use.
+                    await LoadPlannerWeek();
                 }
             }
             finally

@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Forms;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+
+namespace mirevik
+{
+	public partial class InstallCalendarv7 : System.Windows.Forms.UserControl
+	{
+		private async void UltraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
+		{
+			switch (e.Tool.Key)
+			{
+				// The warning does not stop the run; Sync is still called afterwards.
+				case "TalkWithCalendars":
+					if (em7User.CurrentUser.TalkActive) MessageBox.Show("Calendar integration is already in progress", "Talk with calendars");
+
+					Sync();
+					MessageBox.Show("Calendar talk complete", "Talk with calendars");
+					break;
+
+				case "Timeline":
+					if (Functions.ShowExplorer.UltraTabStrip1.SelectedTab.Key == "Install")
+					{
+						Functions.ShowExplorer.SaveCurrentView();
+					}
+
+					try
+					{
+						// An existing explorer window is reused when one is found; otherwise a new
+						// one is made for this division. Any exception here is swallowed.
+						frmExplorerStyle scheduleView = GetDifferentExplorerWindow("frmExplorerStyle", 2) as frmExplorerStyle;
+
+						if (scheduleView == null)
+						{
+							scheduleView = new frmExplorerStyle("Install", this.CDivID);
+						}
+
+						Functions.ShowForm(scheduleView, innOwner.Form);
+					}
+					catch
+					{
+					}
+					break;
+			}
+		}
+	}
+}
