@@ -11,6 +11,7 @@ namespace jalvoTec
     /// </summary>
     public class ProjectPurchaseOrders
     {
+        [Key]
         public int Poid { get; set; }
 
         public int ProjectId { get; set; }
@@ -443,7 +444,6 @@ namespace jalvoTec
         [NotMapped]
         public Dictionary<int, bool> Documents { get; set; }
         // Columns, links and values the data layer's callers use, written from those callers.
-        [Key]
         public int BillingInvoiceId { get; set; }
         public string CloseOfdaNotes { get; set; }
         public DateTime? CloseOfdaNotSend { get; set; }

@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event System.EventHandler DateTimeChanged;
         public DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
-        public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; set; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
         public DateRangeCollection SelectedRanges { get; set; }
         public DateTime DateTime { get => SelectionStart; set => SetDate(value); }
         public event EventHandler DateTimeCommit;
