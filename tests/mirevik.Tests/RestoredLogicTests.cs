@@ -116,7 +116,12 @@ public class RestoredLogicTests : IDisposable
             ScreenRunner.Invoke(screen, "viewPurchaseOrders_CellValueChanged", view, new CellValueChangedEventArgs(0, column, true, false));
             Assert.Empty(ScreenRunner.Messages);
             using (var context = Context())
+            {
                 Assert.Equal((short?)1, context.ProjectPurchaseOrders.Single(p => p.Poid == 1).EligibleForApaccountMapping);
+                // The save is logged in the PO change history, after the PO's own creation.
+                Assert.Equal(new[] { ("Created", (string)null), ("Modified", "QB Mapping") },
+                    context.ProjectPurchaseOrderHistory.Where(h => h.Poid == 1).OrderBy(h => h.ProjectPurchaseOrderHistoryId).AsEnumerable().Select(h => (h.ChangeType, h.ColumnCaption)));
+            }
 
             missing.QBMapping = true;
             ScreenRunner.Invoke(screen, "viewPurchaseOrders_CellValueChanged", view, new CellValueChangedEventArgs(1, column, true, false));
