@@ -189,6 +189,8 @@ namespace mirevik
 		
 		private void Main_Shown(object sender, System.EventArgs e)
 		{
+			// An update dialog started with --restart waits for this signal.
+			UpdateDialogSignal.AppShown();
 			// Docked panels are sized from the client area only once the form is shown, when
 			// ClientSize has its final value. At 1000 px wide, 0.85 gives 850 and 0.95 gives 950.
 			// These sizes are never recomputed on resize.

@@ -12,10 +12,11 @@ namespace mirevik
     public partial class Main
     {
         /// <summary>
-        /// The designer part of the explorer window is not in this snapshot: this creates the components
-        /// its pieces declare (Main.Designer.cs) and hooks the handlers the pieces hold for them, by the
-        /// designer's naming (field_Event). The window is an MDI host whose tabs and toolbars are managed by
-        /// the tabbed-MDI and toolbars managers; the side panels are filled and placed by the pieces.
+        /// Creates the window's components (Main.Designer.cs): an MDI host whose tabs and toolbars are
+        /// managed by the tabbed-MDI and toolbars managers. The toolbars manager holds the tools, menus and
+        /// toolbars the window's code looks up by key (a layout loaded from the rights profile replaces
+        /// them); the popup tools drop down the side panels, whose breakout buttons open their content in
+        /// a window of its own. The handlers follow the designer's naming (field_Event).
         /// </summary>
         private void InitializeComponent()
         {
@@ -123,6 +124,255 @@ namespace mirevik
             _Main_Toolbars_Dock_Area_Bottom.ToolbarsManager = UltraToolbarsManager1;
             UltraToolbarsManager1.DockWithinContainer = this;
             UltraTabbedMdiManager1.MdiParent = this;
+            _Main_Toolbars_Dock_Area_Left.DockedPosition = DockedPosition.Left;
+            _Main_Toolbars_Dock_Area_Right.DockedPosition = DockedPosition.Right;
+            _Main_Toolbars_Dock_Area_Top.DockedPosition = DockedPosition.Top;
+            _Main_Toolbars_Dock_Area_Bottom.DockedPosition = DockedPosition.Bottom;
+            UltraToolbarsManager1.Tools.AddRange(new ToolBase[]
+            {
+                new PopupMenuTool("mnuMainFile") { SharedProps = { Caption = "File" } },
+                new PopupMenuTool("mnuMainTools") { SharedProps = { Caption = "Tools" } },
+                new PopupMenuTool("mnuMainHelp") { SharedProps = { Caption = "Help" } },
+                new StateButtonTool("mnuAskExit") { SharedProps = { Caption = "Ask Before Exit" } },
+                new StateButtonTool("mnuAccountDisplay") { SharedProps = { Caption = "Account Display" } },
+                new StateButtonTool("mnuAlwaysAssign") { SharedProps = { Caption = "Always Assign" } },
+                new StateButtonTool("btnQBRemote") { SharedProps = { Caption = "QB Remote" } },
+                new TextBoxTool("txtSearchDelay") { SharedProps = { Caption = "Search Delay" } },
+                new ButtonTool("btnProfileToolbar") { SharedProps = { Caption = "Profile Toolbar" } },
+                new ButtonTool("btnAppSty") { SharedProps = { Caption = "App Style" } },
+                new ButtonTool("btnLogoffUsers") { SharedProps = { Caption = "Log Off Users" } },
+                new ButtonTool("btnOpenAdmin") { SharedProps = { Caption = "Open Admin" } },
+                new ButtonTool("btnAddLicenses") { SharedProps = { Caption = "Add Licenses" } },
+                new ButtonTool("btnOutlook") { SharedProps = { Caption = "Outlook" } },
+                new ButtonTool("mnuOutlookSync") { SharedProps = { Caption = "Outlook Sync" } },
+                new ButtonTool("mnuConfigureDayPlanner") { SharedProps = { Caption = "Configure Day Planner" } },
+                new ButtonTool("mnuInstallLiveUpdate") { SharedProps = { Caption = "Install Live Update" } },
+                new ButtonTool("mnuRestartLiveUpdate") { SharedProps = { Caption = "Restart Live Update" } },
+                new ButtonTool("btnViewSupportIncidents") { SharedProps = { Caption = "View Support Incidents" } },
+                new ButtonTool("btnConfigureAutoParts") { SharedProps = { Caption = "Configure Auto Parts" } },
+                new ButtonTool("mnuInvoiceSearch") { SharedProps = { Caption = "Invoice Search" } },
+                new ButtonTool("mnuBatchInvoice") { SharedProps = { Caption = "Batch Invoice" } },
+                new ButtonTool("mnuDiscretionary") { SharedProps = { Caption = "Discretionary" } },
+                new ButtonTool("mnuProcessSpaceaverAcks") { SharedProps = { Caption = "Process Spaceaver Acks" } },
+                new ButtonTool("mnuProcessAcks") { SharedProps = { Caption = "Process Acks" } },
+                new ButtonTool("mnuHermanMillerOrderServices") { SharedProps = { Caption = "Herman Miller Order Services" } },
+                new ButtonTool("mnuZalvovexWebServices") { SharedProps = { Caption = "Zalvovex Web Services" } },
+                new ButtonTool("btnUploadDocumentToLynx") { SharedProps = { Caption = "Upload Document To Lynx" } },
+                new ButtonTool("btnQUATERELWebServices") { SharedProps = { Caption = "QUATEREL Web Services" } },
+                new ButtonTool("mnuGlobalFGWebServices") { SharedProps = { Caption = "Global FG Web Services" } },
+                new ButtonTool("mnuTeknionOrderServices") { SharedProps = { Caption = "Teknion Order Services" } },
+                new ButtonTool("mnuHMIOM45") { SharedProps = { Caption = "HMI OM45" } },
+                new ButtonTool("mnuIxrelinEDI") { SharedProps = { Caption = "Ixrelin EDI" } },
+                new ButtonTool("mnuHNIPOs") { SharedProps = { Caption = "HNI POs" } },
+                new ButtonTool("mnuConfigurePerPiece") { SharedProps = { Caption = "Configure Per Piece" } },
+                new ButtonTool("mnuEmpAnalysis") { SharedProps = { Caption = "Employee Analysis" } },
+                new ButtonTool("mnuLaborProductTypes") { SharedProps = { Caption = "Labor Product Types" } },
+                new ButtonTool("mnuSafetyTraining") { SharedProps = { Caption = "Safety Training" } },
+                new ButtonTool("btnCreateLayouts") { SharedProps = { Caption = "Create Layouts" } },
+                new ButtonTool("mnuAddRemoveReports") { SharedProps = { Caption = "Add / Remove Reports" } },
+                new ButtonTool("mnuConvertReports") { SharedProps = { Caption = "Convert Reports" } },
+                new ButtonTool("btnCGD") { SharedProps = { Caption = "Can Configure Group Discount / Buying Group Contracts" } },
+                new ButtonTool("btnRetentionReview") { SharedProps = { Caption = "Retention Review" } },
+                new ButtonTool("mnuCommissionPayablesReport") { SharedProps = { Caption = "Commission Payables Report" } },
+                new ButtonTool("mnuSSCProjections") { SharedProps = { Caption = "SSC Projections" } },
+                new ButtonTool("tbiImplement") { SharedProps = { Caption = "Can View Implementation Calendar" } },
+                new ButtonTool("mnuInstallCalendar") { SharedProps = { Caption = "Install Calendar" } },
+                new ButtonTool("btnServiceAgreement") { SharedProps = { Caption = "Service Agreement" } },
+                new ButtonTool("mnuClientAgingReceivables") { SharedProps = { Caption = "Client Aging Receivables" } },
+                new ButtonTool("mnuClientAgingReceivablesDetailed") { SharedProps = { Caption = "Client Aging Receivables Detailed" } },
+                new ButtonTool("btnCAgingDetailed") { SharedProps = { Caption = "Can Manage Client Agings Via 30/60/90 Aging Screens" } },
+                new ButtonTool("mnuLeadsReport") { SharedProps = { Caption = "Leads Report" } },
+                new ButtonTool("mnuSalesLeadPerformance") { SharedProps = { Caption = "Sales Lead Performance" } },
+                new ButtonTool("mnuApproveSalesLeads") { SharedProps = { Caption = "Approve Sales Leads" } },
+                new ButtonTool("mnuTelviriaNotInvoiced") { SharedProps = { Caption = "Telviria Not Invoiced" } },
+                new ButtonTool("mnuTelviriaPartsNotUsed") { SharedProps = { Caption = "Telviria Parts Not Used" } },
+                new ButtonTool("mnuManageAssets") { SharedProps = { Caption = "Manage Assets" } },
+                new ButtonTool("tbiManageAssets") { SharedProps = { Caption = "Manage Assets" } },
+                new ButtonTool("mnuManageEmployees") { SharedProps = { Caption = "Manage Employees" } },
+                new ButtonTool("mnuImportEmployees") { SharedProps = { Caption = "Import Employees" } },
+                new ButtonTool("mnuBadges") { SharedProps = { Caption = "Badges" } },
+                new ButtonTool("mnuLogSickDays") { SharedProps = { Caption = "Log Sick Days" } },
+                new ButtonTool("mnuViewRawData") { SharedProps = { Caption = "View Raw Data" } },
+                new ButtonTool("btnProcessInstallerTime") { SharedProps = { Caption = "Process Installer Time" } },
+                new ButtonTool("mnuProcessServiceTime") { SharedProps = { Caption = "Process Service Time" } },
+                new ButtonTool("mnuPayCommissions") { SharedProps = { Caption = "Pay Commissions" } },
+                new ButtonTool("mnuPOSearch") { SharedProps = { Caption = "PO Search" } },
+                new ButtonTool("mnuVendorProjectionReport") { SharedProps = { Caption = "Vendor Projection Report" } },
+                new ButtonTool("mnuMyTotals") { SharedProps = { Caption = "My Totals" } },
+                new ButtonTool("mnuMyCompanyStatistics") { SharedProps = { Caption = "My Company Statistics" } },
+                new ButtonTool("mnuImportParts") { SharedProps = { Caption = "Import Parts" } },
+                new ButtonTool("mnuImportContacts") { SharedProps = { Caption = "Import Contacts" } },
+                new ButtonTool("mnuConfigureServices") { SharedProps = { Caption = "Configure Services" } },
+                new ButtonTool("mnuManageWarranty") { SharedProps = { Caption = "Manage Warranty" } },
+                new ButtonTool("mnuConfigureMaintenance") { SharedProps = { Caption = "Configure Maintenance" } },
+                new ButtonTool("mnuProcessTimeBilling") { SharedProps = { Caption = "Process Time Billing" } },
+                new ButtonTool("mnuCampaigns") { SharedProps = { Caption = "Campaigns" } },
+                new ButtonTool("btnCampaigns") { SharedProps = { Caption = "Campaigns" } },
+                new ButtonTool("mnuMarket") { SharedProps = { Caption = "Market" } },
+                new ButtonTool("mnuBacklogReport") { SharedProps = { Caption = "Backlog Report" } },
+                new ButtonTool("mnuPayrollReport") { SharedProps = { Caption = "Payroll Report" } },
+                new ButtonTool("mnuAbsenceReport") { SharedProps = { Caption = "Absence Report" } },
+                new ButtonTool("mnuOvertimeReport") { SharedProps = { Caption = "Overtime Report" } },
+                new ButtonTool("mnuImpTaxRates") { SharedProps = { Caption = "Import Tax Rates" } },
+                new PopupControlContainerTool("btnToday") { SharedProps = { Caption = "Today" }, Control = dcTodayWindow },
+                new PopupControlContainerTool("btnRecent") { SharedProps = { Caption = "Recent" }, Control = dcNewRecent },
+                new PopupControlContainerTool("mnuFavorites") { SharedProps = { Caption = "Favorites" }, Control = dcNewFavorites },
+                new PopupControlContainerTool("AddToFaves") { SharedProps = { Caption = "Add To Favorites" } },
+                new PopupControlContainerTool("btnGroups") { SharedProps = { Caption = "Groups" }, Control = dcGroups },
+                new PopupControlContainerTool("btnQueries") { SharedProps = { Caption = "Queries" }, Control = dcQry },
+                new PopupControlContainerTool("btnDaily") { SharedProps = { Caption = "Daily" }, Control = dcDaily },
+                new PopupControlContainerTool("btnAlerts") { SharedProps = { Caption = "Alerts" }, Control = dcAlert },
+                new PopupControlContainerTool("btnMess") { SharedProps = { Caption = "Messages" }, Control = dcMess },
+                new PopupControlContainerTool("btnFollowUps") { SharedProps = { Caption = "Follow Ups" }, Control = dcFollow },
+                new PopupControlContainerTool("btnOA") { SharedProps = { Caption = "Open Actions" }, Control = dcOA },
+                new PopupControlContainerTool("btnAP") { SharedProps = { Caption = "Actions To Perform" }, Control = dcAP },
+                new PopupControlContainerTool("btnCO") { SharedProps = { Caption = "Customer Orders" }, Control = dcCo },
+                new PopupControlContainerTool("btnOpenLeads") { SharedProps = { Caption = "Open Leads" } },
+                new PopupControlContainerTool("popNoteTasks") { SharedProps = { Caption = "Notes / Tasks" }, Control = dcNoteTasks },
+                new PopupControlContainerTool("popStatus") { SharedProps = { Caption = "Status" }, Control = pnlStatus },
+                new PopupControlContainerTool("popSnippets") { SharedProps = { Caption = "Snippets" }, Control = pnlSnippets },
+                new PopupControlContainerTool("dcTempDocs") { SharedProps = { Caption = "Temp Docs" }, Control = dcTempDocs },
+                new PopupControlContainerTool("btnLookup") { SharedProps = { Caption = "Lookup" }, Control = pnlLookup },
+                new PopupControlContainerTool("btnUsers") { SharedProps = { Caption = "Users" }, Control = dcUsers },
+                new ControlContainerTool("ctlWait"),
+                new PopupControlContainerTool("btnSrch") { SharedProps = { Caption = "Search" } },
+                new PopupControlContainerTool("btnOldSrch") { SharedProps = { Caption = "Search e-manage" }, Control = dcSearchEM },
+                new ButtonTool("AskEMOTool") { SharedProps = { Caption = "Ask EMO" } },
+                new ProgressBarTool("ProgressBarTool2"),
+                new ControlContainerTool("cboOrderSearch") { SharedProps = { Caption = "Orders" }, Control = cboOrderSearch },
+                new ControlContainerTool("cboOpportunitySearch") { SharedProps = { Caption = "Opportunities" }, Control = cboOpportunitySearch },
+                new ControlContainerTool("cboServiceTicketSearch") { SharedProps = { Caption = "Service Tickets" }, Control = cboServiceTicketSearch },
+                new PopupMenuTool("ProjectContextMenu"),
+                new PopupMenuTool("CompanyContextMenu"),
+                new PopupMenuTool("ContactContextMenu"),
+                new PopupMenuTool("STContext"),
+                new PopupMenuTool("SAGContext"),
+                new PopupMenuTool("Document Context Menu"),
+                new PopupMenuTool("ActionItemContextMenu"),
+                new PopupMenuTool("UserContextMenu"),
+                new PopupMenuTool("ProjectCustomLists") { SharedProps = { Caption = "Add To Custom List" } },
+                new PopupMenuTool("CompanyCustomLists") { SharedProps = { Caption = "Add To Custom List" } },
+                new PopupMenuTool("ContactCustomLists") { SharedProps = { Caption = "Add To Custom List" } },
+                new PopupMenuTool("STCustomLists") { SharedProps = { Caption = "Add To Custom List" } },
+                new PopupMenuTool("SAGCustomLists") { SharedProps = { Caption = "Add To Custom List" } },
+                new PopupMenuTool("popLeads") { SharedProps = { Caption = "Leads" } },
+                new ComboBoxTool("cboProbability") { SharedProps = { Caption = "Probability" } },
+                new ComboBoxTool("cboTouchType") { SharedProps = { Caption = "Touch Type" } },
+                new ButtonTool("menuItem78") { SharedProps = { Caption = "Complete This Project" } },
+                new ButtonTool("menuItem112") { SharedProps = { Caption = "Cancel This Project" } },
+                new ButtonTool("mnuHotJob") { SharedProps = { Caption = "Mark as Punch List / Hot Job" } },
+                new ButtonTool("menuItem54") { SharedProps = { Caption = "menuItem54" } },
+                new ButtonTool("menuItem55") { SharedProps = { Caption = "Schedule Project Installation" } },
+                new ButtonTool("menuItem22") { SharedProps = { Caption = "Schedule Project Installation" } },
+                new ButtonTool("menuItem73") { SharedProps = { Caption = "Create Purchase Orders" } },
+                new ButtonTool("menuItem81") { SharedProps = { Caption = "Create Purchase Orders" } },
+                new ButtonTool("menuItem74") { SharedProps = { Caption = "Can Schedule Invoices and Payments" } },
+                new ButtonTool("menuItem75") { SharedProps = { Caption = "Receive Product From Purchase Orders and Print Pallet Labels" } },
+                new ButtonTool("menuItem77") { SharedProps = { Caption = "View Final Profit and Loss" } },
+                new ButtonTool("menuItem79") { SharedProps = { Caption = "Figure Commissions" } },
+                new ButtonTool("MenuItem25") { SharedProps = { Caption = "Delete Companies" } },
+                new ButtonTool("MenuItem45") { SharedProps = { Caption = "Place on Credit Hold" } },
+                new ComboBoxTool("cboCompanyStatus") { SharedProps = { Caption = "Company Status" } },
+                new ButtonTool("btnemailworkContact") { SharedProps = { Caption = "Email Work Contact" } },
+                new ButtonTool("btnemailOtherContact") { SharedProps = { Caption = "Email Other Contact" } },
+                new ButtonTool("MenuItem27") { SharedProps = { Caption = "Place Lead(s) on Hold" } },
+                new ButtonTool("MenuItem208") { SharedProps = { Caption = "MenuItem208" } },
+                new ComboBoxTool("cboStatusContact") { SharedProps = { Caption = "Contact Status" } },
+                new ButtonTool("MenuItem215") { SharedProps = { Caption = "Complete This Ticket" } },
+                new ComboBoxTool("STStatus") { SharedProps = { Caption = "Ticket Status" } },
+                new ButtonTool("chkCurrentVersion") { SharedProps = { Caption = "Current Version" } },
+                new ButtonTool("MenuItem93") { SharedProps = { Caption = "MenuItem93" } },
+                new ButtonTool("btnAlertLogin") { SharedProps = { Caption = "Alert Me When User Logs In" } },
+                new ButtonTool("btnAlertLogOut") { SharedProps = { Caption = "Alert Me When User Logs Out" } },
+                new ButtonTool("btnEmailUser") { SharedProps = { Caption = "Email User" } },
+                new ButtonTool("btnUserSMS") { SharedProps = { Caption = "User SMS" } },
+            });
+            UltraToolbarsManager1.Toolbars.AddRange(new[]
+            {
+                new UltraToolbar("Main Menu") { Text = "Main Menu", IsMainMenuBar = true, DockedPosition = DockedPosition.Top },
+                new UltraToolbar("Tools") { Text = "Tools", DockedPosition = DockedPosition.Top },
+                new UltraToolbar("OtherTools") { Text = "Other Tools", DockedPosition = DockedPosition.Top },
+                new UltraToolbar("qSearch") { Text = "Quick Search", DockedPosition = DockedPosition.Top, Visible = false },
+            });
+            foreach (string key in new[] { "mnuMainFile", "mnuMainTools", "mnuMainHelp" })
+                UltraToolbarsManager1.Toolbars["Main Menu"].Tools.AddTool(key);
+            foreach (string key in new[] { "btnToday", "btnRecent", "mnuFavorites", "AddToFaves", "btnGroups", "btnQueries", "btnDaily", "btnAlerts", "btnMess", "btnFollowUps", "btnOA", "btnAP", "btnCO", "btnOpenLeads", "popNoteTasks", "popStatus", "popSnippets", "dcTempDocs", "btnLookup", "btnUsers" })
+                UltraToolbarsManager1.Toolbars["Tools"].Tools.AddTool(key);
+            foreach (string key in new[] { "btnSrch", "btnOldSrch", "AskEMOTool", "ctlWait", "ProgressBarTool2" })
+                UltraToolbarsManager1.Toolbars["OtherTools"].Tools.AddTool(key);
+            foreach (string key in new[] { "cboOrderSearch", "cboOpportunitySearch", "cboServiceTicketSearch" })
+                UltraToolbarsManager1.Toolbars["qSearch"].Tools.AddTool(key);
+            foreach (string key in new[] { "mnuAskExit", "mnuAccountDisplay", "mnuAlwaysAssign", "btnQBRemote", "txtSearchDelay", "btnProfileToolbar", "btnAppSty", "btnLogoffUsers", "btnOpenAdmin", "btnAddLicenses", "btnOutlook", "mnuOutlookSync", "mnuConfigureDayPlanner", "mnuInstallLiveUpdate", "mnuRestartLiveUpdate" })
+                ((PopupMenuTool)UltraToolbarsManager1.Tools["mnuMainFile"]).Tools.AddTool(key);
+            ((PopupMenuTool)UltraToolbarsManager1.Tools["mnuMainHelp"]).Tools.AddTool("btnViewSupportIncidents");
+            foreach (string key in new[] { "btnConfigureAutoParts", "mnuInvoiceSearch", "mnuBatchInvoice", "mnuDiscretionary", "mnuProcessSpaceaverAcks", "mnuProcessAcks", "mnuHermanMillerOrderServices", "mnuZalvovexWebServices", "btnUploadDocumentToLynx", "btnQUATERELWebServices", "mnuGlobalFGWebServices", "mnuTeknionOrderServices", "mnuHMIOM45", "mnuIxrelinEDI", "mnuHNIPOs", "mnuConfigurePerPiece", "mnuEmpAnalysis", "mnuLaborProductTypes", "mnuSafetyTraining", "btnCreateLayouts", "mnuAddRemoveReports", "mnuConvertReports", "btnCGD", "btnRetentionReview", "mnuCommissionPayablesReport", "mnuSSCProjections", "tbiImplement", "mnuInstallCalendar", "btnServiceAgreement", "mnuClientAgingReceivables", "mnuClientAgingReceivablesDetailed", "btnCAgingDetailed", "mnuLeadsReport", "mnuSalesLeadPerformance", "mnuApproveSalesLeads", "mnuTelviriaNotInvoiced", "mnuTelviriaPartsNotUsed", "mnuManageAssets", "tbiManageAssets", "mnuManageEmployees", "mnuImportEmployees", "mnuBadges", "mnuLogSickDays", "mnuViewRawData", "btnProcessInstallerTime", "mnuProcessServiceTime", "mnuPayCommissions", "mnuPOSearch", "mnuVendorProjectionReport", "mnuMyTotals", "mnuMyCompanyStatistics", "mnuImportParts", "mnuImportContacts", "mnuConfigureServices", "mnuManageWarranty", "mnuConfigureMaintenance", "mnuProcessTimeBilling", "mnuCampaigns", "btnCampaigns", "mnuMarket", "mnuBacklogReport", "mnuPayrollReport", "mnuAbsenceReport", "mnuOvertimeReport", "mnuImpTaxRates" })
+                ((PopupMenuTool)UltraToolbarsManager1.Tools["mnuMainTools"]).Tools.AddTool(key);
+            foreach (string key in new[] { "cboProbability", "cboTouchType", "menuItem78", "menuItem112", "mnuHotJob", "menuItem54", "menuItem55", "menuItem22", "menuItem73", "menuItem81", "menuItem74", "menuItem75", "menuItem77", "menuItem79", "ProjectCustomLists" })
+                ((PopupMenuTool)UltraToolbarsManager1.Tools["ProjectContextMenu"]).Tools.AddTool(key);
+            foreach (string key in new[] { "MenuItem25", "MenuItem45", "cboCompanyStatus", "CompanyCustomLists" })
+                ((PopupMenuTool)UltraToolbarsManager1.Tools["CompanyContextMenu"]).Tools.AddTool(key);
+            foreach (string key in new[] { "btnemailworkContact", "btnemailOtherContact", "MenuItem27", "MenuItem208", "cboStatusContact", "popLeads", "ContactCustomLists" })
+                ((PopupMenuTool)UltraToolbarsManager1.Tools["ContactContextMenu"]).Tools.AddTool(key);
+            foreach (string key in new[] { "MenuItem215", "STStatus", "STCustomLists" })
+                ((PopupMenuTool)UltraToolbarsManager1.Tools["STContext"]).Tools.AddTool(key);
+            ((PopupMenuTool)UltraToolbarsManager1.Tools["SAGContext"]).Tools.AddTool("SAGCustomLists");
+            ((PopupMenuTool)UltraToolbarsManager1.Tools["Document Context Menu"]).Tools.AddTool("chkCurrentVersion");
+            ((PopupMenuTool)UltraToolbarsManager1.Tools["ActionItemContextMenu"]).Tools.AddTool("MenuItem93");
+            foreach (string key in new[] { "btnAlertLogin", "btnAlertLogOut", "btnEmailUser", "btnUserSMS" })
+                ((PopupMenuTool)UltraToolbarsManager1.Tools["UserContextMenu"]).Tools.AddTool(key);
+            dcSearchEM.Controls.Add(btnSearchEMBreakout);
+            dcNewRecent.Controls.Add(btnRecentBreakout);
+            dcNewFavorites.Controls.Add(btnFavoritesBreakout);
+            dcAlert.Controls.Add(btnAlertsBreakout);
+            dcCo.Controls.Add(btnCOBreakout);
+            dcNoteTasks.Controls.Add(btnNoteBreakout);
+            dcOA.Controls.Add(btnOABreakout);
+            dcQry.Controls.Add(btnQryBreakout);
+            dcTempDocs.Controls.Add(btnTempDocsBreakout);
+            dcTodayWindow.Controls.Add(btnTodayBreakout);
+            pnlLookup.Controls.Add(btnProspectingBreakout);
+            pnlSnippets.Controls.Add(btnSnippetsBreakout);
+            pnlStatus.Controls.Add(btnStatusBreakout);
+            dcMess.Controls.Add(btnMessBreakout);
+            dcFollow.Controls.Add(btnFollowBreakout);
+            dcGroups.Controls.Add(btnGroupsBreakout);
+            dcAP.Controls.Add(btnAPBreakout);
+            foreach (UltraButton breakout in new[] { btnSearchEMBreakout, btnRecentBreakout, btnFavoritesBreakout, btnAlertsBreakout, btnCOBreakout, btnNoteBreakout, btnOABreakout, btnQryBreakout, btnTempDocsBreakout, btnTodayBreakout, btnProspectingBreakout, btnSnippetsBreakout, btnStatusBreakout, btnMessBreakout, btnFollowBreakout, btnGroupsBreakout, btnAPBreakout, btnLeadsBreakout })
+            {
+                breakout.Dock = DockStyle.Top;
+                breakout.Text = "Open In Its Own Window";
+            }
+            KeyPreview = true;
+            Load += Main_Load;
+            Shown += Main_Shown;
+            KeyDown += Main_KeyDown;
+            Closing += frmXPlorer_Closing;
+            UltraToolbarsManager1.ToolClick += UltraToolbarsManager1_ToolClick;
+            UltraToolbarsManager1.ToolValueChanged += UltraToolbarsManager1_ToolValueChanged;
+            UltraToolbarsManager1.BeforeToolDropdown += UltraToolbarsManager1_BeforeToolDropdown;
+            UltraDesktopAlert1.DesktopAlertLinkClicked += UltraDesktopAlert1_DesktopAlertLinkClicked;
+            UltraTabbedMdiManager1.TabClosing += UltraTabbedMdiManager1_TabClosing;
+            UltraTabbedMdiManager1.TabDisplayed += UltraTabbedMdiManager1_TabDisplayed;
+            UltraTabbedMdiManager1.TabSelected += UltraTabbedMdiManager1_TabSelected;
+            cboPrefWarehouse.EditorButtonClick += cboPrefWarehouse_EditorButtonClick;
+            btnSearchEMBreakout.Click += UltraButton1_Click;
+            btnRecentBreakout.Click += UltraButton2_Click;
+            btnGroupsBreakout.Click += UltraButton3_Click;
+            btnFavoritesBreakout.Click += UltraButton5_Click;
+            btnLeadsBreakout.Click += UltraButton6_Click;
+            btnTempDocsBreakout.Click += UltraButton7_Click;
+            btnOABreakout.Click += UltraButton8_Click;
+            btnFollowBreakout.Click += UltraButton9_Click;
+            btnAPBreakout.Click += UltraButton10_Click;
+            btnCOBreakout.Click += UltraButton11_Click;
+            btnMessBreakout.Click += UltraButton12_Click;
+            btnAlertsBreakout.Click += UltraButton13_Click;
+            btnNoteBreakout.Click += UltraButton14_Click;
+            btnStatusBreakout.Click += UltraButton16_Click;
+            btnSnippetsBreakout.Click += UltraButton17_Click;
+            btnProspectingBreakout.Click += UltraButton18_Click;
+            btnTodayBreakout.Click += UltraButton20_Click;
+            btnQryBreakout.Click += UltraButton22_Click;
             AlertsTimer.Tick += AlertsTimer_Tick;
             BackgroundWorker1.DoWork += BackgroundWorker1_DoWork;
             BackgroundWorker1.RunWorkerCompleted += BackgroundWorker1_RunWorkerCompleted;

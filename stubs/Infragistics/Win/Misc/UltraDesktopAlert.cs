@@ -26,6 +26,7 @@ namespace Infragistics.Win.Misc
         public List<Infragistics.Win.Misc.UltraDesktopAlertButton> AlertButtons { get; } = new List<Infragistics.Win.Misc.UltraDesktopAlertButton>();
         public void Show(Infragistics.Win.Misc.UltraDesktopAlertShowWindowInfo info) => System.Windows.Forms.MessageBox.Show(info.Text, info.Caption);
         public event Infragistics.Win.Misc.AlertButtonClickedEventHandler AlertButtonClicked;
+        public event Infragistics.Win.Misc.DesktopAlertLinkClickedEventHandler DesktopAlertLinkClicked;
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -29,6 +29,9 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public event Infragistics.Win.UltraWinTabbedMdi.MdiTabGroupEventHandler InitializeTabGroup;
         public event Infragistics.Win.UltraWinTabbedMdi.MdiTabEventHandler TabClosed;
         public event Infragistics.Win.UltraWinTabbedMdi.MdiTabEventHandler TabDisplaying;
+        public event Infragistics.Win.UltraWinTabbedMdi.CancelableMdiTabEventHandler TabClosing;
+        public event Infragistics.Win.UltraWinTabbedMdi.MdiTabEventHandler TabDisplayed;
+        public event Infragistics.Win.UltraWinTabbedMdi.MdiTabEventHandler TabSelected;
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -12,8 +12,8 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class PopupMenuTool : ToolBase
     {
-        public PopupMenuTool(string key) : base(key) { }
-        public ToolsCollectionBase Tools { get; } = new ToolsCollectionBase();
+        public PopupMenuTool(string key) : base(key) { Tools = new ToolsCollectionBase(() => Manager); }
+        public ToolsCollectionBase Tools { get; }
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
         internal ContextMenuStrip CreateMenu(UltraToolbarsManager manager)
@@ -35,7 +35,7 @@ namespace Infragistics.Win.UltraWinToolbars
             b.Click += (s, e) => { manager.RaiseBeforeToolDropdown(this); CreateMenu(manager).Show(b, new Point(0, b.Height)); };
             return b;
         }
-        public PopupMenuTool() { }
+        public PopupMenuTool() { Tools = new ToolsCollectionBase(() => Manager); }
         public void ResetTools() => Tools.Clear();
     }
 }

@@ -13,8 +13,8 @@ namespace Infragistics.Win.UltraWinToolbars
     public class UltraToolbar
 : UltraToolbarBase
     {
-        public UltraToolbar() { }
-        public UltraToolbar(string key) { Key = key; }
+        public UltraToolbar() { NonInheritedTools = new ToolsCollectionBase(() => ToolbarsManager); }
+        public UltraToolbar(string key) : this() { Key = key; }
         public string Key { get; }
         public string Text { get; set; }
         public bool Visible { get; set; } = true;
@@ -25,7 +25,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public Size FloatingSize { get; set; }
         public bool ShowInToolbarList { get; set; }
         public ToolbarSettings Settings { get; } = new ToolbarSettings();
-        public ToolsCollectionBase NonInheritedTools { get; } = new ToolsCollectionBase();
+        public ToolsCollectionBase NonInheritedTools { get; }
         public override ToolsCollectionBase Tools => NonInheritedTools;
         public bool IsMainMenuBar { get; set; }
         public UltraToolbarsManager ToolbarsManager { get; internal set; }

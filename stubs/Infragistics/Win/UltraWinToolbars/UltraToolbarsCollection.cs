@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class UltraToolbarsCollection : System.Collections.ObjectModel.Collection<UltraToolbar>
     {
-        public UltraToolbar this[string key] => this.FirstOrDefault(t => t.Key == key);
+        public UltraToolbar this[string key] => this.FirstOrDefault(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase));
         public void AddRange(IEnumerable<UltraToolbar> toolbars) { foreach (var t in toolbars) Add(t); }
         internal UltraToolbarsManager Manager { get; set; }
         protected override void InsertItem(int index, UltraToolbar item) { item.ToolbarsManager = Manager; base.InsertItem(index, item); }

@@ -15,7 +15,16 @@ namespace Infragistics.Win.UltraWinToolbars
         UltraToolbarsManager manager;
         public DockedPosition DockedPosition { get; set; }
         public int InitialResizeAreaExtent { get; set; }
-        public UltraToolbarsManager ToolbarsManager { get => manager; set { manager = value; if (IsHandleCreated) Build(); } }
+        public UltraToolbarsManager ToolbarsManager
+        {
+            get => manager;
+            set
+            {
+                manager = value;
+                if (manager != null) manager.LayoutChanged += (s, e) => { if (IsHandleCreated && manager == s) Build(); };
+                if (IsHandleCreated) Build();
+            }
+        }
         protected override void OnCreateControl() { base.OnCreateControl(); Build(); }
         void Build()
         {
