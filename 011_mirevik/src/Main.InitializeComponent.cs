@@ -112,6 +112,7 @@ namespace mirevik
             toastNotificationsManager1 = new DevExpress.XtraBars.ToastNotifications.ToastNotificationsManager();
             SuspendLayout();
             IsMdiContainer = true;
+            Name = "Main";
             Text = "e-manage | ONE";
             Main_Fill_Panel.Dock = DockStyle.Fill;
             _Main_Toolbars_Dock_Area_Left.Dock = DockStyle.Left;

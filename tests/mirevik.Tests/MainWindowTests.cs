@@ -56,3 +56,42 @@ public class MainWindowTests
         }
     }
 }
+
+// The user's own toolbar layout of the main window, kept by subs.SaveBarLayout and read back at its next load.
+[Collection("Screens")]
+public class MainWindowLayoutTests
+{
+    [Fact]
+    public void A_saved_toolbar_layout_comes_back_as_the_same_tools()
+    {
+        Main main = MainWindow.Open();
+        string file = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "emanage", "MainToolbar.xml");
+        try
+        {
+            var tools = MainWindow.Tools(main);
+            tools.Tools["btnToday"].SharedProps.Caption = "My Day";
+            tools.Tools["mnuBadges"].SharedProps.Visible = false;
+            string[] saved = Layout(tools);
+            subs.SaveBarLayout(tools);
+
+            tools.Tools["btnToday"].SharedProps.Caption = "Today";
+            tools.Toolbars["Tools"].Tools.Clear();
+            subs.LoadToolBarLayout(tools);
+
+            Assert.Equal(saved, Layout(tools));
+            Assert.Same(ScreenRunner.Field<Panel>(main, "dcTodayWindow"), tools.Tools["btnToday"].Control);
+        }
+        finally
+        {
+            System.IO.File.Delete(file);
+            MainWindow.Dispose(main);
+        }
+    }
+
+    // Each tool's kind, key, caption and visibility, then each toolbar's and menu's tools by key.
+    private static string[] Layout(Infragistics.Win.UltraWinToolbars.UltraToolbarsManager tools) => tools.Tools
+        .Select(t => $"{t.GetType().Name} {t.Key} {t.SharedProps.Caption} {t.SharedProps.Visible}")
+        .Concat(tools.Toolbars.SelectMany(b => b.Tools.Select(t => b.Key + "/" + t.Key)))
+        .Concat(tools.Tools.OfType<Infragistics.Win.UltraWinToolbars.PopupMenuTool>().SelectMany(m => m.Tools.Select(t => m.Key + "/" + t.Key)))
+        .ToArray();
+}
