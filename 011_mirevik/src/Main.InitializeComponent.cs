@@ -341,7 +341,7 @@ namespace mirevik
             foreach (UltraButton breakout in new[] { btnSearchEMBreakout, btnRecentBreakout, btnFavoritesBreakout, btnAlertsBreakout, btnCOBreakout, btnNoteBreakout, btnOABreakout, btnQryBreakout, btnTempDocsBreakout, btnTodayBreakout, btnProspectingBreakout, btnSnippetsBreakout, btnStatusBreakout, btnMessBreakout, btnFollowBreakout, btnGroupsBreakout, btnAPBreakout, btnLeadsBreakout })
             {
                 breakout.Dock = DockStyle.Top;
-                breakout.Text = "Open In Its Own Window";
+                breakout.Text = "Breakout";
             }
             KeyPreview = true;
             Load += Main_Load;

@@ -25,7 +25,11 @@ namespace Infragistics.Win.UltraWinToolbars
         internal override Control CreateControl(UltraToolbarsManager manager)
         {
             var b = new Button { Text = (SharedProps.Caption ?? Key) + " \u25BE", AutoSize = true, Enabled = SharedProps.Enabled };
-            b.Click += (s, e) => { if (Control != null && Control.Visible && Control.Parent != null) Close(); else DropDown(); };
+            b.Click += (s, e) =>
+            {
+                manager.PerformToolClick(this);
+                if (Control != null && Control.Visible && Control.Parent != null) Close(); else DropDown();
+            };
             return b;
         }
         public PopupControlContainerTool() { }
