@@ -117,7 +117,7 @@ public partial class FurnitureTestContext
         modelBuilder.Entity<RightsProfileDayPlannerSettings>().HasKey(e => e.RightsProfileDayPlannerItemId);
         modelBuilder.Entity<SalesLeads>().HasKey(e => e.SalesLeadId);
         modelBuilder.Entity<SalesTaxReport>().HasKey(e => e.SalesTaxEntryId);
-        modelBuilder.Entity<SavedOfdaxml>().HasNoKey();
+        modelBuilder.Entity<SavedOfdaxml>().HasKey(e => e.Ofdaxmlid);
         modelBuilder.Entity<SavedQuoteTemplateDefaults>().HasKey(e => e.SavedTemplateDefaultId);
         modelBuilder.Entity<SavedQuoteTemplates>().HasKey(e => e.QuoteTemplateId);
         modelBuilder.Entity<ServiceAgreements>().HasKey(e => e.ServiceAgreementId);

@@ -298,16 +298,14 @@ namespace mirevik
 					{
 						if (pane.Caption == "Bill of Materials / Estimating / Quoting")
 						{
-							var eb1 = (mirevikBOM)pane.Control;
-							eb1.LoadMainGrid(null, 0);
+							_ = ((ctlMainBOMWindow)pane.Control).ForceFullRefresh();
 						}
 					}
 					foreach (BaseDocument pane in ((ProjectMainForm)ParentForm).TabbedView1.FloatDocuments)
 					{
 						if (pane.Caption == "Bill of Materials / Estimating / Quoting")
 						{
-							var eb1 = (mirevikBOM)pane.Control;
-							eb1.LoadMainGrid(null, 0);
+							_ = ((ctlMainBOMWindow)pane.Control).ForceFullRefresh();
 						}
 					}
 

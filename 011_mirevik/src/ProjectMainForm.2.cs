@@ -164,14 +164,12 @@ namespace mirevik
                     BaseDocumentCollection DC = TabbedView1.Documents;
                     foreach (BaseDocument d in DC)
                     {
-                        // Open BOM documents get the new rate straight away, both in the value and
-                        // in its text box, so their totals match the project's exemption state.
+                        // Open BOM documents show the new rate straight away, so their totals match
+                        // the project's exemption state.
                         if ((string)d.Caption == DocCaption)
                         {
                             DocManagerControl.View.ActivateDocument(d.Control);
-                            var BOM = (mirevikBOM)d.Control;
-                            BOM.SalesTax = TaxRate;
-                            BOM.STax.Text = TaxRate.ToString();
+                            _ = ((ctlMainBOMWindow)d.Control).FigureCurrentTaxRate();
                         }
                     }
                 }
@@ -185,9 +183,7 @@ namespace mirevik
                     {
                         if ((string)d.Caption == DocCaption)
                         {
-                            var BOM = (mirevikBOM)d.Control;
-                            BOM.SalesTax = TaxRate;
-                            BOM.STax.Text = TaxRate.ToString();
+                            _ = ((ctlMainBOMWindow)d.Control).FigureCurrentTaxRate();
                         }
                     }
                 }

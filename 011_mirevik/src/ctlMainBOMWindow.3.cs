@@ -325,7 +325,7 @@ namespace mirevik
         }
 
         /// <summary>Reloads every open BOM and quote document.</summary>
-        private async Task ForceFullRefresh()
+        internal async Task ForceFullRefresh()
         {
             foreach (DevExpress.XtraBars.Docking2010.Views.BaseDocument doc in docManagerBOM.View.Documents)
             {

@@ -202,7 +202,7 @@ namespace mirevik
 
         /// <summary>
         /// The user's web-service sign-in that the LYNX pricing handler sends its order-status requests with (the
-        /// password stored encrypted). No user setting or column of this version holds it, so nothing loads it.
+        /// password stored encrypted): the user's LYNX services login and the default division's dealer number.
         /// </summary>
         public WebServiceLogin WebServiceLib = new WebServiceLogin();
 
@@ -500,6 +500,8 @@ namespace mirevik
 
             GalteZaUsername = userSettings.GalteZaToolUserName;
             GalteZaPassword = userSettings.GalteZaToolPass;
+            WebServiceLib.UserName = userSettings.ZalvovexServicesUserName;
+            WebServiceLib.Password = userSettings.ZalvovexServicesPassword;
             
             UseSalespersonInitials = userSettings.UseSalespersonInitials;
             DefaultGreeting = userSettings.DefaultGreeting;
@@ -588,6 +590,10 @@ namespace mirevik
             }
             using (EMDataContext context = new EMDataContext(Functions.ADONet, 0))
             {
+                // The LYNX account that goes with the web-service sign-in is the dealer number of the
+                // user's default division.
+                WebServiceLib.AccountNumber = context.CorporateDivisionUser.Where(u => u.UserId == _userID)
+                    .OrderByDescending(u => u.UserDefault).Select(u => u.CorporateDivision.ZalvovexDealerNumber).FirstOrDefault();
                 try
                 {
                     // A Teknion company counts only when it is not deleted and carries an OFDA

@@ -190,7 +190,7 @@ namespace mirevik.Integrations.WebServices
 				else if (doc.Xmltype == "Invoice")
 					processingInvoices.Add(ProcessInvoice(doc.Ofdaxmlid, doc.InvoiceNumber, doc.AcknowledgmentNumber));
 				else if (doc.Xmltype == "Shipment")
-					processingShipments.Add(ProcessShipment());
+					processingShipments.Add(ProcessShipment(doc.Ofdaxmlid, doc.Ponumber));
 			}
 
 			// Acknowledgments are awaited first because the summary report needs their returned
@@ -216,10 +216,36 @@ namespace mirevik.Integrations.WebServices
 		}
 
 		/// <summary>
-		/// A shipment document has nothing to apply: the call names no document, and the download already stored the
-		/// shipment's XML, which stays listed until it is marked processed.
+		/// Applies a downloaded shipment to its purchase order: the PO takes the shipment's ship date and carrier,
+		/// and the document becomes a processed shipment. A shipment whose PO is not found is left as it is.
 		/// </summary>
-		private Task ProcessShipment() => Task.CompletedTask;
+		private static async Task ProcessShipment(int ofdaXmlID, string assignedPO)
+		{
+			using var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
+			var sox = await context.SavedOfdaxml.SingleAsync(s => s.Ofdaxmlid == ofdaXmlID);
+			var po = await context.ProjectPurchaseOrders.SingleOrDefaultAsync(p => p.AssignedPo == assignedPO && p.Deleted == 0);
+			if (po == null)
+			{
+				DevExpress.XtraEditors.XtraMessageBox.Show("Shipment for PO " + assignedPO + " did not process: no purchase order has that number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
+
+			// The stored document is the whole downloaded envelope; its shipments of this PO apply, in order.
+			Envelope env;
+			using (var reader = new StringReader(sox.Xmlstring))
+				env = (Envelope)new System.Xml.Serialization.XmlSerializer(typeof(Envelope)).Deserialize(reader);
+			foreach (ShipmentType shipment in (env.Shipment ?? new ShipmentType[0]).Where(sh => sh.Header?.OrderCode?.PONumber == assignedPO))
+			{
+				if (shipment.Header.ShipDate != null) po.ShipDate = shipment.Header.ShipDate.Value;
+				string carrier = shipment.Header.ShipmentTracking?.Carrier ?? shipment.Shipping?.FirstOrDefault()?.Carrier?.Value;
+				if (!string.IsNullOrEmpty(carrier)) po.ShipVia = carrier;
+			}
+
+			sox.Xmltype = "Processed Shipment";
+			sox.ProcessedBy = Globals.LoggedInUser.ID;
+			sox.ProcessedDate = DateTime.Now;
+			await context.SaveChangesAsync();
+		}
 
 		private async Task ProcessInvoice(int ofdaXmlID, string invoiceNumber, string acknowledgmentNumber)
 		{
