@@ -18,16 +18,16 @@ public class AllocationTests
         using (var db = new TestDatabase())
         {
             db.AddRows(new Parts { PartId = 10, MfgpartNum = "DESK-1", Description = "Desk" },
-                   new Projects { ProjectId = 5, ProjectName = "Lobby" },
-                   new ProjectOrderEntry { ProjectOrderId = 8, ProjectId = 5, Name = "Furniture" },
-                   new InventoryStockItems { InventoryStockId = 1, PartId = 10, Available = true, ReceivedDate = DateTime.Today },
-                   new InventoryStockItems { InventoryStockId = 2, PartId = 10, Available = true, ReceivedDate = DateTime.Today });
+                       new Projects { ProjectId = 5, ProjectName = "Lobby" },
+                       new ProjectOrderEntry { ProjectOrderId = 8, ProjectId = 5, Name = "Furniture" },
+                       new InventoryStockItems { InventoryStockId = 1, PartId = 10, Available = true, ReceivedDate = DateTime.Today },
+                       new InventoryStockItems { InventoryStockId = 2, PartId = 10, Available = true, ReceivedDate = DateTime.Today });
             SignIn.As(new InitUserSettingsV7 { Userid = 1, FullName = "Pat Lee" });
 
             var allocation = new Allocation(10, AllocationType.Allocation, 5);
             ScreenRunner.Invoke(allocation, "Allocation_Load", null, EventArgs.Empty);
             var stock = ScreenRunner.Field<GridView>(allocation, "viewStock");
-            Assert.Equal(new string[0], ScreenRunner.Messages);
+            Assert.Empty(ScreenRunner.Messages);
             Assert.Equal(2, stock.DataRowCount);
 
             stock.SelectRow(1);

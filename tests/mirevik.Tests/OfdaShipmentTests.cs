@@ -10,7 +10,8 @@ using jalvoTec.OFDA.Version04_00_01;
 using mirevik.Integrations.WebServices;
 using Xunit;
 
-// The OFDA web-service window's Process button: each selected shipment document goes to ProcessShipment.
+// The OFDA web-service window's Process button hands each selected shipment document to ProcessShipment. Nothing
+// builds the window (no manufacturer service implements the one it takes), so the call is made as the button makes it.
 [Collection("Screens")]
 public class OfdaShipmentTests
 {
@@ -19,15 +20,12 @@ public class OfdaShipmentTests
     {
         using (var db = new TestDatabase())
         {
-            // The document holds the downloaded envelope as the window stores it.
-            var env = new Envelope { Shipment = new[] { new ShipmentType { Header = new ShipmentHeaderType {
-                OrderCode = new OrderReferenceType { PONumber = "P-100" },
-                ShipDate = new ShipmentHeaderTypeShipDate { Value = new DateTime(2026, 3, 4) },
-                ShipmentTracking = new ShippingTrackingType { Carrier = "Roadway", TrackingNumber = "T1" } } } } };
+            // The document holds the whole downloaded envelope, as the window stores it; only its shipment of this PO applies.
+            var env = new Envelope { Shipment = new[] { Shipment("P-100", new DateTime(2026, 3, 4), "Roadway"), Shipment("P-200", new DateTime(2026, 3, 9), "Ground") } };
             var xml = new StringWriter();
             new XmlSerializer(typeof(Envelope)).Serialize(xml, env);
             db.AddRows(new ProjectPurchaseOrders { Poid = 3, AssignedPo = "P-100" },
-                   new SavedOfdaxml { Ofdaxmlid = 40, Xmltype = "Shipment", Ponumber = "P-100", Xmlstring = xml.ToString(), VendorId = "9" });
+                       new SavedOfdaxml { Ofdaxmlid = 40, Xmltype = "Shipment", Ponumber = "P-100", Xmlstring = xml.ToString(), VendorId = "9" });
 
             MethodInfo process = typeof(OFDAWebServiceControl).GetMethod("ProcessShipment", BindingFlags.NonPublic | BindingFlags.Static);
             await (Task)process.Invoke(null, new object[] { 40, "P-100" });
@@ -41,4 +39,9 @@ public class OfdaShipmentTests
             }
         }
     }
+
+    private static ShipmentType Shipment(string po, DateTime shipped, string carrier) => new ShipmentType { Header = new ShipmentHeaderType {
+        OrderCode = new OrderReferenceType { PONumber = po },
+        ShipDate = new ShipmentHeaderTypeShipDate { Value = shipped },
+        ShipmentTracking = new ShippingTrackingType { Carrier = carrier } } };
 }

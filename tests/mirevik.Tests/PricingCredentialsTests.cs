@@ -14,9 +14,9 @@ public class PricingCredentialsTests
         using (var db = new TestDatabase())
         {
             db.AddRows(new jalvoTec.CorporateDivision { CorporateDivisionId = 1, Name = "Main", ZalvovexDealerNumber = "D-77" },
-                   new jalvoTec.CorporateDivision { CorporateDivisionId = 2, Name = "North", ZalvovexDealerNumber = "D-12" },
-                   new CorporateDivisionUser { CorporateDivisionUserId = 1, CorporateDivisionId = 2, UserId = 1 },
-                   new CorporateDivisionUser { CorporateDivisionUserId = 2, CorporateDivisionId = 1, UserId = 1, UserDefault = true });
+                       new jalvoTec.CorporateDivision { CorporateDivisionId = 2, Name = "North", ZalvovexDealerNumber = "D-12" },
+                       new CorporateDivisionUser { CorporateDivisionUserId = 1, CorporateDivisionId = 2, UserId = 1 },
+                       new CorporateDivisionUser { CorporateDivisionUserId = 2, CorporateDivisionId = 1, UserId = 1, UserDefault = true });
 
             em7User user = SignIn.As(new InitUserSettingsV7 { Userid = 1, FullName = "Pat Lee", Zalvovexservicesusername = "pat.lynx", Zalvovexservicespassword = Functions.strKey.Encrypt("s3cret") });
 
