@@ -44,4 +44,34 @@ public class AllocationTests
             Assert.Equal(new[] { 1 }, Enumerable.Range(0, stock.DataRowCount).Select(r => ((EMInventoryDetail)stock.GetRow(r)).InventoryStockId));
         }
     }
+
+    [Fact]
+    public void Each_kind_of_allocation_lists_its_own_stock_of_the_part()
+    {
+        using (var db = new TestDatabase())
+        {
+            db.AddRows(new Parts { PartId = 10, MfgpartNum = "DESK-1" },
+                       new Parts { PartId = 11, MfgpartNum = "DESK-1" },
+                       new Parts { PartId = 12, MfgpartNum = "CHAIR-2" },
+                       new InventoryStockItems { InventoryStockId = 1, PartId = 10, Available = true, ReceivedDate = DateTime.Today },
+                       new InventoryStockItems { InventoryStockId = 2, PartId = 10, Allocated = true, AllocatedToProject = 5, ReceivedDate = DateTime.Today },
+                       new InventoryStockItems { InventoryStockId = 3, PartId = 10, Allocated = true, AllocatedToProject = 6, ReceivedDate = DateTime.Today },
+                       new InventoryStockItems { InventoryStockId = 4, PartId = 11, Available = true, ReceivedDate = DateTime.Today },
+                       new InventoryStockItems { InventoryStockId = 5, PartId = 12, Available = true, ReceivedDate = DateTime.Today });
+            SignIn.As(new InitUserSettingsV7 { Userid = 1, FullName = "Pat Lee" });
+
+            int[] Listed(AllocationType type)
+            {
+                var allocation = new Allocation(10, type, 5);
+                ScreenRunner.Invoke(allocation, "Allocation_Load", null, EventArgs.Empty);
+                var stock = ScreenRunner.Field<GridView>(allocation, "viewStock");
+                return Enumerable.Range(0, stock.DataRowCount).Select(r => ((EMInventoryDetail)stock.GetRow(r)).InventoryStockId).ToArray();
+            }
+
+            Assert.Equal(new[] { 1 }, Listed(AllocationType.AvailableInventory));
+            Assert.Equal(new[] { 2 }, Listed(AllocationType.ViewAllocations));
+            Assert.Equal(new[] { 3 }, Listed(AllocationType.Steal));
+            Assert.Equal(new[] { 4 }, Listed(AllocationType.Replace));
+        }
+    }
 }
