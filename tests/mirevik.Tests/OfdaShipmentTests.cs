@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Xml.Serialization;
+using evneNix.Tests;
+using jalvoTec;
+using jalvoTec.OFDA.Version04_00_01;
+using mirevik.Integrations.WebServices;
+using Xunit;
+
+// The OFDA web-service window's Process button hands each selected shipment document to ProcessShipment. Nothing
+// builds the window (no manufacturer service implements the one it takes), so the call is made as the button makes it.
+[Collection("Screens")]
+public class OfdaShipmentTests
+{
+    [Fact]
+    public async Task A_processed_shipment_gives_its_purchase_order_the_ship_date_and_carrier()
+    {
+        using (var db = new TestDatabase())
+        {
+            // The document holds the whole downloaded envelope, as the window stores it; only its shipment of this PO applies.
+            var env = new Envelope { Shipment = new[] { Shipment("P-100", new DateTime(2026, 3, 4), "Roadway"), Shipment("P-200", new DateTime(2026, 3, 9), "Ground") } };
+            var xml = new StringWriter();
+            new XmlSerializer(typeof(Envelope)).Serialize(xml, env);
+            db.AddRows(new ProjectPurchaseOrders { Poid = 3, AssignedPo = "P-100" },
+                       new SavedOfdaxml { Ofdaxmlid = 40, Xmltype = "Shipment", Ponumber = "P-100", Xmlstring = xml.ToString(), VendorId = "9" });
+
+            MethodInfo process = typeof(OFDAWebServiceControl).GetMethod("ProcessShipment", BindingFlags.NonPublic | BindingFlags.Static);
+            await (Task)process.Invoke(null, new object[] { 40, "P-100" });
+
+            using (var context = db.Context())
+            {
+                var po = context.ProjectPurchaseOrders.Single();
+                Assert.Equal((new DateTime(2026, 3, 4), "Roadway"), (po.ShipDate, po.ShipVia));
+                var sox = context.SavedOfdaxml.Single();
+                Assert.Equal(("Processed Shipment", (int?)1), (sox.Xmltype, sox.ProcessedBy));
+            }
+        }
+    }
+
+    private static ShipmentType Shipment(string po, DateTime shipped, string carrier) => new ShipmentType { Header = new ShipmentHeaderType {
+        OrderCode = new OrderReferenceType { PONumber = po },
+        ShipDate = new ShipmentHeaderTypeShipDate { Value = shipped },
+        ShipmentTracking = new ShippingTrackingType { Carrier = carrier } } };
+}
