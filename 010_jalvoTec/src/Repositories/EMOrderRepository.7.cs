@@ -1001,6 +1001,8 @@ namespace jalvoTec.Repositories
                     CancelDate = o.OrderCanceled,
                     CompletedDate = o.CompletedOn,
                     OrderStatus = o.OrderStatusCode != null ? o.OrderStatusCode.OrderStatus ?? string.Empty : string.Empty,
+                    Status = o.OrderStatusCode != null ? o.OrderStatusCode.OrderStatus ?? string.Empty : string.Empty,
+                    CustomerPO = o.CustomerPo,
                     BookingCredit = o.BookingCredit ?? 0,
                     BillTo = new EMCompany
                     {
@@ -1018,6 +1020,41 @@ namespace jalvoTec.Repositories
                 })
                 .AsNoTracking()
                 .ToListAsync();
+
+            // The project's recorded changes, newest first, with the name of the user who made each.
+            var rows = await _context.ProjectOrderHistory.AsNoTracking().Where(h => h.ProjectId == projectId)
+                .OrderByDescending(h => h.ChangeDate).ThenByDescending(h => h.ProjectOrderHistoryId).ToListAsync();
+            var userIds = rows.Select(h => h.UserId).Distinct().ToList();
+            var users = await _context.Users.AsNoTracking().Where(u => userIds.Contains(u.UserId))
+                .ToDictionaryAsync(u => u.UserId, u => u.FullName?.Trim());
+            var history = rows.Select(h => new EMOrderHistory
+            {
+                ID = h.ProjectOrderHistoryId, OrderID = h.ProjectOrderId, ItemID = h.ProjectOrderLineItemId,
+                ChangeType = h.ChangeType, ColumnCaption = h.ColumnCaption, OldValue = h.OldValue, NewValue = h.NewValue,
+                OrderName = h.OrderName, PartNumber = h.PartNumber, Description = h.Description, Phase = h.Phase,
+                ChangedBy = users.TryGetValue(h.UserId, out var name) ? name : null, ChangeDate = h.ChangeDate
+            }).ToList();
+
+            // An order that is no longer stored is listed as deleted, under the name its changes
+            // last recorded.
+            foreach (var gone in history.Where(h => !orders.Any(o => o.ID == h.OrderID)).GroupBy(h => h.OrderID))
+                orders.Add(new EMOrder { ID = gone.Key, Name = gone.First().OrderName ?? string.Empty, Deleted = true });
+
+            var orderIds = orders.Select(o => o.ID).ToList();
+            var items = (await _context.ProjectOrderItems.AsNoTracking()
+                .Where(i => i.ProjectOrderId != null && orderIds.Contains(i.ProjectOrderId.Value)).ToListAsync())
+                .Select(EMOrderItem.ConvertBaseProperties).ToList();
+            // A line that is no longer stored is listed as deleted under the order of its latest change.
+            items.AddRange(history.Where(h => h.ItemID != null && !items.Any(i => i.ID == h.ItemID)).GroupBy(h => h.ItemID.Value)
+                .Select(g => new EMOrderItem { ID = g.Key, ProjectOrderLineItemId = g.Key, ProjectOrderId = g.First().OrderID,
+                    PartNumber = g.First().PartNumber, Description = g.First().Description, Phase = g.First().Phase, Deleted = true }));
+            foreach (var item in items)
+                item.History = history.Where(h => h.ItemID == item.ID).ToList();
+            foreach (var order in orders)
+            {
+                order.History = history.Where(h => h.OrderID == order.ID && h.ItemID == null).ToList();
+                order.OrderItems = items.Where(i => i.ProjectOrderId == order.ID).ToList();
+            }
 
             return orders;
         }

@@ -465,12 +465,10 @@ namespace jalvoTec.Repositories
         #region GetPurchaseOrderHistoryAsync
         public async Task<List<EMVendorPurchaseOrder>> GetPurchaseOrderHistoryAsync(int projectId, int? serviceTicketId)
         {
-            var q = _context.ProjectPOId
+            var q = _context.ProjectPurchaseOrders
                 .AsNoTracking()
                 .Include(po => po.Vendor)
-                .Include(po => po.Project).ThenInclude(p => p!.WorkType)
-                .Include(po => po.ServiceTicket)
-                .Include(po => po.ProjectPurchaseOrderItems)
+                .Include(po => po.Project)
                 .Where(po => po.ProjectId == projectId);
 
             // Without a service ticket, every order of the project is returned, including orders
@@ -480,9 +478,50 @@ namespace jalvoTec.Repositories
                 q = q.Where(po => po.ServiceTicketId == serviceTicketId.Value);
             }
 
-            var pos = await q.ToListAsync();
+            var stored = await q.ToListAsync();
+            var poIds = stored.Select(po => po.Poid).ToList();
+            var lines = await _context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => poIds.Contains(i.Poid)).ToListAsync();
+            var pos = stored.Select(po =>
+            {
+                var result = EMVendorPurchaseOrder.ConvertBaseProperties(po);
+                result.Phase = po.Phase?.Trim();
+                result.RevisedPONumber = po.RevisedPonumber;
+                result.PurchaseOrderItems.AddRange(lines.Where(i => i.Poid == po.Poid).Select(EMVendorPurchaseOrderItem.ConvertBaseProperties));
+                return result;
+            }).ToList();
 
-            return pos.Select(po => new EMVendorPurchaseOrder(po, string.Empty)).ToList();
+            // The changes recorded for these purchase orders, newest first, with the name of the
+            // user who made each.
+            var rows = await _context.ProjectPurchaseOrderHistory.AsNoTracking()
+                .Where(h => h.ProjectId == projectId && (!serviceTicketId.HasValue || h.ServiceTicketId == serviceTicketId.Value))
+                .OrderByDescending(h => h.ChangeDate).ThenByDescending(h => h.ProjectPurchaseOrderHistoryId).ToListAsync();
+            var userIds = rows.Select(h => h.UserId).Distinct().ToList();
+            var users = await _context.Users.AsNoTracking().Where(u => userIds.Contains(u.UserId))
+                .ToDictionaryAsync(u => u.UserId, u => u.FullName?.Trim());
+            var history = rows.Select(h => new EMPurchaseOrderHistory
+            {
+                ID = h.ProjectPurchaseOrderHistoryId, POID = h.Poid, ItemID = h.ProjectPoitemId,
+                ChangeType = h.ChangeType, ColumnCaption = h.ColumnCaption, OldValue = h.OldValue, NewValue = h.NewValue,
+                PONumber = h.PONumber, PartNumber = h.PartNumber, Description = h.Description, Phase = h.Phase,
+                ChangedBy = users.TryGetValue(h.UserId, out var name) ? name : null, ChangeDate = h.ChangeDate
+            }).ToList();
+
+            // A purchase order or line that is no longer stored is listed as deleted, as its
+            // latest change recorded it.
+            foreach (var gone in history.Where(h => !pos.Any(p => p.ID == h.POID)).GroupBy(h => h.POID))
+                pos.Add(new EMVendorPurchaseOrder { ID = gone.Key, Number = gone.First().PONumber, Deleted = true });
+            foreach (var gone in history.Where(h => h.ItemID != null && !pos.Any(p => p.PurchaseOrderItems.Any(i => i.ID == h.ItemID)))
+                .GroupBy(h => h.ItemID.Value))
+                pos.First(p => p.ID == gone.First().POID).PurchaseOrderItems.Add(new EMVendorPurchaseOrderItem { ID = gone.Key,
+                    POID = gone.First().POID, PartNumber = gone.First().PartNumber, Description = gone.First().Description,
+                    Phase = gone.First().Phase, Deleted = true });
+            foreach (var po in pos)
+            {
+                po.History = history.Where(h => h.POID == po.ID && h.ItemID == null).ToList();
+                foreach (var item in po.PurchaseOrderItems)
+                    item.History = history.Where(h => h.ItemID == item.ID).ToList();
+            }
+            return pos;
         }
         #endregion
 
