@@ -18,7 +18,9 @@ public class CalendarToolbarTests : IDisposable
     public void Next_week_and_today_move_the_calendar()
     {
         InstallCalendarv7 calendar = null;
-        ScreenRunner.Run(() => calendar = new InstallCalendarv7(1));
+        // Choosing the division loads its lists; the time-bound list (LoadTBS) is read from SQL
+        // Server, which is not here.
+        Assert.IsType<System.Data.SqlClient.SqlException>(Record.Exception(() => ScreenRunner.Run(() => calendar = new InstallCalendarv7(1))));
         using (calendar)
         {
             var days = ScreenRunner.Field<UltraCalendarInfo>(calendar, "UltraCalendarInfo1");

@@ -21,11 +21,21 @@ namespace Infragistics.Win.UltraWinEditors
             get => valueList;
             set { valueList = value; if (value != null) value.ValueListItems.Changed += (s, e) => { if (valueList == value) SyncItems(); }; SyncItems(); }
         }
+        bool syncing;
+        // Like the editor it stands in for, it keeps its value while its list changes: the item of
+        // that value is chosen again (else the value stays as text), and no selection change is raised.
         void SyncItems()
         {
-            base.Items.Clear();
-            foreach (var i in Items) base.Items.Add(i);
-            if (valueList != null) foreach (var i in valueList.ValueListItems) base.Items.Add(i);
+            object kept = Value;
+            syncing = true;
+            try
+            {
+                base.Items.Clear();
+                foreach (var i in Items) base.Items.Add(i);
+                if (valueList != null) foreach (var i in valueList.ValueListItems) base.Items.Add(i);
+                if (kept != null) Value = kept;
+            }
+            finally { syncing = false; }
         }
         public new ValueListItem SelectedItem { get => base.SelectedItem as ValueListItem; set => base.SelectedItem = value; }
         public ValueListItem ActiveItem { get => SelectedItem; set => SelectedItem = value; }
@@ -38,7 +48,7 @@ namespace Infragistics.Win.UltraWinEditors
                 if (item != null) base.SelectedItem = item; else { SelectedIndex = -1; Text = Convert.ToString(value); }
             }
         }
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); SelectionChanged?.Invoke(this, e); ValueChanged?.Invoke(this, e); }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (syncing) return; SelectionChanged?.Invoke(this, e); ValueChanged?.Invoke(this, e); }
         public event EventHandler SelectionChanged;
         public event EventHandler ValueChanged;
         public event EditorButtonEventHandler EditorButtonClick;

@@ -14,6 +14,5 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { ListToolItem = listToolItem; }
         public object ListToolItem { get; }
-        public Infragistics.Win.UltraWinToolbars.ToolBase Tool { get; set; }
     }
 }
