@@ -19,8 +19,28 @@ namespace DevExpress.XtraGrid
         public DevExpress.XtraGrid.Views.Base.BaseView FocusedView { get; set; }
         public DevExpress.XtraGrid.GridLevelNode LevelTree { get; set; } = new DevExpress.XtraGrid.GridLevelNode();
         public DevExpress.XtraGrid.ViewRepositoryCollection ViewCollection { get; } = new DevExpress.XtraGrid.ViewRepositoryCollection();
-        public void ExportToXls(object p0, object p1) { }
-        public void ExportToXlsx(object p0, object p1) { }
+        /// <summary>Writes the main view's visible columns (their captions on the first row) and its rows to the named file as a workbook.</summary>
+        public void ExportToXlsx(object fileName, object options)
+        {
+            var view = MainView as ColumnView;
+            var columns = view == null ? new List<DevExpress.XtraGrid.Columns.GridColumn>() : view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            using (var book = new ClosedXML.Excel.XLWorkbook())
+            {
+                var sheet = book.AddWorksheet("Sheet1");
+                for (int c = 0; c < columns.Count; c++)
+                {
+                    sheet.Cell(1, c + 1).Value = string.IsNullOrEmpty(columns[c].Caption) ? columns[c].FieldName : columns[c].Caption;
+                    for (int r = 0; r < view.RowCount; r++)
+                    {
+                        object value = view.GetRowCellValue(r, columns[c]);
+                        sheet.Cell(r + 2, c + 1).Value = value == null || value is DBNull ? ClosedXML.Excel.Blank.Value : ClosedXML.Excel.XLCellValue.FromObject(value, System.Globalization.CultureInfo.CurrentCulture);
+                    }
+                }
+                using (var file = System.IO.File.Create((string)fileName)) book.SaveAs(file);
+            }
+        }
+        /// <summary>Writes the grid as ExportToXlsx does (the workbook in its Open XML form).</summary>
+        public void ExportToXls(object fileName, object options) => ExportToXlsx(fileName, options);
         public event ViewFocusEventHandler FocusedViewChanged;
 
         public event EventHandler Load;

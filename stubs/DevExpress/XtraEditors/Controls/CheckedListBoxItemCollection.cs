@@ -16,9 +16,10 @@ namespace DevExpress.XtraEditors.Controls
         /// <summary>Batches changes; the stand-in list redraws nothing, so there is nothing to hold back.</summary>
         public void BeginUpdate() { }
         public void EndUpdate() { }
-        public CheckedListBoxItem Add(object value, string description) { var item = new CheckedListBoxItem(value, description); Add(item); return item; }
+        public CheckedListBoxItem Add(object value, string description) { var item = new CheckedListBoxItem(value, description); base.Add(item); return item; }
         public List<object> GetCheckedValues() => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(this, i => i.CheckState == CheckState.Checked), i => i.Value));
-        public CheckedListBoxItem Add(object value) { var item = new CheckedListBoxItem(value, Convert.ToString(value)); Add(item); return item; }
-        public CheckedListBoxItem Add(object value, System.Windows.Forms.CheckState checkState) { var item = new CheckedListBoxItem(value, null, checkState); Add(item); return item; }
+        /// <summary>Adds the item, or an unchecked item for a value, described by its text.</summary>
+        public CheckedListBoxItem Add(object value) { var item = value as CheckedListBoxItem ?? new CheckedListBoxItem(value, Convert.ToString(value)); base.Add(item); return item; }
+        public CheckedListBoxItem Add(object value, System.Windows.Forms.CheckState checkState) { var item = new CheckedListBoxItem(value, null, checkState); base.Add(item); return item; }
     }
 }

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Data;
 using System.Linq;
@@ -21,9 +22,19 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             switch (ConditionOperator)
             {
                 case ConditionOperator.IsNotBlank: return !blank;
-                case ConditionOperator.NotEquals: return blank ? Value1 != null || Value2 != null : Convert.ToString(value) != Convert.ToString(Value1 ?? Value2);
+                case ConditionOperator.NotEquals: return blank ? Value1 != null || Value2 != null : Compare(value, Value1 ?? Value2) != 0;
+                case ConditionOperator.Greater: return !blank && Compare(value, Value1) > 0;
                 default: return true;
             }
+        }
+
+        /// <summary>Orders a value against a rule's value: as numbers when both read as numbers, as dates when both read as dates, else as text.</summary>
+        static int Compare(object value, object other)
+        {
+            string a = Convert.ToString(value, CultureInfo.CurrentCulture), b = Convert.ToString(other, CultureInfo.CurrentCulture);
+            if (decimal.TryParse(a, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal x) && decimal.TryParse(b, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal y)) return x.CompareTo(y);
+            if (DateTime.TryParse(a, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime d) && DateTime.TryParse(b, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime e)) return d.CompareTo(e);
+            return string.Compare(a, b, StringComparison.CurrentCulture);
         }
     }
 }

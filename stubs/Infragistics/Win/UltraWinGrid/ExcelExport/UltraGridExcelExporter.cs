@@ -1,12 +1,14 @@
-// Stand-in for Infragistics's UltraGridExcelExporter (Infragistics is not served): writes a grid's rows as a tab-separated file that Excel opens.
+// Stand-in for Infragistics's UltraGridExcelExporter (Infragistics is not served): writes a grid's shown columns and rows to a workbook file through ClosedXML.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using ClosedXML.Excel;
 
 namespace Infragistics.Win.UltraWinGrid.ExcelExport
 {
@@ -14,13 +16,26 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
     {
         public UltraGridExcelExporter() { }
         public UltraGridExcelExporter(IContainer container) { container.Add(this); }
+        /// <summary>Writes the first band's shown columns (their captions on the first row) and the grid's rows to the named file as a workbook.</summary>
         public void Export(UltraGrid grid, string fileName)
         {
             var band = grid.DisplayLayout.Bands.Count > 0 ? grid.DisplayLayout.Bands[0] : null;
             var cols = band == null ? new List<UltraGridColumn>() : band.Columns.Where(c => !c.Hidden).ToList();
-            var lines = new List<string> { string.Join("\t", cols.Select(c => c.Header.Caption)) };
-            lines.AddRange(grid.Rows.Select(r => string.Join("\t", cols.Select(c => Convert.ToString(r.Cells[c.Key].Value)))));
-            System.IO.File.WriteAllLines(fileName, lines);
+            using (var book = new XLWorkbook())
+            {
+                var sheet = book.AddWorksheet("Sheet1");
+                var rows = grid.Rows.ToList();
+                for (int c = 0; c < cols.Count; c++)
+                {
+                    sheet.Cell(1, c + 1).Value = cols[c].Header.Caption;
+                    for (int r = 0; r < rows.Count; r++)
+                    {
+                        object value = rows[r].Cells[cols[c].Key].Value;
+                        sheet.Cell(r + 2, c + 1).Value = value == null || value is DBNull ? Blank.Value : XLCellValue.FromObject(value, CultureInfo.CurrentCulture);
+                    }
+                }
+                using (var file = System.IO.File.Create(fileName)) book.SaveAs(file);
+            }
         }
         public void Export(object p0, object p1) { }
     }
