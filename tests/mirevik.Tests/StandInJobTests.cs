@@ -112,31 +112,42 @@ public class StandInJobTests
         string file = Path.Combine(Path.GetTempPath(), "jobs-" + Guid.NewGuid().ToString("N") + ".xlsx");
         using (var db = SignIn())
         using (var window = new Form())
-        using (var saveAs = new Timer { Interval = 200 })
+        using (AnswerSaveAs(file))
         try
         {
             var template = Field<mirevik.Grid_Template.GridTemplateControl>(RunDashboard(db, window), "gridTemplateBusinessUnitJobs");
-            // The Save As dialog is answered as a user would: the file name typed, then Save.
-            saveAs.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-                if (dialog == null) return;
-                AllControls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                AllControls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            };
-            saveAs.Start();
             Invoke(template, "exportButtonItem_ItemClick", null, null);
-
-            using (var book = new XLWorkbook(file))
-            {
-                IXLWorksheet sheet = book.Worksheets.First();
-                int name = sheet.Row(1).CellsUsed().First(c => c.GetString() == "Order").Address.ColumnNumber;
-                Assert.Equal(new[] { "Desks", "Chairs" }, sheet.RowsUsed().Skip(1).Select(r => r.Cell(name).GetString()).ToArray());
-            }
+            Assert.Equal(new[] { "Desks", "Chairs" }, Column(file, "Order"));
         }
         finally
         {
             System.IO.File.Delete(file);
+        }
+    }
+
+    /// <summary>Answers the Save As dialog while it lasts as a user would: the file name typed, then Save.</summary>
+    private static IDisposable AnswerSaveAs(string file)
+    {
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (s, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
+            if (dialog == null) return;
+            AllControls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            AllControls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+        };
+        timer.Start();
+        return timer;
+    }
+
+    /// <summary>The values below a heading of a workbook's first sheet.</summary>
+    private static string[] Column(string file, string heading)
+    {
+        using (var book = new XLWorkbook(file))
+        {
+            IXLWorksheet sheet = book.Worksheets.First();
+            int column = sheet.Row(1).CellsUsed().First(c => c.GetString() == heading).Address.ColumnNumber;
+            return sheet.RowsUsed().Skip(1).Select(r => r.Cell(column).GetString()).ToArray();
         }
     }
 
