@@ -1,3 +1,5 @@
+extern alias evneNix;
+extern alias lorleVo;
 using Xunit;
 
 namespace mirevik.Tests
@@ -12,9 +14,9 @@ namespace mirevik.Tests
             const string connection = "Server=db;Database=emanage;User Id=sa;Password=s3cret";
             object[] programs =
             {
-                typeof(global::evneNix.AdminMDI).Assembly.GetType("evneNix.AdminFunctions").GetField("strKey").GetValue(null),
+                typeof(evneNix::evneNix.AdminMDI).Assembly.GetType("evneNix.AdminFunctions").GetField("strKey").GetValue(null),
                 Functions.strKey,
-                typeof(global::lorleVo.frmDatabaseLogin).Assembly.GetType("lorleVo.Functions").GetField("strKey").GetValue(null)
+                typeof(lorleVo::lorleVo.frmDatabaseLogin).Assembly.GetType("lorleVo.Functions").GetField("strKey").GetValue(null)
             };
             foreach (object maker in programs)
                 foreach (object reader in programs)
