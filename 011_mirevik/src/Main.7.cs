@@ -500,6 +500,11 @@ namespace mirevik
             subs.AddV7ToolWindowFromMain(snipCTL, "Saved Snippet Listing");
         }
 
+        private void btnLaunchpadBreakout_Click(object sender, System.EventArgs e)
+        {
+            subs.AddV7ToolWindowFromMain(new ctlLaunchingPad(), "Launch Pad");
+        }
+
         private void cboOrderSearch_Enter(object sender, System.EventArgs e)
         {
             // The order search items are loaded each time the box gains focus, not once when the

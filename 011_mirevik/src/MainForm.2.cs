@@ -548,6 +548,88 @@ namespace mirevik
             this.Cursor = Cursors.Default;
             subs.AddNewMDIWindowDevExpress(openActionWindow);
         }
+        private void barEventCalendar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => ContactMenu.EventSchedule(0, 0, 0);
+        private void barInstallCalendar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => NewMenuStuff.OpenInstallationCalendar();
+        private void barMarketingCampaigns_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            CampaignManager campaigns = new CampaignManager();
+            subs.AddDXToolWindow(campaigns, "Marketing Campaign Manager");
+        }
+        private void barJobHistoryMap_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ctlJobHistoryMap map = new ctlJobHistoryMap { AccessibleDescription = "Job History Map" };
+            subs.AddNewMDIWindowDevExpress(map);
+        }
+        private void barSupportCenter_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OpenWindowOnce(() => new SupportCenter());
+        private void barMessageCenter_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (subs.CheckIfSingletonWindow(typeof(CallCenter).ToString())) return;
+            CallCenter messages = new CallCenter { AccessibleDescription = "Message Center" };
+            subs.AddNewMDIWindowDevExpress(messages);
+        }
+        private void barOutlookInbox_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => ContactMenu.OpenOutlook();
+        private void barRoutePlanner_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OpenWindowOnce(() => new RoutePlanner());
+        private void barBMasterPartListing_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (subs.CheckIfSingletonWindow(typeof(PartListing).ToString())) return;
+            PartListing parts = new PartListing { AccessibleDescription = "Master Parts Listing" };
+            subs.AddNewMDIWindowDevExpress(parts);
+        }
+        private void barDayplannerViewer_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OpenWindowOnce(() => new ctlDayPlanner());
+        private void barDashboardViewer_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OpenWindowOnce(() => new frmDashboardViewer());
+        private void accHumanResources_Click(object sender, EventArgs e)
+        {
+            if (subs.CheckIfSingletonWindow(typeof(EmployeeManager).ToString())) return;
+            EmployeeManager employees = new EmployeeManager { AccessibleDescription = "Human Resources" };
+            subs.AddNewMDIWindowDevExpress(employees);
+        }
+        private void accWebServices_Click(object sender, EventArgs e)
+        {
+            // The web services shown are those the user is set up for, as on the explorer's menu.
+            if (em7User.CurrentUser.HasZalvovex)
+                subs.AddNewMDIWindowDevExpress(new ctlZalvovexServices { AccessibleDescription = "Zalvovex Web Services" });
+            if (em7User.CurrentUser.HasTeknion)
+                subs.AddNewMDIWindowDevExpress(new TeknionServices { AccessibleDescription = "Teknion Order Services" });
+            if (em7User.CurrentUser.HasZALVEBEX)
+                subs.AddNewMDIWindowDevExpress(new ctlHermanMillerOM45 { AccessibleDescription = "Herman Miller Order Manager 4.5" });
+            if (!string.IsNullOrEmpty(curUser?.IxrelinPass))
+                subs.AddNewMDIWindowDevExpress(new Integrations.OFDA.Ixrelin.IxrelinEDI { AccessibleDescription = "Ixrelin EDI" });
+        }
+        private void accAlerts_Click(object sender, EventArgs e)
+        {
+            AlertSearch alerts = new AlertSearch { AccessibleDescription = "Alerts" };
+            subs.AddNewMDIWindowDevExpress(alerts);
+        }
+        private void accFollowUps_Click(object sender, EventArgs e)
+        {
+            FollowUps.ctlActiveFollowUpsGrid followUps = new FollowUps.ctlActiveFollowUpsGrid { AccessibleDescription = "Follow-Ups" };
+            subs.AddNewMDIWindowDevExpress(followUps);
+        }
+        private void accInventoryWarehouses_Click(object sender, EventArgs e)
+        {
+            InvWarehouse warehouses = new InvWarehouse { AccessibleDescription = "Warehouses" };
+            subs.AddNewMDIWindowDevExpress(warehouses);
+        }
+        private void accInventoryItems_Click(object sender, EventArgs e)
+        {
+            InventoryModule inventory = new InventoryModule { AccessibleDescription = "Inventory Items" };
+            subs.AddNewMDIWindowDevExpress(inventory);
+        }
+        private void accAssetManagement_Click(object sender, EventArgs e)
+        {
+            MainAssetManager assets = new MainAssetManager { AccessibleDescription = "Asset Management" };
+            subs.AddNewMDIWindowDevExpress(assets);
+        }
+
+        /// <summary>Opens a window (a form of its own) as a document of this window, unless one of its type is open.</summary>
+        private void OpenWindowOnce<T>(Func<T> create) where T : Form
+        {
+            if (subs.CheckIfSingletonWindow(typeof(T).ToString())) return;
+            T window = create();
+            window.MdiParent = this;
+            window.Show();
+            window.WindowState = FormWindowState.Maximized;
+        }
         private void TabbedView1_Floating(object sender, DevExpress.XtraBars.Docking2010.Views.DocumentEventArgs e) {
             // A floating document gets a sizable border and a control box so it can act as a
             // separate window.

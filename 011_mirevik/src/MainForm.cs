@@ -316,6 +316,7 @@ this.barEventCalendar.Caption = "Event Calendar";
 this.barEventCalendar.Id = 18;
 this.barEventCalendar.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barEventCalendar.ImageOptions.SvgImage");
 this.barEventCalendar.Name = "barEventCalendar";
+this.barEventCalendar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barEventCalendar_ItemClick);
 //
 //barInstallCalendar
 //
@@ -323,6 +324,7 @@ this.barInstallCalendar.Caption = "Installation Calendar";
 this.barInstallCalendar.Id = 19;
 this.barInstallCalendar.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barInstallCalendar.ImageOptions.SvgImage");
 this.barInstallCalendar.Name = "barInstallCalendar";
+this.barInstallCalendar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barInstallCalendar_ItemClick);
 //
 //barMarketingCampaigns
 //
@@ -330,6 +332,7 @@ this.barMarketingCampaigns.Caption = "Marketing Campaign Manager";
 this.barMarketingCampaigns.Id = 23;
 this.barMarketingCampaigns.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barMarketingCampaigns.ImageOptions.SvgImage");
 this.barMarketingCampaigns.Name = "barMarketingCampaigns";
+this.barMarketingCampaigns.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barMarketingCampaigns_ItemClick);
 //
 //barJobHistoryMap
 //
@@ -337,6 +340,7 @@ this.barJobHistoryMap.Caption = "Job History Map";
 this.barJobHistoryMap.Id = 24;
 this.barJobHistoryMap.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barJobHistoryMap.ImageOptions.SvgImage");
 this.barJobHistoryMap.Name = "barJobHistoryMap";
+this.barJobHistoryMap.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barJobHistoryMap_ItemClick);
 //
 //barSupportCenter
 //
@@ -344,6 +348,7 @@ this.barSupportCenter.Caption = "Support Center";
 this.barSupportCenter.Id = 25;
 this.barSupportCenter.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barSupportCenter.ImageOptions.SvgImage");
 this.barSupportCenter.Name = "barSupportCenter";
+this.barSupportCenter.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barSupportCenter_ItemClick);
 //
 //barMessageCenter
 //
@@ -351,6 +356,7 @@ this.barMessageCenter.Caption = "Message Center";
 this.barMessageCenter.Id = 26;
 this.barMessageCenter.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barMessageCenter.ImageOptions.SvgImage");
 this.barMessageCenter.Name = "barMessageCenter";
+this.barMessageCenter.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barMessageCenter_ItemClick);
 //
 //barOutlookInbox
 //
@@ -358,6 +364,7 @@ this.barOutlookInbox.Caption = "Outlook Inbox";
 this.barOutlookInbox.Id = 27;
 this.barOutlookInbox.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barOutlookInbox.ImageOptions.SvgImage");
 this.barOutlookInbox.Name = "barOutlookInbox";
+this.barOutlookInbox.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barOutlookInbox_ItemClick);
 //
 //barRoutePlanner
 //
@@ -365,6 +372,7 @@ this.barRoutePlanner.Caption = "Route Planner";
 this.barRoutePlanner.Id = 28;
 this.barRoutePlanner.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barRoutePlanner.ImageOptions.SvgImage");
 this.barRoutePlanner.Name = "barRoutePlanner";
+this.barRoutePlanner.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barRoutePlanner_ItemClick);
 //
 //barBMasterPartListing
 //
@@ -372,6 +380,7 @@ this.barBMasterPartListing.Caption = "Master Parts Listing";
 this.barBMasterPartListing.Id = 29;
 this.barBMasterPartListing.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barBMasterPartListing.ImageOptions.SvgImage");
 this.barBMasterPartListing.Name = "barBMasterPartListing";
+this.barBMasterPartListing.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBMasterPartListing_ItemClick);
 //
 //barTools
 //
@@ -392,6 +401,7 @@ this.barDayplannerViewer.Caption = "Day Planner";
 this.barDayplannerViewer.Id = 20;
 this.barDayplannerViewer.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barDayplannerViewer.ImageOptions.SvgImage");
 this.barDayplannerViewer.Name = "barDayplannerViewer";
+this.barDayplannerViewer.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barDayplannerViewer_ItemClick);
 //
 //barDashboardViewer
 //
@@ -399,6 +409,7 @@ this.barDashboardViewer.Caption = "Dashboards";
 this.barDashboardViewer.Id = 22;
 this.barDashboardViewer.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barDashboardViewer.ImageOptions.SvgImage");
 this.barDashboardViewer.Name = "barDashboardViewer";
+this.barDashboardViewer.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barDashboardViewer_ItemClick);
 //
 //barHelp
 //
@@ -606,12 +617,14 @@ this.accFinance.Click += new System.EventHandler(this.accFinance_Click);
 this.accHumanResources.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("accHumanResources.ImageOptions.SvgImage");
 this.accHumanResources.Name = "accHumanResources";
 this.accHumanResources.Text = "Human Resources";
+this.accHumanResources.Click += new System.EventHandler(this.accHumanResources_Click);
 //
 //accWebServices
 //
 this.accWebServices.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("accWebServices.ImageOptions.SvgImage");
 this.accWebServices.Name = "accWebServices";
 this.accWebServices.Text = "Web Services";
+this.accWebServices.Click += new System.EventHandler(this.accWebServices_Click);
 //
 //accInventory
 //
@@ -625,12 +638,14 @@ this.accInventory.Text = "Inventory";
 this.accInventoryWarehouses.Name = "accInventoryWarehouses";
 this.accInventoryWarehouses.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
 this.accInventoryWarehouses.Text = "Warehouses";
+this.accInventoryWarehouses.Click += new System.EventHandler(this.accInventoryWarehouses_Click);
 //
 //accInventoryItems
 //
 this.accInventoryItems.Name = "accInventoryItems";
 this.accInventoryItems.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
 this.accInventoryItems.Text = "Inventory Items";
+this.accInventoryItems.Click += new System.EventHandler(this.accInventoryItems_Click);
 //
 //accordionControlSeparator1
 //
@@ -641,6 +656,7 @@ this.accordionControlSeparator1.Name = "accordionControlSeparator1";
 this.accAssetManagement.Name = "accAssetManagement";
 this.accAssetManagement.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
 this.accAssetManagement.Text = "Asset Management";
+this.accAssetManagement.Click += new System.EventHandler(this.accAssetManagement_Click);
 //
 //accActionItems
 //
@@ -668,12 +684,14 @@ this.accOpenActions.Click += new System.EventHandler(this.accOpenActions_Click);
 this.accAlerts.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("accAlerts.ImageOptions.SvgImage");
 this.accAlerts.Name = "accAlerts";
 this.accAlerts.Text = "Alerts";
+this.accAlerts.Click += new System.EventHandler(this.accAlerts_Click);
 //
 //accFollowUps
 //
 this.accFollowUps.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("accFollowUps.ImageOptions.SvgImage");
 this.accFollowUps.Name = "accFollowUps";
 this.accFollowUps.Text = "Follow-Ups";
+this.accFollowUps.Click += new System.EventHandler(this.accFollowUps_Click);
 //
 //flyoutPanelSearch
 //
