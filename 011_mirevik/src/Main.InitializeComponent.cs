@@ -374,6 +374,14 @@ namespace mirevik
             btnProspectingBreakout.Click += UltraButton18_Click;
             btnTodayBreakout.Click += UltraButton20_Click;
             btnQryBreakout.Click += UltraButton22_Click;
+            // The launch pad drops down from its tool with its tiles; its breakout button opens one in a window of its own.
+            UltraToolbarsManager1.Tools.Add(new PopupControlContainerTool("popLaunchPad") { SharedProps = { Caption = "Launch Pad" }, Control = pnlLaunchPad });
+            UltraToolbarsManager1.Toolbars["Tools"].Tools.AddTool("popLaunchPad");
+            pnlLaunchPad.Controls.Add(new ctlLaunchingPad { Dock = DockStyle.Fill });
+            pnlLaunchPad.Controls.Add(btnLaunchpadBreakout);
+            btnLaunchpadBreakout.Dock = DockStyle.Top;
+            btnLaunchpadBreakout.Text = btnTodayBreakout.Text;
+            btnLaunchpadBreakout.Click += btnLaunchpadBreakout_Click;
             AlertsTimer.Tick += AlertsTimer_Tick;
             BackgroundWorker1.DoWork += BackgroundWorker1_DoWork;
             BackgroundWorker1.RunWorkerCompleted += BackgroundWorker1_RunWorkerCompleted;

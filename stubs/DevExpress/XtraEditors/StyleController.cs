@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
-        public DevExpress.Utils.AppearanceObject Appearance { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 }

@@ -20,7 +20,7 @@ namespace DevExpress.XtraTab
         public event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChanged;
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs { Page = SelectedTabPage }); }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public DevExpress.Utils.DefaultBoolean HeaderAutoFill { get; set; }
         public DevExpress.Utils.DefaultBoolean MultiLine { get => Multiline ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False; set => Multiline = value == DevExpress.Utils.DefaultBoolean.True; }
         public DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }

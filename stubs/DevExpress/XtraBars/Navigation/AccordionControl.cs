@@ -50,7 +50,7 @@ namespace DevExpress.XtraBars.Navigation
             foreach (var el in Elements) Add(el, 0);
         }
         public event System.EventHandler StateChanged;
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; set; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public event DevExpress.XtraBars.Navigation.ElementClickEventHandler ElementClick;
         public void BeginUpdate() => SuspendLayout();
         public void EndUpdate() => ResumeLayout();

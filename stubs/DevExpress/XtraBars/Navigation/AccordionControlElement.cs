@@ -27,7 +27,7 @@ namespace DevExpress.XtraBars.Navigation
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; }
         public object SuperTip { get; set; }
-        public HeaderElementInfoCollection HeaderTemplate { get; set; }
+        public HeaderElementInfoCollection HeaderTemplate { get; set; } = new HeaderElementInfoCollection();
         public DevExpress.XtraBars.Navigation.AccordionElementStateAppearances Appearance { get; } = new DevExpress.XtraBars.Navigation.AccordionElementStateAppearances();
         public int Height { get; set; }
     }

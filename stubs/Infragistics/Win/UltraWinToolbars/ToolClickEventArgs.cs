@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public class ToolClickEventArgs : ToolEventArgs
     {
-        public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { ListToolItem = listToolItem; }
+        public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { Tool = tool; ListToolItem = listToolItem; }
         public object ListToolItem { get; }
         public Infragistics.Win.UltraWinToolbars.ToolBase Tool { get; set; }
     }

@@ -8,8 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Docking2010.Views.NoDocuments
 {
-    public class NoDocumentsView : DevExpress.XtraBars.Docking2010.Views.BaseView
+    public class NoDocumentsView : DevExpress.XtraBars.Docking2010.Views.BaseView, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public NoDocumentsView() { }
         public NoDocumentsView(IContainer container) : base(container) { }
     }

@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Windows.Forms;
+using evneNix.Tests;
+using Infragistics.Win.UltraWinToolbars;
+using mirevik;
+using mirevik.Tests;
+using Xunit;
+
+// The explorer's menu keys (Main's ToolClick → NewMenuStuff.ProcessItemClick), one per menu group, and the
+// newer explorer's (MainForm) items, clicked on the main window as the login opens it.
+[Collection("Screens")]
+public class MenuTests : IDisposable
+{
+    private readonly Main main;
+
+    public MenuTests()
+    {
+        main = MainWindow.Open("Manage Employees Using HR Package", "Can Run Payroll, Overtime and Absence Reports", "Figure Commissions",
+            "Commission Values are visible in grids", "Manage Service Agreements", "Process Time Sheets From Calendars", "Can Run My Statistics",
+            "Can Configure and Analyze Marketing Campaigns", "User Can Configure Auto-Parts In BOM Window");
+        // The login reads the user's divisions from SQL Server, which cannot be had: the user has none.
+        typeof(em7User).GetField("_corporatedivisions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+            .SetValue(em7User.CurrentUser, new CorporateDivisionCollection());
+        // So are its drop-down lists, read after the window opens.
+        try { ddlists.CreateDDLists(new System.Data.SqlClient.SqlConnection(Functions.ADONet)); }
+        catch (System.Data.SqlClient.SqlException) { }
+    }
+
+    public void Dispose()
+    {
+        Functions.olApp = null;
+        Functions.activeNode = null;
+        MainWindow.Dispose(main);
+    }
+
+    [Theory]
+    // BOM and parts
+    [InlineData("btnConfigureAutoParts", "Configure Auto-Parts", typeof(mirevik.MasterParts.AutoParts.ctlConfigureAutoParts))]
+    // Installation and scheduling
+    [InlineData("btnProcessInstallerTime", "Process Time Sheets From Calendars", typeof(ProcessServiceTime))]
+    // Analysis
+    [InlineData("mnuMyCompanyStatistics", "My Company Statistics", typeof(CompanyStats))]
+    // Web services
+    [InlineData("mnuTeknionOrderServices", "Teknion Order Services", typeof(TeknionServices))]
+    public void A_list_key_opens_its_screen_as_one_tab_of_the_explorer(string key, string title, Type screen)
+    {
+        Form tab = Click(key).Single();
+        Assert.Same(main, tab.MdiParent);
+        Assert.Equal(title, tab.Text);
+        Assert.IsType(screen, Hosted(tab).First(c => c.GetType() == screen));
+
+        // A second click brings the open tab forward instead of opening another.
+        Assert.Empty(Click(key));
+    }
+
+    [Theory]
+    // Finance: the commissions are paid over a date range
+    [InlineData("mnuPayCommissions", "Pay Commissions", "Pay Commissions")]
+    // Human resources
+    [InlineData("mnuPayrollReport", "Payroll Report", "Payroll")]
+    // Reports
+    [InlineData("mnuCommissionPayablesReport", "Commission Report", "Commission")]
+    public void A_report_key_opens_the_date_range_of_its_report(string key, string title, string report)
+    {
+        Form window = Click(key).Single();
+        Assert.Same(main, window.Owner);
+        Assert.Equal(title, window.Text);
+        Assert.Equal(report, ScreenRunner.Field<Infragistics.Win.Misc.UltraButton>(Hosted(window).OfType<ReportDateRange>().Single(), "btnRunReport").Tag);
+    }
+
+    [Theory]
+    // Assets and marketing
+    [InlineData("mnuMarket", "Marketing", typeof(Marketing))]
+    // Settings
+    [InlineData("mnuConfigureDayPlanner", "Configure Day Planner Items", typeof(ctlConfigureDayPlannerItems))]
+    public void A_settings_key_opens_its_screen_in_a_tool_window(string key, string title, Type screen)
+    {
+        Form window = Click(key).Single();
+        Assert.Same(main, window.Owner);
+        Assert.Equal(title, window.Text);
+        Assert.Single(Hosted(window), c => c.GetType() == screen);
+    }
+
+    // Service: a new service agreement for the company the explorer has chosen.
+    [Fact]
+    public void The_service_agreement_key_starts_an_agreement_for_the_chosen_company()
+    {
+        Functions.CompanyID = 12;
+        var agreement = (MainSAGWindow)Click("btnServiceAgreement").Single();
+        Assert.Same(main, agreement.MdiParent);
+        Assert.Equal("0SAG", agreement.Tag);
+        Assert.Equal(12, agreement.CompID);
+    }
+
+    // E-mail: the users panel's e-mail item composes, through Outlook, a message to the user chosen there.
+    [Fact]
+    public void The_email_user_key_composes_a_message_to_the_chosen_user()
+    {
+        Functions.olApp = (Microsoft.Office.Interop.Outlook.Application)new OutlookProxy(typeof(Microsoft.Office.Interop.Outlook.Application)).GetTransparentProxy();
+        Functions.activeNode = new UserNode(2) { email = "pat@example.com" };
+
+        Form window = Click("btnEmailUser").Single();
+        Assert.Equal("Compose New e-mail", window.Text);
+        Assert.Equal("pat@example.com", ScreenRunner.Field<TextBox>(Hosted(window).OfType<MailItemSend>().Single(), "radTo").Text);
+    }
+
+    // The launch pad drops down from its tool; its breakout button opens one in a window of its own.
+    [Fact]
+    public void The_launch_pads_breakout_opens_the_launch_pad()
+    {
+        var pad = (PopupControlContainerTool)MainWindow.Tools(main).Tools["popLaunchPad"];
+        Assert.Single(pad.Control.Controls.OfType<ctlLaunchingPad>());
+
+        Form[] before = Windows();
+        ScreenRunner.Run(ScreenRunner.Field<Infragistics.Win.Misc.UltraButton>(main, "btnLaunchpadBreakout").PerformClick);
+        Form window = Windows().Except(before).Single();
+        Assert.Equal("Launch Pad", window.Text);
+        Assert.Single(Hosted(window).OfType<ctlLaunchingPad>());
+    }
+
+    // A key that names no job of its own (the licence tool among them) only says so.
+    [Fact]
+    public void A_key_with_no_job_says_so()
+    {
+        Assert.Empty(Click("btnAddLicenses"));
+        Assert.Equal(new[] { "Menu: The menu item 'Add Licenses' has no action of its own." }, ScreenRunner.Messages);
+    }
+
+    // Inventory, from the newer explorer's accordion: its items open as documents of that window.
+    [Fact]
+    public void The_explorers_inventory_item_opens_the_inventory()
+    {
+        Form[] before = Windows();
+        ScreenRunner.Invoke(Functions.NewMainForm, "accInventoryItems_Click", null, EventArgs.Empty);
+        Form document = Windows().Except(before).Single();
+        Assert.Same(Functions.NewMainForm, document.MdiParent);
+        Assert.Equal("Inventory Items", document.Text);
+        Assert.Single(Hosted(document).OfType<InventoryModule>());
+    }
+
+    // Scheduling, from the newer explorer's bar: the day planner opens once, as its document.
+    [Fact]
+    public void The_explorers_day_planner_item_opens_the_day_planner_once()
+    {
+        Form[] before = Windows();
+        ScreenRunner.Invoke(Functions.NewMainForm, "barDayplannerViewer_ItemClick", null, null);
+        ScreenRunner.Invoke(Functions.NewMainForm, "barDayplannerViewer_ItemClick", null, null);
+        var planner = (ctlDayPlanner)Windows().Except(before).Single();
+        Assert.Same(Functions.NewMainForm, planner.MdiParent);
+    }
+
+    // Clicks the key's tool as its menu item does, and gives the windows that opened.
+    private Form[] Click(string key)
+    {
+        UltraToolbarsManager tools = MainWindow.Tools(main);
+        Form[] before = Windows();
+        ScreenRunner.Run(() => tools.PerformToolClick(tools.Tools[key]));
+        return Windows().Except(before).ToArray();
+    }
+
+    private Form[] Windows() => main.MdiChildren.Concat(main.OwnedForms).Concat(Functions.NewMainForm.MdiChildren).ToArray();
+
+    private static IEnumerable<Control> Hosted(Control control)
+    {
+        foreach (Control child in control.Controls)
+        {
+            yield return child;
+            foreach (Control inner in Hosted(child)) yield return inner;
+        }
+    }
+
+    /// <summary>
+    /// The user's Outlook (a program these machines lack): its application makes mail items, and a mail item
+    /// keeps the values it is given.
+    /// </summary>
+    private sealed class OutlookProxy : RealProxy
+    {
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        public OutlookProxy(Type type) : base(type) { }
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            var call = (IMethodCallMessage)msg;
+            object result = null;
+            if (call.MethodName == "CreateItem")
+                result = new OutlookProxy(typeof(Microsoft.Office.Interop.Outlook.MailItem)).GetTransparentProxy();
+            else if (call.MethodName.StartsWith("set_"))
+                values[call.MethodName.Substring(4)] = call.InArgs[0];
+            else if (call.MethodName.StartsWith("get_"))
+                values.TryGetValue(call.MethodName.Substring(4), out result);
+            return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
+        }
+    }
+}
