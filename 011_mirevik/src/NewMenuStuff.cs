@@ -519,11 +519,12 @@ namespace mirevik
                 case "btnemailworkContact":
                 case "btnemailOtherContact":
                     {
-                        DataRowOf("CheckContactEmailV7 @ContactID", "@ContactID", Functions.ContactID, out System.Data.DataRow contact);
+                        // The contact's addresses, as the contact menu's security check reads them.
+                        System.Data.DataTable contact = subs.Query("CheckContactEmailV7 @ContactID", "@ContactID", Functions.ContactID);
                         string column = tool.Key == "btnemailworkContact" ? "WorkEmail" : "Other";
-                        if (contact != null && contact.Table.Columns.Contains(column))
+                        if (contact.Rows.Count > 0 && contact.Columns.Contains(column))
                         {
-                            Email.ComposeEmail.ComposeEmailView.Open(Strings.RTrim(contact[column] + ""));
+                            Email.ComposeEmail.ComposeEmailView.Open(Strings.RTrim(contact.Rows[0][column] + ""));
                         }
                         break;
                     }
@@ -713,13 +714,6 @@ namespace mirevik
             var z = new NewReport(report, Functions.UserID.ToString(), "", "", null, null);
             z.AccessibleDescription = title;
             subs.AddNewMDIWindow(z);
-        }
-
-        /// <summary>The first row a query returns, or null.</summary>
-        private static void DataRowOf(string sql, string name, object value, out System.Data.DataRow row)
-        {
-            System.Data.DataTable table = subs.Query(sql, name, value);
-            row = table.Rows.Count > 0 ? table.Rows[0] : null;
         }
 
         /// <summary>The document ID of the one selected document row, or 0 when none or several are selected.</summary>
