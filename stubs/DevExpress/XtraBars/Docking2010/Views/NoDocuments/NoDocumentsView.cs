@@ -10,6 +10,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.NoDocuments
 {
     public class NoDocumentsView : DevExpress.XtraBars.Docking2010.Views.BaseView, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public NoDocumentsView() { }
         public NoDocumentsView(IContainer container) : base(container) { }
         public void BeginInit() { }
