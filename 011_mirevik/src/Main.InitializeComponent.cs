@@ -282,7 +282,10 @@ namespace mirevik
                 new ButtonTool("MenuItem215") { SharedProps = { Caption = "Complete This Ticket" } },
                 new ComboBoxTool("STStatus") { SharedProps = { Caption = "Ticket Status" } },
                 new ButtonTool("chkCurrentVersion") { SharedProps = { Caption = "Current Version" } },
-                new ButtonTool("MenuItem93") { SharedProps = { Caption = "MenuItem93" } },
+                new ButtonTool("MenuItem93") { SharedProps = { Caption = "Check Out" } },
+                new ButtonTool("MenuItem110") { SharedProps = { Caption = "Complete" } },
+                new ButtonTool("MenuItem111") { SharedProps = { Caption = "Reject" } },
+                new ButtonTool("MenuItem108") { SharedProps = { Caption = "Undo Check Out" } },
                 new ButtonTool("btnAlertLogin") { SharedProps = { Caption = "Alert Me When User Logs In" } },
                 new ButtonTool("btnAlertLogOut") { SharedProps = { Caption = "Alert Me When User Logs Out" } },
                 new ButtonTool("btnEmailUser") { SharedProps = { Caption = "Email User" } },
@@ -318,7 +321,8 @@ namespace mirevik
                 ((PopupMenuTool)UltraToolbarsManager1.Tools["STContext"]).Tools.AddTool(key);
             ((PopupMenuTool)UltraToolbarsManager1.Tools["SAGContext"]).Tools.AddTool("SAGCustomLists");
             ((PopupMenuTool)UltraToolbarsManager1.Tools["Document Context Menu"]).Tools.AddTool("chkCurrentVersion");
-            ((PopupMenuTool)UltraToolbarsManager1.Tools["ActionItemContextMenu"]).Tools.AddTool("MenuItem93");
+            foreach (string key in new[] { "MenuItem93", "MenuItem110", "MenuItem111", "MenuItem108" })
+                ((PopupMenuTool)UltraToolbarsManager1.Tools["ActionItemContextMenu"]).Tools.AddTool(key);
             foreach (string key in new[] { "btnAlertLogin", "btnAlertLogOut", "btnEmailUser", "btnUserSMS" })
                 ((PopupMenuTool)UltraToolbarsManager1.Tools["UserContextMenu"]).Tools.AddTool(key);
             dcSearchEM.Controls.Add(btnSearchEMBreakout);
