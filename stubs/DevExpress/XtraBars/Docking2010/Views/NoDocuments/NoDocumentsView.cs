@@ -14,7 +14,5 @@ namespace DevExpress.XtraBars.Docking2010.Views.NoDocuments
         public void EndInit() { }
         public NoDocumentsView() { }
         public NoDocumentsView(IContainer container) : base(container) { }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 }
