@@ -60,6 +60,7 @@ namespace jalvoTec
         public virtual DbSet<AutoPartProductCategories> AutoPartProductCategories { get; set; }
         public virtual DbSet<AutoPartPartsCategories> AutoPartPartsCategories { get; set; }
         public virtual DbSet<AutoPartTemplates> AutoPartTemplates { get; set; }
+        public virtual DbSet<AutoPartFactors> AutoPartFactors { get; set; }
         /// <summary>
         /// This set is queried and saved like any other table. Rows read through it are plain
         /// entity instances held in the change tracker until the context is disposed.
