@@ -61,6 +61,8 @@ namespace jalvoTec
         public virtual DbSet<AutoPartPartsCategories> AutoPartPartsCategories { get; set; }
         public virtual DbSet<AutoPartTemplates> AutoPartTemplates { get; set; }
         public virtual DbSet<AutoPartFactors> AutoPartFactors { get; set; }
+        public virtual DbSet<jalvoTec.BusinessObjects.EMRegistry> Registry { get; set; }
+        public virtual DbSet<jalvoTec.BusinessObjects.EMRegistryTag> RegistryTags { get; set; }
         /// <summary>
         /// This set is queried and saved like any other table. Rows read through it are plain
         /// entity instances held in the change tracker until the context is disposed.

@@ -10,6 +10,7 @@ namespace jalvoTec
     /// </summary>
     public class ProjectPurchaseOrderItems
     {
+        [Key]
         public int ProjectPoitemId { get; set; }
 
         public int Poid { get; set; }
@@ -240,7 +241,6 @@ namespace jalvoTec
         public string ProjectPoi { get; set; }
         public int ProjectPoId { get; set; }
         public int ProjectPoitemsId { get; set; }
-        [Key]
         public int ProjectPurchaseOrderItemId { get; set; }
         public ProjectPurchaseOrderSection ProjectPurchaseOrderSection { get; set; }
         public int ProjectPurchaseOrderSectionId { get; set; }

@@ -108,6 +108,14 @@ namespace mirevik
 					}
 					break;
 
+				// The warning does not stop the run; Sync is still called afterwards.
+				case "TalkWithCalendars":
+					if (em7User.CurrentUser.TalkActive) MessageBox.Show("Calendar integration is already in progress", "Talk with calendars");
+
+					Sync();
+					MessageBox.Show("Calendar talk complete", "Talk with calendars");
+					break;
+
 				case "ShowHideDates":
 					SelDateTimer.Stop();
 					tlbMain.Tools["ShowHideCalendar1"].SharedProps.Visible = false;
@@ -694,6 +702,23 @@ namespace mirevik
 			// one fifth of the explorer window's height.
 			pnlTBS.Height = Conversions.ToInteger(Interaction.GetSetting("mirevik", "Startup", "TBSSize", (Functions.ShowExplorer.ClientSize.Height * 0.2).ToString()));
 			UltraSplitter1.Resize += UltraSplitter1_Resize;
+		}
+
+		/// <summary>
+		/// Brings the calendar in line with the installation schedules: the appointments are read
+		/// again, with the user's calendar integration marked as running meanwhile.
+		/// </summary>
+		public void Sync()
+		{
+			em7User.CurrentUser.TalkActive = true;
+			try
+			{
+				ReloadCalendar();
+			}
+			finally
+			{
+				em7User.CurrentUser.TalkActive = false;
+			}
 		}
 
 		public void ReloadCalendar()

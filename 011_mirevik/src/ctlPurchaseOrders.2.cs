@@ -222,40 +222,73 @@ namespace mirevik
 
             string column = view.FocusedColumn.FieldName;
 
-            using EMDataContext context = new EMDataContext();
-            EMVendorPurchaseOrderRepository repo = new EMVendorPurchaseOrderRepository(context);
-            try
+            // Clipboard guards run before any database work. Each one reverts the cell to
+            // e.OldValue, so an edit that conflicts with a pending clipboard on another row is
+            // never saved.
+            if (view == viewPOItems)
             {
-                // Quantity, price and tax also refresh the PO's totals; other item cells, PO cells
-                // and SIF option cells are written as their rows.
-                if (row is EMVendorPurchaseOrderItem item)
+                var clip = ClipboardItemsForPO(row.ID);
+                if (column == "PartNumber" && ClipboardField == "PartNumber" && row.ID != ClipboardItemId)
                 {
-                    if (column == "Quantity" || column == "PriceEach" || column == "Tax")
-                        await repo.UpdatePOItemPricingAsync(item, CurrentPO, _useActualCost, _autoAdjustActual);
-                    else
-                        await repo.UpdatePurchaseOrderItemAsync(item);
+                    RevertCellEdit(view, row, e);
+                    if (XtraMessageBox.Show($"A part is on your clipboard from another PO.{Environment.NewLine}Would you like to clear the clipboard?", "Clipboard", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        ClearClipboardForPO(row.ID);
+                    return;
                 }
-                else if (row is EMVendorPurchaseOrder po)
+                if (column == "MarkedPO" && row.ID != ClipboardItemId && clip.Count > 0)
                 {
-                    // The QB mapping flag and the customer order are written with the columns
-                    // saved beside them; the number and the dates by themselves.
-                    if (column == "QBMapping")
-                        await repo.UpdateBaseVendorInfoAsync(po);
-                    else if (column == "OrderID")
-                        await repo.UpdatePurchaseOrderDetailsAsync(po);
-                    else
-                    {
-                        await repo.UpdatePOFieldsAsync(po.ID, assignedPO: po.Number);
-                        await repo.UpdatePurchaseOrderDatesAsync(new[] { po.ID }, po.SendToVendorOn, po.IssuedToVendorOn);
-                    }
+                    RevertCellEdit(view, row, e); ClearClipboardForPO(row.ID); return;
                 }
-                else if (row is EMPartOption option)
-                    await repo.UpdatePurchaseOrderItemOptionsAsync(new[] { option });
+                if (column == "Verified" && row.ID != ClipboardItemId && clip.Count <= 0 && ClipboardItemId <= 0)
+                {
+                    RevertCellEdit(view, row, e); ClearClipboardForPO(row.ID); return;
+                }
+                // This differs from the branch above only in whether another item holds the
+                // clipboard: if one does, its clipboard is kept and only this edit is undone.
+                if (column == "Verified" && row.ID != ClipboardItemId && clip.Count <= 0 && ClipboardItemId > 0)
+                {
+                    RevertCellEdit(view, row, e); return;
+                }
+                if (column == "Options" && Clip2Items.Count > 0 && ClipboardField2 == "Options" && row.ID != ClipboardItem2Id)
+                {
+                    RevertCellEdit(view, row, e);
+                    if (XtraMessageBox.Show($"Options are on your clipboard from another part.{Environment.NewLine}Would you like to clear the clipboard?", "Clipboard", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        ClearClipboardForPO2(true, row.ID);
+                    return;
+                }
             }
+            else if (view == viewSifOptions)
+            {
+                if (column == "ShouldInvoice" && ClipboardField3 == "ShouldInvoice" && row.ID != ClipboardItem3Id)
+                { RevertCellEdit(view, row, e); ClearClipboardForPO2(false, row.ID); return; }
+                if (column == "MarkedForItem" && row.ID != ClipboardItemId && Clip3Items.Count > 0)
+                { RevertCellEdit(view, row, e); ClearClipboardForPO3(true, row.ID); return; }
+                if (column == "MarkedForInvoice" && row.ID != ClipboardItem3Id && Clip3Items.Count > 0)
+                { RevertCellEdit(view, row, e); ClearClipboardForPO3(false, row.ID); return; }
+            }
+
+            using EMDataContext context = new EMDataContext();
+            // The registry's business IDs are read from the database before the update, so the tag
+            // rewrite below can tell which old IDs changed.
+            int? oldGBProjID = null, oldGBServID = null, oldGBCoreID = null;
+
+            if (row is EMVendorPurchaseOrder poRow)
+            {
+                // The PO's registry entry is read with its tags the first time the row is saved.
+                poRow.AttachedToRegistry ??= await context.Registry.AsNoTracking().Include(r => r.Tags).FirstOrDefaultAsync(r => r.Poid == poRow.ID);
+                if (poRow.AttachedToRegistry != null && context.Entry(poRow.AttachedToRegistry).GetDatabaseValues() is { } dbValues)
+                {
+                    oldGBProjID = dbValues.GetValue<int?>("GlobalBusinessID");
+                    oldGBServID = dbValues.GetValue<int?>("GlobalBusinessIDJobsite");
+                    oldGBCoreID = dbValues.GetValue<int?>("GlobalBusinessIDCore");
+                }
+            }
+
+            // A failed save reverts the in-memory value so the grid does not show an unsaved edit,
+            // and says why it failed.
+            try { await SaveEditedRowAsync(context, row, column); }
             catch (Exception ex)
             {
-                // A failed save reverts the in-memory value so the grid does not show an unsaved
-                // edit, and says why it failed.
                 RevertCellEdit(view, row, e);
                 XtraMessageBox.Show("Could not save the edit." + Environment.NewLine + Environment.NewLine + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -264,6 +297,80 @@ namespace mirevik
             // Derived fields such as verified date or extended text are set after the save, in
             // memory.
             AfterRegistryUpdate(row, column);
+
+            if (row is EMVendorPurchaseOrder poSaved && poSaved.AttachedToRegistry != null)
+            {
+                // Tags are rewritten only when the project or jobsite business ID changed; a
+                // change to the core ID alone does not trigger it.
+                if (oldGBProjID != poSaved.AttachedToRegistry.GlobalBusinessID || oldGBServID != poSaved.AttachedToRegistry.GlobalBusinessIDJobsite)
+                {
+                    // The registry entry is saved with its tags.
+                    context.Update(poSaved.AttachedToRegistry);
+                    poSaved.AttachedToRegistry.GetTags()
+                        .Where(t => t.GlobalBusinessID == oldGBProjID || t.GlobalBusinessID == oldGBServID || t.GlobalBusinessID == oldGBCoreID)
+                        .ToList().ForEach(t =>
+                        {
+                            // The ApplicationID is read before GlobalBusinessID is reassigned and
+                            // written back afterwards, so it survives the reassignment.
+                            int? appId = GetApplicationID(t);
+                            if (t.GlobalBusinessID == oldGBProjID) t.GlobalBusinessID = poSaved.AttachedToRegistry.GlobalBusinessID;
+                            else if (t.GlobalBusinessID == oldGBServID) t.GlobalBusinessID = poSaved.AttachedToRegistry.GlobalBusinessIDJobsite;
+                            else if (t.GlobalBusinessID == oldGBCoreID) t.GlobalBusinessID = poSaved.AttachedToRegistry.GlobalBusinessIDCore;
+                            SetApplicationID(t, appId);
+                        });
+                    await context.SaveChangesAsync();
+                }
+
+                static int? GetApplicationID(EMRegistryTag tag)
+                {
+                    try
+                    {
+                        XDocument doc = XDocument.Parse(tag.Attachment);
+                        // Unparsable XML or a missing element or attribute yields null, and
+                        // SetApplicationID then leaves the attachment untouched.
+                        return (int?)doc.XPathSelectElement("//emxml/data")?.Attribute("ApplicationID");
+                    }
+                    catch { return null; }
+                }
+
+                static void SetApplicationID(EMRegistryTag tag, int? value)
+                {
+                    if (value is null || tag.Attachment is null) return;
+                    XDocument doc = XDocument.Parse(tag.Attachment);
+                    if (doc.XPathSelectElement("//emxml/data") is XElement xe)
+                        xe.SetAttributeValue("ApplicationID", value.Value.ToString());
+                    tag.Attachment = doc.ToString();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the edited row through the purchase order repository: a PO item (quantity, price
+        /// and tax also refresh the PO's totals), a whole PO row, or a SIF option.
+        /// </summary>
+        private async Task SaveEditedRowAsync(EMDataContext context, EMObject row, string column)
+        {
+            EMVendorPurchaseOrderRepository repo = new EMVendorPurchaseOrderRepository(context);
+            if (row is EMVendorPurchaseOrderItem item)
+            {
+                if (column == "Quantity" || column == "PriceEach" || column == "Tax")
+                    await repo.UpdatePOItemPricingAsync(item, CurrentPO, _useActualCost, _autoAdjustActual);
+                else
+                    await repo.UpdatePurchaseOrderItemAsync(item);
+            }
+            else if (row is EMVendorPurchaseOrder po)
+            {
+                // The QB mapping, requested ship date and commissionable flag first, since that
+                // save says when the PO is not found; then the number, the dates, the customer
+                // order and ship-to details, and whether it was sent to the vendor.
+                await repo.UpdateBaseVendorInfoAsync(po);
+                await repo.UpdatePOFieldsAsync(po.ID, assignedPO: po.Number);
+                await repo.UpdatePurchaseOrderDatesAsync(new[] { po.ID }, po.SendToVendorOn, po.IssuedToVendorOn);
+                await repo.UpdatePurchaseOrderDetailsAsync(po);
+                await new EMProjectPurchaseOrderRepository(context).UpdateSentToVendorAsync(po.ID, po.SentToVendor, po.SentToVendorOn);
+            }
+            else if (row is EMPartOption option)
+                await repo.UpdatePurchaseOrderItemOptionsAsync(new[] { option });
         }
 
         private void RevertCellEdit(DevExpress.XtraGrid.Views.Base.ColumnView view, EMObject row, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)

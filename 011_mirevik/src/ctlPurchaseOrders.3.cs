@@ -102,7 +102,22 @@ namespace mirevik
 
             // Answering No still prints. It only skips stamping the issued date.
             if (XtraMessageBox.Show("Would you like to make today the Issued To Vendor On Date?", "Set Issued Date?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                await RunActionAsync(btnPrintSelected, () => ApplyPurchaseOrderDatesAsync(pos, null, DateTime.Now));
+                await RunActionAsync(btnPrintSelected, async () =>
+                {
+                    using var db = new EMDataContext();
+                    foreach (var po in pos)
+                    {
+                        // Lines are historized before the issued date changes, so the change
+                        // history keeps the pre-issue state.
+                        await Task.Run(() => po.HistorizePOLines());
+
+                        po.IssuedToVendorOn = DateTime.Now;
+                        await ApplyPurchaseOrderDatesAsync(new List<EMVendorPurchaseOrder> { po }, null, po.IssuedToVendorOn);
+                        // The issue stamp is regenerated after the update, so it reflects the new
+                        // issued date.
+                        await Task.Run(() => VendorIssueStampService.RegenerateFor(po, db));
+                    }
+                });
 
             // For project POs the reports open after the optional stamping has finished, whichever
             // answer was given.
@@ -184,7 +199,24 @@ namespace mirevik
             if (pos.Count == 0 || (sendOn == null && issuedOn == null))
                 return;
 
-            await RunActionAsync(btnApplyDates, () => ApplyPurchaseOrderDatesAsync(pos, sendOn, issuedOn));
+            await RunActionAsync(btnApplyDates, async () =>
+            {
+                using var db = new EMDataContext();
+                // Send dates are set in bulk in one call. Issued dates go PO by PO, because each
+                // one needs its lines historized and its stamp regenerated.
+                if (sendOn != null)
+                    await ApplyPurchaseOrderDatesAsync(pos, sendOn, null);
+
+                if (issuedOn != null)
+                    foreach (var po in pos)
+                    {
+                        // Unlike the print path, lines are historized here on the UI thread.
+                        po.HistorizePOLines();
+                        po.IssuedToVendorOn = (DateTime)issuedOn;
+                        await ApplyPurchaseOrderDatesAsync(new List<EMVendorPurchaseOrder> { po }, null, po.IssuedToVendorOn);
+                        await Task.Run(() => VendorIssueStampService.RegenerateFor(po, db));
+                    }
+            });
         }
 
         // ------ PO list ------

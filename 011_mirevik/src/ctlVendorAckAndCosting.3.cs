@@ -95,6 +95,8 @@ namespace mirevik
                 }
 
                 gridAckCostingPOs.DataSource = rawResults;
+                // The caption count always matches the bound list.
+                layoutItemPOGrid.Text = "Purchase Order (" + rawResults.Count + ")";
                 // Acknowledgements and invoices of every loaded order are flattened into one list
                 // each; an empty order list gives empty lists.
                 AllAcks = new BindingList<EMVendorAcknowledgement>(rawResults.SelectMany(p => p.Acknowledgements).ToList());
@@ -183,32 +185,6 @@ namespace mirevik
             {
                 await LoadPOs();
             }
-        }
-
-        private async void ctlVendorAckAndCosting_Load(object sender, EventArgs e)
-        {
-            await LoadPOs(false);
-
-            using (var context = new EMDataContext())
-            {
-                // The actual-cost setting is read only after the orders load, before the focused
-                // order's values are shown.
-                this.UseActualCosts = await new jalvoTec.Repositories.EMVendorPurchaseOrderRepository(context).UseActualCostSettingForPOs();
-            }
-            if (this.viewPOs.RowCount > 0)
-            {
-                EMVendorPurchaseOrder po = (this.viewPOs.GetFocusedRow() as EMVendorPurchaseOrder);
-                this.ReloadPOValues(po);
-            }
-
-            this.CheckRights();
-
-            try
-            {
-                // Failure to apply grid template defaults is ignored so the control still opens.
-                await gridTemplateAcks.ApplyDefaults();
-            }
-            catch { }
         }
 
     }

@@ -198,8 +198,76 @@ namespace mirevik {
             InventoryWarehouse = warehouse;
             this.CorpDivID = InventoryWarehouse.CorporateDivisionID;
             // Switching warehouse reloads POs without reselecting, since the old focused row
-            // belongs to another warehouse; the POs bring their acknowledgements and invoices.
+            // belongs to another warehouse. Inventory batches are then loaded for the new
+            // warehouse.
             await LoadPOs(false);
+            await LoadInventoryBatchesAsync();
+        }
+
+        private async void ctlVendorAckAndCosting_Load(object sender, EventArgs e) {
+            // In ribbon mode the layout control is hidden and the ribbon panel is shown in its
+            // place.
+            if (jalvoTec.BusinessObjects.Globals.UILayout == Enums.UILayout.Ribbon) {
+                layoutControlAckAndCosting.Visible = false;
+                pnlMain.Visible = true;
+            }
+
+            // POs are loaded before rights are checked. Rights then set whether the grids are
+            // editable, regardless of the data.
+            await LoadPOs(false);
+
+            using (var context = new EMDataContext())
+            {
+                // The actual-cost setting is read only after the orders load, before the focused
+                // order's values are shown.
+                this.UseActualCosts = await new jalvoTec.Repositories.EMVendorPurchaseOrderRepository(context).UseActualCostSettingForPOs();
+            }
+            if (this.viewPOs.RowCount > 0)
+            {
+                EMVendorPurchaseOrder po = (this.viewPOs.GetFocusedRow() as EMVendorPurchaseOrder);
+                this.ReloadPOValues(po);
+            }
+
+            CheckRights();
+            RegisterAppearenceForGridView(viewPOs, "PurchaseOrders");
+            RegisterAppearenceForGridView(viewAcks, "VendorPOAckView");
+            RegisterAppearenceForGridView(viewAcks, "InventoryVendorPOAckView");
+            RegisterAppearenceForGridView(viewInvoices, "VendorPOAckView");
+            RegisterAppearenceForGridView(viewInvoices, "InventoryVendorPOAckView");
+
+            try
+            {
+                // Failure to apply grid template defaults is ignored so the control still opens.
+                await gridTemplateAcks.ApplyDefaults();
+            }
+            catch { }
+        }
+
+        // Views that share a look, by the look's name; the first view registered under a name sets it.
+        readonly Dictionary<string, DevExpress.XtraGrid.Views.Grid.GridView> _appearanceViews = new Dictionary<string, DevExpress.XtraGrid.Views.Grid.GridView>();
+
+        /// <summary>
+        /// Registers the view under a named look: a view registered after the first takes that
+        /// view's row, header, even-row and odd-row appearance.
+        /// </summary>
+        private void RegisterAppearenceForGridView(DevExpress.XtraGrid.Views.Grid.GridView view, string appearanceName) {
+            if (!_appearanceViews.TryGetValue(appearanceName, out var first)) {
+                _appearanceViews[appearanceName] = view;
+                return;
+            }
+            view.Appearance.Row.Assign(first.Appearance.Row);
+            view.Appearance.HeaderPanel.Assign(first.Appearance.HeaderPanel);
+            view.Appearance.EvenRow.Assign(first.Appearance.EvenRow);
+            view.Appearance.OddRow.Assign(first.Appearance.OddRow);
+        }
+
+        /// <summary>
+        /// Shows the acknowledgements and invoices of the warehouse's focused purchase order, or
+        /// clears them when the warehouse has none.
+        /// </summary>
+        private Task LoadInventoryBatchesAsync() {
+            ReloadPOValues(viewPOs.GetFocusedRow() as EMVendorPurchaseOrder);
+            return Task.CompletedTask;
         }
 
         /// <summary>

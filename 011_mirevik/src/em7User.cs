@@ -73,6 +73,8 @@ namespace mirevik
         public bool HasZalvovex;
 
         public bool HasZALVEBEX;
+        // Whether the installation calendar is talking with the calendars (Sync) for this user.
+        public bool TalkActive;
         public bool HasTeknion;
 
         public string PMPath;

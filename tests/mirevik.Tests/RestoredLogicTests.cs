@@ -95,11 +95,16 @@ public class RestoredLogicTests : IDisposable
     }
 
     [Fact]
-    public void A_purchase_orders_QB_mapping_edit_is_saved_and_one_that_cannot_be_saved_is_undone()
+    public void A_purchase_orders_QB_mapping_edit_is_saved_with_its_registry_tags_and_one_that_cannot_be_saved_is_undone()
     {
-        Add(new ProjectPurchaseOrders { Poid = 1, ProjectId = 3, AssignedPo = "1001", EligibleForApaccountMapping = 0, CreateDate = DateTime.Now });
-        var saved = new EMVendorPurchaseOrder { ID = 1, ProjectID = 3, Number = "1001" };
-        var missing = new EMVendorPurchaseOrder { ID = 2, ProjectID = 3, Number = "1002" };
+        Add(new ProjectPurchaseOrders { Poid = 1, ProjectId = 3, ProjectOrderId = 5, AssignedPo = "1001", EligibleForApaccountMapping = 0, CreateDate = DateTime.Now },
+            new EMRegistry { RegistryID = 4, Poid = 1, GlobalBusinessID = 100, GlobalBusinessIDJobsite = 200, GlobalBusinessIDCore = 300,
+                Tags = new List<EMRegistryTag> { new EMRegistryTag { RegistryTagID = 8, GlobalBusinessID = 100, Attachment = "<emxml><data ApplicationID=\"7\" /></emxml>" } } });
+        // The PO's registry entry now names another project business ID.
+        var registry = new EMRegistry { RegistryID = 4, Poid = 1, GlobalBusinessID = 101, GlobalBusinessIDJobsite = 200, GlobalBusinessIDCore = 300,
+            Tags = new List<EMRegistryTag> { new EMRegistryTag { RegistryTagID = 8, RegistryID = 4, GlobalBusinessID = 100, Attachment = "<emxml><data ApplicationID=\"7\" /></emxml>" } } };
+        var saved = new EMVendorPurchaseOrder { ID = 1, ProjectID = 3, OrderID = 5, Number = "1001", AttachedToRegistry = registry };
+        var missing = new EMVendorPurchaseOrder { ID = 2, ProjectID = 3, OrderID = 5, Number = "1002" };
 
         ctlPurchaseOrders screen = null;
         ScreenRunner.Run(() => screen = new ctlPurchaseOrders(new EMProject { ID = 3, CorporateDivision = Globals.LoggedInUser.DefaultDivision }));
@@ -121,6 +126,12 @@ public class RestoredLogicTests : IDisposable
                 // The save is logged in the PO change history, after the PO's own creation.
                 Assert.Equal(new[] { ("Created", (string)null), ("Modified", "QB Mapping") },
                     context.ProjectPurchaseOrderHistory.Where(h => h.Poid == 1).OrderBy(h => h.ProjectPurchaseOrderHistoryId).AsEnumerable().Select(h => (h.ChangeType, h.ColumnCaption)));
+                // The tag filed under the old project business ID moves to the new one and keeps
+                // its application ID.
+                var tag = context.RegistryTags.Single();
+                Assert.Equal(101, tag.GlobalBusinessID);
+                Assert.Equal("7", System.Xml.Linq.XDocument.Parse(tag.Attachment).Root.Element("data").Attribute("ApplicationID").Value);
+                Assert.Equal(101, context.Registry.Single().GlobalBusinessID);
             }
 
             missing.QBMapping = true;
@@ -128,6 +139,80 @@ public class RestoredLogicTests : IDisposable
             Assert.False(missing.QBMapping);
             Assert.Equal(new[] { "Error: Could not save the edit.\n\nEMVendorPurchaseOrderRepository - UpdatePOTotalsAsync: Purchase Order ID 2 was not found." },
                 ScreenRunner.Messages.Select(m => m.Replace("\r\n", "\n")));
+        }
+    }
+
+    [Fact]
+    public void A_PO_line_edit_that_clashes_with_the_clipboard_is_undone_and_a_line_on_the_clipboard_is_verified()
+    {
+        Add(new ProjectPurchaseOrders { Poid = 1, ProjectId = 3, ProjectOrderId = 5, AssignedPo = "1001", CreateDate = DateTime.Now },
+            new ProjectPurchaseOrderItems { ProjectPoitemId = 11, Poid = 1, PartNumber = "A-1", Qty = 1 },
+            new ProjectPurchaseOrderItems { ProjectPoitemId = 12, Poid = 1, PartNumber = "B-2", Qty = 1 });
+        var line = new EMVendorPurchaseOrderItem { ID = 12, POID = 1, PartNumber = "B-2", MFGPartNumber = "B-2" };
+        FieldInfo clipboard = typeof(ctlPurchaseOrders).GetField("_copiedItems", BindingFlags.NonPublic | BindingFlags.Static);
+
+        ctlPurchaseOrders screen = null;
+        ScreenRunner.Run(() => screen = new ctlPurchaseOrders(new EMProject { ID = 3, CorporateDivision = Globals.LoggedInUser.DefaultDivision }));
+        using (screen)
+        {
+            var view = ScreenRunner.Field<GridView>(screen, "viewPOItems");
+            ScreenRunner.Field<DevExpress.XtraGrid.GridControl>(screen, "gridViewPOItems").DataSource = new BindingList<EMVendorPurchaseOrderItem> { line };
+            var partNumber = ScreenRunner.Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, "colPOItemsPartNumber");
+            var verified = ScreenRunner.Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, "colPOItemsVerified");
+
+            // Line 11 is on the clipboard: a new part number on line 12 is undone, and the user
+            // clears the clipboard.
+            clipboard.SetValue(null, new List<ProjectPurchaseOrderItems> { new ProjectPurchaseOrderItems { ProjectPoitemId = 11, Poid = 1 } });
+            view.FocusedColumn = partNumber;
+            line.PartNumber = "C-3";
+            ScreenRunner.Answer = "Yes";
+            try { ScreenRunner.Invoke(screen, "viewPOItems_CellValueChanged", view, new CellValueChangedEventArgs(0, partNumber, "C-3", "B-2")); }
+            finally { ScreenRunner.Answer = null; }
+            Assert.Equal("B-2", line.PartNumber);
+            Assert.Equal(new[] { "Clipboard: A part is on your clipboard from another PO.\nWould you like to clear the clipboard?" }, ScreenRunner.Messages.Select(m => m.Replace("\r\n", "\n")));
+            Assert.Empty((List<ProjectPurchaseOrderItems>)clipboard.GetValue(null));
+
+            // With nothing on the clipboard a Verified tick is undone; with the line on it, the
+            // tick is saved and stamped.
+            view.FocusedColumn = verified;
+            line.Verified = true;
+            ScreenRunner.Invoke(screen, "viewPOItems_CellValueChanged", view, new CellValueChangedEventArgs(0, verified, true, false));
+            Assert.False(line.Verified);
+            clipboard.SetValue(null, new List<ProjectPurchaseOrderItems> { new ProjectPurchaseOrderItems { ProjectPoitemId = 12, Poid = 1 } });
+            line.Verified = true;
+            ScreenRunner.Invoke(screen, "viewPOItems_CellValueChanged", view, new CellValueChangedEventArgs(0, verified, true, false));
+            clipboard.SetValue(null, new List<ProjectPurchaseOrderItems>());
+            Assert.True(line.Verified);
+            Assert.NotNull(line.VerifiedDate);
+            using (var context = Context())
+                Assert.Equal(new[] { ((short)0, "A-1"), ((short)1, "B-2") },
+                    context.ProjectPurchaseOrderItems.OrderBy(i => i.ProjectPoitemId).AsEnumerable().Select(i => (i.Verified, i.PartNumber)));
+        }
+    }
+
+    [Fact]
+    public void Applying_an_issued_date_historizes_the_lines_and_stamps_the_issue()
+    {
+        Add(new ProjectPurchaseOrders { Poid = 1, ProjectId = 3, ProjectOrderId = 5, AssignedPo = "1001", CreateDate = DateTime.Now },
+            new ProjectPurchaseOrderItems { ProjectPoitemId = 11, Poid = 1, PartNumber = "A-1 ", Qty = 2, PriceEa = 12.5m });
+        var po = new EMVendorPurchaseOrder { ID = 1, ProjectID = 3, OrderID = 5, Number = "1001" };
+
+        ctlPurchaseOrders screen = null;
+        ScreenRunner.Run(() => screen = new ctlPurchaseOrders(new EMProject { ID = 3, CorporateDivision = Globals.LoggedInUser.DefaultDivision }));
+        using (screen)
+        {
+            ScreenRunner.Field<DevExpress.XtraGrid.GridControl>(screen, "gridViewPurchaseOrders").DataSource = new BindingList<EMVendorPurchaseOrder> { po };
+            ScreenRunner.Field<DevExpress.XtraBars.BarEditItem>(screen, "barIssuedOn").EditValue = new DateTime(2024, 5, 6);
+            ScreenRunner.Invoke(screen, "btnApplyDates_ItemClick", null, null);
+            Assert.Empty(ScreenRunner.Messages);
+            Assert.Equal(new DateTime(2024, 5, 6), po.IssuedToVendorOn);
+            using (var context = Context())
+            {
+                Assert.Equal(new DateTime(2024, 5, 6), context.ProjectPurchaseOrders.Single().IssuedToVendorOn);
+                // The line as it stood before the issue, the date change, and the issue stamp.
+                Assert.Equal(new[] { ("Created", (int?)null, (string)null), ("Issued", 11, "2 @ 12.50"), ("Modified", null, new DateTime(2024, 5, 6).ToString("d")), ("Issued", null, new DateTime(2024, 5, 6).ToShortDateString()) },
+                    context.ProjectPurchaseOrderHistory.OrderBy(h => h.ProjectPurchaseOrderHistoryId).AsEnumerable().Select(h => (h.ChangeType, h.ProjectPoitemId, h.NewValue)));
+            }
         }
     }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Reflection;
+using Microsoft.EntityFrameworkCore;
 
 namespace jalvoTec.BusinessObjects
 {
@@ -77,6 +78,8 @@ namespace jalvoTec.BusinessObjects
         public List<EMVendorAcknowledgement> Acknowledgements { get; set; }
         public List<EMVendorInvoice> Invoices { get; set; }
         public List<EMPurchaseOrderHistory> History { get; set; }
+        // The PO's entry in the business registry, read when the PO screen first saves the row.
+        public EMRegistry AttachedToRegistry { get; set; }
 
         /// <summary>
         /// Throws if PurchaseOrderItems is set to null; the constructor starts it as an empty list,
@@ -378,6 +381,8 @@ namespace jalvoTec.BusinessObjects
         public EMVendorPurchaseOrder()
         {
             PurchaseOrderItems = new List<EMVendorPurchaseOrderItem>();
+            Acknowledgements = new List<EMVendorAcknowledgement>();
+            Invoices = new List<EMVendorInvoice>();
         }
 
         /// <summary>A PO header of the history list, with its vendor, project and lines when loaded.</summary>
@@ -462,6 +467,28 @@ namespace jalvoTec.BusinessObjects
             {
                 BilledCost = EstimatedCost;
                 BilledTax = EstimatedTax;
+            }
+        }
+
+        /// <summary>
+        /// Writes the PO's lines into its change history as they stand, one "Issued" row per line
+        /// with its quantity and price, so the history keeps their state from before the PO is
+        /// issued to the vendor.
+        /// </summary>
+        public void HistorizePOLines()
+        {
+            using (var context = new EMDataContext())
+            {
+                DateTime now = DateTime.Now;
+                foreach (ProjectPurchaseOrderItems line in context.ProjectPurchaseOrderItems.AsNoTracking().Where(i => i.Poid == ID).OrderBy(i => i.LineNumber).ThenBy(i => i.ProjectPoitemId).ToList())
+                    context.ProjectPurchaseOrderHistory.Add(new ProjectPurchaseOrderHistory
+                    {
+                        Poid = ID, ProjectId = ProjectID, ServiceTicketId = ServiceTicketID, ProjectPoitemId = line.ProjectPoitemId,
+                        ChangeType = "Issued", ColumnCaption = "Quantity @ Price Each", NewValue = $"{line.Qty} @ {line.PriceEa:0.00}",
+                        PONumber = Number?.Trim(), PartNumber = line.PartNumber?.Trim(), Description = line.Description, Phase = line.Phase?.Trim(),
+                        UserId = context.CurrentUserID, ChangeDate = now
+                    });
+                context.SaveChanges();
             }
         }
 

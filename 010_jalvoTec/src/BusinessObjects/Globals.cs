@@ -26,6 +26,9 @@ namespace jalvoTec.BusinessObjects
         public static bool HandleMasterMRPSubStatus;
         public static bool UseEMEventForDataChanged;
 
+        // How screens lay out their commands: in their layout groups (standard) or on their ribbons.
+        public static Enums.UILayout UILayout;
+
         // The warehouse auto parts and their phases are kept for.
         public static EMInventoryWarehouse DefaultDistributionCenter;
 

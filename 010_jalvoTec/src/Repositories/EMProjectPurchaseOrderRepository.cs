@@ -196,6 +196,16 @@ namespace jalvoTec.Repositories
             }
             _context.SaveChanges();
         }
+
+        // Writes whether the purchase order was sent to the vendor, and when.
+        public async Task UpdateSentToVendorAsync(int poId, bool sent, DateTime? sentOn)
+        {
+            var po = await _context.ProjectPurchaseOrders.FirstAsync(p => p.Poid == poId);
+            po.SentOfda = (short)(sent ? 1 : 0);
+            po.SentOfdadate = sentOn;
+            await _context.SaveChangesAsync();
+        }
+
         /// <summary>
         /// IDs with no matching order are ignored, and an empty list still issues one save with
         /// nothing to write.

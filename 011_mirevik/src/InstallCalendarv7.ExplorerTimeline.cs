@@ -11,14 +11,6 @@ namespace mirevik
 		{
 			switch (e.Tool.Key)
 			{
-				// The warning does not stop the run; Sync is still called afterwards.
-				case "TalkWithCalendars":
-					if (em7User.CurrentUser.TalkActive) MessageBox.Show("Calendar integration is already in progress", "Talk with calendars");
-
-					Sync();
-					MessageBox.Show("Calendar talk complete", "Talk with calendars");
-					break;
-
 				case "Timeline":
 					if (Functions.ShowExplorer.UltraTabStrip1.SelectedTab.Key == "Install")
 					{

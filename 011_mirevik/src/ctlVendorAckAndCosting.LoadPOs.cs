@@ -8,36 +8,6 @@ using jalvoTec.Repositories;
 
 namespace mirevik {
     public partial class ctlVendorAckAndCosting : DevExpress.XtraEditors.XtraUserControl, IWarehouseModuleTab {
-        public async Task SetWarehouseAsync(EMInventoryWarehouse warehouse) {
-            InventoryWarehouse = warehouse;
-            this.CorpDivID = InventoryWarehouse.CorporateDivisionID;
-            // Switching warehouse reloads POs without reselecting, since the old focused row
-            // belongs to another warehouse. Inventory batches are then loaded for the new
-            // warehouse.
-            await LoadPOs(false);
-            await LoadInventoryBatchesAsync();
-        }
-
-        private async void ctlVendorAckAndCosting_Load(object sender, EventArgs e) {
-            // In ribbon mode the layout control is hidden and the ribbon panel is shown in its
-            // place.
-            if (mirevikDataAccess.BusinessObjects.Globals.UILayout == Enums.UILayout.Ribbon) {
-                layoutControlAckAndCosting.Visible = false;
-                pnlMain.Visible = true;
-            }
-
-            // POs are loaded before rights are checked. Rights then set whether the grids are
-            // editable, regardless of the data.
-            await LoadPOs(false);
-
-            CheckRights();
-            RegisterAppearenceForGridView(viewPOs, "PurchaseOrders");
-            RegisterAppearenceForGridView(viewAcks, "VendorPOAckView");
-            RegisterAppearenceForGridView(viewAcks, "InventoryVendorPOAckView");
-            RegisterAppearenceForGridView(viewInvoices, "VendorPOAckView");
-            RegisterAppearenceForGridView(viewInvoices, "InventoryVendorPOAckView");
-        }
-
         public async Task LoadPOs(bool reselect) {
 
             // The parent's current grid layout is captured before reloading and reapplied at the
