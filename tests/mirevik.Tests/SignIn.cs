@@ -8,7 +8,8 @@ using mirevik;
 /// <summary>
 /// Starts the session user as the login does: em7User.Initialize with the user's saved settings (the data
 /// layer's settings row), then StartSession. Initialize ends by reading the user's rights over SQL Server,
-/// which is not here: that read fails, and the user keeps no rights.
+/// which is not here: that read fails (no connection string, or no server behind the one a test set),
+/// and the user keeps no rights.
 /// </summary>
 internal static class SignIn
 {
@@ -16,7 +17,7 @@ internal static class SignIn
     {
         var user = new em7User();
         try { user.Initialize(EMInitUserSettings.ConvertBaseProperties(settings)); }
-        catch (InvalidOperationException) { }
+        catch (Exception ex) when (ex is InvalidOperationException || ex is System.Data.Common.DbException) { }
         em7User.StartSession(user);
         return user;
     }
