@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010.Views;
+using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using evneNix.Tests;
 using Infragistics.Win.UltraWinToolbars;
+using jalvoTec;
 using mirevik;
 using mirevik.Tests;
 using Xunit;
@@ -46,6 +50,8 @@ public class MenuTests : IDisposable
     [InlineData("mnuMyCompanyStatistics", "My Company Statistics", typeof(CompanyStats))]
     // Web services
     [InlineData("mnuTeknionOrderServices", "Teknion Order Services", typeof(TeknionServices))]
+    // Assets
+    [InlineData("mnuManageAssets", "Asset Management", typeof(MainAssetManager))]
     public void A_list_key_opens_its_screen_as_one_tab_of_the_explorer(string key, string title, Type screen)
     {
         Form tab = Click(key).Single();
@@ -94,6 +100,35 @@ public class MenuTests : IDisposable
         Assert.Same(main, agreement.MdiParent);
         Assert.Equal("0SAG", agreement.Tag);
         Assert.Equal(12, agreement.CompID);
+    }
+
+    // Orders and purchasing: the project menu's purchase orders open as a tab of the chosen project's window. The tab's
+    // Load ends by reading its saved layout from SQL Server, which is not here.
+    [Fact]
+    public void The_purchase_orders_key_opens_the_chosen_projects_purchase_orders()
+    {
+        StoreAcme();
+        Functions.ProjectID = 7;
+        Form project = Click("menuItem81", stopsAtSqlServer: true).Single();
+        Assert.Same(main, project.MdiParent);
+        Assert.Equal("7prj", project.Tag);
+        BaseDocument tab = ScreenRunner.Field<TabbedView>(project, "TabbedView1").Documents.Cast<BaseDocument>().Single();
+        Assert.Equal("Purchase Orders", tab.Caption);
+        Assert.Equal(7, Assert.IsType<ctlPurchaseOrders>(tab.Control).Tag);
+    }
+
+    // Companies and contacts: the contact menu opens the chosen contact's window, named for the contact. Its Load ends
+    // by adding the contact to the user's recent records in SQL Server, which is not here.
+    [Fact]
+    public void The_contact_key_opens_the_chosen_contacts_window()
+    {
+        StoreAcme();
+        Functions.ContactID = 3;
+        Form contact = Click("MenuItem208", stopsAtSqlServer: true).Single();
+        Assert.IsType<MainContactWindow>(contact);
+        Assert.Same(main, contact.MdiParent);
+        Assert.Equal("3cnt", contact.Tag);
+        Assert.Equal("Ms. Pat Lee - Acme", contact.Text);
     }
 
     // E-mail: the users panel's e-mail item composes, through Outlook, a message to the user chosen there.
@@ -153,13 +188,31 @@ public class MenuTests : IDisposable
         Assert.Same(Functions.NewMainForm, planner.MdiParent);
     }
 
-    // Clicks the key's tool as its menu item does, and gives the windows that opened.
-    private Form[] Click(string key)
+    // Clicks the key's tool as its menu item does, and gives the windows that opened. A screen that stops at a read or
+    // write of SQL Server stops there, as the program's exception handler lets it.
+    private Form[] Click(string key, bool stopsAtSqlServer = false)
     {
         UltraToolbarsManager tools = MainWindow.Tools(main);
         Form[] before = Windows();
-        ScreenRunner.Run(() => tools.PerformToolClick(tools.Tools[key]));
+        if (stopsAtSqlServer)
+            Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(() => tools.PerformToolClick(tools.Tools[key]))));
+        else
+            ScreenRunner.Run(() => tools.PerformToolClick(tools.Tools[key]));
         return Windows().Except(before).ToArray();
+    }
+
+    // Acme (company 2 of division 1), its contact Pat Lee (3) and its project Lobby (7), in the window's database.
+    private static void StoreAcme()
+    {
+        using (var context = new EMDataContext())
+        {
+            context.AddRange(new jalvoTec.CorporateDivision { CorporateDivisionId = 1, Name = "Main" }, new ZipCodes { ZipCodeId = 1, ZipCode = "10001" },
+                new Companies { CompanyId = 2, CompanyName = "Acme", ZipCodeId = 1, CorporateDivisionId = 1 }, new Users { UserId = 1, FullName = "Test User" },
+                new Contacts { ContactId = 3, CompanyId = 2, Salutation = "Ms.", FirstName = "Pat", LastName = "Lee", UserId = 1 },
+                new Projects { ProjectId = 7, ProjectName = "Lobby", CompanyId = 2, CorporateDivisionId = 1 },
+                new ProjectSalesPeople { ProjectSalesPeopleId = 1, ProjectId = 7, SalesCredit = 1 }, new ProjectContacts { ProjectContactId = 1, ProjectId = 7, ContactId = 3 });
+            context.SaveChanges();
+        }
     }
 
     private Form[] Windows() => main.MdiChildren.Concat(main.OwnedForms).Concat(Functions.NewMainForm.MdiChildren).ToArray();

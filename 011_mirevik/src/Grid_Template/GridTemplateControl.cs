@@ -32,7 +32,7 @@ using AccordionControlElement = DevExpress.XtraBars.Navigation.AccordionControlE
 namespace mirevik.Grid_Template
 {
     [Designer(typeof(GridTemplateControlDesigner))]
-    public partial class GridTemplateControl : DevExpress.XtraEditors.XtraUserControl
+    public partial class GridTemplateControl : DevExpress.XtraEditors.XtraUserControl, ISupportInitialize
     {
         private const int MinZoomPercent = 70;
         private const int MaxZoomPercent = 200;
@@ -65,6 +65,11 @@ namespace mirevik.Grid_Template
         internal GridControl GridControl { get; private set; }
 
         private string FocusedViewName => GridControl.Name + "." + GridControl.FocusedView.Name;
+
+        /// <summary>The designer brackets the control's initialization; the grid is set up on Load.</summary>
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public GridTemplateControl()
         {
