@@ -165,7 +165,7 @@ private async System.Threading.Tasks.Task LoadProjectList()
 }
 public async System.Threading.Tasks.Task GetOrdersForProject()
 {
-    if (Convert.ToInt32(cboProjectsDropDown.EditValue) > 0)
+    if (currentProjectID > 0)
     {
         cboOrder.Enabled = true;
         if (cboOrder != null && cboProjectsDropDown != null)
@@ -177,7 +177,7 @@ public async System.Threading.Tasks.Task GetOrdersForProject()
             using (var context = new jalvoTec.EMDataContext())
             {
                 var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
-                var Orderlist = await orderRepo.GetForProjectDropDown((System.Convert.ToInt32(cboProjectsDropDown.EditValue)));
+                var Orderlist = await orderRepo.GetForProjectDropDown(currentProjectID);
                 subs.LoadDevExpressDropDown(cboOrder, Orderlist, orderDisplayColumns, "ID", "PONumber",0);
                 cboOrder.Properties.PopupWidth = 600;
             }

@@ -2431,7 +2431,7 @@ namespace mirevik
             this.Controls.Add(this.splitMain);
             this.Name = "ctlNewInstallItem";
             this.Size = new System.Drawing.Size(1595, 895);
-            this.Load += new System.EventHandler(this.ctlNewInstallItem_Load);
+            this.Load += new System.EventHandler(this.frmInstallItem_LoadAsync);
             ((System.ComponentModel.ISupportInitialize)(this.togglePOAcks.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlAssignedItems)).EndInit();
             this.layoutControlAssignedItems.ResumeLayout(false);

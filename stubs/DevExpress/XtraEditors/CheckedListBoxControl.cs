@@ -13,6 +13,8 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
         public void CheckAll() { }
+        /// <summary>How items are selected (the check boxes are unaffected); the list selects one at a time.</summary>
+        public new SelectionMode SelectionMode { get; set; }
         public string CheckMember { get; set; }
         public int CheckedItemsCount { get; set; }
         public object GetItem(object p0) => null;

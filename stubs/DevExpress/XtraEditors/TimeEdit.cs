@@ -12,6 +12,7 @@ namespace DevExpress.XtraEditors
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit)GetProperties();
         public TimeEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit()) { }
-        public object Time { get; set; }
+        /// <summary>The time the editor holds: its value read as a date and time.</summary>
+        public object Time { get => EditValue is DateTime time || DateTime.TryParse(Convert.ToString(EditValue), out time) ? time : (object)null; set => EditValue = value; }
     }
 }

@@ -48,6 +48,7 @@ namespace Infragistics.Win.UltraWinTree
         protected override void OnBeforeSelect(TreeViewCancelEventArgs e) { var args = new CancelableNodeEventArgs { TreeNode = e.Node as UltraTreeNode }; BeforeActivate?.Invoke(this, args); e.Cancel = args.Cancel; base.OnBeforeSelect(e); }
         public new event AfterNodeChangedEventHandler AfterExpand;
         public new event AfterNodeChangedEventHandler AfterCollapse;
+        protected override void OnAfterCheck(TreeViewEventArgs e) { base.OnAfterCheck(e); AfterCheck?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
         protected override void OnAfterExpand(TreeViewEventArgs e) { base.OnAfterExpand(e); AfterExpand?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
         protected override void OnAfterCollapse(TreeViewEventArgs e) { base.OnAfterCollapse(e); AfterCollapse?.Invoke(this, new NodeEventArgs { TreeNode = e.Node as UltraTreeNode }); }
         public void BeginInit() { }

@@ -1,0 +1,214 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using evneNix.Tests;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTree;
+using jalvoTec;
+using mirevik;
+using mirevik.Tests;
+using Xunit;
+
+// The time clock (EmployeeTimeClock, opened by NewMenuStuff.OpenTimeClock as the start-up window list does) on the main
+// window as the login opens it: its employees are read through the data layer, its projects and tickets from SQL Server,
+// which is not here; a saved entry's costing is figured on SQL Server too and stops there. The installation calendar
+// (InstallCalendarv7) as the start-up window list opens it for a division.
+[Collection("Screens")]
+public class StaffJobTests : IDisposable
+{
+    private readonly Main main;
+
+    public StaffJobTests()
+    {
+        main = MainWindow.Open("Schedule Project Installation");
+        using (var context = new EMDataContext())
+        {
+            context.AddRange(new jalvoTec.CorporateDivision { CorporateDivisionId = 1, Name = "Main", NoDoubleTime = 0 },
+                new Employees { EmployeeId = 4, FirstName = "Sam", LastName = "Cole", EmanageUserId = 1, ShowTime = 1, CorporateDivisionId = 1, OvertimeType = 0 },
+                new EmployeeSalaryLookup { EmployeeSalaryId = 1, EmployeeId = 4, PaySchedule = "Regular", PayRate = 20m, ActualCostHr = 30m, EffectiveDate = DateTime.Today.AddDays(-30), DefaultPay = 1 });
+            context.SaveChanges();
+        }
+    }
+
+    private InstallCalendarv7 calendar;
+
+    public void Dispose()
+    {
+        // Closing an installation item deletes its unsaved parts on SQL Server, which is not here.
+        foreach (ctlNewInstallItem item in main.OwnedForms.SelectMany(Hosted).OfType<ctlNewInstallItem>().ToList())
+        {
+            Assert.IsType<SqlException>(Record.Exception(item.Dispose));
+            GC.SuppressFinalize(item);
+        }
+        foreach (Form window in main.OwnedForms) window.Dispose();
+        calendar?.Dispose();
+        MainWindow.Dispose(main);
+    }
+
+    [Fact]
+    public void A_time_clock_entry_is_saved_for_the_checked_employee_at_the_rates_of_the_pay_schedule()
+    {
+        EmployeeTimeClock clock = OpenTimeClock();
+        UltraTreeNode sam = ScreenRunner.Field<UltraTree>(clock, "UltraTree1").Nodes["Employees"].Nodes.Cast<UltraTreeNode>().Single();
+        Assert.Equal("4", sam.Key);
+        ScreenRunner.Run(() => sam.CheckedState = CheckState.Checked);
+        Assert.Equal("Regular", ScreenRunner.Field<UltraComboEditor>(clock, "cboPaySchedule").Text);
+
+        Enter(clock, "8:00", "12:00", "12:30", "16:30");
+        ScreenRunner.Field<UltraTextEditor>(clock, "txtWorkPerformed").Text = "Framing";
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(ScreenRunner.Field<UltraButton>(clock, "btnSave").PerformClick)));
+
+        using (var context = new EMDataContext())
+        {
+            EmployeeTime entry = context.EmployeeTime.Single();
+            Assert.Equal((4, DateTime.Today, (DateTime?)DateTime.Today.AddHours(8), (DateTime?)DateTime.Today.AddHours(16.5), "Regular", "Framing"),
+                (entry.EmployeeId, entry.AuditDate, entry.TimeIn, entry.TimeOut, entry.PaySchedule, entry.WorkPerformed));
+            // The double-time rate is twice the schedule's rate.
+            Assert.Equal(((decimal?)20m, (decimal?)30m, (decimal?)40m), (entry.PayRate, entry.ActualCostHr, entry.DoubleTimePayRate));
+        }
+    }
+
+    // An entry with no pay schedule, or whose time in is after its time out, is refused with the screen's message.
+    [Theory]
+    [InlineData(null, "17:00", "Pay Schedule is a required field.")]
+    [InlineData("Regular", "7:00", "Time In cannot be after Time Out.")]
+    public void A_time_clock_entry_the_rules_refuse_is_not_saved(string schedule, string timeOut, string message)
+    {
+        EmployeeTimeClock clock = OpenTimeClock();
+        ScreenRunner.Run(() => ScreenRunner.Field<UltraTree>(clock, "UltraTree1").Nodes["Employees"].Nodes[0].CheckedState = CheckState.Checked);
+        if (schedule == null) ScreenRunner.Field<UltraComboEditor>(clock, "cboPaySchedule").SelectedIndex = -1;
+        Enter(clock, "8:00", "12:00", "12:30", timeOut);
+
+        ScreenRunner.Run(ScreenRunner.Field<UltraButton>(clock, "btnSave").PerformClick);
+        Assert.Contains(message, Assert.Single(ScreenRunner.Messages));
+        using (var context = new EMDataContext()) Assert.Empty(context.EmployeeTime);
+    }
+
+    // The installation calendar's New Appointment tool opens a new installation item for the day chosen on the calendar
+    // (its division's default times) in a tool window; its saved form layout is read from SQL Server, so its Load stops
+    // there after its lists. Saved, the item is linked to its purchase orders on SQL Server, which stops there too.
+    [Fact]
+    public void An_installation_item_scheduled_from_the_calendar_is_saved_for_its_project()
+    {
+        ctlNewInstallItem item = NewAppointment(new DateTime(2026, 5, 12));
+        var projects = (System.Collections.IEnumerable)ScreenRunner.Field<DevExpress.XtraEditors.LookUpEdit>(item, "cboProjectsDropDown").Properties.DataSource;
+        ScreenRunner.Run(() => ScreenRunner.Field<DevExpress.XtraEditors.LookUpEdit>(item, "cboProjectsDropDown").EditValue = projects.Cast<jalvoTec.BusinessObjects.EMProject>().Single(p => p.ID == 7));
+        // The type's calendar colours are read from SQL Server.
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(() => ScreenRunner.Field<DevExpress.XtraEditors.LookUpEdit>(item, "cboType").EditValue = "Install")));
+
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(ScreenRunner.Field<DevExpress.XtraEditors.SimpleButton>(item, "btnSave").PerformClick)));
+        // With no customer order chosen the item is still scheduled, after a warning.
+        Assert.Contains("your item will still be scheduled", Assert.Single(ScreenRunner.Messages));
+        using (var context = new EMDataContext())
+        {
+            ProjectInstallationSchedule saved = context.ProjectInstallationSchedule.Single();
+            Assert.Equal((7, new DateTime(2026, 5, 12, 8, 0, 0), new DateTime(2026, 5, 12, 8, 15, 0), "Install", "Crew A", (int?)1),
+                (saved.ProjectId, saved.StartDate, saved.EndDate, saved.InstallationType, saved.Division, saved.CorporateDivisionId));
+        }
+    }
+
+    // An item that ends before it starts, or has no installation type chosen, is refused with the screen's message.
+    [Theory]
+    [InlineData("7:00 AM", "Your start time must be greater than your end time")]
+    [InlineData("9:00 AM", "All fields are required.")]
+    public void An_installation_item_the_rules_refuse_is_not_saved(string end, string message)
+    {
+        ctlNewInstallItem item = NewAppointment(new DateTime(2026, 5, 12));
+        ScreenRunner.Field<DevExpress.XtraEditors.TimeEdit>(item, "teEnd").EditValue = end;
+        ScreenRunner.Run(ScreenRunner.Field<DevExpress.XtraEditors.SimpleButton>(item, "btnSave").PerformClick);
+
+        Assert.Contains(message, ScreenRunner.Messages.Last());
+        using (var context = new EMDataContext()) Assert.Empty(context.ProjectInstallationSchedule);
+    }
+
+    /// <summary>Opens division 1's installation calendar, chooses the day and clicks New Appointment: the new item's screen.</summary>
+    private ctlNewInstallItem NewAppointment(DateTime day)
+    {
+        using (var context = new EMDataContext())
+        {
+            context.AddRange(new Companies { CompanyId = 2, CompanyName = "Acme" }, new Projects { ProjectId = 7, ProjectName = "Lobby", ProjectType = "Office", CompanyId = 2, CorporateDivisionId = 1 },
+                new DropDownLists { DropDownListId = 1, DropDownListText = "Installation Types" }, new DropDownLists { DropDownListId = 2, DropDownListText = "Installation Schedule Divisions" },
+                new DropDownListItems { DropDownListItemId = 10, DropDownListId = 1, DropDownListItemText = "Install", InUse = 1 },
+                new DropDownListItems { DropDownListItemId = 11, DropDownListId = 1, DropDownListItemText = "Repair", InUse = 1 },
+                new DropDownListItems { DropDownListItemId = 20, DropDownListId = 2, DropDownListItemText = "Crew A", InUse = 1 },
+                new CorporateDivisionDropDown { CorporateDivisionDropDownId = 1, CorporateDivisionId = 1, DropDownListItemId = 10, Active = 1 },
+                new CorporateDivisionDropDown { CorporateDivisionDropDownId = 2, CorporateDivisionId = 1, DropDownListItemId = 11, Active = 1 },
+                new CorporateDivisionDropDown { CorporateDivisionDropDownId = 3, CorporateDivisionId = 1, DropDownListItemId = 20, Active = 1 });
+            context.SaveChanges();
+        }
+        // Choosing the division loads its lists; the time-bound list (LoadTBS) is read from SQL Server.
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(() => calendar = new InstallCalendarv7(1))));
+        var days = ScreenRunner.Field<Infragistics.Win.UltraWinSchedule.UltraCalendarInfo>(calendar, "UltraCalendarInfo1");
+        days.ActiveDay = days.GetDay(day, true);
+        days.SelectedDateRanges.Clear();
+        days.SelectedDateRanges.Add(day);
+        var toolbar = ScreenRunner.Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(calendar, "tlbMain");
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(() => toolbar.PerformToolClick(toolbar.Tools["NewAppointment"]))));
+        return main.OwnedForms.SelectMany(Hosted).OfType<ctlNewInstallItem>().Single();
+    }
+
+    private EmployeeTimeClock OpenTimeClock()
+    {
+        var openTimeClock = (Action)Delegate.CreateDelegate(typeof(Action), typeof(Main).Assembly.GetType("mirevik.NewMenuStuff").GetMethod("OpenTimeClock"));
+        ScreenRunner.Run(openTimeClock);
+        return Hosted(Assert.Single(main.MdiChildren)).OfType<EmployeeTimeClock>().Single();
+    }
+
+    /// <summary>Types the four times of the day's entry into their editors (the dates are the calendar's day).</summary>
+    private static void Enter(EmployeeTimeClock clock, string timeIn, string lunchOut, string lunchIn, string timeOut)
+    {
+        ScreenRunner.Field<UltraDateTimeEditor>(clock, "txtTimeInTime").Value = DateTime.Today.Add(TimeSpan.Parse(timeIn));
+        ScreenRunner.Field<UltraDateTimeEditor>(clock, "txtLunchOutTime").Value = DateTime.Today.Add(TimeSpan.Parse(lunchOut));
+        ScreenRunner.Field<UltraDateTimeEditor>(clock, "txtLunchInTime").Value = DateTime.Today.Add(TimeSpan.Parse(lunchIn));
+        ScreenRunner.Field<UltraDateTimeEditor>(clock, "txtTimeOutTime").Value = DateTime.Today.Add(TimeSpan.Parse(timeOut));
+    }
+
+    private static System.Collections.Generic.IEnumerable<Control> Hosted(Control control)
+    {
+        foreach (Control child in control.Controls)
+        {
+            yield return child;
+            foreach (Control inner in Hosted(child)) yield return inner;
+        }
+    }
+}
+
+// The release notes pop-up the login opens after sign-in (ReleaseNotesPopupOpener → ReleaseNotesWindow): with no
+// notes site set the fetch fails, and the window shows the notes last cached, saying they are offline. WebView2 has
+// no runtime here, so the window hands the notes' page to the browser (a page with no web address opens nothing),
+// counts them as seen and closes.
+[Collection("Screens")]
+public class StaffJobReleaseNotesTests : IDisposable
+{
+    private readonly string data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString());
+    private readonly string home = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+
+    public StaffJobReleaseNotesTests() => Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+
+    public void Dispose()
+    {
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
+        if (System.IO.Directory.Exists(data)) System.IO.Directory.Delete(data, true);
+    }
+
+    [Fact]
+    public void The_pop_up_shows_the_cached_notes_offline_and_counts_them_as_seen()
+    {
+        var saved = new DateTime(2026, 3, 2, 12, 0, 0, DateTimeKind.Utc);
+        new mirevik.Updates.ReleaseNotesFileCache().Write(new mirevik.Updates.ReleaseNotesDocument { Html = "<p>Faster quotes</p>", WebUrl = "notes", FetchedAtUtc = saved });
+        var opener = (mirevik.Updates.IReleaseNotesWindowOpener)Activator.CreateInstance(typeof(Main).Assembly.GetType("mirevik.ReleaseNotesPopupOpener"), new object[] { null });
+
+        var shown = new System.Collections.Generic.List<string>();
+        ScreenRunner.Run(() => opener.OpenPopup(() =>
+        {
+            Form window = Application.OpenForms.OfType<ReleaseNotesWindow>().Single();
+            shown.Add(window.Text);
+            shown.Add(ScreenRunner.Field<DevExpress.XtraEditors.LabelControl>(window, "_offline").Text);
+        }));
+
+        Assert.Equal(new[] { "e-manage|ONE Release Notes", "Offline — showing release notes saved " + saved.ToLocalTime().ToString("d") }, shown);
+        Assert.Empty(Application.OpenForms.OfType<ReleaseNotesWindow>());
+    }
+}
