@@ -21,7 +21,8 @@ namespace DevExpress.XtraLayout
         public void BeginInit() { }
         public void EndInit() { }
         public bool AllowHide { get; set; }
-        public string Text { get; set; }
+        public string Text { get => text ?? ""; set => text = value; }
+        private string text;
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get; set; }
         public Size TextSize { get; set; }
         public Size MaxSize { get; set; }

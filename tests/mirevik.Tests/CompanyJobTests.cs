@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using evneNix.Tests;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using mirevik;
+using mirevik.CompaniesAndContacts;
+using mirevik.FollowUps;
+using mirevik.Tests;
+using Xunit;
+
+// Companies, contacts and follow-ups, on the main window as the login opens it: a new company and its contact entered
+// from the explorer's "New Company / Contact / Lead" item, and a follow-up made from a project's window and listed in
+// the explorer's active follow-ups.
+[Collection("Screens")]
+public class CompanyJobTests : IDisposable
+{
+    private readonly Main main;
+
+    public CompanyJobTests()
+    {
+        main = MainWindow.Open("Add Company Contacts", "Create Projects");
+        using (var context = new EMDataContext())
+        {
+            context.AddRange(new jalvoTec.CorporateDivision { CorporateDivisionId = 1, Name = "Main", Active = 1 },
+                new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY", County = "New York", StateTax = 0.04 },
+                new Users { UserId = 1, FullName = "Test User", UserName = "test", Password = "x", UserType = "User" },
+                new Companies { CompanyId = 2, CompanyName = "Acme", ZipCodeId = 1, CorporateDivisionId = 1, UserId = 1 },
+                new Projects { ProjectId = 7, ProjectName = "Lobby", CompanyId = 2, CorporateDivisionId = 1 });
+            // The division's lists the screens offer.
+            int id = 0;
+            foreach (var (list, item) in new[] { ("Company Types", "Customer"), ("Salespeople", "Pat Lee"), ("Contact Types", "Buyer"),
+                ("Contact Statuses", "Active"), ("Follow-Up Types", "Call") })
+            {
+                id++;
+                context.AddRange(new DropDownLists { DropDownListId = id, DropDownListText = list },
+                    new DropDownListItems { DropDownListItemId = id, DropDownListId = id, DropDownListItemText = item, InUse = 1 },
+                    new CorporateDivisionDropDown { CorporateDivisionDropDownId = id, CorporateDivisionId = 1, DropDownListItemId = id, Active = 1 });
+            }
+            context.SaveChanges();
+        }
+    }
+
+    public void Dispose()
+    {
+        foreach (Form form in Application.OpenForms.OfType<NewCompanyAndContact>().ToList()) form.Dispose();
+        MainWindow.Dispose(main);
+    }
+
+    // The explorer's item opens the entry form; the company, its primary salesperson and its contact are saved, and the
+    // company's window opens on them. The window's first step, adding the company to the user's recent records, is a
+    // write to SQL Server, which is not here: the run stops there.
+    [Fact]
+    public void A_new_company_and_its_contact_are_saved()
+    {
+        NewCompanyAndContact form = OpenEntry();
+        Fill(form, "Acme Seating");
+        Set(form, "txtFirstName", "Kim");
+        ScreenRunner.Invoke(form, "txtFirstName_Leave", null, EventArgs.Empty);
+        Set(form, "txtLastName", "Day");
+        Set(form, "cboContactType", "Buyer");
+        Set(form, "cboContactStatus", "Active");
+
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Invoke(form, "btnSave_Click", null, EventArgs.Empty)));
+
+        using (var context = new EMDataContext())
+        {
+            Companies company = context.Companies.Single(c => c.CompanyId != 2);
+            Assert.Equal(("Acme Seating", "1 Main St", 1, 1, "Customer", 1), (company.CompanyName, company.Address, company.ZipCodeId, company.CorporateDivisionId.Value, company.CompanyType, company.UserId.Value));
+            Contacts contact = context.Contacts.Single();
+            Assert.Equal(("Kim", "Day", company.CompanyId, "Buyer"), (contact.FirstName, contact.LastName, contact.CompanyId, contact.ContactType));
+            CompanySalespeople salesperson = context.CompanySalespeople.Single();
+            Assert.Equal(("Pat Lee", company.CompanyId, (short)1), (salesperson.Salesperson, salesperson.CompanyId, salesperson.PrimarySalesperson.Value));
+        }
+    }
+
+    // The entry form as the explorer's item opens it (MainForm.accNewCompanyContactLead_Click: built, then shown). Its
+    // constructor ends by reading the user's saved form layouts from SQL Server, which is not here: the form is kept
+    // past that read, with the designer's layout, as MainWindow keeps the main window.
+    private static NewCompanyAndContact OpenEntry()
+    {
+        var form = (NewCompanyAndContact)FormatterServices.GetUninitializedObject(typeof(NewCompanyAndContact));
+        ScreenRunner.Run(() =>
+        {
+            var stop = Record.Exception(() => typeof(NewCompanyAndContact).GetConstructor(Type.EmptyTypes).Invoke(form, null));
+            Assert.IsType<SqlException>((stop as TargetInvocationException)?.InnerException);
+            form.Show();
+        });
+        return form;
+    }
+
+    // The company's fields as a user enters them; leaving the zip code fills its city, state and county.
+    private static void Fill(NewCompanyAndContact form, string name)
+    {
+        Set(form, "txtCompanyName", name);
+        Set(form, "txtAddress1", "1 Main St");
+        Set(form, "txtZipCode", "10001");
+        ScreenRunner.Invoke(form, "txtZipCode_Leave", null, EventArgs.Empty);
+        Set(form, "cboCompanyType", "Customer");
+        Set(form, "cboSalesperson", "Pat Lee");
+    }
+
+    // A company with no name is not saved: the name is marked with the rule's text and the form stays open.
+    [Fact]
+    public void A_company_with_no_name_is_refused()
+    {
+        NewCompanyAndContact form = OpenEntry();
+        Fill(form, "");
+
+        ScreenRunner.Invoke(form, "btnSave_Click", null, EventArgs.Empty);
+
+        var validator = ScreenRunner.Field<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "dxValidator");
+        var name = ScreenRunner.Field<BaseEdit>(form, "txtCompanyName");
+        Assert.Equal(new Control[] { name }, validator.GetInvalidControls());
+        Assert.Equal("This value is not valid", validator.GetValidationRule(name).ErrorText);
+        Assert.True(form.Visible);
+        using (var context = new EMDataContext())
+            Assert.Equal(new[] { "Acme" }, context.Companies.Select(c => c.CompanyName));
+    }
+
+    // The project window's follow-up button opens a new follow-up on the project; saved, it is listed among the
+    // user's active follow-ups, which the explorer's Follow-Ups item opens.
+    [Fact]
+    public void A_follow_up_made_on_a_project_is_listed_in_the_active_follow_ups()
+    {
+        ctlFollowUp followUp = NewFollowUpOnLobby();
+        Set(followUp, "cboType", "Call");
+        Set(followUp, "txtRegarding", "Send the finish samples");
+        ScreenRunner.Run(() => ScreenRunner.Field<TokenEdit>(followUp, "tknAssignTo").EditValue = new List<object> { Users(followUp).Single() });
+
+        Form window = followUp.ParentForm;
+        ScreenRunner.Invoke(followUp, "btnSave_ItemClick", null, null);
+        Assert.Empty(ScreenRunner.Messages);
+        Assert.True(window.IsDisposed);
+
+        // The newer explorer, which the main window's Ctrl+Shift+M shows.
+        ScreenRunner.Invoke(main, "Main_KeyDown", main, new KeyEventArgs(Keys.Control | Keys.Shift | Keys.M));
+        Form[] before = Functions.NewMainForm.MdiChildren;
+        ScreenRunner.Invoke(Functions.NewMainForm, "accFollowUps_Click", null, EventArgs.Empty);
+        Form list = Functions.NewMainForm.MdiChildren.Except(before).Single();
+        Assert.Equal("Follow-Ups", list.Text);
+        var grid = list.Controls.OfType<ctlActiveFollowUpsGrid>().Single();
+        var shown = Assert.Single((IEnumerable<EMFollowUpRecipient>)ScreenRunner.Field<DevExpress.XtraGrid.GridControl>(grid, "gridActiveFollowUps").DataSource);
+        Assert.Equal(("Send the finish samples", "Call", 7, (int)HistoryType.Project, "Test User", 1),
+            (shown.FollowUp.Regarding, shown.FollowUp.FollowUpType, shown.FollowUp.JoinID, shown.FollowUp.Type, shown.FollowUp.CreatedBy, shown.UserId));
+    }
+
+    // A follow-up that no one is to receive is not saved, and the user is told why.
+    [Fact]
+    public void A_follow_up_with_no_recipient_is_refused()
+    {
+        ctlFollowUp followUp = NewFollowUpOnLobby();
+        Set(followUp, "txtRegarding", "Send the finish samples");
+
+        ScreenRunner.Invoke(followUp, "btnSave_ItemClick", null, null);
+
+        Assert.Equal(new[] { "Error: You must have at least one recipient for this follow-up.\n\nPlease try again." }, ScreenRunner.Messages);
+        Assert.False(followUp.ParentForm.IsDisposed);
+        using (var context = new EMDataContext())
+            Assert.Empty(context.FollowUps);
+    }
+
+    // The project's window as the explorer opens it, and its follow-up button clicked: the follow-up's tool window.
+    private ctlFollowUp NewFollowUpOnLobby()
+    {
+        ScreenRunner.Run(() => subs.openProject(7));
+        Form project = main.MdiChildren.Single(f => f is ProjectMainForm);
+        Form[] before = main.OwnedForms;
+        ScreenRunner.Invoke(project, "BtnFollowUp_ItemClick", null, null);
+        Form window = main.OwnedForms.Except(before).Single();
+        Assert.Equal("Follow-Up: Lobby", window.Text);
+        return Hosted(window).OfType<ctlFollowUp>().Single();
+    }
+
+    private static List<EMUser> Users(ctlFollowUp followUp) => (List<EMUser>)ScreenRunner.Field<TokenEdit>(followUp, "tknAssignTo").Properties.DataSource;
+
+    private static IEnumerable<Control> Hosted(Control control)
+    {
+        foreach (Control child in control.Controls)
+        {
+            yield return child;
+            foreach (Control inner in Hosted(child)) yield return inner;
+        }
+    }
+
+    private static void Set(object screen, string field, object value) => ScreenRunner.Run(() => ScreenRunner.Field<BaseEdit>(screen, field).EditValue = value);
+}
