@@ -78,10 +78,10 @@ namespace mirevik
 
                 // Category and manufacturer codes are loaded for the project's corporate division
                 // and receive the vendor dictionary as it stands at this point.
-                ConfiguredCATCodes = await GetCorpMfgCodesInfoAsync(context
+                ConfiguredCATCodes = await GetConfiguredCATCodes(context
                     , mainBOMWindow.ThisProject.CorporateDivision.ID
                     , VendorNamesByID);
-                ConfiguredMFGCodes = await GetCorpMfgCodesInfoAsyncM(context
+                ConfiguredMFGCodes = await GetConfiguredMFGCodes(context
                     , mainBOMWindow.ThisProject.CorporateDivision.ID
                     , VendorNamesByID);
 

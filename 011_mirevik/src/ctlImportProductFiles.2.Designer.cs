@@ -34,8 +34,8 @@ namespace mirevik
                 .ToHashSet();
 
             var partsNeedingLookup = await importRepository.GetExistingPartsForImportAsync(uniquePartNumbers);
-            var preconfiguredCATCodes = await GetCorpMfgCodesInfoAsync(context, project.CorporateDivision.ID, vendorInfo);
-            var preconfiguredMFGCodes = await GetCorpMfgCodesInfoAsyncM(context, project.CorporateDivision.ID, vendorInfo);
+            var preconfiguredCATCodes = await GetConfiguredCATCodes(context, project.CorporateDivision.ID, vendorInfo);
+            var preconfiguredMFGCodes = await GetConfiguredMFGCodes(context, project.CorporateDivision.ID, vendorInfo);
             var preconfiguredMasterParts = MasterPartsToAdd.ToDictionary(m => new { PartNumber = m.PartNumber.Trim(), VendorId = m.CompanyId }, m => m);
             Dictionary<string, EMMFGCodeInfo> codeDictionary = new Dictionary<string, EMMFGCodeInfo>();
             List<Mfgcodes> mfgCodesToAdd = new List<Mfgcodes>();

@@ -86,9 +86,9 @@ namespace mirevik
 					// MFG codes and vendor references are configured per corporate division.
 					corpId = mainBOMWindow.ThisProject.CorporateDivision.ID;
 					//Get information about configured MFG Codes for this company
-					ConfiguredCATCodes = await GetCorpMfgCodesInfoAsync(context, corpId, VendorNamesByID);
+					ConfiguredCATCodes = await GetConfiguredCATCodes(context, corpId, VendorNamesByID);
 					//match MFGCOdeInfo with current list of vendors
-					ConfiguredMFGCodes = await GetCorpMfgCodesInfoAsyncM(context, corpId, VendorNamesByID);
+					ConfiguredMFGCodes = await GetConfiguredMFGCodes(context, corpId, VendorNamesByID);
 
 					await LoadImportTemplates(context);
 					
@@ -231,6 +231,102 @@ namespace mirevik
 
 			return false;
 
+		}
+
+		private static async Task<List<EMMFGCodeInfo>> GetConfiguredCATCodes(EMDataContext context, int corpId, Dictionary<int, string> vendorInfo)
+		{
+			List<EMMFGCodeInfo> result = new List<EMMFGCodeInfo>();
+			EMCatRepository catRepo = new EMCatRepository(context);
+			//turn each key-value pair in vendorInfo into a 2-tuple
+			var vendorIdsWithNames = vendorInfo
+				.Select(kv => new
+				{
+					ID = kv.Key,
+					CompanyName = kv.Value
+				});
+
+			var CATCodes = (await catRepo.GetCorporateCATCodesAsync(corpId)).ToImmutableDictionary();
+
+			foreach (var vendor in vendorIdsWithNames)
+			{
+				// Vendors without a corporate CAT code get empty strings, so the result holds
+				// exactly one entry per vendor.
+				var idIsPresentInCorpCATCodes = CATCodes.ContainsKey(vendor.ID);
+				if (idIsPresentInCorpCATCodes == false)
+				{
+					var info = new EMMFGCodeInfo()
+					{
+						VendorID = vendor.ID,
+						VendorName = vendor.CompanyName,
+						MFGCode = "",
+						CompanyMyPlantID = ""
+					};
+					result.Add(info);
+					continue;
+				}
+
+
+				(string? catCode, string? myPlantId) = CATCodes[vendor.ID];
+				var found = new EMMFGCodeInfo()
+				{
+					VendorID = vendor.ID,
+					VendorName = vendor.CompanyName,
+					MFGCode = catCode,
+					CompanyMyPlantID = myPlantId
+				} ;
+
+				result.Add(found);
+			}
+
+			return result;
+		}
+
+		private static async Task<Dictionary<string, EMVendorRefInfo>> GetConfiguredMFGCodes(EMDataContext context, int corpId, Dictionary<int, string> vendorInfo)
+		{
+			Dictionary<string, EMVendorRefInfo> result = new Dictionary<string, EMVendorRefInfo>();
+
+			//turn each key-value pair in vendorInfo into a 2-tuple
+			var vendorIdsWithNames = vendorInfo
+				.Select(kv => new
+				{
+					ID = kv.Key,
+					CompanyName = kv.Value
+				});
+
+			EMMfgCodeRepository mfgRepo = new EMMfgCodeRepository(context);
+
+			var configuredMFGCodes = await mfgRepo.GetConfiguredCompanyMFGReferencesAsync();
+
+			foreach (var vendor in vendorIdsWithNames)
+			{
+				// Keys combine corporation and vendor, e.g. corpId 12 and vendor 45 give "12-45".
+				// The same format must be used when looking entries up.
+				string newKey = $"{corpId}-{vendor.ID}";
+
+				var idIsPresentInMfgCodes = configuredMFGCodes.TryGetValues(newKey, out var codes);
+
+				// Vendors without a configured reference still get an entry with an empty
+				// ReferenceID, so every vendor has a key.
+				if (idIsPresentInMfgCodes == false)
+				{
+					result.Add(newKey, new EMVendorRefInfo
+					{
+						VendorID = vendor.ID,
+						VendorName = vendor.CompanyName,
+						VendorRef = ""
+					});
+					continue;
+				}
+
+				// When several references exist for a vendor, only the first is kept, looked up by
+				// its reference as the import's readers do.
+				var code = codes.First();
+				code.VendorName = vendor.CompanyName;
+				result[code.VendorRef] = code;
+
+			}
+
+			return result;
 		}
 
 		/// <summary>

@@ -219,17 +219,28 @@ public class RestoredLogicTests : IDisposable
     [Fact]
     public void The_product_import_reads_its_divisions_CAT_codes_with_their_vendors()
     {
-        Add(new Mfgcodes { MfgcodeId = 1, Mfgcode = " ABC ", CorporateDivisionId = 1, CompanyId = 40, PartsCategory = "Seating", ProductType = "Chairs", Uom = "EA", Mfgdiscount = 0.4, HideOpts = 1, CreateDate = DateTime.Now },
-            new Mfgcodes { MfgcodeId = 2, Mfgcode = "XYZ", CorporateDivisionId = 2, CompanyId = 40, CreateDate = DateTime.Now });
-        MethodInfo lookup = typeof(ctlImportProductFiles).GetMethod("GetCorpMfgCodesInfoAsync", BindingFlags.NonPublic | BindingFlags.Static);
+        Add(new Mfgcodes { MfgcodeId = 1, Mfgcode = " ABC ", CorporateDivisionId = 1, CompanyId = 40, CreateDate = DateTime.Now },
+            new Mfgcodes { MfgcodeId = 2, Mfgcode = "XYZ", CorporateDivisionId = 2, CompanyId = 41, CreateDate = DateTime.Now },
+            new VendorRefConfig { VendorRefId = 1, VendorRef = " AC ", CorporateDivisionId = 1, CompanyId = 40, Mfgdiscount = 0.4 },
+            new VendorRefConfig { VendorRefId = 2, VendorRef = "BR", CorporateDivisionId = 2, CompanyId = 41 });
+        var vendors = new Dictionary<int, string> { [40] = "Acme Seating", [41] = "Brill Desks" };
+        object Lookup(string name)
+        {
+            using (var context = Context())
+            {
+                var task = (Task)typeof(ctlImportProductFiles).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { context, 1, vendors });
+                task.Wait();
+                return task.GetType().GetProperty("Result").GetValue(task);
+            }
+        }
 
-        List<EMMFGCodeInfo> codes;
-        using (var context = Context())
-            codes = ((Task<List<EMMFGCodeInfo>>)lookup.Invoke(null, new object[] { context, 1, new Dictionary<int, string> { [40] = "Acme Seating" } })).Result;
-
-        // Only the division's codes, trimmed, each with its vendor's name and settings.
-        var code = Assert.Single(codes);
-        Assert.Equal(("ABC", 40, "Acme Seating", "Seating", "Chairs", "EA", 0.4, true),
-            (code.MFGCode, code.VendorID.Value, code.VendorName, code.PartsCategory, code.ProductType, code.UOM, code.MFGDiscount.Value, code.HideOptions));
+        // One CAT code per vendor of the division, under the MFG code the import's readers key by
+        // (trimmed, with the vendor's name); a vendor with none in the division gets an empty one.
+        var codes = (List<EMMFGCodeInfo>)Lookup("GetConfiguredCATCodes");
+        Assert.Equal(new[] { ("ABC", 40, "Acme Seating"), ("", 41, "Brill Desks") }, codes.Select(c => (c.MFGCode, c.VendorID.Value, c.VendorName)));
+        // The division's vendor references are looked up by their text, as a SIF line gives it.
+        var references = (Dictionary<string, EMVendorRefInfo>)Lookup("GetConfiguredMFGCodes");
+        Assert.Equal((40, "Acme Seating", 0.4), (references["AC"].VendorID, references["AC"].VendorName, references["AC"].MFGDiscount));
+        Assert.False(references.ContainsKey("BR"));
     }
 }

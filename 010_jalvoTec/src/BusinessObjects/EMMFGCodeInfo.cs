@@ -24,6 +24,7 @@ namespace jalvoTec.BusinessObjects
         public string VendorName { get; set; }
         public bool PartsCalculateOn { get; set; }
         public bool HideOptions { get; set; }
+        public string CompanyMyPlantID { get; set; }
         #endregion
 
         public EMMFGCodeInfo() { }
