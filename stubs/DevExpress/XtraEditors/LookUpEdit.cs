@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
     public class LookUpEdit : ButtonEdit
     {
         public new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Properties => (DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)GetProperties();
-        public object GetColumnValue(string p0) => null;
+        public object GetColumnValue(string p0) { var row = GetSelectedDataRow(); return row == null ? null : TypeDescriptor.GetProperties(row)[p0]?.GetValue(row); }
         public event DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler CustomDisplayText;
         public int ItemIndex { get; set; }
         public LookUpEdit() : base(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit()) { Properties.ListChanged += (s, e) => { var v = EditValue; if (v != null) Text = GetDisplayText(v); }; }
