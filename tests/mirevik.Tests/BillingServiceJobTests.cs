@@ -170,4 +170,26 @@ public class BillingServiceJobTests : IDisposable
         OpenIncidentGridDisplay listed = window.incidentService.OpenIncidents.Single();
         Assert.Equal(("Birch", "Sam Cole", "Pat Lee", "Main"), (listed.Company, listed.Customer, listed.CreatedBy, listed.CorporateDivision));
     }
+
+    [Fact]
+    public void A_ticket_follows_its_contact_and_agreement_to_their_company()
+    {
+        using (var db = BehindLogin.Db())
+        {
+            db.ServiceAgreements.Add(new jalvoTec.ServiceAgreements { ServiceAgreementId = 8, CompanyId = 2, Deleted = 0 });
+            db.SaveChanges();
+        }
+        var (center, window, ticket) = NewTicket();
+        var company = ScreenRunner.Field<LookUpEdit>(ticket, "cboCompany");
+
+        // The company's only agreement is chosen with it.
+        ScreenRunner.Run(() => company.EditValue = 2);
+        Assert.Equal((2, 8), (window.thisIncident.CompanyId, window.thisIncident.ServiceAgreementId));
+        Assert.Equal(8, ScreenRunner.Field<LookUpEdit>(ticket, "cboServiceAgreement").EditValue);
+
+        // A contact of another company brings the ticket to that company, which has no agreement.
+        ScreenRunner.Run(() => ScreenRunner.Field<LookUpEdit>(ticket, "cboCompanyContact").EditValue = 5);
+        Assert.Equal((4, 5, 0), (window.thisIncident.CompanyId, window.thisIncident.ContactId, window.thisIncident.ServiceAgreementId));
+        Assert.Equal(4, company.EditValue);
+    }
 }
