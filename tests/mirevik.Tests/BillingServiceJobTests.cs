@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using evneNix.Tests;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
-using jalvoTec.Models;
 using mirevik;
 using Xunit;
 
@@ -27,16 +26,16 @@ public class BillingServiceJobTests : IDisposable
         using (var db = BehindLogin.Db())
         {
             db.AddRange(new GlobalSettings { CustomerId = "1" },
-                   new jalvoTec.CorporateDivision { CorporateDivisionId = 1, Name = "Main", Active = 1 },
-                   new Users { UserId = 1, FullName = "Pat Lee", UserName = "pat", Password = "x", UserType = "User" },
-                   new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY" },
-                   new Companies { CompanyId = 2, CompanyName = "Acme", ZipCodeId = 1 },
-                   new Companies { CompanyId = 4, CompanyName = "Birch", ZipCodeId = 1 },
-                   new Contacts { ContactId = 5, CompanyId = 4, FirstName = "Sam", LastName = "Cole", ContactName = "Sam Cole" },
-                   new Projects { ProjectId = 7, ProjectName = "Lobby", JobNumber = "J100", CompanyId = 2, CorporateDivisionId = 1 },
-                   new ProjectSalesPeople { ProjectSalesPeopleId = 1, ProjectId = 7, SalesCredit = 1 },
-                   new ProjectContacts { ProjectContactId = 1, ProjectId = 7, ContactId = 3 },
-                   new ProjectOrderEntry { ProjectOrderId = 3, ProjectId = 7, Name = "Desks", CompanyId = 2 });
+                new jalvoTec.CorporateDivision { CorporateDivisionId = 1, Name = "Main", Active = 1 },
+                new Users { UserId = 1, FullName = "Pat Lee", UserName = "pat", Password = "x", UserType = "User" },
+                new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY" },
+                new Companies { CompanyId = 2, CompanyName = "Acme", ZipCodeId = 1 },
+                new Companies { CompanyId = 4, CompanyName = "Birch", ZipCodeId = 1 },
+                new Contacts { ContactId = 5, CompanyId = 4, FirstName = "Sam", LastName = "Cole", ContactName = "Sam Cole" },
+                new Projects { ProjectId = 7, ProjectName = "Lobby", JobNumber = "J100", CompanyId = 2, CorporateDivisionId = 1 },
+                new ProjectSalesPeople { ProjectSalesPeopleId = 1, ProjectId = 7, SalesCredit = 1 },
+                new ProjectContacts { ProjectContactId = 1, ProjectId = 7, ContactId = 3 },
+                new ProjectOrderEntry { ProjectOrderId = 3, ProjectId = 7, Name = "Desks", CompanyId = 2 });
             db.SaveChanges();
         }
     }
