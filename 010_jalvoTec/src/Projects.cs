@@ -165,7 +165,7 @@ namespace jalvoTec
         public DateTime? SchedCompDate { get; set; }
         // Columns, links and values the data layer's callers use.
         public string BillAndShip { get; set; }
-        public int ID { get; set; }
+        [NotMapped] public int ID { get => ProjectId; set => ProjectId = value; }
         // Columns, links and values the data layer's callers use.
         public string Code { get; set; }
         public DateTime ProjectDate { get; set; }
