@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Repositories;
+using Microsoft.EntityFrameworkCore;
+using Xunit;
+
+// Purchase orders created from a project's order and received. The project window's tabs for them
+// (ctlCreateProjectPurchaseOrders, Receiving) read SQL Server before they reach the data layer (see the
+// README), so these run the data layer's calls that the tabs make, in the tabs' order, with the values
+// the tabs hand in.
+[Collection("Screens")]
+public class PurchasingJobTests : IDisposable
+{
+    private static readonly EMProject Project = new EMProject { ID = 7, JobNumber = "J7 " };
+
+    public PurchasingJobTests()
+    {
+        BehindLogin.SignIn();
+        using (var db = BehindLogin.Db())
+        {
+            db.Users.Add(new Users { UserId = 1, FullName = "Pat Lee ", UserName = "pat", Password = "x", UserType = "User" });
+            db.SaveChanges();
+        }
+    }
+
+    public void Dispose() => BehindLogin.SignOut();
+
+    /// <summary>The order's parts as the create tab lists them: two of vendor 5, one of vendor 6, one left unticked.</summary>
+    private static EMOrder Order() => new EMOrder
+    {
+        ID = 3,
+        Items = new List<EMPart>
+        {
+            new EMPart { ID = 30, VendorXRefID = 5, PartNumber = "D-1", Description = "Desk", Quantity = 4, OrderDealerPrice = 12.3456m, Commissionable = true },
+            new EMPart { ID = 31, VendorXRefID = 5, PartNumber = "C-2", InternalPartNumber = "CH-2", Quantity = 2, OrderDealerPrice = 10m, Commissionable = false },
+            new EMPart { ID = 32, VendorXRefID = 6, PartNumber = "L-3", Quantity = 1, OrderDealerPrice = 99.5m, Commissionable = true },
+            new EMPart { ID = 33, VendorXRefID = 6, PartNumber = "X-4", Quantity = 9, OrderDealerPrice = 1m },
+        },
+    };
+
+    /// <summary>The create tab's Create button: the ticked parts, by phase, one PO per vendor, the salesperson's initials at the end.</summary>
+    private static void Create(bool useActualCost)
+    {
+        using (var db = BehindLogin.Db())
+            new EMVendorPurchaseOrderRepository(db).CreateProjectPurchaseOrders(Project, Order(), new HashSet<int> { 30, 31, 32 }, "Phase",
+                2, true, useActualCost, "PL", "", true, "Suite 4", "Call first", null, DateTime.Today, "Truck", "Dock").GetAwaiter().GetResult();
+    }
+
+    private static List<ProjectPurchaseOrders> Saved()
+    {
+        using (var db = BehindLogin.Db())
+            return db.ProjectPurchaseOrders.Include(p => p.PurchaseOrderItems).OrderBy(p => p.AssignedPo).ToList();
+    }
+
+    [Fact]
+    public void A_purchase_order_created_from_the_order_is_saved_with_its_lines_and_received()
+    {
+        Create(useActualCost: false);
+
+        List<ProjectPurchaseOrders> pos = Saved();
+        ProjectPurchaseOrders po = pos.First();
+        Assert.Equal(("J7-01-PL", 5, 7, 3, 2, "Truck", "Dock"), (po.AssignedPo, po.VendorId, po.ProjectId, po.ProjectOrderId, po.CompanyId, po.ShipVia, po.Attention));
+        Assert.Equal(new[] { (1, "D-1", 4.0, 12.346m), (2, "CH-2", 2.0, 10m) },
+            po.PurchaseOrderItems.OrderBy(i => i.LineNumber).Select(i => (i.LineNumber.Value, i.PartNumber, i.Qty, i.PriceEa)));
+
+        // The receiving tab: the acknowledged line received in part, then the rest, and the acknowledgement marked received.
+        ProjectPurchaseOrderItems desk = po.PurchaseOrderItems.Single(i => i.PartNumber == "D-1");
+        using (var db = BehindLogin.Db())
+        {
+            db.ProjectPurchaseOrderAcknowledgements.Add(new ProjectPurchaseOrderAcknowledgements { ProjectPoacknowledgementId = 20, Poid = po.Poid });
+            db.SaveChanges();
+        }
+        using (var db = BehindLogin.Db())
+        {
+            var receiving = new EMProjectPurchaseOrderRepository(db);
+            receiving.AddAckQtyReceived(60, 3, 1, 20, 7, po.Poid, "A-1", desk.ProjectPoitemId);
+            receiving.AddAckQtyReceived(60, 1, 1, 20, 7, po.Poid, "A-1", desk.ProjectPoitemId);
+            Assert.Equal(1, receiving.UpdateReceivedDate(a => a.ProjectPoacknowledgementId == 20, DateTime.Today));
+        }
+
+        using (var db = BehindLogin.Db())
+        {
+            Assert.Equal(4m, db.ProjectPurchaseOrderItemsAckQtyReceived.Where(r => r.ProjectPoitemId == desk.ProjectPoitemId && r.Poid == po.Poid).Sum(r => r.ReceivedQty));
+            var ack = db.ProjectPurchaseOrderAcknowledgements.Single();
+            Assert.Equal((DateTime.Today, "Pat Lee"), (ack.ReceivedDate, ack.ReceivedBy));
+        }
+    }
+
+    // The totals the create tab's purchase orders carry, recomputed from their lines: each line at its
+    // dealer price rounded to 3 places times its quantity; the commissionable cost sums the commissionable
+    // lines, or stays 0 where the company takes commissions on actual cost.
+    [Theory]
+    [InlineData(false, 69.384, 49.384)]
+    [InlineData(true, 69.384, 0)]
+    public void A_purchase_orders_totals_are_recomputed_from_its_lines(bool useActualCost, double total, double commissionable)
+    {
+        Create(useActualCost);
+
+        List<ProjectPurchaseOrders> pos = Saved();
+        Assert.Equal(new[] { "J7-01-PL", "J7-02-PL" }, pos.Select(p => p.AssignedPo));
+        Assert.Equal(((decimal)total, (decimal?)commissionable, (decimal?)(decimal)total), (pos[0].Total, pos[0].CommissionableCost, pos[0].Pototal2));
+        Assert.Equal(99.5m, pos[1].Total);
+        Assert.DoesNotContain(pos.SelectMany(p => p.PurchaseOrderItems), i => i.PartNumber == "X-4");
+    }
+
+    // The receiving tab's delete: the line's receipts go and the acknowledgement is no longer received, nor by anyone.
+    [Fact]
+    public void A_deleted_receipt_leaves_the_acknowledgement_unreceived()
+    {
+        using (var db = BehindLogin.Db())
+        {
+            db.ProjectPurchaseOrderAcknowledgements.Add(new ProjectPurchaseOrderAcknowledgements { ProjectPoacknowledgementId = 20, Poid = 4, ReceivedDate = DateTime.Today, ReceivedBy = "Pat Lee" });
+            db.SaveChanges();
+            new EMProjectPurchaseOrderRepository(db).AddAckQtyReceived(60, 2, 1, 20, 7, 4);
+            new EMProjectPurchaseOrderRepository(db).AddAckQtyReceived(61, 5, 1, 20, 7, 4);
+        }
+        using (var db = BehindLogin.Db())
+        {
+            var receiving = new EMProjectPurchaseOrderRepository(db);
+            receiving.DeleteAckQtyReceived(r => r.PoackItemId == 60);
+            receiving.UpdateReceivedDate(a => a.ProjectPoacknowledgementId == 20, null);
+        }
+        using (var db = BehindLogin.Db())
+        {
+            Assert.Equal(new[] { 61 }, db.ProjectPurchaseOrderItemsAckQtyReceived.Select(r => r.PoackItemId));
+            var ack = db.ProjectPurchaseOrderAcknowledgements.Single();
+            Assert.Equal((null, null), (ack.ReceivedDate, ack.ReceivedBy));
+        }
+    }
+}
