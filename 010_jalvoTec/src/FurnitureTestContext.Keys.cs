@@ -112,7 +112,7 @@ public partial class FurnitureTestContext
         modelBuilder.Entity<ProjectStatus>().HasNoKey();
         modelBuilder.Entity<QbsalesTaxItems>().HasNoKey();
         modelBuilder.Entity<QbtaxCodes>().HasNoKey();
-        modelBuilder.Entity<QuickBooksTransSetting>().HasKey(e => e.SpecialVendorBillId);
+        modelBuilder.Entity<QuickBooksTransSetting>().HasKey(e => e.ID);
         modelBuilder.Entity<ReportConversions>().HasKey(e => e.ReportConversionId);
         modelBuilder.Entity<RightsProfileDayPlannerSettings>().HasKey(e => e.RightsProfileDayPlannerItemId);
         modelBuilder.Entity<SalesLeads>().HasKey(e => e.SalesLeadId);

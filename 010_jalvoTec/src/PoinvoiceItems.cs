@@ -62,7 +62,8 @@ public class PoinvoiceItems
 
     public int? PstqsttaxAccountId { get; set; }
     // Columns, links and values the data layer's callers use.
-    public int Active { get; set; }
+    // A new line is active (1); a bill reopened reads its active lines only.
+    public int Active { get; set; } = 1;
     public decimal? AmountWithUnitPriceQuantity { get; set; }
     public string InvoiceNumber { get; set; }
     public int InvPurchasingAccount { get; set; }

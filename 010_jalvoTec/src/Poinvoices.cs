@@ -122,7 +122,8 @@ public class Poinvoices
     public bool IsCredit { get; set; } = false;
     // Columns, links and values the data layer's callers use.
     [NotMapped] public List<int> Acknowledgements { get; set; }
-    public int Active { get; set; }
+    // A new bill is active (1); the reads of bills take active rows only.
+    public int Active { get; set; } = 1;
     public int FromDownload { get; set; }
     public int FromPoamendment { get; set; }
     public int IsInventoryInvoice { get; set; }

@@ -31,7 +31,8 @@ namespace jalvoTec
         public AccountingClasses? Class { get; set; }
         // Columns, links and values the data layer's callers use.
         public int AcknowledgementId { get; set; }
-        public int Active { get; set; }
+        // A new posting is active (1); a bill reopened reads its active postings only.
+        public int Active { get; set; } = 1;
         public decimal? DollarAmount { get; set; }
         public ProjectPurchaseOrderAcknowledgements ProjectPoacknowledgement { get; set; }
         public decimal? UnitPriceQuantity { get; set; }

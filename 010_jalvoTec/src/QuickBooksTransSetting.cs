@@ -8,6 +8,8 @@ namespace jalvoTec
     public class QuickBooksTransSetting
     {
         // Columns, links and values the data layer's callers use.
-        public string SpecialVendorBillId { get; set; }
+        public int ID { get; set; }
+        // The last special vendor bill number given (SPID-n); each new bill takes the next.
+        public int SpecialVendorBillId { get; set; }
     }
 }

@@ -7,10 +7,10 @@ using jalvoTec.Repositories;
 using Microsoft.EntityFrameworkCore;
 using Xunit;
 
-// Purchase orders created from a project's order and received. The project window's tabs for them
-// (ctlCreateProjectPurchaseOrders, Receiving) read SQL Server before they reach the data layer (see the
-// README), so these run the data layer's calls that the tabs make, in the tabs' order, with the values
-// the tabs hand in.
+// Purchase orders created from a project's order, received, and a vendor invoice posted against one. The
+// project window's create and receiving tabs and the vendor invoice window (ctlCreateProjectPurchaseOrders,
+// Receiving, VendorInvoice) read SQL Server before they reach the data layer (see the README), so these run
+// the data layer's calls that they make, in their order, with the values they hand in.
 [Collection("Screens")]
 public class PurchasingJobTests : IDisposable
 {
@@ -89,6 +89,40 @@ public class PurchasingJobTests : IDisposable
         }
     }
 
+    [Fact]
+    public void A_vendor_invoice_posted_against_the_purchase_order_is_read_back()
+    {
+        Create(useActualCost: false);
+        ProjectPurchaseOrders po = Saved().First();
+        using (var db = BehindLogin.Db())
+        {
+            db.QuickBooksTransSetting.Add(new QuickBooksTransSetting { SpecialVendorBillId = 41 });
+            db.SaveChanges();
+        }
+
+        EMVendorInvoice posted = Post(po, " INV-9 ");
+
+        Assert.Equal(1, posted.InvoiceItems.Count);
+        using (var db = BehindLogin.Db())
+        {
+            EMVendorInvoice saved = new EMVendorInvoiceRepository(db).GetVendorInvoiceAsync(posted.ID).GetAwaiter().GetResult();
+            Assert.Equal(("INV-9", 49.38m, po.Poid, "SPID-42", "Desks"), (saved.InvoiceNumber, saved.Amount, saved.POID, saved.TransactionID, saved.Memo));
+            Assert.Equal((4m, 12.345m), (saved.InvoiceItems.Single().Quantity, saved.InvoiceItems.Single().Price));
+            Assert.Equal(49.38m, saved.AccountPostings.Single().Amount);
+        }
+    }
+
+    /// <summary>The vendor invoice window's Save for a new bill: its header, the PO's desk line to invoice and its account posting.</summary>
+    private static EMVendorInvoice Post(ProjectPurchaseOrders po, string number)
+    {
+        ProjectPurchaseOrderItems desk = po.PurchaseOrderItems.Single(i => i.PartNumber == "D-1");
+        var invoice = new Poinvoices { Poid = po.Poid, UserId = 1, InvoiceNumber = number, InvDate = DateTime.Today, Amount = 49.38m, RemitTo = 5, ProjectId = 7, CreateDate = DateTime.Now, CorpDivId = 1, Memo = "Desks" };
+        var lines = new List<PoinvoiceItems> { new PoinvoiceItems { Poid = po.Poid, ProjectPoitemId = desk.ProjectPoitemId, InvoiceQty = 4, CostEach = 12.345m, TotalCost = 49.38m, UserId = 1, AccountId = 80 } };
+        var postings = new List<ProjectVendorInvoiceItemAccount> { new ProjectVendorInvoiceItemAccount { Amount = 49.38m, AccountId = 80 } };
+        using (var db = BehindLogin.Db())
+            return new EMVendorInvoiceRepository(db).CreateVendorInvoiceWithItemsAsync(invoice, lines, postings, false).GetAwaiter().GetResult();
+    }
+
     // The totals the create tab's purchase orders carry, recomputed from their lines: each line at its
     // dealer price rounded to 3 places times its quantity; the commissionable cost sums the commissionable
     // lines, or stays 0 where the company takes commissions on actual cost.
@@ -129,5 +163,18 @@ public class PurchasingJobTests : IDisposable
             var ack = db.ProjectPurchaseOrderAcknowledgements.Single();
             Assert.Equal((null, null), (ack.ReceivedDate, ack.ReceivedBy));
         }
+    }
+
+    // A bill takes its number (SPID-n) from the company's transaction numbers: without their row it is refused and nothing is saved.
+    [Fact]
+    public void A_vendor_invoice_is_refused_without_the_transaction_numbers()
+    {
+        Create(useActualCost: false);
+
+        Exception refused = Assert.Throws<Exception>(() => Post(Saved().First(), "INV-9"));
+
+        Assert.Equal("QuickBooksTransSetting not found in database.", refused.Message);
+        using (var db = BehindLogin.Db())
+            Assert.Empty(db.Poinvoices);
     }
 }
