@@ -1,6 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using evneNix.Tests;
+using mirevik.Project.Modules.Acks___Costing;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
@@ -174,6 +180,37 @@ public class PurchasingJobTests : IDisposable
         Exception refused = Assert.Throws<Exception>(() => Post(Saved().First(), "INV-9"));
 
         Assert.Equal("QuickBooksTransSetting not found in database.", refused.Message);
+        using (var db = BehindLogin.Db())
+            Assert.Empty(db.Poinvoices);
+    }
+
+    // The vendor invoice window's Save refuses a bill whose amounts do not fit, with the program's message and
+    // nothing saved: a credit of a positive amount, an invoice of a negative one, and an invoice whose amount
+    // and tax (the balance recomputed as the amount field is left) are not all applied to accounts. The window
+    // is built by its constructor as the costing tab opens it for the PO, kept past its read of the saved
+    // layout (SQL Server), in a window of its own.
+    [Theory]
+    [InlineData(10, 0, true, "Invalid Amount for Credit: You can not have a positive amount on a credit.")]
+    [InlineData(-10, 0, false, "Invalid Amount for Invoice: You can not have a negative amount on an invoice.")]
+    [InlineData(100, 5, false, "Invalid Amounts: The Invoice Amount of:\n$105\nDoes not match the Applied Amount of:\n$0.")]
+    public void A_vendor_invoice_whose_amounts_do_not_fit_is_refused(double amount, double tax, bool credit, string refusal)
+    {
+        using (var host = new Form())
+        {
+            var window = (VendorInvoice)FormatterServices.GetUninitializedObject(typeof(VendorInvoice));
+            try { typeof(VendorInvoice).GetConstructor(new[] { typeof(int), typeof(int), typeof(int) }).Invoke(window, new object[] { 4, 1, 0 }); }
+            catch (TargetInvocationException ex) when (ex.InnerException is SqlException) { }
+            host.Controls.Add(window);
+            ScreenRunner.Field<DevExpress.XtraEditors.ToggleSwitch>(window, "tglIsCredit").IsOn = credit;
+            ScreenRunner.Field<DevExpress.XtraEditors.SpinEdit>(window, "txtAmount").Value = (decimal)amount;
+            ScreenRunner.Field<DevExpress.XtraEditors.SpinEdit>(window, "txtTax").Value = (decimal)tax;
+            ScreenRunner.Invoke(window, "txtAmount_Leave", window, EventArgs.Empty);
+
+            ScreenRunner.Invoke(window, "btnSave_Click", window, EventArgs.Empty);
+
+            Assert.StartsWith(refusal, ScreenRunner.Messages.Single());
+            Assert.True(ScreenRunner.Field<DevExpress.XtraEditors.SimpleButton>(window, "btnSave").Enabled);
+        }
         using (var db = BehindLogin.Db())
             Assert.Empty(db.Poinvoices);
     }
