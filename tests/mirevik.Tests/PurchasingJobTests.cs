@@ -16,7 +16,8 @@ using Xunit;
 // Purchase orders created from a project's order, received, and a vendor invoice posted against one. The
 // project window's create and receiving tabs and the vendor invoice window (ctlCreateProjectPurchaseOrders,
 // Receiving, VendorInvoice) read SQL Server before they reach the data layer (see the README), so these run
-// the data layer's calls that they make, in their order, with the values they hand in.
+// the data layer's calls that they make, in their order, with the values they hand in; the vendor invoice
+// window's Save refusals run on the window itself.
 [Collection("Screens")]
 public class PurchasingJobTests : IDisposable
 {
