@@ -14,7 +14,7 @@ public partial class FurnitureTestContext
         modelBuilder.Entity<ProjectPOItemsAckQtyParts>().HasKey(e => e.AckPartID);
         // Milestone holds the action item's name, which is no key of the list items.
         modelBuilder.Entity<ProjectMilestoneJoin>().Ignore(j => j.ActionItem);
-        // Tables whose classes name no key: each is keyed by its row id (the first id column),
+        // Tables whose classes name no key, or another column as their key: each is keyed by its row id (the first id column),
         // and the views and lists without one are read-only (keyless).
         modelBuilder.Entity<AccountingClasses>().HasKey(e => e.ClassId);
         modelBuilder.Entity<Accounts>().HasKey(e => e.AccountId);
@@ -100,14 +100,17 @@ public partial class FurnitureTestContext
         modelBuilder.Entity<ProjectMilestones>().HasKey(e => e.ProjectMilestoneId);
         modelBuilder.Entity<ProjectMilestoneTimeSpent>().HasKey(e => e.ProjectMilestoneTimerId);
         modelBuilder.Entity<ProjectNotes>().HasKey(e => e.ProjectNoteId);
+        modelBuilder.Entity<ProjectOptions>().HasKey(e => e.ProjectOptionId);
         modelBuilder.Entity<ProjectPaymentsReceived>().HasKey(e => e.ProjectPaymentReceivedId);
         modelBuilder.Entity<ProjectPunchListItemDocuments>().HasKey(e => e.ProjectPunchListItemDocumentId);
         modelBuilder.Entity<ProjectPunchListItems>().HasKey(e => e.ProjectPunchListItemId);
         modelBuilder.Entity<ProjectPurchaseOrderReconciliations>().HasNoKey();
         modelBuilder.Entity<ProjectQuoteBomitems>().HasKey(e => e.ProjectQuoteBomitemId);
+        modelBuilder.Entity<ProjectQuoteOptions>().HasKey(e => e.ProjectQuoteOptionId);
         modelBuilder.Entity<ProjectQuotePaymentBreakdownTerms>().HasKey(e => e.ProjectQuotePaymentTermsId);
         modelBuilder.Entity<ProjectQuotePhases>().HasKey(e => e.ProjectPhaseQuoteId);
         modelBuilder.Entity<ProjectQuotePreDefinedPaymentTerms>().HasKey(e => e.TermsQuoteBreakdownId);
+        modelBuilder.Entity<ProjectQuotes>().HasKey(e => e.ProjectQuoteId);
         modelBuilder.Entity<ProjectScope>().HasKey(e => e.ProjectId);
         modelBuilder.Entity<ProjectStatus>().HasNoKey();
         modelBuilder.Entity<QbsalesTaxItems>().HasNoKey();

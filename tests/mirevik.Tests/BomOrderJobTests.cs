@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010.Views;
+using DevExpress.XtraBars.Docking2010.Views.Tabbed;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using evneNix.Tests;
+using jalvoTec;
+using jalvoTec.BusinessObjects;
+using jalvoTec.Models;
+using mirevik;
+using mirevik.Tests;
+using Xunit;
+
+// The project window's New BOM tab (ctlMainBOMWindow) adding a part from the part search, and its
+// order entry tab (ctlOrderEntry) saving an order and its items, each opened from the window's
+// accordion as the user opens it.
+[Collection("Screens")]
+public class BomOrderJobTests : IDisposable
+{
+    private readonly Main _main;
+    private readonly ProjectMainForm _window;
+
+    public BomOrderJobTests()
+    {
+        _main = MainWindow.Open("Create and Price Bills of Materials");
+        // The user's settings for division 1, which the login loads with the user.
+        Globals.LoggedInUser.CorporateDivisionUserSettings = new[] { new EMCorporateDivisionUserSettings { CorporateDivision = Globals.LoggedInUser.DefaultDivision } };
+        DateTime today = DateTime.Today;
+        using (var db = new EMDataContext())
+        {
+            db.AddRange(new jalvoTec.CorporateDivision { CorporateDivisionId = 1, Name = "Main" },
+                        new Users { UserId = 1, FullName = "Test User" },
+                        new ZipCodes { ZipCodeId = 1, ZipCode = "10001" },
+                        new Companies { CompanyId = 2, CompanyName = "Acme", ZipCodeId = 1, CorporateDivisionId = 1 },
+                        new Projects { ProjectId = 7, ProjectName = "Lobby", CompanyId = 2, CorporateDivisionId = 1, JobNumber = "" },
+                        new ProjectSalesPeople { ProjectSalesPeopleId = 1, ProjectId = 7, SalesCredit = 1 },
+                        new ProjectContacts { ProjectContactId = 1, ProjectId = 7, ContactId = 3 },
+                        new ProjectOptions { ProjectOptionId = 11, ProjectId = 7, OptionName = "Base", NotCurrentVersion = 0, UserId = 1, CreateDate = today },
+                        new ProjectPhases { ProjectPhaseId = 12, ProjectId = 7, ProjectOptionId = 11, PhaseName = "Floor 1", UserId = 1, CreateDate = today },
+                        new ProjectBom { ProjectBomid = 13, ProjectId = 7, ProjectOptionId = 11, ProjectPhaseId = 12, Bomname = "Desks", UserId = 1, CreateDate = today },
+                        new ProjectQuotes { ProjectQuoteId = 5, ProjectId = 7, QuoteName = "Base quote", Valid = 1, UserId = 1, CreateDate = today },
+                        new ProjectQuoteOptions { ProjectQuoteOptionId = 1, ProjectQuoteId = 5, ProjectOptionId = 11, OptionId = 11, AddedBy = 1, AddedDate = today },
+                        new Parts { PartId = 20, MfgpartNum = "D-100", PartNumber = "D100", Description = "Desk", List = 500, Cost = 250, Stddiscount = 0.5, UserId = 1, CreateDate = today });
+            db.SaveChanges();
+        }
+        ScreenRunner.Run(() => subs.OpenProjectSubWindow(7));
+        _window = _main.MdiChildren.OfType<ProjectMainForm>().Single();
+    }
+
+    public void Dispose() => MainWindow.Dispose(_main);
+
+    /// <summary>
+    /// Clicks the project window's accordion item and gives back the tab it opened. A tab's load that ends
+    /// by reading its saved layout from SQL Server (not here) stops there, after its data has loaded.
+    /// </summary>
+    private T OpenTab<T>(string accordionClick) where T : Control
+    {
+        Exception stop = Record.Exception(() => ScreenRunner.Invoke(_window, accordionClick, _window, EventArgs.Empty));
+        if (stop != null) Assert.IsType<System.Data.SqlClient.SqlException>(stop);
+        var tabs = ScreenRunner.Field<TabbedView>(_window, "TabbedView1");
+        return tabs.Documents.Cast<BaseDocument>().Select(d => d.Control).OfType<T>().Single();
+    }
+
+    [Fact]
+    public void The_new_BOM_tab_adds_the_searched_part_to_the_chosen_BOM()
+    {
+        var bomWindow = OpenTab<ctlMainBOMWindow>("accNewBOM_Click");
+        Assert.Empty(ScreenRunner.Messages);
+        var tabs = ScreenRunner.Field<TabbedView>(bomWindow, "tabbedView1");
+        var parts = tabs.Documents.Cast<BaseDocument>().Select(d => d.Control).OfType<ctlBOMParts>().Single();
+
+        ScreenRunner.Field<TextEdit>(parts, "txtQty").EditValue = 3m;
+        var search = ScreenRunner.Field<GridView>(parts, "viewSearch");
+        search.SelectRow(search.LocateByValue("ID", 20));
+        ScreenRunner.Invoke(parts, "viewSearch_DoubleClick", search, EventArgs.Empty);
+
+        Assert.Empty(ScreenRunner.Messages);
+        using (var db = new EMDataContext())
+        {
+            ProjectBomitems line = db.ProjectBomitems.Single();
+            Assert.Equal((20, 13, "D-100", 3.0), (line.PartId, line.ProjectBomid, line.PartNumber, line.Qty2));
+        }
+    }
+
+    /// <summary>The order entry tab, its project's first order filled in as the user fills it.</summary>
+    private ctlOrderEntry EnterOrder()
+    {
+        var entry = OpenTab<ctlOrderEntry>("accNewOrderEntry_Click");
+        Assert.Empty(ScreenRunner.Messages);
+        // The quote first: choosing it fills the order's companies and terms from the quote's, after the
+        // user confirms changing the base order's quote.
+        var quote = ScreenRunner.Field<LookUpEdit>(entry, "cboQuote");
+        ScreenRunner.Answer = "Yes";
+        try { ScreenRunner.Run(() => quote.EditValue = ((IEnumerable<object>)quote.Properties.DataSource).Cast<EMQuote>().Single()); }
+        finally { ScreenRunner.Answer = null; }
+        ScreenRunner.Field<TextEdit>(entry, "txtName").EditValue = "Lobby desks";
+        foreach (string list in new[] { "cboOrderType", "cboContractType", "cboTermsOfSale", "cboShipVia" })
+            ScreenRunner.Field<LookUpEdit>(entry, list).EditValue = "Standard";
+        var billTo = ScreenRunner.Field<LookUpEdit>(entry, "cboBillTo");
+        ScreenRunner.Run(() => billTo.EditValue = ((IEnumerable<object>)billTo.Properties.DataSource).Cast<EMCompany>().Single(c => c.ID == 2));
+        ScreenRunner.Field<DateEdit>(entry, "dtJobBooked").EditValue = DateTime.Today;
+        ScreenRunner.Field<DateEdit>(entry, "dtOrderBooked").EditValue = DateTime.Today;
+        ScreenRunner.Field<DateEdit>(entry, "dtExpectedComplete").EditValue = DateTime.Today.AddDays(30);
+        return entry;
+    }
+
+    [Fact]
+    public void An_order_entered_on_the_order_entry_tab_is_saved_with_its_priced_item()
+    {
+        ctlOrderEntry entry = EnterOrder();
+        ScreenRunner.Invoke(entry, "btnSave_ItemClick", null, null);
+        Assert.Empty(ScreenRunner.Messages);
+
+        ScreenRunner.Invoke(entry, "btnAddUnMappedPart_ItemClick", null, null);
+        var items = ScreenRunner.Field<GridView>(entry, "viewItems");
+        ScreenRunner.Run(() =>
+        {
+            items.SetRowCellValue(0, items.Columns["PriceEach"], 40m);
+            items.SetRowCellValue(0, items.Columns["Qty"], 3.0);
+        });
+        Assert.Empty(ScreenRunner.Messages);
+        Assert.Equal(120m, ScreenRunner.Field<SpinEdit>(entry, "txtOrderSale").Value);  // the order's sale, recomputed from its line
+
+        using (var db = new EMDataContext())
+        {
+            ProjectOrderEntry order = db.ProjectOrderEntry.Single();
+            Assert.Equal(("Lobby desks", "Standard", 2, 5), (order.Name, order.OrderType, order.CompanyId, order.ProjectQuoteId));
+            ProjectOrderItems item = db.ProjectOrderItems.Single();
+            Assert.Equal((order.ProjectOrderId, 3.0, 40m, 120m), (item.ProjectOrderId ?? 0, item.Qty, item.PriceEach, item.LineTotal ?? 0));
+        }
+    }
+
+    // Rules and error paths of the two jobs: a part added with no BOM chosen, an order saved without a
+    // required field.
+    [Fact]
+    public void A_part_added_with_no_BOM_chosen_is_refused_with_the_programs_message()
+    {
+        // The project's phase has no BOM yet.
+        using (var db = new EMDataContext())
+        {
+            db.ProjectBom.Remove(db.ProjectBom.Find(13));
+            db.SaveChanges();
+        }
+        var bomWindow = OpenTab<ctlMainBOMWindow>("accNewBOM_Click");
+        var parts = ScreenRunner.Field<TabbedView>(bomWindow, "tabbedView1").Documents.Cast<BaseDocument>().Select(d => d.Control).OfType<ctlBOMParts>().Single();
+
+        var search = ScreenRunner.Field<GridView>(parts, "viewSearch");
+        search.SelectRow(search.LocateByValue("ID", 20));
+        ScreenRunner.Invoke(parts, "viewSearch_DoubleClick", search, EventArgs.Empty);
+
+        Assert.Equal(new[] { "Missing Selection: Please select an Option, Phase and BOM before adding parts." }, ScreenRunner.Messages);
+        using (var db = new EMDataContext())
+            Assert.Empty(db.ProjectBomitems);
+    }
+
+    [Fact]
+    public void An_order_without_its_name_is_refused_with_the_programs_message_and_not_saved()
+    {
+        ctlOrderEntry entry = EnterOrder();
+        ScreenRunner.Field<TextEdit>(entry, "txtName").EditValue = null;
+
+        ScreenRunner.Invoke(entry, "btnSave_ItemClick", null, null);
+
+        Assert.Equal(new[] { "Error: An error occured when saving the Order. Please correct any fields marked with a red X." }, ScreenRunner.Messages);
+        using (var db = new EMDataContext())
+            Assert.Null(db.ProjectOrderEntry.Single().ProjectQuoteId);
+    }
+}
