@@ -64,18 +64,30 @@ public class BomOrderJobTests : IDisposable
         return tabs.Documents.Cast<BaseDocument>().Select(d => d.Control).OfType<T>().Single();
     }
 
-    [Fact]
-    public void The_new_BOM_tab_adds_the_searched_part_to_the_chosen_BOM()
+    /// <summary>The New BOM tab's All Parts screen, the tab opened from the accordion's "Beta BOM".</summary>
+    private ctlBOMParts OpenNewBOMParts()
     {
         var bomWindow = OpenTab<ctlMainBOMWindow>("accNewBOM_Click");
-        Assert.Empty(ScreenRunner.Messages);
         var tabs = ScreenRunner.Field<TabbedView>(bomWindow, "tabbedView1");
-        var parts = tabs.Documents.Cast<BaseDocument>().Select(d => d.Control).OfType<ctlBOMParts>().Single();
+        return tabs.Documents.Cast<BaseDocument>().Select(d => d.Control).OfType<ctlBOMParts>().Single();
+    }
 
-        ScreenRunner.Field<TextEdit>(parts, "txtQty").EditValue = 3m;
+    /// <summary>Chooses the desk (part 20) in the part search and double-clicks it.</summary>
+    private static void AddSearchedDesk(ctlBOMParts parts)
+    {
         var search = ScreenRunner.Field<GridView>(parts, "viewSearch");
         search.SelectRow(search.LocateByValue("ID", 20));
         ScreenRunner.Invoke(parts, "viewSearch_DoubleClick", search, EventArgs.Empty);
+    }
+
+    [Fact]
+    public void The_new_BOM_tab_adds_the_searched_part_to_the_chosen_BOM()
+    {
+        ctlBOMParts parts = OpenNewBOMParts();
+        Assert.Empty(ScreenRunner.Messages);
+
+        ScreenRunner.Field<TextEdit>(parts, "txtQty").EditValue = 3m;
+        AddSearchedDesk(parts);
 
         Assert.Empty(ScreenRunner.Messages);
         using (var db = new EMDataContext())
@@ -144,12 +156,7 @@ public class BomOrderJobTests : IDisposable
             db.ProjectBom.Remove(db.ProjectBom.Find(13));
             db.SaveChanges();
         }
-        var bomWindow = OpenTab<ctlMainBOMWindow>("accNewBOM_Click");
-        var parts = ScreenRunner.Field<TabbedView>(bomWindow, "tabbedView1").Documents.Cast<BaseDocument>().Select(d => d.Control).OfType<ctlBOMParts>().Single();
-
-        var search = ScreenRunner.Field<GridView>(parts, "viewSearch");
-        search.SelectRow(search.LocateByValue("ID", 20));
-        ScreenRunner.Invoke(parts, "viewSearch_DoubleClick", search, EventArgs.Empty);
+        AddSearchedDesk(OpenNewBOMParts());
 
         Assert.Equal(new[] { "Missing Selection: Please select an Option, Phase and BOM before adding parts." }, ScreenRunner.Messages);
         using (var db = new EMDataContext())
