@@ -43,6 +43,8 @@ public partial class FurnitureTestContext
         modelBuilder.Entity<EmployeeSalaryLookup>().HasKey(e => e.EmployeeSalaryId);
         modelBuilder.Entity<ExcelQuoteDocuments>().HasKey(e => e.ExcelQuoteDocumentId);
         modelBuilder.Entity<ExcelQuoteTemplateFields>().HasKey(e => e.ExcelQuoteTemplateFieldId);
+        modelBuilder.Entity<ExcelQuoteTemplateFields>().HasOne(e => e.Template).WithMany(t => t.Fields).HasForeignKey(e => e.ExcelQuoteTemplateId);
+        modelBuilder.Entity<ExcelQuoteTemplates>().HasKey(e => e.ExcelQuoteTemplateId);
         modelBuilder.Entity<GlobalSettings>().HasKey(e => e.CustomerId);
         modelBuilder.Entity<Gstpsttemplates>().HasKey(e => e.GstpsttemplateId);
         modelBuilder.Entity<HelpDeskIncidentAssignments>().HasKey(e => e.HelpDeskAssignmentId);
@@ -92,6 +94,7 @@ public partial class FurnitureTestContext
         modelBuilder.Entity<OfdaorderTypes>().HasKey(e => e.OfdaorderTypeId);
         modelBuilder.Entity<OfdatransactionTypes>().HasKey(e => e.OfdatransactionCodeId);
         modelBuilder.Entity<ProcessPOInterimTable>().HasKey(e => e.BomitemId);
+        modelBuilder.Entity<ProjectBomitems>().HasKey(e => e.BomitemId);
         modelBuilder.Entity<ProjectBomitemsSifOptions>().HasKey(e => e.ProjectBomitemOptionsId);
         modelBuilder.Entity<ProjectContacts>().HasKey(e => e.ProjectContactId);
         modelBuilder.Entity<ProjectDocuments>().HasKey(e => e.ProjectDocumentId);

@@ -51,6 +51,7 @@ namespace DevExpress.XtraBars.Docking2010
         {
             var page = tabs?.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == document);
             if (page != null) tabs.SelectedTab = page;
+            DocumentActivate?.Invoke(this, new DevExpress.XtraBars.Docking2010.Views.DocumentEventArgs { Document = document });
         }
         internal void HideDocument(DevExpress.XtraBars.Docking2010.Views.BaseDocument document)
         {
