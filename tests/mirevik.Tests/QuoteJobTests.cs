@@ -40,7 +40,13 @@ public class QuoteJobTests : IDisposable
         }
     }
 
-    public void Dispose() => BehindLogin.SignOut();
+    private readonly List<Form> windows = new List<Form>();
+
+    public void Dispose()
+    {
+        windows.ForEach(w => w.Dispose());
+        BehindLogin.SignOut();
+    }
 
     [Fact]
     public void A_favorite_part_entered_on_a_new_quick_quote_is_added_as_a_line_priced_for_the_end_user()
@@ -105,7 +111,7 @@ public class QuoteJobTests : IDisposable
     /// own constructor and kept past its last step, the read of its saved layout from SQL Server (not here); the
     /// window's load stops at the panel's read, and the panel is then placed as the load places it.
     /// </summary>
-    private static (dxQuickQuote Quote, QuickQuoteParts Parts) NewQuickQuote()
+    private (dxQuickQuote Quote, QuickQuoteParts Parts) NewQuickQuote()
     {
         dxQuickQuote quote = null;
         QuickQuoteParts parts = null;
@@ -117,6 +123,7 @@ public class QuoteJobTests : IDisposable
             typeof(dxQuickQuote).GetField("partsControl", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(quote, parts);
             parts.AssignParentValues();
         });
+        windows.Add(quote);
         return (quote, parts);
     }
 
