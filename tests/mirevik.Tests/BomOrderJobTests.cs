@@ -59,7 +59,8 @@ public class BomOrderJobTests : IDisposable
     private T OpenTab<T>(string accordionClick) where T : Control
     {
         Exception stop = Record.Exception(() => ScreenRunner.Invoke(_window, accordionClick, _window, EventArgs.Empty));
-        if (stop != null) Assert.IsType<System.Data.SqlClient.SqlException>(stop);
+        // Steps that read SQL Server (raw T-SQL, which the in-memory database refuses) stop the opening there.
+        if (stop != null) Assert.True(stop is System.Data.SqlClient.SqlException || stop.Message.StartsWith("Relational-specific"), stop.ToString());
         var tabs = ScreenRunner.Field<TabbedView>(_window, "TabbedView1");
         return tabs.Documents.Cast<BaseDocument>().Select(d => d.Control).OfType<T>().Single();
     }
