@@ -100,7 +100,7 @@ namespace evneNix.Tests
             Run(() =>
             {
                 try { method.Invoke(screen, args); }
-                catch (TargetInvocationException ex) { throw ex.InnerException; }
+                catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
             });
         }
 

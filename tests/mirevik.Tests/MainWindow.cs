@@ -80,9 +80,11 @@ namespace mirevik.Tests
         /// <summary>The window's toolbars manager.</summary>
         public static UltraToolbarsManager Tools(Main main) => ScreenRunner.Field<UltraToolbarsManager>(main, "UltraToolbarsManager1");
 
-        /// <summary>Closes the window and the hidden login without their closing handlers, and forgets the session.</summary>
+        /// <summary>Closes the window, its users panel and the hidden login without their closing handlers, and forgets the session.</summary>
         public static void Dispose(Main main)
         {
+            // The logged-in users panel sits in a drop-down, outside the window's controls: its 3-minute check goes with it.
+            main.LoggedUsers?.Dispose();
             main.Dispose();
             Functions.frmLogin?.Dispose();
             Functions.NewMainForm?.Dispose();
