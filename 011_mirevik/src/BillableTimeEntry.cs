@@ -12,8 +12,8 @@ namespace mirevik
     /// The billable time window that the project, milestone, finance and action item screens open
     /// for a project. It lists the time entered against the services of the project's budgets;
     /// choosing an entry loads it for a change, New clears the fields for another one, and Save
-    /// writes the entry at its service's billing rates and tells the project time billing view
-    /// through TimeEntryAdded or TimeEntryUpdated. With no project it lists every open service.
+    /// adds a new entry through the program's TimeBillingEntry or writes the change and tells the
+    /// project time billing view through TimeEntryUpdated. With no project it lists every open service.
     /// </summary>
     public class BillableTimeEntry : UserControl
     {
@@ -55,10 +55,10 @@ namespace mirevik
 
         private void BillableTimeEntry_Load(object sender, EventArgs e)
         {
-            // Services of the project's open budgets, with the rates their time is billed at.
+            // Services of the project's open budgets.
             cboService.DisplayMember = "ServiceName";
             cboService.ValueMember = "ProjectServiceID";
-            cboService.DataSource = Query("SELECT s.ProjectServiceID, s.ProjectBudgetID, b.ServiceName, s.BillingRate, s.OvertimeBillingRate FROM ProjectServices s " +
+            cboService.DataSource = Query("SELECT s.ProjectServiceID, s.ProjectBudgetID, b.ServiceName FROM ProjectServices s " +
                 "INNER JOIN ProjectBudgets p ON s.ProjectBudgetID = p.ProjectBudgetID INNER JOIN BillableServices b ON s.BillableServiceID = b.BillableServiceID " +
                 "WHERE (p.ProjectID = @ProjectID OR @ProjectID = 0) AND p.Deleted = 0 AND s.Deleted = 0 ORDER BY b.ServiceName", ("@ProjectID", ProjectID));
             cboEmployee.DataSource = Query("SELECT EmployeeID, FirstName, LastName FROM Employees ORDER BY LastName, FirstName").Rows.Cast<DataRow>()
@@ -101,8 +101,9 @@ namespace mirevik
         }
 
         /// <summary>
-        /// Saves the entry: a new one is added at its service's billing rates and awaits approval;
-        /// a change keeps the rates and approval the entry has.
+        /// Saves the entry: a new one is added by TimeBillingEntry (its service's rates, budget and
+        /// approval, through InsertBillableTimeSheet4, which announces it); a change keeps the rates
+        /// and approval the entry has.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -115,14 +116,12 @@ namespace mirevik
             int budgetID = Convert.ToInt32(service["ProjectBudgetID"]);
             var values = new (string, object)[] { ("@ProjectServiceID", serviceID), ("@EmployeeID", cboEmployee.SelectedValue), ("@AuditDate", dtpDate.Value.Date),
                 ("@RegularHours", nupRegularHours.Value), ("@OvertimeHours", nupOvertimeHours.Value), ("@BillCustomer", chkBillCustomer.Checked), ("@Notes", txtNotes.Text),
-                ("@BillingRate", service["BillingRate"]), ("@OvertimeBillingRate", service["OvertimeBillingRate"]), ("@ID", _entryID) };
+                ("@ID", _entryID) };
             if (_entryID == 0)
             {
-                Execute("INSERT INTO ProjectBillableHours (ProjectServiceID, EmployeeID, AuditDate, RegularHours, OvertimeHours, BillingRate, OvertimeBillingRate, BillCustomer, Taxable, Approved, Notes) " +
-                    "VALUES (@ProjectServiceID, @EmployeeID, @AuditDate, @RegularHours, @OvertimeHours, @BillingRate, @OvertimeBillingRate, @BillCustomer, 0, 0, @Notes)", values);
-                _entryID = Convert.ToInt32(Query("SELECT MAX(ProjectBillableHourID) FROM ProjectBillableHours WHERE ProjectServiceID = @ProjectServiceID", values).Rows[0][0]);
+                new TimeBillingEntry(Convert.ToInt32(cboEmployee.SelectedValue), serviceID, false) { projectID = ProjectID, auditDate = dtpDate.Value.Date,
+                    RegularHours = (double)nupRegularHours.Value, OvertimeHours = (double)nupOvertimeHours.Value }.SaveTimeBillingEntry();
                 LoadEntries();
-                TimeEntryAdded?.Invoke(budgetID, serviceID, _entryID);
             }
             else
             {

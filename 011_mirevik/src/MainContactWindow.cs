@@ -122,15 +122,14 @@ namespace mirevik
                 ThisContact = new EMContact { ID = 0 };
             }
 
-            // ThisContact is null when the repository finds no record for tempId. In that case the
+            // ThisContact is null when the repository finds no record for tempId, and a new contact
+            // (ID 0) has no company yet: its opener sets CompanyID after Load. In both cases the
             // header fields keep their designer captions until the block below clears them.
-            if (ThisContact is not null)
+            if (ThisContact is not null && ThisContact.ID > 0)
             {
                 // The backing field is set directly, so the CompanyID setter does not build a
                 // status list. The CorporateDivisionID setter builds the status list once below.
                 _CompanyID = ThisContact.Company.ID;
-                // The company and its corporate division must be loaded here. A new contact, built
-                // with only ID = 0, has neither.
                 CorporateDivisionID = ThisContact.Company.CorporateDivision.ID;
                 Text = ThisContact.Salutation + " " + ThisContact.FirstLastName + " - " + ThisContact.Company.Name;
                 string phoneNumber = !string.IsNullOrEmpty(ThisContact.PhoneNumber) ? ThisContact.PhoneNumber : ThisContact.MobilePhone;

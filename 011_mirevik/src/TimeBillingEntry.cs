@@ -278,6 +278,7 @@ namespace mirevik
                 try
                 {
                     int tmpVar = Convert.ToInt32(comm.ExecuteScalar());
+                    BillableTimeEntryUpdated?.Invoke(_budgetID, _serviceID, tmpVar);
                 }
                 catch (Exception ex)
                 {

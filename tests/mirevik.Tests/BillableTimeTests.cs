@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using evneNix.Tests;
@@ -11,9 +12,10 @@ using Microsoft.EntityFrameworkCore;
 using mirevik;
 using Xunit;
 
-// The billable time window (BillableTimeEntry, opened for a project by the project window): time
-// entered against a service of the project's budget is saved at the service's rates, changed, and
-// announced to the project time billing view.
+// The billable time window (BillableTimeEntry, opened for a project by the project window): an entry
+// of the project's budget is chosen, changed, and announced to the project time billing view. A new
+// entry is saved by TimeBillingEntry through SQL Server's procedure InsertBillableTimeSheet4, which is
+// not here: its save stops at SQL Server.
 [Collection("Screens")]
 public class BillableTimeTests : IDisposable
 {
@@ -36,26 +38,23 @@ public class BillableTimeTests : IDisposable
             "INSERT INTO ProjectBudgets VALUES (4, 9, 0), (5, 8, 0)",
             "INSERT INTO BillableServices VALUES (1, 'Installation'), (2, 'Design')",
             "INSERT INTO ProjectServices VALUES (6, 4, 1, 80, 120, 0), (7, 5, 2, 90, 90, 0)",
-            "INSERT INTO Employees VALUES (2, 'Sam', 'Cole')" })
+            "INSERT INTO Employees VALUES (2, 'Sam', 'Cole')",
+            "INSERT INTO ProjectBillableHours VALUES (1, 6, 2, '2024-05-15', 3.5, 0, 80, 120, 1, 0, 0, '')" })
             using (var command = new SqliteCommand(sql, _database)) command.ExecuteNonQuery();
-        BillableTimeEntry.TimeEntryAdded += Added;
         BillableTimeEntry.TimeEntryUpdated += Updated;
     }
 
     public void Dispose()
     {
-        BillableTimeEntry.TimeEntryAdded -= Added;
         BillableTimeEntry.TimeEntryUpdated -= Updated;
         BehindLogin.SignOut();
         _database.Dispose();
     }
 
-    private void Added(int budgetID, int serviceID, int entryID) => _announced.Add(("Added", budgetID, serviceID, entryID));
-
     private void Updated(int budgetID, int serviceID, int entryID) => _announced.Add(("Updated", budgetID, serviceID, entryID));
 
     [Fact]
-    public void An_entry_is_saved_at_the_services_rates_then_changed()
+    public void A_chosen_entry_is_changed()
     {
         using (var window = new Form())
         {
@@ -65,26 +64,22 @@ public class BillableTimeTests : IDisposable
             var services = ScreenRunner.Field<ComboBox>(entry, "cboService");
             Assert.Equal(new[] { "Installation" }, ((DataTable)services.DataSource).Rows.Cast<DataRow>().Select(r => (string)r["ServiceName"]));
 
-            ScreenRunner.Field<ComboBox>(entry, "cboEmployee").SelectedValue = 2;
-            ScreenRunner.Field<DateTimePicker>(entry, "dtpDate").Value = new DateTime(2024, 5, 15);
-            ScreenRunner.Field<NumericUpDown>(entry, "nupRegularHours").Value = 3.5m;
-            ScreenRunner.Invoke(entry, "btnSave_Click", null, EventArgs.Empty);
-
+            // Choosing the entry loads it; the change is saved to the same entry, its rates kept.
             var grid = ScreenRunner.Field<DataGridView>(entry, "grdEntries");
-            Assert.Equal(("Added", 4, 6, 1), _announced.Single());
-            DataRow saved = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
-            Assert.Equal((6, 2, 3.5m, 80m, 120m, 0), (Convert.ToInt32(saved["ProjectServiceID"]), Convert.ToInt32(saved["EmployeeID"]), Convert.ToDecimal(saved["RegularHours"]),
-                Convert.ToDecimal(saved["BillingRate"]), Convert.ToDecimal(saved["OvertimeBillingRate"]), Convert.ToInt32(saved["Approved"])));
-
-            // Choosing the entry loads it; the change is saved to the same entry.
             grid.Rows[0].Selected = true;
             ScreenRunner.Field<NumericUpDown>(entry, "nupOvertimeHours").Value = 1m;
             ScreenRunner.Invoke(entry, "btnSave_Click", null, EventArgs.Empty);
 
-            Assert.Equal(("Updated", 4, 6, 1), _announced.Last());
-            saved = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
-            Assert.Equal((3.5m, 1m, new DateTime(2024, 5, 15)), (Convert.ToDecimal(saved["RegularHours"]), Convert.ToDecimal(saved["OvertimeHours"]), Convert.ToDateTime(saved["AuditDate"])));
+            Assert.Equal(("Updated", 4, 6, 1), _announced.Single());
+            DataRow saved = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal((2, 3.5m, 1m, new DateTime(2024, 5, 15), 80m), (Convert.ToInt32(saved["EmployeeID"]), Convert.ToDecimal(saved["RegularHours"]),
+                Convert.ToDecimal(saved["OvertimeHours"]), Convert.ToDateTime(saved["AuditDate"]), Convert.ToDecimal(saved["BillingRate"])));
             Assert.Empty(ScreenRunner.Messages);
+
+            // A new entry goes to TimeBillingEntry, which reads and writes SQL Server.
+            ScreenRunner.Invoke(entry, "btnNew_Click", null, EventArgs.Empty);
+            Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Invoke(entry, "btnSave_Click", null, EventArgs.Empty)));
+            Assert.Single(((DataTable)grid.DataSource).Rows);
         }
     }
 }

@@ -80,6 +80,20 @@ public class CompanyJobTests : IDisposable
         }
     }
 
+    // A new contact for Acme, opened as the company window's Add Full Contact opens it (subs.OpenContactWindow(0, company);
+    // the company window itself reads the SQL Server view FullCompanyRecord): the contact window loads with no company of
+    // its own, takes Acme from its opener and disables its actions. Its Contact Information tab (ContactInformation)
+    // reads its saved layout from SQL Server in its constructor, which is not here: the run stops there.
+    [Fact]
+    public void A_new_contact_window_opens_for_its_company()
+    {
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(() => subs.OpenContactWindow(0, 2))));
+
+        MainContactWindow contact = main.MdiChildren.OfType<MainContactWindow>().Single();
+        Assert.Equal(("0cnt", 2), (contact.Tag, contact.CompanyID));
+        Assert.False(ScreenRunner.Field<DevExpress.XtraBars.BarItem>(contact, "BtnNewProjectOpportunity").Enabled);
+    }
+
     // The entry form as the explorer's item opens it (MainForm.accNewCompanyContactLead_Click: built, then shown). Its
     // constructor ends by reading the user's saved form layouts from SQL Server, which is not here: the form is kept
     // past that read, with the designer's layout, as MainWindow keeps the main window.
