@@ -83,9 +83,7 @@ namespace mirevik
                 // "MenuItem" or "menuItem" anywhere goes to NewMenuStuff before the list prefixes
                 // are tried. A list key holding one of those substrings would never reach the list
                 // branches.
-                if (mnButton.Key == UpdateNavTool.Key)
-                    UpdateNavClicked();
-                else if (mnButton.Key.Contains("mnu") | mnButton.Key.Contains("btn") | mnButton.Key.Contains("tbi") | mnButton.Key.Contains("MenuItem") | mnButton.Key.Contains("menuItem"))
+                if (mnButton.Key.Contains("mnu") | mnButton.Key.Contains("btn") | mnButton.Key.Contains("tbi") | mnButton.Key.Contains("MenuItem") | mnButton.Key.Contains("menuItem"))
                 {
                     NewMenuStuff.ProcessItemClick(mnButton);
                 }

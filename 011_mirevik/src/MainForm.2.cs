@@ -575,10 +575,16 @@ namespace mirevik
             PartListing parts = new PartListing { AccessibleDescription = "Master Parts Listing" };
             subs.AddNewMDIWindowDevExpress(parts);
         }
-        private void barDayplannerViewer_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OpenWindowOnce(() => new ctlDayPlanner());
+        private void barDayplannerViewer_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // Opened as the login opens it (Main.LoadDayPlanner): only for a user with planner items.
+            if (!subs.CheckIfSingletonWindow(typeof(ctlDayPlanner).ToString())) Functions.ShowExplorer.LoadDayPlanner();
+        }
         private void barDashboardViewer_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => OpenWindowOnce(() => new frmDashboardViewer());
         private void accHumanResources_Click(object sender, EventArgs e)
         {
+            // As on the launch pad: without the right, the user is told so and nothing opens.
+            if (!Globals.LoggedInUser.CheckRight("Manage Employees Using HR Package")) { Microsoft.VisualBasic.Interaction.MsgBox("You do not have the right to manage employees. Please see your administrator if you feel you should have this right."); return; }
             if (subs.CheckIfSingletonWindow(typeof(EmployeeManager).ToString())) return;
             EmployeeManager employees = new EmployeeManager { AccessibleDescription = "Human Resources" };
             subs.AddNewMDIWindowDevExpress(employees);

@@ -439,7 +439,7 @@ namespace mirevik
                     OpenTab("Invoice and Payment Search", () => new InvoiceSearch());
                     break;
                 case "mnuBatchInvoice":
-                    subs.AddV7ToolWindow(new ctlBatchProjectInvoice(), "Batch Customer Invoicing Window");
+                    subs.AddDXToolWindow(new ctlBatchProjectInvoice(), "Batch Customer Invoicing Window");
                     break;
                 case "mnuDiscretionary":
                     subs.AddV7ToolWindow(new ctlSpecialTaxratmireVikment(), "Discretionary Tax Rates");
@@ -455,7 +455,7 @@ namespace mirevik
                     Functions.ShowExplorer.PayCommissions();
                     break;
                 case "mnuProcessTimeBilling":
-                    subs.OpenProjectSubWindow(Functions.ProjectID, "Budget");
+                    if (Functions.ProjectID > 0) subs.OpenProjectSubWindow(Functions.ProjectID, "Budget");
                     break;
                 case "mnuImpTaxRates":
                     subs.AddV7ToolWindow(new ctlImportTaxRates(), "Import Tax Rates");
@@ -524,7 +524,8 @@ namespace mirevik
                         string column = tool.Key == "btnemailworkContact" ? "WorkEmail" : "Other";
                         if (contact.Rows.Count > 0 && contact.Columns.Contains(column))
                         {
-                            Email.ComposeEmail.ComposeEmailView.Open(Strings.RTrim(contact.Rows[0][column] + ""));
+                            if (em7User.CurrentUser.IntegrateOutlookEmail) Email.ComposeEmail.ComposeEmailView.Open(Strings.RTrim(contact.Rows[0][column] + ""));
+                            else subs.CreateALink("e-mail", Strings.RTrim(contact.Rows[0][column] + ""), "e-mail");
                         }
                         break;
                     }

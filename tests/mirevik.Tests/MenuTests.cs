@@ -25,6 +25,7 @@ public class MenuTests : IDisposable
     {
         main = MainWindow.Open("Manage Employees Using HR Package", "Can Run Payroll, Overtime and Absence Reports", "Figure Commissions",
             "Commission Values are visible in grids", "Manage Service Agreements", "Process Time Sheets From Calendars", "Can Run My Statistics",
+            "Can Process Time & Materials from Time/Billing Services onto Invoices",
             "Can Configure and Analyze Marketing Campaigns", "User Can Configure Auto-Parts In BOM Window");
         // The login reads the user's divisions from SQL Server, which cannot be had: the user has none.
         typeof(em7User).GetField("_corporatedivisions", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
@@ -102,6 +103,15 @@ public class MenuTests : IDisposable
         Assert.Equal(12, agreement.CompID);
     }
 
+    // Finance: time billing opens on the budget of the project the explorer has chosen; with none chosen it opens nothing.
+    [Fact]
+    public void The_time_billing_key_with_no_project_chosen_opens_nothing()
+    {
+        Functions.ProjectID = 0;
+        Assert.Empty(Click("mnuProcessTimeBilling"));
+        Assert.Empty(ScreenRunner.Messages);
+    }
+
     // Orders and purchasing: the project menu's purchase orders open as a tab of the chosen project's window. The tab's
     // Load ends by reading its saved layout from SQL Server, which is not here.
     [Fact]
@@ -177,15 +187,25 @@ public class MenuTests : IDisposable
         Assert.Single(Hosted(document).OfType<InventoryModule>());
     }
 
-    // Scheduling, from the newer explorer's bar: the day planner opens once, as its document.
+    // Scheduling, from the newer explorer's bar: the day planner opens as the login opens it (Main.LoadDayPlanner), only
+    // for a user with planner items, which it counts on SQL Server (not here): the click stops there and opens nothing.
     [Fact]
-    public void The_explorers_day_planner_item_opens_the_day_planner_once()
+    public void The_explorers_day_planner_item_first_counts_the_users_planner_items()
     {
         Form[] before = Windows();
-        ScreenRunner.Invoke(Functions.NewMainForm, "barDayplannerViewer_ItemClick", null, null);
-        ScreenRunner.Invoke(Functions.NewMainForm, "barDayplannerViewer_ItemClick", null, null);
-        var planner = (ctlDayPlanner)Windows().Except(before).Single();
-        Assert.Same(Functions.NewMainForm, planner.MdiParent);
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Invoke(Functions.NewMainForm, "barDayplannerViewer_ItemClick", null, null)));
+        Assert.Empty(Windows().Except(before));
+    }
+
+    // Human resources, from the newer explorer's accordion: a user without the HR right is told so, as on the launch pad.
+    [Fact]
+    public void The_explorers_human_resources_item_refuses_a_user_without_the_HR_right()
+    {
+        jalvoTec.BusinessObjects.Globals.LoggedInUser.GrantedUserRights.Remove("Manage Employees Using HR Package");
+        Form[] before = Windows();
+        ScreenRunner.Invoke(Functions.NewMainForm, "accHumanResources_Click", null, EventArgs.Empty);
+        Assert.Empty(Windows().Except(before));
+        Assert.Equal(new[] { "mirevik: You do not have the right to manage employees. Please see your administrator if you feel you should have this right." }, ScreenRunner.Messages);
     }
 
     // Clicks the key's tool as its menu item does, and gives the windows that opened. A screen that stops at a read or
