@@ -16,7 +16,7 @@ namespace lorleVo
             var companyService = new EMCompanyRepository(context);
             var service = new EMVendorInvoiceRepository(context);
 
-            PurchaseOrder = await service.GetVendorBillPurchaseOrderInfoAsync(POID);
+            PurchaseOrder = await service.GetPurchaseOrder(POID);
 
             RemitTo = PurchaseOrder.Vendor;
 

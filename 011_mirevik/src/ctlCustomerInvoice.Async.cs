@@ -53,7 +53,7 @@ namespace mirevik
                 ? Query<EMCustomerInvoice>(c => new EMCustomerInvoiceRepository(c).GetInvoiceForEditAsync(invoiceId))
                 : Task.FromResult<EMCustomerInvoice>(null);
 
-            var orderTask = Query(c => new EMCustomerInvoiceRepository(c).GetOrderInvoiceTotalsAsync(orderId, invoiceId));
+            var orderTask = Query(c => new EMCustomerInvoiceRepository(c).GetCustomerOrder(orderId, invoiceId));
             var unbilledTask = Query(c => new EMOrderRepository(c).GetUnbilledCostAsync(orderId));
             var termTask = Query(c => new EMCustomerInvoiceRepository(c).GetInvoiceTypeForOrder(orderId));
             var lineItemsTask = Query(c => new EMCustomerInvoiceRepository(c).GetLineItemsForInvoiceAsync(orderId, invoiceId));

@@ -109,6 +109,25 @@ public class BillingServiceJobTests : IDisposable
         Assert.Equal(1, window.ThisProject.TotalInvoiceCount);
     }
 
+    // The invoice window's totals come from the chosen order: a new invoice bills all the balance that the
+    // order's lines (sale and tax) leave after its other invoices.
+    [Fact]
+    public void A_new_invoice_bills_the_orders_balance_after_its_other_invoices()
+    {
+        using (var db = BehindLogin.Db())
+        {
+            db.AddRange(new ProjectOrderItems { ProjectOrderLineItemId = 30, ProjectOrderId = 3, ProjectId = 7, PartNumber = "D-1", Qty = 4, LineTotal = 1000m, Tax = 80m },
+                new jalvoTec.ProjectPayments { ProjectPaymentId = 9, ProjectOrderId = 3, ProjectId = 7, InvoiceNumber = "J100-1", PaymentType = "Progress", InvoiceAmount = 400m, Tax = 32m });
+            db.SaveChanges();
+        }
+        var (window, tab) = InvoicesTab();
+
+        ctlCustomerInvoice invoice = NewInvoice(window, tab);
+
+        Assert.Equal((600m, 48m, 60m, 100m, 648m), (ScreenRunner.Field<SpinEdit>(invoice, "txtInvoiceAmount").Value, ScreenRunner.Field<SpinEdit>(invoice, "txtInvoiceTax").Value,
+            ScreenRunner.Field<SpinEdit>(invoice, "txtPercentOfOrder").Value, ScreenRunner.Field<SpinEdit>(invoice, "txtPercentOfBalance").Value, ScreenRunner.Field<SpinEdit>(invoice, "txtAmountDue").Value));
+    }
+
     [Fact]
     public void An_invoice_is_refused_without_a_billing_type_or_a_bill_to()
     {

@@ -17,7 +17,7 @@ using Xunit;
 // project window's create and receiving tabs and the vendor invoice window (ctlCreateProjectPurchaseOrders,
 // Receiving, VendorInvoice) read SQL Server before they reach the data layer (see the README), so these run
 // the data layer's calls that they make, in their order, with the values they hand in; the vendor invoice
-// window's Save refusals run on the window itself.
+// window's Load and Save refusals run on the window itself.
 [Collection("Screens")]
 public class PurchasingJobTests : IDisposable
 {
@@ -185,6 +185,46 @@ public class PurchasingJobTests : IDisposable
             Assert.Empty(db.Poinvoices);
     }
 
+    /// <summary>The vendor invoice window built by its constructor as the costing tab opens it for the PO, kept past its read of the saved layout (SQL Server).</summary>
+    private static VendorInvoice KeptPastLayoutRead(int poId)
+    {
+        var window = (VendorInvoice)FormatterServices.GetUninitializedObject(typeof(VendorInvoice));
+        try { typeof(VendorInvoice).GetConstructor(new[] { typeof(int), typeof(int), typeof(int) }).Invoke(window, new object[] { poId, 1, 0 }); }
+        catch (TargetInvocationException ex) when (ex.InnerException is SqlException) { }
+        return window;
+    }
+
+    // The vendor invoice window opened for a PO made from the order: its Load reads the PO with its vendor,
+    // project and order (GetPurchaseOrder), and picks the vendor as the one to bill.
+    [Fact]
+    public void A_vendor_invoice_window_loads_its_purchase_order_with_its_vendor_and_project()
+    {
+        Create(useActualCost: false);
+        ProjectPurchaseOrders po = Saved().First();
+        using (var db = BehindLogin.Db())
+        {
+            db.AddRange(new Companies { CompanyId = 5, CompanyName = "Maker", DefaultTerms = "Net 30", ZipCodeId = 1 },
+                new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY" },
+                new Companies { CompanyId = 2, CompanyName = "Acme", ZipCodeId = 1 },
+                new Projects { ProjectId = 7, ProjectName = "Lobby", CompanyId = 2, CorporateDivisionId = 1 },
+                new ProjectOrderEntry { ProjectOrderId = 3, ProjectId = 7, Name = "Desks" });
+            db.SaveChanges();
+        }
+        using (var host = new Form())
+        {
+            VendorInvoice window = KeptPastLayoutRead(po.Poid);
+            host.Controls.Add(window);
+
+            // Load then lists the PO's items left to invoice (GetPOsWithBalanceToInvoiceAsync), a query EF Core 3.1 cannot translate.
+            var stop = Assert.Throws<InvalidOperationException>(() => ScreenRunner.Invoke(window, "VendorInvoice_Load", window, EventArgs.Empty));
+            Assert.Contains("could not be translated", stop.Message);
+
+            EMVendorPurchaseOrder read = ScreenRunner.Field<EMVendorPurchaseOrder>(window, "PurchaseOrder");
+            Assert.Equal((po.Poid, "J7-01-PL", 5, 7, "Lobby", 3), (read.ID, read.Number, read.Vendor.ID, read.Project.ID, read.Project.ProjectName, read.Order.ID));
+            Assert.Equal(5, ((EMCompany)ScreenRunner.Field<DevExpress.XtraEditors.LookUpEdit>(window, "cboVendor").EditValue).ID);
+        }
+    }
+
     // The vendor invoice window's Save refuses a bill whose amounts do not fit, with the program's message and
     // nothing saved: a credit of a positive amount, an invoice of a negative one, and an invoice whose amount
     // and tax (the balance recomputed as the amount field is left) are not all applied to accounts. The window
@@ -198,9 +238,7 @@ public class PurchasingJobTests : IDisposable
     {
         using (var host = new Form())
         {
-            var window = (VendorInvoice)FormatterServices.GetUninitializedObject(typeof(VendorInvoice));
-            try { typeof(VendorInvoice).GetConstructor(new[] { typeof(int), typeof(int), typeof(int) }).Invoke(window, new object[] { 4, 1, 0 }); }
-            catch (TargetInvocationException ex) when (ex.InnerException is SqlException) { }
+            VendorInvoice window = KeptPastLayoutRead(4);
             host.Controls.Add(window);
             ScreenRunner.Field<DevExpress.XtraEditors.ToggleSwitch>(window, "tglIsCredit").IsOn = credit;
             ScreenRunner.Field<DevExpress.XtraEditors.SpinEdit>(window, "txtAmount").Value = (decimal)amount;

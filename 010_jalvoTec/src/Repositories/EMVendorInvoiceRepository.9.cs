@@ -71,24 +71,5 @@ namespace jalvoTec.Repositories
 
             return po;
         }
-        /// <summary>
-        /// The loaded vendor invoices and company ids feed nothing returned; only
-        /// GetInvoices(corpDivId) decides the result.
-        /// </summary>
-        public async Task<List<EMVendorInvoice>> GetVendorInvoiceListForCorporateDivision(int corpDivId)
-        {
-            // The catch rethrows with throw; alone, which keeps the original stack trace.
-            try
-            {
-                var vendorInvoices = await vendorInvoicesQuery().ToListAsync();
-                var companyIds = vendorInvoices.Select(cd => cd.CompanyId).ToList();
-                var invoices = await GetInvoices(corpDivId);
-                return invoices;
-            }
-            catch (Exception e)
-            {
-                throw;
-            }
-        }
     }
 }

@@ -33,7 +33,7 @@ namespace mirevik.Finance
 
                     EMVendorInvoiceRepository emVendorInvoiceRepository = new EMVendorInvoiceRepository(dc);
 
-                    PurchaseOrder = await emVendorInvoiceRepository.GetVendorBillPurchaseOrderInfoAsync(POID);
+                    PurchaseOrder = await emVendorInvoiceRepository.GetPurchaseOrder(POID);
                     RemitTo = PurchaseOrder.Vendor;
                     UseAcks = PurchaseOrder.AckCount > 0 ? true : false;
 

@@ -35,7 +35,7 @@ namespace mirevik.Inventory
             using (var context = new EMDataContext(ConnectionString, LoggedInUser.ID))
             {
                 var invoiceRepository = new EMVendorInvoiceRepository(context);
-                PurchaseOrder         = await invoiceRepository.GetInventoryVendorBillPurchaseOrderInfoAsync(POID);
+                PurchaseOrder         = await invoiceRepository.GetPurchaseOrder(POID);
                 // The supplier on the order is the default remit-to party. The pickers and the
                 // term lookup below depend on it.
                 RemitTo                   = PurchaseOrder.Vendor;

@@ -26,7 +26,7 @@ namespace mirevik.Project.Modules.Acks___Costing
 			{
 				var companyRepository = new EMCompanyRepository(dataAccess);
 				var vendorInvoiceRepository = new EMVendorInvoiceRepository(dataAccess);
-				PurchaseOrder = await vendorInvoiceRepository.GetVendorBillPurchaseOrderInfoAsync(POID);
+				PurchaseOrder = await vendorInvoiceRepository.GetPurchaseOrder(POID);
 				RemitTo = PurchaseOrder.Vendor;
 				UseAcks = PurchaseOrder.AckCount > 0;
 				tglMapToQB.IsOn = PurchaseOrder.QBMapping;
