@@ -172,16 +172,16 @@ namespace mirevik
                 new ButtonTool("btnCreateLayouts") { SharedProps = { Caption = "Create Layouts" } },
                 new ButtonTool("mnuAddRemoveReports") { SharedProps = { Caption = "Add / Remove Reports" } },
                 new ButtonTool("mnuConvertReports") { SharedProps = { Caption = "Convert Reports" } },
-                new ButtonTool("btnCGD") { SharedProps = { Caption = "Can Configure Group Discount / Buying Group Contracts" } },
+                new ButtonTool("btnCGD") { SharedProps = { Caption = "Group Discount / Buying Group Contracts" } },
                 new ButtonTool("btnRetentionReview") { SharedProps = { Caption = "Retention Review" } },
                 new ButtonTool("mnuCommissionPayablesReport") { SharedProps = { Caption = "Commission Payables Report" } },
                 new ButtonTool("mnuSSCProjections") { SharedProps = { Caption = "SSC Projections" } },
-                new ButtonTool("tbiImplement") { SharedProps = { Caption = "Can View Implementation Calendar" } },
+                new ButtonTool("tbiImplement") { SharedProps = { Caption = "Installation Calendar" } },
                 new ButtonTool("mnuInstallCalendar") { SharedProps = { Caption = "Install Calendar" } },
                 new ButtonTool("btnServiceAgreement") { SharedProps = { Caption = "Service Agreement" } },
                 new ButtonTool("mnuClientAgingReceivables") { SharedProps = { Caption = "Client Aging Receivables" } },
                 new ButtonTool("mnuClientAgingReceivablesDetailed") { SharedProps = { Caption = "Client Aging Receivables Detailed" } },
-                new ButtonTool("btnCAgingDetailed") { SharedProps = { Caption = "Can Manage Client Agings Via 30/60/90 Aging Screens" } },
+                new ButtonTool("btnCAgingDetailed") { SharedProps = { Caption = "Client Aging Receivables (Detailed)" } },
                 new ButtonTool("mnuLeadsReport") { SharedProps = { Caption = "Leads Report" } },
                 new ButtonTool("mnuSalesLeadPerformance") { SharedProps = { Caption = "Sales Lead Performance" } },
                 new ButtonTool("mnuApproveSalesLeads") { SharedProps = { Caption = "Approve Sales Leads" } },
@@ -238,6 +238,7 @@ namespace mirevik
                 new ControlContainerTool("ctlWait"),
                 new PopupControlContainerTool("btnSrch") { SharedProps = { Caption = "Search" } },
                 new PopupControlContainerTool("btnOldSrch") { SharedProps = { Caption = "Search e-manage" }, Control = dcSearchEM },
+                new PopupControlContainerTool("btnCompanyExplorer") { SharedProps = { Caption = "Company Explorer" } },
                 new ButtonTool("AskEMOTool") { SharedProps = { Caption = "Ask EMO" } },
                 new ProgressBarTool("ProgressBarTool2"),
                 new ControlContainerTool("cboOrderSearch") { SharedProps = { Caption = "Orders" }, Control = cboOrderSearch },
@@ -257,16 +258,18 @@ namespace mirevik
                 new PopupMenuTool("STCustomLists") { SharedProps = { Caption = "Add To Custom List" } },
                 new PopupMenuTool("SAGCustomLists") { SharedProps = { Caption = "Add To Custom List" } },
                 new PopupMenuTool("popLeads") { SharedProps = { Caption = "Leads" } },
+                new PopupMenuTool("popServiceableItem"),
+                new PopupMenuTool("AlertsPopupMenu"),
                 new ComboBoxTool("cboProbability") { SharedProps = { Caption = "Probability" } },
                 new ComboBoxTool("cboTouchType") { SharedProps = { Caption = "Touch Type" } },
                 new ButtonTool("menuItem78") { SharedProps = { Caption = "Complete This Project" } },
                 new ButtonTool("menuItem112") { SharedProps = { Caption = "Cancel This Project" } },
                 new ButtonTool("mnuHotJob") { SharedProps = { Caption = "Mark as Punch List / Hot Job" } },
-                new ButtonTool("menuItem54") { SharedProps = { Caption = "menuItem54" } },
-                new ButtonTool("menuItem55") { SharedProps = { Caption = "Schedule Project Installation" } },
-                new ButtonTool("menuItem22") { SharedProps = { Caption = "Schedule Project Installation" } },
+                new ButtonTool("menuItem54") { SharedProps = { Caption = "Project Information" } },
+                new ButtonTool("menuItem55") { SharedProps = { Caption = "Punch Lists" } },
+                new ButtonTool("menuItem22") { SharedProps = { Caption = "Implementation Schedule" } },
                 new ButtonTool("menuItem73") { SharedProps = { Caption = "Create Purchase Orders" } },
-                new ButtonTool("menuItem81") { SharedProps = { Caption = "Create Purchase Orders" } },
+                new ButtonTool("menuItem81") { SharedProps = { Caption = "Purchase Orders" } },
                 new ButtonTool("menuItem74") { SharedProps = { Caption = "Can Schedule Invoices and Payments" } },
                 new ButtonTool("menuItem75") { SharedProps = { Caption = "Receive Product From Purchase Orders and Print Pallet Labels" } },
                 new ButtonTool("menuItem77") { SharedProps = { Caption = "View Final Profit and Loss" } },
@@ -277,7 +280,7 @@ namespace mirevik
                 new ButtonTool("btnemailworkContact") { SharedProps = { Caption = "Email Work Contact" } },
                 new ButtonTool("btnemailOtherContact") { SharedProps = { Caption = "Email Other Contact" } },
                 new ButtonTool("MenuItem27") { SharedProps = { Caption = "Place Lead(s) on Hold" } },
-                new ButtonTool("MenuItem208") { SharedProps = { Caption = "MenuItem208" } },
+                new ButtonTool("MenuItem208") { SharedProps = { Caption = "Contact Information" } },
                 new ComboBoxTool("cboStatusContact") { SharedProps = { Caption = "Contact Status" } },
                 new ButtonTool("MenuItem215") { SharedProps = { Caption = "Complete This Ticket" } },
                 new ComboBoxTool("STStatus") { SharedProps = { Caption = "Ticket Status" } },
@@ -302,7 +305,7 @@ namespace mirevik
                 UltraToolbarsManager1.Toolbars["Main Menu"].Tools.AddTool(key);
             foreach (string key in new[] { "btnToday", "btnRecent", "mnuFavorites", "AddToFaves", "btnGroups", "btnQueries", "btnDaily", "btnAlerts", "btnMess", "btnFollowUps", "btnOA", "btnAP", "btnCO", "btnOpenLeads", "popNoteTasks", "popStatus", "popSnippets", "dcTempDocs", "btnLookup", "btnUsers" })
                 UltraToolbarsManager1.Toolbars["Tools"].Tools.AddTool(key);
-            foreach (string key in new[] { "btnSrch", "btnOldSrch", "AskEMOTool", "ctlWait", "ProgressBarTool2" })
+            foreach (string key in new[] { "btnSrch", "btnOldSrch", "btnCompanyExplorer", "AskEMOTool", "ctlWait", "ProgressBarTool2" })
                 UltraToolbarsManager1.Toolbars["OtherTools"].Tools.AddTool(key);
             foreach (string key in new[] { "cboOrderSearch", "cboOpportunitySearch", "cboServiceTicketSearch" })
                 UltraToolbarsManager1.Toolbars["qSearch"].Tools.AddTool(key);

@@ -2244,15 +2244,14 @@ namespace mirevik
             return double.TryParse(number, NumberStyles.Number, CultureInfo.InvariantCulture, out double percent) ? percent : 0;
         }
 
-        /// <summary>Marks a project complete (or not) and records who and when; returns whether a project was changed.</summary>
-        public static bool CompleteProject(int projectID, bool complete)
+        /// <summary>Marks a project complete (or not) through the data layer; returns the Complete button's new caption and hint.</summary>
+        public static string CompleteProject(int projectID, bool complete)
         {
-            using (var cmd = new SqlCommand("Update Projects set Completed = @Completed, CompletedDate = case when @Completed = 1 then getdate() else null end where ProjectID = @ID; Select @@ROWCOUNT"))
+            using (var context = new jalvoTec.EMDataContext())
             {
-                cmd.Parameters.AddWithValue("@Completed", complete ? 1 : 0);
-                cmd.Parameters.AddWithValue("@ID", projectID);
-                return Int(PerformScalarQry(cmd)) > 0;
+                new jalvoTec.Repositories.EMProjectRepository(context).CompleteProject(projectID, complete);
             }
+            return complete ? "Undo Complete Project" : "Complete This Project";
         }
 
         /// <summary>Toggles a project's hot job (punch list) flag and returns the button's new hint.</summary>
