@@ -359,7 +359,7 @@ namespace mirevik
 
                 // Action items: the action item menu, on the item selected (Functions.MilestoneID).
                 case "MenuItem93":
-                    subs.AddDXToolWindow(new Project.Action_Items.ctlActionItemDetails(Functions.MilestoneID, Project.Action_Items.ctlActionItemDetails.ActionItemState.CheckingOut, true), "Action Item Details");
+                    Action_Items.ActionsToPerformGrid.OpenAIAndProject(Functions.MilestoneID, Functions.ProjectID, subs.getDivisionFromRecord(HistoryType.Project, Functions.ProjectID));
                     break;
                 case "MenuItem110":
                     subs.AddDXToolWindow(new Project.Action_Items.ctlActionItemDetails(Functions.MilestoneID, Project.Action_Items.ctlActionItemDetails.ActionItemState.Completing, true), "Complete Action Item");
@@ -400,12 +400,20 @@ namespace mirevik
                 case "MenuItem45":
                     // The credit hold is placed and released on the company's window.
                     subs.OpenCompanySubWindow(Functions.CompanyID, "CompanyInformation");
+                    if (subs.DoesWindowExists(Functions.CompanyID + "cmp") is CompanyTools2 company)
+                        (caption == "Release from Credit Hold" ? company.BtnReleaseCreditHold : company.BtnPlaceOnCreditHold).PerformClick();
                     break;
                 case "MenuItem208":
                     subs.OpenContactSubWindow(Functions.ContactID, "ContactInformation");
                     break;
                 case "MenuItem27":
-                    subs.AddDXToolWindow(new ctlNewLead(subs.getDivisionFromRecord(HistoryType.Contact, Functions.ContactID), Functions.ContactID, Functions.SalesLeadNumber), "Add / Edit Lead Record");
+                    {
+                        // The chosen lead's hold, placed or shown as the open leads list does (ctlOpenLeads.PlaceLeadOnHold).
+                        jalvoTec.BusinessObjects.EMLead lead;
+                        using (var context = new jalvoTec.EMDataContext())
+                            lead = new jalvoTec.Repositories.EMLeadRepository(context).GetAsync(Functions.SalesLeadNumber).GetAwaiter().GetResult();
+                        subs.AddDXToolWindow(new CompaniesAndContacts.Leads.ctlPlaceLeadOnHold(null, lead), $"Place / Remove Hold for {lead.Contact.FirstLastName}", null);
+                    }
                     break;
                 case "mnuImportContacts":
                     OpenTab("Import Contacts", () => new CompaniesAndContacts.Contacts.ContactImport.ctlContactImport());
@@ -472,7 +480,7 @@ namespace mirevik
                     subs.AddV7ToolWindow(new ImportEmployees(), "Import Employees");
                     break;
                 case "mnuBadges":
-                    subs.AddV7ToolWindow(new EmployeeBadges(), "Employee Badges");
+                    subs.AddV7ToolWindow(new EmployeeBadges(""), "Print Employee Badges");
                     break;
                 case "mnuLogSickDays":
                     subs.AddV7ToolWindow(new PTO(), "Log Sick Days and PTO");
@@ -543,7 +551,7 @@ namespace mirevik
                     OpenTab("Purchase Order Search", () => new POSearch());
                     break;
                 case "btnRetentionReview":
-                    Functions.ShowExplorer.OpenDocSearch();
+                    OpenTab("Retention Review", () => new ctlRetentionDelete());
                     break;
 
                 // Analysis.

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
@@ -38,6 +40,7 @@ public class MenuTests : IDisposable
     {
         Functions.olApp = null;
         Functions.activeNode = null;
+        Functions.SalesLeadNumber = 0;
         MainWindow.Dispose(main);
     }
 
@@ -46,6 +49,8 @@ public class MenuTests : IDisposable
     [InlineData("btnConfigureAutoParts", "Configure Auto-Parts", typeof(mirevik.MasterParts.AutoParts.ctlConfigureAutoParts))]
     // Installation and scheduling
     [InlineData("btnProcessInstallerTime", "Process Time Sheets From Calendars", typeof(ProcessServiceTime))]
+    // Search: the documents past their retention date
+    [InlineData("btnRetentionReview", "Retention Review", typeof(ctlRetentionDelete))]
     // Analysis
     [InlineData("mnuMyCompanyStatistics", "My Company Statistics", typeof(CompanyStats))]
     // Web services
@@ -129,6 +134,72 @@ public class MenuTests : IDisposable
         Assert.Same(main, contact.MdiParent);
         Assert.Equal("3cnt", contact.Tag);
         Assert.Equal("Ms. Pat Lee - Acme", contact.Text);
+    }
+
+    // Leads: the contact menu's lead hold item opens the chosen lead's hold, as the open leads list opens it.
+    [Fact]
+    public void The_lead_hold_key_opens_the_chosen_leads_hold()
+    {
+        StoreAcme();
+        using (var context = new EMDataContext())
+        {
+            context.Add(new SalesLeads { SalesLeadId = 5, ContactId = 3, LeadNumber = "L5", Salesperson = "Pat Lee", UserId = 1 });
+            context.SaveChanges();
+        }
+        Functions.SalesLeadNumber = 5;
+        Form window = Click("MenuItem27").Single();
+        Assert.Same(main, window.Owner);
+        Assert.Equal("Place / Remove Hold for Pat Lee", window.Text);
+        Assert.Single(Hosted(window).OfType<mirevik.CompaniesAndContacts.Leads.ctlPlaceLeadOnHold>());
+    }
+
+    // Companies: the company menu's credit hold is placed by the company's window's own Place on Credit Hold button: the
+    // window's record then holds the hold and the window offers its release. That record is all the first commit's hold
+    // changes (CompanyTools2.UpdateOverViewDTValue): nothing goes through the data layer or to SQL Server. The window
+    // and its Company Information tab read the record from SQL Server (raw T-SQL), which is not here: the company's
+    // window is kept open past those reads, with the record its read gives.
+    [Fact]
+    public void The_credit_hold_key_places_the_chosen_company_on_hold()
+    {
+        var company = (CompanyTools2)FormatterServices.GetUninitializedObject(typeof(CompanyTools2));
+        var information = (frmCompanyView)FormatterServices.GetUninitializedObject(typeof(frmCompanyView));
+        ScreenRunner.Run(() =>
+        {
+            Assert.IsType<SqlException>(Record.Exception(() => typeof(CompanyTools2).GetConstructor(new[] { typeof(int) }).Invoke(company, new object[] { 2 })).InnerException);
+            foreach (string column in new[] { "CompanyName", "LocationName", "WebSite", "MainPhone", "CreatedBy", "Status" }) company.OverViewDT.Columns.Add(column);
+            company.OverViewDT.Columns.Add("OnCreditHold", typeof(int));
+            company.OverViewDT.Columns.Add("CreateDate", typeof(DateTime));
+            company.OverViewDT.Rows.Add("Acme", "Main", "", "", "Test User", "Active", 0, DateTime.Today);
+            typeof(CompanyTools2).GetMethod("CreateColumnHash", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(company, null);
+            company.Tag = "2cmp";
+            company.MdiParent = main;
+            company.Show();
+            Assert.IsType<SqlException>(Record.Exception(() => typeof(frmCompanyView).GetConstructors().Single().Invoke(information, new object[] { company, company.OverViewDT.Rows[0] })).InnerException);
+            company.CreateNewTab(information, "Company Information", "qtCompanyInformation");
+        });
+        Functions.CompanyID = 2;
+
+        Assert.Empty(Click("MenuItem45"));
+        Assert.Equal(1, company.GetValueFromOverViewDT("OnCreditHold"));
+        Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, ScreenRunner.Field<DevExpress.XtraBars.BarItem>(company, "BtnReleaseCreditHold").Visibility);
+        Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, ScreenRunner.Field<DevExpress.XtraBars.BarItem>(company, "BtnPlaceOnCreditHold").Visibility);
+    }
+
+    // A key whose job first reads SQL Server (raw T-SQL), which is not here, stops at that step before any window opens:
+    // the action item menu's Check Out reads the project's division (as the explorer's grid does), then opens and checks
+    // out the milestone (ActionsToPerformGrid.OpenAIAndProject, OpenMilestone and CheckOutMilestone); the badges list
+    // the employees to print (EmployeeBadges("")).
+    [Theory]
+    [InlineData("MenuItem93", "subs.getDivisionFromRecord")]
+    [InlineData("mnuBadges", "EmployeeBadges..ctor")]
+    public void A_key_whose_job_first_reads_SQL_Server_stops_there(string key, string step)
+    {
+        UltraToolbarsManager tools = MainWindow.Tools(main);
+        Form[] before = Windows();
+        Exception stop = Record.Exception(() => ScreenRunner.Run(() => tools.PerformToolClick(tools.Tools[key])));
+        Assert.IsType<SqlException>(stop);
+        Assert.Contains(step, stop.StackTrace);
+        Assert.Empty(Windows().Except(before));
     }
 
     // E-mail: the users panel's e-mail item composes, through Outlook, a message to the user chosen there.

@@ -157,7 +157,7 @@ namespace mirevik.Action_Items
                 if (projectId > 0)
                 {
                     Functions.ProjectID = projectId;
-                    OpenSpecificProjectWindow(cboProjectWindowSelect.EditValue?.ToString());
+                    OpenSpecificProjectWindow(cboProjectWindowSelect.EditValue?.ToString(), projectId, cDivId);
                 }
             }
             else
@@ -439,7 +439,12 @@ namespace mirevik.Action_Items
         {
             string actionItemString = viewActionsToPerform.GetFocusedRowCellValue("ActionItem")?.ToString();
             string projectName = viewActionsToPerform.GetFocusedRowCellValue("ProjectName")?.ToString();
-        
+            OpenAIAndProject(actionId, projectId, cDivId);
+        }
+
+        /// <summary>The same for an action item chosen elsewhere (the explorer's Check Out, its action items' double-click).</summary>
+        internal static void OpenAIAndProject(int actionId, int projectId, int cDivId)
+        {
            SqlConnection conn = new SqlConnection(Functions.ADONet);
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = conn;
@@ -486,7 +491,7 @@ namespace mirevik.Action_Items
                             subs.changeProjectStatusFromAI(pCheckoutStatus, projectId, "Status Changed by Action Item Checking Out [" + dr["ProjectMilestone"]?.ToString().Replace("'", "''") + "]");
                         }
                     }
-                    OpenSpecificProjectWindow(dr["window"]?.ToString().TrimEnd() ?? "");
+                    OpenSpecificProjectWindow(dr["window"]?.ToString().TrimEnd() ?? "", projectId, cDivId);
                 }
                 if (!string.IsNullOrEmpty(dr["OrderCheckoutStatus"].ToString()))
                 {
@@ -557,7 +562,7 @@ namespace mirevik.Action_Items
         /// Maps a window name to a project screen. Both the names stored on milestone rows and the
         /// names in the ribbon list are accepted, so each screen may have two labels.
         /// </summary>
-        void OpenSpecificProjectWindow(string window)
+        static void OpenSpecificProjectWindow(string window, int projectId, int cDivId)
         {
             switch (window)
             {
