@@ -103,7 +103,7 @@ namespace mirevik
                 
 
                 EMOrderRepository orderRepo = new EMOrderRepository(context);
-                List<EMOrder> orders = await orderRepo.GetOrdersForPOCreationAsync(this.ParentProject.ID);
+                List<EMOrder> orders = await orderRepo.GetProjectOrdersAsync(this.ParentProject.ID);
                 LookUpColumnInfo[] cols = new LookUpColumnInfo[]
                 {
                     new LookUpColumnInfo("Name", "Order Name"),
@@ -127,7 +127,7 @@ namespace mirevik
             using (EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
             {
                 EMOrderRepository orderRepo = new EMOrderRepository(context);
-                List<EMOrder> orders = await orderRepo.GetOrdersForPOCreationAsync(this.ParentProject.ID);
+                List<EMOrder> orders = await orderRepo.GetProjectOrdersAsync(this.ParentProject.ID);
 
                 LookUpColumnInfo[] cols = new LookUpColumnInfo[]
                 {
@@ -264,6 +264,8 @@ namespace mirevik
 
             if (order == null)
                 throw new Exception("No Order selected.");
+            // The parts the order's POs are made from: the items listed in the grid for the chosen order.
+            order.Items = gridCreateProjectPOs.DataSource as List<EMPart>;
 
             btnCreatePOs.Enabled = false;
             viewCreateProjectPOs.LoadingPanelVisible = true;

@@ -41,10 +41,10 @@ public class PurchasingJobTests : IDisposable
         ID = 3,
         Items = new List<EMPart>
         {
-            new EMPart { ID = 30, VendorXRefID = 5, PartNumber = "D-1", Description = "Desk", Quantity = 4, OrderDealerPrice = 12.3456m, Commissionable = true },
-            new EMPart { ID = 31, VendorXRefID = 5, PartNumber = "C-2", InternalPartNumber = "CH-2", Quantity = 2, OrderDealerPrice = 10m, Commissionable = false },
-            new EMPart { ID = 32, VendorXRefID = 6, PartNumber = "L-3", Quantity = 1, OrderDealerPrice = 99.5m, Commissionable = true },
-            new EMPart { ID = 33, VendorXRefID = 6, PartNumber = "X-4", Quantity = 9, OrderDealerPrice = 1m },
+            new EMPart { ID = 30, VendorID = 5, PartNumber = "D-1", Description = "Desk", Quantity = 4, OrderDealerPrice = 12.3456m, Commissionable = true },
+            new EMPart { ID = 31, VendorID = 5, PartNumber = "C-2", InternalPartNumber = "CH-2", Quantity = 2, OrderDealerPrice = 10m, Commissionable = false },
+            new EMPart { ID = 32, VendorID = 6, PartNumber = "L-3", Quantity = 1, OrderDealerPrice = 99.5m, Commissionable = true },
+            new EMPart { ID = 33, VendorID = 6, PartNumber = "X-4", Quantity = 9, OrderDealerPrice = 1m },
         },
     };
 

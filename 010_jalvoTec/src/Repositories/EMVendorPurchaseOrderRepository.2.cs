@@ -122,7 +122,7 @@ namespace jalvoTec.Repositories
 		}
 
 		/// <summary>
-		/// Creates and saves one purchase order per VendorXRefID group among the selected parts.
+		/// Creates and saves one purchase order per vendor (VendorID) group among the selected parts.
 		/// Each order is saved on its own, so orders saved before a failure stay saved.
 		/// </summary>
 		public async Task CreateProjectPurchaseOrders(EMProject project, EMOrder order, HashSet<int> partIds, string type,
@@ -139,11 +139,10 @@ namespace jalvoTec.Repositories
 			? order.SifParameters.SelectMany(i => i.Options, (sif, option) => option).ToLookup(s => s.BomitemId)
 			: null;
 
-			// Grouping is by VendorXRefID whatever onePerVendor holds.
-			IEnumerable<IGrouping<int?, EMPart>> partVendor = onePerVendor ? queryItems.GroupBy(i => i.VendorXRefID) : queryItems.GroupBy(i => i.VendorXRefID);
+			// Grouping is by VendorID whatever onePerVendor holds.
+			IEnumerable<IGrouping<int?, EMPart>> partVendor = onePerVendor ? queryItems.GroupBy(i => (int?)i.VendorID) : queryItems.GroupBy(i => (int?)i.VendorID);
 			foreach (IGrouping<int?, EMPart> group in partVendor)
 			{
-				// The cast throws if any selected part has a null VendorXRefID.
 				int vendorId = (int)@group.Key;
 				decimal totalCost = 0;
 				decimal commissionableCost = 0;

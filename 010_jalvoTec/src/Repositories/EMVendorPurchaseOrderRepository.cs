@@ -594,8 +594,7 @@ namespace jalvoTec.Repositories
             var items = await (poIds == null ? ScopedDetailItems(project, serviceTicketId) : ScopedDetailItems(poIds)).ToListAsync();
 
             var rows = from po in _context.ProjectPurchaseOrders.AsNoTracking()
-                       join vlead in _context.CompanyContacts.AsNoTracking() on (po.VendorId > 0 ? po.VendorId : (int?)null) equals vlead.CompanyId
-                       into vLeadG from VendorLead in vLeadG.OrderByDescending(l => l.DefaultContact).Take(1).DefaultIfEmpty()
+                       let VendorLead = _context.CompanyContacts.AsNoTracking().Where(l => po.VendorId > 0 && l.CompanyId == po.VendorId).OrderByDescending(l => l.DefaultContact).FirstOrDefault()
                        where poIds != null ? poIds.Contains(po.Poid) : project == null ? po.ServiceTicketId == serviceTicketId : po.ProjectId == project.ID
                        orderby po.AssignedPo descending
                        select new EMVendorPurchaseOrder
@@ -617,7 +616,7 @@ namespace jalvoTec.Repositories
             {
                 // Acknowledgements are queried once per row, ordered by their detail text, so the
                 // rollup sees them in a stable order.
-                List<ProjectPurchaseOrderAcknowledgements> details = await _context.ProjectPurchaseOrderAcknowledgements.Where(a => a.PoId == row.ID && a.Deleted == 0).OrderBy(a => a.Poidetails).ToListAsync();
+                List<ProjectPurchaseOrderAcknowledgements> details = await _context.ProjectPurchaseOrderAcknowledgements.Where(a => a.Poid == row.ID && a.Deleted == 0).OrderBy(a => a.Poidetails).ToListAsync();
                 string ackDetails = string.Join("\n\r+", details.Select(a => a.Poidetails));
                 // Warehouse rows with no scoped items load their BOM-linked items on the fly. The
                 // reassignment replaces the list shared by the later rows as well.
