@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using evneNix.Tests;
@@ -41,6 +42,66 @@ public class MainWindowTests
         {
             ScreenRunner.Answer = null;
             Functions.AskMe = false;
+            MainWindow.Dispose(main);
+        }
+    }
+
+    // Two project windows opened in the main window, and the first brought forward again: its tab raises TabSelected, whose
+    // handler starts the user's time log on that window. The handler first writes the log it ends to SQL Server, which is
+    // not here: that write stops (as each opening's did) and goes to the program's exception handler, as an error in a
+    // window message does; so the test takes that log as written (none pending) before the window is brought forward.
+    [Fact]
+    public void Bringing_a_record_window_forward_starts_the_users_time_log_on_it()
+    {
+        Main main = MainWindow.Open();
+        try
+        {
+            using (var db = new jalvoTec.EMDataContext())
+            {
+                db.AddRange(new jalvoTec.CorporateDivision { CorporateDivisionId = 1, Name = "Main" }, new jalvoTec.ZipCodes { ZipCodeId = 1, ZipCode = "10001" },
+                    new jalvoTec.Companies { CompanyId = 2, CompanyName = "Acme", ZipCodeId = 1, CorporateDivisionId = 1 }, new jalvoTec.Users { UserId = 1, FullName = "Test User" },
+                    new jalvoTec.Contacts { ContactId = 3, CompanyId = 2, FirstName = "Pat", LastName = "Lee", UserId = 1 });
+                foreach (var (id, name) in new[] { (7, "Lobby"), (8, "Annex") })
+                    db.AddRange(new jalvoTec.Projects { ProjectId = id, ProjectName = name, CompanyId = 2, CorporateDivisionId = 1 },
+                        new jalvoTec.ProjectSalesPeople { ProjectSalesPeopleId = id, ProjectId = id, SalesCredit = 1 }, new jalvoTec.ProjectContacts { ProjectContactId = id, ProjectId = id, ContactId = 3 });
+                db.SaveChanges();
+            }
+            ScreenRunner.Run(() => subs.OpenProjectSubWindow(7));
+            ScreenRunner.Run(() => subs.OpenProjectSubWindow(8));
+            Form lobby = main.MdiChildren.Single(f => (string)f.Tag == "7prj");
+
+            Functions.CurrentUserLog = null;
+            ScreenRunner.Run(() => subs.OpenProjectSubWindow(7));
+            Assert.Same(lobby, main.ActiveMdiChild);
+            Assert.Equal((7, "Project", lobby.Text), (Functions.CurrentUserLog.RecordID, Functions.CurrentUserLog.RecordType, Functions.CurrentUserLog.WindowName));
+        }
+        finally { MainWindow.Dispose(main); }
+    }
+
+    // New follow-ups (counted by the users' counts check, which reads SQL Server) show a desktop alert; its text is a link,
+    // and clicking it drops the follow-ups panel down on the main window.
+    [Fact]
+    public void Clicking_the_new_follow_ups_alert_drops_the_follow_ups_panel_down()
+    {
+        Main main = MainWindow.Open();
+        Form alert = null;
+        try
+        {
+            typeof(Main).GetField("NewFollowUpCount", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, (short)2);
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+            ScreenRunner.Run(main.FollowNoti);
+            alert = Application.OpenForms.Cast<Form>().Except(before).Single();
+            Assert.Equal("New Follow-Up Notification", alert.Text);
+
+            LinkLabel text = alert.Controls.OfType<LinkLabel>().Single(l => l.Text.Contains("You have 2 new Follow-Up(s)"));
+            ScreenRunner.Invoke(text, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(text.Links[0]));
+            Panel followUps = ScreenRunner.Field<Panel>(main, "dcFollow");
+            Assert.Same(main, followUps.Parent);
+            Assert.True(followUps.Visible);
+        }
+        finally
+        {
+            alert?.Dispose();
             MainWindow.Dispose(main);
         }
     }
