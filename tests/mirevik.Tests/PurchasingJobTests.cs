@@ -194,8 +194,9 @@ public class PurchasingJobTests : IDisposable
         return window;
     }
 
-    // The vendor invoice window opened for a PO made from the order: its Load reads the PO with its vendor,
-    // project and order (GetPurchaseOrder), and picks the vendor as the one to bill.
+    // The vendor invoice window opened for a PO made from the order, shown as the costing tab shows it: its Load
+    // reads the PO with its vendor, project and order (GetPurchaseOrder), picks the vendor as the one to bill,
+    // and lists the PO's lines left to invoice (GetPoItems) with what is already invoiced of each.
     [Fact]
     public void A_vendor_invoice_window_loads_its_purchase_order_with_its_vendor_and_project()
     {
@@ -207,21 +208,22 @@ public class PurchasingJobTests : IDisposable
                 new ZipCodes { ZipCodeId = 1, ZipCode = "10001", City = "New York", State = "NY" },
                 new Companies { CompanyId = 2, CompanyName = "Acme", ZipCodeId = 1 },
                 new Projects { ProjectId = 7, ProjectName = "Lobby", CompanyId = 2, CorporateDivisionId = 1 },
-                new ProjectOrderEntry { ProjectOrderId = 3, ProjectId = 7, Name = "Desks" });
+                new ProjectOrderEntry { ProjectOrderId = 3, ProjectId = 7, Name = "Desks" },
+                new PoinvoiceItems { Poid = po.Poid, ProjectPoitemId = po.PurchaseOrderItems.Single(i => i.PartNumber == "D-1").ProjectPoitemId, InvoiceQty = 1, CostEach = 12.346m });
             db.SaveChanges();
         }
         using (var host = new Form())
         {
             VendorInvoice window = KeptPastLayoutRead(po.Poid);
             host.Controls.Add(window);
-
-            // Load then lists the PO's items left to invoice (GetPOsWithBalanceToInvoiceAsync), a query EF Core 3.1 cannot translate.
-            var stop = Assert.Throws<InvalidOperationException>(() => ScreenRunner.Invoke(window, "VendorInvoice_Load", window, EventArgs.Empty));
-            Assert.Contains("could not be translated", stop.Message);
+            ScreenRunner.Run(host.Show);
 
             EMVendorPurchaseOrder read = ScreenRunner.Field<EMVendorPurchaseOrder>(window, "PurchaseOrder");
             Assert.Equal((po.Poid, "J7-01-PL", 5, 7, "Lobby", 3), (read.ID, read.Number, read.Vendor.ID, read.Project.ID, read.Project.ProjectName, read.Order.ID));
             Assert.Equal(5, ((EMCompany)ScreenRunner.Field<DevExpress.XtraEditors.LookUpEdit>(window, "cboVendor").EditValue).ID);
+            var lines = ScreenRunner.Field<DevExpress.XtraGrid.Views.Grid.GridView>(window, "viewVendorInvoicePOItems");
+            Assert.Equal(new[] { ("D-1", 4m, 1m), ("C-2", 2m, 0m) }, Enumerable.Range(0, lines.DataRowCount)
+                .Select(r => (EMVendorPurchaseOrderItem)lines.GetRow(r)).Select(i => (i.PartNumber, i.Quantity, i.InvoicedQty)));
         }
     }
 

@@ -277,7 +277,7 @@ namespace jalvoTec.Repositories
                                   (bool)a.ProjectEventTypeItemsOrderItemQuantity.IsProductOrSupply &&
                                   (((int?)a.ProjectEventTypeItemsOrderItemQuantity.IsHideQty != 1) || a.ProjectEventTypeItemsOrderItemQuantity.IsHideQty == null)
                                )
-                               select a.ProjectVendorInvoiceItemAccount).Sum(v => v.Sum(p => p.UnitPriceQuantity) ?? 0)
+                               from p in a.ProjectVendorInvoiceItemAccount select p.UnitPriceQuantity).Sum() ?? 0
                            )
                           select new EMVendorPurchaseOrderItem
                           {
@@ -292,7 +292,7 @@ namespace jalvoTec.Repositories
                             (bool)a.ProjectEventTypeItemsOrderItemQuantity.IsProductOrSupply &&
                             (((int?)a.ProjectEventTypeItemsOrderItemQuantity.IsHideQty != 1) || a.ProjectEventTypeItemsOrderItemQuantity.IsHideQty == null)
                          )
-                         select a.ProjectVendorInvoiceItemAccount).Sum(i => i.Sum(p => (int?)p.UnitPriceQuantity) ?? 0)),
+                         from p in a.ProjectVendorInvoiceItemAccount select (int?)p.UnitPriceQuantity).Sum() ?? 0),
                               UnitPrice = i.UnitPrice ?? 0,
                               Markup = i.ProjectPurchaseOrderSection.Markup ?? 0,
                               TotalPrice = (decimal)(i.TotalPrice ?? 0),

@@ -12,8 +12,10 @@ namespace DevExpress.XtraTab
 {
     public class XtraTabControl : TabControl, ISupportInitialize
     {
-        /// <summary>The page shown: the tab control's selected tab.</summary>
-        public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
+        /// <summary>The page shown: the tab control's selected tab; a page chosen before it is added (as the designers do) is shown once added.</summary>
+        public DevExpress.XtraTab.XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = chosenPage = value; }
+        private XtraTabPage chosenPage;
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (e.Control == chosenPage) SelectedTab = chosenPage; }
         public new XtraTabPageCollection TabPages => new XtraTabPageCollection(this);
         public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
         public DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }

@@ -170,7 +170,7 @@ namespace mirevik.Project.Modules.Acks___Costing
                 else
                 {
                     viewVendorInvoicePOItems.LoadingPanelVisible = true;
-                    List<EMVendorPurchaseOrderItem> poItems = await invRepo.GetPOsWithBalanceToInvoiceAsync(POID);
+                    List<EMVendorPurchaseOrderItem> poItems = await invRepo.GetPoItems(POID);
                     gridVendorInvoiceItems.DataSource = POItems = new BindingList<EMVendorPurchaseOrderItem>(poItems);
                     gridVendorInvoiceItems.MainView = viewVendorInvoicePOItems;
                     WIPCOGAccounts = await invRepo.GetAccountsForProductTypeAsync(poItems.Select(x => x.ProductType).Distinct().ToList(), CorpDivID);
