@@ -315,7 +315,7 @@ namespace lorleVo
                 else
                 {
                     viewVendorInvoicePOItems.LoadingPanelVisible = true;
-                    var poItems = await invRepo.GetPOsWithBalanceToInvoiceAsync(POID);
+                    var poItems = await invRepo.GetPoItems(POID);
                     // Same pattern as the confirmation branch, with POItems holding the grid's
                     // bound list.
                     gridVendorInvoiceItems.DataSource = POItems = new BindingList<EMVendorPurchaseOrderItem>(poItems);

@@ -300,7 +300,7 @@ namespace mirevik.Finance {
                 else {
                     viewVendorInvoicePOItems.LoadingPanelVisible = true;
 
-                    var poItems = await invRepo.GetPOsWithBalanceToInvoiceAsync(POID);
+                    var poItems = await invRepo.GetPoItems(POID);
                     gridBatchProjectVendorInvoiceItems.DataSource = POItems = new BindingList<EMVendorPurchaseOrderItem>(poItems);
                     gridBatchProjectVendorInvoiceItems.MainView = viewVendorInvoicePOItems;
 

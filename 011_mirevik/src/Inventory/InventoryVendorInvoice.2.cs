@@ -73,7 +73,7 @@ namespace mirevik.Inventory
             {
                 viewVendorInvoicePOItems.LoadingPanelVisible = true;
                 // All POs with quantity/amount available to invoice
-                List<EMVendorPurchaseOrderItem> poItems = await invRepo.GetPOsWithBalanceToInvoiceAsync(POID);
+                List<EMVendorPurchaseOrderItem> poItems = await invRepo.GetPoItems(POID);
                 gridVendorInvoiceItems.DataSource = POItems = new BindingList<EMVendorPurchaseOrderItem>(poItems);
                 gridVendorInvoiceItems.MainView = viewVendorInvoicePOItems;
 
