@@ -102,8 +102,8 @@ namespace mirevik
 
         /// <summary>
         /// Saves the entry: a new one is added by TimeBillingEntry (its service's rates, budget and
-        /// approval, through InsertBillableTimeSheet4, which announces it); a change keeps the rates
-        /// and approval the entry has.
+        /// approval, through InsertBillableTimeSheet4, which announces it) with the typed notes and Bill
+        /// Customer flag; a change keeps the rates and approval the entry has.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -120,7 +120,8 @@ namespace mirevik
             if (_entryID == 0)
             {
                 new TimeBillingEntry(Convert.ToInt32(cboEmployee.SelectedValue), serviceID, false) { projectID = ProjectID, auditDate = dtpDate.Value.Date,
-                    RegularHours = (double)nupRegularHours.Value, OvertimeHours = (double)nupOvertimeHours.Value }.SaveTimeBillingEntry();
+                    RegularHours = (double)nupRegularHours.Value, OvertimeHours = (double)nupOvertimeHours.Value,
+                    BillCustomer = chkBillCustomer.Checked, Notes = txtNotes.Text }.SaveTimeBillingEntry();
                 LoadEntries();
             }
             else

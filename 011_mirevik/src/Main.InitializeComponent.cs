@@ -270,7 +270,7 @@ namespace mirevik
                 new ButtonTool("menuItem22") { SharedProps = { Caption = "Implementation Schedule" } },
                 new ButtonTool("menuItem73") { SharedProps = { Caption = "Create Purchase Orders" } },
                 new ButtonTool("menuItem81") { SharedProps = { Caption = "Purchase Orders" } },
-                new ButtonTool("menuItem74") { SharedProps = { Caption = "Can Schedule Invoices and Payments" } },
+                new ButtonTool("menuItem74") { SharedProps = { Caption = "Customer Invoices" } },
                 new ButtonTool("menuItem75") { SharedProps = { Caption = "Receive Product From Purchase Orders and Print Pallet Labels" } },
                 new ButtonTool("menuItem77") { SharedProps = { Caption = "View Final Profit and Loss" } },
                 new ButtonTool("menuItem79") { SharedProps = { Caption = "Figure Commissions" } },

@@ -156,6 +156,10 @@ namespace mirevik
             set => _approved = value;
         }
 
+        /// <summary>The Bill Customer flag and notes the entry is saved with.</summary>
+        public bool BillCustomer { get => _billCustomer; set => _billCustomer = value; }
+        public string Notes = "Auto Generate";
+
         /// <summary>
         /// Compares this entry's billable amount plus the amount already booked with the budget.
         /// Returns with nothing changed when the total fits within the budget.
@@ -273,7 +277,7 @@ namespace mirevik
                     comm.Parameters.Add(new SqlParameter("@Tax", 0d));
                 }
 
-                comm.Parameters.Add(new SqlParameter("@Notes", "Auto Generate"));
+                comm.Parameters.Add(new SqlParameter("@Notes", Notes));
                 comm.Parameters.Add(new SqlParameter("@Approved", _approved));
                 try
                 {

@@ -15,7 +15,8 @@ using Xunit;
 // The billable time window (BillableTimeEntry, opened for a project by the project window): an entry
 // of the project's budget is chosen, changed, and announced to the project time billing view. A new
 // entry is saved by TimeBillingEntry through SQL Server's procedure InsertBillableTimeSheet4, which is
-// not here: its save stops at SQL Server.
+// not here: TimeBillingEntry's constructor already reads the employee and the service from SQL Server,
+// so the add stops there, before the typed hours, notes and Bill Customer flag are handed to it.
 [Collection("Screens")]
 public class BillableTimeTests : IDisposable
 {
@@ -78,7 +79,9 @@ public class BillableTimeTests : IDisposable
 
             // A new entry goes to TimeBillingEntry, which reads and writes SQL Server.
             ScreenRunner.Invoke(entry, "btnNew_Click", null, EventArgs.Empty);
-            Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Invoke(entry, "btnSave_Click", null, EventArgs.Empty)));
+            Exception stop = Record.Exception(() => ScreenRunner.Invoke(entry, "btnSave_Click", null, EventArgs.Empty));
+            Assert.IsType<SqlException>(stop);
+            Assert.Contains("TimeBillingEntry..ctor", stop.StackTrace);
             Assert.Single(((DataTable)grid.DataSource).Rows);
         }
     }
