@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using evneNix.Tests;
 using jalvoTec;
@@ -73,12 +76,19 @@ public class BomOrderJobTests : IDisposable
         return tabs.Documents.Cast<BaseDocument>().Select(d => d.Control).OfType<ctlBOMParts>().Single();
     }
 
-    /// <summary>Chooses the desk (part 20) in the part search and double-clicks it.</summary>
+    /// <summary>Double-clicks the desk (part 20) in the part search: the left button's press and release twice, the second press a double-click, on the middle of its row.</summary>
     private static void AddSearchedDesk(ctlBOMParts parts)
     {
         var search = ScreenRunner.Field<GridView>(parts, "viewSearch");
-        search.SelectRow(search.LocateByValue("ID", 20));
-        ScreenRunner.Invoke(parts, "viewSearch_DoubleClick", search, EventArgs.Empty);
+        GridControl grid = search.GridControl;
+        Rectangle row = grid.GetRowDisplayRectangle(search.LocateByValue("ID", 20), true);
+        IntPtr at = (IntPtr)((row.Y + row.Height / 2) << 16 | (row.X + row.Width / 2));
+        MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+        ScreenRunner.Run(() =>
+        {
+            foreach (int message in new[] { 0x201, 0x202, 0x203, 0x202 })  // WM_LBUTTONDOWN, WM_LBUTTONUP, WM_LBUTTONDBLCLK, WM_LBUTTONUP
+                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, message, (IntPtr)(message == 0x202 ? 0 : 1), at) });
+        });
     }
 
     [Fact]

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress's GridControl (DevExpress is not served): a DataGridView; only called members.
+// Stand-in for DevExpress's GridControl (DevExpress is not served): a DataGridView whose mouse presses, clicks and double-clicks reach the grid view under the pointer; only called members.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -90,5 +90,8 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { }
         public void EndInit() { }
         public DevExpress.Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); (GetViewAt(e.Location) as DevExpress.XtraGrid.Views.Grid.GridView)?.OnGridMouseDown(e); }
+        protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); (GetViewAt(e.Location) as DevExpress.XtraGrid.Views.Grid.GridView)?.OnGridClick(e); }
+        protected override void OnMouseDoubleClick(MouseEventArgs e) { base.OnMouseDoubleClick(e); (GetViewAt(e.Location) as DevExpress.XtraGrid.Views.Grid.GridView)?.OnGridClick(e); }
     }
 }

@@ -197,5 +197,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int TopRowIndex { get => topRowIndex; set { value = Math.Max(0, Math.Min(value, Math.Max(0, RowCount - 1))); if (value == topRowIndex) return; topRowIndex = value; TopRowChanged?.Invoke(this, EventArgs.Empty); } }
         public void BestFitColumns(bool applyAutoWidth) => BestFitColumns();
         public event System.EventHandler Click;
+        /// <summary>A press of the grid control's mouse: the row under it is focused first (and becomes a multi-select view's one selected row unless Ctrl or Shift is held), then RowClick is raised for it.</summary>
+        internal void OnGridMouseDown(MouseEventArgs e)
+        {
+            GridHitInfo hit = CalcHitInfo(e.Location);
+            if (!hit.InDataRow) return;
+            FocusedRowHandle = hit.RowHandle;
+            if (MultiSelect && (Control.ModifierKeys & (Keys.Control | Keys.Shift)) == Keys.None) { ClearSelection(); SelectRow(hit.RowHandle); }
+            RowClick?.Invoke(this, new RowClickEventArgs(e.Button, e.Clicks, e.X, e.Y, hit.RowHandle));
+        }
+        /// <summary>A click or double-click of the grid control's, raised as the view's Click or DoubleClick with the mouse's place.</summary>
+        internal void OnGridClick(MouseEventArgs e)
+        {
+            var args = new DevExpress.Utils.DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+            if (e.Clicks > 1) DoubleClick?.Invoke(this, args); else Click?.Invoke(this, args);
+        }
     }
 }
