@@ -50,9 +50,9 @@ public class PurchaseOrderTabTests : IDisposable
                         new ProjectOrderEntry { ProjectOrderId = 3, ProjectId = 7, Name = "Desks", CompanyId = 2, ProjectQuoteId = 5, RequestedShip = today.AddDays(9), ShipVia = "Truck ", ShipTo = 2, ShipToAttention = "Dock " },
                         new ProjectOrderEntry { ProjectOrderId = 4, ProjectId = 7, Name = "Lamps", CompanyId = 2, ProjectQuoteId = 6, ShipVia = "" },
                         new ProjectOrderItems { ProjectOrderLineItemId = 1, ProjectId = 7, ProjectOrderId = 3, LineTotal = 900m });
-            // The quote's BOM lines: two of vendor 5, two of vendor 6.
-            foreach (var (id, number, vendor) in new[] { (30, "D-1", 5), (31, "C-2", 5), (32, "L-3", 6), (33, "X-4", 6) })
-                db.AddRange(new ProjectBomitems { BomitemId = id, ProjectOptionId = 11, ProjectPhaseId = 12, ProjectBomid = 13, PartId = 20, CompanyId = vendor, PartNumber = number, Description = number },
+            // The quote's BOM lines: two of vendor 5, two of vendor 6, each with its own quantity and cost.
+            foreach (var (id, number, vendor, qty, cost) in new[] { (30, "D-1", 5, 2, 10.5m), (31, "C-2", 5, 3, 7.25m), (32, "L-3", 6, 4, 19.99m), (33, "X-4", 6, 5, 1m) })
+                db.AddRange(new ProjectBomitems { BomitemId = id, ProjectOptionId = 11, ProjectPhaseId = 12, ProjectBomid = 13, PartId = 20, CompanyId = vendor, PartNumber = number, Description = number, Qty2 = qty, CostEach = cost },
                             new ProjectQuoteBomitems { ProjectQuoteBomitemId = id, ProjectQuoteId = 5, ProjectOptionId = 11, ProjectPhaseId = 12, ProjectBomid = 13, BomitemId = id });
             db.SaveChanges();
         }
@@ -93,11 +93,12 @@ public class PurchaseOrderTabTests : IDisposable
                 "", "", true, "", "", ScreenRunner.Field<DateEdit>(tab, "dtRequestedShipDate").DateTime, DateTime.Today,
                 ScreenRunner.Field<ComboBoxEdit>(tab, "cboShipVia").Text, ScreenRunner.Field<TextEdit>(tab, "txtShipAttn").Text).GetAwaiter().GetResult();
 
-        // One PO per vendor for the picked order, shipped as the order says, with the ticked parts.
+        // One PO per vendor for the picked order, shipped as the order says, with the ticked parts at their BOM
+        // quantity and cost, and the lines' sum as its total.
         using (var db = new EMDataContext())
-            Assert.Equal(new[] { (5, 3, 2, "Truck", "Dock", DateTime.Today.AddDays(9), "D-1 C-2"), (6, 3, 2, "Truck", "Dock", DateTime.Today.AddDays(9), "L-3") },
+            Assert.Equal(new[] { (5, 3, 2, "Truck", "Dock", DateTime.Today.AddDays(9), "D-1 2@10.5 C-2 3@7.25", 42.75m), (6, 3, 2, "Truck", "Dock", DateTime.Today.AddDays(9), "L-3 4@19.99", 79.96m) },
                 db.ProjectPurchaseOrders.OrderBy(p => p.VendorId).ToList().Select(p => (p.VendorId, p.ProjectOrderId ?? 0, p.CompanyId ?? 0, p.ShipVia, p.Attention, p.RequestedShipDate ?? default,
-                    string.Join(" ", db.ProjectPurchaseOrderItems.Where(i => i.Poid == p.Poid).OrderBy(i => i.LineNumber).Select(i => i.PartNumber)))));
+                    string.Join(" ", db.ProjectPurchaseOrderItems.Where(i => i.Poid == p.Poid).OrderBy(i => i.LineNumber).ToList().Select(i => FormattableString.Invariant($"{i.PartNumber} {i.Qty}@{i.PriceEa}"))), p.Total)));
     }
 
     // The window's "Purchase Orders" tab (ctlPurchaseOrders) lists the project's POs, read by GetForPurchaseOrderGridAsync,

@@ -533,8 +533,9 @@ namespace jalvoTec.Repositories
         }
 
         /// <summary>
-        /// Returns the BOM items of the quote that are not yet on a purchase order, with option,
-        /// phase, BOM, vendor and a count of finishes flagged with an error.
+        /// Returns the BOM items of the quote that are not yet on a purchase order, with the
+        /// quantity, prices and other values a PO line is written from, option, phase, BOM,
+        /// vendor and a count of finishes flagged with an error.
         /// </summary>
         public async Task<List<EMPart>> GetAllItemsForPOCreationAsync(int quoteId)
         {
@@ -542,8 +543,29 @@ namespace jalvoTec.Repositories
                 .Select(p => new EMPart
                 {
                     ID = p.BomitemId,
+                    Quantity = (decimal)p.BOMItem.Qty2,
                     PartNumber = p.BOMItem.PartNumber,
+                    InternalPartNumber = p.BOMItem.InternalPartNumber,
                     Description = p.BOMItem.Description,
+                    UnitOfMeasure = p.BOMItem.UnitofMeasure,
+                    WeightEach = p.BOMItem.WeightEach ?? 0,
+                    PublishedPrice = p.BOMItem.ListEach,
+                    OrderDealerPrice = p.BOMItem.CostEach,
+                    EndCustomerPrice = p.BOMItem.PriceEa ?? 0,
+                    MFGCode = p.BOMItem.Mfgcode,
+                    VendorRef = p.BOMItem.VendorRef,
+                    PackagingTag = p.BOMItem.PackagingTag,
+                    PhaseName = p.BOMItem.ParentPhase.PhaseName,
+                    PhaseID = p.BOMItem.ProjectPhaseId,
+                    Commissionable = p.BOMItem.Commissionable == 1,
+                    PanelLabel = p.BOMItem.PnlLbl,
+                    Cubes = p.BOMItem.Cubes ?? 0,
+                    ExtendedPartNumber = p.BOMItem.ExtPartNum,
+                    ExtendedDescription = p.BOMItem.ExtendedDescription,
+                    ExtendedPartNumDescription = p.BOMItem.ExtendedCombined,
+                    OFDAComments = p.BOMItem.Ofdacomments,
+                    OFDABidNumber = p.BOMItem.OfdabidNumber,
+                    ContractNumber = p.BOMItem.ContractNumber,
                     VendorID = p.BOMItem.CompanyId ?? 0,
 
                     PartsCategory = p.BOMItem.PartsCategory,
@@ -581,7 +603,8 @@ namespace jalvoTec.Repositories
                     Vendor = new EMCompany
                     {
                         ID = p.BOMItem.Company.CompanyId,
-                        Name = p.BOMItem.Company.CompanyName
+                        Name = p.BOMItem.Company.CompanyName,
+                        SendsAcknowledgements = p.BOMItem.Company.SendsAcknowledgement == 1
                     },
 
                     ErrorCount = p.BOMItem.Finishes.Count(f=> f.Error),
