@@ -384,7 +384,11 @@ namespace mirevik
             // The launch pad drops down from its tool with its tiles; its breakout button opens one in a window of its own.
             UltraToolbarsManager1.Tools.Add(new PopupControlContainerTool("popLaunchPad") { SharedProps = { Caption = "Launch Pad" }, Control = pnlLaunchPad });
             UltraToolbarsManager1.Toolbars["Tools"].Tools.AddTool("popLaunchPad");
-            pnlLaunchPad.Controls.Add(new ctlLaunchingPad { Dock = DockStyle.Fill });
+            var launchPad = new ctlLaunchingPad();
+            // The drop-down is the launch pad's own size, as its breakout window is, so that its tiles show.
+            pnlLaunchPad.Size = launchPad.Size;
+            launchPad.Dock = DockStyle.Fill;
+            pnlLaunchPad.Controls.Add(launchPad);
             pnlLaunchPad.Controls.Add(btnLaunchpadBreakout);
             btnLaunchpadBreakout.Dock = DockStyle.Top;
             btnLaunchpadBreakout.Text = btnTodayBreakout.Text;

@@ -262,6 +262,8 @@ namespace mirevik
                         if (subs.CheckIfSingletonWindow(typeof(EmployeeManager).ToString()) == false)
                         {
                             var window = new EmployeeManager();
+                            window.AccessibleDescription = "Manage Employees";
+                            subs.AddNewMDIWindowDevExpress(window);
                         }
 
                         break;

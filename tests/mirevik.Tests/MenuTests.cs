@@ -238,6 +238,26 @@ public class MenuTests : IDisposable
         Assert.Single(Hosted(window).OfType<ctlLaunchingPad>());
     }
 
+    // The launch pad's Manage Employees tile, clicked in its drop-down by a user with the HR right, opens the employee
+    // manager (as the explorer's Human Resources does). Its constructor first reads the enabled users from SQL Server (raw
+    // T-SQL), which is not here: the click stops there, its error going to the program's exception handler as an error in
+    // a window message does, and no window opens.
+    [Fact]
+    public void The_launch_pads_manage_employees_tile_starts_the_employee_manager_which_first_reads_SQL_Server()
+    {
+        Button launchPad = ScreenRunner.Field<Control>(main, "_Main_Toolbars_Dock_Area_Top").Controls.OfType<Button>().Single(b => b.Text.StartsWith("Launch Pad"));
+        ScreenRunner.Run(launchPad.PerformClick);
+        Control pad = ((PopupControlContainerTool)MainWindow.Tools(main).Tools["popLaunchPad"]).Control;
+        Button tile = Hosted(pad).OfType<Button>().Single(b => b.Text == "Manage Employees");
+        Assert.True(pad.ClientRectangle.Contains(pad.RectangleToClient(tile.RectangleToScreen(tile.ClientRectangle))));
+
+        Form[] before = Windows();
+        Exception stop = Record.Exception(() => ScreenRunner.Run(tile.PerformClick));
+        Assert.IsType<SqlException>(stop);
+        Assert.Contains("EmployeeManager..ctor", stop.StackTrace);
+        Assert.Empty(Windows().Except(before));
+    }
+
     // A key that names no job of its own (the licence tool among them) only says so.
     [Fact]
     public void A_key_with_no_job_says_so()
