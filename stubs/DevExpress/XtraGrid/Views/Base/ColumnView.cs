@@ -42,7 +42,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override int DataRowCount => Rows.Count;
 
-        public int SelectedRowsCount => _selected.Count;
+        public int SelectedRowsCount => GetSelectedRows().Length;
 
         public int FocusedRowHandle
         {
