@@ -28,11 +28,11 @@ if [ ${#projects[@]} -gt 0 ]; then
     dll="$(dirname "$proj")/bin/Release/$name.dll"
     xml="tests/results/$name.xml"
     rm -f "$xml"
-    mono "$runner" "$dll" -noshadow -noappdomain -xml "$xml"; rc=$?
+    rc=0; mono "$runner" "$dll" -noshadow -noappdomain -xml "$xml" || rc=$?
     # Mono itself now and then crashes (ends on a signal) in its thread pool: such a run is repeated once.
     if [ $rc -ge 128 ]; then
       echo "mono ended on signal $((rc - 128)) in $name; running it once more"
-      rm -f "$xml"; mono "$runner" "$dll" -noshadow -noappdomain -xml "$xml"; rc=$?
+      rm -f "$xml"; rc=0; mono "$runner" "$dll" -noshadow -noappdomain -xml "$xml" || rc=$?
     fi
     [ $rc -eq 0 ] || status=1
     if [ -f "$xml" ]; then
@@ -42,7 +42,7 @@ r = ET.parse(sys.argv[1]).getroot()
 a = r.findall('assembly')
 print(sum(int(x.get('passed', 0)) for x in a), sum(int(x.get('failed', 0)) + int(x.get('errors', 0) or 0) for x in a))
 PY
-)
+) || { p=0; f=0; status=1; }
       passed=$((passed + p)); failed=$((failed + f))
     else
       status=1

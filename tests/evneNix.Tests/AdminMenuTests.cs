@@ -23,6 +23,7 @@ namespace evneNix.Tests
         {
             var admin = (AdminMDI)FormatterServices.GetUninitializedObject(typeof(AdminMDI));
             GC.SuppressFinalize(admin);
+            using (new TestDatabase())
             using (var container = new FluentDesignFormContainer())
             {
                 typeof(AdminMDI).GetField("fluentDesignFormContainer1", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(admin, container);
