@@ -99,7 +99,7 @@ namespace evneNix
                     Found = true;
                     break;
                 }
-                else if (tab.Form.GetType().ToString() == "emanage.frmGenericMDI")
+                else if (tab.Form is frmGenericMDI)
                 {
                     frmGenericMDI secDocs = (frmGenericMDI)tab.Form;
                     if (secDocs.NewToolWindow_Fill_Panel.Controls.Count > 0)
