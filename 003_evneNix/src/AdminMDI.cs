@@ -726,7 +726,8 @@ namespace evneNix
         private void comboActiveUsers_EditValueChanged(object sender, EventArgs e)
         {
             // The user ID is the text before the '*' in the selected item, as built by LoadUsers.
-            OpenUser(Conversions.ToInteger(comboActiveUsers.EditValue.ToString().Split('*')[0]));
+            if (int.TryParse(Convert.ToString(comboActiveUsers.EditValue).Split('*')[0], out int userId))
+                OpenUser(userId);
         }
 
         private void comboActiveUsers_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
