@@ -303,12 +303,12 @@ public partial class CommissionConfigV7 : UserControl
 	}
 
 	/// <summary>
-	/// Unchecking Profit also unchecks Sale. The handler on the other button is detached during the
+	/// Checking Profit unchecks Sale. The handler on the other button is detached during the
 	/// change so the two handlers do not set each other in a loop.
 	/// </summary>
 	private void pbox_AfterCheckStateChanged(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 	{
-		if (pbox.CheckState != CheckState.Checked)
+		if (pbox.CheckState == CheckState.Checked)
 		{
 			sbox.AfterCheckStateChanged -= sbox_AfterCheckStateChanged;
 			sbox.CheckState = CheckState.Unchecked;
@@ -321,7 +321,7 @@ public partial class CommissionConfigV7 : UserControl
 	/// </summary>
 	private void sbox_AfterCheckStateChanged(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 	{
-		if (sbox.CheckState != CheckState.Checked)
+		if (sbox.CheckState == CheckState.Checked)
 		{
 			pbox.AfterCheckStateChanged -= pbox_AfterCheckStateChanged;
 			pbox.CheckState = CheckState.Unchecked;
@@ -421,14 +421,26 @@ public partial class CommissionConfigV7 : UserControl
 		// named after that text.
 		if (cboProfiles.SelectedIndex > -1)
 		{
+			if (chkPointForPoint.Checked && Information.IsDBNull(numMarginFloor.Value))
+			{
+				Interaction.MsgBox("You must supply a floor for paying commissions point for point.");
+				sqlConnection.Close();
+				return;
+			}
+			if (chkPointForPoint.Checked && (Information.IsDBNull(numMarginCeiling.Value) || Conversions.ToInteger(numMarginCeiling.Value) <= 0))
+			{
+				Interaction.MsgBox("You must supply a ceiling greater than 0 for paying commissions point for point.");
+				sqlConnection.Close();
+				return;
+			}
 			sqlCommand.CommandText = "Update CommissionPlans set ProfitType = 0, Profit = @Profit, UseProfitMargin = @UseProfitMargin where commissionplanid = @CommissionPlanID";
 			sqlCommand.Parameters.AddWithValue("@Profit", str);
 			sqlCommand.Parameters.AddWithValue("@UseProfitMargin", (int)chkPointForPoint.CheckState);
 			sqlCommand.Parameters.AddWithValue("@CommissionPlanID", cboProfiles.Value);
 			sqlCommand.ExecuteNonQuery();
-			// When margin is the rate, all profit bands of the plan are deleted before floor and
-			// ceiling are checked. A missing floor or a ceiling of 0 or less ends the save after
-			// the bands are gone and UseProfitMargin is already 1.
+			// When margin is the rate, all profit bands of the plan are deleted and floor and
+			// ceiling are stored. A missing floor or a ceiling of 0 or less ends the save above,
+			// before anything is written.
 			if (chkPointForPoint.Checked)
 			{
 				sqlCommand.CommandText = "Delete from CommissionPlanDetails where commissionPlanID = @CommissionPlanID";
