@@ -506,6 +506,7 @@ namespace evneNix.Configuration
 		        {
 			        await LoadSalesCommGoals(cboSalespeople.Text.TrimEnd());	
 					cboCommGoalType.Enabled = true;
+					layoutItemCommGoalType.Enabled = true;
 		        }
 	        }
 	        else
@@ -570,7 +571,7 @@ namespace evneNix.Configuration
 				// goals are added next.
 				if (cboSalespeople.EditValue != null && this.commGoals.Any())
 		        {
-			        var curType = this.commGoals[0].Type;
+			        var curType = this.commGoals[0].Type?.TrimEnd();
 			        var newType = this.cboCommGoalType.Text.TrimEnd();
 			        if (newType != curType)
 			        {
@@ -643,7 +644,9 @@ namespace evneNix.Configuration
             this.layoutItemEmailActive.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             this.layoutItemContactCC.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             this.layoutItemContactBCC.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            this.isRunning = true;
             this.listTeamMembers.UnCheckAll();
+            this.isRunning = false;
         }
 
         /// <summary>
