@@ -381,7 +381,7 @@ namespace evneNix.Configuration.Commissions
                             CommissionPlan = person.CommissionPlan,
                             CalculateForProject = false,
                             Type = "Simulation",
-                            CommissionsOnOrderCount = matches.Count
+                            CommissionsOnOrderCount = matches.Count(m => m.CommissionPlan != null)
                         };
 
                         payments.Add(paymentItem);
@@ -497,17 +497,17 @@ namespace evneNix.Configuration.Commissions
         {
             if (attach)
             {
-                viewCommSimulationBreakout.MasterRowGetRelationCount += viewCommSimulationOrders_MasterRowGetRelationCount;
-                viewCommSimulationBreakout.MasterRowGetRelationName += viewCommSimulationOrders_MasterRowGetRelationName;
-                viewCommSimulationBreakout.MasterRowGetChildList += viewCommSimulationOrders_MasterRowGetChildList;
-                viewCommSimulationBreakout.MasterRowEmpty += viewCommSimulationOrders_MasterRowEmpty;
+                viewCommSimulationOrders.MasterRowGetRelationCount += viewCommSimulationOrders_MasterRowGetRelationCount;
+                viewCommSimulationOrders.MasterRowGetRelationName += viewCommSimulationOrders_MasterRowGetRelationName;
+                viewCommSimulationOrders.MasterRowGetChildList += viewCommSimulationOrders_MasterRowGetChildList;
+                viewCommSimulationOrders.MasterRowEmpty += viewCommSimulationOrders_MasterRowEmpty;
             }
             else
             {
-                viewCommSimulationBreakout.MasterRowGetRelationCount -= viewCommSimulationOrders_MasterRowGetRelationCount;
-                viewCommSimulationBreakout.MasterRowGetRelationName -= viewCommSimulationOrders_MasterRowGetRelationName;
-                viewCommSimulationBreakout.MasterRowGetChildList -= viewCommSimulationOrders_MasterRowGetChildList;
-                viewCommSimulationBreakout.MasterRowEmpty -= viewCommSimulationOrders_MasterRowEmpty;
+                viewCommSimulationOrders.MasterRowGetRelationCount -= viewCommSimulationOrders_MasterRowGetRelationCount;
+                viewCommSimulationOrders.MasterRowGetRelationName -= viewCommSimulationOrders_MasterRowGetRelationName;
+                viewCommSimulationOrders.MasterRowGetChildList -= viewCommSimulationOrders_MasterRowGetChildList;
+                viewCommSimulationOrders.MasterRowEmpty -= viewCommSimulationOrders_MasterRowEmpty;
             }
         }
 
