@@ -27,8 +27,8 @@ namespace evneNix.Configuration
         private bool isNewSurvey = false;
 
         /// <summary>
-        /// Row type for the project-type checklist. The save path reads CheckedItems back as this
-        /// type, so the data source must keep using it.
+        /// Row type for the project-type checklist. Its ID is the ValueMember, which the save path
+        /// reads back for each checked item.
         /// </summary>
         public sealed class DropDownProjectTypes
         {
@@ -313,6 +313,8 @@ namespace evneNix.Configuration
                     // selected element.
                     if (e.DataItem is AccordionControlElement el && el.Tag is EMSurvey survey)
                     {
+                        // The clicked element becomes the selected one, so the save writes to it.
+                        accordionConfiguredSurveys.SelectedElement = el;
                         txtSurveyNames.Text = survey.DisplayName;
                         txtSurveyDescription.Text = survey.Description;
                         // A null priority shows as 0 in the editor.
@@ -410,7 +412,7 @@ namespace evneNix.Configuration
             }
 
             // The HashSet removes duplicate IDs, so each project type is inserted only once.
-            var projTypeIds = listProjectTypes.CheckedItems.OfType<DropDownProjectTypes>().Select(pt => pt.ID).ToHashSet();
+            var projTypeIds = listProjectTypes.CheckedIndices.Cast<int>().Select(i => Convert.ToInt32(listProjectTypes.GetItemValue(i))).ToHashSet();
 
             using (EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
             {
