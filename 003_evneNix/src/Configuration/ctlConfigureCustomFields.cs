@@ -219,7 +219,7 @@ namespace evneNix.Configuration
 
                     if (requiredFields.Contains(txtDecimalPrecision)) requiredFields.Remove(txtDecimalPrecision);
                     if (requiredFields.Contains(txtMaxLength)) requiredFields.Remove(txtMaxLength);
-                    requiredFields.Add(cboDropDownList);
+                    if (!requiredFields.Contains(cboDropDownList)) requiredFields.Add(cboDropDownList);
                     break;
 
                 case "Date":
@@ -499,6 +499,7 @@ namespace evneNix.Configuration
             txtMaxLength.EditValue = 100;
             txtDecimalPrecision.EditValue = 2;
             chkActive.Checked = true;
+            chkRequired.Checked = false;
             chkIsSystemDefault.Checked = false;
             // This raises CheckedChanged, which hides the tooltip editors.
             chkHasToolTip.Checked = false;
@@ -514,6 +515,19 @@ namespace evneNix.Configuration
             layoutItemDecimalPrecision.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             layoutItemDropDownList.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             btnDeleteField.Enabled = false;
+
+            cboCorpDiv.Enabled = true;
+            cboModule.Enabled = true;
+            txtFieldName.Enabled = true;
+            txtFieldLabel.Enabled = true;
+            cboLevel.Enabled = true;
+            cboFieldType.Enabled = true;
+            cboDropDownList.Enabled = true;
+            txtMaxLength.Enabled = true;
+            txtDecimalPrecision.Enabled = true;
+            chkHasToolTip.Enabled = true;
+            txtToolTipTitle.Enabled = true;
+            txtToopTipText.Enabled = true;
         }
 
         private void SetCurrentFields()
