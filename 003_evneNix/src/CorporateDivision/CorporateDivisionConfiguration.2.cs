@@ -60,10 +60,10 @@ namespace evneNix.CorporateDivision
             txtSpaceNetID.EditValue = d.TellevanAutomationId?.Trim();
             txtQUATERELDealerNumber.EditValue = d.QUATERELDealerNumber?.Trim();
             txtQUATERELUsername.EditValue = d.QUATERELUsername?.Trim();
-            txtQUATERELPassword.EditValue = d.QUATERELPassword?.Trim();
+            txtQUATERELPassword.EditValue = d.QUATERELPassword;
             txtGlobalFGCode.EditValue = d.GlobalFGAccountNum?.Trim();
             txtGlobalFGUsername.EditValue = d.GlobalFGUsername?.Trim();
-            txtGlobalFGPassword.EditValue = d.GlobalFGPassword?.Trim();
+            txtGlobalFGPassword.EditValue = d.GlobalFGPassword;
             chkEnableShoppingCart.Checked = d.EnableShoppingCart == true;
             chkEnableLargeProjects.Checked = d.EnableLargeProjects == true;
             chkEnableReorder.Checked = d.EnableReorder == true;
@@ -129,7 +129,7 @@ namespace evneNix.CorporateDivision
         /// the user grid changes it. The rows are sorted before the first snapshot is taken, so row
         /// order stays stable between snapshots.
         /// </summary>
-        private string UserAccessSignature() => string.Join("|", (_current?.UserAccess ?? new List<EMCorporateDivisionUserSettings>()).Select(u => $"{u.User.ID}:{u.Granted}:{u.DefaultDivision}:{u.LynxUsername}:{u.LynxPassword}:{u.OM45Username}:{u.OM45Password}:{u.GalteZaToolUsername}:{u.GalteZaToolPassword}"));
+        private string UserAccessSignature() => string.Join("|", (_current?.UserAccess ?? new List<EMCorporateDivisionUserSettings>()).Select(u => $"{u.User?.ID}:{u.Granted}:{u.DefaultDivision}:{u.LynxUsername}:{u.LynxPassword}:{u.OM45Username}:{u.OM45Password}:{u.GalteZaToolUsername}:{u.GalteZaToolPassword}"));
 
         private bool HasUnsavedChanges()
         {
