@@ -187,9 +187,9 @@ namespace evneNix.CorporateDivision
                 AutoSizeMode = LabelAutoSizeMode.Vertical,
                 Padding = new Padding(0, 0, 0, padding)
             };
-            // With NoWrap the description keeps its own line breaks instead of wrapping to the
-            // flyout width.
-            _lblGuideDescription.Appearance.TextOptions.WordWrap = WordWrap.NoWrap;
+            // With Wrap the description wraps to the flyout width instead of running on one
+            // line.
+            _lblGuideDescription.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
             var buttonPanel = new PanelControl
             {
                 BorderStyle = BorderStyles.NoBorder,
