@@ -296,9 +296,9 @@ namespace evneNix.CorporateDivision
             _current = division;
             ShowAccountingLookups(divisionId, accounts, classes);
             subs.Bind(division, RequiredControls, layoutControlDivision);
-            // Only when the division is new (ID 0) is the name field marked read-only; the
-            // txtDivisionName argument is passed to subs.ReadOnly with this flag.
-            subs.ReadOnly(layoutControlDivision, division.ID == 0, txtDivisionName);
+            // Only when the division is already saved (ID not 0) is the name field marked
+            // read-only; the txtDivisionName argument is passed to subs.ReadOnly with this flag.
+            subs.ReadOnly(layoutControlDivision, division.ID != 0, txtDivisionName);
             // While _filling is set, the value assignments below are not treated as user edits. It
             // is cleared in finally so an exception cannot leave every later edit ignored.
             _filling = true;
