@@ -288,8 +288,8 @@ namespace evneNix.CorporateDivision.DropDownLists
             _lblGuideStep.Appearance.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.DisabledText;
 
             _lblGuideDescription = new LabelControl { Dock = DockStyle.Top, AutoSizeMode = LabelAutoSizeMode.Vertical, Padding = new Padding(0, 0, 0, pad) };
-            // The description does not wrap, so each text must fit the fixed width of the panel.
-            _lblGuideDescription.Appearance.TextOptions.WordWrap = WordWrap.NoWrap;
+            // The description wraps within the fixed width of the panel.
+            _lblGuideDescription.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
 
             var buttons = new PanelControl { BorderStyle = BorderStyles.NoBorder, Dock = DockStyle.Top, Height = LogicalToDeviceUnits(32) };
             int buttonWidth = LogicalToDeviceUnits(75);
