@@ -167,7 +167,7 @@ namespace evneNix.CorporateDivision.DropDownLists
                 // default clears the flag on all others in memory.
                 if (saved.DivisionSettings?.UseAsDefCustomerOrder == true)
                     foreach (EMDropDownListItem item in _items
-                        .Where(value => value.ID != saved.ID))
+                        .Where(value => value.ID != saved.ID && value.DivisionSettings != null))
                         item.DivisionSettings.UseAsDefCustomerOrder = false;
                 viewItems.RefreshData();
                 FocusItem(saved.ID, keptIndex);
