@@ -207,14 +207,14 @@ namespace evneNix
 			EMDataContext context = new EMDataContext(evneNix.AdminFunctions.AdoNet, evneNix.AdminFunctions.UserID);
 			EMCorporateDivisionRepository corpRepo = new EMCorporateDivisionRepository(context);
 
-			// This only stops the save when both Name and Description are empty; if either one is
-			// filled, the save goes ahead.
-			if (string.IsNullOrEmpty(txtDivisionName.Text) && string.IsNullOrEmpty(txtDivisionDescrtipion.Text))
+			// This stops the save when either Name or Description is empty; both must be filled
+			// for the save to go ahead.
+			if (string.IsNullOrEmpty(txtDivisionName.Text) || string.IsNullOrEmpty(txtDivisionDescrtipion.Text))
 			{
 				DevExpress.XtraEditors.XtraMessageBox.Show("Name and Description are required to save a Corporate Division.", "Invalid Values", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			else if (chkDirect.CheckState == CheckState.Checked && cboShipTo.SelectedIndex == -1)
+			else if (chkDirect.CheckState == CheckState.Unchecked && cboShipTo.SelectedIndex == -1)
 			{
 				DevExpress.XtraEditors.XtraMessageBox.Show("Please supply a company that po's will ship to by default (either direct to customer or choose a company out of the drop down box", "Select Ship To Company", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
@@ -406,6 +406,7 @@ namespace evneNix
 			cboGridIncome.Items.Clear();
 			cboGridCOGS.Items.Clear();
 			cboGridCOGS2.Items.Clear();
+			cboInventoryAccount.Items.Clear();
 
 			cn.Open();
 			// Receivable accounts fill the income and tax pickers. All of these queries are
@@ -454,8 +455,7 @@ namespace evneNix
                 cboGridCOGS2.Items.Add(rs[0], desc);
             }
 			rs.Close();
-			// Asset accounts fill the WIP and inventory pickers. cboInventoryAccount is never
-			// cleared above, so calling this again appends duplicate entries to it.
+			// Asset accounts fill the WIP and inventory pickers.
 			cm.CommandText = "Select AccountID, rtrim(AccountNumber), rtrim(Name)  From Accounts WHERE AccountType in ('OtherCurrentAsset', 'OtherAsset') and Active = 1 and UseInMireVik = 1 and CorporateDivisionID = " + DivisionID.ToString() + " ORDER BY AccountNumber";
 			rs = cm.ExecuteReader(System.Data.CommandBehavior.Default);
 			while (rs.Read())
