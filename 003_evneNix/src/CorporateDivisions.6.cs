@@ -328,7 +328,7 @@ namespace evneNix
 				// This statement and those after it use _divisionID, so they change only one
 				// division's link row. If that division has no link row for this item, they update
 				// nothing.
-				sqlCommand.CommandText = "Update CorporateDivisionDropDown set IsReceivable = " + ((int)this.chkIsReceivable.CheckState).ToString() + ", AllowDeposit = " + ((int)this.chkAllowDeposit.CheckState).ToString() + ", DepositRequiredPercent = " + Conversions.ToString(this.numRequiredDepositPercent.Value) + " where DropDownListItemID = " + this.CurrentListItemID.ToString() + " And CorporateDivisionID = " + this._divisionID.ToString();
+				sqlCommand.CommandText = "Update CorporateDivisionDropDown set IsReceivable = " + ((int)this.chkIsReceivable.CheckState).ToString() + ", AllowDeposit = " + ((int)this.chkAllowDeposit.CheckState).ToString() + ", DepositRequiredPercent = " + Conversions.ToDecimal(this.numRequiredDepositPercent.Value).ToString(System.Globalization.CultureInfo.InvariantCulture) + " where DropDownListItemID = " + this.CurrentListItemID.ToString() + " And CorporateDivisionID = " + this._divisionID.ToString();
 				sqlCommand.ExecuteNonQuery();
 				bool isProductTypes = Strings.RTrim(Conversions.ToString(this.DropDownListGrid.ActiveRow.Cells["DropDownListText"].Value)) == "Product Types";
 				if (isProductTypes)
