@@ -184,7 +184,7 @@ namespace evneNix
                     // when a single division still uses this text.
                     if (DropDownListGrid.Selected.Rows.Count == 1 && Strings.RTrim(DropDownListGrid.Selected.Rows[0].Cells["DropDownListText"].Value.ToString()) == "Terms of Sale")
                     {
-                        cmd1.CommandText = "Select Distinct Count(CoroprateDivisionID) from CorporateDivisionDropDownListItemView2 where dropdownlisttext = 'Terms of Sale' and DropDownListItemText = @ItemText";
+                        cmd1.CommandText = "Select Distinct Count(CorporateDivisionID) from CorporateDivisionDropDownListItemView2 where dropdownlisttext = 'Terms of Sale' and DropDownListItemText = @ItemText";
                         if (Conversions.ToInteger(cmd1.ExecuteScalar()) == 1)
                         {
                             cmd1.CommandText = "Delete From ProjectQuotePredefinedPaymentTerms where Terms = @ItemText";
