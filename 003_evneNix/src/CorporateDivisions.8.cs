@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -179,10 +180,9 @@ public partial class CorporateDivisions : UserControl
                 dbCmd.ExecuteNonQuery();
             }
             dbCn.Close();
-            // The list is walked only after the inserts. Removing entries while enumerating Items
-            // may fail or skip entries, depending on how the collection handles changes during
-            // enumeration.
-            foreach (UltraListViewItem lviAvailable in lvwAvailableDivisions.Items)
+            // The list is walked only after the inserts, over a copy of Items so that removing
+            // entries does not disturb the enumeration.
+            foreach (UltraListViewItem lviAvailable in lvwAvailableDivisions.Items.Cast<UltraListViewItem>().ToArray())
             {
                 if (lviAvailable.IsSelected)
                 {
@@ -195,7 +195,7 @@ public partial class CorporateDivisions : UserControl
         {
             // With no saved item there is nothing to copy yet, so only the lists move and the
             // database is left unchanged.
-            foreach (UltraListViewItem lviAvailable in lvwAvailableDivisions.Items)
+            foreach (UltraListViewItem lviAvailable in lvwAvailableDivisions.Items.Cast<UltraListViewItem>().ToArray())
             {
                 if (lviAvailable.IsSelected)
                 {
@@ -229,7 +229,7 @@ public partial class CorporateDivisions : UserControl
             }
             dbCn.Close();
             // move item to available Division list
-            foreach (UltraListViewItem lviAvailable in ListViewEx1.Items)
+            foreach (UltraListViewItem lviAvailable in ListViewEx1.Items.Cast<UltraListViewItem>().ToArray())
             {
                 if (lviAvailable.IsSelected)
                 {
@@ -241,7 +241,7 @@ public partial class CorporateDivisions : UserControl
         else
         {
             // With no saved item, removal changes only the on-screen lists.
-            foreach (UltraListViewItem lviAvailable in ListViewEx1.Items)
+            foreach (UltraListViewItem lviAvailable in ListViewEx1.Items.Cast<UltraListViewItem>().ToArray())
             {
                 if (lviAvailable.IsSelected)
                 {
@@ -267,7 +267,7 @@ public partial class CorporateDivisions : UserControl
         {
             // The class context menu is offered only for "Product Types" items and only when at
             // least one item row is selected.
-            if (Strings.RTrim(DropDownListGrid.Selected.Rows[0].Cells["DropDownListText"].Value.ToString()) == "Product Types" && DropDownListItemGrid.Selected.Rows.Count > 0)
+            if (DropDownListGrid.Selected.Rows.Count > 0 && Strings.RTrim(DropDownListGrid.Selected.Rows[0].Cells["DropDownListText"].Value.ToString()) == "Product Types" && DropDownListItemGrid.Selected.Rows.Count > 0)
             {
                 UltraToolbarsManager1.ShowPopup("ClassContextMenu", DropDownListItemGrid);
             }
