@@ -32,7 +32,7 @@ namespace evneNix
                 objCmd.CommandText = "Select count(TermsQuoteBreakdownID) from ProjectQuotePredefinedPaymentTerms where Terms = @Terms and PaymentTermsLineText = @LineText";
                 objCmd.Parameters.Clear();
                 objCmd.Parameters.AddWithValue("@Terms", TextBoxEx2.Text);
-                objCmd.Parameters.AddWithValue("@LineText", TermsText);
+                objCmd.Parameters.AddWithValue("@LineText", Interaction.IIf(isDeposit == 0, pctValue + "% ", "").ToString() + TermsText);
 
                 if (Conversions.ToInteger(objCmd.ExecuteScalar()) == 0)
                 {
