@@ -1563,7 +1563,7 @@ namespace evneNix
             else
             {
                 layoutItemProjectJobNumber.Enabled = false;
-                chkProjectJobNumber.EditValue = true;
+                chkProjectJobNumber.EditValue = false;
             }
         }
 
