@@ -124,7 +124,7 @@ namespace evneNix
 			UltraGridColumn tempColumn = null;
 			bool tmpBool = true;
 
-			if (grid.DisplayLayout.Bands[0].Columns.Exists(this.cboColumn.Value.ToString())) tmpBool = false;
+			if (this.cboColumn.Value != null && grid.DisplayLayout.Bands[0].Columns.Exists(this.cboColumn.Value.ToString())) tmpBool = false;
 			if (tmpBool)
 			{
 				foreach (UltraGridColumn oColumn in grid.DisplayLayout.Bands[0].Columns)
@@ -203,7 +203,7 @@ namespace evneNix
 			{
 				if (userString.Length >= cellValue.Length)
 				{
-					if (userString.Substring(0, cellValue.Length) == cellValue)
+					if (userString == cellValue)
 					{
 						Match = true;
 					}
