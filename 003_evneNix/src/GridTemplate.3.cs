@@ -290,11 +290,17 @@ namespace evneNix
                 {
                     // Only string compare values are converted, to the column's data type using
                     // the current UI culture, so a typed filter compares as a number or date
-                    // rather than as text. Convert.ChangeType throws if the text cannot be parsed,
-                    // for example "abc" on an int column.
-                    if (cond.CompareValue.GetType() == typeof(string))
+                    // rather than as text. If the text cannot be parsed, for example "abc" on an
+                    // int column, the compare value is left as text.
+                    if (cond.CompareValue is string)
                     {
-                        cond.CompareValue = Convert.ChangeType(cond.CompareValue, cond.Column.DataType, System.Globalization.CultureInfo.CurrentUICulture);
+                        try
+                        {
+                            cond.CompareValue = Convert.ChangeType(cond.CompareValue, cond.Column.DataType, System.Globalization.CultureInfo.CurrentUICulture);
+                        }
+                        catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
+                        {
+                        }
                     }
                 }
             }
