@@ -481,11 +481,17 @@ namespace evneNix
             // menu is refreshed either way.
             if (cboLayouts.SelectedIndex > -1) // selected from the combo box
             {
-                // The value is split on '@' and GL[0] is converted with no numeric check, so a
-                // non-numeric first field throws here; a caller must only reach this with a saved
-                // layout selected.
+                // The value is split on '@' and GL[0] is converted only when it is numeric; an
+                // unsaved layout shows the same message as no selection.
                 string[] GL = Conversions.ToString(cboLayouts.Value).Split('@');
-                var ng = new NewGridLayout(UltraGrid1, Conversions.ToInteger(GL[0]), this);
+                if (Information.IsNumeric(GL[0]))
+                {
+                    var ng = new NewGridLayout(UltraGrid1, Conversions.ToInteger(GL[0]), this);
+                }
+                else
+                {
+                    Interaction.MsgBox("No Valid Layout Chosen", MsgBoxStyle.OkOnly, null);
+                }
             }
             else
             {
@@ -540,10 +546,11 @@ namespace evneNix
 
                             // For a layout tagged as default and owned by someone else, save and
                             // delete follow cButton. When cButton was never assigned, as with the
-                            // first constructor, they stay disabled.
+                            // first constructor, or is hidden for lack of the right, they stay
+                            // disabled.
                             if (PublicLayoutsIndicator.Length > 4 && Conversions.ToInteger(PublicLayoutsIndicator[4]) == 1) // this item is a layout that was tagged as a default layout
                             {
-                                if (ReferenceEquals(cButton, null))
+                                if (ReferenceEquals(cButton, null) || !cButton.Visible)
                                 {
                                     sButton.Enabled = false;
                                     if (!ReferenceEquals(dButton, null))
