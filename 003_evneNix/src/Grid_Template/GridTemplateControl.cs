@@ -162,7 +162,7 @@ namespace evneNix.Grid_Template
             // Nothing is loaded while the control is being disposed.
             if (this.Disposing) return;
 
-            if (this.GridControl.FocusedView is GridView focusedGridView)
+            if (view is GridView focusedGridView)
             {
                 // Capture the view's field names before any stored layout is restored.
                 // RestoreNewColumns compares against this set, case-insensitively, to bring back
@@ -244,7 +244,7 @@ namespace evneNix.Grid_Template
                 // A stored layout replaces the column set. Any field captured in defaultColNames
                 // but missing after the restore is added back hidden, so it remains available in
                 // the column chooser.
-                RestoreNewColumns();
+                RestoreNewColumns(view);
 
                 // The event sender is the grid's focused view, which can differ from the view that
                 // was just restored.
@@ -612,9 +612,10 @@ namespace evneNix.Grid_Template
             var currentLayoutId = this.accordionControl1.SelectedElement?.Tag as int?;
 
             await LoadLayoutsList(GridControl.FocusedView);
-            // Reselect the element that was selected before the reload. Single requires exactly
-            // one element whose Tag equals that id.
-            this.accordionControl1.SelectElement(this.accordionControl1.Elements.Single().Elements.Single(el => el.Tag as int? == currentLayoutId));
+            // Reselect the element that was selected before the reload, if one element's Tag
+            // still equals that id.
+            var currentElement = this.accordionControl1.Elements.Single().Elements.SingleOrDefault(el => el.Tag as int? == currentLayoutId);
+            if (currentElement != null) this.accordionControl1.SelectElement(currentElement);
         }
 
         #region Grid Column Extended Right Click Menu         
@@ -717,9 +718,9 @@ namespace evneNix.Grid_Template
         }
 
 
-        private void RestoreNewColumns()
+        private void RestoreNewColumns(BaseView view)
         {
-            if ((GridControl.FocusedView as GridView) is GridView gridView)
+            if (view is GridView gridView)
             {
                 var existingColNames = new HashSet<string>(
                     gridView.Columns.Cast<GridColumn>().Select(c => c.FieldName),
