@@ -88,8 +88,7 @@ namespace evneNix.HelpDesk
         private async System.Threading.Tasks.Task<bool> SaveAsync(int? groupIdAfter, int? typeIdAfter)
         {
             if (_saving || !HasPendingChanges) return false;
-            // One call saves either the group or the assignments, never both. Group changes take
-            // precedence.
+            // One call saves the group changes and the assignments of the current incident type.
             bool groupChanged = GroupHasPendingChanges;
             _saving = true;
             SetEnabledState();
@@ -99,7 +98,7 @@ namespace evneNix.HelpDesk
                 {
                     var repository = new EMHelpDeskRepository(context);
                     if (groupChanged) await repository.SaveGroupAsync(_group, AddedUserIds, RemovedUserIds);
-                    else await repository.SaveAssignmentsAsync(_type.ID, _assigned.Except(_savedAssigned), _savedAssigned.Except(_assigned));
+                    if (_type != null) await repository.SaveAssignmentsAsync(_type.ID, _assigned.Except(_savedAssigned), _savedAssigned.Except(_assigned));
                 }
                 ShowSaved("Saved");
                 // If no target is given, the current group and type are reloaded.
