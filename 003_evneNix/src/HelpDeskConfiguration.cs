@@ -2579,7 +2579,7 @@ namespace evneNix
 
                 // Only the "Help Desk Incident Type" list has group, survey and keyword
                 // assignments. The match is on the exact display text from HelpDeskLists.
-                switch (ListViewEx1.SelectedItems[0].Text ?? "")
+                switch ((ListViewEx1.SelectedItems.Count > 0 ? ListViewEx1.SelectedItems[0].Text : null) ?? "")
                 {
                     case "Help Desk Incident Type":
                         {
