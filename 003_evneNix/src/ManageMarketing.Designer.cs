@@ -777,6 +777,8 @@ namespace evneNix
             {
                 CurrentSurveyID = Conversions.ToInteger(TabControlEx1.SelectedTab.Tag);
                 CurrentQuestionID = 0;
+                TextBoxEx2.Text = "";
+                TextBoxEx2.Enabled = false;
                 LoadSurveyQuestions(CurrentSurveyID, 0);
                 TextBoxEx1.Text = "";
             }
