@@ -110,6 +110,7 @@ public class NewGridLayout : System.Windows.Forms.Form
 				
 				Infrabox.Items.Add(strHold, rdr["Name"].ToString().TrimEnd() + strData);
 				strHold = "";
+				strData = "";
 			}
 		}
 		
@@ -175,7 +176,7 @@ public class NewGridLayout : System.Windows.Forms.Form
 					}
 					
 					myCommand.CommandText = "Update GridLayout set Layout = @Layout, CompanyDefault = @CompanyDefault, Pub = @Pub, isXML = 1 where gridlayoutid = " + GridLayoutID.ToString();
-					parameter = new System.Data.SqlClient.SqlParameter("@Layout", st.GetBuffer());
+					parameter = new System.Data.SqlClient.SqlParameter("@Layout", st.ToArray());
 					parameter.DbType = System.Data.DbType.Binary;
 					myCommand.Parameters.Add(parameter);
 					parameter = new System.Data.SqlClient.SqlParameter("@CompanyDefault", CompanyDefault);
@@ -230,7 +231,7 @@ public class NewGridLayout : System.Windows.Forms.Form
 				parameter = new System.Data.SqlClient.SqlParameter("@CompanyDefault", CompanyDefault);
 				myCommand.Parameters.Add(parameter);
 				
-				parameter = new System.Data.SqlClient.SqlParameter("@Layout", st.GetBuffer());
+				parameter = new System.Data.SqlClient.SqlParameter("@Layout", st.ToArray());
 				parameter.DbType = System.Data.DbType.Binary;
 				myCommand.Parameters.Add(parameter);
 				
@@ -254,7 +255,7 @@ public class NewGridLayout : System.Windows.Forms.Form
 			parameter.DbType = System.Data.DbType.String;
 			myCommand.Parameters.Add(parameter);
 
-			parameter = new System.Data.SqlClient.SqlParameter("@GridLayout", st.GetBuffer());
+			parameter = new System.Data.SqlClient.SqlParameter("@GridLayout", st.ToArray());
 			parameter.DbType = System.Data.DbType.Binary;
 			myCommand.Parameters.Add(parameter);
 			GridLayoutID = Conversions.ToInteger(myCommand.ExecuteScalar());
