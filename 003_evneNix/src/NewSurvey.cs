@@ -648,6 +648,7 @@ namespace evneNix
 			custCommand.Parameters.AddWithValue("@WebEnabled", (int)CheckBoxEx1.CheckState);
 
 			custCommand.ExecuteNonQuery();
+			conn.Close();
 
 			LoadConfiguredSurveys();
 
@@ -670,6 +671,8 @@ namespace evneNix
 
 			conn.Open();
 			ListViewEx1.Items.Clear();
+			Button12.Enabled = false;
+			Button13.Enabled = false;
 			custCommand.CommandText = "LoadSurveyNames";
 			rs = custCommand.ExecuteReader(CommandBehavior.Default);
 			while (rs.Read())
