@@ -87,6 +87,8 @@ namespace evneNix
                         this.ClearTree();
                         this.tvwAISettings.Enabled = true;
                     }
+                    r.Close();
+                    AdminConn.Close();
 
                 }
                 else
@@ -335,6 +337,7 @@ namespace evneNix
                 }
                 r.Close();
                 AdminConn.Close();
+                AdminConn2.Close();
             }
             tvwAISettings.AfterCheck += tvwAISettings_AfterCheck;
             tvwAISettings.BeforeCheck += tvwAISettings_BeforeCheck;
@@ -619,6 +622,7 @@ namespace evneNix
                         break;
                     }
             }
+            AdminConn.Close();
         }
         private void AIGrid_AfterSelectChange(object sender, Infragistics.Win.UltraWinGrid.AfterSelectChangeEventArgs e)
         {
@@ -790,7 +794,7 @@ namespace evneNix
                                         n2.Tag = "";
                                     }
 
-                                    foreach (UltraTreeNode n2 in node.Nodes[1].Nodes)
+                                    foreach (UltraTreeNode n2 in e.TreeNode.Nodes[1].Nodes)
                                     {
                                         n2.CheckedState = CheckState.Unchecked;
                                         n2.Tag = "";
