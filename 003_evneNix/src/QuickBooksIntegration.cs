@@ -322,11 +322,13 @@ namespace evneNix
                         cnn.Open();
 
                         cmd.CommandText = "Delete from QBCompanyFiles where QBFileID = @QBFileID";
-                        // Only the first selected row is deleted, even when several rows are
-                        // selected and the prompt speaks of files in the plural.
-                        cmd.Parameters.AddWithValue("@QBFileID", qbGrid.Selected.Rows[0].Cells["QBFileID"].Value);
-
-                        cmd.ExecuteNonQuery();
+                        // Each selected row is deleted in turn.
+                        foreach (UltraGridRow row in qbGrid.Selected.Rows)
+                        {
+                            cmd.Parameters.Clear();
+                            cmd.Parameters.AddWithValue("@QBFileID", row.Cells["QBFileID"].Value);
+                            cmd.ExecuteNonQuery();
+                        }
                         cnn.Close();
                         AdminFunctions.LoadCorporateDivisions(cboDivision, true);
                         LoadQBCompanies();
