@@ -238,6 +238,7 @@ public partial class ReportLogoSettings
 
         using var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
         var obj = context.MyCompanyLogos.Find(row.ID);
+        if (obj == null) return;
 
         switch (e.Column.FieldName)
         {
@@ -346,7 +347,7 @@ public partial class ReportLogoSettings
         // The dialog reads the company name from the focused row before anything is deleted. The
         // database record is removed first, then the grid row.
         if (XtraMessageBox.Show(
-                $"Are you sure you would like to delete the logo for {((EMCompany)viewConfiguredLogos.GetFocusedRowCellValue("MyCompany")).Name}? This action cannot be undone.",
+                $"Are you sure you would like to delete the logo for {((EMCompany)viewConfiguredLogos.GetFocusedRowCellValue("MyCompany"))?.Name}? This action cannot be undone.",
                 "Confirm Deletion", System.Windows.Forms.MessageBoxButtons.YesNo,
                 System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             if (viewConfiguredLogos.GetFocusedRow() is EMMyCompanyLogo selectedLogo)
