@@ -161,7 +161,7 @@ namespace evneNix
             this.lblContrast.Appearance.ForeColor = System.Drawing.Color.Firebrick;
             this.lblContrast.Appearance.Options.UseForeColor = true;
             this.lblContrast.Appearance.Options.UseTextOptions = true;
-            this.lblContrast.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.lblContrast.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.lblContrast.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
             this.lblContrast.Location = new System.Drawing.Point(24, 390);
             this.lblContrast.Name = "lblContrast";
