@@ -1646,6 +1646,11 @@ namespace evneNix
                                 label.SubItems.Add(Strings.Format(Conversions.ToDouble(reader2["Opportunities"]) / Conversions.ToDouble(reader1["OppGoal"]) * 100.0, "##.##"));
                                 label.SubItems.Add(Strings.FormatCurrency(reader2["Opportunities"]));
                             }
+                            else
+                            {
+                                label.SubItems.Add(Strings.FormatNumber(0));
+                                label.SubItems.Add(Strings.FormatCurrency(reader2["Opportunities"]));
+                            }
                         }
                         else
                         {
@@ -1656,6 +1661,9 @@ namespace evneNix
                     }
                     else
                     {
+                        label.SubItems.Add(Strings.FormatNumber(0));
+                        label.SubItems.Add(Strings.FormatCurrency(0));
+                        label.SubItems.Add(Strings.FormatCurrency(0));
                         label.SubItems.Add(Strings.FormatNumber(0));
                         label.SubItems.Add(Strings.FormatCurrency(0));
                     }
@@ -1776,7 +1784,10 @@ namespace evneNix
             }
             // The list is reloaded even when nothing was saved, so it always reflects the
             // database.
-            LoadGoals();
+            if (this.ListView1.FocusedItem != null)
+            {
+                LoadGoals();
+            }
             LoadDivisionGoals();
         }
 
