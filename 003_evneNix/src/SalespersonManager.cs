@@ -196,13 +196,14 @@ namespace evneNix
             this._LinkLabel2 = new LinkLabel();
             _LinkLabel2.Click += new EventHandler(LinkLabel2_Click);
             this._UltraOptionSet1 = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
+            _UltraOptionSet1.ValueChanged += new EventHandler(RadioButtonEx1_CheckedChanged);
             ((System.ComponentModel.ISupportInitialize)this._UltraOptionSet1).BeginInit();
             this.SuspendLayout();
             //
             //ListBoxEx1
             //
             this._ListBoxEx1.BorderStyle = BorderStyle.None;
-            this._ListBoxEx1.DrawMode = DrawMode.OwnerDrawFixed;
+            this._ListBoxEx1.DrawMode = DrawMode.Normal;
             this._ListBoxEx1.Font = new System.Drawing.Font("Tahoma", 11f, FontStyle.Regular, GraphicsUnit.World);
             this._ListBoxEx1.ItemHeight = 16;
             this._ListBoxEx1.Location = new System.Drawing.Point(0, 0);
@@ -213,7 +214,7 @@ namespace evneNix
             //ListBoxEx2
             //
             this._ListBoxEx2.BorderStyle = BorderStyle.None;
-            this._ListBoxEx2.DrawMode = DrawMode.OwnerDrawFixed;
+            this._ListBoxEx2.DrawMode = DrawMode.Normal;
             this._ListBoxEx2.Font = new System.Drawing.Font("Tahoma", 11f, FontStyle.Regular, GraphicsUnit.World);
             this._ListBoxEx2.IntegralHeight = false;
             this._ListBoxEx2.ItemHeight = 16;
@@ -242,7 +243,7 @@ namespace evneNix
             //ListBoxEx3
             //
             this._ListBoxEx3.BorderStyle = BorderStyle.None;
-            this._ListBoxEx3.DrawMode = DrawMode.OwnerDrawFixed;
+            this._ListBoxEx3.DrawMode = DrawMode.Normal;
             this._ListBoxEx3.Font = new System.Drawing.Font("Tahoma", 11f, FontStyle.Regular, GraphicsUnit.World);
             this._ListBoxEx3.IntegralHeight = false;
             this._ListBoxEx3.ItemHeight = 16;
@@ -356,7 +357,8 @@ namespace evneNix
 
         private void RadioButtonEx1_CheckedChanged(object sender, EventArgs e)
         {
-            LoadUsers();
+            if (ListBoxEx1 != null && ListBoxEx1.SelectedItem != null)
+                LoadUsers();
         }
 
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
