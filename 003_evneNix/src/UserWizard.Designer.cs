@@ -1030,7 +1030,7 @@ namespace evneNix
             this._UltraTabPageControl1.Controls.Add(this._UltraLabel2);
             this._UltraTabPageControl1.Controls.Add(this._TextBoxEx1);
             this._UltraTabPageControl1.Controls.Add(this._UltraLabel1);
-            this._UltraTabPageControl1.Controls.Add(this._UltraButton1);
+            this._UltraTabSharedControlsPage1.Controls.Add(this._UltraButton1);
             this._UltraTabPageControl1.Location = new System.Drawing.Point(0, 0);
             this._UltraTabPageControl1.Name = "_UltraTabPageControl1";
             this._UltraTabPageControl1.Size = new System.Drawing.Size(651, 326);
@@ -1502,9 +1502,9 @@ namespace evneNix
 
             switch (e.Cell.Column.Key ?? "")
             {
-                case "Manage":
+                case "Manages":
                     {
-                        if (this.ManageUpdating == true)
+                        if (this.ManageUpdating == false)
                         {
                             SetSalespersonParameters(scmd, e.Cell.Row.Cells["UserID"].Value, this.Salesperson ?? "");
                             if (Conversions.ToInteger(e.Cell.Value) == 1)
@@ -1666,6 +1666,7 @@ namespace evneNix
 
         private void SalesGrid_AfterEnterEditMode(object sender, EventArgs e)
         {
+            this.SalesGrid.AfterCellUpdate -= this.SalesGrid_AfterCellUpdate;
             this.SalesGrid.AfterCellUpdate += this.SalesGrid_AfterCellUpdate;
         }
 
@@ -1819,14 +1820,14 @@ namespace evneNix
                             scmd.Parameters.AddWithValue("@LoginStart", this.txtIn.Text);
                             scmd.Parameters.AddWithValue("@LoginEnd", this.txtOut.Text);
                             scmd.Parameters.AddWithValue("@CellularPhone", Strings.Replace(this.AxAeEntryBox10.Text, "-", "", 1, -1, CompareMethod.Binary) ?? "");
-                            scmd.Parameters.AddWithValue("@Carrier", this.AxAeEntryBox9.Value.ToString());
+                            scmd.Parameters.AddWithValue("@Carrier", Convert.ToString(this.AxAeEntryBox9.Value));
                             this.NewUserID = Conversions.ToInteger(scmd.ExecuteScalar());
                             scmd.Parameters.Clear();
                             scmd.CommandText = "Update Users set emailAddress = @EmailAddress, RightsProfileID = @RightsProfileID, CellularPhone = @CellularPhone, Carrier = @Carrier, DocumentSecurityLevel = @DocumentSecurityLevel, ChangePassword = 0, StartSearchAfter = 1000 where userid = " + this.NewUserID.ToString();
                             scmd.Parameters.AddWithValue("@EmailAddress", this.TextBoxEx4.Text);
                             scmd.Parameters.AddWithValue("@RightsProfileID", this.TextComboBox2.Value);
                             scmd.Parameters.AddWithValue("@CellularPhone", this.AxAeEntryBox10.Text);
-                            scmd.Parameters.AddWithValue("@Carrier", this.AxAeEntryBox9.Value.ToString());
+                            scmd.Parameters.AddWithValue("@Carrier", Convert.ToString(this.AxAeEntryBox9.Value));
                             scmd.Parameters.AddWithValue("@DocumentSecurityLevel", this.cboDocSecurity.Text);
                             scmd.ExecuteNonQuery();
                             scmd.Parameters.Clear();
@@ -1922,6 +1923,7 @@ namespace evneNix
                         }
                         else
                         {
+                            this.Salesperson = this.holdSalesperson;
                             this.LoadUserMGRGrid();
                             this.UltraTabControl1.SelectedTab = this.UltraTabControl1.Tabs[2];
                         }
@@ -1990,8 +1992,8 @@ namespace evneNix
 
             sdr.Close();
             scon.Close();
-            this.sMGRGrid.DataSource = this.SalesDataTable;
-            string bk = this.SalesGrid.DisplayLayout.Bands[0].Key;
+            this.sMGRGrid.DataSource = this.SalesUser;
+            string bk = this.sMGRGrid.DisplayLayout.Bands[0].Key;
             this.sMGRCTL.GridName = "User Sales MGR V7";
             this.sMGRGrid.DisplayLayout.Bands[bk].Columns["Manages"].CellActivation = Activation.AllowEdit;
             this.sMGRGrid.DisplayLayout.Bands[bk].Columns["Manages"].CellClickAction = CellClickAction.Edit;
