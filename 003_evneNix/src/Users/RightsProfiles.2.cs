@@ -296,10 +296,10 @@ namespace evneNix.Users
 
         private void adornerUIManagerGuides_SelectedElementChanged(object sender, AdornerUIEventArgs e)
         {
-            // Steps are matched back by header text, so two steps with the same title resolve to
-            // the first of them. guideUsers and guideUserActions both use "Users", so selecting
-            // the second one directly sets the current step to the first.
-            int index = Array.FindIndex(_guideSteps, g => _guideText.TryGetValue(g, out var text) && text.Item1 == e.Element?.Info?.Header?.Text);
+            // Steps are matched back by element, so two steps with the same title still resolve
+            // to their own step. guideUsers and guideUserActions both use "Users", and each
+            // keeps its own place in the tour.
+            int index = Array.FindIndex(_guideSteps, g => ReferenceEquals(g, e.Element));
             if (index >= 0) _currentGuideStep = index;
         }
 
