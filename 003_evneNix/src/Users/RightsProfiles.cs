@@ -571,6 +571,7 @@ namespace evneNix.Users
                     // Moved users go to the profile given by selectId, which is the one being
                     // saved unless the caller named another.
                     await ApplicationSecurityData.MoveRightsProfileUsers(_profiles.First(p => p.ID == selectId), _moveUserIds);
+                    _moveUserIds.Clear();
                 }
             }), Caption);
 
@@ -579,6 +580,7 @@ namespace evneNix.Users
             await LoadProfilesAsync(selectId);
 
             _saving = false;
+            SetEnabledState();
             return true;
         }
 
