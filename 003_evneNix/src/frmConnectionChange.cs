@@ -88,6 +88,8 @@ namespace evneNix
                 else//Update Changes, if the name is different there may be issue because it will ignore it
                 {
                     ConnectionProfileService.GetLastConnectionProfile();
+                    string previousName = _currentConnection.name;
+                    string previousEncr = _currentConnection.encr;
                     _currentConnection.name = txtName.Text;
                     _currentConnection.encr = txtKey.Text;
 
@@ -106,6 +108,8 @@ namespace evneNix
                     }
                     if (Counter > 1)
                     {
+                        _currentConnection.name = previousName;
+                        _currentConnection.encr = previousEncr;
                         DevExpress.XtraEditors.XtraMessageBox.Show("You already have a connection with this name, please supply a different name for this connection");
                         Result = false;
                     }
@@ -195,6 +199,7 @@ namespace evneNix
                     // entry.
                     if (_connections.Count == 0)
                     {
+                        _currentConnection = null;
                         txtName.Text = "";
                         txtName.Focus();
                         this.Text = "Manage Profiles (New Profile)";
