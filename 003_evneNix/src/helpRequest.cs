@@ -45,11 +45,11 @@ namespace evneNix
         {
             InitializeComponent();
             HelpType = hType;
-            TextBoxEx2.Text = AdminFunctions.FullName;
-            TextBoxEx1.Text = "444-444-8888";
-            // This holds true only when the field is empty, so with FullName set it ends false.
+            TextBoxEx2.Text = "";
+            TextBoxEx1.Text = "";
+            // This holds true only when the field is empty, so with the field cleared it ends true.
             UpdateEmail = !string.IsNullOrEmpty(TextBoxEx2.Text) == false;
-            // TextBoxEx1 was given a value just above, so this always ends false here.
+            // TextBoxEx1 was cleared just above, so this always ends true here.
             UpdatePhone = !string.IsNullOrEmpty(TextBoxEx1.Text) == false;
             VBMath.Randomize();
             // Random number from 1 to 149230 that names the screenshot file for this panel, e.g.
@@ -139,8 +139,7 @@ namespace evneNix
 
         private void btnSubmit_Click(object sender, EventArgs e)
         {
-            // TextBoxEx1 holds the phone number and TextBoxEx2 the e-mail, although TextBoxEx2 is
-            // filled with the user's full name at start.
+            // TextBoxEx1 holds the phone number and TextBoxEx2 the e-mail; both start out empty.
             if (string.IsNullOrEmpty(Strings.RTrim(TextBoxEx1.Text)))
                 Interaction.MsgBox("Please supply a phone number where we can reach you and try submitting again.");
             else if (string.IsNullOrEmpty(Strings.RTrim(TextBoxEx2.Text)))
@@ -165,7 +164,7 @@ namespace evneNix
                 cmdMain.Parameters.Add(prm);
                 prm = new SqlParameter("@ErrorMessage", TextBoxEx3.Text);
                 cmdMain.Parameters.Add(prm);
-                prm = new SqlParameter("@ContactMe", 0);
+                prm = new SqlParameter("@ContactMe", (object)0);
                 cmdMain.Parameters.Add(prm);
                 prm = new SqlParameter("@ContactVia", "");
                 cmdMain.Parameters.Add(prm);
