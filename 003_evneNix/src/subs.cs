@@ -440,7 +440,7 @@ namespace evneNix
 
         /// <summary>
         /// Scales only when either side exceeds its limit, and always keeps the aspect ratio. The
-        /// longer side is pinned to its limit. Example: 1600x900 into 800x600 gives divider 2.0, so
+        /// side with the larger ratio to its limit is pinned to that limit. Example: 1600x900 into 800x600 gives divider 2.0, so
         /// the result is 800x450. If both sides already fit, the original size is kept. imgType and
         /// Quality are not used; the result is always re-encoded as PNG.
         /// </summary>
@@ -453,7 +453,7 @@ namespace evneNix
             // resize.
             if (_img.Width > Wide | _img.Height > Tall)
             {
-                if (_img.Width >= _img.Height)
+                if ((double)_img.Width / Wide >= (double)_img.Height / Tall)
                 {
                     newWeight = Wide;
                     // The cast to double keeps integer division from truncating the ratio, which
