@@ -49,7 +49,7 @@ namespace bribeRia.Conversion
                 // null, which the placement loop skips.
                 Dictionary<(int, int), XElement> cells = X.Kids(X.Kid(X.Kid(table, "Body"), "Cells"), "TableCell")
                     .ToDictionary(c => (int.Parse(X.A(c, "RowIndex")), int.Parse(X.A(c, "ColumnIndex"))),
-                        c => X.Kid(c, "ReportItem").Elements().FirstOrDefault());
+                        c => X.Kid(c, "ReportItem")?.Elements().FirstOrDefault());
                 // The converter writes into _rpt, _mainSource and _mainQuery while it builds. They
                 // are saved here and restored in the finally block, so the enclosing report is
                 // left as it was even if building the table throws.
@@ -160,9 +160,9 @@ namespace bribeRia.Conversion
                         // Row sorts go on the detail band: group fields
                         // order the bands, row sorts the details.
                         rowSortList.Add((realIndex[g], gr.RowSorts));
-                        // The group header starts at zero height and grows to fit its tallest row
-                        // at line 165. The same header band can be reached by several header rows
-                        // of one group.
+                        // The group header starts at zero height and grows by the height of each
+                        // of its rows in the row loop below. The same header band can be reached by
+                        // several header rows of one group.
                         header1.HeightF = 0;
                         headerBands.Add((realIndex[g], header1));
                     }
@@ -201,9 +201,10 @@ namespace bribeRia.Conversion
                             band = new ReportFooterBand { Name = UniqueName("tableFooter", "band"), HeightF = 0, Dpi = 96F };
                         else
                             band = new ReportHeaderBand { Name = UniqueName("tableTop", "band"), HeightF = 0, Dpi = 96F };
-                        // Taking the maximum keeps a shared band as tall as the tallest row placed
-                        // in it.
-                        band.HeightF = Math.Max(band.HeightF, contentHeight);
+                        // A row is placed below any rows already in a shared band, which grows by
+                        // the row's height.
+                        float top = band.HeightF;
+                        band.HeightF = top + contentHeight;
                         bandOf[tr] = band;
 
                         foreach (XElement rg in tr.Groups)
@@ -219,14 +220,14 @@ namespace bribeRia.Conversion
                             if (!grouping && tr.Role == "detail") continue;
                             // Row-group items take the left slop strip, spanning the full row
                             // height.
-                            XRControl placed = Place(band, item, rctx, 0, 0, slop, contentHeight);
+                            XRControl placed = Place(band, item, rctx, 0, top, slop, contentHeight);
                             if (grouping && placed != null)
                                 FirstRowOnly(placed);
                         }
                         for (int c = 0; c < columns.Count; c++)
                             if (cells.TryGetValue((dataRow, c), out XElement cell)
                                 && cell != null && !IsEmptyCell(cell))
-                                Place(band, cell, rctx, lefts[c], 0, columns[c], contentHeight);
+                                Place(band, cell, rctx, lefts[c], top, columns[c], contentHeight);
 
                         if (tr.Role == "detail")
                         {
@@ -249,9 +250,11 @@ namespace bribeRia.Conversion
                     // sortings, outermost group first.
                     foreach (DetailBand detail in bandOf.Values.OfType<DetailBand>())
                         AddRowSorts(detail, rowSortList.OrderBy(x => x.Item1).SelectMany(x => x.Item2));
+                    foreach (Band band in bandOf.Values.OfType<ReportHeaderBand>().Distinct())
+                        sub.Bands.Add(band);
                     foreach (var band in headerBands.OrderBy(h => h.Lv))
                         sub.Bands.Add(band.B);
-                    // Bands are added to the report in this order: group headers by level, details
+                    // Bands are added to the report in this order: report headers, group headers by level, details
                     // in row order, group footers by level, then report footers.
                     foreach (Band band in rows.Where(r => r.Role == "detail").Select(r => bandOf[r]))
                         sub.Bands.Add(band);
