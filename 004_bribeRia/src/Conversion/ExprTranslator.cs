@@ -56,6 +56,7 @@ namespace bribeRia.Conversion
 		{
 			var parts = new List<string>();
 			bool agg = false;
+			bool rowNum = false;
 			int i = 0;
 			var lit = new StringBuilder();
 			while (i < text.Length)
@@ -85,6 +86,7 @@ namespace bribeRia.Conversion
 						}
 						TResult sub = Translate(text.Substring(i + 1, j - i - 1), scope);
 						agg |= sub.HasAggregate;
+						rowNum |= sub.UsesRowNumber;
 						// Each braced part is wrapped in ToStr so that "+" concatenates it instead
 						// of adding numbers.
 						parts.Add("ToStr(" + sub.Text + ")");
@@ -101,7 +103,7 @@ namespace bribeRia.Conversion
 			// expression.
 			if (parts.Count == 0)
 				parts.Add("''");
-			return new TResult { Text = string.Join(" + ", parts), HasAggregate = agg };
+			return new TResult { Text = string.Join(" + ", parts), HasAggregate = agg, UsesRowNumber = rowNum };
 		}
 
 		public static bool HasInterpolation(string text)
@@ -260,6 +262,11 @@ namespace bribeRia.Conversion
 					case K.LP:
 						_i++;
 						string inner = Seq();
+						while (More && Cur.Kind == K.Comma)
+						{
+							_i++;
+							inner += "," + Seq();
+						}
 						// The ')' closing a parenthesised group is consumed here, because the
 						// inner Seq stops before it.
 						if (More && Cur.Kind == K.RP)
@@ -363,9 +370,13 @@ namespace bribeRia.Conversion
 			if (root == "parameters" && parts.Count >= 2)
 			{
 				string result = "?" + parts[1];
-				// "Parameters.X.Value" maps to "?X", and any parts after Value are dropped.
+				// "Parameters.X.Value" maps to "?X", and any parts after Value are mapped as members.
 				if (parts.Count >= 3 && parts[2].Equals("Value", StringComparison.OrdinalIgnoreCase))
+				{
+					for (int i = 3; i < parts.Count; i++)
+						result = MapMember(result, parts[i]);
 					return result;
+				}
 				for (int i = 2; i < parts.Count; i++)
 					result = MapMember(result, parts[i]);
 				return result;
