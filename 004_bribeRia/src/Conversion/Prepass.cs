@@ -113,7 +113,7 @@ namespace bribeRia.Conversion
             if (mfg != null)
             {
                 var existing = X.A(mfg, "Expression").Trim().TrimStart('=').Trim();
-                var form = "iif(ToLower(Trim(Fields.PartsCategory)) >= \"material\", IIF(IsNull(Fields.manufacturer, \"\") = \"\", Trim(Fields.Vendor), Fields.manufacturer), \"\")";
+                var form = "iif(ToLower(Trim(Fields.PartsCategory)) = \"material\", IIF(IsNull(Fields.manufacturer, \"\") = \"\", Trim(Fields.Vendor), Fields.manufacturer), \"\")";
                 // When PageBreak is 1 the manufacturer text follows the page-break form; otherwise
                 // the expression already in the report is kept unchanged.
                 mfg.SetAttributeValue("Expression", "= iif(Parameters.PageBreak.Value = 1, " + form + ", " + existing + ")");
