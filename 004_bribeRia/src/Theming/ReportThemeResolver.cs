@@ -25,10 +25,10 @@ namespace bribeRia.Theming
                     : ReportEngine.FirstId(optionId);
 
             // A kind that needs a record but has no id falls back to the default theme without
-            // touching the database; Badges, Month, Statement, Period and the default kind resolve
-            // without one.
+            // touching the database; Badges, Month, Statement, Period, Receiver and the default kind
+            // resolve without one.
             if (kind != default(DocumentKind) && kind != DocumentKind.Badges && kind != DocumentKind.Month && kind != DocumentKind.Statement
-                && kind != DocumentKind.Period && id == null)
+                && kind != DocumentKind.Period && kind != DocumentKind.Receiver && id == null)
             {
                 return ThemeSettings.Default;
             }
