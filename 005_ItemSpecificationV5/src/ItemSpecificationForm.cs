@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Threading.Tasks;
@@ -298,9 +299,9 @@ namespace ItemSpecificationV5
                     outputFile.WriteLine(@"QT=" + @"1");
                     outputFile.WriteLine(@"WT=");
                     outputFile.WriteLine(@"VO=");
-                    // "N2" uses the current culture, so a list price of 1234.5 is written as
-                    // 1,234.50 under en-US, with a group separator.
-                    outputFile.WriteLine(@"PL=" + in_mfgInfo.PartInformation.ListPrice.ToString("N2"));
+                    // Written with the invariant culture and no group separator, so a list price
+                    // of 1234.5 is written as 1234.50.
+                    outputFile.WriteLine(@"PL=" + in_mfgInfo.PartInformation.ListPrice.ToString("F2", CultureInfo.InvariantCulture));
                     outputFile.WriteLine(@"LL=");
                     outputFile.WriteLine(@"SP=");
                     outputFile.WriteLine(@"BP=");
@@ -597,10 +598,10 @@ namespace ItemSpecificationV5
                 catch (Exception e)
                 {
                     StatusInfo(e.Message, true);
+                    return;
                 }
 
-                // This runs even when the write failed, so the error message is replaced right
-                // away and the form still closes.
+                // This runs only when the write succeeded, and the form then closes.
                 StatusInfo("Finished. File Saved.");
                 // Dispose is called before Close.
                 this.Dispose();
