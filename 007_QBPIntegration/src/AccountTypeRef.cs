@@ -202,7 +202,7 @@ namespace QBPIntegration
 
             // Only the first response in the list is read, since the request set holds a single
             // AccountQuery.
-            if (((IAccountRetList)(responseList.GetAt(0).Detail)).Count > 0)
+            if (responseList?.GetAt(0)?.Detail != null && ((IAccountRetList)(responseList.GetAt(0).Detail)).Count > 0)
             {
                 ArrayList retList = new ArrayList(((IAccountRetList)(responseList.GetAt(0).Detail)).Count);
 
