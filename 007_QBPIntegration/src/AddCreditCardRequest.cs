@@ -14,7 +14,7 @@ namespace QBPIntegration
 		/// </summary>
 		public AddCreditCardRequest(
 		[Required][MinLength(1)] string CardOwnerId,
-		[Required][MinLength(1)] int CorporateDivisionId,
+		[Required] int CorporateDivisionId,
 		[Required][MinLength(1)] string CardholderName,
 		[Required][MinLength(1)] string CardNumber,
 		[Required][MinLength(1)] string ExpMonth,
