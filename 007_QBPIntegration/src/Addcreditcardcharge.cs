@@ -6,7 +6,7 @@ namespace QBPIntegration;
 /// A charge against a stored card for one division; the currency string must be at least three
 /// characters.
 /// </summary>
-public record AddCreditCardChargeRequest([Required][MinLength(1)]  int CorporateDivisionId,
+public record AddCreditCardChargeRequest([Required]  int CorporateDivisionId,
                                          [Required][MinLength(1)]  string CardOnFile,
                                          [Required][MinLength(3)]  string Currency,
                                          [Required] decimal Amount,
