@@ -70,7 +70,9 @@ namespace QBPIntegration
 
             dCon.Open();
 
-            dCmd.CommandText = "Select Top 1 InvDate from POInvoices where TxnID is not null and PaidOn is Null and QBInvoice = 1 and SendToAccounting = 1";
+            try
+            {
+            dCmd.CommandText = "Select Top 1 InvDate from POInvoices where TxnID is not null and PaidOn is Null and QBInvoice = 1 and SendToAccounting = 1 order by InvDate";
             // When no row matches, ExecuteScalar gives null, Convert.ToDateTime turns that into
             // DateTime.MinValue, and the clamp below then raises it.
             DateTime invDate = Convert.ToDateTime(dCmd.ExecuteScalar());
@@ -107,11 +109,14 @@ namespace QBPIntegration
                 retval = await CheckPaidBillsForTransAsync(dCon, dr["TxnID"].ToString(), retval);
             }
 
-            System.Windows.Forms.Application.UseWaitCursor = false;
-
-            dCon.Close();
-
             return retval;
+            }
+            finally
+            {
+                System.Windows.Forms.Application.UseWaitCursor = false;
+
+                dCon.Close();
+            }
         }
 
         /// <summary>
@@ -125,8 +130,10 @@ namespace QBPIntegration
 
             dCon.Open();
 
+            try
+            {
             // Uses TxnIDQBO, the column filled by the online add paths.
-            dCmd.CommandText = "Select Top 1 InvDate from POInvoices where TxnIDQBO is not null and PaidOn is Null and QBInvoice = 1 and SendToAccounting = 1";
+            dCmd.CommandText = "Select Top 1 InvDate from POInvoices where TxnIDQBO is not null and PaidOn is Null and QBInvoice = 1 and SendToAccounting = 1 order by InvDate";
             DateTime invDate = Convert.ToDateTime(dCmd.ExecuteScalar());
 
             if (invDate < DateTime.Today.AddDays(-365))
@@ -151,11 +158,14 @@ namespace QBPIntegration
                 retval = await CheckPaidBillsForTransAsync(dCon, dr["TxnIDQBO"].ToString(), retval);
             }
 
-            System.Windows.Forms.Application.UseWaitCursor = false;
-
-            dCon.Close();
-
             return retval;
+            }
+            finally
+            {
+                System.Windows.Forms.Application.UseWaitCursor = false;
+
+                dCon.Close();
+            }
         }
 
         public async Task<short> UpdatePaidBillsAllAsync(int cDivID)
@@ -187,6 +197,8 @@ namespace QBPIntegration
 
             dCon.Open();
 
+            try
+            {
             DataTable dt = new DataTable();
             SqlConnection dconn = new System.Data.SqlClient.SqlConnection(qbfunc.ConnStr);
             SqlDataAdapter da = new SqlDataAdapter("Select * from QBBillPaymentRequest Where CorporateDivisionID = @CorporateDivisionID and TxnID is not null", dconn);
@@ -203,11 +215,14 @@ namespace QBPIntegration
                 retval = await CheckPaidBillsForTransAsync(dCon, dr["TxnID"].ToString(), retval);
             }
 
-            System.Windows.Forms.Application.UseWaitCursor = false;
-
-            dCon.Close();
-
             return retval;
+            }
+            finally
+            {
+                System.Windows.Forms.Application.UseWaitCursor = false;
+
+                dCon.Close();
+            }
         }
 
         /// <summary>
@@ -221,6 +236,8 @@ namespace QBPIntegration
 
             dCon.Open();
 
+            try
+            {
             DataTable dt = new DataTable();
             SqlConnection dconn = new System.Data.SqlClient.SqlConnection(QBOProxy.ConnStr);
             SqlDataAdapter da = new SqlDataAdapter("Select * from QBBillPaymentRequest Where CorporateDivisionID = @CorporateDivisionID and TxnIDQBO is not null", dconn);
@@ -237,11 +254,14 @@ namespace QBPIntegration
                 retval = await CheckPaidBillsForTransAsync(dCon, dr["TxnIDQBO"].ToString(), retval);
             }
 
-            System.Windows.Forms.Application.UseWaitCursor = false;
-
-            dCon.Close();
-
             return retval;
+            }
+            finally
+            {
+                System.Windows.Forms.Application.UseWaitCursor = false;
+
+                dCon.Close();
+            }
         }
 
         /// <summary>
@@ -903,9 +923,8 @@ namespace QBPIntegration
                     memo = "Job # " + venBill.Project?.JobNumber?.Trim() + " PO # " + venBill.PurchaseOrder?.Number?.Trim() + " PO Invoice # " + venBill.InvoiceNumber.Trim();
 
                     break;
-                // Credits match only "ServiceTicket". A "Service Ticket" record falls through with
-                // an empty memo and no job.
-                case "ServiceTicket":
+                // Both spellings of the service ticket type are accepted.
+                case "ServiceTicket" or "Service Ticket":
                     if (!venBill.ServiceTicketID.HasValue || venBill.ServiceTicketID == 0)
                     {
                         throw new Exception(string.Format("SendBill_Desktop: Invoice {0} with ID {1} failed to send.\nService Ticket ID can not be empty or 0 for Service Ticket Vendor Bills.", venBill.InvoiceNumber, venBill.ID));
@@ -1039,7 +1058,7 @@ namespace QBPIntegration
                     memo = "Job # " + venBill.Project?.JobNumber?.Trim() + " PO # " + venBill.PurchaseOrder?.Number?.Trim() + " PO Invoice # " + venBill.InvoiceNumber.Trim();
 
                     break;
-                // Only the "ServiceTicket" spelling is matched here too.
+                // Only the "ServiceTicket" spelling is matched here.
                 case "ServiceTicket":
                     if (!venBill.ServiceTicketID.HasValue || venBill.ServiceTicketID == 0)
                     {
