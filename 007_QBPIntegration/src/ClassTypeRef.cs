@@ -68,7 +68,7 @@ namespace QBPIntegration
             var sessionManager = QBResponseRequest.GetInstance();
             QBFC13Lib.IMsgSetRequest request = QBResponseRequest.GetRequestObject();
             var query = request.AppendClassQueryRq();
-            // Asks for active and inactive classes, yet each entry is still marked IsActive = true
+            // Asks for active and inactive classes; each entry carries its own IsActive flag
             // below.
             query.ORListQuery.ListFilter.ActiveStatus.SetValue(QBFC13Lib.ENActiveStatus.asAll);
             jalvoTec.BusinessObjects.Globals.LastQBRequest = request.ToXMLString();
@@ -84,7 +84,7 @@ namespace QBPIntegration
             {
                 // Assumes the first response holds an IClassRetList; a different Detail type
                 // throws an invalid cast exception here.
-                if (((QBFC13Lib.IClassRetList)responseList.GetAt(0).Detail).Count > 0)
+                if (responseList.GetAt(0).Detail != null && ((QBFC13Lib.IClassRetList)responseList.GetAt(0).Detail).Count > 0)
                 {
                     System.Collections.ArrayList a = new System.Collections.ArrayList(((QBFC13Lib.IClassRetList)responseList.GetAt(0).Detail).Count);
                     for (int i = 0; i <= ((QBFC13Lib.IClassRetList)responseList.GetAt(0).Detail).Count - 1; i++)
@@ -103,7 +103,7 @@ namespace QBPIntegration
                         if (c.ParentRef != null)
                             al.ParentRef = c.ParentRef.ListID.GetValue();
 
-                        al.IsActive = true;
+                        al.IsActive = c.IsActive?.GetValue() ?? true;
                         if (c.Sublevel != null)
                             al.SubLevel = c.Sublevel.GetValue().ToString();
 
