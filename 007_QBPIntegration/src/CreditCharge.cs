@@ -118,9 +118,9 @@ namespace QBPIntegration
                 var line = new Intuit.Ipp.Data.Line();
                 line.DetailType = LineDetailTypeEnum.SalesItemLineDetail;
                 line.DetailTypeSpecified = true;
-                // This SalesItemLineDetail is never attached to the line, so the ClassRef set on
-                // it is not sent.
+                // This SalesItemLineDetail is attached to the line and carries its ClassRef.
                 var salesItemLineDetail = new Intuit.Ipp.Data.SalesItemLineDetail();
+                line.AnyIntuitObject = salesItemLineDetail;
                 line.Amount = detail.Amount;
                 line.AmountSpecified = true;
                 if (detail.Class != null && !String.IsNullOrEmpty(detail.Class.ClassListIDQBO))
@@ -214,8 +214,9 @@ namespace QBPIntegration
                 var line = new Intuit.Ipp.Data.Line();
                 line.DetailType = LineDetailTypeEnum.SalesItemLineDetail;
                 line.DetailTypeSpecified = true;
-                // Never assigned to the line, so its ClassRef is dropped, as in AddCharge_Online.
+                // Attached to the line and carries its ClassRef, as in AddCharge_Online.
                 var salesItemLineDetail = new Intuit.Ipp.Data.SalesItemLineDetail();
+                line.AnyIntuitObject = salesItemLineDetail;
                 line.Amount = detail.Amount;
                 line.AmountSpecified = true;
                 if (detail.Class != null && !String.IsNullOrEmpty(detail.Class.ClassListIDQBO))
