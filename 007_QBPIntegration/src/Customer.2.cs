@@ -80,12 +80,15 @@ namespace QBPIntegration
 						// Only reached when the fetch by stored id throws; a null id skips the
 						// fetch and leaves cust null, so no name search runs. The name comes from
 						// dr3, which is still open here because the row-exists branch was not
-						// taken, but dr3.Read() returned false, so reading "CompanyName" from it
-						// depends on the reader's behaviour with no current row. Single quotes are
+						// taken, but dr3.Read() returned false, so "CompanyName" is only read when
+						// the reader has rows; otherwise cust stays null. Single quotes are
 						// escaped with a backslash for the query string; only the first match is
 						// used.
-						var lst = await QBOProxy.QueryAsync<List<Intuit.Ipp.Data.Customer>>("SELECT * FROM Customer WHERE CompanyName = '" + Strings.RTrim(Conversions.ToString(dr3["CompanyName"])).Replace("'", "\\'") + "'", "Customer");
-						cust = lst.FirstOrDefault();
+						if (dr3.HasRows)
+						{
+							var lst = await QBOProxy.QueryAsync<List<Intuit.Ipp.Data.Customer>>("SELECT * FROM Customer WHERE CompanyName = '" + Strings.RTrim(Conversions.ToString(dr3["CompanyName"])).Replace("'", "\\'") + "'", "Customer");
+							cust = lst.FirstOrDefault();
+						}
 					}
 
 					// The reader and connection opened for this row are closed on both paths,
