@@ -65,10 +65,10 @@ namespace QBPIntegration
 				QBFC13Lib.IVendorRetList vendorRetList = (QBFC13Lib.IVendorRetList)response?.ResponseList?.GetAt(0)?.Detail;
 				if (vendorRetList != null)
 				{
-					QBFC13Lib.ICustomerRet cust = (QBFC13Lib.ICustomerRet)vendorRetList.GetAt(0);
-					// Only top-level records with no parent reference are recreated; child records
-					// are skipped.
-					if (cust.ParentRef == null)
+					QBFC13Lib.IVendorRet cust = vendorRetList.GetAt(0);
+					// Vendor records have no parent reference, so each returned record is
+					// considered.
+					if (cust != null)
 					{
 						string addr1 = "";
 						string addr2 = "";
@@ -89,14 +89,14 @@ namespace QBPIntegration
 						string zipExt = "";
 						int num = 0;
 						customerName = "";
-						// A record needs a non-empty first bill-to line to be considered at all.
+						// A record needs a non-empty first address line to be considered at all.
 						// Without one, nothing is written for that row.
-						if (cust.BillAddress != null && cust.BillAddress.Addr1 != null && RuntimeHelpers.GetObjectValue(cust.BillAddress.Addr1.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value) && Operators.CompareString(cust.BillAddress.Addr1.GetValue(), "", false) > 0)
+						if (cust.VendorAddress != null && cust.VendorAddress.Addr1 != null && RuntimeHelpers.GetObjectValue(cust.VendorAddress.Addr1.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value) && Operators.CompareString(cust.VendorAddress.Addr1.GetValue(), "", false) > 0)
 						{
-							addr1 = cust.BillAddress.Addr1.GetValue() ?? "";
-							if (cust.BillAddress.PostalCode != null && RuntimeHelpers.GetObjectValue(cust.BillAddress.PostalCode.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
+							addr1 = cust.VendorAddress.Addr1.GetValue() ?? "";
+							if (cust.VendorAddress.PostalCode != null && RuntimeHelpers.GetObjectValue(cust.VendorAddress.PostalCode.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
 							{
-								zipCode = cust.BillAddress.PostalCode.GetValue() ?? "";
+								zipCode = cust.VendorAddress.PostalCode.GetValue() ?? "";
 							}
 							bool active = cust.IsActive.GetValue();
 							num = 0;
@@ -116,24 +116,24 @@ namespace QBPIntegration
 							{
 								strPhone = cust.Phone.GetValue();
 							}
-							if (cust.BillAddress.Addr2 != null && RuntimeHelpers.GetObjectValue(cust.BillAddress.Addr2.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
+							if (cust.VendorAddress.Addr2 != null && RuntimeHelpers.GetObjectValue(cust.VendorAddress.Addr2.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
 							{
-								addr2 = cust.BillAddress.Addr2.GetValue();
+								addr2 = cust.VendorAddress.Addr2.GetValue();
 							}
 							if (cust.Fax != null && RuntimeHelpers.GetObjectValue(cust.Fax.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
 							{
 								strFax = cust.Fax.GetValue();
 							}
-							if (cust.BillAddress.Addr3 != null && RuntimeHelpers.GetObjectValue(cust.BillAddress.Addr3.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
+							if (cust.VendorAddress.Addr3 != null && RuntimeHelpers.GetObjectValue(cust.VendorAddress.Addr3.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
 							{
-								addr3 = cust.BillAddress.Addr3.GetValue();
+								addr3 = cust.VendorAddress.Addr3.GetValue();
 							}
-							if (cust.BillAddress.Addr4 != null && RuntimeHelpers.GetObjectValue(cust.BillAddress.Addr4.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
+							if (cust.VendorAddress.Addr4 != null && RuntimeHelpers.GetObjectValue(cust.VendorAddress.Addr4.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
 							{
-								addr4 = cust.BillAddress.Addr4.GetValue();
+								addr4 = cust.VendorAddress.Addr4.GetValue();
 							}
 							// This sets the street address, a location name, or both, from the
-							// four bill-to lines. A line containing "BOX " or starting with a
+							// four address lines. A line containing "BOX " or starting with a
 							// numeric word counts as a street line. The line after it becomes the
 							// second address line only when it does not contain the postal code,
 							// so a city/state/zip line is not stored as an address. For example,
@@ -442,17 +442,17 @@ namespace QBPIntegration
 										}
 										if (ShareDivs)
 										{
-											// With ShareDivs, the new company gets a non-vendor
-											// link (IsVendor 0) to every active division, all
+											// With ShareDivs, the new company gets a vendor
+											// link (IsVendor 1) to every active division, all
 											// carrying the same ListID.
-											sqlCommand.CommandText = "Insert QBCorporateDivisionListID (QBListID,CompanyID,CorporateDivisionID, IsVendor) Select @QBListID," + newCompanyID.ToString() + ", CorporateDivisionID ,0 From CorporateDivision Where Active = 1";
+											sqlCommand.CommandText = "Insert QBCorporateDivisionListID (QBListID,CompanyID,CorporateDivisionID, IsVendor) Select @QBListID," + newCompanyID.ToString() + ", CorporateDivisionID ,1 From CorporateDivision Where Active = 1";
 										}
 										else
 										{
 											// Without ShareDivs, only the current division is
-											// linked, and only if the company has no non-vendor
+											// linked, and only if the company has no vendor
 											// link yet, so a rerun does not add a duplicate.
-											sqlCommand.CommandText = "if not exists (select CompanyQBListID from QBCorporateDivisionListID where CompanyID = " + newCompanyID.ToString() + " and isVendor = 0) Insert QBCorporateDivisionListID (QBListID,CompanyID,CorporateDivisionID, IsVendor) Select @QBListID," + newCompanyID.ToString() + ", CorporateDivisionID ,0 From CorporateDivision Where corporatedivisionID = " + qbfunc.CorporateDivisionID.ToString();
+											sqlCommand.CommandText = "if not exists (select CompanyQBListID from QBCorporateDivisionListID where CompanyID = " + newCompanyID.ToString() + " and isVendor = 1) Insert QBCorporateDivisionListID (QBListID,CompanyID,CorporateDivisionID, IsVendor) Select @QBListID," + newCompanyID.ToString() + ", CorporateDivisionID ,1 From CorporateDivision Where corporatedivisionID = " + qbfunc.CorporateDivisionID.ToString();
 										}
 										// The ListID comes from the returned record rather than
 										// the trimmed table value.
