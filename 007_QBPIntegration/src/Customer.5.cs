@@ -405,10 +405,10 @@ namespace QBPIntegration
                                                 SQLCmd.Parameters.Add(SQLparamUser);
                                                 SQLparamUser = new System.Data.SqlClient.SqlParameter("@ZipCodeID", zipid);
                                                 SQLCmd.Parameters.Add(SQLparamUser);
-                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@TaxExempt", 0);
+                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@TaxExempt", (object)0);
                                                 SQLCmd.Parameters.Add(SQLparamUser);
 
-                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@InstallationVendor", 0);
+                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@InstallationVendor", (object)0);
                                                 SQLCmd.Parameters.Add(SQLparamUser);
 
                                                 SQLparamUser = new System.Data.SqlClient.SqlParameter("@ExtZip", extzip);
@@ -482,25 +482,25 @@ namespace QBPIntegration
                                                 // AllSalespeople is always sent as 0 here. When the
                                                 // AllSalespeople option is chosen, the salespeople
                                                 // are assigned by the calls after the insert.
-                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@AllSalespeople", (short)0);
+                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@AllSalespeople", (object)(short)0);
                                                 SQLCmd.Parameters.Add(SQLparamUser);
-                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@IsArchitect", 0);
-                                                SQLCmd.Parameters.Add(SQLparamUser);
-
-                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@IsFurnitureDealer", 0);
+                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@IsArchitect", (object)0);
                                                 SQLCmd.Parameters.Add(SQLparamUser);
 
-                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@RegisteredAccount", 0);
+                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@IsFurnitureDealer", (object)0);
+                                                SQLCmd.Parameters.Add(SQLparamUser);
+
+                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@RegisteredAccount", (object)0);
                                                 SQLCmd.Parameters.Add(SQLparamUser);
                                                 SQLparamUser = new System.Data.SqlClient.SqlParameter("@DefaultBillToRemitTo", System.DBNull.Value);
                                                 SQLCmd.Parameters.Add(SQLparamUser);
 
-                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@IsWarehouse", 0);
+                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@IsWarehouse", (object)0);
                                                 SQLCmd.Parameters.Add(SQLparamUser);
                                                 SQLparamUser = new System.Data.SqlClient.SqlParameter("@DefaultBillToAttention", "");
                                                 SQLCmd.Parameters.Add(SQLparamUser);
 
-                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@CustDisc", 0);
+                                                SQLparamUser = new System.Data.SqlClient.SqlParameter("@CustDisc", (object)0);
                                                 SQLCmd.Parameters.Add(SQLparamUser);
 
                                                 SQLparamUser = new System.Data.SqlClient.SqlParameter("@AllowOtherDivisions", 1);
@@ -648,7 +648,7 @@ namespace QBPIntegration
                                                         SQLCmd.Parameters.Add(SQLparamUser);
                                                         SQLparamUser = new System.Data.SqlClient.SqlParameter("@MobileCarrier", System.DBNull.Value);
                                                         SQLCmd.Parameters.Add(SQLparamUser);
-                                                        SQLparamUser = new System.Data.SqlClient.SqlParameter("@AcceptsSMS", 0);
+                                                        SQLparamUser = new System.Data.SqlClient.SqlParameter("@AcceptsSMS", (object)0);
                                                         SQLCmd.Parameters.Add(SQLparamUser);
                                                         SQLparamUser = new System.Data.SqlClient.SqlParameter("@PagerPhone", "");
                                                         SQLCmd.Parameters.Add(SQLparamUser);
@@ -683,7 +683,7 @@ namespace QBPIntegration
                                                         SQLparamUser = new System.Data.SqlClient.SqlParameter("@AccountingID", "");
                                                         SQLCmd.Parameters.Add(SQLparamUser);
 
-                                                        SQLparamUser = new System.Data.SqlClient.SqlParameter("@MailingList", 0);
+                                                        SQLparamUser = new System.Data.SqlClient.SqlParameter("@MailingList", (object)0);
                                                         SQLCmd.Parameters.Add(SQLparamUser);
 
                                                         SQLCmd.ExecuteNonQuery();
@@ -706,7 +706,7 @@ namespace QBPIntegration
                                             TestSQL.Connection = QBSQL;
                                             // The same check-then-update-or-insert as for new
                                             // companies, here keyed by the matched company's ID.
-                                            TestSQL.CommandText = string.Format("Select * From QBCorporateDivisionListID Where CompanyID = {0} and IsVendor = 0", cn);
+                                            TestSQL.CommandText = string.Format("Select * From QBCorporateDivisionListID Where CompanyID = {0} and CorporateDivisionID = {1} and IsVendor = 0", cn, QBOProxy.CorporateDivisionID);
                                             QBSQL.Open();
                                             var TestSQLResults = TestSQL.ExecuteReader(CommandBehavior.SingleRow);
                                             if (TestSQLResults.Read() == true)
