@@ -767,9 +767,9 @@ namespace QBPIntegration
                                         // duplicates.
                                         if (ShareDivs)
                                         {
-                                            // This delete filters on a Vendor column, while the
-                                            // inserts use IsVendor.
-                                            cmd.CommandText = "Delete from QBCorporateDivisionListID where CompanyID = " + cnt.ToString() + " and Vendor = 0";
+                                            // This delete filters on the IsVendor column, as the
+                                            // inserts do.
+                                            cmd.CommandText = "Delete from QBCorporateDivisionListID where CompanyID = " + cnt.ToString() + " and IsVendor = 0";
                                             cmd.ExecuteNonQuery();
                                         }
 
