@@ -812,7 +812,7 @@ namespace QBPIntegration
                                 {
                                     Connection = objChkConn,
                                     CommandText = $"Select * From QBCorporateDivisionListID Where CompanyID = " +
-                                    $"{iCompID} and IsVendor = 1"
+                                    $"{iCompID} and IsVendor = 1 AND CorporateDivisionID = {QBOProxy.CorporateDivisionID}"
                                 };
 
                                 objChkConn.Open();
