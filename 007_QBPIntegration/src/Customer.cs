@@ -257,7 +257,7 @@ namespace QBPIntegration
                 for (i = 0; i <= (CustList.Count - 1); i++)
                 {
                     ICustomerRet cust = CustList.GetAt(i);
-                    if (cust.ParentRef == null && !jl.ContainsKey(cust.ListID))
+                    if (cust.ParentRef == null && !jl.ContainsKey(cust.ListID.GetValue().ToString()))
                     {
                         var dr2 = dt.NewRow();
 
@@ -266,7 +266,7 @@ namespace QBPIntegration
 
                         // CompanyName is preferred over the customer's Name. If both are empty,
                         // the name cell stays DBNull.
-                        if (!string.IsNullOrEmpty(cust.CompanyName.GetValue()))
+                        if (cust.CompanyName != null && !string.IsNullOrEmpty(cust.CompanyName.GetValue()))
                             dr2["CustomerName"] = cust.CompanyName.GetValue();
                         else if (!string.IsNullOrEmpty(cust.Name.GetValue()))
                             dr2["CustomerName"] = cust.Name.GetValue();
@@ -311,14 +311,14 @@ namespace QBPIntegration
                 for (i = 0; i < CustList.Count; i++)
                 {
                     ICustomerRet cust = CustList.GetAt(i);
-                    if (cust.ParentRef == null && !jl.ContainsKey(cust.ListID))
+                    if (cust.ParentRef == null && !jl.ContainsKey(cust.ListID.GetValue().ToString()))
                     {
                         // The company name is tried first and the customer's Name second. When a
                         // name is already present, the later customer with that name is not added,
                         // so the first ListID seen for a name is kept.
-                        if (cust.CompanyName.GetValue().ToString().Trim() != null && !names.ContainsKey(cust.CompanyName.GetValue().ToString().Trim()))
+                        if (cust.CompanyName != null && !string.IsNullOrEmpty(cust.CompanyName.GetValue().ToString().Trim()) && !names.ContainsKey(cust.CompanyName.GetValue().ToString().Trim()))
                             names.Add(cust.CompanyName.GetValue().ToString().Trim(), cust.ListID.GetValue().ToString().Trim());
-                        else if (cust.Name.ToString().Trim() != null && !names.ContainsKey(cust.Name.ToString().Trim()))
+                        else if (cust.Name.GetValue().ToString().Trim() != null && !names.ContainsKey(cust.Name.GetValue().ToString().Trim()))
                             names.Add(cust.Name.GetValue().ToString().Trim(), cust.ListID.GetValue().ToString().Trim());
                     }
                 }
@@ -441,13 +441,13 @@ namespace QBPIntegration
                 for (i = 0; i <= (VendList.Count - 1); i++)
                 {
                     IVendorRet vend = VendList.GetAt(i);
-                    if (!jl.ContainsKey(vend.ListID))
+                    if (!jl.ContainsKey(vend.ListID.GetValue().ToString()))
                     {
                         var dr2 = dt.NewRow();
                         dr2["QBListID"] = vend.ListID.GetValue().ToString();
                         // CompanyName is preferred over Name. If both are empty, VendorName stays
                         // DBNull.
-                        if (!string.IsNullOrEmpty(vend.CompanyName.GetValue()))
+                        if (vend.CompanyName != null && !string.IsNullOrEmpty(vend.CompanyName.GetValue()))
                             dr2["VendorName"] = vend.CompanyName.GetValue();
                         else if (!string.IsNullOrEmpty(vend.Name.GetValue()))
                             dr2["VendorName"] = vend.Name.GetValue();
