@@ -725,9 +725,9 @@ namespace QBPIntegration
                             // company has no vendor links yet.
                             if (ShareDivs == true)
                             {
-                                // This delete filters on a column named Vendor, while the inserts
-                                // use IsVendor.
-                                InsertComm.CommandText = "Delete from QBCorporateDivisionListID where CompanyID = " + ParseZip.ToString() + " and Vendor = 1";
+                                // This delete filters on IsVendor, the same column the inserts
+                                // use.
+                                InsertComm.CommandText = "Delete from QBCorporateDivisionListID where CompanyID = " + ParseZip.ToString() + " and IsVendor = 1";
                                 InsertComm.ExecuteNonQuery();
                             }
 
