@@ -92,8 +92,10 @@ namespace QBPIntegration
             var cust = (await QBOProxy.QueryAsync<List<Intuit.Ipp.Data.Customer>>(filter, "Customer"))
                 .FirstOrDefault();
 
-            // The first match is used without a check, so a name with no customer fails on
-            // cust.Id.
+            // A name with no customer has no invoice to look up, so null is returned.
+            if (cust == null)
+                return null;
+
             filter = "SELECT * FROM Invoice WHERE CustomerRef = \'" + cust.Id + "\'";
 
             var ret = (await QBOProxy.QueryAsync<List<Intuit.Ipp.Data.Invoice>>(filter, "Invoice"))
@@ -1381,7 +1383,7 @@ namespace QBPIntegration
 
             creditMemo.Line = lineList.ToArray();
 
-            Intuit.Ipp.Data.CreditMemo QBCreditMemo = await QBOProxy.AddAsync<Intuit.Ipp.Data.CreditMemo>("Invoice", creditMemo);
+            Intuit.Ipp.Data.CreditMemo QBCreditMemo = await QBOProxy.AddAsync<Intuit.Ipp.Data.CreditMemo>("CreditMemo", creditMemo);
 
             if (QBCreditMemo != null)
             {
