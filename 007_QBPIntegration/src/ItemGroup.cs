@@ -57,11 +57,11 @@ namespace QBPIntegration
                 Globals.LastQBResponse = responseMsgSet.ToXMLString();
             }
 
-            // Null if no response came back; the loop below then throws, so an empty or failed
-            // query is not handled here.
+            // Null if no response came back; the loop below then adds no rows, so an empty or
+            // failed query yields empty tables.
             QBFC13Lib.IItemGroupRetList ItemGroupRetList = (QBFC13Lib.IItemGroupRetList)(responseMsgSet?.ResponseList?.GetAt(0)?.Detail);
 
-            for (int i = 0; i <= ItemGroupRetList.Count - 1; i++)
+            for (int i = 0; ItemGroupRetList != null && i <= ItemGroupRetList.Count - 1; i++)
             {
                 QBFC13Lib.IItemGroupRet ItemGroupRet = ItemGroupRetList.GetAt(i);
 
@@ -69,7 +69,7 @@ namespace QBPIntegration
 
                 row[0] = ItemGroupRet.ListID.GetValue();
                 row[1] = ItemGroupRet.Name.GetValue();
-                row[2] = ItemGroupRet.ItemDesc.GetValue();
+                row[2] = (object)ItemGroupRet.ItemDesc?.GetValue() ?? DBNull.Value;
                 dtG.Rows.Add(row);
 
                 // Each line row repeats the parent ListID so the relation can join lines to their
@@ -83,7 +83,7 @@ namespace QBPIntegration
                     DataRow rowGI = dtGI.NewRow();
                     rowGI[0] = GroupListID;
                     rowGI[1] = ItemGroupLineList.GetAt(j).Quantity.GetValue();
-                    rowGI[2] = ItemGroupLineList.GetAt(j).UnitOfMeasure.GetValue();
+                    rowGI[2] = (object)ItemGroupLineList.GetAt(j).UnitOfMeasure?.GetValue() ?? DBNull.Value;
                     rowGI[3] = ItemGroupLineList.GetAt(j).Type.GetValue();
                     rowGI[4] = ItemGroupLineList.GetAt(j).ItemRef.FullName.GetValue();
                     dtGI.Rows.Add(rowGI);
