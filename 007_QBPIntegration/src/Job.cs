@@ -1421,7 +1421,7 @@ namespace QBPIntegration
         private async Task<bool> ModSTjobFull_Online(int serviceTicketID, Intuit.Ipp.Data.Customer baseObject)
         {
 
-            SqlConnection dCon = new SqlConnection(QBOProxy.ConnStr);
+            using SqlConnection dCon = new SqlConnection(QBOProxy.ConnStr);
 
             SqlCommand dCom = new SqlCommand();
             dCom.Connection = dCon;
@@ -1488,7 +1488,7 @@ namespace QBPIntegration
         private async Task<bool> ModSTjobFull_Desktop(int serviceTicketID, ICustomerRetList baseObject)
         {
 
-            SqlConnection dCon = new SqlConnection(qbfunc.ConnStr);
+            using SqlConnection dCon = new SqlConnection(qbfunc.ConnStr);
 
             SqlCommand dCom = new SqlCommand();
             dCom.Connection = dCon;
@@ -1553,7 +1553,7 @@ namespace QBPIntegration
         private async Task<bool> AddSTjobFull_Online(int serviceTicketID, int CorpDiv, ResaleNumError ResaleNumPopUpStr)
         {
 
-            SqlConnection dCon = new SqlConnection(QBOProxy.ConnStr);
+            using SqlConnection dCon = new SqlConnection(QBOProxy.ConnStr);
 
             SqlCommand dCom = new SqlCommand();
             dCom.Connection = dCon;
@@ -1688,7 +1688,7 @@ namespace QBPIntegration
         private async Task<bool> AddSTjobFull_Desktop(int serviceTicketID, int CorpDiv, ResaleNumError ResaleNumPopUpStr)
         {
 
-            SqlConnection dCon = new SqlConnection(qbfunc.ConnStr);
+            using SqlConnection dCon = new SqlConnection(qbfunc.ConnStr);
 
             SqlCommand dCom = new SqlCommand();
             dCom.Connection = dCon;
