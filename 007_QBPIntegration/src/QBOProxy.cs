@@ -101,7 +101,7 @@ namespace QBPIntegration
 
             var context = new EMDataContext(ConnStr, UserID);
             var cdRepo = new EMCorporateDivisionRepository(context);
-            await cdRepo.SaveNewRealmId(CorporateDivisionID, Encrypt(newRealmId));
+            await cdRepo.SaveNewRealmId(CorporateDivisionID, string.IsNullOrEmpty(newRealmId) ? newRealmId : Encrypt(newRealmId));
         }
 
         //===========================================================================================
