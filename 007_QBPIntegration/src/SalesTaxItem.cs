@@ -54,8 +54,7 @@ namespace QBPIntegration
 
             if (responseMsgSet != null)
                 jalvoTec.BusinessObjects.Globals.LastQBResponse = responseMsgSet.ToXMLString();
-            // A null list when no response arrives makes the loop below throw before any rows are
-            // written.
+            // A null list when no response arrives makes the loop below write no rows.
             IItemSalesTaxRetList SalesTaxItemsList = responseMsgSet == null ? null : ((IItemSalesTaxRetList)(responseMsgSet.ResponseList?.GetAt(0)?.Detail));
 
             string taxName, taxDescription;
@@ -64,13 +63,13 @@ namespace QBPIntegration
             SqlConnection con = new SqlConnection(qbfunc.ConnStr);
             SqlCommand cmd = new SqlCommand("", con);
             con.Open();
-            for (i = 0; i <= SalesTaxItemsList.Count - 1; i++)
+            for (i = 0; SalesTaxItemsList != null && i <= SalesTaxItemsList.Count - 1; i++)
             {
                 IItemSalesTaxRet stItem = SalesTaxItemsList.GetAt(i);
                 taxName = stItem.Name.GetValue();
-                // ItemDesc is read without a null check, so an item without a description may fail
-                // here.
-                taxDescription = stItem.ItemDesc.GetValue();
+                // ItemDesc is optional, so an item without a description stores a null
+                // description.
+                taxDescription = stItem.ItemDesc?.GetValue();
                 string refID = stItem.ListID.GetValue();
 
                 cmd.Parameters.Clear();
@@ -122,11 +121,11 @@ namespace QBPIntegration
             SqlConnection con = new SqlConnection(qbfunc.ConnStr);
             SqlCommand cmd = new SqlCommand("", con);
             con.Open();
-            for (i = 0; i <= SalesTaxItemsList.Count - 1; i++)
+            for (i = 0; SalesTaxItemsList != null && i <= SalesTaxItemsList.Count - 1; i++)
             {
                 IItemSalesTaxGroupRet stItem = SalesTaxItemsList.GetAt(i);
                 taxName = stItem.Name.GetValue();
-                taxDescription = stItem.ItemDesc.GetValue();
+                taxDescription = stItem.ItemDesc?.GetValue();
                 string refID = stItem.ListID.GetValue();
 
                 cmd.Parameters.Clear();
