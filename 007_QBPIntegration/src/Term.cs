@@ -434,8 +434,8 @@ namespace QBPIntegration
                 IMsgSetRequest requestMsgSet = QBResponseRequest.GetRequestObject();
                 IStandardTermsAdd morquery = ((IStandardTermsAdd)requestMsgSet.AppendStandardTermsAddRq());
                 morquery.Name.SetValue(TermNameLength(termName));
-                // Reading Value throws when the local term has no terms-of-sale days.
-                morquery.StdDueDays.SetValue(termItem.TermsOfSaleDays.Value);
+                // A local term with no terms-of-sale days gets 0 due days.
+                morquery.StdDueDays.SetValue(Convert.ToInt32(termItem.TermsOfSaleDays));
                 jalvoTec.BusinessObjects.Globals.LastQBRequest = requestMsgSet.ToXMLString();
                 IMsgSetResponse responseMsgSet = QBResponseRequest.GetResponseObject(requestMsgSet);
                 if (responseMsgSet != null)
