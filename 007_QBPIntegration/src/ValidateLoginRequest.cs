@@ -8,4 +8,4 @@ namespace QBPIntegration;
 public record ValidateLoginRequest(
     [Required][MinLength(1)] string AuthorizationCode,
     [Required][MinLength(1)] string RealmId,
-    [Required][MinLength(1)] int CorporateDivisionId);
+    [Required] int CorporateDivisionId);
