@@ -502,9 +502,9 @@ namespace QBPIntegration
             {
                 using (var context = new EMDataContext())
                 {
-                    // This desktop upsert passes 0 where the lookups read with a vendor flag of 1,
+                    // This desktop upsert passes the vendor flag 1 that the lookups read with,
                     // and it is keyed by qbfunc.CorporateDivisionID.
-                    qboId = await new EMCompanyRepository(context).UpsertCompanyQbIdAsync(companyID, qbfunc.CorporateDivisionID, baseObject.ListID.GetValue(), 0, false);
+                    qboId = await new EMCompanyRepository(context).UpsertCompanyQbIdAsync(companyID, qbfunc.CorporateDivisionID, baseObject.ListID.GetValue(), 1, false);
                 }
             }
 
@@ -673,9 +673,9 @@ namespace QBPIntegration
             {
                 using (var context = new EMDataContext())
                 {
-                    // Stored with flag 0 and qbfunc.CorporateDivisionID, the same as the desktop
+                    // Stored with flag 1 and qbfunc.CorporateDivisionID, the same as the desktop
                     // add.
-                    qboId = await new EMCompanyRepository(context).UpsertCompanyQbIdAsync(companyID, qbfunc.CorporateDivisionID, baseObject_1.ListID.GetValue(), 0, false);
+                    qboId = await new EMCompanyRepository(context).UpsertCompanyQbIdAsync(companyID, qbfunc.CorporateDivisionID, baseObject_1.ListID.GetValue(), 1, false);
                 }
             }
 
