@@ -760,9 +760,8 @@ namespace QBPIntegration
                 if (responseMsgSet != null)
                     Globals.LastQBResponse = responseMsgSet.ToXMLString();
 
-                // Any non-null response counts as sent. The status code inside the response is not
-                // checked here.
-                if (responseMsgSet != null)
+                // A response counts as sent unless its status reports an error.
+                if (IsSent(responseMsgSet))
                     timeSheet.RegularSentToQB = true;
                 else
                     timeSheet.RegularSentToQB = false;
@@ -794,7 +793,7 @@ namespace QBPIntegration
 
                 if (responseMsgSet != null)
                     Globals.LastQBResponse = responseMsgSet.ToXMLString();
-                if (responseMsgSet != null)
+                if (IsSent(responseMsgSet))
                     timeSheet.OvertimeSentToQB = true;
                 else
                     timeSheet.OvertimeSentToQB = false;
@@ -827,7 +826,7 @@ namespace QBPIntegration
 
                 if (responseMsgSet != null)
                     Globals.LastQBResponse = responseMsgSet.ToXMLString();
-                if (responseMsgSet != null)
+                if (IsSent(responseMsgSet))
                     timeSheet.TravelSentToQB = true;
                 else
                     timeSheet.TravelSentToQB = false;
@@ -860,7 +859,7 @@ namespace QBPIntegration
 
                 if (responseMsgSet != null)
                     Globals.LastQBResponse = responseMsgSet.ToXMLString();
-                if (responseMsgSet != null)
+                if (IsSent(responseMsgSet))
                     timeSheet.DoubleTimeSentToQB = true;
                 else
                     timeSheet.DoubleTimeSentToQB = false;
@@ -921,6 +920,8 @@ namespace QBPIntegration
                 "SELECT * FROM Item WHERE Type = 'Service' AND FullyQualifiedName = 'Hours'", "Item");
 
             Data.Item wasHourItem = items.FirstOrDefault();
+            if (wasHourItem == null || string.IsNullOrEmpty(wasHourItem.Id))
+                return false;
 
             employeeTime.ItemRef = new Data.ReferenceType { Value = wasHourItem.Id };
             employeeTime.PayrollItemRef = new Data.ReferenceType { Value = wageType.QBListIdQBO };
@@ -1009,7 +1010,7 @@ namespace QBPIntegration
             if (responseMsgSet != null)
                 Globals.LastQBResponse = responseMsgSet.ToXMLString();
 
-            if (responseMsgSet != null)
+            if (IsSent(responseMsgSet))
                 return true;
             else
                 return false;
@@ -1056,7 +1057,7 @@ namespace QBPIntegration
             if (responseMsgSet != null)
                 Globals.LastQBResponse = responseMsgSet.ToXMLString();
             IResponseList responseList = responseMsgSet?.ResponseList;
-            if (((IEmployeeRetList)responseList.GetAt(0).Detail).Count > 0)
+            if (((IEmployeeRetList)responseList?.GetAt(0)?.Detail)?.Count > 0)
             {
                 Infragistics.Win.ValueListItem valueListItem;
                 // Count - 1 is the last index, so the loop covers every returned employee exactly
@@ -1242,15 +1243,15 @@ namespace QBPIntegration
             {
                 // The rows follow the ledger's order. Each index written below matches the column
                 // added at the same position above.
-                int count = resultList.Count - 1;
+                int count = (resultList?.Count ?? 0) - 1;
                 for (int i = 0; i <= count; i++)
                 {
                     IEmployeeRet iEmployeeRet = resultList.GetAt(i);
                     string qbListId = iEmployeeRet.ListID.GetValue();
                     DataRow newRow = retDataTable.NewRow();
                     newRow[0] = qbListId;
-                    newRow[1] = iEmployeeRet.FirstName.GetValue();
-                    newRow[2] = iEmployeeRet.LastName.GetValue();
+                    newRow[1] = iEmployeeRet.FirstName?.GetValue() ?? "";
+                    newRow[2] = iEmployeeRet.LastName?.GetValue() ?? "";
                     if (iEmployeeRet.MiddleName != null)
                         newRow[3] = iEmployeeRet.MiddleName.GetValue();
                     else
@@ -1263,31 +1264,31 @@ namespace QBPIntegration
                         newRow[5] = iEmployeeRet.Mobile.GetValue();
                     else
                         newRow[5] = "";
-                    if (iEmployeeRet.EmployeeAddress.Addr1 != null)
+                    if (iEmployeeRet.EmployeeAddress?.Addr1 != null)
                         newRow[6] = iEmployeeRet.EmployeeAddress.Addr1.GetValue();
                     else
                         newRow[6] = "";
-                    if (iEmployeeRet.EmployeeAddress.Addr2 != null)
+                    if (iEmployeeRet.EmployeeAddress?.Addr2 != null)
                         newRow[7] = iEmployeeRet.EmployeeAddress.Addr2.GetValue();
                     else
                         newRow[7] = "";
-                    if (iEmployeeRet.EmployeeAddress.Addr3 != null)
+                    if (iEmployeeRet.EmployeeAddress?.Addr3 != null)
                         newRow[8] = iEmployeeRet.EmployeeAddress.Addr3.GetValue();
                     else
                         newRow[8] = "";
-                    if (iEmployeeRet.EmployeeAddress.Addr4 != null)
+                    if (iEmployeeRet.EmployeeAddress?.Addr4 != null)
                         newRow[9] = iEmployeeRet.EmployeeAddress.Addr4.GetValue();
                     else
                         newRow[9] = "";
-                    if (iEmployeeRet.EmployeeAddress.City != null)
+                    if (iEmployeeRet.EmployeeAddress?.City != null)
                         newRow[10] = iEmployeeRet.EmployeeAddress.City.GetValue();
                     else
                         newRow[10] = "";
-                    if (iEmployeeRet.EmployeeAddress.State != null)
+                    if (iEmployeeRet.EmployeeAddress?.State != null)
                         newRow[11] = iEmployeeRet.EmployeeAddress.State.GetValue();
                     else
                         newRow[11] = "";
-                    if (iEmployeeRet.EmployeeAddress.PostalCode != null)
+                    if (iEmployeeRet.EmployeeAddress?.PostalCode != null)
                         newRow[12] = iEmployeeRet.EmployeeAddress.PostalCode.GetValue();
                     else
                         newRow[12] = "";
@@ -1570,6 +1571,14 @@ namespace QBPIntegration
             // Rounding the minutes can land on 60. When it does, the extra hour is carried so a
             // duration never reads as "x h 60 min".
             if (minutes == 60) { wholeHours++; minutes = 0; }
+        }
+        /// <summary>
+        /// True when the desktop ledger answered and the first response does not report an error.
+        /// </summary>
+        private static bool IsSent(IMsgSetResponse responseMsgSet)
+        {
+            IResponse response = responseMsgSet?.ResponseList?.Count > 0 ? responseMsgSet.ResponseList.GetAt(0) : null;
+            return response != null && response.StatusSeverity != "Error";
         }
         /// <summary>
         /// Cleans a value and caps its length for a ledger field. Null, empty or whitespace-only
