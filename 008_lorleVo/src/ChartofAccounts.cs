@@ -103,8 +103,8 @@ namespace lorleVo
 			QBGrid = QBControl.grid;
 			cboCorp = (Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"];
 			Subs.FillQBDivisionDropDown(cboCorp);
-			// With fewer than two divisions, the first one is selected automatically.
-			if (cboCorp.ValueList.ValueListItems.Count < 2)
+			// With exactly one division, it is selected automatically.
+			if (cboCorp.ValueList.ValueListItems.Count == 1)
 			{
 				cboCorp.SelectedIndex = 0;
 			}
@@ -1050,18 +1050,35 @@ namespace lorleVo
                     return;
                 }
                 this.Cursor = Cursors.WaitCursor;
-                    AsyncButtonHelper.RunAsync(e.Tool.SharedProps, async () => await ImportChartofAccountsAsync(), "Processing...");
-                LoadAccounts();
-                this.Cursor = Cursors.Default;
+                    AsyncButtonHelper.RunAsync(e.Tool.SharedProps, async () =>
+                    {
+                        try
+                        {
+                            await ImportChartofAccountsAsync();
+                        }
+                        finally
+                        {
+                            LoadAccounts();
+                            this.Cursor = Cursors.Default;
+                        }
+                    }, "Processing...");
             }
             else if (e.Tool.Key == "UpdateAccounts")
             {
                 this.Cursor = Cursors.WaitCursor;
 
-                    AsyncButtonHelper.RunAsync(e.Tool.SharedProps, async () => await updateChartofAccountsAsync(), "Processing...");
-
-                LoadAccounts();
-                this.Cursor = Cursors.Default;
+                    AsyncButtonHelper.RunAsync(e.Tool.SharedProps, async () =>
+                    {
+                        try
+                        {
+                            await updateChartofAccountsAsync();
+                        }
+                        finally
+                        {
+                            LoadAccounts();
+                            this.Cursor = Cursors.Default;
+                        }
+                    }, "Processing...");
             }
             else if (e.Tool.Key == "btnRec")
             {
