@@ -1418,9 +1418,9 @@ namespace lorleVo
 					}
 					if (cboCustomerOrder.SelectedIndex > -1)
 					{
-						// The sum has no isnull here, unlike the order handler. When no payments
-						// exist, converting DBNull throws and the message box is shown.
-						cmd.CommandText = "Select Sum(PayAmount) from ProjectCommissions where ProjectSalespersonID = @SalespersonID and ProjectOrderID = @OrderID";
+						// The isnull keeps the conversion from failing when no payments exist yet,
+						// as in the order handler.
+						cmd.CommandText = "Select isnull(Sum(PayAmount),0) from ProjectCommissions where ProjectSalespersonID = @SalespersonID and ProjectOrderID = @OrderID";
 						cmd.Parameters.AddWithValue("@OrderID", cboCustomerOrder.Value);
 						rd = cmd.ExecuteReader();
 						if (rd.Read())
@@ -1478,9 +1478,9 @@ namespace lorleVo
 					// applied. For example, 20,000 / 100,000 gives 0.2, shown as 20.
 					ProfitPercent = CommProfit / CommSale;
 					// PercentPaid is payments over invoices, not over the sale price. For example,
-					// 30,000 paid on 40,000 invoiced gives 0.75. With nothing invoiced yet this
-					// divides by zero, which gives Infinity or NaN.
-					PercentPaid = Payments / Invoices;
+					// 30,000 paid on 40,000 invoiced gives 0.75. With nothing invoiced yet it is
+					// taken as zero.
+					PercentPaid = Invoices != 0 ? Payments / Invoices : 0;
 					// The displayed profit is the salesperson's share. For example, 20,000 * 0.5
 					// credit gives 10,000. SalesCredit comes from LoadExistingValues, so picking
 					// the order before the salesperson uses whatever SalesCredit held before, zero
