@@ -621,7 +621,8 @@ namespace lorleVo
         private void UltraButton1_Click(System.Object sender, System.EventArgs e)
         {
             string AddressText = Label17.Text;
-            Clipboard.SetText(AddressText);
+            if (!string.IsNullOrEmpty(AddressText))
+                Clipboard.SetText(AddressText);
         }
 
         /// <summary>
