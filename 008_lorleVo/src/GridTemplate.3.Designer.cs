@@ -488,7 +488,10 @@ namespace lorleVo
             {
                 string[] SplitL;
                 SplitL = Strings.Split(Conversions.ToString(this.cboLayouts.Value), "@");
-                var NGL = new NewGridLayout(this.UltraGrid1, Conversions.ToInteger(SplitL[0]), this);
+                if (Information.IsNumeric(SplitL[0]))
+                {
+                    var NGL = new NewGridLayout(this.UltraGrid1, Conversions.ToInteger(SplitL[0]), this);
+                }
             }
             else
 
@@ -551,7 +554,7 @@ namespace lorleVo
                                 dButton.Enabled = false;
                             }
 
-                            if (Conversions.ToInteger(SplitL[4]) == 1)
+                            if (SplitL.Length > 4 && Conversions.ToInteger(SplitL[4]) == 1)
                             {
                                 if (cButton is null)
                                 {
