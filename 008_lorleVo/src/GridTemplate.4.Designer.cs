@@ -80,6 +80,7 @@ namespace lorleVo
             string sColName = "";
             foreach (DataRow dr in dtCustomFields.Rows)
             {
+                sColName = "";
                 iBand = Conversions.ToInteger(dr["Band"]);
                 if (grid.DisplayLayout.Bands[iBand].Columns.Exists(dr["ColumnName"].ToString()))
                 {
@@ -99,7 +100,7 @@ namespace lorleVo
                         UltraGrid1.DisplayLayout.Bands[iBand].Columns[sColName].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
                     }
 
-                    if (dr["DropDownList"] != DBNull.Value && Operators.CompareString(dr["DropDownList"].ToString(), "", false) > 0 && sColName is object)
+                    if (dr["DropDownList"] != DBNull.Value && Operators.CompareString(dr["DropDownList"].ToString(), "", false) > 0 && Operators.CompareString(sColName, "", false) > 0)
                     {
                         dd = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
                         Subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, dd, dr["DropDownList"].ToString());
