@@ -45,12 +45,9 @@ public partial class GridTemplate : System.Windows.Forms.UserControl
 		Infragistics.Win.UltraWinGrid.UltraGridRow aRow;
         ArrayList Results = new System.Collections.ArrayList();
 
-		aRow = grid.ActiveRow;
-		if (aRow == null)
-			aRow = grid.GetRow(Infragistics.Win.UltraWinGrid.ChildRow.First);
+		aRow = grid.GetRow(Infragistics.Win.UltraWinGrid.ChildRow.First);
 		while (aRow != null)
 		{
-			aRow = aRow.GetSibling(Infragistics.Win.UltraWinGrid.SiblingRow.Next);
 			if (this.MatchText(aRow))
 			{
 				if (this.m_oColumn != null)
@@ -59,6 +56,7 @@ public partial class GridTemplate : System.Windows.Forms.UserControl
 				}
 
 			}
+			aRow = aRow.GetSibling(Infragistics.Win.UltraWinGrid.SiblingRow.Next);
 		}
 
 		if (Results.Count > 0)
