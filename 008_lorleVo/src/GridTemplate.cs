@@ -78,7 +78,7 @@ namespace lorleVo
             {
                 ((StateButtonTool)UltraToolbarsManager1.Tools["ColumnSwapping"]).Checked = true;
             }
-            if (Conversions.ToBoolean(UltraGrid1.DisplayLayout.Override.AllowRowSummaries))
+            if (Conversions.ToBoolean(UltraGrid1.DisplayLayout.Override.AllowRowSummaries) && UltraGrid1.DisplayLayout.Override.AllowRowSummaries != AllowRowSummaries.False)
             {
                 ((StateButtonTool)UltraToolbarsManager1.Tools["Summaries"]).Checked = true;
             }
@@ -346,8 +346,11 @@ namespace lorleVo
                                     UltraGrid1.PerformAction(UltraGridAction.ExitEditMode);
                                 UltraGrid1.PerformAction(UltraGridAction.BelowCell);
                                 e.Handled = true;
-                                if (UltraGrid1.ActiveCell.CanEnterEditMode)
-                                    UltraGrid1.PerformAction(UltraGridAction.EnterEditMode);
+                                if (UltraGrid1.ActiveCell is object)
+                                {
+                                    if (UltraGrid1.ActiveCell.CanEnterEditMode)
+                                        UltraGrid1.PerformAction(UltraGridAction.EnterEditMode);
+                                }
                                 e.SuppressKeyPress = true;
                                 break;
                             }
@@ -479,9 +482,21 @@ namespace lorleVo
                         // an integer column is treated as the number 10. Parsing follows the
                         // current UI culture, so decimal and date separators depend on the user's
                         // language settings. Text that cannot be parsed, or a column type that
-                        // does not implement IConvertible, makes Convert.ChangeType throw inside
-                        // this event handler.
-                        flt.CompareValue = Convert.ChangeType(flt.CompareValue, flt.Column.DataType, System.Globalization.CultureInfo.CurrentUICulture);
+                        // does not implement IConvertible, leaves the compare value as the typed
+                        // string.
+                        try
+                        {
+                            flt.CompareValue = Convert.ChangeType(flt.CompareValue, flt.Column.DataType, System.Globalization.CultureInfo.CurrentUICulture);
+                        }
+                        catch (FormatException)
+                        {
+                        }
+                        catch (InvalidCastException)
+                        {
+                        }
+                        catch (OverflowException)
+                        {
+                        }
                     }
                 }
             }
