@@ -423,6 +423,7 @@ public class ImportClasses : System.Windows.Forms.UserControl
             // Starts the shared import routine through the button helper, which shows
             // "Processing..." on the tool while it runs.
             AsyncButtonHelper.RunAsync(e.Tool.SharedProps, RunSendSelectedReceivables, "Processing...");
+            return;
             SqlConnection dCon = new(Functions.ADONet);
             SqlCommand dCom = new();
 
