@@ -182,9 +182,8 @@ namespace lorleVo.ImportFromQB
                 btnImport.Enabled = true;
                 XtraMessageBox.Show("ImportQBClasses - ImportClassesFromQB: An error ocurred while retreiving classes from QB:\n\n" + ex.Message);
                 // There is no finally on this try, so the UI is restored by hand before
-                // rethrowing. The rethrow leaves this async void handler as an unhandled
-                // exception.
-                throw;
+                // returning.
+                return;
             }
 
             // A null list and an empty list are handled the same way: there is nothing to import
@@ -285,8 +284,8 @@ namespace lorleVo.ImportFromQB
                 XtraMessageBox.Show("ImportQBClasses - ImportClassesFromQB: An error occured when importing classes from QB:\n\n" + ex.Message,
                     "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // The loading panel, button and grid are restored in the finally block below
-                // before this exception propagates.
-                throw;
+                // before the method returns.
+                return;
             }
             finally
             {
@@ -294,7 +293,7 @@ namespace lorleVo.ImportFromQB
                 layoutItemLoadingBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 btnImport.Enabled = true;
                 // This runs on success and on failure, so the grid and the name lookup always
-                // reload from the database, and it completes before any rethrow leaves the method.
+                // reload from the database, and it completes before the method returns.
                 await LoadCurrentAccountingClasses();
             }
         }
