@@ -251,8 +251,10 @@ namespace lorleVo
 				}
 
 				dCon.Open();
-				dCom.CommandText = "Delete from QBWageTypes";
+				dCom.CommandText = "Delete from QBWageTypes Where CorporateDivisionID = @CorporateDivisionID";
+				dCom.Parameters.Add(new SqlParameter("@CorporateDivisionID", ((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value.ToString()));
 				dCom.ExecuteNonQuery();
+				dCom.Parameters.Clear();
 				foreach (global::QBPIntegration.QBEmployee.WageType qbWageType in ar)
 				{
 					dCom.CommandType = CommandType.Text;
