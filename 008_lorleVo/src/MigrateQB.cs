@@ -214,6 +214,8 @@ namespace lorleVo
 														checkNamesUpdated += 1;
 													}
 												}
+												dr.Close();
+												dCon.Close();
 											}
 										}
 									}
@@ -274,6 +276,8 @@ namespace lorleVo
 														checkNamesUpdated += 1;
 													}
 												}
+												dr.Close();
+												dCon.Close();
 											}
 										}
 									}
@@ -345,7 +349,8 @@ namespace lorleVo
 								// the first hit wins. Several QBO invoices can land on one local
 								// invoice, and the last one seen overwrites QBOnlineInvoiceID
 								// while the count still rises for each hit.
-								if (invoiceByNumber.TryGetValue(qbDocNumber, out EMCustomerInvoice matchingInvoice) || invoiceById.TryGetValue(qbDocNumber, out matchingInvoice))
+								EMCustomerInvoice matchingInvoice = null;
+								if (qbDocNumber != null && (invoiceByNumber.TryGetValue(qbDocNumber, out matchingInvoice) || invoiceById.TryGetValue(qbDocNumber, out matchingInvoice)))
 								{
 								    matchingInvoice.QBOnlineInvoiceID = qbOnlineInvoiceId;
 								    if (!migratedIds.Contains(matchingInvoice.ID)) migratedIds.Add(matchingInvoice.ID);
