@@ -653,6 +653,9 @@ namespace lorleVo
             }
 
             // Every later step uses this ID, including the static value that log rows read.
+            if (!(corpDivBarEditItem.EditValue is EMCorporateDivision))
+                return;
+
             corpDivID = (corpDivBarEditItem.EditValue as EMCorporateDivision).ID;
 
             // ShowQBOTabs sets qboActive from the division, so it must run before the check below.
