@@ -214,7 +214,7 @@ namespace lorleVo
                         }
 
                         c_Command.CommandText = "Update GridLayout set Layout = @Layout, CompanyDefault = @CompanyDefault, Pub = @Pub, isXML = 1 where GridLayoutID = " + GridLayoutID.ToString();
-                        c_Param = new System.Data.SqlClient.SqlParameter("@Layout", objLayoutStream.GetBuffer());
+                        c_Param = new System.Data.SqlClient.SqlParameter("@Layout", objLayoutStream.ToArray());
                         c_Param.DbType = DbType.Binary;
                         c_Command.Parameters.Add(c_Param);
                         c_Param = new System.Data.SqlClient.SqlParameter("@CompanyDefault", CompanyDefault);
@@ -289,7 +289,7 @@ namespace lorleVo
                     c_Command.Parameters.Add(c_Param);
                     c_Param = new System.Data.SqlClient.SqlParameter("@CompanyDefault", CompanyDefault);
                     c_Command.Parameters.Add(c_Param);
-                    c_Param = new System.Data.SqlClient.SqlParameter("@Layout", objLayoutStream.GetBuffer());
+                    c_Param = new System.Data.SqlClient.SqlParameter("@Layout", objLayoutStream.ToArray());
                     c_Param.DbType = DbType.Binary;
                     c_Command.Parameters.Add(c_Param);
                     GridLayoutID = Conversions.ToInteger(c_Command.ExecuteScalar());
@@ -313,7 +313,7 @@ namespace lorleVo
                 c_Param = new System.Data.SqlClient.SqlParameter("@GridName", gridName);
                 c_Param.DbType = DbType.String;
                 c_Command.Parameters.Add(c_Param);
-                c_Param = new System.Data.SqlClient.SqlParameter("@GridLayout", objLayoutStream.GetBuffer());
+                c_Param = new System.Data.SqlClient.SqlParameter("@GridLayout", objLayoutStream.ToArray());
                 c_Param.DbType = DbType.Binary;
                 c_Command.Parameters.Add(c_Param);
                 GridLayoutID = Conversions.ToInteger(c_Command.ExecuteScalar());
