@@ -123,49 +123,66 @@ namespace lorleVo
                 dCom.CommandText = "Select * From CorporateDivision Where CorporateDivisionID = @CorporateDivisionID AND UseQBO = 1";
                 dCom.Parameters.AddWithValue("@CorporateDivisionID", QBPIntegration.QBOProxy.CorporateDivisionID);
                 dCon.Open();
-                var dr = dCom.ExecuteReader(CommandBehavior.SingleRow);
-
-                if (dr.Read())
+                try
                 {
-                    if (realmID != null)
+                    var dr = dCom.ExecuteReader(CommandBehavior.SingleRow);
+
+                    if (dr.Read())
                     {
-                        var encryptedRealmId = QBPIntegration.QBOProxy.Encrypt(realmID);
-                        var dCon2 = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
-                        var dCom2 = new System.Data.SqlClient.SqlCommand();
-                        dCom2.Connection = dCon2;
-                        dCon2.Open();
-                        // With no stored id, the new one is saved without asking. Comparison is
-                        // made against the encrypted form, as that is what the table holds.
-                        if (dr["QBORealmID"] is DBNull)
+                        if (realmID != null)
                         {
-                            dCom2.CommandText = "UPDATE CorporateDivision SET QBORealmID = @QBORealmID WHERE CorporateDivisionID = @CorporateDivisionID AND UseQBO = 1";
-                            dCom2.Parameters.AddWithValue("@QBORealmID", (object)encryptedRealmId ?? DBNull.Value);
-                            dCom2.Parameters.AddWithValue("@CorporateDivisionID", QBPIntegration.QBOProxy.CorporateDivisionID);
-                            dCom2.ExecuteNonQuery();
-                        }
-                        else if (dr["QBORealmID"].ToString() == encryptedRealmId)
-                        {
-                            Console.WriteLine("QBO Realm Ids match.");
-                        }
-                        else if (dr["QBORealmID"].ToString() != encryptedRealmId)
-                        {
-                            // Answering No keeps the stored id, and the tabs are still shown
-                            // afterwards.
-                            var msgStatus = Interaction.MsgBox("Warning, the QuickBooks Online company does not match the corporate division.\nWould you like to continue?", Constants.vbYesNo, "Continue");
-                            if (msgStatus == MsgBoxResult.Yes)
+                            var encryptedRealmId = QBPIntegration.QBOProxy.Encrypt(realmID);
+                            var dCon2 = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
+                            var dCom2 = new System.Data.SqlClient.SqlCommand();
+                            dCom2.Connection = dCon2;
+                            dCon2.Open();
+                            try
                             {
-                                this.Cursor = Cursors.WaitCursor;
-                                dCom2.CommandText = "UPDATE CorporateDivision SET QBORealmID = @QBORealmID WHERE CorporateDivisionID = @CorporateDivisionID AND UseQBO = 1";
-                                dCom2.Parameters.AddWithValue("@QBORealmID", (object)encryptedRealmId ?? DBNull.Value);
-                                dCom2.Parameters.AddWithValue("@CorporateDivisionID", QBPIntegration.QBOProxy.CorporateDivisionID);
-                                dCom2.ExecuteNonQuery();
-                                this.Cursor = Cursors.Default;
+                                // With no stored id, the new one is saved without asking. Comparison is
+                                // made against the encrypted form, as that is what the table holds.
+                                if (dr["QBORealmID"] is DBNull)
+                                {
+                                    dCom2.CommandText = "UPDATE CorporateDivision SET QBORealmID = @QBORealmID WHERE CorporateDivisionID = @CorporateDivisionID AND UseQBO = 1";
+                                    dCom2.Parameters.AddWithValue("@QBORealmID", (object)encryptedRealmId ?? DBNull.Value);
+                                    dCom2.Parameters.AddWithValue("@CorporateDivisionID", QBPIntegration.QBOProxy.CorporateDivisionID);
+                                    dCom2.ExecuteNonQuery();
+                                }
+                                else if (dr["QBORealmID"].ToString() == encryptedRealmId)
+                                {
+                                    Console.WriteLine("QBO Realm Ids match.");
+                                }
+                                else if (dr["QBORealmID"].ToString() != encryptedRealmId)
+                                {
+                                    // Answering No keeps the stored id, and the tabs are still shown
+                                    // afterwards.
+                                    var msgStatus = Interaction.MsgBox("Warning, the QuickBooks Online company does not match the corporate division.\nWould you like to continue?", Constants.vbYesNo, "Continue");
+                                    if (msgStatus == MsgBoxResult.Yes)
+                                    {
+                                        this.Cursor = Cursors.WaitCursor;
+                                        dCom2.CommandText = "UPDATE CorporateDivision SET QBORealmID = @QBORealmID WHERE CorporateDivisionID = @CorporateDivisionID AND UseQBO = 1";
+                                        dCom2.Parameters.AddWithValue("@QBORealmID", (object)encryptedRealmId ?? DBNull.Value);
+                                        dCom2.Parameters.AddWithValue("@CorporateDivisionID", QBPIntegration.QBOProxy.CorporateDivisionID);
+                                        dCom2.ExecuteNonQuery();
+                                        this.Cursor = Cursors.Default;
+                                    }
+
+                                }
+                            }
+                            finally
+                            {
+                                dCom2.Dispose();
+                                dCon2.Close();
                             }
 
+
                         }
-
-
                     }
+                    dr.Close();
+                }
+                finally
+                {
+                    dCom.Dispose();
+                    dCon.Close();
                 }
                 // Runs after every validated login, whether or not a row was found or updated.
                 await Functions.ShowExplorer.ShowQBOTabs();
