@@ -149,9 +149,9 @@ namespace lorleVo
                         {
                             if (row.IsDataRow)
                             {
-                                SetParameter(cmd, "@AccountID", row.Cells["AccountID"].Value);
+                                SetParameter(cmd, "@ItemAccountID", row.Cells["ProjectVendorInvoiceItemAccountID"].Value);
                                 cmd.CommandText = "DELETE FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = " +
-                                                  POInvoiceID + " AND AccountID = @AccountID";
+                                                  POInvoiceID + " AND ProjectVendorInvoiceItemAccountID = @ItemAccountID";
                                 cmd.ExecuteNonQuery();
                             }
                         }
@@ -167,7 +167,8 @@ namespace lorleVo
                 }
 
                 // Recalc the UI
-                LoadAccounts();
+                if (POInvoiceID > 0)
+                    LoadAccounts();
                 glAppliedAmount.Value = appliedAmount;
                 ReCalcRemaining();
             }
@@ -294,6 +295,11 @@ namespace lorleVo
                 GLList.Columns.Add("ClassID", typeof(int));
             }
 
+            // The constructor builds GLList without the item-account ID that the delete, class and
+            // account changes of a saved invoice look up, so it is added on the first load.
+            if (!GLList.Columns.Contains("ProjectVendorInvoiceItemAccountID"))
+                GLList.Columns.Add("ProjectVendorInvoiceItemAccountID", typeof(int));
+
             GLList.Rows.Clear();
             decimal tot = 0m;
             while (rdr.Read())
@@ -301,6 +307,7 @@ namespace lorleVo
                 var newRow = GLList.NewRow();
                 newRow["Amount"] = rdr["Amount"];
                 newRow["AccountID"] = rdr["AccountID"];
+                newRow["ProjectVendorInvoiceItemAccountID"] = rdr["ProjectVendorInvoiceItemAccountID"];
                 newRow["AccountNum"] = Strings.RTrim(rdr["AccountNumber"].ToString());
                 newRow["Name"] = Strings.RTrim(rdr["Name"].ToString());
                 newRow["AccountType"] = Strings.RTrim(rdr["AccountType"].ToString());
@@ -426,7 +433,7 @@ namespace lorleVo
             double appliedAmount = 0;
             while (reader.Read())
             {
-                cmd2.CommandText = "SELECT APAccountID FROM Parts WHERE PartNumber = @PartNumber";
+                cmd2.CommandText = "SELECT isnull(APAccountID,0) FROM Parts WHERE PartNumber = @PartNumber";
                 cmd2.Parameters.Clear();
                 cmd2.Parameters.AddWithValue("@PartNumber", reader[0].ToString());
                 accountID = Conversions.ToInteger(cmd2.ExecuteScalar());
@@ -445,7 +452,7 @@ namespace lorleVo
                 // zero.
                 if (Conversions.ToDouble(reader["Tax"]) > 0d)
                 {
-                    cmd2.CommandText = "SELECT APTaxAccountID FROM Parts WHERE PartNumber = @PartNumber";
+                    cmd2.CommandText = "SELECT isnull(APTaxAccountID,0) FROM Parts WHERE PartNumber = @PartNumber";
                     accountID = Conversions.ToInteger(cmd2.ExecuteScalar());
                     if (accountID != 0)
                     {
@@ -459,6 +466,33 @@ namespace lorleVo
 
             reader.Close();
             cnn2.Close();
+            foreach (DictionaryEntry entry in accountHold)
+            {
+                var newRow = GLList.NewRow();
+                newRow["AccountID"] = entry.Key;
+                newRow["Amount"] = Conversions.ToDecimal(entry.Value);
+                SetParameter(cmd, "@AccountID", entry.Key);
+                cmd.CommandText = "SELECT AccountNumber, Name, AccountType FROM Accounts WHERE AccountID = @AccountID";
+                var rdr = cmd.ExecuteReader(CommandBehavior.SingleRow);
+                if (rdr.Read())
+                {
+                    newRow["AccountNum"] = Strings.RTrim(rdr["AccountNumber"].ToString());
+                    newRow["Name"] = Strings.RTrim(rdr["Name"].ToString());
+                    newRow["AccountType"] = Strings.RTrim(rdr["AccountType"].ToString());
+                }
+
+                rdr.Close();
+                GLList.Rows.Add(newRow);
+            }
+
+            aListGrid.DataSource = null;
+            aListGrid.DataSource = GLList;
+            MakeClassDropDown();
+            foreach (UltraGridRow row in aListGrid.Rows)
+            {
+                if (row.IsDataRow)
+                    appliedAmount += Conversions.ToDouble(row.Cells["Amount"].Value);
+            }
             // Recalc
             ReCalcRemaining();
             cnn.Close();
