@@ -231,8 +231,7 @@ namespace lorleVo
                     AxAeEntryBox3.Value = (double)AxAeEntryBox8.Value / _Total * 100d;
                 }
 
-                AxAeEntryBox10.Value = ((decimal)_TotalTax - (decimal)_TotalInvoicedTax) * AxAeEntryBox8.Value / (decimal)_Total *
-                                       new decimal(100);
+                AxAeEntryBox10.Value = ((decimal)_TotalTax - (decimal)_TotalInvoicedTax) * AxAeEntryBox8.Value / (decimal)_Total;
             }
             else
             {
