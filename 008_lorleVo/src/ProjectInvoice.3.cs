@@ -338,13 +338,14 @@ namespace lorleVo
                         {
                             if (arow.IsDataRow)
                             {
-                                // The delete matches on invoice and account only. Every saved line
-                                // of that account on this invoice is removed, not just the
-                                // selected one.
+                                // The delete matches on invoice, account and tax settings, so
+                                // lines of that account with other tax settings are kept.
                                 sqlCommand.CommandText = "DELETE FROM ProjectInvoiceItemAccount WHERE InvoiceID = " + _InvoiceID +
-                                                         " AND AccountID = @AccountID";
+                                                         " AND AccountID = @AccountID AND ISNULL(Taxable,0) = @Taxable AND ISNULL(TaxCode,'') = @TaxCode";
                                 sqlCommand.Parameters.Clear();
                                 sqlCommand.Parameters.AddWithValue("@AccountID", arow.Cells["AccountID"].Value);
+                                sqlCommand.Parameters.AddWithValue("@Taxable", arow.Cells["Taxable"].Value);
+                                sqlCommand.Parameters.AddWithValue("@TaxCode", arow.Cells["TaxCode"].Value.ToString());
                                 sqlCommand.ExecuteNonQuery();
                             }
 
@@ -358,13 +359,12 @@ namespace lorleVo
 
                 decimal totalset = default;
 
-                // This recount includes deposit rows, unlike LoadAccounts and glApply_Click, which
-                // leave them out.
+                // This recount leaves out deposit rows, like LoadAccounts and glApply_Click.
                 foreach (UltraGridRow row in aListGrid.Rows)
                 {
                     arow = row;
 
-                    if (arow.IsDataRow)
+                    if (arow.IsDataRow && Conversions.ToInteger(arow.Cells["AccountID"].Value) != DepositAccountID)
                     {
                         totalset += Conversions.ToDecimal(arow.Cells["Amount"].Value);
                     }
