@@ -522,9 +522,9 @@ namespace lorleVo
 				{
 					salesTaxItem = Conversions.ToString(sqlDataReader["QBSalesTaxItem"]);
 				}
-				// DepositApplied is converted before its DBNull check further down. A null value
-				// would throw here.
-				if (Conversions.ToInteger(sqlDataReader["DepositApplied"]) == 1)
+				// DepositApplied is checked for DBNull here as well as further down. A null value
+				// is skipped here.
+				if (sqlDataReader["DepositApplied"] != DBNull.Value && Conversions.ToInteger(sqlDataReader["DepositApplied"]) == 1)
 				{
 					depositApplied = true;
 					// The balance is updated before the checkbox is set, and with the checkbox
