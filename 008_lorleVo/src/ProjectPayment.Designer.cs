@@ -1055,7 +1055,7 @@ namespace lorleVo
 							bool flag2 = !(e.Cell.Row.Cells["PaymentCollected"].Value is global::System.DBNull);
 							if (flag2)
 							{
-								sqlCommand.Parameters.AddWithValue("@CollectPayment", e.Cell.Row.Cells["CollectPayment"].Value);
+								sqlCommand.Parameters.AddWithValue("@CollectPayment", e.Cell.Row.Cells["PaymentCollected"].Value);
 								sqlCommand.Parameters.AddWithValue("@ProjectInstallationID", e.Cell.Row.Cells["ProjectInstallationID"].Value);
 								bool flag3 = Conversions.ToInteger(e.Cell.Row.Cells["PaymentCollected"].Value) == 1;
 								if (flag3)
