@@ -2104,13 +2104,14 @@ switch (e.Tool.Key ?? "")
 {
 case "Delete Payment":
 {
+var paymentDeleted = false;
 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow currentRow in InvoiceListGrid.Selected.Rows)
 {
 // An IsCredit value of 0 is a payment; any other value is worded as a credit in the prompt.
 if (Conversions.ToInteger(currentRow.Cells["IsCredit"].Value) == 0)
 strCreditType = "Payment";else strCreditType = "Credit";
 // Each selected row is confirmed and deleted separately, and the totals and grid are reloaded
-// after each one.
+// once after the last one.
 if (Interaction.MsgBox("Are you sure you want to delete this " + strCreditType + "?", MsgBoxStyle.YesNo, "Confirm Delete") == MsgBoxResult.Yes)
 {
 var myConnection = new SqlConnection(Functions.ADONet);
@@ -2128,6 +2129,12 @@ myCommand.ExecuteNonQuery();
 myCommand.CommandText = "EXEC UpdatePayment3 @ProjectID";
 myCommand.ExecuteNonQuery();
 myConnection.Close();
+paymentDeleted = true;
+}
+}
+
+if (paymentDeleted)
+{
 LoadProjectInformation();
 // The pending order id is refreshed from the list's active item, and set to zero when there is
 // none, before the grid reloads.
@@ -2140,7 +2147,6 @@ else
 _CurrentPendingInvoiceID = 0;
 }
 LoadInvoices();
-}
 }
 
 break;
@@ -2211,7 +2217,7 @@ ProjInvRecord.Button5.Text = "Update";
 }
 else
 {
-ProjPayRecord = new ProjectPayment(Conversions.ToInteger(currentRow.Cells["ProjectOrderID"].Value), Conversions.ToInteger(currentRow.Cells["ProjectPaymentReceivedID"].Value), _ProjectID);
+ProjPayRecord = new ProjectPayment(Conversions.ToInteger(currentRow.Cells["ProjectOrderID"].Value), Conversions.ToInteger(currentRow.Cells["ProjectPaymentReceivedID"].Value), _ProjectID, CorporateDivisionID);
 Subs.AddV7ToolWindow(ProjPayRecord, "View / Edit Received Payment");
 ProjPayRecord.Button5.Text = "Update";
 }
@@ -2265,7 +2271,7 @@ private void Button1_Click(object sender, EventArgs e)
 {
 // A new invoice is created against the currently selected order. If no order is active, that id is
 // zero.
-var NewProjInvoice = new ProjectInvoice(_CurrentPendingInvoiceID, CorporateDivisionID, _ProjectID.ToString());
+var NewProjInvoice = new ProjectInvoice(_ProjectID, _CurrentPendingInvoiceID, CorporateDivisionID, _JobNumber);
 Subs.AddV7ToolWindow(NewProjInvoice, "Add Customer Invoice");
 // Round-tripping through the short date string drops the time portion, leaving today at midnight.
 NewProjInvoice.AxAeEntrybox9.Value = Conversions.ToDate(System.DateTime.Now.ToShortDateString());
