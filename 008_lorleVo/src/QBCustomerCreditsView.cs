@@ -34,10 +34,13 @@ namespace lorleVo
 
         public async Task LoadCredits()
         {
-            // Overlapping calls return at once and are not queued, so a refresh or division change
-            // made during a load is dropped.
+            // Overlapping calls return at once and are not queued, so a refresh made during a load
+            // is dropped; a division change made during a load is picked up once the load ends.
             if (isRunning) return;
             isRunning = true;
+            var loadedDiv = this.CorpDiv;
+            try
+            {
             using (jalvoTec.EMDataContext tempDataContext = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
             {
                 gridCustomerCredits.UseWaitCursor = true;
@@ -60,8 +63,16 @@ namespace lorleVo
                 gridCustomerCredits.DataSource = credList;
                 gridCustomerCredits.UseWaitCursor = false;
             }
+            }
+            finally
+            {
+                isRunning = false;
+            }
 
-            isRunning = false;
+            if (!Equals(loadedDiv, this.CorpDiv))
+            {
+                await LoadCredits();
+            }
         }
 
         private async Task SendSelectedCredits()
