@@ -7,6 +7,7 @@ using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using System.Data.SqlClient;
 using System.Data;
+using System.Linq;
 using Infragistics.Win;
 using QBPIntegration;
 
@@ -408,9 +409,9 @@ namespace lorleVo
                             // Without QBSalesTax the item amounts are compared against the invoice
                             // amount plus tax, and any shortfall under one cent passes; for
                             // example 100.00 + 8.25 against items of 108.245 leaves 0.005 and the
-                            // row counts as mapped. An overshoot gives a negative difference,
-                            // which also passes.
-                            newcol.Formula = "([InvoiceAmount] + [Tax]) - Sum( [../accountInfo/amount] ) < .01";
+                            // row counts as mapped. An overshoot is measured the same way, so
+                            // only differences under one cent either way pass.
+                            newcol.Formula = "Abs(([InvoiceAmount] + [Tax]) - Sum( [../accountInfo/amount] )) < .01";
                         }
                         newcol.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
                         newcol.Header.VisiblePosition = 0;
@@ -632,8 +633,8 @@ namespace lorleVo
         }
 
         /// <summary>
-        /// Sends one service agreement row. A selected row whose Mapped cell is false is deselected
-        /// and reported before the send. Its credit memo or invoice choice uses the same sum with
+        /// Sends one service agreement row. A selected row whose Mapped cell is false is deselected,
+        /// reported and not sent. Its credit memo or invoice choice uses the same sum with
         /// tax as service tickets.
         /// </summary>
         private async System.Threading.Tasks.Task SendSASelectedReceivables(UltraGridRow row, QBPIntegration.ResaleNumError ResaleNumPopUpStr)
@@ -659,6 +660,8 @@ namespace lorleVo
                 if (alertme)
                 {
                     Interaction.MsgBox("You selected items in the grid that are not mapped or not mapped properly. These rows have been deselected and will not attempt to send to QuickBooks." + Constants.vbCrLf + Constants.vbCrLf + "Any remaining item(s) are still selected and will attempt to send now.", MsgBoxStyle.Information, "Un-Mapped Rows Detected");
+                    this.Cursor = Cursors.Default;
+                    return;
                 }
 
 
@@ -737,7 +740,7 @@ namespace lorleVo
 
                         // Rows are sent one after another, each awaited before the next, through
                         // the helper that shows progress on the button.
-                        foreach (UltraGridRow row in QBGrid.Selected.Rows)
+                        foreach (UltraGridRow row in QBGrid.Selected.Rows.Cast<UltraGridRow>().ToList())
                         {
                             // A row with no cells is taken as a sign that an earlier send failed;
                             // the loop stops and the remaining rows are not sent.
