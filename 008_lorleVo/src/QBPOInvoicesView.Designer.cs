@@ -31,6 +31,8 @@ namespace lorleVo
         {
             try
             {
+                if (disposing)
+                    Subs.POInvoiceListChanged -= LoadOrders;
                 if (BackgroundWorker1.IsBusy)
                 {
                     Interaction.MsgBox("e-manage is still checking for Paid Bills and Cannot Exit. Please wait until the progress bar disappears.");
@@ -366,7 +368,7 @@ namespace lorleVo
             }
         }
 
-        private void UltraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
+        private async void UltraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
         {
             var ResaleNumPopUpStr = new ResaleNumError();
             switch (e.Tool.Key ?? "")
@@ -378,7 +380,7 @@ namespace lorleVo
                             if (row.Cells.Count == 0) { MessageBox.Show("One of the selected Vendor Bills errored and prevented others from succesfully sending to QB. Please try sending the bills again individually."); break;}
                             if (Conversions.ToString(row.Cells["RecordType"].Value) == "Project")
                             {
-                                AsyncButtonHelper.RunAsync(e.Tool.SharedProps, async () =>
+                                await AsyncButtonHelper.RunAsyncTask(e.Tool.SharedProps, async () =>
                                 {
                                     await SendProjSelectedReceivables(row, ResaleNumPopUpStr);
                                 }
@@ -386,7 +388,7 @@ namespace lorleVo
                             }
                             else if (Conversions.ToString(row.Cells["RecordType"].Value) == "ServiceTicket")
                             {
-                                AsyncButtonHelper.RunAsync(e.Tool.SharedProps, async () =>
+                                await AsyncButtonHelper.RunAsyncTask(e.Tool.SharedProps, async () =>
                                 {
                                     await SendSTSelectedReceivables(row, ResaleNumPopUpStr);
                                 }
@@ -394,7 +396,7 @@ namespace lorleVo
                             }
                             else if (Conversions.ToString(row.Cells["RecordType"].Value) == "Other")
                             {
-                                AsyncButtonHelper.RunAsync(e.Tool.SharedProps, async () =>
+                                await AsyncButtonHelper.RunAsyncTask(e.Tool.SharedProps, async () =>
                                 {
                                     await SendOtherSelectedReceivables(row, ResaleNumPopUpStr);
                                 }
@@ -402,7 +404,7 @@ namespace lorleVo
                             }
                             else if (Conversions.ToString(row.Cells["RecordType"].Value) == "Inventory")
                             {
-                                AsyncButtonHelper.RunAsync(e.Tool.SharedProps, async () =>
+                                await AsyncButtonHelper.RunAsyncTask(e.Tool.SharedProps, async () =>
                                 {
                                     await SendInventorySelectedPayables(row, ResaleNumPopUpStr);
                                 }
