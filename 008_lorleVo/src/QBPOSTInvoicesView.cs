@@ -390,7 +390,7 @@ namespace lorleVo
                     {
                         Cursor = Cursors.Default;
                         Interaction.MsgBox(exc.Message, MsgBoxStyle.OkOnly);
-                        throw exc;
+                        return;
                     }
                     finally
                     {
