@@ -433,6 +433,9 @@ namespace lorleVo
                         var rp =
                             new ReceivePayment();
 
+                        AsyncButtonHelper.RunAsync(e.Tool.SharedProps, async () =>
+                        {
+
                         foreach (var row in QBGrid.Selected.Rows)
                         {
                             // A row with no cells ends the loop. Rows after it are not sent, and
@@ -447,21 +450,15 @@ namespace lorleVo
                             // record type are skipped without a message.
                             if (Conversions.ToString(row.Cells["RecordType"].Value) == "Project")
                             {
-                                AsyncButtonHelper.RunAsync(e.Tool.SharedProps,
-                                    async () => await SendProjSelectedCustomerPayments(row, rp),
-                                    "Processing...");
+                                await SendProjSelectedCustomerPayments(row, rp);
                             }
                             else if (Conversions.ToString(row.Cells["RecordType"].Value) == "Service Ticket")
                             {
-                                AsyncButtonHelper.RunAsync(e.Tool.SharedProps,
-                                    async () => await SendSTSelectedCustomerPayments(row, rp),
-                                    "Processing...");
+                                await SendSTSelectedCustomerPayments(row, rp);
                             }
                             else if (Conversions.ToString(row.Cells["RecordType"].Value) == "Service Agreement")
                             {
-                                AsyncButtonHelper.RunAsync(e.Tool.SharedProps,
-                                    async () => await SendSASelectedCustomerPayments(row, rp),
-                                    "Processing...");
+                                await SendSASelectedCustomerPayments(row, rp);
                             }
                         }
 
@@ -488,6 +485,7 @@ namespace lorleVo
 
                         // Reloaded after sending so rows that are now sent drop out of the list.
                         LoadOrders();
+                        }, "Processing...");
                         break;
                     }
                 case "btnRefresh":
