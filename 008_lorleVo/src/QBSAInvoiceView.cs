@@ -324,6 +324,7 @@ namespace lorleVo
             DataTable detailTable;
             SqlCommand selectCommand;
             var divisionID = ((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value;
+            if (divisionID == null) { Cursor = Cursors.Default; return; }
 
             mainTable = new DataTable("Invoices");
             // Only rows flagged QBInvoice = 1 for the selected division are listed, ordered by
