@@ -477,7 +477,7 @@ namespace lorleVo
                             // left with a wait cursor while the error is displayed.
                             this.Cursor = Cursors.Default;
                             Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
-                            throw ex;
+                            Trace.TraceError(ex.ToString());
                         }
                         finally
                         {
@@ -494,10 +494,10 @@ namespace lorleVo
                         var dCom = new SqlCommand();
                         foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in QBGrid.Selected.Rows)
                         {
-                            // The update runs for every selected data row and reads its
+                            // The update runs for every selected invoice data row and reads its
                             // ProjectPaymentID cell. No QuickBooks call is made; the rows are only
                             // flagged as sent.
-                            if (row.IsDataRow)
+                            if (row.IsDataRow && row.Band.Key == "Invoices")
                             {
                                 dCom.CommandText =
                                     "UPDATE ProjectPayments Set SentToAccounting = 1 WHERE ProjectPaymentID = @ProjectPaymentID";
