@@ -403,6 +403,12 @@ namespace lorleVo
                         LoadOrders();
                         break;
                     }
+
+                case "btnRefresh":
+                    {
+                        LoadOrders();
+                        break;
+                    }
             }
         }
 
