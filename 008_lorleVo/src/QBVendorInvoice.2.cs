@@ -527,11 +527,18 @@ namespace lorleVo
         /// </summary>
         private async void cboVendor_EditValueChanged(object sender, EventArgs e)
         {
+            EMCompany selectedVendor = cboVendor.EditValue as EMCompany;
+            if (selectedVendor == null)
+            {
+                txtVendorInfo.Text = string.Empty;
+                return;
+            }
+
             using (EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
             {
                 EMCompanyRepository repo = new EMCompanyRepository(context);
 
-                EMCompany vendorCompany = await repo.GetCompanyForAddressLabelAsync((cboVendor.EditValue as EMCompany).ID);
+                EMCompany vendorCompany = await repo.GetCompanyForAddressLabelAsync(selectedVendor.ID);
 
                 string addressText = string.IsNullOrEmpty(vendorCompany.AddressLine2) ? $"{vendorCompany.Address}" : $"{vendorCompany.Address}\n{vendorCompany.AddressLine2}";
                 var locationText = !string.IsNullOrEmpty(vendorCompany.Location) ? $"{Environment.NewLine}{vendorCompany.Location}" : "";
