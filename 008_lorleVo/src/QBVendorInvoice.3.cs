@@ -177,17 +177,16 @@ namespace lorleVo
 
                 EMAccount wipAccount = null;
                 EMAccount cogAccount = null;
-                if (poItem.ProductType != null)
+                var pt = (poItem.ProductType ?? "").Trim();
+                if (!string.IsNullOrEmpty(pt))
                 {
-                    // Matching here is a substring test on the account's product type, so a short
-                    // type such as "CAB" also matches "CABINET", and the first such account wins.
-                    // An account with a null RelatedProductType throws here, unlike the trimmed,
-                    // case-insensitive equality used for acknowledgement lines.
-                    wipAccount = WIPCOGAccounts.Where(a => a.RelatedProductType
-                        .Contains(poItem?.ProductType?.TrimEnd()) && a.IsWIPAccount).FirstOrDefault();
+                    // Matching here is the same trimmed, case-insensitive equality used for
+                    // acknowledgement lines; an account without a related product type does not match.
+                    wipAccount = WIPCOGAccounts.Where(a => string.Equals(a.RelatedProductType?.Trim(), pt,
+                        StringComparison.OrdinalIgnoreCase) && a.IsWIPAccount).FirstOrDefault();
 
-                    cogAccount = WIPCOGAccounts.Where(a => a.RelatedProductType
-                        .Contains(poItem?.ProductType?.TrimEnd()) && !a.IsWIPAccount).FirstOrDefault();
+                    cogAccount = WIPCOGAccounts.Where(a => string.Equals(a.RelatedProductType?.Trim(), pt,
+                        StringComparison.OrdinalIgnoreCase) && !a.IsWIPAccount).FirstOrDefault();
 
                     if (!UseWIP)
                     {
