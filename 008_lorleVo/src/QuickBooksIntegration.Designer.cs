@@ -318,8 +318,12 @@ namespace lorleVo
                         SqlCommand cmd = new SqlCommand("", cn);
                         cn.Open();
                         cmd.CommandText = "Delete from QBCompanyFiles where QBFileID = @id";
-                        cmd.Parameters.AddWithValue("@id", qbGrid.Selected.Rows[0].Cells["QBFileID"].Value.ToString());
-                        cmd.ExecuteNonQuery();
+                        foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in qbGrid.Selected.Rows)
+                        {
+                            cmd.Parameters.Clear();
+                            cmd.Parameters.AddWithValue("@id", row.Cells["QBFileID"].Value.ToString());
+                            cmd.ExecuteNonQuery();
+                        }
                         cn.Close();
 
                         LoadCorporateDivisionsInfra(cboDivision);
