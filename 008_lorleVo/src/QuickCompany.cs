@@ -2481,6 +2481,8 @@ namespace lorleVo
             var con = new SqlConnection(Functions.ADONet);
             var cmd = new SqlCommand("", con);
             con.Open();
+            try
+            {
             // A non-short-circuit OR is used, but both sides are plain length reads, so evaluating
             // both changes nothing.
             if (txtCompanyName.TextLength == 0 | txtAddress.TextLength == 0)
@@ -2540,7 +2542,7 @@ namespace lorleVo
                     MsgBoxResult Answer;
                     Answer = Interaction.MsgBox("There appears to be another company with the same name and address, would you like to add this one anyway?", MsgBoxStyle.YesNo, "Confirm Duplicate Entry");
                     // Answering No returns without closing the screen, so the user can edit and
-                    // save again. The connection is left open on this path.
+                    // save again. The connection is closed when the method returns.
                     if (Answer == MsgBoxResult.No)
                         return;
                 }
@@ -2759,6 +2761,11 @@ namespace lorleVo
                 // Closes the hosting form after a save attempt that got past validation, so this
                 // control must be placed on a form.
                 ParentForm.Close();
+            }
+            }
+            finally
+            {
+                con.Close();
             }
         }
 
