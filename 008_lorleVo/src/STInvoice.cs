@@ -1330,6 +1330,10 @@ namespace lorleVo
 
         private void glApply_Click(object sender, EventArgs e)
         {
+            if (this.glAccount.Value == null)
+            {
+                return;
+            }
             this.dolApplyBreakout = false;
             SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
             SqlCommand sqlCommand = new SqlCommand();
@@ -1534,7 +1538,15 @@ namespace lorleVo
                 }
                 // Rows are removed from the grid only after the database deletes. The argument
                 // false suppresses the grid's own delete prompt.
-                this.aListGrid.DeleteSelectedRows(false);
+                this.deletingFromButton = true;
+                try
+                {
+                    this.aListGrid.DeleteSelectedRows(false);
+                }
+                finally
+                {
+                    this.deletingFromButton = false;
+                }
                 this.aListGrid.DataBind();
                 decimal appliedTotal = default(decimal);
                 foreach (UltraGridRow ultraGridRow3 in this.aListGrid.Rows)
@@ -1729,11 +1741,15 @@ namespace lorleVo
         }
 
         /// <summary>
-        /// Grid-level deletes are always cancelled so that deletion goes only through glDelete,
-        /// which also cleans up the database and totals.
+        /// Grid-level deletes not started by glDelete are cancelled so that deletion goes only
+        /// through glDelete, which also cleans up the database and totals.
         /// </summary>
         private void aListGrid_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
+            if (this.deletingFromButton)
+            {
+                return;
+            }
             Interaction.MsgBox("Please use the delete button below this grid to delete account postings.", MsgBoxStyle.OkOnly, null);
             e.Cancel = true;
         }
@@ -2024,5 +2040,7 @@ namespace lorleVo
         public string DefClassText;
 
         private bool useQBO;
+
+        private bool deletingFromButton;
     }
 }
