@@ -36,6 +36,8 @@ namespace lorleVo
 			{
 				Cursor = Cursors.WaitCursor;
 
+				try
+				{
                 System.Data.SqlClient.SqlConnection smConn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                 DataTable dtVendors = new DataTable("Vendors");
                 // Lists vendors with no QBCorporateDivisionListID row flagged isVendor = 1 for the
@@ -46,8 +48,15 @@ namespace lorleVo
 
 				QBGrid.DataSource = dtVendors;
 				QBControl.GridName = "QB Send Vendors";
-
-				Cursor = Cursors.Default;
+				}
+				catch (Exception ex)
+				{
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
+				}
+				finally
+				{
+					Cursor = Cursors.Default;
+				}
 			}
 		}
 
