@@ -250,9 +250,9 @@ namespace lorleVo
                 ds.Tables.Add(PaymentDT);
 
                 // The relation is created with constraints, so every payment row must carry a
-                // ProjectPaymentID present among the invoices or Add throws. The table names
-                // become the band keys "Invoices" and "Payments" that the double-click and menu
-                // handlers switch on.
+                // ProjectPaymentID present among the invoices or Add throws. The table name
+                // "Invoices" and the relation name "InvoicePayments" become the band keys that
+                // the double-click and menu handlers switch on.
                 ds.Relations.Add("InvoicePayments", InvoiceDT.Columns["ProjectPaymentID"], PaymentDT.Columns["ProjectPaymentID"], true);
                 InvoiceGrid.DataSource = ds;
                 InvoiceGrid.DataMember = "Invoices";
@@ -281,20 +281,27 @@ namespace lorleVo
                         SqlCommand myCommand = new SqlCommand();
                         foreach (UltraGridRow myRow in InvoiceGrid.Selected.Rows)
                         {
-                            // Deletes only the invoice row itself, one query per selected row.
+                            // Deletes the invoice row, its received payments and its accounting line items.
                             myCommand.CommandText = "Delete from projectPayments where projectpaymentid = " + myRow.Cells["ProjectPaymentID"].Value.ToString();
                             Subs.PerformUpdateQry(myCommand);
+                            myCommand.CommandText = "Delete from ProjectPaymentsReceived where projectpaymentid = @ProjectPaymentID";
+                            myCommand.Parameters.Clear();
+                            myCommand.Parameters.AddWithValue("@ProjectPaymentID", myRow.Cells["ProjectPaymentID"].Value);
+                            Subs.PerformUpdateQry(myCommand);
+                            myCommand.CommandText = "Delete from AccountingInvoiceLineItems where projectpaymentid = @ProjectPaymentID";
+                            Subs.PerformUpdateQry(myCommand);
                         }
-                        // These rows leave the grid without a reload, so the totals labels keep
-                        // their previous values.
+                        // These rows leave the grid without a reload, and the totals labels are
+                        // then reloaded.
                         InvoiceGrid.DeleteSelectedRows();
+                        LoadTotals();
                     }
                 }
             }
 
             private void InvoiceGrid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
             {
-                // Band keys come from the DataTable names given in StartMe.
+                // The top band key is the Invoices table name; the child band key is the relation name.
                 switch (Conversions.ToString(e.Row.Band.Key) ?? "")
                 {
                     case "Invoices":
@@ -306,6 +313,7 @@ namespace lorleVo
                             break;
                         }
                     case "Payments":
+                    case "InvoicePayments":
                         {
                             ProjectPayment PP;
                             // Payment rows need both the invoice id and the received-payment id.
@@ -343,7 +351,7 @@ namespace lorleVo
                         }
                     }
 
-                    if (e.Button == MouseButtons.Right)
+                    if (e.Button == MouseButtons.Right && InvoiceGrid.ActiveRow != null)
                     {
                         // Rows in a child band are payments and get the payment menu; top-band
                         // rows are invoices.
@@ -365,6 +373,7 @@ namespace lorleVo
                 {
                     case "Delete Payment":
                         {
+                            bool paymentDeleted = false;
                             foreach (UltraGridRow myRow in InvoiceGrid.Selected.Rows)
                             {
                                 string s;
@@ -386,10 +395,14 @@ namespace lorleVo
                                     mycommand.Parameters.AddWithValue("@ProjectPaymentReceivedID", myRow.Cells["ProjectPaymentReceivedID"].Value);
                                     mycommand.ExecuteNonQuery();
                                     myConnection.Close();
-                                    // The grid is reloaded after each confirmed deletion, one
+                                    // The grid is reloaded once after the loop, with one
                                     // confirmation per selected row.
-                                    StartMe();
+                                    paymentDeleted = true;
                                 }
+                            }
+                            if (paymentDeleted)
+                            {
+                                StartMe();
                             }
 
                             break;
