@@ -665,6 +665,7 @@ namespace lorleVo
                 x.Dock = DockStyle.Fill;
                 // ShowDialog blocks until the window closes, so the Invalidate and BringToFront
                 // calls after it run on a closed form.
+                withBlock.Hide();
                 withBlock.ShowDialog(Functions.ShowExplorer);
                 withBlock.Invalidate();
                 withBlock.BringToFront();
