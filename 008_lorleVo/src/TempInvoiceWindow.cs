@@ -389,9 +389,9 @@ namespace lorleVo
 
 		private void jNumber_ToolKeyDown(object sender, ToolKeyEventArgs e)
 		{
-			// This handler fires on every key press in the job box, not only on Enter, so a lookup
-			// and possible insert run whenever the box is non-empty.
-			if (!string.IsNullOrEmpty(jNumber.Text))
+			// This handler fires on every key press in the job box; the lookup and possible insert
+			// run only on Enter when the box is non-empty.
+			if (e.KeyCode == Keys.Enter && !string.IsNullOrEmpty(jNumber.Text))
 			{
 				SqlConnection CN = new SqlConnection(Functions.ADONet);
 				SqlCommand CMD = new SqlCommand("", CN);
