@@ -173,7 +173,7 @@ namespace lorleVo
 
             this.UltraOptionSet1.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             a.DataValue = "Customers";
-            a.DisplayText = "";
+            a.DisplayText = "Customers";
             c.DataValue = "Vendors";
             this.UltraOptionSet1.Items.AddRange(new Infragistics.Win.ValueListItem[] { a, c });
             this.UltraOptionSet1.ItemSpacingHorizontal = 20;
