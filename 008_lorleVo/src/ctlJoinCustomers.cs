@@ -161,9 +161,10 @@ namespace lorleVo
 						SqlCommand cmd = new SqlCommand("", cn);
 						cn.Open();
 						SqlConnection lookupCn = new SqlConnection(Functions.ADONet);
-						// Collects every company that has a row in the link table for any
-						// division, to pick UPDATE or INSERT below.
-						SqlCommand lookupCmd = new SqlCommand("Select CompanyID, CompanyName From Companies WHERE CompanyID IN (Select CompanyID FROM QBCorporateDivisionListID)", lookupCn);
+						// Collects every company that has a customer row in the link table for
+						// the current division, to pick UPDATE or INSERT below.
+						SqlCommand lookupCmd = new SqlCommand("Select CompanyID, CompanyName From Companies WHERE CompanyID IN (Select CompanyID FROM QBCorporateDivisionListID WHERE IsVendor = 0 AND CorporateDivisionID = @CorporateDivisionID)", lookupCn);
+						lookupCmd.Parameters.AddWithValue("@CorporateDivisionID", Conversions.ToInteger(cboCorp.Value));
 						lookupCn.Open();
 						SqlDataReader reader = lookupCmd.ExecuteReader();
 						Hashtable joinedCompanies = new Hashtable();
@@ -195,9 +196,8 @@ namespace lorleVo
 							cmd.Parameters.AddWithValue("@CompanyID", companyID);
 							cmd.Parameters.AddWithValue("@CorporateDivisionID", cboCorp.Value);
 							cmd.Parameters.AddWithValue("@QBListID", listID.ToString());
-							// The lookup is not limited to the current division, so a company
-							// linked only in another division takes the UPDATE branch, which
-							// matches no row here.
+							// The lookup is limited to the current division, so a company
+							// linked only in another division takes the INSERT branch.
 							if (joinedCompanies.ContainsKey(companyID))
 							{
 								cmd.CommandText = "UPDATE QBCorporateDivisionListID SET " + listIdColumn + " = @QBListID WHERE CompanyID = @CompanyID AND IsVendor = 0 AND CorporateDivisionID = @CorporateDivisionID";
@@ -210,6 +210,7 @@ namespace lorleVo
 						}
 						cn.Close();
 						// Reloads so that saved rows drop out of the unjoined list.
+						chkDeleteFirst.Checked = false;
 						LoadData();
 						break;
 					}
