@@ -40,7 +40,19 @@ namespace lorleVo
             layoutProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // The load task is not awaited, so the constructor returns while invoices are still
             // loading.
-            LoadJoinInvoicesForm();
+            StartLoadJoinInvoicesForm();
+        }
+
+        private async void StartLoadJoinInvoicesForm()
+        {
+            try
+            {
+                await LoadJoinInvoicesForm();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Invoice load failed");
+            }
         }
 
         private void ctlJoinInvoices_Load(object sender, EventArgs e)
@@ -51,9 +63,15 @@ namespace lorleVo
         private async Task LoadJoinInvoicesForm()
         {
             Application.UseWaitCursor = true;
-            await LoadEligibleInvoices();
-            LoadDropDown();
-            Application.UseWaitCursor = false;
+            try
+            {
+                await LoadEligibleInvoices();
+                LoadDropDown();
+            }
+            finally
+            {
+                Application.UseWaitCursor = false;
+            }
         }
 
         /// <summary>
@@ -64,6 +82,7 @@ namespace lorleVo
         {
             // Clear out source to avoid index errors when we update our list of invoices
             gridJoinInvoices.DataSource = null;
+            _changedRows.Clear();
 
             List<EMJoinInvoicesHelper> filteredInvoiceList = new List<EMJoinInvoicesHelper>();
 
@@ -103,7 +122,8 @@ namespace lorleVo
                             {
                                 total++;
                                 // Filter all invoices from QBO that have a qb ID that exists in a pp
-                                if (!existingSet.Contains(invoice.Id) && invoice.DocNumber.Trim().Substring(0, Math.Min(3, invoice.DocNumber.Length)).ToUpper() != "DEP")
+                                var docNum = (invoice.DocNumber ?? "").Trim();
+                                if (!existingSet.Contains(invoice.Id) && docNum.Substring(0, Math.Min(3, docNum.Length)).ToUpper() != "DEP")
                                     filteredInvoiceList.Add(new EMJoinInvoicesHelper(invoice, null));
                             }
                             // A short page means the last page has been read; a full page of
@@ -145,7 +165,7 @@ namespace lorleVo
                 case "invoiceEMInvoice":
                     var rowData = viewJoinInvoices.GetRow(e.RowHandle) as EMJoinInvoicesHelper;
                     var invoice = viewJoinInvoices.GetRowCellValue(e.RowHandle, "EMInvoice") as EMCustomerInvoice;
-                    if (invoice == null) return;
+                    if (invoice == null) { _changedRows.Remove(Convert.ToString(viewJoinInvoices.GetRowCellValue(e.RowHandle, viewJoinInvoices.Columns["QBInvoice.DocNumber"]))); return; }
 
                     // Choosing an internal invoice marks the row for Apply, and clearing the
                     // choice unmarks it.
