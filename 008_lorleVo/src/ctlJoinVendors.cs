@@ -38,6 +38,10 @@ namespace lorleVo
 		{
 			try
 			{
+				if (disposing)
+				{
+					Subs.InvoiceListChanged -= LoadData;
+				}
 				if (disposing && this.components != null)
 				{
 					this.components.Dispose();
@@ -392,7 +396,7 @@ namespace lorleVo
 			}
 			// Only vendors not already joined in this division are listed. QBListID starts empty,
 			// and the user fills it through the dropdown.
-			this.QBGrid.DataSource = Subs.CreateDataTable("SELECT CompanyID, rtrim(CompanyName) as CompanyName, rtrim(LocationName) as LocationName, '' as QBListID FROM Companies WHERE companyType = 'Vendor' and CompanyName like '" + this.cboFirstLetter.Value + "%' and companyID not in (Select CompanyID from JoinedToQBVendors where corporatedivisionID = " + this.cboCorp.Value + ")");
+			this.QBGrid.DataSource = Subs.CreateDataTable("SELECT CompanyID, rtrim(CompanyName) as CompanyName, rtrim(LocationName) as LocationName, '' as QBListID FROM Companies WHERE companyType = 'Vendor' and CompanyName like '" + (this.cboFirstLetter.Value.ToString() == "0-9" ? "[0-9]" : this.cboFirstLetter.Value.ToString()) + "%' and companyID not in (Select CompanyID from JoinedToQBVendors where corporatedivisionID = " + this.cboCorp.Value + ")");
 			// The QuickBooks path for the division is set up before the vendors are loaded from
 			// QuickBooks.
 			await Subs.GetQBPath(Conversions.ToInteger(this.cboCorp.Value));
@@ -495,9 +499,11 @@ namespace lorleVo
 
 
 						SqlConnection cnIns = new SqlConnection(Functions.ADONet);
-						// This reads the companies that already have a link row before the loop
-						// starts, so rows inserted during this commit are not seen as existing.
-						SqlCommand cmdCheckExists = new SqlCommand("Select CompanyID, CompanyName From Companies WHERE CompanyID IN (Select CompanyID FROM QBCorporateDivisionListID)", cnIns);
+						// This reads the companies that already have a vendor link row in the selected
+						// division before the loop starts, so rows inserted during this commit are not
+						// seen as existing.
+						SqlCommand cmdCheckExists = new SqlCommand("Select CompanyID, CompanyName From Companies WHERE CompanyID IN (Select CompanyID FROM QBCorporateDivisionListID WHERE CorporateDivisionID = @CorporateDivisionID AND IsVendor = 1)", cnIns);
+						cmdCheckExists.Parameters.AddWithValue("@CorporateDivisionID", this.cboCorp.Value ?? DBNull.Value);
 						cnIns.Open();
 						SqlDataReader drCheckExists = cmdCheckExists.ExecuteReader();
 						Hashtable hashExists = new Hashtable();
@@ -522,8 +528,8 @@ namespace lorleVo
 								if (QBPIntegration.QBOProxy.qboActive)
 								{
 									// The choice between update and insert depends on whether the
-									// company already has any row in QBCorporateDivisionListID, in
-									// any division. The UPDATE is still limited to the selected
+									// company already has a vendor row in QBCorporateDivisionListID
+									// for the selected division. The UPDATE is limited to the same
 									// division and to vendor rows.
 									if (hashExists.ContainsKey(row.Cells["CompanyID"].Value) && !((row.Cells["QBListID"].Value ?? "") == DBNull.Value) && Operators.CompareString((row.Cells["QBListID"].Value ?? "").ToString(), "", false) > 0)
 									{
@@ -559,6 +565,7 @@ namespace lorleVo
 						cnNew.Close();
 						// After committing, the grid is reloaded. Vendors that were just joined
 						// drop out of the list.
+						this.chkDeleteFirst.Checked = false;
 						LoadData();
 						break;
 					}
