@@ -72,7 +72,7 @@ namespace lorleVo
             using var daOrders = new SqlDataAdapter(
                 "SELECT * FROM QBOtherPayables  WHERE QBInvoice = 1 and CorporateDivisionID = @CorporateDivisionID Order By POInvoiceID",
                 sqlConnection1);
-            daOrders.SelectCommand.Parameters.AddWithValue("@CorporateDivisionID", ((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value);
+            daOrders.SelectCommand.Parameters.AddWithValue("@CorporateDivisionID", ((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value ?? DBNull.Value);
             daOrders.Fill(POTable);
             // Status is added on the client side only and is not filled from the database.
             POTable.Columns.Add("Status", typeof(string));
@@ -82,7 +82,7 @@ namespace lorleVo
             // The item query repeats the payable filter, so it loads items only for the payables
             // listed above.
             cmdItems.CommandText = "SELECT * FROM ProjectVendorInvoiceItemAccountViewV7 WHERE VendorInvoiceID in (SELECT POInvoiceID FROM QBOtherPayables  WHERE QBInvoice = 1 and CorporateDivisionID = @CorporateDivisionID)";
-            cmdItems.Parameters.AddWithValue("@CorporateDivisionID", ((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value);
+            cmdItems.Parameters.AddWithValue("@CorporateDivisionID", ((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value ?? DBNull.Value);
             daItems.SelectCommand = cmdItems;
             daItems.Fill(ItemTable);
             ds.Tables.Add(POTable);
