@@ -28,6 +28,8 @@ namespace lorleVo
     {
         private int CorpDivID;
 
+        private int loadCounter;
+
         public BarEditItem cboCorp;
 
         public ctlQBSuccessLogs(BarEditItem corpDrop)
@@ -68,6 +70,7 @@ namespace lorleVo
 
             // The loading panel and bar are shown before the await and hidden in finally, so they
             // clear even when the query throws.
+            int loadId = ++loadCounter;
             viewQBSuccessLogs.LoadingPanelVisible = true;
             loadingBar.Text = "Loading QB Success Logs";
             layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -79,6 +82,8 @@ namespace lorleVo
                 {
                     var logRepo = new EMQBSuccessLogRepository(context);
                     var logs = await logRepo.GetAllLogsForCorpDiv(CorpDivID);
+                    if (loadId != loadCounter)
+                        return;
                     gridQBSuccessLogs.DataSource = logs;
                     gridQBSuccessLogs.Refresh();
                 }
@@ -90,8 +95,11 @@ namespace lorleVo
             }
             finally
             {
-                viewQBSuccessLogs.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if (loadId == loadCounter)
+                {
+                    viewQBSuccessLogs.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
 
@@ -231,6 +239,10 @@ namespace lorleVo
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && cboCorp != null)
+            {
+                cboCorp.EditValueChanged -= cboCorp_EditValueChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
