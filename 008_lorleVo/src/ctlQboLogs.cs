@@ -15,6 +15,7 @@ namespace lorleVo
     {
         private int CorpDivID;
         private BarEditItem cboCorp;
+        private int loadVersion;
 
         public ctlQboLogs(BarEditItem corpDrop)
         {
@@ -50,6 +51,7 @@ namespace lorleVo
                 XtraMessageBox.Show("Please select a Corporate Division from the Top Toolbar.", "No Division Selected", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            int version = ++loadVersion;
             viewLogs.LoadingPanelVisible = true;
             loadingBar.Text = "Loading QB Logs";
             layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -60,6 +62,7 @@ namespace lorleVo
                 {
                     var logRepo = new EMQboLogRepository(context);
                     var logs = await logRepo.GetAllLogsForCorpDiv(CorpDivID);
+                    if (version != loadVersion) return;
                     gridLogs.DataSource = logs;
                     gridLogs.Refresh();
                 }
@@ -73,8 +76,11 @@ namespace lorleVo
             {
                 // This runs after success or failure so the loading panel and progress bar never
                 // stay on.
-                viewLogs.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if (version == loadVersion)
+                {
+                    viewLogs.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
 
