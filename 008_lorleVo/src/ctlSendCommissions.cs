@@ -35,8 +35,33 @@ namespace lorleVo
             EMCorporateDivision corpDiv = cboCorp.EditValue == null ? Globals.LoggedInUser.DefaultDivision : cboCorp.EditValue as EMCorporateDivision;
             CorpDivID = corpDiv == null ? 0 : corpDiv.ID;
 
+            // Load Dropdown
+            await LoadWageTypes();
+
             // Load Grid
             await LoadCommissions();
+        }
+
+        private async Task LoadWageTypes()
+        {
+            try
+            {
+                using (EMDataContext context = new EMDataContext())
+                {
+                    EMCommissionPaymentRepository commRepo = new EMCommissionPaymentRepository(context);
+                    // Wage types are fetched for the division just read, so a division of 0 still
+                    // queries with ID 0.
+                    List<EMWageType> wageTypes = await commRepo.GetWageTypesForQBCommsAsync(CorpDivID);
+                    cboWageTypes.DataSource = wageTypes;
+                    cboWageTypes.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
+                    cboWageTypes.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+                }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("An error occured while loading Wage Types\n\n" + ex.Message);
+                Console.WriteLine("An error occured while loading Wage Types\n\n" + ex.Message);
+            }
         }
 
         private async Task LoadCommissions()
@@ -81,8 +106,8 @@ namespace lorleVo
         }
 
         /// <summary>
-        /// The wage-type dropdown is filled only here, so it stays empty until the division value
-        /// changes after construction.
+        /// The wage-type dropdown is filled on load and again here whenever the division value
+        /// changes.
         /// </summary>
         private async void cboCorp_EditValueChanged(object sender, EventArgs e)
         {
@@ -90,16 +115,7 @@ namespace lorleVo
             CorpDivID = corpDiv == null ? 0 : corpDiv.ID;
 
             // Load Dropdown
-            using (EMDataContext context = new EMDataContext())
-            {
-                EMCommissionPaymentRepository commRepo = new EMCommissionPaymentRepository(context);
-                // Wage types are fetched for the division just read, so a division of 0 still
-                // queries with ID 0.
-                List<EMWageType> wageTypes = await commRepo.GetWageTypesForQBCommsAsync(CorpDivID);
-                cboWageTypes.DataSource = wageTypes;
-                cboWageTypes.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
-                cboWageTypes.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            }
+            await LoadWageTypes();
             // Load Grid
             await LoadCommissions();
         }
