@@ -15,6 +15,7 @@ namespace lorleVo
         private DevExpress.XtraBars.Navigation.AccordionControlElement mnuCredits;
         public DevExpress.XtraBars.BarEditItem cboCorp;
         bool isRunning = false;
+        bool reloadPending = false;
         public int CorpDiv;
 
         public ctlSendCustomerCredits(
@@ -36,10 +37,10 @@ namespace lorleVo
         }
         public async System.Threading.Tasks.Task LoadCredits()
         {
-            // isRunning drops overlapping loads, for example a division change arriving while a
-            // refresh is still awaiting. The flag is cleared in finally so a failed load does not
-            // block later ones.
-            if (isRunning) return;
+            // isRunning defers overlapping loads, for example a division change arriving while a
+            // refresh is still awaiting; one reload then runs when the current load finishes. The
+            // flag is cleared in finally so a failed load does not block later ones.
+            if (isRunning) { reloadPending = true; return; }
             // A CorpDiv of 0 means no division is selected, either because the toolbar value was
             // null at construction or because it was not an EMCorporateDivision.
             if(this.cboCorp == null || CorpDiv == 0)
@@ -75,6 +76,11 @@ namespace lorleVo
                 isRunning = false;
                 viewCustomerCredits.LoadingPanelVisible = false;
                 layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if (reloadPending)
+                {
+                    reloadPending = false;
+                    await LoadCredits();
+                }
             }
         }
 
