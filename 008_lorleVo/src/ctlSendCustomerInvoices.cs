@@ -432,7 +432,15 @@ namespace lorleVo
                     case "InvoiceNumber":
                     case "InvoiceDate":
                     case "DueDate":
-                        await invRepo.UpdateInvoiceNumberAndDate(inv);
+                        try
+                        {
+                            await invRepo.UpdateInvoiceNumberAndDate(inv);
+                        }
+                        catch (Exception ex)
+                        {
+                            Console.WriteLine("An error occured while updating the Invoice:\n\n" + ex.Message);
+                            XtraMessageBox.Show("An error occured while updating the Invoice:\n\n" + ex.Message);
+                        }
                         break;
                 }
             }
