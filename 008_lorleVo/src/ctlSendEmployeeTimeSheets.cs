@@ -54,6 +54,9 @@ namespace lorleVo
             CorpDivID = div?.ID ?? 0;
 
             await LoadTimesheets();
+
+            if (CorpDivID != 0)
+                await LoadEmployeePayTypes();
         }
 
         private async System.Threading.Tasks.Task LoadTimesheets()
@@ -310,10 +313,18 @@ namespace lorleVo
                 // This runs even if the QB path lookup or the marking step threw. In that case it
                 // receives only the timesheets processed before the failure, and may receive an
                 // empty list.
-                using (jalvoTec.EMDataContext context = new jalvoTec.EMDataContext())
+                try
                 {
-                    jalvoTec.Repositories.EMEmployeeRepository empRepo = new jalvoTec.Repositories.EMEmployeeRepository(context);
-                    await empRepo.UpdateTimeSheetTypesAsSentAsync(entries);
+                    using (jalvoTec.EMDataContext context = new jalvoTec.EMDataContext())
+                    {
+                        jalvoTec.Repositories.EMEmployeeRepository empRepo = new jalvoTec.Repositories.EMEmployeeRepository(context);
+                        await empRepo.UpdateTimeSheetTypesAsSentAsync(entries);
+                    }
+                }
+                catch (Exception er)
+                {
+                    Console.WriteLine("Employee Timesheets - SendSelectedTimesheets: An error occured while updating Timesheet types:\n\n" + er.Message);
+                    XtraMessageBox.Show("An error occured while updating Timesheet types:\n\n" + er.Message);
                 }
 
 
@@ -346,6 +357,8 @@ namespace lorleVo
 
             isUpdating = true;
 
+            try
+            {
             // Schedule kinds passed to the repository: 0 regular, 1 overtime, 2 double time, 3
             // travel. A column not listed below keeps 0 and is treated as regular.
             int payScheduleType = 0;
@@ -391,7 +404,11 @@ namespace lorleVo
 
             // Reset only after every SetRowCellValue call, or those calls would re-enter the
             // handler.
-            isUpdating = false;
+            }
+            finally
+            {
+                isUpdating = false;
+            }
         }
     }
 }
