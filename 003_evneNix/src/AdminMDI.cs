@@ -738,7 +738,7 @@ namespace evneNix
                 // which avoids rebuilding it on a repeat click. Controls[0] relies on the
                 // container always holding a screen, which the constructor's default screen
                 // provides.
-                if (fluentDesignFormContainer1.Controls[0] is not UserManager) OpenUser(Conversions.ToInteger(comboActiveUsers.EditValue.ToString().Split('*')[0]));
+                if (fluentDesignFormContainer1.Controls[0] is not UserManager && int.TryParse(comboActiveUsers.EditValue.ToString().Split('*')[0], out int userId)) OpenUser(userId);
             }
         }
 
