@@ -167,7 +167,7 @@ namespace evneNix.Configuration
                     txtMaxValue.Properties.IsFloatValue = true;
                     // Each type marks its own extra editor as required and removes the others, so
                     // editors that are hidden do not block validation.
-                    requiredFields.Add(txtDecimalPrecision);
+                    if (!requiredFields.Contains(txtDecimalPrecision)) requiredFields.Add(txtDecimalPrecision);
                     if (requiredFields.Contains(txtMaxLength)) requiredFields.Remove(txtMaxLength);
                     requiredFields.Remove(cboDropDownList);
                     break;
@@ -193,7 +193,7 @@ namespace evneNix.Configuration
                     layoutItemDecimalPrecision.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     layoutItemDropDownList.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
-                    requiredFields.Add(txtMaxLength);
+                    if (!requiredFields.Contains(txtMaxLength)) requiredFields.Add(txtMaxLength);
                     if (requiredFields.Contains(txtDecimalPrecision)) requiredFields.Remove(txtDecimalPrecision);
                     requiredFields.Remove(cboDropDownList);
                     break;
