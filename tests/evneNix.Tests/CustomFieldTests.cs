@@ -33,5 +33,29 @@ namespace evneNix.Tests
                 }
             }
         }
+
+        [Fact]
+        public void A_new_field_started_after_a_required_one_was_shown_is_saved_as_not_required()
+        {
+            using (var db = new TestDatabase())
+            using (var screen = new ctlConfigureCustomFields())
+            {
+                db.Add(new jalvoTec.CustomFieldDetails { CustomFieldId = 1, CorporateDivisionId = 1, FieldName = "DockHeight", FieldLabel = "Dock height", Module = "InstallationDetails", EntityLevel = "Project", FieldType = "Text", TextMaxLength = 100, IsRequired = true, IsActive = true, CreateDate = System.DateTime.Today });
+                Invoke(screen, "ctlConfigureInstallationModule_Load", screen, System.EventArgs.Empty);
+                var fields = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "viewConfiguredInstallFields");
+                Invoke(screen, "viewConfiguredInstallFields_RowClick", fields, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(System.Windows.Forms.MouseButtons.Left, 2, 0, 0, 0));
+                Assert.True(Field<CheckEdit>(screen, "chkRequired").Checked);
+
+                Invoke(screen, "btnNew_ItemClick", screen, null);
+                Field<ComboBoxEdit>(screen, "cboFieldType").SelectedItem = "Text";
+                Field<TextEdit>(screen, "txtFieldName").Text = "DoorWidth";
+                Field<TextEdit>(screen, "txtFieldLabel").Text = "Door width";
+                Field<ComboBoxEdit>(screen, "cboLevel").SelectedItem = "Project";
+                Invoke(screen, "btnSaveField_ItemClick", screen, null);
+
+                using (var context = db.Context())
+                    Assert.False(context.CustomFieldDetails.Single(f => f.FieldName == "DoorWidth").IsRequired);
+            }
+        }
     }
 }
