@@ -66,5 +66,33 @@ namespace evneNix.Tests
                 Assert.Equal(40m, orders.GetRowCellValue(0, orders.Columns["colOrdersTotalCommission"]));
             }
         }
+
+        [Fact]
+        public void The_simulators_breakout_gives_the_only_paid_person_the_whole_orders_profit_when_a_team_member_has_no_plan()
+        {
+            using (var db = new TestDatabase())
+            using (var screen = new CommissionModelSimulator())
+            {
+                // Bob's order made 400 of commissionable profit; Jane is on Bob's team with no plan of her own.
+                db.Add(new DropDownLists { DropDownListId = 1, DropDownListText = "Salespeople" },
+                       new DropDownListItems { DropDownListItemId = 1, DropDownListId = 1, DropDownListItemText = "Bob" },
+                       new CommissionPlans { CommissionPlanId = 1, CommissionPlanName = "Standard" },
+                       new CommissionPlanDetails { CommissionPlanId = 1, ProfLow = 0, ProfHigh = 100, CommissionPercent = 10 },
+                       new CommissionPlanSalespeopleJoin { CommissionPlanId = 1, Salesperson = "Bob" },
+                       new SalesTeams { Salesperson = "Bob", TeamMemberName = "Jane Doe", UserId = 2 },
+                       new Projects { ProjectId = 1, ProjectName = "Lobby" },
+                       new ProjectSalesPeople { ProjectId = 1, Salesperson = "Bob", SalesCredit = 1 },
+                       new ProjectOrderEntry { ProjectOrderId = 1, ProjectId = 1, Name = "Chairs", OrderComplete = 1, CompletedOn = DateTime.Today.AddDays(-10) },
+                       new ProjectOrderItems { ProjectId = 1, ProjectOrderId = 1, Commissionable = 1000, LineTotal = 1000 },
+                       new ProjectPurchaseOrders { Poid = 1, ProjectId = 1, ProjectOrderId = 1, CommissionableCost = 600 });
+
+                Invoke(screen, "CommissionModelSimulator_Load", screen, EventArgs.Empty);
+                Invoke(screen, "rbnRun_ItemClick", screen, null);
+
+                var breakout = Field<GridView>(screen, "viewCommSimulationBreakout");
+                Assert.Equal(1, breakout.RowCount);
+                Assert.Equal(400m, breakout.GetRowCellValue(0, breakout.Columns["colBreakoutAdjustedCommProfit"]));
+            }
+        }
     }
 }
