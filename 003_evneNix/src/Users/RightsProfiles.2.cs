@@ -216,7 +216,11 @@ namespace evneNix.Users
             if (applyRights == null) return;
 
             if (await MoveUsersAsync(_moveUserIds, target, applyRights.Value))
+            {
+                // The users are moved now, so no later save moves them again.
+                _moveUserIds.Clear();
                 flyoutMoveUsers.HidePopup();
+            }
         }
 
         private void btnCancelMoveUsers_Click(object sender, EventArgs e) => flyoutMoveUsers.HidePopup();
