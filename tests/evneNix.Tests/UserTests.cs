@@ -91,6 +91,34 @@ namespace evneNix.Tests
         }
 
         [Fact]
+        public void Users_moved_to_another_profile_stay_there_when_their_old_profile_is_saved_later()
+        {
+            using (var db = Seeded())
+            using (var screen = new evneNix.Users.RightsProfiles())
+            {
+                db.Add(new RightsProfileItems { RightsProfileId = 1, ApplicationRightId = 10, Granted = 0 });
+                Invoke(screen, "RightsProfiles_Load", screen, EventArgs.Empty);
+                var profiles = Field<GridView>(screen, "viewProfiles");
+                Run(() => profiles.FocusedRowHandle = Enumerable.Range(0, profiles.RowCount).Single(r => ((EMRightProfile)profiles.GetRow(r)).Name == "Sales"));
+
+                Run(() => Field<GridView>(screen, "viewUsers").SelectRow(0));
+                Invoke(screen, "btnMoveUsers_ItemClick", screen, null);
+                var moveTo = Field<LookUpEdit>(screen, "cboMoveToProfile");
+                moveTo.EditValue = ((System.Collections.IEnumerable)moveTo.Properties.DataSource).Cast<EMRightProfile>().Single(p => p.Name == "Managers");
+                Answer = "No";
+                try { Invoke(screen, "btnApplyMoveUsers_Click", screen, EventArgs.Empty); } finally { Answer = null; }
+                using (var context = db.Context()) Assert.Equal(2, context.Users.Single(u => u.UserId == 2).RightsProfileId);
+
+                var rights = Field<GridView>(screen, "viewRights");
+                Run(() => rights.SetRowCellValue(0, rights.Columns["Granted"], true));
+                Answer = "Yes";
+                try { Invoke(screen, "btnSave_ItemClick", screen, null); } finally { Answer = null; }
+
+                using (var context = db.Context()) Assert.Equal(2, context.Users.Single(u => u.UserId == 2).RightsProfileId);
+            }
+        }
+
+        [Fact]
         public void A_user_is_disabled_on_the_users_grid_and_the_support_administrator_cannot_be()
         {
             using (var db = Seeded())
