@@ -1058,8 +1058,8 @@ namespace QBPIntegration
                     memo = "Job # " + venBill.Project?.JobNumber?.Trim() + " PO # " + venBill.PurchaseOrder?.Number?.Trim() + " PO Invoice # " + venBill.InvoiceNumber.Trim();
 
                     break;
-                // Only the "ServiceTicket" spelling is matched here.
-                case "ServiceTicket":
+                // Both spellings of the service ticket type are accepted here too.
+                case "ServiceTicket" or "Service Ticket":
                     if (!venBill.ServiceTicketID.HasValue || venBill.ServiceTicketID == 0)
                     {
                         throw new Exception(string.Format("AddVendorCredit_Online: Credit {0} with ID {1} failed to send.\nService Ticket ID can not be empty or 0 for Service Ticket Vendor Bills.", venBill.InvoiceNumber, venBill.ID));
