@@ -510,9 +510,9 @@ namespace QBPIntegration
                                                 cmd.Parameters.Add(newParam);
                                                 newParam = new SqlParameter("@ZipCodeID", LocZip);
                                                 cmd.Parameters.Add(newParam);
-                                                newParam = new SqlParameter("@TaxExempt", 0);
+                                                newParam = new SqlParameter("@TaxExempt", (object)0);
                                                 cmd.Parameters.Add(newParam);
-                                                newParam = new SqlParameter("@InstallationVendor", 0);
+                                                newParam = new SqlParameter("@InstallationVendor", (object)0);
                                                 cmd.Parameters.Add(newParam);
                                                 newParam = new SqlParameter("@ExtZip", LocAdd10);
                                                 cmd.Parameters.Add(newParam);
@@ -581,21 +581,21 @@ namespace QBPIntegration
                                                 cmd.Parameters.Add(newParam);
                                                 // Salespeople are assigned by the statements that
                                                 // follow the insert, not through this flag.
-                                                newParam = new SqlParameter("@AllSalespeople", (Int16)0);
+                                                newParam = new SqlParameter("@AllSalespeople", (object)(Int16)0);
                                                 cmd.Parameters.Add(newParam);
-                                                newParam = new SqlParameter("@IsArchitect", 0);
+                                                newParam = new SqlParameter("@IsArchitect", (object)0);
                                                 cmd.Parameters.Add(newParam);
-                                                newParam = new SqlParameter("@IsFurnitureDealer", 0);
+                                                newParam = new SqlParameter("@IsFurnitureDealer", (object)0);
                                                 cmd.Parameters.Add(newParam);
-                                                newParam = new SqlParameter("@RegisteredAccount", 0);
+                                                newParam = new SqlParameter("@RegisteredAccount", (object)0);
                                                 cmd.Parameters.Add(newParam);
                                                 newParam = new SqlParameter("@DefaultBillToRemitTo", DBNull.Value);
                                                 cmd.Parameters.Add(newParam);
-                                                newParam = new SqlParameter("@IsWarehouse", 0);
+                                                newParam = new SqlParameter("@IsWarehouse", (object)0);
                                                 cmd.Parameters.Add(newParam);
                                                 newParam = new SqlParameter("@DefaultBillToAttention", "");
                                                 cmd.Parameters.Add(newParam);
-                                                newParam = new SqlParameter("@CustDisc", 0);
+                                                newParam = new SqlParameter("@CustDisc", (object)0);
                                                 cmd.Parameters.Add(newParam);
                                                 newParam = new SqlParameter("@AllowOtherDivisions", 1);
                                                 cmd.Parameters.Add(newParam);
@@ -718,7 +718,7 @@ namespace QBPIntegration
                                                     cmd.Parameters.Add(newParam);
                                                     newParam = new SqlParameter("@MobileCarrier", DBNull.Value);
                                                     cmd.Parameters.Add(newParam);
-                                                    newParam = new SqlParameter("@AcceptsSMS", 0);
+                                                    newParam = new SqlParameter("@AcceptsSMS", (object)0);
                                                     cmd.Parameters.Add(newParam);
                                                     newParam = new SqlParameter("@PagerPhone", "");
                                                     cmd.Parameters.Add(newParam);
@@ -749,7 +749,7 @@ namespace QBPIntegration
                                                     cmd.Parameters.Add(newParam);
                                                     newParam = new SqlParameter("@AccountingID", "");
                                                     cmd.Parameters.Add(newParam);
-                                                    newParam = new SqlParameter("@MailingList", 0);
+                                                    newParam = new SqlParameter("@MailingList", (object)0);
                                                     cmd.Parameters.Add(newParam);
                                                     cmd.ExecuteNonQuery();
                                                     cmd.Parameters.Clear();
