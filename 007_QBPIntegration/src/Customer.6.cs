@@ -781,8 +781,8 @@ namespace QBPIntegration
                                         {
                                             // When divisions are not shared, an existing link is
                                             // left untouched, and a link is only added when the
-                                            // company has none.
-                                            cmd.CommandText = "if not exists (select CompanyQBListID from QBCorporateDivisionListID where CompanyID = " + cnt.ToString() + " and isVendor = 0) Insert QBCorporateDivisionListID (QBListID,CompanyID,CorporateDivisionID, IsVendor) Select @QBListID," + cnt.ToString() + ", CorporateDivisionID ,0 From CorporateDivision Where corporatedivisionID = " + qbfunc.CorporateDivisionID.ToString();
+                                            // company has none in the current division.
+                                            cmd.CommandText = "if not exists (select CompanyQBListID from QBCorporateDivisionListID where CompanyID = " + cnt.ToString() + " and isVendor = 0 and CorporateDivisionID = " + qbfunc.CorporateDivisionID.ToString() + ") Insert QBCorporateDivisionListID (QBListID,CompanyID,CorporateDivisionID, IsVendor) Select @QBListID," + cnt.ToString() + ", CorporateDivisionID ,0 From CorporateDivision Where corporatedivisionID = " + qbfunc.CorporateDivisionID.ToString();
                                         }
                                         cmd.Parameters.AddWithValue("@QBListID", CustRet.ListID.GetValue() ?? "");
                                         cmd.ExecuteNonQuery();
