@@ -721,8 +721,8 @@ namespace QBPIntegration
                         else if (resCt == 1)
                         {
                             // A single existing match has its division links rebuilt only when
-                            // sharing divisions. Without sharing, links are added only when the
-                            // company has no vendor links yet.
+                            // sharing divisions. Without sharing, a link is added only when the
+                            // company has no vendor link in the current division yet.
                             if (ShareDivs == true)
                             {
                                 // This delete filters on IsVendor, the same column the inserts
@@ -734,7 +734,7 @@ namespace QBPIntegration
                             if (ShareDivs == true)
                                 InsertComm.CommandText = "Insert QBCorporateDivisionListID (QBListID,CompanyID,CorporateDivisionID, IsVendor) Select @QBListID," + ParseZip.ToString() + ", CorporateDivisionID ,1 From CorporateDivision Where Active = 1";
                             else
-                                InsertComm.CommandText = "if not exists (select CompanyQBListID from QBCorporateDivisionListID where CompanyID = " + ParseZip.ToString() + " and isVendor = 1) Insert QBCorporateDivisionListID (QBListID,CompanyID,CorporateDivisionID, IsVendor) Select @QBListID," + ParseZip.ToString() + ", CorporateDivisionID ,1 From CorporateDivision Where corporatedivisionID = " + QBPIntegration.qbfunc.CorporateDivisionID.ToString();
+                                InsertComm.CommandText = "if not exists (select CompanyQBListID from QBCorporateDivisionListID where CompanyID = " + ParseZip.ToString() + " and isVendor = 1 and CorporateDivisionID = " + QBPIntegration.qbfunc.CorporateDivisionID.ToString() + ") Insert QBCorporateDivisionListID (QBListID,CompanyID,CorporateDivisionID, IsVendor) Select @QBListID," + ParseZip.ToString() + ", CorporateDivisionID ,1 From CorporateDivision Where corporatedivisionID = " + QBPIntegration.qbfunc.CorporateDivisionID.ToString();
                             InsertComm.Parameters.AddWithValue("@QBListID", VR.ListID.GetValue() ?? "");
                             InsertComm.ExecuteNonQuery();
                             InsertComm.Parameters.Clear();
