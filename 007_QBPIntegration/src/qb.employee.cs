@@ -1340,7 +1340,7 @@ namespace QBPIntegration
             if (responseMsgSet != null)
                 Globals.LastQBResponse = responseMsgSet.ToXMLString();
             IResponseList responseList = responseMsgSet?.ResponseList;
-            if (((IPayrollItemWageRetList)responseList.GetAt(0).Detail).Count > 0)
+            if (((IPayrollItemWageRetList)responseList?.GetAt(0)?.Detail)?.Count > 0)
             {
                 int count;
                 ArrayList result = new ArrayList(((IPayrollItemWageRetList)responseList.GetAt(0).Detail).Count);
@@ -1420,7 +1420,7 @@ namespace QBPIntegration
             if (responseMsgSet != null)
                 Globals.LastQBResponse = responseMsgSet.ToXMLString();
             IResponseList responseList = responseMsgSet?.ResponseList;
-            if (((IPayrollItemNonWageRetList)responseList.GetAt(0).Detail).Count > 0)
+            if (((IPayrollItemNonWageRetList)responseList?.GetAt(0)?.Detail)?.Count > 0)
             {
                 int count;
                 ArrayList result = new ArrayList(((IPayrollItemNonWageRetList)responseList.GetAt(0).Detail).Count);
@@ -1454,7 +1454,7 @@ namespace QBPIntegration
             if (responseMsgSet != null)
                 Globals.LastQBResponse = responseMsgSet.ToXMLString();
             IResponseList responseList = responseMsgSet?.ResponseList;
-            if (((IPayrollItemNonWageRetList)responseList.GetAt(0).Detail).Count > 0)
+            if (((IPayrollItemNonWageRetList)responseList?.GetAt(0)?.Detail)?.Count > 0)
             {
                 int count;
                 ArrayList result = new ArrayList(((IPayrollItemNonWageRetList)responseList.GetAt(0).Detail).Count);
