@@ -67,4 +67,45 @@ public class ReportTests
         Assert.Equal(accent.ToArgb(), title.BackColor.ToArgb());
         Assert.Equal(ColorMath.Blend(accent, Color.White, 0.92).ToArgb(), name.BackColor.ToArgb());
     }
+
+    const string TableDefinition = @"<Report Name=""Lines"" Width=""7.5in"" DataSourceName=""lineData"" xmlns=""http://schemas.telerik.com/reporting/2023/1.0"">
+  <DataSources><SqlDataSource Name=""lineData"" SelectCommand=""SELECT * FROM Lines"" /></DataSources>
+  <Items>
+    <DetailSection Height=""1in"" Name=""detail"">
+      <Items>
+        <Table DataSourceName=""lineData"" Left=""0in"" Top=""0in"" Width=""3in"" Height=""1in"" Name=""lineTable"">
+          <Body>
+            <Columns><Column Width=""3in"" /></Columns>
+            <Rows><Row Height=""0.25in"" /><Row Height=""0.25in"" /><Row Height=""0.25in"" /><Row Height=""0.25in"" /></Rows>
+            <Cells>
+              <TableCell RowIndex=""0"" ColumnIndex=""0""><ReportItem><TextBox Value=""Item"" Width=""3in"" Height=""0.25in"" Name=""headBox"" /></ReportItem></TableCell>
+              <TableCell RowIndex=""1"" ColumnIndex=""0""><ReportItem><TextBox Value=""= Fields.Region"" Width=""3in"" Height=""0.25in"" Name=""regionBox"" /></ReportItem></TableCell>
+              <TableCell RowIndex=""2"" ColumnIndex=""0""><ReportItem><TextBox Value=""Lines"" Width=""3in"" Height=""0.25in"" Name=""captionBox"" /></ReportItem></TableCell>
+              <TableCell RowIndex=""3"" ColumnIndex=""0""><ReportItem><TextBox Value=""= Fields.Name"" Width=""3in"" Height=""0.25in"" Name=""nameBox"" /></ReportItem></TableCell>
+            </Cells>
+          </Body>
+          <RowGroups>
+            <TableGroup Name=""headRow"" />
+            <TableGroup Name=""region""><Groupings><Grouping Expression=""= Fields.Region"" /></Groupings>
+              <ChildGroups><TableGroup Name=""regionRow"" /><TableGroup Name=""captionRow"" /><TableGroup Name=""detailRow""><Groupings><Grouping /></Groupings></TableGroup></ChildGroups>
+            </TableGroup>
+          </RowGroups>
+        </Table>
+      </Items>
+    </DetailSection>
+  </Items>
+</Report>";
+
+    [Fact]
+    public void TelerikTable_KeepsItsHeaderRowAndStacksAGroupsHeaderRows()
+    {
+        var result = ReportConversionService.Convert(new EMConvertibleReport { SourceFileName = "Lines.trdx" },
+            file => file == "Lines.trdx" ? Encoding.UTF8.GetBytes(TableDefinition) : null, null);
+
+        Assert.True(result.Succeeded, result.Notes);
+        XtraReport table = XtraReport.FromStream(new MemoryStream(result.Files.Single(f => f.Item1 == "Lines-lineTable.repx").Item2), true);
+        var labels = table.AllControls<XRLabel>().ToDictionary(l => l.Name);
+        Assert.Equal(("Item", "ReportHeaderBand"), (labels["headBox"].Text, labels["headBox"].Band?.GetType().Name));
+        Assert.Equal((0f, 24f, 48f), (labels["regionBox"].TopF, labels["captionBox"].TopF, labels["captionBox"].Band.HeightF));
+    }
 }
