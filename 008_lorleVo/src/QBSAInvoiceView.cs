@@ -462,7 +462,6 @@ namespace lorleVo
                         {
                             Cursor = Cursors.Default;
                             Interaction.MsgBox(string.Format("{0}\n{1}", ex.Message, ex.StackTrace));
-                            throw ex;
                         }
                         finally
                         {
