@@ -297,6 +297,7 @@ namespace lorleVo
         }
         public void LoadOrders()
         {
+            if (((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value == null) return;
             this.Cursor = Cursors.WaitCursor; ;
             QBGrid.DataSource = null;
             var con = new SqlConnection(Functions.ADONet);
