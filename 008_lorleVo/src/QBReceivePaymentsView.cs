@@ -408,7 +408,7 @@ namespace lorleVo
                 {
                     if (Conversions.ToString(e.Row.Cells["RecordType"].Value) == "Project")
                     {
-                        var payment = new ProjectPayment(Conversions.ToInteger(e.Row.Cells["ProjectOrderID"].Value), Conversions.ToInteger(e.Row.Cells["ProjectPaymentReceivedID"].Value), Conversions.ToInteger(e.Row.Cells["ProjectID"].Value));
+                        var payment = new ProjectPayment(Conversions.ToInteger(e.Row.Cells["ProjectOrderID"].Value), Conversions.ToInteger(e.Row.Cells["ProjectPaymentReceivedID"].Value), Conversions.ToInteger(e.Row.Cells["ProjectID"].Value), Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
 
                         Subs.AddV7ToolWindow(payment, "View / Edit Received Payment");
 
