@@ -52,7 +52,8 @@ namespace lorleVo.Tests
             ((System.Threading.Tasks.Task)typeof(em7User).Assembly.GetType("lorleVo.Subs").GetMethod("GetQBPath").Invoke(null, new object[] { Division })).Wait();
         }
 
-        private static void Set(string field, object value) => FunctionsType.GetField(field).SetValue(null, value);
+        /// <summary>Sets a setting of the program's Functions, such as its QuickBooks connection "qbC".</summary>
+        public static void Set(string field, object value) => FunctionsType.GetField(field).SetValue(null, value);
 
         /// <summary>A setting of the program's Functions, such as the connection string "ADONet".</summary>
         public static string Functions(string field) => (string)FunctionsType.GetField(field).GetValue(null);
