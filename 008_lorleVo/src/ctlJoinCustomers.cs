@@ -79,6 +79,8 @@ namespace lorleVo
 			// Quotes are doubled for the SQL literals below; the unescaped value is passed to the
 			// customer lookup.
 			string letter = cboFirstLetter.Value.ToString().Replace("'", "''");
+			// The digits entry "0-9" becomes the pattern [0-9], so names starting with a digit match.
+			if (letter == "0-9") letter = "[0-9]";
 			int corpID = Conversions.ToInteger(cboCorp.Value);
 			// Deletes every stored customer link for this division whose company name starts with
 			// the letter, before the list is read, so those companies show up as unjoined again.
