@@ -392,7 +392,7 @@ namespace lorleVo
 				// When the clear box is checked, every vendor link for this letter and division is
 				// deleted before loading. This lets all of those vendors show up again as
 				// unjoined.
-				Subs.PerformUpdateQry("Delete from QBCorporateDivisionListID where CompanyID in (select companyID from companies where companyType = 'Vendor' and CompanyName like '" + this.cboFirstLetter.Value + "%') and CorporateDivisionID = " + this.cboCorp.Value + " and IsVendor = 1");
+				Subs.PerformUpdateQry("Delete from QBCorporateDivisionListID where CompanyID in (select companyID from companies where companyType = 'Vendor' and CompanyName like '" + (this.cboFirstLetter.Value.ToString() == "0-9" ? "[0-9]" : this.cboFirstLetter.Value.ToString()) + "%') and CorporateDivisionID = " + this.cboCorp.Value + " and IsVendor = 1");
 			}
 			// Only vendors not already joined in this division are listed. QBListID starts empty,
 			// and the user fills it through the dropdown.
