@@ -17,6 +17,10 @@ namespace lorleVo
 		{
 			try
 			{
+				if (disposing)
+				{
+					Subs.InvoiceListChanged -= new Subs.InvoiceListChangedEventHandler(LoadData);
+				}
 				if (disposing && components != null)
 				{
 					components.Dispose();
