@@ -67,6 +67,8 @@ namespace lorleVo
         #endregion
 
         #region Data-Loading Methods
+        private int loadVersion;
+
         private async Task LoadLogs()
         {
             // Both the first load and a division change arrive here; with no division it returns
@@ -76,6 +78,7 @@ namespace lorleVo
                 XtraMessageBox.Show("Please select a Corporate Division from the Top Toolbar.", "No Division Selected", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            int version = ++loadVersion;
 
             viewLogs.LoadingPanelVisible = true;
             loadingBar.Text = $"Loading QB Logs";
@@ -88,6 +91,7 @@ namespace lorleVo
                     EMQBErrorLogRepository logRepo = new EMQBErrorLogRepository(context);
 
                     List<EMQBErrorLog> logs = await logRepo.GetAllLogsForCorpDiv(CorpDivID);
+                    if (version != loadVersion) return;
 
                     // The grid is bound to the list returned by the repository; the context is
                     // disposed afterwards, so only data already loaded on the logs can be shown,
@@ -105,8 +109,11 @@ namespace lorleVo
             {
                 // Runs on success and on failure, so the loading panel and progress bar are never
                 // left visible.
-                viewLogs.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if (version == loadVersion)
+                {
+                    viewLogs.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
         #endregion
