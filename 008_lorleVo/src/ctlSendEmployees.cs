@@ -55,6 +55,8 @@ namespace lorleVo
             await LoadEmployees();
         }
 
+        private int loadVersion;
+
         private async Task LoadEmployees()
         {
             // CorpDivID 0 means no division is chosen; the grid keeps its previous data in that
@@ -64,6 +66,7 @@ namespace lorleVo
                 XtraMessageBox.Show("Please select a Corporate Division from the Top Toolbar.", "No Division Selected", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            int version = ++loadVersion;
 
             viewSendEmployees.LoadingPanelVisible = true;
             loadingBar.Text = "Loading Employees to Send";
@@ -79,6 +82,7 @@ namespace lorleVo
                     // QBOProxy.qboActive is passed with the division, so the returned list depends
                     // on that flag as well as CorpDivID.
                     var emps = await empRepo.GetEmployeesForQBAsync(CorpDivID, QBOProxy.qboActive);
+                    if (version != loadVersion) return;
                     gridQBSendEmployees.DataSource = emps;
                     gridQBSendEmployees.Refresh();
                 }
@@ -92,8 +96,11 @@ namespace lorleVo
             {
                 // Runs on success and failure alike so the loading panel and progress bar never
                 // stay visible after a load.
-                viewSendEmployees.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = LayoutVisibility.Never;
+                if (version == loadVersion)
+                {
+                    viewSendEmployees.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = LayoutVisibility.Never;
+                }
             }
         }
 
