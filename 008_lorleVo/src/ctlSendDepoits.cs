@@ -47,6 +47,8 @@ namespace lorleVo
 
         }
 
+        private int loadVersion;
+
         private async Task LoadDeposits()
         {
             // A division ID of 0 means no division is chosen, so nothing is queried.
@@ -55,6 +57,7 @@ namespace lorleVo
                 XtraMessageBox.Show("Please select a Corporate Division from the Top Toolbar.", "No Division Selected", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            int version = ++loadVersion;
             viewSendDeposits.LoadingPanelVisible = true;
             loadingBar.Text = "Loading Deposits to Send";
             layoutItemLoadingBar.Visibility = LayoutVisibility.Always;
@@ -67,6 +70,7 @@ namespace lorleVo
                 {
                     var depRepo = new EMDepositsRepository(context);
                     var deposits = await depRepo.GetDepositsToSendToQBAsync(CorpDivID);
+                    if (version != loadVersion) return;
 
                     gridQBSendDeposits.DataSource = deposits;
                     gridQBSendDeposits.Refresh();
@@ -84,8 +88,11 @@ namespace lorleVo
             {
                 // The loading indicators are cleared in finally so they never stay visible after a
                 // failed load.
-                viewSendDeposits.LoadingPanelVisible = false;
-                layoutItemLoadingBar.Visibility = LayoutVisibility.Never;
+                if (version == loadVersion)
+                {
+                    viewSendDeposits.LoadingPanelVisible = false;
+                    layoutItemLoadingBar.Visibility = LayoutVisibility.Never;
+                }
             }
         }
 
