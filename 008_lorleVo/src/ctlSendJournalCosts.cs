@@ -53,6 +53,8 @@ namespace lorleVo
             await LoadJournalCosts();
         }
 
+        private int loadVersion;
+
         private async Task LoadJournalCosts()
         {
             // With no division chosen, the old grid contents and menu count are left as they are.
@@ -66,6 +68,7 @@ namespace lorleVo
                 );
                 return;
             }
+            int version = ++loadVersion;
             viewJournalCosts.LoadingPanelVisible = true;
             loadingBar.Text = "Loading Journal Enteries to Send";
             layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -77,6 +80,7 @@ namespace lorleVo
                     // The grid is bound directly to the returned list. The menu caption shows how
                     // many entries are still waiting to be sent.
                     List<EMJournalCost> journals = await invRepo.GetJournalCostsToSendToQBAsync(CorpDivID);
+                    if (version != loadVersion) return;
                     gridQBSendJournalCosts.DataSource = journals;
                     gridQBSendJournalCosts.Refresh();
                     mnuJournalCosts.Text = $"Journal Enteries ({journals.Count})";
@@ -94,8 +98,11 @@ namespace lorleVo
             finally
             {
                 // Runs after success or failure so the loading indicators are never left showing.
-                viewJournalCosts.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if (version == loadVersion)
+                {
+                    viewJournalCosts.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
 
