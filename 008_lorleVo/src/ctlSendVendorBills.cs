@@ -73,6 +73,8 @@ namespace lorleVo
             await LoadBills();
         }
 
+        private int loadVersion;
+
         private async Task LoadBills()
         {
             // A division ID of 0 means nothing usable is selected, either because the toolbar
@@ -82,6 +84,7 @@ namespace lorleVo
                 DevExpress.XtraEditors.XtraMessageBox.Show($"Please select a Corporate Division from the Top Toolbar.", "No Division Selected", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            int version = ++loadVersion;
 
             // Set up UI for load
             viewSendBills.LoadingPanelVisible = true;
@@ -93,6 +96,7 @@ namespace lorleVo
                 using var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
                 var billRepo = new EMVendorInvoiceRepository(context);
                 var bills = await billRepo.GetEMObjectListAsync(CorpDivID);
+                if (version != loadVersion) return;
                 gridQBSendBills.DataSource = bills;
                 gridQBSendBills.Refresh();
                 mnuBills.Text = $"Vendor Bills ({bills.Count})";
@@ -106,8 +110,11 @@ namespace lorleVo
             finally
             {
                 // Restore UI Loading settings afterward
-                viewSendBills.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if (version == loadVersion)
+                {
+                    viewSendBills.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
 
