@@ -53,6 +53,8 @@ namespace lorleVo
             await LoadProjectOrders();
         }
 
+        private int loadVersion;
+
         /// <summary>
         /// Replaces the grid's data with the unsent project orders of _corpDiv and updates the menu
         /// caption with the count. Errors are shown in a message box, and the loading panel is
@@ -60,6 +62,7 @@ namespace lorleVo
         /// </summary>
         public async Task LoadProjectOrders()
         {
+            int version = ++loadVersion;
             viewProjectOrders.LoadingPanelVisible = true;
 
             try
@@ -68,6 +71,7 @@ namespace lorleVo
                 {
                     var orderRepo = new EMOrderRepository(context);
                     var projectOrdersList = await orderRepo.GetAllProjectOrdersForCorp(_corpDiv);
+                    if (version != loadVersion) return;
 
                     gridQBProjectOrders.DataSource = projectOrdersList;
                     gridQBProjectOrders.Refresh();
@@ -83,7 +87,10 @@ namespace lorleVo
             }
             finally
             {
-                viewProjectOrders.LoadingPanelVisible = false;
+                if (version == loadVersion)
+                {
+                    viewProjectOrders.LoadingPanelVisible = false;
+                }
             }
         }
         #endregion
