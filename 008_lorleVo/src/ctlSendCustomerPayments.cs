@@ -37,6 +37,8 @@ namespace lorleVo
             await LoadCustomerPayments();
         }
 
+        private int loadVersion;
+
         private async Task LoadCustomerPayments()
         {
             // CorpDivID is 0 when the toolbar combo has been cleared, because the EditValueChanged
@@ -50,6 +52,7 @@ namespace lorleVo
                                      MessageBoxIcon.Hand );
                 return;
             }
+            int version = ++loadVersion;
 
             viewCustomerPayments.LoadingPanelVisible = true;
             loadingBar.Text = "Loading Customer Payments to Send";
@@ -62,6 +65,7 @@ namespace lorleVo
                     EMCustomerPaymentRepository invRepo = new EMCustomerPaymentRepository( context );
 
                     var payments = await invRepo.GetCustomerPaymentsToSendToQBAsync( CorpDivID );
+                    if( version != loadVersion ) return;
                     gridQBSendCustomerPayments.DataSource = payments;
                     gridQBSendCustomerPayments.Refresh();
                     // The payment count on the navigation menu item is kept in step with the
@@ -78,8 +82,11 @@ namespace lorleVo
             {
                 // The loading panel and progress bar are hidden in finally so they clear even when
                 // the query throws.
-                viewCustomerPayments.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if( version == loadVersion )
+                {
+                    viewCustomerPayments.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
 
