@@ -38,6 +38,8 @@ namespace lorleVo.SendToQB
             await LoadCCTransactions();
         }
 
+        private int loadVersion;
+
         /// <summary>
         /// Loads the CC Transactions into the grid from the Repository
         /// </summary>
@@ -49,6 +51,7 @@ namespace lorleVo.SendToQB
                 XtraMessageBox.Show("Please select a Corporate Division from the Top Toolbar.", "No Division Selected", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            int version = ++loadVersion;
 
             viewCCTransactions.LoadingPanelVisible = true;
             loadingBar.Text = "Loading Credit Card Transactions to Send";
@@ -61,6 +64,7 @@ namespace lorleVo.SendToQB
                 {
                     var ccRepo = new EMCreditCardChargesRepository(context);
                     var ccTransactions = await ccRepo.GetCreditCardChargesForQBAsync(this.CorpDivID);
+                    if (version != loadVersion) return;
                     gridSentCreditCardTransactions.DataSource = ccTransactions;
                     gridSentCreditCardTransactions.Refresh();
                     // The menu entry passed in by reference shows how many transactions are
@@ -77,8 +81,11 @@ namespace lorleVo.SendToQB
             finally
             {
                 // Restore the buttons
-                viewCCTransactions.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if (version == loadVersion)
+                {
+                    viewCCTransactions.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
 
