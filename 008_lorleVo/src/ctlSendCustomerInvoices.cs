@@ -53,6 +53,8 @@ namespace lorleVo
             await LoadInvoices();
         }
 
+        private int loadVersion;
+
         private async Task LoadInvoices()
         {
             // A CorpDivID of 0 means no division is selected, so nothing is loaded and the grid
@@ -63,6 +65,7 @@ namespace lorleVo
 
                 return;
             }
+            int version = ++loadVersion;
 
             viewSendInvoices.LoadingPanelVisible = true;
 
@@ -77,6 +80,7 @@ namespace lorleVo
                     var invRepo = new EMCustomerInvoiceRepository(context);
 
                     var invoices = await invRepo.GetCustomerInvoicesToSendToQBAsync(CorpDivID);
+                    if (version != loadVersion) return;
 
                     // The grid is rebound to a new list on every load. Row handles and the current
                     // selection are not kept across reloads.
@@ -94,9 +98,12 @@ namespace lorleVo
             }
             finally
             {
-                viewSendInvoices.LoadingPanelVisible = false;
+                if (version == loadVersion)
+                {
+                    viewSendInvoices.LoadingPanelVisible = false;
 
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
 
