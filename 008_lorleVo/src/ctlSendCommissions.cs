@@ -64,6 +64,8 @@ namespace lorleVo
             }
         }
 
+        private int loadVersion;
+
         private async Task LoadCommissions()
         {
             // CorpDivID 0 stands for "no division". Loading is skipped and the grid keeps its
@@ -73,6 +75,7 @@ namespace lorleVo
                 XtraMessageBox.Show("Please select a Corporate Division from the Top Toolbar.", "No Division Selected", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            int version = ++loadVersion;
 
             viewSendCommissions.LoadingPanelVisible = true;
             loadingBar.Text = "Loading Sales Commissions to Send";
@@ -86,6 +89,7 @@ namespace lorleVo
                     // The context is disposed when the block ends, so the returned list must
                     // already be fully loaded before it is bound to the grid.
                     List<EMCommissionPayment> comms = await commRepo.GetCommissionsToSendToQBAsync(CorpDivID);
+                    if (version != loadVersion) return;
                     gridQBSendCommissions.DataSource = comms;
                     gridQBSendCommissions.Refresh();
                     // The side menu caption carries the pending count, for example "Sales
@@ -100,8 +104,11 @@ namespace lorleVo
             }
             finally
             {
-                viewSendCommissions.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if (version == loadVersion)
+                {
+                    viewSendCommissions.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
 
