@@ -59,6 +59,8 @@ namespace lorleVo
                 await LoadEmployeePayTypes();
         }
 
+        private int loadVersion;
+
         private async System.Threading.Tasks.Task LoadTimesheets()
         {
             // Both loaders refuse to query without a division, because the repository calls are
@@ -68,6 +70,7 @@ namespace lorleVo
                 DevExpress.XtraEditors.XtraMessageBox.Show("Please select a Corporate Division from the Top Toolbar.", "No Division Selected", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return;
             }
+            int version = ++loadVersion;
 
             viewSendTimesheets.LoadingPanelVisible = true;
             loadingBar.Text = "Loading Employee Timesheets to Send";
@@ -79,6 +82,7 @@ namespace lorleVo
                 {
                     jalvoTec.Repositories.EMEmployeeRepository empRepo = new jalvoTec.Repositories.EMEmployeeRepository(context);
                     List<EMTimeEntry> timesheets = await empRepo.GetTimeEntriesToSendAsync(CorpDivID);
+                    if (version != loadVersion) return;
 
                     gridQBSendTimesheets.DataSource = timesheets;
 
@@ -96,8 +100,11 @@ namespace lorleVo
             }
             finally
             {
-                viewSendTimesheets.LoadingPanelVisible = false;
-                layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                if (version == loadVersion)
+                {
+                    viewSendTimesheets.LoadingPanelVisible = false;
+                    layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
             }
         }
 
