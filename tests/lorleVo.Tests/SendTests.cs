@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
@@ -100,6 +102,36 @@ namespace lorleVo.Tests
             Assert.Equal(("80-7", "P-2", "W-C", "hour=125 minute=30 second=0 isNegative=false", "J-2 - Lobby - Q1"),
                 (time.Element("EntityRef").Element("ListID").Value, time.Element("CustomerRef").Element("ListID").Value, time.Element("PayrollItemWageRef").Element("ListID").Value, time.Element("Duration").Value, time.Element("Notes").Value));
             using (var db = Session.Db()) Assert.Equal((short?)1, db.ProjectCommissions.Find(21).SentToAccounting);
+        }
+
+        [Fact]
+        public void Opening_the_commissions_offers_the_divisions_wage_types_to_send_them_with()
+        {
+            Session.SignIn();
+            Session.Add(new QBWageTypes { QBWageTypeId = 1, CorporateDivisionId = Session.Division, Name = "Commission", QBListId = "W-C" },
+                        new QBWageTypes { QBWageTypeId = 2, CorporateDivisionId = Session.Division + 1, Name = "Other", QBListId = "W-O" });
+            var menu = new AccordionControlElement();
+            var screen = new ctlSendCommissions(ref menu, new BarEditItem());
+            Invoke(screen, "ctlSendCommissions_Load", screen, EventArgs.Empty);
+
+            var wageTypes = Field<RepositoryItemLookUpEdit>(screen, "cboWageTypes").DataSource as List<EMWageType>;
+            Assert.Equal(new[] { "W-C" }, wageTypes?.Select(w => w.QBListId));
+        }
+
+        [Fact]
+        public void Changing_the_division_offers_that_divisions_pay_schedules_for_the_time_sheets()
+        {
+            Session.SignIn();
+            Session.Add(new QBWageTypes { QBWageTypeId = 1, CorporateDivisionId = Session.Division, Name = "Hourly", QBListId = "W-1" },
+                        new QBWageTypes { QBWageTypeId = 2, CorporateDivisionId = Session.Division + 1, Name = "Salary", QBListId = "W-2" });
+            var menu = new AccordionControlElement();
+            var division = new BarEditItem();
+            var screen = new ctlSendEmployeeTimeSheets(ref menu, division);
+            Invoke(screen, "ctlSendEmployeeTimeSheets_Load", screen, EventArgs.Empty);
+            Run(() => division.EditValue = new EMCorporateDivision { ID = Session.Division + 1 });
+
+            var schedules = Field<RepositoryItemLookUpEdit>(screen, "cboGridPaySchedule").DataSource as List<EMWageType>;
+            Assert.Equal(new[] { "Salary" }, schedules?.Select(w => w.Name));
         }
 
         [Fact]
