@@ -340,13 +340,10 @@ namespace mirevik.Finance
                 };
 
                 EMAccount wip = null, cog = null;
-                if (poItem.ProductType != null)
+                if (!string.IsNullOrWhiteSpace(poItem.ProductType))
                 {
-                    // This is a substring match against RelatedProductType, and the first hit
-                    // wins. A short product type can therefore match an account meant for a longer
-                    // one.
-                    wip = WIPCOGAccounts.Where(a => a.RelatedProductType.Contains(poItem?.ProductType?.TrimEnd()) && a.IsWIPAccount).FirstOrDefault();
-                    cog = WIPCOGAccounts.Where(a => a.RelatedProductType.Contains(poItem?.ProductType?.TrimEnd()) && !a.IsWIPAccount).FirstOrDefault();
+                    wip = WIPCOGAccounts.Where(a => string.Equals(a.RelatedProductType?.Trim(), poItem.ProductType.Trim(), StringComparison.OrdinalIgnoreCase) && a.IsWIPAccount).FirstOrDefault();
+                    cog = WIPCOGAccounts.Where(a => string.Equals(a.RelatedProductType?.Trim(), poItem.ProductType.Trim(), StringComparison.OrdinalIgnoreCase) && !a.IsWIPAccount).FirstOrDefault();
                     if (!UseWIP)
                     {
                         invoiceItem.AccountId = cog?.ID;

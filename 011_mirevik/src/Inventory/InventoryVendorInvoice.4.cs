@@ -348,13 +348,9 @@ public partial class InventoryVendorInvoice : XtraUserControl
                 UserId = Globals.LoggedInUser.ID
             };
             EMAccount theAccount = null;
-            // Here only a null product type counts as missing; a blank one still reaches the
-            // account lookup.
-            if (poItem.ProductType != null)
+            if (!string.IsNullOrWhiteSpace(poItem.ProductType))
             {
-                // Unlike the acknowledgement path, this matches any account whose
-                // RelatedProductType contains the trimmed product type, and it is case-sensitive.
-                theAccount = InventoryAccounts.Where(a => a.RelatedProductType.Contains(poItem?.ProductType?.TrimEnd())).FirstOrDefault();
+                theAccount = InventoryAccounts.Where(a => string.Equals(a.RelatedProductType?.Trim(), poItem.ProductType.Trim(), StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
                 item.AccountId = theAccount?.ID;
                 if (em7User.CurrentUser.UseGST && cboGSTPSTTemplate.EditValue != null)
                 {

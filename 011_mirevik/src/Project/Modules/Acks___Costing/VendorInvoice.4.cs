@@ -399,14 +399,14 @@ namespace mirevik.Project.Modules.Acks___Costing
                 //check the product type, to determine the accounts
                 EMAccount wipAccount = null;
                 EMAccount cogsAccount = null;
-                if (poItem.ProductType != null)
+                if (!string.IsNullOrWhiteSpace(poItem.ProductType))
                 {
                     //get the account - account with product type and isWIPAccount = false, to determine if no is being used
                     wipAccount = WIPCOGAccounts
-                        .Where(a => a.RelatedProductType.Contains(poItem?.ProductType?.TrimEnd()) && a.IsWIPAccount)
+                        .Where(a => string.Equals(a.RelatedProductType?.Trim(), poItem.ProductType.Trim(), StringComparison.OrdinalIgnoreCase) && a.IsWIPAccount)
                         .FirstOrDefault();
                     cogsAccount = WIPCOGAccounts
-                        .Where(a => a.RelatedProductType.Contains(poItem?.ProductType?.TrimEnd()) && !a.IsWIPAccount)
+                        .Where(a => string.Equals(a.RelatedProductType?.Trim(), poItem.ProductType.Trim(), StringComparison.OrdinalIgnoreCase) && !a.IsWIPAccount)
                         .FirstOrDefault();
 
                     if (!UseWIP)
