@@ -1597,7 +1597,7 @@ namespace mirevik.Inventory
             conditionValidationRule2.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.NotEquals;
             conditionValidationRule2.ErrorText = "Amount can not be $0.";
             conditionValidationRule2.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-            conditionValidationRule2.Value2 = "0";
+            conditionValidationRule2.Value1 = "0";
             this.dxValidator.SetValidationRule(this.txtAmount, conditionValidationRule2);
             this.txtAmount.Leave += new System.EventHandler(this.txtAmount_Leave);
             // 

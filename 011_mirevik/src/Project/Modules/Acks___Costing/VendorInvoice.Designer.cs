@@ -1586,7 +1586,7 @@ namespace mirevik.Project.Modules.Acks___Costing
             conditionValidationRule4.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.NotEquals;
             conditionValidationRule4.ErrorText = "Amount can not be $0.";
             conditionValidationRule4.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
-            conditionValidationRule4.Value2 = "0";
+            conditionValidationRule4.Value1 = "0";
             this.dxValidator.SetValidationRule(this.txtAmount, conditionValidationRule4);
             this.txtAmount.Leave += new System.EventHandler(this.txtAmount_Leave);
             // 
