@@ -885,7 +885,8 @@ namespace mirevik
 		private void UltraButton1_Click(object sender, EventArgs e)
 		{
 			string text = ((Control)Label17).Text;
-			Clipboard.SetText(text);
+			if (!string.IsNullOrEmpty(text))
+				Clipboard.SetText(text);
 		}
 
 		private void Label17_DragDrop(object sender, DragEventArgs e)
