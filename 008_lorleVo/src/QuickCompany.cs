@@ -2616,7 +2616,7 @@ namespace lorleVo
                 cmd.Parameters.Add(p);
                 // Salespeople are assigned after the insert by separate commands, so this flag is
                 // always sent as 0.
-                p = new SqlParameter("@AllSalespeople", (short)0);
+                p = new SqlParameter("@AllSalespeople", (object)(short)0);
                 cmd.Parameters.Add(p);
                 p = new SqlParameter("@IsArchitect", (short)chkArch.CheckState);
                 cmd.Parameters.Add(p);

@@ -187,7 +187,7 @@ namespace mirevik
                                             cmd3.Parameters.AddWithValue("@AssemblyParentID", reader["PartAssemblyID"]);
                                             cmd3.CommandText = "select Count(Verified) from ProjectPurchaseOrderItems where verified = 0 and POID in (select poid from projectpurchaseorders where ProjectID =" + ((InstallEvent)app.Tag).PID.ToString() + " and phase = @Phase and deleted = 0 and revisedPO is null) and AssemblyParentID = @AssemblyParentID";
                                             if (Conversions.ToShort(cmd3.ExecuteScalar()) > 0)
-                                                parameter = new System.Data.SqlClient.SqlParameter("@Verified", (short)0);
+                                                parameter = new System.Data.SqlClient.SqlParameter("@Verified", (object)(short)0);
                                             else
                                                 parameter = new System.Data.SqlClient.SqlParameter("@Verified", (short)1);
                                             cmd2.Parameters.Add(parameter);

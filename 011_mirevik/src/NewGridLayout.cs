@@ -228,7 +228,7 @@ namespace mirevik
                     if (CompanyDefault == 0)
                         dbParm = new SqlParameter("@Pub", Pub);
                     else
-                        dbParm = new SqlParameter("@Pub", 0);
+                        dbParm = new SqlParameter("@Pub", (object)0);
                     _ = SQLCmd.Parameters.Add(dbParm);
                     _ = SQLCmd.ExecuteNonQuery();
                     // The update's parameters are cleared, and only @GridName is rebound, for the
@@ -297,7 +297,7 @@ namespace mirevik
                     if (CompanyDefault == 0)
                         dbParm = new SqlParameter("@Pub", Pub);
                     else
-                        dbParm = new SqlParameter("@Pub", 0);
+                        dbParm = new SqlParameter("@Pub", (object)0);
                     _ = SQLCmd.Parameters.Add(dbParm);
                     dbParm = new SqlParameter("@CompanyDefault", CompanyDefault);
                     _ = SQLCmd.Parameters.Add(dbParm);

@@ -1044,7 +1044,7 @@ namespace mirevik
                             if (ProjID > 0)
                                 Param = new SqlParameter("@ProjectID", ProjID);
                             else
-                                Param = new SqlParameter("@ProjectID", 0);
+                                Param = new SqlParameter("@ProjectID", (object)0);
                             Cmd.Parameters.Add(Param);
                             {
                                 Param = new SqlParameter("@Total", AxAeEntryBox13.Value);

@@ -220,7 +220,7 @@ namespace mirevik
 
                     insertCommand.Parameters.Add(parmAdders);
                     // Imported parts always start as not for web sale and not discontinued.
-                    var parmWebSale = new SqlParameter("@WebSale", 0);
+                    var parmWebSale = new SqlParameter("@WebSale", (object)0);
 
                     insertCommand.Parameters.Add(parmWebSale);
                     var parmProductType = new SqlParameter("@ProductType", row.Cells["ProductType"].Value);
@@ -519,7 +519,7 @@ namespace mirevik
                 parmAdders = new SqlParameter("@Adders", row.Cells["Adders"].Value);
                 sqlInsert.Parameters.Add(parmAdders);
 
-                var parmWebSale = new SqlParameter("@WebSale", 0);
+                var parmWebSale = new SqlParameter("@WebSale", (object)0);
                 sqlInsert.Parameters.Add(parmWebSale);
 
                 parmProductType = new SqlParameter("@ProductType", row.Cells["ProductType"].Value);
@@ -530,7 +530,7 @@ namespace mirevik
                 sqlInsert.Parameters.Add(parmProductCategory);
                 thePart.PartsCategory = Conversions.ToString(parmProductCategory.Value);
 
-                parmDiscontinued = new SqlParameter("@Discontinued", 0);
+                parmDiscontinued = new SqlParameter("@Discontinued", (object)0);
                 sqlInsert.Parameters.Add(parmDiscontinued);
 
                 if (Operators.CompareString(((SifPart)((DataRowView)row.ListObject)["sifPart"]).ProductCategory ?? "", "",

@@ -240,7 +240,7 @@ namespace mirevik
                             cm1.Parameters.Add(p);
                             p = new SqlParameter("@CreateDate", Now);
                             cm1.Parameters.Add(p);
-                            p = new SqlParameter("@ContactID", 0);
+                            p = new SqlParameter("@ContactID", (object)0);
                             cm1.Parameters.Add(p);
                             ItemsCoveredGrid.AllowDrop = true;
                             break;

@@ -460,7 +460,7 @@ namespace mirevik
             }
             else
             {
-                param = new SqlParameter("@OkayToGo", 0);
+                param = new SqlParameter("@OkayToGo", (object)0);
                 Command.Parameters.Add(param);
             }
 

@@ -186,7 +186,7 @@ namespace mirevik
                         cmd.Parameters.Add(param2);
                         param2 = new SqlParameter("@GSA", Interaction.IIf((CheckBox2.CheckState == CheckState.Checked), 1, 0));
                         cmd.Parameters.Add(param2);
-                        param2 = new SqlParameter("@SendToTellevan", 0);
+                        param2 = new SqlParameter("@SendToTellevan", (object)0);
                         cmd.Parameters.Add(param2);
                         
                         // CheckState is cast to its number: Unchecked 0, Checked 1, Indeterminate
