@@ -448,9 +448,7 @@ namespace lorleVo
 
                 case "MenuItem1":
                     {
-                        // MenuItem1 reads a "CorporateDivisionID" cell, but the Inv table built in
-                        // the constructor has no column with that key.
-                        var PH = new ProjectInvoice(Conversions.ToInteger(TInvGrid.ActiveRow.Cells["ProjectID"].Value), Conversions.ToInteger(TInvGrid.ActiveRow.Cells["ProjectOrderID"].Value), TInvGrid.ActiveRow.Cells["CorporateDivisionID"].Value.ToString());
+                        var PH = new ProjectInvoice(Conversions.ToInteger(TInvGrid.ActiveRow.Cells["ProjectID"].Value), Conversions.ToInteger(TInvGrid.ActiveRow.Cells["ProjectOrderID"].Value), CorporateDivisionID, TInvGrid.ActiveRow.Cells["JobNumber"].Value.ToString());
                         Subs.AddV7ToolWindow(PH, "Create New Invoice");
                         PH.AxAeEntrybox9.Text = Conversions.ToDate(DateTime.Now.ToShortDateString()).ToString();
                         PH.AxAeEntryBox7.Focus();
