@@ -7,6 +7,8 @@ namespace lorleVo {
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing) {
             try {
+                if (disposing)
+                    Subs.POInvoiceListChanged -= LoadOrders;
                 if (disposing && components != null) {
                     components.Dispose();
                 }

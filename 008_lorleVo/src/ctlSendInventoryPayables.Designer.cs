@@ -9,6 +9,8 @@ namespace lorleVo
         {
             try
             {
+                if (disposing)
+                    Subs.POInvoiceListChanged -= LoadOrders;
                 if (disposing && components is object)
                 {
                     components.Dispose();
