@@ -556,7 +556,7 @@ namespace lorleVo
 
                             if (SplitL.Length > 4 && Conversions.ToInteger(SplitL[4]) == 1)
                             {
-                                if (cButton is null)
+                                if (cButton is null || !cButton.Visible)
                                 {
                                     sButton.Enabled = false;
                                     if (dButton is not null)

@@ -136,7 +136,10 @@ namespace mirevik
             if (cboLayouts.SelectedIndex > -1)
             {
                 string[] strSplitter = (cboLayouts.Value.ToString()).Split('@');
-                new NewGridLayout(UltraGrid1, Conversions.ToInteger(strSplitter[0]), this);
+                if (Information.IsNumeric(strSplitter[0]))
+                    new NewGridLayout(UltraGrid1, Conversions.ToInteger(strSplitter[0]), this);
+                else
+                    Interaction.MsgBox("No Valid Layout Chosen");
             }
             else
             {
@@ -227,7 +230,7 @@ namespace mirevik
                                 dButton.Enabled = false;
                             if (Conversions.ToDouble(strSplitter[4]) == 1d)
                             {
-                                if (cButton is null)
+                                if (cButton is null || !cButton.Visible)
                                 {
                                     sButton.Enabled = false;
                                     if (dButton is not null)
