@@ -219,7 +219,7 @@ namespace mirevik
                 if (GridLayoutID > 0)
                 {
                     SQLCmd.CommandText = "Update GridLayout set Layout = @Layout, CompanyDefault = @CompanyDefault, Pub = @Pub, isXML = 1 where gridlayoutid = " + GridLayoutID;
-                    dbParm = new SqlParameter("@Layout", ((MemoryStream)sm).GetBuffer());
+                    dbParm = new SqlParameter("@Layout", ((MemoryStream)sm).ToArray());
                     dbParm.DbType = DbType.Binary;
                     _ = SQLCmd.Parameters.Add(dbParm);
                     dbParm = new SqlParameter("@CompanyDefault", CompanyDefault);
@@ -301,7 +301,7 @@ namespace mirevik
                     _ = SQLCmd.Parameters.Add(dbParm);
                     dbParm = new SqlParameter("@CompanyDefault", CompanyDefault);
                     _ = SQLCmd.Parameters.Add(dbParm);
-                    dbParm = new SqlParameter("@Layout", ((MemoryStream)sm).GetBuffer());
+                    dbParm = new SqlParameter("@Layout", ((MemoryStream)sm).ToArray());
                     dbParm.DbType = DbType.Binary;
                     _ = SQLCmd.Parameters.Add(dbParm);
                     // The procedure's scalar result is taken as the new layout ID and is needed
@@ -329,7 +329,7 @@ namespace mirevik
                 dbParm = new SqlParameter("@GridName", gridName);
                 dbParm.DbType = DbType.String;
                 _ = SQLCmd.Parameters.Add(dbParm);
-                dbParm = new SqlParameter("@BINLayout", ((MemoryStream)sm).GetBuffer());
+                dbParm = new SqlParameter("@BINLayout", ((MemoryStream)sm).ToArray());
                 dbParm.DbType = DbType.Binary;
                 _ = SQLCmd.Parameters.Add(dbParm);
                 dbParm = new SqlParameter("@IsXML", SqlDbType.Bit);
