@@ -236,7 +236,7 @@ namespace evneNix
 					sqlCommand.Parameters.Add(parameter);
 					parameter = new SqlParameter("@LocationNameRequired", (short)this.chkLocationRequired.CheckState);
 					sqlCommand.Parameters.Add(parameter);
-					parameter = new SqlParameter("@ShowOnImplementationCalendar", 0);
+					parameter = new SqlParameter("@ShowOnImplementationCalendar", (object)0);
 					sqlCommand.Parameters.Add(parameter);
 					parameter = new SqlParameter("@User1Required", (short)this.chkUser1Required.CheckState);
 					sqlCommand.Parameters.Add(parameter);
@@ -277,7 +277,7 @@ namespace evneNix
 							}
 							else
 							{
-								parameter = new SqlParameter("@RedLeads", 0);
+								parameter = new SqlParameter("@RedLeads", (object)0);
 							}
 							sqlCommand.Parameters.Add(parameter);
 						}
@@ -301,7 +301,7 @@ namespace evneNix
 					sqlCommand.Parameters.Add(parameter);
 					parameter = new SqlParameter("@RequiresImplementation", (short)this.CheckBoxEx13.CheckState);
 					sqlCommand.Parameters.Add(parameter);
-					parameter = new SqlParameter("@LeadValue", 0);
+					parameter = new SqlParameter("@LeadValue", (object)0);
 					sqlCommand.Parameters.Add(parameter);
 					parameter = new SqlParameter("@SalesTerritoryRequired", (short)this.chkSalesTerritoryRequired.CheckState);
 					sqlCommand.Parameters.Add(parameter);
