@@ -16,6 +16,8 @@ namespace lorleVo
 {
     public partial class ctlSendInventoryPayables : UserControl
     {
+        private bool sendInProgress;
+
         public ctlSendInventoryPayables()
         {
             InitializeComponent();
@@ -110,7 +112,17 @@ namespace lorleVo
             {
                 case "Send To QuickBooks":
                     {
-                        await SendSelectedReceivables();
+                        if (sendInProgress)
+                            break;
+                        sendInProgress = true;
+                        try
+                        {
+                            await SendSelectedReceivables();
+                        }
+                        finally
+                        {
+                            sendInProgress = false;
+                        }
                         break;
                     }
 
@@ -173,12 +185,12 @@ namespace lorleVo
         {
             Cursor = Cursors.WaitCursor;
 
-            // The division value is converted to an integer before the try block, so with no
-            // division selected the conversion can throw outside the error handling.
-            await Subs.GetQBPath(Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
-
             try
             {
+                // The division value is converted to an integer inside the try block, so a failed
+                // conversion or path lookup is handled by the error handling.
+                await Subs.GetQBPath(Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
+
                 var dCOm = new SqlCommand();
                 // The "Do Not Update Vendor Info" state is read once here, so toggling it during a
                 // send has no effect on bills already in progress.
