@@ -23,6 +23,10 @@ public class ctlSendJournalCostsOLD : UserControl
         {
 	    try
 	    {
+		if (disposing)
+		{
+		    Subs.InvoiceListChanged -= new Subs.InvoiceListChangedEventHandler(LoadOrders);
+		}
 		if (disposing && components != null)
 		{
 		    components.Dispose();
