@@ -628,6 +628,13 @@ namespace lorleVo
             // FiscalYearStart 4 gives q1 April 1 to June 30 of this year and q4 January 1 to March
             // 31 of next year. A value outside 1 to 12 matches no case, so all eight fields keep
             // their previous values, which are DateTime.MinValue on the first run.
+            System.Globalization.CultureInfo savedCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Globalization.CultureInfo monthFirstCulture = (System.Globalization.CultureInfo)savedCulture.Clone();
+            monthFirstCulture.DateTimeFormat.DateSeparator = "/";
+            monthFirstCulture.DateTimeFormat.ShortDatePattern = "M/d/yyyy";
+            System.Threading.Thread.CurrentThread.CurrentCulture = monthFirstCulture;
+            try
+            {
             switch (FiscalYearStart)
             {
                 case 1:
@@ -787,6 +794,11 @@ namespace lorleVo
                         break;
 
                     }
+            }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = savedCulture;
             }
         }
 
