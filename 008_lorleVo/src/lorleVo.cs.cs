@@ -145,12 +145,14 @@ namespace lorleVo
                         // Go through Actual Invoice's Invoice Items. I need its cost. And its accountID.
                         foreach (PoinvoiceItems curPosting in VendorInvoiceItems)
                         {
+                            if (curPosting.AccountId == null)
+                                continue;
                             // This invoice's item costs are added to the actual costs already
                             // recorded, so the comparison below covers the whole order.
                             if (actualTotalCostPostings.ContainsKey(curPosting.AccountId))
                             {
                                 decimal amount = (decimal)actualTotalCostPostings[curPosting.AccountId];
-                                actualTotalCostPostings[curPosting.AccountId] = amount + curPosting.TotalCost ?? 0;
+                                actualTotalCostPostings[curPosting.AccountId] = amount + (curPosting.TotalCost ?? 0);
                             }
                             else
                             {
@@ -380,7 +382,18 @@ namespace lorleVo
             btnSave.Enabled = false;
             ShowHideLoadingPanels(true);
 
-            bool saveResult = await this.SaveVendorInvoice();
+            bool saveResult;
+            try
+            {
+                saveResult = await this.SaveVendorInvoice();
+            }
+            catch (Exception ex)
+            {
+                ShowHideLoadingPanels(false);
+                btnSave.Enabled = true;
+                XtraMessageBox.Show(ex.Message, "Save Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             if (!saveResult)
             {
