@@ -104,9 +104,10 @@ namespace minoNo
             catch (System.Exception ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message.ToString());
+                return;
             }
-            // This runs even after the catch shows an error, so the success message and
-            // Application.Exit follow every attempt, failed or not.
+            // This runs only when the update completed; the catch returns before it, so the
+            // success message and Application.Exit follow a successful attempt only.
             DevExpress.XtraEditors.XtraMessageBox.Show("LiveUpdate Updated Successfully");
             System.Windows.Forms.Application.Exit();
         }
