@@ -108,11 +108,12 @@ namespace jalvoTec.BusinessObjects
                     if (!item.FromInventory)
                     {
                         // Reassign here!
-                        item.ParentOption = newBOM.ParentOption;
-                        item.ParentPhase = newBOM.ParentPhase;
-                        item.ParentBOM = newBOM;
+                        ProjectBomitems newItem = EMPart.DuplicatePart(item);
+                        newItem.ParentOption = newBOM.ParentOption;
+                        newItem.ParentPhase = newBOM.ParentPhase;
+                        newItem.ParentBOM = newBOM;
 
-                        newBOM.Items.Add(EMPart.DuplicatePart(item));
+                        newBOM.Items.Add(newItem);
                     }
                 }
             }
