@@ -58,7 +58,8 @@ namespace jalvoTec.BusinessObjects
                 DeleteDate = input.DeletedDate,
                 UseProfitMargin = (Int16)(input.UseProfitMargin ? 1 : 0),
                 MarginCeiling = input.MarginCeiling,
-                MarginFloor = input.MarginFloor
+                MarginFloor = input.MarginFloor,
+                Profit = input.BasedOn
             };
             return output;
         }
