@@ -274,6 +274,14 @@ namespace jalvoTec.BusinessObjects
             ret.User3 = input.User3;
             ret.User4 = input.User4;
             ret.TollFree = input.TollFree;
+            ret.CreateDate = input.CreateDate;
+            ret.GstpsttemplateId = input.GSTPSTTemplateId;
+            ret.IsDirectBill = Convert.ToInt16(input.DirectBill ? 1 : 0);
+            ret.IsFurnitureDealer = Convert.ToInt16(input.IsFurnitureDealer ? 1 : 0);
+            ret.IsArchitect = Convert.ToInt16(input.IsArchitect ? 1 : 0);
+            ret.OnCreditHold = Convert.ToInt16(input.OnCreditHold ? 1 : 0);
+            ret.Latitude = input.Latitude;
+            ret.Longitude = input.Longitude;
 
             // ZipCodeId is set only when zip info is present. Otherwise it keeps the entity
             // default.
