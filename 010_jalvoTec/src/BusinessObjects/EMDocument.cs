@@ -69,13 +69,14 @@ namespace jalvoTec.BusinessObjects
             // Only project documents carry a gallery flag.
             if (sourceProperty != null && sourceProperty.Contains("Project")) d.IsGalleryImage = input.IsGalleryImage == 1;
 
-            // The text before the first 'D' names the parent navigation property, e.g. "Project".
+            // The text before the "Documents" suffix names the parent navigation property, e.g. "Project".
             // Equipment rows map to ServiceableItem.
-            dynamic parentCollection = input.GetType().GetProperty(sourceProperty.Substring(0, sourceProperty.IndexOf("D")).Replace("Equipment", "ServiceableItem"))
+            dynamic parentCollection = input.GetType().GetProperty(sourceProperty.Substring(0, sourceProperty.LastIndexOf("Document")).Replace("Equipment", "ServiceableItem"))
                 .GetValue(input);
 
             Type enclosingClass = Type.GetType("jalvoTec.BusinessObjects.EM"
-                + sourceProperty.Substring(0, sourceProperty.IndexOf('D'))
+                + sourceProperty.Substring(0, sourceProperty.LastIndexOf("Document"))
+                    .Replace("HelpDesk", "Support")
                     .Replace("Equipment", "ServiceableItem"));
             if (parentCollection != null)
             {
