@@ -35,9 +35,9 @@ public partial class EMDropDownValues
 			.Where(ddl => ddl.CorporateDivisionDropDown.Active == 1)
 			.OrderBy(ddl => ddl.CorporateDivisionDropDown.Priority);
 
-		List<string> returnList = await orderedQuery
+		List<string> returnList = (await orderedQuery
 			.Select(x => x.DropDownListItemText.TrimEnd(new char[] { }))
-			.Distinct().ToListAsync();
+			.ToListAsync()).Distinct().ToList();
 
 		return returnList;
 	}
@@ -64,7 +64,7 @@ public partial class EMDropDownValues
 			return new Dictionary<int, string>();
 		}
 
-		var returnList = await _context.DropDownListItems
+		var returnList = (await _context.DropDownListItems
 			.AsNoTracking()
 			.Where(ddl => ddl.Deleted == 0
 			   && ddl.InUse == 1
@@ -72,7 +72,7 @@ public partial class EMDropDownValues
 			   && ddl.ParentList.DropDownListText.Trim() == listName)
 			   .OrderBy(ddl => ddl.Priority)
 			.Select(ddl => new { ddl.DropDownListItemId, ddl.DropDownListItemText })
-			.Distinct().ToListAsync();
+			.ToListAsync()).Distinct().ToList();
 
 		// Ids are the keys, and a null item text becomes an empty string.
 		return returnList.ToDictionary(
