@@ -214,7 +214,7 @@ namespace jalvoTec.BusinessObjects
             EMEmployee returnValue = new EMEmployee
             {
                 ID = input.EmployeeId,
-                Title = input.Title.TrimEnd(),
+                Title = input.Title?.TrimEnd() ?? "",
                 FirstName = input.FirstName?.TrimEnd() ?? "",
                 LastName = input.LastName?.TrimEnd() ?? "",
                 MiddleName = input.MiddleName ?? "",
@@ -237,7 +237,7 @@ namespace jalvoTec.BusinessObjects
                 ShowTime = Convert.ToBoolean(input.ShowTime),
                 RequireSs = Convert.ToBoolean(input.RequireSs),
                 RequireWorkPerformed = Convert.ToBoolean(input.RequireWorkPerformed),
-                EmployeeCoverage = input.EmployeeCoverage.Trim(),
+                EmployeeCoverage = input.EmployeeCoverage?.Trim() ?? "",
                 EmployeeType = input.EmployeeType,
                 EmployeeTypeText = input.EmployeeTypeText ?? "",
                 OvertimeType = input.OvertimeType ?? 0,
@@ -327,7 +327,7 @@ namespace jalvoTec.BusinessObjects
                 ShowTime = Convert.ToInt16(input.ShowTime),
                 RequireSs = Convert.ToInt16(input.RequireSs),
                 RequireWorkPerformed = Convert.ToInt16(input.RequireWorkPerformed),
-                EmployeeCoverage = input.EmployeeCoverage.Trim(),
+                EmployeeCoverage = input.EmployeeCoverage?.Trim() ?? "",
                 EmployeeType = input.EmployeeType,
                 EmployeeTypeText = input.EmployeeTypeText,
                 OvertimeType = input.OvertimeType,
