@@ -57,7 +57,7 @@ namespace jalvoTec.BusinessObjects
                 Public = input.Pub == 1 ? true : false,
                 IsFolder = input.IsFolder == 1 ? true : false,
                 Company = input.Company != null ? EMCompany.ConvertBaseProperties(input.Company) : null,
-                CreatedBy = input.CreatedBy != null ? EMUser.ConvertBaseProperties(input.CreatedByUser) : null,
+                CreatedBy = input.CreatedByUser != null ? EMUser.ConvertBaseProperties(input.CreatedByUser) : null,
             };
         }
 
