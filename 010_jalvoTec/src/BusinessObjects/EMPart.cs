@@ -168,12 +168,12 @@ namespace jalvoTec.BusinessObjects
             get
             {
                 // The unit price is rounded to 3 places and multiplied by Quantity, then times
-                // TaxRate, plus SpecialTax. If SpecialTax is null, the whole sum is null and
-                // GetValueOrDefault yields 0, so the line's tax is 0 even when Taxable is true.
+                // TaxRate, plus SpecialTax. If SpecialTax is null, it counts as 0, so the line's
+                // tax is still the rate-based amount when Taxable is true.
                 // Non-taxable lines are zeroed by the multiplier. Example: price 10.0005 rounds to
                 // 10.001; with quantity 2 that gives 20.002; at rate 0.07 that is 1.40014, plus
                 // special tax 0, so the tax is 1.40.
-                return Math.Round((Math.Round(EndCustomerPriceExt, 3, MidpointRounding.AwayFromZero) * (decimal)TaxRate + SpecialTax).GetValueOrDefault() * (Taxable ? 1 : 0), 2, MidpointRounding.AwayFromZero);
+                return Math.Round((Math.Round(EndCustomerPriceExt, 3, MidpointRounding.AwayFromZero) * (decimal)TaxRate + SpecialTax.GetValueOrDefault()) * (Taxable ? 1 : 0), 2, MidpointRounding.AwayFromZero);
             }
         }
 
@@ -182,8 +182,8 @@ namespace jalvoTec.BusinessObjects
             get
             {
                 // Same rule as Tax, but based on UnroundedExtendedSell instead of the rounded
-                // extended customer price. A null SpecialTax again gives 0.
-                return Math.Round((UnroundedExtendedSell * (decimal)TaxRate + SpecialTax).GetValueOrDefault() * (Taxable ? 1 : 0), 2, MidpointRounding.AwayFromZero);
+                // extended customer price. A null SpecialTax again counts as 0.
+                return Math.Round((UnroundedExtendedSell * (decimal)TaxRate + SpecialTax.GetValueOrDefault()) * (Taxable ? 1 : 0), 2, MidpointRounding.AwayFromZero);
             }
         }
 
@@ -744,8 +744,8 @@ namespace jalvoTec.BusinessObjects
             InternalPartNumber = orderLineItemXml.Descendants("Number").SingleOrDefault()?.Value;
             Description = orderLineItemXml.Descendants("Description").SingleOrDefault()?.Value;
             // Decimal.Parse and Boolean.Parse throw when the element is missing, because a null
-            // value reaches them. Decimal parsing follows the current culture.
-            Quantity = Decimal.Parse(orderLineItemXml.Descendants("Quantity").SingleOrDefault()?.Value);
+            // value reaches them. Decimal parsing uses the invariant culture.
+            Quantity = Decimal.Parse(orderLineItemXml.Descendants("Quantity").SingleOrDefault()?.Value, CultureInfo.InvariantCulture);
             Taxable = Boolean.Parse(orderLineItemXml.Descendants("Taxable").SingleOrDefault()?.Value);
             // The element value is preferred for MFGCode, while the argument is preferred for
             // VendorRef. The order of preference is reversed between the two.
@@ -755,9 +755,9 @@ namespace jalvoTec.BusinessObjects
             // above has already required that element to exist.
             UnitOfMeasure = orderLineItemXml.Descendants("Quantity").SingleOrDefault().Attribute("UnitOfMeasure")?.Value;
 
-            EndCustomerPrice = Decimal.Parse(orderLineItemXml.Descendants("EndCustomerPrice").SingleOrDefault()?.Value);
-            OrderDealerPrice = Decimal.Parse(orderLineItemXml.Descendants("OrderDealerPrice").SingleOrDefault()?.Value);
-            PublishedPrice = Decimal.Parse(orderLineItemXml.Descendants("PublishedPrice").SingleOrDefault()?.Value);
+            EndCustomerPrice = Decimal.Parse(orderLineItemXml.Descendants("EndCustomerPrice").SingleOrDefault()?.Value, CultureInfo.InvariantCulture);
+            OrderDealerPrice = Decimal.Parse(orderLineItemXml.Descendants("OrderDealerPrice").SingleOrDefault()?.Value, CultureInfo.InvariantCulture);
+            PublishedPrice = Decimal.Parse(orderLineItemXml.Descendants("PublishedPrice").SingleOrDefault()?.Value, CultureInfo.InvariantCulture);
 
             // A zero list price is replaced by the dealer price before the discounts are applied.
             // The discount setters below then work from that list price.
@@ -771,8 +771,8 @@ namespace jalvoTec.BusinessObjects
             // These setters run last, so the parsed discounts decide OrderDealerPrice and
             // EndCustomerPrice. Example: list 200 with dealer discount 0.4 makes the dealer price
             // 120, whatever the OrderDealerPrice element held.
-            OrderDealerDiscount = decimal.Parse(orderLineItemXml.Descendants("OrderDealerDiscount").SingleOrDefault()?.Value);
-            EndCustomerDiscount = decimal.Parse(orderLineItemXml.Descendants("EndCustomerDiscount").SingleOrDefault()?.Value);
+            OrderDealerDiscount = decimal.Parse(orderLineItemXml.Descendants("OrderDealerDiscount").SingleOrDefault()?.Value, CultureInfo.InvariantCulture);
+            EndCustomerDiscount = decimal.Parse(orderLineItemXml.Descendants("EndCustomerDiscount").SingleOrDefault()?.Value, CultureInfo.InvariantCulture);
 
             // Only direct child Option elements become options; deeper ones are ignored.
             PartOptions = new List<EMPartOption>(orderLineItemXml.Elements("Option").Select(xelem => new EMPartOption(xelem)));
@@ -789,7 +789,7 @@ namespace jalvoTec.BusinessObjects
                 case "SpecItemTypeNumber":
                     PartNumber = ((OFDA.Version04_00_01.SpecItemTypeNumber)specItem.Item)?.Value;
                     break;
-                case "SKU":
+                case "ItemSKUType":
                     PartNumber = ((OFDA.Version04_00_01.ItemSKUType)specItem.Item)?.Number;
                     break;
             }
