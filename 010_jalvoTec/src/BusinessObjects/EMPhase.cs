@@ -216,6 +216,15 @@ namespace jalvoTec.BusinessObjects
             project.PhaseSort = input.PhaseSort;
             project.PhaseQty = input.PhaseQty;
             project.PhaseUom = input.PhaseUom;
+            project.B4 = input.B4;
+            project.CollectPayment = input.CollectPayment;
+            project.PaymentAmount = input.PaymentAmount;
+            project.RtfDescription = input.RTFDescription;
+            project.Htmldescription = input.HTMLDescription;
+            project.Picture = input.Picture;
+            project.CombinedPhaseNameDescription = input.CombinedNameDescription;
+            project.ProjectOptionId = input.OptionID;
+            project.Note = input.Note;
 
             return project;
         }
