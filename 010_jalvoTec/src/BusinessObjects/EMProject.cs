@@ -330,7 +330,7 @@ namespace jalvoTec.BusinessObjects
             xmldoc.XmlResolver = null;
             // FileMode.Open throws if the file does not exist, so a bad path surfaces as an
             // exception before any option is added.
-            using (FileStream fs = new FileStream(PathToFile, FileMode.Open))
+            using (FileStream fs = new FileStream(PathToFile, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 xmldoc.Load(fs);
             }
