@@ -130,7 +130,7 @@ namespace jalvoTec.BusinessObjects
 
             string MFAVerificationString = string.Empty;
             // MFA verification uses the cell phone first and falls back to the main phone;
-            // ConvertBasePropertiesFull uses the opposite order.
+            // ConvertBasePropertiesFull uses the same order.
             if (!string.IsNullOrEmpty(Convert.ToString(converted.CellularPhone))) { MFAVerificationString = Convert.ToString(converted.CellularPhone); }
             else if (!string.IsNullOrEmpty(Convert.ToString(converted.MainPhone))) { MFAVerificationString = Convert.ToString(converted.MainPhone); }
             else { MFAVerificationString = ""; }
@@ -228,9 +228,9 @@ namespace jalvoTec.BusinessObjects
             converted.ReportLogoID = input.CrystalLogoCompanyId;
 
             string MFAVerificationString = string.Empty;
-            // Main phone is preferred here and the cell phone is the fallback.
-            if (!string.IsNullOrEmpty(Convert.ToString(converted.MainPhone))) { MFAVerificationString = Convert.ToString(converted.MainPhone); }
-            else if (!string.IsNullOrEmpty(Convert.ToString(converted.CellularPhone)))     { MFAVerificationString = Convert.ToString(converted.CellularPhone); }
+            // Cell phone is preferred here and the main phone is the fallback.
+            if (!string.IsNullOrEmpty(Convert.ToString(converted.CellularPhone))) { MFAVerificationString = Convert.ToString(converted.CellularPhone); }
+            else if (!string.IsNullOrEmpty(Convert.ToString(converted.MainPhone)))     { MFAVerificationString = Convert.ToString(converted.MainPhone); }
             else { MFAVerificationString = ""; }
 
             converted.MFA = new EMMFA(Convert.ToBoolean(input.UseMFA),Convert.ToString(input.MFASecret),Convert.ToString(input.MFATypes), MFAVerificationString, Convert.ToString(converted.EmailAddress));
