@@ -97,7 +97,7 @@ namespace jalvoTec.BusinessObjects
             {
                 foreach (ProjectPoitemsAckQty item in input.AcknowledgementItems)
                 {
-                    output.AcknowledgementItems.Add(EMVendorAcknowledgementItem.ConvertBaseProperties(item));
+                    output.AddAckItem(EMVendorAcknowledgementItem.ConvertBaseProperties(item));
                 }
             }
 
@@ -486,6 +486,7 @@ namespace jalvoTec.BusinessObjects
             output.DueDate = input.DueDate;
             // The short flags map 1 to true, and every other value, 0 included, to false.
             output.SentToAccounting = input.SendToAccounting == 1;
+            output.SendToAccounting = input.SendToAccounting == 1;
             output.QBInvoice = input.Qbinvoice == 1;
             output.CreateDate = input.CreateDate;
             output.Tax = input.Tax;
