@@ -47,6 +47,7 @@ namespace jalvoTec.BusinessObjects
             return new EMVendorInvoiceAccountPosting()
             {
                 ID = input.ProjectVendorInvoiceItemAccountId,
+                ProjectVendorInvoiceItemAccountId = input.ProjectVendorInvoiceItemAccountId,
                 VendorInvoiceId = input.VendorInvoiceId,
                 AccountId = input.AccountId,
                 Amount = input.Amount,
