@@ -337,9 +337,9 @@ namespace jalvoTec
 
         public async Task AddNewPartsToLists(List<EMPart> parts, EMQuote quote /* needed for datacontext related operations */)
         {
-            // This set holds part IDs, yet the loop below treats each entry as an option ID and
-            // matches it against OptionID.
-            var idLists = parts.Select(p => p.ID).ToHashSet();
+            // This set holds the option IDs of the parts; the loop below matches each entry
+            // against OptionID.
+            var idLists = parts.Select(p => p.OptionID).ToHashSet();
 
             foreach(var item in parts)
             {
@@ -360,7 +360,7 @@ namespace jalvoTec
 
                     if (bom != null)
                     {
-                        var partIds = parts.Where(p => p.BOMID == bomId).Select(p => p.ID).ToHashSet();
+                        var partIds = parts.Where(p => p.BOMID == bomId).Select(p => p.MasterPartID).ToHashSet();
 
                         // A null quote is passed on as quote ID 0.
                         await AddAssociatedParts(partIds, bom, quote?.ID ?? 0, quote);
