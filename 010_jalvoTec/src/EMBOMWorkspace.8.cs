@@ -33,7 +33,7 @@ namespace jalvoTec
         /// <param name="optId"></param>
         public async Task UpdateAssociatedPartQuantities(int optId)
         {
-            var associatedParts = Parts.Where(p => p.AssociatedPartID > 0).ToList();
+            var associatedParts = Parts.Where(p => p.AssociatedPartID > 0 && p.OptionID == optId).ToList();
             // Exit early when nothing is tagged for automatic calculation, which avoids opening a
             // context and querying the maps.
             if (associatedParts.Count == 0 || associatedParts.Sum(a => a.AutoPartCalculationCount) == 0)
@@ -61,8 +61,8 @@ namespace jalvoTec
             affectedPartCatCodes = catCodesTask.Result;
             affectedPartProductTypes = productTypesTask.Result;
 
-            // Only parts in the given option are candidates for matching, although associated
-            // parts from every option are walked below.
+            // Only parts in the given option are candidates for matching, and only that option's
+            // associated parts are walked below.
             affectingByMasterPartID = Parts.Where(bp => bp.OptionID == optId && bp.MasterPartID != 0).GroupBy(bp => bp.MasterPartID).ToDictionary(g => g.Key, g => g.ToList());
             // Keys are trimmed here, so codes coming from the maps must match the trimmed form to
             // be found.
