@@ -81,7 +81,7 @@ namespace jalvoTec
                                  SentToQuickBooks = input.SentToAccounting == 1,
                                  PaymentMethod = input.PaidBy,
                                  ReferenceNumber = input.ReferenceNumber,
-                                 ReceivedDate = input.Received ?? DateTime.Now,
+                                 ReceivedDate = input.Received,
                                  CreditAmount = input.CreditAmount ?? 0,
                                  CreditReason = input.CreditReason,
                                  UserId = input.UserId,
