@@ -151,8 +151,9 @@ namespace jalvoTec
                 try
                 {
                     // The data save runs first so generated keys exist before the key actions copy
-                    // them onto the history rows.
-                    var result = await BaseSaveAsync(acceptAllChangesOnSuccess, async, cancellationToken);
+                    // them onto the history rows. It always accepts its changes, since the history
+                    // save would otherwise send the same data changes again.
+                    var result = await BaseSaveAsync(true, async, cancellationToken);
                     // Each action copies keys from added orders, purchase orders or lines; rows
                     // for changes to existing records have no action.
                     foreach (var h in history)
