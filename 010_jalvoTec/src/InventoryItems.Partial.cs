@@ -26,7 +26,7 @@ namespace jalvoTec
         #region Properties
 
         /// <summary>
-        /// Matches the Id naming rule, so it is the key without an attribute.
+        /// Does not match the Id naming rule, so FurnitureTestContext.Keys.cs sets it as the key.
         /// </summary>
         public int InventoryItemId { get; set; }
 
