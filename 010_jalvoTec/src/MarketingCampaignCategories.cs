@@ -5,7 +5,7 @@ namespace jalvoTec;
 
 public class MarketingCampaignCategories
 {
-    [ForeignKey("UserId")]
+    [ForeignKey("Userid")]
     public Users CreatedBy { get; set; }
 
     /// <summary>
