@@ -267,7 +267,7 @@ namespace jalvoTec.OFDA.Version04_04_00 {
                 if ((this.plannedShipDateField.HasValue == false)) {
                     return string.Empty;
                 }
-                return System.Xml.XmlConvert.ToString(this.plannedShipDateField.Value, System.Xml.XmlDateTimeSerializationMode.Unspecified);
+                return System.Xml.XmlConvert.ToString(this.plannedShipDateField.Value, "yyyy-MM-dd");
             }
             set {
                 this.plannedShipDateField = string.IsNullOrEmpty(value) ? new System.Nullable<System.DateTime>() : System.Xml.XmlConvert.ToDateTime(value, System.Xml.XmlDateTimeSerializationMode.Unspecified);
