@@ -20,7 +20,7 @@ namespace jalvoTec
         public Users SentToUser { get; set; }
         [ForeignKey("MessageGroup")]
         public UserGroups SentToGroup { get; set; }
-        [ForeignKey("CalBackUser")]
+        [ForeignKey("CalbackUser")]
         public Users CalledBackBy { get; set; }
 
         [Key]
