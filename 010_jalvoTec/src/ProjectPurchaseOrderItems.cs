@@ -166,6 +166,7 @@ namespace jalvoTec
             set
             {
                 _AckItem = value;
+                AckItems ??= new List<ProjectPoitemsAckQty>();
                 // Contains is reference equality for this class. A separately loaded copy of the
                 // same row is added a second time.
                 if (!AckItems.Contains(value))
