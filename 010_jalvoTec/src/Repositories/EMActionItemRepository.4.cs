@@ -22,7 +22,7 @@ namespace jalvoTec.Repositories
             // counts. For example, 2 salespeople × 3 team members × 1 order gives 6 rows. The
             // lists below are built from this flattened set.
             var pm = await (from j in appDbContext.ProjectMilestoneJoin
-                            join jfm in appDbContext.ProjectMilestone on new { j.ProjectPhaseId, j.ProjectTypeId, Expired = false } equals new { jfm.ProjectPhaseId, jfm.ProjectTypeId, jfm.Expired }
+                            join jfm in appDbContext.ProjectMilestone on new { j.ProjectPhaseId, j.ProjectTypeId, Expired = (bool?)false } equals new { jfm.ProjectPhaseId, jfm.ProjectTypeId, jfm.Expired }
                             join jg in appDbContext.Projects on j.ProjectId equals jg.ProjectId into jg1
                             from jg in jg1.DefaultIfEmpty()
                             join jh in appDbContext.ProjectMilestoneComment on new { ProjectMilestoneId = jfm.ID, ProjectId = jg.ProjectId, Expired = false } equals new { jh.ProjectMilestoneId, jh.ProjectId, jh.Expired } into jh1
@@ -56,10 +56,8 @@ namespace jalvoTec.Repositories
                             && (((position != null && position.TeamMemberPositionTypeId == 1) && tm.UserId == userId) || ((tm != null && tm.TeamMemberEMUserId == userId)))
                             select new
                             {
-                                // GetLeadSourceLookUpValue is an instance method inside the
-                                // projection, so EF Core can only run it client-side in the final
-                                // select. Each row then issues its own synchronous
-                                // DropDownListItem query.
+                                // The lead source id is projected as stored, so no per-row
+                                // DropDownListItem query runs inside this select.
                                 j.ID,
                                 jg.ProjectId,
                                 jfm.MilestoneId,
@@ -82,7 +80,7 @@ namespace jalvoTec.Repositories
                                 jg.FundingSourceId,
                                 SalespersonName = u.Name,
                                 SalesCredit = sps.CreditPercent,
-                                LeadSourceId = GetLeadSourceLookUpValue(jg.LeadSourceId),
+                                LeadSourceId = jg.LeadSourceId,
                                 jg.LeadSourceOtherId,
                                 TeamMemberFullName = u2.FullName,
                                 isched.InstallStart,
@@ -95,16 +93,15 @@ namespace jalvoTec.Repositories
             List<EMProjectSalesperson>? salespersonNameAndCredit = null;
             if (pm.Any(x => !string.IsNullOrWhiteSpace(x.SalespersonName)))
             {
-                // One entry per joined row, not per salesperson. A salesperson is repeated once
-                // for each team member, schedule and order row, and so are their credits. Two
-                // salespeople at 50% each with three team members yield six entries totalling
-                // 300%.
+                // One entry per distinct name and credit pair, since the joined rows repeat each
+                // salesperson once for each team member, schedule and order row.
                 var salespeople = pm
                 .Select(x => new
                 {
                     Name = x.SalespersonName.Trim(),
                     Credit = (decimal)x.SalesCredit.GetValueOrDefault()
                 })
+                .Distinct()
                 .ToList();
 
                 // A null credit can only come from a row whose name is also null, given the
@@ -117,15 +114,16 @@ namespace jalvoTec.Repositories
                 }).ToList();
             }
 
-            // Null when no row has a team member name. Otherwise names repeat once per
-            // salesperson, schedule and order row, and position is not filled in.
+            // Null when no row has a team member name. Otherwise each distinct name appears once,
+            // and position is not filled in.
             List<EMTeamMember>? teamMemberNamesAndPosition = null;
             if (pm.Any(x => !string.IsNullOrWhiteSpace(x.TeamMemberFullName)))
             {
-                // Trim is called on every row, so a row whose left join found no user throws here
-                // even after the Any check passes.
+                // Rows whose left join found no user are skipped before Trim.
                 var teamMemberNames = pm
+                .Where(x => !string.IsNullOrWhiteSpace(x.TeamMemberFullName))
                 .Select(x => x.TeamMemberFullName.Trim())
+                .Distinct()
                 .ToList();
 
                 teamMemberNamesAndPosition = teamMemberNames.Select(n => new EMTeamMember
@@ -137,15 +135,14 @@ namespace jalvoTec.Repositories
                 }).ToList();
             }
 
-            // Takes the first row that has either date. The ! on both dates assumes that whenever
-            // one is set the other is too; a row with only one date would throw
-            // InvalidOperationException.
+            // Takes the first row that has either date. A missing date falls back to its default
+            // value.
             var installSched = pm.Where(x => x.InstallStart != null || x.InstallEnd != null)
                                      .Select(x => new { x.InstallStart, x.InstallEnd })
                                      .Select(x => new EMProjectInstallationSchedule()
                                      {
-                                         AuditDateStart = x.InstallStart!.Value,
-                                         AuditDateEnd = x.InstallEnd!.Value
+                                         AuditDateStart = x.InstallStart.GetValueOrDefault(),
+                                         AuditDateEnd = x.InstallEnd.GetValueOrDefault()
                                      })
                                      .FirstOrDefault();
 
@@ -214,13 +211,13 @@ namespace jalvoTec.Repositories
 
         /// <summary>
         /// Sums order totals over the same access filter as GetEMActionItem. Each order is counted
-        /// once per matching team-member row, so two qualifying team members double the total.
+        /// once, however many team-member rows match.
         /// Returns 0, never null, when no order exists.
         /// </summary>
         public async Task<decimal?> GetInstallkW(int dropDownListItemId, int userId, IEnumerable<int> teamMemberUserIds)
         {
             var pm = await (from j in appDbContext.ProjectMilestoneJoin
-                            join jfm in appDbContext.ProjectMilestone on new { j.ProjectPhaseId, j.ProjectTypeId, Expired = false } equals new { jfm.ProjectPhaseId, jfm.ProjectTypeId, jfm.Expired }
+                            join jfm in appDbContext.ProjectMilestone on new { j.ProjectPhaseId, j.ProjectTypeId, Expired = (bool?)false } equals new { jfm.ProjectPhaseId, jfm.ProjectTypeId, jfm.Expired }
                             join jg in appDbContext.Projects on j.ProjectId equals jg.ProjectId into jg1
                             from jg in jg1.DefaultIfEmpty()
                             join tm in appDbContext.EMTeamMember on jg.ProjectId equals tm.ProjectId into tm1
@@ -233,14 +230,11 @@ namespace jalvoTec.Repositories
                             from o in o1.DefaultIfEmpty()
                             where j.ID == dropDownListItemId
                             && (((position != null && position.TeamMemberPositionTypeId == 1) && tm.UserId == userId) || ((tm != null && tm.TeamMemberEMUserId == userId)))
-                            select new
-                            {
-                                o.OrderTotal
-                            }).ToListAsync();
+                            select o).Distinct().ToListAsync();
 
             // Sum over decimal? already skips nulls and returns 0 for an empty set, so the Any
             // check does not change the result.
-            var orderTotal = pm.Where(x => x.OrderTotal is not null);
+            var orderTotal = pm.Where(x => x != null && x.OrderTotal is not null);
             return orderTotal.Any() ? orderTotal.Sum(x => x.OrderTotal) : 0;
         }
 
