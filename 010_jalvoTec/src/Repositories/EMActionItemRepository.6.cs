@@ -109,7 +109,7 @@ namespace jalvoTec.Repositories
                         ProjectMilestoneLocationId = locId,
                         Location = locName
                     },
-                    Users = await GetActionItemConfigUsers(actionItemId)
+                    Users = await GetActionItemConfigUsers(item.ActionItemConfigId)
                 };
                 lstConfig.Add(configItem);
             }
@@ -209,12 +209,12 @@ namespace jalvoTec.Repositories
         {
             List<ActionItemsConfigUsers> dbConfigUsers = new List<ActionItemsConfigUsers>();
 
-            // The rows to delete are built with key 0, so they do not point at stored rows by
-            // their real ids.
+            // The rows to delete take their keys from the stored rows for this configuration.
+            var storedUsers = await _context.ActionItemsConfigUsers.AsNoTracking().Where(a => a.ActionItemConfigId == configActionItem.ConfigId).ToListAsync();
             configActionItem.Users.ForEach(u => dbConfigUsers.Add(new ActionItemsConfigUsers()
 
             {                
-                ActionItemConfigUserId = 0,
+                ActionItemConfigUserId = storedUsers.Where(s => s.UserId == u.UserID).Select(s => s.ActionItemConfigUserId).FirstOrDefault(),
                 ActionItemConfigId = configActionItem.ConfigId,
                 UserId = u.UserID
             }));
@@ -571,9 +571,10 @@ namespace jalvoTec.Repositories
     {
         await EvaluateMustCompleteConfig(projectMilestoneId, userId, comments);
 
-        // Filters ProjectId against a milestone id argument, and returns the count of rows that
-        // match.
-        return await _context.ProjectMilestonePreReq.AsNoTracking().Where(p => p.ProjectId == projectMilestoneId).
+        // Filters ProjectId against the project of the given milestone, and returns the count of
+        // rows that match.
+        var projectId = await _context.ProjectMilestones.AsNoTracking().Where(pm => pm.ProjectMilestoneId == projectMilestoneId).Select(pm => pm.ProjectId).FirstOrDefaultAsync();
+        return await _context.ProjectMilestonePreReq.AsNoTracking().Where(p => p.ProjectId == projectId).
                                                         Select(p => p.ActionItemsConfigId).CountAsync();
 
     }
@@ -635,7 +636,8 @@ namespace jalvoTec.Repositories
     public async Task<int> CheckIfMustCompleteConfig(int projectMilestoneId)
     {
 
-        return await _context.ProjectMilestonePreReq.AsNoTracking().Where(p => p.ProjectId == projectMilestoneId).
+        var projectId = await _context.ProjectMilestones.AsNoTracking().Where(pm => pm.ProjectMilestoneId == projectMilestoneId).Select(pm => pm.ProjectId).FirstOrDefaultAsync();
+        return await _context.ProjectMilestonePreReq.AsNoTracking().Where(p => p.ProjectId == projectId).
                                                         Select(p => p.ActionItemsConfigId).CountAsync();
 
 
@@ -652,6 +654,7 @@ namespace jalvoTec.Repositories
         {
             ActionItemId = actionItem.ActionItemId,
             ActionItemConfigId = actionItem.ConfigId,
+            CompleteInAdvance = actionItem.DaysInAdvance,
             ActionResponse = actionItem.Sales == true ? 1 : 0,
             NotificationOnly = actionItem.Design == true ? 1 : 0,
             AttachDocumentOnComplete = actionItem.NotificationEmail == true ? 1 : 0
@@ -731,15 +734,18 @@ namespace jalvoTec.Repositories
             var info = await _context.ActionItemInfo.AsNoTracking().Where(i => i.CalledByMgmtMethod.Contains("GetUserEmailSet1")
                                                                             && i.ActionItem.Contains(aiName.TrimEnd()))
                                                     .GroupBy(i => new { i.CalledByMgmtMethod, i.ActionItem, i.UserName })
-                                                    .Select(g => new { g.Key.CalledByMgmtMethod, g.Key.ActionItem, g.Key.UserName }).FirstOrDefaultAsync();
+                                                    .Select(g => new { g.Key.CalledByMgmtMethod, g.Key.ActionItem, g.Key.UserName }).ToListAsync();
 
-            // The prefix lengths 13 and 7 equal the lengths of "Notification:" and "MustDo:". Only
-            // the first grouped row is used, so only one of the two kinds can be set.
-            if (info != null && info.UserName.StartsWith("Notification:"))
-                notificationNames = info.UserName.Substring(13).Trim().TrimEnd();
+            // The prefix lengths 13 and 7 equal the lengths of "Notification:" and "MustDo:". Every
+            // grouped row is checked, so both kinds can be set.
+            foreach (var row in info)
+            {
+                if (row.UserName.StartsWith("Notification:"))
+                    notificationNames = row.UserName.Substring(13).Trim().TrimEnd();
 
-            if (info != null && info.UserName.StartsWith("MustDo:"))
-                mustDoNames = info.UserName.Substring(7).Trim().TrimEnd();
+                if (row.UserName.StartsWith("MustDo:"))
+                    mustDoNames = row.UserName.Substring(7).Trim().TrimEnd();
+            }
             
 
             // Express is signalled by "true" in any case or by "-1". A null jobExpress throws.
