@@ -67,7 +67,7 @@ namespace jalvoTec.Repositories {
 			}
 			// The ID filter runs after DefaultIfEmpty. A missing row therefore still ends as null
 			// and hits the not-found exception.
-			ProjectMilestones entity = _context.ProjectMilestones.Include(a => a.AssignedTo).DefaultIfEmpty().Where(a => a.ProjectMilestoneId == entityID).FirstOrDefault();
+			ProjectMilestones entity = _context.ProjectMilestones.Include(a => a.AssignedToUser).DefaultIfEmpty().Where(a => a.ProjectMilestoneId == entityID).FirstOrDefault();
 			if(entity == null) {
 				throw new Exception($"Action Item with ID {entityID} could not be found.");
 			}
@@ -244,7 +244,6 @@ namespace jalvoTec.Repositories {
 		public async Task<List<EMActionItem>> GetActionsToPerformAsync(int userId, int daysInAdvance) {
 			var assignedActionItem = await _context.ProjectMilestones
 				.Include(a => a.Project)
-				.ThenInclude(p => p.ProjectAdmin)
 				.Where(a => a.AssignedTo == userId && a.Status != "Completed" && a.Project.ProjectAdmin != null)
 				.ToListAsync();
 
@@ -252,7 +251,6 @@ namespace jalvoTec.Repositories {
 			// loop below narrows them to projects this user administers.
 			var notAssignedActionItem = await _context.ProjectMilestones
 				.Include(a => a.Project)
-				.ThenInclude(p => p.ProjectAdmin)
 				.Where(a => a.AssignedTo == null && a.Status != "Completed" && a.Project.ProjectAdmin != null) //checking the project admin because the view vPipeline is hard coded to one user for action items without an assigned to, the project admin should not become null after the quote is done anyway
 				.ToListAsync();
 
@@ -261,7 +259,7 @@ namespace jalvoTec.Repositories {
 			foreach(var ai in assignedActionItem) {
 				//add the action to the list of action items to perform if the days in advance is greater or equal to the difference between the payment due dates
 				//and the paymentalert date bases on the UserPipelineExt view in the database
-				if(daysInAdvance >= Convert.ToInt32((ai.PaymentDueDate - ai.PaymentAlertDate).Value.TotalDays)) {
+				if((ai.PaymentDueDate - ai.PaymentAlertDate).HasValue && daysInAdvance >= Convert.ToInt32((ai.PaymentDueDate - ai.PaymentAlertDate).Value.TotalDays)) {
 					EMProject p = new EMProject() { ID = ai.ProjectId, ProjectAdmin = ai.Project.ProjectAdmin };
 					actionsToPerform.Add(new EMActionItem { ID = ai.ProjectMilestoneId, Project = p });
 				}
@@ -274,7 +272,7 @@ namespace jalvoTec.Repositories {
 			foreach(var ai in notAssignedActionItem) {
 				//add the action to the list of action items to perform if the days in advance is greater or equal to the difference between the payment due dates
 				//and the paymentalert date bases on the UserPipelineExt view in the database
-				if(ai.Project.ProjectAdmin.Contains(user.FullName) && daysInAdvance >= Convert.ToInt32((ai.PaymentDueDate - ai.PaymentAlertDate).Value.TotalDays)) {
+				if(ai.Project.ProjectAdmin.Contains(user.FullName) && (ai.PaymentDueDate - ai.PaymentAlertDate).HasValue && daysInAdvance >= Convert.ToInt32((ai.PaymentDueDate - ai.PaymentAlertDate).Value.TotalDays)) {
 					EMProject p = new EMProject() { ID = ai.ProjectId, ProjectAdmin = ai.Project.ProjectAdmin };
 					actionsToPerform.Add(new EMActionItem { ID = ai.ProjectMilestoneId, Project = p });
 				}
