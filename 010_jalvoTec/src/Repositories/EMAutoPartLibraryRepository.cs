@@ -450,7 +450,7 @@ public partial class EMAutoPartLibraryRepository
                             && f.FactorId == factorId).ToListAsync();
             foreach (AutoPartFactors fact in stale)
             {
-                if (!includeByAutoPartId.TryGetValue(fact.AutoPartId, out bool included))
+                if (includeByAutoPartId.ContainsKey(fact.AutoPartId))
                 {
                     FactorRowLedgerEntry.Remove(fact);
                     _context.AutoPartFactors.Remove(fact);
