@@ -216,6 +216,7 @@ namespace jalvoTec.Repositories
                     UserId = Globals.LoggedInUser.ID,
                     ProjectId = projectId,
                     ProjectOptionId = optId,
+                    QuoteBOMs = new List<ProjectQuoteBom>()
                 };
 
                 newPhase.BOMs.Add(bom);
@@ -249,6 +250,7 @@ namespace jalvoTec.Repositories
                         };
 
                         newPhase.QuoteBOMs.Add(quoteBom);
+                        firstBom.QuoteBOMs.Add(quoteBom);
                     }
                 }
 
