@@ -183,8 +183,6 @@ namespace jalvoTec.Repositories
             dbPayment.InvoicedPercent = (double) (entity.Order?.PercentInvoiced ?? 0);
             dbPayment.PaidPercent = (double) (entity.Order?.PercentPaid ?? 0);
 
-            dbPayment = EMCommissionPayment.Convert(entity);
-
             _context.SaveChanges();
             return EMCommissionPayment.Convert(dbPayment);
         }
