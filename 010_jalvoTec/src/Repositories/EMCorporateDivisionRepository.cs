@@ -805,8 +805,8 @@ namespace jalvoTec.Repositories
 
             // A realm ID can be shared by several divisions, so every division holding the same
             // stored realm ID gets the new realm, access token, refresh token and refresh date in
-            // one save.
-            var corpDivs = _context.CorporateDivision.Where(cd => cd.QborealmId == currDbCorpDiv.QborealmId).ToListAsync();
+            // one save. A division with no stored realm ID updates only itself.
+            var corpDivs = _context.CorporateDivision.Where(cd => cd.CorporateDivisionId == originalCorpDivID || (currDbCorpDiv.QborealmId != null && cd.QborealmId == currDbCorpDiv.QborealmId)).ToListAsync();
             foreach (var div in await corpDivs)
             {
                 div.QborealmId = realmId;
