@@ -53,8 +53,8 @@ namespace jalvoTec.Repositories
         public async Task<List<EMOrderItem>> GetInvoiceLineItemsAsync(int? ProjectOrderId, int InvoiceID)
         {
             // A null or zero order id is rejected before querying, so it surfaces as an exception
-            // rather than an empty list; only failures inside the query below are turned into an
-            // empty list.
+            // rather than an empty list; failures inside the query below also reach the
+            // caller.
             if( ProjectOrderId == null || ProjectOrderId == 0)
                 throw new Exception("OrderId cannot be null or 0");
 
@@ -92,9 +92,9 @@ namespace jalvoTec.Repositories
             }
             catch (Exception)
             {
-                // Any query or mapping failure yields an empty list, so callers cannot tell an
+                // Any query or mapping failure is passed on, so callers can tell an
                 // error from an order with no eligible items.
-                return new List<EMOrderItem>();
+                throw;
             }
         }
 
