@@ -109,13 +109,13 @@ namespace jalvoTec.Repositories
                     EMProjectOrderItemAccount? pi = new EMProjectOrderItemAccount();
                     pi.ProjectOrderItemId = cp.a;
                     pi.ItemType = context.AccountItemTypes.AsNoTracking().Where(a => a.Id == cp.c).Select(s => s.ExternalId).FirstOrDefault();
-                    // A customer-level SubAccountId is parsed as an int Account id, so a
-                    // non-numeric value makes Convert.ToInt32 throw here, outside any try.
-                    if (cp.d != null)
+                    // A customer-level SubAccountId is parsed as an int Account id; a
+                    // non-numeric value takes the product account path below.
+                    if (cp.d != null && int.TryParse(cp.d, out int subAccountId))
                     {
                         pi.SubAccountType = "Category";
-                        pi.SubAccountExternalId = context.Accounts.AsNoTracking().Where(a => a.Id == Convert.ToInt32(cp.d)).Select(s => s.ExternalId).FirstOrDefault();
-                        pi.SubAccount = context.Accounts.AsNoTracking().Where(a => a.Id == Convert.ToInt32(cp.d)).Select(s => s.Name).FirstOrDefault();
+                        pi.SubAccountExternalId = context.Accounts.AsNoTracking().Where(a => a.Id == subAccountId).Select(s => s.ExternalId).FirstOrDefault();
+                        pi.SubAccount = context.Accounts.AsNoTracking().Where(a => a.Id == subAccountId).Select(s => s.Name).FirstOrDefault();
                     }
                     else
                     {
