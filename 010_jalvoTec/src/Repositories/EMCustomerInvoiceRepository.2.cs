@@ -239,7 +239,7 @@ namespace jalvoTec.Repositories
             for (var i = 0; i < rows.Count; i++)
             {
                 bool isTaxable = rows[i].Taxable == 1;
-                switch (rows[i].Account.QboAccountTypeId)
+                switch (rows[i].Account?.QboAccountTypeId)
                 {
                     case 3:
                         if (!cadTax) rows[i].IsTaxable = false;
@@ -284,7 +284,7 @@ namespace jalvoTec.Repositories
             for (var i = 0; i < rows.Count; i++)
             {
                 bool isTaxable = rows[i].Taxable == 1;
-                switch (rows[i].Account.QboAccountTypeId)
+                switch (rows[i].Account?.QboAccountTypeId)
                 {
                     case 3:
                         if (!cadTax) rows[i].IsTaxable = false;
