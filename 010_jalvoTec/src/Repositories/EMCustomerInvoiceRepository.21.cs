@@ -31,7 +31,7 @@ namespace jalvoTec.Repositories
                 : items);
 
             // Grouping runs in memory on the fetched list, so each group issues its own
-            // EMAccountings query. For example, amounts 100 and 200 on one account give Amount 150
+            // EMAccountings query. For example, amounts 100 and 200 on one account give Amount 300
             // in the result.
             var itempoia = (from item in items
                             orderby item.AccountID
@@ -39,7 +39,7 @@ namespace jalvoTec.Repositories
                             select new EMProjectOrderItemAccount
                             {
                                 AccountID = accounts.Key,
-                                Amount = accounts.Average(o => o.Amount),
+                                Amount = accounts.Sum(o => o.Amount),
                                 ServiceTaxRate = (decimal)accounts.Average(a => (double)a.ServiceTaxRate),
                                 EMAccounting = entities.EMAccountings.AsNoTracking().Where(a => a.Id == accounts.Key).FirstOrDefault()
                             })
