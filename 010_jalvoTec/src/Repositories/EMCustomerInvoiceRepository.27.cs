@@ -23,6 +23,7 @@ namespace jalvoTec.Repositories
             List<int> existingAccountIds = new List<int>();
             List<int> existingOrderItemIds = new List<int>();
             List<int> existingDepositIds = new List<int>();
+            List<CustomInvoiceItemInvoiceQuantities> existingCustomQuantities = new List<CustomInvoiceItemInvoiceQuantities>();
 
             // Only a saved invoice can have existing rows. For a new invoice these lists stay
             // empty, so nothing is removed or unlinked.
@@ -41,6 +42,10 @@ namespace jalvoTec.Repositories
                 existingDepositIds = await context.Deposits
                     .Where(d => d.ProjectPaymentId == invoice.ID)
                     .Select(d => d.DepositId)
+                    .ToListAsync();
+
+                existingCustomQuantities = await context.CustomInvoiceItemInvoiceQuantities
+                    .Where(q => q.ProjectPaymentId == invoice.ID)
                     .ToListAsync();
             }
 
@@ -93,6 +98,9 @@ namespace jalvoTec.Repositories
                     context.Entry(entity).Property(prop).IsModified = true;
             }
 
+            // For a new invoice this is the tracked temporary key, which EF replaces on save.
+            int invoiceKey = context.Entry(entity).Property(e => e.ProjectPaymentId).CurrentValue;
+
             // Stubs carrying only the key are enough to delete rows by id without loading them.
             context.ProjectInvoiceItemAccount.RemoveRange(
                 existingAccountIds.Select(id => new ProjectInvoiceItemAccount { ProjectInvoiceItemAccountId = id }));
@@ -102,7 +110,7 @@ namespace jalvoTec.Repositories
                     .Where(p => p.AccountId != 0)
                     .Select(p => new ProjectInvoiceItemAccount
                     {
-                        InvoiceId = invoice.ID,
+                        InvoiceId = invoiceKey,
                         AccountId = p.AccountId,
                         Amount = p.Amount,
                         CreateDate = DateTime.Now,
@@ -124,7 +132,7 @@ namespace jalvoTec.Repositories
                     {
                         OrderItemId = i.ProjectOrderItemId,
                         InvoiceQty = i.InvoiceQty,
-                        ProjectPaymentId = entity.ProjectPaymentId
+                        ProjectPaymentId = invoiceKey
                     }));
             #endregion
             #region Deposits
@@ -158,12 +166,16 @@ namespace jalvoTec.Repositories
             }
             #endregion
             #region Custom Items
+            // A null list leaves the invoice's custom item rows as they are.
+            if (customItems != null)
+                context.CustomInvoiceItemInvoiceQuantities.RemoveRange(existingCustomQuantities);
+
             context.CustomInvoiceItemInvoiceQuantities.AddRange(
                 (customItems ?? new List<EMCustomInvoiceItem>())
                     .Where(i => i.InvoiceQty > 0)
                     .Select(i => new CustomInvoiceItemInvoiceQuantities
                     {
-                        ProjectPaymentId = entity.ProjectPaymentId,
+                        ProjectPaymentId = invoiceKey,
                         CustomInvoiceItemId = i.CustomInvoiceItemId,
                         CustomInvoiceQty = i.InvoiceQty
                     }));
