@@ -57,84 +57,100 @@ namespace jalvoTec.Repositories
 
         public async Task<int> SaveCustomerInvoiceAsync(EMCustomerInvoice invoice, int userId, bool lockOrderAsFinal, bool releaseInventory, List<EMCustomInvoiceItem> customItems)
         {
-            if (invoice.ID == 0)
+            // All saves below commit or roll back together as one unit. After a rollback the
+            // invoice gets back the ID it came with, so a new invoice is inserted again on the
+            // next save.
+            int givenId = invoice.ID;
+            using (var tx = await context.Database.BeginTransactionAsync())
             {
-                var entity = new ProjectPayments();
-                ApplyInvoiceHeader(entity, invoice, userId);
-                // The serial is fetched before the insert, so it is set on the new row rather than
-                // updated later.
-                entity.ProjectPaymentSerial = await GetNextCustomerInvoiceNumberAsync(invoice.ProjectID);
-                entity.RecordType = "Project";
-                context.ProjectPayments.Add(entity);
-                await context.SaveChangesAsync();
-                // The generated key is copied back so that the deposit, custom item and order
-                // steps below refer to the new row.
-                invoice.ID = entity.ProjectPaymentId;
-            }
-            else
-            {
-                var existing = await context.ProjectPayments.FirstOrDefaultAsync(p => p.ProjectPaymentId == invoice.ID);
-                // An unknown ID skips the header update, but the steps below still run for that
-                // ID.
-                if (existing != null)
+                try
                 {
-                    ApplyInvoiceHeader(existing, invoice, userId);
-                    await context.SaveChangesAsync();
-                }
-            }
-
-            await MarkDepositsAppliedAsync(invoice.ID, invoice.DepositApplied);
-
-            // A null list leaves custom items untouched. An empty list is passed through to
-            // ReplaceCustomItemsAsync.
-            if (customItems != null)
-            {
-                await ReplaceCustomItemsAsync(invoice.ID, customItems);
-            }
-
-            if (releaseInventory && invoice.ProjectOrderID.HasValue)
-            {
-                await ReleaseInventoryAsync(invoice.ProjectOrderID.Value);
-                // The inventory changes are saved here, before the order totals are recomputed.
-                await context.SaveChangesAsync();
-            }
-
-            if (invoice.ProjectOrderID.HasValue)
-            {
-                int orderId = invoice.ProjectOrderID.Value;
-                // The total passed on to the order includes tax.
-                decimal invoiceTotal = invoice.Amount + invoice.Tax;
-
-                await UpdateOrderTotalAsync(orderId);
-                await UpdateOrderInvoicedTotalAsync(orderId, invoiceTotal);
-
-                if (lockOrderAsFinal)
-                {
-                    // A key-only stub is attached and just the two lock columns are flagged, so
-                    // the update writes those columns without reading the order first.
-                    var order = new ProjectOrderEntry
+                    if (invoice.ID == 0)
                     {
-                        ProjectOrderId = orderId,
-                        OrderLocked = 1,
-                        OrderInvoiceDate = invoice.InvoiceDate
-                    };
-
-                    context.ProjectOrderEntry.Attach(order);
-                    context.Entry(order).Property(o => o.OrderLocked).IsModified = true;
-                    context.Entry(order).Property(o => o.OrderInvoiceDate).IsModified = true;
-
-                    // can have no invoice quantities for custom items and/or alternative method - e.g. invoice off budget
-                    if (!invoice.HasCustomItems 
-                        && (!context.ProjectOrderItemInvoiceQuantities.Any(q => q.ProjectPaymentId == invoice.ID) && !context.CustomInvoiceItemInvoiceQuantities.Any(q => q.ProjectPaymentId == invoice.ID)
-                        && !context.ProjectOrderItems.Any(oi => oi.ProjectPaymentId == invoice.ID)))
-                    {
-                        throw new Exception("Cannot lock order if candidate final invoice has no invoiced quantities.");
+                        var entity = new ProjectPayments();
+                        ApplyInvoiceHeader(entity, invoice, userId);
+                        // The serial is fetched before the insert, so it is set on the new row rather than
+                        // updated later.
+                        entity.ProjectPaymentSerial = await GetNextCustomerInvoiceNumberAsync(invoice.ProjectID);
+                        entity.RecordType = "Project";
+                        context.ProjectPayments.Add(entity);
+                        await context.SaveChangesAsync();
+                        // The generated key is copied back so that the deposit, custom item and order
+                        // steps below refer to the new row.
+                        invoice.ID = entity.ProjectPaymentId;
                     }
-                }
-                await context.SaveChangesAsync();
-            }
+                    else
+                    {
+                        var existing = await context.ProjectPayments.FirstOrDefaultAsync(p => p.ProjectPaymentId == invoice.ID);
+                        // An unknown ID skips the header update, but the steps below still run for that
+                        // ID.
+                        if (existing != null)
+                        {
+                            ApplyInvoiceHeader(existing, invoice, userId);
+                            await context.SaveChangesAsync();
+                        }
+                    }
 
-            return invoice.ID;
+                    await MarkDepositsAppliedAsync(invoice.ID, invoice.DepositApplied);
+
+                    // A null list leaves custom items untouched. An empty list is passed through to
+                    // ReplaceCustomItemsAsync.
+                    if (customItems != null)
+                    {
+                        await ReplaceCustomItemsAsync(invoice.ID, customItems);
+                    }
+
+                    if (releaseInventory && invoice.ProjectOrderID.HasValue)
+                    {
+                        await ReleaseInventoryAsync(invoice.ProjectOrderID.Value);
+                        // The inventory changes are saved here, before the order totals are recomputed.
+                        await context.SaveChangesAsync();
+                    }
+
+                    if (invoice.ProjectOrderID.HasValue)
+                    {
+                        int orderId = invoice.ProjectOrderID.Value;
+                        // The total passed on to the order includes tax.
+                        decimal invoiceTotal = invoice.Amount + invoice.Tax;
+
+                        await UpdateOrderTotalAsync(orderId);
+                        await UpdateOrderInvoicedTotalAsync(orderId, invoiceTotal);
+
+                        if (lockOrderAsFinal)
+                        {
+                            // can have no invoice quantities for custom items and/or alternative method - e.g. invoice off budget
+                            if (!invoice.HasCustomItems 
+                                && (!context.ProjectOrderItemInvoiceQuantities.Any(q => q.ProjectPaymentId == invoice.ID) && !context.CustomInvoiceItemInvoiceQuantities.Any(q => q.ProjectPaymentId == invoice.ID)
+                                && !context.ProjectOrderItems.Any(oi => oi.ProjectPaymentId == invoice.ID)))
+                            {
+                                throw new Exception("Cannot lock order if candidate final invoice has no invoiced quantities.");
+                            }
+
+                            // A key-only stub is attached and just the two lock columns are flagged, so
+                            // the update writes those columns without reading the order first.
+                            var order = new ProjectOrderEntry
+                            {
+                                ProjectOrderId = orderId,
+                                OrderLocked = 1,
+                                OrderInvoiceDate = invoice.InvoiceDate
+                            };
+
+                            context.ProjectOrderEntry.Attach(order);
+                            context.Entry(order).Property(o => o.OrderLocked).IsModified = true;
+                            context.Entry(order).Property(o => o.OrderInvoiceDate).IsModified = true;
+                        }
+                        await context.SaveChangesAsync();
+                    }
+
+                    tx.Commit();
+                    return invoice.ID;
+                }
+                catch
+                {
+                    invoice.ID = givenId;
+                    throw;
+                }
+            }
         }
 
         public void RecordInvoiceQuantitiesByPercent(int invoiceId)
@@ -254,7 +270,7 @@ namespace jalvoTec.Repositories
 
         public async Task<List<EMCustomerInvoice>> GetForOrderGridAsync(int orderId)
         {
-            using (var connection = context.Database.GetDbConnection())
+            var connection = context.Database.GetDbConnection();
             {
                 if (connection.State != System.Data.ConnectionState.Open)
                 {
@@ -338,6 +354,13 @@ namespace jalvoTec.Repositories
                             .ToListAsync();
                         context.CustomInvoiceItemInvoiceQuantities.RemoveRange(
                             applied.Select(id => new CustomInvoiceItemInvoiceQuantities { Id = id }));
+
+                        var appliedOrderItems = await context.ProjectOrderItemInvoiceQuantities
+                            .Where(q => q.ProjectPaymentId == invoice.ID)
+                            .Select(q => q.Id)
+                            .ToListAsync();
+                        context.ProjectOrderItemInvoiceQuantities.RemoveRange(
+                            appliedOrderItems.Select(id => new ProjectOrderItemInvoiceQuantities { Id = id }));
 
                         // order items still pointing at this invoice become uninvoiced
                         foreach (var lineId in await context.ProjectOrderItems
@@ -467,7 +490,7 @@ namespace jalvoTec.Repositories
 
         public async Task<List<EMCustomerInvoice>> GetInvoiceInfoForCollectionsAsync(HashSet<int> companyIds = null, bool billTo = true, int? corporateDivisionId = null)
         {
-            using (var connection = context.Database.GetDbConnection())
+            var connection = context.Database.GetDbConnection();
             {
                 if (connection.State != System.Data.ConnectionState.Open)
                 {
@@ -518,7 +541,7 @@ namespace jalvoTec.Repositories
 
         public async Task<List<EMCustomerInvoice>> GetInvoicesForSpecifiedOrderIDsAsync(HashSet<int> orderIds)
         {
-            using (var connection = context.Database.GetDbConnection())
+            var connection = context.Database.GetDbConnection();
             {
                 if (connection.State != System.Data.ConnectionState.Open)
                 {
@@ -577,7 +600,7 @@ namespace jalvoTec.Repositories
 
         public async Task<List<EMCustomerInvoice>> GetCustomerInvoicesToSendToQBAsync(int corpDivId)
         {
-            using (var connection = context.Database.GetDbConnection())
+            var connection = context.Database.GetDbConnection();
             {
                 if (connection.State != System.Data.ConnectionState.Open)
                 {
