@@ -31,9 +31,9 @@ namespace jalvoTec.Repositories
                     Invoiced = c.InvoiceQuantities.Sum(q => (decimal?)q.Quantity) ?? 0
                 }).ToDictionaryAsync(c => c.CustomInvoiceItemId);
 
-            // Returns true when any picked item asks for less than the line's stored Quantity.
+            // Returns true when any picked item's line already has an invoiced quantity.
             // Every picked ID must exist in the table, or the indexer throws KeyNotFoundException.
-            return itemsInvoiced.Any(i => i.InvoiceQty < currentInvoices[i.ID].Quantity);
+            return itemsInvoiced.Any(i => currentInvoices[i.ID].Invoiced > 0);
         }
 
 
