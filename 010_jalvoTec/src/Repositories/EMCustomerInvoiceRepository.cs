@@ -96,8 +96,8 @@ namespace jalvoTec.Repositories
             }
             catch (Exception e)
             {
-                // Query errors come back as an empty list rather than an exception.
-                return new List<EMOrderItem>();
+                // Query errors are rethrown to the caller.
+                throw;
             }
 
             if (entities == null)
@@ -132,8 +132,8 @@ namespace jalvoTec.Repositories
             }
             catch (Exception e)
             {
-                // A failed item query gives an empty id set.
-                return new HashSet<int>();
+                // A failed item query is rethrown to the caller.
+                throw;
             }
 
             if (entities == null)
@@ -222,7 +222,7 @@ namespace jalvoTec.Repositories
             }
             catch (Exception e)
             {
-                return new List<EMOrderItem>();
+                throw;
             }
 
             if (entities == null)
@@ -346,9 +346,9 @@ namespace jalvoTec.Repositories
             }
             catch (Exception e)
             {
-                // Query errors are turned into an empty list, the same result as an item with no
+                // Query errors are rethrown, so they are not mistaken for an item with no
                 // accounts.
-                return new List<EMProjectOrderItemAccount>();
+                throw;
             }
 
             if (entities == null)
