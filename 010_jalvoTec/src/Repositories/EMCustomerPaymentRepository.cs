@@ -234,8 +234,8 @@ namespace jalvoTec.Repositories
 
                 context.ProjectPaymentsReceived.Add(record);
 
-                // B. Queue Invoice Update (First occurrence only)
-                if (distinctInvoiceIds.Add(p.InvoiceID))
+                // B. Queue Invoice Update (First discounted occurrence only)
+                if (p.DiscountAccountID != null && p.DiscountAmount > 0 && distinctInvoiceIds.Add(p.InvoiceID))
                 {
                     // Stub holding only the key. Marking just DiscountAmount as modified makes the
                     // UPDATE touch that one column without loading the invoice.
