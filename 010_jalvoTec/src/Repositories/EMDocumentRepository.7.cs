@@ -90,7 +90,7 @@ public partial class EMDocumentRepository : IEMDocumentRepository, IEMObjectRepo
         using var reader = await cmd.ExecuteReaderAsync(ct);
         if (ct.IsCancellationRequested) return result;
 
-        // Any failure while reading is swallowed, and the rows read so far are returned.
+        // A cancellation while reading returns the rows read so far; other failures propagate.
         try {
             while (await reader.ReadAsync(ct)) {
                 if (ct.IsCancellationRequested) break;
@@ -100,8 +100,8 @@ public partial class EMDocumentRepository : IEMDocumentRepository, IEMObjectRepo
 
                 result.Add(entity);
             }
-        } catch {
-            // do nothing
+        } catch when (ct.IsCancellationRequested) {
+            // cancelled: return the rows read so far
         }
 
         return result;
