@@ -120,7 +120,7 @@ namespace jalvoTec.Repositories
                 // under the case-insensitive comparer. When a division has "Hourly" and "HOURLY ",
                 // only the first row read is kept as the match for both spellings.
                 var wageTypeLookup = wageTypes.Where(w => !string.IsNullOrWhiteSpace(w.Name))
-                              .GroupBy(w => w.Name.Trim())
+                              .GroupBy(w => w.Name.Trim(), StringComparer.OrdinalIgnoreCase)
                               .ToDictionary(g => g.Key, g => g.First(), StringComparer.OrdinalIgnoreCase);
 
                 // set the daily wages to send to QB
