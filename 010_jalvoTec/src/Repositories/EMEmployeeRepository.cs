@@ -316,11 +316,12 @@ namespace jalvoTec.Repositories
         /// <summary>
         /// The results are trimmed, and Trim is called on FirstName, LastName, Title,
         /// PersonalEmail, Address, State, City, EmployeeCoverage and Installer. A null in any of
-        /// those columns throws. Picture and RelatedUser are read without any Include.
+        /// those columns throws. RelatedUser is read without any Include.
         /// </summary>
         public async Task<List<EMEmployee>> GetEmployeesForListAsync()
         {
             var items = await _context.Employees.AsNoTracking()
+                                    .Include(e => e.Picture)
                                     .Where(e => e.TerminationDate == null).ToListAsync();
             List<EMEmployee> li = new();
             foreach (var rec in items)
@@ -346,7 +347,10 @@ namespace jalvoTec.Repositories
                 emp.Installer = rec.Installer.Trim();
                 emp.LastReview = rec.LastReviewDate;
                 emp.EmanageUserId = rec.EmanageUserId;
-                emp.Picture.Picture = rec.Picture.Picture;
+                emp.Picture = new EMEmployeePicture
+                {
+                    Picture = rec.Picture?.Picture
+                };
                 if (rec.RelatedUser != null)
                 {
                     emp.RelatedUser = new EMUser();
