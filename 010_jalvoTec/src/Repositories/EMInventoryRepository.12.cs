@@ -131,7 +131,7 @@ namespace jalvoTec.Repositories
                     Vendor = g.Select(g2 => g2.Vendor).FirstOrDefault(),
                     AssignedPO = g.Select(g2 => g2.AssignedPO).FirstOrDefault(),
                     ReceivedDate = g.Select(g2 => g2.ReceivedDate).FirstOrDefault(),
-                    POReceivedQty = g.Sum(g2 => g2.POReceivedQty)
+                    POReceivedQty = g.Select(g2 => g2.POReceivedQty).FirstOrDefault()
                 })
                 .ToListAsync();
 
