@@ -79,13 +79,12 @@ namespace jalvoTec.Repositories
                         sp.ActualProfit = sp.ActualSale - sp.ActualCost;
                         sp.InventoryCost = inventoryCost * pct;
 
-                        // Labor is taken from profit again here although it is already inside
-                        // ActualCost. Example: sale 1000, cost 600, inventory 100, labor 200 gives
-                        // (400-100-200)/1000 = 0.1. A zero or negative sale gives 0, which avoids
+                        // Inventory is taken from profit here since it stays out of ActualCost,
+                        // which already holds labor. Example: sale 1000, cost 600, inventory 100 gives
+                        // (400-100)/1000 = 0.3. A zero or negative sale gives 0, which avoids
                         // dividing by zero.
                         sp.ProfitPercent = sp.ActualSale > 0
-                            ? (double)((sp.ActualProfit - sp.InventoryCost.GetValueOrDefault()
-                                        - sp.ActualLaborCost.GetValueOrDefault()) / sp.ActualSale)
+                            ? (double)((sp.ActualProfit - sp.InventoryCost.GetValueOrDefault()) / sp.ActualSale)
                             : 0;
                     }
 
