@@ -46,12 +46,12 @@ namespace jalvoTec.Repositories
                 // has no ordering. A null price becomes 0.
                 decimal allocationPrice = queryEMInventoryItem[0].PriceEachPaid ?? 0.0m;
 
-                // A single free item gives quantity 1; otherwise the quantity is capped at 2, so
-                // five free items still give 2.
+                // A single free item gives quantity 1; otherwise the quantity is the number of
+                // free items.
                 if (queryEMInventoryItem.Count == 1)
                     return new EMInventorySearchItem(queryEMInventoryItem, 1, allocationPrice);
                 else
-                    return new EMInventorySearchItem(queryEMInventoryItem, Math.Min(2, queryEMInventoryItem.Count), allocationPrice);
+                    return new EMInventorySearchItem(queryEMInventoryItem, queryEMInventoryItem.Count, allocationPrice);
             }
         }
 
