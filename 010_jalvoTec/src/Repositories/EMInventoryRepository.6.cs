@@ -253,9 +253,12 @@ namespace jalvoTec.Repositories
             // Clear FromInventory on related BOM rows
             foreach (var bom in relatedBomItems)
             {
-                // Every loaded BOM row is cleared, including rows whose pair was listed with a
-                // zero quantity and whose stock was therefore kept. Only projects named on a
-                // loaded stock row are touched; stock with no project adds none.
+                if (!reservedItems.ContainsKey((bom.InvWarehouseId!.Value, bom.PartId)))
+                    continue;
+
+                // Every loaded BOM row whose pair is listed is cleared, including rows whose pair
+                // was listed with a zero quantity and whose stock was therefore kept. Only projects
+                // named on a loaded stock row are touched; stock with no project adds none.
                 bom.FromInventory = false;
                 // The warehouse link is cleared with the flag, so the row no longer matches the
                 // inventory-detail exclusion or the allocation-list join.
