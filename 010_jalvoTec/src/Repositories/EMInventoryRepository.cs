@@ -228,6 +228,7 @@ namespace jalvoTec.Repositories
 						ProductType = i.MasterPart.ProductType,
 						MFGCode = i.MasterPart.Mfgcode,
 						VendorRef = i.MasterPart.VendorRef,
+						VendorID = i.MasterPart.CompanyId,
 						PartsCategory = i.MasterPart.PartsCategory,
 						IsInventory = true,
 						UnitOfMeasure = i.MasterPart.UnitofMeasure,
