@@ -56,9 +56,8 @@ namespace jalvoTec.Repositories
         public EMNote AddContactNote(EMNote entity)
         {
             if (entity == null) { throw new Exception("EMNoteRepository - Add: Note cannot be null."); }
-            // These checks require Project, but the note is stored under entity.Contact. A Contact
-            // that is null throws a NullReferenceException when the record is built.
-            if (entity.Project == null) { throw new Exception("EMNoteRepository - Add: Project cannot be null."); }
+            // The note is stored under entity.Contact, so a Contact is required.
+            if (entity.Contact == null) { throw new Exception("EMNoteRepository - Add: Contact cannot be null."); }
             if (entity.CreatedBy == null) { throw new Exception("EMNoteRepository - Add: User cannot be null."); }
             if (string.IsNullOrEmpty(entity.NoteType)) { throw new Exception("EMNoteRepository - Add: NoteType cannot be null."); }
             if (string.IsNullOrEmpty(entity.Note)) { throw new Exception("EMNoteRepository - Add: Note cannot be null."); }
