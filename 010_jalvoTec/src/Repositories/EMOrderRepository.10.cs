@@ -41,7 +41,7 @@ namespace jalvoTec.Repositories
     })
     .ToListAsync();
             // Merge old + new items
-            oldItemsQuery.AddRange(newItems.Select(i => new
+            oldItemsQuery.AddRange((newItems ?? new List<PoinvoiceItems>()).Select(i => new
             {
                 POItemId = i.ProjectPoitemId,
                 Qty = i.InvoiceQty
