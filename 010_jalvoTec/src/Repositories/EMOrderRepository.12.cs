@@ -142,7 +142,7 @@ namespace jalvoTec.Repositories
 			// Half of the 0.10 rounding unit absorbs rounding drift. Example: order total 100.00
 			// with invoices of 99.96 gives 100.01 >= 100.00, so the order counts as invoiced.
 			// Absolute values let credit orders with negative totals compare the same way.
-			return Math.Abs(invoiceTotal + (decimal).05) >= Math.Abs(orderTotal);
+			return Math.Abs(invoiceTotal) + (decimal).05 >= Math.Abs(orderTotal);
 		}
 
 		public async Task<List<int>> GetOrphans()
@@ -175,12 +175,12 @@ namespace jalvoTec.Repositories
 				.ToListAsync();
 
 
-			// BOM items whose order has no project (null or not positive) are the ones picked for
-			// repair.
+			// BOM items with no project (null or not positive) whose order has a valid project are
+			// the ones picked for repair.
 			var valuesToUpdate =
 				(from bom in bomItems
 				 join p in orderProjectIds on bom.ProjectOrderId equals p.ProjectOrderId
-				 where (p.ProjectId == null || p.ProjectId <= 0)
+				 where (bom.ProjectId == null || bom.ProjectId <= 0) && p.ProjectId > 0
 				 select new { ProjOrder = bom, Project = p }).ToList();
 
 			foreach (var val in valuesToUpdate)
@@ -196,11 +196,18 @@ namespace jalvoTec.Repositories
 
 				try
 				{
-					// A failed save is ignored so the other orders still get repaired. The failed
-					// changes stay tracked and are retried by the next save.
+					// A failed save stops the repair. Its changes are no longer tracked, and the
+					// error is passed on to the caller.
 					await _context.SaveChangesAsync();
 				}
-				catch (Exception) { }
+				catch (Exception)
+				{
+					foreach (var update in pbr)
+					{
+						_context.Entry(update).State = EntityState.Detached;
+					}
+					throw;
+				}
 			}
 
 			// Only the orphan ids found before the repair are returned. The repair does not change
