@@ -30,7 +30,7 @@ namespace jalvoTec.Repositories
                 RequestedInstallStart=o.RequestedInstallStart,
                 CustomerPO = o.CustomerPo,
                 BillTo = new EMCompany(){ID=o.Company.CompanyId, Name = o.Company.CompanyName},
-                Quote = new EMQuote(){ ID = o.Quote.ProjectQuoteId, Name = o.Quote.QuoteName},
+                Quote = new EMQuote(){ ID = o.Quote == null ? 0 : o.Quote.ProjectQuoteId, Name = o.Quote.QuoteName},
                 OrderBookDate = o.OrderBookDate,
                 Complete = (o.OrderComplete == 1),
                 InstallationCompletedOn = o.ImplementationCompletedOn,
