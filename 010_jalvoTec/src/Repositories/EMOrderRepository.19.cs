@@ -74,7 +74,7 @@ namespace jalvoTec.Repositories
         public async Task<Dictionary<int, EMWIPBalance>> GetOrderWIPBalancesAsync(int orderId, int excludeInvoiceId)
         {
             // Calculate WIP per posItem:
-            // AcknowledgedPrice (across ack qty rows) - InvoicedQty (exclude invoice if provided)
+            // AcknowledgedQty (across ack qty rows) - InvoicedQty (exclude invoice if provided)
             var query2 = _context.ProjectPurchaseOrderItems
                 .AsNoTracking()
                 .Where(poi =>
@@ -89,7 +89,7 @@ namespace jalvoTec.Repositories
                     poi.PriceEa,
                     AckTotal = (_context.ProjectPoitemsAckQty
                         .Where(a => a.ProjectPoitemId == poi.ProjectPoitemId)
-                        .Sum(a => (decimal?)a.AcknowledgedPrice) ?? 0m),
+                        .Sum(a => a.AcknowledgedQty) ?? 0m),
                     InvoicedTotal = (_context.PoinvoiceItems
                         .Where(i => i.ProjectPoitemId == poi.ProjectPoitemId &&
                                    (i.PurchaseOrderInvoiceId != excludeInvoiceId))
@@ -106,8 +106,8 @@ namespace jalvoTec.Repositories
             foreach (var r in rows2)
             {
                 var acked = r.AckTotal;
-                // This subtracts an invoiced quantity sum from an acknowledged price sum, so units
-                // differ; e.g. acked 500, invoiced qty 3 gives 497.
+                // The invoiced quantity sum is subtracted from the acknowledged quantity sum;
+                // e.g. acked 5, invoiced 3 gives 2.
                 var balance = r.AckTotal - r.InvoicedTotal;
                 // Qty passed through double in the projection before this decimal conversion, so
                 // fractional quantities can pick up binary rounding.
