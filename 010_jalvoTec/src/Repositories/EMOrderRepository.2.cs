@@ -22,17 +22,18 @@ namespace jalvoTec.Repositories
             var orderItemIds = await _context.ProjectOrderItems.AsNoTracking()
                 .Where(o => o.ProjectOrderId == orderId).Select(o => o.ProjectOrderLineItemId).ToListAsync();
 
-            // An order with no line items and no BOM links is deleted through a key-only stub, so
-            // no accounts, SIF options or inventory release are touched on this path.
-            if (orderItemIds.Count == 0 && bomItemsToUpdate.Count == 0)
+            var orderAccountsIds = await _context.ProjectOrderItemAccount.AsNoTracking()
+                .Where(o => o.ProjectOrderId == orderId).Select(o => o.ProjectOrderItemAccountId).ToListAsync();
+
+            // An order with no line items, no BOM links and no account rows is deleted through a
+            // key-only stub after its allocated inventory is released; no SIF options are touched on this path.
+            if (orderItemIds.Count == 0 && bomItemsToUpdate.Count == 0 && orderAccountsIds.Count == 0)
             {
                 _context.ProjectOrderEntry.Remove(new ProjectOrderEntry { ProjectOrderId = orderId });
+                await new EMInventoryRepository(_context).ReleaseAllocatedInventoryAsnyc(orderId, orderItemIds.ToHashSet());
                 await _context.SaveChangesAsync();
                 return;
             }
-
-            var orderAccountsIds = await _context.ProjectOrderItemAccount.AsNoTracking()
-                .Where(o => o.ProjectOrderId == orderId).Select(o => o.ProjectOrderItemAccountId).ToListAsync();
 
             // SIF options hang off line items rather than the order, so they are found through the
             // line item IDs gathered above; an empty ID list gives an empty result.
@@ -434,8 +435,8 @@ namespace jalvoTec.Repositories
         }
 
         /// <summary>
-        /// Returns all orders of the division with no sync filter. Because CompanyId.Value is read
-        /// in the projection, an order with no bill-to company may fail to project.
+        /// Returns all orders of the division with no sync filter. An order with no bill-to
+        /// company gets a BillTo with ID 0.
         /// </summary>
         public async Task<List<EMOrder>> GetAllOrdersForCorpDivAsync(int corpDivId)
         {
@@ -447,7 +448,7 @@ namespace jalvoTec.Repositories
                     OrderBookDate = po.OrderBookDate,
                     BillTo = new EMCompany
                     {
-                        ID = po.CompanyId.Value,
+                        ID = po.CompanyId ?? 0,
                         Name = po.Company.CompanyName
                     },
                     QBListID = po.QBListID,
