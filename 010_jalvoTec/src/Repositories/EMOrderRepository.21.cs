@@ -174,6 +174,7 @@ namespace jalvoTec.Repositories
                         Unit = origItem.Unit,
                         PriceEach = origItem.PriceEach,
                         WeightEach = origItem.WeightEach,
+                        LineTotal = moveQty * origItem.PriceEach,
 
                         Commissionable = Math.Round(origItem.Commissionable / originalItemQty * moveQty, 2, MidpointRounding.AwayFromZero),
                         NonCommissionable = Math.Round(origItem.NonCommissionable / originalItemQty * moveQty, 2, MidpointRounding.AwayFromZero),
@@ -205,7 +206,7 @@ namespace jalvoTec.Repositories
                     // We'll stamp the split links after SaveChanges.
                     origItem.Qty = (double)residualQty;
                     // LineTotal is recomputed from the price and is not rounded. The split line's
-                    // LineTotal is not set in its initializer.
+                    // LineTotal is set the same way in its initializer.
                     origItem.LineTotal = residualQty * origItem.PriceEach;
                     // Each right-hand side reads the field's old value before the assignment, so
                     // the ratio applies to the pre-split amount. Example: Tax 8.00 on Qty 4,
@@ -269,17 +270,18 @@ namespace jalvoTec.Repositories
 
                         if (origBom != null)
                         {
-                            // The BOM is split on its own Qty2, with the item-level moveQty taken
-                            // away from it. Example: Qty2 10 with moveQty 3 leaves 7 here and puts
-                            // 3 on the copy. Qty2 is the divisor for tax and special tax, so it
-                            // must be nonzero. Nothing here checks that moveQty is below it.
+                            // The BOM is split on its own Qty2 in the same ratio as the item.
+                            // Example: Qty2 10 on item Qty 5 with moveQty 3 leaves 4 here and puts
+                            // 6 on the copy. Qty2 is the divisor for tax and special tax, so it
+                            // must be nonzero. The moved share stays below Qty2 because moveQty is
+                            // below the item quantity.
                             var origBomQty = (decimal)(origBom.Qty2);        // BOM 原始數量
                             // Nullable tax totals are read as 0, so a null total splits into 0 on
                             // both sides.
                             var origBomTax = origBom.Tax ?? 0;
                             var origBomTaxTotal = origBom.TaxedTotal ?? 0;
                             var origBomSpeTax = origBom.SpecialTax ?? 0;
-                            var newQty = moveQty;                   // 搬去新訂單的數量
+                            var newQty = origBomQty / originalItemQty * moveQty;   // 搬去新訂單的數量
                             // The remaining quantity is taken from the BOM's own base and not from
                             // residualQty.
                             var oldQty = origBomQty - newQty;       // 原訂單剩餘數量
@@ -332,9 +334,9 @@ namespace jalvoTec.Repositories
                                 AssemblyQty = origBom.AssemblyQty,
                                 ProjectOrderId = newOrderId,
                                 ReferenceBomitem = origBom.ReferenceBomitem,
-                                LineTotalTax = origBom.LineTotalTax,
-                                LineTotalCost = origBom.LineTotalCost,
-                                LineTotal = origBom.LineTotal,
+                                LineTotalTax = origBom.LineTotalTax / origBomQty * newQty,
+                                LineTotalCost = origBom.LineTotalCost / origBomQty * newQty,
+                                LineTotal = origBom.LineTotal / origBomQty * newQty,
                                 UseTotalCostAsQty = origBom.UseTotalCostAsQty,
                                 UseTotalListAsQty = origBom.UseTotalListAsQty,
                                 UseTotalWeightAsQty = origBom.UseTotalWeightAsQty,
@@ -453,6 +455,9 @@ namespace jalvoTec.Repositories
                             origBom.TaxedTotal = origBomTaxTotal / origBomQty * oldQty;
                             origBom.Profit = origBomTaxTotal / origBomQty * oldQty - oldQty * origBom.CostEach;
                             origBom.SpecialTax = origBomSpeTax / origBomQty * oldQty;
+                            origBom.LineTotalTax = origBom.LineTotalTax / origBomQty * oldQty;
+                            origBom.LineTotalCost = origBom.LineTotalCost / origBomQty * oldQty;
+                            origBom.LineTotal = origBom.LineTotal / origBomQty * oldQty;
                         }
                         /* ---------- 2) Order Item Account Split ---------- */
                         if (allocation != null)
@@ -524,7 +529,7 @@ namespace jalvoTec.Repositories
                                 allocation.Gsttax = residualQty * origAmount * (Decimal)allocation.GsttaxRate;
 
                             // For pst tax, distribute proportionally (or recalculate per your rules)
-                            else if ((allocation.UseTax ?? 0) == 0 && allocation.PsttaxRate != null && allocation.PsttaxRate > 0)
+                            if ((allocation.UseTax ?? 0) == 0 && allocation.PsttaxRate != null && allocation.PsttaxRate > 0)
                                 allocation.Psttax = residualQty * origAmount * (Decimal)allocation.PsttaxRate;
                         }
                     }
