@@ -348,6 +348,7 @@ namespace jalvoTec.Repositories
                         Description = vendor.PartsCategory,
                         Unit = "Each",
                         PriceEach = vendor.CommissionSum,
+                        LineTotal = vendor.CommissionSum,
                         WeightEach = 0,
                         Commissionable = vendor.CommissionSum,
                         NonCommissionable = 0,
@@ -402,8 +403,8 @@ namespace jalvoTec.Repositories
             foreach (var orderItem in list)
             {
                 order.OrderItems.Add(EMOrderItem.ConvertBaseProperties(orderItem));
-                // Commission lines never set a line total here, so they add to the tax total but
-                // add 0 to the sale total.
+                // Commission lines carry their commission sum as the line total, so they add to
+                // both the sale total and the tax total.
                 order.TotalSale += (orderItem.LineTotal ?? 0);
                 order.TotalSaleTax += orderItem.Tax;
             }
