@@ -186,7 +186,7 @@ namespace jalvoTec.Repositories
                         BookingCredit = line.BookingCredit,
                         TaxRate = line.TaxRate,
                         Tax = line.Tax,
-
+                        LineTotal = line.CommissionSum,
                     };
 
                     if (canadian)
