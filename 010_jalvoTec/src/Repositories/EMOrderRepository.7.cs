@@ -560,10 +560,10 @@ namespace jalvoTec.Repositories
             // Nothing qualifying means nothing is deleted.
             if (rootIds.Length == 0) return;
 
-            // Removes the rows whose parent is one of the roots. A root deletes itself only if it
-            // is its own parent, and grandchildren are not reached.
+            // Removes the roots and the rows whose parent is one of the roots; grandchildren are
+            // not reached.
             var rowsToDelete = await _context.ProjectOrderItems
-                .Where(ci => ci.ProjectOrderItemParentLineItemId.HasValue && rootIds.Contains((int)ci.ProjectOrderItemParentLineItemId))
+                .Where(ci => rootIds.Contains(ci.ProjectOrderLineItemId) || (ci.ProjectOrderItemParentLineItemId.HasValue && rootIds.Contains((int)ci.ProjectOrderItemParentLineItemId)))
                 .ToListAsync();
 
             foreach (var r in rowsToDelete)
