@@ -111,7 +111,7 @@ namespace jalvoTec.Repositories
                 // parts come back.
                 decimal qty = partsToAdd.TryGetValue(p.PartId, out var tmpQty) ? tmpQty : 0;
                 short taxable = taxableByCategoryDD.TryGetValue(p.PartsCategory, out var taxVal) ? taxVal : (short)0;
-                short commissionable = commdd.TryGetValue(p.ProductType, out var commVal) ? commVal : (short)0;
+                short commissionable = commdd.TryGetValue(p.ProductType?.Trim() ?? string.Empty, out var commVal) ? commVal : (short)0;
                 int acctID = 0, taxAcctID = 0;
 
                 if (projectQBAccounts)
@@ -123,8 +123,8 @@ namespace jalvoTec.Repositories
                 else
                 {
                     // Safe lookup for product type accounts
-                    acctID = accountsdd.TryGetValue(p.ProductType?.Trim(), out var acc) ? acc : 0;
-                    taxAcctID = taxaccountsdd.TryGetValue(p.ProductType?.Trim(), out var taxAcc) ? taxAcc : 0;
+                    acctID = accountsdd.TryGetValue(p.ProductType?.Trim() ?? string.Empty, out var acc) ? acc : 0;
+                    taxAcctID = taxaccountsdd.TryGetValue(p.ProductType?.Trim() ?? string.Empty, out var taxAcc) ? taxAcc : 0;
                 }
 
                 ProjectOrderItems Item = new ProjectOrderItems { Commissionable = commissionable, Taxable = taxable, Qty = Convert.ToDouble(qty), PartNumber = p.PartNumber, Description = p.Description };
