@@ -78,7 +78,7 @@ namespace jalvoTec.Repositories
             {
                 // A category with no row for this state leaves taxable at 0. The lookup key is
                 // trimmed, so stored categories must match without padding.
-                stateTaxDict.TryGetValue(item.PartsCategory.Trim(), out short taxable);
+                stateTaxDict.TryGetValue(item.PartsCategory?.Trim() ?? string.Empty, out short taxable);
 
                 // A part whose BOM has no parent info still gets a history row, with null project,
                 // BOM, phase and option names.
