@@ -24,7 +24,7 @@ namespace jalvoTec.Repositories
       {
         // An empty list is treated like null, and every part under the project's options is loaded
         // instead.
-        allParts = await _context.ProjectBomitems.AsNoTracking().Where(i => i.ParentOption.ProjectId == projectId).ToListAsync();
+        allParts = await _context.ProjectBomitems.AsTracking().Where(i => i.ParentOption.ProjectId == projectId).ToListAsync();
       }
       List<(string Key, short Adjustable, short GST, short PST)> categoryItems = (await _context.DropDownListItems.AsNoTracking()
         .Where(d => d.ParentList.DropDownListText.Trim() == "Parts Categories" && d.CorporateDivisionDropDown.CorporateDivisionId == cDivID)
