@@ -10,8 +10,8 @@ namespace jalvoTec.Repositories
     public partial class EMPartRepository : IEMPartRepository
     {
         /// <summary>
-        /// For HideOptions the value argument is ignored and each row's flag is toggled between 0
-        /// and 1, yet ChangedToValue still records value. For LineError, value is assigned
+        /// For HideOptions each row's flag is set to 1 or 0 from value, and ChangedToValue
+        /// records value. For LineError, value is assigned
         /// directly. Any other field name changes no data but still stamps the rows and writes
         /// history.
         /// </summary>
@@ -32,7 +32,7 @@ namespace jalvoTec.Repositories
                         // The old value must be captured before the assignment so that the history
                         // row shows what the value was before the change.
                         part.ChangedFromValue = part.HideOptions?.ToString();
-                        part.HideOptions = (short)(part.HideOptions == 1 ? 0 : 1);
+                        part.HideOptions = (short)(value ? 1 : 0);
                         part.ChangeColumnCaption = "Hide Options";
                     }
                     break;
@@ -89,11 +89,11 @@ namespace jalvoTec.Repositories
                 part.ProjectPhaseId = phaseId;
                 part.ProjectOptionId = optId;
 
-                // Each linked quote item is given the new BOM id in its BomitemId field, and the
-                // phase and option ids are changed to match the new BOM.
+                // Each linked quote item is given the new BOM id in its ProjectBomid field, and
+                // the phase and option ids are changed to match the new BOM.
                 foreach (var quotePart in part.QuoteItems)
                 {
-                    quotePart.BomitemId = bomId;
+                    quotePart.ProjectBomid = bomId;
                     quotePart.ProjectPhaseId = phaseId;
                     quotePart.ProjectOptionId = optId;
                 }
@@ -402,8 +402,7 @@ namespace jalvoTec.Repositories
                 changeHistoryInfo.PhaseName = parentInfo?.ParentPhase?.PhaseName?.Trim();
                 changeHistoryInfo.OptionName = parentInfo?.ParentOption?.OptionName?.Trim();
                 changeHistory.Add(changeHistoryInfo);
-                // A zero quantity skips repricing altogether and only clears Qty2, so the price
-                // and tax fields keep their old values.
+                // A zero quantity clears Qty2 and then reprices the part from its stored values.
                 if (newQty != decimal.Zero)
                 {
                     ApplyPricingByPriceType(part, pricingType, userFullName, cadTax, newQty, false);
@@ -411,6 +410,7 @@ namespace jalvoTec.Repositories
                 else
                 {
                     part.Qty2 = 0;
+                    ApplyPricingByPriceType(part, pricingType, userFullName, cadTax, decimal.Zero, false);
                 }
 
                 returnParts.Add(EMPart.ConvertBaseProperties(part));
