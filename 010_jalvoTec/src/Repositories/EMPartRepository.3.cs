@@ -391,9 +391,9 @@ namespace jalvoTec.Repositories
                         part.ProfitMargin = 1 - ((double)part.TotalCost + Convert.ToDouble(part.UseTax)) / Convert.ToDouble(part.TaxedTotal);
                     else
                         part.ProfitMargin = 0;
-                    // This reassigns Profit without subtracting use tax, so this value replaces
-                    // the one computed a few lines above.
-                    part.Profit = part.TaxedTotal - Convert.ToDecimal(part.TotalCost);
+                    // This reassigns Profit with use tax subtracted, treating a missing use tax as
+                    // zero, so this value replaces the one computed a few lines above.
+                    part.Profit = part.TaxedTotal - Convert.ToDecimal(part.TotalCost) - part.UseTax.GetValueOrDefault();
 
                     _context.Update(part);
                 }
