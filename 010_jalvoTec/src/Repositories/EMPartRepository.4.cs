@@ -167,7 +167,7 @@ namespace jalvoTec.Repositories
                                 case "Markup":
                                     {
                                         // A markup of 0.20 on a price of 189 gives 226.80.
-                                        taxedAmount = Math.Round(price * Convert.ToDecimal((1.0 + proJPart.Markup) ?? 0.0), 2);
+                                        taxedAmount = Math.Round(price * Convert.ToDecimal(1.0 + (proJPart.Markup ?? 0.0)), 2);
                                         break;
                                     }
                                 default:
@@ -336,7 +336,7 @@ namespace jalvoTec.Repositories
             _context.ProjectBomitemsSifOptions.RemoveRange(_bomItemOptions);
 
             var _bomItemsToRemove = _context.ProjectBomitems
-                    .Where(s => s.ParentOptionId == null && s.BomitemId.ToString().ToCharArray().First() == '6' && bomItemIds.Contains(s.BomitemId));
+                    .Where(s => s.ParentOptionId == null && s.BomitemId.ToString().StartsWith("6") && bomItemIds.Contains(s.BomitemId));
             _context.ProjectBomitems.RemoveRange(_bomItemsToRemove);
 
             await _context.SaveChangesAsync();
@@ -444,8 +444,11 @@ namespace jalvoTec.Repositories
                     ChangedToValue = bomItem.ChangedToValue
                 })
                 .FirstOrDefaultAsync();
-            await _context.ProjectBOMItemChangesHistory.AddAsync(historyRecord);
-            await _context.SaveChangesAsync();
+            if (historyRecord != null)
+            {
+                await _context.ProjectBOMItemChangesHistory.AddAsync(historyRecord);
+                await _context.SaveChangesAsync();
+            }
         }
 
         /// <summary>
