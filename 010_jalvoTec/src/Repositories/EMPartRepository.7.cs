@@ -300,8 +300,8 @@ namespace jalvoTec.Repositories
                         cat);
                 }
 
-                // Quantity is rounded to two decimals and list and discounts to whole numbers in
-                // the import record.
+                // Quantity is rounded to two decimals and list to whole numbers in the import
+                // record; discounts keep their stored fractional values.
                 projectItem.SIFPart = new sifPartImportID
                 {
                     TempQQID = 0,
@@ -311,8 +311,8 @@ namespace jalvoTec.Repositories
                     MC = projectItem.Mfgcode,
                     PL = Math.Round(projectItem.ListEach, 0).ToString(),
                     QT = Math.Round(projectItem.Qty2, 2).ToString(),
-                    S_ = Math.Round(projectItem.Discount ?? 0, 0).ToString(),
-                    P_ = Math.Round(projectItem.CustomerDiscount, 0).ToString(),
+                    S_ = (projectItem.Discount ?? 0).ToString(),
+                    P_ = projectItem.CustomerDiscount.ToString(),
                     GC = projectItem.VendorRef,
                     Priority = projectItem.Priority
                 };
