@@ -323,6 +323,7 @@ string value)
 
                 // === Ensure totalSell is recalculated if needed ===
                 UnitCostCalculationResult resultTotal = null;
+                decimal flagValue = decimalValue;
                 if (updateType == "MarkupForPercentage" || updateType == "SetMarkupForPercentage")
                 {
                     bool hasBOM = p.ProjectBomid != null || (p.BomitemId != null && p.BomitemId != 0) || p.BomitemId.ToString().StartsWith("1") || p.BomitemId.ToString().StartsWith("2");
@@ -343,9 +344,9 @@ string value)
                         }
                     }
                     
-                    // For "MarkupForPercentage", decimalValue is replaced by intValue (0 when
+                    // For "MarkupForPercentage", the flag value is taken from intValue (0 when
                     // null). The checks below then treat 1 as "on".
-                    decimalValue = updateType == "MarkupForPercentage" ? intValue ?? 0 : decimalValue;
+                    flagValue = updateType == "MarkupForPercentage" ? intValue ?? 0 : decimalValue;
 
                 }
 
@@ -359,7 +360,7 @@ string value)
                 if (updateType == "MarkupForPercentage")
                 {
                     // Only an exact value of 1 turns the flag on. Any other value turns it off.
-                    p.MarkupForPercentage = decimalValue == 1 ? true : false;
+                    p.MarkupForPercentage = flagValue == 1 ? true : false;
 
                     if (p.MarkupForPercentage == true)
                     {
@@ -415,8 +416,9 @@ string value)
                 // calculation that yields nothing cannot zero out an existing sell price.
                 p.Totalsell = result.TotalSell == 0 ? p.Totalsell: result.TotalSell;
                 // A zero CAD total falls back to the USD Totalsell just set, so the CAD column is
-                // never left at zero when a USD total exists.
-                p.CadTotalSell = result.CadTotalSell == 0 ? p.Totalsell : result.CadTotalSell;
+                // never left at zero when a USD total exists. A CAD set-price change keeps the
+                // CAD total computed from the entered amount.
+                p.CadTotalSell = updateType == "ChangeSetPriceCAD" ? p.CadTotalSell : (result.CadTotalSell == 0 ? p.Totalsell : result.CadTotalSell);
 
 
                 if (updateType == "Discount" || updateType == "AddMarkup" || updateType == "Markup" || updateType == "AddMarkdown" || updateType == "Markdown")
