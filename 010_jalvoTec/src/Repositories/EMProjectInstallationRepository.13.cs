@@ -25,17 +25,17 @@ namespace jalvoTec.Repositories
 
         public async Task<List<EMProjectInstallationSchedule>> GetFromQueryAsync(IQueryable<ProjectInstallationSchedule> query)
         {
-            // Dates go through ToUniversalTime but times through ToLocalTime, and "hh" is a
-            // 12-hour clock with no AM/PM, so 14:30 renders as "02:30".
+            // Dates and times are both shown in local time, and "HH" is a
+            // 24-hour clock, so 14:30 renders as "14:30".
             var emProjectInstallations = await query
                 .Select(pis => new EMProjectInstallationSchedule
                 {
                     RowId = pis.RowId,
-                    StartDateStr = pis.StartTime.Date.ToUniversalTime().ToString("d"),
-                    EndDateStr = pis.EndTime.Date.ToUniversalTime().ToString("d"),
-                    ScheduleDateStr = pis.ScheduleDate.ToUniversalTime().ToString("d"),
-                    StartTimeStr = pis.StartTime.ToLocalTime().ToString("hh:mm"),
-                    EndTimeStr = pis.EndTime.ToLocalTime().ToString("hh:mm"),
+                    StartDateStr = pis.StartTime.ToLocalTime().ToString("d"),
+                    EndDateStr = pis.EndTime.ToLocalTime().ToString("d"),
+                    ScheduleDateStr = pis.ScheduleDate.ToString("d"),
+                    StartTimeStr = pis.StartTime.ToLocalTime().ToString("HH:mm"),
+                    EndTimeStr = pis.EndTime.ToLocalTime().ToString("HH:mm"),
                 })
                 .ToListAsync();
 
