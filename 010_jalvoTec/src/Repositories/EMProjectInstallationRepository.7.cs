@@ -60,7 +60,7 @@ namespace jalvoTec.Repositories
             new EMOrder() {  ID = c.Order.ProjectOrderId, Name = c.Order.Name },
             Phase = c.ProjectPhaseId == null ? null : new EMPhase() { ID = c.Phase.ProjectPhaseId, Name = c.Phase.PhaseName },
             Installers = c.Installers.Select(i => 
-            new EMProjectInstaller() { ID = i.ProjectInstallationInstallerId, DropDownListID = i.DropDownListId ?? 0, InstallationId = i.ProjectInstallationInstallerId, Installer = i.Installer, StartTime = i.StartTime, EndTime = i.EndTime}).ToList(),
+            new EMProjectInstaller() { ID = i.ProjectInstallationInstallerId, DropDownListID = i.DropDownListId ?? 0, InstallationId = i.ProjectInstallationId, Installer = i.Installer, StartTime = i.StartTime, EndTime = i.EndTime}).ToList(),
             SubContractors = c.SubContractors.Select(s => new EMSubcontractor()
             { ID = s.ProjectOutSourceId, InstallID = s.ProjectInstallationId, SubContractor = new EMCompany() { ID = s.CompanyId, Name = s.SubContractor.CompanyName }, NumCrew = s.NumCrew > 1 ? s.NumCrew : 1 }).ToList(),
             InstallTrucks = c.Trucks.Select(t => new EMInstallTruck() { ID= t.InstallationTruckId, TruckID = t.TruckId, Name = t.TruckName, InstallationID = t.InstallationId}).ToList()
