@@ -242,7 +242,7 @@ namespace jalvoTec.Repositories
                 {
                     PartNumber = p.MfgpartNumber.TrimEnd(new char[0]),
                     Description = p.Description,
-                    VendorRef = p.VendorRef ?? p.BOMItem.VendorRef,
+                    VendorRef = string.IsNullOrEmpty(p.VendorRef) ? p.BOMItem.VendorRef : p.VendorRef,
                     Quantity = (decimal)p.Qty,
                     LineItemNumber = p.LineNumber.ToString(),
                     OFDAComments = p.BOMItem.Ofdacomments,
