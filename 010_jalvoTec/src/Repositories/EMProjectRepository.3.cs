@@ -1048,6 +1048,7 @@ where ProjectID = {projectId} and CorporateDivisionID in (Select CorporateDivisi
            .Where(st => !teamUserIds.Contains(st.UserId) &&
                         projectSalesPersons.Contains(st.Salesperson.Trim()))
            .Select(st => st.UserId)
+           .Distinct()
            .ToListAsync();
 
         if (usersToAdd.Count == 0)
