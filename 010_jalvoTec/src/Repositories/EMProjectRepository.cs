@@ -70,7 +70,7 @@ namespace jalvoTec.Repositories
                     totalCommissionAmount * totalRatio;
 
                 decimal salespersonShare =
-                    totalCommissionPortion * (75m / 100m) * (salespersonWeight / totalWeight);
+                    totalCommissionPortion * (75m / 100m);
 
                 // Each rounded share is rounded separately, so the shares may not add up exactly
                 // to the total.
