@@ -98,7 +98,7 @@ namespace jalvoTec.Repositories
                 {
                     // A blank phase name falls back to the part's product type, so parts with no
                     // phase are grouped by product type.
-                    p.QQPhase = p.ProductType.Trim();
+                    p.QQPhase = p.ProductType?.Trim();
                 }
 
                 // BLANK says if it's a regular phase.
@@ -155,16 +155,16 @@ namespace jalvoTec.Repositories
 
                 // Parts are matched on the trimmed phase name; the blank names filled in above are
                 // already the trimmed product type.
-                var phaseParts = parts.Where(p => p.QQPhase?.Trim() == addedPhase.Name).ToList();
+                var phaseParts = parts.Where(p => p.QQPhase?.Trim() == addedPhase.Name && (p.QQPhaseQty == null || p.QQPhaseQty == 0)).ToList();
 
                 CreateBOMsforPhase(addedPhase, phaseParts);
             }
 
             // ADD HYBRID Phases for parts that carry a phase quantity
-            foreach (var hybridPhase in parts.Where(p => p.QQPhaseQty > 0).Select(p => p.QQPhase.Trim()).Distinct().ToList())
+            foreach (var hybridPhase in parts.Where(p => p.QQPhaseQty > 0).Select(p => p.QQPhase?.Trim()).Distinct().ToList())
             {
                 // First part will determine ALL things
-                var part = parts.FirstOrDefault(p => p.QQPhase?.Trim() == hybridPhase);
+                var part = parts.FirstOrDefault(p => p.QQPhase?.Trim() == hybridPhase && p.QQPhaseQty > 0);
 
                 var phaseToAdd = new EMPhase()
                 {
@@ -179,7 +179,7 @@ namespace jalvoTec.Repositories
 
                 var addedPhase = new EMPhaseRepository(_context).Save(phaseToAdd);
 
-                var phaseParts = parts.Where(p => p.QQPhase?.Trim() == addedPhase.Name).ToList();
+                var phaseParts = parts.Where(p => p.QQPhase?.Trim() == addedPhase.Name && p.QQPhaseQty > 0).ToList();
 
                 CreateBOMsforPhase(addedPhase, phaseParts);
 
@@ -949,7 +949,9 @@ namespace jalvoTec.Repositories
 
             var partsCategoryId = _context.DropDownLists.Where(x => x.DropDownListText.Trim() == "Parts Categories").Select(x => x.DropDownListId).SingleOrDefault();
 
-            var partsCategory = _context.DropDownListItems.Where(p => p.DropDownListId == partsCategoryId && p.DropDownListItemText.Trim() == masterPart.PartsCategory.Trim()).Select(p => p.DropDownListItemText.Trim()).FirstOrDefault();
+            var masterPartsCategory = masterPart.PartsCategory?.Trim();
+
+            var partsCategory = _context.DropDownListItems.Where(p => p.DropDownListId == partsCategoryId && p.DropDownListItemText.Trim() == masterPartsCategory).Select(p => p.DropDownListItemText.Trim()).FirstOrDefault();
 
             var division = _context.DropDownListItems.Include(x => x.CorporateDivisionDropDown).Where(ddl => ddl.DropDownListId == productType.DropDownListId)
                         .Where(ddl => ddl.CorporateDivisionDropDown.CorporateDivisionId == corporateDivisionId)
@@ -958,7 +960,7 @@ namespace jalvoTec.Repositories
 
             var catDivision = _context.DropDownListItems.Include(x => x.CorporateDivisionDropDown).Where(ddl => ddl.DropDownListId == partsCategoryId)
                         .Where(ddl => ddl.CorporateDivisionDropDown.CorporateDivisionId == corporateDivisionId)
-                        .Where(ddl => ddl.DropDownListItemText.Trim() == masterPart.PartsCategory.ToString().Trim())
+                        .Where(ddl => ddl.DropDownListItemText.Trim() == masterPartsCategory)
                         .Select(ddl => ddl.Adjustable).FirstOrDefault();
 
             // Parts categories with no division setting are adjustable by default (1).
@@ -967,7 +969,7 @@ namespace jalvoTec.Repositories
             // The category taxable flag for the province scales the given rate. Example: flag 1
             // with rate 0.13 gives 0.13; a missing row gives 0 and the line is untaxed.
             var catTaxable = Convert.ToDouble(_context.TaxableByCategoryAndState
-                .Where(t => t.PartsCategory.Trim() == partsCategory.Trim())
+                .Where(t => partsCategory != null && t.PartsCategory.Trim() == partsCategory)
                 .Where(t => t.State.Trim() == province)
                 .Select(t => t.Taxable).FirstOrDefault());
 
@@ -1432,9 +1434,9 @@ namespace jalvoTec.Repositories
                         }
 
                         // Assumes an active account entry matches the project or product type;
-                        // with none, _acc is null.
-                        acc.AccountId = _acc.AccountId ?? 0;
-                        acc.TaxAccountId = _acc.TaxAccountId ?? 0;
+                        // with none, both account IDs default to 0.
+                        acc.AccountId = _acc?.AccountId ?? 0;
+                        acc.TaxAccountId = _acc?.TaxAccountId ?? 0;
                         acc.TaxCode = "Non";
                         acc.Taxable = 1;
                         acc.Amount = paymentPhase.BidPrice;
