@@ -95,7 +95,7 @@ namespace jalvoTec.Repositories
                     ShipTo = new EMCompany { ID = q.ShipTo.CompanyId, Name = q.ShipTo.CompanyName },
                     InstallAt = new EMCompany { ID = q.InstallAt.CompanyId, Name = q.InstallAt.CompanyName },
                     DeliverTo = new EMCompany { ID = q.DeliverTo.CompanyId, Name = q.DeliverTo.CompanyName },
-                    DirectBillVendor = new EMCompany { ID = q.DirectBillVendor.CompanyId, Name = q.DirectBillVendor.CompanyName },
+                    DirectBillVendor = q.DirectBillVendor != null ? new EMCompany { ID = q.DirectBillVendor.CompanyId, Name = q.DirectBillVendor.CompanyName } : null,
                     CreatedBy = new EMUser { ID = q.CreatedBy.UserId, FullName = q.CreatedBy.FullName },
                     TermsAndConditions = new EMTermsAndConditions { ID = q.PredefinedTermsConditions.PredefinedTermsConditionsId, Name = q.PredefinedTermsConditions.TandCname },
                     SelectedOptions = q.QuoteOptions.Select(o => new EMOption
