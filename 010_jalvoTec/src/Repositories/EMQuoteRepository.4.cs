@@ -124,14 +124,14 @@ namespace jalvoTec.Repositories
             {
                 var curQuoteOptIDs = new HashSet<int>(curQuoteOptItems.Select(o => o.QuoteOptionID));
                 //we need to delete all existing vendor-priced items on this quote because we will be re-saving the selections
-                var curitemids = _context.ProjectQuoteBomitems.Where(i => curOptIds.Contains(i.ProjectOptionId)).Select(i => i.ProjectQuoteBomitemId).ToList();
-                var curbomids = _context.ProjectQuoteBom.Where(b => curOptIds.Contains(b.ProjectOptionId)).Select(b => b.ProjectQuoteBomid).ToList();
-                var curphaseids = _context.ProjectQuotePhases.Where(p => curOptIds.Contains(p.ProjectOptionId)).Select(p => p.ProjectPhaseQuoteId).ToList();
+                var curitemids = _context.ProjectQuoteBomitems.Where(i => i.ProjectQuoteId == entity.ID && curOptIds.Contains(i.ProjectOptionId)).Select(i => i.ProjectQuoteBomitemId).ToList();
+                var curbomids = _context.ProjectQuoteBom.Where(b => b.ProjectQuoteId == entity.ID && curOptIds.Contains(b.ProjectOptionId)).Select(b => b.ProjectQuoteBomid).ToList();
+                var curphaseids = _context.ProjectQuotePhases.Where(p => p.ProjectQuoteId == entity.ID && curOptIds.Contains(p.ProjectOptionId)).Select(p => p.ProjectPhaseQuoteId).ToList();
                 if (curitemids.Count > 0)
                 {
                     // Stub entities that carry only the key are attached as Deleted, so the rows
                     // are removed without loading them first. The item, BOM and phase lists are
-                    // matched by option ID.
+                    // matched by quote ID and option ID.
                     _context.ProjectQuoteBomitems.RemoveRange(curitemids.Select(id => new ProjectQuoteBomitems() { ProjectQuoteBomitemId = id }));
                 }
                 if (curbomids.Count > 0)
@@ -208,9 +208,9 @@ namespace jalvoTec.Repositories
             }
             List<ProjectQuoteOptions> quoteOptions = await _context.ProjectQuoteOptions.Where(po => po.ProjectQuoteId == entity.ID).ToListAsync();
             List<int> optionIds = quoteOptions.Select(o => o.ProjectOptionId).ToList();
-            List<ProjectQuotePhases>? phasesToRemove = await _context.ProjectQuotePhases.Where(p => optionIds.Contains(p.ProjectOptionId)).ToListAsync();
-            List<ProjectQuoteBom>? bomsToRemove = await _context.ProjectQuoteBom.Where(b => optionIds.Contains(b.ProjectOptionId)).ToListAsync();
-            List<ProjectQuoteBomitems>? itemsToRemove = await _context.ProjectQuoteBomitems.Where(i => optionIds.Contains(i.ProjectOptionId)).ToListAsync();
+            List<ProjectQuotePhases>? phasesToRemove = await _context.ProjectQuotePhases.Where(p => p.ProjectQuoteId == entity.ID && optionIds.Contains(p.ProjectOptionId)).ToListAsync();
+            List<ProjectQuoteBom>? bomsToRemove = await _context.ProjectQuoteBom.Where(b => b.ProjectQuoteId == entity.ID && optionIds.Contains(b.ProjectOptionId)).ToListAsync();
+            List<ProjectQuoteBomitems>? itemsToRemove = await _context.ProjectQuoteBomitems.Where(i => i.ProjectQuoteId == entity.ID && optionIds.Contains(i.ProjectOptionId)).ToListAsync();
             // All child rows are marked for removal before the quote itself. The whole delete is
             // committed in a single SaveChangesAsync call.
             _context.ProjectQuotePhases.RemoveRange(phasesToRemove);
