@@ -57,11 +57,11 @@ namespace jalvoTec.Repositories
                 // determine max of (count, MAX(ShortID))
                 int maxCountMax = qryEMPojectQuotes.Count == 0
                     ? 0
-                    : qryEMPojectQuotes.Max(p => p.ShortId);
+                    : qryEMPojectQuotes.Max(p => p.ShortId) + 1;
 
-                // The new ShortId is the larger of the row count and the highest ShortId among
-                // quotes of this project with the same name. For example, three quotes with
-                // ShortIds 0, 1 and 2 give 3, while two quotes with ShortIds 0 and 5 give 5.
+                // The new ShortId is the larger of the row count and one more than the highest
+                // ShortId among quotes of this project with the same name. For example, three
+                // quotes with ShortIds 0, 1 and 2 give 3, while two quotes with ShortIds 0 and 5 give 6.
                 int maxCount = Math.Max(qryEMPojectQuotes.Count, maxCountMax);
 
                 newQuote.ShortId = maxCount;
@@ -74,9 +74,11 @@ namespace jalvoTec.Repositories
                     ProjectQuoteId = newQuote.ProjectQuoteId
                 };
 
-                // The quote and its default print options are saved together in one SaveChanges
-                // call.
+                // The quote is saved first so its generated id can be stored on its default print
+                // options, which are saved afterwards.
                 _context.ProjectQuotes.Add(newQuote);
+                await _context.SaveChangesAsync();
+                printOption.ProjectQuoteId = newQuote.ProjectQuoteId;
                 _context.BOMPrintOptions.Add(printOption);
                 await _context.SaveChangesAsync();
 
