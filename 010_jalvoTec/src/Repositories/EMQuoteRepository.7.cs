@@ -55,9 +55,9 @@ namespace jalvoTec.Repositories
                 QuotePrintType = "LineItem",
                 ExpiresOn = DateTime.Now.AddDays(30),
                 UserId = _context.CurrentUserID,
-                BillToId = project.Company?.BillTo?.ID != null ? project.Company.BillTo.ID : project.Company.ID,
+                BillToId = project.Company?.BillTo?.ID != null ? project.Company.BillTo.ID : project.Company?.ID,
                 InstallToId = project.Company?.ID,
-                QuoteSalesperson = project.PrimarySalesperson?.Name ?? project.PrimarySalesperson.Salesperson
+                QuoteSalesperson = project.PrimarySalesperson?.Name ?? project.PrimarySalesperson?.Salesperson
             };
 
             // A template overwrites the defaults field by field, including ProposalTitle. That
@@ -252,7 +252,7 @@ namespace jalvoTec.Repositories
                 UserId = _context.CurrentUserID,
                 BillToId = project.Company?.ID,
                 InstallToId = project.Company?.ID,
-                QuoteSalesperson = project.PrimarySalesperson?.Name ?? project.PrimarySalesperson.Salesperson
+                QuoteSalesperson = project.PrimarySalesperson?.Name ?? project.PrimarySalesperson?.Salesperson
             };
 
             if (selectedTemplate != null)
