@@ -281,11 +281,12 @@ namespace jalvoTec.Repositories
 
         public string GetSalesDivision(string sales, int corpId)
         {
-            // The lookup is by the dropdown link id, and the sales argument does not take part in
-            // the filter. It returns null when nothing matches.
+            // The lookup is by the salesperson name and the corporate division id. It returns null
+            // when nothing matches.
             string salesPersonDivision = context.DropDownListItems.AsNoTracking()
                                                 .Where(d => d.ParentList.DropDownListText == "Salespeople" &&
-                                                            d.CorporateDivisionDropDown.CorporateDivisionDropDownId == corpId)
+                                                            d.CorporateDivisionDropDown.CorporateDivisionId == corpId &&
+                                                            d.DropDownListItemText.Trim() == sales.Trim())
                                                 .Select(d => d.CorporateDivisionDropDown.Division)
                                                 .FirstOrDefault();
             return salesPersonDivision;
@@ -398,7 +399,7 @@ namespace jalvoTec.Repositories
             int multiplier;
             if (startMonth < fiscalStartMonth)
             {
-                multiplier = fiscalStartMonth + startMonth;
+                multiplier = fiscalStartMonth - startMonth;
             }
             else
                 multiplier = (12 - startMonth + fiscalStartMonth);
