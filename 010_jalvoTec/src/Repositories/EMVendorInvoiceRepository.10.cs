@@ -114,7 +114,7 @@ namespace jalvoTec.Repositories
                             Name = po.ServiceTicket.Company.CompanyName,
                             Location = po.ServiceTicket.Company.LocationName,
                             DontUpdateNameInQB = po.ServiceTicket.Company.DontUpdateNameInQb == 1
-                        } : (h.inv.Poid > 0 ? new EMCompany
+                        } : (h.inv.Poid > 0 && po != null ? new EMCompany
                         {
                             ID = po.Company.CompanyId,
                             Name = po.Company.CompanyName,
