@@ -27,7 +27,7 @@ namespace jalvoTec.Repositories
 				ItemId = g.Key.PoackItemId,
 				TotalAck = g.Sum(x => x.AcknowledgedQty ?? 0M)
 			}).ToListAsync();
-			var invRows = await _context.PoinvoiceItems.Where(p => p.ProjectPoacknowledgementId.HasValue && ackIds.Contains(p.ProjectPoacknowledgementId.Value)).GroupBy(p => new
+			var invRows = await _context.PoinvoiceItems.Where(p => p.ProjectPoacknowledgementId.HasValue && p.PoackItemId.HasValue && ackIds.Contains(p.ProjectPoacknowledgementId.Value)).GroupBy(p => new
 			{
 				ProjectPoacknowledgementId = p.ProjectPoacknowledgementId,
 				PoackItemId = p.PoackItemId
