@@ -99,6 +99,7 @@ namespace jalvoTec.Repositories
                                                                             .ThenByDescending(a => a.ModifiedAt)
                                                                             .Select(a => new EMVendorAcknowledgement
                                                                             {
+                                                                                StatementDate = default,
                                                                                 Date = a.AckDate ?? DateTime.MinValue,
                                                                                 Number = a.AckNumber.Trim(),
                                                                                 ExpectedDate = a.ExpectedDeliveryDate,
