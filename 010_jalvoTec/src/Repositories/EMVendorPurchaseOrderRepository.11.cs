@@ -65,10 +65,12 @@ namespace jalvoTec.Repositories
                 .ToArray();
 
             var affectedPos = await LoadPoLinesAsync(affectedPoIds);
-            var alreadyDeleted = affectedPos
-                .Where(d => blocked.ContainsKey(d.PoitemId));
+            // The removals are not saved yet, so the deleted lines are left out by id and the
+            // totals are staged from the lines that remain.
+            var remaining = affectedPos
+                .Where(d => !deletable.Contains(d.ID));
 
-            await StageTotalsAsync(affectedPoIds, alreadyDeleted, useActualCost, autoAdjustActual);
+            await StageTotalsAsync(affectedPoIds, remaining, useActualCost, autoAdjustActual);
             // All removals, cleared back-references and staged totals are written in this one
             // save. Nothing reaches the database before this point.
             await _context.SaveChangesAsync();
