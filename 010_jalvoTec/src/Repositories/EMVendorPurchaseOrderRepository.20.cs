@@ -24,7 +24,7 @@ public partial class EMVendorPurchaseOrderRepository : IEMVendorPurchaseOrderRep
             .Where(p => p.InvWarehouseId == warehouseId
                 && p.Deleted == 0
                 && p.RevisedPonumber == null
-                && p.CreateDate >= minDate)
+                && (minDate == null || p.CreateDate >= minDate))
             .Select(p => new EMVendorPurchaseOrder
             {
                 ID = p.Poid,
