@@ -55,7 +55,7 @@ namespace jalvoTec.Repositories
                     PackagingTag = b.BOMPart.PackagingTag,
                     Vendor = new EMCompany
                     {
-                        ID = b.BOMPart.Company.CompanyId,
+                        ID = (b.BOMPart.Company != null) ? b.BOMPart.Company.CompanyId : 0,
                         Name = b.BOMPart.Company.CompanyName,
                         SendsAcknowledgements = b.BOMPart.Company.SendsAcknowledgement == 1,
                         POsAreInternal = b.BOMPart.Company.PosAreInternal == 1
