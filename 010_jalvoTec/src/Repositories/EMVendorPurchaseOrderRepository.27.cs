@@ -107,18 +107,19 @@ namespace jalvoTec.Repositories
                 }
 
                 List<EMVendorPurchaseOrderItem> lines = await LoadPoLinesAsync(new int[] { poId });
-                // Only lines without a bill-of-materials link are moved here; linked lines were
-                // already given the new PO id through their stubs earlier in the transaction.
-                lines.Where(i => ids.Contains(i.ProjectPoitemId) && !i.BomitemId.HasValue).ToList()
+                // The loaded lines still carry the old PO id, so every selected line is moved here,
+                // including lines with a bill-of-materials link.
+                lines.Where(i => ids.Contains(i.ID)).ToList()
                     .ForEach(i =>
                     {
                         i.Poid = newPo.Poid;
                         i.Status = 0;
                     });
 
-                // Totals for both orders are staged from the same loaded line list, so the moved
-                // lines count toward the new PO and no longer toward the old one.
-                await StageTotalsAsync(new int[2] { poId, newPo.Poid }, lines, useActualCost, autoAdjustActual);
+                // Totals for each order are staged from its part of the same loaded line list, so
+                // the moved lines count toward the new PO and no longer toward the old one.
+                await StageTotalsAsync(new int[] { poId }, lines.Where(i => i.Poid == poId), useActualCost, autoAdjustActual);
+                await StageTotalsAsync(new int[] { newPo.Poid }, lines.Where(i => i.Poid == newPo.Poid), useActualCost, autoAdjustActual);
                 await _context.SaveChangesAsync();
                 tx.Commit();
             }
