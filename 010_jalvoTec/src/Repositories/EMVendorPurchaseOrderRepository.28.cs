@@ -73,6 +73,7 @@ namespace jalvoTec.Repositories
             // A PO with no lines yields a null max, so the starting line number falls back to 0.
             int line = po.MaxLine ?? 0;
             var stubs = copiedItems.Select(LaborStub).ToList(); // project item unchanged; bind target PO + new line
+            foreach (var s in stubs) { s.Poid = poId; s.LineNumber = ++line; }
             _context.ProjectPurchaseOrderItems.AddRange(stubs);
 
             // The new stubs are not saved yet, so they are appended by hand for the totals to
