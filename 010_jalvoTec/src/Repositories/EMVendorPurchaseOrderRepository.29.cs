@@ -161,6 +161,7 @@ namespace jalvoTec.Repositories
                         invItem.BinLocation = binLocation;
                         invItem.Available = true;
                     }
+                    await _context.SaveChangesAsync();
                 }
             }
             else
