@@ -17,8 +17,8 @@ namespace jalvoTec.Repositories
                 return;
 
             // Each stub carries only the key and an empty BinLocation, so it can be attached
-            // without loading the row. The later assignment of the real location is then seen as a
-            // change, and only BinLocation is written.
+            // without loading the row. BinLocation is then flagged as modified, so it is written
+            // even when the new location is empty, and it is the only column written.
             var stubs = recItems.Select(recItem => new ProjectPurchaseOrderItemsAckQtyReceived
                                                        {
                                                            PoackItemRecId = recItem.ID,
@@ -29,7 +29,10 @@ namespace jalvoTec.Repositories
             // Zip pairs each received item with the stub built from it, in the same order, so the
             // caller's objects and the stubs get the same location.
             foreach (var (recItem, stub) in recItems.Zip(stubs, (recItem, stub) => (recItem, stub)))
+            {
                 recItem.BinLocation = stub.BinLocation = location;
+                _context.Entry(stub).Property(x => x.BinLocation).IsModified = true;
+            }
 
             await _context.SaveChangesAsync();
         }
