@@ -49,8 +49,8 @@ namespace jalvoTec.Repositories
                 QuantityReceived = -1,
                 DateMovedToShelf = DateTime.Now,
                 ExpirationDate = new DateTime(2000, 11, 11),
-                Priority = (short)(maxPriorityLookup[id] + 1),
-                SourceIndex = (short)(maxSourceIndexLookup[id] + 1)
+                Priority = (short)((maxPriorityLookup.TryGetValue(id, out var maxPriority) ? maxPriority : 0) + 1),
+                SourceIndex = (short)((maxSourceIndexLookup.TryGetValue(id, out var maxSourceIndex) ? maxSourceIndex : 0) + 1)
             }).ToList();
              
             _context.ProjectPurchaseOrderItemsSifOptions.AddRange(entities);
