@@ -80,9 +80,9 @@ namespace jalvoTec.Repositories
                 List<int> partIds = null;
                 foreach (var part in order.SupplReqitems)
                 {
-                    // BOM matching runs only for the first request item; num4 is nonzero for every
-                    // later item. Later items keep whatever ProjectBomitemId they already carry.
-                    if (num4 == 0 && part.PartId != null)
+                    // BOM matching runs for every request item that has a part id. Items without
+                    // one keep whatever ProjectBomitemId they already carry.
+                    if (part.PartId != null)
                     {
                         // The BOM key is PartMfg plus ExtPartNum, upper-cased and trimmed. When
                         // the request's contract number plus ext number is blank, its alternate
@@ -94,7 +94,7 @@ namespace jalvoTec.Repositories
                                          select i.ProjectBomitemId).ToListAsync();
                     }
 
-                    if (num4 == 0 && partIds != null)
+                    if (part.PartId != null && partIds != null)
                     {
                         var bomItemOption = _context.ProjectBomitemsSifOptions.Where(x => partIds.Contains(x.ProjectBomitemId)).ToLookup(x => x.ProjectBomitemId);
                         foreach (var projectBomItem in bomItemOption)
