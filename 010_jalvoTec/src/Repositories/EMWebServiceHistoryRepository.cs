@@ -79,11 +79,15 @@ namespace jalvoTec.Repositories
             var date = DateTime.Now;
             foreach (var id in ids)
             {
-                var entity = new SavedOfdaxml
+                var entity = context.SavedOfdaxml.Local.FirstOrDefault(x => x.Ofdaxmlid == id);
+                if (entity == null)
                 {
-                    Ofdaxmlid = id
-                };
-                context.SavedOfdaxml.Attach(entity);
+                    entity = new SavedOfdaxml
+                    {
+                        Ofdaxmlid = id
+                    };
+                    context.SavedOfdaxml.Attach(entity);
+                }
 
                 var attached = context.Entry(entity);
                 attached.Property(x => x.ProcessedBy).CurrentValue = context.CurrentUserID;
