@@ -32,12 +32,12 @@ namespace jalvoTec.Repositories
 
         public EMWebServiceSubmssion Get(int entityID)
         {
-            // The ID is matched against QuoteId, not the submission's own key, so this returns the
-            // first submission for that quote and throws when the quote has none.
+            // The ID is matched against the submission's own key, and this throws when no
+            // submission has it.
             OfdaautoQuotePricing submission = _context.OfdaautoQuotePricing
                                                 .Include(p => p.Quote)
                                                 .ThenInclude(q => q.Project)
-                                                .Where(q => q.QuoteId == entityID)
+                                                .Where(q => q.AutoQuotePricingId == entityID)
                                                 .FirstOrDefault();
 
             if(submission == null)
@@ -334,7 +334,7 @@ namespace jalvoTec.Repositories
                     .Select(p => new EMQuotePart
                     {
                         BOMPartID = p.BomitemId,
-                        LineNumber = (int)p.LineNumber,                        
+                        LineNumber = (int)(p.LineNumber ?? 0),                        
                     })
                     .ToListAsync();
 
@@ -350,7 +350,7 @@ namespace jalvoTec.Repositories
                     .Select(p => new EMQuotePart
                     {
                         ID = p.ProjectQuoteBomitemId,
-                        LineNumber = (int)p.LineNumber,
+                        LineNumber = (int)(p.LineNumber ?? 0),
 						PricingType = p.ProjectOption.PricingType,
 						QuoteID = quoteId,
                         ProjectID = p.ProjectOption.ProjectId,
@@ -596,9 +596,9 @@ namespace jalvoTec.Repositories
                     _context.ProjectBomitems.Attach(current);
 
                     var entry = _context.Entry(current);
-                    // Sets LineError to true while clearing both message columns on every matched
+                    // Sets LineError to false while clearing both message columns on every matched
                     // BOM item.
-                    entry.Property(x => x.LineError).CurrentValue = true;
+                    entry.Property(x => x.LineError).CurrentValue = false;
                     entry.Property(x => x.LineError).IsModified = true;
                     entry.Property(x => x.Mfgerror).CurrentValue = null;
                     entry.Property(x => x.Mfgerror).IsModified = true;
