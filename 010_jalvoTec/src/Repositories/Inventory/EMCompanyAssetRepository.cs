@@ -200,7 +200,7 @@ namespace jalvoTec.Repositories.Inventory
                 .AsNoTracking()
                 .Select(a => new EMAssetIssuance
                 {
-                    ID = a.CompanyAssetId,
+                    ID = a.CompanyAssetIssuanceId,
                     CompanyAssetId = a.CompanyAssetId,
                     CompanyId = a.CompanyId,
                     EmployeeId = a.EmployeeId,
