@@ -12,13 +12,13 @@ namespace jalvoTec
     {
         [ForeignKey("CompanyId")]
         public Companies Company { get; set; }
-        [ForeignKey("CorporateDivisionId")]
+        [ForeignKey("CorporateDivisionID")]
         public CorporateDivision CorporateDivision { get; set; }
         /// <summary>
-        /// The navigation uses BillToCompanyId, while the scalar below is BillToCompanyID. The two
-        /// names differ in case, so the mapping must be checked before either is renamed.
+        /// The navigation uses BillToCompanyID, the scalar below. The two names must match exactly,
+        /// so the mapping must be checked before either is renamed.
         /// </summary>
-        [ForeignKey("BillToCompanyId")]
+        [ForeignKey("BillToCompanyID")]
         public Companies BillToCompany { get; set; }
         [Key]
         public int ServiceTicketId { get; set; }
@@ -79,8 +79,7 @@ namespace jalvoTec
         [StringLength(85)]
         public string Extension { get; set; }
         /// <summary>
-        /// CorporateDivisionID differs in case from the foreign key name CorporateDivisionId used
-        /// above. Keep them aligned when renaming.
+        /// CorporateDivisionID is the foreign key name used above. Keep them aligned when renaming.
         /// </summary>
         public int? CorporateDivisionID { get; set; }
         /// <summary>
