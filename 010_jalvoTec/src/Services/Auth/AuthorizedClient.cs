@@ -7,8 +7,8 @@ namespace jalvoTec.Services.Auth;
 class JWTParser
 {
     /// <summary>
-    /// Reads claims without checking the signature; a claim type that appears twice makes Add
-    /// throw.
+    /// Reads claims without checking the signature; a claim type that appears twice keeps its
+    /// last value.
     /// </summary>
     public static IDictionary<string, string> Parse(string jwt)
     {
@@ -29,7 +29,7 @@ class JWTParser
 
         foreach (var claim in token.Claims)
         {
-            claims.Add(claim.Type, claim.Value);
+            claims[claim.Type] = claim.Value;
         }
 
         return claims;
@@ -140,9 +140,9 @@ public static class AuthorizedClient
                 {"dbId", GetDBAliasFromConnectionString(connectionString) }
             }));
         await res.EnsureSuccessOrThrowAsync();
-        // The token is stored as returned; SetBearerToken strips surrounding quotes, since the
+        // The token is stored without surrounding quotes, since the
         // body may be a JSON string.
-        _jwt = await res.Content.ReadAsStringAsync();
+        _jwt = (await res.Content.ReadAsStringAsync()).Trim().Trim('"');
         _httpClient.SetBearerToken(_jwt);
 
         return new JWT(_jwt);
@@ -236,7 +236,7 @@ public static class AuthorizedClient
         // throws; a repeated key also throws.
         var dict = connectionString
             .Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
-            .ToDictionary(s => s.Split('=')[0], s => s.Split('=')[1]);
+            .ToDictionary(s => s.Split('=')[0].Trim(), s => s.Split('=')[1].Trim(), StringComparer.OrdinalIgnoreCase);
         if (dict.ContainsKey("Server") || dict.ContainsKey("Data Source"))
         {
             // Server wins over Data Source; the tcp: prefix and any ",port" are removed, so
