@@ -272,7 +272,7 @@ namespace jalvoTec.Services.Graph
         private static bool FitsInOneRequest(Message message)
         {
             long total = 0;
-            foreach (var att in message.Attachments.OfType<FileAttachment>())
+            foreach (var att in (message.Attachments ?? new List<Attachment>()).OfType<FileAttachment>())
             {
                 long len = att.ContentBytes?.Length ?? 0;
                 // Inline (cid) attachments are exempt from the per-attachment cap because the
@@ -442,7 +442,7 @@ namespace jalvoTec.Services.Graph
         private static SendResult CheckTotalSize(Message message)
         {
             // The limit is 150 MiB, which is 157,286,400 bytes.
-            long total = message.Attachments.OfType<FileAttachment>().Sum(a => a.ContentBytes?.Length ?? 0);
+            long total = (message.Attachments ?? new List<Attachment>()).OfType<FileAttachment>().Sum(a => a.ContentBytes?.Length ?? 0);
             if (total > MaxTotalAttachmentBytes)
                 return SendResult.Failed(
                     $"Attachments total {total / (1024 * 1024)} MB, over the {MaxTotalAttachmentBytes / (1024 * 1024)} MB limit.");
@@ -458,6 +458,7 @@ namespace jalvoTec.Services.Graph
                 ToRecipients = toRecipients?.Select(CloneRecipient).ToList(),
                 CcRecipients = template.CcRecipients?.Select(CloneRecipient).ToList(),
                 BccRecipients = template.BccRecipients?.Select(CloneRecipient).ToList(),
+                ReplyTo = template.ReplyTo?.Select(CloneRecipient).ToList(),
                 Importance = template.Importance,
                 IsReadReceiptRequested = template.IsReadReceiptRequested,
                 IsDeliveryReceiptRequested = template.IsDeliveryReceiptRequested,
