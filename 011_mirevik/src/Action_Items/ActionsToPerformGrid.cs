@@ -227,11 +227,12 @@ namespace mirevik.Action_Items
         {
             // Only positive day counts are saved; an empty value converts to 0 and, like
             // negatives, is ignored.
-            if(Convert.ToInt32(txtDaysInAdvance.EditValue) > 0)
+            int days;
+            if(int.TryParse(Convert.ToString(txtDaysInAdvance.EditValue), out days) && days > 0)
             {
                 EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
                 EMUserRepository userRepo = new EMUserRepository(context);
-                await userRepo.UpdateUserAIDaysInAdvance(Globals.LoggedInUser.ID, Convert.ToInt32(txtDaysInAdvance.EditValue));
+                await userRepo.UpdateUserAIDaysInAdvance(Globals.LoggedInUser.ID, days);
             }
         }
 
@@ -418,7 +419,7 @@ namespace mirevik.Action_Items
                     break;
                 case "gridOrderComplete":
                     // A cleared order date is not written; only a real date updates the order.
-                    if (e.Value == DBNull.Value) return;
+                    if (e.Value == null || e.Value == DBNull.Value) return;
 
                     EMOrderRepository orderRepo = new EMOrderRepository(context);
                     // The order date belongs to the row's order, so its ID is read from the edited
@@ -469,11 +470,14 @@ namespace mirevik.Action_Items
                 connUserAccess.Open();
                 cmdUser.CommandText = string.Format("Select ProjectID FROM ProjectAccess WHERE ProjectID = {0} AND UserID = {1}", projectId, Globals.LoggedInUser.ID);
                 var userAccess = cmdUser.ExecuteScalar();
+                connUserAccess.Close();
                 // Access needs either a ProjectAccess row for this user and project or the "Edit
                 // All Projects" right; without both, nothing is checked out or opened.
                 if (userAccess == null && !Globals.LoggedInUser.CheckRight("Edit All Projects"))
                 {
                     XtraMessageBox.Show("You do not have sufficent manager rights for the salespeople on this Project. Please see your internal " + "administrator to set up access.");
+                    dr.Close();
+                    conn.Close();
                     return;
                 }
 
@@ -506,6 +510,7 @@ namespace mirevik.Action_Items
             cmd.Parameters.AddWithValue("@ActionId", actionId);
             cmd.Parameters.AddWithValue("@CheckedOutBy", Globals.LoggedInUser.FullName.Trim());
             cmd.ExecuteNonQuery();
+            conn.Close();
 
             pCheckoutStatus = "";
 
@@ -1547,7 +1552,7 @@ namespace mirevik.Action_Items
             // txtGridEstimatedHours
             // 
             this.txtGridEstimatedHours.AutoHeight = false;
-            this.txtGridEstimatedHours.MaskSettings.Set("mask", "P2");
+            this.txtGridEstimatedHours.MaskSettings.Set("mask", "N2");
             this.txtGridEstimatedHours.Name = "txtGridEstimatedHours";
             this.txtGridEstimatedHours.UseMaskAsDisplayFormat = true;
             // 
