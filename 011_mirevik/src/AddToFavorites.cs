@@ -246,8 +246,7 @@ namespace mirevik
             var UltraTreeNode1 = new UltraTreeNode();
             UltraTreeNode1.Text = "Favorites";
             UltraTreeNode1.Key = "Favorites";
-            // Image index 19 marks the root. Folders use index 13, and RecordID compares against
-            // that image to tell whether the active node is a folder.
+            // Image index 19 marks the root. Folders use index 13.
             UltraTreeNode1.LeftImages.Add(Functions.frmLogin.ImageList1.Images[19]);
 
             UltraTree1.Nodes.Add(UltraTreeNode1);
@@ -403,13 +402,18 @@ namespace mirevik
 
                     case DragRecordType.ServiceAgreement:
                         {
-                            // Same existence and duplicate checks with the "SA%" key prefix. This
-                            // branch has no try, so a missing agreement row throws out of the
-                            // load.
+                            // Same existence and duplicate checks with the "SA%" key prefix. A
+                            // missing agreement row is skipped by the catch.
                             if (UltraTree1.GetNodeByKey(Conversions.ToString(adoReader["FolderID"] + "fld")) is not null && UltraTree1.GetNodeByKey(Conversions.ToString("SA%" + adoReader["RecordID"] + "%" + adoReader["FavoriteID"])) is null)
                             {
-                                var sag = new ServiceAgreementNode(subs.CreateDataTable(Conversions.ToString("Select * from ServiceAgreementNodeBuilderView where ServiceAgreementID = " + adoReader["RecordID"])).Rows[0], "", adoReader["FavoriteID"]);
-                                UltraTree1.GetNodeByKey(Conversions.ToString(adoReader["FolderID"] + "fld")).Nodes.Add(sag);
+                                try
+                                {
+                                    var sag = new ServiceAgreementNode(subs.CreateDataTable(Conversions.ToString("Select * from ServiceAgreementNodeBuilderView where ServiceAgreementID = " + adoReader["RecordID"])).Rows[0], "", adoReader["FavoriteID"]);
+                                    UltraTree1.GetNodeByKey(Conversions.ToString(adoReader["FolderID"] + "fld")).Nodes.Add(sag);
+                                }
+                                catch
+                                {
+                                }
                             }
 
                             break;
@@ -418,12 +422,17 @@ namespace mirevik
                     case DragRecordType.ServiceableItem:
                         {
                             // Serviceable items are looked up by EquipmentID and keyed
-                            // "SI%RecordID%FavoriteID". There is no try here, so a missing row
-                            // throws.
+                            // "SI%RecordID%FavoriteID". A missing row is skipped by the catch.
                             if (UltraTree1.GetNodeByKey(Conversions.ToString(adoReader["FolderID"] + "fld")) is not null && UltraTree1.GetNodeByKey(Conversions.ToString("SI%" + adoReader["RecordID"] + "%" + adoReader["FavoriteID"])) is null)
                             {
-                                var si = new ServiceableItemNode(subs.CreateDataTable(Conversions.ToString("Select * from ServiceableItemNodeBuilderView where EquipmentID = " + adoReader["RecordID"])).Rows[0], "", adoReader["FavoriteID"]);
-                                UltraTree1.GetNodeByKey(Conversions.ToString(adoReader["FolderID"] + "fld")).Nodes.Add(si);
+                                try
+                                {
+                                    var si = new ServiceableItemNode(subs.CreateDataTable(Conversions.ToString("Select * from ServiceableItemNodeBuilderView where EquipmentID = " + adoReader["RecordID"])).Rows[0], "", adoReader["FavoriteID"]);
+                                    UltraTree1.GetNodeByKey(Conversions.ToString(adoReader["FolderID"] + "fld")).Nodes.Add(si);
+                                }
+                                catch
+                                {
+                                }
                             }
 
                             break;
@@ -431,12 +440,18 @@ namespace mirevik
 
                     case DragRecordType.ServiceTicket:
                         {
-                            // Keys take the form "ST%RecordID%FavoriteID". There is no try here,
-                            // so a missing ticket row throws.
+                            // Keys take the form "ST%RecordID%FavoriteID". A missing ticket row
+                            // is skipped by the catch.
                             if (UltraTree1.GetNodeByKey(Conversions.ToString(adoReader["FolderID"] + "fld")) is not null && UltraTree1.GetNodeByKey(Conversions.ToString("ST%" + adoReader["RecordID"] + "%" + adoReader["FavoriteID"])) is null)
                             {
-                                var st = new ServiceTicketNode(subs.CreateDataTable(Conversions.ToString("Select * from ServiceTicketNodeBuilderView where ServiceTicketID = " + adoReader["RecordID"])).Rows[0], "", adoReader["FavoriteID"]);
-                                UltraTree1.GetNodeByKey(Conversions.ToString(adoReader["FolderID"] + "fld")).Nodes.Add(st);
+                                try
+                                {
+                                    var st = new ServiceTicketNode(subs.CreateDataTable(Conversions.ToString("Select * from ServiceTicketNodeBuilderView where ServiceTicketID = " + adoReader["RecordID"])).Rows[0], "", adoReader["FavoriteID"]);
+                                    UltraTree1.GetNodeByKey(Conversions.ToString(adoReader["FolderID"] + "fld")).Nodes.Add(st);
+                                }
+                                catch
+                                {
+                                }
                             }
 
                             break;
@@ -492,9 +507,8 @@ namespace mirevik
                 rID = value;
                 if (value > 0)
                 {
-                    // Folders are recognised by their icon, compared by reference against image 13
-                    // from the login form's image list.
-                    if (UltraTree1.ActiveNode is not null && UltraTree1.ActiveNode.LeftImages[0] == (object)Functions.frmLogin.ImageList1.Images[13])
+                    // Folders are recognised by their key, which ends in "fld".
+                    if (UltraTree1.ActiveNode is not null && UltraTree1.ActiveNode.Key.EndsWith("fld"))
                     {
                         UltraToolbarsManager1.Tools["AddFavorite"].SharedProps.Enabled = true;
                     }
@@ -628,7 +642,7 @@ namespace mirevik
                                             + item.Key + ",'Favorite Records');  Select @@Identity";
                                         int Newid = Conversions.ToInteger(adoCommand.ExecuteScalar());
                                         var si = new ServiceableItemNode(subs.CreateDataTable(Conversions.ToString("Select * from ServiceableItemNodeBuilderView where EquipmentID = " + item.Key)).Rows[0], "", Newid);
-                                        UltraTree1.Nodes.Add(si);
+                                        UltraTree1.ActiveNode.Nodes.Add(si);
                                     }
 
                                     break;
@@ -644,7 +658,7 @@ namespace mirevik
                                             + item.Key + ",'Favorite Records');  Select @@Identity";
                                         int Newid = Conversions.ToInteger(adoCommand.ExecuteScalar());
                                         var sag = new ServiceAgreementNode(subs.CreateDataTable(Conversions.ToString("Select * from ServiceAgreementNodeBuilderView where ServiceAgreementID = " + item.Key)).Rows[0], "", Newid);
-                                        UltraTree1.Nodes.Add(sag);
+                                        UltraTree1.ActiveNode.Nodes.Add(sag);
                                     }
 
                                     break;
@@ -660,7 +674,7 @@ namespace mirevik
                                             + item.Key + ",'Favorite Records');  Select @@Identity";
                                         int Newid = Conversions.ToInteger(adoCommand.ExecuteScalar());
                                         var st = new ServiceTicketNode(subs.CreateDataTable(Conversions.ToString("Select * from ServiceTicketNodeBuilderView where ServiceTicketID = " + item.Key)).Rows[0], "", Newid);
-                                        UltraTree1.Nodes.Add(st);
+                                        UltraTree1.ActiveNode.Nodes.Add(st);
                                     }
 
                                     break;
@@ -676,7 +690,7 @@ namespace mirevik
                                             + item.Key + ",'Favorite Records');  Select @@Identity";
                                         int Newid = Conversions.ToInteger(adoCommand.ExecuteScalar());
                                         var hd = new HelpDeskNode(subs.CreateDataTable(Conversions.ToString("Select * from HelpDeskNodeBuilderView where HelpDeskIncidentID = " + item.Key)).Rows[0], "", Newid);
-                                        UltraTree1.Nodes.Add(hd);
+                                        UltraTree1.ActiveNode.Nodes.Add(hd);
                                     }
 
                                     break;
@@ -755,7 +769,7 @@ namespace mirevik
         /// <summary>
         /// Handles three drop sources. A Document is read but nothing is stored for it. Tree nodes
         /// dragged from another tree are cloned into the folder under the cursor. A record array
-        /// from another screen goes to the active node.
+        /// from another screen goes to the folder under the cursor, which becomes the active node.
         /// </summary>
         private void UltraTree1_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
         {
@@ -846,7 +860,7 @@ namespace mirevik
                         var newSA = (ServiceAgreementNode)((ServiceAgreementNode)dtnode).Clone();
                         adoCommand.CommandText = "Insert FavoriteRecords(UserID,FolderID,RecordType,RecordID,TreeSource) VALUES("
                             + em7User.CurrentUser.UserID + ","
-                            + Conversion.Val(HitNode.Key) + "," + "6" + ","
+                            + Conversion.Val(HitNode.Key) + "," + (int)DragRecordType.ServiceAgreement + ","
                             + newSA.Tag + ",'Favorite Records');  Select @@Identity";
                         Newid = Conversions.ToInteger(adoCommand.ExecuteScalar());
                         newSA.Key = Conversions.ToString("SA%" + newSA.Tag + "%" + Newid);
@@ -859,7 +873,7 @@ namespace mirevik
                         var newSI = (ServiceableItemNode)((ServiceableItemNode)dtnode).Clone();
                         adoCommand.CommandText = "Insert FavoriteRecords(UserID,FolderID,RecordType,RecordID,TreeSource) VALUES("
                             + em7User.CurrentUser.UserID + ","
-                            + Conversion.Val(HitNode.Key) + "," + "6" + ","
+                            + Conversion.Val(HitNode.Key) + "," + (int)DragRecordType.ServiceableItem + ","
                             + newSI.Tag + ",'Favorite Records');  Select @@Identity";
                         Newid = Conversions.ToInteger(adoCommand.ExecuteScalar());
                         newSI.Key = Conversions.ToString("SI%" + newSI.Tag + "%" + Newid);
@@ -869,10 +883,10 @@ namespace mirevik
                     }
                     else if (dtnode.GetType() == typeof(ServiceTicketNode))
                     {
-                        var newST = (ServiceableItemNode)((ServiceableItemNode)dtnode).Clone();
+                        var newST = (ServiceTicketNode)((ServiceTicketNode)dtnode).Clone();
                         adoCommand.CommandText = "Insert FavoriteRecords(UserID,FolderID,RecordType,RecordID,TreeSource) VALUES("
                             + em7User.CurrentUser.UserID + ","
-                            + Conversion.Val(HitNode.Key) + "," + "6" + ","
+                            + Conversion.Val(HitNode.Key) + "," + (int)DragRecordType.ServiceTicket + ","
                             + newST.Tag + ",'Favorite Records');  Select @@Identity";
                         Newid = Conversions.ToInteger(adoCommand.ExecuteScalar());
                         newST.Key = Conversions.ToString("ST%" + newST.Tag + "%" + Newid);
@@ -884,6 +898,7 @@ namespace mirevik
             }
             else if (e.Data.GetDataPresent(Functions.RecordArray.GetType().ToString()))
             {
+                UltraTree1.ActiveNode = HitNode;
                 foreach (DictionaryEntry item in Functions.RecordArray)
                 {
                     adoCommand.CommandText = "Insert FavoriteRecords(UserID,FolderID,RecordType,RecordID,TreeSource) VALUES("
@@ -1039,21 +1054,21 @@ namespace mirevik
                     else if (UltraTree1.ActiveNode.GetType() == typeof(ServiceAgreementNode))
                     {
                         if (subs.CheckCompanySecurityV7(((ServiceAgreementNode)UltraTree1.ActiveNode).Salespeople))
-                            subs.OpenSAGSubWindow((int)Math.Round(Conversion.Val(UltraTree1.ActiveNode.Key)), "qtAgreementInformation");
+                            subs.OpenSAGSubWindow(Conversions.ToInteger(UltraTree1.ActiveNode.Tag), "qtAgreementInformation");
                     }
                     else if (UltraTree1.ActiveNode.GetType() == typeof(ServiceableItemNode))
                     {
                         if (subs.CheckCompanySecurityV7(((ServiceableItemNode)UltraTree1.ActiveNode).Salespeople))
-                            subs.OpenItemSubWindow((int)Math.Round(Conversion.Val(UltraTree1.ActiveNode.Key)), "qtItemInformation");
+                            subs.OpenItemSubWindow(Conversions.ToInteger(UltraTree1.ActiveNode.Tag), "qtItemInformation");
                     }
                     else if (UltraTree1.ActiveNode.GetType() == typeof(ServiceTicketNode))
                     {
                         if (subs.CheckCompanySecurityV7(((ServiceTicketNode)UltraTree1.ActiveNode).Salespeople))
-                            subs.OpenTicketSubWindow((int)Math.Round(Conversion.Val(UltraTree1.ActiveNode.Key)), "qtTicketInformation");
+                            subs.OpenTicketSubWindow(Conversions.ToInteger(UltraTree1.ActiveNode.Tag), "qtTicketInformation");
                     }
                     else if (UltraTree1.ActiveNode.GetType() == typeof(HelpDeskNode))
                     {
-                        subs.OpenTicketSubWindow((int)Math.Round(Conversion.Val(UltraTree1.ActiveNode.Key)), "qtTicketInformation");
+                        subs.OpenTicketSubWindow(Conversions.ToInteger(UltraTree1.ActiveNode.Tag), "qtTicketInformation");
                     }
 
                 }
