@@ -64,7 +64,7 @@ namespace mirevik
 
             // One connection per query lets the ten loads overlap; none of them shares a
             // connection or command.
-            var tasks = queries.Select(async query =>
+            var tasks = queries.Select(query => Task.Run(async () =>
             {
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 using (SqlCommand command = new SqlCommand(query, connection))
@@ -93,7 +93,7 @@ namespace mirevik
                         }
                     }
                 }
-            });
+            }));
 
             // Any one failing query faults the whole load, and no partial table is returned.
             await Task.WhenAll(tasks);
