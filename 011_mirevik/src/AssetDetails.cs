@@ -891,7 +891,10 @@ namespace mirevik
     protected override void Dispose(bool disposing)
     {
         if (disposing)
+        {
+            AssetIssuanceDetails.AssetUpdated -= AssetIssuanceDetails_AssetUpdated;
             components?.Dispose();
+        }
         base.Dispose(disposing);
     }
 
@@ -1847,10 +1850,14 @@ namespace mirevik
         // This connection is kept for UpdateInfo and UpdateGrid. Save, delete and picture updates
         // open their own.
         dCon = new SqlConnection(Functions.ADONet);
-        // This handler is attached to a static event and is never removed, so every AssetDetails
-        // ever built stays subscribed for the life of the process. Each one reloads whenever any
-        // issuance window raises the event.
-        AssetIssuanceDetails.AssetUpdated += ((_) => UpdateInfo());
+        // This handler is attached to a static event and is removed again in Dispose. Until then
+        // the control reloads whenever any issuance window raises the event.
+        AssetIssuanceDetails.AssetUpdated += AssetIssuanceDetails_AssetUpdated;
+        UpdateInfo();
+    }
+
+    private void AssetIssuanceDetails_AssetUpdated(int assetID)
+    {
         UpdateInfo();
     }
 
@@ -2009,11 +2016,12 @@ namespace mirevik
     }
 
     /// <summary>
-    /// This clears the fields for a new entry but does not change CompanyAssetID.
+    /// This clears the fields for a new entry and resets the id so the next Save inserts.
     /// </summary>
     private void Button1_Click(object sender, EventArgs e)
     {
         // reset form with new info
+        CAID = 0;
         nuQty.Value = 1;
         cboAssetDivision.SelectedIndex = -1;
         cboAssetType.SelectedIndex = -1;
