@@ -560,6 +560,7 @@ namespace mirevik
         
         private int JoinID; 
         private string JoinType; 
+        private DateTime? StoredDateIn;
 
         #endregion
 
@@ -576,11 +577,11 @@ namespace mirevik
             this.QtyAvailable = QtyAvailable;
             Startme();
 
-            if (dtDateIn.EditValue == null)
+            if (dtDateOut.EditValue == null)
             {
-                // Defaults Date In to today as a date-only string. Saving with Date In set counts
+                // Defaults Date Issued to today as a date-only string. Saving with Date In set counts
                 // as a return.
-                dtDateIn.EditValue = DateTime.Now.Date.ToString();
+                dtDateOut.EditValue = DateTime.Now.Date.ToString();
             }
             nuQty.Select();
         }
@@ -721,6 +722,7 @@ namespace mirevik
                         dtDateOut.EditValue = issuance.DateOut;
                         dtDueBack.EditValue = issuance.DueBackOn;
                         dtDateIn.EditValue = issuance.DateIn;
+                        StoredDateIn = issuance.DateIn;
 
                         txtNoteOut.Text = issuance.NoteOut;
                         txtNoteIn.Text = issuance.NoteIn;
@@ -776,9 +778,9 @@ namespace mirevik
                 issuance.CompanyAssetId = CompanyAssetID;
                 // A cleared lookup yields null here, so that link is stored as unset. More than
                 // one link may be saved at once, because only "at least one" is checked.
-                issuance.CompanyId = (cboCustomer.EditValue as EMCompany)?.ID;
-                issuance.ProjectId = (cboProject.EditValue as EMProject)?.ID;
-                issuance.EmployeeId = (cboEmployee.EditValue as EMEmployee)?.ID;
+                issuance.CompanyId = (cboCustomer.EditValue as EMCompany)?.ID ?? (cboCustomer.EditValue as int?);
+                issuance.ProjectId = (cboProject.EditValue as EMProject)?.ID ?? (cboProject.EditValue as int?);
+                issuance.EmployeeId = (cboEmployee.EditValue as EMEmployee)?.ID ?? (cboEmployee.EditValue as int?);
                 
                 issuance.Qty = Convert.ToDouble(nuQty.Value);
                 issuance.NoteIn = txtNoteIn.Text;
@@ -806,7 +808,7 @@ namespace mirevik
                 }
 
                 // Logic to update CompanyAsset Quantity
-                if (dtDateIn.EditValue != null || CompanyAssetIssuanceID == 0)
+                if ((dtDateIn.EditValue != null && StoredDateIn == null) || CompanyAssetIssuanceID == 0)
                 {
                     var asset = await context.CompanyAssets.FindAsync(CompanyAssetID);
                     if (asset != null)
