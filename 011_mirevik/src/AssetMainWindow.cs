@@ -200,7 +200,7 @@ namespace mirevik
                     this.CreateNewTab(followUps, "Follow-Ups", "Follow-Ups");
                     break;
                 case "qtStatusChanges":
-                    hstStatusChanges statusChanges = new hstStatusChanges(HistoryType.HelpDesk, this._EntityID);
+                    hstStatusChanges statusChanges = new hstStatusChanges(HistoryType.Asset, this._EntityID);
                     this.StandardControlSettings(statusChanges);
                     this.CreateNewTab(statusChanges, "Status Changes", "Status Changes");
                     break;
