@@ -581,7 +581,7 @@ namespace mirevik
         {
             // If we dragged from the customer link add
             // This is a new customer to assign
-            if (AutoCustomerPartsGrid.Rows.Count > 0)
+            if (AutoCustomerPartsGrid.Selected.Rows.Count > 0)
             {
                 var cmd = new SqlCommand();
                 if (e.Data.GetDataPresent("Infragistics.Win.UltraWinTree.SelectedNodesCollection"))
