@@ -131,7 +131,7 @@ namespace mirevik
             myDataAdapter.Fill(myDataTable);
             // Delete is a column added only on the client, so it is not in the view. Ticking it is
             // caught in AfterCellUpdate and never written back as a field.
-            myDataTable.Columns.Add("Delete", typeof(Int16));
+            myDataTable.Columns.Add("Delete", typeof(bool));
             myDataTable.Columns["Delete"].ReadOnly = false;
             aPartTemplateGrid.DataSource = myDataTable;
             aPartTemplateCTL.GridName = "Auto Part Templates Grid V7";
@@ -582,8 +582,12 @@ namespace mirevik
                         if (Interaction.MsgBox("Are you sure you want to delete the selected auto part template?", MsgBoxStyle.YesNo, "Confirm Delete") == MsgBoxResult.Yes)
                         {
                             var myCommand = new SqlCommand();
-                            // Deletes only the AutoPartTemplates row by id, then removes the
-                            // selected row from the grid.
+                            // Deletes the template's part product types, its parts and then the
+                            // AutoPartTemplates row by id, then removes the selected row from the grid.
+                            myCommand.CommandText = "Delete from AutoPartProductTypes where AutoPartID in (select autopartid from autoparts where autoparttemplateid = " + aPartTemplateGrid.ActiveRow.Cells["AutoPartTemplateID"].Value + ")";
+                            subs.PerformUpdateQry(myCommand);
+                            myCommand.CommandText = "Delete from AutoParts where AutoPartTemplateID = " + aPartTemplateGrid.ActiveRow.Cells["AutoPartTemplateID"].Value;
+                            subs.PerformUpdateQry(myCommand);
                             myCommand.CommandText = "Delete from AutoPartTemplates where AutopartTemplateID = " + aPartTemplateGrid.ActiveRow.Cells["AutoPartTemplateID"].Value;
                             subs.PerformUpdateQry(myCommand);
                             aPartTemplateGrid.DeleteSelectedRows();
