@@ -84,14 +84,14 @@ namespace mirevik
                 CMD.Parameters.AddWithValue("@BOMItemID", R.Cells["BOMItemID"].Value);
                 if (this.chkBegDesc.Checked)
                 {
-                    // The database gets a space between the new and existing text. The grid cell
-                    // below is concatenated without it. For example, "NEW" with "PART" is stored
-                    // as "NEW PART" but shown as "NEWPART" until the grid is reloaded.
+                    // The database gets a space between the new and existing text, and so does
+                    // the grid cell below. For example, "NEW" with "PART" is stored and shown
+                    // as "NEW PART".
                     CMD.CommandText = "Update ProjectBOMItems set Description =  @Text + ' ' + @Current where bomitemid = @BOMItemID";
                     CMD.Parameters.AddWithValue("@Text", this.txtPartDescription.Text);
                     CMD.Parameters.AddWithValue("@Current", R.Cells["Description"].Value + "");
                     subs.PerformUpdateQry(CMD);
-                    R.Cells["Description"].Value = this.txtPartDescription.Text + R.Cells["Description"].Value;
+                    R.Cells["Description"].Value = this.txtPartDescription.Text + " " + R.Cells["Description"].Value;
                     R.Update();
                 }
                 else if (this.chkEndDesc.Checked)
@@ -100,7 +100,7 @@ namespace mirevik
                     CMD.Parameters.AddWithValue("@Current", R.Cells["Description"].Value + "");
                     CMD.Parameters.AddWithValue("@Text", this.txtPartDescription.Text);
                     subs.PerformUpdateQry(CMD);
-                    R.Cells["Description"].Value = R.Cells["Description"].Value + this.txtPartDescription.Text;
+                    R.Cells["Description"].Value = R.Cells["Description"].Value + " " + this.txtPartDescription.Text;
                     R.Update();
                 }
                 else if (this.chkRepDesc.Checked)
@@ -132,11 +132,13 @@ namespace mirevik
                 CMD.Parameters.AddWithValue("@BOMItemID", R.Cells["BOMItemID"].Value);
                 if (this.chkBegExtDesc.Checked)
                 {
-                    // This branch trims the stored column in SQL and does not touch the grid cell.
+                    // This branch trims the stored column in SQL and trims the grid cell the same way.
                     // The Ending branch instead sends the grid's cell value as @Current.
                     CMD.CommandText = "Update ProjectBOMItems set ExtendedDescription =  @Text + rtrim(ExtendedDescription) where bomitemid = @BOMItemID";
                     CMD.Parameters.AddWithValue("@Text", this.txtExtendedDescription.Text);
                     subs.PerformUpdateQry(CMD);
+                    R.Cells["ExtendedDescription"].Value = this.txtExtendedDescription.Text + (R.Cells["ExtendedDescription"].Value + "").TrimEnd(' ');
+                    R.Update();
                 }
                 else if (this.chkEndExtDesc.Checked)
                 {
