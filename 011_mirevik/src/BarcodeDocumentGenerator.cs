@@ -713,6 +713,7 @@ namespace mirevik
                     NewItem.Value = this.txtTemplateName.Text;
                     NewItem.Tag = newid;
                     UltraListView1.Items.Add(NewItem);
+                    this.CurrenttemplateID = newid;
                 }
                 else
                 {
@@ -877,7 +878,9 @@ namespace mirevik
                     this.Button2.Enabled = false;
                 }
             }
+            this.CurrentStepID = 0;
             this.LoadSteps();
+            this.LoadBarcodes();
         }
 
         private void UltraListView3_ItemDoubleClick(object sender, ItemDoubleClickEventArgs e)
