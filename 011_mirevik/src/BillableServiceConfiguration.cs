@@ -328,7 +328,8 @@ namespace mirevik
 					{
 						if (Interaction.MsgBox("Deleting this category will delete all sub categories and service configurations. This operation can not be undone. Are you sure you wish to continue?", MsgBoxStyle.YesNo) == MsgBoxResult.Yes)
 						{
-							DeleteCategories(((BillableServiceCategory)tvwServices.SelectedNodes[0].Tag).CategoryID);
+							if (((BillableServiceCategory)tvwServices.SelectedNodes[0].Tag).CategoryID > 0)
+								DeleteCategories(((BillableServiceCategory)tvwServices.SelectedNodes[0].Tag).CategoryID);
 							tvwServices.Nodes.Clear();
 							LoadCategories(0, null, 0);
 						}
