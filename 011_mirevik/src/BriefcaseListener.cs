@@ -41,6 +41,7 @@ namespace mirevik
     }
     private FileSystemWatcher _fsw;
     private ArrayList _documents;
+    private static readonly object _updateLock = new object();
     private void OnChanged(object source, FileSystemEventArgs e)
     // This is the handler when it detects change.
     {
@@ -81,6 +82,8 @@ namespace mirevik
     // This is the handler for the thread.  Once the new thread is fired off,
     // the main thread continues to listen for changes.
     {
+      lock (_updateLock)
+      {
       SqlConnection conn = new SqlConnection(Functions.ADONet);
       SqlCommand cmd = new SqlCommand();
       cmd.Connection = conn;
@@ -88,8 +91,17 @@ namespace mirevik
         "\\mirevik\\Documents\\" + doc.DocumentName))
       {
         byte[] fileData;
-        FileStream fs = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
-          "\\mirevik\\Documents\\" + doc.DocumentName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+        FileStream fs;
+        try
+        {
+          fs = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
+            "\\mirevik\\Documents\\" + doc.DocumentName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+        }
+        catch (IOException e)
+        {
+          Interaction.MsgBox("Document could not be saved: " + e.Message, MsgBoxStyle.OkOnly);
+          return;
+        }
         BinaryReader br = new BinaryReader(fs);
         // The file length must fit in an int for this cast, so files of 2 GB or more cannot be
         // read this way.
@@ -107,9 +119,9 @@ namespace mirevik
             sp1 = new SqlParameter("@Document", System.Data.SqlDbType.Image);
             sp1.Value = fileData;
             cmd.Parameters.Add(sp1);
-            conn.Open();
             try
             {
+              conn.Open();
               cmd.ExecuteNonQuery();
             }
             catch (SqlException e)
@@ -126,6 +138,7 @@ namespace mirevik
       else // File no longer exists on local drive.
       {
         Interaction.MsgBox("File is no longer on the local drive.", MsgBoxStyle.OkOnly);
+      }
       }
     }
   }
