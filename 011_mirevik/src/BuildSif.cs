@@ -250,8 +250,8 @@ namespace mirevik
         }
         private async Task<string> BuildSIFString()
         {
-            // Parts are fetched only for vendors whose boxes are checked in the list.
-            var isSelected = this.listVendors.CheckedItems.OfType<EMCompany>().Select(v => v.ID).ToHashSet();
+            // Parts are fetched only for vendors that are selected in the list.
+            var isSelected = this.listVendors.SelectedItems.OfType<EMCompany>().Select(v => v.ID).ToHashSet();
             var partData = new List<EMPart>();
 
             using (var context = new EMDataContext(jalvoTec.BusinessObjects.Globals.ConnectionString, jalvoTec.BusinessObjects.Globals.LoggedInUser.ID))
