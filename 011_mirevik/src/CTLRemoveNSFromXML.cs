@@ -18,20 +18,22 @@ namespace mirevik
         private static XElement RemoveAllNamespaces(XElement xmlDocument)
         {
             XElement returnedDocument;
-            // Only a childless element keeps its text and attributes. An element with children is
-            // rebuilt from its child elements alone, so its own attributes and any mixed text are
-            // dropped.
+            // A childless element keeps its text and attributes. An element with children is
+            // rebuilt from its attributes and child nodes, with child elements processed
+            // recursively.
             if (!xmlDocument.HasElements)
             {
                 returnedDocument = new XElement(xmlDocument.Name.LocalName);
                 returnedDocument.Value = xmlDocument.Value;
-                // Attributes are added as they are, with their names unchanged.
-                foreach (var attribute in xmlDocument.Attributes())
-                    returnedDocument.Add(attribute);
+                // Attributes are added by local name; namespace declarations are skipped.
+                foreach (var attribute in xmlDocument.Attributes().Where(a => !a.IsNamespaceDeclaration))
+                    returnedDocument.Add(new XAttribute(attribute.Name.LocalName, attribute.Value));
             }
             else
                 returnedDocument =
-                    new XElement(xmlDocument.Name.LocalName, xmlDocument.Elements().Select(el => RemoveAllNamespaces(el)));
+                    new XElement(xmlDocument.Name.LocalName,
+                        xmlDocument.Attributes().Where(a => !a.IsNamespaceDeclaration).Select(a => new XAttribute(a.Name.LocalName, a.Value)),
+                        xmlDocument.Nodes().Select(n => n is XElement ? (object)RemoveAllNamespaces((XElement)n) : n));
             return returnedDocument;
         }
     }
