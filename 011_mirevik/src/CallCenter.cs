@@ -1399,7 +1399,7 @@ namespace mirevik
 
             cn.Open();
             cm.CommandText = "Select * from PhoneSearch where CompanyID = " + CurrentCompanyID;
-            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.SingleRow);
+            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.Default);
             while (reader.Read())
             {
                 DataRow row = GridData.NewRow();
@@ -1468,7 +1468,7 @@ namespace mirevik
                 cm.CommandText = "Select Distinct Projects.ProjectID, ProjectName, ProjectStatus from projectorderentry, Projects where ProjectOrderEntry.companyID = " + CurrentCompanyID + " and projects.projectid = projectorderentry.projectid and projects.completed = 0";
             }
 
-            reader = cm.ExecuteReader(CommandBehavior.SingleRow);
+            reader = cm.ExecuteReader(CommandBehavior.Default);
             while (reader.Read())
             {
                 row = GridData.NewRow();
@@ -1499,7 +1499,7 @@ namespace mirevik
 
             cn.Open();
             cm.CommandText = "Select ProjectID, ProjectName, ProjectStatus from ProjectContactViewV7 where ContactID = " + CurrentContactID + " and completed = 0";
-            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.SingleRow);
+            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.Default);
             while (reader.Read())
             {
                 DataRow row = GridData.NewRow();
@@ -1538,7 +1538,7 @@ namespace mirevik
 
             cn.Open();
             cm.CommandText = "Select * from ProjectNodeBuilderView where CompanyID = " + CurrentCompanyID + " and cancelled = 0";
-            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.SingleRow);
+            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.Default);
             while (reader.Read())
             {
                 DataRow row = GridData.NewRow();
@@ -1607,7 +1607,7 @@ namespace mirevik
 
             cn.Open();
             cm.CommandText = "Select * from ServiceAgreementNodeBuilderView where CompanyID = " + CurrentCompanyID;
-            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.SingleRow);
+            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.Default);
             while (reader.Read())
             {
                 DataRow row = GridData.NewRow();
@@ -1635,7 +1635,7 @@ namespace mirevik
 
             cn.Open();
             cm.CommandText = "Select * from ServiceableItemNodeBuilderView where CompanyID = " + CurrentCompanyID;
-            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.SingleRow);
+            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.Default);
             while (reader.Read())
             {
                 DataRow row = GridData.NewRow();
@@ -1663,7 +1663,7 @@ namespace mirevik
 
             cn.Open();
             cm.CommandText = "Select * from ServiceTicketNodeBuilderView where CompanyID = " + CurrentCompanyID;
-            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.SingleRow);
+            SqlDataReader reader = cm.ExecuteReader(CommandBehavior.Default);
             while (reader.Read())
             {
                 DataRow row = GridData.NewRow();
@@ -2341,7 +2341,7 @@ namespace mirevik
                             {
                                 newitem = new ListViewItem(Strings.RTrim(Conversions.ToString(reader[1])));
                                 newitem.Tag = reader[0];
-                                newitem.SubItems.Add((string)row.Cells["ProjectInstallationID"].Value);
+                                newitem.SubItems.Add(Conversions.ToString(row.Cells["ProjectInstallationID"].Value));
                                 newitem.SubItems.Add(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(reader["workemail"], ""))));
                                 newitem.SubItems.Add("");
                                 conts.Add(newitem);
