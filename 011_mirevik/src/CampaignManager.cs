@@ -1684,7 +1684,7 @@ namespace mirevik
 
 			// When a campaign is selected, selection moves to its parent category. The next save
 			// then inserts into that category rather than under the campaign.
-			if (TreeView1.SelectedNodes[0].Key is object)
+			if (TreeView1.SelectedNodes.Count > 0 && TreeView1.SelectedNodes[0].Key is object)
 			{
 				if (TreeView1.SelectedNodes[0].Key.ToString().Contains("Camp"))
 					TreeView1.SelectedNodes[0].Parent.Selected = true;
@@ -1949,7 +1949,7 @@ namespace mirevik
 				sqlcon.Open();
 				sqlcmd.CommandType = CommandType.StoredProcedure;
 				sqlcmd.CommandText = "EditMarketingCampaignCategory";
-				SqlParameter sqlparm = new SqlParameter("@MarketingCampaignCategoryID", e.TreeNode.Tag.ToString().Replace("Cat", ""));
+				SqlParameter sqlparm = new SqlParameter("@MarketingCampaignCategoryID", e.TreeNode.Key.ToString().Replace("Cat", ""));
 				sqlcmd.Parameters.Add(sqlparm);
 				sqlparm = new SqlParameter("@CategoryName", e.TreeNode.Text);
 				sqlcmd.Parameters.Add(sqlparm);
@@ -2015,8 +2015,8 @@ namespace mirevik
 		private void TreeView1_BeforeLabelEdit(object sender, CancelableNodeEventArgs e)
 		{
 			// Only category labels may be edited, and renaming a campaign is refused. The root has
-			// no Key, so it would also fail here.
-			if (!e.TreeNode.Key.Contains("Cat"))
+			// no Key and is refused as well.
+			if (e.TreeNode.IsRootLevelNode || !e.TreeNode.Key.Contains("Cat"))
 			{
 				e.Cancel = true;
 			}
@@ -2080,7 +2080,7 @@ namespace mirevik
 
 		private void Button1_Click(object sender, EventArgs e)
 		{
-			if (TreeView1.SelectedNodes.Count == 1 && TreeView1.SelectedNodes[0].Key.Contains("Cat"))
+			if (TreeView1.SelectedNodes.Count == 1 && !TreeView1.SelectedNodes[0].IsRootLevelNode && TreeView1.SelectedNodes[0].Key.Contains("Cat"))
 			{
 				// Single category being deleted
 				if (TreeView1.SelectedNodes[0].Nodes.Count == 0)
@@ -2108,7 +2108,7 @@ namespace mirevik
 			{
 				Interaction.MsgBox("You can only delete one category at a time", MsgBoxStyle.OkOnly);
 			}
-			else if (TreeView1.SelectedNodes[0].Key.Contains("Camp"))
+			else if (TreeView1.SelectedNodes.Count == 1 && !TreeView1.SelectedNodes[0].IsRootLevelNode && TreeView1.SelectedNodes[0].Key.Contains("Camp"))
 			{
 				// Tell them to use the delete campaign button
 				Interaction.MsgBox("Please use the delete button on the lower right of this window to delete marketing campaigns", MsgBoxStyle.OkOnly);
