@@ -1076,6 +1076,24 @@ public class CampaignSearch : UserControl
             {
                 switch (OptTrackEnd.Value as string)
                 {
+                    case "Yesterday":
+                        {
+                            TrackExp = "TrackTo = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE())))";
+                            break;
+                        }
+
+                    case "LastWeek":
+                        {
+                            TrackExp = "datepart(week, TrackTo) = datepart(week, dateadd(wk, -1, getdate())) and Year(TrackTo) = year(dateadd(wk, -1,getdate()))";
+                            break;
+                        }
+
+                    case "None":
+                        {
+                            TrackExp = "TrackTo is null";
+                            break;
+                        }
+
                     case "Today":
                         {
                             // TrackTo is compared with today's date at midnight, so it only
@@ -1170,6 +1188,24 @@ public class CampaignSearch : UserControl
                 // needs the same change in the other.
                 switch (OptTrackEnd.Value as string)
                 {
+                    case "Yesterday":
+                        {
+                            TrackExp += " and TrackTo = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE())))";
+                            break;
+                        }
+
+                    case "LastWeek":
+                        {
+                            TrackExp += " and datepart(week, TrackTo) = datepart(week, dateadd(wk, -1, getdate())) and Year(TrackTo) = year(dateadd(wk, -1,getdate()))";
+                            break;
+                        }
+
+                    case "None":
+                        {
+                            TrackExp += " and TrackTo is null";
+                            break;
+                        }
+
                     case "Today":
                         {
                             TrackExp += " and TrackTo = CONVERT (datetime, CONVERT (varchar(11), GETDATE()))";
@@ -1360,6 +1396,8 @@ public class CampaignSearch : UserControl
         // integer 0.
         nuCampaignCostHigh.Value = 0m;
         nuCampaignCostLow.Value = 0m;
+        nuCostPerLeadHigh.Value = 0m;
+        nuCostPerLeadLow.Value = 0m;
         nuConvertJobHigh.Value = 0;
         nuConvertJobLow.Value = 0;
         nuConvertPrjoectLow.Value = 0;
