@@ -60,8 +60,8 @@ namespace mirevik
 
             cboCorp = (Infragistics.Win.UltraWinToolbars.ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"];
             subs.FillQBDivisionDropDown(cboCorp);
-            // With fewer than two divisions listed, the first one is selected automatically.
-            if (cboCorp.ValueList.ValueListItems.Count < 2)
+            // With exactly one division listed, it is selected automatically.
+            if (cboCorp.ValueList.ValueListItems.Count == 1)
                 cboCorp.SelectedIndex = 0;
 
             jalvoTec.EMDataContext dbContext = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
