@@ -35,8 +35,8 @@ namespace mirevik
 			else
 			{
 				var dsItems = new System.Data.DataSet("AvailableItems");
-				// The filter uses the OrderID field, not the combo's selection, so changing the
-				// order reloads the same order.
+				// The filter uses the order chosen in the combo, kept in the OrderID field.
+				OrderID = System.Convert.ToInt32(cboCustomerOrder.Value);
 				System.Data.DataTable dt = subs.CreateDataTable("Select * from InstallationItemChooserNoReceive where ProjectOrderID = " + OrderID + " and AlreadyScheduled < QtyOrdered order by PONumber, Phase");
 				dt.TableName = "Items";
 				System.Data.DataTable dtOpts = subs.CreateDataTable("Select * from ProjectPurchaseOrderItemsSifOptions where ProjectPOItemID in (Select ProjectPOItemID from InstallationItemChooserNoReceive where ProjectOrderID = " + OrderID + " and AlreadyScheduled < QtyOrdered)");
