@@ -136,6 +136,8 @@ namespace mirevik.CompaniesAndContacts
 				if (dialogResult == DialogResult.No){return;}
 			}
 			//populate new zipCode object with the user inputted values
+			if (zipCode == null)
+				zipCode = new EMZipCode();
 			zipCode.ZipCode = txtZip.Text?.TrimEnd();
 			zipCode.City = txtCity.Text?.TrimEnd();
 			zipCode.State = txtState.Text?.TrimEnd();
