@@ -108,7 +108,7 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport
             var deleted = 0;
 
             // ToList fixes the success set before any DataRow is deleted.
-            foreach (var row in rows.Where(r => r.Status == EMContactImportStatus.Success).ToList())
+            foreach (var row in rows.Where(r => r.Status == EMContactImportStatus.Imported).ToList())
             {
                 var dr = RowFor(row);
                 if (dr == null) continue;
