@@ -142,6 +142,7 @@ namespace mirevik.CompaniesAndContacts.Leads
             cboSalesperson.EditValue = _napkinLead.Salesperson;
             cboStatus.EditValue = _napkinLead.Status;
             cboType.EditValue = _napkinLead.Type;
+            cboPriority.EditValue = _napkinLead.Priority;
         }
 
         /// <summary>
