@@ -191,7 +191,7 @@ namespace mirevik.CompaniesAndContacts.Leads
 
             // This loop runs after the repository call, so the in-memory hold fields are cleared
             // only once that call has returned.
-            foreach (var lead in AllOpenLeads.Where(l => l.IsPending))
+            foreach (var lead in AllOpenLeads.Where(l => l.IsPending && leadOnHoldIds.Contains(l.ID)))
             {
                 lead.IsPending = false;
                 lead.LastActivityDate = DateTime.Now;
@@ -201,7 +201,7 @@ namespace mirevik.CompaniesAndContacts.Leads
                 lead.PendingReason = null;
                 lead.PendingUserID = null;
             }
-            foreach (var napkin in AllNapkinLeads.Where(l => l.IsPending))
+            foreach (var napkin in AllNapkinLeads.Where(l => l.IsPending && napkinsOnHoldIds.Contains(l.ID)))
             {
                 napkin.IsPending = false;
                 napkin.LastActivityDate = DateTime.Now;
@@ -366,12 +366,12 @@ namespace mirevik.CompaniesAndContacts.Leads
         }
 
         /// <summary>
-        /// Rejects an invalid napkin email while it is being edited by restoring the old value.
-        /// Null values skip the check.
+        /// Rejects an invalid napkin email by restoring the old value. Null values and values still
+        /// being typed skip the check here; committed values are checked in CellValueChanged.
         /// </summary>
         private void viewNapkinLeads_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            if (e.Column.FieldName != "Email" || e.Value == null) return;
+            if (e.Column.FieldName != "Email" || e.Value == null || viewNapkinLeads.IsEditing) return;
             if (!subs.ValidateEmailAddressBoolean((string)e.Value))
             {
                 XtraMessageBox.Show("Please enter a valid email address.", "Invalid Email");
@@ -385,6 +385,13 @@ namespace mirevik.CompaniesAndContacts.Leads
         private async void viewNapkinLeads_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             if (viewNapkinLeads.GetRow(e.RowHandle) is not EMNapkinLead lead) return;
+            if (e.Column.FieldName == "Email" && e.Value != null && !subs.ValidateEmailAddressBoolean((string)e.Value))
+            {
+                XtraMessageBox.Show("Please enter a valid email address.", "Invalid Email");
+                lead.Email = (string)e.OldValue;
+                viewNapkinLeads.RefreshRow(e.RowHandle);
+                return;
+            }
 
             viewNapkinLeads.LoadingPanelVisible = true;
             try
@@ -573,6 +580,7 @@ namespace mirevik.CompaniesAndContacts.Leads
                         var leadRepo = new EMLeadRepository(context);
                         await leadRepo.DeleteNapkinLeadAsync(napLead.ID);
                     }
+                    AllNapkinLeads.Remove(napLead);
                     viewNapkinLeads.DeleteRow(viewNapkinLeads.FocusedRowHandle);
                 }
                 finally { viewNapkinLeads.LoadingPanelVisible = false; }
@@ -589,6 +597,7 @@ namespace mirevik.CompaniesAndContacts.Leads
                         var leadRepo = new EMLeadRepository(context);
                         await leadRepo.DeleteAsync(lead.ID);
                     }
+                    AllOpenLeads.Remove(lead);
                     viewOpenLeads.DeleteRow(viewOpenLeads.FocusedRowHandle);
                 }
                 finally { viewOpenLeads.LoadingPanelVisible = false; }
@@ -644,12 +653,14 @@ namespace mirevik.CompaniesAndContacts.Leads
         private void OpenContact()
         {
             EMLead lead = viewOpenLeads.GetFocusedRow() as EMLead;
+            if (lead is null) { XtraMessageBox.Show("Please select a lead to open the contact for.", "Select a Lead", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             subs.OpenContactSubWindow(lead.Contact.ID, "ContactInformation");
         }
 
         private void CancelLead()
         {
             var lead = viewOpenLeads.GetFocusedRow() as EMLead;
+            if (lead is null) { XtraMessageBox.Show("Please select a lead to cancel.", "Select a Lead", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             subs.AddDXToolWindow(new SalesLeadCancellation(lead.ID), "Cancel Selected Lead(s)", async (_, _) => await LoadLeads());
         }
 
