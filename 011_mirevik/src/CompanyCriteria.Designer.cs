@@ -918,7 +918,7 @@ namespace mirevik
 			subs.GetUserFields(lblUser1, lblUser2, lblUser3, lblUser4);
 			if (!jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Companies"))
 			{
-				UserManagerOf = " and companyid in (Select CompanyID from CompanyAccess where userid = " + em7User.CurrentUser.UserID.ToString() + ") AND ";
+				UserManagerOf = " companyid in (Select CompanyID from CompanyAccess where userid = " + em7User.CurrentUser.UserID.ToString() + ") AND ";
 			}
 			IncDelete = " Deleted = 0 AND";
 			BuildSubClause();
