@@ -90,6 +90,10 @@ public class CompanyNodeSettings
                     CreditHoldVisible = Conversions.ToBoolean(sqlDataReader[1]);
                     break;
 
+                case "CurrentOpportunitiesVisible":
+                    CurrentOpportunitiesVisible = Conversions.ToBoolean(sqlDataReader[1]);
+                    break;
+
                 case "CurrentJobsVisible":
                     CurrentJobsVisible = Conversions.ToBoolean(sqlDataReader[1]);
                     break;
@@ -104,6 +108,10 @@ public class CompanyNodeSettings
 
                 case "CompanyTypeVisible":
                     CompanyTypeVisible = Conversions.ToBoolean(sqlDataReader[1]);
+                    break;
+
+                case "PrimarySalespersonVisible":
+                    PrimarySalespersonVisible = Conversions.ToBoolean(sqlDataReader[1]);
                     break;
             }
         }
