@@ -16,6 +16,10 @@ namespace lorleVo
         {
             try
             {
+                if (disposing)
+                {
+                    Subs.InvoiceListChanged -= LoadOrders;
+                }
                 if (disposing && components != null)
                 {
                     components.Dispose();
