@@ -70,12 +70,12 @@ namespace mirevik
 		/// Lines with a quantity of zero or less are excluded. A missing or non-numeric Quantity
 		/// throws.
 		/// </summary>
-		private static bool HasQuantity(XElement element) => double.Parse(element.Element("{http://www.ofdaxml.org/schema}Quantity").Value) > 0d;
+		private static bool HasQuantity(XElement element) => double.Parse(element.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture) > 0d;
 
 		private static AckQtyParts_ZalvovexCartons ToPartCarton(XElement cartonElement)
 		{
 			const string ns = "{http://www.ofdaxml.org/schema}";
-			return new AckQtyParts_ZalvovexCartons() { HUID = cartonElement.Element(ns + "HUID").Value, Quantity = double.Parse(cartonElement.Element(ns + "Quantity").Value) };
+			return new AckQtyParts_ZalvovexCartons() { HUID = cartonElement.Element(ns + "HUID").Value, Quantity = double.Parse(cartonElement.Element(ns + "Quantity").Value, System.Globalization.CultureInfo.InvariantCulture) };
 		}
 
 		private static int ShippedCount(ProjectPOItemsAckQtyParts part) => part.Shipped ? 1 : 0;
@@ -199,7 +199,7 @@ namespace mirevik
 			return int.Parse(elem.Elements(ns + "UserDefined").Single(udElem => udElem.Attribute("Type").Value == "DeliveryGroup").Value) == ackItem.DeliveryGroup;
 		}
 
-		private static bool IsSameQuantity(XElement elem, ProjectPoitemsAckQty ackItem) => decimal.Parse(elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value) == ackItem.AcknowledgedQty;
+		private static bool IsSameQuantity(XElement elem, ProjectPoitemsAckQty ackItem) => decimal.Parse(elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture) == ackItem.AcknowledgedQty;
 
 		/// <summary>
 		/// Only the purchase order item and price are carried over. Quantity, line number and

@@ -270,7 +270,7 @@ namespace mirevik
 							dgacks.Single((ProjectPurchaseOrderAcknowledgements ack) => ack.AcknowledgementNumber == DateTime.Now.Year + "-" + dgsox.AcknowledgmentNumber && !ack.AckNote.Contains("DG Ack: Delivery Group " + deliveryGroupNum)).AcknowledgementItems.Add(ackitem2);
 							ackitem2.DeliveryGroup = deliveryGroupNum;
 							ackitem2.MfglineNumber = xelement.Element("{http://www.ofdaxml.org/schema}MfgLineItemNumber").Value;
-							ackitem2.AcknowledgedQty = decimal.Parse(xelement.Element("{http://www.ofdaxml.org/schema}Quantity").Value);
+							ackitem2.AcknowledgedQty = decimal.Parse(xelement.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture);
 							// Each Position element becomes one part, for example a Position with
 							// Value 3 and Quantity 2 gives ChildLineNumber 3 and Quantity 2.0.
 							ackitem2.Parts = (from elem in xelement.Descendants("{http://www.ofdaxml.org/schema}Position")
@@ -281,7 +281,7 @@ namespace mirevik
 										.Value,
 									SpecPartDescription = elem.Element("{http://www.ofdaxml.org/schema}SpecItem").Element("{http://www.ofdaxml.org/schema}Description")
 										.Value,
-									Quantity = double.Parse(elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value)
+									Quantity = double.Parse(elem.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture)
 								}).ToList();
 							// A line without Position elements is recorded as a single part built
 							// from the line itself, using its ShippingLineItemNumber as the child
@@ -295,7 +295,7 @@ namespace mirevik
 										.Value,
 									SpecPartDescription = xelement.Element("{http://www.ofdaxml.org/schema}SpecItem").Element("{http://www.ofdaxml.org/schema}Description")
 										.Value,
-									Quantity = double.Parse(xelement.Element("{http://www.ofdaxml.org/schema}Quantity").Value)
+									Quantity = double.Parse(xelement.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture)
 								});
 							}
 							// Shipping and receiving progress starts over, because the item now

@@ -84,7 +84,7 @@ namespace mirevik
               ImmutableDictionary<int, ProjectPOItemsAckQtyParts> dictionary = purchaseOrderAcknowledgements.AcknowledgementItems.SelectMany(ackItem => ackItem.Parts).ToImmutableDictionary(part => part.ChildLineNumber);
               // Lines with a zero quantity are skipped, so they never reset a part's cartons or
               // shipped quantity.
-              foreach (XElement current in xdoc.Descendants("{http://www.ofdaxml.org/schema}OrderLineItem").Where(element => double.Parse(element.Element("{http://www.ofdaxml.org/schema}Quantity").Value) > 0.0))
+              foreach (XElement current in xdoc.Descendants("{http://www.ofdaxml.org/schema}OrderLineItem").Where(element => double.Parse(element.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture) > 0.0))
               {
                 int key = int.Parse(current.Element("{http://www.ofdaxml.org/schema}ShippingLineItemNumber").Value);
                 // Unknown line numbers are ignored only once the acknowledgment is already fully
@@ -94,8 +94,8 @@ namespace mirevik
                 ProjectPOItemsAckQtyParts projectPoitemsAckQtyParts = dictionary[key];
                 // Cartons are replaced, not merged. A later shipment of the same line overwrites
                 // the earlier carton split.
-                projectPoitemsAckQtyParts.Cartons = current.Elements("{http://www.ofdaxml.org/schema}PackageID").Select(cartonElement => new AckQtyParts_ZalvovexCartons() { HUID = cartonElement.Element("{http://www.ofdaxml.org/schema}HUID").Value, Quantity = double.Parse(cartonElement.Element("{http://www.ofdaxml.org/schema}Quantity").Value) }).ToList();
-                projectPoitemsAckQtyParts.ShippedQty = double.Parse(current.Element("{http://www.ofdaxml.org/schema}Quantity").Value);
+                projectPoitemsAckQtyParts.Cartons = current.Elements("{http://www.ofdaxml.org/schema}PackageID").Select(cartonElement => new AckQtyParts_ZalvovexCartons() { HUID = cartonElement.Element("{http://www.ofdaxml.org/schema}HUID").Value, Quantity = double.Parse(cartonElement.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture) }).ToList();
+                projectPoitemsAckQtyParts.ShippedQty = double.Parse(current.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture);
                 // A part counts as shipped once ShippedQty reaches the acknowledged Quantity.
                 // Over-shipping also counts.
                 projectPoitemsAckQtyParts.Shipped = projectPoitemsAckQtyParts.ShippedQty >= projectPoitemsAckQtyParts.Quantity;
@@ -314,14 +314,14 @@ namespace mirevik
             dgacks.Single(ack => ack.DeliveryGroup == deliveryGroup).AcknowledgementItems.Add(item);
             item.DeliveryGroup = deliveryGroup;
             item.MfglineNumber = line.Element(ns + "MfgLineItemNumber").Value;
-            item.AcknowledgedQty = decimal.Parse(line.Element(ns + "Quantity").Value);
+            item.AcknowledgedQty = decimal.Parse(line.Element(ns + "Quantity").Value, System.Globalization.CultureInfo.InvariantCulture);
             // One part a Position; a line without positions is one part of its own.
             item.Parts = line.Descendants(ns + "Position").Select(position => new ProjectPOItemsAckQtyParts
             {
               ChildLineNumber = int.Parse(position.Element(ns + "Value").Value),
               SpecPartNumber = position.Element(ns + "SpecItem").Element(ns + "Number").Value,
               SpecPartDescription = position.Element(ns + "SpecItem").Element(ns + "Description").Value,
-              Quantity = double.Parse(position.Element(ns + "Quantity").Value)
+              Quantity = double.Parse(position.Element(ns + "Quantity").Value, System.Globalization.CultureInfo.InvariantCulture)
             }).ToList();
             if (item.Parts.Count == 0)
               item.Parts.Add(new ProjectPOItemsAckQtyParts
@@ -329,7 +329,7 @@ namespace mirevik
                 ChildLineNumber = int.Parse(line.Element(ns + "ShippingLineItemNumber").Value),
                 SpecPartNumber = line.Element(ns + "SpecItem").Element(ns + "Number").Value,
                 SpecPartDescription = line.Element(ns + "SpecItem").Element(ns + "Description").Value,
-                Quantity = double.Parse(line.Element(ns + "Quantity").Value)
+                Quantity = double.Parse(line.Element(ns + "Quantity").Value, System.Globalization.CultureInfo.InvariantCulture)
               });
             item.Shipped = false;
             item.PartsShipped = 0.0;

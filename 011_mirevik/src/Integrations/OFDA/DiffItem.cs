@@ -44,8 +44,8 @@ public record DiffItem
         // A Tag1 tag is preferred for phase, with LineItemTag as fallback.
         Phase =       (tags.FirstOrDefault(tag => tag.Element(ns+ "Type").Value == "Tag1")
             ?? tags.FirstOrDefault(tag => tag.Element(ns+ "Type").Value == "LineItemTag"))?.Element(ns + "Value").Value.Trim();
-        Quantity = double.Parse(xmlItem.Element(ns + "Quantity").Value);
-        PriceEach = decimal.Parse(xmlItem.Element(ns + "Price").Element(ns + "OrderDealerPrice").Value);
+        Quantity = double.Parse(xmlItem.Element(ns + "Quantity").Value, System.Globalization.CultureInfo.InvariantCulture);
+        PriceEach = decimal.Parse(xmlItem.Element(ns + "Price").Element(ns + "OrderDealerPrice").Value, System.Globalization.CultureInfo.InvariantCulture);
         PartDescription = xmlItem.Element(ns + "SpecItem").Element(ns + "Description").Value.Trim();
         EstShipDeliveryDates = (
             !DateTime.TryParse(xmlItem.Element(ns + "PlannedShipDate")?.Value, out var shipping) ? null : shipping,

@@ -473,14 +473,14 @@ namespace mirevik.Integrations.OFDA.Zalvovex
                     Acknowledgement = deliveryGroups[deliveryGroup],
                     MfglineNumber = poItem.MfglineNumber,
                     DeliveryGroup = int.Parse(deliveryGroup),
-                    AcknowledgedQty = decimal.Parse(xmlItem.Element(ns + "Quantity").Value),
+                    AcknowledgedQty = decimal.Parse(xmlItem.Element(ns + "Quantity").Value, System.Globalization.CultureInfo.InvariantCulture),
                     AcknowledgedPrice = poItem.AcknowledgedPrice,
                     Parts = xmlItem.Descendants(ns + "Position").Select(elem => new ProjectPOItemsAckQtyParts
                     {
                         ChildLineNumber = int.Parse(elem.Element(ns + "Value").Value),
                         SpecPartNumber = elem.Element(ns + "SpecItem").Element(ns + "Number").Value,
                         SpecPartDescription = elem.Element(ns + "SpecItem").Element(ns + "Description").Value,
-                        Quantity = double.Parse(elem.Element(ns + "Quantity").Value)
+                        Quantity = double.Parse(elem.Element(ns + "Quantity").Value, System.Globalization.CultureInfo.InvariantCulture)
                     }).ToList(),
                     InvoiceItems = poItem.InvoiceItems
                 };
@@ -493,7 +493,7 @@ namespace mirevik.Integrations.OFDA.Zalvovex
                         ChildLineNumber = int.Parse(xmlItem.Element(ns + "ShippingLineItemNumber").Value),
                         SpecPartNumber = xmlItem.Element(ns + "SpecItem").Element(ns + "Number").Value,
                         SpecPartDescription = xmlItem.Element(ns + "SpecItem").Element(ns + "Description").Value,
-                        Quantity = double.Parse(xmlItem.Element(ns + "Quantity").Value)
+                        Quantity = double.Parse(xmlItem.Element(ns + "Quantity").Value, System.Globalization.CultureInfo.InvariantCulture)
                     });
                 }
 
@@ -671,7 +671,7 @@ namespace mirevik.Integrations.OFDA.Zalvovex
                     // Parts are keyed by ChildLineNumber. A duplicate child line within one
                     // acknowledgment makes ToDictionary throw.
                     var poAcknowledgementItemDict = ack.AcknowledgementItems.SelectMany(ackItem => ackItem.Parts).ToDictionary(part => part.ChildLineNumber);
-                    foreach (XElement xmlPart in shipment.Item2.Descendants("{http://www.ofdaxml.org/schema}OrderLineItem").Where(element => double.Parse(element.Element("{http://www.ofdaxml.org/schema}Quantity").Value) > 0d))
+                    foreach (XElement xmlPart in shipment.Item2.Descendants("{http://www.ofdaxml.org/schema}OrderLineItem").Where(element => double.Parse(element.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture) > 0d))
                     {
                         int childLineNumber = int.Parse(xmlPart.Element("{http://www.ofdaxml.org/schema}ShippingLineItemNumber").Value);
                         // A line not found on an acknowledgment that is already shipped is
@@ -686,11 +686,11 @@ namespace mirevik.Integrations.OFDA.Zalvovex
                         partToProcess.Cartons = xmlPart.Elements("{http://www.ofdaxml.org/schema}PackageID").Select(cartonElement => new AckQtyParts_ZalvovexCartons
                         {
                             HUID = cartonElement.Element("{http://www.ofdaxml.org/schema}HUID").Value,
-                            Quantity = xmlPart.Elements("{http://www.ofdaxml.org/schema}PackageID").Count() == 1 ? double.Parse(xmlPart.Element("{http://www.ofdaxml.org/schema}Quantity").Value) : double.Parse(cartonElement.Element("{http://www.ofdaxml.org/schema}Quantity").Value)
+                            Quantity = xmlPart.Elements("{http://www.ofdaxml.org/schema}PackageID").Count() == 1 ? double.Parse(xmlPart.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture) : double.Parse(cartonElement.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture)
                         })
                             .ToList();
 
-                        partToProcess.ShippedQty = double.Parse(xmlPart.Element("{http://www.ofdaxml.org/schema}Quantity").Value);
+                        partToProcess.ShippedQty = double.Parse(xmlPart.Element("{http://www.ofdaxml.org/schema}Quantity").Value, System.Globalization.CultureInfo.InvariantCulture);
                         partToProcess.Shipped = partToProcess.ShippedQty >= partToProcess.Quantity;
 
                         // These counters only add. A part shipped again by a later shipment counts
