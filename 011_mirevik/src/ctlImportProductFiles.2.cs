@@ -196,7 +196,7 @@ namespace mirevik
                         // FileMode.Open with default sharing fails while another program holds the
                         // file. Every exception in this block is reported as the file being open
                         // elsewhere, including a missing path.
-                        sifStream = new FileStream(FileBrowser.FileName, FileMode.Open);
+                        sifStream = new FileStream(FileBrowser.FileName, FileMode.Open, FileAccess.Read);
                     }
                     catch
                     {
@@ -315,7 +315,7 @@ namespace mirevik
                 {
                     try
                     {
-                        xmlStream = new FileStream(FileBrowser.FileName, FileMode.Open);
+                        xmlStream = new FileStream(FileBrowser.FileName, FileMode.Open, FileAccess.Read);
                     }
                     catch
                     {

@@ -217,7 +217,7 @@ namespace mirevik
             ctlImportProductFiles.MasterPartsToAdd.Clear();
             ctlImportProductFiles.PartsFailedToAdd.Clear();
             ctlImportProductFiles.SIFPartsToAdd.Clear();
-            FileStream sifStream = new FileStream(sifInfo.FullName, FileMode.Open);
+            FileStream sifStream = new FileStream(sifInfo.FullName, FileMode.Open, FileAccess.Read);
             ctlImportProductFiles.SIFPartsToAdd = ctlImportProductFiles.MapPartsFromSIF(sifStream);
             EMCanadianTaxProfile taxProfile = workspace.CurrentCADTaxProfile;
             using (EMDataContext context = new EMDataContext())
