@@ -162,6 +162,30 @@ public class RepositoryTests
         Assert.Throws<EMObjectNotFoundException>(() => repo.Save(new EMEmployeePicture { ID = 13 }));
         Assert.Throws<EMMissingRequiredFieldException>(() => repo.Save(null));
     }
+
+    [Fact]
+    public void An_employee_added_without_a_title_or_coverage_is_saved_and_read_back()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        var added = new EMEmployeeRepository(context).Add(new EMEmployee { FirstName = "Ada", LastName = "Lovelace", CorporateDivisionId = 3 });
+
+        Assert.Equal(("Ada", "Lovelace", "", ""), (added.FirstName, added.LastName, added.Title, added.EmployeeCoverage));
+    }
+
+    [Fact]
+    public void A_help_desk_incident_document_is_loaded_by_its_id()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var seed = TestDb.Open(db))
+        {
+            seed.Add(new HelpDeskIncidentDocuments { HelpDeskIncidentDocumentId = 4, HelpDeskIncidentId = 9, DocumentName = "Screenshot", OriginalFileName = "error.png", FileExtension = ".png", CurrentDocument = 1 });
+            seed.SaveChanges();
+        }
+        using var context = TestDb.Open(db);
+        EMDocument document = new EMDocumentRepository(context).Get(typeof(HelpDeskIncidentDocuments), 4);
+
+        Assert.Equal((4, "Screenshot", "error.png", true), (document.ID, document.Name, document.OriginalFileName, document.Current));
+    }
 }
 
 public class ConnectionProfileTests
@@ -238,6 +262,38 @@ public class OfdaTests
             Assert.Equal(("DESK-1", "Desk; Oak", 3m, 100m, 40m), (part.PartNumber, part.Description, part.Quantity, part.PublishedPrice, part.OrderDealerPrice));
             // Nested options are flattened parent first.
             Assert.Equal(new[] { "FIN:1", "OAK:2" }, part.PartOptions.Select(o => o.Code + ":" + o.Level));
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
+    [Fact]
+    public void An_OFDA_item_given_by_its_SKU_keeps_that_part_number()
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+        File.WriteAllText(path, @"<?xml version=""1.0"" encoding=""utf-8""?>
+<Envelope xmlns=""http://www.ofdaxml.org/schema"">
+  <PurchaseOrder>
+    <Project><Title>Lobby</Title></Project>
+    <OrderLineItem>
+      <Quantity UOM=""EA"">2</Quantity>
+      <Price><PublishedPrice Currency=""USD"">80</PublishedPrice><OrderDealerPrice Currency=""USD"">30</OrderDealerPrice></Price>
+      <SpecItem>
+        <SKU><Number>CHAIR-7</Number></SKU><Description>Chair</Description>
+        <Option Sequence=""1"" Level=""1""><Code>BLK</Code><Description>Black</Description></Option>
+      </SpecItem>
+    </OrderLineItem>
+  </PurchaseOrder>
+</Envelope>");
+        try
+        {
+            var project = new EMProject();
+            project.ImportOFDAXML(path);
+
+            var part = project.Options.Single().Phases.Single().BOMs.Single().Parts.Single();
+            Assert.Equal(("CHAIR-7", "Chair", 2m), (part.PartNumber, part.Description, part.Quantity));
         }
         finally
         {
