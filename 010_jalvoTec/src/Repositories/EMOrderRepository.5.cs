@@ -204,11 +204,11 @@ namespace jalvoTec.Repositories
                     // The unboxing cast works only because every stored value is a decimal added
                     // below. Storing any other numeric type here would make this throw.
                     decimal existingAmount = (decimal)accountPostings[poinvoiceItem.AccountId];
-                    accountPostings[poinvoiceItem.AccountId] = existingAmount + poinvoiceItem.TotalCost;
+                    accountPostings[poinvoiceItem.AccountId] = existingAmount + (poinvoiceItem.TotalCost ?? 0);
                 }
                 else
                 {
-                    accountPostings.Add(poinvoiceItem.AccountId, poinvoiceItem.TotalCost);
+                    accountPostings.Add(poinvoiceItem.AccountId, poinvoiceItem.TotalCost ?? 0);
                 }
             }
 
