@@ -21,6 +21,8 @@ namespace lorleVo
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class ctlOtherPayables : System.Windows.Forms.UserControl
     {
+        private bool sendInProgress;
+
         /// <summary>
         /// Builds the grid host, fills the division picker and restores the saved vendor-update
         /// flag. When the picker holds exactly one division it is selected at once, which raises
@@ -148,7 +150,17 @@ namespace lorleVo
             {
                 case "Send To QuickBooks":
                 {
-                    await SendSelectedReceivables();
+                    if (sendInProgress)
+                        break;
+                    sendInProgress = true;
+                    try
+                    {
+                        await SendSelectedReceivables();
+                    }
+                    finally
+                    {
+                        sendInProgress = false;
+                    }
                     break;
                 }
                 case "btnRefresh":
@@ -220,12 +232,13 @@ namespace lorleVo
         private async Task SendSelectedReceivables()
         {
             Cursor = Cursors.WaitCursor;
-            // The accounting file path depends on the division, so it is resolved before any bill
-            // is built.
-            await Subs.GetQBPath(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value.ToInteger());
 
             try
             {
+                // The accounting file path depends on the division, so it is resolved before any bill
+                // is built.
+                await Subs.GetQBPath(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value.ToInteger());
+
                 var dCOm = new SqlCommand();
                 var bill = new Bill(((StateButtonTool)UltraToolbarsManager1.Toolbars[0].Tools["chkDoNotUpdate"]).Checked);
                 // Collects resale-number errors across all rows, so they are shown together in one
