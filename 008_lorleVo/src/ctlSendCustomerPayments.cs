@@ -320,11 +320,6 @@ namespace lorleVo
                                               MessageBoxIcon.Question );
             if( result != DialogResult.Yes ) return;
 
-            // This call happens before the loading indicators are shown and outside the try, so an
-            // exception here is not caught by this handler's catch block.
-            await Subs.GetQBPath( CorpDivID );
-
-
             viewCustomerPayments.LoadingPanelVisible = true;
             loadingBar.Text = "Checking for Paid Invoices in QuickBooks...";
             layoutItemProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -332,6 +327,7 @@ namespace lorleVo
             int paidCount = 0;
             try
             {
+                await Subs.GetQBPath( CorpDivID );
                 QBPIntegration.ReceivePayment ReceivePayment = new QBPIntegration.ReceivePayment();
                 // The returned count is the number of payments added from QuickBooks; the grid is
                 // not reloaded afterwards.
