@@ -354,19 +354,18 @@ namespace jalvoTec.BusinessObjects
 
         public async System.Threading.Tasks.Task<List<string>> GetAllDropDownListNamesAsync()
         {
-            var result = await _context.DropDownLists
+            var result = (await _context.DropDownLists
                 .AsNoTracking()
                 .OrderBy(dl => dl.DropDownListText)
                 .Select(dl => dl.DropDownListText.Trim())
-                .Distinct()
-                .ToListAsync();
+                .ToListAsync()).Distinct().ToList();
 
             return result;
         }
 
         public async System.Threading.Tasks.Task<List<EMDropDownList>> GetAllDropDownListsAsync()
         {
-            var result = await _context.DropDownLists
+            var result = (await _context.DropDownLists
                 .AsNoTracking()
                 .OrderBy(dl => dl.DropDownListText)
                 .Select(d => new EMDropDownList
@@ -374,7 +373,7 @@ namespace jalvoTec.BusinessObjects
                     ID = d.DropDownListId,
                     Name = d.DropDownListText.Trim(),
                     FreeForm = d.AllowFreeForm == 1
-                }).Distinct().ToListAsync();
+                }).ToListAsync()).Distinct().ToList();
 
             return result;
         }
