@@ -134,6 +134,26 @@ public class OrderHistoryTests
 public class RepositoryTests
 {
     [Fact]
+    public async Task An_invoice_line_without_a_total_cost_keeps_its_accounts_actual_cost()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        context.Add(new Projects { ProjectId = 1, CorporateDivisionId = 3 });
+        context.Add(new ProjectOrderEntry { ProjectOrderId = 10, ProjectId = 1 });
+        context.Add(new ProjectPurchaseOrders { Poid = 20, ProjectId = 1, ProjectOrderId = 10 });
+        context.Add(new ProjectPurchaseOrderItems { ProjectPoitemId = 30, Poid = 20, ProjectId = 1, ProductType = "Desks" });
+        context.Add(new DropDownLists { DropDownListId = 1, DropDownListText = "Product Types" });
+        context.Add(new DropDownListItems { DropDownListItemId = 2, DropDownListId = 1, DropDownListItemText = "Desks" });
+        context.Add(new CorporateDivisionDropDown { CorporateDivisionDropDownId = 4, DropDownListItemId = 2, CorporateDivisionId = 3, Active = 1, CogsaccountId = 500 });
+        context.AddRange(new PoinvoiceItems { PoinvoiceItemId = 1, Poid = 20, ProjectPoitemId = 30, AccountId = 500, TotalCost = 50m },
+                         new PoinvoiceItems { PoinvoiceItemId = 2, Poid = 20, ProjectPoitemId = 30, AccountId = 500 });
+        context.SaveChanges();
+
+        var actual = await new EMOrderRepository(context).GetActualCostAccountPostingAsync(10, new List<EMAccount> { new EMAccount { ID = 500 } });
+
+        Assert.Equal(50m, actual[500]);
+    }
+
+    [Fact]
     public void A_master_part_is_added_once_and_found_by_its_trimmed_number()
     {
         using var context = TestDb.Open(Guid.NewGuid().ToString());
