@@ -8,7 +8,7 @@ public static class HttpClientExtensions
 {
     public static void SetBearerToken(this HttpClient client, string token)
     {
-        // Trim removes surrounding quotes, since Login stores the raw response body.
+        // Trim removes surrounding quotes, so a token passed as a JSON string still applies.
         client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token.Trim('"'));
     }
 }
