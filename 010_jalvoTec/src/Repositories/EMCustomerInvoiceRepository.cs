@@ -187,7 +187,7 @@ namespace jalvoTec.Repositories
             }
             catch (Exception e)
             {
-                return new List<EMOrderItem>();
+                throw;
             }
 
             if (entities == null)
