@@ -16,8 +16,8 @@ public partial class EMCustomerInvoiceRepository : IEMCustomerInvoiceRepository,
         /// <returns>list of EMOrderItem objects</returns>
         public async Task<List<EMOrderItem>> GetCustomerInvoiceOrderItems(int? ProjectOrderId)
         {
-            // A null or 0 id throws before the try block, so this error reaches the caller instead
-            // of becoming an empty list.
+            // A null or 0 id throws before the try block; like a query failure inside it, this
+            // error reaches the caller instead of becoming an empty list.
             if (ProjectOrderId == null || ProjectOrderId == 0)
                 throw new Exception("OrderId cannot be null or 0");
             try
@@ -48,9 +48,9 @@ public partial class EMCustomerInvoiceRepository : IEMCustomerInvoiceRepository,
             }
             catch (Exception ex)
             {
-                // Any query failure yields an empty list, which looks the same as an order whose
-                // items are all invoiced.
-                return new List<EMOrderItem>();
+                // A query failure is rethrown, so it is not mistaken for an order whose items are
+                // all invoiced.
+                throw;
             }
         }
 
