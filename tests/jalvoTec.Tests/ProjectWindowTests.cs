@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using jalvoTec;
 using jalvoTec.Repositories;
 using Xunit;
 
 // The project window loads its project through GetProjectValues; the project invoice puts its chosen
-// custom items on the invoice it saved.
+// custom items on the invoice it saved and breaks its amount out over the order's pending accounts; the
+// Customer Invoices tab deletes an invoice with what it recorded.
 public class ProjectWindowTests
 {
     [Fact]
@@ -44,5 +46,42 @@ public class ProjectWindowTests
 
         var rows = context.CustomInvoiceItemInvoiceQuantities.OrderBy(q => q.CustomInvoiceItemId).ToList();
         Assert.Equal(new[] { (5, 1, 3m, 30m), (5, 2, 1m, 12.5m) }, rows.Select(q => (q.ProjectPaymentId, q.CustomInvoiceItemId, q.Quantity, q.Amount)));
+    }
+
+    [Fact]
+    public async Task The_invoice_breakout_gets_the_order_accounts_not_yet_fully_invoiced()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        context.ProjectOrderItemAccount.AddRange(
+            new ProjectOrderItemAccount { ProjectOrderId = 4, ProjectOrderItemId = 1, AccountId = 30, Amount = 100m, InvoicedAmount = 40m, Taxable = 1 },
+            new ProjectOrderItemAccount { ProjectOrderId = 4, ProjectOrderItemId = 2, AccountId = 31, Amount = 50m, InvoicedAmount = 50m });
+        context.SaveChanges();
+
+        var rows = await new EMCustomerInvoiceRepository(context).GetPendingAccountsForInvoice(4, false, false);
+
+        Assert.Equal((30, 100m), (rows.Single().AccountID, rows.Single().Amount));
+    }
+
+    [Fact]
+    public async Task A_deleted_invoice_takes_its_line_quantities_with_it()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var context = TestDb.Open(db))
+        {
+            context.ProjectPayments.AddRange(new ProjectPayments { ProjectPaymentId = 5, ProjectOrderId = 3, ProjectId = 7 }, new ProjectPayments { ProjectPaymentId = 6, ProjectOrderId = 3, ProjectId = 7 });
+            context.ProjectOrderItemInvoiceQuantities.AddRange(
+                new ProjectOrderItemInvoiceQuantities { ProjectPaymentId = 5, ProjectOrderLineItemId = 30, Quantity = 2m, Amount = 200m },
+                new ProjectOrderItemInvoiceQuantities { ProjectPaymentId = 6, ProjectOrderLineItemId = 30, Quantity = 1m, Amount = 100m });
+            context.SaveChanges();
+        }
+        using (var context = TestDb.Open(db))
+        {
+            await new EMCustomerInvoiceRepository(context).DeleteCustomerInvoiceAsync(new jalvoTec.BusinessObjects.EMCustomerInvoice { ID = 5, ProjectOrderID = 3, ProjectID = 7 }, false);
+        }
+        using (var context = TestDb.Open(db))
+        {
+            Assert.Equal(6, context.ProjectPayments.Single().ProjectPaymentId);
+            Assert.Equal(6, context.ProjectOrderItemInvoiceQuantities.Single().ProjectPaymentId);
+        }
     }
 }
