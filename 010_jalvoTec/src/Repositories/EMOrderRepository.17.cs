@@ -29,7 +29,7 @@ namespace jalvoTec.Repositories
                 RequestedComplete = o.RequestedComplete,
                 RequestedInstallStart=o.RequestedInstallStart,
                 CustomerPO = o.CustomerPo,
-                BillTo = new EMCompany(){ID=o.Company.CompanyId, Name = o.Company.CompanyName},
+                BillTo = new EMCompany(){ID=o.CompanyId ?? 0, Name = o.Company.CompanyName},
                 Quote = new EMQuote(){ ID = o.Quote == null ? 0 : o.Quote.ProjectQuoteId, Name = o.Quote.QuoteName},
                 OrderBookDate = o.OrderBookDate,
                 Complete = (o.OrderComplete == 1),
