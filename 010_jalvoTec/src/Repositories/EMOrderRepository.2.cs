@@ -253,14 +253,14 @@ namespace jalvoTec.Repositories
 
         /// <summary>
         /// Returns just the ID and name of the bill-to company, or null when the order does not
-        /// exist.
+        /// exist. An order with no bill-to company gives ID 0.
         /// </summary>
         public async Task<EMCompany> GetBaseOrderBillToInfoAsync(int orderId)
         {
             var billInfo = await _context.ProjectOrderEntry.AsNoTracking().Where(o => o.ProjectOrderId == orderId)
                 .Select(o => new EMCompany
                 {
-                    ID = o.Company.CompanyId,
+                    ID = o.CompanyId ?? 0,
                     Name = o.Company.CompanyName,
                     
                 }).FirstOrDefaultAsync();
