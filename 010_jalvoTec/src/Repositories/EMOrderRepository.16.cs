@@ -69,7 +69,7 @@ namespace jalvoTec.Repositories
                     CorporateDivisionID = o.Project.CorporateDivision.CorporateDivisionId,
                     BillTo = new EMCompany
                     {
-                        ID = o.Company.CompanyId,
+                        ID = o.CompanyId ?? 0,
                         Name = o.Company.CompanyName,
                         Location = o.Company.LocationName
                     },
