@@ -206,6 +206,92 @@ public class RepositoryTests
 
         Assert.Equal((4, "Screenshot", "error.png", true), (document.ID, document.Name, document.OriginalFileName, document.Current));
     }
+
+    [Fact]
+    public async Task Deleting_a_selected_top_level_order_line_removes_it_with_its_child_lines()
+    {
+        var saved = Globals.LoggedInUser;
+        Globals.LoggedInUser = new EMUser { ID = 7, FullName = "Ann Lee" };
+        try
+        {
+            using var context = TestDb.Open(Guid.NewGuid().ToString());
+            var order = new ProjectOrderEntry { ProjectId = 3, Name = "A" };
+            context.Add(order);
+            context.SaveChanges();
+            var kept = new ProjectOrderItems { ProjectId = 3, ProjectOrderId = order.ProjectOrderId, PartNumber = "P-1" };
+            var line = new ProjectOrderItems { ProjectId = 3, ProjectOrderId = order.ProjectOrderId, PartNumber = "P-2" };
+            context.AddRange(kept, line);
+            context.SaveChanges();
+            context.Add(new ProjectOrderItems { ProjectId = 3, ProjectOrderId = order.ProjectOrderId, PartNumber = "P-2 finish", ProjectOrderItemParentLineItemId = line.ProjectOrderLineItemId });
+            context.SaveChanges();
+
+            await new EMOrderRepository(context).DeleteSelectedOrderItemsAsync(order.ProjectOrderId, new HashSet<int> { line.ProjectOrderLineItemId });
+
+            Assert.Equal(new[] { "P-1" }, context.ProjectOrderItems.Select(i => i.PartNumber).ToList());
+        }
+        finally
+        {
+            Globals.LoggedInUser = saved;
+        }
+    }
+
+    [Fact]
+    public async Task Moving_a_part_to_another_bom_moves_its_quote_items_and_keeps_their_part_link()
+    {
+        var saved = Globals.LoggedInUser;
+        Globals.LoggedInUser = new EMUser { ID = 7, FullName = "Ann Lee" };
+        try
+        {
+            using var context = TestDb.Open(Guid.NewGuid().ToString());
+            var part = new ProjectBomitems { ProjectBomid = 1, ProjectPhaseId = 1, ProjectOptionId = 1, PartNumber = "DESK-1" };
+            context.Add(part);
+            context.SaveChanges();
+            context.Add(new ProjectQuoteBomitems { ProjectQuoteId = 9, ProjectBomid = 1, ProjectPhaseId = 1, ProjectOptionId = 1, BomitemId = part.BomitemId });
+            context.SaveChanges();
+
+            await new EMPartRepository(context).MovePartsToAnotherBOM(new HashSet<int> { part.BomitemId }, 2, 5, 6);
+
+            var quoteItem = context.ProjectQuoteBomitems.Single();
+            Assert.Equal((part.BomitemId, 2, 5, 6), (quoteItem.BomitemId, quoteItem.ProjectBomid, quoteItem.ProjectPhaseId, quoteItem.ProjectOptionId));
+        }
+        finally
+        {
+            Globals.LoggedInUser = saved;
+        }
+    }
+
+    [Fact]
+    public async Task Switching_a_projects_division_saves_the_parts_new_tax_flags()
+    {
+        var saved = Globals.LoggedInUser;
+        Globals.LoggedInUser = new EMUser { ID = 7, FullName = "Ann Lee" };
+        try
+        {
+            string db = Guid.NewGuid().ToString();
+            using (var context = TestDb.Open(db))
+            {
+                var option = new ProjectOptions { ProjectId = 3 };
+                context.Add(option);
+                context.SaveChanges();
+                context.Add(new ProjectBomitems { ProjectBomid = 1, ProjectPhaseId = 1, ProjectOptionId = option.ProjectOptionId, PartNumber = "DESK-1", PartsCategory = "Desks", CostEach = 10, Qty2 = 2, PriceEa = 15, Taxable = 0 });
+                context.Add(new jalvoTec.Models.TaxableByCategoryAndState { State = "TX", PartsCategory = "Desks", Taxable = 1 });
+                context.SaveChanges();
+            }
+            using (var context = TestDb.Open(db))
+            {
+                await new EMPartRepository(context).SwitchPartsTaxToNewDivision(3, 4, "TX", false, false, 0.08m, "Markup", null);
+            }
+            using (var context = TestDb.Open(db))
+            {
+                var part = context.ProjectBomitems.Single();
+                Assert.Equal(((short?)1, (double?)20), (part.Taxable, part.TotalCost));
+            }
+        }
+        finally
+        {
+            Globals.LoggedInUser = saved;
+        }
+    }
 }
 
 public class ConnectionProfileTests
