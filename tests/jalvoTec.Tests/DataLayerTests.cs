@@ -236,6 +236,31 @@ public class RepositoryTests
     }
 
     [Fact]
+    public async Task A_division_order_with_no_bill_to_company_is_listed_with_bill_to_id_0()
+    {
+        var saved = Globals.LoggedInUser;
+        Globals.LoggedInUser = new EMUser { ID = 7, FullName = "Ann Lee" };
+        try
+        {
+            using var context = TestDb.Open(Guid.NewGuid().ToString());
+            context.Add(new CorporateDivision { CorporateDivisionId = 4 });
+            context.Add(new Companies { CompanyId = 5, CompanyName = "Acme" });
+            context.Add(new Projects { ProjectId = 3, CompanyId = 5, CorporateDivisionId = 4, ProjectName = "Office" });
+            context.SaveChanges();
+            context.AddRange(new ProjectOrderEntry { ProjectId = 3, Name = "A", CompanyId = 5 }, new ProjectOrderEntry { ProjectId = 3, Name = "B" });
+            context.SaveChanges();
+
+            var orders = await new EMOrderRepository(context).GetAllOrdersForCorpDivAsync(4);
+
+            Assert.Equal(new[] { 0, 5 }, orders.Select(o => o.BillTo.ID).OrderBy(id => id));
+        }
+        finally
+        {
+            Globals.LoggedInUser = saved;
+        }
+    }
+
+    [Fact]
     public async Task Moving_a_part_to_another_bom_moves_its_quote_items_and_keeps_their_part_link()
     {
         var saved = Globals.LoggedInUser;
