@@ -286,6 +286,41 @@ public class RepositoryTests
     }
 
     [Fact]
+    public async Task A_project_tax_rate_change_also_covers_parts_with_no_category()
+    {
+        var saved = Globals.LoggedInUser;
+        Globals.LoggedInUser = new EMUser { ID = 7, FullName = "Ann Lee" };
+        try
+        {
+            string db = Guid.NewGuid().ToString();
+            using (var context = TestDb.Open(db))
+            {
+                var option = new ProjectOptions { ProjectId = 3 };
+                context.Add(option);
+                context.SaveChanges();
+                context.AddRange(
+                    new ProjectBomitems { ProjectBomid = 1, ProjectPhaseId = 1, ProjectOptionId = option.ProjectOptionId, PartNumber = "DESK-1", PartsCategory = "Desks", Taxable = 0 },
+                    new ProjectBomitems { ProjectBomid = 1, ProjectPhaseId = 1, ProjectOptionId = option.ProjectOptionId, PartNumber = "FEE-1", Taxable = 1 });
+                context.Add(new jalvoTec.Models.TaxableByCategoryAndState { State = "TX", PartsCategory = "Desks", Taxable = 1 });
+                context.SaveChanges();
+            }
+            using (var context = TestDb.Open(db))
+            {
+                await new EMPartRepository(context).SaveProjectTaxRateChange(3, 4, "TX", 8m, true, false, "Markup", null);
+            }
+            using (var context = TestDb.Open(db))
+            {
+                var parts = context.ProjectBomitems.OrderBy(p => p.PartNumber).ToList();
+                Assert.Equal(new short?[] { 1, 0 }, parts.Select(p => p.Taxable));
+            }
+        }
+        finally
+        {
+            Globals.LoggedInUser = saved;
+        }
+    }
+
+    [Fact]
     public async Task Switching_a_projects_division_saves_the_parts_new_tax_flags()
     {
         var saved = Globals.LoggedInUser;
