@@ -110,7 +110,7 @@ namespace jalvoTec.Repositories
                 // use, so lines are numbered from the passed priority plus one, in the order the
                 // parts come back.
                 decimal qty = partsToAdd.TryGetValue(p.PartId, out var tmpQty) ? tmpQty : 0;
-                short taxable = taxableByCategoryDD.TryGetValue(p.PartsCategory, out var taxVal) ? taxVal : (short)0;
+                short taxable = taxableByCategoryDD.TryGetValue(p.PartsCategory ?? string.Empty, out var taxVal) ? taxVal : (short)0;
                 short commissionable = commdd.TryGetValue(p.ProductType?.Trim() ?? string.Empty, out var commVal) ? commVal : (short)0;
                 int acctID = 0, taxAcctID = 0;
 
