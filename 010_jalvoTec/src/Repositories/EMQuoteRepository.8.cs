@@ -102,7 +102,7 @@ namespace jalvoTec.Repositories
                     ID = q.DeliverTo.CompanyId,
                     Name = q.DeliverTo.CompanyName,
                 },
-                DirectBillVendor = new EMCompany()
+                DirectBillVendor = q.DirectBillVendor == null ? null : new EMCompany()
                 {
                     ID = q.DirectBillVendor.CompanyId,
                     Name = q.DirectBillVendor.CompanyName,
