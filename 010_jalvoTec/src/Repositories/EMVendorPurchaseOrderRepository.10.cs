@@ -83,7 +83,7 @@ namespace jalvoTec.Repositories
 					ContractNumber = i.ContractNumber,
 					Vendor = new EMCompany
 					{
-						ID = i.Company.CompanyId,
+						ID = (i.Company != null) ? i.Company.CompanyId : 0,
 						Name = i.Company.CompanyName,
 						SendsAcknowledgements = i.Company.SendsAcknowledgement == 1,
 						POsAreInternal = i.Company.PosAreInternal == 1
