@@ -592,6 +592,28 @@ public class PricingRequestTests
     }
 
     [Fact]
+    public async Task A_status_check_clears_the_errors_of_the_quotes_lines()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var seed = TestDb.Open(db))
+        {
+            seed.Companies.Add(new Companies { CompanyId = 4, Ofdatype = "Zalvovex" });
+            seed.ProjectBomitems.Add(new ProjectBomitems { BomitemId = 1, CompanyId = 4, LineError = true, Mfgerror = "Bad option", Mfgdisclaimer = "Check finish" });
+            seed.ProjectQuoteBomitems.Add(new ProjectQuoteBomitems { ProjectQuoteBomitemId = 1, ProjectQuoteId = 9, BomitemId = 1, LineNumber = 1 });
+            seed.SaveChanges();
+        }
+        // The Lynx status check clears every line's error before it marks the lines the reply names.
+        using (var context = TestDb.Open(db))
+        {
+            var lines = await new EMWebServiceSubmssionRepository(context).ClearAllErrorsOnBOMItemsForSubmissionAsync(9, "Zalvovex");
+            Assert.Equal(new[] { (1, 1) }, lines.Select(l => (l.BOMPartID, l.LineNumber)));
+        }
+        using var check = TestDb.Open(db);
+        var item = check.ProjectBomitems.Single();
+        Assert.Equal(((bool?)false, (string)null, (string)null), (item.LineError, item.Mfgerror, item.Mfgdisclaimer));
+    }
+
+    [Fact]
     public async Task A_reply_under_review_keeps_its_status_and_order_pack()
     {
         string db = Guid.NewGuid().ToString();
