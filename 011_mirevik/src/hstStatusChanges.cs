@@ -131,7 +131,7 @@ namespace mirevik
                 case HistoryType.HelpDesk:
                     sqlCommand.CommandText = "Select * from HelpDeskIncidentStatusChangeView where HelpDeskIncidentid = @ID order by ChangeDate desc";
                     break;
-                // Asset sets no query and falls through to the same empty-command path.
+                // Asset has no status-change view, so it sets no query and its grid stays empty.
                 case HistoryType.Asset:
                     break;
             }
@@ -139,7 +139,8 @@ namespace mirevik
             dataAdapter.SelectCommand = sqlCommand;
             var Results = new DataTable("Results");
             // Fill opens the connection and closes it again afterwards.
-            dataAdapter.Fill(Results);
+            if (hType != HistoryType.Asset)
+                dataAdapter.Fill(Results);
 
             hstGrid.DataSource = Results;
             hstGrid.DataBind();
