@@ -4,6 +4,7 @@ using Microsoft.VisualBasic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
+using System.Runtime.CompilerServices;
 
 
 namespace mirevik
@@ -87,6 +88,8 @@ namespace mirevik
 			}
 		}
 		 
+		// Saves run one at a time, so the events of one save cannot store the file out of order.
+		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void UpdateDocument(Document doc)
 		{
 			//Create a temp conneciton o the DB
@@ -99,8 +102,17 @@ namespace mirevik
 				//Create the byte array and set its values
 				byte[] buffer;
 				// FileShare.ReadWrite lets the read go ahead while the editing program still has
-				// the file open.
-				FileStream fstream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+				// the file open; when a program holds it exclusively, a message says the save failed.
+				FileStream fstream;
+				try
+				{
+					fstream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+				}
+				catch (IOException Ex)
+				{
+					Interaction.MsgBox("Document could not be saved: " + Ex.Message, MsgBoxStyle.OkOnly, null);
+					return;
+				}
 				BinaryReader br = new BinaryReader(fstream);
 				// Reads the whole file into memory in one call; the cast to int limits this to
 				// files under 2 GB.
@@ -127,14 +139,12 @@ namespace mirevik
 						parameter.Value = buffer;
 						cmd.Parameters.Add(parameter);
 						
-						//Open the connection
-						conn.Open();
-
-						//Execute the command
+						//Open the connection and execute the command
 						try
 						{
 							// Only SqlException is caught and shown; any other failure leaves the
 							// worker thread unhandled.
+							conn.Open();
 							cmd.ExecuteNonQuery();
 						}
 						catch (SqlException Ex)
