@@ -667,12 +667,14 @@ namespace mirevik.CompaniesAndContacts.Leads
         private void AddToGroup()
         {
             EMLead lead = viewOpenLeads.GetFocusedRow() as EMLead;
+            if (lead is null) { XtraMessageBox.Show("Please select a lead to add its contact to a group.", "Select a Lead", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             subs.AddDXToolWindow(new GroupManager(lead.Contact.ID), "Create / Edit and Share Groups", null);
         }
 
         private void ExploreCompany()
         {
             var lead = viewOpenLeads.GetFocusedRow() as EMLead;
+            if (lead is null) { XtraMessageBox.Show("Please select a lead to explore its company.", "Select a Lead", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             subs.ExploreLocations((int)lead.Contact.Company.ID, DragRecordType.Company, lead.Contact.Company.ID);
         }
 
