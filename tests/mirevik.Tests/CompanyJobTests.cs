@@ -192,6 +192,34 @@ public class CompanyJobTests : IDisposable
         return Hosted(window).OfType<ctlFollowUp>().Single();
     }
 
+    // A napkin lead with a stored priority, opened from the open leads as ctlOpenLeads opens it and saved unchanged,
+    // keeps its priority.
+    [Fact]
+    public void A_napkin_lead_saved_unchanged_keeps_its_priority()
+    {
+        using (var context = new EMDataContext())
+        {
+            context.AddRange(new DropDownLists { DropDownListId = 6, DropDownListText = "Sales Lead Priority" },
+                new DropDownListItems { DropDownListItemId = 6, DropDownListId = 6, DropDownListItemText = "High", InUse = 1 },
+                new CorporateDivisionDropDown { CorporateDivisionDropDownId = 6, CorporateDivisionId = 1, DropDownListItemId = 6, Active = 1 },
+                new DropDownListItems { DropDownListItemId = 7, DropDownListId = 6, DropDownListItemText = "Low", InUse = 1 },
+                new CorporateDivisionDropDown { CorporateDivisionDropDownId = 7, CorporateDivisionId = 1, DropDownListItemId = 7, Active = 1 },
+                new NapkinLeads { NapkinLeadId = 3, Name = "Kim Day", Priority = "High", UserId = 1, CreateDate = DateTime.Today });
+            context.SaveChanges();
+        }
+        EMNapkinLead lead;
+        using (var context = new EMDataContext())
+            lead = new jalvoTec.Repositories.EMLeadRepository(context).GetOpenNapkinLeadsAsync().Result.Single();
+        var napkin = new mirevik.CompaniesAndContacts.Leads.ctlNapkinLead(lead);
+        ScreenRunner.Run(() => subs.AddDXToolWindow(napkin, "Add / Edit Napkin Lead Record", null));
+
+        ScreenRunner.Invoke(napkin, "btnSave_ItemClick", null, null);
+        napkin.ParentForm.Dispose();
+
+        using (var context = new EMDataContext())
+            Assert.Equal("High", context.NapkinLeads.Single().Priority);
+    }
+
     private static List<EMUser> Users(ctlFollowUp followUp) => (List<EMUser>)ScreenRunner.Field<TokenEdit>(followUp, "tknAssignTo").Properties.DataSource;
 
     private static IEnumerable<Control> Hosted(Control control)
