@@ -220,6 +220,35 @@ public class CompanyJobTests : IDisposable
             Assert.Equal("High", context.NapkinLeads.Single().Priority);
     }
 
+    // The contact import as the explorer's "Import Contacts" opens it (NewMenuStuff.OpenTab), with the user's second
+    // division picked in its division box: the salesperson list becomes that division's. Its constructor ends by
+    // reading the user's saved layout from SQL Server, which is not here: it is kept past that read, as OpenEntry does.
+    [Fact]
+    public void A_division_picked_on_the_contact_import_gives_its_salespeople()
+    {
+        Globals.LoggedInUser.CorporateDivisions = new[] { Globals.LoggedInUser.DefaultDivision, new EMCorporateDivision { ID = 2, Name = "North", Active = true } };
+        using (var context = new EMDataContext())
+        {
+            context.AddRange(new jalvoTec.CorporateDivision { CorporateDivisionId = 2, Name = "North", Active = 1 },
+                new DropDownListItems { DropDownListItemId = 8, DropDownListId = 2, DropDownListItemText = "Kim Day", InUse = 1 },
+                new CorporateDivisionDropDown { CorporateDivisionDropDownId = 8, CorporateDivisionId = 2, DropDownListItemId = 8, Active = 1 });
+            context.SaveChanges();
+        }
+        var import = (mirevik.CompaniesAndContacts.Contacts.ContactImport.ctlContactImport)FormatterServices.GetUninitializedObject(typeof(mirevik.CompaniesAndContacts.Contacts.ContactImport.ctlContactImport));
+        ScreenRunner.Run(() =>
+        {
+            var stop = Record.Exception(() => import.GetType().GetConstructor(Type.EmptyTypes).Invoke(import, null));
+            Assert.IsType<SqlException>((stop as TargetInvocationException)?.InnerException);
+            import.AccessibleDescription = "Import Contacts";
+            subs.AddNewMDIWindow(import);
+        });
+
+        ScreenRunner.Run(() => ScreenRunner.Field<LookUpEdit>(import, "cboCorporateDivision").EditValue = 2);
+
+        var salespeople = (System.Collections.IEnumerable)ScreenRunner.Field<LookUpEdit>(import, "cboSalesperson").Properties.DataSource;
+        Assert.Equal(new[] { "Kim Day" }, salespeople.Cast<object>().Select(i => i.GetType().GetProperty("Item").GetValue(i)));
+    }
+
     private static List<EMUser> Users(ctlFollowUp followUp) => (List<EMUser>)ScreenRunner.Field<TokenEdit>(followUp, "tknAssignTo").Properties.DataSource;
 
     private static IEnumerable<Control> Hosted(Control control)
