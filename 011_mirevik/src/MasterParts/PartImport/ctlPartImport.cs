@@ -210,9 +210,10 @@ namespace mirevik.MasterParts.PartImport
             get
             {
                 var division = cboCorporateDivision.EditValue as EMCorporateDivision;
-                // Returns 0 when no division is selected or the edit value is not a division
-                // object.
-                return division != null ? division.ID : 0;
+                // Returns 0 when no division is selected or the edit value is neither a division
+                // object nor an ID.
+                object value = cboCorporateDivision.EditValue;
+                return division != null ? division.ID : (value is int ? (int)value : 0);
             }
         }
 
