@@ -43,7 +43,8 @@ namespace mirevik
                 await RunReportAsync(start, end);
 
                 var corp = cboCorporateDivision.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision;
-                string division = (corp != null && corp.ID > 0) ? corp.ID.ToString() : "";
+                int corpId = corp != null ? corp.ID : (cboCorporateDivision.EditValue is int id ? id : 0);
+                string division = corpId > 0 ? corpId.ToString() : "";
 
                 // The dates go to the report as one "start|end" string in yyyy-MM-dd form. For
                 // example, 2024-01-01 and 2024-03-31 become "2024-01-01|2024-03-31", and a null
@@ -77,6 +78,7 @@ namespace mirevik
             int? corpDivId = null;
             var corp = cboCorporateDivision.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision;
             if (corp != null && corp != null && corp.ID > 0) corpDivId = corp.ID;
+            else if (cboCorporateDivision.EditValue is int id && id > 0) corpDivId = id;
 
             // With "only open" checked, the three sources switch to the aging views. Otherwise
             // they read the full invoicing views. The table name is concatenated into the SQL and
