@@ -272,7 +272,7 @@ namespace mirevik
             if (cboCorpDiv.EditValue is not null)
             {
                 //-- Set the Corporate Division
-                CorpDivID = Convert.ToInt32((cboCorpDiv.EditValue as EMCorporateDivision).ID);
+                CorpDivID = cboCorpDiv.EditValue is EMCorporateDivision division ? division.ID : Convert.ToInt32(cboCorpDiv.EditValue);
                 enableForm();
 
                 using var context = new EMDataContext(Functions.ADONet, this.UserID);
