@@ -502,7 +502,7 @@ private async void tabControlMain_SelectedPageChanged(object sender, DevExpress.
 }
 private async void cboCorpDiv_EditValueChanged(object sender, EventArgs e)
 {
-    corpDivId = (cboCorpDiv.EditValue as jalvoTec.BusinessObjects.EMCorporateDivision).ID;
+    corpDivId = cboCorpDiv.EditValue is jalvoTec.BusinessObjects.EMCorporateDivision division ? division.ID : Convert.ToInt32(cboCorpDiv.EditValue);
 
     //old titled: Refreshing Divisions...Load Phases, Installation Types, Divisions, Truck List
     await System.Threading.Tasks.Task.WhenAll(new[] { LoadAvailableTrucks(), LoadDropDowns() });
