@@ -330,7 +330,7 @@ namespace jalvoTec.Repositories
                 emp.ID = rec.EmployeeId;
                 emp.FirstName = rec.FirstName.Trim();
                 emp.LastName = rec.LastName.Trim();
-                emp.Title = rec.Title.Trim();
+                emp.Title = rec.Title?.Trim() ?? "";
                 emp.PhoneNumber = rec.Phone1;
                 emp.Email = rec.PersonalEmail.Trim();
                 emp.HireDate = rec.HireDate;
@@ -343,7 +343,7 @@ namespace jalvoTec.Repositories
                 emp.RequireProject = Convert.ToBoolean(rec.RequireProject);
                 emp.TerminationDate = rec.TerminationDate;
                 emp.CorporateDivisionId = rec.CorporateDivisionId;
-                emp.EmployeeCoverage = rec.EmployeeCoverage.Trim();
+                emp.EmployeeCoverage = rec.EmployeeCoverage?.Trim() ?? "";
                 emp.Installer = rec.Installer.Trim();
                 emp.LastReview = rec.LastReviewDate;
                 emp.EmanageUserId = rec.EmanageUserId;
