@@ -225,7 +225,7 @@ namespace mirevik.Action_Items
 
         async void txtDaysInAdvance_EditValueChanged(object sender, EventArgs e)
         {
-            // Only positive day counts are saved; an empty value converts to 0 and, like
+            // Only positive day counts are saved; an empty or non-numeric value, like
             // negatives, is ignored.
             int days;
             if(int.TryParse(Convert.ToString(txtDaysInAdvance.EditValue), out days) && days > 0)
