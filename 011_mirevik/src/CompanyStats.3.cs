@@ -78,8 +78,8 @@ namespace mirevik
             {
                 case "Check All":
                     {
-                        // Salespeople is not cleared here, so names are appended to whatever it
-                        // holds.
+                        // Salespeople is cleared here, so it holds only the names added below.
+                        Salespeople = "";
                         Perform2 = false;
                         Button1.Text = "Un-Check All";
                         foreach (ListViewItem item in ListView1.Items)
@@ -90,7 +90,9 @@ namespace mirevik
                         }
 
                         Perform2 = true;
-                        // With no items the list is empty and Left is asked for length -1.
+                        // With no items the list stays empty and stats are not refreshed.
+                        if (string.IsNullOrEmpty(Salespeople))
+                            break;
                         Salespeople = Strings.Left(Salespeople, Strings.Len(Salespeople) - 1);
                         Checkstats();
                         break;
