@@ -110,6 +110,7 @@ namespace mirevik
         {
             if (OverViewDT is not null)
             {
+                colHash.Clear();
                 foreach (DataColumn col in OverViewDT.Columns)
                     colHash.Add(col.ColumnName, col.Ordinal);
             }
