@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic.CompilerServices;
+using System.Globalization;
 
 namespace mirevik
 {
@@ -54,9 +55,9 @@ namespace mirevik
 
         public void LoadDetails()
         {
-            // Dates are converted to text with Conversions.ToString and passed in quotes, so the
+            // Dates are converted to text in an unambiguous ISO 8601 form and passed in quotes, so the
             // string format follows that conversion, not SQL parameter typing.
-            CompetitorGrid.DataSource = subs.CreateDataTable("LoadCompDet2 " + ProjectBidCompetitorID.ToString() + ",'" + Conversions.ToString(BidDate) + "','" + Conversions.ToString(System.DateTime.Now) + "'");
+            CompetitorGrid.DataSource = subs.CreateDataTable("LoadCompDet2 " + ProjectBidCompetitorID.ToString() + ",'" + BidDate.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "','" + System.DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "'");
             // Set after the data source is bound.
             competitorCTL.GridName = "Competitor Details V7";
         }
