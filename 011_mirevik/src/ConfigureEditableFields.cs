@@ -180,17 +180,18 @@ namespace mirevik
                 return;
             }
 
-            // Is null when no right is picked, which stores a null right ID.
-            var selectedRight = cboRight.EditValue as EMApplicationRight;
+            // Is null when no right is picked, which stores a null right ID. A row loaded by a
+            // double-click holds its right object rather than its ID.
+            var selectedRight = cboRight.GetSelectedDataRow() as EMApplicationRight ?? cboRight.EditValue as EMApplicationRight;
 
             var newConfig = new EMEditableField
             {
-                ColumnName = cboGridColumns.SelectedItem.ToString(),
+                ColumnName = (cboGridColumns.EditValue as ImageComboBoxItem)?.Value?.ToString() ?? Convert.ToString(cboGridColumns.EditValue),
                 GridName = _gridName,
                 DropDownList = cboDropDownList.SelectedIndex >= 0
                             ? cboDropDownList.SelectedItem.ToString()
                             : null,
-                ApplicationRightId = selectedRight?.ID,
+                ApplicationRightId = selectedRight?.ID ?? (cboRight.EditValue as int?),
                 UpdateTable = cboDatabaseTable.SelectedItem.ToString(),
                 UpdateIdentityColumn = txtIDField.Text,
                 Band = null,
@@ -240,13 +241,14 @@ namespace mirevik
                     RepositoryItem ric =
                         await BuildRepositoryComboBox(newConfig.DropDownList, v);
 
+                    var col = v.Columns.ColumnByFieldName(newConfig.ColumnName);
+                    if (col == null) continue;
+
                     // The whole view is switched to editable, otherwise the combo box editor could
                     // not open.
                     v.OptionsBehavior.ReadOnly = false;
                     v.OptionsBehavior.Editable = true;
-                    var col = v.Columns.ColumnByFieldName(newConfig.ColumnName);
-                    if (col != null)
-                        col.ColumnEdit = ric;
+                    col.ColumnEdit = ric;
                 }
             }
 
@@ -277,6 +279,8 @@ namespace mirevik
                 var editRepo = new EMEditableFieldsRepository(context);
                 await editRepo.DeleteAsync(selectedField.ID);
             }
+            if (_currentEditableFieldID == selectedField.ID)
+                _currentEditableFieldID = 0;
 
             // ------------------------------------------------------------------
             //   UNDO LIVE EDITABILITY ON THE IMPACTED GRID
@@ -388,14 +392,13 @@ namespace mirevik
         {
             // 1. Get parent ID for this grid level (null for master)
             var gridCorpDivId = TryGetCorporateDivisionId(v);
-            // The division found for this view overwrites the field, so a later view that has no
-            // division of its own reuses the last one found rather than the user's default.
-            _corpDivID = gridCorpDivId ?? _corpDivID;
+            // A view that has no division of its own uses the user's default division.
+            int corpDivID = gridCorpDivId ?? _corpDivID;
 
             using (var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
             {
                 var ddlRepo = new EMDropDownValues(context);
-                var values = await ddlRepo.GetActiveDropDownValues(DropDownListName, _corpDivID);
+                var values = await ddlRepo.GetActiveDropDownValues(DropDownListName, corpDivID);
 
                 var box = new RepositoryItemComboBox();
                 box.Items.AddRange(values);
@@ -446,7 +449,7 @@ namespace mirevik
                 }
             }
 
-            // A null result makes the caller keep its previous division ID.
+            // A null result makes the caller use the user's default division ID.
             return null;    // top-level corporate list itself
         }
         private void BuildViewListFromLevelTree(GridControl grid, GridView mainView)
