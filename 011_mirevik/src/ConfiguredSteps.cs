@@ -716,6 +716,8 @@ namespace mirevik
         /// </summary>
         private void UltraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
         {
+            if (CurrentTextBox == null)
+                return;
             switch (e.Tool.Key ?? "")
             {
                 case "Cut":
@@ -738,6 +740,8 @@ namespace mirevik
 
                 case "Bold":
                     {
+                        if (CurrentTextBox.SelectionFont == null)
+                            break;
                         if (CurrentTextBox.SelectionFont.Bold)
                         {
                             // Masking out only the bold bit keeps the other style bits, so
@@ -754,6 +758,8 @@ namespace mirevik
 
                 case "Italic":
                     {
+                        if (CurrentTextBox.SelectionFont == null)
+                            break;
                         if (CurrentTextBox.SelectionFont.Italic)
                         {
                             CurrentTextBox.SelectionFont = new Font(CurrentTextBox.SelectionFont, CurrentTextBox.SelectionFont.Style & ~(CurrentTextBox.SelectionFont.Style & FontStyle.Italic));
@@ -768,6 +774,8 @@ namespace mirevik
 
                 case "Underline":
                     {
+                        if (CurrentTextBox.SelectionFont == null)
+                            break;
                         if (CurrentTextBox.SelectionFont.Underline)
                         {
                             CurrentTextBox.SelectionFont = new Font(CurrentTextBox.SelectionFont, CurrentTextBox.SelectionFont.Style & ~(CurrentTextBox.SelectionFont.Style & FontStyle.Underline));
@@ -825,6 +833,8 @@ namespace mirevik
         /// </summary>
         private void UltraToolbarsManager1_ToolValueChanged(object sender, Infragistics.Win.UltraWinToolbars.ToolEventArgs e)
         {
+            if (CurrentTextBox == null)
+                return;
             switch (e.Tool.Key ?? "")
             {
                 case "Font":
