@@ -132,7 +132,7 @@ namespace mirevik
                                         ContactName = contact.Name,
                                         OtherEmail = contact.OtherEmail,
                                         WorkEmail = contact.WorkEmail,
-                                        CompanyName = contact.Company.Name,
+                                        CompanyName = contact.Company?.Name,
                                     };
                                     // Hashtable.Add throws on a duplicate key. Each BridgeContact
                                     // is a new instance, so the key is unique unless BridgeContact
@@ -177,7 +177,7 @@ namespace mirevik
                             // other value, or null, becomes olUnspecified.
                             oContact.Gender = (contact.Gender?.Trim() == "Male" ? OlGender.olMale : contact.Gender?.Trim() == "Female" ? OlGender.olFemale : OlGender.olUnspecified);
                             oContact.HomeTelephoneNumber = contact.HomePhone?.Trim();
-                            oContact.Title = contact.Title?.Trim();
+                            oContact.JobTitle = contact.Title?.Trim();
                             oContact.LastName = contact.LastName?.Trim();
                             oContact.MiddleName = contact.MiddleName?.Trim();
                             oContact.MobileTelephoneNumber = contact.MobilePhone?.Trim();
@@ -188,8 +188,7 @@ namespace mirevik
                             oContact.SelectedMailingAddress = OlMailingAddress.olBusiness;
                             oContact.Spouse = contact.Spouse?.Trim();
                             oContact.Suffix = contact.Suffix?.Trim();
-                            // Title is set twice in this block, and this later assignment with the
-                            // salutation is the one that stays.
+                            // Title is set from the salutation; the job title goes to JobTitle.
                             oContact.Title = contact.Salutation?.Trim();
                             // Save must come before EntryID is read below, because a newly created
                             // item has no EntryID until it is saved.
@@ -423,7 +422,7 @@ namespace mirevik
                         oContact.BusinessTelephoneNumber = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_User_Phone_Work1], "")));
                         // The company name is written as it stands, with no trim or location
                         // suffix. A DBNull value converts to an empty string.
-                        oContact.CompanyName = Conversions.ToString(drAdCurrent[fields_Comp_Name]);
+                        oContact.CompanyName = Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_Comp_Name], ""));
                         oContact.CompanyMainTelephoneNumber = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_Comp_Phone_Work2], "")));
                         oContact.Department = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_User_Department], "")));
                         oContact.Email1Address = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_User_E_mail_Address1], "")));
@@ -564,7 +563,7 @@ namespace mirevik
                 oContact.BusinessFaxNumber = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_Comp_Fax_Work], "")));
                 oContact.BusinessHomePage = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_Comp_Website], "")));
                 oContact.BusinessTelephoneNumber = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_User_Phone_Work1], "")));
-                oContact.CompanyName = Conversions.ToString(drAdCurrent[fields_Comp_Name]);
+                oContact.CompanyName = Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_Comp_Name], ""));
                 oContact.CompanyMainTelephoneNumber = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_Comp_Phone_Work2], "")));
                 oContact.Department = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_User_Department], "")));
                 oContact.Email1Address = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(drAdCurrent[fields_User_E_mail_Address1], "")));
