@@ -184,7 +184,14 @@ namespace mirevik
             }
 
 
-            await SaveContact();
+            try
+            {
+                await SaveContact();
+            }
+            catch (Exception)
+            {
+                return;
+            }
             _FlyoutPanel1.ShowPopup();
             _panelTimer.Start();
         }
