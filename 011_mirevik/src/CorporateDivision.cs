@@ -43,9 +43,8 @@ namespace mirevik
 		public int MyCompanyID;
 
 		/// <summary>
-		/// Several arguments that map to fields are never stored here, so ZALVEBEXAccountNum is set but
-		/// IxrelinAccountNum, RequireMarketingCampaignOnLeads and IsUserDefault keep their
-		/// defaults.
+		/// IsUserDefault has no matching argument here, so it keeps its
+		/// default.
 		/// </summary>
 		public CorporateDivision(int corporateDivisionID, string name, string description, bool granted, bool UseTaxCodes,
 			bool hasQB, decimal GSATaxPerc, int DefClassID, string DefClassTxt, string DefPriceTp, 
@@ -68,6 +67,8 @@ namespace mirevik
 			this.GSATaxPercent = GSATaxPerc;
 			this.UseQBTax = UseQBForTax;
             this.ZALVEBEXAccountNum = ZALVEBEXAcc;
+            this.RequireMarketingCampaignOnLeads = RequireCampOnLeads;
+            this.IxrelinAccountNum = KimbAccount;
             this.TellevanAutomationID = SpSaverID;
             this.UseSif = Sif;
             this.ReverseWIP = RevWIP;
