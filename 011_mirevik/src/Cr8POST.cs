@@ -106,8 +106,13 @@ public partial class Cr8POST : global::System.Windows.Forms.UserControl
 			if (sqlDataReader2.Read())
 			{
 				// The command text is only replaced when a next number row comes back; with no
-				// row, the ExecuteNonQuery below runs whatever text the command last held.
+				// row, this supplier is skipped and no order is created for it.
 				sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("InsertProcessedSTPO ", sqlDataReader["CompanyID"]), ",'"), text), "',"), shST.RecordID), ","), Functions.UserID), ",'ST-"), Strings.Replace(Strings.RTrim(Conversions.ToString(sqlDataReader2[0])), "'", "''")), "',1,"), STID));
+			}
+			else
+			{
+				sqlDataReader2.Close();
+				continue;
 			}
 			// The reader has to be closed before the same command and connection can execute
 			// again.
