@@ -62,29 +62,36 @@ namespace mirevik
         /// </summary>
         private async void LoadShipTo()
         {
-            using (var context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
+            try
             {
-                var invRepo = new EMInventoryRepository(context);
-                var companyRepo = new EMCompanyRepository(context);
-
-                // End User / ShipTo list.
-                var companies = await companyRepo.GetAllActiveCompaniesWithTypeForDropDownAsync();
-                cboShipTo.Properties.DataSource = companies;
-                cboShipTo.Properties.DisplayMember = "Name";
-                cboShipTo.Properties.ValueMember = "ID";
-                cboShipTo.Properties.Columns.Clear();
-                cboShipTo.Properties.Columns.Add(new LookUpColumnInfo("Name"));
-
-                // Default to the warehouse's linked end company if the warehouse has one.
-                if (_warehouseIds.FirstOrDefault() != 0)
+                using (var context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
                 {
-                    var warehouse = await invRepo.GetInventoryWarehouseForID(_warehouseIds.First());
-                    // A warehouse with no linked company leaves the id at 0, which blocks saving
-                    // until a company is chosen.
-                    _shipToRecordID = warehouse.CompanyID ?? 0;
-                    if (_shipToRecordID > 0)
-                        cboShipTo.EditValue = _shipToRecordID;
+                    var invRepo = new EMInventoryRepository(context);
+                    var companyRepo = new EMCompanyRepository(context);
+
+                    // End User / ShipTo list.
+                    var companies = await companyRepo.GetAllActiveCompaniesWithTypeForDropDownAsync();
+                    cboShipTo.Properties.DataSource = companies;
+                    cboShipTo.Properties.DisplayMember = "Name";
+                    cboShipTo.Properties.ValueMember = "ID";
+                    cboShipTo.Properties.Columns.Clear();
+                    cboShipTo.Properties.Columns.Add(new LookUpColumnInfo("Name"));
+
+                    // Default to the warehouse's linked end company if the warehouse has one.
+                    if (_warehouseIds.FirstOrDefault() != 0)
+                    {
+                        var warehouse = await invRepo.GetInventoryWarehouseForID(_warehouseIds.First());
+                        // A warehouse with no linked company leaves the id at 0, which blocks saving
+                        // until a company is chosen.
+                        _shipToRecordID = warehouse?.CompanyID ?? 0;
+                        if (_shipToRecordID > 0)
+                            cboShipTo.EditValue = _shipToRecordID;
+                    }
                 }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("The End User list could not be loaded:\n\n" + ex.Message);
             }
         }
 
