@@ -48,6 +48,7 @@ namespace mirevik
         private int totalTasks = 0;
         private int tasksCompleted = 0;
         private ctlNewLead _newLeadWindow = null;
+        private HistoryType? _droppedType = null;
 
         public ctlFollowUp(HistoryType type, int id, int parentID) : base(type, id, parentID)
         {
@@ -304,6 +305,8 @@ namespace mirevik
                 return;
             }
 
+            _type = _droppedType ?? _type;
+
             txtAttachedTo.Text = string.Empty;
 
             //in this case we are creating a new follow up. we need to clear the screen.
@@ -429,15 +432,15 @@ namespace mirevik
             var selected = tknAssignTo.EditValue as System.Collections.IEnumerable;
             if (selected != null)
             {
-                // For a new follow-up the token values are EMUser objects. For a loaded one they
-                // are the int IDs set in LoadExistingFollowUp, so each loop casts to the type that
-                // fits its case.
+                // For a new follow-up the token values are EMUser objects. For a loaded one, and
+                // after New From Existing, they are the int IDs set in LoadExistingFollowUp, so
+                // the first loop accepts either type.
                 if (_id == 0)
                 {
-                    foreach (EMUser u in selected)
+                    foreach (object o in selected)
                     {
-                        if (u == null) continue;
-                        assignedUserIds.Add(u.ID);
+                        if (o is EMUser u) assignedUserIds.Add(u.ID);
+                        else if (o is int uid) assignedUserIds.Add(uid);
                     }
                 }
                 else
@@ -721,7 +724,7 @@ namespace mirevik
 
         private void btnHelpGuide_ItemClick(object sender, ItemClickEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://docs.example/wiki/follow-ups");
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("https://docs.example/wiki/follow-ups") { UseShellExecute = true });
         }
 
         private void layoutGroupRegarding_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
@@ -810,6 +813,8 @@ namespace mirevik
                     case "eqp":
                     case "LDE":
                     case "hst":
+                    case "ast":
+                    case "hdi":
                         // Only listed suffixes are accepted for copy. Other text keeps the default
                         // effect.
                         e.Effect = DragDropEffects.Copy;
@@ -834,6 +839,7 @@ namespace mirevik
             if (!double.TryParse(addyID, out double newID))
                 newID = 0;
 
+            HistoryType previousType = _type;
             switch (histType)
             {
                 case "cmp":
@@ -863,9 +869,14 @@ namespace mirevik
                 case "hdi":
                     _type = HistoryType.HelpDesk;
                     break;
+                default:
+                    return;
             }
+            _droppedType = _type;
+            _type = previousType;
             // Not awaited, so the drop handler returns before the parent record is updated.
             LoadFromParentRecordChanged((int)Math.Round(newID));
+            _droppedType = null;
 
         }
 
