@@ -75,15 +75,16 @@ namespace mirevik
                         // and print.
                         if (dictValuesModern != null)
                         {
-                            // The phase and vendor checks only warn: after the message box closes,
-                            // execution continues to the rebuild and print even when the count is
-                            // above zero.
+                            // The phase and vendor checks stop the print: after the message box
+                            // closes, the break leaves the switch and nothing is rebuilt or
+                            // printed when the count is above zero.
                             if (dictValuesModern["PhaseErrors"] > 0)
                             {
                                 _ = DevExpress.XtraEditors.XtraMessageBox.Show(
                                     string.Format("You have {0} phase(s) that have a Phase Qty, but no Phase UOM.{1}You can not print this quote until all phases with a Phase Qty also have a Phase UOM. Please assign a UOM in the BOM.",
                                     dictValuesModern["PhaseErrors"], Environment.NewLine),
                                     "Phases missing UOMs", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                break;
                             }
 
                             // Only a BOM with more items than the quote is reported; fewer BOM
@@ -101,6 +102,7 @@ namespace mirevik
                                     string.Format("You have {0} parts that do not have a vendor assigned.{1}You can not print this quote until all items have a vendor. Please assign a vendor in the BOM.",
                                     dictValuesModern["VendorErrors"], Environment.NewLine),
                                     "Item(s) Missing Vendors", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                break;
                             }
                         }
 
