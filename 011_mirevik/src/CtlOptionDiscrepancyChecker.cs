@@ -302,6 +302,11 @@ public class ctlOptionDiscrepancyChecker : UserControl
     private void UltraButton1_Click(object sender, EventArgs e)
     {
         int j = 0;
+        if (AckOptsGrid.Rows.Cast<UltraGridRow>().Any(r => r.Selected && r.Index >= POOptsGrid.Rows.Count))
+        {
+            Interaction.MsgBox("The selected Ack Option(s) have no PO Item Option at the same position to copy to.", MsgBoxStyle.OkOnly, "Copy Options");
+            return;
+        }
         SqlConnection ADOcon = new(Functions.ADONet);
         SqlCommand ADOcmd = new("", ADOcon);
         ADOcon.Open();
@@ -311,8 +316,8 @@ public class ctlOptionDiscrepancyChecker : UserControl
             if (getRow.Selected)
             {
                 // The PO row at the same index as the selected acknowledgment row gets
-                // overwritten. The two lists are matched by position, not by option number, so if
-                // the PO grid has fewer rows this index is out of range.
+                // overwritten. The two lists are matched by position, not by option number, so a
+                // selection past the end of the PO grid is rejected before anything is written.
                 POOptsGrid.Rows[getRow.Index].Cells["OptionNumber"].Value = getRow.Cells["OptionNumber"].Value;
                 POOptsGrid.Rows[getRow.Index].Cells["OptionDescription"].Value = getRow.Cells["OptionDescription"].Value;
                 POOptsGrid.Rows[getRow.Index].Update();
