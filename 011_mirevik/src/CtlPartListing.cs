@@ -265,6 +265,8 @@ namespace mirevik
             if (PartsListingGrid.IsUpdating == false)
             {
                 PartsListingGrid.BeginUpdate();
+                try
+                {
                 Hashtable ht = new Hashtable();
                 DataRow Row;
                 string BOMItemIds = null;
@@ -309,7 +311,7 @@ namespace mirevik
                     // held by the main grid adapters.
                     SqlConnection dConLoadBOMItems = new SqlConnection(Functions.ADONet);
                     SqlCommand dComBOMItems = new SqlCommand("", dConLoadBOMItems);
-                    SqlDataReader Rdr;
+                    SqlDataReader Rdr = null;
                     string CommandTxt = "";
                     // GST users read from the CAN reload view. Both views are keyed the same way.
                     if (em7User.CurrentUser.UseGST)
@@ -321,6 +323,8 @@ namespace mirevik
                         CommandTxt = "Select * from ReloadBOMItemRow where BOMItemID in (" + BOMItemIds + ")";
                     }
                     dComBOMItems.CommandText = CommandTxt;
+                    try
+                    {
                     dConLoadBOMItems.Open();
                     Rdr = dComBOMItems.ExecuteReader();
                     while (Rdr.Read())
@@ -343,10 +347,19 @@ namespace mirevik
                             }
                         }
                     }
-                    Rdr.Close();
-                    dConLoadBOMItems.Close();
+                    }
+                    finally
+                    {
+                        if (Rdr != null)
+                            Rdr.Close();
+                        dConLoadBOMItems.Close();
+                    }
                 }
-                PartsListingGrid.EndUpdate();
+                }
+                finally
+                {
+                    PartsListingGrid.EndUpdate();
+                }
             }
         }
 
