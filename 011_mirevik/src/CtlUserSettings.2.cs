@@ -361,7 +361,7 @@ namespace mirevik
                 // Create a new row for this Type + AllowedUserID
                 var newSetting = new EMAllowScheduleEdit
                 {
-                    UserID = Globals.LoggedInUser.ID,
+                    UserID = UserID,
                     AllowedUserID = row.AllowedUserID,
                     Type = type,
                     Allowed = allowed
