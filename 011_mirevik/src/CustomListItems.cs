@@ -241,16 +241,17 @@ public class CustomListItems : UserControl
         SqlDataReader dr = dbcomm.ExecuteReader();
         while (dr.Read())
         {
-            var node = new UltraTreeNode(Conversions.ToString(dr["CustomListName"]));
+            var node = new UltraTreeNode();
             node.Text = Conversions.ToString(dr["CustomListName"]);
             // Lists owned by someone else get their creator appended, for example "Open Deals
             // (jsmith)". The compare is loose (Visual Basic semantics), so numeric IDs of
             // different boxed types still match.
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(dr["UserID"], em7User.CurrentUser.UserID, false)))
                 node.Text = Conversions.ToString(node.Text + "  (" + dr["CreatedBy"] + ")");
-            // IsPublic picks the image directly, so it must convert to 0 or 1. A true value
-            // converts to -1, and any other value would index past the private/public images.
-            short imgIdx = Conversions.ToShort(dr["IsPublic"]);
+            // IsPublic picks the image directly, so it must end up as 0 or 1. A true value
+            // converts to -1, so its absolute value is taken; any other value would index past
+            // the private/public images.
+            short imgIdx = Math.Abs(Conversions.ToShort(dr["IsPublic"]));
             node.LeftImages.Add(ImageList1.Images[imgIdx].Clone());
             // The Tag holds the CustomListID. Delete, Modify and AfterSelect all read it back from
             // the selected node.
@@ -270,7 +271,7 @@ public class CustomListItems : UserControl
             node.Text = Conversions.ToString(dr["CustomListName"]);
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(dr["UserID"], em7User.CurrentUser.UserID, false)))
                 node.Text = Conversions.ToString(node.Text + "  (" + dr["CreatedBy"] + ")");
-            short imgIdx = Conversions.ToShort(dr["IsPublic"]);
+            short imgIdx = Math.Abs(Conversions.ToShort(dr["IsPublic"]));
             node.LeftImages.Add(ImageList1.Images[imgIdx].Clone());
             node.Tag = dr["CustomListID"];
             // These nodes are built without a key, so this check compares node.Key and not the
@@ -291,7 +292,7 @@ public class CustomListItems : UserControl
             node.Text = Conversions.ToString(dr["CustomListName"]);
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(dr["UserID"], em7User.CurrentUser.UserID, false)))
                 node.Text = Conversions.ToString(node.Text + "  (" + dr["CreatedBy"] + ")");
-            short imgIdx = Conversions.ToShort(dr["IsPublic"]);
+            short imgIdx = Math.Abs(Conversions.ToShort(dr["IsPublic"]));
             node.LeftImages.Add(ImageList1.Images[imgIdx].Clone());
             node.Tag = dr["CustomListID"];
             key1.Nodes.Add(node);
@@ -309,7 +310,7 @@ public class CustomListItems : UserControl
             node.Text = Conversions.ToString(dr["CustomListName"]);
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(dr["UserID"], em7User.CurrentUser.UserID, false)))
                 node.Text = Conversions.ToString(node.Text + "  (" + dr["CreatedBy"] + ")");
-            short imgIdx = Conversions.ToShort(dr["IsPublic"]);
+            short imgIdx = Math.Abs(Conversions.ToShort(dr["IsPublic"]));
             node.LeftImages.Add(ImageList1.Images[imgIdx].Clone());
             node.Tag = dr["CustomListID"];
             key1.Nodes.Add(node);
@@ -327,7 +328,7 @@ public class CustomListItems : UserControl
             node.Text = Conversions.ToString(dr["CustomListName"]);
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(dr["UserID"], em7User.CurrentUser.UserID, false)))
                 node.Text = Conversions.ToString(node.Text + "  (" + dr["CreatedBy"] + ")");
-            short imgIdx = Conversions.ToShort(dr["IsPublic"]);
+            short imgIdx = Math.Abs(Conversions.ToShort(dr["IsPublic"]));
             node.LeftImages.Add(ImageList1.Images[imgIdx].Clone());
             node.Tag = dr["CustomListID"];
             key1.Nodes.Add(node);
@@ -345,7 +346,7 @@ public class CustomListItems : UserControl
             node.Text = Conversions.ToString(dr["CustomListName"]);
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(dr["UserID"], em7User.CurrentUser.UserID, false)))
                 node.Text = Conversions.ToString(node.Text + "  (" + dr["CreatedBy"] + ")");
-            short imgIdx = Conversions.ToShort(dr["IsPublic"]);
+            short imgIdx = Math.Abs(Conversions.ToShort(dr["IsPublic"]));
             node.LeftImages.Add(ImageList1.Images[imgIdx].Clone());
             node.Tag = dr["CustomListID"];
             key1.Nodes.Add(node);
@@ -363,7 +364,7 @@ public class CustomListItems : UserControl
             node.Text = Conversions.ToString(dr["CustomListName"]);
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(dr["UserID"], em7User.CurrentUser.UserID, false)))
                 node.Text = Conversions.ToString(node.Text + "  (" + dr["CreatedBy"] + ")");
-            short imgIdx = Conversions.ToShort(dr["IsPublic"]);
+            short imgIdx = Math.Abs(Conversions.ToShort(dr["IsPublic"]));
             node.LeftImages.Add(ImageList1.Images[imgIdx].Clone());
             node.Tag = dr["CustomListID"];
             key1.Nodes.Add(node);
@@ -381,7 +382,7 @@ public class CustomListItems : UserControl
             node.Text = Conversions.ToString(dr["CustomListName"]);
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(dr["UserID"], em7User.CurrentUser.UserID, false)))
                 node.Text = Conversions.ToString(node.Text + "  (" + dr["CreatedBy"] + ")");
-            short imgIdx = Conversions.ToShort(dr["IsPublic"]);
+            short imgIdx = Math.Abs(Conversions.ToShort(dr["IsPublic"]));
             node.LeftImages.Add(ImageList1.Images[imgIdx].Clone());
             node.Tag = dr["CustomListID"];
             key1.Nodes.Add(node);
@@ -450,7 +451,7 @@ public class CustomListItems : UserControl
                 dbcomm.ExecuteNonQuery();
                 // The node is removed locally instead of reloading the tree, which keeps the other
                 // categories' expansion and scroll state.
-                UltraTree1.Nodes.Remove(UltraTree1.SelectedNodes[0]);
+                UltraTree1.SelectedNodes[0].Parent.Nodes.Remove(UltraTree1.SelectedNodes[0]);
             }
             dbconn.Close();
         }
