@@ -265,7 +265,8 @@ namespace mirevik
 
         public void LeaveWeb()
         {
-            string id = Strings.Replace(Strings.Replace(txtURL.Text, "http://", "", 1, -1, Constants.vbBinaryCompare), "www.", "", 1, -1, Constants.vbBinaryCompare);
+            string scheme = Strings.InStr(txtURL.Text, "https://", CompareMethod.Text) == 1 ? "https://" : "http://";
+            string id = Strings.Replace(Strings.Replace(Strings.Replace(txtURL.Text, "https://", "", 1, -1, Constants.vbTextCompare), "http://", "", 1, -1, Constants.vbTextCompare), "www.", "", 1, -1, Constants.vbTextCompare);
             switch (id ?? "")
             {
                 case "":
@@ -275,7 +276,7 @@ namespace mirevik
 
                 default:
                     {
-                        txtURL.Text = "http://www." + id;
+                        txtURL.Text = scheme + "www." + id;
                         break;
                     }
             }
@@ -355,7 +356,7 @@ namespace mirevik
                         if ((string)doc.Caption == "Project Information")
                             activePage = (frmProject_Information)doc.Control;
                     }
-                    foreach (DevExpress.XtraBars.Docking2010.Views.BaseDocument doc in (IEnumerable<DevExpress.XtraBars.Docking2010.Views.BaseDocument>)a.TabbedView1.Documents)
+                    foreach (DevExpress.XtraBars.Docking2010.Views.BaseDocument doc in (IEnumerable<DevExpress.XtraBars.Docking2010.Views.BaseDocument>)a.TabbedView1.FloatDocuments)
                     {
                         if ((string)doc.Caption == "Project Information")
                             activePage = (frmProject_Information)doc.Control;
@@ -413,6 +414,7 @@ namespace mirevik
                     localDB.Open();
                     localDBminus.CommandText = "CheckExemptStatus " + companyID;
                     activePage.CheckBox1.CheckState = (System.Windows.Forms.CheckState)Conversions.ToInteger(localDBminus.ExecuteScalar());
+                    localDB.Close();
                     a.Text = "New Project For " + txtCompanyName.Text;
                     activePage.PCID = contactID;
                 }
