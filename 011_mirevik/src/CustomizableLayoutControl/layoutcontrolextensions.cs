@@ -51,8 +51,11 @@ namespace mirevik.CustomizableLayoutControl
 
             using (var conn = new SqlConnection(jalvoTec.BusinessObjects.Globals.ConnectionString))
             {
-                // Matches any stored name that ends with the full name.
-                using (var cmd = new SqlCommand("SELECT * FROM FormLayouts WHERE FullControlName LIKE '%' + @FullControlName", conn))
+                // Matches the full name itself, or any stored name that ends with "." plus the full name;
+                // the exact name is preferred, then the shortest.
+                using (var cmd = new SqlCommand("SELECT * FROM FormLayouts WHERE FullControlName = @FullControlName" +
+                    " OR FullControlName LIKE '%.' + REPLACE(REPLACE(REPLACE(@FullControlName, '[', '[[]'), '%', '[%]'), '_', '[_]')" +
+                    " ORDER BY CASE WHEN FullControlName = @FullControlName THEN 0 ELSE 1 END, LEN(FullControlName)", conn))
                 {
                     cmd.Parameters.AddWithValue("@FullControlName", layoutctl.GetFullName() ?? string.Empty);
                     conn.Open();
