@@ -12,7 +12,7 @@ namespace mirevik
 			Cursor.Current = Cursors.WaitCursor;
 			DataTable dt;
 
-			string members = null;
+			string members = "";
 			Infragistics.Win.UltraWinTree.NodeEnumerator ienum = this.UltraTree1.Nodes.GetEnumerator();
 			try
 			{
@@ -37,6 +37,11 @@ namespace mirevik
 			if (members.Length > 0)
 			{
 				members = members.TrimEnd(',');
+			}
+			// With no salesperson checked the lists match no one, so the charts come back empty.
+			if (members.Length == 0)
+			{
+				members = "''";
 			}
 
 			if (Convert.ToInt32(cboCorporateDivision.Value) == 0)
