@@ -172,9 +172,10 @@ namespace mirevik
             IEnumerable<string> restrictions = salespersonFields
                 .Select(field => "LTRIM(RTRIM(" + WrappedSqlAlias + "." + QuoteIdentifier(field) + ")) IN " + managedSalespeople);
 
-            // A trailing semicolon is removed because it cannot appear inside a derived table.
+            // A trailing semicolon, even one followed by comments, is removed because it cannot
+            // appear inside a derived table.
             return "SELECT * FROM (\n"
-                + sql.TrimEnd().TrimEnd(';') + "\n"
+                + RemoveTopLevelSemicolons(sql).TrimEnd() + "\n"
                 + ") AS " + WrappedSqlAlias + "\n"
                 + "WHERE " + string.Join("\n  AND ", restrictions);
         }
@@ -277,6 +278,21 @@ namespace mirevik
             }
 
             return builder.ToString();
+        }
+
+        /// <summary>
+        /// Removes semicolons outside comments, literals and brackets. Called only after CanWrapSql,
+        /// so any such semicolon is a trailing one.
+        /// </summary>
+        private static string RemoveTopLevelSemicolons(string sql)
+        {
+            // Works from the end so earlier indexes stay valid after a removal.
+            for (int index = sql.LastIndexOf(';'); index >= 0; index = index > 0 ? sql.LastIndexOf(';', index - 1) : -1)
+            {
+                if (TopLevelSql(sql.Substring(0, index + 1)).EndsWith(";", StringComparison.Ordinal))
+                    sql = sql.Remove(index, 1);
+            }
+            return sql;
         }
 
         private static string QuoteIdentifier(string name)
