@@ -369,11 +369,12 @@ namespace mirevik
                 var loopTo = Conversions.ToShort(txtTables.Value);
                 for (short i = 1; i <= loopTo; i++)
                 {
-                    // Each pass fills in the fields and clicks New Barcode. For example, prefix
-                    // "004" with 3 stations gives "0041", "0042" and "0043".
+                    // Each pass fills in the fields and saves them as a new barcode. For example,
+                    // prefix "004" with 3 stations gives "0041", "0042" and "0043".
                     txtDisplayText.Text = "Table # - " + i.ToString();
                     txtBarcode.Text = txtPrefix.Text + i.ToString();
-                    UltraButton1.PerformClick();
+                    CurrentBarcodeID = 0;
+                    btnQuickCompany_Click(sender, e);
                 }
 
                 MyConn.Close();
@@ -403,9 +404,9 @@ namespace mirevik
                 // CurrentBarcodeID means a later Save on the same entry would update this row
                 // instead of inserting a duplicate.
                 CurrentBarcodeID = Conversions.ToInteger(MyComm.ExecuteScalar());
-                // The new list item gets only three sub-items, with no TypeID. Activating it
-                // before LoadBarcodes runs again builds a scan type value without the ID.
-                li = new Infragistics.Win.UltraWinListView.UltraListViewItem(txtBarcode.Text, new[] { new Infragistics.Win.UltraWinListView.UltraListViewSubItem(txtPrefix.Text, null), new Infragistics.Win.UltraWinListView.UltraListViewSubItem(cboScanType.Text, null), new Infragistics.Win.UltraWinListView.UltraListViewSubItem(txtDisplayText.Text, null) });
+                // The new list item gets the same four sub-items as LoadBarcodes, including the
+                // TypeID, so activating it reselects the scan type.
+                li = new Infragistics.Win.UltraWinListView.UltraListViewItem(txtBarcode.Text, new[] { new Infragistics.Win.UltraWinListView.UltraListViewSubItem(txtPrefix.Text, null), new Infragistics.Win.UltraWinListView.UltraListViewSubItem(cboScanType.Text, null), new Infragistics.Win.UltraWinListView.UltraListViewSubItem(txtDisplayText.Text, null), new Infragistics.Win.UltraWinListView.UltraListViewSubItem(sArray[1], null) });
                 li.Tag = CurrentBarcodeID;
                 UltraListView2.Items.Add(li);
                 // Clicking New Barcode resets CurrentBarcodeID to 0 straight after the insert, so
@@ -452,9 +453,11 @@ namespace mirevik
                 if (Interaction.MsgBox("Are you sure you want to delete the selected barcode(s)?", MsgBoxStyle.YesNo, "Confirm Delete") == MsgBoxResult.Yes)
                 {
                     MyConn.Open();
+                    var removeItems = new System.Collections.Generic.List<Infragistics.Win.UltraWinListView.UltraListViewItem>();
                     foreach (Infragistics.Win.UltraWinListView.UltraListViewItem li_loopVariable in UltraListView2.SelectedItems)
                     {
                         li = li_loopVariable;
+                        removeItems.Add(li);
                         // The Tag holds the mapping ID, which LoadBarcodes takes from the view's
                         // first column and Save takes from the insert identity.
                         MyComm.CommandText = "delete from BarcodeScanTypeMappings where BarCodeTypeMappingID = " + li.Tag;
@@ -462,8 +465,8 @@ namespace mirevik
                     }
 
                     // Deleting happens in a separate pass from removing items, so SelectedItems is
-                    // not changed while the first loop is still enumerating it.
-                    foreach (Infragistics.Win.UltraWinListView.UltraListViewItem li_loopVariable in UltraListView2.SelectedItems)
+                    // not changed while it is being enumerated.
+                    foreach (Infragistics.Win.UltraWinListView.UltraListViewItem li_loopVariable in removeItems)
                     {
                         li = li_loopVariable;
                         UltraListView2.Items.Remove(li);
