@@ -344,7 +344,8 @@ namespace mirevik
         {
             try
             {
-                EMTelerikAlternativeReport selectedVariant = cboReport.EditValue as EMTelerikAlternativeReport;
+                EMTelerikAlternativeReport selectedVariant = cboReport.EditValue as EMTelerikAlternativeReport
+                    ?? cboReport.GetSelectedDataRow() as EMTelerikAlternativeReport;
 
                 // Printing needs either an alternative or the original toggle; neither leaves the
                 // panel open with a message.
