@@ -815,7 +815,7 @@ namespace mirevik
 
 						case "LastMonth":
 							{
-								proxClause += "month(CreateDate) = month(getdate()) -1 and year(CreateDate) = year(getdate()) AND ";
+								proxClause += "month(CreateDate) = month(dateadd(month, -1, getdate())) and year(CreateDate) = year(dateadd(month, -1, getdate())) AND ";
 								break;
 							}
 
@@ -1084,8 +1084,10 @@ namespace mirevik
 			System.Data.SqlClient.SqlConnection cntCommon = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
 			System.Data.SqlClient.SqlCommand cmmSQL = new System.Data.SqlClient.SqlCommand();
 			cmmSQL.Connection = cntCommon;
+			IDataReader rdrResults = null;
+			try
+			{
 			cntCommon.Open();
-			IDataReader rdrResults;
 			Document doc;
 			DictionaryEntry entry;
 			System.Collections.IDictionaryEnumerator enumerator = documentTables.GetEnumerator();
@@ -1159,7 +1161,14 @@ namespace mirevik
 					Cursor = Cursors.Default;
 				}
 			}
-			cntCommon.Close();
+			}
+			finally
+			{
+				if (rdrResults != null)
+					rdrResults.Close();
+				cntCommon.Close();
+				Cursor = Cursors.Default;
+			}
 		}
 
 		private void UltraListView1_ItemCheckStateChanged(object sender, Infragistics.Win.UltraWinListView.ItemCheckStateChangedEventArgs e)
@@ -1187,7 +1196,7 @@ namespace mirevik
 				case "Service Tickets":
 					documentTables["ServiceTicketDocuments"] = Interaction.IIf(e.Item.CheckState == CheckState.Checked, true, false);
 					break;
-				case "Help Desks":
+				case "Help Desk":
 					documentTables["HelpDeskIncidentDocuments"] = Interaction.IIf(e.Item.CheckState == CheckState.Checked, true, false);
 					break;
 			}
@@ -1229,11 +1238,13 @@ namespace mirevik
 
 		private void SearchUltraGrid_AfterSelectChange(object sender, Infragistics.Win.UltraWinGrid.AfterSelectChangeEventArgs e)
 		{
-			if (!UltraSplitter2.Collapsed)
+			if (!UltraSplitter2.Collapsed && SearchUltraGrid.ActiveRow != null)
 			{
 				Document doc;
 				var conn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
 				var Cmm = new System.Data.SqlClient.SqlCommand("", conn);
+				try
+				{
 				conn.Open();
 				doc = (Document)SearchUltraGrid.ActiveRow.Cells["Document"].Value;
 				var strFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\DocumentPreview\";
@@ -1246,14 +1257,28 @@ namespace mirevik
 				if (!System.IO.File.Exists(previewFile))
 				{
 					Cmm.CommandText = "Select Document from " + doc.DocumentMap.Table + " where " + doc.DocumentMap.Column + " = " + doc.DocumentMap.DocumentID;
+						var data = Cmm.ExecuteScalar() as byte[];
+						if (data == null)
+							return;
 						var fs = new System.IO.FileStream(previewFile, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None);
 						var bw = new System.IO.BinaryWriter(fs);
-						bw.Write((byte[])Cmm.ExecuteScalar());
+						try
+						{
+						bw.Write(data);
+						}
+						finally
+						{
 						bw.Close();
 						fs.Close();
+						}
 				}
 					ShellFilePreview1.Path = previewFile;
 				conn.Close();
+				}
+				finally
+				{
+					conn.Close();
+				}
 			}
 		}
 
