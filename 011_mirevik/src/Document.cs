@@ -69,7 +69,7 @@ namespace mirevik
         /// </summary>
         private void DocumentMappingPropertyChanged()
         {
-            OnPropertyChanged?.Invoke(this, new[] { typeof(Part).GetProperty("DocumentMapping") });
+            OnPropertyChanged?.Invoke(this, new[] { typeof(Document).GetProperty("DocumentMap") });
         }
 
         public string StrCreateDate
@@ -186,13 +186,13 @@ namespace mirevik
                     // keeps its earlier value.
                     try
                     {
-                        // The index stored here is the image count after the add, which is one
-                        // more than the new icon's position. DocumentNode stores the count minus
+                        // The index stored here is the image count minus one after the add, which
+                        // is the new icon's position. DocumentNode stores the count minus
                         // one for the same list.
                         if (!Functions.documentImageList.Contains(value))
                         {
                             Functions.DocImages.Images.Add(Functions.getDocumentIcon(FileExtension));
-                            Functions.documentImageList.Add(FileExtension, Functions.DocImages.Images.Count);
+                            Functions.documentImageList.Add(FileExtension, Functions.DocImages.Images.Count - 1);
                         }
                         ImageIndex = Conversions.ToShort(Functions.documentImageList[FileExtension]);
                     }
