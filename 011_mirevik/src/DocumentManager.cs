@@ -87,7 +87,7 @@ namespace mirevik
                 SqlDataReader dr = oCommand.ExecuteReader(CommandBehavior.SingleRow);
                 if (dr.Read())
                 {
-                    FileStream fs = new FileStream(sfd.FileName, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                    FileStream fs = new FileStream(sfd.FileName, FileMode.Create, FileAccess.ReadWrite, FileShare.None);
                     BinaryWriter w = new BinaryWriter(fs);
                     w.Write((byte[])dr["Document"]);
                     w.Close();
@@ -259,10 +259,8 @@ namespace mirevik
                 doc.EMDocumentType = "Email Attachment";
                 doc.DocumentName = rec.FriendlyName;
                 doc.KeywordDescription = "";
-                // Strings.Mid is 1-based and keeps the first Len-4 characters. For example,
-                // "report.pdf" (10 characters) yields "report". A file name shorter than 4
-                // characters gives a negative length, and Mid throws ArgumentException.
-                doc.FileExtension = Strings.Mid(rec.FileName, 1, Strings.Len(rec.FileName) - 4);
+                // Path.GetExtension keeps the dot. For example, "report.pdf" yields ".pdf".
+                doc.FileExtension = Path.GetExtension(rec.FileName);
                 doc.OriginalFileName = rec.FileName;
 
                 myCompanyDoc.companyID = map.MapID;                
@@ -298,9 +296,8 @@ namespace mirevik
                 myCompanyDoc.EMDocumentType = "Email Attachment";
                 myCompanyDoc.DocumentName = rec.FriendlyName;
                 myCompanyDoc.KeywordDescription = "";
-                // Same Len-4 cut as the record branch: "scan.tif" (8 characters) keeps "scan".
-                // Names under 4 characters make Mid throw.
-                myCompanyDoc.FileExtension = Strings.Mid(rec.FileName, 1, Strings.Len(rec.FileName) - 4);
+                // Same extension rule as the record branch: "scan.tif" gives ".tif".
+                myCompanyDoc.FileExtension = Path.GetExtension(rec.FileName);
                 myCompanyDoc.OriginalFileName = rec.FileName;
                 rec.DocumentRef = myCompanyDoc;
                 rec.SecurityLevel = mappedSecurityLevel;
@@ -447,11 +444,9 @@ namespace mirevik
                 // backslash. For example, "C:\a\b.txt" has its backslash at index 4, so Mid starts
                 // at 6 and returns "b.txt".
                 doc.DocumentName = Strings.Mid(file, file.LastIndexOf(@"\") + 2);
-                // Starting at index+1 keeps the dot: for "C:\a\b.txt" the dot is at index 7, so
-                // Mid starts at 8 and returns ".txt". A path with no dot gives LastIndexOf -1 and
-                // a start of 0, and Mid throws ArgumentException because its start must be at
-                // least 1.
-                doc.FileExtension = Strings.Mid(file, file.LastIndexOf(".") + 1);
+                // Path.GetExtension keeps the dot: "C:\a\b.txt" gives ".txt", and a path with
+                // no extension gives an empty string.
+                doc.FileExtension = Path.GetExtension(file);
                 doc.OriginalFileName = Strings.Mid(file, file.LastIndexOf(@"\") + 2);
                 doc.Path = file;
                 doc.UseLocalPath = true;
@@ -651,6 +646,7 @@ namespace mirevik
             while (oReader.Read())
             {
                 doc = new Document();
+                docMap = null;
                 // A DocumentID above 0 means the briefcase row was copied from a record document.
                 // Only such rows get a DocumentMap, and its MapID holds that DocumentID.
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(oReader["DocumentID"], 0, false)))
