@@ -275,11 +275,12 @@ namespace mirevik
             EMDocument? doc = viewDocuments.GetRow(e.RowHandle) as EMDocument;
             if (doc == null || doc.ID == 0) return;
 
-            // The check uses the value from before the edit. Without that, a user could lower a
+            // For a SecurityLevel edit the check uses the value from before the edit, and for any
+            // other column the document's level. Without that, a user could lower a
             // High document to Low and the new value would pass the check. A refused change to
             // SecurityLevel is put back. A refused change to any other column only shows the
             // message, and nothing is saved.
-            if (!VerifySecurityLevel(e.OldValue?.ToString()))
+            if (!VerifySecurityLevel(e.Column.FieldName == "SecurityLevel" ? e.OldValue?.ToString() : doc.SecurityLevel))
             {
                 if (e.Column.FieldName == "SecurityLevel")
                 {
@@ -873,11 +874,12 @@ namespace mirevik
             }
             catch (Exception ex)
             {
-                // The size failure gets a friendlier message. Every exception, including this one,
-                // is then rethrown.
+                // The size failure gets a friendlier message. Any other exception is shown with
+                // its own message.
                 if (!string.IsNullOrEmpty(ex?.Message) && ex.Message.Contains("The file you're attaching is bigger than the server allows"))
                     DevExpress.XtraEditors.XtraMessageBox.Show("The file you've selected is too large for Outlook to Attach. Please download the file and attach it via OneDrive or another method.", "File To Large", MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
-                throw;
+                else
+                    DevExpress.XtraEditors.XtraMessageBox.Show($"The email could not be prepared:\n\n{ex?.Message}", "Email Failed", MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             finally
             {
@@ -941,7 +943,7 @@ namespace mirevik
                 using var context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
                 var docRepo = new EMDocumentRepository(context);
                 // The copies share one transaction and are committed together. An exception leaves
-                // the transaction uncommitted and is rethrown after the message.
+                // the transaction uncommitted and is reported in a message.
                 using var tx = context.Database.BeginTransaction(System.Data.IsolationLevel.ReadCommitted);
                 foreach (int rowHandle in selectedRows)
                 {
@@ -963,7 +965,7 @@ namespace mirevik
                 tx.Commit();
                 DevExpress.XtraEditors.XtraMessageBox.Show("Document copied to " + parentText + " successfully.", "Document Moved Succesfully", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
             }
-            catch (Exception ex) { DevExpress.XtraEditors.XtraMessageBox.Show($"Copy failed: {ex.Message}"); throw; }
+            catch (Exception ex) { DevExpress.XtraEditors.XtraMessageBox.Show($"Copy failed: {ex.Message}"); }
             finally { viewDocuments.LoadingPanelVisible = false; lookUp.EditValue = null; lookUp.Enabled = true; }
             (sender as LookUpEdit).EditValue = null;
         }
@@ -1199,7 +1201,7 @@ namespace mirevik
                 newDoc.EMDocumentType = string.IsNullOrEmpty(doc.DocumentType) ? "General" : doc.DocumentType?.TrimEnd();
                 newDoc.DocumentName = doc.Name.Trim();
                 newDoc.FileExtension = doc.FileExtension.Trim();
-                newDoc.OriginalFileName = doc.OriginalFileName.Trim();
+                newDoc.OriginalFileName = doc.OriginalFileName?.Trim();
                 newDoc.KeywordDescription = "";
                 newDoc.ParentID = recordId;
                 docList.Add(newDoc);
