@@ -207,8 +207,8 @@ namespace mirevik
         /// <param name="recordtype">The record type for our document</param>
         public DocumentProperties(DragRecordType recordtype)
         {
-            // This constructor leaves _document and _control null, so Save must not be pressed on
-            // a panel built this way.
+            // This constructor leaves _document and _control null, so Save does nothing on a
+            // panel built this way.
             this.InitializeComponent();
 
             this.CorpDivID = this.cdivID;
@@ -374,6 +374,9 @@ namespace mirevik
         /// </summary>
         private void Button1_Click(object sender, EventArgs e)
         {
+            if (this._document == null)
+                return;
+
             // create our database objects
             System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
@@ -463,22 +466,22 @@ namespace mirevik
                 {
                     case DragRecordType.Contact:
                         Infragistics.Win.UltraWinEditors.UltraComboEditor cboContact = cboDocumentType;
-                        subs.LoadDropDownInfra(CorpDivID, ref cboContact, "Company Document Types");
+                        subs.LoadDropDownInfra(CorpDivID, ref cboContact, "Contact Document Types");
                         this.cboDocumentType = cboContact;
                         break;
                     case DragRecordType.Project:
                         Infragistics.Win.UltraWinEditors.UltraComboEditor cboProject = cboDocumentType;
-                        subs.LoadDropDownInfra(CorpDivID, ref cboProject, "Contact Document Types");
+                        subs.LoadDropDownInfra(CorpDivID, ref cboProject, "Project Document Types");
                         this.cboDocumentType = cboProject;
                         break;
                     case DragRecordType.ServiceableItem:
                         Infragistics.Win.UltraWinEditors.UltraComboEditor cboServiceableItem = cboDocumentType;
-                        subs.LoadDropDownInfra(CorpDivID, ref cboServiceableItem, "Project Document Types");
+                        subs.LoadDropDownInfra(CorpDivID, ref cboServiceableItem, "Serviceable Item Document Types");
                         this.cboDocumentType = cboServiceableItem;
                         break;
                     case DragRecordType.ServiceTicket:
                         Infragistics.Win.UltraWinEditors.UltraComboEditor cboService = cboDocumentType;
-                        subs.LoadDropDownInfra(CorpDivID, ref cboService, "Service Agreement Document Types");
+                        subs.LoadDropDownInfra(CorpDivID, ref cboService, "Service Ticket Document Types");
                         this.cboDocumentType = cboService;
                         break;
                     case DragRecordType.HelpDesk:
@@ -488,17 +491,17 @@ namespace mirevik
                         break;
                     case DragRecordType.Asset:
                         Infragistics.Win.UltraWinEditors.UltraComboEditor cboAsset = cboDocumentType;
-                        subs.LoadDropDownInfra(CorpDivID, ref cboAsset, "Serviceable Item Document Types");
+                        subs.LoadDropDownInfra(CorpDivID, ref cboAsset, "Company Asset Document Types");
                         this.cboDocumentType = cboAsset;
                         break;
                     case DragRecordType.ServiceAgreement:
                         Infragistics.Win.UltraWinEditors.UltraComboEditor cboSA = cboDocumentType;
-                        subs.LoadDropDownInfra(CorpDivID, ref cboSA, "Employee Document Types");
+                        subs.LoadDropDownInfra(CorpDivID, ref cboSA, "Service Agreement Document Types");
                         this.cboDocumentType = cboSA;
                         break;
                     case DragRecordType.Company:
                         Infragistics.Win.UltraWinEditors.UltraComboEditor cboCompany = cboDocumentType;
-                        subs.LoadDropDownInfra(CorpDivID, ref cboCompany, "Company Asset Document Types");
+                        subs.LoadDropDownInfra(CorpDivID, ref cboCompany, "Company Document Types");
                         this.cboDocumentType = cboCompany;
                         break;
                 }
