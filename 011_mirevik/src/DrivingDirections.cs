@@ -278,10 +278,10 @@ namespace mirevik
                         {
                             // The Tag holds the address in query form for the directions link:
                             // spaces become "+" and the parts are joined by "+", so "12 Main St",
-                            // "Springfield", "IL" gives "12+Main+St+Springfield+IL". Unlike the
-                            // label text, these fields are not joined with "" first, so the label
-                            // and the Tag handle DBNull differently.
-                            GroupBox2.Tag = Strings.Replace(Strings.RTrim(Conversions.ToString(RS["Address"])) + "+" + Strings.RTrim(Conversions.ToString(RS["City"])) + "+" + Strings.RTrim(Conversions.ToString(RS["State"])), " ", "+");
+                            // "Springfield", "IL" gives "12+Main+St+Springfield+IL". As with the
+                            // label text, each field is joined with "" first, so a DBNull field
+                            // becomes empty text.
+                            GroupBox2.Tag = Strings.Replace(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["Address"], ""))) + "+" + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["City"], ""))) + "+" + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["State"], ""))), " ", "+");
                             // Label text is name, site and street on separate lines, then "City,
                             // State Zip". Joining each field with "" lets a DBNull field show as
                             // empty text.
@@ -293,7 +293,7 @@ namespace mirevik
                         {
                             // Same encoding as the "To" case; this Tag supplies the saddr part of
                             // the directions link.
-                            GroupBox1.Tag = Strings.Replace(Strings.RTrim(Conversions.ToString(RS["Address"])) + "+" + Strings.RTrim(Conversions.ToString(RS["City"])) + "+" + Strings.RTrim(Conversions.ToString(RS["State"])), " ", "+");
+                            GroupBox1.Tag = Strings.Replace(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["Address"], ""))) + "+" + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["City"], ""))) + "+" + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["State"], ""))), " ", "+");
                             Label1.Text = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["CompanyName"], ""))) + "\r\n" + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["LocationName"], ""))) + "\r\n" + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["Address"], ""))) + "\r\n" + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["City"], ""))) + ", " + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["State"], ""))) + " " + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(RS["ZipCode"], "")));
                             break;
                         }
