@@ -919,7 +919,7 @@ namespace mirevik
 						int contactID = subs.GetContactIDFromSalesLead((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true))));
 						PassContactID = contactID;
 						num = subs.GetCompanyIDFromContact(contactID);
-						((Control)txtBillToAttention).Text = subs.GetContactTitle((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true))));
+						((Control)txtBillToAttention).Text = subs.GetContactTitle(contactID);
 						if (ParentID > 0)
 						{
 							UpdateAttention();
