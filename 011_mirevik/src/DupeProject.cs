@@ -237,8 +237,8 @@ namespace mirevik
             }
 
             SQLCmd.CommandText = "getCompanyfromProject @ProjectID";
-            // This sets companyID, which the click handler checks for 0 before copying. The new
-            // project itself is created for the company held in EULabel.RecordID.
+            // This sets companyID, which seeds EULabel.RecordID; the click handler checks that for
+            // 0 before copying. The new project itself is created for the company held in EULabel.RecordID.
             companyID = Conversions.ToInteger(SQLCmd.ExecuteScalar());
 
             SQLC.Close();
@@ -459,7 +459,7 @@ namespace mirevik
         {
 
             // First duplicate all of the Project Data
-            if (companyID == 0)
+            if (EULabel.RecordID == 0)
             {
                 Interaction.MsgBox("You must supply a company to duplicate this project", MsgBoxStyle.OkOnly, null);
                 return;
