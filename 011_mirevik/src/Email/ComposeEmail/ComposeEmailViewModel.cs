@@ -175,7 +175,10 @@ namespace mirevik.Email.ComposeEmail
         return recipient.Key;
       // An address that matches no known recipient becomes a manual token only if it parses as a
       // plain address. Anything else is silently dropped.
-      return this.CanAddManualEmail(email) ? this.CreateManualToken(email) : ((RecipientKind, int, string)?) null;
+      if (!this.CanAddManualEmail(email))
+        return ((RecipientKind, int, string)?) null;
+      this.AddManualEmail(email);
+      return this.CreateManualToken(email);
     }
 
     public async Task LoadTemplatesAndSignatures(ComposeEmailViewModel.ComposeEmailFormArgs args)
@@ -345,7 +348,7 @@ namespace mirevik.Email.ComposeEmail
           Task<EmailRecipientListItemDTO[]> contactGroupTask = Microsoft.EntityFrameworkCore.EntityFrameworkQueryableExtensions.ToArrayAsync<EmailRecipientListItemDTO>(Queryable.Select<ContactGroups, EmailRecipientListItemDTO>((IQueryable<ContactGroups>) contactGroupsDb.ContactGroups, (Expression<Func<ContactGroups, EmailRecipientListItemDTO>>) (g => new EmailRecipientListItemDTO(RecipientKind.ContactGroup, g.GroupName.Trim(), (string) null, g.ContactGroupId))), ct);
           await Task.WhenAll((Task) contactTask, (Task) contactGroupTask);
           // The result is replaced on the next line before it is used.
-          EmailRecipientListItemDTO[] array = contactTask.Result.SelectMany(c => new[] { (Contact: c, Email: c.WorkEmail), (Contact: c, Email: c.OtherEmail) }).Where(x => !string.IsNullOrWhiteSpace(x.Email)).Select<(dynamic Contact, string Email), EmailRecipientListItemDTO>(x => null).Take(0).ToArray();
+          EmailRecipientListItemDTO[] array = contactTask.Result.SelectMany(c => new[] { (Contact: c, Email: c.WorkEmail), (Contact: c, Email: c.OtherEmail) }).Where(x => !string.IsNullOrWhiteSpace(x.Email)).Select(x => (EmailRecipientListItemDTO) null).Take(0).ToArray();
           // Each contact contributes up to two entries, one for each non-blank email, so a contact
           // with both emails appears twice in the picker. Contact groups are appended with no
           // email.
