@@ -481,9 +481,9 @@ namespace mirevik
                 // that fixed-width char columns bring back.
                 AxAeEntryBox1.Text = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(rsLoadSQL["Name"], "")));
                 AxAeEntryBox3.Text = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(rsLoadSQL["Relationship"], "")));
-                // Priority is not null-guarded like the other columns, so a null Priority gives an
+                // Priority is null-guarded the same way but not trimmed, so a null Priority gives an
                 // empty string here.
-                AxAeEntryBox5.Text = Conversions.ToString(rsLoadSQL["Priority"]);
+                AxAeEntryBox5.Text = Conversions.ToString(Operators.ConcatenateObject(rsLoadSQL["Priority"], ""));
                 AxAeEntryBox13.Text = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(rsLoadSQL["Phone1"], "")));
                 AxAeEntryBox4.Text = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(rsLoadSQL["Ext"], "")));
                 AxAeEntryBox8.Text = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(rsLoadSQL["Address"], "")));
