@@ -511,10 +511,14 @@ namespace mirevik
                                 cm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@BasePTO", withBlock.AxAeEntryBox38.Text));
                                 cm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@PTO", withBlock.AxAeEntryBox37.Text));
                                 cm.ExecuteNonQuery();
-                                var tz = (Infragistics.Win.TimeZoneInfo)withBlock.UltraTimeZoneEditor1.Value;
-                                decimal h = (decimal)(Functions.ServerTimeZoneOffset - tz.UtcOffset.TotalHours);
-                                cm.CommandText = "Update Employees set TimeClockHourOffset = " + h + ", CurrentTimeZoneOffset = " + tz.UtcOffset.TotalHours + ", TimeZoneValue = " + withBlock.UltraTimeZoneEditor1.SelectedIndex + " where employeeid = " + withBlock._employeeID;
-                                cm.ExecuteNonQuery();
+                                if (withBlock.UltraTimeZoneEditor1.Value != null)
+                                {
+                                    var tz = (Infragistics.Win.TimeZoneInfo)withBlock.UltraTimeZoneEditor1.Value;
+                                    decimal h = (decimal)(Functions.ServerTimeZoneOffset - tz.UtcOffset.TotalHours);
+                                    cm.CommandText = "Update Employees set TimeClockHourOffset = " + h + ", CurrentTimeZoneOffset = " + tz.UtcOffset.TotalHours + ", TimeZoneValue = " + withBlock.UltraTimeZoneEditor1.SelectedIndex + " where employeeid = " + withBlock._employeeID;
+                                    cm.ExecuteNonQuery();
+                                }
+
                                 if (withBlock.UltraDateTimeEditor2.Value != null)
                                 {
                                     cm.CommandText = "Update Employees Set PTOStartDate = @PTOStartDate where employeeid = " + withBlock._employeeID;
@@ -551,6 +555,7 @@ namespace mirevik
             catch (Exception)
             {
                 Interaction.MsgBox(Information.Err().Description, MsgBoxStyle.OkOnly);
+                return;
             }
 
             Interaction.MsgBox("Employee saved successfully.", MsgBoxStyle.OkOnly);
