@@ -32,6 +32,7 @@ namespace mirevik
                     var f3 = new CheckPopUpNotes(cmd, null);
                     subs.AddV7ToolWindowDialog(f3, "Important Employee Notes for " + subs.GetEmployeeTitle(EmployeeID));
                 }
+                con.Close();
             }
         }
 
