@@ -283,7 +283,7 @@ namespace mirevik
 			                  "Companies where isFarm = 1 order by LocationName";
 			rdr = cmd.ExecuteReader();
 			while (rdr.Read())
-				cboLocation.Items.Add(rdr[0], Conversions.ToString(rdr[1]));
+				cboLocation.Items.Add(rdr[0], System.Convert.ToString(rdr[1]));
 			rdr.Close();
 			// The connection is closed only on the normal path. If a query throws, execution never
 			// reaches this line.
