@@ -178,7 +178,7 @@ namespace mirevik {
             subs.LoadDropDownInfra(Conversions.ToInteger(cboEmpDivision.SelectedItem.DataValue), ref box2, "Employee Emergency Contact Relationships");
             frm.AxAeEntryBox3 = box2;
 
-            frm.Tag = EMGrid.ActiveRow.Cells[0].Value;
+            frm.Tag = EMGrid.ActiveRow == null ? null : EMGrid.ActiveRow.Cells[0].Value;
             frm.AxAeEntryBox1.Tag = EmployeeID;
             frm.LoadExisting();
             subs.AddV7ToolWindow(frm, "Emergency Contact Entry / Edit Window", null);
@@ -229,11 +229,10 @@ namespace mirevik {
         }
 
         /// <summary>
-        /// If the dialog is cancelled the file name is empty, so Image.FromFile throws and the
-        /// catch shows the error text; nothing is deleted or saved in that case.
+        /// If the dialog is cancelled nothing is loaded, deleted or saved.
         /// </summary>
         private void UltraButton8_Click(object sender, EventArgs e) {
-            LoadPIC.ShowDialog();
+            if (LoadPIC.ShowDialog() != DialogResult.OK) return;
             try {
                 var img = Image.FromFile(LoadPIC.FileName);
                 // Tag 0x0112 is the EXIF Orientation property; its first byte holds a code from 1
