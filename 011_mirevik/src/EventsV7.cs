@@ -15,6 +15,7 @@ namespace mirevik
             {
                 if (disposing && components is not null)
                 {
+                    calinfo = null;
                     Functions.ShowExplorer.UltraCalendarInfo1.Appointments.Clear();
                     foreach (Infragistics.Win.UltraWinSchedule.Owner o in Functions.ShowExplorer.UltraCalendarInfo1.Owners)
                         o.Visible = false;
@@ -1469,10 +1470,10 @@ namespace mirevik
             var myCommand = new System.Data.SqlClient.SqlCommand("", myConnection);
 
             {
-                // Duration is stored in whole hours here, while the resize handlers store minutes.
-                // For example, 9:00 to 9:14:59 gives 0. The final SELECT returns the new row's
+                // Duration is stored in minutes, as the resize handlers store it.
+                // For example, 9:00 to 9:14:59 gives 14. The final SELECT returns the new row's
                 // identity as the event id.
-                myCommand.CommandText = "Insert Events(UserID,Regarding,StartDate,EndDate,Alarm,Duration,EventType, Creator) VALUES(" + newAppt.OwnerKey + ",'','" + newAppt.StartDateTime + "','" + newAppt.EndDateTime + "',0," + Microsoft.VisualBasic.DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Hour, newAppt.StartDateTime, newAppt.EndDateTime) + ",''," + Functions.UserID + "); Select @@Identity";
+                myCommand.CommandText = "Insert Events(UserID,Regarding,StartDate,EndDate,Alarm,Duration,EventType, Creator) VALUES(" + newAppt.OwnerKey + ",'','" + newAppt.StartDateTime + "','" + newAppt.EndDateTime + "',0," + Microsoft.VisualBasic.DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Minute, newAppt.StartDateTime, newAppt.EndDateTime) + ",''," + Functions.UserID + "); Select @@Identity";
                 myConnection.Open();
                 apptno.EventID = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(myCommand.ExecuteScalar());
                 if (Functions.SchedprojID > 0)
@@ -1593,9 +1594,9 @@ namespace mirevik
                 if (appt.Tag.GetType() == typeof(AppointmenV7))
                 {
                     apptev = (AppointmenV7)appt.Tag;
-                    // This path divides by 60, so Duration is stored in hours here. For example,
-                    // 90 minutes becomes 1.5.
-                    myCommand.CommandText = "Update events set StartDate = '" + appt.StartDateTime + "', EndDate = '" + appt.EndDateTime + "', Duration = " + (Microsoft.VisualBasic.DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Minute, appt.StartDateTime, appt.EndDateTime) / 60d) + ", LeadTimeNumber = " + appt.Reminder.DisplayInterval + ", alldayevent = " + Microsoft.VisualBasic.CompilerServices.Conversions.ToShort(appt.AllDayEvent) + " where eventid = " + apptev.EventID + " or originalEventID = " + apptev.EventID;
+                    // Duration is stored in minutes here. For example,
+                    // 9:00 to 10:30 gives 90.
+                    myCommand.CommandText = "Update events set StartDate = '" + appt.StartDateTime + "', EndDate = '" + appt.EndDateTime + "', Duration = " + Microsoft.VisualBasic.DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Minute, appt.StartDateTime, appt.EndDateTime) + ", LeadTimeNumber = " + appt.Reminder.DisplayInterval + ", alldayevent = " + Microsoft.VisualBasic.CompilerServices.Conversions.ToShort(appt.AllDayEvent) + " where eventid = " + apptev.EventID + " or originalEventID = " + apptev.EventID;
                     subs.PerformUpdateQry(myCommand);
                     if (appt.Reminder.Enabled)
                     {
@@ -1632,8 +1633,8 @@ namespace mirevik
             }
         }
         /// <summary>
-        /// Saves every selected appointment, not only the resized one. Each tag is cast to
-        /// AppointmenV7 with no type check.
+        /// Saves every selected appointment, not only the resized one. Only appointments whose
+        /// tag is an AppointmenV7 are saved.
         /// </summary>
         private void UltraMonthViewSingle2_AppointmentResized(object sender, Infragistics.Win.UltraWinSchedule.AppointmentResizedEventArgs e)
         {
@@ -1641,6 +1642,8 @@ namespace mirevik
             var myCommand = new System.Data.SqlClient.SqlCommand();
             foreach (Infragistics.Win.UltraWinSchedule.Appointment appt in Functions.ShowExplorer.UltraCalendarInfo1.SelectedAppointments)
             {
+                if (!(appt.Tag is AppointmenV7))
+                    continue;
                 apptev = (AppointmenV7)appt.Tag;
                 myCommand.CommandText = "Update events set StartDate = '" + appt.StartDateTime + "', EndDate = '" + appt.EndDateTime + "', Duration = " + Microsoft.VisualBasic.DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Minute, appt.StartDateTime, appt.EndDateTime) + ", LeadTimeNumber = " + appt.Reminder.DisplayInterval + ", alldayevent = " + Microsoft.VisualBasic.CompilerServices.Conversions.ToShort(appt.AllDayEvent) + " where eventid = " + apptev.EventID + " or Originaleventid = " + apptev.EventID;
                 subs.PerformUpdateQry(myCommand);
@@ -1753,17 +1756,19 @@ namespace mirevik
         {
             if (((Infragistics.Win.UltraWinToolbars.StateButtonTool)tbMain.Tools["CalendarSingleDay"]).Checked)
             {
-                timeslot = UltraDayView1.GetTimeSlotFromPoint(e.X, e.Y);
-                curStartDate = UltraDayView1.DateTimeFromPoint(new System.Drawing.Point(e.X, e.Y), ref timeslot).Value;
+                var pt = UltraDayView1.PointToClient(new System.Drawing.Point(e.X, e.Y));
+                timeslot = UltraDayView1.GetTimeSlotFromPoint(pt.X, pt.Y);
+                curStartDate = UltraDayView1.DateTimeFromPoint(pt, ref timeslot).Value;
                 curEndDate = curStartDate.AddMinutes(15d).AddSeconds(-1d);
-                curOwner = UltraDayView1.OwnerFromPoint(new System.Drawing.Point(e.X, e.Y));
+                curOwner = UltraDayView1.OwnerFromPoint(pt);
             }
             else if (((Infragistics.Win.UltraWinToolbars.StateButtonTool)tbMain.Tools["CalendarWorkWeek"]).Checked)
             {
-                timeslot = UltraDayView1.GetTimeSlotFromPoint(e.X, e.Y);
-                curStartDate = UltraDayView1.DateTimeFromPoint(new System.Drawing.Point(e.X, e.Y), ref timeslot).Value;
+                var pt = UltraDayView1.PointToClient(new System.Drawing.Point(e.X, e.Y));
+                timeslot = UltraDayView1.GetTimeSlotFromPoint(pt.X, pt.Y);
+                curStartDate = UltraDayView1.DateTimeFromPoint(pt, ref timeslot).Value;
                 curEndDate = curStartDate.AddMinutes(15d).AddSeconds(-1d);
-                curOwner = UltraDayView1.OwnerFromPoint(new System.Drawing.Point(e.X, e.Y));
+                curOwner = UltraDayView1.OwnerFromPoint(pt);
             }
             else if (((Infragistics.Win.UltraWinToolbars.StateButtonTool)tbMain.Tools["CalendarWeek"]).Checked)
             {
@@ -1883,10 +1888,12 @@ namespace mirevik
                         else if (Functions.PublicDragType == DragRecordType.HelpDesk)
                         {
                             Functions.SchedhDID = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(RDictE.Key);
+                            cc = true;
                         }
                         else if (Functions.PublicDragType == DragRecordType.Company)
                         {
                             Functions.SchedCompID = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(RDictE.Key);
+                            cc = true;
                         }
 
                         if (cc)
@@ -2220,7 +2227,11 @@ namespace mirevik
             }
             else if (wasPrintDialogRequested)
             {
-                PrintDialog1.ShowDialog(this);
+                PrintDialog1.Document = UltraSchedulePrintDocument1;
+                if (PrintDialog1.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                {
+                    UltraSchedulePrintDocument1.Print();
+                }
             }
         }
 
@@ -2451,7 +2462,7 @@ namespace mirevik
         /// </summary>
         private void UltraDayView1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            curOwner = UltraDayView1.OwnerFromPoint(UltraDayView1.PointToClient(new System.Drawing.Point(e.X, e.Y)));
+            curOwner = UltraDayView1.OwnerFromPoint(new System.Drawing.Point(e.X, e.Y));
             UltraDayView1.ContextMenu = null;
             if (e.Button == System.Windows.Forms.MouseButtons.Right && Functions.ShowExplorer.UltraCalendarInfo1.SelectedAppointments.Count > 0 && Functions.ShowExplorer.UltraCalendarInfo1.SelectedAppointments[0].Tag.GetType() == typeof(TouchTypeEvent))
             {
