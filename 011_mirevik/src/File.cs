@@ -70,6 +70,8 @@ namespace mirevik
             newFile.fileCreatedDate = fileCreatedDate;
             newFile.documentName = documentName;
             newFile.extendedInfo = extendedInfo;
+            newFile.Keywords = Keywords;
+            newFile.FileRetentionDate = FileRetentionDate;
             newFile.fileIsPublic = fileIsPublic;
             newFile.fileIsCustomerViewable = fileIsCustomerViewable;
             newFile.fileLock = fileLock;
