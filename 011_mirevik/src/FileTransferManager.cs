@@ -318,6 +318,7 @@ namespace mirevik
                         fileTable.Rows.Remove(row);
                         fileTable.AcceptChanges();
                         RemoveFile(fileName);
+                        break;
                     }
                 }
                 return true;
@@ -770,6 +771,10 @@ namespace mirevik
                                             success = false;
                                         }                             
                                     } //end if confirm overwrite
+                                    else
+                                    {
+                                        success = false;
+                                    }
                                 } //end if file exists
 
                                 if (success == true)
@@ -1101,6 +1106,7 @@ namespace mirevik
                 {
                     Functions.DocuID = 0;
                     Functions.DocuField = "";
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 }
             }
         #endregion
