@@ -302,7 +302,9 @@ namespace mirevik
                     '>',
                     '|',
                     ';',
-                    '*'
+                    '*',
+                    '?',
+                    '"'
                 };
                 // A name containing any character in the list stops the save before any path is
                 // built or any file is written.
@@ -311,7 +313,7 @@ namespace mirevik
                     // This message lists fewer characters than the array, so '*' is rejected
                     // without being named to the user.
                     Interaction.MsgBox(
-                        "The name cannot contain ':', '/', '\\', ',', '<', '>', '|', ';', '#' special characters.  Please supply a valid name for the file and try again.");
+                        "The name cannot contain ':', '/', '\\', ',', '<', '>', '|', ';', '#', '?', '\"' special characters.  Please supply a valid name for the file and try again.");
                     return;
                 }
 
@@ -373,6 +375,7 @@ namespace mirevik
                         // The copy has to finish before the composer opens, because the composer
                         // is handed the path and reads the file from disk.
                         objStream.CopyTo(fs);
+                        fs.Close();
 
                         mirevik.Email.ComposeEmail.DocumentParentType docType;
                         switch (RType)
@@ -422,8 +425,8 @@ namespace mirevik
                         var docParentKey = new mirevik.Email.ComposeEmail.DocumentParentKey(docType, fRep._entityID);
                         var documentPaths = new[] { filename };
                         mirevik.Email.ComposeEmail.ComposeEmailView.Open(docParentKey: docParentKey, documentPaths: documentPaths);
-                        // The parent form is closed while the file stream is still open, and the
-                        // stream is released only when the using blocks exit after this call.
+                        // The parent form is closed after the file stream has been closed; the
+                        // export stream is released when its using block exits after this call.
                         ParentForm.Close();
                     }
                 }
