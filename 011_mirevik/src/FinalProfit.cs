@@ -2310,7 +2310,8 @@ public class FinalProfit : System.Windows.Forms.UserControl
                 {
                     txtPercInvoiced.Value = Convert.ToInt32(Convert.ToDecimal(reader2["Invoices"]) / Convert.ToDecimal(reader2["Sale"]) * 100);
                 }
-                txtPercCost.Value = Strings.FormatNumber((txtTotalCost.Value / Convert.ToDecimal(reader2["SalePrice"]) - Convert.ToDecimal(reader2["UseTax"])) * 100, 2);
+                decimal costBase = Convert.ToDecimal(reader2["SalePrice"]) - Convert.ToDecimal(reader2["UseTax"]);
+                txtPercCost.Value = costBase != 0 ? Strings.FormatNumber(txtTotalCost.Value / costBase * 100, 2) : (0.ToString());
             }
             else
             {
@@ -2324,10 +2325,20 @@ public class FinalProfit : System.Windows.Forms.UserControl
         }
         else
         {
-            // When no row is found, only the fields listed here are reset. Use tax, PST, GST,
-            // deposits, discounts, commissions, employee and journal costs, and the
-            // after-commission and final figures keep whatever the previous load put in them.
+            // When no row is found, every summary field is reset to zero.
             txtSalePrice.Value = 0;
+            crUseTax.Value = 0;
+            crPST.Value = 0;
+            crGST.Value = 0;
+            txtDeposits.Value = 0;
+            txtDiscounts.Value = 0;
+            txtCommissions.Value = 0;
+            txtEmployeeCost.Value = 0;
+            txtJournalCosts.Value = 0;
+            txtProfAfterComm.Value = 0;
+            txtMarginAfterComm.Value = 0;
+            txtProfAfterEmpCost.Value = 0;
+            txtFinalProfit.Value = 0;
             txtInvoiced.Value = 0;
             txtPayments.Value = 0;
             txtSalesTax.Value = 0;
@@ -2513,7 +2524,7 @@ public class FinalProfit : System.Windows.Forms.UserControl
     }
 
     /// <summary>
-    /// A null cell is skipped. The new order ID is read from the editor combo, and the journal cost
+    /// A null cell is skipped. The new order ID is read from the edited cell, and the journal cost
     /// row is updated in the database immediately.
     /// </summary>
     private void JournalCostGrid_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
@@ -2527,7 +2538,7 @@ public class FinalProfit : System.Windows.Forms.UserControl
                 case "ProjectOrderID":
                     {
                         SqlCommand AdoCommand = new SqlCommand();
-                        AdoCommand.CommandText = "Update Journalcosts set projectorderid = " + Convert.ToInt32(cboCustomerOrdersGrid.Value).ToString() + " where JournalCostID = " + Convert.ToInt32(e.Cell.Row.Cells["JournalCostID"].Value).ToString();
+                        AdoCommand.CommandText = "Update Journalcosts set projectorderid = " + Convert.ToInt32(e.Cell.Value).ToString() + " where JournalCostID = " + Convert.ToInt32(e.Cell.Row.Cells["JournalCostID"].Value).ToString();
                         subs.PerformUpdateQry(AdoCommand);
                         break;
                     }
