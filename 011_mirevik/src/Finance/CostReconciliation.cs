@@ -306,8 +306,8 @@ namespace mirevik.Finance
                     }
                 }
             }
-            // curGrid is set even when nothing was loaded. cboProjects_EditValueChanged relies on
-            // it to know which grid the shared project lookup is editing.
+            // curGrid is set even when nothing was loaded. It records which grid last changed its
+            // focused row.
             curGrid = "Charges";
         }
         /// <summary>
@@ -490,16 +490,18 @@ namespace mirevik.Finance
             // project saves nothing and leaves the order lookups as they were.
             int projId = (((lookUpEdit.EditValue as EMProject)?.ID) ?? 0);
             string projName = ((lookUpEdit.EditValue as EMProject)?.ProjectName);
+            bool editingCharges = lookUpEdit != null && viewCharges.ActiveEditor == lookUpEdit;
+            bool editingJournal = lookUpEdit != null && viewJournal.ActiveEditor == lookUpEdit;
 
             if (projId != 0)
             {
                 EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
                 List<EMOrder> orders = await new EMOrderRepository(context).GetForFinanceDropDown(projId);
-                if (curGrid == "Charges")
+                if (editingCharges)
                 {
                     var creditRepo = new EMCreditCardChargesRepository(context);
                     // The order lookup for the charges grid is refilled only when the new project
-                    // has orders. If it has none, the previous project's orders stay in it.
+                    // has orders. If it has none, the lookup is emptied.
                     if (orders.Count() > 0)
                     {
                         LookUpColumnInfo[] ordDisplayCols = new LookUpColumnInfo[]
@@ -511,8 +513,12 @@ namespace mirevik.Finance
                         };
                         LoadDropDownProperties(cboCreditOrders, orders, ordDisplayCols, "ID", "Name", 0);
                     }
+                    else
+                    {
+                        cboCreditOrders.DataSource = null;
+                    }
 
-                    // The project link is saved even when the order list was left unchanged.
+                    // The project link is saved whether or not the project has orders.
                     var rowId = Convert.ToInt32(viewCharges.GetFocusedRowCellValue("ID"));
                     if (rowId > 0)
                     {
@@ -524,9 +530,9 @@ namespace mirevik.Finance
                         }
                     }
                 }
-                // A separate if rather than else, but curGrid holds only one value, so at most one
-                // grid is updated.
-                if (curGrid == "Journal")
+                // A separate if rather than else, but only one view can have this editor active, so
+                // at most one grid is updated.
+                if (editingJournal)
                 {
                     if (orders.Count() > 0)
                     {
@@ -536,6 +542,10 @@ namespace mirevik.Finance
                         new LookUpColumnInfo("Name")
                         };
                         LoadDropDownProperties(cboJournalOrder, orders, ordDisplayCols, "ID", "Name", 0);
+                    }
+                    else
+                    {
+                        cboJournalOrder.DataSource = null;
                     }
                     var rowId = Convert.ToInt32(viewJournal.GetFocusedRowCellValue("ID"));
                     if (rowId > 0)
