@@ -369,12 +369,13 @@ namespace mirevik.Finance
         {
             // The deposit percent is read from the button editor text as a whole number, and it
             // must be between 1 and 100.
-            if (string.IsNullOrEmpty(btnCreateDeposit.Text) || Convert.ToInt32(btnCreateDeposit.Text) == 0)
+            int depositPercent;
+            if (!int.TryParse(btnCreateDeposit.Text, out depositPercent) || depositPercent == 0)
             {
                 XtraMessageBox.Show("You can not create a deposit for 0%. Please enter a valid percent and try again.", "Invalid Deposit Percent", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (Convert.ToInt32(btnCreateDeposit.Text) > 100)
+            if (depositPercent > 100)
             {
                 XtraMessageBox.Show("You can not create a deposit for more than 100%. Please enter a valid percent and try again.", "Invalid Deposit Percent", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
