@@ -42,7 +42,16 @@ namespace mirevik.Finance
         {
             // The grid is loaded first; the reason editor is attached to the column afterwards.
             await LoadGrid();
-            await LoadNonPaymentReasons();
+            try
+            {
+                await LoadNonPaymentReasons();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(
+                    "An error occurred while loading non-payment reasons.\n\nDetails: " + ex.Message,
+                    "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
