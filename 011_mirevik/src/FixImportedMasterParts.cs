@@ -121,7 +121,7 @@ namespace mirevik
                 XtraMessageBox.Show("Please select at least one part to update.", "No Parts Selected", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            EMMFGCodeInfo mfgAction = cboCATCode.EditValue as EMMFGCodeInfo;
+            EMMFGCodeInfo mfgAction = cboCATCode.GetSelectedDataRow() as EMMFGCodeInfo;
             if (mfgAction != null)
             {
                 if (mfgAction != null)
@@ -149,7 +149,7 @@ namespace mirevik
             string vRefcode = "";
             // Zero when no vendor is selected. Parts applied then carry CompanyId 0 and show as
             // "No Vendor".
-            int compId = (cboVendor.EditValue as EMCompany)?.ID ?? 0;
+            int compId = (cboVendor.GetSelectedDataRow() as EMCompany)?.ID ?? 0;
 
             // With no CAT code chosen, the vendor ref comes from the first MFGCodes entry for the
             // chosen vendor. Otherwise it is the ref stored when the CAT code last changed.
@@ -201,7 +201,7 @@ namespace mirevik
         {
             if (_parts.Any())
             {
-                DialogResult confirmResult = XtraMessageBox.Show($"There are {_parts.Count} parts that were not configured. Are you sure you'd like to continue?", "Part(s) Not Configured", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                DialogResult confirmResult = XtraMessageBox.Show($"There are {_parts.Count} parts that were not configured. Are you sure you'd like to continue?", "Part(s) Not Configured", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 
                 if (confirmResult == DialogResult.No)
                 {
