@@ -153,6 +153,8 @@ namespace mirevik
       while (sqlDataReader1.Read())
       {
         DataRow dataRow1 = dataTable.NewRow();
+        reference = null;
+        holdType = null;
         object typeValue = sqlDataReader1["Type"];
         // A Type that is null, DBNull or not an int becomes -1 and falls through to the default
         // branch instead of throwing on the cast.
