@@ -36,7 +36,7 @@ namespace mirevik.FollowUps {
             // as designed.
             if (typeData.IsFreeForm == 1) {
                 cboTypeFilter.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-                cboTypeFilter.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.Default;
+                cboTypeFilter.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.True;
             }
 
             if (typeData.Items != null) {
