@@ -412,9 +412,9 @@ namespace mirevik
                     if (!isDocumentTab("Help Desk"))
                     {
 
-                        // This case passes HistoryType.Project, while every other case uses
-                        // ServiceAgreement.
-                        hstSupport hD = new hstSupport(HistoryType.Project, EntityID){Dock = DockStyle.Fill};
+                        // This case passes HistoryType.ServiceAgreement, as every other case
+                        // does.
+                        hstSupport hD = new hstSupport(HistoryType.ServiceAgreement, EntityID){Dock = DockStyle.Fill};
                         StandardControlSettings(hD);
                         CreateNewTab(hD, "Help Desk", "Help Desk");
 
