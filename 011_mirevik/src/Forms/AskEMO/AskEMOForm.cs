@@ -394,6 +394,7 @@ namespace mirevik.Forms.AskEMO
                 int desiredH = (int)(mainBounds.Height * 0.48);
                 int w = Math.Max(minSize.Width, Math.Min(maxSize.Width, desiredW));
                 int h = Math.Max(minSize.Height, Math.Min(maxSize.Height, desiredH));
+                MinimumSize = minSize;
                 Size = new Size(w, h);
 
                 int x = mainBounds.Right - w - 24;
@@ -459,7 +460,7 @@ namespace mirevik.Forms.AskEMO
             {
                 // The screen coordinates are signed 16-bit values, so the short casts keep
                 // negative positions correct on monitors to the left of or above the primary one.
-                int lParamInt = m.LParam.ToInt32();
+                int lParamInt = unchecked((int)m.LParam.ToInt64());
                 int screenX = unchecked((short)(lParamInt & 0xFFFF));
                 int screenY = unchecked((short)((lParamInt >> 16) & 0xFFFF));
                 Point client = this.PointToClient(new Point(screenX, screenY));
