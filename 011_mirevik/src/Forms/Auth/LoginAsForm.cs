@@ -24,11 +24,22 @@ namespace mirevik.Forms.Auth
 
         /// <summary>
         /// async void from the constructor: the form may already be shown when the users arrive,
-        /// and an exception from the repository call is not caught here.
+        /// and an exception from the repository call is reported and closes the form with Cancel.
         /// </summary>
         private async void LoadUsersAsync()
         {
-            var users = await _userRepository.GetAllUsersMinAsync();
+            System.Collections.Generic.IEnumerable<EMUser> users;
+            try
+            {
+                users = await _userRepository.GetAllUsersMinAsync();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("Could not load users: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult = DialogResult.Cancel;
+                Close();
+                return;
+            }
 
             if (users != null && users.Any())
             {
