@@ -580,10 +580,9 @@ namespace mirevik.Forms
                                      ON vtc.VendorInvoiceID = pva.VendorInvoiceID
                                 WHERE pva.AccountID = {wipId}
                             )
-                            SELECT
+                            SELECT DISTINCT
                                 c.ProjectVendorInvoiceItemAccountID,
                                 c.VendorInvoiceID,
-                                c.InvoiceID,
                                 c.InvoiceNumber,
                                 c.ProjectOrderID,
                                 c.POID,
