@@ -228,7 +228,7 @@ namespace mirevik
                             sButton.Enabled = false;
                             if (dButton is not null)
                                 dButton.Enabled = false;
-                            if (Conversions.ToDouble(strSplitter[4]) == 1d)
+                            if (strSplitter.Length > 4 && Conversions.ToDouble(strSplitter[4]) == 1d)
                             {
                                 if (cButton is null || !cButton.Visible)
                                 {
@@ -433,6 +433,7 @@ namespace mirevik
             foreach (DataRow row in dtCustomFields.Rows)
             {
                 band = Conversions.ToInteger(row["Band"]);
+                colName = null;
                 if (grid.DisplayLayout.Bands[band].Columns.Exists(row["ColumnName"].ToString()))
                 {
                     if (row["ApplicationRightID"] != DBNull.Value)
