@@ -815,7 +815,7 @@ namespace mirevik
 
                 if (intBand is object)
                 {
-                    intBand.Override.AllowRowLayoutLabelSpanSizing = Infragistics.Win.Layout.GridBagLayoutAllowSpanSizing.None;
+                    intBand.Override.AllowRowLayoutLabelSizing = RowLayoutSizing.Horizontal;
                 }
             }
 
@@ -830,7 +830,7 @@ namespace mirevik
                 var obj_Status = (StateButtonTool)e.Tool;
                 if (!(obj_Status.Checked))
                 {
-                    grid.DisplayLayout.CaptionVisible = DefaultableBoolean.True;
+                    grid.DisplayLayout.CaptionVisible = DefaultableBoolean.False;
                 }
                 else
                 {
@@ -948,7 +948,8 @@ namespace mirevik
             else if (e.Tool.Key == "btnSaveLayoutToFile")
             {
                 SaveFileDialog1.OverwritePrompt = true;
-                SaveFileDialog1.ShowDialog();
+                if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
                 // CompareString with a result above 0 means the file name is not empty.
                 if (Operators.CompareString(SaveFileDialog1.FileName, "", false) > 0)
                 {
@@ -960,7 +961,8 @@ namespace mirevik
                 // CheckFileExists makes the dialog refuse names that do not exist, so LoadFromXml
                 // gets only existing paths from it.
                 OpenFileDialog1.CheckFileExists = true;
-                OpenFileDialog1.ShowDialog();
+                if (OpenFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
                 if (Operators.CompareString(OpenFileDialog1.FileName, "", false) > 0)
                 {
                     // Stored layouts are cleared before the file is loaded, so it is applied to an
@@ -1216,16 +1218,20 @@ namespace mirevik
             {
                 SaveFileDialog1.Title = "Please Give the Export File a Name and Location";
                 SaveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                SaveFileDialog1.ShowDialog();
+                if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
                 // RTrim makes a name of only spaces count as no name, so the user gets the message
                 // instead of an export.
                 if (!string.IsNullOrEmpty(Strings.RTrim(SaveFileDialog1.FileName)))
                 {
                     // The known Excel extension is stripped so that exactly one extension can be
                     // added back. For example, "Report.xlsx" and "Report.XLS" both become
-                    // "Report", which is then exported as "Report.xlsx". Replace works on the
-                    // whole path, not just its end.
-                    string grdPath = SaveFileDialog1.FileName.Replace(".xls", "").Replace(".XLS", "").Replace(".xlsx", "").Replace(".XLSX", "");
+                    // "Report", which is then exported as "Report.xlsx". Only the end of the
+                    // path is changed.
+                    string grdPath = SaveFileDialog1.FileName;
+                    string grdExt = Path.GetExtension(grdPath);
+                    if (grdExt.Equals(".xls", StringComparison.OrdinalIgnoreCase) || grdExt.Equals(".xlsx", StringComparison.OrdinalIgnoreCase))
+                        grdPath = grdPath.Substring(0, grdPath.Length - grdExt.Length);
                     // Any exception from the .xlsx export or from opening the file falls through
                     // to a second attempt as .xls. An exception from that second attempt is not
                     // caught here.
@@ -1602,9 +1608,9 @@ namespace mirevik
             }
             else if (e.Tool.Key == "CopySelection")
             {
-                // CopySelection performs PasteSpecial once, then disables itself and switches back
+                // CopySelection performs Copy once, then disables itself and switches back
                 // to row selection with multi-cell operations off.
-                UltraGrid1.PerformAction(UltraGridAction.PasteSpecial);
+                UltraGrid1.PerformAction(UltraGridAction.Copy);
                 UltraToolbarsManager1.Tools["CopySelection"].SharedProps.Enabled = false;
                 UltraGrid1.DisplayLayout.Override.AllowMultiCellOperations = AllowMultiCellOperation.None;
                 UltraGrid1.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
