@@ -267,7 +267,7 @@ namespace mirevik
                                     Functions.ServiceTicketID = Convert.ToInt32(currentRow.Cells["ParentID"].Value);
                                     if (currentRow.Band.Columns.Exists("CorporateDivisionID"))
                                     { divisionID = Convert.ToInt32(currentRow.Cells["CorporateDivisionID"].Value); }
-                                    else { divisionID = subs.getDivisionFromRecord(HistoryType.ServiceTicket, Convert.ToInt32(currentRow.Cells["ServiceTicketID"].Value)); }
+                                    else { divisionID = subs.getDivisionFromRecord(HistoryType.ServiceTicket, Functions.ServiceTicketID); }
                                     if (currentRow.Band.Columns.Exists("TicketStatus"))
                                         ticketStatus = Convert.ToString(currentRow.Cells["TicketStatus"].Value);
                                     if (currentRow.Band.Columns.Exists("CompletedDate") && currentRow.Cells["CompletedDate"].Value != DBNull.Value)
