@@ -22,7 +22,7 @@ public partial class GridTemplate : DevExpress.XtraEditors.XtraUserControl
         System.Data.SqlClient.SqlParameter parm = new System.Data.SqlClient.SqlParameter("@UserID", em7User.CurrentUser.UserID);
         cmd.Parameters.Add(parm);
         parm = new System.Data.SqlClient.SqlParameter("@GridToolBarLayout", System.Data.SqlDbType.VarBinary);
-        parm.Value = Settings.GetBuffer();
+        parm.Value = Settings.ToArray();
         cmd.Parameters.Add(parm);
         cmd.ExecuteNonQuery();
         cmd.Parameters.Clear();
@@ -75,15 +75,11 @@ public partial class GridTemplate : DevExpress.XtraEditors.XtraUserControl
         frzRow.Checked = true;
         var al = new System.Collections.ArrayList();
         // go thru the grid and see if the user's criteria matches the current row....
-        var oRow = grid.ActiveRow;
-        if (oRow == null)
-            oRow = grid.GetRow(Infragistics.Win.UltraWinGrid.ChildRow.First);
+        var oRow = grid.GetRow(Infragistics.Win.UltraWinGrid.ChildRow.First);
         while (oRow != null)
         {
-            // The step to the next sibling comes before the test, so the starting row (the active
-            // row or the first row) is never tested itself. When the last row is passed, oRow
-            // becomes null and MatchText returns false, which ends the loop.
-            oRow = oRow.GetSibling(Infragistics.Win.UltraWinGrid.SiblingRow.Next);
+            // Each row is tested before the step to the next sibling, so every row from the first
+            // row on is tested. When the last row is passed, oRow becomes null, which ends the loop.
             if (MatchText(oRow))
             {
                 // m_oColumn is set by MatchText on a match, so a row is only collected once a
@@ -93,6 +89,7 @@ public partial class GridTemplate : DevExpress.XtraEditors.XtraUserControl
                     al.Add(oRow);
                 }
                 }
+            oRow = oRow.GetSibling(Infragistics.Win.UltraWinGrid.SiblingRow.Next);
             }
             if (al.Count > 0)
             {
@@ -116,8 +113,8 @@ public partial class GridTemplate : DevExpress.XtraEditors.XtraUserControl
             oRow = grid.GetRow(Infragistics.Win.UltraWinGrid.ChildRow.First);
         while (oRow != null)
         {
-            // As in the freeze loop, the row is advanced before testing, so the search begins
-            // after the active row and a repeated click moves on to the next match.
+            // The row is advanced before testing, so the search begins after the active row and
+            // a repeated click moves on to the next match.
             oRow = oRow.GetSibling(Infragistics.Win.UltraWinGrid.SiblingRow.Next);
             if (MatchText(oRow))
             {
