@@ -299,6 +299,8 @@ namespace mirevik
                         // on, so the hover handlers below update CurrentGridElement again.
                         currentColumn = null;
                         NoElementCheck = false;
+                        UltraGrid1.MouseLeaveElement -= new UIElementEventHandler(UltraGrid1_MouseLeaveElement);
+                        UltraGrid1.MouseLeave -= new EventHandler(UltraGrid1_MouseLeave);
                         UltraGrid1.MouseLeaveElement += new UIElementEventHandler(UltraGrid1_MouseLeaveElement);
                         UltraGrid1.MouseLeave += new EventHandler(UltraGrid1_MouseLeave);
                         break;
