@@ -176,9 +176,11 @@ namespace mirevik
 
         private void UltraGrid1_Error(object sender, global::Infragistics.Win.UltraWinGrid.ErrorEventArgs e)
         {
-            // Cancelling stops the grid from showing its own error dialog. The error is discarded
-            // silently.
+            // Cancelling stops the grid from showing its own error dialog. The error text is shown
+            // in a message box instead.
             e.Cancel = true;
+            global::System.Diagnostics.Trace.WriteLine(e.ErrorText);
+            global::System.Windows.Forms.MessageBox.Show(this, e.ErrorText, "Grid Error", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Warning);
         }
 
         private void UltraButton2_Click(object sender, global::System.EventArgs e)

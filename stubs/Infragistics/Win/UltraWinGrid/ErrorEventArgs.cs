@@ -13,5 +13,6 @@ namespace Infragistics.Win.UltraWinGrid
     public class ErrorEventArgs : CancelEventArgs
     {
         public bool Cancel { get; set; }
+        public string ErrorText { get; set; }
     }
 }
