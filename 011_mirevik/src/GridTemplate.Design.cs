@@ -355,7 +355,7 @@ namespace mirevik {
             Infragistics.Win.UltraWinToolbars.StateButtonTool StateButtonTool74 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("RLBLSizingBoth", "ColLabelSizing");
             Infragistics.Win.UltraWinToolbars.StateButtonTool StateButtonTool75 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("RLBLSizingHorz", "ColLabelSizing");
             Infragistics.Win.UltraWinToolbars.StateButtonTool StateButtonTool76 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("RLBLSizingVert", "ColLabelSizing");
-            Infragistics.Win.UltraWinToolbars.StateButtonTool StateButtonTool77 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("RLLSNone", "Cell Sizing");
+            Infragistics.Win.UltraWinToolbars.StateButtonTool StateButtonTool77 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("RLBLSizingNone", "ColLabelSizing");
             Infragistics.Win.UltraWinToolbars.StateButtonTool StateButtonTool78 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("RLLSAll", "Cell Sizing");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool PopupMenuTool58 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("RowLayoutStyle");
             Infragistics.Win.UltraWinToolbars.StateButtonTool StateButtonTool79 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("RowLayoutToggle", "RowLayoutType");
