@@ -321,6 +321,7 @@ namespace mirevik.Grid_Template
                         column.Summary.Clear();
                         ce.Cancel = true;
                     };
+                    RestrictCommissionColumns(gView);
 
                     // With no layout selected yet, each column's minimum width is set to its
                     // header's best width and auto width is turned off, so headers stay readable;
@@ -801,6 +802,28 @@ namespace mirevik.Grid_Template
                 {
                     gView.EndUpdate();
                 }
+            }
+            if (view is GridView restoredView) RestrictCommissionColumns(restoredView);
+        }
+
+        private static void RestrictCommissionColumns(GridView gView)
+        {
+            if (Globals.LoggedInUser.CheckRight("Commissions are visible in grids") || Globals.LoggedInUser.CheckRight("COMMISSION VALUES ARE VISIBLE IN GRIDS")) return;
+
+            foreach (GridColumn column in gView.Columns)
+            {
+                if (column.FieldName == null || !column.FieldName.Contains("Comm") || column.FieldName == "VendorCommission") continue;
+
+                column.OptionsColumn.AllowGroup = DefaultBoolean.False;
+                column.OptionsColumn.AllowIncrementalSearch = false;
+                column.OptionsColumn.AllowMerge = DefaultBoolean.False;
+                column.OptionsColumn.AllowSort = DefaultBoolean.False;
+                column.OptionsColumn.ShowInExpressionEditor = false;
+                column.OptionsFilter.AllowFilter = false;
+                column.OptionsFilter.AllowFilterModeChanging = DefaultBoolean.False;
+                column.OptionsFilter.AllowInHeaderSearch = DefaultBoolean.False;
+                column.AllowSummaryMenu = false;
+                column.Summary.Clear();
             }
         }
 
