@@ -264,6 +264,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
                         return;
                     }
                 };
+                RestrictCommissionColumns(view);
                 LoadEditableFields();
             }
 
@@ -633,6 +634,8 @@ public partial class SQLGridTemplateControl : XtraUserControl
                      Justification = "Somehow getting a value out of this is beyond me right now")]
     private async void saveButton_Click(object sender, EventArgs e)
     {
+        var zoomedView = grid.FocusedView as GridView;
+        SetZoomedFonts(zoomedView, false);
         var options = new GridLayoutOptions(
             grid.FocusedView,
             gridviewName,
@@ -663,6 +666,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
                 accordionControl1.SelectElement(
                     elements.Single(el => el.Tag as int? == newLayout));
         }
+        SetZoomedFonts(zoomedView, true);
     }
 
     // Delete the selected layout from the database
@@ -743,6 +747,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
     private async void mplaceDefaultButtonItem_ItemClick(object sender, ItemClickEventArgs e)
     {
         var gridName = gridviewName;
+        SetZoomedFonts(grid.FocusedView as GridView, false);
 
         // XML copy to the GridLayouts folder
         grid.FocusedView.SaveLayoutToXml(
@@ -757,6 +762,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
             grid.FocusedView.SaveLayoutToStream(stream, OptionsLayoutBase.FullLayout);
             layout = stream.ToArray();
         }
+        SetZoomedFonts(grid.FocusedView as GridView, true);
 
         using var ctx = new EMDataContext();
 
@@ -983,6 +989,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
         // Record that this view has been restored, so that LoadLayoutsList
         // does not snapshot its columns again.
         layoutRestoredViews.Add(gridviewName);
+        RestrictCommissionColumns(gridView);
 
         if (!designerColumns.TryGetValue(gridviewName, out var savedColumns)) return;
 
@@ -1007,6 +1014,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
         }
         finally
         {
+            RestrictCommissionColumns(gridView);
             gridView.EndUpdate();
         }
     }
@@ -1139,8 +1147,12 @@ public partial class SQLGridTemplateControl : XtraUserControl
 
         if (saveFileDialog.ShowDialog() == DialogResult.OK &&
             !string.IsNullOrEmpty(saveFileDialog.FileName))
+        {
+            SetZoomedFonts(grid.FocusedView as GridView, false);
             // Save the grid layout to the specified XML file
             grid.FocusedView.SaveLayoutToXml(saveFileDialog.FileName, OptionsLayoutBase.FullLayout);
+            SetZoomedFonts(grid.FocusedView as GridView, true);
+        }
     }
 
     private void importXmlButtonItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -1266,6 +1278,40 @@ public partial class SQLGridTemplateControl : XtraUserControl
         // Each dotted part is checked and bracketed separately. For example, "dbo.Users" becomes
         // "[dbo].[Users]", and an empty part such as in "dbo..Users" throws.
         return string.Join(".", parts.Select(QuoteIdentifier)); // [dbo].[Users]
+    }
+
+    private static void RestrictCommissionColumns(GridView view)
+    {
+        if (view == null) return;
+        if (Globals.LoggedInUser.CheckRight("Commissions are visible in grids") ||
+            Globals.LoggedInUser.CheckRight("COMMISSION VALUES ARE VISIBLE IN GRIDS"))
+            return;
+        foreach (GridColumn col in view.Columns)
+        {
+            if (!col.FieldName.Contains("Comm") || col.FieldName == "VendorCommission") continue;
+            col.OptionsColumn.AllowGroup = DefaultBoolean.False;
+            col.OptionsColumn.AllowIncrementalSearch = false;
+            col.OptionsColumn.AllowMerge = DefaultBoolean.False;
+            col.OptionsColumn.AllowSort = DefaultBoolean.False;
+            col.OptionsColumn.ShowInExpressionEditor = false;
+            col.OptionsFilter.AllowFilter = false;
+            col.OptionsFilter.AllowFilterModeChanging = DefaultBoolean.False;
+            col.OptionsFilter.AllowInHeaderSearch = DefaultBoolean.False;
+            col.AllowSummaryMenu = false;
+            col.Summary.Clear();
+        }
+    }
+
+    private void SetZoomedFonts(GridView view, bool zoomed)
+    {
+        if (view == null || !zoomBaselines.TryGetValue(view, out var baseline)) return;
+        if (zoomed)
+        {
+            if (zoomPercent != 100) ApplyZoom(view);
+            return;
+        }
+        view.Appearance.Row.Font = baseline.RowFont;
+        view.Appearance.HeaderPanel.Font = baseline.HeaderFont;
     }
 
     private static object ToDbValue(object value)
