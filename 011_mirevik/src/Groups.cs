@@ -308,13 +308,12 @@ namespace mirevik
 
 		private void TreeView1_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			if (TreeView1.ActiveNode == null)
+			if (TreeView1.ActiveNode == null || !Convert.ToString(TreeView1.ActiveNode.Tag).Contains("Gr"))
 			{
 				return;
 			}
-			// Members and groups are both opened through the tag's leading number, so
-			// double-clicking a member node passes its user ID to GroupDetails. A root node has no
-			// Tag and gives 0.
+			// Only group nodes are opened, through the tag's leading number. Member nodes ("usr")
+			// and the root nodes, which have no Tag, are ignored.
 			GroupDetails groupDetails = new GroupDetails((int)Math.Round(Conversion.Val(TreeView1.ActiveNode.Tag)));
 			groupDetails.AccessibleDescription = "Group: " + TreeView1.ActiveNode.Text;
 			subs.AddNewMDIWindow(groupDetails);
