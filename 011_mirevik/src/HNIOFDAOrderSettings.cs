@@ -71,6 +71,8 @@ namespace mirevik
             SqlCommand cmd = new SqlCommand("", cn);
             SqlDataReader dr;
             cn.Open();
+            try
+            {
             // This parameter is reused by every vendor query below.
             cmd.Parameters.AddWithValue("@VendorID", RefRow.Cells["VendorID"].Value);
             cmd.CommandText = "Select rtrim(CompanyName) from companies where companyid = @VendorID";
@@ -278,6 +280,12 @@ namespace mirevik
             {
                 cboDeliveryContact.EditValue = contactList.Where(c => c.ID == (int)RefRow.Cells["OfdadeliverySiteContactId"].Value).FirstOrDefault();
             }
+            }
+            finally
+            {
+                cmd.Dispose();
+                cn.Dispose();
+            }
 
         }
 
@@ -335,7 +343,7 @@ namespace mirevik
                 POInfo.DropShip = Convert.ToInt16(chkDropShip.CheckState);
                 POInfo.OfdadeliveryApptContactId = orderContact?.ID;
                 POInfo.OfdadeliverySiteContactId = deliveryContact?.ID;
-                POInfo.OfdadeliveryDate = Convert.ToDateTime(dtRequestedDate.EditValue);
+                POInfo.OfdadeliveryDate = dtRequestedDate.EditValue as DateTime?;
                 POInfo.OfdabidNumber = txtBid.Text;
                 POInfo.OkayToGo = 1;
                 db.ProjectPurchaseOrders.Update(POInfo);
@@ -352,13 +360,13 @@ namespace mirevik
                         if (settings == null) return;
                     }
                     
-                    settings.OfdabillAccount = cboAccount.EditValue.ToString();
-                    settings.OfdashipAccount = cboShipAccount.EditValue.ToString();
-                    settings.ContractName = cboContractType.EditValue.ToString();
-                    settings.TransactionName = cboTransactionType.EditValue.ToString();
-                    settings.BillName = cboBillType.EditValue.ToString();
-                    settings.OrderName = cboOrderType.EditValue.ToString();
-                    settings.OfdadeliveryRequest = cboDeliveryRequestType.EditValue.ToString();
+                    settings.OfdabillAccount = (cboAccount.EditValue as Item).key;
+                    settings.OfdashipAccount = (cboShipAccount.EditValue as Item).key;
+                    settings.ContractName = (cboContractType.EditValue as Item)?.key;
+                    settings.TransactionName = (cboTransactionType.EditValue as Item).key;
+                    settings.BillName = (cboBillType.EditValue as Item).key;
+                    settings.OrderName = (cboOrderType.EditValue as Item).key;
+                    settings.OfdadeliveryRequest = (cboDeliveryRequestType.EditValue as Item).key;
                     settings.OfdadeliveryApptContactId = orderContact?.ID;
                     settings.OfdadeliverySiteContactId = deliveryContact?.ID;
                     if (OFDACompanySettingsID > 0)
@@ -417,7 +425,7 @@ namespace mirevik
             // accepted, and the grid cell is cleared.
             if(dtRequestedDate.EditValue == null)
             {
-                if (dtRequestedDate.EditValue == null && cboDeliveryRequestType.EditValue?.ToString() == "Deliver On")
+                if (dtRequestedDate.EditValue == null && ((cboDeliveryRequestType.EditValue as Item)?.key ?? cboDeliveryRequestType.EditValue?.ToString()) == "Deliver On")
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("You must supply a date in order to use Deliver On Option");
                     return false;
@@ -447,17 +455,17 @@ namespace mirevik
         /// </summary>
         private void cboDeliveryRequestType_SelectionChanged(object sender, DevExpress.XtraEditors.Controls.PopupSelectionChangedEventArgs e)
         {
-            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(cboDeliveryRequestType.EditValue, "Deliver On", false)))
+            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual((cboDeliveryRequestType.EditValue as Item)?.key ?? cboDeliveryRequestType.EditValue, "Deliver On", false)))
             {
                 Interaction.MsgBox("Deliver On requests are only available on full truckload orders.\r\n\r\nIf your order is less than a truckload, it will be scheduled on the closest available day", MsgBoxStyle.OkOnly);
                 dtRequestedDate.Enabled = true;
             }
-            else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(cboDeliveryRequestType.EditValue, "Best Date Available", false)))
+            else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual((cboDeliveryRequestType.EditValue as Item)?.key ?? cboDeliveryRequestType.EditValue, "Best Date Available", false)))
             {
                 dtRequestedDate.EditValue = null;
                 dtRequestedDate.Enabled = false;
             }
-            else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(cboDeliveryRequestType.EditValue, "Do Not Ship Before", false)))
+            else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual((cboDeliveryRequestType.EditValue as Item)?.key ?? cboDeliveryRequestType.EditValue, "Do Not Ship Before", false)))
             {
                 dtRequestedDate.Enabled = true;
             }
