@@ -185,7 +185,7 @@ public partial class HelpDeskIncident : UserControl
     private void DisableForm()
     {
         var ctlList = new List<Control> { cboCompany, cboServiceAgreement, cboCompanyContact, btnAddQuickContact, cboCorporateDivision,
-            cboIncidentType , cboIncidentLevel, cboIncidentStatus,cboIncidentPriority, cboIncidentFollowUpType, dateFollowUpOn, btnAddDocument,btnSave};
+            cboIncidentType , cboIncidentLevel, cboIncidentStatus,cboIncidentPriority, cboIncidentFollowUpType, dateFollowUpOn, btnAddDocument, rteDescription,btnSave};
         ctlList.ForEach(x => x.Enabled = false);
     }
     private void EnableForm()
