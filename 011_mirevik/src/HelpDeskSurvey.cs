@@ -588,7 +588,7 @@ namespace mirevik
 			var SQLConn = new SqlConnection(Functions.ADONet);
 			var Cmd = new SqlCommand("", SQLConn);
 			SQLConn.Open();
-			Cmd.CommandText = "Delete from HelpDeskIncidentSurvey where HelpDeskIncidentID = " + HelpDeskIncidentID.ToString() + " and surveyID = " + UltraTabStripControl1.SelectedTab.Key;
+			Cmd.CommandText = "Delete from HelpDeskIncidentSurveys where HelpDeskIncidentID = " + HelpDeskIncidentID.ToString() + " and surveyID = " + UltraTabStripControl1.SelectedTab.Key;
 			Cmd.ExecuteNonQuery();
 			SQLConn.Close();
 			LoadOrInsertQuestions();
@@ -600,6 +600,8 @@ namespace mirevik
 		/// </summary>
 		private void Button3_Click(object sender, EventArgs e)
 		{
+			if (UltraTabStripControl1.SelectedTab == null)
+				return;
 			subs.OpenReport("HelpDeskSurvey", Functions.UserID.ToString(), UltraTabStripControl1.SelectedTab.Key, HelpDeskIncidentID.ToString(), $"{UltraTabStripControl1.SelectedTab.Text?.Trim()} Survey - Incident {HelpDeskIncidentID}", "Survey Report for Incident # " + HelpDeskIncidentID.ToString());
 		}
 
@@ -711,6 +713,8 @@ namespace mirevik
 
 		private void UltraButton1_Click(object sender, EventArgs e)
 		{
+			if (UltraTabStripControl1.SelectedTab == null)
+				return;
 			subs.OpenReport("HelpDeskSurveyAll", Functions.UserID.ToString(), UltraTabStripControl1.SelectedTab.Key, HelpDeskIncidentID.ToString(), $"{UltraTabStripControl1.SelectedTab.Text?.Trim()} Survey - Incident {HelpDeskIncidentID}", "Survey Report for Incident # " + HelpDeskIncidentID.ToString());
 		}
 	}
