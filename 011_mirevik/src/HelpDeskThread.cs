@@ -386,9 +386,10 @@ namespace mirevik
 				if (sqlDataReader.Read())
 				{
 					// NewThread clears the fields and sets HelpDeskThreadID to 0 before the read
-					// values are shown. Saving a loaded thread therefore takes the insert path,
-					// not the update path.
+					// values are shown. The loaded ID is then restored, so saving a loaded thread
+					// takes the update path.
 					NewThread();
+					HelpDeskThreadID = ThreadID;
 					txtThread.Text = Conversions.ToString(sqlDataReader["ThreadText"]);
 					txtComments.Text = Conversions.ToString(sqlDataReader["InternalComments"]);
 					cboThreadType.Text = Conversions.ToString(sqlDataReader["ThreadType"]);
