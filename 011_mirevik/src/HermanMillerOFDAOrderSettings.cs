@@ -1154,7 +1154,7 @@ namespace mirevik
                 cboBillType.Value = RefRow.Cells["BillType"].Value;
             // This assignment runs unconditionally and overwrites any dealer account
             // LoadDefaultValues took from the registry setting.
-            cboServicingDealer.Value = RefRow.Cells["HermanMillerAccountNumber"].Value;
+            cboServicingDealer.Value = DealerNum;
             {
                 // Setting a contact combo fires its SelectionChanged handler. That handler
                 // overwrites the name and phone text boxes from the contact record, so these boxes
@@ -1465,7 +1465,7 @@ namespace mirevik
         /// <summary>
         /// Writes this order's settings through a stored procedure and returns true only when that
         /// call does not throw. A thrown error is shown in a message box and false is returned. The
-        /// connection opened here is not closed on either path.
+        /// connection opened here is closed once the procedure call finishes.
         /// </summary>
         public bool SaveZALVEBEXOrderSettings()
         {
@@ -1699,6 +1699,7 @@ namespace mirevik
             }
             finally
             {
+                Conn.Close();
             }
 
 
