@@ -1174,7 +1174,7 @@ namespace mirevik.HumanResources.EmployeeTimeTracking
         private async void btnMoveProject_Click(object sender, EventArgs e)
         {
             // With no project chosen the click does nothing and shows no message.
-            var proj = cboMoveToProject.EditValue as EMProject;
+            var proj = cboMoveToProject.GetSelectedDataRow() as EMProject;
             if (proj == null)
                 return;
 
@@ -1191,7 +1191,7 @@ namespace mirevik.HumanResources.EmployeeTimeTracking
                 return;
             }
 
-            var order = cboMoveToOrder.EditValue as EMOrder;
+            var order = cboMoveToOrder.GetSelectedDataRow() as EMOrder;
             if(order == null)
             {
                 XtraMessageBox.Show("Please select an order to move the timesheets to.", "No Order Selected", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1236,7 +1236,7 @@ namespace mirevik.HumanResources.EmployeeTimeTracking
         /// </summary>
         private async void cboMoveToProject_EditValueChanged(object sender, EventArgs e)
         {
-            var proj = cboMoveToProject.EditValue as EMProject;
+            var proj = cboMoveToProject.GetSelectedDataRow() as EMProject;
             if(proj == null)
             {
                 cboMoveToOrder.Properties.DataSource = null;
