@@ -121,7 +121,7 @@ namespace mirevik.HumanResources.Employees
                 // Set Free-Hand setting.
                 // In a grid set the repositoryitem stuff in Designer Properties
                 cbo.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-                cbo.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.Default;
+                cbo.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.True;
             }
 
             // Add items from pre-loaded dictionary
