@@ -19,8 +19,8 @@ namespace mirevik.HumanResources.Employees
       object sender,
       CellValueChangedEventArgs e)
     {
-      // The focused row's ID is stored in the field because the delete button reads it later. A
-      // row whose ID is zero or less gets no save, so unsaved new rows are skipped.
+      // The focused row's ID is stored in the field. A row whose ID is zero or less gets no save,
+      // so unsaved new rows are skipped.
       this.payRateId = Convert.ToInt32(((ColumnView) this.gridPayRateView).GetFocusedRowCellValue("ID"));
       if (this.payRateId <= 0)
         return;
@@ -53,9 +53,8 @@ namespace mirevik.HumanResources.Employees
     }
 
     /// <summary>
-    /// This deletes the schedule whose ID was last stored by a pay rate cell edit, not the ID of
-    /// the selected row. If no edit has happened since the form opened, the message shows and
-    /// deletes that stored value.
+    /// This deletes the schedule of the selected pay rate row. Its ID is stored in the field
+    /// before the message shows it.
     /// </summary>
     private void btnDeletePayRate_ItemClick(object sender, ItemClickEventArgs e)
     {
@@ -64,6 +63,7 @@ namespace mirevik.HumanResources.Employees
         EMDataContext emDataContext = new EMDataContext();
         EMEmployeeRepository employeeRepository = new EMEmployeeRepository(emDataContext);
         MessageBoxResult deletePaySchedule = MessageBoxResult.No;
+        this.payRateId = Convert.ToInt32(((ColumnView) this.gridPayRateView).GetRowCellValue(((ColumnView) this.gridPayRateView).GetSelectedRows()[0], "ID"));
         deletePaySchedule = System.Windows.MessageBox.Show("Are you sure you would like to delete the pay schedule with an ID of " + (object) this.payRateId + "?", "Delete Pay Schedule", MessageBoxButton.YesNo);
         if (deletePaySchedule == MessageBoxResult.Yes)
           employeeRepository.DeletePaySchedule(this.payRateId);
