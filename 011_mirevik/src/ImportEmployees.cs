@@ -954,6 +954,10 @@ namespace mirevik
                             // recorded in badcols so that data rows skip the same column indexes.
                             if (wc.Value == DBNull.Value || Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(wc.Value, "", false)))
                                 badcols.Add(wc.ColumnIndex);
+                            else if (dt.Columns.Contains(Conversions.ToString(wr.Cells[wc.ColumnIndex].Value)))
+                            {
+                                // A repeated header reuses the column already added for it.
+                            }
                             else if (Information.IsDate(fdrow.Cells[wc.ColumnIndex].GetText(TextFormatMode.IgnoreCellWidth)))
                                 dt.Columns.Add(Conversions.ToString(wr.Cells[wc.ColumnIndex].Value), typeof(DateTime));
                             else if (Information.IsNumeric(fdrow.Cells[wc.ColumnIndex].GetText(TextFormatMode.IgnoreCellWidth)))
@@ -998,10 +1002,10 @@ namespace mirevik
                                     }
                                     else if (Information.IsNumeric(wr.Cells[wc.ColumnIndex].GetText(TextFormatMode.IgnoreCellWidth)))
                                     {
-                                        // Only phone and fax headers keep the raw text here. Every
-                                        // other numeric value, zip and code columns included, goes
-                                        // through ToDecimal before it is stored.
-                                        if (row.Cells[wc.ColumnIndex].Value.ToString().ToUpper().Contains("PHONE") | row.Cells[wc.ColumnIndex].Value.ToString().ToUpper().Contains("FAX") )
+                                        // Phone, fax, zip, postal and code headers keep the raw
+                                        // text here. Every other numeric value goes through
+                                        // ToDecimal before it is stored.
+                                        if (row.Cells[wc.ColumnIndex].Value.ToString().ToUpper().Contains("PHONE") | row.Cells[wc.ColumnIndex].Value.ToString().ToUpper().Contains("FAX") | row.Cells[wc.ColumnIndex].Value.ToString().ToUpper().Contains("ZIP") | row.Cells[wc.ColumnIndex].Value.ToString().ToUpper().Contains("POSTAL") | row.Cells[wc.ColumnIndex].Value.ToString().ToUpper().Contains("CODE"))
                                         {
                                             try
                                             {
@@ -1255,9 +1259,9 @@ namespace mirevik
                     }
 
                     command.Parameters.Add(param);
-                    // SupervisorID comes from the selected item value. It is null when no
-                    // supervisor is picked.
-                    param = new SqlParameter("@SupervisorID", TextComboBox6.Value);
+                    // SupervisorID comes from the selected item value. It is sent as DBNull when
+                    // no supervisor is picked.
+                    param = new SqlParameter("@SupervisorID", TextComboBox6.Value ?? DBNull.Value);
                     command.Parameters.Add(param);
                     param = new SqlParameter("@Supervisor", TextComboBox6.Text);
                     command.Parameters.Add(param);
