@@ -383,8 +383,8 @@ namespace mirevik
                 var sr = new StreamReader(s);
                 var sr2 = new StreamReader(s2);
                 // When rows already exist, the user can append to them or replace them. The
-                // mapping combos are filled only on the paste into an empty table, in the else
-                // branch.
+                // mapping combos are filled on the paste into an empty table and refilled when
+                // the data is replaced.
                 if (PasteDT.Rows.Count > 0)
                 {
                     if (Interaction.MsgBox("Would you like to add the copied items to the existing data?", MsgBoxStyle.YesNo) == MsgBoxResult.No)
@@ -397,6 +397,26 @@ namespace mirevik
                             subs.GetClipboardHeaderColumns(sr, PasteDT, sr2);
                         else
                             subs.GetClipboardData(sr, PasteDT, sr2);
+                        PasteGrid.DataSource = PasteDT;
+                        cboManufacturer.Items.Clear();
+                        cboMFGCode.Items.Clear();
+                        cboMFGDiscount.Items.Clear();
+                        cboPartsCategory.Items.Clear();
+                        cboProductLine.Items.Clear();
+                        cboProductType.Items.Clear();
+                        cboUOM.Items.Clear();
+                        cboVendorID.Items.Clear();
+                        foreach (UltraGridColumn col in PasteGrid.DisplayLayout.Bands[0].Columns)
+                        {
+                            cboManufacturer.Items.Add(col.Header.Caption);
+                            cboMFGCode.Items.Add(col.Header.Caption);
+                            cboMFGDiscount.Items.Add(col.Header.Caption);
+                            cboPartsCategory.Items.Add(col.Header.Caption);
+                            cboProductLine.Items.Add(col.Header.Caption);
+                            cboProductType.Items.Add(col.Header.Caption);
+                            cboUOM.Items.Add(col.Header.Caption);
+                            cboVendorID.Items.Add(col.Header.Caption);
+                        }
                     }
 
                     else
@@ -491,10 +511,10 @@ namespace mirevik
                 }
                 cm.Parameters.Clear();
 
-                sqlFrag += ", CustomerDiscount = Null";
+                sqlFrag = ", CustomerDiscount = Null";
                 sqlFrag += ", ProfitMargin = Null";
                 sqlFrag += ", Markup = Null";
-                sqlFrag = ", AutoGroupContract = 0";
+                sqlFrag += ", AutoGroupContract = 0";
                 // The id comes from an integer conversion, so placing it directly in the SQL text
                 // adds only digits.
                 cm.CommandText = "Update MFGCodes set UOM = @UOM, Manufacturer = @Manufacturer, ProductLine = @ProductLine, ProductType = @ProductType, PartsCategory = @PartsCategory, CompanyID = @CompanyID" + sqlFrag + " where MFGCodeID = " + id;
