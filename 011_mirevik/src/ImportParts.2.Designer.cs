@@ -481,7 +481,7 @@ namespace mirevik
             this._ListView1.TabIndex = 16;
             this._ListView1.TabStop = false;
             this._ListView1.View = Infragistics.Win.UltraWinListView.UltraListViewStyle.List;
-            this._ListView1.ViewSettingsDetails.CheckBoxStyle = Infragistics.Win.UltraWinListView.CheckBoxStyle.CheckBox;
+            this._ListView1.ViewSettingsList.CheckBoxStyle = Infragistics.Win.UltraWinListView.CheckBoxStyle.CheckBox;
             // 
             // _cboDescription
             // 
