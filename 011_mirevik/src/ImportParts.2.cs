@@ -84,10 +84,12 @@ namespace mirevik
 				if ((string)fileName2 != "") {
 					AxAeEntryBox6.Text = OpenFileDialog1.FileName;
 					try {
-						// A workbook that fails to load leaves xl as it was, so a previously
-						// loaded workbook can still populate the sheet list.
+						// A workbook that fails to load clears xl, so no sheets are listed
+						// for it.
 						xl = Workbook.Load(AxAeEntryBox6.Text);
-					} catch {
+					} catch (Exception ex) {
+						xl = null;
+						Interaction.MsgBox("The selected Excel file could not be opened.\r\n\r\n" + ex.Message);
 					}
 
 					if (xl is not null) {
