@@ -29,9 +29,9 @@ namespace mirevik
 				return;
 			}
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-			// The import is refused only when neither part number nor description is mapped. The
-			// loop indexes cells by the part number column's text.
-			if (cboInternalPartNum.SelectedIndex == -1 & cboDescription.SelectedIndex == -1)
+			// The import is refused when the part number is not mapped. The loop indexes cells by
+			// the part number column's text.
+			if (cboInternalPartNum.SelectedIndex == -1)
 			{
 				Microsoft.VisualBasic.Interaction.MsgBox("Part number, description, and list price must be mapped fields from your import file.\r\n\r\nPlease map these fields by choosing the field from the drop down list and try again.", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
 				return;
@@ -128,44 +128,44 @@ namespace mirevik
 							pCmd3.Parameters.AddWithValue("@CompanyID", cboVendor.Value);
 						}
 					}
-					pRs = pCmd3.ExecuteReader();
-					if (pRs.Read())
+					if (cboMFGDisc.SelectedIndex > -1)
 					{
-						partid = Convert.ToInt32(pRs[0]);
-						pRs.Close();
-						if (cboMFGDisc.SelectedIndex > -1)
+						if (pRow.Cells[cboMFGDisc.Text].Value != DBNull.Value)
 						{
-							if (pRow.Cells[cboMFGDisc.Text].Value != DBNull.Value)
+							// A mapped discount above 1 is read as a percent and reduced to a
+							// fraction, so 15 becomes 0.15. Values of 1 or less are used as
+							// they are. An empty cell means no discount.
+							if (Operators.ConditionalCompareObjectGreater(pRow.Cells[cboMFGDisc.Text].Value, 1, false))
 							{
-								// A mapped discount above 1 is read as a percent and reduced to a
-								// fraction, so 15 becomes 0.15. Values of 1 or less are used as
-								// they are. An empty cell means no discount.
-								if (Operators.ConditionalCompareObjectGreater(pRow.Cells[cboMFGDisc.Text].Value, 1, false))
-								{
-									margin = (decimal)Convert.ToDecimal(Operators.DivideObject(pRow.Cells[cboMFGDisc.Text].Value, 100));
-								}
-								else
-								{
-									margin = (decimal)Convert.ToDecimal(pRow.Cells[cboMFGDisc.Text].Value);
-								}
+								margin = (decimal)Convert.ToDecimal(Operators.DivideObject(pRow.Cells[cboMFGDisc.Text].Value, 100));
 							}
 							else
 							{
-								margin = 0m;
-							}
-						}
-						else if (Information.IsNumeric(cboMFGDisc.Text))
-						{
-							margin = (decimal)Convert.ToDecimal(cboMFGDisc.Text);
-							if (margin > 1m)
-							{
-								margin = margin / 100m;
+								margin = (decimal)Convert.ToDecimal(pRow.Cells[cboMFGDisc.Text].Value);
 							}
 						}
 						else
 						{
 							margin = 0m;
 						}
+					}
+					else if (Information.IsNumeric(cboMFGDisc.Text))
+					{
+						margin = (decimal)Convert.ToDecimal(cboMFGDisc.Text);
+						if (margin > 1m)
+						{
+							margin = margin / 100m;
+						}
+					}
+					else
+					{
+						margin = 0m;
+					}
+					pRs = pCmd3.ExecuteReader();
+					if (pRs.Read())
+					{
+						partid = Convert.ToInt32(pRs[0]);
+						pRs.Close();
 						if (chkUpdatePricing.Checked)
 						{
 							pCmd2.CommandType = CommandType.Text;
@@ -174,11 +174,11 @@ namespace mirevik
 							pCmd2.Parameters.AddWithValue("@PartID", partid);
 							if (cboMFGDisc.SelectedIndex > -1)
 							{
-								// Here the SQL always divides @Discount by 100, so the mapped
-								// value must be a percent. A discount of 15 on list 100 gives cost
-								// 85, but a cell holding 0.15 would give 99.85.
+								// Here the SQL always divides @Discount by 100, so the normalised
+								// discount fraction is passed as a percent. A discount of 15 or
+								// 0.15 on list 100 gives cost 85.
 								pCmd2.CommandText = "Update Parts set List = @List, cost = @List * (1-(@Discount/ 100)) where partid = @PartID";
-								pCmd2.Parameters.AddWithValue("@Discount", Conversions.ToDecimal(pRow.Cells[cboMFGDisc.Text].Value));
+								pCmd2.Parameters.AddWithValue("@Discount", margin * 100m);
 							}
 							else if (cboMFGDisc.TextLength > 0)
 							{
@@ -416,7 +416,7 @@ namespace mirevik
 						pCmd2.Parameters.Add(p);
 						// The cost is the list price less the normalised discount fraction, so
 						// list 100 with margin 0.15 gives 85.
-						p = new SqlParameter("@Cost", Operators.MultiplyObject(pRow.Cells[cboListEach.Text].Value, decimal.One - margin));
+						p = new SqlParameter("@Cost", Operators.MultiplyObject(pCmd2.Parameters["@List"].Value, decimal.One - margin));
 						pCmd2.Parameters.Add(p);
 						if (defaultMargin > decimal.Zero)
 						{
@@ -424,7 +424,7 @@ namespace mirevik
 							// is the share of the selling price. For example, list 100 with margin
 							// 0.15 gives cost 85, and with defaultMargin 0.35 the price is 85 /
 							// 0.65 = 130.77 after rounding to 2 places.
-							p = new SqlParameter("@CustomerPrice", Math.Round((decimal)Operators.DivideObject(Operators.MultiplyObject(pRow.Cells[cboListEach.Text].Value, decimal.One - margin), decimal.One - defaultMargin), 2));
+							p = new SqlParameter("@CustomerPrice", Math.Round((decimal)Operators.DivideObject(Operators.MultiplyObject(pCmd2.Parameters["@List"].Value, decimal.One - margin), decimal.One - defaultMargin), 2));
 						}
 						else if (cboMFGDisc.SelectedIndex == -1)
 						{
@@ -435,7 +435,7 @@ namespace mirevik
 							// This branch runs only when the default margin is 0 or less and a
 							// discount column is mapped. The price is then the list less the
 							// discount percent, so 100 with 15 gives 85, with no markup.
-							p = new SqlParameter("@CustomerPrice", Operators.MultiplyObject(pRow.Cells[cboListEach.Text].Value, Operators.SubtractObject(1, Operators.DivideObject(pRow.Cells[cboMFGDisc.Text].Value, 100))));
+							p = new SqlParameter("@CustomerPrice", Operators.MultiplyObject(pCmd2.Parameters["@List"].Value, Operators.SubtractObject(1, Operators.DivideObject(pRow.Cells[cboMFGDisc.Text].Value, 100))));
 						}
 						pCmd2.Parameters.Add(p);
 					}
@@ -497,20 +497,20 @@ namespace mirevik
 								// is inserted with only the warehouse and part.
 								if (cboMin.SelectedIndex > -1 && Operators.ConditionalCompareObjectEqual(cboMin.Value, 1, false) && cboMax.SelectedIndex > -1 && Operators.ConditionalCompareObjectEqual(cboMax.Value, 1, false))
 								{
-									pCmd.CommandText = "Insert InventoryWarehouseMinMax(InvWarehouseID, PartID, Minimum, Maximum) VALUES(@InvWarehouseID, @PartID, @Minimum, @Maximum)";
+									pCmd.CommandText = "IF NOT EXISTS (SELECT 1 FROM InventoryWarehouseMinMax WHERE InvWarehouseID = @InvWarehouseID AND PartID = @PartID) Insert InventoryWarehouseMinMax(InvWarehouseID, PartID, Minimum, Maximum) VALUES(@InvWarehouseID, @PartID, @Minimum, @Maximum)";
 									pCmd.Parameters.AddWithValue("@Minimum", pRow.Cells[cboMin.Text].Value);
 									pCmd.Parameters.AddWithValue("@Maximum", pRow.Cells[cboMax.Text].Value);
 								}
 								else
 								{
-									pCmd.CommandText = "Insert InventoryWarehouseMinMax(InvWarehouseID, PartID) VALUES(@InvWarehouseID, @PartID)";
+									pCmd.CommandText = "IF NOT EXISTS (SELECT 1 FROM InventoryWarehouseMinMax WHERE InvWarehouseID = @InvWarehouseID AND PartID = @PartID) Insert InventoryWarehouseMinMax(InvWarehouseID, PartID) VALUES(@InvWarehouseID, @PartID)";
 								}
 								pCmd.ExecuteNonQuery();
 								// Each checked warehouse gets both a limits row and a join row for
 								// the part, before any stock items are booked.
-								pCmd.CommandText = "Insert InventoryPartsWarehouseJoin(InvWarehouseID,PartID) VALUES(@InvWarehouseID, @PartID)";
+								pCmd.CommandText = "IF NOT EXISTS (SELECT 1 FROM InventoryPartsWarehouseJoin WHERE InvWarehouseID = @InvWarehouseID AND PartID = @PartID) Insert InventoryPartsWarehouseJoin(InvWarehouseID,PartID) VALUES(@InvWarehouseID, @PartID)";
 								pCmd.ExecuteNonQuery();
-								if (!(pRow.Cells[TextComboBox3.Text].Value is DBNull))
+								if (TextComboBox3.SelectedIndex > -1 && !(pRow.Cells[TextComboBox3.Text].Value is DBNull))
 								{
 									int q = Conversions.ToInteger(pRow.Cells[TextComboBox3.Text].Value);
 									// One InventoryStockItems row is written per unit received, so
