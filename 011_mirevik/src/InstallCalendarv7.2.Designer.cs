@@ -71,6 +71,8 @@ namespace mirevik
                             foreach (Infragistics.Win.UltraWinSchedule.Appointment tempLoopVar_app in UltraCalendarInfo1.SelectedAppointments)
                             {
                                 app = tempLoopVar_app;
+                                if (!(app.Tag is InstallEvent))
+                                    continue;
                                 cmd.CommandText = "DuplicateImplementationV7 " + ((InstallEvent)app.Tag).InstID.ToString();
                                 int NewProjInstall = Conversions.ToInteger(cmd.ExecuteScalar());
                                 cmd.CommandText = "Insert ProjectImplementationPO(ProjectInstallationID, POID) Select " + NewProjInstall + ", POID from ProjectImplementationPO where ProjectInstallationID = " + ((InstallEvent)app.Tag).InstID.ToString();
@@ -108,6 +110,8 @@ namespace mirevik
                             app = tempLoopVar_app;
                             if (subs.CrystalReportRetired())
                                 break;
+                            if (!(app.Tag is InstallEvent))
+                                continue;
                             var frmReport = new frmReport();
                             frmReport.Initialize();
                             frmReport.RunReport2("Presiteform", Functions.UserID.ToString(), null, ((InstallEvent)app.Tag).InstID.ToString());
@@ -125,7 +129,8 @@ namespace mirevik
                             foreach (Infragistics.Win.UltraWinSchedule.Appointment tempLoopVar_app in UltraCalendarInfo1.SelectedAppointments)
                             {
                                 app = tempLoopVar_app;
-                                subs.PrintProjectReport(((InstallEvent)app.Tag).PID, "JobHistory");
+                                if (app.Tag is InstallEvent)
+                                    subs.PrintProjectReport(((InstallEvent)app.Tag).PID, "JobHistory");
                             }
                         }
 
@@ -148,7 +153,7 @@ namespace mirevik
                         foreach (Infragistics.Win.UltraWinSchedule.Appointment tempLoopVar_app in UltraCalendarInfo1.SelectedAppointments)
                         {
                             app = tempLoopVar_app;
-                            if (app.Tag.GetType() == typeof(InstallEvent))
+                            if (app.Tag != null && app.Tag.GetType() == typeof(InstallEvent))
                             {
                                 cmd.CommandText = "Update Projects Set InstallReportPrintedOn = getdate() where projectid = " + ((InstallEvent)app.Tag).PID.ToString();
                                 cmd.ExecuteNonQuery();
