@@ -96,15 +96,14 @@ namespace mirevik
                 // query would end with an empty IN () list.
                 if (Operators.CompareString(Types, "", false) > 0)
                 {
-                    // The end bound adds 1439 minutes (23:59) to the last selected day and then
-                    // keeps only the short date, so the range ends at that day's start, not its
-                    // end. Example: a range ending 3/5 at midnight yields 3/5 23:59, printed as
-                    // "3/5".
-                    dtInstalls = subs.CreateDataTable("Select * from InstallSelectedDates where corporatedivisionid = " + CDivID + " and auditdatestart between '" + UltraCalendarInfo1.SelectedDateRanges[0].StartDate.ToShortDateString() + "' and '" + DateAndTime.DateAdd(DateInterval.Minute, 1439, UltraCalendarInfo1.SelectedDateRanges[0].EndDate).ToShortDateString() + "' and InstallationType in (" + Types + ")");
+                    // The end bound adds 86399 seconds (23:59:59) to the last selected day and
+                    // keeps the time, so the range ends at that day's end. Example: a range
+                    // ending 3/5 at midnight yields 3/5 23:59:59.
+                    dtInstalls = subs.CreateDataTable("Select * from InstallSelectedDates where corporatedivisionid = " + CDivID + " and auditdatestart between '" + UltraCalendarInfo1.SelectedDateRanges[0].StartDate.ToShortDateString() + "' and '" + DateAndTime.DateAdd(DateInterval.Second, 86399, UltraCalendarInfo1.SelectedDateRanges[0].EndDate).ToString("yyyyMMdd HH:mm:ss") + "' and InstallationType in (" + Types + ")");
                 }
                 else
                 {
-                    dtInstalls = subs.CreateDataTable("Select * from InstallSelectedDates where corporatedivisionid = " + CDivID + " and auditdatestart between '" + UltraCalendarInfo1.SelectedDateRanges[0].StartDate.ToShortDateString() + "' and '" + DateAndTime.DateAdd(DateInterval.Minute, 1439, UltraCalendarInfo1.SelectedDateRanges[0].EndDate).ToShortDateString() + "'");
+                    dtInstalls = subs.CreateDataTable("Select * from InstallSelectedDates where corporatedivisionid = " + CDivID + " and auditdatestart between '" + UltraCalendarInfo1.SelectedDateRanges[0].StartDate.ToShortDateString() + "' and '" + DateAndTime.DateAdd(DateInterval.Second, 86399, UltraCalendarInfo1.SelectedDateRanges[0].EndDate).ToString("yyyyMMdd HH:mm:ss") + "'");
                 }
                 dtInstalls.TableName = "InstallDatesGrid";
                 DataTable dtAcknowledgements;
@@ -114,11 +113,11 @@ namespace mirevik
                     // This must use the same division, date range and type filter as the installs
                     // query. Otherwise acknowledgements could appear that have no parent install
                     // row for the INST relation to link them to.
-                    dtAcknowledgements = subs.CreateDataTable("Select * from TBSAcknowledgements where ProjectOrderID in (Select ProjectOrderID from InstallSelectedDates where corporatedivisionid = " + CDivID + " and auditdatestart between '" + UltraCalendarInfo1.SelectedDateRanges[0].StartDate.ToShortDateString() + "' and '" + DateAndTime.DateAdd(DateInterval.Minute, 1439, UltraCalendarInfo1.SelectedDateRanges[0].EndDate).ToShortDateString() + "' and InstallationType in (" + Types + "))");
+                    dtAcknowledgements = subs.CreateDataTable("Select * from TBSAcknowledgements where ProjectOrderID in (Select ProjectOrderID from InstallSelectedDates where corporatedivisionid = " + CDivID + " and auditdatestart between '" + UltraCalendarInfo1.SelectedDateRanges[0].StartDate.ToShortDateString() + "' and '" + DateAndTime.DateAdd(DateInterval.Second, 86399, UltraCalendarInfo1.SelectedDateRanges[0].EndDate).ToString("yyyyMMdd HH:mm:ss") + "' and InstallationType in (" + Types + "))");
                 }
                 else
                 {
-                    dtAcknowledgements = subs.CreateDataTable("Select * from TBSAcknowledgements where ProjectOrderID in (Select ProjectOrderID from InstallSelectedDates where corporatedivisionid = " + CDivID + " and auditdatestart between '" + UltraCalendarInfo1.SelectedDateRanges[0].StartDate.ToShortDateString() + "' and '" + DateAndTime.DateAdd(DateInterval.Minute, 1439, UltraCalendarInfo1.SelectedDateRanges[0].EndDate).ToShortDateString() + "')");
+                    dtAcknowledgements = subs.CreateDataTable("Select * from TBSAcknowledgements where ProjectOrderID in (Select ProjectOrderID from InstallSelectedDates where corporatedivisionid = " + CDivID + " and auditdatestart between '" + UltraCalendarInfo1.SelectedDateRanges[0].StartDate.ToShortDateString() + "' and '" + DateAndTime.DateAdd(DateInterval.Second, 86399, UltraCalendarInfo1.SelectedDateRanges[0].EndDate).ToString("yyyyMMdd HH:mm:ss") + "')");
                 }
                 dtAcknowledgements.TableName = "Acknowledgements";
 
@@ -270,7 +269,7 @@ namespace mirevik
                     Appointment appt = item;
                     if (appt.Tag != null && appt.Tag.GetType() == typeof(InstallEvent))
                     {
-                        if (((InstallEvent)appt.Tag).PID == Conversions.ToDouble(TextBoxEx1.Text))
+                        if (Information.IsNumeric(TextBoxEx1.Text) && ((InstallEvent)appt.Tag).PID == Conversions.ToDouble(TextBoxEx1.Text))
                         {
                             // you can then select it as shown below...
                             appt.Selected = true;
@@ -296,7 +295,8 @@ namespace mirevik
             string index = e.Button.Key ?? "";
             if (index == "Find")
             {
-                // In this handler the date-range handler is detached but never reattached.
+                // In this handler the date-range handler is detached during the search and
+                // reattached after it.
                 UltraCalendarInfo1.AfterSelectedDateRangeChange -= new EventHandler(UltraCalendarInfo1_AfterSelectedDateRangeChange);
                 UltraCalendarInfo1.SelectedAppointments.Clear();
                 foreach (Appointment item in UltraCalendarInfo1.Appointments)
@@ -304,7 +304,7 @@ namespace mirevik
                     Appointment appt = item;
                     if (appt.Tag != null && appt.Tag.GetType() == typeof(InstallEvent))
                     {
-                        if (((InstallEvent)appt.Tag).PID == Conversions.ToDouble(TextBoxEx1.Text))
+                        if (Information.IsNumeric(TextBoxEx1.Text) && ((InstallEvent)appt.Tag).PID == Conversions.ToDouble(TextBoxEx1.Text))
                         {
                             // you can then select it as shown below...
                             appt.Selected = true;
@@ -318,11 +318,16 @@ namespace mirevik
                     }
 
                 }
+                UltraCalendarInfo1.AfterSelectedDateRangeChange += new EventHandler(UltraCalendarInfo1_AfterSelectedDateRangeChange);
             }
         }
 
+        private bool clearingReceivedDate;
+
         private void SelDatesGrid_AfterCellUpdate(object sender, CellEventArgs e)
         {
+            if (clearingReceivedDate)
+                return;
             SqlCommand sc = new SqlCommand();
             switch (e.Cell.Column.Key ?? "")
             {
@@ -402,9 +407,11 @@ namespace mirevik
                                         sc.Parameters.AddWithValue("@ProjectOrderID", e.Cell.Row.Cells["ProjectOrderID"].Value ?? DBNull.Value);
                                         subs.PerformUpdateQry(sc);
                                         // The cell is cleared to match the row that was just
-                                        // written. This happens only while the handler is attached
-                                        // during edit mode, so it does not re-run this switch.
+                                        // written. The flag is set while the cell is cleared, so
+                                        // the update it raises does not re-run this switch.
+                                        clearingReceivedDate = true;
                                         e.Cell.Row.Cells["AllProductReceivedDate"].Value = DBNull.Value;
+                                        clearingReceivedDate = false;
                                         break;
                                     }
                                 case 1:
