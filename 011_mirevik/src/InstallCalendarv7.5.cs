@@ -159,11 +159,10 @@ public partial class InstallCalendarv7 : System.Windows.Forms.UserControl
         }
 
         {
-            // CalendarWorkWeek is not unchecked here, so it can stay checked alongside the tool
-            // chosen below.
             var withVar = (Infragistics.Win.UltraWinToolbars.StateButtonTool)tlbMain.Toolbars["Standard"].Tools["CalendarWorkWeek"];
             withVar.CustomizedDisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.Default;
             withVar.ToolbarDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonToolbarDisplayStyle.Default;
+            withVar.Checked = false;
         }
 
         {
@@ -194,8 +193,7 @@ public partial class InstallCalendarv7 : System.Windows.Forms.UserControl
             withVar.Checked = false;
         }
 
-        // The chosen tool is checked last so it ends up as the only checked view button apart from
-        // CalendarWorkWeek.
+        // The chosen tool is checked last so it ends up as the only checked view button.
         tool.Checked = true;
         tool.CustomizedDisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.Default;
         tool.ToolbarDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonToolbarDisplayStyle.Default;
