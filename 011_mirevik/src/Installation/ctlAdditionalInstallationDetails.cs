@@ -288,9 +288,8 @@ namespace mirevik.Installation
                     var spinInt = new SpinEdit { Name = "txt" + field.FieldName };
                     spinInt.Properties.IsFloatValue = false;
                     spinInt.Properties.Mask.EditMask = "d0"; // integer
-                    // A stored value of zero or less shows as an empty spinner, so saving it back
-                    // gives null rather than 0.
-                    spinInt.EditValue = value.IntValue.GetValueOrDefault() > 0 ? value.IntValue.Value : (object)null;
+                    // A missing stored value shows as an empty spinner.
+                    spinInt.EditValue = value.IntValue.HasValue ? value.IntValue.Value : (object)null;
                     spinInt.ReadOnly = editable;
                     // A minimum or maximum of zero or less counts as "no limit". A range that is
                     // meant to end at 0 cannot be set here.
@@ -620,12 +619,11 @@ namespace mirevik.Installation
                 // loop.
                 foreach (var layoutItem in layout.Items.ToList()) //if called multiple times, we need to restore the label
                 {
-                    if (layoutItem.Text.Contains("*"))
+                    if (layoutItem.Text.EndsWith(" <color=red>*</color>"))
                     {
                         // Removes the same 21-character " <color=red>*</color>" suffix added
-                        // below, so calling this again does not stack asterisks. Any label
-                        // containing "*" is cut by 21 characters, so an asterisk typed into a
-                        // field label would also be cut here.
+                        // below, so calling this again does not stack asterisks. Only labels
+                        // ending with that suffix are cut.
                         var cleaned = layoutItem.Text.Substring(0, layoutItem.Text.Length - 21);
                         layoutItem.Text = cleaned;
                         layoutItem.AllowHide = true;
@@ -639,7 +637,7 @@ namespace mirevik.Installation
                         // Required items cannot be hidden through the customization form, so they
                         // stay reachable for validation.
                         layoutItem.AllowHide = false;
-                        if (!layoutItem.Text.Contains("*"))
+                        if (!layoutItem.Text.EndsWith(" <color=red>*</color>"))
                             layoutItem.Text += " <color=red>*</color>";
                     }
                 }
