@@ -61,7 +61,7 @@ namespace mirevik.Installation
                         break;
 
                     case EMPlannerResource.PlannerResourceType.Subcontractor:
-                        if (existingSubConractorIDs.Contains(assignment.ResourceTableID))
+                        if (existingSubConractorIDs.Contains(assignment.ResourceID))
                             continue;
                         newSubContractors.Add(new EMSubcontractor
                         {
@@ -77,7 +77,7 @@ namespace mirevik.Installation
                         break;
 
                     case EMPlannerResource.PlannerResourceType.Truck:
-                        if (existingTruckIDs.Contains(assignment.ResourceTableID))
+                        if (existingTruckIDs.Contains(assignment.ResourceID))
                             continue;
                         newTrucks.Add(new EMInstallTruck
                         {
