@@ -2524,9 +2524,9 @@ namespace mirevik
                 }
 
                 SQLConn.Close();
-                // Tax = rate * (Units * UnitPrice) + OtherCharges, e.g. 0.08 * (3 * 100) + 25 =
-                // 49, so other charges are added untaxed here, unlike the Apply button path.
-                TextBoxEx1.Value = Conversions.ToDecimal(Operators.AddObject(Operators.MultiplyObject(TaxRate, Operators.MultiplyObject(AxAeEntryBox23.Value, AxAeEntryBox22.Value)), AxAeEntryBox21.Value));
+                // Tax = rate * (Units * UnitPrice + OtherCharges), e.g. 0.08 * (3 * 100 + 25) =
+                // 26, the same as the Apply button path.
+                TextBoxEx1.Value = Conversions.ToDecimal(Operators.MultiplyObject(TaxRate, Operators.AddObject(Operators.MultiplyObject(AxAeEntryBox23.Value, AxAeEntryBox22.Value), AxAeEntryBox21.Value)));
                 FigureTotal();
             }
             else
@@ -2567,8 +2567,13 @@ namespace mirevik
         {
             if (TextComboBox1.SelectedIndex > -1)
             {
-                // The tax code list value is taken as the rate itself.
+                // The tax code list value is the rate; a value above 1 is read as a percent and
+                // scaled.
                 TaxRate = Conversions.ToDecimal(TextComboBox1.Value);
+                if (TaxRate > 1m)
+                {
+                    TaxRate = decimal.Divide(TaxRate, 100);
+                }
                 if (SItemID != 0)
                 {
                     var SQLServConnection = new SqlConnection(Functions.ADONet);
