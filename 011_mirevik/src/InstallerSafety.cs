@@ -1021,19 +1021,21 @@ namespace mirevik
 			dr.Close();
 			Conn.Close();
 			// The list is rebuilt without a selection, so the current title is cleared and the
-			// completion button is disabled to match.
+			// completion and move buttons are disabled to match.
 			CurrentTrainingTitle = 0;
 			LoadItemsGrid();
 			Button2.Enabled = false;
+			Button12.Enabled = false;
+			Button13.Enabled = false;
 		}
 		private void btnSave_Click(object sender, EventArgs e)
 		{
 			SqlConnection Conn = new SqlConnection(Functions.ADONet);
 			SqlCommand Comm = new SqlCommand("", Conn);
 			Conn.Open();
-			// The next priority is the row count plus one, so a new title goes to the end of the
-			// ordering. Example: with 4 titles it gets priority 5.
-			Comm.CommandText = "Select count(SafetyTrainingID) + 1 from SafetyTrainingTitles";
+			// The next priority is the highest priority plus one, so a new title goes to the end of the
+			// ordering. Example: with a highest priority of 4 it gets priority 5.
+			Comm.CommandText = "Select isnull(max(Priority), 0) + 1 from SafetyTrainingTitles";
 			int Priority = Conversions.ToInteger(Comm.ExecuteScalar());
 			Comm.Parameters.AddWithValue("@TrainingTitle", AxAeEntryBox1.Text);
 			Comm.Parameters.AddWithValue("@TrainingSummary", TextBoxEx1.Text);
@@ -1097,6 +1099,7 @@ namespace mirevik
 			TextBoxEx1.Enabled = true;
 			TextBoxEx2.Text = "";
 			TextBoxEx2.Enabled = true;
+			DatePicker1.Value = null;
 		}
 		public void DisableBoxes()
 		{
@@ -1106,6 +1109,7 @@ namespace mirevik
 			TextBoxEx1.Enabled = false;
 			TextBoxEx2.Text = "";
 			TextBoxEx2.Enabled = false;
+			DatePicker1.Value = null;
 		}
 		private void btnNew_Click(object sender, EventArgs e)
 		{
@@ -1154,6 +1158,10 @@ namespace mirevik
 					AxAeEntryBox1.Text = Conversions.ToString(dr["TrainingTitle"]);
 					TextBoxEx1.Text = Conversions.ToString(dr["TrainingSummary"]);
 					TextBoxEx2.Text = Conversions.ToString(dr["TrainingHeader"]);
+					if (!(dr["NextTrainingDate"] is DBNull))
+					{
+						DatePicker1.Value = dr["NextTrainingDate"];
+					}
 				}
 				dr.Close();
 				Conn.Close();
@@ -1357,8 +1365,8 @@ namespace mirevik
 			{
 				// Priority is rewritten as list position + 1, which keeps the 1..N sequence that
 				// the schedule arithmetic depends on. Sub-item 2 (next date) is written back as
-				// the displayed short-date text.
-				Comm.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update SafetyTrainingTitles set Priority =  " + (Item.Index + 1) + ", NextTrainingDate = '" + Item.SubItems[2].Text + "' where SafetyTrainingID = ", Item.Tag));
+				// the displayed short-date text, or as NULL when it is empty.
+				Comm.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update SafetyTrainingTitles set Priority =  " + (Item.Index + 1) + ", NextTrainingDate = " + (string.IsNullOrEmpty(Item.SubItems[2].Text) ? "NULL" : "'" + Item.SubItems[2].Text + "'") + " where SafetyTrainingID = ", Item.Tag));
 				Comm.ExecuteNonQuery();
 			}
 			Conn.Close();
@@ -1458,14 +1466,19 @@ namespace mirevik
 				else if (string.IsNullOrEmpty(RowItem)) { e.ErrorText = "Item is required to save."; }
 				return;
 			}
+			if (CurrentTrainingTitle == 0)
+			{
+				e.Valid = false;
+				e.ErrorText = "Select or save a training title first.";
+				return;
+			}
 			SqlConnection Conn = new SqlConnection(Functions.ADONet);
 			SqlCommand Comm = new SqlCommand("", Conn);
 			Comm.Connection.Open();
 			Comm.Parameters.AddWithValue("@NumberSequence", RowNumberSequence);
 			Comm.Parameters.AddWithValue("@Item", RowItem);
 
-			// A row without TrainingItemID is new and gets inserted. With no title selected (0),
-			// no command text is set for the execute below.
+			// A row without TrainingItemID is new and gets inserted.
 			if (CurrentTrainingTitle > 0 && string.IsNullOrEmpty(TrainingItemID))
 			{
 				Comm.CommandText = string.Format("Insert SafetyTrainingItems(SafetyTrainingID, NumberSequence, Item, UserID, CreateDate) VALUES({0}, @NumberSequence, @Item, {1}, '{2}')",
