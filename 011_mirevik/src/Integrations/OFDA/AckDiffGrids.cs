@@ -731,11 +731,13 @@ namespace mirevik.Integrations.OFDA
                     for (int i = fromRowHandle; i > toRowHandle; i--) (currentGridView.GetRow(i - 1) as DiffItem).Index = i;
                     (currentGridView.GetRow(fromRowHandle) as DiffItem).Index = toRowHandle;
                 }
+                currentGridView.RefreshData();
             }
             else if (e.Action == DragDropActions.Copy)
             {
+                e.Handled = true;
                 // add PO item
-                await AddPOItem(xmlItemsGridView.FocusedRowHandle);
+                if (poItemsGridView.GetRowCellValue(xmlItemsGridView.FocusedRowHandle, "LineNumber") == null) await AddPOItem(xmlItemsGridView.FocusedRowHandle);
             }
             e.Handled = true;
         }
