@@ -137,7 +137,7 @@ namespace mirevik.Integrations.OFDA.GlobalFG
                 Contact = new[]
                 {
                     new ContactType { Type = "Salesperson", Code = po.SalesCreditCode,
-                        Name = new []{new ContactTypeName{Value = po.Project.SalesPeople.SingleOrDefault(salesperson => salesperson.GlobalFGKeyCode == po.SalesCreditCode)?.Salesperson ?? "Multiple"}}
+                        Name = new []{new ContactTypeName{Value = po.Project.SalesPeople.Count(salesperson => salesperson.GlobalFGKeyCode == po.SalesCreditCode) == 1 ? po.Project.SalesPeople.Single(salesperson => salesperson.GlobalFGKeyCode == po.SalesCreditCode).Salesperson ?? "Multiple" : "Multiple"}}
                     }
                 }
             };
@@ -323,7 +323,7 @@ namespace mirevik.Integrations.OFDA.GlobalFG
 				<autoloadrequest>
 					<message>
 						<login>{DealerCode}</login>
-						<password>{Password}</password>
+						<password>{System.Security.SecurityElement.Escape(Password)}</password>
 						<xmldoc>
 							<![CDATA[{poXml.Declaration}{Environment.NewLine}{poXml}]]>
 						</xmldoc>
