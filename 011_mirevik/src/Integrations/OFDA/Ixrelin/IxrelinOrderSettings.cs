@@ -695,7 +695,7 @@ namespace mirevik.Integrations.OFDA.Ixrelin {
                 s.OFDAShipAccount = shipAccount;
             if(cboDeliveryContact.EditValue is EMContact shipContact)
                 s.OFDAShipContact = shipContact.ID;
-            else if(IsBlank(txtDeliveryContactName) && !IsBlank(txtDeliveryContactPhone))
+            else if(IsBlank(txtDeliveryContactName) || IsBlank(txtDeliveryContactPhone))
                 return "Shipping Contact Name and Phone are Required";
             s.IxrelinDeliveryContact = EditText(txtDeliveryContactName, s.IxrelinDeliveryContact);
             s.IxrelinDeliveryContactPhone = EditText(txtDeliveryContactPhone, s.IxrelinDeliveryContactPhone);
