@@ -59,7 +59,7 @@ namespace mirevik.Integrations.OFDA.Ixrelin
             if (po.DropShip == 1)
             {
                 shipTo.Add(
-                    Location(data.ShipToCompany, data.ShipToZipCode, "US", El("Type", "ShipTo"), El("Code", "0")),
+                    Location(data.ShipToCompany, data.ShipToZipCode, "USA", El("Type", "ShipTo"), El("Code", "0")),
                     El("Name", RTrim(data.ShipToCompany?.CompanyName)));
             }
             else
@@ -84,7 +84,7 @@ namespace mirevik.Integrations.OFDA.Ixrelin
                 }
                 else
                 {
-                    // The country here is "USA", while the drop-ship address above passes "US".
+                    // The country here is "USA", as for the drop-ship address above.
                     endUser.Add(
                         El("Code", "0"),
                         Location(data.EndUserCompany, data.EndUserZipCode, "USA"),
