@@ -189,7 +189,7 @@ namespace mirevik.Integrations.OFDA
             var vendorsByType = vendors.ToLookup(company => company.Ofdatype);
             var vendorsByCompany = vendorsByType
                 .Where(group => !Ixrelin.Ixrelin.OFDATypes.Contains(group.Key))
-                .ToDictionary(group => group.Key, group => group.Single());
+                .ToDictionary(group => group.Key, group => group.First());
             // Ixrelin services are built when no names are given or "Ixrelin Office" is named.
             // Indexing the lookup with a type that has no vendor yields an empty sequence rather
             // than throwing, so missing Ixrelin types just add nothing.
