@@ -311,15 +311,11 @@ namespace mirevik.Integrations.OFDA
             var rows = ((ColumnView)ProcessedDocsGridView).GetSelectedRows();
             try
             {
-                // The PO numbers of the selection are made distinct, and LocateByValue then
-                // returns the first grid row with each PO. Each resulting group therefore holds
-                // one row per PO, and fiz reads its dealer, manufacturer and Xmltype from that
-                // row.
+                // The selected rows are grouped by PO number. Each resulting group therefore holds
+                // every selected document of that PO, and fiz reads its dealer and manufacturer
+                // from the first row and the Xmltypes from all rows.
                 var poGroups = rows
-                    .Select(row => (ProcessedDocsGridView.GetRow(row) as SavedOfdaxml).Ponumber)
-                    .Distinct()
-                    .Select(pon => ProcessedDocsGridView.GetRow(ProcessedDocsGridView.LocateByValue("Ponumber", pon)))
-                    .Select(row => row as SavedOfdaxml)
+                    .Select(row => ProcessedDocsGridView.GetRow(row) as SavedOfdaxml)
                     .GroupBy(sox => sox.Ponumber);
                 // One task is created per distinct PO and all of them run concurrently.
                 var tasks = new Task[poGroups.Count()];
