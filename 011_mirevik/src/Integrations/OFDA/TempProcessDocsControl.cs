@@ -33,6 +33,8 @@ namespace mirevik.Integrations.OFDA
 
             bbiProcess.ItemClick += async (sender, e) =>
             {
+                if (processDocsControl == null)
+                    return;
                 // Disabling the button for the whole await stops a second click from starting an
                 // overlapping run; finally re-enables it even when the call throws.
                 bbiProcess.Enabled = false;
