@@ -177,9 +177,9 @@ namespace mirevik.Integrations.WebServices
 									CreateDate = DateTime.UtcNow
 								});
 								await ctx.SaveChangesAsync();
-								// Only HttpRequestException becomes a rejection; any other
-								// exception faults Task.WhenAll and ends the whole batch before
-								// any order is marked.
+								// Any exception becomes a rejection for this order only, so
+								// Task.WhenAll still completes and the other orders in the
+								// batch are marked.
 								return (await WebService.SendOrder(po_acct.Item2, env), po_acct.Item1.Poid);
 							}
 						}
@@ -192,6 +192,15 @@ namespace mirevik.Integrations.WebServices
 							ProcessErrors = [new FAProcessErrorsType { Description = ex.Message, PathToError = ex.Data["response content"] as string }]
 						};
 						return (failed, po_acct.Item1.Poid);
+					}
+					catch (Exception ex)
+					{
+						EnvelopeFunctionalAcknowledgment errored = new()
+						{
+							Status = EnvelopeFunctionalAcknowledgmentStatus.Rejected,
+							ProcessErrors = [new FAProcessErrorsType { Description = ex.Message }]
+						};
+						return (errored, po_acct.Item1.Poid);
 					}
 				}));
 
