@@ -34,12 +34,13 @@ namespace mirevik.Integrations.WebServices
 
             foreach (AcknowledgmentType ack in AckArray)
             {
-                // Only rows with no invoice number count as acknowledgments, so an invoice row
-                // that shares this acknowledgment number does not block saving the acknowledgment
-                // itself.
+                // Only acknowledgment rows with no invoice number count, processed or manual ones
+                // included, so an invoice or shipment row that shares this acknowledgment number
+                // does not block saving the acknowledgment itself.
                 var alreadyExists = await db.SavedOfdaxml.CountAsync(saved =>
                     saved.AcknowledgmentNumber == ack.Header.AcknowledgmentNumber &&
-                    saved.InvoiceNumber == null
+                    saved.InvoiceNumber == null &&
+                    saved.Xmltype.EndsWith("Acknowledgment")
                 );
                 bool exists = alreadyExists > 0;
                 if (!exists)
@@ -83,10 +84,11 @@ namespace mirevik.Integrations.WebServices
 
             foreach (InvoiceType invoice in invoiceArray)
             {
-                // Invoices are matched on invoice number alone, so a stored invoice is skipped
-                // whatever its type or acknowledgment.
+                // Invoices are matched on invoice number among invoice rows, processed or manual
+                // ones included, so a stored invoice is skipped whatever its acknowledgment.
                 var alreadyExists = await db.SavedOfdaxml.CountAsync(saved =>
-                    saved.InvoiceNumber == invoice.Header.InvoiceNumber
+                    saved.InvoiceNumber == invoice.Header.InvoiceNumber &&
+                    saved.Xmltype.EndsWith("Invoice")
                 );
                 bool exists = alreadyExists > 0;
                 if (!exists)
