@@ -253,7 +253,7 @@ namespace mirevik.Integrations.WebServices
             // freshly bound grid.
             SplitContainerControl1_SplitterPositionChanged(splitContainerControl1, null);
 
-            SendOrdersGridView.OptionsBehavior.Editable = WebService.SettingsDataLayout.IsReadOnly;
+            SendOrdersGridView.OptionsBehavior.Editable = !WebService.SettingsDataLayout.IsReadOnly;
 
             // The alert starts as the existing control and is replaced below by either the hint
             // list or the empty-state control before being populated.
