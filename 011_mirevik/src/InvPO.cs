@@ -1434,6 +1434,7 @@ namespace mirevik
             this._ButtonEx1.Size = new System.Drawing.Size(39, 18);
             this._ButtonEx1.TabIndex = 12;
             this._ButtonEx1.Text = "Save";
+            this._ButtonEx1.Click += new System.EventHandler(this.ButtonEx1_Click);
             // 
             // _AxAeEntryBox7
             // 
