@@ -462,9 +462,9 @@ public class InvWarehouse : UserControl
                         {
                             foreach (UltraGridRow Row in WarehouseGrid.Selected.Rows)
                             {
-                                // The division ID is read from the first selected row for every
-                                // window opened in this loop.
-                                var WC = new InventoryStock(Conversions.ToInteger(Row.Cells["invWarehouseID"].Value), Conversions.ToInteger(WarehouseGrid.Selected.Rows[0].Cells["CorporateDivisionID"].Value));
+                                // The division ID is read from each selected row for the window
+                                // opened for that row.
+                                var WC = new InventoryStock(Conversions.ToInteger(Row.Cells["invWarehouseID"].Value), Conversions.ToInteger(Row.Cells["CorporateDivisionID"].Value));
                                 WC.Text = "Manage Inventory";
                                 subs.AddNewMDIWindow(WC);
                             }
