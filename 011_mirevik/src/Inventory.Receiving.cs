@@ -306,9 +306,12 @@ namespace mirevik
                 if (ack.AcknowledgementItems == null || ack.AcknowledgementItems.Count == 0
                     || ack.AcknowledgementItems.Any(a => a.ID == 0))
                 {
-                    // This Clear runs for the null case too, so it depends on AcknowledgementItems
-                    // being non-null whenever this branch is taken.
-                    ack.AcknowledgementItems.Clear();
+                    // A null list is replaced by an empty one, since there is nothing cached to
+                    // discard and the load below adds the items to this list.
+                    if (ack.AcknowledgementItems == null)
+                        ack.AcknowledgementItems = new List<EMVendorAcknowledgementItem>();
+                    else
+                        ack.AcknowledgementItems.Clear();
                     using (var context = new EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID))
                     {
                         var repo = new EMVendorPurchaseOrderRepository(context);
