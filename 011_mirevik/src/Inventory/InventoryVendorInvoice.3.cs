@@ -296,11 +296,18 @@ namespace mirevik.Inventory
                     EMCompany ven = cboVendor.EditValue as EMCompany;
                     // Any US-style tax needs the vendor's non-WIP tax account. Without it the
                     // whole rebuild stops with an exception.
-                    if (ven.VendorNonWipTaxAccountID == 0 || !ven.VendorNonWipTaxAccountID.HasValue)
+                    if (ven == null)
+                    {
+                        XtraMessageBox.Show("Please select a vendor before applying the tax posting.", "No Vendor Selected");
+                    }
+                    else if (ven.VendorNonWipTaxAccountID == 0 || !ven.VendorNonWipTaxAccountID.HasValue)
                     {
                         throw new Exception("Vendor WIP and Non WIP accounts not set in the Vendor's Company Record");
                     }
-                    AddUpdateGLAccounts(ven.VendorNonWipTaxAccountID.Value, tax, null);
+                    else
+                    {
+                        AddUpdateGLAccounts(ven.VendorNonWipTaxAccountID.Value, tax, null);
+                    }
                 }
             }
 
@@ -317,7 +324,7 @@ namespace mirevik.Inventory
             // This treats the entered amount as tax-inclusive when tax is still 0 and the GL sum
             // is within 5 cents of the amount. For example, an amount of 112.00 with 12.00 of
             // GST/PST becomes tax 12.00 and amount 100.00.
-            if (em7User.CurrentUser.UseGST && cboGSTPSTTemplate.EditValue != null && txtTax.Value == 0 && Math.Abs(Math.Round(GLSum, 2)) <= (Math.Abs(txtAmount.Value) + 0.05M))
+            if (em7User.CurrentUser.UseGST && cboGSTPSTTemplate.EditValue != null && txtTax.Value == 0 && Math.Abs(Math.Abs(Math.Round(GLSum, 2)) - Math.Abs(txtAmount.Value)) <= 0.05M)
             {
                 // gst calc'd and gl sum is close enough works because gst reduces the base expense gl's via the groupedItems list above
                 // ...adding error free cadTaxAmt will equal the base amount + 5c
