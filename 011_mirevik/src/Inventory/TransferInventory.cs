@@ -35,6 +35,7 @@ namespace mirevik.Inventory
         private readonly EMInventoryWarehouse _destWarehouse;
         private readonly InventoryStock _parentWindow;
         private readonly BindingList<TransferLine> _lines = new BindingList<TransferLine>();
+        private bool _transferInProgress;
 
         public TransferInventory(List<EMInventoryItemTotal> parts, EMInventoryWarehouse destWarehouse, InventoryStock parentWindow)
         {
@@ -123,6 +124,8 @@ namespace mirevik.Inventory
 
         private async void btnTransferInventory_Click(object sender, EventArgs e)
         {
+            if (_transferInProgress)
+                return;
             // Commits any edit still open in the grid, so the checks below see the typed quantity
             // rather than the last committed one.
             viewTransferInventory.CloseEditor();
@@ -150,6 +153,7 @@ namespace mirevik.Inventory
             List<string> partialMoves = new List<string>();
             int totalParts = 0;
             int totalUnits = 0;
+            _transferInProgress = true;
 
             try
             {
@@ -197,6 +201,7 @@ namespace mirevik.Inventory
                 // On failure the screen stays open and the parent list is not reloaded, even if
                 // some lines were already moved.
                 XtraMessageBox.Show("An error occurred while transferring inventory:\n\n" + ex.Message);
+                _transferInProgress = false;
                 return;
             }
 
@@ -222,6 +227,7 @@ namespace mirevik.Inventory
                 await _parentWindow.LoadInventoryItems();
 
             this.ParentForm?.Close();
+            _transferInProgress = false;
         }
     }
 }
