@@ -210,12 +210,12 @@ namespace mirevik
 
                         // A quantity above the allocation stops the whole loop. Rows before this
                         // one have already been issued and are not rolled back, and the grid is
-                        // not reloaded on this path.
+                        // then reloaded.
                         if (currQty > currAllocated)
                         {
                             XtraMessageBox.Show("You may not issue more of " + currRow.Description +
                                                 " than you have allocated with this method. Please choose the View All Inventory Method to issue items greater than the allocated amount.");
-                            return;
+                            break;
                         }
 
                         await invRepo.IssueInventoryItemsAsync(
