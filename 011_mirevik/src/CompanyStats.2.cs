@@ -217,7 +217,7 @@ namespace mirevik
                 ListView11.Items.Clear();
                 reader = cmd1.ExecuteReader(System.Data.CommandBehavior.Default);
                 while (reader.Read()) {
-                    item1 = ListView11.Items.Add(Conversions.ToString(reader["ProjectType"]));
+                    item1 = ListView11.Items.Add(reader["ProjectType"] is System.DBNull ? "None" : Conversions.ToString(reader["ProjectType"]));
                     item1.SubItems.Add(Conversions.ToString(reader["Num"]));
                     if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(reader["Num"], 0, false)) {
                         item1.SubItems.Add(Microsoft.VisualBasic.Strings.FormatNumber(Operators.DivideObject(reader["hours"], reader["Num"]), 2, Microsoft.VisualBasic.TriState.UseDefault, Microsoft.VisualBasic.TriState.UseDefault, Microsoft.VisualBasic.TriState.UseDefault));
@@ -397,16 +397,16 @@ namespace mirevik
                 ListView5.Items.Clear();
                 reader = cmd1.ExecuteReader(System.Data.CommandBehavior.Default);
                 while (reader.Read()) {
-                    item1 = ListView5.Items.Add(Conversions.ToString(reader["ProjectType"]));
+                    item1 = ListView5.Items.Add(reader["ProjectType"] is System.DBNull ? "None" : Conversions.ToString(reader["ProjectType"]));
                     item1.SubItems.Add(Conversions.ToString(reader["Num"]));
                     if (AxAeEntrybox3.Value != null && AxAeEntrybox4.Value == null) {
-                        cmd2.CommandText = "Select isnull(Sum(ActualSale), 0) from projects, Projectsalespeople where projectsalespeople.bookdate >= '" + AxAeEntrybox3.Value + "' and projects.projectID = projectsalespeople.ProjectID and salesperson in (" + Salespeople + ") and projects.cancelled = 0 and projecttype = '" + Microsoft.VisualBasic.Strings.Replace(Conversions.ToString(reader["ProjectType"]), "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "'";
+                        cmd2.CommandText = "Select isnull(Sum(ActualSale), 0) from projects, Projectsalespeople where projectsalespeople.bookdate >= '" + AxAeEntrybox3.Value + "' and projects.projectID = projectsalespeople.ProjectID and salesperson in (" + Salespeople + ") and projects.cancelled = 0 and " + (reader["ProjectType"] is System.DBNull ? "projecttype is null" : "projecttype = '" + Microsoft.VisualBasic.Strings.Replace(Conversions.ToString(reader["ProjectType"]), "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "'");
                     } else if (AxAeEntrybox3.Value != null && AxAeEntrybox4.Value != null) {
-                        cmd2.CommandText = "Select isnull(Sum(ActualSale), 0) from projects, Projectsalespeople where projectsalespeople.bookdate >= '" + AxAeEntrybox3.Value + "' and projectsalespeople.bookdate <= '" + AxAeEntrybox4.Value + "' and projects.projectID = projectsalespeople.ProjectID and salesperson in (" + Salespeople + ") and projects.cancelled = 0 and projecttype = '" + Microsoft.VisualBasic.Strings.Replace(Conversions.ToString(reader["ProjectType"]), "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "'";
+                        cmd2.CommandText = "Select isnull(Sum(ActualSale), 0) from projects, Projectsalespeople where projectsalespeople.bookdate >= '" + AxAeEntrybox3.Value + "' and projectsalespeople.bookdate <= '" + AxAeEntrybox4.Value + "' and projects.projectID = projectsalespeople.ProjectID and salesperson in (" + Salespeople + ") and projects.cancelled = 0 and " + (reader["ProjectType"] is System.DBNull ? "projecttype is null" : "projecttype = '" + Microsoft.VisualBasic.Strings.Replace(Conversions.ToString(reader["ProjectType"]), "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "'");
                     } else if (AxAeEntrybox3.Value == null && AxAeEntrybox4.Value != null) {
-                        cmd2.CommandText = "Select isnull(Sum(ActualSale), 0) from projects, Projectsalespeople where projectsalespeople.bookdate <= '" + AxAeEntrybox4.Value + "' and projects.projectID = projectsalespeople.ProjectID and salesperson in (" + Salespeople + ") and projects.cancelled = 0 and projecttype = '" + Microsoft.VisualBasic.Strings.Replace(Conversions.ToString(reader["ProjectType"]), "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "'";
+                        cmd2.CommandText = "Select isnull(Sum(ActualSale), 0) from projects, Projectsalespeople where projectsalespeople.bookdate <= '" + AxAeEntrybox4.Value + "' and projects.projectID = projectsalespeople.ProjectID and salesperson in (" + Salespeople + ") and projects.cancelled = 0 and " + (reader["ProjectType"] is System.DBNull ? "projecttype is null" : "projecttype = '" + Microsoft.VisualBasic.Strings.Replace(Conversions.ToString(reader["ProjectType"]), "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "'");
                     } else if (AxAeEntrybox3.Value == null && AxAeEntrybox4.Value == null) {
-                        cmd2.CommandText = "Select isnull(Sum(ActualSale), 0) from projects, Projectsalespeople where projectsalespeople.projectID = projects.ProjectID and salesperson in (" + Salespeople + ") and projectsalespeople.bookdate is not null and projects.cancelled = 0 and projecttype = '" + Microsoft.VisualBasic.Strings.Replace(Conversions.ToString(reader["ProjectType"]), "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "'";
+                        cmd2.CommandText = "Select isnull(Sum(ActualSale), 0) from projects, Projectsalespeople where projectsalespeople.projectID = projects.ProjectID and salesperson in (" + Salespeople + ") and projectsalespeople.bookdate is not null and projects.cancelled = 0 and " + (reader["ProjectType"] is System.DBNull ? "projecttype is null" : "projecttype = '" + Microsoft.VisualBasic.Strings.Replace(Conversions.ToString(reader["ProjectType"]), "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "'");
                     }
 
                     if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(reader["Num"], 0, false)) {
