@@ -790,6 +790,8 @@ namespace mirevik
 
                 case "buttonFontStrike":
                     {
+                        if (CurrentTextBox.SelectionFont == null)
+                            break;
                         if (CurrentTextBox.SelectionFont.Strikeout)
                         {
                             CurrentTextBox.SelectionFont = new Font(CurrentTextBox.SelectionFont, CurrentTextBox.SelectionFont.Style & ~(CurrentTextBox.SelectionFont.Style & FontStyle.Strikeout));
