@@ -69,6 +69,19 @@ public class MenuTests : IDisposable
         Assert.Empty(Click(key));
     }
 
+    // My Company Statistics opens with no salespeople listed: its Check All button then runs no statistics.
+    [Fact]
+    public void Check_all_on_my_company_statistics_with_no_salespeople_runs_nothing()
+    {
+        var stats = (CompanyStats)Hosted(Click("mnuMyCompanyStatistics").Single()).First(c => c is CompanyStats);
+        var checkAll = ScreenRunner.Field<Infragistics.Win.Misc.UltraButton>(stats, "_Button1");
+
+        ScreenRunner.Run(checkAll.PerformClick);
+
+        Assert.Equal("Un-Check All", checkAll.Text);
+        Assert.Empty(ScreenRunner.Messages);
+    }
+
     [Theory]
     // Finance: the commissions are paid over a date range
     [InlineData("mnuPayCommissions", "Pay Commissions", "Pay Commissions")]
