@@ -243,4 +243,37 @@ public class RestoredLogicTests : IDisposable
         Assert.Equal((40, "Acme Seating", 0.4), (references["AC"].VendorID, references["AC"].VendorName, references["AC"].MFGDiscount));
         Assert.False(references.ContainsKey("BR"));
     }
+
+    // A grid's Configure Editable Fields, as SQLGridTemplateControl's button opens it on the grid and its main view: a
+    // column picked by its caption and a right picked from the rights list are stored as the column's field name and
+    // the right's ID, and the column becomes editable. The table's ID column is read from SQL Server, which is not
+    // here: it is entered as that read fills it.
+    [Fact]
+    public void An_editable_field_is_stored_with_its_columns_field_name_and_the_picked_right()
+    {
+        Add(new ApplicationRights { ApplicationRightId = 5, ApplicationRight = "Edit Orders", Description = "", Category = "" });
+        var grid = new DevExpress.XtraGrid.GridControl();
+        var view = new GridView();
+        grid.MainView = view;
+        DevExpress.XtraGrid.Columns.GridColumn column = view.Columns.AddVisible("PONumber", "PO #");
+        column.OptionsColumn.AllowEdit = false;
+        var fields = new BindingList<EMEditableField>();
+        var form = new ConfigureEditableFields(grid, view, "Orders", ref fields);
+        ScreenRunner.Run(() => subs.AddDXToolWindow(form, "Configure Editable Fields", null));
+
+        void Set(string field, Action<DevExpress.XtraEditors.BaseEdit> pick) => ScreenRunner.Run(() => pick(ScreenRunner.Field<DevExpress.XtraEditors.BaseEdit>(form, field)));
+        Set("cboGridView", e => ((DevExpress.XtraEditors.ComboBoxEdit)e).SelectedIndex = 0);
+        Set("cboGridColumns", e => ((DevExpress.XtraEditors.ComboBoxEdit)e).SelectedIndex = 0);
+        Assert.NotNull(Record.Exception(() => Set("cboDatabaseTable", e => e.EditValue = "ProjectPurchaseOrders")));
+        Set("txtIDField", e => e.EditValue = "POID");
+        Set("cboRight", e => e.EditValue = 5);
+        ScreenRunner.Invoke(form, "btnSave_Click", null, EventArgs.Empty);
+
+        EditableFields stored;
+        using (var context = Context())
+            stored = context.EditableFields.Single();
+        Assert.Equal(("PONumber", (int?)5, "ProjectPurchaseOrders", "POID"), (stored.ColumnName, stored.ApplicationRightId, stored.UpdateTable, stored.UpdateIdentityColumn));
+        Assert.True(column.OptionsColumn.AllowEdit);
+        form.ParentForm.Dispose();
+    }
 }
