@@ -234,11 +234,13 @@ namespace mirevik
 
                                         if (values != null)
                                         {
-                                            // These checks only show warnings; printing still
-                                            // continues after each of them.
+                                            // The phase and vendor checks stop this quote's
+                                            // print: continue moves on to the next selected quote
+                                            // without rebuilding or printing this one.
                                             if (values["PhaseErrors"] > 0)
                                             {
                                                 DevExpress.XtraEditors.XtraMessageBox.Show($"You have {values["PhaseErrors"]} phase(s) that have a Phase Qty, but no Phase UOM.{Environment.NewLine}You can not print this quote until all phases with a Phase Qty also have a Phase UOM. Please assign a UOM in the BOM.", "Phases missing UOMs", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                                continue;
                                             }
 
                                             // Warns only when the BOM has more items than the
@@ -252,6 +254,7 @@ namespace mirevik
                                             if (values["VendorErrors"] > 0)
                                             {
                                                 DevExpress.XtraEditors.XtraMessageBox.Show($"You have {values["VendorErrors"]} parts that do not have a vendor assigned.{Environment.NewLine}You can not print this quote until all items have a vendor. Please assign a vendor in the BOM.", "Item(s) Missing Vendors", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                                continue;
                                             }
                                         }
 
