@@ -557,6 +557,7 @@ namespace mirevik
                                                                 "Phases missing UOMs",
                                                                 MessageBoxButtons.OK,
                                                                 MessageBoxIcon.Warning);
+                                            continue;
                                         }
 
                                         if (values["BomCount"] > values["QuoteItemCount"])
