@@ -37,7 +37,7 @@ namespace mirevik
                     // The combo is matched by its display text, so the stored ListType must equal
                     // one of the item captions.
                     cboListType.Text = Conversions.ToString(reader["ListType"]);
-                    chkAllUsers.CheckState = (CheckState)Conversions.ToInteger(reader["IsPublic"]);
+                    chkAllUsers.CheckState = (CheckState)Math.Abs(Conversions.ToInteger(reader["IsPublic"]));
                 }
 
                 reader.Close();
