@@ -531,7 +531,7 @@ namespace mirevik
 			}
 			else if (Operators.ConditionalCompareObjectEqual(Dval, "LastMonth", false))
 			{
-				sLastOrderDate = "month(LastOrderDate) = month(getdate()) -1 and year(LastOrderDate) = Year(Getdate()) AND ";
+				sLastOrderDate = "month(LastOrderDate) = month(dateadd(m, -1,getdate())) and year(LastOrderDate) = year(dateadd(m, -1, getdate())) AND ";
 			}
 			else if (Operators.ConditionalCompareObjectEqual(Dval, "LastYear", false))
 			{
