@@ -2010,7 +2010,7 @@ namespace mirevik
                         this.jImpComplete = "month(InstallationCompletedOn) = month(getdate()) and Year(InstallationCompletedOn) = year(getdate()) AND ";
                         break;
                     case "LastMonth":
-                        this.jImpComplete = "month(InstallationCompletedOn) = month(getdate()) -1 and year(InstallationCompletedOn) = year(getdate()) AND ";
+                        this.jImpComplete = "month(InstallationCompletedOn) = month(dateadd(m, -1,getdate())) and year(InstallationCompletedOn) = year(dateadd(m, -1, getdate())) AND ";
                         break;
                     case "ThisQuarter":
                         this.jImpComplete = "datepart(quarter,InstallationCompletedOn) = datepart(quarter,getdate()) and Year(InstallationCompletedOn) = year(getdate()) AND ";
