@@ -860,7 +860,7 @@ namespace mirevik {
 
                     case "LastMonth":
                         {
-                            InstCriteria = "month(InstallationDate) = month(getdate()) -1 and year(InstallationDate) = year(getdate()) AND ";
+                            InstCriteria = "month(InstallationDate) = month(dateadd(m, -1,getdate())) and year(InstallationDate) = year(dateadd(m, -1, getdate())) AND ";
                             break;
                         }
 
@@ -945,7 +945,7 @@ namespace mirevik {
 
                     case "LastMonth":
                         {
-                            PurchCriteria = "month(PurchaseDate) = month(getdate()) -1 and year(PurchaseDate) = year(getdate()) AND ";
+                            PurchCriteria = "month(PurchaseDate) = month(dateadd(m, -1,getdate())) and year(PurchaseDate) = year(dateadd(m, -1, getdate())) AND ";
                             break;
                         }
 
@@ -1030,7 +1030,7 @@ namespace mirevik {
 
                     case "LastMonth":
                         {
-                            PartsCriteria = "month(LaborWarrantyEnd) = Month(getdate()) -1 and year(LaborWarrantyEnd)= year(getdate()) AND ";
+                            PartsCriteria = "month(LaborWarrantyEnd) = month(dateadd(m, -1,getdate())) and year(LaborWarrantyEnd) = year(dateadd(m, -1, getdate())) AND ";
                             break;
                         }
 
@@ -1115,7 +1115,7 @@ namespace mirevik {
 
                     case "LastMonth":
                         {
-                            LaborCriteria = "month(LaborWarrantyEnd) = Month(getdate()) -1 and year(LaborWarrantyEnd)= year(getdate()) AND ";
+                            LaborCriteria = "month(LaborWarrantyEnd) = month(dateadd(m, -1,getdate())) and year(LaborWarrantyEnd) = year(dateadd(m, -1, getdate())) AND ";
                             break;
                         }
 
