@@ -86,6 +86,7 @@ namespace mirevik
             UltraButton2 = new Infragistics.Win.Misc.UltraButton();
             UltraButton2.Click += new System.EventHandler(UltraButton2_Click);
             UltraButton3 = new Infragistics.Win.Misc.UltraButton();
+            UltraButton3.Click += new System.EventHandler(Button2_Click);
             lblTables = new Infragistics.Win.Misc.UltraLabel();
             lblVarieties = new Infragistics.Win.Misc.UltraLabel();
             lblEmployees = new Infragistics.Win.Misc.UltraLabel();
