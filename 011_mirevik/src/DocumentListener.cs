@@ -58,10 +58,9 @@ namespace mirevik
 		{			
 			for(int x = 0; x <= _documents.Count - 1; x++)
 			{
-				// Compares the event name as given with the lower-cased stored name, so a match
-				// needs the file on disk to be named in lower case. Only the first matching
-				// document is handled.
-				if ((e.Name ?? "") == (((Document)_documents[x]).DocumentName.ToLower() ?? ""))
+				// Compares the event name with the stored name ignoring case. Only the first
+				// matching document is handled.
+				if (string.Equals(e.Name ?? "", ((Document)_documents[x]).DocumentName ?? "", StringComparison.OrdinalIgnoreCase))
 				{
 					DocumentHolder dh = new DocumentHolder();
 					dh.Document = (Document)_documents[x];
@@ -142,12 +141,11 @@ namespace mirevik
 						//Open the connection and execute the command
 						try
 						{
-							// Only SqlException is caught and shown; any other failure leaves the
-							// worker thread unhandled.
+							// Any failure, SQL or other, is caught and shown.
 							conn.Open();
 							cmd.ExecuteNonQuery();
 						}
-						catch (SqlException Ex)
+						catch (Exception Ex)
 						{
 							//Notify the user of the error
 							Interaction.MsgBox("Document could not be saved: " + Ex.Message, MsgBoxStyle.OkOnly, null);
