@@ -468,9 +468,9 @@ namespace mirevik
             Document doc = new Document();
             doc.DocumentSource = Document.DocumentSources.External;
             // Same 1-based offset as the file drop: "C:\a\b.txt" gives "b.txt" and the extension
-            // ".txt". A path without a dot makes Mid throw.
+            // ".txt". A path without a dot gives an empty extension.
             doc.DocumentName = Strings.Mid(filePath, filePath.LastIndexOf(@"\") + 2);
-            doc.FileExtension = Strings.Mid(filePath, filePath.LastIndexOf(".") + 1);
+            doc.FileExtension = Path.GetExtension(filePath);
             doc.OriginalFileName = Strings.Mid(filePath, filePath.LastIndexOf(@"\") + 2);
             doc.Path = filePath;
             doc.UseLocalPath = true;
