@@ -264,9 +264,9 @@ namespace mirevik
 					// last backslash. In "C:\docs\a.pdf" the backslash is at index 7, and Mid from
 					// 9 gives "a.pdf". With no backslash, -1 + 2 = 1 keeps the whole string.
 					doc.DocumentName = Strings.Mid(strFile, strFile.LastIndexOf("\\") + 2);
-					// Start lands on the last dot, so the extension keeps its dot: "C:\docs\a.pdf"
-					// gives ".pdf". The icon cache below is keyed on this value.
-					doc.FileExtension = Strings.Mid(strFile, strFile.LastIndexOf(".") + 1);
+					// The extension keeps its dot: "C:\docs\a.pdf" gives ".pdf", and a file with no
+					// dot gives "". The icon cache below is keyed on this value.
+					doc.FileExtension = Path.GetExtension(strFile);
 					doc.OriginalFileName = Strings.Mid(strFile, strFile.LastIndexOf("\\") + 2);
 					doc.Path = strFile;
 					doc.UseLocalPath = true;
