@@ -38,10 +38,9 @@ namespace mirevik
 
         private void UltraButton1_Click(object sender, System.EventArgs e)
         {
-            // The dialog result is not checked, so a cancelled dialog still falls through to the
-            // load below; any failure there, including an empty file name, ends in the catch and
-            // is shown as a message box.
-            LoadPIC.ShowDialog();
+            // If the dialog is cancelled nothing is loaded, deleted or saved. Any failure in the
+            // load below ends in the catch and is shown as a message box.
+            if (LoadPIC.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             Image OrigImg;
             int PropertyTagOrientation;
             try
