@@ -396,7 +396,11 @@ namespace mirevik
 			}
 			else if (wasPrintDialogRequested)
 			{
-				PrintDialog1.ShowDialog(this);
+				PrintDialog1.Document = UltraSchedulePrintDocument1;
+				if (PrintDialog1.ShowDialog(this) == DialogResult.OK)
+				{
+					UltraSchedulePrintDocument1.Print();
+				}
 			}
 		}
 

@@ -58,7 +58,11 @@ namespace mirevik
 			}
 			else if (this.wasPrintDialogRequested)
 			{
-				this.PrintDialog1.ShowDialog(this);
+				this.PrintDialog1.Document = this.UltraSchedulePrintDocument1;
+				if (this.PrintDialog1.ShowDialog(this) == DialogResult.OK)
+				{
+					this.UltraSchedulePrintDocument1.Print();
+				}
 			}
 		}
 
