@@ -1772,17 +1772,19 @@ namespace mirevik
             }
             else if (((Infragistics.Win.UltraWinToolbars.StateButtonTool)tbMain.Tools["CalendarWeek"]).Checked)
             {
-                curStartDate = UltraWeekView1.DateTimeFromPoint(new System.Drawing.Point(e.X, e.Y)).Value;
+                var pt = UltraWeekView1.PointToClient(new System.Drawing.Point(e.X, e.Y));
+                curStartDate = UltraWeekView1.DateTimeFromPoint(pt).Value;
                 curStartDate = calinfo.GetClosestWorkTime(curStartDate, true);
                 curEndDate = curStartDate.AddMinutes(15d).AddSeconds(-1d);
-                curOwner = UltraWeekView1.OwnerFromPoint(new System.Drawing.Point(e.X, e.Y));
+                curOwner = UltraWeekView1.OwnerFromPoint(pt);
             }
             else if (((Infragistics.Win.UltraWinToolbars.StateButtonTool)tbMain.Tools["CalendarMonth"]).Checked)
             {
-                curStartDate = UltraMonthViewSingle2.DateTimeFromPoint(new System.Drawing.Point(e.X, e.Y)).Value;
+                var pt = UltraMonthViewSingle2.PointToClient(new System.Drawing.Point(e.X, e.Y));
+                curStartDate = UltraMonthViewSingle2.DateTimeFromPoint(pt).Value;
                 curStartDate = calinfo.GetClosestWorkTime(curStartDate, true);
                 curEndDate = curStartDate.AddMinutes(15d).AddSeconds(-1d);
-                curOwner = UltraMonthViewSingle2.OwnerFromPoint(new System.Drawing.Point(e.X, e.Y));
+                curOwner = UltraMonthViewSingle2.OwnerFromPoint(pt);
             }
 
             if (curOwner is null)
