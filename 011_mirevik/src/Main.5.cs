@@ -178,9 +178,9 @@ namespace mirevik
                 cmd.Parameters.AddWithValue("@UserID", e.Appointment.Owner.Key);
                 cmd.Parameters.AddWithValue("@StartDate", e.Appointment.StartDateTime);
                 cmd.Parameters.AddWithValue("@EndDate", e.Appointment.EndDateTime);
-                // Duration is the hour difference computed by DateDiff, so a 9:00 to 10:45
-                // appointment stores 1 and anything under an hour stores 0.
-                cmd.Parameters.AddWithValue("@Duration", DateAndTime.DateDiff(DateInterval.Hour, e.Appointment.StartDateTime, e.Appointment.EndDateTime, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1));
+                // Duration is stored in minutes, as the event editor and the calendar's resize
+                // handlers store it, so a 9:00 to 10:45 appointment stores 105.
+                cmd.Parameters.AddWithValue("@Duration", DateAndTime.DateDiff(DateInterval.Minute, e.Appointment.StartDateTime, e.Appointment.EndDateTime, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1));
                 cmd.Parameters.AddWithValue("@Creator", em7User.CurrentUser.UserID);
                 cn.Open();
                 ev.EventID = Conversions.ToInteger(cmd.ExecuteScalar());
