@@ -276,4 +276,31 @@ public class RestoredLogicTests : IDisposable
         Assert.True(column.OptionsColumn.AllowEdit);
         form.ParentForm.Dispose();
     }
+
+    [Fact]
+    public void A_low_level_user_cannot_rename_a_high_security_document()
+    {
+        Globals.LoggedInUser.DocumentSecurityLevel = "Low";
+        var document = new EMDocument { ID = 7, Name = "Payroll 2024", SecurityLevel = "High" };
+        DocumentModule screen = null;
+        ScreenRunner.Run(() => screen = new DocumentModule(HistoryType.Employee, 4, 1));
+        using (screen)
+        {
+            var view = ScreenRunner.Field<GridView>(screen, "viewDocuments");
+            ScreenRunner.Field<DevExpress.XtraGrid.GridControl>(screen, "gridDocuments").DataSource = new BindingList<EMDocument> { document };
+
+            // The grid writes the typed name into the row, then raises the change with the old name.
+            document.Name = "Renamed";
+            ScreenRunner.Invoke(screen, "viewDocuments_CellValueChanged", view, new CellValueChangedEventArgs(0, ScreenRunner.Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, "docName"), "Renamed", "Payroll 2024"));
+            Assert.Equal(new[] { ": You may not edit a document with a higher security level than your own. Please request a higher security level from your Administrator" }, ScreenRunner.Messages);
+        }
+    }
+
+    [Fact]
+    public void Files_dropped_on_a_record_keep_their_extensions_and_one_without_an_extension_is_kept_too()
+    {
+        var drop = new System.Windows.Forms.DataObject(System.Windows.Forms.DataFormats.FileDrop, new[] { @"C:\Users\pat\Desktop\plan.pdf", @"C:\Users\pat\Desktop\README" });
+        var documents = DocumentManager.GetDocumentsFromFileDrop(drop);
+        Assert.Equal(new[] { ("plan.pdf", ".pdf"), ("README", "") }, documents.Select(d => (d.DocumentName, d.FileExtension)));
+    }
 }
