@@ -154,9 +154,9 @@ namespace mirevik.Project.Modules
                                 // Sale, not SalePrice. Example: (500 + 100 + 0) / 1000 = 0.6.
                                 txtPercentPaid.Value = Sale != 0 ? Math.Round((Payments + Deposits + Discounts) / Sale, 4) : 0;
                                 txtPercentInvoiced.Value = Sale != 0 ? Math.Round(Invoices / Sale, 4) : 0;
-                                // This checks Sale for zero but divides by SalePrice, and takes
-                                // UseTax off after the division.
-                                txtPercentCost.Value = Sale != 0 ? Math.Round((TotalCost / SalePrice) - UseTax, 4) : 0;
+                                // Cost is taken against sale price less use tax, the same base as
+                                // the profit margin below.
+                                txtPercentCost.Value = Sale != 0 && SalePrice - UseTax != 0 ? Math.Round(TotalCost / (SalePrice - UseTax), 4) : 0;
                             }
                             else
                             {
