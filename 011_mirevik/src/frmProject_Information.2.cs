@@ -396,7 +396,7 @@ namespace mirevik
             if (isFreeForm)
             {
                 cbo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-                cbo.Properties.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.Default;
+                cbo.Properties.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.True;
             }
             // On a fixed list, a stored value no longer present is cleared but kept in red as the
             // prompt, so the user sees what it was.
