@@ -137,7 +137,7 @@ private void getDropDownList(DevExpress.XtraEditors.LookUpEdit cbo, string listN
     if (listItem.IsFreeForm == 1)
     {
         ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cbo.Properties).TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-        cbo.Properties.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.Default;
+        cbo.Properties.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.True;
     }
     
     //NULL check
