@@ -78,7 +78,7 @@ namespace mirevik
          if (listData.IsFreeForm == 1)
          {
             cbo.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-            cbo.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.Default;
+            cbo.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.True;
          }
 
          if (listData?.Items != null)
