@@ -246,10 +246,8 @@ namespace mirevik.Finance
                 var productClass = (poItem.PurchaseOrderItem?.ProductType ?? "").Trim();
                 if (!string.IsNullOrEmpty(productClass))
                 {
-                    // The product type is matched exactly, ignoring case and surrounding spaces.
-                    // The PO path uses a substring match instead, so the same part can map to a
-                    // different account depending on whether it came from a PO or an
-                    // acknowledgement.
+                    // The product type is matched exactly, ignoring case and surrounding spaces,
+                    // as the PO path matches it.
                     wip = WIPCOGAccounts.FirstOrDefault(a => a.IsWIPAccount && string.Equals(a.RelatedProductType?.Trim(), productClass, StringComparison.OrdinalIgnoreCase));
                     cog = WIPCOGAccounts.FirstOrDefault(a => !a.IsWIPAccount && string.Equals(a.RelatedProductType?.Trim(), productClass, StringComparison.OrdinalIgnoreCase));
                     // Without WIP the COGS account is always used. With WIP, the line falls back
