@@ -422,6 +422,8 @@ namespace mirevik.Grid_Template
         // SAVE BUTTON
         private async void saveButton_Click(object sender, EventArgs e)
         {
+            var zoomedView = GridControl.FocusedView as GridView;
+            SetZoomedFonts(zoomedView, false);
             var frm = new GridLayoutOptions(GridControl.FocusedView, FocusedViewName, accordionControl1.SelectedElement?.Tag as int?);
             if (frm.ShowDialog() == DialogResult.OK)
             {
@@ -441,6 +443,7 @@ namespace mirevik.Grid_Template
                 if (!newLayoutId.HasValue) accordionControl1.SelectElement(layouts.Single(el => el.Tag as int? == currentLayoutId));
                 else accordionControl1.SelectElement(layouts.Single(el => el.Tag as int? == newLayoutId));
             }
+            SetZoomedFonts(zoomedView, true);
         }
 
         // DELETE BUTTON
@@ -523,7 +526,12 @@ namespace mirevik.Grid_Template
         private void exportXmlButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             var saveFileDialog = new SaveFileDialog { Filter = "XML files (*.xml)|*.xml" };
-            if (saveFileDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(saveFileDialog.FileName)) GridControl.FocusedView.SaveLayoutToXml(saveFileDialog.FileName, OptionsLayoutBase.FullLayout);
+            if (saveFileDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(saveFileDialog.FileName))
+            {
+                SetZoomedFonts(GridControl.FocusedView as GridView, false);
+                GridControl.FocusedView.SaveLayoutToXml(saveFileDialog.FileName, OptionsLayoutBase.FullLayout);
+                SetZoomedFonts(GridControl.FocusedView as GridView, true);
+            }
         }
 
         private async void advancedEditButtonItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -552,6 +560,7 @@ namespace mirevik.Grid_Template
         private async void mplaceDefaultButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             var gridName = FocusedViewName;
+            SetZoomedFonts(GridControl.FocusedView as GridView, false);
             GridControl.FocusedView.SaveLayoutToXml(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + $@"\emanage\GridLayouts\{gridName} - mplace.xml", OptionsLayoutBase.FullLayout);
 
             byte[] layout;
@@ -560,6 +569,7 @@ namespace mirevik.Grid_Template
                 GridControl.FocusedView.SaveLayoutToStream(stream, OptionsLayoutBase.FullLayout);
                 layout = stream.ToArray();
             }
+            SetZoomedFonts(GridControl.FocusedView as GridView, true);
 
             using var ctx = new EMDataContext();
             var ids = await MarketplaceLayoutIdsAsync(ctx, gridName);
@@ -997,6 +1007,20 @@ namespace mirevik.Grid_Template
             baseline.RowHeight = 0;
 
             if (zoomPercent != 100) ApplyZoom(view);
+        }
+
+        private void SetZoomedFonts(GridView view, bool zoomed)
+        {
+            // A layout is saved with the unzoomed fonts, so that restoring it does not take the
+            // zoomed fonts as the new baseline.
+            if (view == null || !zoomBaselines.TryGetValue(view, out var baseline)) return;
+            if (zoomed)
+            {
+                if (zoomPercent != 100) ApplyZoom(view);
+                return;
+            }
+            view.Appearance.Row.Font = baseline.RowFont;
+            view.Appearance.HeaderPanel.Font = baseline.HeaderFont;
         }
 
         private void ResetZoomAfterImport(GridView view)
