@@ -104,7 +104,8 @@ namespace lorleVo
             else if (e.Tool.Key == "btnSaveLayoutToFile")
             {
                 SaveFileDialog1.OverwritePrompt = true;
-                SaveFileDialog1.ShowDialog();
+                if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
                 if (Operators.CompareString(SaveFileDialog1.FileName, "", false) > 0)
                 {
                     grid.DisplayLayout.Save(SaveFileDialog1.FileName, PropertyCategories.All);
@@ -113,7 +114,8 @@ namespace lorleVo
             else if (e.Tool.Key == "btnLoadLayoutFile")
             {
                 OpenFileDialog1.CheckFileExists = true;
-                OpenFileDialog1.ShowDialog();
+                if (OpenFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
                 if (Operators.CompareString(OpenFileDialog1.FileName, "", false) > 0)
                 {
                     grid.Layouts.Clear();
@@ -323,12 +325,16 @@ namespace lorleVo
             {
                 SaveFileDialog1.Title = "Please Give the Export File a Name and Location";
                 SaveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                SaveFileDialog1.ShowDialog();
+                if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
                 if (!string.IsNullOrEmpty(Strings.RTrim(SaveFileDialog1.FileName)))
                 {
                     string workingString = SaveFileDialog1.FileName;
-                    UltraGridExcelExporter1.Export(UltraGrid1, Strings.Replace(Strings.Replace(workingString, ".xls", "", 1, -1, CompareMethod.Binary), ".XLS", "", 1, -1, CompareMethod.Binary) + ".xls");
-                    Process.Start(Strings.Replace(Strings.Replace(workingString, ".xls", "", 1, -1, CompareMethod.Binary), ".XLS", "", 1, -1, CompareMethod.Binary) + ".xls");
+                    string workingExt = Path.GetExtension(workingString);
+                    if (workingExt.Equals(".xls", StringComparison.OrdinalIgnoreCase) || workingExt.Equals(".xlsx", StringComparison.OrdinalIgnoreCase))
+                        workingString = workingString.Substring(0, workingString.Length - workingExt.Length);
+                    UltraGridExcelExporter1.Export(UltraGrid1, workingString + ".xls");
+                    Process.Start(workingString + ".xls");
                 }
                 else
                 {
