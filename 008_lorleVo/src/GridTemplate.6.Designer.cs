@@ -472,6 +472,8 @@ public partial class GridTemplate : System.Windows.Forms.UserControl
 			case MouseButtons.Left:
 			currentColumn = null;
 			NoElementCheck = false;
+			UltraGrid1.MouseLeaveElement -= this.UltraGrid1_MouseLeaveElement;
+			UltraGrid1.MouseLeave -= this.UltraGrid1_MouseLeave;
 			UltraGrid1.MouseLeaveElement += this.UltraGrid1_MouseLeaveElement;
 			UltraGrid1.MouseLeave += this.UltraGrid1_MouseLeave;
 			break;
