@@ -628,6 +628,8 @@ namespace lorleVo
             if (e.Tool.Key == "Grid Column Options")
             {
                 this.NoElementCheck = false;
+                this.UltraGrid1.MouseLeaveElement -= this.UltraGrid1_MouseLeaveElement;
+                this.UltraGrid1.MouseLeave -= this.UltraGrid1_MouseLeave;
                 this.UltraGrid1.MouseLeaveElement += this.UltraGrid1_MouseLeaveElement;
                 this.UltraGrid1.MouseLeave += this.UltraGrid1_MouseLeave;
             }
