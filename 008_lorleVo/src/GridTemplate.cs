@@ -404,8 +404,11 @@ namespace lorleVo
 
         private void UltraGrid1_Error(object sender, ErrorEventArgs e)
         {
-            // Grid errors are cancelled, so the grid shows no error dialog of its own.
+            // Grid errors are cancelled, so the grid shows no error dialog of its own; the error
+            // text is shown in a message box instead.
             e.Cancel = true;
+            System.Diagnostics.Trace.WriteLine(e.ErrorText);
+            MessageBox.Show(this, e.ErrorText, "Grid Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         private void UltraButton2_Click(object sender, EventArgs e)
