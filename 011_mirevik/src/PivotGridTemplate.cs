@@ -1441,7 +1441,7 @@ namespace mirevik
                     myParm = new SqlParameter("@GridName", GridName);
                     myParm.DbType = DbType.String;
                     myCommand.Parameters.Add(myParm);
-                    myParm = new SqlParameter("@BINLayout", MS.GetBuffer());
+                    myParm = new SqlParameter("@BINLayout", MS.ToArray());
                     myParm.DbType = DbType.Binary;
                     myCommand.Parameters.Add(myParm);
                     myCommand.ExecuteNonQuery();
@@ -1471,7 +1471,7 @@ namespace mirevik
                 myParm = new SqlParameter("@GridLayoutID", GLayoutID);
                 myParm.DbType = DbType.Int32;
                 myCommand.Parameters.Add(myParm);
-                myParm = new SqlParameter("@Layout", MS.GetBuffer());
+                myParm = new SqlParameter("@Layout", MS.ToArray());
                 myParm.DbType = DbType.Binary;
                 myCommand.Parameters.Add(myParm);
                 myCommand.ExecuteNonQuery();
@@ -1503,7 +1503,7 @@ namespace mirevik
                 myCommand.Parameters.Add(myParm);
                 myParm = new SqlParameter("@CompanyDefault", CompanyDefault);
                 myCommand.Parameters.Add(myParm);
-                myParm = new SqlParameter("@Layout", MS.GetBuffer());
+                myParm = new SqlParameter("@Layout", MS.ToArray());
                 myParm.DbType = DbType.Binary;
                 myCommand.Parameters.Add(myParm);
                 GridLayoutID = Conversions.ToInteger(myCommand.ExecuteScalar());
