@@ -98,9 +98,8 @@ namespace mirevik
             xAdoCommand.CommandText = "Update Users set DashboardLayout = @Layout where UserID = @UserID";
 
             SqlParameter xSqlPar = new SqlParameter("@Layout", System.Data.SqlDbType.Image);
-            // GetBuffer returns the whole internal buffer, so the stored layout can carry unused
-            // bytes past the data SaveAsBinary wrote.
-            xSqlPar.Value = mem.GetBuffer();
+            // ToArray copies only the bytes SaveAsBinary wrote, not the stream's unused buffer.
+            xSqlPar.Value = mem.ToArray();
             xAdoCommand.Parameters.Add(xSqlPar);
             xAdoCommand.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
             xAdoCommand.ExecuteNonQuery();
