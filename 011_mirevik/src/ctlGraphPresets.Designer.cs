@@ -627,7 +627,7 @@ namespace mirevik
                                 withBlock.Parameters.Add(myData);
                                 var ms2 = new System.IO.MemoryStream();
                                 chrt.SavePreset(ms2, GraphName, "", (Infragistics.Win.UltraWinChart.WinChartHelper.PresetType)(-1));
-                                myData = new System.Data.SqlClient.SqlParameter("@GraphLayout", ms2.GetBuffer());
+                                myData = new System.Data.SqlClient.SqlParameter("@GraphLayout", ms2.ToArray());
                                 myData.DbType = System.Data.DbType.Binary;
                                 withBlock.Parameters.Add(myData);
                                 withBlock.ExecuteNonQuery();
@@ -903,7 +903,7 @@ namespace mirevik
                                 withBlock.Parameters.Add(myData);
                                 var ms2 = new System.IO.MemoryStream();
                                 chrt.SavePreset(ms2, GraphName, "", (Infragistics.Win.UltraWinChart.WinChartHelper.PresetType)(-1));
-                                myData = new System.Data.SqlClient.SqlParameter("@GraphLayout", ms2.GetBuffer());
+                                myData = new System.Data.SqlClient.SqlParameter("@GraphLayout", ms2.ToArray());
                                 myData.DbType = System.Data.DbType.Binary;
                                 withBlock.Parameters.Add(myData);
                                 int NewID = Convert.ToInt32(withBlock.ExecuteScalar());
