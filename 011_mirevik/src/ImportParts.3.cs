@@ -183,7 +183,7 @@ namespace mirevik
 							else if (cboMFGDisc.TextLength > 0)
 							{
 								pCmd2.CommandText = "Update Parts set List = @List, cost = @List * (1-(@Discount/ 100)) where partid = @PartID";
-								pCmd2.Parameters.AddWithValue("@Discount", Conversions.ToDecimal(cboMFGDisc.Text));
+								pCmd2.Parameters.AddWithValue("@Discount", margin * 100m);
 							}
 							else
 							{
@@ -434,8 +434,8 @@ namespace mirevik
 						{
 							// This branch runs only when the default margin is 0 or less and a
 							// discount column is mapped. The price is then the list less the
-							// discount percent, so 100 with 15 gives 85, with no markup.
-							p = new SqlParameter("@CustomerPrice", Operators.MultiplyObject(pCmd2.Parameters["@List"].Value, Operators.SubtractObject(1, Operators.DivideObject(pRow.Cells[cboMFGDisc.Text].Value, 100))));
+							// normalised discount, so 100 with 15 or 0.15 gives 85, with no markup.
+							p = new SqlParameter("@CustomerPrice", Operators.MultiplyObject(pCmd2.Parameters["@List"].Value, decimal.One - margin));
 						}
 						pCmd2.Parameters.Add(p);
 					}
