@@ -140,12 +140,12 @@ namespace mirevik.Project.Modules.BOM
             dropDownDataDict.TryGetValue(listName, out var itemList);
             if (itemList != null)
             {
-                // Free-form lists allow typing, but typed text is not accepted as a new value.
-                // Fixed lists disable typing.
+                // Free-form lists allow typing, and typed text is accepted as a new value. Fixed
+                // lists disable typing.
                 if (itemList.IsFreeForm == 1)
                 {
                     cbo.Properties.TextEditStyle = TextEditStyles.Standard;
-                    cbo.Properties.AcceptEditorTextAsNewValue = DefaultBoolean.False;
+                    cbo.Properties.AcceptEditorTextAsNewValue = DefaultBoolean.True;
                 }
                 else
                 {
