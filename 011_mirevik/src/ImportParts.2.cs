@@ -209,6 +209,8 @@ namespace mirevik
 									var col = cell;
 									if ((col.Value == DBNull.Value) || Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(col.Value, "", false))) {
 										ignoreColumnIndexes.Add(col.ColumnIndex);
+									} else if (dt.Columns.Contains(Conversions.ToString(row.Cells[col.ColumnIndex].Value))) {
+										// A repeated header reuses the column already added for it.
 									} else if (Information.IsNumeric(dtTypeRow.Cells[col.ColumnIndex].GetText(TextFormatMode.IgnoreCellWidth))) {
 										dt.Columns.Add(Conversions.ToString(row.Cells[col.ColumnIndex].Value), typeof(decimal));
 									} else {
