@@ -487,6 +487,10 @@ public partial class ctlImportContacts : UserControl
 										// table.
 										arrayList.Add(worksheetCell.ColumnIndex);
 									}
+									else if (dataTable.Columns.Contains(Conversions.ToString(row.Cells[(int)worksheetCell.ColumnIndex].Value)))
+									{
+										// A repeated header reuses the column already added for it.
+									}
 									else if (Information.IsDate(worksheetRow2.Cells[(int)worksheetCell.ColumnIndex].GetText(TextFormatMode.IgnoreCellWidth)))
 									{
 										dataTable.Columns.Add(Conversions.ToString(row.Cells[(int)worksheetCell.ColumnIndex].Value), typeof(DateTime));
