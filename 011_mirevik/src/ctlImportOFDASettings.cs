@@ -128,6 +128,10 @@ namespace mirevik
                             {
                                 sk.Add(c.ColumnIndex);
                             }
+                            else if (tb.Columns.Contains(Conversions.ToString(r.Cells[c.ColumnIndex].Value)))
+                            {
+                                // A repeated header reuses the column already added for it.
+                            }
                             else
                             {
                                 // Header text becomes the DataTable column name and is later used
