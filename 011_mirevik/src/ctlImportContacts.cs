@@ -550,7 +550,8 @@ public partial class ctlImportContacts : UserControl
 												if (worksheetRow.Cells[(int)worksheetCell.ColumnIndex].Value.ToString().ToUpper().Contains("PHONE") | worksheetRow.Cells[(int)worksheetCell.ColumnIndex].Value.ToString().ToUpper()
 													.Contains("FAX") | worksheetRow.Cells[(int)worksheetCell.ColumnIndex].Value.ToString().ToUpper()
 													.Contains("ZIP") | worksheetRow.Cells[(int)worksheetCell.ColumnIndex].Value.ToString().ToUpper()
-													.Contains("POSTAL"))
+													.Contains("POSTAL") | worksheetRow.Cells[(int)worksheetCell.ColumnIndex].Value.ToString().ToUpper()
+													.Contains("CODE"))
 												{
 													try
 													{
