@@ -1128,12 +1128,14 @@ namespace mirevik
                         Num1.Text = OpenFileDialog1.FileName;
                         try
                         {
-                            // A load failure is swallowed. xl then keeps whatever workbook was
-                            // loaded before, or stays null on the first attempt.
+                            // A workbook that fails to load clears xl, so no sheets are listed
+                            // for it.
                             xl = Workbook.Load(Num1.Text);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            xl = null;
+                            Interaction.MsgBox("The selected Excel file could not be opened.\r\n\r\n" + ex.Message);
                         }
 
                         if (xl != null)
