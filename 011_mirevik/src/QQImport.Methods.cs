@@ -628,14 +628,16 @@ namespace mirevik
 
                     if (OldAXAeentrybox8Text.Contains("xls"))
                     {
-                        // Load errors are swallowed, and the worksheet list is filled only when xl
-                        // is not null.
+                        // A workbook that fails to load clears xl and is reported, and the
+                        // worksheet list is filled only when xl is not null.
                         try
                         {
                             xl = Workbook.Load(SSPrice.FileName);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            xl = null;
+                            Interaction.MsgBox("The selected Excel file could not be opened.\r\n\r\n" + ex.Message);
                         }
 
                         if (xl != null)
