@@ -241,6 +241,8 @@ public partial class ctlImportContacts : UserControl
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
+					xl = null;
+					Interaction.MsgBox("The selected Excel file could not be opened.\r\n\r\n" + ex.Message);
 					ProjectData.ClearProjectError();
 				}
 				if (xl != null)
