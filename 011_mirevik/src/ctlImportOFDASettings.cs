@@ -70,12 +70,13 @@ namespace mirevik
                 txtDataLocation.Text = OpenFileDialog1.FileName;
                 try
                 {
-                    // If loading fails, xl keeps the workbook from the previous successful load,
-                    // if there was one.
+                    // A workbook that fails to load clears xl, so no sheets are listed for it.
                     xl = Workbook.Load(txtDataLocation.Text);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    xl = null;
+                    Interaction.MsgBox("The selected Excel file could not be opened.\r\n\r\n" + ex.Message);
                 }
                 if (xl != null)
                 {
