@@ -1,10 +1,15 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using evneNix.Tests;
+using Infragistics.Documents.Excel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using jalvoTec;
 using mirevik;
@@ -68,6 +73,34 @@ public class StaffJobTests : IDisposable
             // The double-time rate is twice the schedule's rate.
             Assert.Equal(((decimal?)20m, (decimal?)30m, (decimal?)40m), (entry.PayRate, entry.ActualCostHr, entry.DoubleTimePayRate));
         }
+    }
+
+    // The employee import as the explorer's "Import Employees" opens it, kept past its constructor's read of the
+    // supervisors from SQL Server. The sheet chosen after browsing is previewed: a repeated header is one column, and a
+    // zip code keeps its leading zero.
+    [Fact]
+    public void An_employee_sheet_with_a_repeated_header_is_previewed_with_its_zip_codes_as_written()
+    {
+        var import = (ImportEmployees)FormatterServices.GetUninitializedObject(typeof(ImportEmployees));
+        ScreenRunner.Run(() =>
+        {
+            var stop = Record.Exception(() => typeof(ImportEmployees).GetConstructor(Type.EmptyTypes).Invoke(import, null));
+            Assert.IsType<SqlException>((stop as TargetInvocationException)?.InnerException);
+            subs.AddV7ToolWindow(import, "Import Employees");
+        });
+        var sheet = new Worksheet { Name = "Staff" };
+        foreach (string[] values in new[] { new[] { "Name", "Zip", "Name" }, new[] { "Sam", "02134", "Cole" } })
+        {
+            var row = new WorksheetRow { Index = sheet.Rows.Count };
+            for (int i = 0; i < values.Length; i++) row.Cells.Add(new WorksheetCell { ColumnIndex = i, Value = values[i] });
+            sheet.Rows.Add(row);
+        }
+        var sheets = ScreenRunner.Field<UltraComboEditor>(import, "TextComboBox2");
+        ScreenRunner.Run(() => { sheets.Items.Add(sheet, sheet.Name); sheets.SelectedIndex = 0; });
+
+        var preview = (DataTable)ScreenRunner.Field<UltraGrid>(import, "ImpGrid").DataSource;
+        Assert.Equal(new[] { "Name", "Zip" }, preview.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        Assert.Equal("02134", preview.Rows[0]["Zip"]);
     }
 
     // An entry with no pay schedule, or whose time in is after its time out, is refused with the screen's message.
