@@ -189,6 +189,31 @@ public class BillingServiceJobTests : IDisposable
         Assert.Equal(("Birch", "Sam Cole", "Pat Lee", "Main"), (listed.Company, listed.Customer, listed.CreatedBy, listed.CorporateDivision));
     }
 
+    // A closed ticket opened from the Support Center's Closed Incidents, as its double-click opens it, is shown
+    // read-only: its description too.
+    [Fact]
+    public void A_closed_ticket_opens_read_only_with_its_description()
+    {
+        using (var db = BehindLogin.Db())
+        {
+            db.HelpDeskIncidents.Add(new HelpDeskIncidents { HelpDeskIncidentId = 6, UserId = 1, CompanyId = 4, ContactId = 5, CorporateDivisionId = 1, IncidentStatus = "Closed", Closed = 1, Description = @"{\rtf1\ansi The printer jams\par}" });
+            db.SaveChanges();
+        }
+        Functions.CurrentUserLog = new UserTracker();
+        MainHelpDeskWindow window = null;
+        ScreenRunner.Run(() =>
+        {
+            window = new MainHelpDeskWindow(new IncidentService(), 6) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, MdiParent = Functions.ShowExplorer };
+            window.Show();
+        });
+        var ticket = Assert.IsType<HelpDeskIncident>(ScreenRunner.Field<DevExpress.XtraBars.Docking2010.DocumentManager>(window, "docManagerControl")
+            .View.Documents.Cast<BaseDocument>().Single(d => d.Caption == "Incident Information").Control);
+        ScreenRunner.Invoke(ticket, "HelpDeskIncident_Load", ticket, EventArgs.Empty);
+
+        Assert.False(ScreenRunner.Field<Control>(ticket, "btnSave").Enabled);
+        Assert.False(ScreenRunner.Field<Control>(ticket, "rteDescription").Enabled);
+    }
+
     [Fact]
     public void A_ticket_follows_its_contact_and_agreement_to_their_company()
     {
