@@ -267,8 +267,8 @@ namespace mirevik {
 				StreamReader csvReader = new StreamReader(getData);
 				
 				// When rows already exist, "Yes" appends using the current columns. "No" drops
-				// rows and columns and reloads from scratch. The mapping combos and saved
-				// definition are loaded only when the table started empty.
+				// rows and columns, reloads from scratch and refills the mapping combos. The saved
+				// definition is loaded only when the table started empty.
 				if (PasteDT.Rows.Count > 0)
 				{
 					if (Interaction.MsgBox("Would you like to add the copied items to the existing data?", MsgBoxStyle.YesNo) == MsgBoxResult.No)
@@ -282,6 +282,13 @@ namespace mirevik {
 						else
 						{
 							subs.GetClipboardData(srcReader, this.PasteDT, csvReader);
+						}
+						this.PasteGrid.DataSource = this.PasteDT;
+						foreach (var cbo in new[] { this.cboQTYCol, this.cboListCol, this.cboManhoursCol, this.cboMFGDiscountCol, this.cboCubesCol, this.cboWeightCol, this.cboPercenCol, this.cboDescriptionCol, this.cboMFGPartNumCol, this.cboInternalPartNumCol, this.cboMFGCodeCol, this.cboUOMCol, this.cboPhaseCol })
+						{
+							cbo.Items.Clear();
+							foreach (UltraGridColumn col in this.PasteGrid.DisplayLayout.Bands[0].Columns)
+								cbo.Items.Add(col.Key, col.Header.Caption);
 						}
 					}
 					else
