@@ -603,7 +603,7 @@ namespace mirevik.Installation
                 // Only items whose caption still carries the red asterisk get a rule. A required
                 // editor whose item is missing from this layout, or whose caption has lost the
                 // marker, is never validated.
-                if (item == null || !item.Text.Contains("*")) continue;
+                if (item == null || !item.Text.EndsWith(" <color=red>*</color>")) continue;
                 // Strip the red " *" suffix when building the validation error message
                 rule.ErrorText = item.Text.Substring(0, item.Text.Length - 21) + " is required.";
                 dxValidationProvider1.SetValidationRule(control, rule);
