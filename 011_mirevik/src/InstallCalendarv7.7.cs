@@ -87,10 +87,11 @@ namespace mirevik
                             // inserted for earlier appointments stay in place.
                             foreach (var dateRange in UltraCalendarInfo1.SelectedAppointments)
                             {
-                                // populate core install values.
+                                // populate core install values. An appointment whose Tag is not
+                                // an InstallEvent is skipped.
+                                if (!(dateRange.Tag is InstallEvent))
+                                    continue;
                                 cmd.Parameters.Clear();
-                                // The Tag must be an InstallEvent. Any other appointment type in
-                                // the selection throws an InvalidCastException here.
                                 cmd.Parameters.AddWithValue("@InstID", ((InstallEvent)dateRange.Tag).InstID);
                                 cmd.CommandText = "EXEC DuplicateImplementationV7 @InstID";
                                 newInstID = Conversions.ToInteger(cmd.ExecuteScalar());
@@ -185,9 +186,8 @@ namespace mirevik
                         string instids = "";
                         foreach (Appointment awt in installations)
                         {
-                            // A null Tag would throw on GetType, so every appointment here is
-                            // expected to carry a Tag.
-                            if (awt.Tag.GetType() == typeof(InstallEvent))
+                            // An appointment without a Tag is skipped.
+                            if (awt.Tag != null && awt.Tag.GetType() == typeof(InstallEvent))
                             {
                                 // update the report printed date
                                 cmd.Parameters.Clear();
