@@ -95,6 +95,36 @@ public class RestoredLogicTests : IDisposable
     }
 
     [Fact]
+    public void A_truck_already_on_the_installation_is_not_added_again_from_the_planner()
+    {
+        var install = new EMProjectInstallationSchedule
+        {
+            ID = 30,
+            Installers = new List<EMProjectInstaller>(),
+            SubContractors = new List<EMSubcontractor>(),
+            InstallTrucks = new List<EMInstallTruck> { new EMInstallTruck { InstallationID = 30, TruckID = 12, Name = "Truck 12" } },
+            PlannerResources = new List<EMPlannerResourceAssignment>()
+        };
+        // The planner's row for truck 12 has a table ID of its own.
+        var dropped = new List<EMPlannerResourceAssignment>
+        {
+            new EMPlannerResourceAssignment { ResourceType = EMPlannerResource.PlannerResourceType.Truck, ResourceID = 12, ResourceTableID = 5, Name = "Truck 12", InstallationID = 30,
+                StartDate = new DateTime(2024, 5, 6, 8, 0, 0), EndDate = new DateTime(2024, 5, 6, 16, 0, 0) }
+        };
+
+        ctlResourcePlanner planner = null;
+        ScreenRunner.Run(() => planner = new ctlResourcePlanner());
+        using (planner)
+        {
+            ScreenRunner.Run(async () => await planner.CreateInstallItemsFromNewPlannerAssignments(dropped, install));
+
+            using (var context = Context()) Assert.Empty(context.ProjectInstallationTrucks);
+            Assert.Single(install.InstallTrucks);
+            Assert.Empty(install.PlannerResources);
+        }
+    }
+
+    [Fact]
     public void A_purchase_orders_QB_mapping_edit_is_saved_with_its_registry_tags_and_one_that_cannot_be_saved_is_undone()
     {
         Add(new ProjectPurchaseOrders { Poid = 1, ProjectId = 3, ProjectOrderId = 5, AssignedPo = "1001", EligibleForApaccountMapping = 0, CreateDate = DateTime.Now },
