@@ -36,4 +36,27 @@ public class CalendarToolbarTests : IDisposable
             Assert.Empty(ScreenRunner.Messages);
         }
     }
+
+    [Fact]
+    public void The_search_box_passes_over_text_that_is_no_project_number_and_finds_the_project_typed_next()
+    {
+        InstallCalendarv7 calendar = null;
+        Assert.IsType<System.Data.SqlClient.SqlException>(Record.Exception(() => ScreenRunner.Run(() => calendar = new InstallCalendarv7(1))));
+        using (calendar)
+        {
+            var days = ScreenRunner.Field<UltraCalendarInfo>(calendar, "UltraCalendarInfo1");
+            var job = new Appointment(new DateTime(2024, 5, 15, 9, 0, 0), new DateTime(2024, 5, 15, 11, 0, 0)) { Tag = new InstallEvent(7, 30, null, 0, 5) };
+            days.Appointments.Add(job);
+            var search = ScreenRunner.Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(calendar, "TextBoxEx1");
+
+            search.Text = "Lobby";
+            ScreenRunner.Invoke(calendar, "TextBoxEx1_KeyDown", search, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return));
+            Assert.False(job.Selected);
+            search.Text = "7";
+            ScreenRunner.Invoke(calendar, "TextBoxEx1_KeyDown", search, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return));
+            Assert.True(job.Selected);
+            Assert.Equal(new DateTime(2024, 5, 15), days.SelectedDateRanges[0].StartDate);
+            Assert.Empty(ScreenRunner.Messages);
+        }
+    }
 }
