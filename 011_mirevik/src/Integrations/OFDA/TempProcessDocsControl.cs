@@ -17,7 +17,7 @@ namespace mirevik.Integrations.OFDA
             InitializeComponent();
 
             // Async void handler: the child panel is built after OFDAService.InitializeServices
-            // completes, so ribbon clicks before that reach a null processDocsControl.
+            // completes, so ribbon clicks before that do nothing.
             Load += async (sender, e) => {
                 var ofdaServices = await OFDAService.InitializeServices(new string[] { "Zalvovex" });
 
@@ -52,6 +52,8 @@ namespace mirevik.Integrations.OFDA
 
             bbiRemoveAllProcessed.ItemClick += async (sender, e) =>
             {
+                if (processDocsControl == null)
+                    return;
                 bbiRemoveAllProcessed.Enabled = false;
                 this.Cursor = Cursors.WaitCursor;
                 try
@@ -67,6 +69,8 @@ namespace mirevik.Integrations.OFDA
 
             bbiRemoveSelected.ItemClick += async (sender, e) =>
             {
+                if (processDocsControl == null)
+                    return;
                 bbiRemoveSelected.Enabled = false;
                 this.Cursor = Cursors.WaitCursor;
                 try
@@ -82,6 +86,8 @@ namespace mirevik.Integrations.OFDA
 
             bbiCompareToPO.ItemClick += (sender, e) =>
             {
+                if (processDocsControl == null)
+                    return;
                 bbiCompareToPO.Enabled = false;
                 // Synchronous call, so the button is disabled only while CompareToPO runs on the
                 // UI thread.
@@ -91,6 +97,8 @@ namespace mirevik.Integrations.OFDA
 
             bbiViewXML.ItemClick += async (sender, e) =>
             {
+                if (processDocsControl == null)
+                    return;
                 bbiViewXML.Enabled = false;
                 this.Cursor = Cursors.WaitCursor;
                 // No try/finally here, so if ViewXML throws the button stays disabled and the wait
@@ -102,6 +110,8 @@ namespace mirevik.Integrations.OFDA
 
             bbiRefreshDocs.ItemClick += async (sender, e) =>
             {
+                if (processDocsControl == null)
+                    return;
                 bbiRefreshDocs.Enabled = false;
                 this.Cursor = Cursors.WaitCursor;
                 // Same pattern without finally: a failed reload leaves Refresh disabled.
