@@ -6,7 +6,10 @@ using System.Threading.Tasks;
 using System.Xml.Serialization;
 using evneNix.Tests;
 using jalvoTec;
+using jalvoTec.BusinessObjects;
 using jalvoTec.OFDA.Version04_00_01;
+using mirevik;
+using mirevik.Integrations.OFDA;
 using mirevik.Integrations.WebServices;
 using Xunit;
 
@@ -37,6 +40,26 @@ public class OfdaShipmentTests
                 var sox = context.SavedOfdaxml.Single();
                 Assert.Equal(("Processed Shipment", (int?)1), (sox.Xmltype, sox.ProcessedBy));
             }
+        }
+    }
+
+    // The Zalvovex services' Process Documents tab (TempProcessDocsControl) sets up the OFDA services from the vendor
+    // companies when it loads, and builds its documents panel from them. The panel's grid is bound to a type, which
+    // Mono's grid does not take, so the call is made as the tab's Load makes it.
+    [Fact]
+    public async Task The_OFDA_services_are_set_up_when_a_vendor_is_entered_twice_under_its_OFDA_type()
+    {
+        using (var db = new TestDatabase())
+        {
+            Functions.ADONet = Globals.ConnectionString;
+            // The user's division holds the Zalvovex dealer code and the user's Lynx sign-in, as the login reads them.
+            Globals.LoggedInUser.CorporateDivisionUserSettings = new[] { new EMCorporateDivisionUserSettings {
+                CorporateDivision = new EMCorporateDivision { ID = 1, Name = "Main", ZalvovexDealerNumber = "D1" }, LynxUsername = "sam", LynxPassword = "pw" } };
+            db.AddRows(new Companies { CompanyId = 7, CompanyName = "Zalvovex", CompanyType = "Vendor", Ofdatype = "Zalvovex" },
+                       new Companies { CompanyId = 8, CompanyName = "Zalvovex", CompanyType = "Vendor", Ofdatype = "Zalvovex" });
+
+            var services = await OFDAService.InitializeServices(new string[] { "Zalvovex" });
+            Assert.Equal(("Zalvovex", "D1"), (Assert.Single(services).Value.DisplayName, services.Single().Value.DealerCode));
         }
     }
 
