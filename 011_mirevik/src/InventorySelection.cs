@@ -239,6 +239,7 @@ namespace mirevik
             // ------------------------------------------------------------------
             if (reserved > 0 && reserved < balance)
             {
+                int allocated = reserved;
                 if (DevExpress.XtraEditors.XtraMessageBox.Show(
                         "The amount of items available is less than the amount needed. Would you like to allocate the balance not in stock to this warehouse? This will place the item into the Inventory Order queue. Answer NO if you would like to try to find this item from another warehouse, replace with a similar item, or would like to create JIT Purchase Orders for the balance.",
                         "Allocate Item(s)?",
@@ -249,6 +250,7 @@ namespace mirevik
                     await repo.InsertAllocationsAsync(
                         _projectID, warehouseId, orderId,
                         processPoId, bomItemId, leftOver);
+                    allocated = balance;
                 }
 
                 // Move the reserved portion
@@ -256,10 +258,10 @@ namespace mirevik
                     _projectID, orderId, partId, warehouseId,
                     reserved, projectPhaseId, phaseName, inventoryMethod);
 
-                // The full balance is passed here, not the reserved part. With the example above,
-                // the value is 10.
+                // The reserved part is passed here, plus the leftover only when it was queued
+                // above, so an unqueued shortfall stays open for sourcing elsewhere.
                 await repo.UpdateProcessPOInterimAllocationAsync(
-                    processPoId, (double)balance);
+                    processPoId, (double)allocated);
                 return;
             }
 
