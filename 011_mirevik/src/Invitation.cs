@@ -80,7 +80,7 @@ public partial class Invitation
 
 					// End is set only when AllDayEvent equals 0, so a null AllDayEvent leaves End
 					// at Outlook's default.
-					if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(reader["AllDayEvent"], 0, false)))
+					if (object.ReferenceEquals(reader["AllDayEvent"], DBNull.Value) == false && Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(reader["AllDayEvent"], 0, false)))
 						oAppointment.End = Conversions.ToDate(reader["EndDate"]);
 					if (object.ReferenceEquals(reader["LeadTimeNumber"], DBNull.Value) == false)
 						oAppointment.ReminderMinutesBeforeStart = (int)Conversions.ToInteger(reader["LeadTimeNumber"]);
