@@ -1213,8 +1213,8 @@ namespace mirevik
 			OptType.Items[2].Tag = "";
 		}
 		/// <summary>
-		/// Builds the create-date clause for the selected period. Any value without a case, such as
-		/// "AnyTime", returns without touching _Created, so the previous choice stays in effect.
+		/// Builds the create-date clause for the selected period. Any value without a case
+		/// returns without touching _Created, so the previous choice stays in effect.
 		/// The clause expects a CreateDate column in each invoice view.
 		/// </summary>
 		private void OptCreateDate_ValueChanged(object eventSender, EventArgs eventArgs)
@@ -1262,13 +1262,15 @@ namespace mirevik
 				case "Never":
 					_Created = "CreateDate is NULL";
 					return;
+				case "AnyTime":
+					_Created = "CreateDate is not NULL";
+					return;
 			}
 		}
 		
 		private string Invoiced;
 		/// <summary>
-		/// Builds the invoice-date clause. There is no "NextMonth" case although the option set
-		/// offers it, so choosing it keeps the earlier clause.
+		/// Builds the invoice-date clause. Values without a case keep the earlier clause.
 		/// </summary>
 		private void optInvoiceDate_ValueChanged(object eventSender, EventArgs eventArgs)
 		{
@@ -1295,6 +1297,9 @@ namespace mirevik
 					return;
 				case "LastMonth":
 					Invoiced = "month(InvoiceDate) = month(dateadd(m, -1, getdate())) and year(InvoiceDate) = year(dateadd(m, -1, getdate()))";
+					return;
+				case "NextMonth":
+					Invoiced = "month(InvoiceDate) = month(dateadd(m, 1, getdate())) and year(InvoiceDate) = year(dateadd(m, 1, getdate()))";
 					return;
 				case "ThisQuarter":
 					Invoiced = "datepart(quarter,InvoiceDate) = datepart(quarter,getdate()) and Year(InvoiceDate) = year(getdate())";
@@ -1515,17 +1520,16 @@ namespace mirevik
 					Paid = "(Received is not NULL OR ProjectPaymentID in (Select ProjectPaymentID from Deposits where txnDate is not NULL))";
 					break;
 				case "Never":
-					// For "Never", the OR also admits rows with a deposit whose txnDate is NULL,
-					// even when Received is set.
-					Paid = "(Received is NULL OR ProjectPaymentID in (Select ProjectPaymentID from Deposits where txnDate is NULL))";
+					// For "Never", a row matches only when Received is NULL and no deposit for it
+					// has a txnDate.
+					Paid = "(Received is NULL AND (ProjectPaymentID is NULL OR ProjectPaymentID not in (Select ProjectPaymentID from Deposits where txnDate is not NULL and ProjectPaymentID is not NULL)))";
 					break;
 			}
 		}
 		
 		/// <summary>
-		/// Switching the type only retags the records already in the grid so that drag and print
-		/// treat them as the new type. The grid is not reloaded, so its rows still come from the
-		/// view of the last search.
+		/// Switching the type reruns the statement the last search stored for that type and
+		/// retags the records so that drag and print treat them as the new type.
 		/// </summary>
 		private void OptType_ValueChanged(object eventSender, EventArgs eventArgs)
 		{
@@ -1533,6 +1537,9 @@ namespace mirevik
 			{
 				if (InvoiceGrid.DataSource != null)
 				{
+					string tagSql = OptType.CheckedItem == null ? "" : Convert.ToString(OptType.CheckedItem.Tag);
+					if (!string.IsNullOrEmpty(tagSql))
+						ProcessQuery(tagSql);
 					switch (OptType.Value)
 					{
 						case "Projects":
