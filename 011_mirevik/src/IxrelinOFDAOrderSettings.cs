@@ -622,7 +622,7 @@ public partial class IxrelinOFDAOrderSettings : UserControl
                 RefRow.Cells["IxrelinDeliveryContact"].Value = this.txtDeliveryContact.Text;
                 RefRow.Cells["IxrelinDeliveryContactPhone"].Value = this.txtDeliveryContactPhone.Text;
             }
-            else if (string.IsNullOrEmpty(this.txtDeliveryContact.Text) && Operators.CompareString(this.txtDeliveryContactPhone.Text, "", false) > 0)
+            else if (string.IsNullOrEmpty(this.txtDeliveryContact.Text) || Operators.CompareString(this.txtDeliveryContactPhone.Text, "", false) == 0)
             {
                 Interaction.MsgBox("Shipping Contact Name and Phone are Required", MsgBoxStyle.OkOnly);
                 return;
