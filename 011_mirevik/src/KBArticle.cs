@@ -151,14 +151,14 @@ namespace mirevik
 							btnApproveArticle.Checked = true;
 							if (Globals.LoggedInUser.CheckRight("User Can Edit KB Articles After Approval"))
 							{
-								cboArticleType.ReadOnly = true;
-								cboCorporateDivision.ReadOnly = true;
-								txtCauses.ReadOnly = true;
-								txtSummary.ReadOnly = true;
-								txtResolution.ReadOnly = true;
-								txtSymptoms.ReadOnly = true;
-								txtTitle.ReadOnly = true;
-								txtWorkAround.ReadOnly = true;
+								cboArticleType.ReadOnly = false;
+								cboCorporateDivision.ReadOnly = false;
+								txtCauses.ReadOnly = false;
+								txtSummary.ReadOnly = false;
+								txtResolution.ReadOnly = false;
+								txtSymptoms.ReadOnly = false;
+								txtTitle.ReadOnly = false;
+								txtWorkAround.ReadOnly = false;
 							}
 							else
 							{
@@ -174,14 +174,14 @@ namespace mirevik
 						}
 						else if (Globals.LoggedInUser.CheckRight("User Can Submit KB Articles"))
 						{
-							cboArticleType.ReadOnly = true;
-							cboCorporateDivision.ReadOnly = true;
-							txtCauses.ReadOnly = true;
-							txtSummary.ReadOnly = true;
-							txtResolution.ReadOnly = true;
-							txtSymptoms.ReadOnly = true;
-							txtTitle.ReadOnly = true;
-							txtWorkAround.ReadOnly = true;
+							cboArticleType.ReadOnly = false;
+							cboCorporateDivision.ReadOnly = false;
+							txtCauses.ReadOnly = false;
+							txtSummary.ReadOnly = false;
+							txtResolution.ReadOnly = false;
+							txtSymptoms.ReadOnly = false;
+							txtTitle.ReadOnly = false;
+							txtWorkAround.ReadOnly = false;
 						}
 						else
 						{
