@@ -71,6 +71,11 @@ namespace mirevik
                 txtGSACode.Text = Conversions.ToString(RefRow.Cells["KnollGSACode"].Value);
             }
 
+            if (RefRow.Cells["KnollTCNNum"].Value != DBNull.Value)
+            {
+                txtTCNNum.Text = Conversions.ToString(RefRow.Cells["KnollTCNNum"].Value);
+            }
+
             if (RefRow.Cells["KnollShipInst1"].Value != DBNull.Value)
             {
                 // The ship instruction pieces are joined with no separator, mirroring the
@@ -464,6 +469,15 @@ namespace mirevik
                 RefRow.Cells["KnollGSACode"].Value = DBNull.Value;
             }
 
+            if (Operators.CompareString(txtTCNNum.Text, "", false) > 0)
+            {
+                RefRow.Cells["KnollTCNNum"].Value = txtTCNNum.Text;
+            }
+            else
+            {
+                RefRow.Cells["KnollTCNNum"].Value = DBNull.Value;
+            }
+
             System.Data.SqlClient.SqlParameter myParm;
 
             // The ship instructions box allows 180 characters, and they are split into up to three
@@ -633,7 +647,7 @@ namespace mirevik
 
             // Every parameter is read back from the grid row rather than from the controls, so the
             // row must already hold the validated values. Cells never set in this handler, such as
-            // KnollTCNNum and KnollPartDealerName, pass whatever the row already held.
+            // KnollPartDealerName, pass whatever the row already held.
             myParm = new System.Data.SqlClient.SqlParameter("@POID", RefRow.Cells["POID"].Value);
             myCmd.Parameters.Add(myParm);
 
