@@ -754,6 +754,7 @@ namespace mirevik
             if (cboIncidentType.SelectedIndex > -1)
             {
                 subs.LoadHelpDeskLevels(cboIncidentLevel, Conversions.ToInteger(cboIncidentType.Value));
+                cboIncidentLevel.Enabled = true;
                 lvwKeywords.Items.Clear();
                 SqlConnection connection = new SqlConnection(Functions.ADONet);
                 SqlCommand command = new SqlCommand("", connection);
@@ -887,22 +888,24 @@ namespace mirevik
         {
             if (TextCombobox1.SelectedIndex > -1)
             {
-                subs.LoadDropDownInfraWithID(em7User.CurrentUser.DefaultCorporateDivisionID, cboIncidentType, "Help Desk Incident Type");
+                subs.LoadDropDownInfraWithID(Conversions.ToInteger(TextCombobox1.Value), cboIncidentType, "Help Desk Incident Type");
                 var argcboIncidentStatus = cboIncidentStatus;
-                subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref argcboIncidentStatus, "Help Desk Incident Status");
+                subs.LoadDropDownInfra(Conversions.ToInteger(TextCombobox1.Value), ref argcboIncidentStatus, "Help Desk Incident Status");
                 cboIncidentStatus = argcboIncidentStatus;
                 var argcboThreadType = cboThreadType;
-                subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref argcboThreadType, "Help Desk Incident Thread Type");
+                subs.LoadDropDownInfra(Conversions.ToInteger(TextCombobox1.Value), ref argcboThreadType, "Help Desk Incident Thread Type");
                 cboThreadType = argcboThreadType;
                 subs.LoadAllUsers(cboUsers, Conversions.ToInteger(TextCombobox1.Value));
                 cboIncidentType.Enabled = true;
                 cboIncidentStatus.Enabled = true;
                 cboIncidentPriority.Enabled = true;
+                cboThreadType.Enabled = true;
                 cboUsers.Enabled = true;
             }
             else
             {
                 cboIncidentType.Enabled = false;
+                cboThreadType.Enabled = false;
                 cboIncidentStatus.Enabled = false;
                 cboIncidentPriority.Enabled = false;
                 cboUsers.Enabled = false;
