@@ -160,7 +160,7 @@ namespace mirevik
 			string routeType = (this.RouteType ?? "").Replace("'", "''");
 			this.RouteGrid.DataSource = subs.CreateDataTable("Select * from SavedRoutePlanView where RouteType = '" + routeType + "' and userid = " + em7User.CurrentUser.UserID.ToString() + " or routetype = '" + routeType + "' and ispublic = 1");
 			this.RouteCTL.GridName = "Route Plan Grid";
-			this.RouteGrid.DisplayLayout.Bands[0].Columns["IsPublic"].CellActivation = Activation.AllowEdit;
+			this.RouteGrid.DisplayLayout.Bands[0].Columns["IsPublic"].CellActivation = Globals.LoggedInUser.CheckRight("User Can Create and Delete Public Saved Route Plans") ? Activation.AllowEdit : Activation.NoEdit;
 			this.RouteGrid.DisplayLayout.Bands[0].Columns["IsPublic"].CellClickAction = CellClickAction.Edit;
 			this.RouteGrid.DisplayLayout.Bands[0].Columns["RouteName"].CellActivation = Activation.AllowEdit;
 			this.RouteGrid.DisplayLayout.Bands[0].Columns["RouteName"].CellClickAction = CellClickAction.EditAndSelectText;
@@ -204,6 +204,16 @@ namespace mirevik
 			bool flag = e.KeyCode == Keys.Delete && this.RouteGrid.Selected.Rows.Count > 0;
 			if (flag)
 			{
+				bool canDeletePublic = Globals.LoggedInUser.CheckRight("User Can Create and Delete Public Saved Route Plans");
+				foreach (UltraGridRow checkRow in this.RouteGrid.Selected.Rows)
+				{
+					object isPublic = checkRow.Cells["IsPublic"].Value;
+					if (!canDeletePublic && isPublic != null && isPublic != DBNull.Value && Conversions.ToBoolean(isPublic))
+					{
+						Interaction.MsgBox("You do not have the right to delete public Saved Route Plans.", MsgBoxStyle.OkOnly, null);
+						return;
+					}
+				}
 				bool flag2 = Interaction.MsgBox("Are you sure you want to delete the selected Saved Route Plans?", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes;
 				if (flag2)
 				{
@@ -230,7 +240,7 @@ namespace mirevik
 				sqlCommand.Parameters.AddWithValue("@RouteName", this.txtRouteName.Text);
 				sqlCommand.Parameters.AddWithValue("@RoutePlanLink", this.txtAddress.Text);
 				sqlCommand.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
-				sqlCommand.Parameters.AddWithValue("@ForDate", Conversions.ToString(this.ForDate));
+				sqlCommand.Parameters.AddWithValue("@ForDate", this.ForDate);
 				sqlCommand.Parameters.AddWithValue("@RouteType", this.RouteType ?? "");
 				sqlCommand.Parameters.AddWithValue("@IsPublic", Conversions.ToInteger(this.chkPublic.CheckState));
 				subs.PerformUpdateQry(sqlCommand);
