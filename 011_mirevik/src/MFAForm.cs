@@ -247,6 +247,7 @@ namespace mirevik
 
                 var confirm = XtraMessageBox.Show(errorMsg, $"Error sending verification code via {AuthenticationMethods[mfaMethod ?? ""]}", MessageBoxButtons.OK);
                 LoadForm();
+                return;
             }
 
             layoutItemMethod.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -386,9 +387,9 @@ namespace mirevik
             // only create one instance of our MFA object.
             TFA = TFA ?? new TwoFactorAuth(MFA_CLIENT_NAME);
 
-            // Reading Items[SelectedIndex] needs a selected item. This check runs only after that
-            // read has already taken place.
-            if (radioGroupMFA.Properties.Items[radioGroupMFA.SelectedIndex].Value == null)
+            // Reading Items[SelectedIndex] needs a selected item. The index is checked before that
+            // read takes place.
+            if (radioGroupMFA.SelectedIndex < 0 || radioGroupMFA.Properties.Items[radioGroupMFA.SelectedIndex].Value == null)
             {
                 XtraMessageBox.Show("Please select an authentication method before continuing", "Invalid Selection");
                 return;
@@ -402,6 +403,12 @@ namespace mirevik
             }
             catch
             {
+                if (mfaMethod != "ThirdPartyAuth")
+                {
+                    XtraMessageBox.Show($"There was an error sending the verification code via {AuthenticationMethods[mfaMethod]}.", $"Error sending verification code via {AuthenticationMethods[mfaMethod]}", MessageBoxButtons.OK);
+                    LoadForm();
+                    return;
+                }
             }
 
             layoutItemMethod.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
