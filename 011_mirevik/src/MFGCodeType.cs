@@ -56,6 +56,8 @@ namespace mirevik
                 SqlCommand SQLCmd = new SqlCommand("", SQLCon);
                 System.Data.SqlClient.SqlDataReader SQLReader;
 
+                try
+                {
                 SQLCon.Open();
 
                 SQLCmd.CommandText = "Select * from MFGCodesConfigView where MFGCode = '" + mcode.Replace("'", "''") + "' and CorporateDivisionID = " + CorpDivID.ToString();
@@ -261,7 +263,11 @@ namespace mirevik
 
                 }
 
-                SQLCon.Close();
+                }
+                finally
+                {
+                    SQLCon.Close();
+                }
             }
         }
 
