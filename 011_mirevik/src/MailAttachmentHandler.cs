@@ -69,7 +69,7 @@ public partial class MailAttachmentHandler : UserControl
                 return;
             }
             attachment.SaveAsFile(target);
-            System.Diagnostics.Process.Start(target);
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(target) { UseShellExecute = true });
         } else {
             var sd = new SaveFileDialog { RestoreDirectory = true, FileName = attachment.FileName };
             if (sd.ShowDialog() == DialogResult.OK) {
