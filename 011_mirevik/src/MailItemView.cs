@@ -972,6 +972,7 @@ namespace mirevik
 			// Copy all of the Recipients to account for multiple CC's and TO's
 			for (int i = 1, loopTo = MailItem.Recipients.Count; i <= loopTo; i++)
 				newMail.Recipients.Add(MailItem.Recipients[i].Address);
+			newMail.Recipients.Add(mail.SenderEmailAddress);
 
 			newMail.Subject = "RE: " + mail.Subject.ToString();
 			newMail.HTMLBody = mail.HTMLBody;
