@@ -518,9 +518,9 @@ namespace mirevik.MailMerge
 
         private void cboCampaign_EditValueChanged(object sender, EventArgs e)
         {
-            // Lead inputs are enabled only when the edit value is an actual campaign object, not a
-            // key or null.
-            bool campaignSelected = cboCampaign.EditValue != null && cboCampaign.EditValue is EMMarketingCampaign;
+            // Lead inputs are enabled only when a campaign key is chosen, not when the value is
+            // null.
+            bool campaignSelected = cboCampaign.EditValue != null && !(cboCampaign.EditValue is DBNull);
             txtInterestedIn.Enabled = campaignSelected;
             cboSalesperson.Enabled = campaignSelected;
         }
@@ -722,7 +722,7 @@ namespace mirevik.MailMerge
             IDictionary<string, object> row = Query(
                 "Select Template, Type from Templates where templateID = {0}", node.TemplateId).FirstOrDefault();
 
-            if (row == null || row["Template"] is DBNull) return;
+            if (row == null || row["Template"] == null) return;
 
             // The file name comes from the template name plus the extension for its stored type.
             // An existing file of the same name on the desktop is overwritten.
@@ -1206,8 +1206,7 @@ namespace mirevik.MailMerge
                     cboAuthor.Text ?? string.Empty,
                     mergeType);
 
-                // As with the group insert, a lead is created for each successful recipient of
-                // each template.
+                // A lead is created for each successful recipient of each template.
                 if (hasCampaign)
                 {
                     Execute(
@@ -1220,12 +1219,12 @@ namespace mirevik.MailMerge
                         singleHtml ? 0 : 1);
                 }
 
-                // With several ticked templates this runs once per template, so the same contact
-                // is inserted into the group once for each template that succeeded.
+                // With several ticked templates this runs once per template, but a contact that
+                // is already in the group is not inserted again.
                 if (hasGroup)
                 {
                     Execute(
-                        "insert ContactGroupMembers(ContactGroupID, ContactID) values({0}, {1})",
+                        "if not exists (select 1 from ContactGroupMembers where ContactGroupID = {0} and ContactID = {1}) insert ContactGroupMembers(ContactGroupID, ContactID) values({0}, {1})",
                         group, success.Recipient.ContactId);
                 }
             }
@@ -1259,7 +1258,7 @@ namespace mirevik.MailMerge
                 Execute(
                     "InsertFollowUpRecipient {0}, {1}, {2}",
                     followUpId,
-                    (cboAssignTo.EditValue as EMUser).ID,
+                    Number(cboAssignTo.EditValue),
                     followUpDate);
             }
         }
