@@ -171,7 +171,7 @@ namespace mirevik
 
 					// Each address slot that is set adds its own row, so a contact with two
 					// addresses appears twice. Column 0 receives FirstName.
-					if (tmpCt.Email1Address != null)
+					if (!string.IsNullOrEmpty(tmpCt.Email1Address))
                     {
                         DataRow newRow = t.NewRow();
                         newRow[0] = tmpCt.FirstName;
@@ -181,7 +181,7 @@ namespace mirevik
                         t.Rows.Add(newRow);
                     }
 
-                    if (tmpCt.Email2Address != null)
+                    if (!string.IsNullOrEmpty(tmpCt.Email2Address))
                     {
                         DataRow newRow = t.NewRow();
                         newRow[0] = tmpCt.FirstName;
@@ -191,7 +191,7 @@ namespace mirevik
                         t.Rows.Add(newRow);
                     }
 
-                    if (tmpCt.Email3Address != null)
+                    if (!string.IsNullOrEmpty(tmpCt.Email3Address))
                     {
                         DataRow newRow = t.NewRow();
                         newRow[0] = tmpCt.FirstName;
