@@ -423,11 +423,11 @@ namespace mirevik
 				}
 				catch
 				{
-					// A skipped item still advances loadCount, and the expected total shrinks by
-					// one, so the progress caption stays consistent. For example "3 of 50" can
-					// become "4 of 49".
-					MailCounter = MailCounter - 1;
-					loadCount = loadCount + 1;
+					// A skipped item does not advance loadCount. When the whole folder is being
+					// loaded, the expected total shrinks by one, so the progress caption stays
+					// consistent. For example "3 of 50" can become "3 of 49".
+					if (!Filtered)
+						MailCounter = MailCounter - 1;
 					mLoading.SharedProps.Caption = loadCount.ToString() + " of " + MailCounter.ToString();
 				}
 
@@ -666,9 +666,9 @@ namespace mirevik
 						SqlCm.Parameters.AddWithValue("@email", oRecips.Address);
 						SqlDr = SqlCm.ExecuteReader();
 
-						if (SqlDr.Read())
+						bool found = SqlDr.Read();
 						{
-							if (SqlDr[0] != DBNull.Value)
+							if (found && SqlDr[0] != DBNull.Value)
 							{
 								if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(oRecips.Type, OlMailRecipientType.olOriginator, false)) | Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(oRecips.Type, OlMailRecipientType.olTo, false)))
 								{
@@ -802,6 +802,8 @@ namespace mirevik
 
 		private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
 		{
+			Invoke((MethodInvoker)delegate
+			{
 			if (PassFolder is object)
 			{
 				//Load the selected folder items in the passfolder
@@ -813,6 +815,7 @@ namespace mirevik
 				}
 
 			}
+			});
 
 		}
 
