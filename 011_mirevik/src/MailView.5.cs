@@ -28,10 +28,7 @@ namespace mirevik
 					MailItem mailItem = (MailItem)Functions.olApp.Session.GetItemFromID(Conversions.ToString(ultraGridRow.Cells["eItem"].Value));
 					mailItem.Move(folder);
 				}
-				foreach (UltraGridRow ultraGridRow in MailGrid.Selected.Rows)
-				{
-					ultraGridRow.Delete();
-				}
+				MailGrid.DeleteSelectedRows(false);
 				MailGrid.DataBind();
 				string gridName = mailGridControl.GridName;
 				mailGridControl.GridName = gridName;
