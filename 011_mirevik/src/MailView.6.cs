@@ -159,6 +159,7 @@ namespace mirevik {
 							return;
 						}
 						CustomName = CustomName.Replace(":", "").Replace("/", "").Replace(".", "").Replace("\\", "").Replace("#", "");
+						CustomName = string.Concat(CustomName.Split(Path.GetInvalidFileNameChars()));
 						MailItem msg = (MailItem)Functions.olApp.Session.GetItemFromID(Convert.ToString(d.Key));
 						// Unlike the project-number path, the file is named after the user's
 						// document name. Paths built later must use the same CustomName.
