@@ -111,7 +111,7 @@ namespace mirevik
             var timer = (System.Windows.Forms.Timer)sender;
             timer.Stop();
             DataRow row = (DataRow)Functions.TemporaryDocsEditing[timer.Tag];
-            if (!(DateAndTime.DateDiff(DateInterval.Second, Conversions.ToDate(row[9]), DateTime.Now, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1) > 4L))
+            if (row is not null && !(DateAndTime.DateDiff(DateInterval.Second, Conversions.ToDate(row[9]), DateTime.Now, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1) > 4L))
             {
                 timer.Start();
             }
