@@ -150,9 +150,9 @@ namespace mirevik
                         lynxStat = ZalvovexLynxService.CheckStatus(Conversions.ToString(row["LynxID"]), "ORDER", row["LynxUserID"] as string, row["LynxPassword"] as string, row["ZalvovexDealerNumber"].ToString());
                     }
                     catch { }
-                    // lynxStat stays null if CheckStatus threw. A null status, like an unchanged
-                    // one, falls through to the else branch, which writes "" as the status.
-                    if (lynxStat != null && Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(row["OFDAStatus"], lynxStat, false)))
+                    // lynxStat stays null if CheckStatus threw, and the stored status is then left
+                    // as it is. Any status other than a new Error is written by the else branch.
+                    if (lynxStat == "Error" && Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(row["OFDAStatus"], lynxStat, false)))
                     {
                         if (lynxStat == "Error") // order in Error state
                         {
@@ -243,7 +243,7 @@ namespace mirevik
                             cmd.CommandType = CommandType.Text;
                         }
                     }
-                    else
+                    else if (lynxStat != null)
                     {
                         // The status value is passed as a parameter, while the POID is
                         // concatenated into the text.
