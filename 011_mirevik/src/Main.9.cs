@@ -438,7 +438,7 @@ namespace mirevik
                                     ((System.Windows.Forms.Timer)xu[6]).Stop();
                                     // Files over 2 MB wait 20000 ms, and smaller files wait 8000
                                     // ms.
-                                    if (fi.Length / 1024d / 1024d > 2d)
+                                    if (fi.Exists && fi.Length / 1024d / 1024d > 2d)
                                         ((System.Windows.Forms.Timer)xu[6]).Interval = 20000;
                                     else
                                         ((System.Windows.Forms.Timer)xu[6]).Interval = 8000;
@@ -455,7 +455,8 @@ namespace mirevik
                                     // Column 13 marks it for TempDocsWorker2.
                                     xu[8] = true;
                                     xu[13] = true;
-                                    xu["LastSize"] = fi.Length;
+                                    if (fi.Exists)
+                                        xu["LastSize"] = fi.Length;
                                     xu.EndEdit();
                                     UploadQ.AcceptChanges();
                                     ((System.Windows.Forms.Timer)xu[6]).Start();
@@ -499,7 +500,7 @@ namespace mirevik
                         }
                         catch
                         {
-                            ((System.Windows.Forms.Timer)xu[3]).Start();
+                            BeginInvoke(new Action(() => ((System.Windows.Forms.Timer)xu[3]).Start()));
                             continue;
                         }
 
@@ -592,7 +593,7 @@ namespace mirevik
                         // update timer instead of overwriting the stored contents.
                         if (fb.Length == 0)
                         {
-                            ((System.Windows.Forms.Timer)xu[6]).Start();
+                            BeginInvoke(new Action(() => ((System.Windows.Forms.Timer)xu[6]).Start()));
                         }
                         else
                         {
