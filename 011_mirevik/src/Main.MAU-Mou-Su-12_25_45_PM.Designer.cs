@@ -26,7 +26,7 @@ namespace mirevik
     public partial class Main : Form
     {
 
-        private async void bwGalteZa_DoWork(object sender, DoWorkEventArgs e)
+        private void bwGalteZa_DoWork(object sender, DoWorkEventArgs e)
         {
             SqlConnection dCon = new SqlConnection(Functions.ADONet);
             SqlCommand dCom = new SqlCommand("", dCon);
@@ -48,6 +48,7 @@ namespace mirevik
             foreach (DataRow rw in dtQuotes.Rows)
             {
                 AddXML = "";
+                optIDs = "";
                 ReplString = "";
                 replstring2 = "";
                 string switchOnRw = rw["Manufacturer"] as string;
@@ -99,6 +100,10 @@ namespace mirevik
                                                 {
                                                     dCom.CommandText = "UpdateMFGError";
                                                     dCom.Parameters.Add(new SqlParameter("@ErrText", SqlDbType.VarChar) { Value = message });
+                                                }
+                                                else
+                                                {
+                                                    continue;
                                                 }
 
                                                 dCom.Parameters.Add(new SqlParameter("@QuoteID", SqlDbType.Int) { Value = rw["QuoteID"] });
@@ -206,7 +211,7 @@ namespace mirevik
                                                                 bool servPart = jalvoTec.Repositories.EMMasterPartRepository.ZalvovexServiceParts.Contains(genNode.SelectSingleNode("SpecItem/Number").InnerText);
                                                                 LineItem = Conversions.ToInteger(genNode.SelectSingleNode("LineItemNumber").InnerText);
                                                                 ListEach = Conversions.ToDouble(genNode.SelectSingleNode("Price/PublishedPrice").InnerText);
-                                                                if (genNode.SelectSingleNode("Price/EndCustomerDiscount") != null)
+                                                                if (genNode.SelectSingleNode("Price/OrderDealerDiscount") != null)
                                                                 {
                                                                     DealerDiscount = Conversions.ToDecimal(genNode.SelectSingleNode("Price/OrderDealerDiscount").InnerText);
                                                                 }
@@ -376,7 +381,7 @@ namespace mirevik
                             MillerKnollRQuoteStatus mkStatus = null;
                             try
                             {
-                                mkStatus = await MillerKnollWebServices.GetInstance().GetQuoteStatus(Conversions.ToString(rw["ManufacturerUniqueID"]));
+                                mkStatus = MillerKnollWebServices.GetInstance().GetQuoteStatus(Conversions.ToString(rw["ManufacturerUniqueID"])).GetAwaiter().GetResult();
                             }
                             catch
                             {
@@ -525,6 +530,7 @@ namespace mirevik
                                                 }
                                             };
                                             lineItems.Add(lineItemData);
+                                            PricingType = dbData["PricingType"]?.ToString();
                                             var projectOptionId = dbData["ProjectOptionID"]?.ToString();
                                             if (!optIDs.Contains(projectOptionId + ","))
                                             {
@@ -542,7 +548,7 @@ namespace mirevik
                                     bool directBill = rw["BillType"].ToString() == "Direct";
                                     bool applyCust = Convert.ToInt16(rw["ignoreCust"]) == 0;
                                     bool CalcWeightCubes = Convert.ToInt16(CalcWeightAndCubes) == 1 ? 1 == 1 : 1 == 0;
-                                    await bomRepo.ApplyWebServiceQuotePricing(lineItems, "Herman Miller", CalcWeightCubes, OnlyCheckParts, directBill, applyCust, em7User.CurrentUser.UseGST, (int)rw[0], mkStatus.RawXml);
+                                    bomRepo.ApplyWebServiceQuotePricing(lineItems, "Herman Miller", CalcWeightCubes, OnlyCheckParts, directBill, applyCust, em7User.CurrentUser.UseGST, (int)rw[0], mkStatus.RawXml).GetAwaiter().GetResult();
 
                                     // Options recalc
                                     if (!OnlyCheckParts)
@@ -635,6 +641,7 @@ namespace mirevik
                             galteZaServ = new mirevik.GalteZa.Service20151215Client();
                             galteZaServ.ClientCredentials.UserName.UserName = Conversions.ToString(rw["GalteZaToolUserName"]);
                             galteZaServ.ClientCredentials.UserName.Password = Functions.strKey.Decrypt(Conversions.ToString(rw["GalteZaToolPassword"]));
+                            xString = null;
                             try
                             {
                                 xString = galteZaServ.GetQuoteOFDAxmlByQuoteNumber(Conversions.ToInteger(rw["ManufacturerUniqueID"]));
@@ -815,6 +822,7 @@ namespace mirevik
                                                             }
                                                         };
                                                         lineItems.Add(lineItemData);
+                                                        PricingType = dbData["PricingType"]?.ToString();
                                                         var projectOptionId = dbData["ProjectOptionID"]?.ToString();
                                                         if (!optIDs.Contains(projectOptionId + ","))
                                                         {
@@ -833,7 +841,7 @@ namespace mirevik
                                             bool directBill = rw["BillType"].ToString() == "Direct";
                                             bool applyCust = Convert.ToInt16(rw["ignoreCust"]) == 0;
                                             bool CalcWeightCubes = Convert.ToInt16(CalcWeightAndCubes) == 1 ? 1 == 1 : 1 == 0;
-                                            await bomRepo.ApplyWebServiceQuotePricing(lineItems, "Herman Miller", CalcWeightCubes, OnlyCheckParts, directBill, applyCust, em7User.CurrentUser.UseGST, (int)rw[0], str);
+                                            bomRepo.ApplyWebServiceQuotePricing(lineItems, "Herman Miller", CalcWeightCubes, OnlyCheckParts, directBill, applyCust, em7User.CurrentUser.UseGST, (int)rw[0], str).GetAwaiter().GetResult();
 
                                             // Options recalc
                                             if (!OnlyCheckParts)
