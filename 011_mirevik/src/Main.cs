@@ -624,10 +624,11 @@ public partial class Main : Form
 	{
 		Activate();
 		mnHandle = Functions.GetActiveWindow();
-		// Busy-waits on the UI thread until the background loader finishes, then gives focus back
-		// to the window that was active before.
+		// Waits on the UI thread, processing pending messages, until the background loader
+		// finishes, then gives focus back to the window that was active before.
 		while (LongLoadingWindows.IsBusy)
 		{
+			Application.DoEvents();
 		}
 
 		Functions.SetActiveWindow(mnHandle);
