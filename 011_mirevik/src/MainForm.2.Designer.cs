@@ -191,7 +191,7 @@ namespace mirevik
                                         ["ExistCustDiscount"] = part.BOMItem?.EndCustomerDiscount,
                                         ["ExistLeadTime"] = part.BOMItem?.LeadTime,
                                         ["ProjectOptionID"] = part.OptionID,
-                                        ["BOMQuantity"] = part.BOMItem.Quantity,
+                                        ["BOMQuantity"] = part.BOMItem?.Quantity,
                                         ["ServicePart"] = isSvcPart
                                     };
                                     CADGroup.Add(partPrice);
