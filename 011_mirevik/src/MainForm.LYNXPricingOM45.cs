@@ -186,7 +186,7 @@ namespace mirevik
                                 var lineItems = await webServiceSubmssionRepository.GetBOMItemsOnPricingQuote(request.QuoteID, request.Manufacturer);
 
                                 // lineItems[0] throws when the quote has no BOM items. The catch
-                                // below then only releases the request.
+                                // below then records the error and releases the request.
                                 bool includeWeightAndCubes = lineItems[0].IncludeWeightAndCubes;
 
                                 // Alternates are keyed by line and then by preference number plus
@@ -340,11 +340,12 @@ namespace mirevik
 
 
                             }
-                            catch
+                            catch (Exception ex)
                             {
                                 using (EMDataContext dC = new EMDataContext())
                                 {
                                     EMWebServiceSubmssionRepository repo = new EMWebServiceSubmssionRepository(dC);
+                                    await repo.MarkFailedOrErrorAsync(request.ID, answer, "Error", ex.ToString(), false);
                                     await repo.UnCheckoutPricingRequestAsync(request.ID);
                                 }
                             }
