@@ -158,7 +158,7 @@ namespace mirevik
             {
                 // The hosted control is disposed before the tile is removed, so reopening the
                 // panel in ActivateWindow builds a fresh control.
-                currentclosedTile.Control.Dispose();
+                currentclosedTile.Control?.Dispose();
 
                 currentclosedTile.VisibleChanged -= itile_VisibleChanged;
 
@@ -511,7 +511,7 @@ namespace mirevik
                         var cmd = new System.Data.SqlClient.SqlCommand("", cn);
 
                         // remove the custom lists getting re-added and doubling the size on multiple clicks
-                        var enumCl = Tool.Tools.GetEnumerator();
+                        var enumCl = Tool.Tools.Cast<Infragistics.Win.UltraWinToolbars.ToolBase>().ToList().GetEnumerator();
                         try
                         {
                             while (enumCl.MoveNext())
