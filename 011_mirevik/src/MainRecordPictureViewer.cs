@@ -170,9 +170,11 @@ namespace mirevik
                 //Gotta have a smaller image for Part Details
                 if (!CompLogo)
                 {
-                    // Assumes the thumbnail editor holds an image whenever the main one does;
-                    // ConvertTo on a null image gives null, and smallBytes.Length would then
-                    // throw. Browse and paste both fill the thumbnail before this runs.
+                    // A record loaded without a thumbnail gets one made from the main image, so
+                    // ConvertTo never sees a null image here. Browse and paste both fill the
+                    // thumbnail before this runs.
+                    if (PictureEdit2.Image == null)
+                        PictureEdit2.Image = subs.ResizeImages(PictureEdit1.Image);
                     byte[] smallBytes = (byte[])converter.ConvertTo(PictureEdit2.Image, typeof(byte[]));
                     // The parameter is typed Binary with its size set to the exact byte count, so
                     // the whole thumbnail is sent rather than a default-sized buffer.
