@@ -776,8 +776,8 @@ namespace mirevik
                     case "btnDelete":
                         {
                             short i;
-                            // Only a Yes answer deletes. Afterwards the explorer's active tab form
-                            // is closed, which is expected to be the one hosting this window.
+                            // Only a Yes answer deletes. Afterwards the window closes itself,
+                            // whether it is docked as an MDI tab or floating as a top-level window.
                             i = (short)Interaction.MsgBox("Are you sure you want to delete this service agreement?", MsgBoxStyle.YesNo, "Confirm Delete");
                             if (i == (short)MsgBoxResult.Yes)
                             {
@@ -788,9 +788,7 @@ namespace mirevik
                                 g.CommandText = "Delete from ServiceAgreements where serviceagreementid = " + EntityID;
                                 g.ExecuteNonQuery();
                                 f.Close();
-                                // Close parent form
-                                Form pm = Functions.ShowExplorer.UltraTabbedMdiManager1.ActiveTab.Form;
-                                pm.Close();
+                                Close();
                             }
 
                             break;
@@ -1073,7 +1071,8 @@ namespace mirevik
         {
             if (currentclosedTile != null)
             {
-                currentclosedTile.Control.Dispose();
+                if (currentclosedTile.Control != null)
+                    currentclosedTile.Control.Dispose();
                 currentclosedTile.VisibleChanged -= itile_VisibleChanged;
                 UltraTilePanel1.Tiles.Remove(currentclosedTile);
                 currentclosedTile = null;
