@@ -469,7 +469,7 @@ namespace mirevik
         {
             if ((currentclosedTile != null))
             {
-                currentclosedTile.Control.Dispose();
+                if ((currentclosedTile.Control != null)) currentclosedTile.Control.Dispose();
                 currentclosedTile.VisibleChanged -= this.itile_VisibleChanged;
                 UltraTilePanel1.Tiles.Remove(currentclosedTile);
                 currentclosedTile = null;
@@ -692,8 +692,9 @@ namespace mirevik
                     SqlConnection cSQL = new SqlConnection(Functions.ADONet);
                     SqlCommand tSQL = new SqlCommand("", cSQL);
                     // This cool bit of code deletes every item from the menu first so we don't get duplicate entries
-                    foreach (Infragistics.Win.UltraWinToolbars.ToolBase Tb in B4.Tools)
+                    for (int idx = B4.Tools.Count - 1; idx >= 0; idx--)
                     {
+                        Infragistics.Win.UltraWinToolbars.ToolBase Tb = B4.Tools[idx];
                         this.UltraToolbarsManager1.Tools.Remove(Tb);
                         Tb.Dispose();
                     }
@@ -797,7 +798,7 @@ namespace mirevik
                         subs.OpenCompany(subs.GetCompanyIDFromEquipmentID(EntityID));
                         break;
                     case "btnFollowUp":
-                        subs.NewFollowUp(HistoryType.ServiceAgreement, 0, EntityID, subs.GetServiceableItemTitle(EntityID));
+                        subs.NewFollowUp(HistoryType.ServiceableItem, 0, EntityID, subs.GetServiceableItemTitle(EntityID));
                         break;
                     case "btnExploreCompany":
                         subs.ExploreLocations(CompID, DragRecordType.ServiceableItem, EntityID);
