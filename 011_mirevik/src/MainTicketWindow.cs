@@ -199,10 +199,9 @@ public partial class MainTicketWindow : Form, IUIElementCreationFilter
                             cm.Parameters.AddWithValue("@ServiceTicketID", EntityID);
                             cm.ExecuteNonQuery();
                             cn.Close();
-                            // The close goes through the explorer's active tab, not this form
-                            // directly. It therefore assumes this window is the active MDI tab
-                            // when Delete is clicked.
-                            Functions.ShowExplorer.UltraTabbedMdiManager1.ActiveTab.Form.Close();
+                            // The window closes itself, whether it is docked as an MDI tab or
+                            // floating as a top-level window.
+                            Close();
                         }
 
                         break;
