@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -30,9 +31,8 @@ namespace mirevik
 			}
 			if (PartID > 0)
 			{
-				// This sets the field directly, so the PartID setter does not run and the
-				// dropdowns are not loaded.
-				this._PartID = PartID;
+				// This runs the PartID setter, so the dropdowns are loaded for that part.
+				this.PartID = PartID;
 			}
 		}
 
@@ -89,8 +89,7 @@ namespace mirevik
 				this.UltraComboEditor3.Items.Clear();
 				SqlDataReader RS;
 				// With a positive part, the dropdowns are limited to that part. Otherwise they
-				// draw from all boxes that have a warehouse. Only the first description is added,
-				// and it is keyed by the value 0.
+				// draw from all boxes that have a warehouse, each description keyed by its part ID.
 				if (value > 0)
 				{
 					cmd.CommandText = "Select rtrim(description) from parts where partid = " + value.ToString();
@@ -111,11 +110,11 @@ namespace mirevik
 				}
 				else
 				{
-					cmd.CommandText = "Select rtrim(description) from parts where partid in (select partid from boxes where warehouseID is not null)";
+					cmd.CommandText = "Select partid, rtrim(description) from parts where partid in (select partid from boxes where warehouseID is not null)";
 					RS = cmd.ExecuteReader();
-					if (RS.Read())
+					while (RS.Read())
 					{
-						this.UltraComboEditor2.Items.Add(value, Conversions.ToString(RS[0]));
+						this.UltraComboEditor2.Items.Add(Conversions.ToInteger(RS[0]), Conversions.ToString(RS[1]));
 					}
 					RS.Close();
 
@@ -350,10 +349,10 @@ namespace mirevik
 
 		private void UltraTextEditor2_TextChanged(object sender, EventArgs e)
 		{
-			if (!string.IsNullOrEmpty(this.UltraComboEditor3.Text) && !string.IsNullOrEmpty(this.UltraTextEditor2.Text))
+			if (!string.IsNullOrEmpty(this.UltraComboEditor3.Text) && !string.IsNullOrEmpty(this.UltraTextEditor2.Text) && Information.IsNumeric(this.UltraTextEditor2.Text))
 			{
 				// Plants is recalculated as Boxes times Qty Per Box, for example 12 boxes × 50 =
-				// 600. MultiplyObject converts the text, so non-numeric input throws.
+				// 600. MultiplyObject converts the text, so it runs only for numeric input.
 				this.UltraTextEditor3.Text = Conversions.ToString(Operators.MultiplyObject(this.UltraTextEditor2.Text, this.UltraComboEditor3.Value));
 			}
 		}
@@ -422,7 +421,7 @@ namespace mirevik
 						}
 					}
 					Conn.Close();
-					foreach (var l in this.UltraListView2.SelectedItems)
+					foreach (var l in this.UltraListView2.SelectedItems.Cast<Infragistics.Win.UltraWinListView.UltraListViewItem>().ToArray())
 					{
 						tmpLI = l;
 						this.UltraListView2.Items.Remove(tmpLI);
@@ -437,7 +436,7 @@ namespace mirevik
 			{
 				if (Interaction.MsgBox("Are you sure you want to remove the selected item(s)?", MsgBoxStyle.YesNo) == MsgBoxResult.Yes)
 				{
-					foreach (var l in this.UltraListView1.SelectedItems)
+					foreach (var l in this.UltraListView1.SelectedItems.Cast<Infragistics.Win.UltraWinListView.UltraListViewItem>().ToArray())
 					{
 						this.UltraListView1.Items.Remove(l);
 					}
