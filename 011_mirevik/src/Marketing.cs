@@ -217,6 +217,8 @@ string SelectString = @"
 
         private void Button3_Click(object sender, EventArgs e)
         {
+            if (UltraTabStripControl1.SelectedTab == null)
+                return;
             subs.OpenReport("Survey", mirevik.Functions.UserID.ToString(), UltraTabStripControl1.SelectedTab.Key, Conversions.ToString(Label2.Tag), string.Format("{0} Survey - Project {1}", UltraTabStripControl1.SelectedTab.Text?.Trim(), Label2.Tag), Conversions.ToString("Survey Report for Project " + Label2.Tag));
         }
 
