@@ -365,6 +365,7 @@ namespace mirevik.MasterParts.AssociatedParts {
             // isRunning stays set across the await below.
             if (isRunning) return;
             isRunning = true;
+            try {
             EMAssociatedPart selectedPart = viewAssociatedParts.GetFocusedRow() as EMAssociatedPart;
             if (e.Column.FieldName == "PartsCalculateOn" && selectedPart != null) {
                 EMMFGCodeInfo mfg = viewMFGCodeConfig.GetRow(e.RowHandle) as EMMFGCodeInfo;
@@ -379,7 +380,9 @@ namespace mirevik.MasterParts.AssociatedParts {
                     }
                 }
             }
+            } finally {
             isRunning = false;
+            }
             EnableDisableCalcGrids();
         }
 
