@@ -608,7 +608,7 @@ namespace mirevik.MasterParts.AutoParts
             this.lblMergeHeading.Appearance.Options.UseTextOptions = true;
             this.lblMergeHeading.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
             this.lblMergeHeading.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.lblMergeHeading.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Horizontal;
+            this.lblMergeHeading.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
             this.lblMergeHeading.Location = new System.Drawing.Point(13, 13);
             this.lblMergeHeading.Name = "lblMergeHeading";
             this.lblMergeHeading.Size = new System.Drawing.Size(730, 38);
