@@ -127,8 +127,10 @@ namespace mirevik.MasterParts.PartImport
             await Task.WhenAll(pricingTask, vendorTask);
 
             // The file can supply the vendor, so the lookup happens after mapping.
-            if (IsRequired(EMPartImportField.Vendor, options) || map.IsSupplied(EMPartImportField.Vendor))
-                ResolveVendors(rows, map.SourceOf(EMPartImportField.Vendor) == MapSource.Fixed, vendorTask.Result);
+            bool vendorRequired = IsRequired(EMPartImportField.Vendor, options);
+            if (vendorRequired || map.IsSupplied(EMPartImportField.Vendor))
+                ResolveVendors(vendorRequired ? rows : rows.Where(r => !string.IsNullOrWhiteSpace(r.VendorText)).ToList(),
+                               map.SourceOf(EMPartImportField.Vendor) == MapSource.Fixed, vendorTask.Result);
 
             // Matching is on the web part number, so a row without one cannot match at all.
             if (options.MatchOnWebPartNumber)
