@@ -78,7 +78,7 @@ namespace mirevik
         public void LoadGrid()
         {
 
-            string SQL = "Select * from PhoneMessageAnalysisView where " + DetailsSQL;
+            string SQL = "Select * from PhoneMessageAnalysisView" + (string.IsNullOrWhiteSpace(DetailsSQL) ? "" : " where " + DetailsSQL);
 
             System.Data.SqlClient.SqlConnection SQLCon = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             System.Data.SqlClient.SqlCommand SQLCmd = new System.Data.SqlClient.SqlCommand(SQL, SQLCon);
