@@ -107,7 +107,7 @@ namespace mirevik
             }
 
             System.Data.DataTable dt = new DataTable("Results");
-            System.Data.SqlClient.SqlDataAdapter dtAdapter = new System.Data.SqlClient.SqlDataAdapter("Select * from unansweredmessageview where messageuser = " + Functions.UserID.ToString() + " and intransit = 0 " + "or MessageGroup in (Select UserGroupID from UserGroupMembers where userid = " + em7User.CurrentUser.UserID.ToString() + ") and intransit = 0 and requiredCallBackDate <= dateadd(dd, @DaysInAdvance, getdate()) order by createdate desc", SQLCon);
+            System.Data.SqlClient.SqlDataAdapter dtAdapter = new System.Data.SqlClient.SqlDataAdapter("Select * from unansweredmessageview where ((messageuser = " + Functions.UserID.ToString() + " and intransit = 0) " + "or (MessageGroup in (Select UserGroupID from UserGroupMembers where userid = " + em7User.CurrentUser.UserID.ToString() + ") and intransit = 0)) and requiredCallBackDate <= dateadd(dd, @DaysInAdvance, getdate()) order by createdate desc", SQLCon);
             // An empty day box is sent as SQL NULL rather than a .NET null, which AddWithValue
             // does not accept as a value.
             dtAdapter.SelectCommand.Parameters.AddWithValue("@DaysInAdvance", Adv.Value ?? DBNull.Value);
