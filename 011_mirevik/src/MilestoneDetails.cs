@@ -2347,11 +2347,11 @@ namespace mirevik
 				if (!(dr["ProjectOrderID"] == DBNull.Value))
 				{
 					cboCustomerOrder.Value = dr["ProjectOrderID"];
-					// The selection handler is attached only after the stored order is set, so
-					// loading does not trigger the change prompt. Items without an order never get
-					// the handler.
-					cboCustomerOrder.SelectionChanged += this.cboCustomerOrder_SelectionChanged;
 				}
+
+				// The selection handler is attached only after the stored order is set, so
+				// loading does not trigger the change prompt.
+				cboCustomerOrder.SelectionChanged += this.cboCustomerOrder_SelectionChanged;
 
 				TextBox2.Text = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(dr["Reply"], "")));
 				if (!(dr["CheckOutDate"] is DBNull))
@@ -2883,8 +2883,9 @@ namespace mirevik
 		private void Timer2_Tick(object sender, EventArgs e)
 		{
 			DateTime submitted, checkedOut, completed;
-			DateTime current = DateTime.Parse(AxAeEntryBox7.Text);
-			AxAeEntryBox7.Text = Conversions.ToString(current.AddSeconds(1d));
+			DateTime current;
+			if (DateTime.TryParse(AxAeEntryBox7.Text, out current))
+				AxAeEntryBox7.Text = Conversions.ToString(current.AddSeconds(1d));
 			submitted = default(DateTime);
 			checkedOut = default(DateTime);
 			completed = default(DateTime);
