@@ -126,7 +126,7 @@ namespace mirevik.Mirevik
                             sifFile.WriteLine("OD=" + rdr2["OptionDescription"] + "");
                             // A null option list price is written as "0", so every OL= line has a
                             // value.
-                            sifFile.WriteLine("OL=" + Interaction.IIf(rdr2["OptionListPrice"] == System.DBNull.Value, "0", Conversions.ToString(rdr2["OptionListPrice"])));
+                            sifFile.WriteLine("OL=" + (rdr2["OptionListPrice"] == System.DBNull.Value ? "0" : Conversions.ToString(rdr2["OptionListPrice"])));
                         }
 
                         rdr2.Close();
@@ -144,7 +144,7 @@ namespace mirevik.Mirevik
 
                     var oInf = new ProcessStartInfo();
                     // Input and output paths are joined with "%", split, and rejoined with a space
-                    // as the two process arguments. A space inside pth would split them further.
+                    // as the two process arguments, each quoted so a space inside pth stays in it.
                     string[] arrs = Strings.Split(Conversions.ToString(Functions.pth + "\\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif%" + Functions.pth + "\\BOMItemSifs\\BOMItem" + e.Row.Cells["TempQQPartID"].Value + ".sif"), "%");
                     if ((sInf2 != null) && string.Compare(sInf2.FullName, "", 0) > 0)
                     {
@@ -153,7 +153,7 @@ namespace mirevik.Mirevik
                     }
 
                     oInf.WorkingDirectory = em7User.CurrentUser.PMPath;
-                    oInf.Arguments = string.Join(" ", arrs);
+                    oInf.Arguments = "\"" + string.Join("\" \"", arrs) + "\"";
                     if (em7User.CurrentUser.PMVersion == "5")
                     {
                         oInf.FileName = "ItemSpecificationV5.exe";
