@@ -139,7 +139,7 @@ namespace mirevik.Mirevik
         private void ZeroPart(object textbox)
         {
             if (Operators.ConditionalCompareObjectEqual(((dynamic)textbox).Text, "", false))
-                ((dynamic)textbox).Text = 0;
+                ((dynamic)textbox).Text = "0";
         }
 
 
