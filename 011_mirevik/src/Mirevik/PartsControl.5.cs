@@ -28,10 +28,11 @@ namespace mirevik.Mirevik
                 // The quantity is read once here, before the loop.
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(txtAddQty.EditValue, 0, false)))
                 {
-                    var Qty = Conversions.ToDecimal(txtAddQty.EditValue);
+                    var baseQty = Conversions.ToDecimal(txtAddQty.EditValue);
 
                     foreach (UltraGridRow r in FoundPartsGrid.Selected.Rows)
                     {
+                        var Qty = baseQty;
                         // A row's QtyMultiplyFactor wins over its Factor, and Factor is used only
                         // when QtyMultiplyFactor is absent or null. For example, a quantity of 2
                         // with a factor of 12 gives 24 units.
@@ -299,11 +300,11 @@ namespace mirevik.Mirevik
                 // treated as pending edits.
                 dtBOMitems.AcceptChanges();
                 Reloading = false;
-                PartsListingGrid.EndUpdate();
                 RequiresFullReload = false;
                 FreightPartAddedRemoved = false;
-                PartsListingGrid.EndUpdate();
             }
+
+            PartsListingGrid.EndUpdate();
         }
 
         /// <summary>
