@@ -1,6 +1,8 @@
 using Infragistics.Win;
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -12,16 +14,20 @@ namespace mirevik.Mirevik
 {
 	public partial class PartsControl : UserControl
 	{
+		private readonly HashSet<int> _associationsInProgress = new HashSet<int>();
+
 		/// <summary>
 		/// Adds the twelve calculated-quantity columns through VB late-bound addition, so the
 		/// result is an object whose type follows the column types; a DBNull in any column makes
-		/// the sum DBNull, which then compares neither greater than nor equal to 0.
+		/// the sum DBNull, which the callers treat as neither greater than nor equal to 0.
 		/// </summary>
 		private static object SumCalcQtyColumns(DataRow r)
 		{
 			object sum = r["CalcQtyFromCost"];
 			foreach (string column in new[] { "CalcQtyFromList", "CalcQtyFromWeight", "CalcQtyFromManhours", "CalcQtyFromQty", "CalcQtyFromPrice", "CalcQtyFromCubes", "CalcFromBaseQty", "CalcQtyFromSquareFoot", "CalcQtyFromSquareFootAdd", "CalcQtyFromLinealFoot", "CalcQtyFromLinealFootAdd" })
 			{
+				if (Convert.IsDBNull(sum) || Convert.IsDBNull(r[column]))
+					return DBNull.Value;
 				sum = Operators.AddObject(sum, r[column]);
 			}
 
@@ -30,6 +36,10 @@ namespace mirevik.Mirevik
 
 		public void AddAssociatedParts(int PrtID)
 		{
+			// A part whose associations are already being added further up the call chain is
+			// skipped, so a cycle of associations ends.
+			if (_associationsInProgress.Contains(PrtID))
+				return;
 			LoadValuesFromParentForm();
 			var conn = new SqlConnection(Functions.ADONet);
 			var cmd = new SqlCommand("", conn);
@@ -39,36 +49,44 @@ namespace mirevik.Mirevik
 			// would otherwise recurse immediately.
 			DataTable part_associations = subs.CreateDataTable("Select * from PartAssociationChoices where UseWithPartID = " + PrtID.ToString() + " and partid <> " + PrtID.ToString() + " order by Priority");
 			part_associations.TableName = "AssociatedParts";
-			if (part_associations.Rows.Count > 0)
+			_associationsInProgress.Add(PrtID);
+			try
 			{
-				foreach (DataRow r in part_associations.Rows)
+				if (part_associations.Rows.Count > 0)
 				{
-					// An AutoAddQty value takes precedence: the part is added with that fixed
-					// quantity through the full add path, whatever the calculated-quantity columns
-					// hold.
-					if (r["AutoAddQty"] != DBNull.Value)
+					foreach (DataRow r in part_associations.Rows)
 					{
-						AddPartToSold2(Conversions.ToInteger(r["PartID"]), Conversions.ToDecimal(r["AutoAddQty"]));
-					}
-					else if (Operators.ConditionalCompareObjectGreater(SumCalcQtyColumns(r), 0, false) && Operators.ConditionalCompareObjectEqual(r["AutoAdd"], 1, false))
-					{
-						// A tax rate of 1 or less is treated as already a fraction; a larger one
-						// as a percent, so 7.5 becomes 0.075.
-						cmd.CommandText = string.Format("AddAssociatedPartQuickQuoteV72 {0},{1},{2},{3},{4}", TempQQID, r["PartID"], sTaxRate <= 1 ? sTaxRate : sTaxRate / 100.00m, cDivID, r["AssociatedPartID"]);
-						cmd.ExecuteNonQuery();
-						// Recurses so that parts linked to the newly added part are also
-						// processed; a cycle of associations with AutoAdd set would recurse
-						// without end.
-						AddAssociatedParts(Conversions.ToInteger(r["PartID"]));
-					}
-					else if (Operators.ConditionalCompareObjectEqual(SumCalcQtyColumns(r), 0, false) && Operators.ConditionalCompareObjectEqual(r["AutoAdd"], 1, false))
-					{
-						// Auto-add associations with no calculated quantity are added with
-						// quantity 0 and then go through AddPartToSold2, which itself calls back
-						// into AddAssociatedParts for that part.
-						AddPartToSold2(Conversions.ToInteger(r["PartID"]), 0);
+						// An AutoAddQty value takes precedence: the part is added with that fixed
+						// quantity through the full add path, whatever the calculated-quantity columns
+						// hold.
+						if (r["AutoAddQty"] != DBNull.Value)
+						{
+							AddPartToSold2(Conversions.ToInteger(r["PartID"]), Conversions.ToDecimal(r["AutoAddQty"]));
+						}
+						else if (!Convert.IsDBNull(SumCalcQtyColumns(r)) && Operators.ConditionalCompareObjectGreater(SumCalcQtyColumns(r), 0, false) && Operators.ConditionalCompareObjectEqual(r["AutoAdd"], 1, false))
+						{
+							// A tax rate of 1 or less is treated as already a fraction; a larger one
+							// as a percent, so 7.5 becomes 0.075.
+							cmd.CommandText = string.Format(CultureInfo.InvariantCulture, "AddAssociatedPartQuickQuoteV72 {0},{1},{2},{3},{4}", TempQQID, r["PartID"], sTaxRate <= 1 ? sTaxRate : sTaxRate / 100.00m, cDivID, r["AssociatedPartID"]);
+							cmd.ExecuteNonQuery();
+							// Recurses so that parts linked to the newly added part are also
+							// processed; a cycle of associations ends at the part already in
+							// progress.
+							AddAssociatedParts(Conversions.ToInteger(r["PartID"]));
+						}
+						else if (!Convert.IsDBNull(SumCalcQtyColumns(r)) && Operators.ConditionalCompareObjectEqual(SumCalcQtyColumns(r), 0, false) && Operators.ConditionalCompareObjectEqual(r["AutoAdd"], 1, false))
+						{
+							// Auto-add associations with no calculated quantity are added with
+							// quantity 0 and then go through AddPartToSold2, which itself calls back
+							// into AddAssociatedParts for that part.
+							AddPartToSold2(Conversions.ToInteger(r["PartID"]), 0);
+						}
 					}
 				}
+			}
+			finally
+			{
+				_associationsInProgress.Remove(PrtID);
 			}
 
 			cmd.CommandText = "Select rtrim(MFGPartNum) from Parts where PartID = " + PrtID.ToString();
@@ -106,11 +124,11 @@ namespace mirevik.Mirevik
 			{
 				// The discount uses the same rule as the tax rate: 1 or less is a fraction, above
 				// 1 a percent. The customer-price procedure takes no discount.
-				cmd.CommandText = "InsertQQPartV7State " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m) + "," + Interaction.IIf(DefCustDisc <= 1, DefCustDisc, DefCustDisc / 100.00m) + "," + cDivID + ",@State";
+				cmd.CommandText = "InsertQQPartV7State " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Convert.ToString(Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m), CultureInfo.InvariantCulture) + "," + Convert.ToString(Interaction.IIf(DefCustDisc <= 1, DefCustDisc, DefCustDisc / 100.00m), CultureInfo.InvariantCulture) + "," + cDivID + ",@State";
 			}
 			else
 			{
-				cmd.CommandText = "InsertQQPartV7StateCustPrice " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m) + "," + cDivID + ",@State";
+				cmd.CommandText = "InsertQQPartV7StateCustPrice " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Convert.ToString(Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m), CultureInfo.InvariantCulture) + "," + cDivID + ",@State";
 			}
 
 			lastID = Conversions.ToInteger(cmd.ExecuteScalar());
@@ -118,12 +136,12 @@ namespace mirevik.Mirevik
 			// been reloaded yet, so the count excludes this part.
 			cmd.CommandText = "Update TempQQParts set LineError = 0, Priority = " + (Conversions.ToDouble(PartsListingGrid.Rows.Count) + 1.0d).ToString() + " where tempQQPartID = " + lastID.ToString();
 			cmd.ExecuteNonQuery();
-			cmd.CommandText = "UpdateQtyQuickQuoteV7 " + lastID.ToString() + "," + Qty.ToString() + ",'" + Strings.Replace(em7User.CurrentUser.FullName, "'", "''") + "'";
+			cmd.CommandText = "UpdateQtyQuickQuoteV7 " + lastID.ToString() + "," + Qty.ToString(CultureInfo.InvariantCulture) + ",'" + Strings.Replace(em7User.CurrentUser.FullName, "'", "''") + "'";
 			cmd.ExecuteNonQuery();
 			if (em7User.CurrentUser.UseGST)
 			{
 				// GST and PST are held as percents and sent as fractions, e.g. 5 becomes 0.05.
-				cmd.CommandText = "updatePSTGSTTempQQPart " + lastID.ToString() + "," + (GST / 100.00m).ToString() + ", " + (PST / 100.00m).ToString();
+				cmd.CommandText = "updatePSTGSTTempQQPart " + lastID.ToString() + "," + (GST / 100.00m).ToString(CultureInfo.InvariantCulture) + ", " + (PST / 100.00m).ToString(CultureInfo.InvariantCulture);
 				cmd.ExecuteNonQuery();
 			}
 
@@ -168,18 +186,18 @@ namespace mirevik.Mirevik
 				{
 					if (Operators.ConditionalCompareObjectGreater(r[0], 0, false))
 					{
-						cmd.CommandText = string.Format("AddAssociatedPartQuickQuoteV72State {0},{1},{2},{3},@State", TempQQID, PrtID, sTaxRate <= 1 ? sTaxRate : sTaxRate / 100.00m, cDivID);
+						cmd.CommandText = string.Format(CultureInfo.InvariantCulture, "AddAssociatedPartQuickQuoteV72State {0},{1},{2},{3},@State", TempQQID, PrtID, sTaxRate <= 1 ? sTaxRate : sTaxRate / 100.00m, cDivID);
 						lastID = Conversions.ToInteger(cmd.ExecuteScalar());
 					}
 					else
 					{
 						if (useCustomerPrice == 0)
 						{
-							cmd.CommandText = "InsertQQPartV7State " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m) + "," + Interaction.IIf(DefCustDisc <= 1, DefCustDisc, DefCustDisc / 100.00m) + "," + cDivID + ",@State";
+							cmd.CommandText = "InsertQQPartV7State " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Convert.ToString(Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m), CultureInfo.InvariantCulture) + "," + Convert.ToString(Interaction.IIf(DefCustDisc <= 1, DefCustDisc, DefCustDisc / 100.00m), CultureInfo.InvariantCulture) + "," + cDivID + ",@State";
 						}
 						else
 						{
-							cmd.CommandText = "InsertQQPartV7StateCustPrice " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m) + "," + cDivID + ",@State";
+							cmd.CommandText = "InsertQQPartV7StateCustPrice " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Convert.ToString(Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m), CultureInfo.InvariantCulture) + "," + cDivID + ",@State";
 						}
 
 						lastID = Conversions.ToInteger(cmd.ExecuteScalar());
@@ -190,11 +208,11 @@ namespace mirevik.Mirevik
 			{
 				if (useCustomerPrice == 0)
 				{
-					cmd.CommandText = "InsertQQPartV7State " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m) + "," + Interaction.IIf(DefCustDisc <= 1, DefCustDisc, DefCustDisc / 100.00m) + "," + cDivID + ",@State";
+					cmd.CommandText = "InsertQQPartV7State " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Convert.ToString(Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m), CultureInfo.InvariantCulture) + "," + Convert.ToString(Interaction.IIf(DefCustDisc <= 1, DefCustDisc, DefCustDisc / 100.00m), CultureInfo.InvariantCulture) + "," + cDivID + ",@State";
 				}
 				else
 				{
-					cmd.CommandText = "InsertQQPartV7StateCustPrice " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m) + "," + cDivID + ",@State";
+					cmd.CommandText = "InsertQQPartV7StateCustPrice " + TempQQID.ToString() + "," + PrtID.ToString() + "," + Convert.ToString(Interaction.IIf(sTaxRate <= 1, sTaxRate, sTaxRate / 100.00m), CultureInfo.InvariantCulture) + "," + cDivID + ",@State";
 				}
 
 				lastID = Conversions.ToInteger(cmd.ExecuteScalar());
@@ -202,11 +220,11 @@ namespace mirevik.Mirevik
 
 			cmd.CommandText = "Update TempQQParts set LineError = 0, Priority = " + (Double.Parse(PartsListingGrid.Rows.Count + "") + 1.0d).ToString() + " where tempQQPartID = " + lastID.ToString();
 			cmd.ExecuteNonQuery();
-			cmd.CommandText = "UpdateQtyQuickQuoteV7 " + lastID.ToString() + "," + Qty.ToString() + ",'" + Strings.Replace(em7User.CurrentUser.FullName, "'", "''") + "'";
+			cmd.CommandText = "UpdateQtyQuickQuoteV7 " + lastID.ToString() + "," + Qty.ToString(CultureInfo.InvariantCulture) + ",'" + Strings.Replace(em7User.CurrentUser.FullName, "'", "''") + "'";
 			cmd.ExecuteNonQuery();
 			if (em7User.CurrentUser.UseGST)
 			{
-				cmd.CommandText = "updatePSTGSTTempQQPart " + lastID.ToString() + "," + (GST / 100.00m).ToString() + ", " + (PST / 100.00m).ToString();
+				cmd.CommandText = "updatePSTGSTTempQQPart " + lastID.ToString() + "," + (GST / 100.00m).ToString(CultureInfo.InvariantCulture) + ", " + (PST / 100.00m).ToString(CultureInfo.InvariantCulture);
 				cmd.ExecuteNonQuery();
 			}
 
