@@ -107,6 +107,10 @@ namespace mirevik.Mirevik
                                 {
                                     tempDiscount = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, 100));
                                 }
+                                else
+                                {
+                                    tempDiscount = Conversions.ToDecimal(e.Cell.Value);
+                                }
 
                                 break;
                         }
@@ -210,6 +214,10 @@ namespace mirevik.Mirevik
 
                             case "NewTotalList":
                                 {
+                                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(e.Cell.Row.Cells["Qty"].Value, 0, false)))
+                                    {
+                                        break;
+                                    }
                                     decimal tempDecimal = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, e.Cell.Row.Cells["Qty"].Value));
                                     if (!em7User.CurrentUser.AdjustMFGDisc)
                                     {
