@@ -44,13 +44,16 @@ namespace mirevik
         private void MyTotals_Load(object sender, EventArgs e)
         {
             var sqlconn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
+            System.Data.SqlClient.SqlConnection sqlconn4 = null;
+            try
+            {
             var mySQLcmd = new System.Data.SqlClient.SqlCommand();
             mySQLcmd.Connection = sqlconn;
             sqlconn.Open();
 
             var mySQLrdr = default(System.Data.SqlClient.SqlDataReader);
 
-            var sqlconn4 = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
+            sqlconn4 = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             var mySQLcmd4 = new System.Data.SqlClient.SqlCommand();
             mySQLcmd4.Connection = sqlconn4;
             sqlconn4.Open();
@@ -105,13 +108,12 @@ namespace mirevik
             // Conversions.ToDate and DateDiff parse them with the current culture, so the month
             // must stay first.
             var firstday = StartMonth + "/1/" + yeardate;
-            // This is the fiscal start month in the previous calendar year, taken from today's
-            // year and not from yeardate.
-            var firstdaylly = StartMonth + "/1/" + (DateAndTime.Year(DateTime.Now) - 1);
+            // This is the fiscal start month one fiscal year back, taken from yeardate.
+            var firstdaylly = StartMonth + "/1/" + (yeardate - 1);
 
             // Today's month and day, one calendar year back, used as the end of last year's
             // year-to-date goal range.
-            var ytdenddate = DateAndTime.Month(DateTime.Now) + "/" + DateAndTime.Day(DateTime.Now) + "/" + (DateAndTime.Year(DateTime.Now) - 1);
+            var ytdenddate = DateAndTime.Month(DateTime.Now.AddYears(-1)) + "/" + DateAndTime.Day(DateTime.Now.AddYears(-1)) + "/" + DateAndTime.Year(DateTime.Now.AddYears(-1));
 
             // lblvar11 and lblvar12 bound this year's quarter to date, from the quarter's first
             // day to today. lblvar121 and lblvar13 bound the same quarter one fiscal year earlier,
@@ -125,7 +127,7 @@ namespace mirevik
                     lblvar12 = DateAndTime.Month(DateTime.Now) + "/" + DateAndTime.Day(DateTime.Now) + "/" + DateAndTime.Year(DateTime.Now);
 
                     lblvar121 = StartMonth + "/1/" + (yeardate - 1);
-                    lblvar13 = DateAndTime.Month(DateTime.Now) + "/" + DateAndTime.Day(DateTime.Now) + "/" + (yeardate - 1);
+                    lblvar13 = ytdenddate;
                     break;
                 case 3:
                 case 4:
@@ -134,7 +136,7 @@ namespace mirevik
                     lblvar12 = DateAndTime.Month(DateTime.Now) + "/" + DateAndTime.Day(DateTime.Now) + "/" + DateAndTime.Year(DateTime.Now);
 
                     lblvar121 = Conversions.ToString(DateAndTime.DateAdd("m", 3d, StartMonth + "/1/" + (yeardate - 1)));
-                    lblvar13 = DateAndTime.Month(DateTime.Now) + "/" + DateAndTime.Day(DateTime.Now) + "/" + (yeardate - 1);
+                    lblvar13 = ytdenddate;
                     break;
                 case 6:
                 case 7:
@@ -143,7 +145,7 @@ namespace mirevik
                     lblvar12 = DateAndTime.Month(DateTime.Now) + "/" + DateAndTime.Day(DateTime.Now) + "/" + DateAndTime.Year(DateTime.Now);
 
                     lblvar121 = Conversions.ToString(DateAndTime.DateAdd("m", 6d, StartMonth + "/1/" + (yeardate - 1)));
-                    lblvar13 = DateAndTime.Month(DateTime.Now) + "/" + DateAndTime.Day(DateTime.Now) + "/" + (yeardate - 1);
+                    lblvar13 = ytdenddate;
                     break;
                 case 9:
                 case 10:
@@ -154,7 +156,7 @@ namespace mirevik
 
                     lblvar121 = Conversions.ToString(DateAndTime.DateAdd("m", 9d, StartMonth + "/1/" + (yeardate - 1)));
 
-                    lblvar13 = DateAndTime.Month(DateTime.Now) + "/" + DateAndTime.Day(DateTime.Now) + "/" + (yeardate - 1);
+                    lblvar13 = ytdenddate;
                     break;
             }
 
@@ -548,6 +550,16 @@ namespace mirevik
             }
 
             mySQLrdr.Close();
+            }
+            finally
+            {
+                if (sqlconn4 != null)
+                {
+                    sqlconn4.Dispose();
+                }
+
+                sqlconn.Dispose();
+            }
         }
     }
 }
