@@ -132,7 +132,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
                 var data = await dropRepo.GetActiveDropDownValuesCombinedAsync(
                     SelectedInvoiceType.DropDownLists,
-                    (cboCorpDiv.EditValue as EMCorporateDivision).ID);
+                    (cboCorpDiv.GetSelectedDataRow() as EMCorporateDivision).ID);
 
                 // Salespeople derived from projects
                 var sales = await salesRepo.GetDistinctSalespeopleOnProjects();
@@ -581,7 +581,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
         private void cboInvoiceDate_EditValueChanged(object sender, EventArgs e)
         {
-            if (cboInvoiceDate.EditValue is DateRangeOption range)
+            if (cboInvoiceDate.GetSelectedDataRow() is DateRangeOption range)
             {
                 invoicedQuery = HandleDateValueSwitch("InvoiceDate", range);
             }
@@ -595,7 +595,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
         private void cboDueDate_EditValueChanged(object sender, EventArgs e)
         {
-            if (cboDueDate.EditValue is DateRangeOption range)
+            if (cboDueDate.GetSelectedDataRow() is DateRangeOption range)
             {
                 dueQuery = HandleDateValueSwitch("DueBy", range);
             }
@@ -609,7 +609,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
         private void cboPaymentDate_EditValueChanged(object sender, EventArgs e)
         {
-            if (cboPaymentDate.EditValue is DateRangeOption range)
+            if (cboPaymentDate.GetSelectedDataRow() is DateRangeOption range)
             {
                 paidQuery = BuildPaymentClause(field => HandleDateValueSwitch(field, range));
             }
@@ -623,7 +623,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
         private void cboCreateDate_EditValueChanged(object sender, EventArgs e)
         {
-            if (cboCreateDate.EditValue is DateRangeOption range)
+            if (cboCreateDate.GetSelectedDataRow() is DateRangeOption range)
             {
                 createdQuery = HandleDateValueSwitch("CreateDate", range);
             }
@@ -801,7 +801,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
             // Payment clauses include the view name in the deposit subquery, so they have to be
             // rebuilt whenever the invoice type changes the view.
-            if (cboPaymentDate.EditValue is DateRangeOption range)
+            if (cboPaymentDate.GetSelectedDataRow() is DateRangeOption range)
                 paidQuery = BuildPaymentClause(field => HandleDateValueSwitch(field, range));
             else
                 paidQuery = string.Empty;
