@@ -264,6 +264,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
         private async void cboCorpDiv_EditValueChanged(object sender, EventArgs e)
         {
             dropDownFilterQuery = string.Empty;
+            BuildFullQuery();
             await LoadDropDownTree();
         }
 
@@ -1029,7 +1030,8 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             customCompleteQuery = string.Empty;
 
             dropDownFilterQuery = string.Empty;
-            replaceString = string.Empty;
+            replaceString = string.Concat((listDropDowns.DataSource as List<DropDownNode> ?? new List<DropDownNode>())
+                .Where(n => n.IsListHeader).Select(n => n.ListName + "~"));
         }
 
         private void btnRunQuery_Click(object sender, EventArgs e)
