@@ -296,7 +296,8 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             }
             else
             {
-                bookedQuery = HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.EditValue);
+                bookedQuery = (cboBookDate.EditValue != null) ? HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.EditValue) : string.Empty;
+                BuildFullQuery();
             }
         }
 
@@ -312,7 +313,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
         private void chkIncludeCancelled_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkCancelledOnly.Checked)
+            if (chkIncludeCancelled.Checked && chkCancelledOnly.Checked)
             {
                 chkCancelledOnly.Checked = false;
             }
@@ -344,7 +345,8 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             }
             else
             {
-                invoicedQuery = HandleDateValueSwitch("InvoiceDate", (DateRangeOption)cboLastFinalInvoiceDate.EditValue);
+                invoicedQuery = (cboLastFinalInvoiceDate.EditValue != null) ? HandleDateValueSwitch("InvoiceDate", (DateRangeOption)cboLastFinalInvoiceDate.EditValue) : string.Empty;
+                BuildFullQuery();
             }
         }
 
@@ -372,7 +374,8 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             }
             else
             {
-                bookedQuery = HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.EditValue);
+                bookedQuery = (cboBookDate.EditValue != null) ? HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.EditValue) : string.Empty;
+                BuildFullQuery();
             }
         }
 
