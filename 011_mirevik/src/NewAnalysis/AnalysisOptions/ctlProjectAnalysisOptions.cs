@@ -251,12 +251,11 @@ namespace mirevik.NewAnalysis.AnalysisOptions
                     var dropRepo = new EMDropDownValues(context);
                     var salesRepo = new EMSalespersonRepository(context);
 
-                    // The combined lists are filtered by the chosen division's ID. EditValue is
-                    // expected to hold an EMCorporateDivision, which is what the division
-                    // drop-down is bound with.
+                    // The combined lists are filtered by the chosen division's ID. The selected
+                    // row of the division drop-down is the EMCorporateDivision it is bound with.
                     var data = await dropRepo.GetActiveDropDownValuesCombinedAsync(
                                     dropDownLists,
-                                    (cboCorpDiv.EditValue as EMCorporateDivision).ID);
+                                    (cboCorpDiv.GetSelectedDataRow() as EMCorporateDivision).ID);
 
                     List<string> sales = await salesRepo.GetDistinctSalespeopleOnProjects();
 
