@@ -254,7 +254,7 @@ namespace mirevik.NewAnalysis
             _lblGuideStep = new LabelControl { Dock = DockStyle.Top, AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical, Padding = new Padding(0, 0, 0, pad / 2) };
             _lblGuideStep.Appearance.ForeColor = DXSkinColors.ForeColors.DisabledText;
             _lblGuideDescription = new LabelControl { Dock = DockStyle.Top, AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical, Padding = new Padding(0, 0, 0, pad) };
-            _lblGuideDescription.Appearance.TextOptions.WordWrap = WordWrap.NoWrap;
+            _lblGuideDescription.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
             PanelControl buttons = new PanelControl { BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder, Dock = DockStyle.Top, Height = LogicalToDeviceUnits(32) };
             int buttonWidth = LogicalToDeviceUnits(75);
             _btnGuideNext = new SimpleButton { Text = "Next", Dock = DockStyle.Right, Width = buttonWidth };
