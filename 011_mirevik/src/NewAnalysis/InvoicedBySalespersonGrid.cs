@@ -72,7 +72,7 @@ namespace mirevik.NewAnalysis
                 DataTable invoices = sourceRow.Table.DataSet.Tables["Invoices"];
                 DataView orderedInvoices = new DataView(invoices)
                 {
-                    RowFilter = string.Format("ProjectOrderID = {0} AND Salesperson = '{1}'", sourceRow["ProjectOrderID"], sourceRow["Salesperson"])
+                    RowFilter = string.Format("ProjectOrderID = {0} AND Salesperson = '{1}'", sourceRow["ProjectOrderID"], sourceRow["Salesperson"].ToString().Replace("'", "''"))
                 };
                 e.ChildList = orderedInvoices;
             }
