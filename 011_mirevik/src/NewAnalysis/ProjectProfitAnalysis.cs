@@ -1393,32 +1393,32 @@ namespace mirevik.NewAnalysis
             public decimal Profit => Sale + SalesTax - TotalCost - UseTax;
 
             /// <summary>
-            /// Margin is Profit over Sale plus SalesTax, rounded to two places, so it shows in
-            /// whole percent under the "P2" column format. Example: Sale 10000, SalesTax 500,
-            /// TotalCost 7000, UseTax 0 gives Profit 3500 and margin 3500 / 10500 = 0.3333, rounded
-            /// to 0.33. When Sale is zero or negative the margin is 0, which also avoids a divide
+            /// Margin is Profit over Sale plus SalesTax, rounded to four places, so it shows with
+            /// two percent decimals under the "P2" column format. Example: Sale 10000, SalesTax 500,
+            /// TotalCost 7000, UseTax 0 gives Profit 3500 and margin 3500 / 10500 = 0.33333, rounded
+            /// to 0.3333. When Sale is zero or negative the margin is 0, which also avoids a divide
             /// by zero when SalesTax is zero.
             /// </summary>
-            public decimal ProfitMargin => Sale > 0 ? Math.Round(Profit / (Sale + SalesTax), 2) : 0;
+            public decimal ProfitMargin => Sale > 0 ? Math.Round(Profit / (Sale + SalesTax), 4) : 0;
 
             /// <summary>
-            /// Invoices are measured against Sale plus SalesTax, and the ratio is rounded to two
+            /// Invoices are measured against Sale plus SalesTax, and the ratio is rounded to four
             /// places. When Sale is not positive the ratio is 0, even if invoices exist.
             /// </summary>
-            public decimal PercentInvoiced => Sale > 0 ? Math.Round(Invoices / (Sale + SalesTax), 2) : 0;
+            public decimal PercentInvoiced => Sale > 0 ? Math.Round(Invoices / (Sale + SalesTax), 4) : 0;
 
             /// <summary>
             /// Deposits and Discounts count as paid along with Payments. Example: Payments 8000,
             /// Deposits 1000, Discounts 500 over Sale 10000 plus SalesTax 500 gives 9500 / 10500 =
-            /// 0.90. The result is not capped, so overpayment shows above 100%.
+            /// 0.9048. The result is not capped, so overpayment shows above 100%.
             /// </summary>
-            public decimal PercentPaid => Sale > 0 ? Math.Round((Payments + Deposits + Discounts) / (Sale + SalesTax), 2) : 0;
+            public decimal PercentPaid => Sale > 0 ? Math.Round((Payments + Deposits + Discounts) / (Sale + SalesTax), 4) : 0;
 
             /// <summary>
             /// This uses the same guard and rounding as ProfitMargin but takes only the estimated
             /// BOM figures. It is 0 when EstimatedBOMSale is not positive.
             /// </summary>
-            public decimal EstimatedBOMProfitMargin => EstimatedBOMSale > 0 ? Math.Round(EstimatedBOMProfit / (EstimatedBOMSale + EstimatedBOMTax), 2) : 0;
+            public decimal EstimatedBOMProfitMargin => EstimatedBOMSale > 0 ? Math.Round(EstimatedBOMProfit / (EstimatedBOMSale + EstimatedBOMTax), 4) : 0;
         }
     }
 }
