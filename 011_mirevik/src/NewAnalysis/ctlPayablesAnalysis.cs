@@ -337,35 +337,35 @@ namespace mirevik.NewAnalysis
         {
             // Clearing the drop-down sets EditValue to null, which switches this filter off.
             this.createdQuery = this.cboCreateRange.EditValue != null
-                                ? HandleValueSwitch("CreateDate", (DateRangeOption)this.cboCreateRange.EditValue)
+                                ? HandleValueSwitch("CreateDate", DateRangeHelper.DateRanges.First(o => o.Value == (DateRangeType)this.cboCreateRange.EditValue))
                                 : string.Empty;
         }
 
         private void cboInvoiceRange_EditValueChanged(object sender, EventArgs e)
         {
             this.invQuery = this.cboInvoiceRange.EditValue != null
-                                ? HandleValueSwitch("InvDate", (DateRangeOption)this.cboInvoiceRange.EditValue)
+                                ? HandleValueSwitch("InvDate", DateRangeHelper.DateRanges.First(o => o.Value == (DateRangeType)this.cboInvoiceRange.EditValue))
                                 : string.Empty;
         }
 
         private void cboDueRange_EditValueChanged(object sender, EventArgs e)
         {
             this.dueQuery = this.cboDueRange.EditValue != null
-                                ? HandleValueSwitch("DueDate", (DateRangeOption)this.cboDueRange.EditValue)
+                                ? HandleValueSwitch("DueDate", DateRangeHelper.DateRanges.First(o => o.Value == (DateRangeType)this.cboDueRange.EditValue))
                                 : string.Empty;
         }
 
         private void cboVendor_EditValueChanged(object sender, EventArgs e)
         {
             this.vendorQuery = this.cboVendor.EditValue != null
-                                ? $"VendorID = {(this.cboVendor.EditValue as EMCompany).ID}"
+                                ? $"VendorID = {this.cboVendor.EditValue}"
                                 : string.Empty;
         }
 
         private void cboDivision_EditValueChanged(object sender, EventArgs e)
         {
             this.divisionQuery = this.cboDivision.EditValue != null
-                                ? $"CorporateDivisionID = {(this.cboDivision.EditValue as EMCorporateDivision).ID}"
+                                ? $"CorporateDivisionID = {this.cboDivision.EditValue}"
                                 : string.Empty;
         }
 
