@@ -85,8 +85,8 @@ namespace mirevik
             }
 
             cmd.Parameters.Add(par);
-            // If the path matches none of the three extensions, par still holds the @TemplateName
-            // parameter, so the same object is added twice.
+            // If the path matches none of the three extensions, no @Type parameter is added.
+            par = null;
             if (AxAeEntryBox2.Text.EndsWith(".dot"))
             {
                 par = new SqlParameter("@Type", "0");
@@ -100,7 +100,8 @@ namespace mirevik
                 par = new SqlParameter("@Type", "2");
             }
 
-            cmd.Parameters.Add(par);
+            if (par != null)
+                cmd.Parameters.Add(par);
             // The check state is passed as its enum value, so an indeterminate box sends 2 rather
             // than 0 or 1.
             par = new SqlParameter("@Pub", CheckBox1.CheckState);
