@@ -385,7 +385,7 @@ namespace mirevik
             }
             else
             {
-                txtScopeItem.Text = txtBox.Text;
+                txtScopeItem.Text = txtBox is object ? txtBox.Text : "";
             }
 
             ProcessScope();
@@ -408,7 +408,7 @@ namespace mirevik
             }
             else
             {
-                txtScopeItem.Text = txtBox.Text;
+                txtScopeItem.Text = txtBox is object ? txtBox.Text : "";
             }
 
             ProcessScope();
@@ -441,7 +441,7 @@ namespace mirevik
             ScopeGrid.AfterCellUpdate -= ScopeGrid_AfterCellUpdate;
             ScopeGrid.DisplayLayout.Bands["Scope"].Columns["Apply"].CellClickAction = CellClickAction.Edit;
             ScopeGrid.DisplayLayout.Bands["Scope"].Columns["Apply"].CellActivation = Activation.AllowEdit;
-            foreach (UltraGridRow row in ScopeGrid.Selected.Rows)
+            foreach (UltraGridRow row in ScopeGrid.Rows)
             {
                 if (row.Band.Key == "Scope")
                 {
@@ -530,7 +530,7 @@ namespace mirevik
                     {
                         mCmd.CommandText = "Update ScopeBuilder set StandardText = @StandardText, Category = @Category, CorporateDivisionID = @CorporateDivisionID, ScopeName = @ScopeName where ScopeBuilderID = @ScopeBuilderID";
                         mCmd.Parameters.AddWithValue("@StandardText", editText);
-                        mCmd.Parameters.AddWithValue("@Category", " " + cboScopeCategories.Text);
+                        mCmd.Parameters.AddWithValue("@Category", cboScopeCategories.Text);
                         mCmd.Parameters.AddWithValue("@CorporateDivisionID", cboCorporateDivision.Value ?? DBNull.Value);
                         mCmd.Parameters.AddWithValue("@ScopeName", txtScopeName.Text ?? "");
                         mCmd.Parameters.AddWithValue("@ScopeBuilderID", builderID);
