@@ -48,9 +48,9 @@ namespace mirevik
                 txtCountry.Text = zCode.Country;
                 txtCounty.Text = zCode.County;
                 txtState.Text = zCode.State;
-                // Overrides the country just copied from the passed record, so the box always
-                // starts as USA.
-                txtCountry.Text = "USA";
+                // Falls back to USA only when the passed record carries no country.
+                if (string.IsNullOrEmpty(zCode.Country))
+                    txtCountry.Text = "USA";
             }
         }
 
