@@ -99,6 +99,7 @@ namespace mirevik
                     var dk = cmd2.ExecuteScalar();
                     OFDADeliverySiteContactID = !Information.IsDBNull(dk) && dk is object ? Convert.ToString(dk) : "";
                     // get customerpo# stored in customerorderentry
+                    CustomerPO = null;
                     cmd.CommandText = "Select isnull(CustomerPO,'') from ProjectOrderEntry where ProjectOrderID = (Select ProjectOrderID from ProjectPurchaseOrders where POID = @POID)";
                     reader = cmd.ExecuteReader(CommandBehavior.SingleResult);
                     if (reader.Read())
@@ -115,11 +116,13 @@ namespace mirevik
                     {
                         // Concatenating with "" turns DBNull into "", so only a non-empty MarkFor
                         // is kept.
+                        MarkFor = null;
                         if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Operators.ConcatenateObject(reader["MarkFor"], ""), "", false)))
                         {
                             MarkFor = Conversions.ToString(reader["MarkFor"]);
                         }
 
+                OFDABidNumber = null;
                 if (reader["OFDABidNumber"] != DBNull.Value && reader["OFDABidNumber"] != null)
                 {
                     OFDABidNumber = reader["OFDABidNumber"]?.ToString()?.TrimEnd();
