@@ -166,12 +166,12 @@ namespace mirevik
                         headerNode.AppendChild(CreateElement(mydoc, "ParentOrder", Convert.ToString(esqlDataReader["RefNum1"])));
                     }
                     node = headerNode.AppendChild(CreateElement(mydoc, "Contract", ""));
-                    // ContractName must contain at least one space. The first word becomes the
-                    // Code and the second the Qualifier, so "ABC 123" gives Code "ABC" and
-                    // Qualifier "123".
+                    // ContractName is split on spaces. The first word becomes the Code and the
+                    // second the Qualifier, so "ABC 123" gives Code "ABC" and Qualifier "123"; a
+                    // single word gives an empty Qualifier.
                     string[] contractname = Convert.ToString(esqlDataReader["ContractName"]).TrimEnd().Split(' ');
                     node.AppendChild(CreateElement(mydoc, "Code", contractname[0]));
-                    node.AppendChild(CreateElement(mydoc, "Qualifier", contractname[1]));
+                    node.AppendChild(CreateElement(mydoc, "Qualifier", contractname.Length > 1 ? contractname[1] : ""));
 
                     //append profiles
                     XmlNode profileO;
