@@ -38,9 +38,8 @@ namespace mirevik
             doc.LoadXml("<?xml version='1.0' encoding='UTF-8'?><Envelope SchemaVersion='04.03.00' xmlns='http://www.ofdaxml.org/schema'></Envelope>");
             // envelope is a class field, not a local, so this method writes to shared state.
             envelope = doc.LastChild;
-            // projectID, projectName and customerPO are declared outside the loop and are not
-            // reset for each POID. If a later POID finds no project row or a blank CustomerPO, it
-            // keeps the values from the previous POID.
+            // projectID, projectName and customerPO are declared outside the loop and are reset
+            // at the start of each POID.
             int projectID = 0;
             string projectName = null;
             string customerPO = null;
@@ -61,6 +60,9 @@ namespace mirevik
             // connection allows only one open reader.
             for (int q = 0; q < intputPOIDs.Count(); q++)
             {
+                projectID = 0;
+                projectName = null;
+                customerPO = null;
                 // All later commands in this pass reuse this @POID parameter.
                 command.Parameters.Clear();
                 command.Parameters.AddWithValue("@POID", intputPOIDs[q]);
@@ -115,7 +117,7 @@ namespace mirevik
                     }
 
                     // CompareString treats null as "", so no Reference PONumber is written when no
-                    // customer PO was ever found.
+                    // customer PO was found for this POID.
                     if (Operators.CompareString(customerPO, "", false) > 0)
                     {
                         if (dataReader["BillName"].ToString() == "Direct")
@@ -140,12 +142,8 @@ namespace mirevik
                     enterprise.Attributes.Append(CreateAttribute(doc, "Type", Conversions.ToString(dataReader["OFDADeliveryRequest"])));
                     enterprise = hdr.AppendChild(CreateElement(doc, "Comment"));
                     enterprise.AppendChild(CreateElement(doc, "Type", "GeneralNote"));
-                    // The conditional operators group to the right, and + binds tighter than !=.
-                    // When SpecialInstructions is non-blank, only that text is written. Otherwise
-                    // "\r\n" plus MarkFor is compared to "", which is always unequal, so "Mark
-                    // For: " followed by the trimmed MarkFor is written even when MarkFor is
-                    // empty.
-                    enterprise.AppendChild(CreateElement(doc, "Description", (dataReader["SpecialInstructions"].ToString().Trim() != "" ? "Special Instructions: " + dataReader["SpecialInstructions"].ToString().Trim() + ";" : "\r\n" + dataReader["MarkFor"].ToString().Trim() != "" ? "Mark For: " + dataReader["MarkFor"].ToString().Trim() : "")));
+                    // Special instructions and MarkFor are each written only when non-blank.
+                    enterprise.AppendChild(CreateElement(doc, "Description", (dataReader["SpecialInstructions"].ToString().Trim() != "" ? "Special Instructions: " + dataReader["SpecialInstructions"].ToString().Trim() + ";" : "") + (dataReader["MarkFor"].ToString().Trim() != "" ? "\r\n" + "Mark For: " + dataReader["MarkFor"].ToString().Trim() : "")));
                     hdr.AppendChild(CreateElement(doc, "BillType", Conversions.ToString(dataReader["BillName"])));
                     hdr.AppendChild(CreateElement(doc, "OrderType", Conversions.ToString(dataReader["OrderName"])));
                     // ParentOrder is written only for Completion orders that have a non-empty
@@ -417,10 +415,10 @@ namespace mirevik
                         if (dataReader["RequestedShipDate"] != DBNull.Value)
                         {
                             // The line inherits the delivery request type from the header
-                            // RequestedDate. The //-rooted XPath finds the first RequestedDate in
-                            // the whole document, which is always the first order's header date.
+                            // RequestedDate. The relative XPath finds the RequestedDate child of
+                            // this order's header.
                             enterprise = orderLine.AppendChild(CreateElement(doc, "RequestedDate", XMLDate((DateTime)dataReader["RequestedShipDate"]) ?? ""));
-                            enterprise.Attributes.Append(CreateAttribute(doc, "Type", (hdr.SelectSingleNode("//*[local-name()='RequestedDate']").Attributes["Type"]).Value));
+                            enterprise.Attributes.Append(CreateAttribute(doc, "Type", (hdr.SelectSingleNode("*[local-name()='RequestedDate']").Attributes["Type"]).Value));
                         }
 
                         // A bid number of "0" counts the same as no bid.
