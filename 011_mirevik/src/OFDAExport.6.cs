@@ -366,7 +366,7 @@ namespace mirevik
 
                     // The ZIP+4 suffix is added with a dash only when it is non-blank, so "49464"
                     // and "1234" become "49464-1234".
-                    if (CompareString(RTrim(Conversions.ToString(rsPO["ShipToPlus4"])) ?? "", "", false) > 0)
+                    if (CompareString(RTrim(Conversions.ToString(ConcatenateObject(rsPO["ShipToPlus4"], ""))) ?? "", "", false) > 0)
                     {
                         objTempChildSoldTo.AppendChild(CreateElement(objXML, "PostalCode", RTrim(Conversions.ToString(ConcatenateObject(rsPO["ShipToZip"], ""))) + "-" + RTrim(Conversions.ToString(rsPO["ShipToPlus4"]))));
                     }
