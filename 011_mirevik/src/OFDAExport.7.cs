@@ -151,7 +151,7 @@ namespace mirevik
 
 
             // get contacts
-            List<int> contactIds = po.ProjectContacts.Select(x => x.CityId).ToList();
+            List<int> contactIds = po.ProjectContacts.Select(x => x.ContactId).ToList();
             if (po.Project.ShipOutAttn != null)
                 contactIds.Add(po.Project.ShipOutAttn.ContactId);
             // Tax entity 5879 is left out of the batch query, so it is loaded by the single lookup
@@ -165,7 +165,9 @@ namespace mirevik
             var contacts = await ctx.Contacts.Where(contact => contactIds.Contains(contact.ContactId)).ToDictionaryAsync(contact => contact.ContactId);
 
             Contacts shipTo;
-            if (contacts.ContainsKey(po.Project.ShipOutAttn.ContactId))
+            if (po.Project.ShipOutAttn == null)
+                shipTo = null;
+            else if (contacts.ContainsKey(po.Project.ShipOutAttn.ContactId))
             {
                 shipTo = contacts[po.Project.ShipOutAttn.ContactId];
             }
@@ -182,7 +184,9 @@ namespace mirevik
             Contacts shipFrom = contacts[po.Project.ShipInAttnId];
 
             Contacts taxTo;
-            if (contacts.ContainsKey((int)po.Project.TaxEntityId))
+            if (po.Project.TaxEntityId == null)
+                taxTo = null;
+            else if (contacts.ContainsKey((int)po.Project.TaxEntityId))
             {
                 taxTo = contacts[(int)po.Project.TaxEntityId];
             }
@@ -217,19 +221,19 @@ namespace mirevik
                         // contact's company. Each line can override it with its own requested
                         // ship-to further down.
                         Type = ProfileTypeType.ShipToLocation,
-                        Code = shipTo.Company.OfdaaccountNum }
+                        Code = shipTo?.Company.OfdaaccountNum }
                 ],
 
                 Contact = [
                     new OrderContactType {
                         Type = OrderContactTypeType.ShipTo,
-                        ContactName = new[] { new NameType{ FirstName = shipTo.Name! } },
+                        ContactName = new[] { new NameType{ FirstName = shipTo?.Name! } },
                         Communicate = new[]{ 
-                            new CommunicateType { Type = CommunicateTypeType.Telephone, Value = new[] { shipTo.Phone! } },
-                            new CommunicateType { Type = CommunicateTypeType.Fax, Value = new[] { shipTo.Fax! } },
+                            new CommunicateType { Type = CommunicateTypeType.Telephone, Value = new[] { shipTo?.Phone! } },
+                            new CommunicateType { Type = CommunicateTypeType.Fax, Value = new[] { shipTo?.Fax! } },
                         },
                         MailingAddress = new[]{
-                            new AddressType { PostalAddress = shipTo.Address!, AddressCity = shipTo.City!, StateProvinceCode = shipTo.State!, PostalCode = shipTo.Zip! }
+                            new AddressType { PostalAddress = shipTo?.Address!, AddressCity = shipTo?.City!, StateProvinceCode = shipTo?.State!, PostalCode = shipTo?.Zip! }
                         }
                     },
                     new OrderContactType {
@@ -261,8 +265,8 @@ namespace mirevik
                     // the zone name and reporting state.
                     TaxCategory = new TaxTypeTaxCategory{ value = TaxTypeTaxCategoryValue.TaxExemptBuyer },
                     Comment = [new CommentType{ Description = "TX-FF" }],
-                    UseTaxZone = new PlaceType{ PlaceName = taxTo.Name },
-                    ReportingPlace = [new PlaceType{ PlaceName = taxTo.State }]
+                    UseTaxZone = new PlaceType{ PlaceName = taxTo?.Name },
+                    ReportingPlace = [new PlaceType{ PlaceName = taxTo?.State }]
                 }]
             , PurchaseOrderLineItem = po.ProjectPurchaseOrderItems.Select((poi, i) =>
             {
