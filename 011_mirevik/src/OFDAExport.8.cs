@@ -348,7 +348,7 @@ namespace mirevik
                                     System.Linq.Enumerable.Except(poi.Ofdacomments.Split('\n'),
                                         poi.SifOptions.Select(so =>
                                             $"{so.TagText} {so.OptionDescription}")),
-                                    r => new[] { null, "NONSTOCK", r, "0", null })
+                                    r => new[] { "NONSTOCK", null, r, null, null })
                             ), opt => !hideOptsDict[poi.Mfgcode]
                                       && poi.RoomDescription != opt[2]
                         ),
