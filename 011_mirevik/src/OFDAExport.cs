@@ -69,6 +69,7 @@ namespace mirevik
                 // strings.
                 if (Operators.CompareString(text, "", false) > 0)
                 {
+                    xmlNode2 = null;
                     // The same command object is reused for each query, so its parameters are
                     // cleared before each new text is set.
                     sqlCommand.Parameters.Clear();
@@ -264,6 +265,10 @@ namespace mirevik
                     // The header reader must be closed before the same connection can run the item
                     // query.
                     sqlDataReader.Close();
+                    if (xmlNode2 == null)
+                    {
+                        continue;
+                    }
                     // DETAIL is added to the most recently created ORDER element.
                     xmlNode4 = xmlNode2.AppendChild(xmlDocument.CreateNode(XmlNodeType.Element, "DETAIL", ""));
                     sqlCommand.Parameters.Clear();
