@@ -986,6 +986,7 @@ namespace mirevik
                 }
                 else
                 {
+                    CurrentRecordID = 0;
                     if (e.NewSelections[0].Key != "ConfiguredContractAccounts")
                     {
                         this.lblExpires.Visible = false;
@@ -1021,10 +1022,13 @@ namespace mirevik
             SqlConnection cn = new SqlConnection(Functions.ADONet);
             SqlCommand cmd = new SqlCommand("", cn);
             Infragistics.Win.UltraWinTree.UltraTreeNode n;
+            if (this.UltraTree1.SelectedNodes.Count == 0)
+            {
+                return;
+            }
             cn.Open();
-            // Indexes SelectedNodes[0] with no count check, so the method assumes some node in the
-            // tree is selected; with no selection this throws before anything is written, although
-            // the connection has already been opened.
+            // Indexes SelectedNodes[0]; with no selection the method returns above, before the
+            // connection is opened.
             if (this.UltraTree1.SelectedNodes[0].IsRootLevelNode)
             {
                 n = this.UltraTree1.SelectedNodes[0];
@@ -1049,9 +1053,8 @@ namespace mirevik
             {
                 case "ConfiguredAccounts":
                     // CurrentRecordID of 0 means insert and anything else means update. It is
-                    // reset to 0 only by the New button and set from a child node's Tag on
-                    // selection, so selecting a root node keeps the id of whatever child was last
-                    // chosen.
+                    // reset to 0 by the New button and on selecting a root node, and set from a
+                    // child node's Tag on selection.
                     if (this.CurrentRecordID == 0)
                     {
                         cmd.CommandText = @"
@@ -1209,9 +1212,8 @@ namespace mirevik
                 // in the Accounts and Contract Types cases, so after deleting from any other
                 // category it stays off.
                 this.btnImportFromExcel.Enabled = false;
-                // CALBENEXShipSuffix has no case here, so for that category no row is deleted, yet the
-                // node is still removed from the tree further down and will return on the next
-                // reload.
+                // Each category deletes its row here, and the node is then removed from the tree
+                // further down.
                 switch (n.Key.ToString() ?? "")
                 {
                     case "ConfiguredAccounts":
@@ -1242,11 +1244,13 @@ namespace mirevik
                         cmd.CommandText = "Delete from OFDADealerContacts where OFDADealerContactID = " + this.CurrentRecordID;
                         cmd.ExecuteNonQuery();
                         break;
+                    case "CALBENEXShipSuffix":
+                        cmd.CommandText = "Delete from CALBENEXShipTo where CALBENEXShipToAccountID = " + this.CurrentRecordID;
+                        cmd.ExecuteNonQuery();
+                        break;
                 }
                 cn.Close();
-                // The selected node is removed from its category even when the switch matched no
-                // case, so the tree can show fewer rows than the table holds until the next
-                // reload.
+                // The selected node is then removed from its category.
                 n.Nodes.Remove(nToRemove);
                 this.btnNewItem.PerformClick();
             }
@@ -1266,6 +1270,10 @@ namespace mirevik
                 return;
             }
             Infragistics.Win.UltraWinTree.UltraTreeNode n;
+            if (this.UltraTree1.SelectedNodes.Count == 0)
+            {
+                return;
+            }
             Infragistics.Win.UltraWinTree.UltraTreeNode selnode = this.UltraTree1.SelectedNodes[0];
             if (this.UltraTree1.SelectedNodes[0].IsRootLevelNode)
             {
@@ -1308,6 +1316,10 @@ namespace mirevik
             if (cboCorpDiv.SelectedIndex > -1)
             {
                 this.cboVendor.Enabled = true;
+                if (cboVendor.SelectedIndex > -1)
+                {
+                    cboVendor_SelectionChanged(cboVendor, EventArgs.Empty);
+                }
                 this.cboVendor.Focus();
             }
             else
