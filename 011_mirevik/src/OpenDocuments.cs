@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
@@ -250,7 +251,7 @@ namespace mirevik
             conn.Open();
             // Selected rows are handled, not only the active one; the ActiveRow check above only
             // stops the handler when nothing is active.
-            foreach (UltraGridRow row in OpenDocsGrid.Rows)
+            foreach (UltraGridRow row in OpenDocsGrid.Rows.Cast<UltraGridRow>().ToList())
             {
                 if (row.Selected == true && row.IsDataRow == true)
                 {
