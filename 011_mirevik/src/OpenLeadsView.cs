@@ -446,7 +446,7 @@ namespace mirevik
 					{
 						// A null RedLeads falls back to 14 days here. Example: last activity on
 						// the 1st plus 14 days is the 15th, so the lead is flagged from the 16th.
-						// The later checks convert RedLeads with no such fallback.
+						// The later checks use the same fallback.
 						if (DateAndTime.DateAdd(DateInterval.Day, Conversions.ToDouble(Interaction.IIf(dr["RedLeads"] == DBNull.Value, 14, dr["RedLeads"])), Conversions.ToDate(dr["LastActivityDate"])) < DateTime.Today)
 						{
 							dr["OverDue"] = (System.Drawing.Image)Functions.frmLogin.ImageList1.Images[44].Clone();
@@ -463,12 +463,13 @@ namespace mirevik
 					// rests on last activity alone.
 					if (process && !chkOnHold.Checked)
 					{
-						// A scheduled date only counts when it is later than the last activity.
+						// A scheduled date only counts when there is no last activity or it is
+						// later than the last activity.
 						// Once an appointment is not yet overdue, process is cleared so the
 						// follow-up and touch checks cannot set the flag again.
-						if (! (dr["NextAppointmentStart"] is DBNull) && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(dr["NextAppointmentStart"], dr["LastActivityDate"], false)))
+						if (! (dr["NextAppointmentStart"] is DBNull) && (dr["LastActivityDate"] is DBNull || Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(dr["NextAppointmentStart"], dr["LastActivityDate"], false))))
 						{
-							if (DateAndTime.DateAdd(DateInterval.Day, Conversions.ToDouble(dr["RedLeads"]), Conversions.ToDate(dr["NextAppointmentStart"])) < DateTime.Today)
+							if (DateAndTime.DateAdd(DateInterval.Day, Conversions.ToDouble(Interaction.IIf(dr["RedLeads"] == DBNull.Value, 14, dr["RedLeads"])), Conversions.ToDate(dr["NextAppointmentStart"])) < DateTime.Today)
 							{
 								dr["OverDue"] = Functions.frmLogin.ImageList1.Images[44];
 							}
@@ -481,9 +482,9 @@ namespace mirevik
 
 						// Follow-up and touch dates are checked in this order, so the touch date
 						// has the last word on the overdue flag when both apply.
-						if (! (dr["NextFollowUpDate"] is DBNull) && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(dr["NextFollowUpDate"], dr["LastActivityDate"], false)) && process)
+						if (! (dr["NextFollowUpDate"] is DBNull) && (dr["LastActivityDate"] is DBNull || Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(dr["NextFollowUpDate"], dr["LastActivityDate"], false))) && process)
 						{
-							if (DateAndTime.DateAdd(DateInterval.Day, Conversions.ToDouble(dr["RedLeads"]), Conversions.ToDate(dr["NextFollowUpDate"])) < DateTime.Today)
+							if (DateAndTime.DateAdd(DateInterval.Day, Conversions.ToDouble(Interaction.IIf(dr["RedLeads"] == DBNull.Value, 14, dr["RedLeads"])), Conversions.ToDate(dr["NextFollowUpDate"])) < DateTime.Today)
 							{
 								dr["OverDue"] = Functions.frmLogin.ImageList1.Images[44];
 							}
@@ -493,9 +494,9 @@ namespace mirevik
 							}
 						}
 
-						if (! (dr["NextTouchDate"] is DBNull) && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(dr["NextTouchDate"], dr["LastActivityDate"], false)) && process)
+						if (! (dr["NextTouchDate"] is DBNull) && (dr["LastActivityDate"] is DBNull || Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(dr["NextTouchDate"], dr["LastActivityDate"], false))) && process)
 						{
-							if (DateAndTime.DateAdd(DateInterval.Day, Conversions.ToDouble(dr["RedLeads"]), Conversions.ToDate(dr["NextTouchDate"])) < DateTime.Today)
+							if (DateAndTime.DateAdd(DateInterval.Day, Conversions.ToDouble(Interaction.IIf(dr["RedLeads"] == DBNull.Value, 14, dr["RedLeads"])), Conversions.ToDate(dr["NextTouchDate"])) < DateTime.Today)
 							{
 								dr["OverDue"] = Functions.frmLogin.ImageList1.Images[44];
 							}
@@ -615,6 +616,8 @@ namespace mirevik
 			// The filter choice is stored on the current user before the reload, because
 			// LoadOpenLeads reads it from there.
 			em7User.CurrentUser.ShowManagedLeads = chkManaged.Checked;
+			BuildOpenLeadsDataTable();
+			BuildPendingLeadsDataTable();
 			Functions.ShowExplorer.ForceCheckForAlerts(true);
 			ReloadRequired = true;
 			LoadOpenLeads();
