@@ -225,9 +225,9 @@ namespace mirevik
 			// A property cannot be passed by ref, so the combo is copied to a local, loaded, and
 			// then assigned back through the cboUOM setter.
 			UltraComboEditor uomCombo = cboUOM;
-			// The loader is given CorpDivID as the field stands at this point in the constructor,
-			// because CDivID is copied into it further down.
-			subs.LoadDropDownInfra(CorpDivID, ref uomCombo, "Units of Measure");
+			// The loader is given CDivID directly, because CDivID is copied into CorpDivID
+			// further down.
+			subs.LoadDropDownInfra(CDivID, ref uomCombo, "Units of Measure");
 			cboUOM = uomCombo;
 
 			jobListID = jListID;
