@@ -147,6 +147,8 @@ namespace mirevik
 
 					if (dr["ExpectedComplete"] != System.DBNull.Value) {
 						dtExpectedComplete.Value = dr["ExpectedComplete"];
+					} else {
+						dtExpectedComplete.Value = null;
 					}
 					if (System.Convert.ToBoolean(dr["UseAutomations"])) {
 						chkUseAutomations.CheckState = System.Windows.Forms.CheckState.Checked;
@@ -169,6 +171,8 @@ namespace mirevik
 					}
 					if (dr["BookingCredit"] != System.DBNull.Value) {
 						AxAeEntryBox8.Value = Conversions.ToDecimal(dr["BookingCredit"]);
+					} else {
+						AxAeEntryBox8.Value = 0;
 					}
 					if (dr["ImplementationCompletedOn"] != System.DBNull.Value) {
 						datepicker1.Value = dr["ImplementationCompletedOn"];
@@ -446,7 +450,9 @@ namespace mirevik
 					// Perform is cleared only around the tax write, so txtTax_TextChanged does not
 					// also rebuild the line total.
 					Functions.Perform = false;
-					txtTax.Value = Conversions.ToDecimal(Operators.MultiplyObject(Operators.MultiplyObject(txtQty.Value, txtPrice.Value), Operators.DivideObject(txtTaxRate.Value, 100)));
+					if (txtTaxRate.Value != System.DBNull.Value) {
+						txtTax.Value = Conversions.ToDecimal(Operators.MultiplyObject(Operators.MultiplyObject(txtQty.Value, txtPrice.Value), Operators.DivideObject(txtTaxRate.Value, 100)));
+					}
 					Functions.Perform = true;
 
 					// Perform is true again here, so this write fires txtLineTotal_TextChanged,
