@@ -345,20 +345,33 @@ namespace mirevik
                             dcom.ExecuteNonQuery();
                         }
 
-                        dcom.CommandText = "Delete from ProjectOrderItemAccount where ProjectOrderID = @ProjectOrderID";
-                        dcom.ExecuteNonQuery();
-                        // Remove link of time entry to Customer Order
-                        dcom.CommandText = "Update ProjectBillablePartUsage SET ProjectOrderID = null WHERE ProjectOrderID = @ProjectOrderID";
-                        dcom.ExecuteNonQuery();
-                        dcom.CommandText = "UPDATE ProjectBillableHours SET ProjectOrderID = null WHERE ProjectOrderID = @ProjectOrderID";
-                        dcom.ExecuteNonQuery();
-                        dcom.CommandText =
-                            "Delete from ProjectOrderItemsSifOptions where ProjectOrderLineItemID in (Select ProjectOrderLineItemID from ProjectOrderItems where ProjectOrderID = @ProjectOrderID)";
-                        dcom.ExecuteNonQuery();
-                        dcom.CommandText = "Delete from ProjectOrderItems where ProjectOrderID = @ProjectOrderID";
-                        dcom.ExecuteNonQuery();
-                        dcom.CommandText = "Delete from ProjectOrderEntry where ProjectOrderID = @ProjectOrderID";
-                        dcom.ExecuteNonQuery();
+                        var deleteTran = dbCon.BeginTransaction();
+                        dcom.Transaction = deleteTran;
+                        try
+                        {
+                            dcom.CommandText = "Delete from ProjectOrderItemAccount where ProjectOrderID = @ProjectOrderID";
+                            dcom.ExecuteNonQuery();
+                            // Remove link of time entry to Customer Order
+                            dcom.CommandText = "Update ProjectBillablePartUsage SET ProjectOrderID = null WHERE ProjectOrderID = @ProjectOrderID";
+                            dcom.ExecuteNonQuery();
+                            dcom.CommandText = "UPDATE ProjectBillableHours SET ProjectOrderID = null WHERE ProjectOrderID = @ProjectOrderID";
+                            dcom.ExecuteNonQuery();
+                            dcom.CommandText =
+                                "Delete from ProjectOrderItemsSifOptions where ProjectOrderLineItemID in (Select ProjectOrderLineItemID from ProjectOrderItems where ProjectOrderID = @ProjectOrderID)";
+                            dcom.ExecuteNonQuery();
+                            dcom.CommandText = "Delete from ProjectOrderItems where ProjectOrderID = @ProjectOrderID";
+                            dcom.ExecuteNonQuery();
+                            dcom.CommandText = "Delete from ProjectOrderEntry where ProjectOrderID = @ProjectOrderID";
+                            dcom.ExecuteNonQuery();
+                            deleteTran.Commit();
+                        }
+                        catch
+                        {
+                            deleteTran.Rollback();
+                            dbCon.Close();
+                            throw;
+                        }
+                        dcom.Transaction = null;
                         OrderDeleted?.Invoke(Conversions.ToInteger(OrderListingGrid.Selected.Rows[0].Cells["ProjectOrderID"].Value));
                         OrderListingGrid.DeleteSelectedRows(false);
                         ((ProjectMainForm)ParentForm).OrderAddDeleteUpdate(this, 0, "Delete");
