@@ -111,7 +111,7 @@ namespace mirevik
                         cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Select Count(ProjectOrderID) from ProjectOrderEntry where ProjectID = " + ProjNumber + " and ProjectOrderID <> ", OrderListingGrid.Selected.Rows[0].Cells["ProjectOrderID"].Value), " and ProjectQuoteID = "), cboChosenQuote.Value));
                         if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(cmd.ExecuteScalar(), 0, false)))
                         {
-                            if (XtraMessageBox.Show("This quote has already been used on another order. You should always have a differnt quote for each order." + Environment.NewLine + "Are you sure you sure you want to use this quote number again?.", "Error Saving", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.Yes)
+                            if (XtraMessageBox.Show("This quote has already been used on another order. You should always have a differnt quote for each order." + Environment.NewLine + "Are you sure you sure you want to use this quote number again?.", "Error Saving", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
                             {
                                 cn.Close();
                                 return false;
