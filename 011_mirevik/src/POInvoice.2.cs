@@ -116,9 +116,9 @@ namespace mirevik
 
             }
 
-            // This reads the reader after the if block, so it relies on the Read above having
+            // This reads the reader after the if block, so it runs only when the Read above
             // returned a row.
-            if (mirevik.em7User.CurrentUser.UseGST == true){
+            if (mirevik.em7User.CurrentUser.UseGST == true && sqlreader.HasRows){
                             // The order's payable tax template is preselected only when it is set;
                             // the combo was already filled for this division.
                             if (sqlreader["PayableGSTPSTTemplateID"] != DBNull.Value){
