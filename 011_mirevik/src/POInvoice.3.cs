@@ -306,6 +306,7 @@ namespace mirevik
 
 					}
 				}
+				sqlCon.Close();
 				// Grid rows are removed only after their database deletes have run.
 				aListGrid.DeleteSelectedRows(false);
 				double appliedTotal = 0;
@@ -314,7 +315,8 @@ namespace mirevik
 					row = row_loopVariable;
 					appliedTotal += Convert.ToDouble(row.Cells["Amount"].Value);
 				}
-				LoadAccounts();
+				if (POInvoiceID > 0)
+					LoadAccounts();
 				glAppliedAmount.Value = Convert.ToDecimal(appliedTotal);
 				ReCalcRemaining();
 
@@ -388,7 +390,8 @@ namespace mirevik
 				chkQB.CheckedChanged -= chkQB_CheckedChanged;
 				CheckBoxEx1.CheckedChanged -= CheckBoxEx1_CheckedChanged_1;
 				CheckBoxEx1.CheckState = (CheckState)Convert.ToInt32(sqlRdr[0]);
-				chkQB.Checked = Convert.ToBoolean(sqlRdr["QBInvoice"]);
+				if (!(sqlRdr["QBInvoice"] == DBNull.Value))
+					chkQB.Checked = Convert.ToBoolean(sqlRdr["QBInvoice"]);
 
 				chkQB.CheckedChanged += chkQB_CheckedChanged;
 				CheckBoxEx1.CheckedChanged += CheckBoxEx1_CheckedChanged_1;
