@@ -189,7 +189,7 @@ namespace mirevik
 
             foreach (UltraGridRow row in aListGrid.Rows)
             {
-                if (row.IsDataRow)
+                if (row.IsDataRow && row.Cells["AccountID"].Value != DBNull.Value)
                 {
                     // ClassID is optional, so the column is left out of the insert instead of
                     // writing a null value.
@@ -283,7 +283,7 @@ namespace mirevik
             foreach (UltraGridRow row in AppliedAcksGrid.Rows)
             {
                 qry.CommandText = "Select (isnull(sum(ack.AcknowledgedQty), 0) - ISNULL(SUM(inv.InvoiceQty), 0)) AS Balance " +
-                    "FROM ProjectPOItemsAckQty ack LEFT OUTER JOIN POInvoiceItems inv " +
+                    "FROM ProjectPOItemsAckQty ack LEFT OUTER JOIN (Select POAckItemID, SUM(InvoiceQty) AS InvoiceQty FROM POInvoiceItems GROUP BY POAckItemID) inv " +
                     "ON ack.POAckItemID = inv.POAckItemID WHERE ack.ProjectPOAcknowledgementID = " + row.Cells["ProjectPOAcknowledgementID"].Value;
                 int balance = Conversions.ToInteger(qry.ExecuteScalar());
                 if (balance == 0)
