@@ -279,8 +279,8 @@ namespace mirevik
                             // children. Apply is unlocked only when no row anywhere in the band is
                             // still ticked.
                             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r1 in e.Cell.Band.GetRowEnumerator(Infragistics.Win.UltraWinGrid.GridRowType.DataRow))
-                                blank_rows_in_band = Convert.ToBoolean(r1.Cells["ApplyToInvoice"].Value) || blank_rows_in_band;
-                            if (!blank_rows_in_band)
+                                blank_rows_in_band = (r1.Cells["ApplyToInvoice"].Value != DBNull.Value && Convert.ToBoolean(r1.Cells["ApplyToInvoice"].Value)) || blank_rows_in_band;
+                            if (!blank_rows_in_band && e.Cell.Band.ParentBand != null)
                             {
                                 e.Cell.Band.ParentBand.Columns["Apply"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
                             }
@@ -474,10 +474,10 @@ namespace mirevik
                 }
                 r.Cells["InvoiceThisQty"].Value = DBNull.Value;
                 r.Cells["InvoiceAmtEach"].Value = DBNull.Value;
-                ReloadanItemRow(ref r);
-                // The ID is cleared only after the reload. While the ID is still set, the reload
-                // reads the invoice-item view instead of the PO-item view.
+                // The ID is cleared before the reload, so the reload reads the PO-item view
+                // instead of the invoice-item view.
                 r.Cells["POInvoiceItemID"].Value = DBNull.Value;
+                ReloadanItemRow(ref r);
             }
             cnn.Close();
             FigureAppliednoFocusChange();
@@ -600,19 +600,17 @@ namespace mirevik
                 // keys can be: Inventory or COGS, per what the PO was paying toward
                 foreach (object accountID in expectedCosts.Keys)
                 {
-                    // This returns out of the whole method, not just the loop. The offset rows,
-                    // the tax rows and the grid rebinding below are all skipped, and cnn is left
-                    // open.
+                    // This leaves the loop only. The offset rows are skipped, while the tax rows
+                    // and the grid rebinding below still run.
                     if (actualCosts.Count == 0)
                     {
                         // there isn't an actual cost yet, can't do any other complete buys either
-                        return;
+                        break;
                     }
 
                     decimal expected = Convert.ToDecimal(Math.Abs((decimal)expectedCosts[accountID]));
-                    // An account with no actual-cost entry makes the hashtable return null. The
-                    // cast to decimal then throws.
-                    decimal actual = Convert.ToDecimal(Math.Abs((decimal)actualCosts[accountID]));
+                    // An account with no actual-cost entry is taken as an actual cost of zero.
+                    decimal actual = actualCosts.ContainsKey(accountID) ? Convert.ToDecimal(Math.Abs((decimal)actualCosts[accountID])) : 0;
 
                     if (expected > actual)
                     {
@@ -623,12 +621,12 @@ namespace mirevik
                         // Once the running variance passes the remaining accrual, only the portion
                         // that fits is posted. For example, with accrual 100, running 70 and
                         // difference 50, the running total reaches 120 and 50 - 20 = 30 is posted.
-                        // That amount is positive, unlike the negative amounts in the other
+                        // That amount is posted as negative, like the amounts in the other
                         // branches.
                         if (appliedVarianceBalance > Math.Abs(accruedBalance))
                         {
                             // partial amount only; brring applied variance balance to accrued value, return to continue
-                            CreateGLRow(Convert.ToInt32(accountID), difference - (appliedVarianceBalance - Math.Abs(accruedBalance)));
+                            CreateGLRow(Convert.ToInt32(accountID), (difference - (appliedVarianceBalance - Math.Abs(accruedBalance))) * -1);
                             break;
                         }
                         else if (appliedVarianceBalance == Math.Abs(accruedBalance))
@@ -645,9 +643,10 @@ namespace mirevik
                     }
                 }
 
-                // The accrued account is posted the full leftover magnitude whether or not the
-                // variance loop covered all of it.
-                CreateGLRow(accruedLiabilitiesAccount.ID, Math.Abs(accruedBalance)); // positive offset to expense
+                // When actual costs exist, the accrued account is posted the full leftover
+                // magnitude whether or not the variance loop covered all of it.
+                if (actualCosts.Count > 0)
+                    CreateGLRow(accruedLiabilitiesAccount.ID, Math.Abs(accruedBalance)); // positive offset to expense
             }
 
             // GST/PST users take tax from the per-item GST and PST views. Other users take a
