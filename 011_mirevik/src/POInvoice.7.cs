@@ -29,6 +29,7 @@ namespace mirevik
                     for (int i = 0; i <= POItemsGrid.Rows.Count - 1; i++)
                     {
                         var UT = POItemsGrid.Rows[i];
+                        POInvItmKey = 0;
                         if (UT.IsDataRow)
                         {
                             // Only rows not yet applied are filled in, so rows the user has
@@ -281,7 +282,7 @@ namespace mirevik
             if (e.Cell.Column.Key == "AccountID" && POInvoiceID > 0)
             {
                 cmd.Parameters.AddWithValue("@VendorInvoiceID", POInvoiceID);
-                cmd.Parameters.AddWithValue("@AccountID", e.Cell.Row.Cells["AccountID"].Value ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@AccountID", e.Cell.OriginalValue ?? DBNull.Value);
                 if (e.Cell.Value != DBNull.Value)
                 {
                     cmd.CommandText = "UPdate ProjectVendorInvoiceItemAccount Set Accountid = @NewValue where VendorInvoiceID = @VendorInvoiceID And AccountID = @AccountID";
