@@ -97,10 +97,10 @@ namespace mirevik
                     var ptoStart = employee.PTOStartDate ?? DateTime.Now;
                     // Anniversary of the PTO start date on or before caldate: if that month/day is
                     // still ahead in caldate's year, last year's anniversary is used. Example:
-                    // start 2019-09-15, caldate 2024-03-10 gives 2023-09-15. The date is built as
-                    // a month/day/year string, so Convert.ToDateTime parses it with the current
-                    // culture.
-                    var sickDate = Convert.ToDateTime(ptoStart.Month > holdDate.Month || (ptoStart.Month == holdDate.Month && ptoStart.Day > holdDate.Day) ? $"{ptoStart.Month}/{ptoStart.Day}/{holdDate.Year - 1}" : $"{ptoStart.Month}/{ptoStart.Day}/{holdDate.Year}");
+                    // start 2019-09-15, caldate 2024-03-10 gives 2023-09-15. The date is built
+                    // from its parts, and February 29 becomes February 28 in a non-leap year.
+                    var sickYear = ptoStart.Month > holdDate.Month || (ptoStart.Month == holdDate.Month && ptoStart.Day > holdDate.Day) ? holdDate.Year - 1 : holdDate.Year;
+                    var sickDate = new DateTime(sickYear, ptoStart.Month, Math.Min(ptoStart.Day, DateTime.DaysInMonth(sickYear, ptoStart.Month)));
                     int dateDif = GetMonthDifference(sickDate, caldate);
                     if (employee.PTOAccrues)
                     {
@@ -267,9 +267,10 @@ namespace mirevik
                 {
                     var empRepo = new EMEmployeeRepository(context);
                     await empRepo.RemovePTOOrSickTimesheet(CurrentPTOID);
-                    // Only the form state is reset here, so CurrentPTOID and the statistics keep
-                    // their values until the date or employee changes.
+                    // CurrentPTOID is cleared and the statistics and day's entry are reloaded.
+                    CurrentPTOID = 0;
                     EnableDisableForm(false);
+                    await GetEmployeeStatistics();
                 }
             }
         }
