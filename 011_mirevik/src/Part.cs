@@ -703,9 +703,15 @@ namespace mirevik
                         part._WebDiscount = Conversions.ToDecimal(Operators.MultiplyObject(dr[(int)WebDiscount], 100));
                     }
 
-                    // This loader has no DBNull check on Weight, unlike the single-part one, so a
-                    // null weight throws.
-                    part._Weight = Conversions.ToDecimal(dr[(int)Weight]);
+                    // As in the single-part loader, a null weight is read as 0.
+                    if (dr[(int)Weight] == DBNull.Value)
+                    {
+                        part._Weight = 0m;
+                    }
+                    else
+                    {
+                        part._Weight = Conversions.ToDecimal(dr[(int)Weight]);
+                    }
                     part._Taxable = Conversions.ToBoolean(dr[(int)CategoryTaxable]);
                     // Parts that are not taxable keep a TaxRate of 0, so their Tax is 0 and
                     // SellPrice equals Total.
