@@ -76,6 +76,11 @@ namespace mirevik
                 strsql = "STDDiscount = " + Operators.DivideObject(AxAeEntryBox13.Value, 100);
             else if ((CheckBox6.Checked & !string.IsNullOrEmpty(strsql)))
                 strsql = strsql + ",  STDDiscount = " + Operators.DivideObject(AxAeEntryBox13.Value, 100);
+            if (CheckBox7.Checked && !Information.IsNumeric(txtProfit.Text))
+            {
+                Interaction.MsgBox("Please enter a numeric profit value");
+                return;
+            }
             if ((CheckBox7.Checked & string.IsNullOrEmpty(strsql)))
                 strsql = "STDProfit = " + Conversions.ToDecimal(txtProfit.Text) / 100;
             else if ((CheckBox7.Checked & !string.IsNullOrEmpty(strsql)))
