@@ -133,7 +133,8 @@ public partial class PartListing : global::System.Windows.Forms.UserControl
 				{
 					if (Interaction.MsgBox("Are you sure you want to delete this part?", global::Microsoft.VisualBasic.MsgBoxStyle.YesNo, "Confirm Delete") == global::Microsoft.VisualBasic.MsgBoxResult.No)
 					{
-						// Returning here leaves the connection opened above unclosed.
+						// The connection opened above is closed before returning.
+						val.Close();
 						return;
 					}
 					// PartPictures rows are removed before the Parts row, which is needed if
@@ -148,6 +149,7 @@ public partial class PartListing : global::System.Windows.Forms.UserControl
 					Interaction.MsgBox("Part deleted successfully!", global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				}
 			}
+			val.Close();
 		}
 	}
 
