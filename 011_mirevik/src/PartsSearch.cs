@@ -33,7 +33,7 @@ namespace mirevik
             PartsFound.TBar.Tools["Adv"].SharedProps.Visible = false;
             Panel1.Controls.Add(PartsFound);
             // newEst may stay null. Handlers that use it check for null first, except the
-            // reservation and warehouse paths, which assume a BOM is attached.
+            // reservation paths, which assume a BOM is attached.
             if (nEst is not null)
             {
                 PartsFound.newEst = nEst;
@@ -528,10 +528,13 @@ namespace mirevik
             if (cboWarehouse.Visible)
             {
                 LoadWarehouses(cboWarehouse);
-                int I;
+                int I = 0;
                 var A = new SqlCommand();
-                A.CommandText = "Select isnull(InvWarehouseID,0) from companies where CompanyID = (Select CompanyID from projects where projectid = " + Conversions.ToString(newEst.ProjID) + ")";
-                I = Conversions.ToInteger(subs.PerformScalarQry(A));
+                if (newEst is not null)
+                {
+                    A.CommandText = "Select isnull(InvWarehouseID,0) from companies where CompanyID = (Select CompanyID from projects where projectid = " + Conversions.ToString(newEst.ProjID) + ")";
+                    I = Conversions.ToInteger(subs.PerformScalarQry(A));
+                }
                 // isnull maps a company with no warehouse to 0. In that case the first list entry
                 // is selected instead.
                 if (I > 0)
