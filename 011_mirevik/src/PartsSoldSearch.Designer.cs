@@ -1325,7 +1325,7 @@ namespace mirevik
 			PartsFound = new GridTemplate(null, "", DragRecordType.None);
 			PartsFound.Dock = DockStyle.Fill;
 			PartsFound.TBar.Tools["Adv"].SharedProps.Visible = false;
-			Panel1.Controls.Add(PartsFound);
+			Panel2.Controls.Add(PartsFound);
 			PartsFound.Show();
 			PartsFoundGrid = PartsFound.grid;
 			
