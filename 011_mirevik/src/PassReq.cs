@@ -28,8 +28,8 @@ public partial class PassReq
             MyMsg = TextBoxEx1.Text;
         }
         FileSystem.Print(1, "URL=mailto:" + AxAeEntryBox2.Text + "?subject=Your Username and Password&body=" + 
-        Strings.Replace(Strings.Replace("Welcome to our web portal, " + AxAeEntryBox1.Text + "!" + "\r" + "\r" + MyMsg + "\r" + "\r" + 
-        "Username: " + AxAeEntryBox2.Text + "\r" + "Password: " + AxAeEntryBox3.Text, Conversions.ToString('\r'), "%0D%0A"), Conversions.ToString('\n'), "") + "\r" + "\n");
+        Strings.Replace(Strings.Replace("Welcome to our web portal, " + Uri.EscapeDataString(AxAeEntryBox1.Text) + "!" + "\r" + "\r" + Uri.EscapeDataString(MyMsg) + "\r" + "\r" + 
+        "Username: " + Uri.EscapeDataString(AxAeEntryBox2.Text) + "\r" + "Password: " + Uri.EscapeDataString(AxAeEntryBox3.Text), Conversions.ToString('\r'), "%0D%0A"), Conversions.ToString('\n'), "") + "\r" + "\n");
         FileSystem.FileClose(1);
 
         System.Diagnostics.Process.Start(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Links\" + "passreq.url");
