@@ -143,9 +143,10 @@ namespace mirevik
         {
             if (txtStartTime.TextLength > 0 && txtEndTime.TextLength > 0)
             {
-                // Both times are placed on the start date, so only the time of day is compared;
-                // the end date takes no part in this check.
-                if (Conversions.ToDate(txtStartDate.Text + " " + txtStartTime.Text) > Conversions.ToDate(txtStartDate.Text + " " + txtEndTime.Text))
+                // Each time is placed on its own date, so the full start and end moments are
+                // compared; an empty end date is left for Save to report.
+                if (Operators.CompareString(txtEndDate.Text, "", false) > 0 &&
+                    Conversions.ToDate(txtStartDate.Text + " " + txtStartTime.Text) > Conversions.ToDate(txtEndDate.Text + " " + txtEndTime.Text))
                 {
                     Interaction.MsgBox("End Date can not be earlier than start date");
                 }
