@@ -220,7 +220,7 @@ namespace mirevik
             }
             else
             {
-                cmd.CommandText = "Update PerPiecePaySchedule set ScheduleName = @ScheduleName, PerPiece = @Rate where PerPieceScheduleID = @ScheduleID";
+                cmd.CommandText = "Update PerPiecePaySchedule set ScheduleName = @ScheduleName, PieceRate = @Rate where PerPieceScheduleID = @ScheduleID";
                 cmd.Parameters.AddWithValue("@ScheduleName", Conversions.ToString(e.Cell.Row.Cells["ScheduleName"].Value));
                 cmd.Parameters.AddWithValue("@Rate", e.Cell.Row.Cells["PieceRate"].Value);
                 cmd.Parameters.AddWithValue("@ScheduleID", e.Cell.Row.Cells["PerPieceScheduleID"].Value);
