@@ -332,7 +332,7 @@ namespace mirevik
                     if (string.IsNullOrEmpty(mrgv))
                     {
                         // Variety lines get no suffix, unlike boxes, plants and quantity per box.
-                        mrgv = Conversions.ToString(rs1["mrgVariety"]);
+                        mrgv = Conversions.ToString(Operators.ConcatenateObject(rs1["mrgVariety"], ""));
                     }
                     else
                     {
