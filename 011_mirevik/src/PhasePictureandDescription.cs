@@ -87,6 +87,7 @@ namespace mirevik
             RecordID = ID;
             RecType = T;
             QuoteLevel = qLevel;
+            this.ID = ID;
             if (row is not null)
                 gRow2 = row;
             btnSaveForLater.Enabled = jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("Can Add, Modify and Delete Text Items on Scope Builder Window");
@@ -174,7 +175,7 @@ namespace mirevik
                     string HTML = htmlEditor1.Content.GetFormattedPlainText();
                     if ((htmlEditor1.Content.GetFormattedPlainText() is not null) && HTML.Length > 2499)
                         note = Strings.Mid(HTML, 1, 2499);
-                    else if ((htmlEditor1.Content.GetFormattedPlainText() is not null) && HTML.Length < 2499)
+                    else if ((htmlEditor1.Content.GetFormattedPlainText() is not null) && HTML.Length <= 2499)
                         note = HTML;
                     else
                         note = "";
@@ -397,7 +398,7 @@ namespace mirevik
                     string HTML = htmlEditor1.Content.GetFormattedPlainText();
                     if ((htmlEditor1.Content.GetFormattedPlainText() is not null) && HTML.Length > 2499)
                         s = Strings.Mid(HTML, 1, 2499);
-                    else if ((htmlEditor1.Content.GetFormattedPlainText() is not null) && HTML.Length < 2499)
+                    else if ((htmlEditor1.Content.GetFormattedPlainText() is not null) && HTML.Length <= 2499)
                         s = HTML;
                     else
                         s = "";
@@ -464,9 +465,9 @@ namespace mirevik
                 string x, srtfText;
                 string addlStrp = "";
                 if (htmlEditor1.Content.GetFormattedPlainText().Length > 2499)
-                    x = Conversions.ToInteger(Strings.Mid(htmlEditor1.Content.GetFormattedPlainText(), 1, 2499)).ToString();
+                    x = Strings.Mid(htmlEditor1.Content.GetFormattedPlainText(), 1, 2499);
                 else
-                    x = Conversions.ToInteger(htmlEditor1.Content.GetFormattedPlainText()).ToString();
+                    x = htmlEditor1.Content.GetFormattedPlainText();
                 srtfText = "update Projectphases set rtfDescription = '" + Strings.Replace(htmlEditor1.BodyHtml, "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "', Description = '" + Strings.Replace(x, "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "' where projectphaseid = " + RecordID.ToString();
                 subs.PerformUpdateQry(srtfText);
                 gRow2.Cells["Description"].Value = x;
