@@ -80,15 +80,15 @@ namespace mirevik
 				if ((this.cboCity.SelectedIndex == -1))
 				{
 					this.SavedCities.Replace(this.cboCity.Text + "!", "");
-					// A typed city that is not in the list goes to the front, so the oldest
-					// entries sit at the end.
-					this.SavedCities = this.cboCity.Text + "!" + this.SavedCities;
+					// A typed city that is not in the list goes to the end, so the oldest
+					// entries sit at the front.
+					this.SavedCities = this.SavedCities + this.cboCity.Text + "!";
 					string[] tester = this.SavedCities.Split('!');
-					// Past 22 pieces, everything from the last '!' onward is cut to keep the
-					// stored list bounded.
+					// Past 22 pieces, everything up to and including the first '!' is cut to keep
+					// the stored list bounded.
 					if (tester.Count() > 22)
 					{
-						this.SavedCities = this.SavedCities.Remove(this.SavedCities.LastIndexOf("!"));
+						this.SavedCities = this.SavedCities.Substring(this.SavedCities.IndexOf("!") + 1);
 					}
 					Interaction.SaveSetting("emanage", "Startup", "RecentCities", this.SavedCities);
 					this.cboCity.Items.Add(this.cboCity.Text);
@@ -431,6 +431,10 @@ namespace mirevik
 			catch (Exception exc)
 			{
 				Console.WriteLine(exc.StackTrace.ToString());
+				this.nQry.UltraActivityIndicator1.AnimationEnabled = false;
+				this.nQry.pnlSrchProgress.Visible = false;
+				Cursor.Current = Cursors.Default;
+				Interaction.MsgBox(exc.Message);
 			}
 			
 		}
