@@ -1131,10 +1131,12 @@ public class PickingSlips : System.Windows.Forms.UserControl
 
     /// <summary>
     /// Adds every selected available part to the active pick list using its full Balance as the
-    /// quantity, all for the current ProjID.
+    /// quantity, all for that list's project.
     /// </summary>
     private void btnAssign_Click(object sender, EventArgs e)
     {
+        if (slipGrid.ActiveRow == null)
+            return;
         var assignCommand = new SqlCommand();
         foreach (UltraGridRow arw in AvailableGrid.Selected.Rows)
         {
@@ -1144,7 +1146,7 @@ public class PickingSlips : System.Windows.Forms.UserControl
                 assignCommand.CommandText = "Insert PickingListItems(PickingListID, PartID, ProjectID, Qty) VALUES(@PickingListID, @PartID, @ProjectID, @Qty)";
                 assignCommand.Parameters.AddWithValue("@PickingListID", slipGrid.ActiveRow.Cells["PickingListID"].Value);
                 assignCommand.Parameters.AddWithValue("@PartID", arw.Cells["PartID"].Value);
-                assignCommand.Parameters.AddWithValue("@ProjectID", ProjID);
+                assignCommand.Parameters.AddWithValue("@ProjectID", slipGrid.ActiveRow.Cells["ProjectID"].Value);
                 assignCommand.Parameters.AddWithValue("@Qty", arw.Cells["Balance"].Value);
                 subs.PerformUpdateQry(assignCommand);
             }
@@ -1165,7 +1167,7 @@ public class PickingSlips : System.Windows.Forms.UserControl
             addCommand.CommandText = "Insert PickingListItems(PickingListID, PartID, ProjectID, Qty) VALUES(@PickingListID, @PartID, @ProjectID, @Qty)";
             addCommand.Parameters.AddWithValue("@PickingListID", slipGrid.Selected.Rows[0].Cells["PickingListID"].Value);
             addCommand.Parameters.AddWithValue("@PartID", e.Cell.Row.Cells["PartID"].Value);
-            addCommand.Parameters.AddWithValue("@ProjectID", ProjID);
+            addCommand.Parameters.AddWithValue("@ProjectID", slipGrid.Selected.Rows[0].Cells["ProjectID"].Value);
             addCommand.Parameters.AddWithValue("@Qty", e.Cell.Row.Cells["AddToPickList"].Value);
             subs.PerformUpdateQry(addCommand);
             // If the quantity added equals the full Needed amount, the part should drop off the
@@ -1190,7 +1192,7 @@ public class PickingSlips : System.Windows.Forms.UserControl
     /// </summary>
     private void AvailableGrid_BeforeCellUpdate(object sender, Infragistics.Win.UltraWinGrid.BeforeCellUpdateEventArgs e)
     {
-        if (Conversions.ToBoolean(Operators.AndObject(e.Cell.Column.Key == "AddToPickList", Operators.ConditionalCompareObjectGreater(e.Cell.Value, e.Cell.Row.Cells["Balance"].Value, false))))
+        if (Conversions.ToBoolean(Operators.AndObject(e.Cell.Column.Key == "AddToPickList", Operators.ConditionalCompareObjectGreater(e.NewValue, e.Cell.Row.Cells["Balance"].Value, false))))
         {
             e.Cancel = true;
             Interaction.MsgBox("You have exceeded the number of qty needed for this item.  Please try again.", MsgBoxStyle.OkOnly);
@@ -1225,12 +1227,12 @@ public class PickingSlips : System.Windows.Forms.UserControl
                     return;
                 var updCommand = new SqlCommand("", new SqlConnection(Functions.ADONet));
                 updCommand.Connection.Open();
-                var r = new frmReport();
-                r.Initialize();
                 // One report window opens per selected list, and each list gets PrintedOn set as
                 // it is sent.
                 foreach (UltraGridRow Row in slipGrid.Selected.Rows)
                 {
+                    var r = new frmReport();
+                    r.Initialize();
                     r.RunReport2("PickList", Functions.UserID.ToString(), null, Conversions.ToString(Row.Cells["PickingListID"].Value), default, default);
                     r.AccessibleDescription = Conversions.ToString(Operators.ConcatenateObject("Pick List for Project ", Row.Cells["ProjectID"].Value));
                     subs.AddNewMDIWindow(r);
