@@ -695,10 +695,10 @@ namespace mirevik
                     if (dtStartTime.Value != null)
                     {
                         // The stored start time is the scheduled date joined to the time of day
-                        // from dtStartTime, formatted in the current culture, because the time
-                        // editor's own date part is not used. For example, a scheduled date of 4
-                        // March and a start time of 9:30 AM give "3/4/2011 9:30 AM" under en-US.
-                        myparm = new SqlParameter("@StartTime", Conversions.ToDate(dtScheduleFor.Value).ToShortDateString() + " " + Conversions.ToDate(dtStartTime.Value).ToShortTimeString());
+                        // from dtStartTime, sent as a date value, because the time editor's own
+                        // date part is not used. For example, a scheduled date of 4 March and a
+                        // start time of 9:30 AM give 4 March 2011 at 9:30 AM.
+                        myparm = new SqlParameter("@StartTime", Conversions.ToDate(dtScheduleFor.Value).Date + Conversions.ToDate(dtStartTime.Value).TimeOfDay);
                         cm.Parameters.Add(myparm);
                     }
                     else
