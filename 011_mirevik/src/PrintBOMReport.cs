@@ -37,7 +37,7 @@ namespace mirevik
 
                 // The list holds EMCompany items sorted by name; the click handler casts the
                 // checked items back to EMCompany to read their IDs.
-                listVendors.DataSource = vendorList.OrderBy(v => v.Name);
+                listVendors.DataSource = vendorList.OrderBy(v => v.Name).ToList();
                 listVendors.ValueMember = "ID";
                 listVendors.DisplayMember = "CompanyAndLocation";
 
