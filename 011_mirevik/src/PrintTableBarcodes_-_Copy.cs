@@ -82,7 +82,7 @@ namespace mirevik
 			vfnd = vsel.Find;
 			vfnd.Text = sFindString;
 			vfnd.Forward = true;
-			vfnd.Wrap = WdFindWrap.wdFindContinue;
+			vfnd.Wrap = WdFindWrap.wdFindStop;
 			vfnd.Format = false;
 			vfnd.MatchCase = false;
 			vfnd.MatchWholeWord = true;
@@ -94,11 +94,12 @@ namespace mirevik
 			while (vfnd.Execute().Equals(true))
 				oWord.ActiveDocument.MailMerge.Fields.Add(vsel.Range, sFindString);
 			sFindString = "tnm";
+			vsel.HomeKey(WdUnits.wdStory);
 			vsel.Find.ClearFormatting();
 			vfnd = vsel.Find;
 			vfnd.Text = sFindString;
 			vfnd.Forward = true;
-			vfnd.Wrap = WdFindWrap.wdFindContinue;
+			vfnd.Wrap = WdFindWrap.wdFindStop;
 			vfnd.Format = false;
 			vfnd.MatchCase = false;
 			vfnd.MatchWholeWord = true;

@@ -9,6 +9,7 @@ namespace Microsoft.Office.Interop.Word
         Cells Cells { get; }
         Find Find { get; }
         Font Font { get; }
+        int HomeKey(object Unit = null, object Extend = null);
         InlineShapes InlineShapes { get; }
         ParagraphFormat ParagraphFormat { get; }
         Range Range { get; }

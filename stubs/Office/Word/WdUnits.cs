@@ -4,6 +4,7 @@ namespace Microsoft.Office.Interop.Word
     public enum WdUnits
     {
         wdCharacter,
-        wdCell
+        wdCell,
+        wdStory
     }
 }
