@@ -159,6 +159,8 @@ namespace mirevik
                     OTActualCostHr = null;
                     TravelTimePayRate = null;
                     TravelTimeCostRate = null;
+                    OTPaySchedule = null;
+                    TravelTimePaySchedule = null;
 
                     cmd.Parameters.Clear();
                     cmd.CommandText = "SELECT EmployeeID, OverTimeType FROM Employees WHERE Installer = @Installer";
@@ -182,6 +184,7 @@ namespace mirevik
                         if (dtr.Read())
                         {
                             TravelTimePayRate = dtr["PayRate"];
+                            TravelTimePaySchedule = Strings.RTrim(Conversions.ToString(dtr["PaySchedule"] + ""));
                             TravelTimeCostRate = dtr["ActualCostHr"];
                         }
                         dtr.Close();
@@ -194,6 +197,7 @@ namespace mirevik
                         if (dtr.Read())
                         {
                             OTPayRate = dtr["OTPayRate"];
+                            OTPaySchedule = Strings.RTrim(Conversions.ToString(dtr["PaySchedule"] + ""));
                             OTActualCostHr = dtr["OTActualCostHr"];
                         }
                         dtr.Close();
