@@ -476,7 +476,7 @@ namespace mirevik.Project.Action_Items
             this.layoutItemCancel.Name = "layoutItemCancel";
             this.layoutItemCancel.Size = new Size(376, 42);
             this.layoutItemCancel.TextVisible = false;
-            this.layoutItemCancel.Click += new EventHandler(this.layoutItemCancel_Click);
+            this.btnCancel.Click += new EventHandler(this.layoutItemCancel_Click);
             // 
             // layoutItemGrid
             // 
