@@ -564,7 +564,7 @@ namespace mirevik.Project.Action_Items
         /// </summary>
         private void dtDueBy_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            if (e.NewValue != null)
+            if (e.NewValue != null && !isLoadingExistingAI)
             {
                 DateTime selectedDate = ((DateTime)e.NewValue).Date;
                 DateTime minimumDate = DateTime.Now.Date;
@@ -930,7 +930,7 @@ namespace mirevik.Project.Action_Items
 
             documents.AddRange(MapDocsToEMDocument(draggedDocs));
             UpdateDocsTable();
-            btnSubmit.Enabled = true;
+            if (!documents.Any(doc => doc.ID == 0)) CheckPreReqStatus();
         }
 
         /// <summary>
@@ -1084,6 +1084,7 @@ namespace mirevik.Project.Action_Items
                 currentDoc.ID = changedDoc.DocumentMap.DocumentID;
             }
             UpdateDocsTable();
+            if (!documents.Any(doc => doc.ID == 0)) CheckPreReqStatus();
         }
         #endregion
 
