@@ -99,7 +99,7 @@ namespace mirevik.Project.Action_Items
 
                         // Slashes are stripped so the name cannot add a subfolder under the chosen
                         // folder.
-                        if (!string.IsNullOrEmpty(fileName) && fileName.Contains("/")) fileName = fileName.Replace("/", "");
+                        if (!string.IsNullOrEmpty(fileName) && (fileName.Contains("/") || fileName.Contains("\\"))) fileName = fileName.Replace("/", "").Replace("\\", "");
                         string fullPath = Path.Combine(saveFolder, fileName?.Trim());
                         // Documents download one after another. A failure stops the loop, leaves
                         // the earlier files on disk and skips the success message, while finally
@@ -347,6 +347,8 @@ namespace mirevik.Project.Action_Items
                     gridOpenActionDocs.BindingContext[ActionItem.ActionItemDocuments].SuspendBinding();
                     ActionItem.ActionItemDocuments.AddRange(aidocs);
                     gridOpenActionDocs.BindingContext[ActionItem.ActionItemDocuments].ResumeBinding();
+                    gridOpenActionDocs.DataSource = new BindingList<EMActionItemDocument>(ActionItem.ActionItemDocuments);
+                    gridOpenActionDocs.Refresh();
                 }
             }
         }
@@ -418,7 +420,7 @@ namespace mirevik.Project.Action_Items
                         IsPublic = doc.Public,
                         IsCurrentVersion = doc.Current,
                         EMDocumentType = string.IsNullOrEmpty(doc.DocumentType) ? "General" : doc.DocumentType?.TrimEnd(Array.Empty<char>()),
-                        DocumentName = doc.Name.Trim(),
+                        DocumentName = doc.Name?.Trim(),
                         FileExtension = doc.FileExtension.Trim(),
                         OriginalFileName = doc.OriginalFileName.Trim(),
                         KeywordDescription = "",
