@@ -49,7 +49,7 @@ namespace mirevik.Project.Action_Items
                 DisplayMember = "Email",
                 ValueMember = "Email",
                 DataSource = emails.Select(c =>
-                    new { Email = c.Item2, AccountType = string.IsNullOrEmpty(c.Item1) ? "Individual" : "Group" }),
+                    new { Email = c.Item2, AccountType = string.IsNullOrEmpty(c.Item1) ? "Individual" : "Group" }).ToList(),
             })
             {
                 form.Controls.Add(list);
