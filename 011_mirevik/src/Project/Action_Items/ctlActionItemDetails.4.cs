@@ -91,8 +91,8 @@ namespace mirevik.Project.Action_Items
             {
                 XtraMessageBox.Show("An error occurred while loading the action item:\n" + ex.Message,
                 "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); 
-                // The message is shown first, then the exception is rethrown to the caller.
-                throw;
+                // The message is shown, then loading stops here without passing the exception on.
+                return;
             }
             finally
             {
