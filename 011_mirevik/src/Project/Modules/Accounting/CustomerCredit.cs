@@ -905,6 +905,7 @@ namespace mirevik.Project.Modules.Accounting
                 {
                     EMCustomerPayment newPayment = payRepo.Save(cp);
                     CreditID = newPayment.ID;
+                    thisCredit = newPayment;
                 }
 
                 subs.OnPaymentListChanged();
@@ -963,6 +964,7 @@ namespace mirevik.Project.Modules.Accounting
             {
                 EMCustomerPayment sCP = payRepo.Save(cp);
                 cpId = sCP.ID;
+                thisCredit = sCP;
             }
             invRepo.SaveCreditAccounts(fixedItems, cpId);
             // The ID is kept so that a second Save on the same form updates this credit instead of
