@@ -433,11 +433,14 @@ namespace mirevik.Project.Modules.Acks___Costing
 
         private async void cboVendor_EditValueChanged(object sender, EventArgs e)
         {
+            EMCompany vendor = cboVendor.EditValue as EMCompany;
+            if (vendor == null)
+                return;
             using (EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
             {
                 EMCompanyRepository companyRepo = new EMCompanyRepository(context);
                 // Requires cboVendor.EditValue to hold an EMCompany.
-                EMCompany company = await companyRepo.GetCompanyForAddressLabelAsync((cboVendor.EditValue as EMCompany).ID);
+                EMCompany company = await companyRepo.GetCompanyForAddressLabelAsync(vendor.ID);
 
                 // AddressLine2 goes on its own line only when present. Otherwise Address is used
                 // alone, with null shown as empty.
