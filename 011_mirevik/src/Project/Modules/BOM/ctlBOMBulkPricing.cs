@@ -70,7 +70,7 @@ namespace mirevik.Project.Modules.BOM
             {
                 get
                 {
-                    return TotalSale - TotalCost;
+                    return PreTaxSale - TotalCost;
                 }
             }
             public decimal PreTaxSale { get; set; }
@@ -272,7 +272,9 @@ namespace mirevik.Project.Modules.BOM
         {
             if (string.IsNullOrWhiteSpace(stackedDiscount)) return 0;
 
-            if (stackedDiscount.Contains("/"))
+            // A comma stacks only where it is not the decimal separator, so "12,5" stays one value
+            // in such a culture.
+            if (stackedDiscount.Contains("/") || stackedDiscount.Contains("\\") || (stackedDiscount.Contains(",") && CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator != ","))
             {
                 // Backslashes and commas become separators so that "50\10" and "50,10" stack like
                 // "50/10". Quotes and "%" are dropped before matching.
