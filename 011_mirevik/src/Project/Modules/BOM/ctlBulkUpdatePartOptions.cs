@@ -91,7 +91,7 @@ namespace mirevik.Project.Modules.BOM
                 new LookUpColumnInfo("Description"),
                 new LookUpColumnInfo("GroupDescription") };
 
-            subs.LoadDevExpressDropDown(cboOptionToEdit, options, columns, "ID", "Code");
+            subs.LoadDevExpressDropDown(cboOptionToEdit, options, columns, "", "Code");
         }
 
         private void cboOptionToEdit_EditValueChanged(object sender, EventArgs e)
