@@ -352,25 +352,25 @@ namespace mirevik.Project.Modules.BOM
                     break;
 
                 case "Monthly":
-                    baseDate = baseDate.AddMonths(orderIndex);
                     // The end is the day before the next period starts. For example, Monthly from
                     // Jan 15 with index 2 gives Mar 15 to Apr 14.
-                    endDate = baseDate.AddMonths(1).AddDays(-1);
+                    endDate = baseDate.AddMonths(orderIndex + 1).AddDays(-1);
+                    baseDate = baseDate.AddMonths(orderIndex);
                     break;
 
                 case "Quarterly":
+                    endDate = baseDate.AddMonths(orderIndex * 3 + 3).AddDays(-1);
                     baseDate = baseDate.AddMonths(orderIndex * 3);
-                    endDate = baseDate.AddMonths(3).AddDays(-1);
                     break;
 
                 case "Semi-Annual":
+                    endDate = baseDate.AddMonths(orderIndex * 6 + 6).AddDays(-1);
                     baseDate = baseDate.AddMonths(orderIndex * 6);
-                    endDate = baseDate.AddMonths(6).AddDays(-1);
                     break;
 
                 case "Annual":
+                    endDate = baseDate.AddYears(orderIndex + 1).AddDays(-1);
                     baseDate = baseDate.AddYears(orderIndex);
-                    endDate = baseDate.AddYears(1).AddDays(-1);
                     break;
 
                 default:
@@ -523,6 +523,7 @@ namespace mirevik.Project.Modules.BOM
                 DevExpress.XtraEditors.XtraMessageBox.Show("Please select a start date first.", "Start Date Required", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            if (txtNumberOfQuotes.Value <= 0) return;
             this.dtEndDate.DateTime = this.GetQuoteCreationEndDate();
         }
         private void dtStartDate_EditValueChanged(object sender, EventArgs e)
