@@ -136,13 +136,13 @@ namespace mirevik.Project.Modules.History
             {
                 try
                 {
-                    string url = viewWebServicePricingHistory.GetFocusedRowCellValue("URLToDocument").ToString();
+                    string url = viewWebServicePricingHistory.GetFocusedRowCellValue("URLToDocument")?.ToString();
                     Process.Start(url ?? "");
 
                 }
                 catch (Exception ex)
                 {
-                    throw new Exception(ex.Message);
+                    XtraMessageBox.Show(ex.Message, "Open MFG Portal", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 }
             }
         }
