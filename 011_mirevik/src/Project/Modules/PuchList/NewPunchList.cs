@@ -140,12 +140,11 @@ namespace mirevik.Project.Modules.PuchList
                 punch.Reason = _cboReason.Text;
                 punch.RootCause = _cboRootCause.Text;
                 punch.Location = _txtLocation.Text;
-                // The description box does not allow null input, so EditValue is expected to be
-                // non-null here. ToString throws if it is null.
-                punch.Description = _txtDescription.EditValue.ToString();
-                // The punch item is added before its pictures because each picture needs punch.ID.
-                // If a later step fails, the item stays saved.
-                punch = repo.Add(punch);
+                // The description box can be cleared to null by Save and New, so a null EditValue
+                // is saved as a null description.
+                punch.Description = _txtDescription.EditValue?.ToString();
+                // The pictures are read before the punch item is added, and each picture is given
+                // punch.ID once the item is saved. If a later step fails, the item stays saved.
                 List<EMPunchListDocument> list = new List<EMPunchListDocument>();
                 foreach (string _pic in _listBoxPics.Items)
                 {
@@ -168,6 +167,8 @@ namespace mirevik.Project.Modules.PuchList
                     list.Add(item);
                 }
 
+                punch = repo.Add(punch);
+                list.ForEach(doc => doc.ProjectPunchListItemId = punch.ID);
                 repo.AddDocuments(list);
                 repo.UpdateHotJobStatus(projectId, mirevik.em7User.CurrentUser.FullName, IsHotJob);
 
@@ -176,20 +177,19 @@ namespace mirevik.Project.Modules.PuchList
                     // An order ID is passed only when the box is ticked. The selected order's ID
                     // is checked together with the IDs of all the project's orders.
                     int? orderId = EMPunchList.ActionItemOrderId(
-                        (_cboOrder.EditValue as EMOrder)?.ID,
+                        (_cboOrder.EditValue as EMOrder ?? projectOrders.FirstOrDefault(order => Equals(order.ID, _cboOrder.EditValue)))?.ID,
                         projectOrders.Select(order => order.ID).ToList()
                     );
                     // Single quotes are doubled in the name and description before they are passed
                     // on. The action item is due seven days after it is created.
-                    subs.SendBasicActionItem("Punch List", projectId, Globals.LoggedInUser.ID, em7User.CurrentUser.FullName.Replace("'", "''"), DateTime.Now, DateTime.Now.AddDays(7.0), "Active", 0, _txtDescription.EditValue.ToString().Replace("'", "''"), 0, orderId);
+                    subs.SendBasicActionItem("Punch List", projectId, Globals.LoggedInUser.ID, em7User.CurrentUser.FullName.Replace("'", "''"), DateTime.Now, DateTime.Now.AddDays(7.0), "Active", 0, _txtDescription.Text.Replace("'", "''"), 0, orderId);
                 }
             }
             catch (Exception ex)
             {
                 XtraMessageBox.Show("There was an error saving the punch list. Please try again.");
-                // The user sees the message, and then the exception is rethrown to the caller. The
-                // method returns true or throws; it never returns false.
-                throw ex;
+                // The user sees the message, and then false is returned to the caller.
+                return false;
             }
             return true;
         }
