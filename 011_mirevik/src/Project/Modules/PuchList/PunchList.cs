@@ -124,6 +124,7 @@ namespace mirevik.Project.Modules.PuchList
             // new row leaves at most the new row selected by this handler.
             viewPunchLists.UnselectRow(e.PrevFocusedRowHandle);
             PreviousRowHandle = e.FocusedRowHandle;
+            if (viewPunchLists.GetRow(e.FocusedRowHandle) == null) return;
             _cboStatus.DataBindings.Clear();
             _cboStatus.DataBindings.Add("EditValue", viewPunchLists.GetRow(e.FocusedRowHandle), "Status");
             _cboType.DataBindings.Clear();
@@ -170,6 +171,7 @@ namespace mirevik.Project.Modules.PuchList
                         // can differ. For example, with documents [pdf, jpg], the jpg gets index 1
                         // but sits at gallery position 0.
                         gi.ImageOptions.ImageIndex = i;
+                        gi.Tag = pics[i];
                         groupPunchlistPictures.Items.Add(gi);
                     }
                 }
@@ -374,6 +376,11 @@ namespace mirevik.Project.Modules.PuchList
 
         private void barAttachFromComputer_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (viewPunchLists.GetFocusedRow() as EMPunchList == null)
+            {
+                XtraMessageBox.Show("Please select a punchlist to add pictures to.", "No Selection", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             DialogResult result = openFileDialog1.ShowDialog();
             if (result != DialogResult.OK) return;
 
@@ -406,6 +413,7 @@ namespace mirevik.Project.Modules.PuchList
                 // The gallery thumbnail is loaded from the original file again, not from the
                 // resized bytes.
                 GalleryItem newItem = new GalleryItem(Image.FromFile(file), newDocument.DocumentName, "");
+                newItem.Tag = newDocument;
                 newItem.ImageOptions.ImageIndex = currentCount++;
                 galleryPunchlistPictures.Gallery.Groups.First().Items.Add(newItem);
             }
@@ -560,6 +568,7 @@ namespace mirevik.Project.Modules.PuchList
 
                 selectedItem.documents.Add(newDocument);
                 GalleryItem newItem = new GalleryItem(resizedImage, projectDoc.Name.Trim(), "");
+                newItem.Tag = newDocument;
                 newItem.ImageOptions.ImageIndex = currentCount++;
                 galleryPunchlistPictures.Gallery.Groups.First().Items.Add(newItem);
             }
@@ -577,10 +586,9 @@ namespace mirevik.Project.Modules.PuchList
 
             if (selectedItem != null)
             {
-                // This returns the checked item's position in the gallery group. The callers use
-                // it to index the punch list's documents list, so the two lists must stay in the
-                // same order and have the same length.
-                return group.Items.IndexOf(selectedItem);
+                // This returns the position, in the punch list's documents list, of the document
+                // stored in the checked item's Tag. The callers use it to index that list.
+                return (viewPunchLists.GetFocusedRow() as EMPunchList)?.documents?.IndexOf(selectedItem.Tag as EMPunchListDocument) ?? -1;
             }
             return -1;
         }
