@@ -453,9 +453,9 @@ namespace mirevik.Project.Modules.Purchase_Orders
                 oli.Add(ordHeader);
 
                 // HandleAISValidation has already required a non-null EditValue on each lookup.
-                // These casts still yield null if the editor holds a value of another type, such
-                // as an ID, and the member access below would then throw.
-                var shipToComp = cboShipTo.EditValue as EMCompany;
+                // EditValue holds only the key, so each selected object is read back as the
+                // lookup's selected data row.
+                var shipToComp = cboShipTo.GetSelectedDataRow() as EMCompany;
 
                 var shipTo = new XElement(ns + "Profile",
                     new XElement(ns + "Type", "ShipTo"),
@@ -474,8 +474,8 @@ namespace mirevik.Project.Modules.Purchase_Orders
 
                 oli.Add(shipTo);
 
-                var soldToComp = cboSoldTo.EditValue as EMCompany;
-                var soldSales = cboSoldToContact.EditValue as EMSalesperson;
+                var soldToComp = cboSoldTo.GetSelectedDataRow() as EMCompany;
+                var soldSales = cboSoldToContact.GetSelectedDataRow() as EMSalesperson;
 
                 var soldTo = new XElement(ns + "Profile",
                     new XElement(ns + "Type", "SoldTo"),
@@ -490,7 +490,7 @@ namespace mirevik.Project.Modules.Purchase_Orders
 
                 oli.Add(soldTo);
 
-                var con = cboDeliverySiteContact.EditValue as EMContact;
+                var con = cboDeliverySiteContact.GetSelectedDataRow() as EMContact;
 
                 var shippingRequest = new XElement(ns + "ShippingRequest",
                     new XElement(ns + "DeliverySiteContact",
