@@ -71,6 +71,12 @@ namespace mirevik.Project.Modules.Receiving
             this.viewReceiveCartons.ShowLoadingPanel();
 
             var ack = this.viewReceivingAcks.GetFocusedRow() as EMVendorAcknowledgement;
+            if (ack == null)
+            {
+                this.viewReceiveItems.HideLoadingPanel();
+                this.viewReceiveCartons.HideLoadingPanel();
+                return;
+            }
 
             // A case-insensitive substring match on the vendor name decides whether the carton
             // ribbon group and dock panel are shown for this ack.
@@ -91,6 +97,7 @@ namespace mirevik.Project.Modules.Receiving
             var loadItemsRecursive = ack.AcknowledgementItems != null && ack.AcknowledgementItems.Count != 0 && !ack.AcknowledgementItems.Any(a => a.ID == default);
             if (!loadItemsRecursive)
             {
+                ack.AcknowledgementItems ??= new List<EMVendorAcknowledgementItem>();
                 ack.AcknowledgementItems.Clear();
                 using (var ctx = new EMDataContext())
                 {
@@ -217,7 +224,7 @@ namespace mirevik.Project.Modules.Receiving
                         ack.ReceivedBy = Globals.LoggedInUser.FullName;
                         ack.Received = true;
                         // A null value clears the date, but the ack is still marked received.
-                        ack.ReceivedDate = e.Value != null ? Convert.ToDateTime(e.Value) : (DateTime?)null;
+                        ack.ReceivedDate = e.Value != null ? Convert.ToDateTime(e.Value).ToUniversalTime() : (DateTime?)null;
                         break;
                     case "Received":
                         ack.ReceivedBy = ((bool)e.Value) ? Globals.LoggedInUser.FullName : null;
@@ -321,13 +328,13 @@ namespace mirevik.Project.Modules.Receiving
                 {
                     case "ReceivedQuantity":
                         // Text that does not parse as a quantity is applied as 0.
-                        await repo.SetReceivedQuantity(decimal.TryParse(e.Value.ToString(), out var recQty) ? recQty : 0, recItems, this.receivableTypes);
+                        await repo.SetReceivedQuantity(decimal.TryParse(e.Value?.ToString(), out var recQty) ? recQty : 0, recItems, this.receivableTypes);
                         break;
                     case "BinLocation":
                         await repo.SetLocation(e.Value as string, recItems);
                         break;
                     case "ReceivedDate":
-                        await repo.SetReceivedItemReceivedDate((DateTime)e.Value, recItems);
+                        if (e.Value is DateTime recDate) await repo.SetReceivedItemReceivedDate(recDate.ToUniversalTime(), recItems);
                         break;
                     default:
                         break;
@@ -379,13 +386,13 @@ namespace mirevik.Project.Modules.Receiving
                 switch (e.Column.FieldName)
                 {
                     case "ReceivedQuantity":
-                        await repo.SetReceivedQuantity(decimal.TryParse(e.Value.ToString(), out var recQty) ? recQty : 0, recItems, this.receivableTypes);
+                        await repo.SetReceivedQuantity(decimal.TryParse(e.Value?.ToString(), out var recQty) ? recQty : 0, recItems, this.receivableTypes);
                         break;
                     case "BinLocation":
                         await repo.SetLocation(e.Value as string, recItems);
                         break;
                     case "ReceivedDate":
-                        await repo.SetReceivedItemReceivedDate((DateTime)e.Value, recItems);
+                        if (e.Value is DateTime recDate) await repo.SetReceivedItemReceivedDate(recDate.ToUniversalTime(), recItems);
                         break;
                     default:
                         break;
@@ -451,11 +458,11 @@ namespace mirevik.Project.Modules.Receiving
                 }
                 this.RefreshGridViews();
 
-                // Focus is restored in the line items grid, using the row and column of the carton
+                // Focus is restored in the cartons grid, using the row and column of the carton
                 // edit.
-                this.gridReceiveItems.FocusedView = this.viewReceiveItems.GetVisibleDetailView(this.viewReceiveItems.FocusedRowHandle);
-                ((GridView)this.gridReceiveItems.FocusedView).FocusedRowHandle = e.RowHandle;
-                ((GridView)this.gridReceiveItems.FocusedView).FocusedColumn = e.Column;
+                this.gridReceiveCartons.FocusedView = this.viewReceiveCartons;
+                this.viewReceiveCartons.FocusedRowHandle = e.RowHandle;
+                this.viewReceiveCartons.FocusedColumn = e.Column;
             }
             this.viewReceivingAcks.HideLoadingPanel();
             this.viewReceiveItems.HideLoadingPanel();
@@ -560,11 +567,12 @@ namespace mirevik.Project.Modules.Receiving
                 gridLocationRepositoryItemComboBox.Items.AddRange(locations.Items);
                 this.gridLocationRepositoryItemComboBox.TextEditStyle = (locations.IsFreeForm == 1) ? TextEditStyles.Standard : TextEditStyles.HideTextEditor;
 
-                this.viewReceivingAcks.FocusedRowChanged += this.AcksGridView_FocusedRowChanged;
                 // Focus is restored by row handle, so if the ack list changed, the same position
-                // may hold a different ack. The handler is hooked again by now, so a change here
-                // loads that ack's items.
+                // may hold a different ack. The focused ack's items are then loaded directly, as
+                // no focus change fires when the handle stays the same.
                 this.viewReceivingAcks.FocusedRowHandle = focusedRow;
+                this.viewReceivingAcks.FocusedRowChanged += this.AcksGridView_FocusedRowChanged;
+                this.AcksGridView_FocusedRowChanged(this.viewReceivingAcks, new FocusedRowChangedEventArgs(focusedRow, this.viewReceivingAcks.FocusedRowHandle));
             }
 
             this.viewReceivingAcks.HideLoadingPanel();
