@@ -422,7 +422,7 @@ namespace mirevik.Project.Parts
             // 
             this.viewCatalogSellPrice.Caption = "SellPrice";
             this.viewCatalogSellPrice.ColumnEdit = this.txtSell;
-            this.viewCatalogSellPrice.FieldName = "Sell Price";
+            this.viewCatalogSellPrice.FieldName = "SellPrice";
             this.viewCatalogSellPrice.MinWidth = 30;
             this.viewCatalogSellPrice.Name = "viewCatalogSellPrice";
             this.viewCatalogSellPrice.OptionsColumn.AllowEdit = false;
