@@ -149,9 +149,8 @@ namespace mirevik.Project.QuickQuote
                             writer.WriteLine("BP=" + dRead["BP="].ToString());
                             // MC= holds at most the first three characters. Anything longer is the
                             // category and goes out as CG=, e.g. "ABC123" becomes MC=ABC and
-                            // CG=123. Substring(0, 3) throws if the value is shorter than three
-                            // characters.
-                            writer.WriteLine("MC=" + dRead["MC="].ToString().Substring(0, 3));
+                            // CG=123. A value of three characters or fewer is written as it is.
+                            writer.WriteLine("MC=" + (dRead["MC="].ToString().Length > 3 ? dRead["MC="].ToString().Substring(0, 3) : dRead["MC="].ToString()));
                             if (dRead["MC="].ToString().Length > 3)
                             {
                                 writer.WriteLine("EC=" + dRead["EC="].ToString());
@@ -204,9 +203,9 @@ namespace mirevik.Project.QuickQuote
                         }
                         startInfo.WorkingDirectory = em7User.CurrentUser.PMPath;
                         // The tool gets the file to read, then the path to write its result to,
-                        // separated by a space. A path containing spaces would split into extra
-                        // arguments.
-                        startInfo.Arguments = sifOutputPath + " " + sifInputPath;
+                        // separated by a space. Each path is quoted so spaces inside it don't
+                        // split it into extra arguments.
+                        startInfo.Arguments = "\"" + sifOutputPath + "\" \"" + sifInputPath + "\"";
                         if (em7User.CurrentUser.PMVersion == "5")
                         {
                             startInfo.FileName = "ItemSpecification.v8.exe";
@@ -263,7 +262,7 @@ namespace mirevik.Project.QuickQuote
             ProcessStartInfo startInfo = new ProcessStartInfo();
             string importFile = $"{Functions.pth}\\Sifs\\QQ{quickQuoteId}.sif";
             // The blank template and the output path are joined with '%' and then split, so they
-            // can be rejoined as two space-separated arguments.
+            // can be rejoined as two quoted, space-separated arguments.
             var args = $"{Functions.pth}\\blank.sif%{Functions.pth}\\Sifs\\QQ{quickQuoteId}.sif".Split('%');
             if (System.IO.File.Exists(importFile))
             {
@@ -276,7 +275,7 @@ namespace mirevik.Project.QuickQuote
             }
             fileWatcherForSpec.Created += new FileSystemEventHandler(fileWatcherForSpec_Created);
             startInfo.WorkingDirectory = em7User.CurrentUser.PMPath;
-            startInfo.Arguments = String.Join(" ", args);
+            startInfo.Arguments = "\"" + String.Join("\" \"", args) + "\"";
             if (em7User.CurrentUser.PMVersion == "5")
             {
                 startInfo.FileName = "ItemSpecificationV5.exe";
@@ -657,10 +656,12 @@ namespace mirevik.Project.QuickQuote
             dCom.Parameters.AddWithValue("@MFGCode", MCC);
             dCom.ExecuteNonQuery();
             dCom.Parameters.Clear();
-            // This reads the PL of the first row returned for the whole quote. A missing row makes
+            // This reads the PL of the import row taken above. A missing row makes
             // the value 0, and then the list-price update is skipped.
-            dCom.CommandText = "Select PL from SifPartImportID where TempQQID = " + quickQuoteId.ToString();
+            dCom.CommandText = "Select PL from SifPartImportID where sifImportID = @SifImpID";
+            dCom.Parameters.AddWithValue("@SifImpID", SifImpID);
             var PL = Convert.ToDecimal(dCom.ExecuteScalar());
+            dCom.Parameters.Clear();
             if (PL > 0)
             {
                 if (!em7User.CurrentUser.AdjustMFGDisc)
