@@ -497,21 +497,12 @@ namespace mirevik.Project.QuickQuote{
                 var partsCategoryRepo = new EMPartsCategoryRepository(context);
                 var unitOfMeasureRepo = new EMUnitOfMeasureRepository(context);
 
-                // Fetch all data asynchronously and in parallel
-                var productTypeListTask = productTypeRepo.GetAll();
-                var productCategoryListTask = productCategoryRepo.GetAll();
-                var partsCategoryListTask = partsCategoryRepo.GetAll();
-                var unitOfMeasureListTask = unitOfMeasureRepo.GetAll();
-
-                // Await all data fetches
-                await Task.WhenAll(productTypeListTask, productCategoryListTask,
-                                partsCategoryListTask, unitOfMeasureListTask);
-
-                // Retrieve the results
-                var productTypeList = productTypeListTask.Result;
-                var productCategoryList = productCategoryListTask.Result;
-                var partsCategoryList = partsCategoryListTask.Result;
-                var unitOfMeasureList = unitOfMeasureListTask.Result;
+                // Fetch all data asynchronously, one query at a time, since the shared context
+                // does not allow overlapping async operations
+                var productTypeList = await productTypeRepo.GetAll();
+                var productCategoryList = await productCategoryRepo.GetAll();
+                var partsCategoryList = await partsCategoryRepo.GetAll();
+                var unitOfMeasureList = await unitOfMeasureRepo.GetAll();
 
                 // Display Columns
                 LookUpColumnInfo[] displaycolumns = { new LookUpColumnInfo("ID"),
