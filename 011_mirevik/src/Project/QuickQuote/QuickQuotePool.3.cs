@@ -113,8 +113,8 @@ namespace mirevik.Project.QuickQuote
             foreach (var m in phasesExist)
             {
                 // ProductType is trimmed on both sides so that stored padding does not cause a
-                // phase to be dropped; a phase with a null ProductType would throw here.
-                if (!phaseType.Contains(m.ProductType.Trim()))
+                // phase to be dropped; a phase with a null ProductType is removed.
+                if (!phaseType.Contains(m.ProductType?.Trim()))
                 {
                     Set.QuickQuoteBid.Remove(m);
                 }
@@ -360,11 +360,11 @@ namespace mirevik.Project.QuickQuote
         }
         private EMOrder MapOrderFields(EMOrder order, int quoteId)
         {
-            // OrderType, ContractType and TermsOfSale must already hold values; the validators in
-            // btnSave_Click cover the first two, but nothing checks terms of sale.
+            // OrderType and ContractType must already hold values; the validators in
+            // btnSave_Click cover both, while terms of sale may be left empty.
             order.OrderType = cboOrderType.EditValue.ToString();
             order.ContractType = cboContractType.EditValue.ToString();
-            order.TermsOfSale = cboTermsofSale.EditValue.ToString();
+            order.TermsOfSale = cboTermsofSale.EditValue?.ToString();
             order.ShipVia = cboShipVia.EditValue?.ToString();
             // When no requested completion date is entered, the expected completion defaults to 30
             // days from now, while RequestedComplete stays null.
