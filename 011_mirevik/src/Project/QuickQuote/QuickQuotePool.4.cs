@@ -35,7 +35,7 @@ namespace mirevik.Project.QuickQuote
                 }
 
                 //Project contact not attached to project yet
-                List<ProjectContacts> removePcQQ = [.. db.ProjectContacts.Where(c => c.ProjectId == 0)];
+                List<ProjectContacts> removePcQQ = [.. db.ProjectContacts.Where(c => c.ProjectId == 0 && contactIds.Contains(c.ProjectContactId))];
                 if (removePcQQ.Count > 0)
                 {
                     db.ProjectContacts.RemoveRange(removePcQQ);
