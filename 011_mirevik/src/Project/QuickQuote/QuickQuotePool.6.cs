@@ -84,12 +84,12 @@ namespace mirevik.Project.QuickQuote
                 else
                     saveQuote = BuildBOM(MainProjWind.ThisProject);
 
-                EMOrder MyNewOrder = MapOrderFields(workingOrder, ThisQuote.ID);
+                EMOrder MyNewOrder = MapOrderFields(workingOrder, (ThisQuote ?? saveQuote).ID);
 
                 if (projectOrderId > 0)
                     orderRepo.Save(MyNewOrder);
                 else
-                    MyNewOrder = orderRepo.AddOrder(MyNewOrder, ThisQuote, MyNewProj);
+                    MyNewOrder = orderRepo.AddOrder(MyNewOrder, ThisQuote ?? saveQuote, MyNewProj);
 
                 ParentProject.Orders.Add(MyNewOrder);
                 // The project is treated as having exactly one order.
