@@ -116,11 +116,11 @@ public partial class dxQuickQuote
         var corpList = Globals.LoggedInUser.CorporateDivisions;
         var columnList = new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] { new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name") };
         LoadDropDownProperties(cboCorpDiv, corpList, columnList, "ID", "Name", 0);
-        // When DefaultDivision is not in the user's own division list, First throws. A
+        // When DefaultDivision is not in the user's own division list, it selects nothing. A
         // single-division user gets that division automatically.
         if (cboCorpDiv.EditValue is null && Globals.LoggedInUser.DefaultDivision is not null)
-            cboCorpDiv.EditValue = corpList.Where(c => c.ID == Globals.LoggedInUser.DefaultDivision.ID).First();
-        else if (cboCorpDiv.EditValue is null && corpList.Count() == 1)
+            cboCorpDiv.EditValue = corpList.Where(c => c.ID == Globals.LoggedInUser.DefaultDivision.ID).FirstOrDefault();
+        if (cboCorpDiv.EditValue is null && corpList.Count() == 1)
             cboCorpDiv.EditValue = corpList.First();
     }
     private async Task SetDefaultQuoteTemplate()
@@ -258,7 +258,14 @@ public partial class dxQuickQuote
 
         switch (data?.Items?.Count ?? 0)
         {
-            case 0: return;
+            case 0:
+                if (listName == "Project Designers" || listName == "Project Managers")
+                {
+                    requiredProjectFields.RemoveAll(c => c == cbo);
+                    ApplyRequiredFields<EMProject>(cbo, layoutControlInfo, false);
+                    dxValidator.RemoveControlError(cbo);
+                }
+                return;
             // A list with one item is auto-selected only when nothing is chosen yet. A configured
             // DefaultValue below can still fill an empty editor with more items.
             case 1 when cbo.EditValue is null: cbo.ItemIndex = 0; break;
@@ -339,6 +346,7 @@ public partial class dxQuickQuote
     }
     private void cboEndUser_EditValueChanged(object sender, EventArgs e)
     {
+        if (cboEndUser.EditValue is not EMCompany) return;
         using (EMDataContext context = new())
         {
             EMCompanyRepository companyRepo = new(context);
@@ -388,6 +396,7 @@ public partial class dxQuickQuote
 
     private void cboBillTo_EditValueChanged(object sender, EventArgs e)
     {
+        if (cboBillTo.EditValue is not EMCompany) return;
         using (EMDataContext context = new())
         {
             EMCompanyRepository companyRepo = new(context);
