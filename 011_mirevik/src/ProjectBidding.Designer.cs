@@ -1180,8 +1180,11 @@ namespace mirevik
 			sqlCommand.Parameters.Clear();
 			sqlCommand.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Update ProjectBids set WinningBid = ", Interaction.IIf(this.chkWeWon.Checked, 1, 0)), " where projectbidid = "), this.BidID));
 			sqlCommand.ExecuteNonQuery();
-			sqlCommand.CommandText = "Update ProjectBidCompetitors set WinningBid = 0, LosingBid = 1 where projectbidid = " + this.BidID.ToString();
-			sqlCommand.ExecuteNonQuery();
+			if (this.chkWeWon.Checked)
+			{
+				sqlCommand.CommandText = "Update ProjectBidCompetitors set WinningBid = 0, LosingBid = 1 where projectbidid = " + this.BidID.ToString();
+				sqlCommand.ExecuteNonQuery();
+			}
 			sqlConnection.Close();
 			this.BidCompetitors();
 		}
@@ -1265,7 +1268,7 @@ namespace mirevik
 							((int)this.chkTheyWon.CheckState).ToString(),
 							",",
 							((int)this.chkWeWon.CheckState).ToString(),
-							")"
+							"); Select @@Identity"
 						});
 						sqlCommand.Parameters.AddWithValue("@Difference", (this.txtTheirBid.Value - this.txtOurBid.Value) / this.txtTheirBid.Value * 100m);
 					}
@@ -1279,11 +1282,11 @@ namespace mirevik
 							((int)this.chkTheyWon.CheckState).ToString(),
 							",",
 							((int)this.chkWeWon.CheckState).ToString(),
-							")"
+							"); Select @@Identity"
 						});
 					}
 				}
-				sqlCommand.ExecuteNonQuery();
+				object newCompetitorID = sqlCommand.ExecuteScalar();
 				sqlCommand.Parameters.Clear();
 				bool flag4 = this.chkTheyWon.Checked;
 				if (flag4)
@@ -1295,7 +1298,7 @@ namespace mirevik
 						"Update ProjectBidcompetitors set WinningBid = 0, losingBid = 1 where projectbidid = ",
 						this.BidID.ToString(),
 						" and projectbidcompetitorID <> ",
-						this.BidCompetitorID.ToString()
+						(bidCompetitorID > 0 ? bidCompetitorID : Conversions.ToInteger(newCompetitorID)).ToString()
 					});
 					sqlCommand.ExecuteNonQuery();
 					this.chkWeWon.AfterCheckStateChanged -= new ToggleEditorBase.AfterCheckStateChangedHandler(this.chkWeWon_AfterCheckStateChanged);
