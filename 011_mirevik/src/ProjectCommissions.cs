@@ -66,11 +66,11 @@ namespace mirevik
             // Each loader opens its own EMDataContext because an EF Core context cannot run two
             // queries at once. The awaits resume on the UI thread, so the loaders can set grid
             // data sources and layout visibility directly.
+            await UpdatePOCommissionableCost();
             await Task.WhenAll(
                 LoadOrders(),
                 LoadSalespeople(),
-                CheckTeamMembers(),
-                UpdatePOCommissionableCost()
+                CheckTeamMembers()
             );
             PaymentFormLoaded();
         }
@@ -118,7 +118,7 @@ namespace mirevik
             using (var context = new EMDataContext())
             {
                 var poRepo = new EMOrderRepository(context);
-                // Runs with the other loaders, so the order figures may be read before this update
+                // Runs before the other loaders, so the order figures are read after this update
                 // has finished.
                 await poRepo.SetZeroCommCost(projectId);
             }
@@ -362,8 +362,8 @@ namespace mirevik
                 {
                     foreach (EMCommissionPayment curRow in rows)
                     {
-                        // A paid row stops the loop. Rows handled before it have already been
-                        // removed from curOrder.CommissionPayments, but nothing is deleted in the
+                        // A paid row stops the loop. Nothing is removed from
+                        // curOrder.CommissionPayments and nothing is deleted in the
                         // database.
                         if (curRow.PaidDate != null)
                         {
@@ -375,7 +375,6 @@ namespace mirevik
                         // The HashSet keeps each ID once, even if the same payment is reached
                         // twice.
                         idsToDelete.Add(curRow.ID);
-                        curOrder.CommissionPayments.Remove(curRow);
                     }
                     if (idsToDelete.Count > 0)
                     {
@@ -384,7 +383,8 @@ namespace mirevik
                             var commRepo = new EMCommissionPaymentRepository(context);
                             await commRepo.DeleteRangeAsync(idsToDelete);
                         }
-                        // Grid rows are removed only after the database delete has finished.
+                        // Grid rows, and with them the bound list entries, are removed only after
+                        // the database delete has finished.
                         viewCommPayments.DeleteSelectedRows();
                     }
                 }
