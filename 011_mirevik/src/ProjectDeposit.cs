@@ -347,6 +347,7 @@ namespace mirevik
 					else
 					{
 						DeleteDeposit();
+						return;
 					}
 				}
 			}
@@ -370,7 +371,7 @@ namespace mirevik
 			// isnull turns a missing percent into 0. If no row matches, the scalar is null and
 			// converts to 0 as well.
 			comm.CommandText = "Select isnull(DepositRequiredPercent,0) from CorporateDivisionDropdownlistitemview2 where DropDownListText = 'Terms of Sale' and DropDownListItemText = @ItemText and corporatedivisionID = @CDivID";
-			comm.Parameters.AddWithValue("@ItemText", cboTermsOfSale.EditValue.ToString());
+			comm.Parameters.AddWithValue("@ItemText", Convert.ToString(cboTermsOfSale.EditValue));
 			comm.Parameters.AddWithValue("@CDivID", CDivID);
 			
 			decimal reqPercent = Convert.ToDecimal(comm.ExecuteScalar());
