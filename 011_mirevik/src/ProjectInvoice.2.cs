@@ -235,9 +235,9 @@ namespace mirevik
                 dolApplyBreakout = false;
                 GLList.Rows.Clear();
                 decimal applied = 0;
-                // Here the weight is scaled by 100. For example, 2750 / 11000 * 100 = 25.
+                // Here the weight is a fraction. For example, 2750 / 11000 = 0.25.
                 // Customization type 2 forces 0, which falls back to tempPerBal / 100.
-                decimal weight = _TotalSale > 0 && em7User.CurrentUser.CustomizationType != 2 ? Math.Round((_InvoiceTotal / (_TotalSale + _TotalTax)) * 100, 7) : 0;
+                decimal weight = _TotalSale > 0 && em7User.CurrentUser.CustomizationType != 2 ? Math.Round(_InvoiceTotal / (_TotalSale + _TotalTax), 7) : 0;
 
                 var orderIncomeAccts = await invRepo.GetPendingAccountsForInvoice(_PendingInvoiceID, em7User.CurrentUser.UseGST, cboSalesTaxItem.Enabled);
 
@@ -323,7 +323,7 @@ namespace mirevik
                                 // The cost side and the accrued liabilities side are both keyed
                                 // into one hashtable. Several cost accounts therefore sum into one
                                 // accrued liabilities row.
-                                AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, expectedCostAccount, -Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) + currentAmount);
+                                AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, expectedCostAccount, -Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) - currentAmount);
                                 AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, accruedLiabilitiesAccount.ID, Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) + currentAmount);
                             }
                             else
@@ -398,8 +398,8 @@ namespace mirevik
                 GLList.Rows.Clear();
                 decimal applied = 0;
                 // Line-item mode takes each account amount in full. With weight 1 an amount is
-                // only rounded, and applied adds amount / 100.
-                tempPerBal = 1;
+                // only rounded, and applied adds the full amount.
+                tempPerBal = 100;
                 decimal weight = 1;
 
 
@@ -548,7 +548,7 @@ namespace mirevik
                 dolApplyBreakout = false;
                 GLList.Rows.Clear();
                 decimal applied = 0;
-                tempPerBal = 1;
+                tempPerBal = 100;
                 decimal weight = 1;
 
 
@@ -639,7 +639,7 @@ namespace mirevik
                             decimal currentAmount = accountList.ContainsKey(expectedCostAccount) ? (decimal)accountList[expectedCostAccount] : 0;
                             if ((decimal)expectedTotalCostPostings[expectedCostAccount] > currentAmount)
                             {
-                                AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, expectedCostAccount, -Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) + currentAmount);
+                                AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, expectedCostAccount, -Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) - currentAmount);
                                 AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, accruedLiabilitiesAccount.ID, Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) + currentAmount);
                             }
                             else
