@@ -151,7 +151,7 @@ namespace mirevik
                 // The sequence part is the project's invoice count plus one. For job "1234" with 2
                 // invoices already, the base number is "1234-3".
                 invNum = (thisProj.TotalInvoiceCount + 1).ToString();
-                var initials = GetInitialsForInvoiceNumber();
+                var initials = GetInitialsForInvoiceNumber(thisProj);
 
                 string invoiceNumber = string.Empty;
                 // Both the placeholder text and an empty box mean the number is generated from the
@@ -202,9 +202,9 @@ namespace mirevik
                     // Keeps the in-memory totals in step with the saved invoice, so the next
                     // invoice made from this window gets the next sequence number without a
                     // reload.
-                    MainProjWindow.ThisProject.TotalInvoiceCount += 1;
-                    MainProjWindow.ThisProject.InvoicedPreTaxAmount += p.InvoiceAmount;
-                    MainProjWindow.ThisProject.InvoicedTaxAmount += p.Tax.GetValueOrDefault();
+                    thisProj.TotalInvoiceCount += 1;
+                    thisProj.InvoicedPreTaxAmount += p.InvoiceAmount;
+                    thisProj.InvoicedTaxAmount += p.Tax.GetValueOrDefault();
 
                 }
                 else
@@ -309,23 +309,22 @@ namespace mirevik
             return true;
         }
 
-        private string GetInitialsForInvoiceNumber()
+        private string GetInitialsForInvoiceNumber(EMProject proj)
         {
             if (em7User.CurrentUser.UseSalespersonInitials == 1)
             {
-                var proj = MainProjWindow?.ThisProject;
                 string[] j = null;
                 string returnString = string.Empty;
 
                 if (em7User.CurrentUser.PreferPM == 1 && !string.IsNullOrEmpty(proj.ProjectManager))
                 {
-                    j = proj.ProjectManager?.Split(' ');
+                    j = proj.ProjectManager?.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 }
                 else
                 {
                     // Uses the salesperson's Name when set and otherwise the Salesperson field.
-                    var s = !string.IsNullOrEmpty(proj.PrimarySalesperson.Name) ? proj.PrimarySalesperson.Name : proj.PrimarySalesperson.Salesperson;
-                    j = s.Split(' ');
+                    var s = !string.IsNullOrEmpty(proj.PrimarySalesperson?.Name) ? proj.PrimarySalesperson.Name : proj.PrimarySalesperson?.Salesperson;
+                    j = (s ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 }
 
                 if (j == null || j.Length == 0) return returnString;
@@ -369,9 +368,9 @@ namespace mirevik
                     newrw["Amount"] = txtAmountToPost.Value;
                     if (allClasses.Count > 0)
                     {
-                        // When accounting classes exist, the selected class is cast and its ID is
-                        // read directly.
-                        newrw["ClassID"] = (cboGLClass.EditValue as EMAccountingClasses).ID;
+                        // When accounting classes exist, the selected class's ID is stored, or null
+                        // when no class is chosen.
+                        newrw["ClassID"] = (object)(cboGLClass.EditValue as EMAccountingClasses)?.ID ?? DBNull.Value;
                     }
                     //Disabling the Is Taxable12/10/18
                     newrw["Taxable"] = 0;
@@ -445,7 +444,7 @@ namespace mirevik
             }
 
             pendOrder.ProjectOrderId = _PendingInvoiceID;
-            pendOrder.ProjectId = proj.ID;
+            pendOrder.ProjectId = proj?.ID ?? _ProjectID;
             pendOrder.InvoiceDate = dtInvoiceDate.DateTime;
             pendOrder.PaymentType = cboBillingType.Text?.Trim();
             pendOrder.InvoiceAmount = txtInvoiceAmount.Value;
@@ -539,7 +538,7 @@ namespace mirevik
             {
                 foreach (DataRow r in GLList.Rows)
                 {
-                    if ((int)r["AccountID"] == DepositAccountID)
+                    if (r.RowState != DataRowState.Deleted && r["AccountID"] != DBNull.Value && (int)r["AccountID"] == DepositAccountID)
                     {
                         if (_InvoiceID > 0)
                         {
