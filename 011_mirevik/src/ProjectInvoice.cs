@@ -113,7 +113,7 @@ namespace mirevik
                 txtDeposits.Value = _deposits;
                 holdSalesTaxItem = dr["QBSalesTaxItem"]?.ToString();
 
-                bool depositApplied = Convert.ToBoolean(dr["DepositApplied"] ?? false);
+                bool depositApplied = dr["DepositApplied"] == DBNull.Value ? false : Convert.ToBoolean(dr["DepositApplied"]);
                 running = true;
                 // WIP is checked automatically only when there is a positive WIP amount. A zero
                 // amount leaves the box as the designer set it.
@@ -122,10 +122,10 @@ namespace mirevik
                     chkApplyWIP.Enabled = true;
                     chkApplyWIP.Checked = true;
                 }
-                chkSentToQB.Checked = Convert.ToBoolean(dr["SentToAccounting"] ?? false);
-                chkShowInQB.Checked = Convert.ToBoolean(dr["QBInvoice"] ?? true);
+                chkSentToQB.Checked = dr["SentToAccounting"] == DBNull.Value ? false : Convert.ToBoolean(dr["SentToAccounting"]);
+                chkShowInQB.Checked = dr["QBInvoice"] == DBNull.Value ? true : Convert.ToBoolean(dr["QBInvoice"]);
                 chkApplyDeposit.Checked = depositApplied;
-                chkShowPartNumOnInvoice.Checked = Convert.ToBoolean(dr["ShowPartNumber"] ?? true);
+                chkShowPartNumOnInvoice.Checked = dr["ShowPartNumber"] == DBNull.Value ? true : Convert.ToBoolean(dr["ShowPartNumber"]);
                 running = false;
                 // The balance is recalculated only when a deposit was applied, because only then
                 // does the deposit reduce what is owed.
@@ -168,11 +168,6 @@ namespace mirevik
 
             running = false;
 
-            if (!string.IsNullOrEmpty(holdSalesTaxItem)) cboSalesTaxItem.EditValue = holdSalesTaxItem;
-            // If the saved sales tax item is empty or not in the list, the order's tax item is
-            // used as a fallback.
-            if (cboSalesTaxItem.SelectedIndex == -1 && !string.IsNullOrEmpty(QBTaxItem)) cboSalesTaxItem.EditValue = QBTaxItem;
-
             //order information load
             dCom.CommandText = "Select * From ProjectPendingInvoiceViewV7 WHERE ProjectOrderID = @PendingInvoiceID";
             dr = dCom.ExecuteReader(CommandBehavior.SingleRow);
@@ -194,6 +189,11 @@ namespace mirevik
 
             //quickbooks setup
             await InitializeQuickBooks();
+            // The saved sales tax item is restored after the setup, which selects the order's tax
+            // item. If the saved item is empty or not in the list, the order's tax item is used
+            // as a fallback.
+            if (!string.IsNullOrEmpty(holdSalesTaxItem)) cboSalesTaxItem.EditValue = holdSalesTaxItem;
+            if (cboSalesTaxItem.SelectedIndex == -1 && !string.IsNullOrEmpty(QBTaxItem)) cboSalesTaxItem.EditValue = QBTaxItem;
 
             running = true;
             //Use Invoice By LineItem Check
