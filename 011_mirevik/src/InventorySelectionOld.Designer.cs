@@ -730,13 +730,15 @@ namespace mirevik
 
             if (srvQ > 0 && srvQ < intSrv)
             {
+                int allocated = srvQ;
                 if (Microsoft.VisualBasic.Interaction.MsgBox("The amount of items available is less than the amount needed.\r\n\r\n" + "Would you like to allocate the balance not in stock to this warehouse? This will place the item into the Inventory Order queue.\r\n\r\n" + "Answer 'NO' if you would like to try to find this item from another warehouse, replace with a similar item, or would like to create JIT Purchase Orders for the balance.", Microsoft.VisualBasic.MsgBoxStyle.YesNo) == Microsoft.VisualBasic.MsgBoxResult.Yes)
                 {
                     int leftOver = intSrv - srvQ;
                     InsertAllocations(leftOver, row);
+                    allocated = intSrv;
                 }
                 UpdateInventoryStockItems(row);
-                UpdateProcessPOInterimAllocation(intSrv, ProcessPOID);
+                UpdateProcessPOInterimAllocation(allocated, ProcessPOID);
             }
             else if (srvQ == 0)
             {
