@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace mirevik
@@ -108,7 +109,7 @@ namespace mirevik
                         // Every entry added on the last opening is removed from the manager and
                         // disposed before the list is rebuilt, so renamed, deleted or newly shared
                         // lists show up as they are now in the database.
-                        foreach (ToolBase iTool in stagenData.Tools)
+                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
@@ -160,7 +161,7 @@ namespace mirevik
                         stagenData = (PopupMenuTool)e.Tool;
                         conn = new SqlConnection(Functions.ADONet);
                         cmd = new SqlCommand("", conn);
-                        foreach (ToolBase iTool in stagenData.Tools)
+                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
@@ -229,7 +230,7 @@ namespace mirevik
                         stagenData = (PopupMenuTool)e.Tool;
                         conn = new SqlConnection(Functions.ADONet);
                         cmd = new SqlCommand("", conn);
-                        foreach (ToolBase iTool in stagenData.Tools)
+                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
@@ -270,7 +271,7 @@ namespace mirevik
                         stagenData = (PopupMenuTool)e.Tool;
                         conn = new SqlConnection(Functions.ADONet);
                         cmd = new SqlCommand("", conn);
-                        foreach (ToolBase iTool in stagenData.Tools)
+                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
@@ -309,7 +310,7 @@ namespace mirevik
                         stagenData = (PopupMenuTool)e.Tool;
                         conn = new SqlConnection(Functions.ADONet);
                         cmd = new SqlCommand("", conn);
-                        foreach (ToolBase iTool in stagenData.Tools)
+                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
