@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -691,7 +692,7 @@ namespace mirevik
                         // The list menu is rebuilt on every drop-down, so removed or renamed lists
                         // disappear. Each old tool is removed from the manager and disposed before
                         // new ones are added.
-                        foreach (ToolBase tb in t.Tools)
+                        foreach (ToolBase tb in t.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(tb);
                             tb.Dispose();
