@@ -521,7 +521,7 @@ public partial class MainTicketWindow : Form, IUIElementCreationFilter
                     var c = (PopupMenuTool)UltraToolbarsManager1.Tools["btnCustomLists"];
                     var cn = new SqlConnection(Functions.ADONet);
                     var cm = new SqlCommand("", cn);
-                    foreach (ToolBase tool in c.Tools)
+                    foreach (ToolBase tool in c.Tools.Cast<ToolBase>().ToList())
                     {
                         UltraToolbarsManager1.Tools.Remove(tool);
                         tool.Dispose();
