@@ -773,9 +773,9 @@ namespace mirevik
                             tSQL.Parameters.AddWithValue("@EntityID", EntityID);
                             tSQL.ExecuteNonQuery();
                             cSQL.Close();
-                            // This closes the active explorer tab, which is expected to be this
-                            // window. Nothing else refreshes after the delete.
-                            Functions.ShowExplorer.UltraTabbedMdiManager1.ActiveTab.Form.Close();
+                            // The window closes itself, whether it is docked as an MDI tab or
+                            // floating as a top-level window. Nothing else refreshes after the delete.
+                            Close();
                         }
 
                         break;
