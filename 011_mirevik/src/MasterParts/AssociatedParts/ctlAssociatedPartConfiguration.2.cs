@@ -409,6 +409,7 @@ namespace mirevik.MasterParts.AssociatedParts {
         private async void viewProductTypeConfig_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e) {
             if (isRunning) return;
             isRunning = true;
+            try {
             EMAssociatedPart selectedPart = viewAssociatedParts.GetFocusedRow() as EMAssociatedPart;
             if (e.Column.FieldName == "PartsCalculateOn" && selectedPart != null) {
                 EMCorporateDivisionDropDown productType = viewProductTypeConfig.GetRow(e.RowHandle) as EMCorporateDivisionDropDown;
@@ -422,7 +423,9 @@ namespace mirevik.MasterParts.AssociatedParts {
                     }
                 }
             }
+            } finally {
             isRunning = false;
+            }
             EnableDisableCalcGrids();
         }
 
