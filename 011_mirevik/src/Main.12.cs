@@ -204,6 +204,10 @@ namespace mirevik
                                                 Value = error
                                             });
                                         }
+                                        else
+                                        {
+                                            continue;
+                                        }
 
                                         cmd.Parameters.Add(new SqlParameter("@POID", SqlDbType.Int)
                                         {
