@@ -682,7 +682,7 @@ namespace mirevik
         }
 
         //Background Work for Webservice
-        private async void bwWebServiceQuotes_DoWork(object sender, DoWorkEventArgs e)
+        private void bwWebServiceQuotes_DoWork(object sender, DoWorkEventArgs e)
         {
             // The list is filled by the timer tick; an empty list means there is nothing to do.
             if (PricingRequestsToProcess == null || PricingRequestsToProcess.Count == 0)
@@ -698,13 +698,13 @@ namespace mirevik
                     case "zalvovex":
                         // A failure on one request is written to debug output only, so the loop
                         // moves on to the next request.
-                        try { await UpdateZalvovexQuoteStatusByLynxID(request); }
+                        try { UpdateZalvovexQuoteStatusByLynxID(request).GetAwaiter().GetResult(); }
                         catch (Exception ex) { Debug.WriteLine(ex.InnerException?.ToString() ?? ex.Message); }
                         break;
                     case "herman miller":
                     case "nemschoff":
                     case "geiger":
-                        try { await ProcessMillerKnollPricingRequest(request); }
+                        try { ProcessMillerKnollPricingRequest(request).GetAwaiter().GetResult(); }
                         catch (Exception ex) { Debug.WriteLine(ex.InnerException?.ToString() ?? ex.Message); }
                         break;
                 }
@@ -713,7 +713,7 @@ namespace mirevik
                     var webRepo = new EMWebServiceSubmssionRepository(context);
                     // Passing null as the user clears the checkout for the whole batch of ids, not
                     // just for the current request.
-                    await webRepo.CheckOutPricingRequestsForCurrentUserAsync(requestIds, null);
+                    webRepo.CheckOutPricingRequestsForCurrentUserAsync(requestIds, null).GetAwaiter().GetResult();
                 }
             }
             //Clear the list after processing all requests.
