@@ -190,7 +190,7 @@ namespace mirevik
 			}));
 		}
 
-		private async void bwWebServiceOrders_DoWork(object? sender, DoWorkEventArgs e)
+		private void bwWebServiceOrders_DoWork(object? sender, DoWorkEventArgs e)
 		{
 			// The statuses of the purchase orders the tick gathered are checked first, the worker's thread waiting for
 			// the check; a failure is written to debug output only, like the quotes worker's.
@@ -204,7 +204,7 @@ namespace mirevik
 				// with the name compared case-insensitively; rows with SubOrderStatusKind 1 are
 				// passed over.
 				var mfgs = FurnitureManufacturer.AllManufacturersThatUseInAppPricing();
-				var processed = await webRepo.GetProcessedNotAppliedRequestsForCurrentUserAsync(UserID);
+				var processed = webRepo.GetProcessedNotAppliedRequestsForCurrentUserAsync(UserID).GetAwaiter().GetResult();
 				foreach (var r in processed
 					.Where(r => r.SubOrderStatusKind != 1
 						        && mfgs.Contains(r.Manufacturer, StringComparer.OrdinalIgnoreCase)))
@@ -215,7 +215,7 @@ namespace mirevik
 
 					r.HasNotified = true;
 				}
-				foreach (jalvoTec.BusinessObjects.EMWebServiceSubmssion sub in await webRepo.GetCompletedBOMOrders(UserID))
+				foreach (jalvoTec.BusinessObjects.EMWebServiceSubmssion sub in webRepo.GetCompletedBOMOrders(UserID).GetAwaiter().GetResult())
 				{
 					string notificationId = $"BOM_COMPLETED_{Guid.NewGuid()}";
 
@@ -247,7 +247,7 @@ namespace mirevik
 
 				// Every processed row is marked as notified, including rows the filter above left
 				// out.
-				await webRepo.MarkAsUserNotifiedAsync(processed.Select(_ => _.ID).ToHashSet());
+				webRepo.MarkAsUserNotifiedAsync(processed.Select(_ => _.ID).ToHashSet()).GetAwaiter().GetResult();
 			}
 
 		}
