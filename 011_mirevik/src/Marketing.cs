@@ -310,6 +310,8 @@ string SelectString = @"
 
         private void UltraButton1_Click(object sender, EventArgs e)
         {
+            if (UltraTabStripControl1.SelectedTab == null)
+                return;
             subs.OpenReport("SurveyAll", mirevik.Functions.UserID.ToString(), UltraTabStripControl1.SelectedTab.Key, Conversions.ToString(Label2.Tag), string.Format("{0} Survey - Project {1}", UltraTabStripControl1.SelectedTab.Text?.Trim(), Label2.Tag), Conversions.ToString("Survey Report for Project " + Label2.Tag));
         }
 
@@ -319,6 +321,8 @@ string SelectString = @"
 
         private void UltraButton1_Click_1(object sender, EventArgs e)
         {
+            if (UltraTabStripControl1.SelectedTab == null)
+                return;
             subs.OpenReport("SurveyEntireAnswered", mirevik.Functions.UserID.ToString(), UltraTabStripControl1.SelectedTab.Key, Conversions.ToString(Label2.Tag), string.Format("Surveys - Project {0}", Label2.Tag), Conversions.ToString("Survey Report for Project " + Label2.Tag));
         }
     }
