@@ -373,4 +373,16 @@ public class MenuTests : IDisposable
             return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
         }
     }
+
+    // Marketing opened from the menu shows no project's surveys, so it has no survey tab: its survey report button then
+    // opens nothing.
+    [Fact]
+    public void Marketings_survey_report_with_no_survey_tab_opens_nothing()
+    {
+        var marketing = (Marketing)Hosted(Click("mnuMarket").Single()).First(c => c is Marketing);
+        Form[] before = Windows();
+        ScreenRunner.Run(ScreenRunner.Field<Infragistics.Win.Misc.UltraButton>(marketing, "Button3").PerformClick);
+        Assert.Empty(Windows().Except(before));
+        Assert.Empty(ScreenRunner.Messages);
+    }
 }
