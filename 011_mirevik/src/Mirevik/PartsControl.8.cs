@@ -362,7 +362,7 @@ namespace mirevik.Mirevik
 			// import path unhooks it.
 			FileSystemWatcher1.Created += new FileSystemEventHandler(this.FileSystemWatcher1_Created);
 			procStInfo.WorkingDirectory = em7User.CurrentUser.PMPath;
-			procStInfo.Arguments = string.Join(" ", arr);
+			procStInfo.Arguments = "\"" + string.Join("\" \"", arr) + "\"";
 			if (em7User.CurrentUser.PMVersion == "5")
 			{
 				procStInfo.FileName = "ItemSpecificationV5.exe";
