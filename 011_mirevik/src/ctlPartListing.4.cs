@@ -281,7 +281,7 @@ namespace mirevik
                 // set watcher to create a new file event
                 FileSystemWatcher1.Created += FileSystemWatcher1_Created;
                 psi.WorkingDirectory = em7User.CurrentUser.PMPath;
-                psi.Arguments = string.Join(" ", args);
+                psi.Arguments = "\"" + string.Join("\" \"", args) + "\"";
                 if (em7User.CurrentUser.PMVersion == "5")
                 {
                     psi.FileName = "ItemSpecification.v8.exe";
