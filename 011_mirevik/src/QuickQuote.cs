@@ -2420,8 +2420,8 @@ namespace mirevik
                 {
                     sComm.CommandText = "Update ProjectPhases set Description = '" + Strings.Replace(phasedesc, "'", "''") + "', RtfDescription = '" + Strings.Replace(phaseRtfDescription, "'", "''") + "'" + Interaction.IIf(!(theReader[0] == DBNull.Value), ", AutoPartPhaseID = " + theReader[0], "") 
                                         + Interaction.IIf(!(theReader["PhaseQty"] == DBNull.Value), ", PhaseQty = " + theReader["PhaseQty"], "") 
-                                        + Interaction.IIf(!(theReader["PhaseUOM"] == DBNull.Value), ", PhaseUOM = '" + Strings.Replace(Conversions.ToString(theReader["PhaseUOM"]), "'", "''") + "'", "")
-                                        + Interaction.IIf(!(theReader["PhaseDescriptionCombined"] == DBNull.Value), ", CombinedPhaseNameDescription = '" + Strings.Replace(Conversions.ToString(theReader["PhaseDescriptionCombined"]), "'", "''") + "'", "") 
+                                        + (!(theReader["PhaseUOM"] == DBNull.Value) ? ", PhaseUOM = '" + Strings.Replace(Conversions.ToString(theReader["PhaseUOM"]), "'", "''") + "'" : "")
+                                        + (!(theReader["PhaseDescriptionCombined"] == DBNull.Value) ? ", CombinedPhaseNameDescription = '" + Strings.Replace(Conversions.ToString(theReader["PhaseDescriptionCombined"]), "'", "''") + "'" : "") 
                                         + " where ProjectPhaseID = " + tmpPhase;
                     sComm.ExecuteNonQuery();
                 }
