@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Threading.Tasks;
 using DevExpress.XtraEditors;
 using evneNix.Tests;
 using jalvoTec;
@@ -45,6 +46,28 @@ public class PartImportTests
                 ScreenRunner.Invoke(form, "btnApplyVendorSettings_Click", null, EventArgs.Empty);
             }
             Assert.Equal((5, 0.4, "AC1"), (part.CompanyId.GetValueOrDefault(), part.Stddiscount, part.Mfgcode));
+        }
+    }
+
+    // A pricing-only run that ignores the vendor, validated as the import screen's runner validates: a row whose
+    // mapped vendor cell is blank is not told that a vendor is required.
+    [Fact]
+    public async Task A_pricing_only_run_ignoring_the_vendor_does_not_ask_a_blank_vendor_cell_for_a_vendor()
+    {
+        using (var db = new TestDatabase())
+        {
+            db.Add(new Parts { PartNumber = "P-100", MfgpartNum = "P-100", UserId = 1, CreateDate = DateTime.Today });
+            string[] headers = { "Part #", "Supplier", "UOM", "List Price", "Cost" };
+            var table = new DataTable();
+            foreach (string header in headers)
+                table.Columns.Add(header);
+            table.Rows.Add("P-100", "", "EA", "12.50", "7");
+            var runner = new PartImportRunner(db.Context, 100, () => Task.FromResult<(double?, string)>((null, "")));
+            var options = new EMPartImportOptions { UpdatePricingOnly = true, IgnoreVendor = true, CorporateDivisionID = 1 };
+
+            EMPartImportRow row = (await runner.ValidateAsync(table, PartImportMap.AutoMap(headers), options))[0];
+
+            Assert.Equal("", row.Message);
         }
     }
 }
