@@ -156,7 +156,7 @@ namespace mirevik.Mirevik
                 }
                 else
                 {
-                    subs.PerformUpdateQry("UpdateTaxRateQuickQuoteAutoV7 " + TempQQID.ToString() + "," + Interaction.IIf(TaxRate > decimal.One, TaxRate / 100m, TaxRate).ToString());
+                    subs.PerformUpdateQry("UpdateTaxRateQuickQuoteAutoV7 " + TempQQID.ToString() + "," + Convert.ToString(Interaction.IIf(TaxRate > decimal.One, TaxRate / 100m, TaxRate), System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 LoadPartsRefresh();
