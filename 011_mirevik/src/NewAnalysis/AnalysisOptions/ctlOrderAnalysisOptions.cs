@@ -138,7 +138,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
                     EMSalespersonRepository salesRepo = new EMSalespersonRepository(context);
 
                     var data = (await dropRepo
-                        .GetActiveDropDownValuesCombinedAsync(dropDownLists, (cboCorpDiv.EditValue as EMCorporateDivision).ID))
+                        .GetActiveDropDownValuesCombinedAsync(dropDownLists, (cboCorpDiv.GetSelectedDataRow() as EMCorporateDivision).ID))
                         .OrderBy(x => x.Key);
                     var sales = await salesRepo.GetDistinctSalespeopleOnProjects();
 
@@ -565,7 +565,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
         //Event to take the list of inputs in the lookup edit widgets and adjust the string in the primaryQuery global. Order of Booking Date.
         private void cboOrderBookDate_EditValueChanged(object sender, EventArgs e)
         {
-            bookedQuery = (cboOrderBookDate.EditValue is DateRangeOption range)
+            bookedQuery = (cboOrderBookDate.GetSelectedDataRow() is DateRangeOption range)
                 ? HandleDateValueSwitch("OrderBookDate", range)
                 : string.Empty;
             BuildFullQuery();
@@ -573,7 +573,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
         private void cboFinalInvoice_EditValueChanged(object sender, EventArgs e)
         {
-            invoicedQuery = (cboFinalInvoice.EditValue is DateRangeOption range)
+            invoicedQuery = (cboFinalInvoice.GetSelectedDataRow() is DateRangeOption range)
                 ? HandleDateValueSwitch("OrderInvoiceDate", range)
                 : string.Empty;
             BuildFullQuery();
@@ -581,7 +581,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
         private void cboInstallCompleted_EditValueChanged(object sender, EventArgs e)
         {
-            installedQuery = (cboInstallCompleted.EditValue is DateRangeOption range)
+            installedQuery = (cboInstallCompleted.GetSelectedDataRow() is DateRangeOption range)
                 ? HandleDateValueSwitch("InstallationCompletedOn", range)
                 : string.Empty;
             BuildFullQuery();
@@ -589,7 +589,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
         private void cboFinalPayment_EditValueChanged(object sender, EventArgs e)
         {
-            finalPaymentQuery = (cboFinalPayment.EditValue is DateRangeOption range)
+            finalPaymentQuery = (cboFinalPayment.GetSelectedDataRow() is DateRangeOption range)
                 ? HandleDateValueSwitch("FinalPaymentReceived", range)
                 : string.Empty;
             BuildFullQuery();
