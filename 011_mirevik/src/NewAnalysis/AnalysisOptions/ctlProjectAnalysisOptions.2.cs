@@ -96,19 +96,19 @@ namespace mirevik.NewAnalysis.AnalysisOptions
         #region Date query events
         private void cboProjectCreateDate_EditValueChanged(object sender, EventArgs e)
         {
-            createdQuery = (cboProjectCreateDate.EditValue != null) ? HandleDateValueSwitch("CreateDate", (DateRangeOption)cboProjectCreateDate.EditValue) : string.Empty;
+            createdQuery = (cboProjectCreateDate.EditValue != null) ? HandleDateValueSwitch("CreateDate", (DateRangeOption)cboProjectCreateDate.GetSelectedDataRow()) : string.Empty;
             BuildFullQuery();
         }
 
         private void cboDecisionDate_EditValueChanged(object sender, EventArgs e)
         {
-            decisionQuery = (cboDecisionDate.EditValue != null) ? HandleDateValueSwitch("DecisionDate", (DateRangeOption)cboDecisionDate.EditValue) : string.Empty;
+            decisionQuery = (cboDecisionDate.EditValue != null) ? HandleDateValueSwitch("DecisionDate", (DateRangeOption)cboDecisionDate.GetSelectedDataRow()) : string.Empty;
             BuildFullQuery();
         }
 
         private void cboQuoteDate_EditValueChanged(object sender, EventArgs e)
         {
-            quotedQuery = (cboQuoteDate.EditValue != null) ? HandleDateValueSwitch("QuoteDate", (DateRangeOption)cboQuoteDate.EditValue) : string.Empty;
+            quotedQuery = (cboQuoteDate.EditValue != null) ? HandleDateValueSwitch("QuoteDate", (DateRangeOption)cboQuoteDate.GetSelectedDataRow()) : string.Empty;
             BuildFullQuery();
         }
 
@@ -117,7 +117,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             if (cboBookDate.EditValue != null)
             {
                 chkOpportunities.Checked = false;
-                bookedQuery = HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.EditValue);
+                bookedQuery = HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.GetSelectedDataRow());
 
             }
             else
@@ -133,7 +133,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             if (cboLastFinalInvoiceDate.EditValue != null)
             {
                 chkOpportunities.Checked = false;
-                invoicedQuery = HandleDateValueSwitch("InvoiceDate", (DateRangeOption)cboLastFinalInvoiceDate.EditValue);
+                invoicedQuery = HandleDateValueSwitch("InvoiceDate", (DateRangeOption)cboLastFinalInvoiceDate.GetSelectedDataRow());
             }
             else
             {
@@ -145,31 +145,31 @@ namespace mirevik.NewAnalysis.AnalysisOptions
 
         private void cboInstallCompleted_EditValueChanged(object sender, EventArgs e)
         {
-            installedQuery = (cboInstallCompleted.EditValue != null) ? HandleDateValueSwitch("InstallCompletedDate", (DateRangeOption)cboInstallCompleted.EditValue) : string.Empty;
+            installedQuery = (cboInstallCompleted.EditValue != null) ? HandleDateValueSwitch("InstallCompletedDate", (DateRangeOption)cboInstallCompleted.GetSelectedDataRow()) : string.Empty;
             BuildFullQuery();
         }
 
         private void cboEstOrderDate_EditValueChanged(object sender, EventArgs e)
         {
-            estOrderQuery = (cboEstOrderDate.EditValue != null) ? HandleDateValueSwitch("EstOrderDate", (DateRangeOption)cboEstOrderDate.EditValue) : string.Empty;
+            estOrderQuery = (cboEstOrderDate.EditValue != null) ? HandleDateValueSwitch("EstOrderDate", (DateRangeOption)cboEstOrderDate.GetSelectedDataRow()) : string.Empty;
             BuildFullQuery();
         }
 
         private void cboEstInstallDate_EditValueChanged(object sender, EventArgs e)
         {
-            estInstallQuery = (cboEstInstallDate.EditValue != null) ? HandleDateValueSwitch("EstInstallDate", (DateRangeOption)cboEstInstallDate.EditValue) : string.Empty;
+            estInstallQuery = (cboEstInstallDate.EditValue != null) ? HandleDateValueSwitch("EstInstallDate", (DateRangeOption)cboEstInstallDate.GetSelectedDataRow()) : string.Empty;
             BuildFullQuery();
         }
 
         private void cboEstComplete_EditValueChanged(object sender, EventArgs e)
         {
-            estCompleteQuery = (cboEstComplete.EditValue != null) ? HandleDateValueSwitch("EstCompleteDate", (DateRangeOption)cboEstComplete.EditValue) : string.Empty;
+            estCompleteQuery = (cboEstComplete.EditValue != null) ? HandleDateValueSwitch("EstCompleteDate", (DateRangeOption)cboEstComplete.GetSelectedDataRow()) : string.Empty;
             BuildFullQuery();
         }
 
         private void cboNextTouchDate_EditValueChanged(object sender, EventArgs e)
         {
-            nextTouchQuery = (cboNextTouchDate.EditValue != null) ? HandleDateValueSwitch("NextTouchDate", (DateRangeOption)cboNextTouchDate.EditValue) : string.Empty;
+            nextTouchQuery = (cboNextTouchDate.EditValue != null) ? HandleDateValueSwitch("NextTouchDate", (DateRangeOption)cboNextTouchDate.GetSelectedDataRow()) : string.Empty;
             BuildFullQuery();
         }
 
@@ -296,7 +296,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             }
             else
             {
-                bookedQuery = (cboBookDate.EditValue != null) ? HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.EditValue) : string.Empty;
+                bookedQuery = (cboBookDate.EditValue != null) ? HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.GetSelectedDataRow()) : string.Empty;
                 BuildFullQuery();
             }
         }
@@ -345,7 +345,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             }
             else
             {
-                invoicedQuery = (cboLastFinalInvoiceDate.EditValue != null) ? HandleDateValueSwitch("InvoiceDate", (DateRangeOption)cboLastFinalInvoiceDate.EditValue) : string.Empty;
+                invoicedQuery = (cboLastFinalInvoiceDate.EditValue != null) ? HandleDateValueSwitch("InvoiceDate", (DateRangeOption)cboLastFinalInvoiceDate.GetSelectedDataRow()) : string.Empty;
                 BuildFullQuery();
             }
         }
@@ -374,7 +374,7 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             }
             else
             {
-                bookedQuery = (cboBookDate.EditValue != null) ? HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.EditValue) : string.Empty;
+                bookedQuery = (cboBookDate.EditValue != null) ? HandleDateValueSwitch("JobBookDate", (DateRangeOption)cboBookDate.GetSelectedDataRow()) : string.Empty;
                 BuildFullQuery();
             }
         }
@@ -607,7 +607,8 @@ namespace mirevik.NewAnalysis.AnalysisOptions
             customShipQuery = string.Empty;
             customInstallQuery = string.Empty;
             customCompleteQuery = string.Empty;
-            replaceString = string.Empty;
+            replaceString = string.Concat((listDropDowns.DataSource as List<DropDownNode> ?? new List<DropDownNode>())
+                .Where(n => n.IsListHeader).Select(n => n.ListName + "~"));
             dropDownFilterQuery = string.Empty;
         }
 
