@@ -162,7 +162,7 @@ namespace mirevik
         /// </summary>
         private async void cboDivision_EditValueChanged(object sender, EventArgs e)
         {
-            EMCorporateDivision selectedDiv = this.cboDivision.EditValue as EMCorporateDivision;
+            EMCorporateDivision selectedDiv = this.cboDivision.GetSelectedDataRow() as EMCorporateDivision;
             if (selectedDiv != null)
                 await this.LoadManagerDropDown(selectedDiv.ID);
         }
@@ -209,13 +209,13 @@ namespace mirevik
             warehouseToSave.ID = this._WarehouseID;
             warehouseToSave.Name = this.txtName.Text.Trim();
             warehouseToSave.Description = this.txtDescription.Text.Trim();
-            warehouseToSave.CorporateDivision = this.cboDivision.EditValue as EMCorporateDivision;
+            warehouseToSave.CorporateDivision = this.cboDivision.GetSelectedDataRow() as EMCorporateDivision;
             // The casts are safe here because the null checks above have already passed.
-            warehouseToSave.CorporateDivisionID = (this.cboDivision.EditValue as EMCorporateDivision).ID;
-            warehouseToSave.Company = this.cboLocation.EditValue as EMCompany;
-            warehouseToSave.CompanyID = (this.cboLocation.EditValue as EMCompany).ID;
-            warehouseToSave.ManagedBy = this.cboManager.EditValue as EMUser;
-            warehouseToSave.ManagerID = (this.cboManager.EditValue as EMUser).ID;
+            warehouseToSave.CorporateDivisionID = (this.cboDivision.GetSelectedDataRow() as EMCorporateDivision).ID;
+            warehouseToSave.Company = this.cboLocation.GetSelectedDataRow() as EMCompany;
+            warehouseToSave.CompanyID = (this.cboLocation.GetSelectedDataRow() as EMCompany).ID;
+            warehouseToSave.ManagedBy = this.cboManager.GetSelectedDataRow() as EMUser;
+            warehouseToSave.ManagerID = (this.cboManager.GetSelectedDataRow() as EMUser).ID;
             warehouseToSave.Enabled = this.chkEnabled.Checked;
 
             string selectedReservedLength = this.cboReservedLength.SelectedItem?.ToString();
