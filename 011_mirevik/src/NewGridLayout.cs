@@ -260,7 +260,7 @@ namespace mirevik
                             _ = SQLCmd.ExecuteNonQuery();
                         }
                     }
-                    else if (CompanyDefault == 0)
+                    else if (CompanyDefault == 0 & Def == 1)
                     {
                         SQLCmd.CommandText = "delete from gridlayoutdefault where gridlayoutid in (select gridlayoutid from gridLayout where gridname = @GridName) and userid = " + em7User.CurrentUser.UserID;
                         _ = SQLCmd.ExecuteNonQuery();
@@ -312,6 +312,10 @@ namespace mirevik
                     // A new company default never becomes a per-user default, even when Def is 1.
                     if (Def == 1 & CompanyDefault == 0)
                     {
+                        SQLCmd.CommandText = "delete from gridlayoutdefault where gridlayoutid in (select gridlayoutid from gridLayout where gridname = @GridName) and userid = " + em7User.CurrentUser.UserID;
+                        _ = SQLCmd.Parameters.AddWithValue("@GridName", gridName);
+                        _ = SQLCmd.ExecuteNonQuery();
+                        SQLCmd.Parameters.Clear();
                         SQLCmd.CommandText = "Insert GridLayoutDefault(GridLayoutID, UserID) VALUES(" + GridLayoutID + "," + em7User.CurrentUser.UserID + ")";
                         _ = SQLCmd.ExecuteNonQuery();
                     }
