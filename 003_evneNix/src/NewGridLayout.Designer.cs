@@ -240,6 +240,10 @@ public class NewGridLayout : System.Windows.Forms.Form
 				
 				myCommand.CommandType = System.Data.CommandType.Text;
 				if (Def == 1 & CompanyDefault == 0) {
+					myCommand.CommandText = "delete from gridlayoutdefault where gridlayoutid in (select gridlayoutid from gridLayout where gridname = @GridName) and userid = " + Strings.Trim(AdminFunctions.UserID.ToString());
+					myCommand.Parameters.AddWithValue("@GridName", gridName);
+					myCommand.ExecuteNonQuery();
+					myCommand.Parameters.Clear();
 					myCommand.CommandText = "Insert GridLayoutDefault(GridLayoutID, UserID) VALUES(" + GridLayoutID.ToString() + "," + AdminFunctions.UserID.ToString() + ")";
 					myCommand.ExecuteNonQuery();
 				}
