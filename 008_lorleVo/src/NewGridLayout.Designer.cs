@@ -297,6 +297,10 @@ namespace lorleVo
                     c_Command.CommandType = CommandType.Text;
                     if (Def == 1 && CompanyDefault == 0)
                     {
+                        c_Command.CommandText = "Delete from GridLayoutDefault where GridLayoutID in (select GridLayoutID From GridLayout where GridName = @GridName) and UserID = " + Functions.UserID.ToString();
+                        c_Command.Parameters.AddWithValue("@GridName", (object)gridName ?? DBNull.Value);
+                        c_Command.ExecuteNonQuery();
+                        c_Command.Parameters.Clear();
                         c_Command.CommandText = "Insert GridLayoutDefault(GridLayoutID, UserID) VALUES(" + GridLayoutID.ToString() + "," + Functions.UserID.ToString() + ")";
                         c_Command.ExecuteNonQuery();
                     }
