@@ -48,7 +48,8 @@ namespace lorleVo
 				txtCountry.Text = zCode.Country;
 				txtCounty.Text = zCode.County;
 				txtState.Text = zCode.State;
-				txtCountry.Text = "USA";
+				if (string.IsNullOrEmpty(zCode.Country))
+					txtCountry.Text = "USA";
 			}
 		}
 
