@@ -49,7 +49,7 @@ namespace lorleVo
                         }
                         else
                         {
-                                txtScopeItem.Text = txtBox.Text;
+                                txtScopeItem.Text = txtBox is object ? txtBox.Text : "";
                         }
 
                         bool bAddDelEdit;
@@ -101,7 +101,7 @@ namespace lorleVo
                         ScopeGrid.AfterCellUpdate -= ScopeGrid_AfterCellUpdate;
                         ScopeGrid.DisplayLayout.Bands["Scope"].Columns["Apply"].CellClickAction = CellClickAction.Edit;
                         ScopeGrid.DisplayLayout.Bands["Scope"].Columns["Apply"].CellActivation = Activation.AllowEdit;
-                        foreach (UltraGridRow r in ScopeGrid.Selected.Rows)
+                        foreach (UltraGridRow r in ScopeGrid.Rows)
                         {
                                 // Only rows of the top band named "Scope" carry the item and Apply
                                 // cells used here.
