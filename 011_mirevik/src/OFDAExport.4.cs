@@ -154,11 +154,11 @@ namespace mirevik
                     }
 
                     enterprise = hdr.AppendChild(CreateElement(doc, "Contract"));
-                    // ContractName must hold at least two space-separated words, as in "ABC
-                    // Standard". With a single word, contract[1] throws IndexOutOfRangeException.
+                    // ContractName holds the code and the qualifier, as in "ABC Standard"; a
+                    // single word gives an empty Qualifier.
                     var contract = Strings.RTrim(Conversions.ToString(dataReader["ContractName"])).Split(' ');
                     enterprise.AppendChild(CreateElement(doc, "Code", contract[0]));
-                    enterprise.AppendChild(CreateElement(doc, "Qualifier", contract[1]));
+                    enterprise.AppendChild(CreateElement(doc, "Qualifier", contract.Length > 1 ? contract[1] : ""));
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(dataReader["NoLSETRequired"], 1, false)))
                     {
                         enterprise = hdr.AppendChild(CreateElement(doc, "UserDefined", "No"));
