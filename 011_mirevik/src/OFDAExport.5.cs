@@ -99,11 +99,11 @@ namespace mirevik
 			headerNode2.AppendChild(CreateElement(ldom, "BillType", BillCode));
 			headerNode2.AppendChild(CreateElement(ldom, "OrderType", OrderType));
 			tempNode = headerNode2.AppendChild(CreateElement(ldom, "Contract", ""));
-			// ContractID must hold a code and a qualifier separated by one space, e.g. "ABC123
-			// GSA"; with no space, reading contractarray[1] throws.
+			// ContractID holds a code and a qualifier separated by one space, e.g. "ABC123
+			// GSA"; with no space the Qualifier is empty.
 			string[] contractarray = ContractID.Split(' ');
 			tempNode.AppendChild(CreateElement(ldom, "Code", contractarray[0]));
-			tempNode.AppendChild(CreateElement(ldom, "Qualifier", contractarray[1]));
+			tempNode.AppendChild(CreateElement(ldom, "Qualifier", contractarray.Length > 1 ? contractarray[1] : ""));
 
 			
 			XmlNode profileNode = purchaseOrderNode.AppendChild(CreateElement(ldom, "Profile", ""));
