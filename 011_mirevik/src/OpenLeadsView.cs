@@ -635,6 +635,7 @@ namespace mirevik
 		private void chkProjects_CheckedChanged(object sender, EventArgs e)
 		{
 			em7User.CurrentUser.ShowProjectOpenLeads = chkProjects.Checked;
+			BuildOpenLeadsDataTable();
 			Functions.ShowExplorer.ForceCheckForAlerts(true);
 			ReloadRequired = true;
 			LoadOpenLeads();
