@@ -80,6 +80,8 @@ namespace mirevik
                 esqlCommand.Parameters.AddWithValue("@POID", poids[i]);
 
                 //get the project ordering for this PO
+                poprojectid = 0;
+                projectname = null;
                 esqlCommand.CommandText = "Select ProjectID, rtrim(ProjectName) as ProjectName from Projects where ProjectID = (Select ProjectID from ProjectPurchaseOrders where POID = @POID)";
                 esqlDataReader = esqlCommand.ExecuteReader();
                 if (esqlDataReader.Read())
