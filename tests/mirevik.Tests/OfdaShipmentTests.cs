@@ -8,6 +8,7 @@ using evneNix.Tests;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using jalvoTec.OFDA.Version04_00_01;
+using Microsoft.EntityFrameworkCore;
 using mirevik;
 using mirevik.Integrations.OFDA;
 using mirevik.Integrations.WebServices;
@@ -67,4 +68,39 @@ public class OfdaShipmentTests
         OrderCode = new OrderReferenceType { PONumber = po },
         ShipDate = new ShipmentHeaderTypeShipDate { Value = shipped },
         ShipmentTracking = new ShippingTrackingType { Carrier = carrier } } };
+
+    // The window's Send builds each purchase order's envelope as this call builds it; a line's remark goes out as its
+    // own note, referenced NONSTOCK. (The test database's SQLite leaves out the PO items table: in-memory here.)
+    [Fact]
+    public async Task A_line_remark_goes_to_the_vendor_as_a_NONSTOCK_note_of_its_text()
+    {
+        string name = Guid.NewGuid().ToString();
+        Globals.ConfigureDatabase = options => options.UseInMemoryDatabase(name);
+        Globals.ConnectionString = "in-memory";
+        Globals.LoggedInUser = new EMUser { ID = 1 };
+        try
+        {
+            using (var db = new EMDataContext(Globals.ConnectionString, 1))
+            {
+                db.AddRange(new Companies { CompanyId = 9, CompanyName = "Zalvovex" },
+                            new Projects { ProjectId = 7, ProjectName = "Office", CorporateDivisionId = 1 },
+                            new Contacts { ContactId = 5, ContactName = "Dock" },
+                            new Mfgcodes { MfgcodeId = 1, Mfgcode = "ZV", CorporateDivisionId = 1, HideOpts = 0 },
+                            new ProjectPurchaseOrders { Poid = 3, ProjectId = 7, VendorId = 9, AssignedPo = "P-100", BillName = "Billed", OrderName = "Standard",
+                                                        OfdadeliveryDate = new DateTime(2026, 3, 4), OfdadeliveryRequest = "ASAP", OfdashipContact = 5, OfdadealerOrderContact = "5" },
+                            new ProjectPurchaseOrderItems { ProjectPoitemId = 11, Poid = 3, Qty = 1, PriceEa = 10m, Mfgcode = "ZV", RoomDescription = "Lobby", Ofdacomments = "Glass top" });
+                db.SaveChanges();
+            }
+
+            MethodInfo build = typeof(OFDAWebServiceControl).Assembly.GetType("mirevik.OFDAExport").GetMethod("PurchaseOrderEnvelopeFromProjectPurchaseOrderAsync");
+            Envelope env = await (Task<Envelope>)build.Invoke(null, new object[] { "3", false });
+
+            NoteType note = Assert.Single(Assert.Single(env.PurchaseOrder[0].OrderLineItem).LineItemNote);
+            Assert.Equal(("NONSTOCK", "Glass top"), (note.ReferenceNumber, note.Value));
+        }
+        finally
+        {
+            Globals.ConfigureDatabase = null;
+        }
+    }
 }
