@@ -1149,7 +1149,7 @@ namespace mirevik
                         UltraToolbarsManager1.Tools["PrintPivotGrid"].SharedProps.Enabled = false;
                     }
 
-                    if (value != "Export Rights V7" && ExportRights == null)
+                    if (value != "Export Rights V7")
                     {
                         ExportRights = new ctlGridExportRights(value);
                     }
@@ -1666,8 +1666,7 @@ namespace mirevik
                     break;
                 case "btnLoadLayoutFile":
                     OpenFileDialog1.CheckFileExists = true;
-                    OpenFileDialog1.ShowDialog();
-                    if (Operators.CompareString(OpenFileDialog1.FileName, "", false) > 0)
+                    if (OpenFileDialog1.ShowDialog() == DialogResult.OK && Operators.CompareString(OpenFileDialog1.FileName, "", false) > 0)
                     {
                         RadPivotGrid1.LoadLayout(OpenFileDialog1.FileName);
                     }
