@@ -200,10 +200,7 @@ namespace mirevik
                         TBar.Tools["CopySelection"].SharedProps.Enabled = ex;
                         if (!(value == "Export Rights V7"))
                         {
-                            if (ExportRights is null)
-                            {
-                                ExportRights = new ctlGridExportRights(value);
-                            }
+                            ExportRights = new ctlGridExportRights(value);
                         }
                         ((PopupControlContainerTool)TBar.Tools["popSetExportRights"]).Control = ExportRights;
                         UltraGrid1.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
