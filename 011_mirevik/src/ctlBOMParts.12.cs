@@ -285,9 +285,9 @@ public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl
     {
         if (string.IsNullOrWhiteSpace(stackedDiscount)) return 0.0m;
 
-        // Only a slash selects the stacked path. Backslashes and commas are turned into slashes
-        // only after this check, so "50,10" with no slash is parsed by the single-value branch.
-        if (stackedDiscount.Contains("/"))
+        // A slash, a backslash or a comma selects the stacked path, so "50\10" and "50,10" stack
+        // like "50/10". A comma stacks only where it is not the decimal separator.
+        if (stackedDiscount.Contains("/") || stackedDiscount.Contains("\\") || (stackedDiscount.Contains(",") && CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator != ","))
         {
             string cleaned = stackedDiscount.Trim().Trim('"', '\'')
                                 .Replace("\\", "/")
