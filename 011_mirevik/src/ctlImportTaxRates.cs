@@ -433,7 +433,7 @@ namespace mirevik
             {
                 var repo = new EMLUZipCodeRepository(context);
                 var states = await repo.GetAllUSStatesAsync();
-                listStates.DataSource = states.OrderBy(s => s);
+                listStates.DataSource = states.OrderBy(s => s).ToList();
             }
             finally
             {
