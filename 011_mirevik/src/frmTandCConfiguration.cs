@@ -598,12 +598,12 @@ namespace mirevik
 
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow grow in TermsGrid.Selected.Rows)
                 {
-                    // A null TandCName still gives the name ".trdp". A "/" is removed so that
-                    // Path.Combine cannot read it as a folder separator.
+                    // A null TandCName still gives the name ".trdp". A "/" or "\" is removed so
+                    // that Path.Combine cannot read it as a folder separator.
                     string fileName = grow.Cells["TandCName"].Value?.ToString() + ".trdp";
                     if (!String.IsNullOrEmpty(fileName))
-                        if (fileName.Contains("/"))
-                            fileName = fileName.Replace("/", "");
+                        if (fileName.Contains("/") || fileName.Contains("\\"))
+                            fileName = fileName.Replace("/", "").Replace("\\", "");
                     string fullPath = Path.Combine(saveFolder, fileName);
                     int id = Convert.ToInt32(grow.Cells["PredefinedTermsConditionsID"].Value);
                     SqlConnection conn = null;
