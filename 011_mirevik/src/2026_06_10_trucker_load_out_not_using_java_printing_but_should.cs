@@ -238,14 +238,14 @@ namespace mirevik {
                     mailMerge.OpenDataSource(text2, ref missing4, ref missing5, ref missing6, ref missing7, ref missing8, ref missing9, ref missing10, ref missing11, ref missing12, ref missing13, ref missing14, ref missing15, ref missing16, ref missing17, ref missing18);
                     application.ActiveDocument.MailMerge.EditMainDocument();
                     // The template holds the literal words bcode and tnm as placeholders. Each
-                    // whole-word match is replaced with a merge field of the same name. The loop
-                    // ends when Find fails, which happens once no plain-text placeholders are
-                    // left.
+                    // whole-word match is replaced with a merge field of the same name. Find stops
+                    // at the end of the document rather than wrapping, so the loop ends after the
+                    // last placeholder and never meets the names shown by the inserted fields.
                     obj = "bcode";
                     selection.Find.ClearFormatting();
                     selection.Find.Text = (string)obj;
                     selection.Find.Forward = true;
-                    selection.Find.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindContinue;
+                    selection.Find.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindStop;
                     selection.Find.Format = false;
                     selection.Find.MatchCase = false;
                     selection.Find.MatchWholeWord = true;
@@ -256,10 +256,11 @@ namespace mirevik {
                         application.ActiveDocument.MailMerge.Fields.Add(selection.Range, (string)obj);
                     }
                     obj = "tnm";
+                    selection.HomeKey(Microsoft.Office.Interop.Word.WdUnits.wdStory);
                     selection.Find.ClearFormatting();
                     selection.Find.Text = (string)obj;
                     selection.Find.Forward = true;
-                    selection.Find.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindContinue;
+                    selection.Find.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindStop;
                     selection.Find.Format = false;
                     selection.Find.MatchCase = false;
                     selection.Find.MatchWholeWord = true;
