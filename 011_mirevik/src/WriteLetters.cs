@@ -2162,12 +2162,13 @@ namespace mirevik
                             for (Y = 1; Y <= rdr.FieldCount - 1; Y += 1)
                             {
                                 strFile = rdr.GetName(Y);
+                                Selection_Renamed.HomeKey(Microsoft.Office.Interop.Word.WdUnits.wdStory);
                                 Selection_Renamed.Find.ClearFormatting();
                                 Microsoft.Office.Interop.Word.Find selFind;
                                 selFind = Selection_Renamed.Find;
                                 selFind.Text = strFile;
                                 selFind.Forward = true;
-                                selFind.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindContinue;
+                                selFind.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindStop;
                                 selFind.Format = false;
                                 selFind.MatchCase = false;
                                 selFind.MatchWholeWord = true;
@@ -2350,12 +2351,13 @@ namespace mirevik
                     for (Y = 0; Y <= rdr.FieldCount - 1; Y += 1)
                     {
                         strFile = rdr.GetName(Y);
+                        Selection_Renamed.HomeKey(Microsoft.Office.Interop.Word.WdUnits.wdStory);
                         Selection_Renamed.Find.ClearFormatting();
                         Microsoft.Office.Interop.Word.Find selFind;
                         selFind = Selection_Renamed.Find;
                         selFind.Text = strFile;
                         selFind.Forward = true;
-                        selFind.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindContinue;
+                        selFind.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindStop;
                         selFind.Format = false;
                         selFind.MatchCase = false;
                         selFind.MatchWholeWord = true;
