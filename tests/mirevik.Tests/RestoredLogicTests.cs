@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -332,5 +333,31 @@ public class RestoredLogicTests : IDisposable
         var drop = new System.Windows.Forms.DataObject(System.Windows.Forms.DataFormats.FileDrop, new[] { @"C:\Users\pat\Desktop\plan.pdf", @"C:\Users\pat\Desktop\README" });
         var documents = DocumentManager.GetDocumentsFromFileDrop(drop);
         Assert.Equal(new[] { ("plan.pdf", ".pdf"), ("README", "") }, documents.Select(d => (d.DocumentName, d.FileExtension)));
+    }
+
+    [Fact]
+    public void A_punch_list_item_saved_after_Save_and_New_without_a_description_is_saved()
+    {
+        Add(new Projects { ProjectId = 3, ProjectName = "Office" }, new Users { UserId = 1, FullName = "Pat Lee", UserName = "pat", Password = "x", UserType = "User" },
+            new DropDownLists { DropDownListId = 1, DropDownListText = "Punch List Reasons" },
+            new DropDownLists { DropDownListId = 2, DropDownListText = "Punch List Root Causes" });
+        // The new punch list window built as the punch list opens it, kept past its read of the saved layout (SQL Server).
+        var form = (mirevik.Project.Modules.PuchList.NewPunchList)FormatterServices.GetUninitializedObject(typeof(mirevik.Project.Modules.PuchList.NewPunchList));
+        ScreenRunner.Run(() =>
+        {
+            try { form.GetType().GetConstructor(new[] { typeof(int), typeof(Action), typeof(bool) }).Invoke(form, new object[] { 3, null, false }); }
+            catch (TargetInvocationException ex) when (ex.InnerException is ArgumentException) { }
+        });
+        using (form)
+        {
+            ScreenRunner.Invoke(form, "PunchList_Load", form, EventArgs.Empty);
+            ScreenRunner.Field<DevExpress.XtraEditors.MemoEdit>(form, "_txtDescription").EditValue = "Scratched desk";
+            ScreenRunner.Invoke(form, "_btnSaveAndNew_Click", form, EventArgs.Empty);
+            // Save and New cleared the description; the next item is saved without one.
+            ScreenRunner.Invoke(form, "_btnSave_Click", form, EventArgs.Empty);
+            Assert.Empty(ScreenRunner.Messages);
+            using (var context = Context())
+                Assert.Equal(new[] { "Scratched desk", null }, context.ProjectPunchListItems.OrderBy(p => p.ProjectPunchListItemId).Select(p => p.Description));
+        }
     }
 }
