@@ -170,7 +170,7 @@ namespace mirevik.Project.Modules
             }
 
             // Profit Margin is calculated after the using block from the values above.
-            txtProfitMargin.Value = txtSalePrice.Value != 0 ? Math.Round(txtGrossProfit.Value / (txtSalePrice.Value - txtUseTax.Value), 4) : 0;
+            txtProfitMargin.Value = txtSalePrice.Value != 0 && txtSalePrice.Value - txtUseTax.Value != 0 ? Math.Round(txtGrossProfit.Value / (txtSalePrice.Value - txtUseTax.Value), 4) : 0;
         }
 
         /// <summary>
