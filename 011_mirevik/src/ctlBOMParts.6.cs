@@ -306,7 +306,7 @@ namespace mirevik
                     FileName = em7User.CurrentUser.PMVersion == "5"
                         ? "ItemSpecification.v8.exe"
                         : "ItemSpecification.exe",
-                    Arguments = string.Join(" ", argsList)
+                    Arguments = string.Join(" ", argsList.Select(Quote))
                 };
 
                 using var p = new Process { StartInfo = pi };
@@ -462,9 +462,9 @@ namespace mirevik
             sif.AppendLine("P%=" + (part.OrderDealerDiscount * 100));
             sif.AppendLine("BP=" + part.OrderDealerPrice);
 
-            // Only the first three characters of MFGCode go into MC. A non-empty code shorter than
-            // 3 throws ArgumentOutOfRangeException here.
-            sif.AppendLine("MC=" + SifEscape(part.MFGCode?.Substring(0, 3) ?? ""));
+            // Only the first three characters of MFGCode go into MC. A shorter code goes in as it
+            // is.
+            sif.AppendLine("MC=" + SifEscape(part.MFGCode?.Length > 3 ? part.MFGCode.Substring(0, 3) : part.MFGCode ?? ""));
             sif.AppendLine("MG=" + SifEscape(part.VendorRef));
 
             if (!string.IsNullOrEmpty(part.SIFPart?.PZ))
