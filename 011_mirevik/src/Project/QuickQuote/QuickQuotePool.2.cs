@@ -227,6 +227,7 @@ namespace mirevik.Project.QuickQuote
 
         private async void cboEndUser_EditValueChanged(object sender, EventArgs e)
         {
+            if (cboEndUser.EditValue is not EMCompany) return;
             EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
             var companyRepo = new EMCompanyRepository(context);
 
@@ -268,6 +269,7 @@ namespace mirevik.Project.QuickQuote
 
         private async void cboBillTo_EditValueChanged(object sender, EventArgs e)
         {
+            if (cboBillTo.EditValue is not EMCompany) return;
             EMDataContext context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
             var companyRepo = new EMCompanyRepository(context);
 
