@@ -146,4 +146,16 @@ public class QuoteJobTests : IDisposable
         // stored procedures work out (not here): it stops there.
         Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Invoke(parts, "viewSearch_KeyUp", search, new KeyEventArgs(Keys.Enter))));
     }
+
+    // A user whose default division is not among the divisions given to them opens a new quick quote on their one
+    // division.
+    [Fact]
+    public void A_quick_quote_opens_on_the_users_one_division_when_the_default_division_is_not_theirs()
+    {
+        Globals.LoggedInUser.DefaultDivision = new EMCorporateDivision { ID = 2, Name = "Other", Active = true };
+
+        var (quote, _) = NewQuickQuote();
+
+        Assert.Equal(1, (ScreenRunner.Field<LookUpEdit>(quote, "cboCorpDiv").EditValue as EMCorporateDivision)?.ID);
+    }
 }
