@@ -2356,12 +2356,12 @@ public class FinalProfit : System.Windows.Forms.UserControl
         // The reader is closed before the margin step and the grid loads. Those grid loads open
         // their own queries, and one connection allows only one open reader at a time.
         reader2.Close();
-        if (txtSalePrice.Value != 0)
+        if (txtSalePrice.Value != 0 && txtSalePrice.Value - crUseTax.Value != 0)
         {
             // The margin base is sale price less use tax, while the gross profit above already has
             // use tax taken out. Example: 2850 / (10000 - 150) * 100 = 28.93. This runs after
             // either branch, so it overrides the "0" set in the Sale <= 0 branch whenever the sale
-            // price is non-zero.
+            // price and that base are non-zero.
             txtGrossProfitMargin.Value = Strings.FormatNumber(txtGrossProfit.Value / (txtSalePrice.Value - crUseTax.Value) * 100, 2);
         }
         AdoConnection.Close();
