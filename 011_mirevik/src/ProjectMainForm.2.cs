@@ -109,9 +109,6 @@ namespace mirevik
                         // This lets older template rows stored as percentages sit beside newer
                         // ones stored as fractions.
                         PST = ThisProject.Company.GSTPSTTemplate.PST > 1 ? ThisProject.Company.GSTPSTTemplate.PST / 100 : ThisProject.Company.GSTPSTTemplate.PST; // Convert some old legacy data calcs
-                        // This runs before the rate is chosen, so an exempt project first gets
-                        // TaxRate 0, and the lines below then overwrite it.
-                        TaxExempt = ThisProject.TaxExempt;
                         // A template with no GST or PST falls back to the project's own sales tax
                         // rate. Otherwise the combined rate is the sum, for example 0.05 + 0.07 =
                         // 0.12.
@@ -122,6 +119,9 @@ namespace mirevik
                         {
                             TaxRate = GST + PST;
                         }
+                        // This runs after the rate is chosen, so an exempt project ends with
+                        // TaxRate 0.
+                        TaxExempt = ThisProject.TaxExempt;
                     }
                 }
             }
@@ -135,6 +135,7 @@ namespace mirevik
             }
             set
             {
+                tExempt = value;
                 if (value)
                 {
                     TaxRate = 0m;
@@ -521,13 +522,14 @@ namespace mirevik
             // Pending approvals open the approvals form on every refresh.
             if (PendingApprovalCount > 0)
                 displayApprovalsForm();
-            if (dt.Result.Columns["RevisionChargeDate"].Caption != Conversions.ToString(DBNull.Value))
+            if (dt.Result.Rows.Count > 0 && dt.Result.Rows[0]["RevisionChargeDate"] != DBNull.Value)
             {
                 BtnCancelProject.Enabled = false;
             }
             else
             {
-                BtnCancelProject.Enabled = true;
+                // Without a revision charge the user's cancel right decides, as in UpdateInfo.
+                BtnCancelProject.Enabled = Globals.LoggedInUser.CheckRight(string.IsNullOrEmpty(ThisProject?.JobNumber) ? "Can Cancel Projects" : "Can Cancel Projects After Booking");
             }
 
             if (dt.Result.Rows.Count > 0)
