@@ -133,14 +133,15 @@ namespace mirevik
                 if ((ThisProject?.SalesCount == 0))
                 {
                     XtraMessageBox.Show("You have not assigned a salesperson to this project." + global::System.Environment.NewLine + "Please assign at least one salesperson to continue", "No Salesperson Alert", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
-                    // The window name is redirected, but windowCaption is not. The tab still opens
-                    // with the caption that was requested.
+                    // The window name and the caption are both redirected to Project Information.
                     windowName = "qtProjectInformation";
+                    windowCaption = "Project Information";
                 }
                 else if (ThisProject?.TotalSalesCredit < 0.9999M)
                 {
                     XtraMessageBox.Show(string.Format("You have not assigned 100% credit of the sale (or potential sale) of this project #{0}.{1}This can cause problems with the actual sale amount reported in analysis.{2}Please make sure the salespeople listed on this project total a credit % of 100%", EntityID, global::System.Environment.NewLine, global::System.Environment.NewLine), "Window Change Aborted", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
                     windowName = "qtProjectInformation";
+                    windowCaption = "Project Information";
                 }
                 else if ((!NoContactsAsked && windowName != "qtProjectInformation"))
                 {
@@ -474,7 +475,7 @@ namespace mirevik
 
                     if (em7User.CurrentUser.UseVoiceFeedback && ThisProject.HotJob)
                     {
-                        Functions.ShowExplorer.synth.SpeakAsync(string.Format("Project Number {0} was marked as a Punch List / Hot Job by {1}{2}with the following reason supplied: {3}.", _EntityID, ThisProject.HotJobAssignedBy, checkDate, ThisProject.HotJobReason.TrimEnd()));
+                        Functions.ShowExplorer.synth.SpeakAsync(string.Format("Project Number {0} was marked as a Punch List / Hot Job by {1}{2}with the following reason supplied: {3}.", _EntityID, ThisProject.HotJobAssignedBy, checkDate, ThisProject.HotJobReason?.TrimEnd()));
                     }
                 }
 
@@ -496,7 +497,7 @@ namespace mirevik
                     BtnPlaceOnHold.Hint = @"Place On Hold";
                     BtnPlaceOnHold.Caption = @"Place On Hold";
                 }
-                else if (ThisProject.OnHoldDate.HasValue)
+                else
                 {
                     var checkDate = ThisProject.OnHoldDate.HasValue ? " on " + Convert.ToDateTime(ThisProject.OnHoldDate).ToLongDateString() + " " : " ";
                     subs.GenerateShowInfo3(string.Format("On Hold Notification - Project {0}", _EntityID), "This project was placed on hold by " + ThisProject.OnHoldBy?.TrimEnd() + checkDate + "with the following reason supplied: " + ThisProject.OnHoldReason?.TrimEnd(), true);
