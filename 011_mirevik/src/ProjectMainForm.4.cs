@@ -474,9 +474,9 @@ namespace mirevik
                                                  .Where(p => p.ProjectId == EntityID)
                                                  .FirstOrDefault();
 
-                            // The dropdown's selected value is cast to EMCompany, and its ID is
+                            // The dropdown's selected value is the company ID, and it is
                             // saved to the project row.
-                            project.CompanyId = (result as EMCompany).ID;
+                            project.CompanyId = Convert.ToInt32(result);
                             context.Projects.Update(project);
                             context.SaveChanges();
                             // The company is reloaded through the repository so ThisProject
