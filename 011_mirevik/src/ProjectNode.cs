@@ -121,7 +121,7 @@ namespace mirevik
 			{
 				// This adds another icon on each call, on top of the one the constructor added for
 				// the same row, so calling BuildText again stacks duplicate icons.
-				if (Conversions.ToInteger(HotJob) == 1)
+				if (HotJob)
 				{
 					RightImages.Add(Functions.frmLogin.ImageList1.Images[44]);
 					Text = Text + "\r\nThis Project Has Been Marked as a Hot Job";
@@ -311,13 +311,10 @@ namespace mirevik
 			{
 				this.RightImages.Add(Functions.frmLogin.ImageList1.Images[61].Clone());
 				this.Cancelled = true;
-				this.Cancelled = false;
 			}
 			if ((bool)Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(dr["HotJob"], 1, false)))
 			{
 				this.RightImages.Add(Functions.frmLogin.ImageList1.Images[44].Clone());
-				this.Cancelled = true;
-				this.Cancelled = false;
 			}
 			this.JobNumber = Strings.RTrim(Conversions.ToString(dr["JobNumber"]));
 			this.Phone = Conversions.ToString(Operators.ConcatenateObject(dr["phone"], ""));
