@@ -898,8 +898,8 @@ namespace mirevik
 
         /// <summary>
         /// This has the same loading as the constructor above, but no ServiceTicketPayments form is
-        /// kept. Saving a new service ticket payment from this form calls StPayments.StartMe, which
-        /// needs that reference.
+        /// kept. Saving a new service ticket payment from this form skips StPayments.StartMe, since
+        /// that reference is null.
         /// </summary>
         public ProjectPayment(int InvoiceID, int ServiceTicketID, int CorpDivID, bool st)
         {
@@ -1077,9 +1077,9 @@ namespace mirevik
 
                         command.ExecuteNonQuery();
                         // Refreshes the parent ticket payment list. StPayments is set only by the
-                        // constructors that receive that form, so it must not be null on this
-                        // path.
-                        StPayments.StartMe();
+                        // constructors that receive that form, so the refresh is skipped when it
+                        // is null.
+                        StPayments?.StartMe();
                     }
                     // edit a SA Payment
                     else
@@ -1103,7 +1103,7 @@ namespace mirevik
                 command.ExecuteNonQuery();
                 // The collection note and the payment-list notification happen only for project
                 // payments. Ticket and agreement payments already refreshed their own forms above.
-                if (StPayments == null)
+                if (!_ServiceTicketID.HasValue)
                 {
                     if (!_ServiceAgreementID.HasValue)
                     {
