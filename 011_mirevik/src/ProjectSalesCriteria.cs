@@ -42,6 +42,8 @@ namespace mirevik
 			TextBox1.Text = queryText;
 			QueryTextClause = "";
 			QuerySubClause = "";
+			jJobBookDate = "";
+			jInvoiceDate = "";
 			RepString = "";
 		}
 		
@@ -151,7 +153,7 @@ namespace mirevik
 					jInvoiceDate = "datepart(week, OrderInvoiceDate) = datepart(week, getdate()) and Year(OrderInvoiceDate) = year(getdate()) AND ";
 					break;
 				case "NextWeek":
-					jInvoiceDate = "datepart(week, OrderInvoiceDate) = datepart(week, getdate()) -1 and Year(OrderInvoiceDate) = year(getdate()) AND ";
+					jInvoiceDate = "datepart(week, OrderInvoiceDate) = datepart(week, getdate()) +1 and Year(OrderInvoiceDate) = year(getdate()) AND ";
 					break;
 				case "ThisMonth":
 					jInvoiceDate = "month(OrderInvoiceDate) = month(getdate()) and Year(OrderInvoiceDate) = year(getdate()) AND ";
@@ -160,7 +162,7 @@ namespace mirevik
 					jInvoiceDate = "month(OrderInvoiceDate) = month(dateadd(m, -1,getdate())) and year(OrderInvoiceDate) = year(dateadd(m, -1, getdate())) AND ";
 					break;
 				case "NextMonth":
-					jInvoiceDate = "month(OrderInvoiceDate) = Month(getdate()) +1 and year(OrderInvoiceDate)= year(getdate()) AND ";
+					jInvoiceDate = "month(OrderInvoiceDate) = month(dateadd(m, 1, getdate())) and year(OrderInvoiceDate) = year(dateadd(m, 1, getdate())) AND ";
 					break;
 				case "ThisQuarter":
 					jInvoiceDate = "datepart(quarter,OrderInvoiceDate) = datepart(quarter,getdate()) and Year(OrderInvoiceDate) = year(getdate()) AND ";
