@@ -26,6 +26,7 @@ namespace mirevik
 			this.chkCombineMCCG.Enabled = false;
 			this.chkCombineMCGC.Enabled = false;
 			this.AxAeEntryBox1.Enabled = true;
+			this.Button1.Enabled = true;
 			Functions.ResetQQImport = true;
 			this.chkPreview.Visible = false;
 			if (this.AxAeEntrybox8.SelectedIndex > -1)
