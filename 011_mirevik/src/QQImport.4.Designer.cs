@@ -158,7 +158,7 @@ namespace mirevik
 							po.IsError = 0;
 						}
 						po.OptList = 0;
-						po.Priority = (short)(priority + 1);
+						po.Priority = (short)(po.Priority + priority);
 						getNode = optionNode2.SelectSingleNode("GroupCode");
 						if (getNode != null)
 						{
