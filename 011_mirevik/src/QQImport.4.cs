@@ -401,7 +401,7 @@ namespace mirevik
 
                 dr0.Close();
 
-                if (ApplyRedupe)
+                if (ApplyRedupe && (cboPricingType.Text ?? "") == "Discount From List")
                 {
                     cmd1.CommandText = "Update BOMImportItems set TaxedTotal = Round((Qty * Round((List * (1-(CustomerDiscount / 100))),2)),2) where BOMImportID = " + ImportQueueID;
                     cmd1.ExecuteNonQuery();
