@@ -36,6 +36,8 @@ namespace mirevik
                 var sqlComm = new SqlCommand();
                 sqlComm.Connection = nLookup0;
                 nLookup0.Open();
+                try
+                {
                 foreach (UltraGridRow item in PasteGrid.Rows)
                 {
                     string cols = "";
@@ -117,7 +119,7 @@ namespace mirevik
                             cols = cols + "rtrim(PartsCategory) as PartsCategory,";
                             excelCols = excelCols + "PartsCategory,";
                         }
-                        if (cboPercenCol.SelectedIndex > -1)
+                        if (cboPercenCol.SelectedIndex > -1 && item.Cells["PercentInternal"].Value == DBNull.Value && item.Cells[cboPercenCol.Text].Value != DBNull.Value)
                         {
                             switch ((cboPricingType.Text ?? ""))
                             {
@@ -148,13 +150,13 @@ namespace mirevik
                             cols = cols + "rtrim(Description) as Description,";
                             excelCols = excelCols + "Description,";
                         }
-                        if (cboUOM.SelectedIndex > -1)
+                        if (cboUOMCol.SelectedIndex > -1)
                         {
-                            tempPart.UOM = Conversions.ToString(item.Cells[cboUOM.Text].Value);
+                            tempPart.UOM = Conversions.ToString(item.Cells[cboUOMCol.Text].Value);
                         }
                         else if (cboUOMCol.TextLength > 0)
                         {
-                            tempPart.UOM = cboUOM.Text;
+                            tempPart.UOM = cboUOMCol.Text;
                         }
                         else if (string.IsNullOrEmpty(tempPart.UOM))
                         {
@@ -196,7 +198,7 @@ namespace mirevik
                         }
                         else if (cboMFGDiscountCol.TextLength > 0)
                         {
-                            tempPart.mFGDiscount = Conversions.ToDouble(Interaction.IIf(Conversions.ToDecimal(cboMFGDiscountCol.Text) > 1m, Conversions.ToDecimal(cboMFGDiscountCol.Text) / 100m, Conversions.ToDecimal(cboMFGDiscountCol.Text)));
+                            tempPart.mFGDiscount = Conversions.ToDouble(Interaction.IIf(Conversions.ToDecimal(cboMFGDiscountCol.Text) < 1m, Conversions.ToDecimal(cboMFGDiscountCol.Text) * 100m, Conversions.ToDecimal(cboMFGDiscountCol.Text)));
                         }
                         else if (tempPart.mFGDiscount == 0.0)
                         {
@@ -289,6 +291,12 @@ namespace mirevik
                         dtHoldParts.Rows.Add(dR1);
                         HoldAllParts.Add(tempPart.LineItemNumber, tempPart);
                     }
+                }
+                }
+                finally
+                {
+                    sqlComm.Dispose();
+                    nLookup0.Dispose();
                 }
             }
             if (HoldAllParts.Count > 0)
