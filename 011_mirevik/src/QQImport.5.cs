@@ -241,7 +241,7 @@ namespace mirevik
                         cmd20.ExecuteNonQuery();
                         cmd20.CommandText = "MoveImportBOMItemSifOptions " + NewQQPartID2;
                         cmd20.ExecuteNonQuery();
-                        cmd20.CommandText = "UpdateDiscountMarkupAndMargin " + POBOMID;
+                        cmd20.CommandText = "UpdateDiscountMarkupAndMargin " + CatBOMID;
                         cmd20.ExecuteNonQuery();
                         cmd20.CommandText = "Insert UserRecentlyUsedParts(UserID, PartID, ProjectID) select " + em7User.CurrentUser.UserID + ", PartID," + PrID + " from ProjectBOMItems where BOMItemID = " + NewQQPartID2;
                         cmd20.ExecuteNonQuery();
