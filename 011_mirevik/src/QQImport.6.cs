@@ -633,6 +633,7 @@ namespace mirevik
                         opt.OptList = OL;
                         opt.GroupCode = GC;
                         opt.Priority = ((short)pr);
+                        opt.IsError = IsError;
                         prt.SifOpts.Add(opt);
                         pr = (pr + 1);
                         IsError = 0;
@@ -706,6 +707,7 @@ namespace mirevik
                 opt.OptList = OL;
                 opt.GroupCode = GC;
                 opt.Priority = ((short)pr);
+                opt.IsError = IsError;
                 prt.SifOpts.Add(opt);
                 pr = (pr + 1);
                 IsError = 0;
