@@ -20,7 +20,7 @@ namespace mirevik {
 		/// Rebuilds the paste table from the selected range. The 1-based range bounds become
 		/// zero-based cell indexes. For $B$3:$D$10, c runs 1..3, headers come from row index 2, and
 		/// column types come from row index 3. Data rows are indexes 3..9, which are sheet rows
-		/// 4..10.
+		/// 4..10. With the headers box unchecked, row index 2 is data too and sets the types.
 		/// </summary>
 		private void btnChoose_Click(System.Object sender, System.EventArgs e)
 		{
@@ -91,13 +91,13 @@ namespace mirevik {
 			for (c = Conversions.ToShort(this.FirstColumn - 1); c <= loopTo1; c++)
 			{
 				// Each column's type is fixed by the first data row. A value that does not start
-				// with an uppercase A–Z makes it Decimal. A blank value or a leading capital makes
-				// it String.
-				curCell = this.xlSheet.Rows[this.FirstRow].Cells[c];
+				// with an uppercase A–Z and contains no "/" makes it Decimal. A blank value, a
+				// leading capital or a "/" makes it String.
+				curCell = this.xlSheet.Rows[this.chkHeaders.Checked ? this.FirstRow : this.FirstRow - 1].Cells[c];
 				if (curCell.Value != null && curCell.Value.ToString().Length > 0)
 				{
 					Match m = con.Match(Conversions.ToString(curCell.Value));
-					if (!m.Success)
+					if (!m.Success && !curCell.Value.ToString().Contains("/"))
 					{
 						// j counts the sheet columns from zero. This only lines up because the
 						// Internal columns are appended after them.
@@ -117,7 +117,7 @@ namespace mirevik {
 			
 			short loopTo2 = Conversions.ToShort(this.LastRow - 1);
 			short r;
-			for (r = Conversions.ToShort(this.FirstRow); r <= loopTo2; r++)
+			for (r = Conversions.ToShort(this.chkHeaders.Checked ? this.FirstRow : this.FirstRow - 1); r <= loopTo2; r++)
 			{
 				j = 0;
 				row = this.PasteDT.NewRow();
