@@ -767,7 +767,7 @@ namespace mirevik
 				c.Parameters.Add(p);
 				p = new SqlParameter("@PagerPin", txtPin.Text);
 				c.Parameters.Add(p);
-				p = new SqlParameter("@HomePhone", "");
+				p = new SqlParameter("@HomePhone", txtHome.Text);
 				c.Parameters.Add(p);
 				p = new SqlParameter("@Workemail", txtWorkEmail.Text);
 				c.Parameters.Add(p);
@@ -1037,7 +1037,7 @@ namespace mirevik
 				c.Parameters.Add(p);
 				p = new SqlParameter("@PagerPin", txtPin.Text);
 				c.Parameters.Add(p);
-				p = new SqlParameter("@HomePhone", "");
+				p = new SqlParameter("@HomePhone", txtHome.Text);
 				c.Parameters.Add(p);
 				p = new SqlParameter("@Workemail", txtWorkEmail.Text);
 				c.Parameters.Add(p);
