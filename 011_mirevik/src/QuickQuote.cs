@@ -437,27 +437,35 @@ namespace mirevik
             }
         }
         /// <summary>
-        /// Handles a change of ship-to company. The rates copied here still come from the end-user
-        /// label, not the ship-to label.
+        /// Handles a change of ship-to company. The label raises this before it loads the new
+        /// company, so the ship-to's address is loaded here first and its rates are copied. A
+        /// removed ship-to (CID 0) gives the end user's rates, as in GetTax.
         /// </summary>
         private void ShipToChanged(int CID)
         {
             if (!CheckBoxEx1.Checked)
             {
+                DropCompanyLabel label = EULabel;
+                if (CID > 0)
+                {
+                    STLabel.CompanyAddress(CID);
+                    label = STLabel;
+                }
+
                 if (em7User.CurrentUser.UseGST)
                 {
-                    GST = EULabel.GST;
-                    PST = EULabel.PST;
+                    GST = label.GST;
+                    PST = label.PST;
                     QuickPart.GST = GST;
                     QuickPart.PST = PST;
                 }
                 else
                 {
-                    taxrate = (float)EULabel.zCode.SalesTaxRate;
+                    taxrate = (float)label.zCode.SalesTaxRate;
                     QuickPart.TaxRate = (decimal)taxrate;
                 }
 
-                QuickPart.State = EULabel.State;
+                QuickPart.State = label.State;
                 ApplyTaxRateToParts();
                 if (AxAeEntryBox13.SelectedIndex == -1)
                     AxAeEntryBox13.Value = subs.PerformScalarQry("SElect isnull(DefaultTerms, '') from companies where CompanyID = " + CID);
@@ -1885,9 +1893,10 @@ namespace mirevik
             // now check for auto job number
             CheckForAutoJobNumber();
             sqlCon.Close();
-            // The final rates come from the bill-to label and overwrite what GetTax set. The total
-            // rate is GST plus PST, for example 5 + 7 = 12.
-            QuickPart.TaxRate = BTLabel.GST + BTLabel.PST;
+            // The final rates come from the bill-to label and overwrite what GetTax set. For GST
+            // users the total rate is GST plus PST, for example 5 + 7 = 12.
+            if (em7User.CurrentUser.UseGST)
+                QuickPart.TaxRate = BTLabel.GST + BTLabel.PST;
             QuickPart.GST = BTLabel.GST;
             QuickPart.PST = BTLabel.PST;
         }
@@ -2006,14 +2015,17 @@ namespace mirevik
                 sqlComm10.Parameters.Add(new SqlParameter("@CustomerPO", AxAeEntryBox9.Text));
                 sqlComm10.Parameters.Add(new SqlParameter("@TaxExempt", Interaction.IIf(CheckBoxEx1.Checked, 1, 0)));
 
-                // If the insert throws, the error is shown but processing goes on with PrID
-                // unchanged.
+                // If the insert throws, the error is shown and processing stops.
                 PrID = Conversions.ToInteger(sqlComm10.ExecuteScalar());
                 sqlComm10.Parameters.Clear();
             }
             catch (Exception ex)
             {
                 Interaction.MsgBox(ex.Message + "\r\n\r\n" + ex.StackTrace, MsgBoxStyle.OkOnly);
+                sqlCon10.Close();
+                sqlCon.Close();
+                Cursor = System.Windows.Forms.Cursors.Default;
+                return;
             }
 
             sqlComm.CommandText = "Select isnull(UseProjectasJob,0) from globalSettings";
@@ -2238,6 +2250,8 @@ namespace mirevik
                                 }
                             }
 
+                        }
+
                             if (em7User.CurrentUser.UseGST)
                             {
                                 // GST and PST are held as percentages and stored as fractions, for
@@ -2280,7 +2294,6 @@ namespace mirevik
                                 sqlComm.CommandText = "UpdateProjectSalePrice4 " + Conversions.ToString(PrID);
                                 sqlComm.ExecuteNonQuery();
                             }
-                        }
                     }
                 }
             }
@@ -2407,7 +2420,7 @@ namespace mirevik
                     }
                     else
                     {
-                        phaseRtfDescription = Conversions.ToString(theReader["PhaseDescriptionText"]);
+                        phaseRtfDescription = phasedesc;
                     }
                 }
 
@@ -2433,7 +2446,7 @@ namespace mirevik
                 tmpBom = sComm.ExecuteScalar();
 
                 // Now that a phase exists, insert the accompaning parts that match the phase name
-                if (phaseName == "Default Phase")
+                if (phaseName == "Default Phase" || phaseName == "Default Phase " + (i + 1))
                 {
                     sComm.CommandText = "InsertPartFromQuickQuoteNoPhase " + Conversions.ToString(tmpOption) + "," + Conversions.ToString(tmpPhase) + "," + Conversions.ToString(tmpBom) + "," + Conversions.ToString(tmpQQID);
                     sComm.ExecuteNonQuery();
