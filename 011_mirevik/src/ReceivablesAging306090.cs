@@ -327,7 +327,7 @@ namespace mirevik
                 {
                     // A null cell converts to an empty string, so a statement is still opened,
                     // with a blank company name.
-                    var companyName = Conversions.ToString(r.Cells["CompanyName"].Value).Trim();
+                    var companyName = Convert.ToString(r.Cells["CompanyName"].Value).Trim();
 
                     subs.OpenReport("Statement", Functions.UserID.ToString(), companyName, "",
                         "Statement " + companyName, "Statement for " + companyName);
