@@ -114,10 +114,10 @@ namespace mirevik
             ct.Columns.Add("Salespeople", typeof(string));
             ct.Columns.Add("Note", typeof(string));
             ct.Columns.Add("Current", typeof(decimal));
-            // The bucket columns default to 0 so that each row fills exactly one of the five
-            // buckets with its balance and leaves the others at zero. For example, a balance of
-            // 250.00 in the 31-60 range gives Current 0, Thirty 0, Sixty 250.00, Ninety 0,
-            // OverNinety 0.
+            // The bucket columns default to 0 so that each row with a due date fills exactly one
+            // of the five buckets with its balance and leaves the others at zero. For example, a
+            // balance of 250.00 in the 31-60 range gives Current 0, Thirty 0, Sixty 250.00,
+            // Ninety 0, OverNinety 0.
             ct.Columns["Current"].DefaultValue = 0;
             ct.Columns.Add("Thirty", typeof(decimal));
             ct.Columns["Thirty"].DefaultValue = 0;
@@ -195,10 +195,9 @@ namespace mirevik
                 cNewRow["Division"] = Microsoft.VisualBasic.Strings.RTrim(Conversions.ToString(dr["CorporateDivisionName"]));
                 cNewRow["CorporateDivisionID"] = dr["CorporateDivisionID"];
                 cNewRow["Salespeople"] = dr["Salespeople"];
-                // Buckets are chosen from DueBy, not InvoiceDate. Conversions.ToDate is applied to
-                // the raw value even though the DueBy column allows nulls, so a row with no due
-                // date reaches here unguarded.
-                switch (subs.GetDueType(Conversions.ToDate(dr["DueBy"])))
+                // Buckets are chosen from DueBy, not InvoiceDate. The DueBy column allows nulls,
+                // so a row with no due date matches no case and leaves every bucket at zero.
+                switch (dr["DueBy"] is DBNull ? (subs.DueType?)null : subs.GetDueType(Conversions.ToDate(dr["DueBy"])))
                 {
                     // The enum names follow subs.DueType as declared, including its spelling of
                     // ThiryOneToSixty.
@@ -289,7 +288,7 @@ namespace mirevik
                 cNewRow["Division"] = Microsoft.VisualBasic.Strings.RTrim(Conversions.ToString(dr["CorporateDivisionName"]));
                 cNewRow["CorporateDivisionID"] = dr["CorporateDivisionID"];
                 cNewRow["Salespeople"] = "";
-                switch (subs.GetDueType(Conversions.ToDate(dr["DueBy"])))
+                switch (dr["DueBy"] is DBNull ? (subs.DueType?)null : subs.GetDueType(Conversions.ToDate(dr["DueBy"])))
                 {
                     case subs.DueType.Current:
                         cNewRow["Current"] = dr["Balance"];
@@ -371,7 +370,7 @@ namespace mirevik
                 cNewRow["Division"] = Microsoft.VisualBasic.Strings.RTrim(Conversions.ToString(dr["CorporateDivisionName"]));
                 cNewRow["CorporateDivisionID"] = dr["CorporateDivisionID"];
                 cNewRow["Salespeople"] = "";
-                switch (subs.GetDueType(Conversions.ToDate(dr["DueBy"])))
+                switch (dr["DueBy"] is DBNull ? (subs.DueType?)null : subs.GetDueType(Conversions.ToDate(dr["DueBy"])))
                 {
                     case subs.DueType.Current:
                         cNewRow["Current"] = dr["Balance"];
