@@ -852,8 +852,9 @@ public partial class Receiving : UserControl
                     PONums = Conversions.ToString(PONums + CurrentRow.Cells["ProjectPOAcknowledgementID"].Value.ToString() + ",");
 
             }
-            // PONums is null if none of the selected rows is a data row. In that case TrimEnd
-            // throws.
+            // PONums is null if none of the selected rows is a data row. In that case there is
+            // nothing to load.
+            if (PONums == null) return;
             PONums = PONums.TrimEnd(',');
 
             // The item grids are not reloaded when the selection's id list matches the last one
@@ -1541,11 +1542,10 @@ MsgBoxStyle.OkOnly);
     {
         if (POGrid.Selected.Rows.Count > 0)
         {
-            // This reads the first row of the grid, not the selected one. CurrentOrderID may
-            // therefore refer to a different order than the selection on double-click.
+            // CurrentOrderID follows the first selected row, as in POGrid_AfterSelectChange.
             if (POGrid.Rows.Count > 0 && POGrid.Selected.Rows.Count > 0)
-                if (POGrid.Rows[0].IsDataRow == true)
-                    CurrentOrderID = Conversions.ToInteger(POGrid.Rows[0].Cells["ProjectOrderID"].Value);
+                if (POGrid.Selected.Rows[0].IsDataRow == true)
+                    CurrentOrderID = Conversions.ToInteger(POGrid.Selected.Rows[0].Cells["ProjectOrderID"].Value);
             OldPoNums = "";
             ListPOItems();
         }
