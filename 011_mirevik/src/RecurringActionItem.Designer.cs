@@ -992,6 +992,7 @@ public class RecurringActionItem : UserControl
 		Label1.Text = "Action Item: " + ActionItem;
 		Panel1.BringToFront();
 		RadioButton2.Checked = true;
+		ShufflePattern(Panel3);
 	}
 
 	protected override void Dispose(bool disposing)
@@ -1515,6 +1516,9 @@ public class RecurringActionItem : UserControl
 		{
 			Interaction.MsgBox("an error occured while processing. Please try again.");
 			ParentForm.Close();
+			rd.Close();
+			conn.Close();
+			return;
 		}
 		rd.Close();
 		comm.Parameters.Add("@RecurrenceDate", SqlDbType.DateTime);
@@ -1591,7 +1595,7 @@ public class RecurringActionItem : UserControl
 					}
 					int numEvents = Conversions.ToInteger(AxAeEntryBox17.Value);
 					DateTime CurrentRecurrenceDate = RequiredDate;
-					CurrentRecurrenceDate = CurrentRecurrenceDate.AddDays(1.0);
+					CurrentRecurrenceDate = CurrentRecurrenceDate.AddDays(RequiredDate.DayOfWeek == DayOfWeek.Friday ? 3.0 : (RequiredDate.DayOfWeek == DayOfWeek.Saturday ? 2.0 : 1.0));
 					for (int endLoop2 = Conversions.ToShort(numEvents), i = 1; i <= endLoop2; i++)
 					{
 						comm.CommandText = "EXEC InsertRecurringActionItem @RecurrenceDate, @ActionItemID";
@@ -1622,7 +1626,7 @@ public class RecurringActionItem : UserControl
 					}
 					bool hasMoreEvents = true;
 					DateTime CurrentRecurrenceDate = RequiredDate;
-					CurrentRecurrenceDate = CurrentRecurrenceDate.AddDays(1.0);
+					CurrentRecurrenceDate = CurrentRecurrenceDate.AddDays(RequiredDate.DayOfWeek == DayOfWeek.Friday ? 3.0 : (RequiredDate.DayOfWeek == DayOfWeek.Saturday ? 2.0 : 1.0));
 					while (hasMoreEvents)
 					{
 						try
@@ -1809,7 +1813,10 @@ public class RecurringActionItem : UserControl
 							{
 								comm.CommandText = "EXEC InsertRecurringActionItem @RecurrenceDate, @ActionItemID";
 								comm.Parameters["@RecurrenceDate"].Value = DateAndTime.DateAdd(DateInterval.Weekday, 1 - DateAndTime.Weekday(CurrentRecurrenceDate), (1 - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
-								comm.ExecuteNonQuery();
+								if (Conversions.ToDate(comm.Parameters["@RecurrenceDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value)))
+								{
+									comm.ExecuteNonQuery();
+								}
 							}
 						}
 						if (CheckBox3.Checked)
@@ -1819,7 +1826,10 @@ public class RecurringActionItem : UserControl
 							{
 								comm.CommandText = "EXEC InsertRecurringActionItem @RecurrenceDate, @ActionItemID";
 								comm.Parameters["@RecurrenceDate"].Value = DateAndTime.DateAdd(DateInterval.Weekday, 2 - DateAndTime.Weekday(CurrentRecurrenceDate), (2 - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
-								comm.ExecuteNonQuery();
+								if (Conversions.ToDate(comm.Parameters["@RecurrenceDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value)))
+								{
+									comm.ExecuteNonQuery();
+								}
 							}
 						}
 						if (CheckBox5.Checked)
@@ -1829,7 +1839,10 @@ public class RecurringActionItem : UserControl
 							{
 								comm.CommandText = "EXEC InsertRecurringActionItem @RecurrenceDate, @ActionItemID";
 								comm.Parameters["@RecurrenceDate"].Value = DateAndTime.DateAdd(DateInterval.Weekday, 3 - DateAndTime.Weekday(CurrentRecurrenceDate), (3 - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
-								comm.ExecuteNonQuery();
+								if (Conversions.ToDate(comm.Parameters["@RecurrenceDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value)))
+								{
+									comm.ExecuteNonQuery();
+								}
 							}
 						}
 						if (CheckBox4.Checked)
@@ -1839,7 +1852,10 @@ public class RecurringActionItem : UserControl
 							{
 								comm.CommandText = "EXEC InsertRecurringActionItem @RecurrenceDate, @ActionItemID";
 								comm.Parameters["@RecurrenceDate"].Value = DateAndTime.DateAdd(DateInterval.Weekday, 4 - DateAndTime.Weekday(CurrentRecurrenceDate), (4 - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
-								comm.ExecuteNonQuery();
+								if (Conversions.ToDate(comm.Parameters["@RecurrenceDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value)))
+								{
+									comm.ExecuteNonQuery();
+								}
 							}
 						}
 						if (CheckBox8.Checked)
@@ -1849,7 +1865,10 @@ public class RecurringActionItem : UserControl
 							{
 								comm.CommandText = "EXEC InsertRecurringActionItem @RecurrenceDate, @ActionItemID";
 								comm.Parameters["@RecurrenceDate"].Value = DateAndTime.DateAdd(DateInterval.Weekday, 5 - DateAndTime.Weekday(CurrentRecurrenceDate), (5 - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
-								comm.ExecuteNonQuery();
+								if (Conversions.ToDate(comm.Parameters["@RecurrenceDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value)))
+								{
+									comm.ExecuteNonQuery();
+								}
 							}
 						}
 						if (CheckBox7.Checked)
@@ -1859,17 +1878,23 @@ public class RecurringActionItem : UserControl
 							{
 								comm.CommandText = "EXEC InsertrecurringActionItem @RecurrenceDate, @ActionItemID";
 								comm.Parameters["@RecurrenceDate"].Value = DateAndTime.DateAdd(DateInterval.Weekday, 6 - DateAndTime.Weekday(CurrentRecurrenceDate), (6 - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
-								comm.ExecuteNonQuery();
+								if (Conversions.ToDate(comm.Parameters["@RecurrenceDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value)))
+								{
+									comm.ExecuteNonQuery();
+								}
 							}
 						}
 						if (CheckBox6.Checked)
 						{
 							Days = "Saturday, ";
-							if (week != 0 || DateAndTime.Weekday(RequiredDate) != 7 || week > 0)
+							if (week != 0 || DateAndTime.Weekday(RequiredDate) != 7 || week > 0 || RequiredDate != CurrentRecurrenceDate)
 							{
 								comm.CommandText = "EXEC InsertRecurringActionItem @RecurrenceDate, @ActionItemID";
 								comm.Parameters["@RecurrenceDate"].Value = DateAndTime.DateAdd(DateInterval.Weekday, 7 - DateAndTime.Weekday(CurrentRecurrenceDate), (7 - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
-								comm.ExecuteNonQuery();
+								if (Conversions.ToDate(comm.Parameters["@RecurrenceDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value)))
+								{
+									comm.ExecuteNonQuery();
+								}
 							}
 						}
 						CurrentRecurrenceDate = DateAndTime.DateAdd(DateInterval.WeekOfYear, numWeeks, CurrentRecurrenceDate);
@@ -1926,6 +1951,7 @@ public class RecurringActionItem : UserControl
 						try
 						{
 							CurrentRecurrenceDate = CurrentRecurrenceDate.AddMonths(months);
+							CurrentRecurrenceDate = CurrentRecurrenceDate.AddDays(Math.Min(day, DateTime.DaysInMonth(CurrentRecurrenceDate.Year, CurrentRecurrenceDate.Month)) - CurrentRecurrenceDate.Day);
 							kosher = true;
 						}
 						catch
@@ -1976,6 +2002,7 @@ public class RecurringActionItem : UserControl
 							try
 							{
 								CurrentRecurrenceDate = CurrentRecurrenceDate.AddMonths(months);
+								CurrentRecurrenceDate = CurrentRecurrenceDate.AddDays(Math.Min(day, DateTime.DaysInMonth(CurrentRecurrenceDate.Year, CurrentRecurrenceDate.Month)) - CurrentRecurrenceDate.Day);
 								kosher = true;
 							}
 							catch
@@ -1986,6 +2013,7 @@ public class RecurringActionItem : UserControl
 						catch
 						{
 							kosher = false;
+							hasMoreEvents = false;
 						}
 					}
 					RecurrenceDescription = Conversions.ToString(Operators.ConcatenateObject((object)("occurs the " + AxAeEntryBox6.Text + " of every " + AxAeEntryBox7.Text + " months ending by "), AxAeEntrybox18.Value));
@@ -2049,7 +2077,13 @@ public class RecurringActionItem : UserControl
 					bool kosher = true;
 					try
 					{
-						if (new DateTime(calendar.GetYear(RequiredDate), calendar.GetMonth(RequiredDate), wks, calendar.GetHour(RequiredDate), calendar.GetMinute(RequiredDate), calendar.GetSecond(RequiredDate)) <= RequiredDate)
+						DateTime monthStart = new DateTime(calendar.GetYear(RequiredDate), calendar.GetMonth(RequiredDate), 1, calendar.GetHour(RequiredDate), calendar.GetMinute(RequiredDate), calendar.GetSecond(RequiredDate));
+						DateTime candidate = monthStart.AddDays((dys - DateAndTime.Weekday(monthStart) + 7) % 7 + 7 * wks);
+						if (candidate.Month != monthStart.Month)
+						{
+							candidate = candidate.AddDays(-7.0);
+						}
+						if (candidate <= RequiredDate)
 						{
 							CurrentRecurrenceDate = new DateTime(calendar.GetYear(RequiredDate), calendar.GetMonth(RequiredDate), 1, calendar.GetHour(RequiredDate), calendar.GetMinute(RequiredDate), calendar.GetSecond(RequiredDate)).AddMonths(1);
 							CurrentRecurrenceDate = DateAndTime.DateAdd(DateInterval.Weekday, dys - DateAndTime.Weekday(CurrentRecurrenceDate), (dys - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
@@ -2159,7 +2193,13 @@ public class RecurringActionItem : UserControl
 					bool kosher = true;
 					try
 					{
-						if (new DateTime(calendar.GetYear(RequiredDate), calendar.GetMonth(RequiredDate), wks, calendar.GetHour(RequiredDate), calendar.GetMinute(RequiredDate), calendar.GetSecond(RequiredDate)) <= RequiredDate)
+						DateTime monthStart = new DateTime(calendar.GetYear(RequiredDate), calendar.GetMonth(RequiredDate), 1, calendar.GetHour(RequiredDate), calendar.GetMinute(RequiredDate), calendar.GetSecond(RequiredDate));
+						DateTime candidate = monthStart.AddDays((dys - DateAndTime.Weekday(monthStart) + 7) % 7 + 7 * wks);
+						if (candidate.Month != monthStart.Month)
+						{
+							candidate = candidate.AddDays(-7.0);
+						}
+						if (candidate <= RequiredDate)
 						{
 							CurrentRecurrenceDate = new DateTime(calendar.GetYear(RequiredDate), calendar.GetMonth(RequiredDate), 1, calendar.GetHour(RequiredDate), calendar.GetMinute(RequiredDate), calendar.GetSecond(RequiredDate)).AddMonths(1);
 							CurrentRecurrenceDate = DateAndTime.DateAdd(DateInterval.Weekday, dys - DateAndTime.Weekday(CurrentRecurrenceDate), (dys - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
@@ -2202,6 +2242,7 @@ public class RecurringActionItem : UserControl
 						catch
 						{
 							kosher = false;
+							hasMoreEvents = false;
 						}
 					}
 					RecurrenceDescription = Conversions.ToString(Operators.ConcatenateObject((object)("occurs the " + AxAeEntryBox8.Text + " " + AxAeEntryBox9.Text + " of every " + AxAeEntryBox10.Text + " months ending by "), AxAeEntrybox18.Value));
@@ -2305,6 +2346,7 @@ public class RecurringActionItem : UserControl
 						catch
 						{
 							kosher = false;
+							hasMoreEvents = false;
 						}
 					}
 					RecurrenceDescription = Conversions.ToString(Operators.ConcatenateObject((object)("occurs every " + AxAeEntryBox15.Text + " " + AxAeEntryBox14.Text + " of every year ending by "), AxAeEntrybox18.Value));
@@ -2389,7 +2431,7 @@ public class RecurringActionItem : UserControl
 						}
 						try
 						{
-							CurrentRecurrenceDate = CurrentRecurrenceDate.AddYears(1);
+							CurrentRecurrenceDate = new DateTime(calendar.GetYear(CurrentRecurrenceDate) + 1, monts, 1, calendar.GetHour(CurrentRecurrenceDate), calendar.GetMinute(CurrentRecurrenceDate), calendar.GetSecond(CurrentRecurrenceDate));
 							CurrentRecurrenceDate = DateAndTime.DateAdd(DateInterval.Weekday, dys - DateAndTime.Weekday(CurrentRecurrenceDate), (dys - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
 							CurrentRecurrenceDate = CurrentRecurrenceDate.AddDays(7 * wks);
 						}
@@ -2478,7 +2520,7 @@ public class RecurringActionItem : UserControl
 							comm.ExecuteNonQuery();
 							try
 							{
-								CurrentRecurrenceDate = CurrentRecurrenceDate.AddYears(1);
+								CurrentRecurrenceDate = new DateTime(calendar.GetYear(CurrentRecurrenceDate) + 1, monts, 1, calendar.GetHour(CurrentRecurrenceDate), calendar.GetMinute(CurrentRecurrenceDate), calendar.GetSecond(CurrentRecurrenceDate));
 								CurrentRecurrenceDate = DateAndTime.DateAdd(DateInterval.Weekday, dys - DateAndTime.Weekday(CurrentRecurrenceDate), (dys - DateAndTime.Weekday(CurrentRecurrenceDate) < 0) ? DateAndTime.DateAdd(DateInterval.Day, 7.0, CurrentRecurrenceDate) : CurrentRecurrenceDate);
 								CurrentRecurrenceDate = CurrentRecurrenceDate.AddDays(7 * wks);
 							}
@@ -2490,6 +2532,7 @@ public class RecurringActionItem : UserControl
 						catch
 						{
 							kosher = false;
+							hasMoreEvents = false;
 						}
 					}
 					RecurrenceDescription = Conversions.ToString(Operators.ConcatenateObject((object)("occurs the " + AxAeEntryBox13.Text + " " + AxAeEntryBox12.Text + " of " + AxAeEntryBox11.Text + " ending by "), AxAeEntrybox18.Value));
