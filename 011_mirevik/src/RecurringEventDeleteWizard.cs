@@ -563,6 +563,11 @@ namespace mirevik
                         // This removes invitations that belong to the creator event itself.
                         eventsCmd.CommandText = (string)Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject("DELETE FROM eventinvitations WHERE eventID = ", temp);
                         eventsCmd.ExecuteNonQuery();
+                        // The creator event and the events pointing at it go too, as for a parent.
+                        eventsCmd.CommandText = "DELETE FROM events WHERE eventID = @creatorID OR originaleventID = @creatorID";
+                        eventsCmd.Parameters.AddWithValue("@creatorID", temp);
+                        eventsCmd.ExecuteNonQuery();
+                        eventsCmd.Parameters.Clear();
                     }
 
                     // In every case the selected event, its invitations and the events pointing at
