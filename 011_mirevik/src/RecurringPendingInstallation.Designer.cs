@@ -1681,7 +1681,7 @@ namespace mirevik
             {
                 if (RadioButton6.Checked)
                 {
-                    short daycount = Conversions.ToShort(AxAeEntryBox4.Value);
+                    short daycount = string.IsNullOrEmpty(AxAeEntryBox4.Text) ? (short)0 : Conversions.ToShort(AxAeEntryBox4.Value);
                     if (RadioButton11.Checked)
                     {
                         if (string.IsNullOrEmpty(AxAeEntryBox4.Text) | string.IsNullOrEmpty(AxAeEntryBox17.Text))
@@ -1764,6 +1764,8 @@ namespace mirevik
                         int count = Conversions.ToInteger(AxAeEntryBox17.Value);
                         DateTime holddate = StartTime;
                         holddate = StartTime.AddDays(1d);
+                        while (holddate.DayOfWeek == DayOfWeek.Saturday | holddate.DayOfWeek == DayOfWeek.Sunday)
+                            holddate = holddate.AddDays(1d);
                         short i;
                         short loopTo1 = Conversions.ToShort(count);
                         for (i = 1; i <= loopTo1; i++)
@@ -1779,7 +1781,11 @@ namespace mirevik
                                 break;
                             }
 
-                            holddate = DateAndTime.DateAdd(DateInterval.Day, 1d, holddate);
+                            do
+                            {
+                                holddate = DateAndTime.DateAdd(DateInterval.Day, 1d, holddate);
+                            }
+                            while (holddate.DayOfWeek == DayOfWeek.Saturday | holddate.DayOfWeek == DayOfWeek.Sunday);
                         }
 
                         RecurrenceDescription = "occurs every weekday ending after " + AxAeEntryBox17.Text + " ocurrences";
@@ -1795,6 +1801,8 @@ namespace mirevik
                         var flag = true;
                         DateTime holddate = StartTime;
                         holddate = StartTime.AddDays(1d);
+                        while (holddate.DayOfWeek == DayOfWeek.Saturday | holddate.DayOfWeek == DayOfWeek.Sunday)
+                            holddate = holddate.AddDays(1d);
                         while (flag)
                         {
                             try
@@ -1809,7 +1817,11 @@ namespace mirevik
                                 cmdMaster.Parameters["@Now"].Value = Conversions.ToString(DateTime.Now);
                                 cmdMaster.CommandText = sSQL;
                                 cmdMaster.ExecuteNonQuery();
-                                holddate = DateAndTime.DateAdd(DateInterval.Day, 1d, holddate);
+                                do
+                                {
+                                    holddate = DateAndTime.DateAdd(DateInterval.Day, 1d, holddate);
+                                }
+                                while (holddate.DayOfWeek == DayOfWeek.Saturday | holddate.DayOfWeek == DayOfWeek.Sunday);
                             }
                             catch
                             {
@@ -2065,7 +2077,7 @@ namespace mirevik
                                 sdayx = "Friday, ";
                                 if (!(j == 0 & DateAndTime.Weekday(StartTime, FirstDayOfWeek.Sunday) == 6) | j > 0 | !(StartTime.Date == holddate.Date))
                                 {
-                                    sSQL  = "InsertPendingProjectImplementationItemfromExisting @PendingID, @HoldDate, @UserID, @Now";
+                                    sSQL  = "InsertPendingProjectImplementationItemfromExisting2 @PendingID, @HoldDate, @UserID, @Now";
                                     cmdMaster.Parameters["@HoldDate"].Value = Conversions.ToString(DateAndTime.DateAdd(DateInterval.Weekday, 6 - DateAndTime.Weekday(Conversions.ToDate(holddate), FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(6 - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate))));
                                     cmdMaster.Parameters["@Now"].Value = Conversions.ToString(DateTime.Now);
                                     cmdMaster.CommandText = sSQL;
@@ -2117,7 +2129,7 @@ namespace mirevik
                         {
                             if (new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), day, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime)) <= StartTime)
                             {
-                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime) + 1, day, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime));
+                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), day, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime)).AddMonths(1);
                             }
                             else
                             {
@@ -2174,7 +2186,7 @@ namespace mirevik
                         {
                             if (new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), day, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime)) <= StartTime)
                             {
-                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime) + 1, day, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime));
+                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), day, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime)).AddMonths(1);
                             }
                             else
                             {
@@ -2215,6 +2227,7 @@ namespace mirevik
                             catch
                             {
                                 ok = false;
+                                flag = false;
                             }
                         }
 
@@ -2274,7 +2287,7 @@ namespace mirevik
                                     break;
                                 }
 
-                            case "Tusday":
+                            case "Tuesday":
                                 {
                                     day = 3;
                                     break;
@@ -2316,9 +2329,16 @@ namespace mirevik
                         var ok = true;
                         try
                         {
-                            if (new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), occ, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime)) <= StartTime)
+                            DateTime monthStart = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), 1, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime));
+                            DateTime candidate = monthStart.AddDays((day - DateAndTime.Weekday(monthStart, FirstDayOfWeek.Sunday) + 7) % 7 + 7 * occ);
+                            if (candidate.Month != monthStart.Month)
                             {
-                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime) + 1, 1, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime));
+                                candidate = candidate.AddDays(-7d);
+                            }
+
+                            if (candidate <= StartTime)
+                            {
+                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), 1, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime)).AddMonths(1);
                                 holddate = DateAndTime.DateAdd(DateInterval.Weekday, day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate)));
                             }
                             else
@@ -2357,7 +2377,7 @@ namespace mirevik
 
                             try
                             {
-                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(holddate), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(holddate) + gap, 1, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(holddate), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(holddate), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(holddate));
+                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(holddate), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(holddate), 1, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(holddate), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(holddate), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(holddate)).AddMonths(gap);
                                 holddate = DateAndTime.DateAdd(DateInterval.Weekday, day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate)));
                                 short holdmonth = Conversions.ToShort(holddate.Month);
                                 holddate = holddate.AddDays(7 * occ);
@@ -2427,7 +2447,7 @@ namespace mirevik
                                     break;
                                 }
 
-                            case "Tusday":
+                            case "Tuesday":
                                 {
                                     day = 3;
                                     break;
@@ -2469,9 +2489,16 @@ namespace mirevik
                         bool ok = true;
                         try
                         {
-                            if (new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), occ, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime)) <= StartTime)
+                            DateTime monthStart = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), 1, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime));
+                            DateTime candidate = monthStart.AddDays((day - DateAndTime.Weekday(monthStart, FirstDayOfWeek.Sunday) + 7) % 7 + 7 * occ);
+                            if (candidate.Month != monthStart.Month)
                             {
-                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime) + 1, 1, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime));
+                                candidate = candidate.AddDays(-7d);
+                            }
+
+                            if (candidate <= StartTime)
+                            {
+                                holddate = new DateTime(Thread.CurrentThread.CurrentCulture.Calendar.GetYear(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMonth(StartTime), 1, Thread.CurrentThread.CurrentCulture.Calendar.GetHour(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetMinute(StartTime), Thread.CurrentThread.CurrentCulture.Calendar.GetSecond(StartTime)).AddMonths(1);
                                 holddate = DateAndTime.DateAdd(DateInterval.Weekday, day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate)));
                             }
                             else
@@ -2517,6 +2544,7 @@ namespace mirevik
                             catch
                             {
                                 ok = false;
+                                flag = false;
                             }
                         }
 
@@ -2628,6 +2656,7 @@ namespace mirevik
                             catch
                             {
                                 ok = false;
+                                flag = false;
                             }
                         }
 
@@ -2687,7 +2716,7 @@ namespace mirevik
                                     break;
                                 }
 
-                            case "Tusday":
+                            case "Tuesday":
                                 {
                                     day = 3;
                                     break;
@@ -2757,6 +2786,7 @@ namespace mirevik
                             try
                             {
                                 holddate = holddate.AddYears(1);
+                                holddate = holddate.AddDays(-(holddate.Day - 1));
                                 holddate = DateAndTime.DateAdd(DateInterval.Weekday, day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate)));
                                 holddate = holddate.AddDays(7 * occ);
                             }
@@ -2819,7 +2849,7 @@ namespace mirevik
                                     break;
                                 }
 
-                            case "Tusday":
+                            case "Tuesday":
                                 {
                                     day = 3;
                                     break;
@@ -2888,6 +2918,7 @@ namespace mirevik
                                 try
                                 {
                                     holddate = holddate.AddYears(1);
+                                    holddate = holddate.AddDays(-(holddate.Day - 1));
                                     holddate = DateAndTime.DateAdd(DateInterval.Weekday, day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(day - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate)));
                                     holddate = holddate.AddDays(7 * occ);
                                 }
@@ -2899,6 +2930,7 @@ namespace mirevik
                             catch
                             {
                                 ok = false;
+                                flag = false;
                             }
                         }
 
