@@ -336,8 +336,8 @@ namespace mirevik
 
                                         case "Market Types":
                                             {
-                                                cmd.CommandText = "Update SalesLeads set Salesperson = @Value where SalesLeadID = @ID";
-                                                cmd.Parameters.AddWithValue("@ID", row.Cells["SalesLeadID"].Value);
+                                                cmd.CommandText = "Update Companies set MarketType = @Value where Companyid = @ID";
+                                                cmd.Parameters.AddWithValue("@ID", row.Cells["CompanyID"].Value);
                                                 break;
                                             }
                                     }
@@ -392,6 +392,7 @@ namespace mirevik
             // cleared.
             Cursor.Current = Cursors.Default;
             conn.Close();
+            conn2.Close();
         }
 
         private void ListView1_ItemActivated(object sender, Infragistics.Win.UltraWinListView.ItemActivatedEventArgs e)
