@@ -211,7 +211,14 @@ namespace mirevik
 
             if(drID.Read())
             {
-                UltraCombo1.SelectedText = Conversions.ToString(drID[0]);
+                foreach (UltraGridRow row in UltraCombo1.Rows)
+                {
+                    if (Conversions.ToString(row.Cells["ReplacementFileName"].Value) == Conversions.ToString(drID[0]))
+                    {
+                        UltraCombo1.SelectedRow = row;
+                        break;
+                    }
+                }
             }
             drID.Close();
 
@@ -231,7 +238,14 @@ namespace mirevik
                 }
                 else if (Operators.ConditionalCompareObjectGreater(drID["SelectedText"], "", false))
                 {
-                    UltraCombo1.SelectedText = Conversions.ToString(drID["SelectedText"]);
+                    foreach (UltraGridRow row in UltraCombo1.Rows)
+                    {
+                        if (Conversions.ToString(row.Cells["ReplacementFileName"].Value) == Conversions.ToString(drID["SelectedText"]))
+                        {
+                            UltraCombo1.SelectedRow = row;
+                            break;
+                        }
+                    }
                 }
                 // Any remembered row, even one with an empty SelectedText, skips the dialog.
                 DontShow = true;
@@ -307,7 +321,7 @@ namespace mirevik
                     else if (UltraCombo1.SelectedRow != null)
                     {
                         cmd.CommandText = "Insert RememberedReportsByUser(ReportName,UserID,Original,SelectedText) VALUES(@ReportName,@UserID,0,@SelectedText)";
-                        cmd.Parameters.AddWithValue("@SelectedText", UltraCombo1.SelectedText ?? "");
+                        cmd.Parameters.AddWithValue("@SelectedText", Conversions.ToString(UltraCombo1.SelectedRow.Cells["ReplacementFileName"].Value));
                         cmd.ExecuteNonQuery();
                     }
                     cn.Close();

@@ -26,6 +26,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinEditors.EditorButtonsCollection ButtonsRight { get; set; } = new Infragistics.Win.UltraWinEditors.EditorButtonsCollection();
         public Infragistics.Win.UltraWinGrid.UltraGridLayout DisplayLayout { get; set; } = new Infragistics.Win.UltraWinGrid.UltraGridLayout(null);
         public Infragistics.Win.UltraWinGrid.UltraGridRow SelectedRow { get; set; }
+        public RowsCollection Rows => new RowsCollection(null, null, (DataSource as IListSource)?.GetList() ?? DataSource as IList ?? Array.Empty<object>());
         public System.Windows.Forms.TextBox Textbox { get; set; }
         public Infragistics.Win.UltraWinGrid.EditAreaDisplayStyle EditAreaDisplayStyle { get; set; }
         public bool LimitToList { get; set; }
