@@ -1157,9 +1157,16 @@ namespace mirevik
 				catch { }
 				if (location != null)
 				{
-					System.Device.Location.GeoCoordinate pos = location.Position.Location;
-					// Centre the map on the watcher's reported position at zoom level 12.
-					WebBrowser1.Navigate("https://www.google.com/maps/@" + pos.Latitude.ToString() + ",-" + pos.Longitude.ToString() + ",12z");
+					location.PositionChanged += (s, args) =>
+					{
+						System.Device.Location.GeoCoordinate pos = args.Position.Location;
+						// Centre the map on the watcher's reported position at zoom level 12.
+						WebBrowser1.Navigate("https://www.google.com/maps/@" + pos.Latitude.ToString() + "," + pos.Longitude.ToString() + ",12z");
+						location.Stop();
+					};
+					location.Start();
+					// A position that has not arrived when the form closes is no longer wanted.
+					this.FormClosed += (s, args) => location.Dispose();
 				}
 			}
 			else
