@@ -1283,10 +1283,15 @@ namespace mirevik
 		private void AxAeEntryBox8_Change(object sender, System.EventArgs e)
 		{
 
+			if (_Total == 0)
+			{
+				UpdateBalance();
+				return;
+			}
 			if (_InvoiceTotal > 0)
 			{
 				AxAeEntryBox3.Value = AxAeEntryBox8.Value / _Total * 100;
-				AxAeEntryBox10.Value = (_TotalTax - _TotalInvoicedTax) * (AxAeEntryBox8.Value / _Total * 100);
+				AxAeEntryBox10.Value = (_TotalTax - _TotalInvoicedTax) * (AxAeEntryBox8.Value / _Total);
 			}
 			else
 			{
@@ -1539,9 +1544,9 @@ namespace mirevik
 					}
 					DR["Taxable"] = 0;
 					DR["TaxCode"] = "";
+					GLList.Rows.Add(DR);
 				}
 				dataReader.Close();
-				GLList.Rows.Add(DR);
 				aListGrid.DataSource = GLList;
 				aList.GridName = "New Applied Accounts";
 				decimal GLAppliedAmt = 0;
@@ -1800,6 +1805,7 @@ namespace mirevik
 						}
 						dataReader.Close();
 					}
+					connection.Close();
 					glAppliedAmount.Value = GLAppliedAmt;
 					UpdateBalance();
 				}
@@ -2031,6 +2037,8 @@ namespace mirevik
 				UltraLabel14.Visible = false;
 				TextComboBox1.Visible = false;
 				UltraToolbarsManager1.Tools["Set QB Class"].SharedProps.Visible = false;
+				if (aListGrid == null)
+					return;
 				aListGrid.DisplayLayout.Bands["AccountList"].Columns["ClassName"].Hidden = true;
 				aListGrid.DisplayLayout.Bands["AccountList"].Columns["ClassName"].ExcludeFromColumnChooser = ExcludeFromColumnChooser.True;
 				aListGrid.DisplayLayout.Bands["AccountList"].Columns["ClassID"].Hidden = true;
