@@ -1514,8 +1514,7 @@ namespace mirevik
         }
 
         /// <summary>
-        /// Loads acknowledgements for the order, or for any order ID passed in through
-        /// AcknowledgementUpdated, whether or not it is the one on screen. No positive-ID check is
+        /// Loads acknowledgements for the order ID passed in. No positive-ID check is
         /// made here, unlike ListInvoices. SqlDataAdapter.Fill opens and closes the connection
         /// itself.
         /// </summary>
@@ -1536,12 +1535,15 @@ namespace mirevik
 
         /// <summary>
         /// This is raised through a static event by any acknowledgement form, and the grid is
-        /// reloaded with that form's PO. If the form belongs to another order, this panel's grid
-        /// switches to that order.
+        /// reloaded only when that form's PO is the one shown here. A form for another order
+        /// leaves this panel's grid as it is.
         /// </summary>
         private void AcknowledgementUpdated(int ackID, int poID)
         {
-            LoadAcknowledgements(poID);
+            if (poID == POID)
+            {
+                LoadAcknowledgements(poID);
+            }
         }
 
         private void Button4_Click(object sender, EventArgs e)
