@@ -162,7 +162,7 @@ namespace mirevik
 
             // Get corp div id
             string corpDivWhere = barCorpDiv.EditValue != null
-            ? $" and CorporateDivisionID = {(barCorpDiv.EditValue as EMCorporateDivision).ID}"
+            ? $" and CorporateDivisionID = {Convert.ToInt32(barCorpDiv.EditValue)}"
             : "";
 
             bool useOriginSalesTax = false;
@@ -183,7 +183,7 @@ namespace mirevik
 
                 EMCorporateDivision cdiv =
                     await corpDivRepo.GetByIDAsync(
-                        (barCorpDiv.EditValue as EMCorporateDivision).ID);
+                        Convert.ToInt32(barCorpDiv.EditValue));
 
                 thisCorpDiv = cdiv;
 
@@ -235,8 +235,8 @@ namespace mirevik
                 // SQL. Each of the three sources must therefore have a column by that name.
                 string scstQuery =
                     $@"SELECT DISTINCT State, County, City, CorporateDivisionID FROM staxcash1 WHERE {dateType} BETWEEN '{startDate}' AND '{endDate}' {corpDivWhere}
-                    UNION SELECT DISTINCT State, County, City, CorporateDivisionID FROM stcash2 WHERE {dateType} BETWEEN '{startDate}' AND '{endDate}' AND CityCounty NOT IN (SELECT CityCounty FROM SalesTaxReport WHERE userid = {loggedInUser})
-                    UNION SELECT DISTINCT State, County, City, CorporateDivisionID FROM stcash3 WHERE {dateType} BETWEEN '{startDate}' AND '{endDate}' AND CityCounty NOT IN (SELECT CityCounty FROM SalesTaxReport WHERE userid = {loggedInUser})";
+                    UNION SELECT DISTINCT State, County, City, CorporateDivisionID FROM stcash2 WHERE {dateType} BETWEEN '{startDate}' AND '{endDate}' AND CityCounty NOT IN (SELECT CityCounty FROM SalesTaxReport WHERE userid = {loggedInUser}) {corpDivWhere}
+                    UNION SELECT DISTINCT State, County, City, CorporateDivisionID FROM stcash3 WHERE {dateType} BETWEEN '{startDate}' AND '{endDate}' AND CityCounty NOT IN (SELECT CityCounty FROM SalesTaxReport WHERE userid = {loggedInUser}) {corpDivWhere}";
 
                 command.CommandText = scstQuery;
 
@@ -245,8 +245,8 @@ namespace mirevik
                     while (await stateReader.ReadAsync())
                     {
                         var state  = stateReader["State"]?.ToString().TrimEnd();
-                        var county = stateReader["County"]?.ToString().TrimEnd().Replace("'", "''");
-                        var city   = stateReader["City"]?.ToString().TrimEnd().Replace("'", "''");
+                        var county = stateReader["County"]?.ToString().TrimEnd();
+                        var city   = stateReader["City"]?.ToString().TrimEnd();
                         var corpDiv = Convert.ToInt32(stateReader["CorporateDivisionID"]);
 
                         toInsertBaseInfo.Add(new SalesTaxBaseInfo() {
