@@ -75,6 +75,7 @@ namespace mirevik {
       finally {
         btnCancelLead.Enabled = true;
       }
+      LeadCancelled?.Invoke(cboCancellationReason.EditValue?.ToString());
 
       // The window only closes when the cancel succeeded; an exception skips this line after the
       // button is enabled again.
