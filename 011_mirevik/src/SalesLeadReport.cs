@@ -729,6 +729,14 @@ namespace mirevik
                         break;
                     }
 
+                case "Never":
+                    {
+                        sDate1 = "SalesLeads.CreateDate is null ";
+                        sDate2 = "Projects.BookDate is null ";
+                        sdate3 = "JobBookDate is null ";
+                        break;
+                    }
+
                 case "Any":
                     {
                         sDate1 = "SalesLeads.CreateDate is not null ";
