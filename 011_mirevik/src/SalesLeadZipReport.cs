@@ -69,6 +69,10 @@ namespace mirevik
                     myItems = Strings.Mid(myItems, 1, myItems.Length - 2);
                     lvwState.Tag = myItems;
                 }
+                else
+                {
+                    lvwState.Tag = "";
+                }
 
                 myItems = "";
 
@@ -83,6 +87,10 @@ namespace mirevik
                     // The count check above guarantees at least one ", " to remove here.
                     myItems = Strings.Mid(myItems, 1, myItems.Length - 2);
                     lvwCounty.Tag = myItems;
+                }
+                else
+                {
+                    lvwCounty.Tag = "";
                 }
 
 
@@ -246,7 +254,7 @@ namespace mirevik
                     myItems = Strings.Mid(myItems, 1, myItems.Length - 1);
                     LoadCounties(myItems);
                     // The quoted list is stored in the Tag. Button1_Click replaces it with its own
-                    // unquoted list whenever a state is checked.
+                    // unquoted list, or clears it when no state is checked.
                     lvwState.Tag = myItems;
                 }
             }
