@@ -128,7 +128,10 @@ namespace mirevik
 				// back.
 				if (eventArgs.Cell.Column.Key != "SalesTaxID")
 				{
-					if (eventArgs.Cell.Column.DataType.ToString() == "Decmial")
+					// The rates are float columns. A rate above 1 is a percentage, as on the entry
+					// fields, so 7 is stored as 0.07; the new value raises this event again, where it
+					// is no longer above 1.
+					if (eventArgs.Cell.Value is double rate && rate > 1)
 					{
 						eventArgs.Cell.Value = Operators.DivideObject(eventArgs.Cell.Value, 100);
 					}
