@@ -783,17 +783,17 @@ public class SaveDocument : UserControl
 			this.Cursor = Cursors.Default;
 			return;
 		}
-		// The selected item's data value is the ExportFormatType stored when the items were added
-		// in the constructor, so it is converted straight back to the enum. An item without such a
-		// value would fail here.
-		Stream stream = this._crReportDocument.ExportToStream((ExportFormatType)Conversions.ToInteger(this.txtFileType.Value));
-		BinaryReader binaryReader = new BinaryReader(stream);
-		// The whole export is held in memory as one byte array. Its length is cast to int, so the
-		// stream length must fit in an int.
-		byte[] data = binaryReader.ReadBytes((int)stream.Length);
-		binaryReader.Close();
 		try
 		{
+			// The selected item's data value is the ExportFormatType stored when the items were added
+			// in the constructor, so it is converted straight back to the enum. An item without such a
+			// value would fail here.
+			Stream stream = this._crReportDocument.ExportToStream((ExportFormatType)Conversions.ToInteger(this.txtFileType.Value));
+			BinaryReader binaryReader = new BinaryReader(stream);
+			// The whole export is held in memory as one byte array. Its length is cast to int, so the
+			// stream length must fit in an int.
+			byte[] data = binaryReader.ReadBytes((int)stream.Length);
+			binaryReader.Close();
 			SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
 			SqlCommand sqlCommand = new SqlCommand();
 			sqlCommand.Connection = sqlConnection;
@@ -818,7 +818,7 @@ public class SaveDocument : UserControl
 			sqlCommand.Parameters.Add(value2);
 			value2 = new SqlParameter("@Document", data);
 			sqlCommand.Parameters.Add(value2);
-			value2 = new SqlParameter("@Keywords", "");
+			value2 = new SqlParameter("@Keywords", this.txtKeywords.Text);
 			sqlCommand.Parameters.Add(value2);
 			// The stored name and the original file name are both the friendly name plus the
 			// chosen extension. For example, "Invoice" with PDF gives "Invoice.pdf".
@@ -832,7 +832,7 @@ public class SaveDocument : UserControl
 			value2.Value = 1;
 			sqlCommand.Parameters.Add(value2);
 			value2 = new SqlParameter("@CustomerViewable", SqlDbType.SmallInt);
-			value2.Value = 0;
+			value2.Value = this.chCustomerViewable.Checked ? 1 : 0;
 			sqlCommand.Parameters.Add(value2);
 			sqlCommand.ExecuteNonQuery();
 			sqlConnection.Close();
