@@ -83,7 +83,7 @@ namespace mirevik
                         // the user's application data folder, then reopened and loaded from there.
                         // The file name is the profile key followed by the container name, so
                         // profile 12 on "Main" gives "12Main.dat".
-                        var CopyFS = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\" + UltraListView1.ActiveItem.Key + tbar.DockWithinContainer.Name + ".dat", FileMode.OpenOrCreate, FileAccess.ReadWrite,
+                        var CopyFS = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\" + UltraListView1.ActiveItem.Key + tbar.DockWithinContainer.Name + ".dat", FileMode.Create, FileAccess.ReadWrite,
                             FileShare.None);
                         var copyBW = new BinaryWriter(CopyFS);
                         copyBW.Write((string)dr["ToolBarLayout"]);
