@@ -646,7 +646,7 @@ namespace mirevik.Search {
                 ListBoxControl listbox = layoutControl1.ActiveControl as ListBoxControl;
                 // With no recent items, Return falls through to the favourites list.
                 if(listbox == recentsListBoxControl && listbox.ItemCount == 0) listbox = favoritesListBoxControl;
-                int? id = (listbox.SelectedItem as DataRowView)?.Row["id"] as int?;
+                int? id = (listbox?.SelectedItem as DataRowView)?.Row["id"] as int?;
                 if(id != null) {
                     // Blinks the selection off and on twice, 50 ms per step, about 200 ms in
                     // total. This gives a visible cue before the window opens.
@@ -702,7 +702,7 @@ namespace mirevik.Search {
                     break;
                 case Keys.Down:
                     // Down on the last recent item continues into the favourites list.
-                    if(recentsListBoxControl.SelectedIndex == recentsListBoxControl.ItemCount - 1) {
+                    if(sender == recentsListBoxControl && recentsListBoxControl.SelectedIndex == recentsListBoxControl.ItemCount - 1) {
                         favoritesListBoxControl.Focus();
                         favoritesListBoxControl.SelectedIndex = 0;
                         e.Handled = true;
@@ -817,6 +817,7 @@ namespace mirevik.Search {
         /// </summary>
         private async void listBoxControls_DoubleClick(object sender, EventArgs e) {
             var listbox = sender as ListBoxControl;
+            if(!(listbox.SelectedItem is DataRowView)) return;
             int idx = listbox.SelectedIndex;
             await Task.Delay(50);
             listbox.SelectedIndex = -1;
@@ -888,7 +889,7 @@ namespace mirevik.Search {
                 // read the selection.
                 await Task.Delay(5);
                 taskSrc.SetResult(true);
-            } else taskSrc.SetCanceled();
+            } else taskSrc.SetResult(false);
         }
 
         private void recentsTimer_Tick(object sender, EventArgs e) {
