@@ -348,9 +348,10 @@ namespace mirevik
 				var loopTo = installers.Count - 1;
 				for (I = 0; I <= loopTo; I++)
 					sql = sql + installers[I] + ", ";
-				// This drops the trailing ", ". With an empty list, Len gives 0 and Mid gets a
-				// length of -2.
-				sql = Strings.Mid(sql, 1, Strings.Len(sql) - 2);
+				// This drops the trailing ", ". With an empty list, sql stays null and is passed
+				// on as it is.
+				if (installers.Count > 0)
+					sql = Strings.Mid(sql, 1, Strings.Len(sql) - 2);
 				string installerList = sql;
 				// Any value other than "Outsourced", including null, runs the in-house report.
 				if (Conversions.ToBoolean(!Operators.ConditionalCompareObjectEqual(UltraOptionSet1.Value, "Outsourced", false)))
@@ -414,10 +415,10 @@ namespace mirevik
 			foreach (DataRow indRow in Installers.Rows)
 			{
 				Row = indRow;
-				// Every returned installer starts at (0, 0), so the ratings loop below adds to
-				// these entries rather than creating new ones for names that match this key
-				// exactly.
-				rtnValues.Add(Row["Installer"], new DictionaryEntry(0, 0));
+				// Every returned installer starts at (installation count, 0), so the ratings loop
+				// below adds to these entries rather than creating new ones for names that match
+				// this key exactly.
+				rtnValues.Add(Row["Installer"], new DictionaryEntry(Conversions.ToInteger(Row["InstallationCount"]), 0));
 			}
 			var pkValues = new object[1];
 			// Grab the ratings, if there are any, and set the totals for each
@@ -498,8 +499,8 @@ namespace mirevik
 			Results.Tables.Add(Installers);
 			// Run a query to grab the project by project detail
 			sql = "";
-			// With an empty selection the IN list is empty, and the project query depends on the
-			// server accepting that.
+			// With an empty selection the IN list holds only NULL, so the project query returns no
+			// rows.
 			if (installers.Count > 0)
 			{
 				// The loop bound is cast to short, so it holds only while the selection stays
@@ -512,6 +513,8 @@ namespace mirevik
 				}
 				sql = Strings.Mid(sql, 1, Strings.Len(sql) - 2);
 			}
+			else
+				sql = "NULL";
 			if (Conversions.ToBoolean(!Operators.ConditionalCompareObjectEqual(UltraOptionSet1.Value, "Outsourced", false)))
 			{
 				Comm.CommandText = "SELECT * FROM ProjectInstallionInstallerView WHERE Installer IN (" + sql + ") AND StartDate >= @StartDate AND EndDate <= @EndDate";
@@ -524,6 +527,7 @@ namespace mirevik
 			}
 			var Schedule = new DataTable("Projects");
 			DA.Fill(Schedule);
+			Conn.Close();
 			Results.Tables.Add(Schedule);
 			// Add the relationship
 			Results.Relations.Add("InstallersSchedule", Installers.Columns["Installer"], Schedule.Columns["Installer"]);
