@@ -281,17 +281,19 @@ namespace mirevik
 
             string sql = srch.ToString();
             if (Operators.CompareString(sql, "", false) > 0)
-                sql = Strings.Mid(sql, 1, sql.Length - 4);
+                sql = " WHERE " + Strings.Mid(sql, 1, sql.Length - 4);
             if (!tglBOM.IsOn)
-                pSearchGrid.DataSource = subs.CreateDataTable("SELECT  * from pSearch Where " + sql);
+                pSearchGrid.DataSource = subs.CreateDataTable("SELECT  * from pSearch" + sql);
             else
-                pSearchGrid.DataSource = subs.CreateDataTable("Select DISTINCT PartNumber AS MFGPartNumber, InternalPartNumber, Description, UnitofMeasure AS UOM, ProductType, CompanyID, PartID, PartsCategory FROM ProjectBOMItems WHERE " + sql?.Replace("MFGPartNumber", "PartNumber"));
+                pSearchGrid.DataSource = subs.CreateDataTable("Select DISTINCT PartNumber AS MFGPartNumber, InternalPartNumber, Description, UnitofMeasure AS UOM, ProductType, CompanyID, PartID, PartsCategory FROM ProjectBOMItems" + sql?.Replace("MFGPartNumber", "PartNumber"));
             pSearchCTL.GridName = "Parts Sold V7";
             Cursor = Cursors.Default;
         }
 
         private void Button1_Click(object sender, System.EventArgs e)
         {
+            if (pSearchGrid == null)
+                return;
             foreach(UltraGridRow row in pSearchGrid.Selected.Rows)
             {
                 if (!SelectedParts.Rows.Contains(row.Cells["PartID"].Value))
@@ -375,7 +377,7 @@ namespace mirevik
                         if (em7User.CurrentUser.CustomizationType == 2)
                         {
                             sql = "Select Sum(Qty2) as Qty, ProjectID, rtrim(ProjectName) as ProjectName, rtrim(PartNumber) as PartNumber, rtrim(Description) as " + "Description, rtrim(UnitofMeasure) as Unit, Cost, List, Sum(TotalCost) as TotalCost, Sum(TotalList) as TotalList, Sum(TaxedTotal) as TotalSale, Salespeople, " + "rtrim(Salesperson) as Salesperson, Rating, Satisfied AS AllowContact, Comments from PartsSoldSearch4 ";
-                            grp = " Group By ProjectID, ProjectName, PartNumber, Description, UnitofMeasure, Cost, List, Salesperson, Salespeople, Rating, Satisfied, Comments,";
+                            grp = " Group By ProjectID, ProjectName, PartNumber, Description, UnitofMeasure, Cost, List, Salesperson, Salespeople, Rating, Satisfied, Comments";
                         }
                         else
                         {
@@ -422,6 +424,7 @@ namespace mirevik
             // Specific Parts only
             if (CheckBox3.Checked == false)
             {
+                if (SoldSearchGrid != null)
                 foreach (UltraGridRow row in SoldSearchGrid.Rows)
                     list += row.Cells["PartID"].Value + ",";
                 if (!String.IsNullOrEmpty(list))
