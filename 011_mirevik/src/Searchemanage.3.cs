@@ -294,7 +294,7 @@ namespace mirevik
         public void SupportCompanyLookup()
         {
             var oCmd = new SqlCommand();
-            oCmd.CommandText = "Select * from CompanyNodeBuilderView where companyid in (" + GetSelectedCompanyItems() + ") or companyID in (Select CompanyID from HelpDeskIncidents where helpdeskincidentID in (" + GetSelectedServiceTicketItems() + ") or helpdeskincidentID in (Select HelpDeskIncidentID from HelpDeskIncidentAttachments where ReferenceID in (" + GetSelectedCompanyItems() + ") and Type = 'Company'))";
+            oCmd.CommandText = "Select * from CompanyNodeBuilderView where companyid in (" + GetSelectedCompanyItems() + ") or companyID in (Select CompanyID from HelpDeskIncidents where helpdeskincidentID in (" + GetSelectedHelpDeskItems() + ")) or companyID in (Select ReferenceID from HelpDeskIncidentAttachments where HelpDeskIncidentID in (" + GetSelectedHelpDeskItems() + ") and Type = 'Company')";
             InsertHistory(0, oCmd.CommandText, "Companies by Found / Selected Help Desk(s)", "", "");
             FinalizeSearch(oCmd);
             SearchControl.GridName = "Main Search Companies";
@@ -388,6 +388,7 @@ namespace mirevik
                     AxaeentryBox6.SelectionChanged -= AxaeentryBox6_SelectionChanged;
                     AxaeentryBox6.Value = 5;
                     InsertHistory(0, cmdSql.CommandText, @"Customer PO Search - Service Ticket", "txtCustomerPO", txtCustomerPO.Text);
+                    SearchControl.RecordType = DragRecordType.ServiceTicket;
                     SearchUltraGrid.DataSource = oDataTable;
                     SearchUltraGrid.DataBind();
                     SearchControl.GridName = "Main Search Service Tickets";
@@ -404,6 +405,7 @@ namespace mirevik
                         AxaeentryBox6.SelectionChanged -= AxaeentryBox6_SelectionChanged;
                         AxaeentryBox6.Value = 3;
                         InsertHistory(0, cmdSql.CommandText, @"Customer PO Search - Service Agreement", "txtCustomerPO", txtCustomerPO.Text);
+                        SearchControl.RecordType = DragRecordType.ServiceAgreement;
                         SearchUltraGrid.DataSource = oDataTable;
                         SearchUltraGrid.DataBind();
                         SearchControl.GridName = "Main Search Service Agreements";
