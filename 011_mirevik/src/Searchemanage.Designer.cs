@@ -56,6 +56,10 @@ public partial class Searchmirevik : System.Windows.Forms.UserControl{
 
 
         }
+        else
+        {
+            strSelectedCompanyItems = "0";
+        }
 
         return strSelectedCompanyItems;
     }
