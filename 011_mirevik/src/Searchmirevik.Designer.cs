@@ -214,10 +214,10 @@ namespace mirevik
                                 key = "ContactID";
                                 break;
                             }
-                            case 4: // Service Aggreement
+                            case 4: // Serviceable Item
                             {
-                                mapping = new DocumentMapping(DocumentMapping.DocumentTypes.ServiceAgreement);
-                                key = "ServiceAgreementID";
+                                mapping = new DocumentMapping(DocumentMapping.DocumentTypes.ServiceableItem);
+                                key = "EquipmentID";
                                 break;
                             }
                             case 2: // Project
