@@ -402,15 +402,13 @@ namespace mirevik
                     stringBuilder.Append("InsertServiceAgreementInvoice ");
                     stringBuilder.Append(ServiceAgreementID);
                     stringBuilder.Append(",");
-                    // Each instalment is the total divided by the unrounded cycle count. For
-                    // example, 1200 over 12 months on a 3-month cycle gives 300 per invoice. When
-                    // the count is not whole, the sum of the instalments will not equal the
-                    // agreement total. For 1000 over 10 months on a 3-month cycle, 3 invoices of
-                    // 300 come to 900.
-                    stringBuilder.Append((double)this.AgreementTotal / ((double)num4 / (double)num3));
+                    // Each instalment is the total divided by the instalment count. For
+                    // example, 1200 over 12 months on a 3-month cycle gives 300 per invoice. For
+                    // 1000 over 10 months on a 3-month cycle, 3 invoices of 333.33 each.
+                    stringBuilder.Append((double)this.AgreementTotal / num5);
                     stringBuilder.Append(",@BillingType,");
-                    // Only the first instalment carries tax. The whole tax is spread by the same
-                    // divisor as the amount, but it is written once, so the other rows get 0.
+                    // Every instalment carries tax. The whole tax is spread by the same
+                    // divisor as the amount.
                     if (num6 == 1)
                     {
                         stringBuilder.Append("'");
@@ -420,7 +418,7 @@ namespace mirevik
                         stringBuilder.Append("','");
                         stringBuilder.Append(DateAndTime.DateAdd(DateInterval.Day, 0.0, DateTime.Parse(Conversions.ToString(sqlDataReader2["AgreementStart"]))).ToShortDateString());
                         stringBuilder.Append("',");
-                        stringBuilder.Append((double)this.AgreementTax / ((double)num4 / (double)num3));
+                        stringBuilder.Append((double)this.AgreementTax / num5);
                         stringBuilder.Append(",");
                     }
 
@@ -437,7 +435,9 @@ namespace mirevik
                         // this instalment's cycle, which is num6 cycles after the agreement start.
                         stringBuilder.Append(DateAndTime.DateAdd(DateInterval.Day, 0.0,
                             DateAndTime.DateAdd(DateInterval.Month, num6 * short.Parse(Conversions.ToString(sqlDataReader2["billingincrementmonths"])), DateTime.Parse(Conversions.ToString(sqlDataReader2["AgreementStart"])))).ToShortDateString());
-                        stringBuilder.Append("',0,");
+                        stringBuilder.Append("',");
+                        stringBuilder.Append((double)this.AgreementTax / num5);
+                        stringBuilder.Append(",");
                     }
 
                     stringBuilder.Append(Functions.UserID.ToString() + ",");
