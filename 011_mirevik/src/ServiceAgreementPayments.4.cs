@@ -485,7 +485,7 @@ namespace mirevik
 
                 if (e.Button == MouseButtons.Right)
                 {
-                    if (InvoiceGrid.ActiveRow.Band.ParentBand is not null)
+                    if (InvoiceGrid.ActiveRow?.Band.ParentBand is not null)
                     {
                         UltraToolbarsManager1.SetContextMenuUltra(_InvoiceGrid, "PaymentContextMenu");
                     }
