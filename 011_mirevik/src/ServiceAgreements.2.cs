@@ -553,9 +553,9 @@ namespace mirevik
             // statement of a batch without EXEC. The ID goes in as a bound parameter rather than
             // being joined into the SQL text.
             comm.CommandText = "ProcessIncreases @ServiceAgreementID";
-            // AddWithValue infers the SQL type from the runtime value of ServiceAgreementID, which
-            // is not the SAGID constructor argument.
-            comm.Parameters.AddWithValue("@ServiceAgreementID", ServiceAgreementID);
+            // AddWithValue infers the SQL type from the runtime value of the SAGID constructor
+            // argument.
+            comm.Parameters.AddWithValue("@ServiceAgreementID", SAGID);
             comm.ExecuteNonQuery();
             conn.Close();
         }
