@@ -373,11 +373,11 @@ namespace mirevik
                     Functions.CompName = Conversions.ToString(dr[1]);
                 }
                 dr.Close();
-                if (cboAgreementLength.SelectedIndex > -1)
+                if (dtAgreementStart.Value is object && cboAgreementLength.SelectedIndex > -1)
                 {
                     // End date is start plus N months minus one day, so a 12-month agreement
-                    // starting 2024-01-01 ends 2024-12-31; this needs a start date, since
-                    // converting a missing start fails here.
+                    // starting 2024-01-01 ends 2024-12-31; this needs a start date, so it is
+                    // skipped when none is set.
                     dtAgrementEnd.Value = DateAndTime.DateAdd(DateInterval.Day, -1, DateAndTime.DateAdd(DateInterval.Month, Conversions.ToDouble(cboAgreementLength.Value), Conversions.ToDate(dtAgreementStart.Value)));
                 }
                 // A pending serviceable item is attached only after the agreement exists, so a new
