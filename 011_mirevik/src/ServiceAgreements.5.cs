@@ -424,7 +424,7 @@ namespace mirevik
                         if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(agamount, sqlDataReader["TaxableIncomeHigh"], false)))
                         {
                             taxamount += Conversions.ToDecimal(Operators.MultiplyObject(Operators.SubtractObject(sqlDataReader["TaxableIncomeHigh"], minIncomeCounted), sqlDataReader["TaxRate"]));
-                            minIncomeCounted += Conversions.ToDecimal(sqlDataReader["TaxableIncomeHigh"]);
+                            minIncomeCounted = Conversions.ToDecimal(sqlDataReader["TaxableIncomeHigh"]);
                         }
                         else
                             taxamount += Conversions.ToDecimal(Operators.MultiplyObject(agamount - minIncomeCounted, sqlDataReader["TaxRate"]));
