@@ -877,6 +877,8 @@ namespace mirevik
                 var Cn = new SqlConnection(Functions.ADONet);
                 var Cmd = new SqlCommand();
                 Cmd.Connection = Cn;
+                try
+                {
                 Cn.Open();
                 Cmd.CommandText = "InsertServiceDefault2";
                 Cmd.CommandType = CommandType.StoredProcedure;
@@ -925,11 +927,17 @@ namespace mirevik
                 Cmd.Parameters.Add(prm);
                 prm = new SqlParameter("@ServiceAgreementUnitPrice", nuDefPrice.Value);
                 Cmd.Parameters.Add(prm);
-                // If the insert throws, the connection opened above is not closed, and the grid is
-                // not reloaded.
+                // If the insert throws, the connection and command are still released, but the
+                // grid is not reloaded.
                 Cmd.ExecuteNonQuery();
                 Cmd.Parameters.Clear();
                 Cn.Close();
+                }
+                finally
+                {
+                    Cmd.Dispose();
+                    Cn.Dispose();
+                }
                 // The whole grid is reloaded from the view, so the new default shows up in the
                 // database's sort order. The entry fields are not cleared.
                 LoadExistingDefaults();
