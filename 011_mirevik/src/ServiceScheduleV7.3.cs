@@ -242,10 +242,10 @@ namespace mirevik
 
             if (!string.IsNullOrEmpty(ins))
             {
-                ins = ins.TrimEnd(',');
+                ins = " and installationtype in (" + ins.TrimEnd(',') + ")";
             }
 
-            sqlCmd.CommandText = "SELECT * FROM PendingProjectImplementationItem WHERE PendingProjectImplementationItemID = " + PendingSchedID + " and installationtype in (" + ins + ")";
+            sqlCmd.CommandText = "SELECT * FROM PendingProjectImplementationItem WHERE PendingProjectImplementationItemID = " + PendingSchedID + ins;
             dr = sqlCmd.ExecuteReader(CommandBehavior.Default);
             while (dr.Read())
             {
@@ -319,11 +319,15 @@ namespace mirevik
             if (stk > 0)
             {
                 sqlCmd.CommandText = "Select Count(ServiceScheduleID) from ServiceSchedule where ServiceTicketID = " + Convert.ToString(stk);
-                filterTicket = stk;
+                filterTicket = Conversions.ToInteger(sqlCmd.ExecuteScalar()) > 0 ? stk : 0;
             }
             else
             {
                 filterTicket = 0;
+            }
+
+            if (filterTicket == 0)
+            {
                 Interaction.MsgBox("This Service Ticket has not yet been scheduled", MsgBoxStyle.OkOnly, null);
             }
 
