@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using jalvoTec.BusinessObjects;
@@ -137,7 +138,7 @@ public partial class ServiceScheduleV7 : UserControl
         {
             // Dates go into the SQL as text, so their string form must be one the database can
             // parse. The audit columns get only the date part.
-            sqlCommand.CommandText = "Update ServiceSchedule set StartDate = '" + Conversions.ToString(e.Appointment.StartDateTime) + "', EndDate = '" + Conversions.ToString(e.Appointment.EndDateTime) + "', AuditDateStart = '" + e.Appointment.StartDateTime.ToShortDateString() + "', AuditDateEnd = '" + e.Appointment.EndDateTime.ToShortDateString() + "' where ServiceScheduleid = " + ((ServiceEvent)e.Appointment.Tag).ServiceScheduleID;
+            sqlCommand.CommandText = "Update ServiceSchedule set StartDate = '" + e.Appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndDate = '" + e.Appointment.EndDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', AuditDateStart = '" + e.Appointment.StartDateTime.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "', AuditDateEnd = '" + e.Appointment.EndDateTime.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' where ServiceScheduleid = " + ((ServiceEvent)e.Appointment.Tag).ServiceScheduleID;
             // The same command object is reused. Each update runs as its own query, schedule row
             // first, then technician rows.
             subs.PerformUpdateQry(sqlCommand);
@@ -326,7 +327,7 @@ public partial class ServiceScheduleV7 : UserControl
             // Drops the trailing comma, e.g. "'A','B'," becomes "'A','B'".
             text = text.TrimEnd(',');
         }
-        if (em7User.CurrentUser.CustomizationType == 2)
+        if (em7User.CurrentUser.CustomizationType != 2)
         {
             selectCommand.CommandText = "Select * from TBSServiceView " + whereClause + " Order by ServiceTicketID";
         }
