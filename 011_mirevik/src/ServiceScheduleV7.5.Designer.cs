@@ -332,7 +332,7 @@ namespace mirevik
                 case "CalendarWeek":
                     {
                         tabCalendarControls.Tabs["WeekView"].Selected = true;
-                        Functions.InstallView = (short)tabCalendarControls.SelectedTab.Index;
+                        Functions.ServiceView = (short)tabCalendarControls.SelectedTab.Index;
                         var cmd = new System.Data.SqlClient.SqlCommand();
                         cmd.CommandText = "Update Users set ServiceCalendarView = " + Functions.ServiceView.ToString() + " where userid = " + em7User.CurrentUser.UserID.ToString() + "";
                         subs.PerformUpdateQry(cmd);
@@ -342,7 +342,7 @@ namespace mirevik
                 case "CalendarMonth":
                     {
                         tabCalendarControls.Tabs["MonthViewSingle"].Selected = true;
-                        Functions.InstallView = (short)tabCalendarControls.SelectedTab.Index;
+                        Functions.ServiceView = (short)tabCalendarControls.SelectedTab.Index;
                         var cmd = new System.Data.SqlClient.SqlCommand();
                         cmd.CommandText = "Update Users set ServiceCalendarView = " + Functions.ServiceView.ToString() + " where userid = " + em7User.CurrentUser.UserID.ToString() + "";
                         subs.PerformUpdateQry(cmd);
@@ -352,7 +352,7 @@ namespace mirevik
                 case "Timeline":
                     {
                         tabCalendarControls.Tabs[3].Selected = true;
-                        Functions.InstallView = (short)tabCalendarControls.SelectedTab.Index;
+                        Functions.ServiceView = (short)tabCalendarControls.SelectedTab.Index;
                         var cmd = new System.Data.SqlClient.SqlCommand();
                         cmd.CommandText = "Update Users set ServiceCalendarView = " + Functions.ServiceView.ToString() + " where userid = " + em7User.CurrentUser.UserID.ToString() + "";
                         subs.PerformUpdateQry(cmd);
