@@ -28,7 +28,7 @@ namespace mirevik
             {
                 if (UltraCalendarInfo1.SelectedAppointments.Count > 0)
                 {
-                    if (Conversions.ToBoolean(Interaction.MsgBox("Are you sure you want to delete the selected items?", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "Confirm Delete")))
+                    if (Interaction.MsgBox("Are you sure you want to delete the selected items?", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "Confirm Delete") == Microsoft.VisualBasic.MsgBoxResult.Yes)
                     {
                         Infragistics.Win.UltraWinSchedule.Appointment app;
                         SqlCommand cmd = new SqlCommand();
@@ -128,7 +128,10 @@ namespace mirevik
                     foreach (Infragistics.Win.UltraWinSchedule.Appointment app_loopVariable in UltraCalendarInfo1.SelectedAppointments)
                     {
                         Infragistics.Win.UltraWinSchedule.Appointment app = app_loopVariable;
-                        subs.PrintProjectReport(((InstallEvent)app.Tag).PID, "JobHistory");
+                        if (app.Tag != null && app.Tag.GetType() == typeof(InstallEvent))
+                        {
+                            subs.PrintProjectReport(((InstallEvent)app.Tag).PID, "JobHistory");
+                        }
                     }
                 }
             }
