@@ -121,9 +121,10 @@ namespace mirevik
                     "Select Sum(Qty * CustomerPrice) from ServiceTicketParts where ServiceTicketID = " +
                     _STicketID;
 
-                totalsales =
-                    Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(
-                        command.ExecuteScalar());
+                object sumResult = command.ExecuteScalar();
+                totalsales = sumResult is System.DBNull || sumResult == null
+                    ? 0m
+                    : Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(sumResult);
 
                 // Only the first 5000 of sales takes the combined state and county rate; anything
                 // above it takes the state rate alone. Both rates are percentages. Example: 6000
@@ -192,7 +193,7 @@ namespace mirevik
                                  accumulatedTaxableIncome) *
                                 (decimal)salesReader["TaxRate"];
 
-                            accumulatedTaxableIncome +=
+                            accumulatedTaxableIncome =
                                 Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(
                                     salesReader["TaxableIncomeHigh"]);
                         }
