@@ -41,9 +41,8 @@ namespace mirevik
 
             subs.LoadSTSalespeopleInfra(ListView2, TicketID);
             CorporateDivisionID = CorpDivID;
-            // Setting ServTickID runs LoadProfits, so the figures are loaded from the database
-            // here.
-            ServTickID = TicketID;
+            // The backing field is set directly; LoadProfits runs after the cost updates below.
+            STID = TicketID;
             this.Dock = DockStyle.Fill;
             var al = new SqlCommand();
             // Before the payments are loaded, commissionable cost on this ticket's purchase orders
@@ -52,6 +51,7 @@ namespace mirevik
             subs.PerformUpdateQry(al);
             al.CommandText = "Update ProjectPurchaseOrders set commissionablecost = 0 where (deleted = 1 or revisedpo is not null) and ServiceTicketID = " + ServTickID.ToString();
             subs.PerformUpdateQry(al);
+            LoadProfits();
             LoadPayments();
         }
         #endregion
@@ -84,13 +84,20 @@ namespace mirevik
                 // otherwise each is shown as zero.
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(dbread["CommissionableIncome"], 0, false)))
                 {
-                    // Payments as a percent of sale, rounded to two places. For example, 4,000
-                    // paid on a 10,000 sale shows 40.
-                    AxAeEntryBox7.Value = Math.Round(Conversions.ToDouble(Operators.DivideObject(dbread["payments"], dbread["Sale"])) * 100, 2);
-                    // Invoiced as a percent of sale; the sale is not checked for zero here, only
-                    // commissionable income is. For example, 2,500 invoiced on a 10,000 sale shows
-                    // 25.
-                    AxAeEntryBox6.Value = Math.Round(AxAeEntryBox5.Value / AxAeEntryBox3.Value * 100, 2);
+                    if (Conversions.ToDecimal(dbread["Sale"]) != 0m)
+                    {
+                        // Payments as a percent of sale, rounded to two places. For example, 4,000
+                        // paid on a 10,000 sale shows 40.
+                        AxAeEntryBox7.Value = Math.Round(Conversions.ToDouble(Operators.DivideObject(dbread["payments"], dbread["Sale"])) * 100, 2);
+                        // Invoiced as a percent of sale, computed only when the sale is nonzero.
+                        // For example, 2,500 invoiced on a 10,000 sale shows 25.
+                        AxAeEntryBox6.Value = Math.Round(AxAeEntryBox5.Value / AxAeEntryBox3.Value * 100, 2);
+                    }
+                    else
+                    {
+                        AxAeEntryBox7.Value = 0;
+                        AxAeEntryBox6.Value = 0;
+                    }
                     // Commissionable cost as a percent of commissionable income. For example,
                     // 6,000 cost on 8,000 income shows 75.00.
                     AxAeEntryBox9.Value = Strings.FormatNumber(AxAeEntryBox10.Value / AxAeEntryBox13.Value * 100, 2);
