@@ -758,10 +758,17 @@ namespace mirevik
                         // One command is reused; only its text changes for each selected invoice.
                         cmbDelete.CommandText = "Delete from projectPayments where projectpaymentid = " + dr.Cells["ProjectPaymentID"].Value;
                         subs.PerformUpdateQry(cmbDelete);
+                        cmbDelete.CommandText = "DELETE FROM ProjectPaymentsReceived WHERE ProjectPaymentID = " + dr.Cells["ProjectPaymentID"].Value;
+                        subs.PerformUpdateQry(cmbDelete);
+                        cmbDelete.CommandText = "DELETE FROM AccountingInvoiceLineItems WHERE ProjectPaymentID = " + dr.Cells["ProjectPaymentID"].Value;
+                        subs.PerformUpdateQry(cmbDelete);
                     }
                     // Rows leave the grid only after every delete command has been issued; the
-                    // totals are not reloaded here.
+                    // totals are reloaded afterwards.
                     InvoiceGrid.DeleteSelectedRows();
+                    LoadTotals();
+                    subs.OnInvoiceListChanged();
+                    subs.OnPaymentListChanged();
                 }
             }
         }
@@ -805,7 +812,7 @@ namespace mirevik
                         }
                     }
                 }
-                if (e.Button == MouseButtons.Right)
+                if (e.Button == MouseButtons.Right && InvoiceGrid.ActiveRow != null)
                 {
                     // A row with a parent band is a payment, so it gets the payment menu;
                     // top-level rows get the invoice menu.
@@ -827,6 +834,7 @@ namespace mirevik
             switch (e.Tool.Key ?? "")
             {
                 case "Delete Payment":
+                    bool paymentDeleted = false;
                     foreach (UltraGridRow dr in InvoiceGrid.Selected.Rows)
                     {
 
@@ -838,8 +846,8 @@ namespace mirevik
                             whichType = "Payment";
                         else whichType = "Credit";
 
-                        // Each selected row gets its own prompt, and the grid is reloaded after
-                        // every confirmed delete.
+                        // Each selected row gets its own prompt, and the grid is reloaded once
+                        // after all rows are handled.
                         if (Interaction.MsgBox("Are you sure you want to delete this " + whichType + "?", MsgBoxStyle.YesNo, "Confirm Delete") == MsgBoxResult.Yes)
                         {
                             SqlConnection openConnection = new SqlConnection(Functions.ADONet);
@@ -849,10 +857,12 @@ namespace mirevik
                             DeleteCommand.CommandText = "DELETE FROM ProjectPaymentsReceived WHERE ProjectPaymentReceivedID = " + dr.Cells["ProjectPaymentReceivedID"].Value;
                             DeleteCommand.ExecuteNonQuery();
                             openConnection.Close();
-                            StartMe();
+                            paymentDeleted = true;
 
                         }
                     }
+                    if (paymentDeleted)
+                        StartMe();
                     break;
                 case "Delete Invoice":
                     if (Interaction.MsgBox("Are you sure you want to delete the selected Invoice(s)?", MsgBoxStyle.YesNo, "Confirm Delete") == MsgBoxResult.Yes)
