@@ -19,6 +19,8 @@ namespace mirevik;
 
 public partial class SupportRequests
 {
+    private int resultsRequestId;
+
     private async void SupportRequests_Load(object sender, EventArgs e)
     {
 
@@ -125,12 +127,12 @@ public partial class SupportRequests
 
     private void btnSearch_Click(object sender, EventArgs e)
     {
-        // Both dates are required. BETWEEN includes both ends, so an end date picked without a
-        // time covers only completions stamped at exactly that midnight on the last day.
+        // Both dates are required. The end date covers the whole of its last day, whatever time
+        // is picked with it.
         if (dtSearchStart.EditValue != null && dtSearchEnd.EditValue != null)
         {
             using (var cn = new SqlConnection(Functions.ADOHelp))
-            using (var cmd = new SqlCommand("Select * from RequestView where CompletedOn between @start and @end order by CreateDate", cn))
+            using (var cmd = new SqlCommand("Select * from RequestView where CompletedOn >= @start and CompletedOn < dateadd(day, 1, cast(@end as date)) order by CreateDate", cn))
             {
                 cmd.Parameters.AddWithValue("@start", dtSearchStart.EditValue);
                 cmd.Parameters.AddWithValue("@end", dtSearchEnd.EditValue);
@@ -149,12 +151,13 @@ public partial class SupportRequests
 
     private void txtResults_Leave(object sender, EventArgs e)
     {
+        if (resultsRequestId <= 0)
+            return;
         var cn = new SqlConnection(Functions.ADOHelp);
         var cmd = new SqlCommand("", cn);
         cn.Open();
-        // This writes to whichever request was last loaded into the details panel or last edited
-        // in the grid, because both paths set the shared requestId field.
-        cmd.CommandText = "Update HelpRequests set Answer = @answer where helpRequestID = " + requestId;
+        // This writes to the request whose answer was last loaded into the details panel.
+        cmd.CommandText = "Update HelpRequests set Answer = @answer where helpRequestID = " + resultsRequestId;
         cmd.Parameters.AddWithValue("@answer", txtResults.Text);
         cmd.ExecuteNonQuery();
         cn.Close();
@@ -179,6 +182,7 @@ public partial class SupportRequests
             txtUser.Text = null;
             txtMachine.Text = null;
             txtResults.Text = null;
+            resultsRequestId = 0;
             picError.Image = null;
         }
     }
@@ -277,6 +281,7 @@ public partial class SupportRequests
                                dr["CompanyName"]?.ToString();
                 txtMachine.Text = dr["OtherInformation"]?.ToString();
                 txtResults.Text = dr["Answer"]?.ToString();
+                resultsRequestId = requestId;
                 // ScreenShot may be NULL, and then the picture is cleared so the previous
                 // request's image does not stay on screen.
                 if (dr["ScreenShot"] != DBNull.Value)
