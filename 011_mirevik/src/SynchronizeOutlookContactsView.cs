@@ -198,7 +198,8 @@ namespace mirevik
 			// With nothing ticked, Outlook is not called and the window stays open.
 			if (j > 0)
 			{
-				int[] contactsToAdd = new int[j + 1];
+				int[] contactsToAdd = new int[j];
+				OutlookGrid.Selected.Rows.Clear();
 				foreach (UltraGridRow tempLoopVar_r in OutlookGrid.Rows)
 				{
 					r = tempLoopVar_r;
@@ -206,6 +207,7 @@ namespace mirevik
 					if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(r.Cells["Sync"].Value, 1, false)))
 					{
 						contactsToAdd[k] = Conversions.ToInteger(r.Cells["ContactID"].Value);
+						OutlookGrid.Selected.Rows.Add(r);
 						k++;
 					}
 				}
