@@ -145,16 +145,16 @@ namespace mirevik
                 {
                     cboDealerContact.EditValue = Conversions.ToInteger(reader["TekDealerContactId"]);
                     // If the joined contact row is missing, these columns are DBNull, and
-                    // Conversions.ToString gives an empty string rather than throwing.
-                    txtDealerContactPhone.Text = Conversions.ToString(reader["DealerContactPhone"]);
-                    txtDealerContactEmail.Text = Conversions.ToString(reader["DealerContactEmail"]);
+                    // Convert.ToString gives an empty string rather than throwing.
+                    txtDealerContactPhone.Text = Convert.ToString(reader["DealerContactPhone"]);
+                    txtDealerContactEmail.Text = Convert.ToString(reader["DealerContactEmail"]);
                 }
 
                 if (!(reader["TekAltContactId"] is DBNull))
                 {
                     cboAltContact.EditValue = Conversions.ToInteger(reader["TekAltContactId"]);
-                    txtAltContactPhone.Text = Conversions.ToString(reader["AltContactPhone"]);
-                    txtAltContactEmail.Text = Conversions.ToString(reader["AltConactEmail"]);
+                    txtAltContactPhone.Text = Convert.ToString(reader["AltContactPhone"]);
+                    txtAltContactEmail.Text = Convert.ToString(reader["AltConactEmail"]);
                 }
 
                 if (!(reader["TekShipToId"] is DBNull))
@@ -600,15 +600,15 @@ namespace mirevik
                     if (!(reader["TekDealerContactId"] is DBNull))
                     {
                         cboDealerContact.EditValue = Conversions.ToInteger(reader["TekDealerContactId"]);
-                        txtDealerContactPhone.Text = Conversions.ToString(reader["DealerContactPhone"]);
-                        txtDealerContactEmail.Text = Conversions.ToString(reader["DealerContactEmail"]);
+                        txtDealerContactPhone.Text = Convert.ToString(reader["DealerContactPhone"]);
+                        txtDealerContactEmail.Text = Convert.ToString(reader["DealerContactEmail"]);
                     }
 
                     if (!(reader["TekAltContactId"] is DBNull))
                     {
                         cboAltContact.EditValue = Conversions.ToInteger(reader["TekAltContactId"]);
-                        txtAltContactPhone.Text = Conversions.ToString(reader["AltContactPhone"]);
-                        txtAltContactEmail.Text = Conversions.ToString(reader["AltConactEmail"]);
+                        txtAltContactPhone.Text = Convert.ToString(reader["AltContactPhone"]);
+                        txtAltContactEmail.Text = Convert.ToString(reader["AltConactEmail"]);
                     }
 
                     if (!(reader["TekShipToId"] is DBNull))
@@ -789,8 +789,8 @@ namespace mirevik
             {
                 object DirectPhone = DealerC.Row.ItemArray[2];
                 object WorkEmail = DealerC.Row.ItemArray[3];
-                txtDealerContactPhone.Text = Conversions.ToString(DirectPhone);
-                txtDealerContactEmail.Text = Conversions.ToString(WorkEmail);
+                txtDealerContactPhone.Text = Convert.ToString(DirectPhone);
+                txtDealerContactEmail.Text = Convert.ToString(WorkEmail);
             }
         }
 
@@ -801,8 +801,8 @@ namespace mirevik
             {
                 object DirectPhone = AltContact.Row.ItemArray[2];
                 object WorkEmail = AltContact.Row.ItemArray[3];
-                txtAltContactPhone.Text = Conversions.ToString(DirectPhone);
-                txtAltContactEmail.Text = Conversions.ToString(WorkEmail);
+                txtAltContactPhone.Text = Convert.ToString(DirectPhone);
+                txtAltContactEmail.Text = Convert.ToString(WorkEmail);
             }
         }
 
