@@ -153,9 +153,9 @@ namespace mirevik
                     oItem = _oItem;
                     ExemptHashTable.Remove(oItem.Value);
                 }
-                foreach (UltraListViewItem _oItem in UltraListView1.Items)
+                for (int i = UltraListView1.Items.Count - 1; i >= 0; i--)
                 {
-                    oItem = _oItem;
+                    oItem = UltraListView1.Items[i];
                     if (oItem.IsSelected)
                     {
                         UltraListView1.Items.Remove(oItem);
