@@ -52,10 +52,10 @@ public partial class TelerikReplacementChooser : DevExpress.XtraEditors.XtraUser
             {
                 try
                 {
-                    // Remembered text is matched against the file name by substring, and the first
-                    // hit wins. No hit leaves the lookup empty, which is fine if Original is on.
+                    // Remembered text is matched against the file name without its extension. No hit
+                    // leaves the lookup empty, which is fine if Original is on.
                     EMTelerikAlternativeReport match = telAltRepList.Where(r =>
-                        r.ReplacementFileName.Contains(remReport.SelectedText.Trim())).FirstOrDefault();
+                        r.ReplacementFileName?.TrimEnd()?.Replace(".trdx", "")?.Replace(".trdp", "") == remReport.SelectedText.Trim()).FirstOrDefault();
 
                     cboReport.EditValue = match;
                     tglUseOriginal.IsOn = remReport.Original;
@@ -103,7 +103,10 @@ public partial class TelerikReplacementChooser : DevExpress.XtraEditors.XtraUser
         {
             // Printing needs either a selected alternative or Use Original switched on.
             if (cboReport.EditValue is null && !tglUseOriginal.IsOn)
+            {
                 XtraMessageBox.Show("You must choose an alternative report or check the 'Use Original' checkbox to continue");
+                parentReport.ShowChooser = true;
+            }
             else
             {
                 if (cboReport.EditValue is not null)
@@ -139,6 +142,7 @@ public partial class TelerikReplacementChooser : DevExpress.XtraEditors.XtraUser
         {
             XtraMessageBox.Show(ex.InnerException?.ToString());
             XtraMessageBox.Show(ex.Message);
+            parentReport.ShowChooser = true;
         }
     }
 
