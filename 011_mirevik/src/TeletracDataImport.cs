@@ -679,7 +679,7 @@ namespace mirevik
                                                         // gives NULL, so TravelTime becomes NULL instead of
                                                         // 0.
                                                         myADOCommand2.CommandText =
-                                                            "Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60 where ServiceScheduleTechnicianID = " +
+                                                            "Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60.0 where ServiceScheduleTechnicianID = " +
                                                             ServiceScheduleTechnicianID;
                                                         myADOCommand2.ExecuteNonQuery();
                                                         myADOCommand2.CommandText =
@@ -778,7 +778,7 @@ namespace mirevik
                                                                             ServiceScheduleTechnicianID;
                                                                         myADOCommand2.ExecuteNonQuery();
                                                                         myADOCommand2.CommandText =
-                                                                            "Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60 where ServiceScheduleTechnicianID = " +
+                                                                            "Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60.0 where ServiceScheduleTechnicianID = " +
                                                                             ServiceScheduleTechnicianID;
                                                                         myADOCommand2.ExecuteNonQuery();
                                                                         myADOCommand2.CommandText =
