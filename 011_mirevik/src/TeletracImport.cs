@@ -353,6 +353,7 @@ namespace mirevik
             {
                 AxAeEntryBox1.Text = SSPrice.FileName;
                 xl = Workbook.Load(SSPrice.FileName);
+                cboWorksheet.Items.Clear();
                 foreach (Infragistics.Documents.Excel.Worksheet currentXlSheet in xl.Worksheets)
                 {
                     xlSheet = currentXlSheet;
@@ -388,6 +389,11 @@ namespace mirevik
 
         private void UltraButton2_Click(object sender, System.EventArgs e)
         {
+            if (cboRanges.SelectedIndex < 0)
+            {
+                return;
+            }
+
             // The grid control is created once and reused. Later loads only replace its
             // DataSource.
             if (PasteCTL == null)
@@ -449,9 +455,9 @@ namespace mirevik
 
             short loopTo1 = (short)(LastRow - 1);
             // The 0-based index FirstRow is the sheet row just below the first row of the range,
-            // and the 0-based index LastRow - 1 is the range's last row. Data therefore always
-            // starts one row below the range's top row, whether or not chkHeaders is checked.
-            for (r = (short)FirstRow; r <= loopTo1; r++)
+            // and the 0-based index LastRow - 1 is the range's last row. With chkHeaders checked,
+            // data starts one row below the range's top row; otherwise it starts at the top row.
+            for (r = (short)(chkHeaders.Checked ? FirstRow : FirstRow - 1); r <= loopTo1; r++)
             {
                 dtColIdx = 0;
                 dr = PasteDT.NewRow();
@@ -536,6 +542,11 @@ namespace mirevik
 
         private void btnChoose_Click(object sender, System.EventArgs e)
         {
+            if (PasteGrid == null)
+            {
+                return;
+            }
+
             Cursor.Current = Cursors.WaitCursor;
             string[] Rows;
             // One connection serves every row, and each update is sent at once with no
