@@ -259,9 +259,9 @@ namespace mirevik
             if (dtInstallStart.Value is object && dtInstallEnd.Value is object)
             {
                 // Both dates are turned into text with the current culture's format and placed
-                // inside quotes, so the server has to read that format as a date. BETWEEN includes
-                // both ends.
-                TeletracRawDataGrid.DataSource = subs.CreateDataTable("Select * from TeletracData where EventDateTime between '" + Conversions.ToString(dtInstallStart.Value) + "' and '" + Conversions.ToString(dtInstallEnd.Value) + "'");
+                // inside quotes, so the server has to read that format as a date. The range
+                // includes the whole of the end day.
+                TeletracRawDataGrid.DataSource = subs.CreateDataTable("Select * from TeletracData where EventDateTime >= '" + Conversions.ToString(dtInstallStart.Value) + "' and EventDateTime < '" + Conversions.ToString(Conversions.ToDate(dtInstallEnd.Value).Date.AddDays(1)) + "'");
                 TeletracRawDataCTL.GridName = "Teletrac Raw Data";
                 // MessageData is the only column made editable here. Its edits reach the database
                 // only through TeletracRawDataGrid_AfterCellUpdate.
