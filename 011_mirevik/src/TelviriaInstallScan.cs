@@ -41,6 +41,7 @@ namespace mirevik
             // Interval of 500 ms.
             scanTimer.Interval = 500;
             scanTimer.Enabled = false;
+            scanTimer.Tick += new EventHandler(scanTimer_Tick);
 
             //Event to begin a timer when the textbox for barcode look ups roll in
             txtPhase.TextChanged += new EventHandler(txtTimeControls_TextChanged);
@@ -144,14 +145,17 @@ namespace mirevik
                 Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             this.GridEX2.DisplayLayout.Bands[0].Columns["OnHold"].CellClickAction =
                 Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
-            this.GridEX2.DisplayLayout.Bands[1].Columns["Verified"].CellActivation =
-                Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            this.GridEX2.DisplayLayout.Bands[1].Columns["Verified"].CellClickAction =
-                Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
-            this.GridEX2.DisplayLayout.Bands[1].Columns["VerifiedDate"].CellActivation =
-                Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            this.GridEX2.DisplayLayout.Bands[1].Columns["VerifiedDate"].CellClickAction =
-                Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            if (this.GridEX2.DisplayLayout.Bands.Count > 1)
+            {
+                this.GridEX2.DisplayLayout.Bands[1].Columns["Verified"].CellActivation =
+                    Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+                this.GridEX2.DisplayLayout.Bands[1].Columns["Verified"].CellClickAction =
+                    Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
+                this.GridEX2.DisplayLayout.Bands[1].Columns["VerifiedDate"].CellActivation =
+                    Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+                this.GridEX2.DisplayLayout.Bands[1].Columns["VerifiedDate"].CellClickAction =
+                    Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            }
 
             this.Cursor = Cursors.Default;
 
@@ -409,6 +413,7 @@ namespace mirevik
                                 sqlComm.CommandText = "Update ProjectInstallationschedule set scanned = 1 where ProjectInstallationID = " + instId.ToString();
                                 sqlComm.ExecuteNonQuery();
                             }
+                            sqlConn.Close();
 
                         }
                         else
@@ -678,7 +683,7 @@ namespace mirevik
                         
                         if (sqlRead.Read())
                         {
-                            if (sqlRead.Read())
+                            if (sqlRead.HasRows)
                             {
                                 UseDayRate = sqlRead["UseDayRate"];
                                 employeeID = (int)sqlRead["EmployeeID"];
@@ -686,6 +691,7 @@ namespace mirevik
                                 if (UseDayRate == DBNull.Value) UseDayRate = 0;
                             }
                         }
+                        sqlRead.Close();
 
                         // Removing a day-rate installer re-spreads that crewman's day rate over
                         // the other installs he completed that day. Example: a rate of 12 with two
@@ -741,10 +747,12 @@ namespace mirevik
                                     {
 
                                         sqlComm.CommandText = "SELECT UseDoubleTime, ProjectInstallationInstallerID FROM ProjectInstallationInstallerView WHERE CompletedOn = '" + CompletedOn + "' AND EmployeeID = " + sqlRead[0] + " AND NOT ProjectInstallationInstallerID = " + _lvwItem.Tag;
+                                        sqlRead.Close();
                                         sqlRead = sqlComm.ExecuteReader(CommandBehavior.Default);
                                         if (sqlRead.Read())
                                         {
                                             int _ProjectInstallationInstallerID = (int)sqlRead[1];
+                                            sqlRead.Close();
 
                                             sqlComm.CommandText = "UPDATE ProjectInstallationInstallers SET UseDoubleTime = 0 WHERE ProjectInstallationInstallerID = " + _ProjectInstallationInstallerID;
                                             sqlComm.ExecuteNonQuery();
@@ -765,6 +773,8 @@ namespace mirevik
                                 }
                             }
                         }
+
+                        sqlRead.Close();
 
                         // The installer row is deleted only after its time records have been
                         // adjusted.
@@ -1325,7 +1335,7 @@ namespace mirevik
                 {
                     if (!Convert.IsDBNull(e.Cell.Row.Cells["PaymentCollected"].Value))
                     {
-                        sqlComm.Parameters.AddWithValue("@CollectPayment", e.Cell.Row.Cells["CollectPayment"].Value);
+                        sqlComm.Parameters.AddWithValue("@CollectPayment", e.Cell.Row.Cells["PaymentCollected"].Value);
                         sqlComm.Parameters.AddWithValue("@ProjectInstallationID", e.Cell.Row.Cells["ProjectInstallationID"].Value);
 
                         // A collected payment records the full payment amount as collected.
@@ -1764,7 +1774,7 @@ namespace mirevik
                         //Assign the correct breakdowns from our table
                         regularHours = potPercentage * Amount;
                         // Same split as above, using the share from the table.
-                        remPerpotPercentage = ((Convert.ToDecimal(1) - potPercentage) * Amount) / recordCount;
+                        remPerpotPercentage = (recordCount > 0) ? ((Convert.ToDecimal(1) - potPercentage) * Amount) / recordCount : 0;
                     }
                     else
                     {
@@ -1786,6 +1796,8 @@ namespace mirevik
             }
 
             #region Loop Through Employees
+            decimal baseRegularHours = regularHours;
+            decimal baseRemPerpotPercentage = remPerpotPercentage;
             //This is the main loop that runs through each installer and computes their time
             foreach (UltraGridRow Grp in GridEX1.Rows)
             {
@@ -1845,7 +1857,12 @@ namespace mirevik
                         if (assoGasAllow == 1)
                         {
                             regularHours = potPercentage * AmountPCF;
-                            remPerpotPercentage = ((Convert.ToDecimal(1) - potPercentage) * AmountPCF - (decimal)-1 * (Amount - AmountPCF)) / recordCount;
+                            remPerpotPercentage = (recordCount > 0) ? ((Convert.ToDecimal(1) - potPercentage) * AmountPCF - (decimal)-1 * (Amount - AmountPCF)) / recordCount : 0;
+                        }
+                        else
+                        {
+                            regularHours = baseRegularHours;
+                            remPerpotPercentage = baseRemPerpotPercentage;
                         }
                     }
 
@@ -1956,6 +1973,7 @@ namespace mirevik
 
                     droppedRecord = false;
                     bool groupRowValid = true;
+                    otTime = 0;
 
                     // Records are dated from the completion date, not the scheduled start. Day 0
                     // is CompletedOn and each later day adds one.
@@ -2586,7 +2604,7 @@ namespace mirevik
                                         sqlComm2.CommandType = CommandType.Text;
 
                                         //If there's a better rate use it, besides we need it if there's OT hours or Double
-                                        if (Grp.Cells["DoubleTimePaySchedule"].Value != DBNull.Value)
+                                        if (Grp.Cells["OverTimePaySchedule"].Value != DBNull.Value)
                                         {
                                             sqlComm2.CommandText = String.Format("UPDATE EmployeeTime SET OverTimePaySchedule = '{0}' WHERE EmployeeID = {1} And AutoCreated = 1 AND AuditDate = '{2}'", Convert.ToString(Grp.Cells["OverTimePaySchedule"].Value).Replace("'", "''"), employeeId, activityDate);
                                             sqlComm2.ExecuteNonQuery();
