@@ -57,9 +57,9 @@ namespace mirevik
                         _UseIndiRate = Convert.ToBoolean(dr["UseEmployeeRates"]);
                         _ChargeCustomerOvertime = Convert.ToBoolean(dr["ChargeCustomerOvertime"]);
                         _RequiresApproval = Convert.ToBoolean(dr["RequireApproval"]);
-                        // An entry starts approved only when the service requires approval;
+                        // An entry starts approved only when the service does not require approval;
                         // CalculateOverrun can clear this later.
-                        _approved = _RequiresApproval;
+                        _approved = !_RequiresApproval;
                         _ChargeCustomerOverrun = Convert.ToBoolean(dr["BillCustomerForOverrun"]);
                         _Taxable = Convert.ToBoolean(dr["Taxable"]);
                         // The tax rate is read only for taxable services, otherwise it stays 0.
