@@ -623,6 +623,8 @@ namespace mirevik
 					if (overtimethisweek + totalHours > 40.0f)
 					{
 						availableOvertimeToday = (float)(40.0f - overtimethisweek);
+						if (availableOvertimeToday < 0.0f)
+							availableOvertimeToday = 0.0f;
 						if (availableOvertimeToday > lunchtimeminutes)
 						{
 							this._overtimeHours = (double)lunchtimeminutes;
@@ -630,7 +632,7 @@ namespace mirevik
 						}
 						else
 						{
-							this._overtimeHours = (double)Math.Abs((float)(40.0f - overtimethisweek - lunchtimeminutes));
+							this._overtimeHours = (double)Math.Abs((float)(availableOvertimeToday - lunchtimeminutes));
 							this._regularHours = (double)(lunchtimeminutes - this._overtimeHours);
 							if (this._regularHours < 0.0d)
 							{
@@ -702,12 +704,13 @@ namespace mirevik
 				// do this part if its manual.
 				if (_timeIn != DateTime.MinValue & _timeOut != DateTime.MinValue)
 				{
-					// Lunch time is subtracted whenever a lunch-out is set. Entries with no lunch
-					// at all use the whole in-to-out span.
+					// Lunch time is subtracted when both lunch punches are set; a lunch-out with no
+					// lunch-in subtracts nothing. Entries with no lunch at all use the whole
+					// in-to-out span.
 					if (_lunchOut != DateTime.MinValue & _lunchIn == DateTime.MinValue | (_lunchOut != DateTime.MinValue & _lunchIn != DateTime.MinValue & _timeIn != DateTime.MinValue & _timeOut != DateTime.MinValue))
 					{
 						lunchtimeminutes = DateAndTime.DateDiff("n", _timeIn, _timeOut, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1);
-						regulartime = DateAndTime.DateDiff("n", this.LunchOut, this.LunchIn, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1);
+						regulartime = (_lunchIn == DateTime.MinValue) ? 0.0f : DateAndTime.DateDiff("n", this.LunchOut, this.LunchIn, FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1);
 						lunchtimeminutes = (float)((lunchtimeminutes - regulartime) / 60.0);
 						lunchtimeminutes = (float)(lunchtimeminutes + overtimeToday);
 					}
@@ -960,14 +963,14 @@ namespace mirevik
 				var R = Command.ExecuteReader(System.Data.CommandBehavior.SingleRow);
 				if (R.Read())
 				{
-					// RequireProject is compared with 1 through late binding, so a bit column read
-					// as true also matches.
-					if (Conversions.ToBoolean(Operators.AndObject(Operators.ConditionalCompareObjectEqual(R["RequireProject"], 1, false), this.projectID == 0)))
+					// RequireProject is converted to a boolean, so a bit column read as true and a
+					// value of 1 both match.
+					if (Conversions.ToBoolean(R["RequireProject"]) && this.projectID == 0)
 					{
 						Interaction.MsgBox("Project Is Required. Operation Aborted.", MsgBoxStyle.OkOnly, null);
 						return -1;
 					}
-					else if (Conversions.ToBoolean(Operators.AndObject(Operators.ConditionalCompareObjectEqual(R["RequireProject"], 1, false), string.IsNullOrEmpty(this._paySchedule))))
+					else if (Conversions.ToBoolean(R["RequireProject"]) && string.IsNullOrEmpty(this._paySchedule))
 					{
 						Interaction.MsgBox("Pay Schedule Is Required. Operation Aborted.", MsgBoxStyle.OkOnly, null);
 						return -1;
@@ -975,7 +978,7 @@ namespace mirevik
 				}
 				R.Close();
 				T.Close();
-				return -1;
+				return 0;
 			}
 		}
 
@@ -1142,10 +1145,9 @@ namespace mirevik
 						var Command2 = new System.Data.SqlClient.SqlCommand();
 						Command2.Connection = T2;
 
-						// This default pay schedule lookup uses the _employeeID argument, while
-						// the rates and the inserted row use reg_employeeID, the employee who
-						// completed the task.
-						Command.CommandText = "Select * from employeeSalaryLookup where employeeID = " + _employeeID.ToString() + " and defaultpay = 1 and effectivedate <= getdate() order by effectivedate desc";
+						// This default pay schedule lookup, the rates and the inserted row all use
+						// reg_employeeID, the employee who completed the task.
+						Command.CommandText = "Select * from employeeSalaryLookup where employeeID = " + reg_employeeID.ToString() + " and defaultpay = 1 and effectivedate <= getdate() order by effectivedate desc";
 						R = Command.ExecuteReader(System.Data.CommandBehavior.Default);
 						if (R.Read())
 						{
@@ -1296,7 +1298,8 @@ namespace mirevik
 						// OvertimeHours is never changed from 0 in this method, so the billed
 						// amount comes only from regular hours times Rate.
 						double BillableAmount = regularHours * Rate + OvertimeHours * OTRate;
-						if (BillableAmount + estHours > BudgetDollars)
+						double estDollars = estHours * Rate;
+						if (BillableAmount + estDollars > BudgetDollars)
 						{
 							if (AllowOverrun == 0)
 							{
@@ -1304,7 +1307,7 @@ namespace mirevik
 								// forced to unapproved, and a note on the project shows the excess
 								// in currency.
 								RequireApproval = 0;
-								subs.OpenNote(HistoryType.Project, 0, projectID, "The time entry exceeds the pre-set budget by " + Strings.FormatCurrency(BillableAmount + estHours - BudgetDollars) + ". Please ensure the entry is correct by approving this time entry.");
+								subs.OpenNote(HistoryType.Project, 0, projectID, "The time entry exceeds the pre-set budget by " + Strings.FormatCurrency(BillableAmount + estDollars - BudgetDollars) + ". Please ensure the entry is correct by approving this time entry.");
 							}
 							else if (BillCustomerForOverrun == 0)
 							{
@@ -1312,9 +1315,9 @@ namespace mirevik
 								float originalRate = Rate;
 								// When the customer is not billed for the overrun, the rate is
 								// scaled so the regular hours fit what is left of the budget.
-								// Example: budget 1000, estHours 800 and 4 hours give a rate of
-								// 50. A negative remainder gives a rate of 0.
-								Rate = (float)(Conversions.ToSingle(Interaction.IIf(regularHours == 0.0d, Rate, (BudgetDollars - estHours) / regularHours)));
+								// Example: budget 1000, 800 already billed and 4 hours give a rate
+								// of 50. A negative remainder gives a rate of 0.
+								Rate = (float)(Conversions.ToSingle(Interaction.IIf(regularHours == 0.0d, Rate, (BudgetDollars - estDollars) / regularHours)));
 								if (Rate < 0.0f)
 									Rate = 0.0f;
 								ratenotchanged = !((originalRate == Rate));
@@ -1324,7 +1327,7 @@ namespace mirevik
 								}
 								else
 								{
-									OTRate = (float)(Conversions.ToSingle(Interaction.IIf(OvertimeHours == 0.0d, OTRate, (BudgetDollars - estHours) / OvertimeHours)));
+									OTRate = (float)(Conversions.ToSingle(Interaction.IIf(OvertimeHours == 0.0d, OTRate, (BudgetDollars - estDollars) / OvertimeHours)));
 									if (OTRate < 0.0f)
 										OTRate = 0.0f;
 								}
@@ -1420,11 +1423,11 @@ namespace mirevik
 		public static int CalcWorkPerformed(TimeNode te1, TimeNode te2)
 		{
 			var ReturnNode = new TimeNode();
-			// Returns 0 when te2 starts at or after te1's start and ends at or after te1's end
-			// (unless te1 is open-ended), or when te2 starts and ends at or before te1's.
+			// Returns 0 when te2 starts at or after te1's end (unless te1 is open-ended), or when
+			// te2 ends at or before te1's start.
 			// Otherwise it clips the two spans to their common part. Example: te1 08:00–12:00 and
 			// te2 10:00–11:00 give 60.
-			if (te2.startTime >= te1.startTime & te2.endTime >= te1.endTime &(te1.endTime != DateTime.MaxValue) | (te2.startTime <= te1.startTime & te2.endTime <= te1.endTime))
+			if (te2.startTime >= te1.endTime &(te1.endTime != DateTime.MaxValue) | (te2.endTime <= te1.startTime))
 			{
 				return 0;
 			}
