@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using jalvoTec;
 using Microsoft.VisualBasic;
@@ -35,7 +36,7 @@ namespace mirevik
                     {
                         // Weekday returns 1 to 7 counted from the week start day. Negating it and
                         // adding 1 gives the offset back to the start day, e.g. 3 becomes -2. The
-                        // offset is measured from AuditDate but applied to EndDate.
+                        // offset is measured from and applied to AuditDate.
                         DateAdjust = (short)-Microsoft.VisualBasic.DateAndTime.Weekday(AuditDate, Microsoft.VisualBasic.FirstDayOfWeek.Sunday);
                     }
                     else
@@ -50,7 +51,7 @@ namespace mirevik
 
                     // Converting through the short date string drops the time of day, so the week
                     // starts at midnight.
-                    DateTime SatDateTime = Convert.ToDateTime(EndDate.AddDays(DateAdjust).ToShortDateString());
+                    DateTime SatDateTime = Convert.ToDateTime(AuditDate.AddDays(DateAdjust).ToShortDateString());
                     if (TimeSheetID > 0)
                     {
                         // The start bound is exclusive and the end bound inclusive.
@@ -67,10 +68,9 @@ namespace mirevik
                     }
 
                     comm.Parameters.AddWithValue("@EmpID", EmpID);
-                    // Dates are passed as short date strings, so SQL Server parses them using the
-                    // current culture's format.
-                    comm.Parameters.AddWithValue("@StartDate", SatDateTime.ToShortDateString());
-                    comm.Parameters.AddWithValue("@EndDate", EndDate.ToShortDateString());
+                    // Dates are passed as date values at midnight, so no text parsing is involved.
+                    comm.Parameters.AddWithValue("@StartDate", SatDateTime.Date);
+                    comm.Parameters.AddWithValue("@EndDate", EndDate.Date);
 
                     conn.Open();
                     rd = Convert.ToDecimal(comm.ExecuteScalar());
@@ -111,14 +111,14 @@ namespace mirevik
                     // Add 1 so we can save from saturday (first day of the week) and not have it parse the day before
                     DateAdjust = (short)(DateAdjust + 1);
 
-                    DateTime SatDateTime = EndDate.AddDays(DateAdjust);
+                    DateTime SatDateTime = AuditDate.AddDays(DateAdjust);
                     // The end bound is exclusive here, unlike the hour totals.
                     comm.CommandText = "Select count(distinct(AuditDate)) from EmployeeTime where employeeid = @EmpID" +
                                        " and timein > @StartDate and TimeIn < @EndDate" +
                                        " and paidsickday = 0 and paidptoday = 0 and unpaidsickday = 0 and unpaidpto = 0";
                     comm.Parameters.AddWithValue("@EmpID", EmpID);
-                    comm.Parameters.AddWithValue("@StartDate", SatDateTime.ToShortDateString());
-                    comm.Parameters.AddWithValue("@EndDate", EndDate.ToShortDateString());
+                    comm.Parameters.AddWithValue("@StartDate", SatDateTime.Date);
+                    comm.Parameters.AddWithValue("@EndDate", EndDate.Date);
                     conn.Open();
                     rd = Conversions.ToDecimal(Operators.AddObject(comm.ExecuteScalar(), 1));
                     conn.Close();
@@ -159,12 +159,12 @@ namespace mirevik
                     // Add 1 so we can save from saturday (first day of the week) and not have it parse the day before
                     DateAdjust = (short)(DateAdjust + 1);
 
-                    DateTime SatDateTime = EndDate.AddDays(DateAdjust);
+                    DateTime SatDateTime = AuditDate.AddDays(DateAdjust);
                     comm.CommandText = "Select count(distinct(AuditDate)) from Costing where employeeid = @EmpID" +
                                        " and timein > @StartDate and TimeIn < @EndDate";
                     comm.Parameters.AddWithValue("@EmpID", EmpID);
-                    comm.Parameters.AddWithValue("@StartDate", SatDateTime.ToShortDateString());
-                    comm.Parameters.AddWithValue("@EndDate", EndDate.ToShortDateString());
+                    comm.Parameters.AddWithValue("@StartDate", SatDateTime.Date);
+                    comm.Parameters.AddWithValue("@EndDate", EndDate.Date);
                     conn.Open();
                     rd = Conversions.ToDecimal(Operators.AddObject(comm.ExecuteScalar(), 1));
                     conn.Close();
@@ -202,7 +202,7 @@ namespace mirevik
                     // Add 1 so we can save from saturday (first day of the week) and not have it parse the day before
                     DateAdjust = (short)(DateAdjust + 1);
 
-                    DateTime SatDateTime = EndDate.AddDays(DateAdjust);
+                    DateTime SatDateTime = AuditDate.AddDays(DateAdjust);
                     if (CostingTableID > 0)
                     {
                         comm.CommandText = "Select isnull(sum(isnull(RegularHours,0)),0) from CostingTable where employeeid = @EmpID" +
@@ -217,10 +217,9 @@ namespace mirevik
                     }
 
                     comm.Parameters.AddWithValue("@EmpID", EmpID);
-                    comm.Parameters.AddWithValue("@StartDate", SatDateTime.ToShortDateString());
-                    // The end value keeps its time of day here, unlike the short date string used
-                    // for the start.
-                    comm.Parameters.AddWithValue("@EndDate", Conversions.ToString(EndDate));
+                    comm.Parameters.AddWithValue("@StartDate", SatDateTime.Date);
+                    // The end value keeps its time of day here, unlike the start at midnight.
+                    comm.Parameters.AddWithValue("@EndDate", EndDate);
 
                     conn.Open();
                     rd = Convert.ToDecimal(comm.ExecuteScalar());
@@ -248,7 +247,7 @@ namespace mirevik
                                        ") and paidsickday = 0 and paidptoday = 0 and unpaidsickday = 0 and unpaidpto = 0 and AuditDate = @AuditDate";
                     comm.Parameters.AddWithValue("@EmpID", EmpID);
                     comm.Parameters.AddWithValue("@TimeSheetID", TimeSheetID);
-                    comm.Parameters.AddWithValue("@AuditDate", Conversions.ToString(AuditDate));
+                    comm.Parameters.AddWithValue("@AuditDate", AuditDate);
                     conn.Open();
                     rd = Convert.ToDecimal(comm.ExecuteScalar());
                     conn.Close();
@@ -259,8 +258,7 @@ namespace mirevik
 
         /// <summary>
         /// Regular costing hours earlier on the same day than the given costing row. The day is
-        /// matched by comparing TimeIn in mm/dd/yyyy text form with AuditDate converted to a
-        /// string.
+        /// matched by comparing TimeIn in mm/dd/yyyy text form with AuditDate in the same form.
         /// </summary>
         public static decimal LoadTimeForTodaysDateCosting(int EmpID, int CostingTableID, DateTime AuditDate)
         {
@@ -274,7 +272,7 @@ namespace mirevik
                                        ") and Convert(varchar,TimeIn,101) = @AuditDate";
                     comm.Parameters.AddWithValue("@EmpID", EmpID);
                     comm.Parameters.AddWithValue("@CostingTableID", CostingTableID);
-                    comm.Parameters.AddWithValue("@AuditDate", Conversions.ToString(AuditDate));
+                    comm.Parameters.AddWithValue("@AuditDate", AuditDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                     conn.Open();
                     rd = Convert.ToDecimal(comm.ExecuteScalar());
                     conn.Close();
