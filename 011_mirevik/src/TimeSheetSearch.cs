@@ -1380,9 +1380,8 @@ namespace mirevik
 		/// <summary>
 		/// Splits one day's time into regular, overtime and double time, written back through the
 		/// ref parameters; the return value is always -1 on every path. Inputs equal to
-		/// DateTime.MinValue mean "not punched". Double time is only set when the day passes 12
-		/// hours, and only on the overtimeType &gt; 0 path, so callers should zero DTHours
-		/// themselves beforehand.
+		/// DateTime.MinValue mean "not punched". Once anything is punched, double time is 0
+		/// unless the day passes 12 hours on the overtimeType &gt; 0 path.
 		/// </summary>
 		public static float FigureOvertime(int employeeID, short overtimeType, ref float regularhours, ref float overtimehours, DateTime auditDate, DateTime startTime, DateTime lunchOutTime, DateTime lunchInTime, DateTime endTime, ref float DTHours)
 		{
@@ -1407,15 +1406,16 @@ namespace mirevik
 				return -1f;
 			}
 
+			DTHours = 0f;
 			// Calculate regular and overtime hours
 			if (overtimeType > 0)
 			{
 				System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
 				cn.Open();
 				// Weekday with the payroll first day gives 1 for the first day of the payroll
-				// week; negating it gives an offset that is later added to the audit date to reach
-				// the week start. Example: with Weekday = 3, the offset is -3 days.
-				iDOW = (short)(-Microsoft.VisualBasic.DateAndTime.Weekday(auditDate, em7User.CurrentUser.PayrollDayOfWeek));
+				// week; subtracting it from 1 gives an offset that is later added to the audit date to reach
+				// the week start. Example: with Weekday = 3, the offset is -2 days.
+				iDOW = (short)(1 - Microsoft.VisualBasic.DateAndTime.Weekday(auditDate, em7User.CurrentUser.PayrollDayOfWeek));
 
 				System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("LoadOverTime @EmployeeID, @AuditDate", cn);
 				cmd.Parameters.AddWithValue("@EmployeeID", employeeID);
@@ -1526,7 +1526,7 @@ namespace mirevik
 						// Example: 36 weekly hours plus 8 today gives |40 - 36 - 8| = 4 overtime
 						// and 4 regular. Abs keeps the result positive when the week is already
 						// past 40.
-						overtimehours = System.Math.Abs(40f - weeklyHoursWorked - hoursWorked);
+						overtimehours = System.Math.Min(hoursWorked, System.Math.Abs(40f - weeklyHoursWorked - hoursWorked));
 						regularhours = hoursWorked - overtimehours;
 						if (regularhours < 0)
 						{
@@ -1552,8 +1552,8 @@ namespace mirevik
 							}
 							else
 							{
-								// Double time is subtracted from regular hours here in type 1
-								// only; type 3 does not subtract it.
+								// Double time is subtracted from regular hours here, as it is
+								// in type 3.
 								regularhours = hoursWorked - overtimehours - DTHours;
 							}
 						}
@@ -1591,7 +1591,7 @@ namespace mirevik
 						else
 						{
 							overtimehours = 0f;
-							regularhours = hoursWorked;
+							regularhours = hoursWorked - DTHours;
 						}
 					}
 				}
