@@ -1166,7 +1166,7 @@ namespace mirevik
                             }
                             else
                             {
-                                ar = "Select * from ProjectQuoteSearch where OrderBookDate is Null and validOptionsCount > 0 and Valid = 1 and Completed = 0 and (ExpiresOn > getdate() or ExpiresOn is Null) and Salesperson = '" + em7User.CurrentUser.PrimeSales.Replace("'", "''") + "'";
+                                ar = "Select * from ProjectQuoteSearch where OrderBookDate is Null and validOptionsCount > 0 and Valid = 1 and Completed = 0 and ExpiresOn < getdate() and Salesperson = '" + em7User.CurrentUser.PrimeSales.Replace("'", "''") + "'";
                             }
 
                             txt = ar;
@@ -1338,6 +1338,7 @@ namespace mirevik
                             invoiceRow["Division"] = Strings.RTrim(Conversions.ToString(myReader["CorporateDivisionName"]));
                             invoiceRow["CorporateDivisionID"] = myReader["CorporateDivisionID"];
                             invoiceRow["Salespeople"] = myReader["Salespeople"];
+                            if (!ReferenceEquals(myReader["DueBy"], DBNull.Value))
                             switch (subs.GetDueType(Conversions.ToDate(myReader["DueBy"])))
                             {
                                 case subs.DueType.Current:
@@ -2216,7 +2217,7 @@ namespace mirevik
                     }
             }
 
-            if ((TodayGrid.DataSource == null || RefreshMe || chkAutoRefresh.Checked) && TodayItem != "tpOppsSimple" && TodayItem != "tpOrderStatus" && TodayItem != "tpHotJobs" && TodayItem != "tpAging" && TodayItem != "tpInstallingProjects")
+            if ((TodayGrid.DataSource == null || RefreshMe || chkAutoRefresh.Checked) && TodayItem != "tpOppsSimple" && TodayItem != "tpOrderStatus" && TodayItem != "tpHotJobs" && TodayItem != "tpAging" && TodayItem != "tpInstallingProjects" && TodayItem != "tpShippedProduct")
             {
                 if (RefreshMe)
                     RefreshMe = false;
@@ -2934,6 +2935,7 @@ namespace mirevik
 
         private void cManaged_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
         {
+            RefreshMe = true;
             RefreshToday();
         }
 
@@ -2969,6 +2971,7 @@ namespace mirevik
 
                     if (Conversions.ToBoolean(Interaction.MsgBox("Reload data based on new days in advance now?", MsgBoxStyle.OkOnly)))
                     {
+                        RefreshMe = true;
                         RefreshToday();
                     }
                 }
@@ -3062,6 +3065,14 @@ namespace mirevik
                                 cManaged.Checked = true;
                             }
 
+                            Cursor.Current = Cursors.WaitCursor;
+                            RefreshToday();
+                            Cursor.Current = Cursors.Default;
+                            break;
+                        }
+                    default:
+                        {
+                            RefreshMe = true;
                             Cursor.Current = Cursors.WaitCursor;
                             RefreshToday();
                             Cursor.Current = Cursors.Default;
