@@ -62,13 +62,14 @@ namespace mirevik
                 NodeArray.Add(hoverNode);
                 initAt = System.DateTime.Parse(System.DateTime.Now.ToLongTimeString());
                 hoverTimer = new System.Timers.Timer(750d);
+                hoverTimer.SynchronizingObject = this.hoverNode.TreeView;
                 hoverTimer.Start();
             }
         }
 
         public TreeHover(ref UltraTreeNode hoverNode2)
         {
-            if (!NodeArray.Contains(hoverNode))
+            if (!NodeArray.Contains(hoverNode2))
             {
                 this.hoverNode2 = hoverNode2;
                 NodeArray.Add(hoverNode2);
@@ -88,8 +89,7 @@ namespace mirevik
                 if (hoverNode.TreeView.GetNodeAt(hoverNode.TreeView.PointToClient(Cursor.Position)) == hoverNode)
                 {
                     hoverNode.Expand();
-                    // Elapsed runs on a thread-pool thread, so NodeExpanding is raised through
-                    // Invoke on the tree's UI thread.
+                    // NodeExpanding is raised through Invoke on the tree's UI thread.
                     hoverNode.TreeView.Invoke(new EventHandler(OnNodeExpanding));
                 }
             }
@@ -97,6 +97,8 @@ namespace mirevik
             // Releases the node so a later hover can start a new timer for it.
             if (NodeArray.Contains(hoverNode))
                 NodeArray.Remove(hoverNode);
+            if (NodeArray.Contains(hoverNode2))
+                NodeArray.Remove(hoverNode2);
 
             // A local copy keeps a handler removed between the check and the call from causing a
             // null call.
