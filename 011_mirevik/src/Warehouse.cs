@@ -541,11 +541,11 @@ namespace mirevik
                 }
                 else if (TextComboBox2.SelectedIndex > -1)
                 {
-                    Cmd.CommandText = "Insert InventoryWarehouse(CorporateDivisionID, CompanyID, UserID, Warehouse, Description, Manager) VALUES(@CorporateDivisionID, @CompanyID, @UserID, @Warehouse, @Description, @Manager)";
+                    Cmd.CommandText = "Insert InventoryWarehouse(CorporateDivisionID, CompanyID, UserID, Warehouse, Description, Enabled, Manager) VALUES(@CorporateDivisionID, @CompanyID, @UserID, @Warehouse, @Description, @Enabled, @Manager)";
                 }
                 else
                 {
-                    Cmd.CommandText = "Insert InventoryWarehouse(CorporateDivisionID, UserID, Warehouse, Description, Manager) VALUES(@CorporateDivisionID, @UserID, @Warehouse, @Description, @Manager)";
+                    Cmd.CommandText = "Insert InventoryWarehouse(CorporateDivisionID, UserID, Warehouse, Description, Enabled, Manager) VALUES(@CorporateDivisionID, @UserID, @Warehouse, @Description, @Enabled, @Manager)";
                 }
 
                 // Every parameter is added for all four statements; ones the chosen text does not
@@ -566,7 +566,10 @@ namespace mirevik
                 Conn.Close();
                 // The list is refreshed before the parent form closes so the saved change shows at
                 // once.
-                IWarehouse.LoadWarehouses();
+                if (IWarehouse != null)
+                {
+                    IWarehouse.LoadWarehouses();
+                }
                 this.ParentForm.Close();
             }
         }
