@@ -199,6 +199,8 @@ namespace mirevik
                     {
                         // Insert the part and get back its partid.
                         nPartID = Conversions.ToInteger(cmd.ExecuteScalar());
+                        addEditPart = new Part();
+                        addEditPart.PartID = nPartID;
                     }
                     else
                     {
@@ -221,13 +223,14 @@ namespace mirevik
                 else
                 {
                     Interaction.MsgBox("All information and drop downs must be filled out with the Exception of Catalog Category.  Please fill out all fields and try again.", MsgBoxStyle.OkOnly);
+                    cnn.Close();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Err().Description holds the message of the exception just caught. The connection
+                // The message of the exception just caught is shown. The connection
                 // is closed here as well, because the success path closes it only after the save.
-                Interaction.MsgBox(Information.Err().Description, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 cmd.Parameters.Clear();
                 cnn.Close();
             }
@@ -241,7 +244,7 @@ namespace mirevik
         }
         private void InsertNewLevel(string NewLevelQry, string LoadNewLevelQry, string LevelString, TreeView tView)
         {
-            if (tView == null)
+            if (tView == null || tView.SelectedNode == null)
                 return;
             string sNewDate = System.DateTime.Now.ToString();
             short nNodeLevel;
@@ -265,7 +268,7 @@ namespace mirevik
             }
 
             // The selected node's Tag must hold the parent category ID; with no node selected,
-            // SelectedNode is null and this line throws.
+            // the method returns before the connection is opened.
             cmd.CommandText = NewLevelQry + tView.SelectedNode.Tag + "," + Functions.UserID + ",'" + sNewDate + "'," + nNodeLevel;
             cmd.ExecuteNonQuery();
             // Load the new record to get the ID.
@@ -435,8 +438,8 @@ namespace mirevik
                 txtMfgPartNum.Text = Strings.RTrim(Conversions.ToString(dr["MFGPartNum"]));
                 cboUOM.Text = Strings.RTrim(Conversions.ToString(dr["UnitofMeasure"]));
 
-                // A null WebPartNumber clears the box. A null UseActual or CatalogCategory leaves
-                // its control as it was, so values shown for an earlier part can stay in place.
+                // A null WebPartNumber clears the box. A null UseActual unchecks its box and a
+                // null CatalogCategory clears the category.
                 if (!(dr["WebPartNumber"] is DBNull))
                 {
                     TextBoxEx1.Text = Conversions.ToString(dr["WebPartNumber"]);
@@ -470,9 +473,15 @@ namespace mirevik
                 {
                     CheckBoxEx1.CheckState = (CheckState)Conversions.ToInteger(dr["UseActual"]);
                 }
+                else
+                {
+                    CheckBoxEx1.CheckState = CheckState.Unchecked;
+                }
 
                 if (dr["CatalogCategory"]!= DBNull.Value)
                     cboPartWebCategory.Text = Strings.RTrim(Conversions.ToString(dr["CatalogCategory"]));
+                else
+                    cboPartWebCategory.Text = "";
                 cboPartPartsCategory.Text = Strings.RTrim(Conversions.ToString(dr["PartsCategory"]));
                 chkDiscontinued.CheckState = (CheckState)Conversions.ToInteger(dr["Discontinued"]);
             }
