@@ -68,6 +68,8 @@ namespace mirevik
 
         private void TvwCatalog_DragDrop(object sender, DragEventArgs e)
         {
+            if (tvwCatalog.SelectedNode is null)
+                return;
             var adoConn = new SqlConnection(Functions.ADONet);
             var adoCmd = new SqlCommand("", adoConn);
             adoConn.Open();
