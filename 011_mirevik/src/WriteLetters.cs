@@ -1317,7 +1317,7 @@ namespace mirevik
                         }
                         else if (Functions.PublicDragType == DragRecordType.Lead)
                         {
-                            subs.LoadAContact2(Conversions.ToInteger(record.Cells["ContactID"].Value), ListView1, Conversions.ToInteger(record.Cells["ContactID"].Value));
+                            subs.LoadAContact2(Conversions.ToInteger(record.Cells["ContactID"].Value), ListView1, Conversions.ToInteger(record.Cells["SalesLeadID"].Value));
                         }
                         else if (Functions.PublicDragType == DragRecordType.Contact)
                         {
@@ -1438,11 +1438,10 @@ namespace mirevik
             var aeQry = new SqlConnection(Functions.ADONet);
             var aeCmd = new SqlCommand("", aeQry);
             SqlDataReader rdr2 = null;
-            if (BoxLabs == false)
             {
                 // Assign To is visible only when a follow-up date is set, and then a user is
                 // required.
-                if (UltraLabel4.Visible == true)
+                if (BoxLabs == false && UltraLabel4.Visible == true)
                 {
                     if(Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(AxAeEntryBox3.Value, 0, false)))
                     {
@@ -1454,24 +1453,25 @@ namespace mirevik
                     }
                 }
 
-                if(CheckBox2.Checked == true)
+                if(BoxLabs == false && CheckBox2.Checked == true)
                 {
                     EmailSubject = Interaction.InputBox("Please Enter a Subject Line for The Bulk E-Mail Message");
                 }
                 string FUDoc;
                 FUDoc = null;
                 // The regarding prompt appears only when a follow-up date is entered.
-                if(Information.IsDate(AxAeEntryBox2.Text))
+                if(BoxLabs == false && Information.IsDate(AxAeEntryBox2.Text))
                 {
                     FUDoc = Interaction.InputBox("Please supply a regarding for this Follow-Up", "Regarding");
                 }
                 aeCmd.CommandText = "LoadExistingAuthor @AuthorID";
                 aeCmd.Parameters.AddWithValue("@AuthorID", AxAeEntryBox1.Value);
                 aeQry.Open();
-                rdr2 = aeCmd.ExecuteReader(CommandBehavior.SingleRow);
+                if (BoxLabs == false)
+                    rdr2 = aeCmd.ExecuteReader(CommandBehavior.SingleRow);
                 string TemplateExtension = null;
                 bool IsHTML = false;
-                if (rdr2.Read())
+                if (BoxLabs == false && rdr2.Read())
                 {
                     objWord = new Microsoft.Office.Interop.Word.Application();
                     objWord.Visible = true;
@@ -1931,6 +1931,7 @@ namespace mirevik
                                         // file numbers. Both share the Merging folder but use
                                         // different extensions.
                                         MergeOpen = (int)Conversion.Int(14923f * Microsoft.VisualBasic.VBMath.Rnd() + 1f);
+                                        SAG = false;
                                         FileSystem.FileOpen(1, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Merging\" + MergeOpen.ToString() + ".txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
                                         // Any recipient tied to a project switches the header to
                                         // the project view, so all rows share the WordMerge2
@@ -2145,8 +2146,8 @@ namespace mirevik
                             }
 
                             objWord.ActiveDocument.MailMerge.EditMainDocument();
-                            // SAG is set once any recipient uses a service agreement and is never
-                            // reset here, so it also affects later merges on this control.
+                            // SAG is set once any recipient uses a service agreement and is
+                            // cleared when a merge builds its data file.
                             if(SAG == false)
                             {
                                 cmdSf.CommandText = "Select * from wordmerge3 where contactid = 0";
@@ -2300,7 +2301,6 @@ namespace mirevik
                     cmdSf.CommandText = "Select * from InventoryBoxView2 where InventoryBoxID = 0";
                     rdr = cmdSf.ExecuteReader(CommandBehavior.SingleRow);
                     FileSystem.FileOpen(1, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Merging\" + tempnum.ToString() + ".txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
-                    if (rdr.Read())
                     {
                         for (Y = 0; Y <= rdr.FieldCount - 1; Y += 1)
                             FileSystem.Write(1, rdr.GetName(Y));
@@ -2380,7 +2380,7 @@ namespace mirevik
                 objWord = null;
             }
 
-            rdr2.Close();
+            rdr2?.Close();
             aeQry.Close();
             CN.Close();
             cnnMerge.Close();
@@ -2449,7 +2449,7 @@ namespace mirevik
             cnTemplates.Open();
             SqlDataReader rdrTemplates;
             TreeView1.Nodes.Clear();
-            var ParentNode = TreeView1.Nodes.Add();
+            var ParentNode = new UltraTreeNode();
             ParentNode.Text = "Document Templates";
             // Tag 0 marks the root, which the Add Template button refuses.
             ParentNode.Tag = 0;
@@ -2462,6 +2462,7 @@ namespace mirevik
             while (rdr.Read())
             {
                 // The parent folder is searched for at most three levels below the root.
+                PNode = ParentNode;
                 foreach (UltraTreeNode TreeNode in ParentNode.Nodes)
                 {
                     if (Operators.ConditionalCompareObjectEqual(Conversion.Val(TreeNode.Tag), rdr["parent"], false))
@@ -2492,8 +2493,12 @@ namespace mirevik
                                         PNode = ParentNode;
                                     }
                                 }
+                                if (PNode != ParentNode)
+                                    break;
                             }
                         }
+                        if (PNode != ParentNode)
+                            break;
                     }
                 }
 
@@ -2618,6 +2623,7 @@ namespace mirevik
                             cmd.Parameters.AddWithValue("@Type", type);
                             // The insert returns the new folder id.
                             newnod.FolderID = Conversions.ToInteger(cmd.ExecuteScalar());
+                            newnod.Tag = newnod.FolderID;
                             TreeView1.ActiveNode = newnod;
                             newnod.BringIntoView();
                         }
@@ -2746,7 +2752,7 @@ namespace mirevik
             {
                 // Only nodes with a positive tag can receive templates. The cast below expects a
                 // folder node.
-                if(Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(TreeView1.ActiveNode.Tag, 0, false)))
+                if(TreeView1.ActiveNode is MergeFolderNode && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(TreeView1.ActiveNode.Tag, 0, false)))
                 {
                     NewDocTemplate newDoc = new NewDocTemplate(this);
                     newDoc.Dock = DockStyle.Fill;
@@ -2932,7 +2938,7 @@ namespace mirevik
                 // Delete on the tree uses the same rules as the Delete button.
                 Button3.PerformClick();
             }
-            else if (e.KeyCode == Keys.Return)
+            else if (e.KeyCode == Keys.Return && TreeView1.ActiveNode is not null && TreeView1.ActiveNode.GetType() != typeof(MergeFolderNode))
             {
                 MoveTemplateToMerge();
             }
