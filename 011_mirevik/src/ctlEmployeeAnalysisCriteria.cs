@@ -1230,8 +1230,8 @@ namespace mirevik {
 
                     break;
                 case "NextMonth":
-                    // Next month is the current month number plus one within the current year.
-                    NextRev = "month(NextReviewDate) = Month(getdate()) +1 and year(NextReviewDate)= year(getdate()) AND ";
+                    // Next month is the month after this one, so in December it is January of next year.
+                    NextRev = "month(NextReviewDate) = month(dateadd(m, 1, getdate())) and year(NextReviewDate) = year(dateadd(m, 1, getdate())) AND ";
 
                     break;
                 case "ThisQuarter":
