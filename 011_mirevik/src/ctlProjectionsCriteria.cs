@@ -504,7 +504,7 @@ namespace mirevik
             }
             else if (optDecision.Value as string == "NextMonth")
             {
-                jDecisionDate = "month(DecisionDate) = Month(getdate()) +1 and year(decisionDate)= year(getdate()) AND ";
+                jDecisionDate = "month(DecisionDate) = month(dateadd(m, 1, getdate())) and year(decisionDate) = year(dateadd(m, 1, getdate())) AND ";
             }
             else if (optDecision.Value as string == "ThisQuarter")
             {
