@@ -1022,7 +1022,7 @@ namespace mirevik
 
                 case "NextMonth":
                     {
-                        DecDate = "month(DecisionDate) = Month(getdate()) +1 and year(decisionDate)= year(getdate()) AND ";
+                        DecDate = "month(DecisionDate) = month(dateadd(m, 1, getdate())) and year(decisionDate) = year(dateadd(m, 1, getdate())) AND ";
                         break;
                     }
 
@@ -1138,7 +1138,7 @@ namespace mirevik
 
                 case "NextMonth":
                     {
-                        ReactivateDate = "month(PendingReactivationDate) = Month(getdate()) +1 and year(PendingReactivationDate)= year(getdate()) AND ";
+                        ReactivateDate = "month(PendingReactivationDate) = month(dateadd(m, 1, getdate())) and year(PendingReactivationDate) = year(dateadd(m, 1, getdate())) AND ";
                         break;
                     }
 
