@@ -418,7 +418,7 @@ namespace mirevik
             }
             else if (Operators.ConditionalCompareObjectEqual(Dval, "NextMonth", false))
             {
-                sBirthday = "month(birthday) = month(getdate()) +1 AND ";
+                sBirthday = "month(birthday) = month(dateadd(m, 1, getdate())) AND ";
             }
             else if (Operators.ConditionalCompareObjectEqual(Dval, "None", false))
             {
@@ -448,7 +448,7 @@ namespace mirevik
             }
             else if (Operators.ConditionalCompareObjectEqual(Dval, "NextMonth", false))
             {
-                sAnniversary = "month(Anniversary) = month(getdate()) +1 AND ";
+                sAnniversary = "month(Anniversary) = month(dateadd(m, 1, getdate())) AND ";
             }
             else if (Operators.ConditionalCompareObjectEqual(Dval, "None", false))
             {
