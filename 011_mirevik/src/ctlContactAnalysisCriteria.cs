@@ -314,7 +314,7 @@ namespace mirevik
 
                     case "NextMonth":
                         {
-                            sBirthday = "month(birthday) = month(getdate()) +1 AND ";
+                            sBirthday = "month(birthday) = month(dateadd(m, 1, getdate())) AND ";
                             break;
                         }
 
@@ -374,7 +374,7 @@ namespace mirevik
 
                     case "NextMonth":
                         {
-                            sAnniversary = "month(Anniversary) = month(getdate()) +1 AND year(Anniversary) = year(Anniversary) AND ";
+                            sAnniversary = "month(Anniversary) = month(dateadd(m, 1, getdate())) AND year(Anniversary) = year(Anniversary) AND ";
                             break;
                         }
 
