@@ -257,9 +257,10 @@ namespace mirevik
             args.Editor = allPhasesEdit;
             args.DefaultResponse = defaultPhase;
             args.DefaultButtonIndex = 0;
-            // Cancelling the dialog, or a response that is not an EMPhase, gives null from the
-            // cast, which is handled below.
-            EMPhase result = DevExpress.XtraEditors.XtraInputBox.Show(args) as EMPhase;
+            // The box gives the preselected phase itself, or the ID of a phase picked from the
+            // list. Cancelling gives null, which is handled below.
+            object picked = DevExpress.XtraEditors.XtraInputBox.Show(args);
+            EMPhase result = picked as EMPhase ?? phaseList.FirstOrDefault(p => Equals(p.ID, picked));
             //if the user canceled the process, or somehow else didn't select a valid phase
             if (result == null)
             {
