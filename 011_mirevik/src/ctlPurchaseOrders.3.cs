@@ -259,8 +259,10 @@ namespace mirevik
             edit.Width = 600;
             edit.EditValue = _phases[0];
 
-            // The result is null when the user cancels or the chosen value is not an EMPhase.
-            return XtraInputBox.Show(new XtraInputBoxArgs { Caption = "Select a Phase", Prompt = prompt, Editor = edit, DefaultResponse = _phases[0], DefaultButtonIndex = 0 }) as EMPhase;
+            // The box gives the preselected phase itself, or the ID of a phase picked from the
+            // list; the result is null when the user cancels.
+            object picked = XtraInputBox.Show(new XtraInputBoxArgs { Caption = "Select a Phase", Prompt = prompt, Editor = edit, DefaultResponse = _phases[0], DefaultButtonIndex = 0 });
+            return picked as EMPhase ?? _phases.FirstOrDefault(p => Equals(p.ID, picked));
         }
 
         private async void btnCopyItems_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -424,13 +426,16 @@ namespace mirevik
             }, "ID", "Number", 0);
             edit.Width = 600;
 
-            var target = XtraInputBox.Show(new XtraInputBoxArgs
+            // The box gives the ID of the purchase order picked from the list, or null when
+            // the user cancels.
+            object picked = XtraInputBox.Show(new XtraInputBoxArgs
             {
                 Caption = "Move Items",
                 Prompt = string.Format("Move {0} item(s) to which purchase order?", items.Count),
                 Editor = edit,
                 DefaultButtonIndex = 0,
-            }) as EMVendorPurchaseOrder;
+            });
+            var target = picked as EMVendorPurchaseOrder ?? targets.FirstOrDefault(x => Equals(x.ID, picked));
 
             if (target == null)
                 return;
