@@ -464,9 +464,11 @@ namespace mirevik.CompaniesAndContacts.Leads
                         : null,
                         DefaultButtonIndex = 0
                     };
-                    // Returns null when the user cancels or picks nothing. That blocks contact
-                    // creation.
-                    var result = XtraInputBox.Show(arg) as EMCompany;
+                    // The box gives the preselected company itself, or the ID of a company picked
+                    // from the list. It gives null when the user cancels or picks nothing. That
+                    // blocks contact creation.
+                    object picked = XtraInputBox.Show(arg);
+                    var result = picked as EMCompany ?? comps.FirstOrDefault(c => Equals(c.ID, picked));
                     if (result != null)
                     {
                         compId = result.ID;
