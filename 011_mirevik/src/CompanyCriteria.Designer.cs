@@ -1075,6 +1075,8 @@ namespace mirevik
 			TextBox1.Text = QueryText;
 			QueryTextClause = "";
 			QuerySubClause = "";
+			cCreateDate = "";
+			cLastOrderDate = "";
 			repString = subs.LoadDropDownLists("LoadContactDropDowns3", UltraTree1);
 		}
 		private void BuildSubClause()
