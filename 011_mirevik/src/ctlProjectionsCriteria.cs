@@ -321,6 +321,8 @@ namespace mirevik
             TextBox1.Text = queryText;
             QueryTextClause = "";
             QuerySubClause = "";
+            jQuoteDate = "";
+            jDecisionDate = "";
             RepString = "";
             // Restored because BuildSubClause may have blanked it for users with the view-all
             // right.
