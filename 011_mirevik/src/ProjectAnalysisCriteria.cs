@@ -449,6 +449,12 @@ namespace mirevik
             TextBox1.Text = QueryText;
             QueryTextClause = "";
             QuerySubClause = "";
+            jJobBookDate = "";
+            jCreateDate = "";
+            jDecisionDate = "";
+            jInvoiceDate = "";
+            jImpComplete = "";
+            jQuoteDate = "";
             RepString = subs.LoadDropDownLists("LoadProjectDropDownsV7", UltraTree1);
         }
 
