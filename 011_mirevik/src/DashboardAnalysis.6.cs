@@ -46,9 +46,9 @@ namespace mirevik
             {
                 if (!(r[0] is DBNull))
                 {
-                    // OpenOrCreate does not truncate, so a longer Dashboard.dat from an earlier
-                    // run keeps its trailing bytes after this write.
-                    System.IO.FileStream xIo = new System.IO.FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\Dashboard.dat", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None);
+                    // Create truncates, so a longer Dashboard.dat from an earlier run leaves no
+                    // trailing bytes after this write.
+                    System.IO.FileStream xIo = new System.IO.FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\Dashboard.dat", System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None);
                     System.IO.BinaryWriter xBinWriter = new System.IO.BinaryWriter(xIo);
 
                     xBinWriter.Write((byte[])r[0]);
