@@ -32,7 +32,7 @@ namespace mirevik
 			while (@do.Read())
 			{
 				//Write binary file
-				FileStream fs = new FileStream(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\", @do[0]), "ProfileToolbar"), ".dat")), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+				FileStream fs = new FileStream(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\", @do[0]), "ProfileToolbar"), ".dat")), FileMode.Create, FileAccess.ReadWrite, FileShare.None);
 				BinaryWriter bw = new BinaryWriter(fs);
 				bw.Write((byte[])@do["ToolbarLayout"]);
 				bw.Close();
