@@ -2043,6 +2043,8 @@ namespace mirevik
                     if (isNew)
                     {
                         NewPartID = Conversions.ToInteger(com.ExecuteScalar());
+                        addEditPart = new Part();
+                        addEditPart.PartID = NewPartID;
                     }
                     else
                     {
@@ -2075,11 +2077,12 @@ namespace mirevik
                     Interaction.MsgBox(
                         "All information and drop downs must be filled out with theSystem.Exception of Catalog Category.  Please fill out all fields and try again.",
                         MsgBoxStyle.OkOnly);
+                    con.Close();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                Interaction.MsgBox(Information.Err().Description, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 com.Parameters.Clear();
                 con.Close();
             }
