@@ -1667,6 +1667,8 @@ namespace mirevik
 
         private void TvwCatalog_DragDrop(object sender, DragEventArgs e)
         {
+            if (tvwCatalog.SelectedNode is null)
+                return;
             var con = new SqlConnection(Functions.ADONet);
             var com = new SqlCommand("", con);
             con.Open();
@@ -2097,7 +2099,7 @@ namespace mirevik
 
         private void InsertNewLevel(string NewLevelQry, string LoadNewLevelQry, string LevelString, TreeView tView)
         {
-            if (tView == null)
+            if (tView == null || tView.SelectedNode == null)
             {
                 return;
             }
@@ -2203,6 +2205,8 @@ namespace mirevik
         private void WebCatGrid_DragDrop(object sender,DragEventArgs e)
 
         {
+            if (tvwCatalog.SelectedNode is null)
+                return;
             var con = new SqlConnection(Functions.ADONet);
             var com = new SqlCommand("", con);
             con.Open();
@@ -2389,9 +2393,15 @@ namespace mirevik
                 {
                     CheckBoxEx1.CheckState = (CheckState)Conversions.ToInteger(dr["UseActual"]);
                 }
+                else
+                {
+                    CheckBoxEx1.CheckState = CheckState.Unchecked;
+                }
 
                 if (dr["CatalogCategory"] != System.DBNull.Value)
                     cboPartWebCategory.Text = RTrim(Conversions.ToString(dr["CatalogCategory"]));
+                else
+                    cboPartWebCategory.Text = "";
                 cboPartPartsCategory.Text = RTrim(Conversions.ToString(dr["PartsCategory"]));
                 chkDiscontinued.CheckState = (CheckState)Conversions.ToInteger(dr["Discontinued"]);
             }
