@@ -53,4 +53,22 @@ public class CompleteProjectTests : IDisposable
             Assert.NotNull(project.CompletedDate);
         }
     }
+
+    // A project put on hold with no hold date recorded still shows as on hold: its button offers to remove the hold,
+    // which is what the Create Purchase Orders step reads to warn first.
+    [Fact]
+    public void A_project_on_hold_without_a_hold_date_offers_to_remove_the_hold()
+    {
+        using (var db = new EMDataContext())
+        {
+            db.Projects.Single().OnHold = 1;
+            db.SaveChanges();
+        }
+        ScreenRunner.Run(() => subs.OpenProjectSubWindow(7));
+        ProjectMainForm window = _main.MdiChildren.OfType<ProjectMainForm>().Single();
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(() => window.UpdateInfo(false))));
+
+        var button = ScreenRunner.Field<BarButtonItem>(window, "BtnPlaceOnHold");
+        Assert.Equal(("Remove Hold", "Remove Hold"), (button.Caption, button.Hint));
+    }
 }
