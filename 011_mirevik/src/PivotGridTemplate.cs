@@ -909,7 +909,7 @@ namespace mirevik
                         Row["Salespeople"] = myReader["Salespeople"];
 
 
-                        switch (subs.GetDueType(Conversions.ToDate(myReader["DueBy"])))
+                        switch (myReader["DueBy"] is DBNull ? (subs.DueType?)null : subs.GetDueType(Conversions.ToDate(myReader["DueBy"])))
                         {
                             case subs.DueType.Current:
                                 Row["Current"] = myReader["Balance"];
@@ -992,7 +992,7 @@ namespace mirevik
                         Row["CorporateDivisionID"] = myReader["CorporateDivisionID"];
                         Row["Salespeople"] = "";
 
-                        switch (subs.GetDueType(Conversions.ToDate(myReader["DueBy"])))
+                        switch (myReader["DueBy"] is DBNull ? (subs.DueType?)null : subs.GetDueType(Conversions.ToDate(myReader["DueBy"])))
                         {
                             case subs.DueType.Current:
                                 Row["Current"] = myReader["Balance"];
@@ -1076,7 +1076,7 @@ namespace mirevik
                         Row["CorporateDivisionID"] = myReader["CorporateDivisionID"];
                         Row["Salespeople"] = "";
 
-                        switch (subs.GetDueType(Conversions.ToDate(myReader["DueBy"])))
+                        switch (myReader["DueBy"] is DBNull ? (subs.DueType?)null : subs.GetDueType(Conversions.ToDate(myReader["DueBy"])))
                         {
                             case subs.DueType.Current:
                                 Row["Current"] = myReader["Balance"];
