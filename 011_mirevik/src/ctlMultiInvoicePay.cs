@@ -173,7 +173,7 @@ namespace mirevik
 				newRow["Division"] = Conversions.ToString(rd["CorporateDivisionName"]).TrimEnd(' ');
 				newRow["CorporateDivisionID"] = rd["CorporateDivisionID"];
 				newRow["Salespeople"] = rd["Salespeople"];
-				switch (GetDueType(Conversions.ToDate(rd["DueBy"])))
+				switch (rd["DueBy"] is DBNull ? (DueType?)null : GetDueType(Conversions.ToDate(rd["DueBy"])))
 				{
 					case DueType.Current:
 						{
@@ -254,7 +254,7 @@ namespace mirevik
 				newRow["Division"] = Conversions.ToString(rd["CorporateDivisionName"]).TrimEnd(' ');
 				newRow["CorporateDivisionID"] = rd["CorporateDivisionID"];
 				newRow["Salespeople"] = "";
-				switch (GetDueType(Conversions.ToDate(rd["DueBy"])))
+				switch (rd["DueBy"] is DBNull ? (DueType?)null : GetDueType(Conversions.ToDate(rd["DueBy"])))
 				{
 					case DueType.Current:
 						{
@@ -335,7 +335,7 @@ namespace mirevik
 				newRow["Division"] = Conversions.ToString(rd["CorporateDivisionName"]).TrimEnd(' ');
 				newRow["CorporateDivisionID"] = rd["CorporateDivisionID"];
 				newRow["Salespeople"] = "";
-				switch (GetDueType(Conversions.ToDate(rd["DueBy"])))
+				switch (rd["DueBy"] is DBNull ? (DueType?)null : GetDueType(Conversions.ToDate(rd["DueBy"])))
 				{
 					case DueType.Current:
 						{
