@@ -428,9 +428,9 @@ namespace mirevik
                             r["Division"] = Strings.RTrim(Conversions.ToString(dr4["CorporateDivisionName"]));
                             r["CorporateDivisionID"] = dr4["CorporateDivisionID"];
                             r["Salespeople"] = dr4["Salespeople"];
-                            // Conversions.ToDate is applied to DueBy without a null check, even
-                            // though the DueBy column allows nulls.
-                            switch (subs.GetDueType(Conversions.ToDate(dr4["DueBy"])))
+                            // The DueBy column allows nulls; a row with no due date fills no
+                            // bucket.
+                            switch (dr4["DueBy"] is DBNull ? (subs.DueType?)null : subs.GetDueType(Conversions.ToDate(dr4["DueBy"])))
                             {
                                 // Only one bucket receives the full balance. For example, a 500.00
                                 // balance graded ThiryOneToSixty gives Sixty = 500 with Current,
