@@ -2016,7 +2016,7 @@ namespace mirevik
                                     cmdMaster.Parameters["@HoldDate"].Value = Conversions.ToString(DateAndTime.DateAdd(DateInterval.Weekday, 1 - DateAndTime.Weekday(Conversions.ToDate(holddate), FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(1 - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate))));
                                     cmdMaster.Parameters["@Now"].Value = Conversions.ToString(DateTime.Now);
                                     cmdMaster.CommandText = sSQL;
-                                    cmdMaster.ExecuteNonQuery();
+                                    if (Conversions.ToDate(cmdMaster.Parameters["@HoldDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value))) cmdMaster.ExecuteNonQuery();
                                 }
                             }
 
@@ -2029,7 +2029,7 @@ namespace mirevik
                                     cmdMaster.Parameters["@HoldDate"].Value = Conversions.ToString(DateAndTime.DateAdd(DateInterval.Weekday, 2 - DateAndTime.Weekday(Conversions.ToDate(holddate), FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(2 - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate))));
                                     cmdMaster.Parameters["@Now"].Value = Conversions.ToString(DateTime.Now);
                                     cmdMaster.CommandText = sSQL;
-                                    cmdMaster.ExecuteNonQuery();
+                                    if (Conversions.ToDate(cmdMaster.Parameters["@HoldDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value))) cmdMaster.ExecuteNonQuery();
                                 }
                             }
 
@@ -2042,7 +2042,7 @@ namespace mirevik
                                     cmdMaster.Parameters["@HoldDate"].Value = Conversions.ToString(DateAndTime.DateAdd(DateInterval.Weekday, 3 - DateAndTime.Weekday(Conversions.ToDate(holddate), FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(3 - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate))));
                                     cmdMaster.Parameters["@Now"].Value = Conversions.ToString(DateTime.Now);
                                     cmdMaster.CommandText = sSQL;
-                                    cmdMaster.ExecuteNonQuery();
+                                    if (Conversions.ToDate(cmdMaster.Parameters["@HoldDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value))) cmdMaster.ExecuteNonQuery();
                                 }
                             }
 
@@ -2055,7 +2055,7 @@ namespace mirevik
                                     cmdMaster.Parameters["@HoldDate"].Value = Conversions.ToString(DateAndTime.DateAdd(DateInterval.Weekday, 4 - DateAndTime.Weekday(Conversions.ToDate(holddate), FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(4 - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate))));
                                     cmdMaster.Parameters["@Now"].Value = Conversions.ToString(DateTime.Now);
                                     cmdMaster.CommandText = sSQL;
-                                    cmdMaster.ExecuteNonQuery();
+                                    if (Conversions.ToDate(cmdMaster.Parameters["@HoldDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value))) cmdMaster.ExecuteNonQuery();
                                 }
                             }
 
@@ -2068,7 +2068,7 @@ namespace mirevik
                                     cmdMaster.Parameters["@HoldDate"].Value = Conversions.ToString(DateAndTime.DateAdd(DateInterval.Weekday, 5 - DateAndTime.Weekday(Conversions.ToDate(holddate), FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(5 - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate))));
                                     cmdMaster.Parameters["@Now"].Value = Conversions.ToString(DateTime.Now);
                                     cmdMaster.CommandText = sSQL;
-                                    cmdMaster.ExecuteNonQuery();
+                                    if (Conversions.ToDate(cmdMaster.Parameters["@HoldDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value))) cmdMaster.ExecuteNonQuery();
                                 }
                             }
 
@@ -2081,20 +2081,20 @@ namespace mirevik
                                     cmdMaster.Parameters["@HoldDate"].Value = Conversions.ToString(DateAndTime.DateAdd(DateInterval.Weekday, 6 - DateAndTime.Weekday(Conversions.ToDate(holddate), FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(6 - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate))));
                                     cmdMaster.Parameters["@Now"].Value = Conversions.ToString(DateTime.Now);
                                     cmdMaster.CommandText = sSQL;
-                                    cmdMaster.ExecuteNonQuery();
+                                    if (Conversions.ToDate(cmdMaster.Parameters["@HoldDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value))) cmdMaster.ExecuteNonQuery();
                                 }
                             }
 
                             if (CheckBox6.Checked == true)
                             {
                                 sdayx = "Saturday, ";
-                                if (!(j == 0 & DateAndTime.Weekday(StartTime, FirstDayOfWeek.Sunday) == 7) | j > 0)
+                                if (!(j == 0 & DateAndTime.Weekday(StartTime, FirstDayOfWeek.Sunday) == 7) | j > 0 | !(StartTime.Date == holddate.Date))
                                 {
                                     sSQL  = "InsertPendingProjectImplementationItemfromExisting2 @PendingID, @HoldDate, @UserID, @Now";
                                     cmdMaster.Parameters["@HoldDate"].Value = Conversions.ToString(DateAndTime.DateAdd(DateInterval.Weekday, 7 - DateAndTime.Weekday(Conversions.ToDate(holddate), FirstDayOfWeek.Sunday), Conversions.ToDate(Interaction.IIf(7 - DateAndTime.Weekday(holddate, FirstDayOfWeek.Sunday) < 0, DateAndTime.DateAdd(DateInterval.Day, 7d, holddate), holddate))));
                                     cmdMaster.Parameters["@Now"].Value = Conversions.ToString(DateTime.Now);
                                     cmdMaster.CommandText = sSQL;
-                                    cmdMaster.ExecuteNonQuery();
+                                    if (Conversions.ToDate(cmdMaster.Parameters["@HoldDate"].Value) <= DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value))) cmdMaster.ExecuteNonQuery();
                                 }
                             }
 
@@ -2160,6 +2160,7 @@ namespace mirevik
                             try
                             {
                                 holddate = holddate.AddMonths(months);
+                                holddate = holddate.AddDays(Math.Min(day, DateTime.DaysInMonth(holddate.Year, holddate.Month)) - holddate.Day);
                                 ok = true;
                             }
                             catch
@@ -2217,6 +2218,7 @@ namespace mirevik
                                 try
                                 {
                                     holddate = holddate.AddMonths(months);
+                                    holddate = holddate.AddDays(Math.Min(day, DateTime.DaysInMonth(holddate.Year, holddate.Month)) - holddate.Day);
                                     ok = true;
                                 }
                                 catch
