@@ -1526,7 +1526,7 @@ public class RecurringActionItem : UserControl
 		{
 			if (RadioButton6.Checked)
 			{
-				short sampleDays = Conversions.ToShort(AxAeEntryBox4.Value);
+				short sampleDays = string.IsNullOrEmpty(AxAeEntryBox4.Text) ? (short)0 : Conversions.ToShort(AxAeEntryBox4.Value);
 				if (RadioButton11.Checked)
 				{
 					if (string.IsNullOrEmpty(AxAeEntryBox4.Text) | string.IsNullOrEmpty(AxAeEntryBox17.Text))
