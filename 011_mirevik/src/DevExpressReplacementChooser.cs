@@ -290,10 +290,10 @@ namespace mirevik
                     true);
             }
 
-            // A remembered alternative is matched by substring of its file name against the stored
-            // text; if no alternative still matches, the panel is shown instead of guessing.
+            // A remembered alternative is matched by its whole file name against the stored text;
+            // if no alternative still matches, the panel is shown instead of guessing.
             var selectedAlt = remembered != null && !remembered.Original
-                ? alternatives.FirstOrDefault(r => r.ReplacementFileName.Contains(remembered.SelectedText?.Trim() ?? string.Empty))
+                ? alternatives.FirstOrDefault(r => r.ReplacementFileName == remembered.SelectedText?.Trim())
                 : null;
 
             // A remembered choice is applied only when it can be reproduced: either the original,
@@ -365,8 +365,8 @@ namespace mirevik
                 {
                     using (EMDataContext dataContext = new EMDataContext())
                     {
-                        // The stored text is later matched against alternative file names by
-                        // substring when the panel opens again.
+                        // The stored text is later matched against whole alternative file names
+                        // when the panel opens again.
                         await new EMTelerikRepository(dataContext).AddNewRememberedReport(
                             Globals.LoggedInUser.ID,
                             _parentReport.ReportName.TrimEnd(),
