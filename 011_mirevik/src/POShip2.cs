@@ -1342,7 +1342,9 @@ namespace mirevik
 
 		private void AcknowledgementUpdated(int ackID, int poID)
 		{
-			LoadAcknowledgements(poID);
+			// A form for another order leaves this panel's grid as it is.
+			if (poID == POID)
+				LoadAcknowledgements(poID);
 		}
 
 		private void Button4_Click(object sender, EventArgs e)
