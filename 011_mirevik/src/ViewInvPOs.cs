@@ -1747,7 +1747,10 @@ namespace mirevik
 		
 		private void AcknowledgementUpdated(int ackID, int poID)
 		{
-			LoadAcknowledgements(poID);
+			// A form for another order leaves the grid on the selected order's acknowledgements.
+			if (this.invPOGrid.Selected.Rows.Count > 0 && Convert.ToInt32(this.invPOGrid.Selected.Rows[0].Cells["POID"].Value) == poID) {
+				LoadAcknowledgements(poID);
+			}
 		}
 
 		public void LoadAcknowledgements(int ackPOID)
