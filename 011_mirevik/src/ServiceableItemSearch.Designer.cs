@@ -998,6 +998,30 @@ namespace mirevik {
             {
                 switch (OptPartsEnd.Value as string ?? "")
                 {
+                    case "Yesterday":
+                        {
+                            PartsCriteria = "LaborWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE()))) AND ";
+                            break;
+                        }
+
+                    case "LastWeek":
+                        {
+                            PartsCriteria = "datepart(week, LaborWarrantyEnd) = datepart(week, dateadd(week, -1, getdate())) and Year(LaborWarrantyEnd) = year(dateadd(week, -1, getdate())) AND ";
+                            break;
+                        }
+
+                    case "ThisQuarter":
+                        {
+                            PartsCriteria = "datepart(quarter, LaborWarrantyEnd) = datepart(quarter, getdate()) and Year(LaborWarrantyEnd) = year(getdate()) AND ";
+                            break;
+                        }
+
+                    case "NextQuarter":
+                        {
+                            PartsCriteria = "datepart(quarter, LaborWarrantyEnd) = datepart(quarter, dateadd(quarter, 1, getdate())) and Year(LaborWarrantyEnd) = year(dateadd(quarter, 1, getdate())) AND ";
+                            break;
+                        }
+
                     case "Today":
                         {
                             PartsCriteria = "LaborWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), GETDATE())) AND ";
@@ -1036,7 +1060,7 @@ namespace mirevik {
 
                     case "NextMonth":
                         {
-                            PartsCriteria = "month(LaborWarrantyEnd) = Month(getdate()) +1 and year(LaborWarrantyEnd)= year(getdate()) AND ";
+                            PartsCriteria = "month(LaborWarrantyEnd) = Month(dateadd(month, 1, getdate())) and year(LaborWarrantyEnd)= year(dateadd(month, 1, getdate())) AND ";
                             break;
                         }
 
@@ -1083,6 +1107,30 @@ namespace mirevik {
             {
                 switch (optLaborEnd.Value as string ?? "")
                 {
+                    case "Yesterday":
+                        {
+                            LaborCriteria = "LaborWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE()))) AND ";
+                            break;
+                        }
+
+                    case "LastWeek":
+                        {
+                            LaborCriteria = "datepart(week, LaborWarrantyEnd) = datepart(week, dateadd(week, -1, getdate())) and Year(LaborWarrantyEnd) = year(dateadd(week, -1, getdate())) AND ";
+                            break;
+                        }
+
+                    case "ThisQuarter":
+                        {
+                            LaborCriteria = "datepart(quarter, LaborWarrantyEnd) = datepart(quarter, getdate()) and Year(LaborWarrantyEnd) = year(getdate()) AND ";
+                            break;
+                        }
+
+                    case "NextQuarter":
+                        {
+                            LaborCriteria = "datepart(quarter, LaborWarrantyEnd) = datepart(quarter, dateadd(quarter, 1, getdate())) and Year(LaborWarrantyEnd) = year(dateadd(quarter, 1, getdate())) AND ";
+                            break;
+                        }
+
                     case "Today":
                         {
                             LaborCriteria = "LaborWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), GETDATE())) AND ";
@@ -1121,7 +1169,7 @@ namespace mirevik {
 
                     case "NextMonth":
                         {
-                            LaborCriteria = "month(LaborWarrantyEnd) = Month(getdate()) +1 and year(LaborWarrantyEnd)= year(getdate()) AND ";
+                            LaborCriteria = "month(LaborWarrantyEnd) = Month(dateadd(month, 1, getdate())) and year(LaborWarrantyEnd)= year(dateadd(month, 1, getdate())) AND ";
                             break;
                         }
 
