@@ -144,12 +144,12 @@ public partial class ServiceScheduleV7 : UserControl
             subs.PerformUpdateQry(sqlCommand);
             // The technician end time is always End plus one second, in every view, whatever the
             // schedule row gets.
-            sqlCommand.CommandText = "Update ServiceScheduleTechnicians set StartTime = '" + Conversions.ToString(e.Appointment.StartDateTime) + "', EndTime = '" + Conversions.ToString(e.Appointment.End.AddSeconds(1.0)) + "' where ServiceScheduleid = " + ((ServiceEvent)e.Appointment.Tag).ServiceScheduleID;
+            sqlCommand.CommandText = "Update ServiceScheduleTechnicians set StartTime = '" + e.Appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndTime = '" + e.Appointment.End.AddSeconds(1.0).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' where ServiceScheduleid = " + ((ServiceEvent)e.Appointment.Tag).ServiceScheduleID;
             subs.PerformUpdateQry(sqlCommand);
         }
         else if (e.Appointment.Tag != null && (object)e.Appointment.Tag.GetType() == typeof(PreventativeMaintenanceEvent))
         {
-            sqlCommand.CommandText = "Update PreventativeMaintenanceSchedule set StartDate = '" + Conversions.ToString(e.Appointment.StartDateTime) + "', EndDate = '" + Conversions.ToString(e.Appointment.EndDateTime) + "' where PreventativeScheduleID = " + ((PreventativeMaintenanceEvent)e.Appointment.Tag).PreventativeMaintenanceScheduleID;
+            sqlCommand.CommandText = "Update PreventativeMaintenanceSchedule set StartDate = '" + e.Appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndDate = '" + e.Appointment.EndDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' where PreventativeScheduleID = " + ((PreventativeMaintenanceEvent)e.Appointment.Tag).PreventativeMaintenanceScheduleID;
             subs.PerformUpdateQry(sqlCommand);
         }
     }
@@ -163,14 +163,14 @@ public partial class ServiceScheduleV7 : UserControl
         {
             if (appointment.Tag != null && (object)appointment.Tag.GetType() == typeof(ServiceEvent))
             {
-                sqlCommand.CommandText = "Update ServiceSchedule set StartDate = '" + Conversions.ToString(appointment.StartDateTime) + "', EndDate = '" + Conversions.ToString(appointment.EndDateTime) + "', AuditDateStart = '" + appointment.StartDateTime.ToShortDateString() + "', AuditDateEnd = '" + appointment.EndDateTime.ToShortDateString() + "' where ServiceScheduleid = " + ((ServiceEvent)appointment.Tag).ServiceScheduleID;
+                sqlCommand.CommandText = "Update ServiceSchedule set StartDate = '" + appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndDate = '" + appointment.EndDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', AuditDateStart = '" + appointment.StartDateTime.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "', AuditDateEnd = '" + appointment.EndDateTime.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' where ServiceScheduleid = " + ((ServiceEvent)appointment.Tag).ServiceScheduleID;
                 subs.PerformUpdateQry(sqlCommand);
-                sqlCommand.CommandText = "Update ServiceScheduleTechnicians set StartTime = '" + Conversions.ToString(appointment.StartDateTime) + "', EndTime = '" + Conversions.ToString(appointment.End.AddSeconds(1.0)) + "' where ServiceScheduleID = " + ((ServiceEvent)appointment.Tag).ServiceScheduleID;
+                sqlCommand.CommandText = "Update ServiceScheduleTechnicians set StartTime = '" + appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndTime = '" + appointment.End.AddSeconds(1.0).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' where ServiceScheduleID = " + ((ServiceEvent)appointment.Tag).ServiceScheduleID;
                 subs.PerformUpdateQry(sqlCommand);
             }
             else if (appointment.Tag != null && (object)appointment.Tag.GetType() == typeof(PreventativeMaintenanceEvent))
             {
-                sqlCommand.CommandText = "Update PreventativeMaintenanceSchedule set StartDate = '" + Conversions.ToString(appointment.StartDateTime) + "', EndDate = '" + Conversions.ToString(appointment.EndDateTime) + "' where PreventativeScheduleID = " + ((PreventativeMaintenanceEvent)appointment.Tag).PreventativeMaintenanceScheduleID;
+                sqlCommand.CommandText = "Update PreventativeMaintenanceSchedule set StartDate = '" + appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndDate = '" + appointment.EndDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' where PreventativeScheduleID = " + ((PreventativeMaintenanceEvent)appointment.Tag).PreventativeMaintenanceScheduleID;
                 subs.PerformUpdateQry(sqlCommand);
             }
         }
@@ -245,14 +245,14 @@ public partial class ServiceScheduleV7 : UserControl
             // Day view saves the schedule end one second later than EndDateTime, while the week
             // view handlers save EndDateTime as is. Keep the two views in step when changing
             // either.
-            sqlCommand.CommandText = "Update ServiceSchedule set StartDate = '" + Conversions.ToString(e.Appointment.StartDateTime) + "', EndDate = '" + Conversions.ToString(e.Appointment.EndDateTime.AddSeconds(1.0)) + "', AuditDateStart = '" + e.Appointment.StartDateTime.ToShortDateString() + "', AuditDateEnd = '" + e.Appointment.EndDateTime.ToShortDateString() + "' where ServiceScheduleid = " + ((ServiceEvent)e.Appointment.Tag).ServiceScheduleID;
+            sqlCommand.CommandText = "Update ServiceSchedule set StartDate = '" + e.Appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndDate = '" + e.Appointment.EndDateTime.AddSeconds(1.0).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', AuditDateStart = '" + e.Appointment.StartDateTime.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "', AuditDateEnd = '" + e.Appointment.EndDateTime.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' where ServiceScheduleid = " + ((ServiceEvent)e.Appointment.Tag).ServiceScheduleID;
             subs.PerformUpdateQry(sqlCommand);
-            sqlCommand.CommandText = "Update ServiceScheduleTechnicians set StartTime = '" + Conversions.ToString(e.Appointment.StartDateTime) + "', EndTime = '" + Conversions.ToString(e.Appointment.End.AddSeconds(1.0)) + "' where ServiceScheduleID = " + ((ServiceEvent)e.Appointment.Tag).ServiceScheduleID;
+            sqlCommand.CommandText = "Update ServiceScheduleTechnicians set StartTime = '" + e.Appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndTime = '" + e.Appointment.End.AddSeconds(1.0).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' where ServiceScheduleID = " + ((ServiceEvent)e.Appointment.Tag).ServiceScheduleID;
             subs.PerformUpdateQry(sqlCommand);
         }
         else if (e.Appointment.Tag != null && (object)e.Appointment.Tag.GetType() == typeof(PreventativeMaintenanceEvent))
         {
-            sqlCommand.CommandText = "Update PreventativeMaintenanceSchedule set StartDate = '" + Conversions.ToString(e.Appointment.StartDateTime) + "', EndDate = '" + Conversions.ToString(e.Appointment.EndDateTime.AddSeconds(1.0)) + "' where PreventativeScheduleID = " + ((PreventativeMaintenanceEvent)e.Appointment.Tag).PreventativeMaintenanceScheduleID;
+            sqlCommand.CommandText = "Update PreventativeMaintenanceSchedule set StartDate = '" + e.Appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndDate = '" + e.Appointment.EndDateTime.AddSeconds(1.0).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' where PreventativeScheduleID = " + ((PreventativeMaintenanceEvent)e.Appointment.Tag).PreventativeMaintenanceScheduleID;
             subs.PerformUpdateQry(sqlCommand);
         }
     }
@@ -264,14 +264,14 @@ public partial class ServiceScheduleV7 : UserControl
         {
             if (appointment.Tag != null && (object)appointment.Tag.GetType() == typeof(ServiceEvent))
             {
-                sqlCommand.CommandText = "Update ServiceSchedule set StartDate = '" + Conversions.ToString(appointment.StartDateTime) + "', EndDate = '" + Conversions.ToString(appointment.EndDateTime.AddSeconds(1.0)) + "', AuditDateStart = '" + appointment.StartDateTime.ToShortDateString() + "', AuditDateEnd = '" + appointment.EndDateTime.ToShortDateString() + "' where ServiceScheduleid = " + ((ServiceEvent)appointment.Tag).ServiceScheduleID;
+                sqlCommand.CommandText = "Update ServiceSchedule set StartDate = '" + appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndDate = '" + appointment.EndDateTime.AddSeconds(1.0).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', AuditDateStart = '" + appointment.StartDateTime.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "', AuditDateEnd = '" + appointment.EndDateTime.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' where ServiceScheduleid = " + ((ServiceEvent)appointment.Tag).ServiceScheduleID;
                 subs.PerformUpdateQry(sqlCommand);
-                sqlCommand.CommandText = "Update ServiceScheduleTechnicians set StartTime = '" + Conversions.ToString(appointment.StartDateTime) + "', EndTime = '" + Conversions.ToString(appointment.End.AddSeconds(1.0)) + "' where ServiceScheduleID = " + ((ServiceEvent)appointment.Tag).ServiceScheduleID;
+                sqlCommand.CommandText = "Update ServiceScheduleTechnicians set StartTime = '" + appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndTime = '" + appointment.End.AddSeconds(1.0).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' where ServiceScheduleID = " + ((ServiceEvent)appointment.Tag).ServiceScheduleID;
                 subs.PerformUpdateQry(sqlCommand);
             }
             else if (appointment.Tag != null && (object)appointment.Tag.GetType() == typeof(PreventativeMaintenanceEvent))
             {
-                sqlCommand.CommandText = "Update PreventativeMaintenanceSchedule set StartDate = '" + Conversions.ToString(appointment.StartDateTime) + "', EndDate = '" + Conversions.ToString(appointment.EndDateTime.AddSeconds(1.0)) + "' where PreventativeScheduleID = " + ((PreventativeMaintenanceEvent)appointment.Tag).PreventativeMaintenanceScheduleID;
+                sqlCommand.CommandText = "Update PreventativeMaintenanceSchedule set StartDate = '" + appointment.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "', EndDate = '" + appointment.EndDateTime.AddSeconds(1.0).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' where PreventativeScheduleID = " + ((PreventativeMaintenanceEvent)appointment.Tag).PreventativeMaintenanceScheduleID;
                 subs.PerformUpdateQry(sqlCommand);
             }
         }
