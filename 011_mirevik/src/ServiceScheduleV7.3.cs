@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
@@ -63,19 +64,19 @@ namespace mirevik
 
             if (string.IsNullOrEmpty(Division) & string.IsNullOrEmpty(ScheduleType))
             {
-                sqlCmd.CommandText = "Select * from " + ss + " where ((AuditDateStart between '" + Conversions.ToString(StartDate.AddMonths(-1)) + "' and '" + Conversions.ToString(EndDate.AddMonths(1)) + "') or ('" + Conversions.ToString(StartDate) + "' between AuditDateStart and auditdateend)) " + Installers + Salespeople + CurOutsource + Tickets + cd + " order by startdate";
+                sqlCmd.CommandText = "Select * from " + ss + " where ((AuditDateStart between '" + StartDate.AddMonths(-1).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and '" + EndDate.AddMonths(1).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "') or ('" + StartDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' between AuditDateStart and auditdateend)) " + Installers + Salespeople + CurOutsource + Tickets + cd + " order by startdate";
             }
             else if (string.IsNullOrEmpty(Division) & !string.IsNullOrEmpty(ScheduleType))
             {
-                sqlCmd.CommandText = "Select * from " + ss + " where ((AuditDateStart between '" + Conversions.ToString(StartDate.AddMonths(-1)) + "' and '" + Conversions.ToString(EndDate.AddMonths(1)) + "') or ('" + Conversions.ToString(StartDate) + "' between AuditDateStart and auditdateend)) and Servicetype in (" + ScheduleType + ") " + Installers + Salespeople + CurOutsource + Tickets + cd + " order by startdate";
+                sqlCmd.CommandText = "Select * from " + ss + " where ((AuditDateStart between '" + StartDate.AddMonths(-1).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and '" + EndDate.AddMonths(1).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "') or ('" + StartDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' between AuditDateStart and auditdateend)) and Servicetype in (" + ScheduleType + ") " + Installers + Salespeople + CurOutsource + Tickets + cd + " order by startdate";
             }
             else if (!string.IsNullOrEmpty(Division) & string.IsNullOrEmpty(ScheduleType))
             {
-                sqlCmd.CommandText = "Select * from " + ss + " where ((AuditDateStart between '" + Conversions.ToString(StartDate.AddMonths(-1)) + "' and '" + Conversions.ToString(EndDate.AddMonths(1)) + "') or ('" + Conversions.ToString(StartDate) + "' between AuditDateStart and auditdateend)) and division in (" + Division + ") " + Installers + Salespeople + CurOutsource + Tickets + cd + " order by startdate";
+                sqlCmd.CommandText = "Select * from " + ss + " where ((AuditDateStart between '" + StartDate.AddMonths(-1).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and '" + EndDate.AddMonths(1).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "') or ('" + StartDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' between AuditDateStart and auditdateend)) and division in (" + Division + ") " + Installers + Salespeople + CurOutsource + Tickets + cd + " order by startdate";
             }
             else if (!string.IsNullOrEmpty(Division) & !string.IsNullOrEmpty(ScheduleType))
             {
-                sqlCmd.CommandText = "Select * from " + ss + " where ((AuditDateStart between '" + Conversions.ToString(StartDate.AddMonths(-1)) + "' and '" + Conversions.ToString(EndDate.AddMonths(1)) + "') or ('" + Conversions.ToString(StartDate) + "' between AuditDateStart and auditdateend)) and division in (" + Division + ") and ServiceType in (" + ScheduleType + ") " + Installers + Salespeople + CurOutsource + Tickets + cd + " order by startdate";
+                sqlCmd.CommandText = "Select * from " + ss + " where ((AuditDateStart between '" + StartDate.AddMonths(-1).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and '" + EndDate.AddMonths(1).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "') or ('" + StartDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' between AuditDateStart and auditdateend)) and division in (" + Division + ") and ServiceType in (" + ScheduleType + ") " + Installers + Salespeople + CurOutsource + Tickets + cd + " order by startdate";
             }
 
             string SchedDetail = null;
@@ -147,7 +148,7 @@ namespace mirevik
                     appoint.Appearance.ForeColor = Color.FromName(Conversions.ToString(dr["foreColor"]));
                 }
 
-                sqlCmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("SELECT ServiceTechnician, IsNull(StartTime, '" + Conversions.ToString(appoint.StartDateTime) + "') as StartTime, IsNull(EndTime, '" + Conversions.ToString(appoint.EndDateTime) + "') As EndTime, isnull(PayrollCreated, 0) as PayrollCreated FROM ServiceScheduleTechnicians WHERE ServiceScheduleID = ", dr["ServiceScheduleID"]), " ORDER BY ServiceTechnician"));
+                sqlCmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("SELECT ServiceTechnician, IsNull(StartTime, '" + appoint.StartDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "') as StartTime, IsNull(EndTime, '" + appoint.EndDateTime.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "') As EndTime, isnull(PayrollCreated, 0) as PayrollCreated FROM ServiceScheduleTechnicians WHERE ServiceScheduleID = ", dr["ServiceScheduleID"]), " ORDER BY ServiceTechnician"));
 
                 dr2 = sqlCmd2.ExecuteReader(CommandBehavior.Default);
                 try
@@ -199,7 +200,7 @@ namespace mirevik
             appArray.Clear();
 
             // Preventative Maintenance Work Order Calendar
-            sqlCmd.CommandText = "SELECT * FROM PreventativeMaintenanceScheduleView WHERE StartDate between '" + Conversions.ToString(StartDate) + "' and '" + Conversions.ToString(EndDate) + "' " + cd;
+            sqlCmd.CommandText = "SELECT * FROM PreventativeMaintenanceScheduleView WHERE StartDate between '" + StartDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and '" + EndDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' " + cd;
             dr = sqlCmd.ExecuteReader(CommandBehavior.Default);
             while (dr.Read())
             {
