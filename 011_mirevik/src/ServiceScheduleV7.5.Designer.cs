@@ -322,7 +322,7 @@ namespace mirevik
                     {
                         tabCalendarControls.Tabs["DayView"].Selected = true;
                         DelayUpdateWorkWeekSelection();
-                        Functions.InstallView = (short)tabCalendarControls.SelectedTab.Index;
+                        Functions.ServiceView = 5;
                         var cmd = new System.Data.SqlClient.SqlCommand();
                         cmd.CommandText = "Update Users set ServiceCalendarView = 5 where userid = " + em7User.CurrentUser.UserID.ToString() + "";
                         subs.PerformUpdateQry(cmd);
