@@ -360,6 +360,7 @@ namespace mirevik
             switch (e.Tool.Key ?? "")
             {
                 case "Delete Payment":
+                    bool paymentDeleted = false;
                     foreach (UltraGridRow row in this.InvoiceGrid.Selected.Rows)
                     {
                         string Prompt;
@@ -374,7 +375,7 @@ namespace mirevik
                             Prompt = "Credit";
                         }
                         // Each selected row gets its own confirmation, and the history reloads
-                        // after each deletion.
+                        // once after all rows are handled.
                         if (Interaction.MsgBox("Are you sure you want to delete this " + Prompt + "?", MsgBoxStyle.YesNo, "Confirm Delete") == MsgBoxResult.Yes)
                         {
                             SqlConnection connection = new SqlConnection(Functions.ADONet);
@@ -385,9 +386,11 @@ namespace mirevik
                             command.Parameters.AddWithValue("@ProjectPaymentReceivedID", row.Cells["ProjectPaymentReceivedID"].Value ?? DBNull.Value);
                             command.ExecuteNonQuery();
                             connection.Close();
-                            this.LoadServiceAgreementInvoices(InvoiceDisplayType.History);
+                            paymentDeleted = true;
                         }
                     }
+                    if (paymentDeleted)
+                        this.LoadServiceAgreementInvoices(InvoiceDisplayType.History);
                     break;
 
                 case "Delete Invoice":
