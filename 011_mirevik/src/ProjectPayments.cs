@@ -2545,6 +2545,7 @@ namespace mirevik
                 case "Delete Payment":
                     {
                         string paymentOrCredit;
+                        bool paymentDeleted = false;
                         foreach (UltraGridRow Row in InvoiceListGrid.Selected.Rows)
                         {
                             // IsCredit 0 marks a payment; any other value marks a credit.
@@ -2590,8 +2591,14 @@ namespace mirevik
                                     _CurrentPendingInvoiceID = 0;
                                 }
 
-                                LoadInvoices();
+                                paymentDeleted = true;
                             }
+                        }
+
+                        // The invoice grid is rebound once, after every selected row is handled.
+                        if (paymentDeleted)
+                        {
+                            LoadInvoices();
                         }
 
                         break;
