@@ -625,12 +625,10 @@ namespace mirevik
                                                         cmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTimeEnd = '", dr["EventDateTime"]), "' where ServiceScheduleTechnicianID = "), objTechnicianID));
                                                         cmd2.ExecuteNonQuery();
                                                         // The travel hours here are worked out on the
-                                                        // server. SQL Server's datediff returns an integer,
-                                                        // and dividing it by the integer 60 drops the
-                                                        // fraction, so 90 minutes is stored as 1. This
-                                                        // differs from the installation path, which stores
-                                                        // 1.5.
-                                                        cmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60 where ServiceScheduleTechnicianID = ", objTechnicianID));
+                                                        // server. datediff returns whole minutes, and
+                                                        // dividing by 60.0 keeps the fraction, so 90 minutes
+                                                        // is stored as 1.5, as on the installation path.
+                                                        cmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60.0 where ServiceScheduleTechnicianID = ", objTechnicianID));
                                                         cmd2.ExecuteNonQuery();
                                                         cmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TeletracData set Processed = 1 where TeletracDataID = ", dr["TeletracDataID"]));
                                                         cmd2.ExecuteNonQuery();
@@ -702,7 +700,7 @@ namespace mirevik
                                                             {
                                                                 cmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTimeEnd = '", dr["EventDateTime"]), "' where ServiceScheduleTechnicianID = "), objTechnicianID));
                                                                 cmd2.ExecuteNonQuery();
-                                                                cmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60 where ServiceScheduleTechnicianID = ", objTechnicianID));
+                                                                cmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60.0 where ServiceScheduleTechnicianID = ", objTechnicianID));
                                                                 cmd2.ExecuteNonQuery();
                                                                 cmd2.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TeletracData set Processed = 1 where TeletracDataID = ", dr["TeletracDataID"]));
                                                                 cmd2.ExecuteNonQuery();
