@@ -614,11 +614,11 @@ namespace mirevik
                                                                 Cmd.ExecuteNonQuery();
                                                                 // This runs after TravelTimeEnd has been stored, so
                                                                 // it sees the new end. datediff counts minutes and
-                                                                // the division by 60 leaves whole hours: 150 minutes
-                                                                // gives 2. If no start row was processed earlier for
+                                                                // the division by 60.0 keeps the fraction: 150 minutes
+                                                                // gives 2.5. If no start row was processed earlier for
                                                                 // the same assignment, TravelTimeStart is null and
                                                                 // so is the result.
-                                                                Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update InstallerTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60 where ProjectInstallationInstallerID = ", projectID));
+                                                                Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update InstallerTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60.0 where ProjectInstallationInstallerID = ", projectID));
                                                                 Cmd.ExecuteNonQuery();
                                                                 break;
                                                             }
@@ -687,7 +687,7 @@ namespace mirevik
                                                                         // It runs right after the assignment row was
                                                                         // inserted, so TravelTimeStart is set only if this
                                                                         // same batch set it earlier.
-                                                                        Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update InstallerTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60 where ProjectInstallationInstallerID = ", projectID));
+                                                                        Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update InstallerTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60.0 where ProjectInstallationInstallerID = ", projectID));
                                                                         Cmd.ExecuteNonQuery();
                                                                         break;
                                                                     }
@@ -752,9 +752,9 @@ namespace mirevik
                                                                 Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTimeEnd = @EventDateTime where ServiceScheduleTechnicianID = ", projectID));
                                                                 Cmd.ExecuteNonQuery();
                                                                 // Travel hours are recalculated from the stored
-                                                                // start and end, in whole hours from the minutes
-                                                                // between them.
-                                                                Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60 where ServiceScheduleTechnicianID = ", projectID));
+                                                                // start and end, in hours with their fraction from
+                                                                // the minutes between them.
+                                                                Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60.0 where ServiceScheduleTechnicianID = ", projectID));
                                                                 Cmd.ExecuteNonQuery();
                                                                 break;
                                                             }
@@ -818,7 +818,7 @@ namespace mirevik
                                                                     {
                                                                         Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTimeEnd = @EventDateTime where ServiceScheduleTechnicianID = ", projectID));
                                                                         Cmd.ExecuteNonQuery();
-                                                                        Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60 where ServiceScheduleTechnicianID = ", projectID));
+                                                                        Cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update TechnicianTimeImportView set TravelTime = datediff(n, TravelTimeStart, TravelTimeEnd) / 60.0 where ServiceScheduleTechnicianID = ", projectID));
                                                                         Cmd.ExecuteNonQuery();
                                                                         break;
                                                                     }
