@@ -722,9 +722,8 @@ namespace mirevik
                     cmd3.Parameters.Add(prm);
                     prm = new SqlParameter("@Notes", txtBillableNote.Text);
                     cmd3.Parameters.Add(prm);
-                    // The value passed here is ReviewReq itself, which is RequireApproval from the
-                    // service, or 0 after an unapproved overrun.
-                    prm = new SqlParameter("@Approved", ReviewReq); // If not forced for review (approved rows)
+                    // As for single rows, the approved flag is 1 only when ReviewReq is 0.
+                    prm = new SqlParameter("@Approved", Interaction.IIf(ReviewReq == 0, 1, 0)); // If not forced for review (approved rows)
                     cmd3.Parameters.Add(prm);
                     prm = new SqlParameter("@IncludedHoursUsed", IncludedHoursUsed2); // Total Included Hours used
                     cmd3.Parameters.Add(prm);
