@@ -553,10 +553,10 @@ namespace mirevik
 			// Automatically Calculate the Overtime if requested
 			if (overtimeType > 0)
 			{
-				// This is the negative of the audit date's position in the payroll week (1 to 7),
-				// used as a day offset. Example: for the first payroll day the week range starts
-				// one day before the audit date.
-				dow = (short)(-DateAndTime.Weekday(auditDate, em7User.CurrentUser.PayrollDayOfWeek));
+				// This is 1 less the audit date's position in the payroll week (1 to 7), used as
+				// a day offset. Example: for the first payroll day the week range starts on the
+				// audit date.
+				dow = (short)(1 - DateAndTime.Weekday(auditDate, em7User.CurrentUser.PayrollDayOfWeek));
 				// The date is sent to the stored procedures as text in the client's date format.
 				var Command = new System.Data.SqlClient.SqlCommand("LoadOverTime " + _employeeID.ToString() + ",'" + Conversions.ToString(auditDate) + "'", T);
 				T.Open();
