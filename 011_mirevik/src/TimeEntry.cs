@@ -557,15 +557,15 @@ namespace mirevik
 				// a day offset. Example: for the first payroll day the week range starts on the
 				// audit date.
 				dow = (short)(1 - DateAndTime.Weekday(auditDate, em7User.CurrentUser.PayrollDayOfWeek));
-				// The date is sent to the stored procedures as text in the client's date format.
-				var Command = new System.Data.SqlClient.SqlCommand("LoadOverTime " + _employeeID.ToString() + ",'" + Conversions.ToString(auditDate) + "'", T);
+				// The date is sent to the stored procedures as ISO 8601 text, read alike in any language.
+				var Command = new System.Data.SqlClient.SqlCommand("LoadOverTime " + _employeeID.ToString() + ",'" + auditDate.ToString("s") + "'", T);
 				T.Open();
 				object obj = Command.ExecuteScalar();
 				if (obj is DBNull)
 					overtimeThisDay = 0.0f;
 				else
 					overtimeThisDay = (float)(Conversions.ToSingle(obj));
-				Command.CommandText = "LoadWeekHours " + _employeeID.ToString() + ",'" + Conversions.ToString(DateAndTime.DateAdd("d", dow, auditDate)) + "','" + Conversions.ToString(auditDate) + "'";
+				Command.CommandText = "LoadWeekHours " + _employeeID.ToString() + ",'" + DateAndTime.DateAdd("d", dow, auditDate).ToString("s") + "','" + auditDate.ToString("s") + "'";
 				object obj1 = Command.ExecuteScalar();
 				if (obj1 is DBNull)
 					overtimethisweek = 0.0f;
@@ -574,7 +574,7 @@ namespace mirevik
 
 				// This is other hours already logged for the day, in hours. It is added to this
 				// entry's span to get the day total.
-				Command.CommandText = "LoadOtherHoursTotal " + _employeeID.ToString() + ",'" + Conversions.ToString(auditDate) + "'";
+				Command.CommandText = "LoadOtherHoursTotal " + _employeeID.ToString() + ",'" + auditDate.ToString("s") + "'";
 				object obj2 = Command.ExecuteScalar();
 				if (obj2 is DBNull)
 					overtimeToday = 0.0f;
@@ -1062,8 +1062,8 @@ namespace mirevik
 						// Finds every clock row for the completing employee that touches the task
 						// span. A row matches if one of its four punches falls inside the span, or
 						// if it starts before the span and is still open or runs past the span's
-						// end. The dates go into the SQL as text in the client's date format.
-						Command.CommandText = "SELECT * FROM EmployeeTime WHERE EmployeeID = " + reg_employeeID.ToString() + " AND ((TimeIn between '" + Conversions.ToString(startTime) + "' AND '" + Conversions.ToString(endTime) + "' OR lunchTimeOut between '" + Conversions.ToString(startTime) + "' AND '" + Conversions.ToString(endTime) + "' OR lunchTimeIn between '" + Conversions.ToString(startTime) + "' AND '" + Conversions.ToString(endTime) + "' OR TimeOut between '" + Conversions.ToString(startTime) + "' AND '" + Conversions.ToString(endTime) + "') OR (TimeIn <= '" + Conversions.ToString(startTime) + "' AND (LunchTimeOut >= '" + Conversions.ToString(endTime) + "' OR TimeOut >= '" + Conversions.ToString(endTime) + "' OR TimeOut is null)) or (LunchTimeIn <= '" + Conversions.ToString(startTime) + "' AND (LunchTimeOut >= '" + Conversions.ToString(endTime) + "' OR TimeOut >= '" + Conversions.ToString(endTime) + "' OR TimeOut is null )))";
+						// end. The dates go into the SQL as ISO 8601 text.
+						Command.CommandText = "SELECT * FROM EmployeeTime WHERE EmployeeID = " + reg_employeeID.ToString() + " AND ((TimeIn between '" + startTime.ToString("s") + "' AND '" + endTime.ToString("s") + "' OR lunchTimeOut between '" + startTime.ToString("s") + "' AND '" + endTime.ToString("s") + "' OR lunchTimeIn between '" + startTime.ToString("s") + "' AND '" + endTime.ToString("s") + "' OR TimeOut between '" + startTime.ToString("s") + "' AND '" + endTime.ToString("s") + "') OR (TimeIn <= '" + startTime.ToString("s") + "' AND (LunchTimeOut >= '" + endTime.ToString("s") + "' OR TimeOut >= '" + endTime.ToString("s") + "' OR TimeOut is null)) or (LunchTimeIn <= '" + startTime.ToString("s") + "' AND (LunchTimeOut >= '" + endTime.ToString("s") + "' OR TimeOut >= '" + endTime.ToString("s") + "' OR TimeOut is null )))";
 						R = Command.ExecuteReader();
 						while (R.Read())
 						{
