@@ -47,6 +47,17 @@ public class ModuleRulesTests
     }
 
     [Fact]
+    public void CalcWorkPerformedCountsThePartOfAClockSpanInsideTheTask()
+    {
+        var day = new DateTime(2024, 5, 15);
+        TimeNode Span(int from, int to) => new TimeNode { startTime = day.AddHours(from), endTime = day.AddHours(to) };
+        Assert.Equal(60, TimeEntry.CalcWorkPerformed(Span(9, 11), Span(10, 13)));
+        Assert.Equal(120, TimeEntry.CalcWorkPerformed(Span(11, 14), Span(10, 13)));
+        Assert.Equal(60, TimeEntry.CalcWorkPerformed(Span(10, 11), Span(9, 13)));
+        Assert.Equal(0, TimeEntry.CalcWorkPerformed(Span(13, 15), Span(10, 13)));
+    }
+
+    [Fact]
     public void ResizeImagesCustomFitsWithinKeepingProportions()
     {
         using (var wide = new Bitmap(1600, 900))
