@@ -32,6 +32,13 @@ namespace mirevik.Yahoo
             _AppID = YahooAppID;
         }
 
+        // Callers pass values with spaces and commas already written as %20 and %2C, so only
+        // the YQL string escapes and the characters that end or split a URL query are encoded.
+        private static string EscapeYqlValue(string value)
+        {
+            return value.Replace("\\", "%5C%5C").Replace("'", "%5C'").Replace("&", "%26").Replace("#", "%23").Replace("+", "%2B");
+        }
+
         public DataTable DataTable
         {
             get
@@ -86,6 +93,7 @@ namespace mirevik.Yahoo
 
             // When there are several results, the last row's postal code wins. "12345-6789" splits
             // into ZipCode 12345 and ZipCodeExt 6789; with no dash, the extension is cleared.
+            if (ds.Tables["Result"] != null)
             foreach (DataRow r in ds.Tables["Result"].Rows)
             {
                 var zipCode = Conversions.ToString(r["Postal"]);
@@ -178,13 +186,13 @@ namespace mirevik.Yahoo
             // WebRequest.Create throws.
             if (string.Compare(zipcode, "", 0) > 0)
             {
-                // The YQL offset is zero-based, so StartingNumber 1 asks for rows 0 to 30. Only
-                // "&" in the query is escaped.
-                webURL = new Uri("http://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20local.search(" + (StartingNumber - 1).ToString() + "%2C30)%20where%20zip%3D'" + zipcode + "'%20and%20query%3D'" + query.Replace("&", "%26") + "'&diagnostics=false");
+                // The YQL offset is zero-based, so StartingNumber 1 asks for rows 0 to 30. Each
+                // value is escaped before it goes into the query.
+                webURL = new Uri("http://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20local.search(" + (StartingNumber - 1).ToString() + "%2C30)%20where%20zip%3D'" + EscapeYqlValue(zipcode) + "'%20and%20query%3D'" + EscapeYqlValue(query) + "'&diagnostics=false");
             }
             else if ((string.Compare(city, "", 0) > 0) & (string.Compare(state, "", 0) > 0))
             {
-                webURL = new Uri("http://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20local.search(" + (StartingNumber - 1).ToString() + "%2C30)%20where%20city%3D'" + city + "'%20and%20state%20%3D%20'" + state + "'%20and%20query%3D'" + query.Replace("&", "%26") + "'&diagnostics=false");
+                webURL = new Uri("http://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20local.search(" + (StartingNumber - 1).ToString() + "%2C30)%20where%20city%3D'" + EscapeYqlValue(city) + "'%20and%20state%20%3D%20'" + EscapeYqlValue(state) + "'%20and%20query%3D'" + EscapeYqlValue(query) + "'&diagnostics=false");
             }
 
             request = (HttpWebRequest)WebRequest.Create(webURL);
@@ -204,6 +212,7 @@ namespace mirevik.Yahoo
                     _SearchResultsDT = ds.Tables["Result"];
                     // Rows are appended to SearchResults and never cleared, so later pages add to
                     // earlier ones and the same list is returned each time.
+                    if (_SearchResultsDT != null)
                     foreach (DataRow r in ds.Tables["Result"].Rows)
                         SearchResults.Add(new LocalSearchResult(r));
                 }
@@ -229,11 +238,11 @@ namespace mirevik.Yahoo
             Stream streamResult = null;
             if (string.Compare(zipcode, "", 0) > 0)
             {
-                webURL = new Uri("http://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20local.search(" + (StartingNumber - 1).ToString() + "%2C30)%20where%20zip%3D'" + zipcode + "'%20and%20query%3D'" + query.Replace("&", "%26") + "'&diagnostics=false");
+                webURL = new Uri("http://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20local.search(" + (StartingNumber - 1).ToString() + "%2C30)%20where%20zip%3D'" + EscapeYqlValue(zipcode) + "'%20and%20query%3D'" + EscapeYqlValue(query) + "'&diagnostics=false");
             }
             else if ((string.Compare(city, "", 0) > 0) & (string.Compare(state, "", 0) > 0))
             {
-                webURL = new Uri("http://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20local.search(" + (StartingNumber - 1).ToString() + "%2C30)%20where%20city%3D'" + city + "'%20and%20state%20%3D%20'" + state + "'%20and%20query%3D'" + query.Replace("&", "%26") + "'&diagnostics=false");
+                webURL = new Uri("http://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20local.search(" + (StartingNumber - 1).ToString() + "%2C30)%20where%20city%3D'" + EscapeYqlValue(city) + "'%20and%20state%20%3D%20'" + EscapeYqlValue(state) + "'%20and%20query%3D'" + EscapeYqlValue(query) + "'&diagnostics=false");
             }
 
             request = (HttpWebRequest)WebRequest.Create(webURL);
@@ -250,6 +259,7 @@ namespace mirevik.Yahoo
                     response = (HttpWebResponse)request.GetResponse();
                     ds.ReadXml(response.GetResponseStream());
                     _SearchResultsDT = ds.Tables["Result"];
+                    if (_SearchResultsDT != null)
                     foreach (DataRow r in ds.Tables["Result"].Rows)
                         SearchResults.Add(new LocalSearchResult(r));
                 }
