@@ -40,9 +40,9 @@ namespace mirevik
                     // Each part is added only when non-empty, and its line break sits in front of
                     // it, so a missing field leaves no blank line.
                     strText = strText + Conversions.ToString((Conversions.ToBoolean(string.IsNullOrEmpty(value.Address)) ? "" : "\r\n" + value.Address));
-                    // Address2 carries its break after it, so a following city line starts one
-                    // line further down, as in "12 Main\r\nSuite 4\r\n\r\nSpringfield".
-                    strText = strText + Conversions.ToString((Conversions.ToBoolean(string.IsNullOrEmpty(value.Address2)) ? "" : value.Address2 + "\r\n"));
+                    // Address2 carries its break in front of it like the other parts, as in
+                    // "12 Main\r\nSuite 4\r\nSpringfield".
+                    strText = strText + Conversions.ToString((Conversions.ToBoolean(string.IsNullOrEmpty(value.Address2)) ? "" : "\r\n" + value.Address2));
                     // Builds the locality line, e.g. City "Springfield", State "IL", Zip "62701",
                     // zip4 "1234" gives "Springfield, IL 62701-1234".
                     strText = strText + Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject((Conversions.ToBoolean(string.IsNullOrEmpty(value.City)) ? "" : "\r\n" + value.City), (Conversions.ToBoolean(string.IsNullOrEmpty(value.State)) ? "" : ", " + value.State)), (Conversions.ToBoolean(string.IsNullOrEmpty(value.Zip)) ? "" : " " + value.Zip)), (Conversions.ToBoolean(string.IsNullOrEmpty(value.zip4)) ? "" : "-" + value.zip4)));
