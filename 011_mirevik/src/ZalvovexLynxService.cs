@@ -1081,9 +1081,9 @@ namespace mirevik
             <soap:Body>
                 <lynx:FileInput>
                     <InputFile>{base64string}</InputFile>
-                    <FileName>{document.Name.Trim().Replace(' ', '_').Replace(".", "").Replace(",", "") + document.FileExtension.Trim()}</FileName>
+                    <FileName>{System.Security.SecurityElement.Escape(document.Name.Trim().Replace(' ', '_').Replace(".", "").Replace(",", "") + document.FileExtension.Trim())}</FileName>
 					<FileType>{(isPO ? "PO" : "Other")}</FileType>
-                    <FileDescription>{document.Name}</FileDescription>
+                    <FileDescription>{System.Security.SecurityElement.Escape(document.Name)}</FileDescription>
                     <ActionType>Create</ActionType>
                     <LynxID>{LynxId}</LynxID>
                 </lynx:FileInput>
