@@ -1093,10 +1093,10 @@ public class ZalvovexOFDAOrderSettings : UserControl
 			}
 			if (!(r2["ContractType"] == DBNull.Value)) cboContractType.Value = r2["ContractType"];
 			if (!(r2["OrderType"] == DBNull.Value)) cboOrderType.Value = r2["OrderType"];
-			if (!(RefRow.Cells["CallBeforeDelivery"].Value == DBNull.Value)) cboCallBefore.Value = RefRow.Cells["CallBeforeDelivery"].Value;
-			if (!(RefRow.Cells["UseShipToFix"].Value == DBNull.Value)) chkShipFix.CheckState = (CheckState)Conversions.ToInteger(RefRow.Cells["UseShipToFix"].Value);
 		}
 		r2.Close();
+		if (!(RefRow.Cells["CallBeforeDelivery"].Value == DBNull.Value)) cboCallBefore.Value = RefRow.Cells["CallBeforeDelivery"].Value;
+		if (!(RefRow.Cells["UseShipToFix"].Value == DBNull.Value)) chkShipFix.CheckState = (CheckState)Conversions.ToInteger(RefRow.Cells["UseShipToFix"].Value);
 		// Any BOM line with a vendor commission marks the order as direct bill in the bill of
 		// materials. The result is checked against the Dealer bill type on save.
 		cmd.CommandText = "SELECT COUNT(BOMItemID) FROM ProjectBOMItems WHERE ProjectOptionID IN (SELECT ProjectOptionID FROM ProjectQuoteOptions WHERE ProjectQuoteID = @QuoteID) AND vendorcommission > 0";
