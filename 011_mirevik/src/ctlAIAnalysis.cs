@@ -9,6 +9,7 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Diagnostics;
 using jalvoTec.BusinessObjects;
@@ -812,7 +813,15 @@ namespace mirevik
             AxAeEntryBox39.Text = "";
             AxAeEntrybox46.Text = "";
             AxAeEntrybox45.Text = "";
+            dateRequestedDateStart.Text = "";
+            dateRequestedDateEnd.Text = "";
+            chkActive.Checked = false;
+            chkCheckedOut.Checked = false;
+            chkCompleted.Checked = false;
+            chkRejected.Checked = false;
             mStatus = "";
+            mRequestedDateStart = "";
+            mRequestedDateEnd = "";
             mScheduledDateStart = "";
             mScheduledDateEnd = "";
             mSubmittedBy = "";
@@ -829,6 +838,7 @@ namespace mirevik
             QueryTextClause = "";
             QuerySubClause = "";
             RepString = subs.LoadDropDownLists("LoadMilestoneDropDowns4", UltraTree1);
+            BuildSubClause();
             AxAeEntryBox44.Items.Clear();
             AxAeEntryBox41.Items.Clear();
             AxAeEntryBox39.Items.Clear();
@@ -959,7 +969,7 @@ namespace mirevik
             if (Information.IsDate(AxAeEntrybox45.Value))
             {
                 if (CompRejectIsEmpty.CheckState == CheckState.Checked) CompRejectIsEmpty.CheckState = CheckState.Unchecked;
-                mCompletedRejectedDateEnd = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" CompletedRejected <= '", AxAeEntrybox45.Value), "' AND "));
+                mCompletedRejectedDateEnd = " CompletedRejected <= '" + Conversions.ToDate(AxAeEntrybox45.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
@@ -974,7 +984,7 @@ namespace mirevik
             if (Information.IsDate(AxAeEntrybox46.Value))
             {
                 if (CompRejectIsEmpty.CheckState == CheckState.Checked) CompRejectIsEmpty.CheckState = CheckState.Unchecked;
-                mCompletedRejectedDateStart = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" CompletedRejected >= '", AxAeEntrybox46.Value), "' AND "));
+                mCompletedRejectedDateStart = " CompletedRejected >= '" + Conversions.ToDate(AxAeEntrybox46.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
@@ -988,7 +998,7 @@ namespace mirevik
         {
             if (Information.IsDate(AxAeEntrybox38.Value))
             {
-                mProcessDateEnd = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" CheckOutDate <= '", AxAeEntrybox38.Value), "' AND "));
+                mProcessDateEnd = " CheckOutDate <= '" + Conversions.ToDate(AxAeEntrybox38.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
@@ -1002,7 +1012,7 @@ namespace mirevik
         {
             if (Information.IsDate(AxAeEntrybox35.Value))
             {
-                mScheduledDateEnd = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" ScheduledDate <= '", AxAeEntrybox35.Value), "' AND "));
+                mScheduledDateEnd = " ScheduledDate <= '" + Conversions.ToDate(AxAeEntrybox35.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
@@ -1016,7 +1026,7 @@ namespace mirevik
         {
             if (Information.IsDate(AxAeEntrybox40.Value))
             {
-                mProcessDateStart = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" CheckOutDate >= '", AxAeEntrybox40.Value), "' AND "));
+                mProcessDateStart = " CheckOutDate >= '" + Conversions.ToDate(AxAeEntrybox40.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
@@ -1030,7 +1040,7 @@ namespace mirevik
         {
             if (Information.IsDate(AxAeEntrybox36.Value))
             {
-                mSubmittedDateEnd = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" SubmittedDate <= '", AxAeEntrybox36.Value), "' AND "));
+                mSubmittedDateEnd = " SubmittedDate <= '" + Conversions.ToDate(AxAeEntrybox36.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
@@ -1044,7 +1054,7 @@ namespace mirevik
         {
             if (Information.IsDate(AxAeEntrybox42.Value))
             {
-                mScheduledDateStart = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" ScheduledDate >= '", AxAeEntrybox42.Value), "' AND "));
+                mScheduledDateStart = " ScheduledDate >= '" + Conversions.ToDate(AxAeEntrybox42.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
@@ -1058,7 +1068,7 @@ namespace mirevik
         {
             if (Information.IsDate(AxAeEntrybox43.Value))
             {
-                mSubmittedDateStart = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" SubmittedDate >= '", AxAeEntrybox43.Value), "' AND "));
+                mSubmittedDateStart = " SubmittedDate >= '" + Conversions.ToDate(AxAeEntrybox43.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
@@ -1119,7 +1129,7 @@ namespace mirevik
         {
             if (Information.IsDate(dateRequestedDateStart.Value))
             {
-                mRequestedDateStart = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" RequiredDate >= '", dateRequestedDateStart.Value), "' AND "));
+                mRequestedDateStart = " RequiredDate >= '" + Conversions.ToDate(dateRequestedDateStart.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
@@ -1133,7 +1143,7 @@ namespace mirevik
         {
             if (Information.IsDate(dateRequestedDateEnd.Value))
             {
-                mRequestedDateEnd = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(" RequiredDate <= '", dateRequestedDateEnd.Value), "' AND "));
+                mRequestedDateEnd = " RequiredDate <= '" + Conversions.ToDate(dateRequestedDateEnd.Value).ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND ";
             }
             else
             {
