@@ -34,10 +34,22 @@ public partial class ctlAccounting : DevExpress.XtraEditors.XtraUserControl
         SelectedOrder = ParentProject.Orders[0];
         GridControl1.DataSource = new BindingList<EMJournalEntry>(SelectedOrder.GeneralLedger.JournalEntries);
         GridControl2.DataSource = new BindingList<EMAccountSummary>(SelectedOrder.GeneralLedger.GetAccountSummary());
-        // These handlers are attached to the first order's entry list, so later changes to that
-        // list refresh both grids.
-        SelectedOrder.GeneralLedger.JournalEntries.ItemAdded += (_, __) => UpdateData();
-        SelectedOrder.GeneralLedger.JournalEntries.ItemRemoved += (_, __) => UpdateData();
+        // Handlers are attached to each selected order's entry list, so later changes to the
+        // selected order's list refresh both grids.
+        SubscribeOrder(SelectedOrder);
+    }
+
+    private readonly HashSet<EMOrder> subscribedOrders = new HashSet<EMOrder>();
+
+    private void SubscribeOrder(EMOrder order)
+    {
+        if (!subscribedOrders.Add(order))
+        {
+            return;
+        }
+
+        order.GeneralLedger.JournalEntries.ItemAdded += (_, __) => { if (SelectedOrder == order) UpdateData(); };
+        order.GeneralLedger.JournalEntries.ItemRemoved += (_, __) => { if (SelectedOrder == order) UpdateData(); };
     }
     
     #region Data Functions
@@ -64,6 +76,7 @@ public partial class ctlAccounting : DevExpress.XtraEditors.XtraUserControl
         }
 
         SelectedOrder = order;
+        SubscribeOrder(SelectedOrder);
         GridControl1.DataSource = new BindingList<EMJournalEntry>(SelectedOrder.GeneralLedger.JournalEntries);
         GridControl2.DataSource = new BindingList<EMAccountSummary>(SelectedOrder.GeneralLedger.GetAccountSummary());
     }
