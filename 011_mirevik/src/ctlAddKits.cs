@@ -46,20 +46,18 @@ namespace mirevik
 
         #region Load
         /// <summary>
-        /// The tree loads before the kit parts. The tree can raise FocusedNodeChanged while
-        /// AllKitParts is still null, so focusing a kit node in that gap would throw in the
-        /// handler.
+        /// The kit parts load before the tree, so AllKitParts is already set when the tree
+        /// raises FocusedNodeChanged.
         /// </summary>
         private async void ctlAddKits_Load(object sender, EventArgs e)
         {
             var cols = new LookUpColumnInfo[] { new LookUpColumnInfo("Name", "Phase"), new LookUpColumnInfo ("OptionName", "Option") };
             subs.LoadDevExpressRepositoryLookUpEdit(cboPhases,AllPhases , cols, "ID", "Name");
             // EditValue is set to the phase object itself, while the lookup's value member is
-            // "ID". The add handler casts EditValue back to EMPhase, so whatever the editor stores
-            // must stay an EMPhase.
+            // "ID". The add handler accepts either the phase object or its ID.
             barPhases.EditValue = SelectedPhase;
-            await LoadKitsTree();
             await LoadKitParts();
+            await LoadKitsTree();
         }
 
         /// <summary>
@@ -169,7 +167,7 @@ namespace mirevik
             try
             {
                 var kit = listKits.GetDataRecordByNode(listKits.FocusedNode) as KitNode;
-                var phase = barPhases.EditValue as EMPhase;
+                var phase = barPhases.EditValue as EMPhase ?? AllPhases.FirstOrDefault(p => Equals(p.ID, barPhases.EditValue));
                 // The button can stay enabled after the phase box is cleared, so kit and phase are
                 // checked again here instead of relying on the button's Enabled state.
                 if (phase == null || kit == null || kit?.NodeType == "Category")
@@ -205,11 +203,9 @@ namespace mirevik
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show("There was an error adding the Kit to the selected Phase. Please see error message for details.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // "throw ex" resets the stack trace. Because this is an async void handler, the
-                // rethrown exception reaches the UI thread's unhandled-exception path after the
-                // message box closes.
-                throw ex;
+                XtraMessageBox.Show("There was an error adding the Kit to the selected Phase. Please see error message for details." + Environment.NewLine + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // The error is reported in the message box and not rethrown, since this is an
+                // async void handler.
             }
             finally { viewAddKits.LoadingPanelVisible = false; }
         }
