@@ -212,7 +212,7 @@ namespace mirevik
             valueListItem1.DisplayText = "Companies";
             valueListItem2.DataValue = "1";
             valueListItem2.DisplayText = "Contacts";
-            valueListItem3.DataValue = "1";
+            valueListItem3.DataValue = "2";
             valueListItem3.DisplayText = "Projects";
             valueListItem4.DataValue = "3";
             valueListItem4.DisplayText = "Service Agreements";
@@ -379,7 +379,7 @@ namespace mirevik
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (Strings.Len(Browse.FileName) <= 0) return;
+            if (Strings.Len(Browse.FileName) <= 0 || Strings.Len(UltraTextEditor1.Text) <= 0) return;
             var cnn = new SqlConnection(Functions.ADONet);
             var cmd = new SqlCommand("", cnn);
             cnn.Open();
