@@ -73,7 +73,7 @@ namespace mirevik
 
                 if (Strings.RTrim(txtName.Text) != "")
                 {
-                    result = "&name=" + txtName.Text.Replace(" ", "+");
+                    result = result + "&name=" + txtName.Text.Replace(" ", "+");
                 }
 
                 if (cboType.CheckedItems.Count > 0)
@@ -280,7 +280,7 @@ namespace mirevik
                         }
 
                         c.Address = Conversions.ToString(r["Address"]);
-                        c.Address2 = Conversions.ToString(r["Address2"]);
+                        c.Address2 = Conversions.ToString(r["Address2"] + "");
                         r["City"] = addresses[2];
                         c.City = Strings.Trim(Conversions.ToString(r["City"]));
                         // The state/zip part starts with a space, so splitting " IL 62701" on
@@ -326,7 +326,7 @@ namespace mirevik
 
                         c.Zip = Conversions.ToString(r["Zip"]);
                     }
-                    else if (addresses.Length == 3 && addresses[2] == "United States")
+                    else if (addresses.Length == 3 && Strings.Trim(addresses[2]) == "United States")
                     {
                         r["City"] = addresses[0];
                         c.City = Strings.Trim(Conversions.ToString(r["City"]));
@@ -489,7 +489,7 @@ namespace mirevik
                         break;
                     }
 
-                case "Email":
+                case "EMail":
                     {
                         ((CopiedCompany)e.Cell.Row.Cells["CopiedCompany"].Value).Email = NewValue;
                         break;
