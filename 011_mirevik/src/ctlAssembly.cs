@@ -482,12 +482,12 @@ namespace mirevik
                 if (e.Button == MouseButtons.Right && AssGrid.Selected.Rows.Count > 0)
                 {
                     // The target list is rebuilt on every right-click. It holds only parts flagged
-                    // as assemblies that are not discontinued, with PartID as the value and the
+                    // as assemblies that are not discontinued, with PartAssemblyID as the value and the
                     // trimmed part number as the text.
                     cboCopyToAssembly.Items.Clear();
                     var cn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                     var cmd = new System.Data.SqlClient.SqlCommand("", cn);
-                    cmd.CommandText = "Select PartID, rtrim(PartNumber) from Parts where IsAssembly = 1 and Discontinued = 0";
+                    cmd.CommandText = "Select pa.PartAssemblyID, rtrim(p.PartNumber) from PartAssemblies pa inner join Parts p on p.PartID = pa.PartID where p.IsAssembly = 1 and p.Discontinued = 0";
                     cn.Open();
                     System.Data.SqlClient.SqlDataReader r;
                     r = cmd.ExecuteReader();
