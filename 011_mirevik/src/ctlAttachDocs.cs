@@ -73,8 +73,8 @@ namespace mirevik
 
         #region Events baubling up
         /// <summary>
-        /// This is the completion callback from FileTransferManager. It counts only File senders
-        /// and treats the batch as done when the count equals the number of items still selected.
+        /// This is the completion callback from FileTransferManager. It counts File senders, UpDoc
+        /// counts skipped items, and the batch is done when the count equals the number of items still selected.
         /// The selection must therefore not change while uploads run.
         /// </summary>
         private void FileUploadedHandler(object sender, EventArgs e)
@@ -89,6 +89,7 @@ namespace mirevik
             // counts already match.
             if (UpCount == shellListView1.SelectedItems.Count)
             {
+                FileTransferManager.getInstance().FileUploadedHandler -= new FileTransferManager.FileUploadedHandlerEventHandler(FileUploadedHandler);
                 if (closeMe == true)
                 {
                     // This requires the control to be hosted on a form, because ParentForm is null
@@ -307,6 +308,7 @@ namespace mirevik
                                 }
 
                             case var case2 when case2 == HistoryType.Contact:
+                            case var case11 when case11 == HistoryType.Lead:
                                 {
                                     thisFile.TableMapping = "ContactDocuments";
                                     thisFile.ColumnMapping = "ContactID";
@@ -383,6 +385,7 @@ namespace mirevik
 
                         // The subscription is made before UploadFile so that a completion raised
                         // during that call is still received.
+                        FileTransferManager.getInstance().FileUploadedHandler -= new FileTransferManager.FileUploadedHandlerEventHandler(FileUploadedHandler);
                         FileTransferManager.getInstance().FileUploadedHandler += new FileTransferManager.FileUploadedHandlerEventHandler(FileUploadedHandler);
                         FileTransferManager.UploadFile(thisFile);
                         // This is raised once per uploaded file, with the parent record id, after
@@ -391,11 +394,22 @@ namespace mirevik
                             DocumentUpdloading(_type, _parentID);
                         }
                     }
+                    else
+                    {
+                        UpCount += System.Convert.ToInt16(1);
+                    }
 
+                }
+                else
+                {
+                    UpCount += System.Convert.ToInt16(1);
                 }
 
             }
 
+            // When every selected item was skipped, no upload reports back, so the batch ends here.
+            if (UpCount == shellListView1.SelectedItems.Count)
+                FileUploadedHandler(this, EventArgs.Empty);
         }
 
         /// <summary>
