@@ -629,6 +629,10 @@ public class ctlAttachDocuments : XtraForm
         // The selected value is cast to EMCompany. Its ID is then used to load that company's
         // folders.
         EMCompany eMCompany = (EMCompany)cboCompanies.EditValue;
+        if (eMCompany == null)
+        {
+            return;
+        }
         IEnumerable<EMMyCompanyDocument> folderList = await DocRepo.GetMyCompanyDocFolders(eMCompany.ID);
         LookUpColumnInfo[] folderDisplayColumns = new LookUpColumnInfo[2]
         {
@@ -800,7 +804,7 @@ public class ctlAttachDocuments : XtraForm
 
     private void btnCancel_Click(object sender, EventArgs e)
     {
-        base.ParentForm.Close();
+        (base.ParentForm ?? this).Close();
     }
 
     private void listboxContextButton_Click(object sender, ContextItemClickEventArgs e)
