@@ -196,10 +196,16 @@ namespace mirevik
             // Determine if the current skin is considered "dark"
             bool isDark = DevExpress.Utils.Frames.FrameHelper.IsDarkSkin(DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveLookAndFeel);
 
-            // Only the EndCustomerPrice and PartNumber cells are ever restyled; every other column
-            // returns at once.
+            // Locked rows are grayed in every cell; beyond that, only the EndCustomerPrice and
+            // PartNumber cells are restyled and every other column returns at once.
             return (sender, e) =>
             {
+                if (((GridView)sender).GetRow(e.RowHandle) is EMPart lockedRow && lockedIds.Contains(lockedRow.ID))
+                {
+                    e.Appearance.BackColor = isDark ? Color.DimGray : Color.LightGray;
+                    e.Appearance.ForeColor = isDark ? Color.Silver : Color.Gray;
+                }
+
                 if (e.Column.FieldName != "EndCustomerPrice" && e.Column.FieldName != "PartNumber") return;
 
                 var view = (GridView)sender;
@@ -345,6 +351,9 @@ namespace mirevik
 
             // Single refresh for the whole batch
             view.RefreshData();
+
+            if (gridAssociatedOptionBOMParts.DataSource != null)
+                txtContractPrice.EditValue = SelectedBOMParts.Sum(a => a.EndCustomerPriceExt);
         }
 
         private void viewAssociatedParts_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
