@@ -308,9 +308,9 @@ namespace mirevik
                 AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical,
                 Padding = new System.Windows.Forms.Padding(0, 0, 0, pad),
             };
-            // The description does not wrap, so the lines in the guide text decide the flyout
-            // layout.
-            _lblGuideDescription.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            // The description wraps to the flyout width, so its height follows the length of the
+            // guide text.
+            _lblGuideDescription.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
 
             var navPanel = new PanelControl
             {
