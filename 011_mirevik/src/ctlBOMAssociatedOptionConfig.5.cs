@@ -141,9 +141,10 @@ namespace mirevik
             catch (Exception ex)
             {
                 XtraMessageBox.Show("An error occurred while creating the option. Please try again.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // Rethrowing from an async void handler skips the success message and the close
-                // below, and the exception surfaces on the UI thread.
-                throw ex;
+                // Returning here skips the success message and the close below; the user has
+                // already been told of the error.
+                System.Diagnostics.Debug.WriteLine(ex);
+                return;
             }
             finally
             {
