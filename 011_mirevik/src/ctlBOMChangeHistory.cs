@@ -141,6 +141,7 @@ namespace mirevik
                 // Clearing the phases combo raises its handler, which clears the parts-list combo,
                 // and so on down the chain. The chain ends when the parts handler sets the grid to
                 // null.
+                gridBOMChangeHistory.DataSource = null;
                 cboPhases.EditValue = null;
             }
         }
@@ -208,8 +209,8 @@ namespace mirevik
             }
             else
             {
-                // The grid is emptied only here, at the end of the clear chain. Clearing a higher
-                // combo reaches this line only through that chain.
+                // The grid is emptied here, at the end of the clear chain. Clearing the options
+                // combo also empties it directly.
                 gridBOMChangeHistory.DataSource = null;
             }
         }
