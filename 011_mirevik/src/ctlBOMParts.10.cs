@@ -199,10 +199,8 @@ namespace mirevik
                                 decimal newCost = Convert.ToDecimal(e.Value) * (1 - currentMFGDiscount);
                                 viewBOMParts.SetRowCellValue(e.RowHandle, "OrderDealerPrice", newCost);
                                 // Sell price uses the customer discount captured at the same time.
-                                // A list price of 200 with a 0.10 customer discount gives 180. The
-                                // cast to decimal throws if the edited value arrives boxed as any
-                                // other type.
-                                decimal newSell = Convert.ToDecimal((decimal)e.Value) * (1 - currentCustomerDiscount);
+                                // A list price of 200 with a 0.10 customer discount gives 180.
+                                decimal newSell = Convert.ToDecimal(e.Value) * (1 - currentCustomerDiscount);
                                 viewBOMParts.SetRowCellValue(e.RowHandle, "EndCustomerPrice", newSell);
                             }
 
@@ -211,6 +209,8 @@ namespace mirevik
 
                     case "PartsCategory":
                         {
+                            if (e.Value is null)
+                                break;
                             // Canadian projects split tax into GST and PST. Without a current tax
                             // profile, a category change leaves the tax fields untouched.
                             if (!BOMWorkspace.CanadianTax)
