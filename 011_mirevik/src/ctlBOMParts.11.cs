@@ -61,7 +61,10 @@ namespace mirevik
         {
             // Disable drop completely when sorting
             if (_partSorter?.IsActive == true)
+            {
+                e.Effect = DragDropEffects.None;
                 return;
+            }
 
             var dragInfo = e.Data.GetData(typeof(GridHitInfo)) as GridHitInfo;
             // Only drags that carry a GridHitInfo are accepted by this check. DragEnter, however,
