@@ -272,7 +272,7 @@ public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl
                                             MessageBoxButtons.YesNo,
                                             MessageBoxIcon.Warning);
 
-            if (result == DialogResult.No)
+            if (result == DialogResult.Yes)
             {
                 return false;
             }
