@@ -62,8 +62,8 @@ namespace mirevik
                                 var projRepo = new EMProjectRepository(context);
                                 List<EMProject> projs = await projRepo.GetAllActiveProjectsForDropDownAsync();
                                 var projCols = new LookUpColumnInfo[] { new LookUpColumnInfo("ID"), new LookUpColumnInfo("ProjectName", "Project Name") };
-                                // The value member is "ID", but the check below expects the input
-                                // box to return a whole EMProject. The display member "IDAndName"
+                                // The value member is "ID", and the returned key is mapped back to
+                                // its EMProject below. The display member "IDAndName"
                                 // shows both the number and the name of each project.
                                 subs.LoadDevExpressDropDown(edit, projs, projCols, "ID", "IDAndName", 0);
                                 edit.Width = 600;
@@ -81,7 +81,7 @@ namespace mirevik
                         cb.DefaultResponse = null;
                         cb.DefaultButtonIndex = 0;
                         var args = cb;
-                        object result = XtraInputBox.Show(args);
+                        object result = ((LookUpEdit)args.Editor).Properties.GetDataSourceRowByKeyValue(XtraInputBox.Show(args));
                         if (result is EMProject project)
                         {
                             if (DevExpress.XtraEditors.XtraMessageBox.Show($"Are you sure you'd like to move the Option(s):\n{optNames}\n\nTo Project#{project.ID}:\n{project.ProjectName}?", "Confirm Move", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -128,7 +128,7 @@ namespace mirevik
                         dc.DefaultResponse = null;
                         dc.DefaultButtonIndex = 0;
                         var a = dc;
-                        object result = XtraInputBox.Show(a);
+                        object result = ((LookUpEdit)a.Editor).Properties.GetDataSourceRowByKeyValue(XtraInputBox.Show(a));
                         if (result is EMOption option)
                         {
                             if (DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you'd like to move the Phases(s):\n" + phaseNames + "\n\nTo Option:\n" + option.Name + "?", "Confirm Move", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -172,7 +172,7 @@ namespace mirevik
                         eu.DefaultResponse = null;
                         eu.DefaultButtonIndex = 0;
                         var b = eu;
-                        object result = XtraInputBox.Show(b);
+                        object result = ((LookUpEdit)b.Editor).Properties.GetDataSourceRowByKeyValue(XtraInputBox.Show(b));
                         if (result is EMPhase phase)
                         {
                             if (DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you'd like to move the BOMs(s):\n" + bomNames + "\n\nTo Phase:\n" + phase.Name + "?", "Confirm Move", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -216,7 +216,7 @@ namespace mirevik
                         id.DefaultResponse = null;
                         id.DefaultButtonIndex = 0;
                         var c = id;
-                        object result = XtraInputBox.Show(c);
+                        object result = ((LookUpEdit)c.Editor).Properties.GetDataSourceRowByKeyValue(XtraInputBox.Show(c));
                         if (result is EMBillOfMaterials bom)
                         {
                             if (DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you'd like to move the Part(s) to:\n\nBOM:\n" + bom.Name + "?", "Confirm Move", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
