@@ -28,13 +28,13 @@ namespace mirevik
 				return;
 			}
 			GridView view = this.viewBOMParts;
-			// A row handle whose row is not an EMPart gives null here; this list keeps those
-			// nulls, and reading p.ID or p.Picture on one would throw.
+			// A row handle whose row is not an EMPart gives null here; those nulls are dropped
+			// from this list before p.ID or p.Picture is read.
 			List<EMPart> parts = this.viewBOMParts.GetSelectedRows().Select(delegate(int r)
 			{
 				object row = view.GetRow(r);
 				return row as EMPart;
-			}).ToList<EMPart>();
+			}).Where((EMPart p) => p != null).ToList<EMPart>();
 			// Stays null for every field except VendorCommission, so the grid cell is set to null;
 			// VendorCommission is a non-nullable decimal and is reset to 0 instead.
 			decimal? value = default(decimal?);
@@ -95,7 +95,7 @@ namespace mirevik
 			{
 				object row = view.GetRow(r);
 				return row as EMPart;
-			}).ToList<EMPart>();
+			}).Where((EMPart p) => p != null).ToList<EMPart>();
 			if (parts.Count == 0)
 			{
 				return;
