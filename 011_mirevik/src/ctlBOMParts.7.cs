@@ -64,25 +64,22 @@ public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl
             // from the workspace parts that belong to this option.
             var partsOnOpt = BOMWorkspace.Parts.Where(p => p.OptionID == curOpt.ID).ToList();
             // A part is adjustable only if it is flagged Adjustable, has a nonzero extended
-            // customer price and has no AutoPartID. Only these parts receive the new percentage.
+            // customer price and has no or a zero AutoPartID. Only these parts receive the new percentage.
             var adjParts = partsOnOpt
-                .Where(p => p.Adjustable && Math.Abs(p.EndCustomerPriceExt) > 0m && !p.AutoPartID.HasValue)
+                .Where(p => p.Adjustable && Math.Abs(p.EndCustomerPriceExt) > 0m && p.AutoPartID is null or 0)
                 .ToList();
 
             var adjIds        = adjParts.Select(p => p.ID).ToHashSet();
             bool hasAdj       = adjIds.Count > 0;
 
-            // Fixed sales and fixed cost come from every part that fails the adjustable test here:
-            // flagged Adjustable, nonzero unit customer price and AutoPartID null or 0. The
+            // Fixed sales and fixed cost come from every part outside the adjustable set above. The
             // adjustable parts' new price must absorb whatever is left after these amounts.
             var fixedSales    = partsOnOpt
-                .Where(p => !(p.Adjustable && Math.Abs(p.EndCustomerPrice) != 0
-                               && p.AutoPartID is null or 0))
+                .Where(p => !adjIds.Contains(p.ID))
                 .Sum(p => p.EndCustomerPriceExt);
 
             var fixedCost     = partsOnOpt
-                .Where(p => !(p.Adjustable && Math.Abs(p.EndCustomerPrice) != 0
-                               && p.AutoPartID is null or 0))
+                .Where(p => !adjIds.Contains(p.ID))
                 .Sum(p => p.OrderDealerPriceExt);
 
             var totalListAll  = partsOnOpt.Sum(p => p.PublishedPriceExt);
@@ -251,9 +248,8 @@ public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl
                             case "Lump Sum Sale":
                             case "Lump Sum Sale + Tax":
                             {
-                                // This cost is taken over every part flagged Adjustable, without
-                                // the price and AutoPartID tests used for adjIds.
-                                decimal curAdjustableCost = partsOnOpt
+                                // This cost is taken over the same adjustable parts as adjIds.
+                                decimal curAdjustableCost = adjParts
                                     .Where(p => p.Adjustable)
                                     .Sum(p => p.OrderDealerPriceExt + p.UseTax);
 
@@ -273,7 +269,7 @@ public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl
 
                             case "Markup":
                             {
-                                decimal curAdjustableCost = partsOnOpt
+                                decimal curAdjustableCost = adjParts
                                     .Where(p => p.Adjustable)
                                     .Sum(p => p.OrderDealerPriceExt);
 
@@ -293,7 +289,7 @@ public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl
 
                             default:
                             {
-                                decimal curAdjustableList = partsOnOpt
+                                decimal curAdjustableList = adjParts
                                     .Where(p => p.Adjustable)
                                     .Sum(p => p.PublishedPriceExt);
 
