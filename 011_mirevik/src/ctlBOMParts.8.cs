@@ -153,9 +153,9 @@ public partial class ctlBOMParts
 		var partsOnPhase = BOMWorkspace.Parts.Where(p => p.PhaseID == curPhase.ID).ToList();
 
 		// A part is repriced only if it is adjustable, has a nonzero extended end-customer price,
-		// and has no AutoPartID. If none qualify, edits below change nothing, but the phase is
+		// and has no or a zero AutoPartID. If none qualify, edits below change nothing, but the phase is
 		// still reloaded.
-		var adjParts      = partsOnPhase.Where(p => p.Adjustable && Math.Abs(p.EndCustomerPriceExt) > 0 && !p.AutoPartID.HasValue).ToList();
+		var adjParts      = partsOnPhase.Where(p => p.Adjustable && Math.Abs(p.EndCustomerPriceExt) > 0 && (!p.AutoPartID.HasValue || p.AutoPartID == 0)).ToList();
 		var adjIds        = adjParts.Select(p => p.ID).ToHashSet();
 		bool hasAdj       = adjIds.Count > 0;
 
