@@ -173,7 +173,7 @@ namespace mirevik
                 var adjParts = partsOnBOM.Where(p =>
                     p.Adjustable &&
                     Math.Abs(p.EndCustomerPriceExt) > 0m &&
-                    !p.AutoPartID.HasValue).ToList();
+                    (!p.AutoPartID.HasValue || p.AutoPartID == 0)).ToList();
 
                 // When this set is empty, hasAdj is false and every setter below does nothing. The
                 // BOM is still reloaded in finally.
@@ -240,7 +240,7 @@ namespace mirevik
 
                             // When the remaining sale is zero or negative, or the eligible parts
                             // have no cost, no margin can be solved. The margin then stays 0.
-                            if (adjSale != 0m && adjCostWithTax > 0m)
+                            if (adjSale > 0m && adjCostWithTax > 0m)
                                 margin = 1 - (adjCostWithTax / adjSale);
                             margin = Math.Round(margin, 4, MidpointRounding.AwayFromZero);
 
