@@ -61,7 +61,7 @@ namespace mirevik
                             {
                                 // RowHeight is the only bill field mapped to a nullable short. The
                                 // other counts on the bill are plain shorts.
-                                NewBOMs.RowHeight = xmlNode.InnerText is null ? (short?)null : Convert.ToInt16(xmlNode.InnerText);
+                                NewBOMs.RowHeight = xmlNode.InnerText == "" ? (short?)null : Convert.ToInt16(xmlNode.InnerText);
                                 break;
                             }
                     }
