@@ -48,10 +48,10 @@ namespace mirevik
                             tempCreditId = creditId;
                         }
 
-                        // Row handles come from viewNotSentToQB but are passed to the details
-                        // view.
-                        viewCreditChargeDetails.DeleteRow(selected);
                     }
+
+                    // Remove the selected charges from the not-sent grid.
+                    viewNotSentToQB.DeleteSelectedRows();
 
                     // Perform deletes for all the charges
                     using (EMDataContext context = new EMDataContext(Functions.ADONet, UserID))
@@ -128,17 +128,22 @@ namespace mirevik
                         j.CreditCardChargeExpenseId == thisDetail.CreditCardChargeExpenseId).FirstOrDefaultAsync();
 
                     // Amount and journal cost are kept equal. journal comes from
-                    // FirstOrDefaultAsync, so a detail with no journal cost row reaches this line
-                    // with journal null.
-                    thisDetail.Amount = journal.JournalCost = viewCreditChargeDetails.GetRowCellValue(e.RowHandle, "Amount") != null
+                    // FirstOrDefaultAsync, so a detail with no journal cost row has journal null
+                    // and only the detail is updated.
+                    thisDetail.Amount = viewCreditChargeDetails.GetRowCellValue(e.RowHandle, "Amount") != null
                             ? Convert.ToDecimal(viewCreditChargeDetails.GetRowCellValue(e.RowHandle, "Amount")) : 0;
-                    // Account is read with an "as" cast and no null check, so a row without an
-                    // EMAccount value fails here; Class is optional and stores null instead.
-                    thisDetail.AccountId = (viewCreditChargeDetails.GetRowCellValue(e.RowHandle, "Account") as EMAccount).ID;
+                    if (journal != null) journal.JournalCost = thisDetail.Amount;
+                    // A row without an EMAccount value keeps its current account; Class is
+                    // optional and stores null instead.
+                    thisDetail.AccountId = (viewCreditChargeDetails.GetRowCellValue(e.RowHandle, "Account") as EMAccount)?.ID ?? thisDetail.AccountId;
                     thisDetail.ClassId = (viewCreditChargeDetails.GetRowCellValue(e.RowHandle, "Class") as EMAccountingClasses)?.ID;
-                    journal.Note = thisDetail.Note = viewCreditChargeDetails.GetRowCellValue(e.RowHandle, "Note")?.ToString(); 
+                    thisDetail.Note = viewCreditChargeDetails.GetRowCellValue(e.RowHandle, "Note")?.ToString(); 
 
-                    context.JournalCosts.Update(journal);
+                    if (journal != null)
+                    {
+                        journal.Note = thisDetail.Note;
+                        context.JournalCosts.Update(journal);
+                    }
                     context.CreditCardChargeDetails.Update(thisDetail);
                     await context.SaveChangesAsync();
                 }
