@@ -257,8 +257,8 @@ namespace mirevik
                         {
                             tempCreditId = creditId;
                         }
-                        viewCreditChargeDetails.DeleteRow(selected);
                     }
+                    viewProjectCharges.DeleteSelectedRows();
 
                     using (var context = new EMDataContext(Functions.ADONet, UserID))
                     {
