@@ -130,6 +130,7 @@ namespace mirevik
             UltraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             UltraLabel8 = new Infragistics.Win.Misc.UltraLabel();
             AxAeEntryBox4 = new Infragistics.Win.UltraWinEditors.UltraCurrencyEditor();
+            AxAeEntryBox4.ValueChanged += new EventHandler(AxAeEntryBox3_ValueChanged);
             UltraLabel7 = new Infragistics.Win.Misc.UltraLabel();
             AxAeEntryBox3 = new Infragistics.Win.UltraWinEditors.UltraCurrencyEditor();
             AxAeEntryBox3.ValueChanged += new EventHandler(AxAeEntryBox3_ValueChanged);
@@ -958,6 +959,7 @@ namespace mirevik
         private object DefaultWIPAccount;
         private short UseWIP;
         private int POInvoiceID;
+        private bool KeepOpenAfterSave;
 
         public ctlBatchInvPOInvoice()
         {
@@ -1184,8 +1186,10 @@ namespace mirevik
                     TempAmount += Conversions.ToDouble(row.Cells["Amount"].Value);
                 }
 
-                LoadAccounts();
-                glAppliedAmount.Value = (decimal)TempAmount;
+                if (POInvoiceID > 0)
+                    LoadAccounts();
+                else
+                    glAppliedAmount.Value = (decimal)TempAmount;
                 ReCalcRemaining();
             }
         }
@@ -1590,9 +1594,10 @@ namespace mirevik
                 }
 
                 subs.OnPOInvoiceListChanged();
-                // This closes the parent form on every successful save, including the Save Invoice
+                // This closes the parent form on a successful save, except on the Save Invoice
                 // / New path.
-                this.ParentForm.Close();
+                if (!KeepOpenAfterSave)
+                    this.ParentForm.Close();
                 return true;
             }
             else
@@ -1997,8 +2002,21 @@ namespace mirevik
 
         private void UltraButton1_Click(object sender, EventArgs e)
         {
-            if (CreateInvoice())
+            bool saved;
+            KeepOpenAfterSave = true;
+            try
             {
+                saved = CreateInvoice();
+            }
+            finally
+            {
+                KeepOpenAfterSave = false;
+            }
+
+            if (saved)
+            {
+                // The next invoice is a new one, so lines and flags no longer go to the one saved.
+                POInvoiceID = 0;
                 startnew();
             }
         }
