@@ -179,6 +179,7 @@ namespace mirevik
             layoutItemServiceTicket.Visibility = (rgRecordType.EditValue?.ToString() == "Service Ticket") ? ALWAYS : NEVER;
             layoutItemVendor.Visibility = (rgRecordType.EditValue?.ToString() == "Vendor") ? ALWAYS : NEVER;
             await LoadRecordItems();
+            await LoadJournalCosts();
         }
 
         private void rgRecordType_EditValueChanging(object sender, ChangingEventArgs e)
@@ -193,7 +194,7 @@ namespace mirevik
         private async void btnSave_Click(object sender, System.EventArgs e)
         {
             //-- Special check for Other to require both credit and debit accounts
-            if (rgRecordType.EditValue.ToString() == "Other" && (cboCreditAccount.EditValue == null || cboDebitAccount.EditValue == null))
+            if (rgRecordType.EditValue?.ToString() == "Other" && (cboCreditAccount.EditValue == null || cboDebitAccount.EditValue == null))
             {
                 XtraMessageBox.Show("You must supply both a Credit and Debit Account for an Unrelated Journal Entry.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
