@@ -186,7 +186,7 @@ namespace mirevik {
             this.PercentofOrder.AutoSize = false;
             this.PercentofOrder.Location = new System.Drawing.Point(560, 55);
             this.PercentofOrder.MaskInput = "nnn.nn";
-            this.PercentofOrder.MaxValue = 101m;
+            this.PercentofOrder.MaxValue = 100;
             this.PercentofOrder.MinValue = 0;
             this.PercentofOrder.Name = "PercentofOrder";
             this.PercentofOrder.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
@@ -706,6 +706,7 @@ namespace mirevik {
             popupControlContainerTool3.ControlName = "cboClass";
             popupControlContainerTool3.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Segmented;
             popupControlContainerTool3.SharedPropsInternal.Caption = "Set QB Class";
+            popupControlContainerTool4.ControlName = "cboAccount";
             popupControlContainerTool4.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Segmented;
             popupControlContainerTool4.SharedPropsInternal.Caption = "Set QB Account";
             this.UltraToolbarsManager1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { popupMenuTool1, popupControlContainerTool3, popupControlContainerTool4 });
