@@ -482,7 +482,7 @@ namespace mirevik
                 decimal saleRatio;
                 if (_TotalSale > 0d)
                 {
-                    saleRatio = (decimal)Math.Round(_InvoiceTotal / (_TotalSale + _TotalTax) * 100, 7);
+                    saleRatio = (decimal)Math.Round(_InvoiceTotal / (_TotalSale + _TotalTax), 7);
                 }
                 else
                 {
