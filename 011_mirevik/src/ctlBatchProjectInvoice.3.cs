@@ -39,6 +39,8 @@ namespace mirevik
                 string jobNumber, invoiceSequence;
 
                 cnn.Open();
+                var tran = cnn.BeginTransaction();
+                cmd.Transaction = tran;
                 string jobNumberCmd = "Select rtrim(JobNumber) from projects where projectid = " + _ProjectID;
                 cmd.CommandText = jobNumberCmd;
                 jobNumber = Conversions.ToString(cmd.ExecuteScalar());
@@ -111,6 +113,7 @@ namespace mirevik
                         {
                             if (MessageBox.Show("This Invoice Number Already Exists in e-manage. Do you wish to create a duplicate invoice number?", null, MessageBoxButtons.YesNo) == DialogResult.No)
                             {
+                                tran.Rollback();
                                 cnn.Close();
                                 return false;
                             }
@@ -157,6 +160,7 @@ namespace mirevik
                             {
                                 if (MessageBox.Show("This Invoice Number Already Exists in e-manage. Do you wish to create a duplicate invoice number?", null, MessageBoxButtons.YesNo) == DialogResult.No)
                                 {
+                                    tran.Rollback();
                                     cnn.Close();
                                     return false;
                                 }
@@ -223,6 +227,9 @@ namespace mirevik
                         cmd.CommandText = "";
                     }
                 }
+
+                tran.Commit();
+                cmd.Transaction = null;
 
                 using (EMDataContext ctx = new EMDataContext())
                 {
