@@ -320,14 +320,14 @@ namespace mirevik
                         {
                             if (tmpIRow.IsDataRow)
                             {
-                                // Deletes by invoice and account, so every line on that account
-                                // for this invoice is removed, including lines that differ only by
-                                // class.
-                                tmpCmd.CommandText = "DELETE FROM ProjectInvoiceItemAccount WHERE InvoiceID = " + _InvoiceID + " AND AccountID = @AccountID";
+                                // Deletes by invoice, account and class, so lines on the same
+                                // account that differ by class are kept.
+                                tmpCmd.CommandText = "DELETE FROM ProjectInvoiceItemAccount WHERE InvoiceID = " + _InvoiceID + " AND AccountID = @AccountID AND (ClassID = @ClassID OR (ClassID IS NULL AND @ClassID IS NULL))";
                                 // One command is reused for each selected row, so the previous
                                 // row's parameter must be cleared before adding the next.
                                 tmpCmd.Parameters.Clear();
                                 tmpCmd.Parameters.AddWithValue("@AccountID", tmpIRow.Cells["AccountID"].Value ?? DBNull.Value);
+                                tmpCmd.Parameters.AddWithValue("@ClassID", tmpIRow.Cells["ClassID"].Value ?? DBNull.Value);
                                 tmpCmd.ExecuteNonQuery();
                             }
                         }
@@ -337,17 +337,17 @@ namespace mirevik
                 // The grid's own delete prompt is suppressed because the user has already
                 // confirmed above.
                 aListGrid.DeleteSelectedRows(false);
+                tmpConn.Close();
 
                 // go through the grid and add up all the amounts
 
                 double tmpDouble = 0;
-                // This total includes deposit-account rows, unlike the totals in LoadAccounts and
-                // glApply_Click.
+                // Deposit-account rows are skipped, as in LoadAccounts and glApply_Click.
                 foreach (UltraGridRow tmpRow in aListGrid.Rows)
                 {
                     UltraGridRow tmpIRow;
                     tmpIRow = tmpRow;
-                    if (tmpIRow.IsDataRow)
+                    if (tmpIRow.IsDataRow && Operators.ConditionalCompareObjectNotEqual(tmpIRow.Cells["AccountID"].Value, DepositAccountID, false))
                     {
                         tmpDouble += Conversions.ToDouble(tmpIRow.Cells["Amount"].Value);
                     }
