@@ -51,6 +51,7 @@ namespace mirevik
         {
             CorpDivID = 0;
             _PendingInvoiceID = 0;
+            _InvoiceID = 0;
             _OrderSale = 0;
             _deposits = 0;
             _InvoiceTotal = 0;
