@@ -81,7 +81,7 @@ namespace mirevik
                 cmd2.CommandText = "SELECT APAccountID FROM Parts WHERE PartNumber = @PartNumber";
                 dbresult = cmd2.ExecuteScalar();
                 // Parts whose account column is NULL add nothing to the breakout.
-                if (dbresult != DBNull.Value)
+                if (dbresult != null && dbresult != DBNull.Value)
                 {
                     if (!GLTable.Contains(dbresult))
                     {
@@ -103,7 +103,7 @@ namespace mirevik
                 {
                     cmd2.CommandText = "SELECT APTaxAccountID FROM Parts WHERE PartNumber = @PartNumber";
                     dbresult = cmd2.ExecuteScalar();
-                    if (dbresult != DBNull.Value)
+                    if (dbresult != null && dbresult != DBNull.Value)
                     {
                         if (!GLTable.Contains(dbresult))
                         {
@@ -118,6 +118,8 @@ namespace mirevik
             }
 
             rdr.Close();
+            foreach (System.Collections.DictionaryEntry entry in GLTable)
+                total += Conversions.ToDouble(entry.Value);
 
             conn2.Close();
             ReCalcRemaining();
@@ -311,11 +313,11 @@ namespace mirevik
                     // decides whether it is passed.
                     if (!string.IsNullOrEmpty(txtPaidOn.Text))
                     {
-                        cmd.CommandText = "InsertPOInvoiceQB4 " + POID.ToString() + "," + Functions.UserID.ToString() + ",@InvoiceNumber,@InvoiceDate," + AxAeEntryBox3.Value.ToString() + "," + AxAeEntryBox4.Value.ToString() + ",@DueDate, " + Interaction.IIf(chkQB.Checked, 1, 0) + ",@PaidOn," + RemitLabel.RecordID + ",@Attention";
+                        cmd.CommandText = "InsertPOInvoiceQB4 " + POID.ToString() + "," + Functions.UserID.ToString() + ",@InvoiceNumber,@InvoiceDate," + AxAeEntryBox3.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + AxAeEntryBox4.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",@DueDate, " + Interaction.IIf(chkQB.Checked, 1, 0) + ",@PaidOn," + RemitLabel.RecordID + ",@Attention";
                     }
                     else
                     {
-                        cmd.CommandText = "InsertPOInvoiceQB5 " + POID.ToString() + "," + Functions.UserID.ToString() + ",@InvoiceNumber,@InvoiceDate," + AxAeEntryBox3.Value.ToString() + "," + AxAeEntryBox4.Value.ToString() + ",@DueDate, " + Interaction.IIf(chkQB.Checked, 1, 0) + "," + RemitLabel.RecordID + ",@Attention";
+                        cmd.CommandText = "InsertPOInvoiceQB5 " + POID.ToString() + "," + Functions.UserID.ToString() + ",@InvoiceNumber,@InvoiceDate," + AxAeEntryBox3.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + AxAeEntryBox4.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",@DueDate, " + Interaction.IIf(chkQB.Checked, 1, 0) + "," + RemitLabel.RecordID + ",@Attention";
                     }
 
                     // The insert procedure's scalar result becomes the invoice ID. From here on
@@ -336,11 +338,11 @@ namespace mirevik
                     // Update
                     if (!string.IsNullOrEmpty(txtPaidOn.Text))
                     {
-                        cmd.CommandText = "UpdatePOInvoiceQB3 " + POInvoiceID.ToString() + ",@InvoiceNumber,@InvoiceDate," + AxAeEntryBox3.Value.ToString() + "," + AxAeEntryBox4.Value.ToString() + ",@DueDate," + Interaction.IIf(chkQB.Checked, 1, 0) + ",@PaidOn," + RemitLabel.RecordID + ",@Attention";
+                        cmd.CommandText = "UpdatePOInvoiceQB3 " + POInvoiceID.ToString() + ",@InvoiceNumber,@InvoiceDate," + AxAeEntryBox3.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + AxAeEntryBox4.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",@DueDate," + Interaction.IIf(chkQB.Checked, 1, 0) + ",@PaidOn," + RemitLabel.RecordID + ",@Attention";
                     }
                     else
                     {
-                        cmd.CommandText = "UpdatePOInvoiceQB4 " + POInvoiceID.ToString() + ",@InvoiceNumber,@InvoiceDate," + AxAeEntryBox3.Value.ToString() + "," + AxAeEntryBox4.Value.ToString() + ",@DueDate," + Interaction.IIf(chkQB.Checked, 1, 0) + "," + RemitLabel.RecordID + ",@Attention";
+                        cmd.CommandText = "UpdatePOInvoiceQB4 " + POInvoiceID.ToString() + ",@InvoiceNumber,@InvoiceDate," + AxAeEntryBox3.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + AxAeEntryBox4.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",@DueDate," + Interaction.IIf(chkQB.Checked, 1, 0) + "," + RemitLabel.RecordID + ",@Attention";
                     }
 
                     cmd.ExecuteNonQuery();
@@ -424,6 +426,7 @@ namespace mirevik
             else
             {
                 Interaction.MsgBox("One or more fields does not have the correct values.  Please check that Invoice date has a date and amounts have at least 0.", MsgBoxStyle.OkOnly);
+                success = false;
             }
 
 
@@ -553,10 +556,10 @@ namespace mirevik
                 // not per command.
                 cmd.Parameters.AddWithValue("@AckID", row.Cells["ProjectPOAcknowledgementID"].Value);
                 cmd.CommandText = "Select Sum(Balance) from WIPAPView where ProjectPOAcknowledgementID = @AckID";
-                // The sum is rounded to a whole number before the zero test. A remaining balance
-                // of 0.40 rounds to 0 and links the acknowledgement.
-                int res = Conversions.ToInteger(cmd.ExecuteScalar());
-                if (res == 0)
+                // Only an exact zero sum links the acknowledgement. A remaining balance of 0.40,
+                // or an empty sum, leaves it unlinked.
+                object res = cmd.ExecuteScalar();
+                if (res != null && res != DBNull.Value && Conversions.ToDecimal(res) == 0m)
                 {
                     // Only fully balanced acknowledgements get this invoice's ID. The others stay
                     // unlinked.
