@@ -223,7 +223,7 @@ public partial class ctlBatchProjectVendorInvoice2 : UserControl
             var accruedAmount = new decimal(0, 0, 0, false, 2);
             foreach (var expectedPNode in expectedCostPostings.Keys)
             {
-                if (actualCostPostings.Count == 0) return;
+                if (actualCostPostings.Count == 0) break;
                 var expectedAmount = Conversions.ToDecimal(Math.Abs((decimal)expectedCostPostings[expectedPNode]));
                 var actualAmount = Conversions.ToDecimal(Math.Abs((decimal)actualCostPostings[expectedPNode]));
                 if (expectedAmount > actualAmount)
@@ -233,7 +233,7 @@ public partial class ctlBatchProjectVendorInvoice2 : UserControl
                     if (accruedAmount > Math.Abs(accruedLiability))
                     {
                         CreateGLRow(Conversions.ToInteger(expectedPNode),
-                            amount - ( accruedAmount - Math.Abs(accruedLiability) ));
+                            -( amount - ( accruedAmount - Math.Abs(accruedLiability) ) ));
                         break;
                     }
 
@@ -247,9 +247,10 @@ public partial class ctlBatchProjectVendorInvoice2 : UserControl
                 }
             }
 
-            // Whatever accrued-liability balance remains is posted as a positive amount to the
-            // accrued liabilities account.
-            CreateGLRow(accruedLiabilitiesAccount.ID, Math.Abs(accruedLiability));
+            // When actual costs exist, whatever accrued-liability balance remains is posted as a
+            // positive amount to the accrued liabilities account.
+            if (actualCostPostings.Count > 0)
+                CreateGLRow(accruedLiabilitiesAccount.ID, Math.Abs(accruedLiability));
         }
 
         //gst and pst handler
@@ -384,7 +385,7 @@ public partial class ctlBatchProjectVendorInvoice2 : UserControl
                 cn.Open();
                 SqlParameter p;
                 foreach (UltraGridRow theRow in POItemsGrid.Selected.Rows)
-                    if (theRow.Band.Columns.Contains("POInvoiceItemID"))
+                    if (theRow.Band.Columns.Exists("POInvoiceItemID"))
                     {
                         cmd.CommandText = "Delete from POInvoiceItems where POInvoiceItemID = @POInvoiceItemID";
                         cmd.Parameters.Clear();
