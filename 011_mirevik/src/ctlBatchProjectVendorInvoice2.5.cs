@@ -356,7 +356,7 @@ namespace mirevik
 					tmpconn.Open();
 					// AccountID 0 is how the remainder line inserted when the box was checked is
 					// found again.
-					tmpcmd.CommandText = "Delete from POInvoiceItems where POID = " + POID.ToString() + " and AccountID = 0";
+					tmpcmd.CommandText = "Delete from POInvoiceItems where POID = " + POID.ToString() + " and AccountID = 0 and userid = " + em7User.CurrentUser.UserID.ToString() + " and POInvoiceID is null";
 					tmpcmd.ExecuteNonQuery();
 					tmpconn.Close();
 					FigureAppliednoFocusChange();
