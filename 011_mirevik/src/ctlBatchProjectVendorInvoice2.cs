@@ -395,7 +395,8 @@ namespace mirevik
 					var dr = r;
 					amt += Conversions.ToDouble(dr.Cells["Amount"].Value);
 				}
-				LoadAccounts();
+				if (this.POInvoiceID > 0)
+					LoadAccounts();
 				glAppliedAmount.Value = (decimal)amt;
 				this.ReCalcRemaining();
 			}
@@ -473,7 +474,8 @@ namespace mirevik
 				// SendToAccounting is null-coerced to 0 by the query, so the cast is Unchecked or
 				// Checked.
 				this.CheckBoxEx1.CheckState = (System.Windows.Forms.CheckState)Conversions.ToInteger(rdr[0]);
-				this.chkQB.Checked = Conversions.ToBoolean(rdr["QBInvoice"]);
+				if (rdr["QBInvoice"] != DBNull.Value)
+					this.chkQB.Checked = Conversions.ToBoolean(rdr["QBInvoice"]);
 				this.chkQB.CheckedChanged += this.chkQB_CheckedChanged;
 				this.CheckBoxEx1.CheckedChanged += this.CheckBoxEx1_CheckedChanged_1;
 			}
