@@ -937,10 +937,12 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
             {
                 sqlCommand.CommandText = "Select TaxCodeName from QBTaxCodes where CorporateDivisionID = " + this.CorpDivID.ToString() + " order by TaxCodeName";
                 sqlDataReader = sqlCommand.ExecuteReader();
+                this.cboTaxCode.Items.Clear();
                 while (sqlDataReader.Read())
                     this.cboTaxCode.Items.Add(sqlDataReader[0]);
                 sqlDataReader.Close();
                 sqlCommand.CommandText = "Select SalesTaxItemName from QBSalesTaxItems where CorporateDivisionID = " + this.CorpDivID.ToString() + " order by SalesTaxItemName";
+                this.cboSalesTaxItem.Items.Clear();
                 sqlDataReader = sqlCommand.ExecuteReader();
                 while (sqlDataReader.Read())
                     this.cboSalesTaxItem.Items.Add(sqlDataReader[0]);
@@ -1237,7 +1239,8 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                 row["TaxCode"] = (object)"";
             }
             sqlDataReader.Close();
-            this.GLList.Rows.Add(row);
+            if (row["AccountID"] != global::System.DBNull.Value)
+                this.GLList.Rows.Add(row);
             Infragistics.Win.UltraWinGrid.UltraGridBase ultraGridBase = (Infragistics.Win.UltraWinGrid.UltraGridBase)this.aListGrid;
             ultraGridBase.DataSource = (object)this.GLList;
             global::mirevik.GridTemplate gridTemplate = this.aList;
@@ -1858,6 +1861,7 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
     public void StartNew()
     {
         Functions.ServiceTicketID = 0;
+        this._InvoiceID = 0;
         this.CorpDivID = 0;
         if (this.GLList != null)
             this.GLList.Rows.Clear();
