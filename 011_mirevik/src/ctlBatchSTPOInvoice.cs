@@ -214,7 +214,8 @@ namespace mirevik
                     Total += Conversions.ToDouble(currentRow.Cells["Amount"].Value);
                 }
 
-                LoadAccounts();
+                if (POInvoiceID > 0)
+                    LoadAccounts();
                 glAppliedAmount.Value = (decimal)Total;
                 ReCalcRemaining();
 
@@ -912,7 +913,7 @@ namespace mirevik
                 Functions.ProjectID = 0;
                 CorporateDivisionID = 0;
                 GLList.Rows.Clear();
-                subs.LoadBatchPOSearchItems(cboOrder, "Orders");
+                subs.LoadBatchPOSearchItems(cboOrder, "Service Tickets");
                 appliedAmount = 0m;
                 FigureApplied();
             }
