@@ -250,6 +250,11 @@ namespace mirevik
             // still polling.
             if (!bwCALBENEXQuote.IsBusy)
             {
+                if (!(lookUpCustomerNumber.EditValue is EMOFDAAccount) || !(lookUpContractNumber.EditValue is EMOFDAContract))
+                {
+                    XtraMessageBox.Show("Please select a customer number and a contract before submitting.");
+                    return;
+                }
                 bwCALBENEXQuote.RunWorkerAsync();
                 // The worker keeps running after the popup closes. Its results reach the user
                 // through ProgressChanged as toast notifications, not through this control's
@@ -313,8 +318,6 @@ namespace mirevik
 
                     var result = _webService.SubmitPricingInformation(javaSubmit, webServiceSubmissionRecord).GetAwaiter().GetResult();
 
-                    bwCALBENEXQuote.ReportProgress(50, $"CALBENEX Pricing Submitted Successfully");
-
                     try
                     {
                         // check if the response JSON has error code set and pricing available else something went wrong in preparing data. 
@@ -323,6 +326,7 @@ namespace mirevik
                              || (result.resultStatus.responseStatus == (int)ResponseStatus.InProcess))
                             && !string.IsNullOrEmpty(result.quoteID))
                         {
+                            bwCALBENEXQuote.ReportProgress(50, $"CALBENEX Pricing Submitted Successfully");
                             // The first status check happens right away, before any delay. The 10
                             // second wait applies only between later checks.
                             var pricingInformation = _webService.GetPricingInformation(result.quoteID, webServiceSubmissionRecord).GetAwaiter().GetResult();
@@ -340,6 +344,9 @@ namespace mirevik
                             // running through applying pricing and saving the history, so it is
                             // always at least as long.
                             sw2Stage.Stop(); //stop the timer for reporting on web services calls
+
+                            if (pricingInformation.resultStatus.responseStatus != (int)ResponseStatus.Success)
+                                throw new Exception(pricingInformation.resultStatus.responseMessage);
 
                             var calbenexParts = CALBENEXExport.ConvertPricingInformationHNItoEM(pricingInformation);
                             partRepo.ApplyCALBENEXPricingAsync(calbenexParts, _betaBOM).GetAwaiter().GetResult();
@@ -362,6 +369,8 @@ namespace mirevik
 
                             bwCALBENEXQuote.ReportProgress(100, $"CALBENEX Pricing Applied Successfully for Quote {_quote.ID}");
                         }
+                        else
+                            throw new Exception(result.resultStatus.responseMessage);
 
                     }
                     catch (Exception ex)
