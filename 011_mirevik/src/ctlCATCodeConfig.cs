@@ -385,6 +385,7 @@ namespace mirevik
 				cmd.CommandText = "Delete from MFGCodes where MFGCodeID = " + CurrentMFGCodeID.ToString();
 				subs.PerformUpdateQry(cmd);
 				ReloadMFGCodes();
+				CurrentMFGCodeID = 0;
 				txtMFGCode.Text = "";
 			}
 		}
@@ -546,9 +547,9 @@ namespace mirevik
 						CurrentMFGCodeID = Conversions.ToInteger(dr["MFGCodeID"]);
 						cboMFGCodeVendor.Value = dr["VendorID"];
 						txtMFGCode.Text = Conversions.ToString(dr["MFGCode"]);
-						cboMFGCodeUOM.Text = Conversions.ToString(dr["UOM"]);
-						cboMFGCodeProductType.Text = Conversions.ToString(dr["ProductType"]);
-						cboMFGCategory.Text = Conversions.ToString(dr["PartsCategory"]);
+						cboMFGCodeUOM.Text = dr["UOM"] + "";
+						cboMFGCodeProductType.Text = dr["ProductType"] + "";
+						cboMFGCategory.Text = dr["PartsCategory"] + "";
 						nupMFGDisc.Value = Operators.MultiplyObject(dr["MFGDiscount"], 100);
 						if (!(dr["HideOpts"] == System.DBNull.Value))
 						{
