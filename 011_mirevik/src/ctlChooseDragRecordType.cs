@@ -49,6 +49,7 @@ namespace mirevik
 
 			// Reset first so the caller reads None unless Save completes.
 			Functions.ReturnDragType = DragRecordType.None;
+			this.cboDragRecordType.Items.Clear();
 			// Each item's value is the enum member, which the Save handler converts to an integer
 			// for storage and for ReturnDragType.
 			this.cboDragRecordType.Items.Add(DragRecordType.Company, "Companies");
