@@ -127,9 +127,9 @@ namespace mirevik
         }
         private async void btnAddToBOM_Click(object sender, EventArgs e)
         {
-            viewClipboardManager.LoadingPanelVisible = true;
             var selected = viewClipboardManager.GetSelectedRows().Select(c => viewClipboardManager.GetRow(c) as EMUserCopyPasteBOM).ToList();
             if (!selected.Any()) return;
+            viewClipboardManager.LoadingPanelVisible = true;
             // Items are pasted one at a time in selection order, each awaited before the next
             // starts; the host form closes only after all have been pasted.
             foreach (var row in selected)
@@ -193,6 +193,11 @@ namespace mirevik
         {
             ShowDeleted = chkShowRecentlyDeleted.Checked;
             await LoadGrid().ConfigureAwait(false);
+        }
+
+        private async void layoutGroupClipboardManager_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
+        {
+            await LoadGrid().ConfigureAwait(true);
         }
 
         private async void viewClipboardManager_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
@@ -509,6 +514,7 @@ namespace mirevik
             new DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButton("Refresh", true, buttonImageOptions1, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, true, null, true, false, true, "btnRefresh", -1)});
             this.layoutGroupClipboardManager.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
             this.layoutGroupClipboardManager.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
+            this.layoutGroupClipboardManager.CustomButtonClick += new DevExpress.XtraBars.Docking2010.BaseButtonEventHandler(this.layoutGroupClipboardManager_CustomButtonClick);
             this.layoutGroupClipboardManager.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutItemAdd,
             this.layoutItemDelete,
