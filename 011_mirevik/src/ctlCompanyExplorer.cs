@@ -92,7 +92,15 @@ namespace mirevik
 			{
 				Functions.PublicDragType = DragRecordType.HelpDesk;
 			}
-			else if (UltraTree1.ActiveNode.GetType() != typeof(ServiceTicketNode))
+			else if (UltraTree1.ActiveNode.GetType() == typeof(ServiceTicketNode))
+			{
+				Functions.PublicDragType = DragRecordType.ServiceTicket;
+			}
+			else if (UltraTree1.ActiveNode.GetType() == typeof(DocumentNode))
+			{
+				Functions.PublicDragType = DragRecordType.Document;
+			}
+			else
 			{
 				Functions.PublicDragType = DragRecordType.None;
 			}
