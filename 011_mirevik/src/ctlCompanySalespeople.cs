@@ -118,7 +118,7 @@ namespace mirevik
                                 cmd.Parameters.Clear();
                                 cmd.Parameters.AddWithValue("@CompanyID", _CID);
                                 cmd.Parameters.AddWithValue("@Salesperson", Conversions.ToString(row.Cells["Salesperson"].Value));
-                                cmd.Parameters.AddWithValue("@CreditPercent", Operators.DivideObject(row.Cells["CreditPercent"].Value, 100) ?? DBNull.Value);
+                                cmd.Parameters.AddWithValue("@CreditPercent", Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(row.Cells["CreditPercent"].Value, 1, false)), Operators.DivideObject(row.Cells["CreditPercent"].Value, 100), row.Cells["CreditPercent"].Value) ?? DBNull.Value);
                                 cmd.Parameters.AddWithValue("@PrimarySalesperson", row.Cells["PrimarySalesperson"].Value ?? DBNull.Value);
                                 row.Cells["CompanyID"].Value = value;
                                 row.Cells["CompanySalespersonID"].Value = cmd.ExecuteScalar();
@@ -426,6 +426,7 @@ namespace mirevik
                 cmd.CommandText = "Select * from CorporateDivisionDropDownListItemView2 where dropdownlisttext = 'Salespeople' and CorporateDivisionID = " + cDivID.ToString();
                 DataRow NewRow;
                 var dr = cmd.ExecuteReader();
+                dtSalespeople.Rows.Clear();
                 while (dr.Read())
                 {
                     NewRow = dtSalespeople.NewRow();
