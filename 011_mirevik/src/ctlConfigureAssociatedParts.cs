@@ -598,7 +598,7 @@ namespace mirevik
         {
             if (depth < MaxTreeDepth)
             {
-                foreach (UltraTreeNode child in node.Nodes)
+                foreach (UltraTreeNode child in node.Nodes.Cast<UltraTreeNode>().ToList())
                     RemoveMatchingNodes(child, AssociatedPartID, depth + 1);
             }
             if (Conversions.ToDouble(((string)node.Tag).Split('/')[1]) == AssociatedPartID)
