@@ -744,7 +744,7 @@ namespace mirevik
                 // Unsaved rows are removed only from the grid; saved rows are deleted in the
                 // database first, then removed.
                 if (item.ID == 0)
-                    view.DeleteSelectedRows();
+                    rowHandle = view.GetRowHandle(invoiceItems.IndexOf(item));
                 else
                 {
                     using (EMDataContext context = new EMDataContext())
@@ -752,7 +752,7 @@ namespace mirevik
                         EMCustomerInvoiceRepository invRepo = new EMCustomerInvoiceRepository(context);
                         await invRepo.DeleteCustomInvoiceItemByIDAsync(item.ID);
                     }
-                    view.DeleteSelectedRows();
+                    rowHandle = view.GetRowHandle(invoiceItems.IndexOf(item));
                 }
                 // Delete our row from the grid
                 if (rowHandle >= 0) view.DeleteRow(rowHandle);
