@@ -811,7 +811,7 @@ namespace mirevik
                                     if (dr.Read())
                                     {
                                         CurrentTemplateID = Conversions.ToInteger(dr[0]);
-                                        templatedHTML.BodyHtml = Conversions.ToString(dr[1]);
+                                        templatedHTML.DocumentHtml = Conversions.ToString(dr[1]);
                                     }
 
                                     dr.Close();
@@ -858,6 +858,12 @@ namespace mirevik
                                 if (withBlock2.SelectedIndex > -1)
                                 {
                                     string[] Values = withBlock2.Value.ToString().Split(new[] { '@' });
+                                    if (!(Conversions.ToDouble(Values[2]) == (double)em7User.CurrentUser.UserID | cboTemplates.ButtonsRight["Public"].Enabled == true))
+                                    {
+                                        Interaction.MsgBox("You do not have the authority to edit this template. Ask your administrator for the proper right.", MsgBoxStyle.OkOnly);
+                                        cn.Close();
+                                        return;
+                                    }
                                     CurrentTemplateID = Conversions.ToInteger(Values[0]);
                                 }
                             }
