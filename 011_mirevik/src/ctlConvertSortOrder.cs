@@ -231,7 +231,7 @@ namespace mirevik
             {
                 // Splits at ")" so that "3) Name" gives "3" and " Name"; the trimmed second part
                 // becomes the stored name and the first part the sort value.
-                sTemp = dr["OptionName"].ToString().Split(VBConv.ToChar(")"));
+                sTemp = dr["OptionName"].ToString().Split(new char[] { VBConv.ToChar(")") }, 2);
                 if (sTemp.Count() > 1)
                 {
                     sName = Microsoft.VisualBasic.Strings.Trim(sTemp[1]);
@@ -294,7 +294,7 @@ namespace mirevik
             {
                 // Splits at ")" so that "3) Name" gives "3" and " Name"; the trimmed second part
                 // becomes the stored name and the first part the sort value.
-                sTemp = dr["PhaseName"].ToString().Split(VBConv.ToChar(")"));
+                sTemp = dr["PhaseName"].ToString().Split(new char[] { VBConv.ToChar(")") }, 2);
                 if (sTemp.Count() > 1)
                 {
                     sName = Microsoft.VisualBasic.Strings.Trim(sTemp[1]);
