@@ -55,7 +55,7 @@ namespace mirevik
 		public void ConvertMainToolbarToXML(int id)
 		{
 			//Save the XML File
-			FileStream XmlFile = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\" + id + "ProfileToolbar.XML", FileMode.OpenOrCreate);
+			FileStream XmlFile = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\" + id + "ProfileToolbar.XML", FileMode.Create);
 			UltraToolbarsManager1.SaveAsXml(XmlFile, true);
 			subs.SaveBarLayoutByProfile(UltraToolbarsManager1, id);
 			XmlFile.Close();
@@ -64,7 +64,7 @@ namespace mirevik
 		public void ConvertOtherToolbarToXML(int id, string tbarName)
 		{
 			//Save the XML File
-			FileStream XmlFile = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\" + id + "ProfileToolbar.XML", FileMode.OpenOrCreate);
+			FileStream XmlFile = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\" + id + "ProfileToolbar.XML", FileMode.Create);
 			UltraToolbarsManager1.SaveAsXml(XmlFile, true);
 			subs.SaveBarLayoutByProfile(UltraToolbarsManager1, id);
 			XmlFile.Close();
