@@ -48,16 +48,16 @@ namespace mirevik
 
                     // No starting value is written for dates, so BaseValue keeps whatever it
                     // already held until a date is picked.
-                    if (tParam.ParameterDataType == "DateTime")
+                    if (tParam.ParameterDataType == "DateTime" & string.IsNullOrEmpty(tParam.DropDownList))
                         dtParam.Visible = true;
-                    if (tParam.ParameterDataType == "Integer")
+                    if (tParam.ParameterDataType == "Integer" & string.IsNullOrEmpty(tParam.DropDownList))
                     {
                         numParam.Visible = true;
                         numParam.Value = 0;
                         tParam.BaseValue = 0;
                     }
 
-                    if (tParam.ParameterDataType == "Boolean")
+                    if (tParam.ParameterDataType == "Boolean" & string.IsNullOrEmpty(tParam.DropDownList))
                     {
                         chkParam.Text = tParam.ParameterName;
                         chkParam.Visible = true;
