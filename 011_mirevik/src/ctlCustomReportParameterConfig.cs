@@ -235,6 +235,13 @@ namespace mirevik
             if (!(viewCustomReportParameters.GetRow(e.RowHandle) is EMCustomReportParameter parameter))
                 return;
 
+            // A parameter with a drop down list is always a String parameter, as on the add form.
+            if (!string.IsNullOrEmpty(parameter.DropDownList) && parameter.ParameterDataType != "String")
+            {
+                parameter.ParameterDataType = "String";
+                viewCustomReportParameters.RefreshRow(e.RowHandle);
+            }
+
             try
             {
                 using (var context = new EMDataContext())
