@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -15,16 +16,13 @@ namespace mirevik
             string connectionString = Functions.strKey.Decrypt(Strings.RTrim(Functions.profile.encr));
             rName = ReportName;
             string reportPath;
-            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            ConnectionStringsSection section = (ConnectionStringsSection)config.GetSection("connectionStrings");
-            // The decrypted connection string is written into the "Marketplace" entry of the
-            // executable's config file so that reports reading that named connection pick it up;
+            // The decrypted connection string is written into the in-memory "Marketplace" entry
+            // of the loaded configuration so that reports reading that named connection pick it up;
             // this throws if the entry is absent.
-            section.ConnectionStrings["Marketplace"].ConnectionString = connectionString;
-            config.Save();
-            // The saved file is not re-read by ConfigurationManager until this section is
-            // refreshed, so without this call reports would still see the old string.
-            ConfigurationManager.RefreshSection("connectionStrings");
+            ConnectionStringSettings marketplaceSettings = ConfigurationManager.ConnectionStrings["Marketplace"];
+            // The read-only flag is "_bReadOnly" on .NET Framework and "readOnly" under Mono.
+            (typeof(ConfigurationElement).GetField("_bReadOnly", BindingFlags.Instance | BindingFlags.NonPublic) ?? typeof(ConfigurationElement).GetField("readOnly", BindingFlags.Instance | BindingFlags.NonPublic)).SetValue(marketplaceSettings, false);
+            marketplaceSettings.ConnectionString = connectionString;
             Telerik.Reporting.UriReportSource reportSource;
             if (Conversions.ToDouble(Interaction.GetSetting("mirevik", "StartUp", "ShowLogoOption", "0")) == 0d)
             {
