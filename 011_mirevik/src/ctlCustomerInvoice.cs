@@ -314,7 +314,7 @@ namespace mirevik
             var classDisplayColumn = new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] { new DevExpress.XtraEditors.Controls.LookUpColumnInfo("ID"), new DevExpress.XtraEditors.Controls.LookUpColumnInfo("ClassFullName", "Name") };
             subs.LoadDevExpressDropDown(cboGLClass, Classes, classDisplayColumn, "ID", "ClassFullName", 1);
             subs.LoadDevExpressRepositoryLookUpEdit(cboGridClass, Classes, classDisplayColumn, "ID", "ClassFullName", 1);
-            cboGLClass.EditValue = Invoice.DefaultClass;
+            cboGLClass.EditValue = Invoice.DefaultClass?.ID;
 
             // Tax codes and sales tax items are filled only when tax is mapped for the accounting
             // package. Otherwise the lists stay empty.
@@ -338,7 +338,7 @@ namespace mirevik
             txtDeposits.Value = Invoice.AppliedDeposits;
             // A saved bill-to company wins. A new invoice falls back to the order's bill-to, which
             // must then be non-null.
-            cboBillTo.EditValue = Companies.FirstOrDefault(c => c.ID == (Invoice.BillTo == null ? orderBillTo.ID : Invoice.BillTo.ID));
+            cboBillTo.EditValue = Companies.FirstOrDefault(c => c.ID == (Invoice.BillTo == null ? orderBillTo.ID : Invoice.BillTo.ID))?.ID;
             txtBillToAttn.Text = Invoice.Attention;
             txtSpecialInstructions.Text = Invoice.SpecialText;
 
