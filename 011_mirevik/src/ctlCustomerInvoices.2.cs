@@ -384,10 +384,9 @@ namespace mirevik
             if (!CheckInvoiceRight())
                 return;
 
-            // Right-clicking does not move CurrentInvoice when one is already set, so the menu
-            // items act on the previously selected invoice, not the row under the cursor.
-            if (CurrentInvoice == null)
-                CurrentInvoice = viewCustomerInvoices.GetRow(e.HitInfo.RowHandle) as EMCustomerInvoice;
+            // Right-clicking moves CurrentInvoice to the row under the cursor, so the menu
+            // items act on that invoice.
+            CurrentInvoice = viewCustomerInvoices.GetRow(e.HitInfo.RowHandle) as EMCustomerInvoice;
 
             e.Menu.Items.Add(new DevExpress.Utils.Menu.DXMenuItem("Apply Payment"
                 , (s, ev) => ApplyPaymentToInvoice()));
@@ -507,9 +506,10 @@ namespace mirevik
             {
                 EMCustomerInvoiceRepository invoiceRepo = new EMCustomerInvoiceRepository(context);
 
-                // Uses .Value, so an invoice with no order ID throws here. The result picks
+                // An invoice with no order ID uses the summary report. Otherwise the result picks
                 // between the line-item report and the summary report.
-                printByLine = await invoiceRepo.PrintInvoiceByLineItem(CurrentInvoice.ProjectOrderID.Value, CurrentInvoice.ID);
+                if (CurrentInvoice.ProjectOrderID.HasValue)
+                    printByLine = await invoiceRepo.PrintInvoiceByLineItem(CurrentInvoice.ProjectOrderID.Value, CurrentInvoice.ID);
             }
 
             subs.OpenReport(
@@ -598,6 +598,11 @@ namespace mirevik
 
         private void btnConfigureCustomInvoiceItems_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (CurrentOrder == null)
+            {
+                XtraMessageBox.Show("Please ensure you have selected a valid Order in the top grid.", "No Order Selected.");
+                return;
+            }
             ctlConfigureInvoiceItems ratings = new ctlConfigureInvoiceItems(CurrentOrder, ParentProject, ProjMainForm);
             subs.AddDXToolWindow(
                 ratings,
