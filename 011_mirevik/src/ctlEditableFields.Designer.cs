@@ -145,7 +145,7 @@ public partial class ctlEditableFields : UserControl
         valueListItem.DisplayText = "Companies";
         valueListItem2.DataValue = "1";
         valueListItem2.DisplayText = "Contacts";
-        valueListItem3.DataValue = "1";
+        valueListItem3.DataValue = "2";
         valueListItem3.DisplayText = "Projects";
         valueListItem4.DataValue = "3";
         valueListItem4.DisplayText = "Service Agreements";
