@@ -132,10 +132,10 @@ namespace mirevik
 
             if (!string.IsNullOrEmpty(QuerySubClause))
             {
-                // This test is case-sensitive, so the lowercase " and " from evUser does not
-                // trigger it. When it does fire, the last 4 characters are cut. For example,
+                // This test ignores case, so the lowercase " and " from evUser also triggers
+                // it. When it does fire, the last 4 characters are cut. For example,
                 // "CompleteDate is null AND " becomes "CompleteDate is null ".
-                if (Microsoft.VisualBasic.Strings.InStr(QuerySubClause, " AND") > 0)
+                if (QuerySubClause.EndsWith(" AND ", StringComparison.OrdinalIgnoreCase))
                     QuerySubClause = QuerySubClause.Substring(0, QuerySubClause.Length - 4);
             }
             // Both parts are joined with AND only when both are present. Otherwise whichever part
@@ -171,9 +171,9 @@ namespace mirevik
             {
                 case var @case when @case is "Today":
                     {
-                        // Converting to varchar(11) and back drops the time of day, so the
-                        // comparison is against midnight of the current date.
-                        evDate = "StartDate = CONVERT (datetime, CONVERT (varchar(11), GETDATE()))";
+                        // Converting to varchar(11) and back drops the time of day, so both
+                        // sides are compared by date only.
+                        evDate = "CONVERT (datetime, CONVERT (varchar(11), StartDate)) = CONVERT (datetime, CONVERT (varchar(11), GETDATE()))";
                         break;
                     }
 
@@ -295,6 +295,7 @@ namespace mirevik
             {
                 evUser = "";
             }
+            BuildSubClause();
         }
 
         private void Button1_Click(object sender, System.EventArgs e)
@@ -421,6 +422,7 @@ namespace mirevik
             OptBookDate.CheckedIndex = -1;
 
             // This shows the bare base query without WHERE.
+            queryText = "SELECT * FROM EventView ";
             TextBox1.Text = queryText;
 
             QueryTextClause = "";
