@@ -2382,6 +2382,8 @@ namespace mirevik
             }
             else
             {
+                var userIds = new System.Collections.Generic.List<string>();
+                var recNums = new System.Collections.Generic.List<int>();
                 {
                     var withBlock1 = lvwAvailableUsers.SelectedItems;
                     var enm = withBlock1.GetEnumerator();
@@ -2392,6 +2394,8 @@ namespace mirevik
                         userid = lItem.Key;
                         cmd.CommandText = "AddMasterSchedulev7 " + ctlAppoint.EventID.ToString() + "," + lItem.Key + ",'" + dtt + "'; SELECT @@IDENTITY";
                         RecNum = Conversions.ToInteger(cmd.ExecuteScalar());
+                        userIds.Add(userid);
+                        recNums.Add(RecNum);
                     }
                 }
 
@@ -2408,13 +2412,18 @@ namespace mirevik
                 SqlDataReader drd = cmd2.ExecuteReader();
                 while (drd.Read())
                 {
-                    try
+                    for (int i = 0; i < userIds.Count; i++)
                     {
-                        cmd3.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("AddSchedule3v7 ", drd["EventID"]), ","), userid), ",'"), DateTime.Now), "',"), RecNum), ","), drd["EventID"]));
-                        cmd3.ExecuteScalar();
-                    }
-                    catch
-                    {
+                        userid = userIds[i];
+                        RecNum = recNums[i];
+                        try
+                        {
+                            cmd3.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("AddSchedule3v7 ", drd["EventID"]), ","), userid), ",'"), DateTime.Now), "',"), RecNum), ","), drd["EventID"]));
+                            cmd3.ExecuteScalar();
+                        }
+                        catch
+                        {
+                        }
                     }
                 }
 
@@ -2529,7 +2538,7 @@ namespace mirevik
                     {
                         if (Functions.PublicDragType == DragRecordType.UserGroups)
                         {
-                            InviteGroups((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, false))));
+                            ScheduleGroups((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, false))));
                         }
                         else if (Functions.PublicDragType == DragRecordType.User)
                         {
@@ -2543,7 +2552,7 @@ namespace mirevik
                     {
                         if (Strings.Right(Conversions.ToString(e.Data.GetData(DataFormats.Text, true)), 3) == "Grp")
                         {
-                            ScheduleGroups((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true))));
+                            InviteGroups((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true))));
                         }
                         else
                         {
@@ -2580,7 +2589,7 @@ namespace mirevik
                                     while (enm.MoveNext())
                                     {
                                         var listItem = enm.Current;
-                                        cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Delete from eventinvitations where eventid = " + ctlAppoint.EventID.ToString() + " and userid = ", listItem.Tag), " or originaleventID = "), ctlAppoint.OriginalEventID), " and userid = "), listItem.Tag));
+                                        cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Delete from eventinvitations where eventid = " + ctlAppoint.EventID.ToString() + " and userid = ", listItem.Tag), " or originaleventID = "), ctlAppoint.OriginalEventID == 0 ? ctlAppoint.EventID : ctlAppoint.OriginalEventID), " and userid = "), listItem.Tag));
                                         PerformUpdateQry(cmd);
                                     }
                                 }
