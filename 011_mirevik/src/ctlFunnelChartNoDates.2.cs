@@ -71,6 +71,8 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 			cboDataViews.ButtonsRight[2].Enabled = false;
 			txtCustomSQL.ReadOnly = true;
 			txtCustomSQL2.ReadOnly = true;
+			txtCustomSortBy.ReadOnly = true;
+			txtCustomSortBy2.ReadOnly = true;
 			cboDataViews2.ReadOnly = true;
 			cboDataViews2.ButtonsRight[0].Enabled = false;
 			cboDataViews2.ButtonsRight[1].Enabled = false;
@@ -163,7 +165,7 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 
 			if (cboIncludeColumns.SelectedIndex > -1 & string.Compare(cboIncludeColumns.Text, "", false) > 0)
 			{
-				text = text.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount.Checked, "Count(" + cboIncludeColumns.Text + ") as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
+				text = text.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
 			}
 
 			if (string.Compare(TableName, "", false) > 0)
@@ -310,7 +312,7 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 
 			if (cboIncludeColumns2.SelectedIndex > -1 & string.Compare(cboIncludeColumns2.Text, "", false) > 0)
 			{
-				text = text.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount2.Checked, "Count(" + cboIncludeColumns2.Text + ") as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
+				text = text.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
 			}
 
 			if (string.Compare(TableName2, "", false) > 0)
