@@ -164,7 +164,7 @@ namespace mirevik
                 {
                     if ((cboIncludeColumns.Text ?? "") != (""))
                     {
-                        str = str.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount.Checked, "Count(" + cboIncludeColumns.Text + ") as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
+                        str = str.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
                     }
                 }
 
@@ -224,7 +224,6 @@ namespace mirevik
                     else
                     {
                         str = str.Replace("#CorpDivCriteria#", "");
-                        flag = true;
                     }
                 }
                 else
@@ -257,7 +256,6 @@ namespace mirevik
                         if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
                             str = str.Replace("#SalespersonCriteria#", "");
-                            flag = true;
                         }
                         else
                         {
@@ -344,7 +342,7 @@ namespace mirevik
                 {
                     if ((cboIncludeColumns2.Text ?? "") != (""))
                     {
-                        str = str.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount2.Checked, "Count(" + cboIncludeColumns2.Text + ") as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
+                        str = str.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
                     }
                 }
 
@@ -403,7 +401,6 @@ namespace mirevik
                     else
                     {
                         str = str.Replace("#CorpDivCriteria#", "");
-                        flag1 = true;
                     }
                 }
                 else
@@ -436,7 +433,6 @@ namespace mirevik
                         if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
                             str = str.Replace("#SalespersonCriteria#", "");
-                            flag1 = true;
                         }
                         else
                         {
