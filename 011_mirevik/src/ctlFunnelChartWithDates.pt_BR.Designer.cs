@@ -49,13 +49,13 @@ namespace mirevik
 
                                 case "LastWeek":
                                     {
-                                        DateQuery = "datepart(week, " + Conversions.ToString(cboPeriodType.Value) + ") = datepart(week, dateadd(week, -1, getdate())) -1 and Year(" + Conversions.ToString(cboPeriodType.Value) + ") = year(dateadd(week, -1, getdate()))";
+                                        DateQuery = "datepart(week, " + Conversions.ToString(cboPeriodType.Value) + ") = datepart(week, dateadd(week, -1, getdate())) and Year(" + Conversions.ToString(cboPeriodType.Value) + ") = year(dateadd(week, -1, getdate()))";
                                         break;
                                     }
 
                                 case "NextWeek":
                                     {
-                                        DateQuery = "datepart(week, " + Conversions.ToString(cboPeriodType.Value) + ") = datepart(week, dateadd(week, 1, getdate())) -1 and Year(" + Conversions.ToString(cboPeriodType.Value) + ") = year(dateadd(week, 1, getdate()))";
+                                        DateQuery = "datepart(week, " + Conversions.ToString(cboPeriodType.Value) + ") = datepart(week, dateadd(week, 1, getdate())) and Year(" + Conversions.ToString(cboPeriodType.Value) + ") = year(dateadd(week, 1, getdate()))";
                                         break;
                                     }
 
