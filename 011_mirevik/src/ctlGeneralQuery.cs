@@ -12,6 +12,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Globals = jalvoTec.BusinessObjects.Globals;
 
@@ -672,7 +673,7 @@ namespace mirevik
 			}
 			else
 			{
-				if (txtQuery.Text.Contains("Delete") || txtQuery.Text.Contains("Drop ") || txtQuery.Text.Contains("DELETE") || txtQuery.Text.Contains("DROP"))
+				if (txtQuery.Text.ToUpper().Contains("DELETE") || txtQuery.Text.ToUpper().Contains("DROP"))
 				{
 					if (Interaction.InputBox("Please enter the delete code") == "<DELETE_CODE>")
 					{
@@ -685,7 +686,7 @@ namespace mirevik
 					}
 				}
 				
-				if (txtQuery.Text.Contains("Update") || txtQuery.Text.Contains("UPDATE"))
+				if (txtQuery.Text.ToUpper().Contains("UPDATE"))
 				{
 					if (Interaction.InputBox("Please enter the update code") == "<UPDATE_CODE>")
 					{
@@ -729,9 +730,12 @@ namespace mirevik
 						}
 					}
 					
+					dataCon.InfoMessage -= dataCon_InfoMessage;
 					dataCon.InfoMessage += dataCon_InfoMessage;
 					dataCon.FireInfoMessageEventOnUserErrors = true;
 					dataCon.Open();
+					try
+					{
 					
 					SqlCommand cmd = dataCon.CreateCommand();
 					
@@ -746,15 +750,20 @@ namespace mirevik
 					}
 					else
 					{
-						string[] CmdLines = txtQuery.Text.Split(new[] { "GO" }, StringSplitOptions.None);
+						string[] CmdLines = Regex.Split(txtQuery.Text, @"\bGO\b");
 						
 						for (short y = 0, loopTo = (short) (CmdLines.Length - 1); y <= loopTo; y++)
 						{
+                            if (string.IsNullOrWhiteSpace(CmdLines[y])) continue;
                             cmd.CommandText = CmdLines[y].Replace("@@@UserID", Conversions.ToString(em7User.CurrentUser.UserID));
                             cmd.ExecuteNonQuery();
 						}
 					}
+					}
+					finally
+					{
 					dataCon.Close();
+					}
 				}
 			}
 		}
@@ -762,7 +771,7 @@ namespace mirevik
 		private void dataCon_InfoMessage(object sender, SqlInfoMessageEventArgs e)
 		{
 			Interaction.MsgBox(e.Message, MsgBoxStyle.OkOnly);
-			if (dataCon.State == ConnectionState.Open)
+			if (dataCon.State == ConnectionState.Open && !chkMulti.Checked)
 			{
 				dataCon.Close();
 			}
@@ -881,7 +890,7 @@ namespace mirevik
 			SqlCommand cmd = new SqlCommand("", con);
 			con.Open();
 			
-			cmd.CommandText = "Select CustomQueryID, QueryName FROM CustomQueries where UserID = @UserID or IsPublic = 1 and (ApplicationRightID is null or ApplicationRightID in (select ApplicationRightID from UserRights where granted = 1)) order by QueryName";
+			cmd.CommandText = "Select CustomQueryID, QueryName FROM CustomQueries where UserID = @UserID or IsPublic = 1 and (ApplicationRightID is null or ApplicationRightID in (select ApplicationRightID from UserRights where granted = 1 and UserID = @UserID)) order by QueryName";
 			cmd.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
 			SqlDataReader sr = cmd.ExecuteReader();
 
