@@ -230,6 +230,7 @@ namespace mirevik
         private string add2;
         private string NextPageLink;
         private string PreviousPageLink;
+        private string CurrentPageLink;
         private DataTable FinalizedDataTable;
 
         public void GetSearchResults(string link)
@@ -256,6 +257,8 @@ namespace mirevik
 
             btnPrevious.Enabled = false;
             btnNext.Enabled = false;
+            NextPageLink = "";
+            CurrentPageLink = link;
             try
             {
                 wres = (HttpWebResponse)request.GetResponse();
@@ -308,12 +311,16 @@ namespace mirevik
                     Interaction.MsgBox("No Results Found. Please try broadening your search criteria by leaving out the city and just using the state", MsgBoxStyle.OkOnly);
                 }
             }
+            catch (WebException ex)
+            {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
+            }
             finally
             {
                 if (wres is not null)
                     wres.Close();
+                Cursor.Current = System.Windows.Forms.Cursors.Default;
             }
-            Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
         private void btnCompany_Click(object sender, EventArgs e)
@@ -520,20 +527,20 @@ namespace mirevik
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            PreviousPageLink = NextPageLink;
-            btnPrevious.Enabled = true;
+            PreviousPageLink = CurrentPageLink;
 
             //this builds the url string from the google api using the information that was entered into the text boxes.
             string newAdd = add2 + "&pagetoken=" + NextPageLink;
             NextPageLink = "";
             GetSearchResults(newAdd);
+            btnPrevious.Enabled = true;
         }
 
         private void btnPrevious_Click(object sender, EventArgs e)
         {
             btnPrevious.Enabled = false;
             //this builds the url string from the google api using the information that was entered into the text boxes.
-            string newAdd = add2 + "&pagetoken=" + PreviousPageLink;
+            string newAdd = PreviousPageLink;
             NextPageLink = "";
             PreviousPageLink = "";
             GetSearchResults(newAdd);
