@@ -87,6 +87,10 @@ namespace mirevik
 
 		private void btnWebsite_Click(object sender, EventArgs e)
 		{
+			if (nComp == null)
+			{
+				return;
+			}
 			subs.CreateALink("http", nComp.Web, "Map");
 		}
 
