@@ -95,10 +95,8 @@ namespace mirevik
 			this.scBookingsBarChart2 = new Infragistics.Win.Misc.UltraPanel();
 			this.txtCustomSortBy2 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.txtCustomSortBy2.Leave += new System.EventHandler(this.txtCustomSortBy2_Leave);
-			this.txtCustomSortBy2.Leave += new System.EventHandler(this.txtCustomSortBy_Leave);
 			this.chkCustomOrderbyDesc2 = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
 			this.chkCustomOrderbyDesc2.CheckedChanged += new System.EventHandler(this.chkCustomOrderbyDesc2_CheckedChanged);
-			this.chkCustomOrderbyDesc2.CheckedChanged += new System.EventHandler(this.chkCustomOrderbyDesc_CheckedChanged);
 			this.UltraLabel34 = new Infragistics.Win.Misc.UltraLabel();
 			this.btnLoadCustom2 = new Infragistics.Win.Misc.UltraButton();
 			this.btnLoadCustom2.Click += new System.EventHandler(this.btnLoadCustom2_Click);
@@ -148,7 +146,9 @@ namespace mirevik
 			this.pnlLeft = new System.Windows.Forms.Panel();
 			this.scBookingsBarChart = new Infragistics.Win.Misc.UltraPanel();
 			this.txtCustomSortBy = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+			this.txtCustomSortBy.Leave += new System.EventHandler(this.txtCustomSortBy_Leave);
 			this.chkCustomOrderbyDesc = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.chkCustomOrderbyDesc.CheckedChanged += new System.EventHandler(this.chkCustomOrderbyDesc_CheckedChanged);
 			this.UltraLabel33 = new Infragistics.Win.Misc.UltraLabel();
 			this.txtCustomSQL = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			this.txtCustomSQL.Leave += new System.EventHandler(this.txtCustomSQL_Leave);
