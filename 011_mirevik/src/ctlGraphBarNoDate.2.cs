@@ -123,6 +123,8 @@ namespace mirevik
                 cboDataViews.ButtonsRight[2].Enabled = false;
                 txtCustomSQL.ReadOnly = true;
                 txtCustomSQL2.ReadOnly = true;
+                txtCustomSortBy.ReadOnly = true;
+                txtCustomSortBy2.ReadOnly = true;
                 cboDataViews2.ReadOnly = true;
                 cboDataViews2.ButtonsRight[0].Enabled = false;
                 cboDataViews2.ButtonsRight[1].Enabled = false;
