@@ -34,6 +34,7 @@ namespace mirevik {
                     else
                     {
                         dt = subs.CreateDataTable(txtFullSQLQuery.Text);
+                        subs.ReplaceUserColumns(ref dt);
                     }
                 }
                 else
@@ -113,6 +114,7 @@ namespace mirevik {
             else
             {
                 dt = subs.CreateDataTable(txtFullSQLQuery2.Text);
+                subs.ReplaceUserColumns(ref dt);
             }
 
             BLBySalespersonGrid2.DataSource = dt;
