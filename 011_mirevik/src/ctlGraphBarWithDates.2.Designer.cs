@@ -250,6 +250,8 @@ namespace mirevik
                     else
                     {
                         CurrentPeriodSelection = Conversions.ToString(cboPeriodType.Value);
+                        if ((OptPeriodDate.Text ?? "") != "Custom")
+                            OptPeriodDate_ValueChanged(OptPeriodDate, EventArgs.Empty);
                     }
                 }
             }
@@ -276,6 +278,8 @@ namespace mirevik
                     else
                     {
                         CurrentPeriodSelection2 = Conversions.ToString(cboPeriodType2.Value);
+                        if ((OptPeriodDate2.Text ?? "") != "Custom")
+                            OptPeriodDate2_ValueChanged(OptPeriodDate2, EventArgs.Empty);
                     }
                 }
             }
