@@ -56,13 +56,13 @@ namespace mirevik
 
                                 case "LastWeek":
                                     {
-                                        DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value)), ") = datepart(week, dateadd(week, -1, getdate())) -1 And Year(")), cboPeriodType2.Value)), ") = year(dateadd(week, -1, getdate()))"));
+                                        DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value)), ") = datepart(week, dateadd(week, -1, getdate())) And Year(")), cboPeriodType2.Value)), ") = year(dateadd(week, -1, getdate()))"));
                                         break;
                                     }
 
                                 case "NextWeek":
                                     {
-                                        DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value)), ") = datepart(week, dateadd(week, 1, getdate())) -1 And Year(")), cboPeriodType2.Value)), ") = year(dateadd(week, 1, getdate()))"));
+                                        DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value)), ") = datepart(week, dateadd(week, 1, getdate())) And Year(")), cboPeriodType2.Value)), ") = year(dateadd(week, 1, getdate()))"));
                                         break;
                                     }
 
@@ -240,6 +240,7 @@ namespace mirevik
                         var tempDt = subs.CreateDataTable(txtFullSQLQuery2.Text);
                         subs.ReplaceUserColumns(ref tempDt);
                         var dv = new DataView(tempDt);
+                        dt = tempDt;
                         if (!string.IsNullOrEmpty(cboOrderBy2.Text))
                         {
                             if (dv.Table.Columns.Contains(Conversions.ToString(cboOrderBy2.Value)))
@@ -340,7 +341,7 @@ namespace mirevik
         {
             if (UltraSplitter6.Collapsed)
             {
-                UltraButton2.Visible = true;
+                UltraButton3.Visible = true;
                 UltraSplitter6.Visible = false;
             }
         }
