@@ -428,7 +428,7 @@ namespace mirevik
                 BookConfigGrid.Rows.ExpandAll(true);
 
                 // Graph Book Info
-                Cmd.CommandText = "Select * from GraphBooks where UserID = " + em7User.CurrentUser.UserID.ToString() + " or (Applicationrightid is null or ApplicationrightID in (select applicationrightID from userrights where userid = " + em7User.CurrentUser.UserID.ToString() + " and granted = 1))";
+                Cmd.CommandText = "Select * from GraphBooks where UserID = " + em7User.CurrentUser.UserID.ToString() + " or (isnull(BookType, '') <> 'Personal' and (Applicationrightid is null or ApplicationrightID in (select applicationrightID from userrights where userid = " + em7User.CurrentUser.UserID.ToString() + " and granted = 1)))";
                 SqlDataReader Rdr = Cmd.ExecuteReader();
                 while (Rdr.Read())
                 {
