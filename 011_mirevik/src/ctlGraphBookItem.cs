@@ -282,6 +282,7 @@ namespace mirevik
                         {
                             cmd.CommandText ="Delete from graphPresetBookJoin where GraphBookJoinID = " + GraphBookJoinID.ToString();
                             cmd.ExecuteNonQuery();
+                            GraphBookJoinID = 0;
                         }
                     }
                     }
@@ -489,7 +490,10 @@ namespace mirevik
         /// </summary>
         private void UltraPictureBox1_MouseEnter(object sender, System.EventArgs e)
         {
-            ToolTipMan.SetUltraToolTip((Control)sender, uToolTip);
+            if (ToolTipMan != null)
+            {
+                ToolTipMan.SetUltraToolTip((Control)sender, uToolTip);
+            }
         }
 
         private void UltraNumericEditor1_ValueChanged(object sender, System.EventArgs e)
