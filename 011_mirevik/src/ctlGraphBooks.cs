@@ -665,6 +665,7 @@ public partial class ctlGraphBooks  : System.Windows.Forms.UserControl
 		{
 			System.Windows.Forms.Control tempLoopVar_ctl = Panel1.Controls[0];
 			Panel1.Controls.Remove(tempLoopVar_ctl);
+			tempLoopVar_ctl.Dispose();
 			tempLoopVar_ctl = null;
 		}
 		switch ((git.GraphName.ToUpper() ?? ""))
