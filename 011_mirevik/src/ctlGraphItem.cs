@@ -41,8 +41,8 @@ namespace mirevik
                lblPresetName.Text = "JobsInstalling";
             }
          }
-         // With no gallery, the hover and double-click handlers would throw, since they use
-         // GraphBookWindow and ToolTipMan unchecked.
+         // With no gallery, the hover and double-click handlers do nothing, since
+         // GraphBookWindow and ToolTipMan stay unset.
          if (gb != null)
          {
             GraphBookWindow = gb;
@@ -59,14 +59,20 @@ namespace mirevik
 
       private void UltraPictureBox1_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e)
       {
-         GraphBookWindow.gIte_Click(this);
+         if (GraphBookWindow != null)
+         {
+            GraphBookWindow.gIte_Click(this);
+         }
       }
 
       private void UltraPictureBox1_MouseEnter(object sender, EventArgs e)
       {
          // The label, picture and panel share this handler, so the hint follows whichever was
          // entered.
-         ToolTipMan.SetUltraToolTip((Control)sender, uToolTip);
+         if (ToolTipMan != null)
+         {
+            ToolTipMan.SetUltraToolTip((Control)sender, uToolTip);
+         }
       }
 
       public int PresetGraphID = 0;
