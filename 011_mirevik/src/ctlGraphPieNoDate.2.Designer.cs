@@ -212,7 +212,7 @@ namespace mirevik
             }
 
 
-            if (Operators.CompareString(oldEditorValue, "", false) > 0)
+            if (Operators.CompareString(oldEditorValue, "", false) > 0 && cboOrderBy2.ValueList.FindByDataValue(oldEditorValue) != null)
                 cboOrderBy2.Value = oldEditorValue;
         }
         private void chkPreferCount_CheckedChanged(object sender, EventArgs e)
