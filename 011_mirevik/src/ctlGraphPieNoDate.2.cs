@@ -248,7 +248,6 @@ namespace mirevik
                     else
                     {
                         strSQL = strSQL.Replace("#CorpDivCriteria#", "");
-                        firstWhere = true;
                     }
                 }
                 else
@@ -281,7 +280,6 @@ namespace mirevik
                         if (Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
                             strSQL = strSQL.Replace("#SalespersonCriteria#", "");
-                            firstWhere = true;
                         }
                         else
                         {
@@ -391,7 +389,6 @@ namespace mirevik
                     else
                     {
                         strSQL = strSQL.Replace("#CorpDivCriteria# ", "");
-                        firstWhere = true;
                     }
                 }
                 else
@@ -424,7 +421,6 @@ namespace mirevik
                         if (Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
                             strSQL = strSQL.Replace("#SalespersonCriteria# ", "");
-                            firstWhere = true;
                         }
                         else
                         {
