@@ -30,10 +30,10 @@ namespace mirevik {
                                 DateQuery2 = "datepart(week, " + cboPeriodType2.Value + ") = datepart(week, getdate()) And Year(" + cboPeriodType2.Value + ") = year(getdate())";
                                 break;
                             case "LastWeek":
-                                DateQuery2 = "datepart(week, " + cboPeriodType2.Value + ") = datepart(week, dateadd(week, -1, getdate())) -1 And Year(" + cboPeriodType2.Value + ") = year(dateadd(week, -1, getdate()))";
+                                DateQuery2 = "datepart(week, " + cboPeriodType2.Value + ") = datepart(week, dateadd(week, -1, getdate())) And Year(" + cboPeriodType2.Value + ") = year(dateadd(week, -1, getdate()))";
                                 break;
                             case "NextWeek":
-                                DateQuery2 = "datepart(week, " + cboPeriodType2.Value + ") = datepart(week, dateadd(week, 1, getdate())) -1 And Year(" + cboPeriodType2.Value + ") = year(dateadd(week, 1, getdate()))";
+                                DateQuery2 = "datepart(week, " + cboPeriodType2.Value + ") = datepart(week, dateadd(week, 1, getdate())) And Year(" + cboPeriodType2.Value + ") = year(dateadd(week, 1, getdate()))";
                                 break;
                             case "ThisMonth":
                                 DateQuery2 = "month(" + cboPeriodType2.Value + ") = month(getdate()) And Year(" + cboPeriodType2.Value + ") = year(getdate())";
