@@ -369,8 +369,9 @@ namespace mirevik
                             conn.Open();
                             if (cboPresets1.SelectedIndex > -1)
                             {
-                                withBlock.CommandText = Conversions.ToString("Update GraphPresets Set CustomOrderBy = @CustomOrderBy, CustomDescending = @CustomDescending, Pub = @Pub, " + "CorporateDivisionID = @CorporateDivisionID, " + "ByColumn = @ByColumn, " + "OtherValues = @OtherValues, " + "Thumbnail = @Thumbnail, DateColumn = @DateColumn, " + "DateRange = @DateRange, sDate = @sdate, " + "eDate = @edate, GraphLayout = @GraphLayout, " + "TableName = @PresetTableName, SQLQuery = @SQLQuery, CustomSQL = @CustomSQL, TopN = @TopN, " + "OrderBy = @OrderBy, PreferCount = @PreferCount, Descending = @Descending where PresetGraphID = @PresetGraphID");
+                                withBlock.CommandText = Conversions.ToString("Update GraphPresets Set CustomOrderBy = @CustomOrderBy, CustomDescending = @CustomDescending, Pub = @Pub, " + "CorporateDivisionID = @CorporateDivisionID, " + "ByColumn = @ByColumn, " + "OtherValues = @OtherValues, " + "Thumbnail = @Thumbnail, DateColumn = @DateColumn, " + "DateRange = @DateRange, sDate = @sdate, " + "eDate = @edate, GraphLayout = @GraphLayout, " + "TableName = @PresetTableName, SQLQuery = @SQLQuery, CustomSQL = @CustomSQL, TopN = @TopN, " + "OrderBy = @OrderBy, PreferCount = @PreferCount, Descending = @Descending, UseCustom = @UseCustom where PresetGraphID = @PresetGraphID");
                                 withBlock.Parameters.AddWithValue("@PresetGraphID", cboPresets1.Value);
+                                withBlock.Parameters.Add(new System.Data.SqlClient.SqlParameter("@UseCustom", (short)UseCustom.CheckState));
                                 withBlock.Parameters.AddWithValue("@PresetTableName", TableName ?? "");
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
