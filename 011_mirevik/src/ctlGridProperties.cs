@@ -117,7 +117,7 @@ namespace mirevik
 
             if (item.PropertyType == typeof(string))
             {
-                if (string.IsNullOrEmpty(e.NewValue.ToString()))
+                if (string.IsNullOrEmpty(e.NewValue?.ToString()))
                 {
                     item.ErrorMessage = "String value must not be an empty string";
                     // Cancelling keeps the old value and leaves the message shown on the item.
