@@ -293,6 +293,8 @@ namespace mirevik
                     connection.Close();
                 }
 
+                this.btnAddDetail.Enabled = this._ContractID != 0;
+
                 this.LoadDetails();
 
                 this.configContracts.LoadAvailableContracts();
@@ -335,7 +337,7 @@ namespace mirevik
                     }
                 }
 
-                this.btnAddDetail.Enabled = true;
+                this.btnAddDetail.Enabled = this._ContractID != 0;
 
                 this.LoadDetails();
             }
