@@ -321,11 +321,12 @@ public partial class ctlGroupContractTemplates
                 {
                     if (objRow.IsDataRow)
                     {
-                        // The delete matches on the contract ID alone. It therefore removes that
-                        // contract's join rows for every template, not only the current one.
-                        objCmd.CommandText = "Delete from GroupContractTemplateJoin where groupcontractid = @GroupContractID";
+                        // The delete matches on the contract ID and the current template ID. It
+                        // therefore removes that contract's join row for the current template only.
+                        objCmd.CommandText = "Delete from GroupContractTemplateJoin where groupcontractid = @GroupContractID and GroupTemplateID = @GroupTemplateID";
                         objCmd.Parameters.Clear();
                         objCmd.Parameters.AddWithValue("@GroupContractID", objRow.Cells["GroupContractID"].Value ?? DBNull.Value);
+                        objCmd.Parameters.AddWithValue("@GroupTemplateID", _CurrentTemplateID);
                         subs.PerformUpdateQry(objCmd);
                     }
                 }
