@@ -162,6 +162,11 @@ namespace mirevik
                 {
                     Interaction.MsgBox(ex.Message.ToString());
                 }
+                finally
+                {
+                    if (response != null)
+                        response.Close();
+                }
 
                 conn.Close();
             }
