@@ -173,7 +173,7 @@ namespace mirevik
             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(cboDealer.EditValue, "All", false)))
             {
                 cmdExisting.CommandText = "Select * from HermanMillerOM45OFDAXMLPOExport where HMIOFDAPOID is null And HermanMillerAccountNumber = @HermanMillerAccountNumber";
-                cmdExisting.Parameters.AddWithValue("@HermanMillerAccountNumber", cboDealer.EditValue.ToString().Split('-')[0]);
+                cmdExisting.Parameters.AddWithValue("@HermanMillerAccountNumber", Convert.ToString(cboDealer.EditValue).Split('-')[0]);
             }
             else
             {
@@ -186,7 +186,7 @@ namespace mirevik
                 subs.PerformUpdateQry(Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UseDefZALVEBEXSettingsForCompany ", rdrPO["POID"]), ","), rdrPO["EndCustomerID"]), ",'"), rdrPO["OFDAEnterpriseCode"].ToString().Replace("'", "''")), "',"), rdrPO["CorporateDivisionID"])));
             rdrPO.Close();
             cnnExisting.Close();
-            var dtbl = subs.CreateDataTable("Select * from HermanMillerOM45OFDAXMLPOExport where HermanMillerAccountNumber = '" + cboDealer.EditValue.ToString().Split('-')[0].Replace("'", "''") + "'");
+            var dtbl = subs.CreateDataTable("Select * from HermanMillerOM45OFDAXMLPOExport where HermanMillerAccountNumber = '" + Convert.ToString(cboDealer.EditValue).Split('-')[0].Replace("'", "''") + "'");
             dtbl.TableName = "ZALVEBEXSendOrds";
             ZalvebexOrderGrid.DataSource = dtbl;
             zalvebexOrderCtl.GridName = "ZALVEBEX Orders Grid";
