@@ -193,9 +193,9 @@ namespace mirevik
             XmlDocument OFDAXMLDoc = new XmlDocument();
             string returneddoc = "";
 
-            // Any exception from a service call or from splitting jumps straight to the empty
-            // catch. Brands and document types not yet fetched in this call are silently left out,
-            // while those already split stay written.
+            // Any exception from a service call or from splitting jumps straight to the catch,
+            // which shows the error. Brands and document types not yet fetched in this call are
+            // left out, while those already split stay written.
             try
             {
                 // The GST path asks the service for the CHM, CNE and CGE codes. The other path
@@ -646,11 +646,12 @@ namespace mirevik
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Download " + DownloadType + " " + VendorCode, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            // Close is in its own try so that it runs even after the download block has swallowed
+            // Close is in its own try so that it runs even after the download block has caught
             // an error. A failure while closing is ignored as well, so the grid reload below
             // always runs.
             try
@@ -662,7 +663,7 @@ namespace mirevik
             }
 
             // The acknowledgment and invoice grid is refreshed after every call, even when nothing
-            // was downloaded or an error was swallowed.
+            // was downloaded or an error was caught.
             ReloadAcksInvoices();
         }
 
