@@ -75,7 +75,7 @@ namespace mirevik {
                     ultraGridRow = localRow;
                     obj = null;
                     // The geocode pass also runs when prospecting, even with the checkbox off.
-                    if (isProspecting | chkGeoCode.Checked) {
+                    if ((isProspecting | chkGeoCode.Checked) && cboAddress1.SelectedIndex > -1) {
                         // Only the text before the first comma is sent as the street. For example,
                         // "12 Main St, Suite 4" is looked up as "12 Main St".
                         var array = ultraGridRow.Cells[cboAddress1.Text].Value.ToString().Split(',');
@@ -461,7 +461,7 @@ namespace mirevik {
                                         text3 = Conversions.ToString(textInfo.ToLower(Conversions.ToString(ultraGridRow.Cells[cboCompanyName.Text].Value)));
                                         sqlParameter.Value = textInfo.ToTitleCase(text3);
                                     } else {
-                                        sqlParameter.Value = Strings.Replace(Conversions.ToString(ultraGridRow.Cells[cboCompanyName.Text].Value), "'", "''");
+                                        sqlParameter.Value = Conversions.ToString(ultraGridRow.Cells[cboCompanyName.Text].Value);
                                     }
                                 } else {
                                     sqlParameter.Value = "";
@@ -601,7 +601,7 @@ namespace mirevik {
                             // A contact is only added when the first-name column is mapped and
                             // both first and last name are non-blank after trailing spaces are
                             // trimmed.
-                            if (num > 0 && cboFirstName.SelectedIndex > -1 && Operators.CompareString(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboFirstName.Text].Value, ""))), "", false) > 0 && Operators.CompareString(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboLastName.Text].Value, ""))), "", false) > 0) {
+                            if (num > 0 && cboFirstName.SelectedIndex > -1 && Operators.CompareString(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboFirstName.Text].Value, ""))), "", false) > 0 && cboLastName.SelectedIndex > -1 && Operators.CompareString(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboLastName.Text].Value, ""))), "", false) > 0) {
                                 // A contact counts as already present when the company has any
                                 // contact with the same last name, whatever the first name.
                                 sqlCommand3.CommandText = "Select ContactID from contacts where companyID = " + num.ToString() + " and LastName = @LastName";
@@ -691,7 +691,7 @@ namespace mirevik {
                                     sqlCommand3.Parameters.Add(sqlParameter);
                                     sqlParameter = new SqlParameter("@LastName", global::System.Data.SqlDbType.Char);
                                     if (cboLastName.SelectedIndex > -1 && ultraGridRow.Cells[cboLastName.Text].Value != global::System.DBNull.Value) {
-                                        sqlParameter.Value = Strings.Replace(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboLastName.Text].Value, ""))), "'", "''");
+                                        sqlParameter.Value = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboLastName.Text].Value, "")));
                                         if (sqlParameter.Value == null) sqlParameter.Value = "";
                                     } else {
                                         sqlParameter.Value = "";
@@ -700,7 +700,7 @@ namespace mirevik {
                                     sqlCommand3.Parameters.Add(sqlParameter);
                                     sqlParameter = new SqlParameter("@FirstName", global::System.Data.SqlDbType.Char);
                                     if (cboFirstName.SelectedIndex > -1 && ultraGridRow.Cells[cboFirstName.Text].Value != global::System.DBNull.Value) {
-                                        sqlParameter.Value = Strings.Replace(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboFirstName.Text].Value, ""))), "'", "''");
+                                        sqlParameter.Value = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboFirstName.Text].Value, "")));
                                     } else {
                                         sqlParameter.Value = "";
                                     }
@@ -818,7 +818,7 @@ namespace mirevik {
                         // The ship-to link is made for new and existing companies alike. The cell
                         // holds the CompanyID of the company that gets this row's company as a
                         // ship-to, and it must be greater than zero.
-                        if (cboShipTo.SelectedIndex > -1 && ultraGridRow.Cells[cboShipTo.Text].Value != global::System.DBNull.Value && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow.Cells[cboShipTo.Text].Value, 0, false))) {
+                        if (num > 0 && cboShipTo.SelectedIndex > -1 && ultraGridRow.Cells[cboShipTo.Text].Value != global::System.DBNull.Value && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow.Cells[cboShipTo.Text].Value, 0, false))) {
                             sqlCommand4.Parameters.Clear();
                             sqlCommand4.CommandText = "Insert companyShipTo(CompanyID, ShipToID,UserID, AllCompanies) VALUES(@ShipToCompanyID," + num.ToString() + "," + em7User.CurrentUser.UserID.ToString() + ",0)";
                             sqlCommand4.Parameters.AddWithValue("@ShipToCompanyID", ultraGridRow.Cells[cboShipTo.Text].Value);
@@ -827,7 +827,7 @@ namespace mirevik {
 
                         // Bill-to: every company whose name equals the cell text, other than this
                         // one, gets this row's company as its default bill-to/remit-to.
-                        if (cboBillTo.SelectedIndex > -1 && ultraGridRow.Cells[cboBillTo.Text].Value != global::System.DBNull.Value && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow.Cells[cboBillTo.Text].Value, "", false))) {
+                        if (num > 0 && cboBillTo.SelectedIndex > -1 && ultraGridRow.Cells[cboBillTo.Text].Value != global::System.DBNull.Value && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow.Cells[cboBillTo.Text].Value, "", false))) {
                             sqlCommand4.Parameters.Clear();
                             sqlCommand4.CommandText = "Update companies set DefaultBillToRemitTo = " + num.ToString() + " Where companyname = @BillToName and companyid <> " + num.ToString();
                             sqlCommand4.Parameters.AddWithValue("@BillToName", Conversions.ToString(ultraGridRow.Cells[cboBillTo.Text].Value));
