@@ -90,13 +90,14 @@ namespace mirevik
                     // See if existing partner
                     cmd.CommandText = "Select OFDAAccountRecordID, isnull(AccountType,'') " +
                         " from OFDAAccounts where OFDAAccountNum = '" + PartnerNum.Replace("'", "''") + "'" +
-                        " and VendorID = " + VendID + " and CorporateDivisionID = @CorporateDivisionID";
+                        " and VendorID = " + VendID + " and (CorporateDivisionID = @CorporateDivisionID" +
+                        " or (CorporateDivisionID is null and @CorporateDivisionID is null))";
                     // cmd is reused for every profile, so its parameter is cleared before it is
                     // added again.
                     cmd.Parameters.Clear();
                     // A null combo value becomes DBNull so that SQL NULL is sent. With no division
-                    // selected, the equality test compares with NULL and matches no row under
-                    // default ANSI_NULLS, so the partner goes to the insert branch.
+                    // selected, the is null test matches the rows stored without a division, so an
+                    // existing partner goes to the update branch.
                     cmd.Parameters.AddWithValue("@CorporateDivisionID", cboCorporateDivision.Value ?? DBNull.Value);
 
                     RST = cmd.ExecuteReader(CommandBehavior.SingleRow);
@@ -226,8 +227,9 @@ namespace mirevik
                     ZalvovexDT.Rows.Add(nr);
                 }
                 // The raw response is kept under Documents, one file per type and dealer, and a
-                // later run overwrites it. Save throws if the "e-manage One XML Exports" folder
-                // does not exist.
+                // later run overwrites it. The "e-manage One XML Exports" folder is created first
+                // if it does not exist.
+                Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\e-manage One XML Exports");
                 xmldoc.Save(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\e-manage One XML Exports\\Partners" + partnerType + ZalvovexDealerNumber + ".xml");
 
                 try
