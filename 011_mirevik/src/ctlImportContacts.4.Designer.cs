@@ -108,9 +108,9 @@ namespace mirevik
             {
                 UltraCheckEditor1.Checked = false;
                 Application.DoEvents();
-                BuildProspectingGrid();
                 if (!BackgroundWorker1.IsBusy)
                 {
+                    BuildProspectingGrid();
                     pnlSrchProgress.Visible = true;
                     UltraActivityIndicator1.AnimationEnabled = true;
                     importGrid.DataSource = FinalizedDataTable;
@@ -185,19 +185,23 @@ namespace mirevik
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                if (cboCity.SelectedIndex == -1)
+                Invoke(new Action(() =>
                 {
-                    SavedCities = SavedCities.Replace(cboYahooCity.Text, "");
-                    SavedCities = SavedCities + cboYahooCity.Text + "!";
-                    Interaction.SaveSetting("mirevik", "Startup", "RecentCities", SavedCities);
-                    cboCity.Items.Add((object)cboYahooCity.Text);
-                }
+                    if (cboYahooCity.SelectedIndex == -1 && Strings.Len(cboYahooCity.Text) > 0)
+                    {
+                        SavedCities = SavedCities.Replace(cboYahooCity.Text, "");
+                        SavedCities = SavedCities + cboYahooCity.Text + "!";
+                        Interaction.SaveSetting("mirevik", "Startup", "RecentCities", SavedCities);
+                        cboYahooCity.Items.Add((object)cboYahooCity.Text);
+                    }
+                }));
 
                 BackgroundWorker1.ReportProgress(1);
                 string Location = null;
 
                 while (ProspectingStart < 250)
                 {
+                    Location = null;
                     if (ls is null)
                     {
                         ls = new mirevik.Yahoo.LocalSearch(Functions.YahooAppID);
@@ -276,7 +280,7 @@ namespace mirevik
                             dsRow["State"] = yahooRow["State"];
                             lsrItem = ls.GetResultByID(Conversions.ToInteger(yahooRow["ID"]));
                             ProspectingStart = (short)((long)ProspectingStart + 1L);
-                            FinalizedDataTable.Rows.Add(dsRow);
+                            Invoke(new Action(() => FinalizedDataTable.Rows.Add(dsRow)));
                             BackgroundWorker1.ReportProgress(4);
                         }
                         if (dtTemp.Rows.Count < 10)
@@ -294,6 +298,8 @@ namespace mirevik
             }
             catch (Exception ex)
             {
+                Cursor.Current = Cursors.Default;
+                Invoke(new Action(() => Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly)));
             }
         }
 
