@@ -201,7 +201,7 @@ public partial class ctlImportContacts : UserControl
 
 #pragma warning disable SYSLIB0014
             ds.ReadXml(httpWebResponse.GetResponseStream());
-            var resultsTable = ds.Tables["result"];
+            var resultsTable = ds.Tables["result"] ?? (this.PageCount > 0 ? new DataTable() : null);
                 if (resultsTable is not null)
                 {
                 DataTable dt = ds.Tables["PlaceSearchResponse"];
@@ -399,7 +399,7 @@ public partial class ctlImportContacts : UserControl
 
                     c.Zip = Conversions.ToString(r["Zip"]);
                 }
-                else if (stringArray.Length == 3 && stringArray[2] == "United States")
+                else if (stringArray.Length == 3 && Strings.Trim(stringArray[2]) == "United States")
                 {
                     r["City"] = stringArray[0];
                     c.City = Strings.Trim(Conversions.ToString(r["City"]));
