@@ -637,8 +637,8 @@ public partial class ctlImportContacts : UserControl
 				FileSystem.FileClose(1);
 				oleDbConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + text2 + ";Extended Properties='text;HDR=NO;FMT=Delimited'");
 				// The table name is the bare file name. The extra -1 drops the leading backslash,
-				// so "list.txt" is used without brackets.
-				oleDbDataAdapter = new OleDbDataAdapter("SElect * from " + Strings.Right(OpenFileDialog1.FileName, checked(Strings.Len(OpenFileDialog1.FileName) - Strings.Len(text2)) - 1), oleDbConnection);
+				// so "list.txt" is used, wrapped in brackets.
+				oleDbDataAdapter = new OleDbDataAdapter("SElect * from [" + Strings.Right(OpenFileDialog1.FileName, checked(Strings.Len(OpenFileDialog1.FileName) - Strings.Len(text2)) - 1) + "]", oleDbConnection);
 				break;
 			}
 			// Only this branch builds a table with CapitalCase. A query result has no such column,
@@ -647,7 +647,7 @@ public partial class ctlImportContacts : UserControl
 			{
 				// Excel rows were already copied by hand above. Only Access and Text go through
 				// the adapter.
-				if (((Control)cboDatasource).Text != "Excel")
+				if (((Control)cboDatasource).Text != "Excel" && oleDbDataAdapter != null)
 				{
 					oleDbDataAdapter.Fill(dataTable);
 					oleDbConnection.Close();
