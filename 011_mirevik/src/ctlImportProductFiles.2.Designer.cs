@@ -146,6 +146,16 @@ namespace mirevik
                         var HasMasterPartThatFailed = MasterPartsToAdd.Select(mp => mp.PartNumber).ToHashSet();
                         if (HasMasterPartThatFailed.Contains(toAdd.partNumber))
                         {
+                            var addedPart = MasterPartsToAdd.First(mp => mp.PartNumber == toAdd.partNumber);
+                            toAdd.PartID = addedPart.PartId;
+                            toAdd.PartsCategory = addedPart.PartsCategory;
+                            toAdd.ProductType = addedPart.ProductType;
+                            toAdd.ProductCategory = addedPart.ProductCategory;
+                            toAdd.UOM = addedPart.UnitofMeasure;
+                            toAdd.VendorID = toAdd.VendorID > 0 ? toAdd.VendorID : addedPart.CompanyId ?? 0;
+                            toAdd.VendorRef = string.IsNullOrEmpty(toAdd.VendorRef) ? addedPart.VendorRef : toAdd.VendorRef;
+                            toAdd.vendor = vendorInfo.TryGetValue(toAdd.VendorID, out string addedVendorName) ? addedVendorName : toAdd.vendor;
+                            toAdd.mFGDiscount = toAdd.mFGDiscount == 0 ? addedPart.Stddiscount : toAdd.mFGDiscount;
                             continue;
                         }
 
@@ -377,7 +387,7 @@ namespace mirevik
 
                 if (addPartOptPrice)
                 {
-                    decimal optSum = bomItem.Finishes.Sum(s => s.OptionListPrice ?? 0M);
+                    decimal optSum = bomItem.Finishes.Sum(s => s.OptionListPrice ?? 0M) * (importtemplate.UseCurrencyExchange ? Convert.ToDecimal((double)importtemplate.ExchangeRate!) : 1M);
                     bomItem.ListEach += optSum;
                     bomItem.PriceEa += optSum;
                     bomItem.CostEach += optSum;
