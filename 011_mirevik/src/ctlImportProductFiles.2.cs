@@ -155,6 +155,8 @@ namespace mirevik
                 // until an option is picked.
                 int optId = (cboOption.EditValue as EMOption).ID;
                 var phaseList = PhaseList.Where(p => p.OptionID == optId).ToList();
+                if (cboPhase.EditValue is EMPhase selPhase && selPhase.OptionID != optId)
+                    cboPhase.EditValue = null;
                 cboPhase.Properties.DataSource = phaseList;
                 cboPhase.Enabled = true;
             }
