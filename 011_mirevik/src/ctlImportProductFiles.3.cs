@@ -51,13 +51,14 @@ namespace mirevik
                 {
                     using (FixImportedMasterParts fixForm = new FixImportedMasterParts(ctlImportProductFiles.PartsFailedToAdd, corpId, vendorInfo, catCodeInfo))
                     {
+                        DialogResult fixResult = fixForm.ShowDialog();
                         List<Parts> configured = fixForm.ConfiguredParts;
                         List<Parts> stillBroken = (from p in configured
                                                   where string.IsNullOrEmpty(p.UnitofMeasure) || string.IsNullOrEmpty(p.ProductType) || string.IsNullOrEmpty(p.PartsCategory) || p.CompanyId == null || p.CompanyId == 0
                                                   select p).ToList<Parts>();
                         // Leaving early needs both a non-OK close and a Yes answer. Any other
                         // answer falls through and the loop continues.
-                        if (fixForm.ShowDialog() != DialogResult.OK && stillBroken.Any<Parts>() && XtraMessageBox.Show("Are you sure you want to continue without configuring these parts? They will not be added to the BOM.", "Confirm Exit", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                        if (fixResult != DialogResult.OK && stillBroken.Any<Parts>() && XtraMessageBox.Show("Are you sure you want to continue without configuring these parts? They will not be added to the BOM.", "Confirm Exit", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             allImported = false;
                             break;
