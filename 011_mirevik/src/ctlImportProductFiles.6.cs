@@ -232,7 +232,7 @@ public partial class ctlImportProductFiles : DevExpress.XtraEditors.XtraUserCont
 
 		internal void ApplyOptList(string value)
 		{
-			if (double.TryParse(value, out var val))
+			if (this.newOpt != null && double.TryParse(value, out var val))
 			{
 				this.newOpt.OptList = val;
 			}
