@@ -222,8 +222,8 @@ namespace mirevik
                     else if (toAdd.PartID == 0 && !(toAdd.description?.ToUpper().Contains("SUBTOTAL") ?? false))
                     {
                         // A catalog part already queued earlier in this loop for the same number
-                        // and vendor is reused; continue skips the BOM name assignment at the end
-                        // of the loop for this line.
+                        // and vendor is reused; continue skips the rest of the loop, so the BOM
+                        // name is assigned here for this line.
                         if (newMasterParts.TryGetValue((toAdd.partNumber.Trim(), toAdd.VendorID), out var direct))
                         {
                             toAdd.PartID = direct.PartId;
@@ -231,6 +231,7 @@ namespace mirevik
                             toAdd.ProductType = direct.ProductType;
                             toAdd.UOM = direct.UnitofMeasure;
                             toAdd.VendorID = toAdd.VendorID > 0 ? toAdd.VendorID : direct.CompanyId ?? 0;
+                            toAdd.BOMName = toAdd.ProductType?.Trim() ?? "New BOM";
                             continue;
                         }
 
@@ -410,7 +411,7 @@ namespace mirevik
 
                 // A phase quantity is only passed when the box holds a positive value; otherwise
                 // null lets the created phases use their default.
-                int? qty = txtPhaseQty.EditValue != null && txtPhaseQty.Value > 0 ? (int)txtPhaseQty.EditValue : null;
+                int? qty = txtPhaseQty.EditValue != null && txtPhaseQty.Value > 0 ? (int)txtPhaseQty.Value : null;
 
 
                 // These are used in the below section.
@@ -601,7 +602,7 @@ namespace mirevik
 
                             // Pricing by price type runs before taxes because the tax helpers work
                             // from the priced line.
-                            pPartsDal.ApplyPricingByPriceType(bomitem, mainBOMWindow.PricingType, em7User.CurrentUser.FullName, em7User.CurrentUser.UseGST, 0m, false);
+                            pPartsDal.ApplyPricingByPriceType(bomitem, priceType, em7User.CurrentUser.FullName, em7User.CurrentUser.UseGST, 0m, false);
 
                             // Tax-exempt imports skip taxes entirely; otherwise GST users get
                             // Canadian GST/PST per category and everyone else gets the US state
@@ -611,7 +612,7 @@ namespace mirevik
                                 if (em7User.CurrentUser.UseGST)
                                     EMPartRepository.ApplyCanadianTaxesPerPart(bomitem, BOMWorkspace.CurrentCADTaxProfile, CADGST, CADPST, bomitem.Taxable ?? 0);
                                 else
-                                    EMPartRepository.ApplyUSTaxesPerPart(bomitem, taxRate, mainBOMWindow.PricingType, bomitem.Taxable ?? 0, false);
+                                    EMPartRepository.ApplyUSTaxesPerPart(bomitem, taxRate, priceType, bomitem.Taxable ?? 0, false);
                             }
 
                             BOMPartsToAdd.Add(bomitem);
