@@ -509,6 +509,12 @@ namespace mirevik
 
 		private async void btnSaveSettings_Click(object sender, EventArgs e)
 		{
+			if (!(cboSourceType.EditValue is EMImportFileTypes))
+			{
+				XtraMessageBox.Show("Please select a source type before saving.");
+				return;
+			}
+
 			using (var context = new EMDataContext(ConnString, UserID))
 			{
 				EMProductImportTemplates templateToSave = new EMProductImportTemplates()
