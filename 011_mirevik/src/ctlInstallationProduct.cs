@@ -358,7 +358,7 @@ namespace mirevik
                         // The map's keys are trimmed installer names. A missed lookup leaves
                         // employeeId at 0, which the next check treats as having no employee
                         // record.
-                        employeeIdMap.TryGetValue(mtech.Installer, out int employeeId);
+                        employeeIdMap.TryGetValue(mtech.Installer.TrimEnd(), out int employeeId);
 
                         // Installers with no active employee record get no row on any day. Each
                         // name is listed once in the warning, even though this check runs once per
@@ -464,7 +464,7 @@ namespace mirevik
                 {
                     // Same rule as the multi-day path: a miss yields 0 and the name goes into the
                     // warning list instead of being saved.
-                    employeeIdMap.TryGetValue(mtech.Installer, out int employeeId);
+                    employeeIdMap.TryGetValue(mtech.Installer.TrimEnd(), out int employeeId);
 
                     if (employeeId == 0)
                     {
@@ -525,10 +525,10 @@ namespace mirevik
                     List<EMProjectInstaller> NewInstallers = new List<EMProjectInstaller>();
                     for (short i = 0, loopTo = Convert.ToInt16(_installers.Count - 1); i <= loopTo; i++)
                     {
-                        // The " (conflict)" marker is stripped and quotes are doubled before the
+                        // The " (conflict)" marker is stripped before the
                         // name is compared with stored records. The trailing trim comes last, so
                         // padding left over after removing the marker is also dropped.
-                        string installerName = _installers[i].ToString().Replace(" (conflict)", "").Replace("'", "''").TrimEnd();
+                        string installerName = _installers[i].ToString().Replace(" (conflict)", "").TrimEnd();
                         // Check if the employee exists as an installer
                         int employeeId = await context.Employees
                             .AsNoTracking()
@@ -556,14 +556,14 @@ namespace mirevik
                                 InstallationId = this._projectInstallationID,
                                 DropDownListID = employeeDropdownId,
                                 Installer = installerName,
-                                PaySchedule = !string.IsNullOrEmpty(schedules.PaySchedule) ? schedules.PaySchedule.Replace("'", "''") : cboPay.Text.Replace("'", "''"),
+                                PaySchedule = !string.IsNullOrEmpty(schedules?.PaySchedule) ? schedules.PaySchedule.Replace("'", "''") : cboPay.Text.Replace("'", "''"),
                                 Installing = cboInstalling.Text.Replace("'", "''"),
                                 StartTime = Convert.ToDateTime(Convert.ToDateTime(dtStartDate.EditValue).ToShortDateString() + " " + Convert.ToDateTime(teStartTime.EditValue).ToLongTimeString()),
                                 EndTime = Convert.ToDateTime(Convert.ToDateTime(dtEndDate.EditValue).ToShortDateString() + " " + Convert.ToDateTime(teEndTime.EditValue).ToLongTimeString()),
                                 TravelTime = Convert.ToDecimal(txtTravelTime.EditValue),
-                                OvertimePaySchedule = !string.IsNullOrEmpty(schedules.OvertimePaySchedule) ? schedules.OvertimePaySchedule.Replace("'", "''") : cboOTPay.Text.Replace("'", "''"),
-                                TravelTimePaySchedule = !string.IsNullOrEmpty(schedules.TravelTimePaySchedule) ? schedules.TravelTimePaySchedule.Replace("'", "''") : cboTravelPay.Text.Replace("'", "''"),
-                                DoubleTimePaySchedule = !string.IsNullOrEmpty(schedules.DoubleTimePaySchedule) ? schedules.DoubleTimePaySchedule.Replace("'", "''") : cboDTPay.Text.Replace("'", "''")
+                                OvertimePaySchedule = !string.IsNullOrEmpty(schedules?.OvertimePaySchedule) ? schedules.OvertimePaySchedule.Replace("'", "''") : cboOTPay.Text.Replace("'", "''"),
+                                TravelTimePaySchedule = !string.IsNullOrEmpty(schedules?.TravelTimePaySchedule) ? schedules.TravelTimePaySchedule.Replace("'", "''") : cboTravelPay.Text.Replace("'", "''"),
+                                DoubleTimePaySchedule = !string.IsNullOrEmpty(schedules?.DoubleTimePaySchedule) ? schedules.DoubleTimePaySchedule.Replace("'", "''") : cboDTPay.Text.Replace("'", "''")
                             };
                             NewInstallers.Add(inst);
                         }
