@@ -483,7 +483,7 @@ namespace mirevik
 				account = cmd.ExecuteScalar();
 				
 				//Duplicate checking mechanism
-				if (account != DBNull.Value){
+				if (account != null && account != DBNull.Value){
 				if (!duplicatehash.Contains(account)){
 				  duplicatehash.Add(account,anReader["TotalPrice"]);
 				}else{
@@ -497,7 +497,7 @@ namespace mirevik
 					account = cmd.ExecuteScalar();
 					
 					//Duplicate checking mechanism
-					if (account != DBNull.Value){
+					if (account != null && account != DBNull.Value){
 				if (!duplicatehash.Contains(account)){
 				  duplicatehash.Add(account,anReader["Tax"]);
 				}else{
@@ -508,6 +508,13 @@ namespace mirevik
 				}
 			}
 			anReader.Close();
+			foreach (DictionaryEntry de in duplicatehash) {
+				DataRow newr = GLList.NewRow();
+				newr["AccountID"] = de.Key;
+				newr["Amount"] = de.Value;
+				GLList.Rows.Add(newr);
+				total += Convert.ToDouble(de.Value);
+			}
 			cnn.Close();
 			ReCalcRemaining();
 			anConnection.Close();
@@ -516,7 +523,7 @@ namespace mirevik
 		}
 
 		/// <summary>
-		/// Sums acknowledged cost for acknowledgements whose Apply cell is not null; otherwise it
+		/// Sums acknowledged cost for acknowledgements whose Apply cell is ticked; otherwise it
 		/// sums the extended price of the ticked child items. The remaining figure is the invoice
 		/// amount minus that sum.
 		/// </summary>
@@ -524,9 +531,8 @@ namespace mirevik
 		{
 			appliedAmount = 0M;
 			foreach (UltraGridRow gr in AppliedAcksGrid.Rows) {
-				// Apply is set to false for every row in the constructor, so this test holds for
-				// false as well as true once the grid is loaded.
-				if (!(gr.Cells["Apply"].Value == DBNull.Value)) {
+				// Only acknowledgements ticked to apply count their whole acknowledged cost.
+				if (Convert.ToBoolean(Operators.ConditionalCompareObjectEqual(gr.Cells["Apply"].Value, true, false))) {
 					appliedAmount += (decimal)gr.Cells["AcknowledgedCost"].Value;
 				} else {
 					foreach (UltraGridRow ir in gr.ChildBands[0].Rows) {
@@ -659,9 +665,10 @@ namespace mirevik
 					gr = tempLoopVar_gr;
 					tot += Convert.ToDouble(gr.Cells["Amount"].Value);
 				}
-				// LoadAccounts reloads from the database and resets the applied amount, so for a
-				// new invoice the rows just left in the grid are cleared.
-				LoadAccounts();
+				// LoadAccounts reloads from the database and resets the applied amount, so it is
+				// only used for a saved invoice.
+				if (POInvoiceID > 0)
+					LoadAccounts();
 				//set our applied amount
 				glAppliedAmount.Value = (decimal)tot;
 				//set the remaining amount to be applied
@@ -810,7 +817,7 @@ namespace mirevik
 				acmd.CommandText = "Select isnull(TermsOfSaleDays,10) from CorporateDivisionDropDownListItemView2 where dropdownlistitemtext = (Select DefaultTerms from Companies where CompanyID = " + RemitLabel.RecordID + ") and corporatedivisionid = " + CorporateDivisionID;
 				if ((acmd.ExecuteScalar() == DBNull.Value)) {
 				} else {
-					short TOS = Convert.ToInt16(acmd.ExecuteScalar());
+					short TOS = Convert.ToInt16(acmd.ExecuteScalar() ?? 10);
 					AxAeEntrybox6.Text = Conversions.ToString(DateAndTime.DateAdd(DateInterval.Day, TOS, Convert.ToDateTime(AxAeEntrybox2.Text)));
 				}
 				acnn.Close();
@@ -838,7 +845,8 @@ namespace mirevik
 							subs.PerformUpdateQry(an_cmd);
 						}
 						gr.Cells["ClassID"].Value = cboClass.Value;
-						gr.Cells["ClassName"].Value = cboClass.Text;
+						if (gr.Band.Columns.Exists("ClassName"))
+							gr.Cells["ClassName"].Value = cboClass.Text;
 						gr.Update();
 					}
 				}
@@ -878,11 +886,11 @@ namespace mirevik
 		{
 			//If user has checked or unchecked the apply key, make all the child items the same
 			if (e.Cell.Column.Key == "Apply") {
-				// Ticking an acknowledgement sets every child item's ApplyToInvoice to true, and
-				// unticking does the same; each change fires this handler again for the
+				// Ticking or unticking an acknowledgement sets every child item's ApplyToInvoice to
+				// match; each change fires this handler again for the
 				// "ApplyToInvoice" column.
 				foreach (UltraGridRow cRow in e.Cell.Row.ChildBands[0].Rows)
-					cRow.Cells["ApplyToInvoice"].Value = true;
+					cRow.Cells["ApplyToInvoice"].Value = e.Cell.Value;
 			}
 
 			if (e.Cell.Column.Key == "ApplyToInvoice") {
@@ -917,9 +925,12 @@ namespace mirevik
 
 					//save on db
 					UltraGridRow nr = e.Cell.Row;
-					// Each item ticked is saved right away as a staged POInvoiceItems row, so
-					// ticking the same item again inserts another row.
-					SaveItemToDatabase(ref nr);
+					// Each item ticked is saved right away as a staged POInvoiceItems row; a row
+					// staged for it before is removed first.
+					DeleteStagedItem(nr);
+					int newItemID = SaveItemToDatabase(ref nr);
+					if (newItemID > 0 && nr.Band.Columns.Exists("POInvoiceItemID"))
+						nr.Cells["POInvoiceItemID"].Value = newItemID;
 				} else {
 
 					// Unticking clears the entered quantity and price and resets the balance to
@@ -927,6 +938,7 @@ namespace mirevik
 					e.Cell.Row.Cells["InvoiceThisQty"].Value = DBNull.Value;
 					e.Cell.Row.Cells["InvoiceAmtEach"].Value = DBNull.Value;
 					e.Cell.Row.Cells["Balance"].Value = e.Cell.Row.Cells["AcknowledgedQty"].Value;
+					DeleteStagedItem(e.Cell.Row);
 
 				}
 				//regenerate the account grid
@@ -946,6 +958,17 @@ namespace mirevik
 				UpdateAccountRows();
 			}
 			FigureApplied();
+		}
+
+		private void DeleteStagedItem(UltraGridRow r)
+		{
+			if (!r.Band.Columns.Exists("POInvoiceItemID") || r.Cells["POInvoiceItemID"].Value == null || r.Cells["POInvoiceItemID"].Value == DBNull.Value)
+				return;
+			SqlCommand anCommand = new SqlCommand();
+			anCommand.CommandText = "Delete from POInvoiceItems where POInvoiceItemID = @POInvoiceItemID and POInvoiceID is null";
+			anCommand.Parameters.AddWithValue("@POInvoiceItemID", r.Cells["POInvoiceItemID"].Value);
+			subs.PerformUpdateQry(anCommand);
+			r.Cells["POInvoiceItemID"].Value = DBNull.Value;
 		}
 
 		public int SaveItemToDatabase(ref UltraGridRow r)
