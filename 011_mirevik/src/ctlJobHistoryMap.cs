@@ -617,6 +617,9 @@ namespace mirevik
 								rvLat = 0;
 								rvLng = 0;
 							}
+						} else {
+							rvLat = 0;
+							rvLng = 0;
 						}
 					} else {
 						rvLat = Conversions.ToDouble(dr["Latitude"]);
@@ -624,8 +627,8 @@ namespace mirevik
 					}
 
 					// Rows whose latitude is not positive are skipped. That covers a failed
-					// lookup, a geocode that returned null (rvLat keeps the previous row's value
-					// in that case), and any point south of the equator.
+					// lookup, a geocode that returned null (rvLat is reset to 0 in that case),
+					// and any point south of the equator.
 					if (rvLat > 0) {
 						string LatLong = rvLat.ToString() + "," + rvLng.ToString();
 						StringBuilder sb = new StringBuilder();
