@@ -36,6 +36,8 @@ namespace mirevik
 
         public bool isDirty;
 
+        private bool _clearingReceivedDate;
+
         private UltraGrid _InstallGrid;
 		/// <summary>
 		/// Assigning the grid moves the three edit handlers from the old grid to the new one, so a
@@ -336,7 +338,7 @@ namespace mirevik
             SqlCommand myCMD = new SqlCommand();
             switch (e.Cell.Column.Key ?? "")
             {
-                case "InstallersPerDay":
+                case "RequestedInstallersPerDay":
                     {
                         myCMD.CommandText = "Update ProjectOrderEntry set InstallersPerDay = @Value where projectorderid = @ProjectOrderID";
                         myCMD.Parameters.AddWithValue("@Value", e.Cell.Value ?? DBNull.Value);
@@ -356,7 +358,7 @@ namespace mirevik
                         break;
                     }
 
-                case "InstallationDays":
+                case "RequestedInstallationDays":
                     {
                         myCMD.CommandText = "Update ProjectOrderEntry set InstallationDays = @Value where projectorderid = @ProjectOrderID";
                         myCMD.Parameters.AddWithValue("@Value", e.Cell.Value ?? DBNull.Value);
@@ -365,7 +367,7 @@ namespace mirevik
                         break;
                     }
 
-                case "Trucks":
+                case "RequestedTrucks":
                     {
                         myCMD.CommandText = "Update ProjectOrderEntry set Trucks = @Value where projectorderid = @ProjectOrderID";
                         myCMD.Parameters.AddWithValue("@Value", e.Cell.Value ?? DBNull.Value);
@@ -403,7 +405,7 @@ namespace mirevik
 
                 case "AllProductReceived":
                     {
-                        switch (e.Cell.Value)
+                        switch (e.Cell.Value is bool || e.Cell.Value is short ? (object)Convert.ToInt32(e.Cell.Value) : e.Cell.Value)
                         {
                             // Unchecking clears the received date both in the database and in the
                             // grid cell, so the two stay in step.
@@ -412,7 +414,15 @@ namespace mirevik
                                     myCMD.CommandText = "Update ProjectOrderEntry set AllProductReceived = 0, AllProductReceivedDate = Null where projectorderid = @ProjectOrderID";
                                     myCMD.Parameters.AddWithValue("@ProjectOrderID", e.Cell.Row.Cells["ProjectOrderID"].Value ?? DBNull.Value);
                                     subs.PerformUpdateQry(myCMD);
-                                    e.Cell.Row.Cells["AllProductReceivedDate"].Value = DBNull.Value;
+                                    _clearingReceivedDate = true;
+                                    try
+                                    {
+                                        e.Cell.Row.Cells["AllProductReceivedDate"].Value = DBNull.Value;
+                                    }
+                                    finally
+                                    {
+                                        _clearingReceivedDate = false;
+                                    }
 
                                     break;
                                 }
@@ -443,6 +453,9 @@ namespace mirevik
 
                 case "AllProductReceivedDate":
                     {
+                        // The date cell cleared by unchecking the flag is already saved there.
+                        if (_clearingReceivedDate)
+                            break;
                         // Setting a received date also sets AllProductReceived to 1.
                         if (e.Cell.Value != DBNull.Value)
                         {
