@@ -238,7 +238,7 @@ namespace mirevik
         {
             if (!string.IsNullOrEmpty(e.Link))
             {
-                try { System.Diagnostics.Process.Start(e.Link); }
+                try { System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(e.Link) { UseShellExecute = true }); }
                 catch
                 {
                     XtraMessageBox.Show("There was a problem when trying to open the link. Please try again later.\nIf the issue persists, please submit a support ticket.");
