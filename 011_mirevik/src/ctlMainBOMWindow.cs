@@ -451,7 +451,7 @@ namespace mirevik
 
         /// <summary>
         /// Switching to the Quotes page requires a granted corporate division matching the
-        /// project's. The denial only shows a message; it does not set e.Cancel.
+        /// project's. The denial shows a message and sets e.Cancel.
         /// </summary>
         private void rcMainBOM_SelectedPageChanging(object sender, RibbonPageChangingEventArgs e)
         {
@@ -477,6 +477,7 @@ namespace mirevik
                                 "Insufficent Rights",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
+                            e.Cancel = true;
                             // Returning here also skips the flyout close below.
                             return;
                         }
