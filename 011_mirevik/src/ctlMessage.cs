@@ -139,6 +139,10 @@ namespace mirevik
 					cmd.CommandText = "Select CompanyAssetID, CompanyAssetType from CompanyAssets where CompanyAssetID = " + recID;
 					break;
 			}
+			if (string.IsNullOrEmpty(cmd.CommandText)) {
+				cn.Close();
+				return;
+			}
 			// Only the first row is read. Every query above puts the record's ID in column 0,
 			// which becomes ItemID.
 			SqlDataReader rs = cmd.ExecuteReader(CommandBehavior.SingleRow);
@@ -393,7 +397,7 @@ namespace mirevik
 			SqlCommand cmd = new SqlCommand("", cn);
 			cn.Open();
 
-			cmd.CommandText = "Update PhoneMessages set CalbackUser = " + em7User.CurrentUser.UserID + ", CallbackDatetime = '" + Conversions.ToString(DateTime.Now ) + "' where PhoneMessageID = " + MsgID;
+			cmd.CommandText = "Update PhoneMessages set CalbackUser = " + em7User.CurrentUser.UserID + ", CallbackDatetime = '" + Conversions.ToString(DateTime.Now ) + "', InTransit = 0 where PhoneMessageID = " + MsgID;
 			cmd.ExecuteNonQuery();
 			cn.Close();
 			InTransit = false;
@@ -466,7 +470,9 @@ namespace mirevik
 				}
 				// Drops the trailing comma added by the loop above, so "Billing,Sales," becomes
 				// "Billing,Sales".
-				messagetype = Strings.Mid(messagetype, 1, Strings.Len(messagetype) - 1);
+				if (messagetype != null) {
+					messagetype = Strings.Mid(messagetype, 1, Strings.Len(messagetype) - 1);
+				}
 				SqlConnection cn = new SqlConnection(Functions.ADONet);
 				SqlCommand cmd = new SqlCommand("", cn);
 				int newMsgID = 0;
@@ -483,17 +489,21 @@ namespace mirevik
 					// attachment and invoice rows below key on it.
 					newMsgID = Conversions.ToInteger(cmd.ExecuteScalar());
                 } else {
-					cmd.CommandText = "Update PhoneMessages set RequiredCallBackDate = '" + Conversions.ToString(axaeentrybox8.Value) + "', notes = @notes where PhoneMessageID = " + Conversions.ToString(MsgID);
+					cmd.CommandText = "Update PhoneMessages set RequiredCallBackDate = @callbackdate, notes = @notes where PhoneMessageID = " + Conversions.ToString(MsgID);
+					cmd.Parameters.AddWithValue("@callbackdate", Information.IsDate(axaeentrybox8.Value) ? (object)Conversions.ToString(axaeentrybox8.Value) : DBNull.Value);
 					cmd.Parameters.AddWithValue("@notes", TextboxEX4.Text ?? "");
 					cmd.ExecuteNonQuery();
+					newMsgID = MsgID;
 				}
 				// Non-data rows, such as group-by rows, are skipped. Parameters are cleared each
-				// pass, so only @recordtype is bound.
+				// pass, so only this row's values are bound.
 				foreach (UltraGridRow dr in msgGrid.Rows) {
 					if (dr.IsDataRow) {
 						cmd.Parameters.Clear();
-						cmd.CommandText = "Insert PhoneMessageRecords(PhoneMessageID, RecordType, RecordID) VALUES(" + newMsgID + ",@recordtype," + Conversions.ToString(dr.Cells["ItemID"].Value) + ")";
+						cmd.CommandText = "If not exists (Select 1 from PhoneMessageRecords where PhoneMessageID = @msgid and RecordType = @recordtype and RecordID = @recordid) Insert PhoneMessageRecords(PhoneMessageID, RecordType, RecordID) VALUES(" + newMsgID + ",@recordtype," + Conversions.ToString(dr.Cells["ItemID"].Value) + ")";
 						cmd.Parameters.AddWithValue("@recordtype", dr.Cells["RecordType"].Value + "");
+						cmd.Parameters.AddWithValue("@msgid", newMsgID);
+						cmd.Parameters.AddWithValue("@recordid", dr.Cells["ItemID"].Value);
 						cmd.ExecuteNonQuery();
 					}
 				}
