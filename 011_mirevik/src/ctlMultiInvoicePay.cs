@@ -527,7 +527,17 @@ namespace mirevik
 							e.Cell.Row.Cells["PaymentAmount"].Value = 0;
 						}
 						if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(txtDiscount.Value, 0, false) && cboDiscountAccount.SelectedIndex > -1))
-							e.Cell.Row.Cells["Discount"].Value = 0;
+						{
+							updating = true;
+							try
+							{
+								e.Cell.Row.Cells["Discount"].Value = 0;
+							}
+							finally
+							{
+								updating = false;
+							}
+						}
 						Calculate();
 						break;
 					}
@@ -615,7 +625,11 @@ namespace mirevik
 					}
 				}
 				cn.Open();
+				SqlTransaction tx = cn.BeginTransaction();
+				cmd.Transaction = tx;
 				int newid;
+				try
+				{
 				foreach (UltraGridRow rw in CollectionsGrid.Rows)
 				{
 					r = rw;
@@ -662,6 +676,14 @@ namespace mirevik
 					}
 
 				}
+				}
+				catch
+				{
+					tx.Rollback();
+					cn.Close();
+					throw;
+				}
+				tx.Commit();
 				cn.Close();
 
 				Process();
