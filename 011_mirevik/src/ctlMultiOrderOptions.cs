@@ -155,11 +155,6 @@ namespace mirevik
                         command.CommandText = "Update ProjectOrderItemsSifOptions set OptionGroup = @NewOptionGroup where ProjectOrderItemID = @ProjectOrderItemID" + str;
                         command.ExecuteNonQuery();
                     }
-                    if (((Infragistics.Win.UltraWinEditors.StateEditorButton)txtNewPriority.ButtonsRight[0]).Checked == true)
-                    {
-                        command.CommandText = "Update ProjectOrderItemsSifOptions set Priority = @NewPriority where ProjectOrderItemID = @ProjectOrderItemID" + str;
-                        command.ExecuteNonQuery();
-                    }
                     if (chkChangeError.Checked == true)
                     {
                         // The CheckState is written as a number: Unchecked is 0, Checked is 1 and
@@ -167,12 +162,17 @@ namespace mirevik
                         command.CommandText = "Update ProjectOrderItemsSifOptions set error = " + ((int)this.chkIsError.CheckState).ToString() + " where ProjectOrderItemID = @ProjectOrderItemID" + str;
                         command.ExecuteNonQuery();
                     }
+                    if (((Infragistics.Win.UltraWinEditors.StateEditorButton)txtNewPriority.ButtonsRight[0]).Checked == true && ((Infragistics.Win.UltraWinEditors.StateEditorButton)txtNewOpt.ButtonsRight[0]).Checked == false)
+                    {
+                        command.CommandText = "Update ProjectOrderItemsSifOptions set Priority = @NewPriority where ProjectOrderItemID = @ProjectOrderItemID" + str;
+                        command.ExecuteNonQuery();
+                    }
                     // The option number is replaced last because every earlier update may filter
                     // on OptionNumber = @OldOptionNumber. If it ran first, the later updates for
                     // the same row would match no records.
                     if (((Infragistics.Win.UltraWinEditors.StateEditorButton)txtNewOpt.ButtonsRight[0]).Checked == true)
                     {
-                        command.CommandText = "Update ProjectOrderItemsSifOptions set OptionNumber = @NewOptionNumber where ProjectOrderItemID = @ProjectOrderItemID" + str;
+                        command.CommandText = "Update ProjectOrderItemsSifOptions set OptionNumber = @NewOptionNumber" + (((Infragistics.Win.UltraWinEditors.StateEditorButton)txtNewPriority.ButtonsRight[0]).Checked == true ? ", Priority = @NewPriority" : "") + " where ProjectOrderItemID = @ProjectOrderItemID" + str;
                         command.ExecuteNonQuery();
                     }
                     this.UltraProgressBar1.Value += 1;
