@@ -48,6 +48,7 @@ namespace mirevik
 			copiedBOM = c;
 			LoadCategories();
 			chkUsePricingTypeFromCopy.Enabled = false;
+			chkAddAutoParts.Enabled = false;
 			string IDField = null;
 			switch (c.CopyType)
 			{
@@ -485,6 +486,12 @@ namespace mirevik
 				{
 					copiedBOM.AddAutoParts = chkAddAutoParts.Checked;
 					copiedBOM.RebuildDataset(chkAddAutoParts.Checked);
+				}
+				else
+				{
+					chkAddAutoParts.CheckedChanged -= chkAddAutoParts_CheckedChanged;
+					chkAddAutoParts.Checked = !chkAddAutoParts.Checked;
+					chkAddAutoParts.CheckedChanged += chkAddAutoParts_CheckedChanged;
 				}
 			}
 		}
