@@ -271,7 +271,7 @@ namespace mirevik
                             nupWeight.Value = dr["Weight"];
                             if (!(dr["markup"] is DBNull) && Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(TextBoxEx1.Value, 0, false)))
                                 TextBoxEx1.Value = Operators.MultiplyObject(dr["Markup"], 100);
-                            else
+                            else if (dr["STDMarkup"] is DBNull)
                                 TextBoxEx1.Value = 0;
 
                             nupProfitPerc.Value = Operators.MultiplyObject(dr["STDProfit"], 100);
@@ -298,7 +298,7 @@ namespace mirevik
                             if (!(dr["PurchaseCost"] is DBNull))
                                 TextBoxEx6.Value = Conversions.ToDecimal(dr["PurchaseCost"]);
                             else
-                                TextBoxEx6.Value = Conversions.ToDecimal(dr["Cost"]);
+                                TextBoxEx6.Value = dr["Cost"] is DBNull ? decimal.Zero : Conversions.ToDecimal(dr["Cost"]);
                             chkStarters.CheckState = (System.Windows.Forms.CheckState)Conversions.ToInteger(dr["Starters"]);
                             chkAdders.CheckState = (System.Windows.Forms.CheckState)Conversions.ToInteger(dr["Adders"]);
                             chkWebSale.CheckState = (System.Windows.Forms.CheckState)Conversions.ToInteger(dr["WebSale"]);
