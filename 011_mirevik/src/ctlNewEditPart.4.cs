@@ -205,11 +205,10 @@ namespace mirevik
 						cmd.ExecuteNonQuery();
 					}
 					
-					// This runs only when the number of selected warehouses differs from
-					// currentWarehouses. Each newly selected ID gets both a join row and a min/max
+					// This runs whenever warehouses are selected. Each selected ID not yet in
+					// currentWarehouses gets both a join row and a min/max
 					// row. Warehouses removed from the selection are not deleted here.
-					if((ultraComboWarehouse.Value != null) 
-                        && (this.currentWarehouses?.Count != (ultraComboWarehouse.Value as System.Collections.IList).Count))
+					if(ultraComboWarehouse.Value != null)
 					{
 						cmd.Parameters.Clear();
 						cmd.Parameters.Add(new SqlParameter("@PartID", PartIDinsertupdate));
@@ -221,6 +220,7 @@ namespace mirevik
                                 cmd.ExecuteNonQuery();
                                 cmd.CommandText = $"Insert InventoryWarehouseMinMax(InvWarehouseID, PartID) VALUES({id}, @PartID)";
                                 cmd.ExecuteNonQuery();
+                                currentWarehouses.Add(id);
                             }
 						}
 					}
