@@ -103,6 +103,11 @@ namespace mirevik
                 case "CalculateOption":
                 case "Factor":
                 case "RoundToWholeNumber":
+                case "Priority":
+                case "CalcQtyFromSquareFoot":
+                case "CalcQtyFromSquareFootAdd":
+                case "CalcQtyFromLinealFoot":
+                case "CalcQtyFromLinealFootAdd":
                     {
                         System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand();
                         // A cleared AutoAddQty is written as a literal NULL instead of a
@@ -351,6 +356,8 @@ namespace mirevik
 
         private void CalcGrid_DragDrop(object sender, DragEventArgs e)
         {
+            if (AssGrid.Selected.Rows.Count == 0)
+                return;
             System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             System.Data.SqlClient.SqlCommand cmnd = new System.Data.SqlClient.SqlCommand("", conn);
             conn.Open();
