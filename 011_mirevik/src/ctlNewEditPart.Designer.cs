@@ -28,9 +28,15 @@ namespace mirevik
 				{
 					if (this.txtList.Value <= 0m)
 					{
-						this.txtList.Value = Math.Round((decimal)Operators.MultiplyObject(Math.Round(this.txtCost.Value, 2), Operators.AddObject(1, Operators.DivideObject(Operators.SubtractObject(100, this.nupMFGDisc.Value), 100))), 2);
+						if (Conversions.ToBoolean((Operators.CompareObjectLess(this.nupMFGDisc.Value, 100, false))))
+						{
+							this.txtList.Value = Math.Round((decimal)Operators.DivideObject(Math.Round(this.txtCost.Value, 2), Operators.DivideObject(Operators.SubtractObject(100, this.nupMFGDisc.Value), 100)), 2);
+						}
 					}
-					this.nupMFGDisc.Value = (Math.Round(this.txtList.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtList.Value, 2) * 100m;
+					else
+					{
+						this.nupMFGDisc.Value = (Math.Round(this.txtList.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtList.Value, 2) * 100m;
+					}
 					bool flag3 = Versioned.IsNumeric(this.nupProfitPerc.Value);
 					if (flag3)
 					{
@@ -56,7 +62,10 @@ namespace mirevik
 				if (flag6)
 				{
 					this.nupProfitPerc.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCustomerPrice.Value, 2) * 100m;
-					this.TextBoxEx1.Value = (1m - Math.Round(this.txtCost.Value, 2) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
+					if (Math.Round(this.txtCost.Value, 2) != 0m)
+					{
+						this.TextBoxEx1.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCost.Value, 2) * 100m;
+					}
 				}
 			}
 			((UltraNumericEditorBase)this.nupProfitPerc).ValueChanged += this.nupProfitPerc_ValueChanged;
@@ -84,15 +93,18 @@ namespace mirevik
 					{
 						this.txtCustomerPrice.Value = Math.Round((decimal)Operators.DivideObject(Math.Round(this.txtCost.Value, 2), Operators.DivideObject(Operators.SubtractObject(100, this.nupProfitPerc.Value), 100)), 2);
 						bool flag3 = this.txtCustomerPrice.Value > 0m;
-						if (flag3)
+						if (flag3 && Math.Round(this.txtCost.Value, 2) != 0m)
 						{
-							this.TextBoxEx1.Value = (1m - Math.Round(this.txtCost.Value, 2) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
+							this.TextBoxEx1.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCost.Value, 2) * 100m;
 						}
 					}
 					else
 					{
 						this.txtCustomerPrice.Value = Math.Round(this.txtList.Value, 2);
-						this.TextBoxEx1.Value = (1m - Math.Round(this.txtCost.Value, 2) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
+						if (Math.Round(this.txtCost.Value, 2) != 0m)
+						{
+							this.TextBoxEx1.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCost.Value, 2) * 100m;
+						}
 					}
 				}
 			}
@@ -137,8 +149,11 @@ namespace mirevik
 			bool flag = this.txtCustomerPrice.Value > 0m;
 			if (flag)
 			{
-				this.nupProfitPerc.Value = (1m - (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
-				this.TextBoxEx1.Value = (1m - Math.Round(this.txtCost.Value, 2) / Math.Round(this.txtCustomerPrice.Value, 2)) * 100m;
+				this.nupProfitPerc.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCustomerPrice.Value, 2) * 100m;
+				if (Math.Round(this.txtCost.Value, 2) != 0m)
+				{
+					this.TextBoxEx1.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCost.Value, 2) * 100m;
+				}
 			}
 			((UltraNumericEditorBase)this.txtCost).ValueChanged += this.txtCost_ValueChanged;
 			((UltraNumericEditorBase)this.TextBoxEx1).ValueChanged += this.TextBoxEx1_ValueChanged;
