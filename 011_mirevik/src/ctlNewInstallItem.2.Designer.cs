@@ -207,10 +207,13 @@ public async System.Threading.Tasks.Task LoadAvailablePhases(long projectID, int
                 {
                     phaseList.Add(curPhase);
                 }
-                ((DevExpress.XtraEditors.BaseEdit)cboPhase).EditValue = curPhase;
             }
 
             subs.LoadDevExpressDropDown(cboPhase, phaseList, phaseDisplayCols, "ID", "Name",0);
+            if (curPhase != null)
+            {
+                ((DevExpress.XtraEditors.BaseEdit)cboPhase).EditValue = curPhase;
+            }
 
             var orderRepo = new jalvoTec.Repositories.EMOrderRepository(context);
             var order = await orderRepo.GetInstallationInformation(OrderID);
