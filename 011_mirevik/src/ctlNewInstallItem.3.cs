@@ -69,11 +69,11 @@ namespace mirevik
                         // with the end time of day.
                         DateTime computedEndTime = DateTime.Parse($"{startTimeDt.ToShortDateString()} {endTimeFromText.ToLongTimeString()}");
                         float Diff = (float)(computedEndTime - startTimeDt).TotalDays;
-                        // If one day's span is under a day but the start and end dates differ, the
-                        // booking is counted as two days.
+                        // If one day's span is under a day but the start and end dates differ, each
+                        // single-day record is counted as one day.
                         if (Diff < 1f && Convert.ToDateTime(StartTimeText).ToShortDateString() != Convert.ToDateTime(EndTimeText).ToShortDateString())
                         {
-                            Diff = 2f;
+                            Diff = 1f;
                         }
                         // A span of less than one day, such as 08:00 to 17:00 (0.375), counts as
                         // one full day.
@@ -89,7 +89,7 @@ namespace mirevik
                             Diff = (int)Math.Round(Diff) + 1;
                         }
                         holdSubcontractors = 0;
-                        if (viewScheduledInstallers.RowCount != 0)
+                        if (viewScheduledSubcontractors.RowCount != 0)
                         {
                             for (int j = 0; j < viewScheduledSubcontractors.RowCount; j++)
                             {
