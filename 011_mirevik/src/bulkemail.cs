@@ -158,11 +158,11 @@ namespace mirevik
 							// their mailinglist flag.
 							if (askmailinglist == 6)
 							{
-								cmdDB.CommandText = "Select ContactName, rtrim(WorkEmail) from Contacts where contactid in (Select ContactID from ContactGroupMembers where ContactGroupID = @ContactGroupID) and workemail is not null and rtrim(WorkEmail) > '' and mailinglist = 1";
+								cmdDB.CommandText = "Select ContactName, rtrim(WorkEmail), ContactID from Contacts where contactid in (Select ContactID from ContactGroupMembers where ContactGroupID = @ContactGroupID) and workemail is not null and rtrim(WorkEmail) > '' and mailinglist = 1";
 							}
 							else
 							{
-								cmdDB.CommandText = "Select ContactName, rtrim(WorkEmail) from Contacts where contactid in (Select ContactID from ContactGroupMembers where ContactGroupID = @ContactGroupID) and workemail is not null and rtrim(WorkEmail) > ''";
+								cmdDB.CommandText = "Select ContactName, rtrim(WorkEmail), ContactID from Contacts where contactid in (Select ContactID from ContactGroupMembers where ContactGroupID = @ContactGroupID) and workemail is not null and rtrim(WorkEmail) > ''";
 							}
 							dtrDB = cmdDB.ExecuteReader();
 							while (dtrDB.Read())
@@ -171,7 +171,7 @@ namespace mirevik
 								// 1. btnSend reads the address back through the sub-item key
 								// "email".
 								lvItem = new Infragistics.Win.UltraWinListView.UltraListViewItem(dtrDB["ContactName"].ToString().TrimEnd(), new Infragistics.Win.UltraWinListView.UltraListViewSubItem[] { new Infragistics.Win.UltraWinListView.UltraListViewSubItem(dtrDB[1].ToString().TrimEnd(), null) });
-								lvItem.Tag = dtrDB[0];
+								lvItem.Tag = dtrDB["ContactID"];
 								ListView1.Items.Add(lvItem);
 							}
 							dtrDB.Close();
@@ -205,17 +205,17 @@ namespace mirevik
 						DataList = DataList.TrimEnd(new char[] { ',' });
 						if (askmailinglist == 6)
 						{
-							cmdDB.CommandText = "Select ContactName, rtrim(WorkEmail) from Contacts where contactid in (" + DataList + ") and workemail is not null and rtrim(WorkEmail) > '' and mailinglist = 1";
+							cmdDB.CommandText = "Select ContactName, rtrim(WorkEmail), ContactID from Contacts where contactid in (" + DataList + ") and workemail is not null and rtrim(WorkEmail) > '' and mailinglist = 1";
 						}
 						else
 						{
-							cmdDB.CommandText = "Select ContactName, rtrim(WorkEmail) from Contacts where contactid in (" + DataList + ") and workemail is not null and rtrim(WorkEmail) > ''";
+							cmdDB.CommandText = "Select ContactName, rtrim(WorkEmail), ContactID from Contacts where contactid in (" + DataList + ") and workemail is not null and rtrim(WorkEmail) > ''";
 						}
 						dtrDB = cmdDB.ExecuteReader();
 						while (dtrDB.Read())
 						{
 							lvItem = new Infragistics.Win.UltraWinListView.UltraListViewItem(dtrDB["ContactName"].ToString().TrimEnd(), new Infragistics.Win.UltraWinListView.UltraListViewSubItem[] { new Infragistics.Win.UltraWinListView.UltraListViewSubItem(dtrDB[1].ToString().TrimEnd(), null) });
-							lvItem.Tag = dtrDB[0];
+							lvItem.Tag = dtrDB["ContactID"];
 							ListView1.Items.Add(lvItem);
 						}
 						dtrDB.Close();
@@ -370,9 +370,9 @@ namespace mirevik
 								// Keeps only the part after the last backslash, then removes / \ ?
 								// : * ' < > |, so "a/b?.doc" becomes "ab.doc".
 								strFileName = Strings.Mid(strFileName, strFileName.LastIndexOf("\\") + 2).Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "");
-								FileStream stream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + strFileName, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+								FileStream stream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + strFileName, FileMode.Create, FileAccess.ReadWrite, FileShare.None);
 								BinaryWriter w = new BinaryWriter(stream);
-								w.Write((string)dtrDB["Document"]);
+								w.Write((byte[])dtrDB["Document"]);
 								w.Close();
 								stream.Close();
 								cmdDB.Parameters.Clear();
@@ -434,9 +434,9 @@ namespace mirevik
 					// end. If the name is "Q3.pdf" and FileExtension is ".pdf", the file is
 					// Documents\Q3.pdf. Replace removes every occurrence, so "a.pdf.pdf" also ends
 					// up as a.pdf.
-					FileStream stream = new FileStream(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\", mcDoc.DocumentName.Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(mcDoc.FileExtension, "")), mcDoc.FileExtension)), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+					FileStream stream = new FileStream(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\", mcDoc.DocumentName.Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(mcDoc.FileExtension, "")), mcDoc.FileExtension)), FileMode.Create, FileAccess.ReadWrite, FileShare.None);
 					BinaryWriter w = new BinaryWriter(stream);
-					w.Write((string)dtrDB["Document"]);
+					w.Write((byte[])dtrDB["Document"]);
 					w.Close();
 					stream.Close();
 					// This must build the same string as the FileStream path above, or the
@@ -513,9 +513,9 @@ namespace mirevik
 						SqlDataReader dtrDB = _with4.ExecuteReader(CommandBehavior.SingleRow);
 						if (dtrDB.Read())
 						{
-							FileStream stream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName.Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(doc.FileExtension, "") + doc.FileExtension, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+							FileStream stream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName.Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(doc.FileExtension, "") + doc.FileExtension, FileMode.Create, FileAccess.ReadWrite, FileShare.None);
 							BinaryWriter w = new BinaryWriter(stream);
-							w.Write((string)dtrDB["Document"]);
+							w.Write((byte[])dtrDB["Document"]);
 							w.Close();
 							stream.Close();
 							doc.Path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName.Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(doc.FileExtension, "") + doc.FileExtension;
@@ -571,9 +571,9 @@ namespace mirevik
 					SqlDataReader dtrDB = cmdDB.ExecuteReader(CommandBehavior.SingleRow);
 					if (dtrDB.Read())
 					{
-						FileStream stream = new FileStream(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\", doc.DocumentName.Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(doc.FileExtension, "")), doc.FileExtension)), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+						FileStream stream = new FileStream(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\", doc.DocumentName.Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(doc.FileExtension, "")), doc.FileExtension)), FileMode.Create, FileAccess.ReadWrite, FileShare.None);
 						BinaryWriter w = new BinaryWriter(stream);
-						w.Write((string)dtrDB["Document"]);
+						w.Write((byte[])dtrDB["Document"]);
 						w.Close();
 						stream.Close();
 						doc.Path = (string)Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\", doc.DocumentName.Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(doc.FileExtension, "")), doc.FileExtension);
