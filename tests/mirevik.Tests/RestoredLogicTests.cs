@@ -327,6 +327,19 @@ public class RestoredLogicTests : IDisposable
         }
     }
 
+    // The attach documents window opens on its own (as the contact window shows it), so it has no parent form.
+    [Fact]
+    public void Cancel_closes_the_attach_documents_window_of_a_contact()
+    {
+        Add(new DropDownLists { DropDownListId = 1, DropDownListText = "Contact Document Types" });
+        ctlAttachDocuments form = null;
+        ScreenRunner.Run(() => { form = new ctlAttachDocuments(new EMContact { ID = 3 }); form.Show(); });
+
+        ScreenRunner.Invoke(form, "btnCancel_Click", null, EventArgs.Empty);
+
+        Assert.True(form.IsDisposed);
+    }
+
     [Fact]
     public void Files_dropped_on_a_record_keep_their_extensions_and_one_without_an_extension_is_kept_too()
     {
