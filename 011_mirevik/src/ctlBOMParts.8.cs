@@ -301,9 +301,8 @@ public partial class ctlBOMParts
 						case "Lump Sum Sale":
 						case "Lump Sum Sale + Tax":
 						{
-							// This sums every part flagged Adjustable on the phase, with no filter
-							// on price or AutoPartID. So it is not limited to the parts in adjIds.
-							decimal curAdjustableCost = partsOnPhase.Where(p => p.Adjustable).Sum(p => p.OrderDealerPriceExt + p.UseTax);
+							// This sums the same adjustable parts as adjIds.
+							decimal curAdjustableCost = adjParts.Sum(p => p.OrderDealerPriceExt + p.UseTax);
 							decimal newProfit         = adjustedSale > 0 ? 1 - (curAdjustableCost / adjustedSale) : 0;
 							newProfit                 = Math.Round(newProfit, 4, MidpointRounding.AwayFromZero);
 							await BOMWorkspace.UpdatePartPricingFromParentPercentChanged(adjIds, newProfit, "Margin", adjustedSale);
@@ -312,7 +311,7 @@ public partial class ctlBOMParts
 
 						case "Markup":
 						{
-							decimal curAdjustableCost = partsOnPhase.Where(p => p.Adjustable).Sum(p => p.OrderDealerPriceExt);
+							decimal curAdjustableCost = adjParts.Sum(p => p.OrderDealerPriceExt);
 							decimal newMarkup         = curAdjustableCost > 0 ? (adjustedSale - curAdjustableCost) / curAdjustableCost : 0;
 							newMarkup                 = Math.Round(newMarkup, 4, MidpointRounding.AwayFromZero);
 							await BOMWorkspace.UpdatePartPricingFromParentPercentChanged(adjIds, newMarkup, "Markup", adjustedSale);
@@ -321,7 +320,7 @@ public partial class ctlBOMParts
 
 						default:
 						{
-							decimal curAdjustableList = partsOnPhase.Where(p => p.Adjustable).Sum(p => p.PublishedPriceExt);
+							decimal curAdjustableList = adjParts.Sum(p => p.PublishedPriceExt);
 							decimal newDisc           = curAdjustableList > 0 ? 1 - (adjustedSale / curAdjustableList) : 0;
 							newDisc                   = Math.Round(newDisc, 4, MidpointRounding.AwayFromZero);
 							await BOMWorkspace.UpdatePartPricingFromParentPercentChanged(adjIds, newDisc, "Discount", adjustedSale);
