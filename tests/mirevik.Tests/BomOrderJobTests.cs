@@ -108,6 +108,23 @@ public class BomOrderJobTests : IDisposable
         }
     }
 
+    [Fact]
+    public void A_parts_category_cleared_on_the_new_BOM_tab_is_saved_with_the_line()
+    {
+        ctlBOMParts parts = OpenNewBOMParts();
+        AddSearchedDesk(parts);
+        var lines = ScreenRunner.Field<GridView>(parts, "viewBOMParts");
+
+        ScreenRunner.Run(() => lines.SetRowCellValue(0, lines.Columns["PartsCategory"], null));
+
+        Assert.Empty(ScreenRunner.Messages);
+        using (var db = new EMDataContext())
+        {
+            ProjectBomitems line = db.ProjectBomitems.Single();
+            Assert.Equal(("PartsCategory", (string)null), (line.ChangeColumnKey, line.PartsCategory));
+        }
+    }
+
     /// <summary>The order entry tab, its project's first order filled in as the user fills it.</summary>
     private ctlOrderEntry EnterOrder()
     {
