@@ -373,12 +373,13 @@ namespace mirevik
 						{
 							if (dr.IsDataRow)
 							{
-								// This removes every line on this invoice with the selected
-								// account, whatever its class or amount.
-								sqlcmd.CommandText = "DELETE FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = @VendorInvoiceID AND AccountID = @AccountID";
+								// This removes the lines on this invoice with the selected account
+								// and class, whatever their amount.
+								sqlcmd.CommandText = "DELETE FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = @VendorInvoiceID AND AccountID = @AccountID AND (ClassID = @ClassID OR (ClassID IS NULL AND @ClassID IS NULL))";
 								sqlcmd.Parameters.Clear();
 								sqlcmd.Parameters.AddWithValue("@VendorInvoiceID", POInvoiceID);
 								sqlcmd.Parameters.AddWithValue("@AccountID", dr.Cells["AccountID"].Value ?? DBNull.Value);
+								sqlcmd.Parameters.AddWithValue("@ClassID", dr.Cells["ClassID"].Value ?? DBNull.Value);
 								sqlcmd.ExecuteNonQuery();
 							}
 						}
@@ -388,6 +389,7 @@ namespace mirevik
 				// For a saved invoice the grid is rebuilt from the table by LoadAccounts below
 				// anyway.
 				aListGrid.DeleteSelectedRows(false);
+				cn.Close();
 
 				double amt = 0;
 				foreach (UltraGridRow r in aListGrid.Rows)
