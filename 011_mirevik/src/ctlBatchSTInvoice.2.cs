@@ -1070,7 +1070,7 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                     string str = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sqlCommand.ExecuteScalar());
                     // format is null here, and C# concatenation turns it into an empty quoted
                     // string.
-                    sqlCommand.CommandText = "InsertBillingAutoInvNum " + this._ServiceTicketID.ToString() + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox9.Value).ToShortDateString() + "',@BillingType," + this.AxAeEntryBox8.Value.ToString() + "," + this.AxAeEntryBox10.Value.ToString() + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox6.Value).ToShortDateString() + "'," + Functions.UserID.ToString() + ",@SpecialText,'" + format + "','" + str + "', " + showAsReceivable + "," + fullPercent;
+                    sqlCommand.CommandText = "InsertBillingAutoInvNum " + this._ServiceTicketID.ToString() + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox9.Value).ToShortDateString() + "',@BillingType," + this.AxAeEntryBox8.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + "," + this.AxAeEntryBox10.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox6.Value).ToShortDateString() + "'," + Functions.UserID.ToString() + ",@SpecialText,'" + format + "','" + str + "', " + showAsReceivable + "," + fullPercent;
                     sqlCommand.Parameters.AddWithValue("@BillingType", this.AxAeEntryBox7.Text);
                     sqlCommand.Parameters.AddWithValue("@SpecialText", this.TextBoxEx2.Text);
                     int invoiceID = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(sqlCommand.ExecuteScalar());
@@ -1079,7 +1079,7 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                 }
                 else
                 {
-                    sqlCommand.CommandText = "InsertBillingInvNum " + this._ServiceTicketID.ToString() + ",'" + global::Microsoft.VisualBasic.Strings.FormatDateTime(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox9.Text), global::Microsoft.VisualBasic.DateFormat.ShortDate) + "',@BillingType," + this.AxAeEntryBox8.Value.ToString() + "," + this.AxAeEntryBox10.Value.ToString() + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.AxAeEntrybox6.Value) + "'," + Functions.UserID.ToString() + ",@SpecialText,@InvoiceNumber, " + showAsReceivable + "," + fullPercent;
+                    sqlCommand.CommandText = "InsertBillingInvNum " + this._ServiceTicketID.ToString() + ",'" + global::Microsoft.VisualBasic.Strings.FormatDateTime(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox9.Text), global::Microsoft.VisualBasic.DateFormat.ShortDate) + "',@BillingType," + this.AxAeEntryBox8.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + "," + this.AxAeEntryBox10.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.AxAeEntrybox6.Value) + "'," + Functions.UserID.ToString() + ",@SpecialText,@InvoiceNumber, " + showAsReceivable + "," + fullPercent;
                     sqlCommand.Parameters.AddWithValue("@BillingType", this.AxAeEntryBox7.Text);
                     sqlCommand.Parameters.AddWithValue("@SpecialText", this.TextBoxEx2.Text);
                     sqlCommand.Parameters.AddWithValue("@InvoiceNumber", this.TextBoxEx1.Text);
@@ -1094,7 +1094,7 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
             }
             else
             {
-                sqlCommand.CommandText = "UpdateBilling4 " + this._InvoiceID.ToString() + ",'" + global::Microsoft.VisualBasic.Strings.FormatDateTime(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox9.Text), global::Microsoft.VisualBasic.DateFormat.ShortDate) + "',@BillingType," + this.AxAeEntryBox8.Value.ToString() + "," + this.AxAeEntryBox10.Value.ToString() + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.AxAeEntrybox6.Value) + "',@InvoiceNumber,@SpecialText, " + showAsReceivable + "," + ((int)this.CheckBoxEx2.CheckState).ToString();
+                sqlCommand.CommandText = "UpdateBilling4 " + this._InvoiceID.ToString() + ",'" + global::Microsoft.VisualBasic.Strings.FormatDateTime(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox9.Text), global::Microsoft.VisualBasic.DateFormat.ShortDate) + "',@BillingType," + this.AxAeEntryBox8.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + "," + this.AxAeEntryBox10.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.AxAeEntrybox6.Value) + "',@InvoiceNumber,@SpecialText, " + showAsReceivable + "," + ((int)this.CheckBoxEx2.CheckState).ToString();
                 sqlCommand.Parameters.AddWithValue("@BillingType", this.AxAeEntryBox7.Text);
                 sqlCommand.Parameters.AddWithValue("@InvoiceNumber", this.TextBoxEx1.Text);
                 sqlCommand.Parameters.AddWithValue("@SpecialText", this.TextBoxEx2.Text);
@@ -1205,10 +1205,10 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
         if (this._InvoiceID > 0)
         {
             if (this.TextComboBox1.SelectedIndex == -1)
-                sqlCommand.CommandText = "INSERT INTO ProjectInvoiceItemAccount (InvoiceID, AccountID, Amount, Taxable, TaxCode) VALUES (" + this._InvoiceID.ToString() + ",@AccountID," + this.glAmount.Value.ToString() + ",0, '')";
+                sqlCommand.CommandText = "INSERT INTO ProjectInvoiceItemAccount (InvoiceID, AccountID, Amount, Taxable, TaxCode) VALUES (" + this._InvoiceID.ToString() + ",@AccountID," + this.glAmount.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + ",0, '')";
             else
             {
-                sqlCommand.CommandText = "INSERT INTO ProjectInvoiceItemAccount (InvoiceID, AccountID, Amount, ClassID, Taxable, TaxCode) VALUES (" + this._InvoiceID.ToString() + ",@AccountID," + this.glAmount.Value.ToString() + ",@ClassID,0, '')";
+                sqlCommand.CommandText = "INSERT INTO ProjectInvoiceItemAccount (InvoiceID, AccountID, Amount, ClassID, Taxable, TaxCode) VALUES (" + this._InvoiceID.ToString() + ",@AccountID," + this.glAmount.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + ",@ClassID,0, '')";
                 sqlCommand.Parameters.AddWithValue("@ClassID", this.TextComboBox1.Value ?? (object)global::System.DBNull.Value);
             }
             sqlCommand.Parameters.AddWithValue("@AccountID", this.glAccount.Value ?? (object)global::System.DBNull.Value);
@@ -1343,8 +1343,7 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
     }
 
     /// <summary>
-    /// Removal is keyed by invoice and account. Every stored row with that account goes, even if
-    /// only one grid row was selected.
+    /// Removal is keyed by invoice, account and class, so only the selected rows go.
     /// </summary>
     private void glDelete_Click(object sender, global::System.EventArgs e)
     {
@@ -1360,13 +1359,15 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                 Infragistics.Win.UltraWinGrid.UltraGridRow ultraGridRow = selectedRow;
                 if (ultraGridRow.IsDataRow && this._InvoiceID > 0 && ultraGridRow.IsDataRow)
                 {
-                    sqlCommand.CommandText = "DELETE FROM ProjectInvoiceItemAccount WHERE InvoiceID = " + this._InvoiceID.ToString() + " AND AccountID = @AccountID";
+                    sqlCommand.CommandText = "DELETE FROM ProjectInvoiceItemAccount WHERE InvoiceID = " + this._InvoiceID.ToString() + " AND AccountID = @AccountID AND (ClassID = @ClassID OR (ClassID IS NULL AND @ClassID IS NULL))";
                     sqlCommand.Parameters.Clear();
                     sqlCommand.Parameters.AddWithValue("@AccountID", ultraGridRow.Cells["AccountID"].Value ?? (object)global::System.DBNull.Value);
+                    sqlCommand.Parameters.AddWithValue("@ClassID", ultraGridRow.Cells["ClassID"].Value ?? (object)global::System.DBNull.Value);
                     sqlCommand.ExecuteNonQuery();
                 }
             }
             this.aListGrid.DeleteSelectedRows(false);
+            sqlConnection.Close();
             Infragistics.Win.UltraWinGrid.UltraGridBase ultraGridBase = (Infragistics.Win.UltraWinGrid.UltraGridBase)this.aListGrid;
             ultraGridBase.DataBind();
             double num2 = 0.0;
