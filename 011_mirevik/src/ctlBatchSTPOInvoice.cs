@@ -119,11 +119,11 @@ namespace mirevik
                 {
                     if (cboClassList.SelectedIndex > -1)
                     {
-                        com.CommandText = "INSERT INTO ProjectVendorInvoiceItemAccount (VendorInvoiceID, AccountID, Amount, ClassID) VALUES (" + POInvoiceID + "," + glAccount.Value + "," + glAmount.Value + "," + cboClassList.Value + ")";
+                        com.CommandText = "INSERT INTO ProjectVendorInvoiceItemAccount (VendorInvoiceID, AccountID, Amount, ClassID) VALUES (" + POInvoiceID + "," + glAccount.Value + "," + glAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + cboClassList.Value + ")";
                     }
                     else
                     {
-                        com.CommandText = "INSERT INTO ProjectVendorInvoiceItemAccount (VendorInvoiceID, AccountID, Amount) VALUES (" + POInvoiceID + "," + glAccount.Value + "," + glAmount.Value + ")";
+                        com.CommandText = "INSERT INTO ProjectVendorInvoiceItemAccount (VendorInvoiceID, AccountID, Amount) VALUES (" + POInvoiceID + "," + glAccount.Value + "," + glAmount.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
                     }
 
                     com.ExecuteNonQuery();
@@ -200,13 +200,16 @@ namespace mirevik
                     {
                         if (currentRow.IsDataRow)
                         {
-                            com.CommandText = "DELETE FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = " + POInvoiceID + " AND AccountID = " + currentRow.Cells["AccountID"].Value;
+                            com.CommandText = "DELETE FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = " + POInvoiceID + " AND AccountID = " + currentRow.Cells["AccountID"].Value + " AND (ClassID = @ClassID OR (ClassID IS NULL AND @ClassID IS NULL))";
+                            com.Parameters.Clear();
+                            com.Parameters.AddWithValue("@ClassID", currentRow.Cells["ClassID"].Value ?? DBNull.Value);
                             com.ExecuteNonQuery();
                         }
                     }
                 }
 
                 aListGrid.DeleteSelectedRows(false);
+                cnt.Close();
                 double Total = 0.0;
                 foreach (UltraGridRow row in aListGrid.Rows)
                 {
@@ -562,11 +565,11 @@ namespace mirevik
                             {
                                 if (!(aRow.Cells["ClassID"].Value == DBNull.Value))
                                 {
-                                    com.CommandText = "INSERT INTO ProjectVendorInvoiceItemAccount (VendorInvoiceID, AccountID, Amount, ClassID) VALUES (" + POInvoiceID + "," + aRow.Cells["AccountID"].Value + "," + aRow.Cells["Amount"].Value + "," + aRow.Cells["ClassID"].Value + ")";
+                                    com.CommandText = "INSERT INTO ProjectVendorInvoiceItemAccount (VendorInvoiceID, AccountID, Amount, ClassID) VALUES (" + POInvoiceID + "," + aRow.Cells["AccountID"].Value + "," + Conversions.ToDecimal(aRow.Cells["Amount"].Value).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + aRow.Cells["ClassID"].Value + ")";
                                 }
                                 else
                                 {
-                                    com.CommandText = "INSERT INTO ProjectVendorInvoiceItemAccount (VendorInvoiceID, AccountID, Amount) VALUES (" + POInvoiceID + "," + aRow.Cells["AccountID"].Value + "," + aRow.Cells["Amount"].Value + ")";
+                                    com.CommandText = "INSERT INTO ProjectVendorInvoiceItemAccount (VendorInvoiceID, AccountID, Amount) VALUES (" + POInvoiceID + "," + aRow.Cells["AccountID"].Value + "," + Conversions.ToDecimal(aRow.Cells["Amount"].Value).ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
                                 }
 
                                 com.ExecuteNonQuery();
