@@ -399,7 +399,7 @@ namespace mirevik
                 {
                     // The saved row takes its amount from _deposits rather than from the amount
                     // just read, so the two can differ.
-                    adoCommand.CommandText = "INSERT INTO ProjectInvoiceItemAccount (InvoiceID, AccountID, Amount, Taxable, TaxCode) VALUES (" + Conversions.ToString(_InvoiceID) + "," + Conversions.ToString(DepositAccountID) + "," + (-_deposits).ToString() + ",0, '')";
+                    adoCommand.CommandText = "INSERT INTO ProjectInvoiceItemAccount (InvoiceID, AccountID, Amount, Taxable, TaxCode) VALUES (" + Conversions.ToString(_InvoiceID) + "," + Conversions.ToString(DepositAccountID) + "," + (-_deposits).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",0, '')";
                     adoCommand.ExecuteNonQuery();
                 }
                 adoConnection.Close();
