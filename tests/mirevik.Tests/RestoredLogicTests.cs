@@ -373,4 +373,17 @@ public class RestoredLogicTests : IDisposable
                 Assert.Equal(new[] { "Scratched desk", null }, context.ProjectPunchListItems.OrderBy(p => p.ProjectPunchListItemId).Select(p => p.Description));
         }
     }
+
+    [Fact]
+    public void The_drag_record_type_list_holds_each_record_type_once_with_its_type()
+    {
+        ctlChooseDragRecordType screen = null;
+        ScreenRunner.Run(() => screen = new ctlChooseDragRecordType(5));
+        using (screen)
+        {
+            var items = ScreenRunner.Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(screen, "cboDragRecordType").Items;
+            Assert.Equal(new[] { "Companies", "Contacts", "Projects", "Service Agreements", "Serviceable Items", "Service Tickets", "Help Desk Incidents", "Documents", "Leads", "Assets" }, items.Select(i => i.DisplayText));
+            Assert.All(items, i => Assert.IsType<mirevik.DragRecordType>(i.DataValue));
+        }
+    }
 }
