@@ -1868,7 +1868,7 @@ namespace mirevik
         }
 
         /// <summary>The e-mail templates the user may use (his own and the shared ones).</summary>
-        public static void LoademailTemplates(UltraComboEditor cbo) => FillBox(cbo, "Select EmailTemplateID, rtrim(TemplateName) from EmailTemplates where UserID = @UserID or isnull(IsPublic, 0) = 1 order by TemplateName", "@UserID", Functions.UserID);
+        public static void LoademailTemplates(UltraComboEditor cbo) => FillBox(cbo, "Select cast(EmailTemplateID as varchar(12)) + '@' + cast(isnull(IsPublic, 0) as varchar(12)) + '@' + cast(isnull(UserID, 0) as varchar(12)), rtrim(TemplateName) from EmailTemplates where UserID = @UserID or isnull(IsPublic, 0) = 1 order by TemplateName", "@UserID", Functions.UserID);
 
         public static void LoadSnippetCategories(UltraComboEditor cbo) => FillBox(cbo, "Select Distinct rtrim(SnippetCategory), rtrim(SnippetCategory) from Snippets where isnull(SnippetCategory, '') <> '' order by 1");
 
