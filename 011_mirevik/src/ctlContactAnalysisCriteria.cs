@@ -133,7 +133,7 @@ namespace mirevik
             }
 
             // build sql command from the sub clause and the text clause
-            QuerySubClause = sLastOrderDate + sBirthday + sAnniversary + sMailingList + sHasEmail + sLastOrderDateStart + sLastOrderDateEnd + sLastOrderDateEmpty + sContactCreateDateStart + sContactCreateDateEnd + sCreateDate + IncludeDeleted;
+            QuerySubClause = sLastOrderDate + sBirthday + sAnniversary + sMailingList + sHasEmail + sLastOrderDateStart + sLastOrderDateEnd + sLastOrderDateEmpty + sContactCreateDateStart + sContactCreateDateEnd + (string.IsNullOrEmpty(sCreateDate) ? "" : " " + sCreateDate) + IncludeDeleted;
             if (Operators.CompareString(QuerySubClause, "", false) > 0)
             {
                 if (Strings.Right(QuerySubClause, 4) == "AND ")
@@ -284,7 +284,7 @@ namespace mirevik
                 {
                     case "Today":
                         {
-                            sBirthday = "datepart(day, Birthday) = datepart(day, getdate()) AND ";
+                            sBirthday = "datepart(day, Birthday) = datepart(day, getdate()) AND month(Birthday) = month(getdate()) AND ";
                             break;
                         }
 
@@ -344,7 +344,7 @@ namespace mirevik
                 {
                     case "Today":
                         {
-                            sAnniversary = "Anniversary = GETDATE() AND ";
+                            sAnniversary = "month(Anniversary) = month(getdate()) AND day(Anniversary) = day(getdate()) AND ";
                             break;
                         }
 
@@ -404,7 +404,7 @@ namespace mirevik
                 {
                     case "Today":
                         {
-                            sLastOrderDate = "LastOrderDate = GETDATE() AND ";
+                            sLastOrderDate = "datediff(day, LastOrderDate, getdate()) = 0 AND ";
                             break;
                         }
 
@@ -500,7 +500,7 @@ namespace mirevik
 
                     case "Yesterday":
                         {
-                            sCreateDate = "CreateDate = GETDATE() + 1 AND ";
+                            sCreateDate = "datediff(day, CreateDate, getdate()) = 1 AND ";
                             break;
                         }
 
@@ -597,7 +597,6 @@ namespace mirevik
             UltraCheckEditor1.CheckState = CheckState.Unchecked;
             chkMailList.CheckState = CheckState.Unchecked;
             chkHasEmail.CheckState = CheckState.Unchecked;
-            UltraCheckEditor1.CheckState = CheckState.Checked;
             dtContactOrderDateStart.EditValue = null;
             dtContactOrderDateEnd.EditValue = null;
             dtContactCreateDateStart.EditValue = null;
