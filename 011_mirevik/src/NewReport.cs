@@ -417,14 +417,13 @@ namespace mirevik
             InitializeComponent();
 
             string connectionString = Functions.strKey.Decrypt(Strings.RTrim(Functions.profile.encr));
-            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            ConnectionStringsSection connectionStrings = (ConnectionStringsSection)config.GetSection("connectionStrings");
-            // The decrypted connection string is written into the exe config file on disk and the
-            // section refreshed, so every later construction rewrites the "Marketplace" entry; a
-            // missing entry throws here, before any report loads.
-            connectionStrings.ConnectionStrings["Marketplace"].ConnectionString = connectionString;
-            config.Save();
-            ConfigurationManager.RefreshSection("connectionStrings");
+            // The decrypted connection string is written into the in-memory "Marketplace" entry
+            // only, so every later construction rewrites it; a missing entry throws here, before
+            // any report loads. The read-only flag is "_bReadOnly" on .NET Framework and
+            // "readOnly" under Mono.
+            ConnectionStringSettings marketplaceSettings = ConfigurationManager.ConnectionStrings["Marketplace"];
+            (typeof(ConfigurationElement).GetField("_bReadOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) ?? typeof(ConfigurationElement).GetField("readOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)).SetValue(marketplaceSettings, false);
+            marketplaceSettings.ConnectionString = connectionString;
 
             // The logo dialog opens when the ShowLogoOption setting is "0" (or absent, which
             // defaults to "0"), or when the user has no logo yet.
