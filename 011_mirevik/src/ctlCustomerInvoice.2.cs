@@ -327,14 +327,14 @@ namespace mirevik
 
         private void AddGLPosting()
         {
-            var selAcct = cboGLAccount.EditValue as EMAccount;
+            var selAcct = cboGLAccount.GetSelectedDataRow() as EMAccount;
             if (selAcct == null)
             {
                 XtraMessageBox.Show("Please choose an item from the account drop down list box.",
                     "Select an Account", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            var selClass = cboGLClass.EditValue as EMAccountingClasses;
+            var selClass = cboGLClass.GetSelectedDataRow() as EMAccountingClasses;
             AccountPostings.Add(new EMProjectInvoiceItemAccount
             {
                 InvoiceId = Invoice.ID,
@@ -596,7 +596,7 @@ namespace mirevik
             Invoice.FinalInvoice = Invoice.PercentOfBalance >= 100;
             // The "[Use from Order]" placeholder is stored as null so the order's PO applies.
             Invoice.CustomerPONumber = txtCustomerPO.Text != "[Use from Order]" ? txtCustomerPO.Text?.Trim() : null;
-            Invoice.BillTo = cboBillTo.EditValue as EMCompany;
+            Invoice.BillTo = cboBillTo.GetSelectedDataRow() as EMCompany;
             Invoice.Attention = string.IsNullOrWhiteSpace(txtBillToAttn.Text) ? null : txtBillToAttn.Text.Trim();
             Invoice.QBSalesTaxItem = cboSalesTaxItem.SelectedIndex > -1 ? cboSalesTaxItem.EditValue?.ToString() : null;
             // Once set, HasCustomItems stays true, even if the custom item list is empty now.
