@@ -146,6 +146,34 @@ public class BillingServiceJobTests : IDisposable
         using (var context = BehindLogin.Db()) Assert.Empty(context.ProjectPayments);
     }
 
+    // Custom invoice items set up for the order: the Delete key on two selected rows removes those two only.
+    [Fact]
+    public void Deleting_selected_custom_invoice_items_keeps_the_other_items()
+    {
+        using (var db = BehindLogin.Db())
+        {
+            db.AddRange(new CustomInvoiceItems { CustomInvoiceItemId = 11, OrderId = 3, ProjectId = 7, PartNumber = "A", Quantity = 1, PriceEach = 10m, LineSort = 1 },
+                new CustomInvoiceItems { CustomInvoiceItemId = 12, OrderId = 3, ProjectId = 7, PartNumber = "B", Quantity = 1, PriceEach = 20m, LineSort = 2 },
+                new CustomInvoiceItems { CustomInvoiceItemId = 13, OrderId = 3, ProjectId = 7, PartNumber = "C", Quantity = 1, PriceEach = 30m, LineSort = 3 });
+            db.SaveChanges();
+        }
+        var (window, tab) = InvoicesTab();
+        ScreenRunner.Invoke(tab, "btnConfigureCustomInvoiceItems_ItemClick", null, null);
+        IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+        ctlConfigureInvoiceItems items = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<ctlConfigureInvoiceItems>().Single();
+        var view = ScreenRunner.Field<DevExpress.XtraGrid.Views.Grid.GridView>(items, "viewInvoiceItems");
+        Assert.Equal(new[] { "A", "B", "C" }, Enumerable.Range(0, view.RowCount).Select(h => ((EMCustomInvoiceItem)view.GetRow(h)).PartNumber));
+
+        view.SelectRow(1);
+        view.SelectRow(2);
+        ScreenRunner.Answer = "Yes";
+        try { ScreenRunner.Invoke(items, "viewInvoiceItems_KeyDown", view, new KeyEventArgs(Keys.Delete)); }
+        finally { ScreenRunner.Answer = null; }
+
+        Assert.Equal(new[] { "A" }, Enumerable.Range(0, view.RowCount).Select(h => ((EMCustomInvoiceItem)view.GetRow(h)).PartNumber));
+        using (var context = BehindLogin.Db()) Assert.Equal(new[] { 11 }, context.CustomInvoiceItems.Select(i => i.CustomInvoiceItemId).ToArray());
+    }
+
     /// <summary>The Support Center as the startup list opens it, its New Incident clicked: the new ticket's window and its Incident Information tab.</summary>
     private static (SupportCenter Center, MainHelpDeskWindow Window, HelpDeskIncident Ticket) NewTicket()
     {
