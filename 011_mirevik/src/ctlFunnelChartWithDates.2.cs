@@ -65,13 +65,13 @@ namespace mirevik
 
                                     case "LastWeek":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value), ") = datepart(week, dateadd(week, -1, getdate())) -1 And Year("), cboPeriodType2.Value), ") = year(dateadd(week, -1, getdate()))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value), ") = datepart(week, dateadd(week, -1, getdate())) And Year("), cboPeriodType2.Value), ") = year(dateadd(week, -1, getdate()))"));
                                             break;
                                         }
 
                                     case "NextWeek":
                                         {
-                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value), ") = datepart(week, dateadd(week, 1, getdate())) -1 And Year("), cboPeriodType2.Value), ") = year(dateadd(week, 1, getdate()))"));
+                                            DateQuery2 = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("datepart(week, ", cboPeriodType2.Value), ") = datepart(week, dateadd(week, 1, getdate())) And Year("), cboPeriodType2.Value), ") = year(dateadd(week, 1, getdate()))"));
                                             break;
                                         }
 
