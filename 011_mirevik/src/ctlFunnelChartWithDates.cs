@@ -127,7 +127,9 @@ namespace mirevik
                     cboDataViews.ButtonsRight[2].Enabled = false;
                     txtCustomSQL.ReadOnly = true;
                     txtCustomSQL2.ReadOnly = true;
-                    cboDataViews.ReadOnly = true;
+                    txtCustomSortBy.ReadOnly = true;
+                    txtCustomSortBy2.ReadOnly = true;
+                    cboDataViews2.ReadOnly = true;
                     cboDataViews2.ButtonsRight[0].Enabled = false;
                     cboDataViews2.ButtonsRight[1].Enabled = false;
                     cboDataViews2.ButtonsRight[2].Enabled = false;
