@@ -127,9 +127,10 @@ namespace mirevik
             SqlCommand iCmd = new SqlCommand("", iCon);
 
             iCon.Open();
+            iCmd.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
             // This lists only categories that have at least one menu report allowed for the user;
             // the same filter is used in the report query below.
-            iCmd.CommandText = "Select Distinct ReportCategory from CustomReports where CreateMenuItem = 1 and (ApplicationrightID is null or ApplicationRightID in (Select ApplicationRightID from UserRights where Granted = 1)) order by reportCategory";
+            iCmd.CommandText = "Select Distinct ReportCategory from CustomReports where CreateMenuItem = 1 and (ApplicationrightID is null or ApplicationRightID in (Select ApplicationRightID from UserRights where Granted = 1 and UserID = @UserID)) order by reportCategory";
             SqlDataReader iRead = iCmd.ExecuteReader();
 
             while (iRead.Read())
@@ -140,7 +141,7 @@ namespace mirevik
             }
             iRead.Close();
 
-            iCmd.CommandText = "Select * from CustomReports where CreateMenuItem = 1 and (ApplicationrightID is null or ApplicationRightID in (Select ApplicationRightID from UserRights where Granted = 1)) order by reportCategory";
+            iCmd.CommandText = "Select * from CustomReports where CreateMenuItem = 1 and (ApplicationrightID is null or ApplicationRightID in (Select ApplicationRightID from UserRights where Granted = 1 and UserID = @UserID)) order by reportCategory";
             iRead = iCmd.ExecuteReader();
             while (iRead.Read()) {
               // Report nodes are keyed by CustomReportID, while category nodes are keyed by their
