@@ -177,7 +177,7 @@ namespace mirevik
             }
 
 
-            if (Operators.CompareString(oldEditorValue, "", false) > 0)
+            if (Operators.CompareString(oldEditorValue, "", false) > 0 && cboOrderBy.ValueList.FindByDataValue(oldEditorValue) != null)
                 cboOrderBy.Value = oldEditorValue;
         }
 
