@@ -181,6 +181,8 @@ namespace mirevik
                 cboDataViews.ButtonsRight[2].Enabled = false;
                 txtCustomSQL.ReadOnly = true;
                 txtCustomSQL2.ReadOnly = true;
+                txtCustomSortBy.ReadOnly = true;
+                txtCustomSortBy2.ReadOnly = true;
                 cboDataViews2.ReadOnly = true;
                 cboDataViews2.ButtonsRight[0].Enabled = false;
                 cboDataViews2.ButtonsRight[1].Enabled = false;
@@ -217,7 +219,7 @@ namespace mirevik
 
                 if (cboIncludeColumns.SelectedIndex > -1 && Operators.CompareString(cboIncludeColumns.Text, "", false) > 0)
                 {
-                    strSQL = strSQL.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount.Checked, "Count(" + cboIncludeColumns.Text + ") as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
+                    strSQL = strSQL.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
                 }
 
                 if (Operators.CompareString(TableName, "", false) > 0)
@@ -362,7 +364,7 @@ namespace mirevik
                     strSQL = strSQL.Replace("#GroupByColumn#", "[" + cboBacklogBy2.Text + "]");
                 if (cboIncludeColumns2.SelectedIndex > -1 && Operators.CompareString(cboIncludeColumns2.Text, "", false) > 0)
                 {
-                    strSQL = strSQL.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount2.Checked, "Count(" + cboIncludeColumns2.Text + ") as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
+                    strSQL = strSQL.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
                 }
 
                 if (Operators.CompareString(TableName2, "", false) > 0)
