@@ -278,7 +278,7 @@ namespace mirevik
 
                 if (cboIncludeColumns.SelectedIndex > -1 && Operators.CompareString(cboIncludeColumns.Text, "", false) > 0)
                 {
-                    baseString = baseString.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount.Checked, "Count(" + cboIncludeColumns.Text + ") as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
+                    baseString = baseString.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
                 }
 
                 if (Operators.CompareString(TableName, "", false) > 0)
@@ -556,6 +556,8 @@ namespace mirevik
                 cboDataViews.ButtonsRight[2].Enabled = false;
                 txtCustomSQL.ReadOnly = true;
                 txtCustomSQL2.ReadOnly = true;
+                txtCustomSortBy.ReadOnly = true;
+                txtCustomSortBy2.ReadOnly = true;
                 cboDataViews2.ReadOnly = true;
                 cboDataViews2.ButtonsRight[0].Enabled = false;
                 cboDataViews2.ButtonsRight[1].Enabled = false;
@@ -591,7 +593,7 @@ namespace mirevik
 
                 if (cboIncludeColumns2.SelectedIndex > -1 && Operators.CompareString(cboIncludeColumns2.Text, "", false) > 0)
                 {
-                    baseString = baseString.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount2.Checked, "Count(" + cboIncludeColumns2.Text + ") as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
+                    baseString = baseString.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
                 }
 
                 if (Operators.CompareString(TableName2, "", false) > 0)
@@ -650,7 +652,6 @@ namespace mirevik
                     else
                     {
                         baseString = baseString.Replace("#CorpDivCriteria#", "");
-                        whereFlag = true;
                     }
                 }
                 else
