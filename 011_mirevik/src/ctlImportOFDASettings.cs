@@ -324,8 +324,8 @@ namespace mirevik
                             com1.Parameters.Add(Param);
                             // The type joins three mapped columns with " / ". For example, "Acme",
                             // "Desc", "Opt" give "Acme / Desc / Opt". Description and Option
-                            // Description are not among the required selections checked above.
-                            Param = new System.Data.SqlClient.SqlParameter("@OFDAContractType", rec.Cells[cboSPACustomer.Text].Value.ToString() + " / " + rec.Cells[cboSPADescription.Text].Value.ToString() + " / " + rec.Cells[cboPAOptionDescription.Text].Value.ToString());
+                            // Description are not among the required selections checked above; an unmapped one gives an empty part.
+                            Param = new System.Data.SqlClient.SqlParameter("@OFDAContractType", rec.Cells[cboSPACustomer.Text].Value.ToString() + " / " + (string.IsNullOrEmpty(cboSPADescription.Text) ? "" : rec.Cells[cboSPADescription.Text].Value.ToString()) + " / " + (string.IsNullOrEmpty(cboPAOptionDescription.Text) ? "" : rec.Cells[cboPAOptionDescription.Text].Value.ToString()));
                             com1.Parameters.Add(Param);
                             // An unmapped or empty expiration cell is stored as NULL.
                             if (string.IsNullOrEmpty(cboSPAExpiration.Text) || string.IsNullOrEmpty(rec.Cells[cboSPAExpiration.Text].Value.ToString() ?? ""))
@@ -334,9 +334,8 @@ namespace mirevik
                             }
                             else
                             {
-                                // The date is parsed with VB conversion and passed as text, so the
-                                // server parses that text again.
-                                Param = new System.Data.SqlClient.SqlParameter("@ExpiresOn", Conversions.ToDate(rec.Cells[cboSPAExpiration.Text].Value).ToString());
+                                // The date is parsed with VB conversion and passed as a date value.
+                                Param = new System.Data.SqlClient.SqlParameter("@ExpiresOn", Conversions.ToDate(rec.Cells[cboSPAExpiration.Text].Value));
                             }
                             com1.Parameters.Add(Param);
                             Param = new System.Data.SqlClient.SqlParameter("@VendorID", VendorID);
@@ -349,7 +348,7 @@ namespace mirevik
                             }
                             else
                             {
-                                Param = new System.Data.SqlClient.SqlParameter("@StartsOn", Conversions.ToDate(rec.Cells[cboSPAStart.Text].Value).ToString());
+                                Param = new System.Data.SqlClient.SqlParameter("@StartsOn", Conversions.ToDate(rec.Cells[cboSPAStart.Text].Value));
                             }
                             com1.Parameters.Add(Param);
                             com1.ExecuteNonQuery();
