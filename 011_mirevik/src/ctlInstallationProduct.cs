@@ -371,7 +371,7 @@ namespace mirevik
 
                         // A name with no active "Installers" list item still gets a row, with
                         // DropDownListID left at 0.
-                        dropDownListIdMap.TryGetValue(mtech.Installer, out int employeeDropdownId);
+                        dropDownListIdMap.TryGetValue(mtech.Installer.TrimEnd(), out int employeeDropdownId);
 
                         // New installer record for each day
                         EMProjectInstaller clone = new EMProjectInstaller { Installer = mtech.Installer };
@@ -472,7 +472,7 @@ namespace mirevik
                         continue;
                     }
 
-                    dropDownListIdMap.TryGetValue(mtech.Installer, out int employeeDropdownId);
+                    dropDownListIdMap.TryGetValue(mtech.Installer.TrimEnd(), out int employeeDropdownId);
 
                     employeeSchedulesMap.TryGetValue(employeeId, out EMProjectInstaller schedules);
                     {
