@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Text;
 using System.Threading.Tasks;
 using DevExpress.XtraEditors;
 using evneNix.Tests;
@@ -68,6 +71,19 @@ public class PartImportTests
             EMPartImportRow row = (await runner.ValidateAsync(table, PartImportMap.AutoMap(headers), options))[0];
 
             Assert.Equal("", row.Message);
+        }
+    }
+
+    // A .sif file read as the import reads it: an option list price line that comes before any option of the part
+    // is passed over, and the part is still read.
+    [Fact]
+    public void A_sif_option_price_before_any_option_of_the_part_does_not_stop_the_file_being_read()
+    {
+        MethodInfo map = typeof(ctlImportProductFiles).GetMethod("MapPartsFromSIF", BindingFlags.NonPublic | BindingFlags.Static);
+        using (var sif = new MemoryStream(Encoding.ASCII.GetBytes("PN=P-100\r\nPL=20\r\nOL=5\r\nQT=1\r\n")))
+        {
+            var parts = (List<SifPart>)map.Invoke(null, new object[] { sif });
+            Assert.Equal(("P-100", 0), (parts[0].partNumber, parts[0].SifOpts.Count));
         }
     }
 }
