@@ -395,11 +395,11 @@ namespace mirevik
 
                 case "AllProductReceived":
                     {
-                        if (e.Cell.Value is int)
+                        if (e.Cell.Value is int || e.Cell.Value is short || e.Cell.Value is bool)
                         {
-                            // The checkbox value arrives as an int. Any value other than 0 or 1,
-                            // or a non-int value, writes nothing.
-                            switch ((int)e.Cell.Value)
+                            // The checkbox value arrives as an int, a short or a bool. Any value
+                            // other than 0 or 1, or another type, writes nothing.
+                            switch (Convert.ToInt32(e.Cell.Value))
                             {
                                 case 0:
                                     {
