@@ -761,8 +761,9 @@ namespace mirevik
 
         /// <summary>
         /// Resets the option sets and checkboxes, then shows the query without tree criteria. The
-        /// tree's ticks and the date/flag fragment fields are not reset here. Any checkbox that
-        /// changes state fires its own handler, which clears its fragment and rebuilds.
+        /// tree's ticks and the flag fragment fields are not reset here; the date fragments are
+        /// cleared. Any checkbox that changes state fires its own handler, which clears its
+        /// fragment and rebuilds.
         /// </summary>
         private void Button2_Click(object sender, EventArgs e)
         {
@@ -770,12 +771,17 @@ namespace mirevik
             optDecisionDate.CheckedIndex = -1;
             optLastActivity.CheckedIndex = -1;
             optReactivation.CheckedIndex = -1;
+            CreDate = "";
+            DecDate = "";
+            lActivityDate = "";
+            ReactivateDate = "";
             chkConvertedToOrder.CheckState = System.Windows.Forms.CheckState.Unchecked;
             chkConvertedToProject.CheckState = System.Windows.Forms.CheckState.Unchecked;
             chkIncludeCancelled.CheckState = System.Windows.Forms.CheckState.Unchecked;
             chkOnHold.CheckState = System.Windows.Forms.CheckState.Unchecked;
             // This assignment comes after the resets so that any rebuild those resets trigger
             // cannot leave different text in the box.
+            queryText = "Select * from SalesLeadAnalysis";
             TextBox1.Text = queryText;
             QueryTextClause = "";
             QuerySubClause = "";
