@@ -279,10 +279,10 @@ namespace mirevik
 				// Price from cost and margin on price: cost 150 at 25% gives 150 / 0.75 = 200. The
 				// check for less than 100 keeps the divisor above zero.
 				txtCustomerPrice.Value = Conversions.ToDecimal(Math.Round((decimal)Operators.DivideObject(Math.Round(txtCost.Value, 2), Operators.DivideObject(Operators.SubtractObject(100, nupProfitPerc.Value), 100)), 2));
-				if ((txtCustomerPrice.Value > 0))
+				if ((txtCustomerPrice.Value > 0) && Math.Round(txtCost.Value, 2) != 0)
 				{
-					// Computed only when the price is positive, since it divides by the price.
-					TextBoxEx1.Value = ((1 - (Math.Round(txtCost.Value, 2) / Math.Round(txtCustomerPrice.Value, 2))) * 100);
+					// Markup on cost, computed only when the cost is not zero, since it divides by the cost.
+					TextBoxEx1.Value = (((Math.Round(txtCustomerPrice.Value, 2) - Math.Round(txtCost.Value, 2)) / Math.Round(txtCost.Value, 2)) * 100);
 				}
 
 			}
@@ -303,7 +303,8 @@ namespace mirevik
 				if ((txtCustomerPrice.Value > 0))
 				{
 					nupProfitPerc.Value = (((Math.Round(txtCustomerPrice.Value, 2) - Math.Round(txtCost.Value, 2)) / Math.Round(txtCustomerPrice.Value, 2)) * 100);
-					TextBoxEx1.Value = ((1 - (Math.Round(txtCost.Value, 2) / Math.Round(txtCustomerPrice.Value, 2))) * 100);
+					if (Math.Round(txtCost.Value, 2) != 0)
+						TextBoxEx1.Value = (((Math.Round(txtCustomerPrice.Value, 2) - Math.Round(txtCost.Value, 2)) / Math.Round(txtCost.Value, 2)) * 100);
 				}
 
 			}
@@ -335,9 +336,9 @@ namespace mirevik
 					
 				}
 			
-				if((txtCustomerPrice.Value > 0))
+				if((txtCustomerPrice.Value > 0) && Math.Round(txtCost.Value, 2) != 0)
 				{
-					TextBoxEx1.Value = (1 - (Math.Round(txtCost.Value, 2) / Math.Round(txtCustomerPrice.Value, 2))) * 100;
+					TextBoxEx1.Value = ((Math.Round(txtCustomerPrice.Value, 2) - Math.Round(txtCost.Value, 2)) / Math.Round(txtCost.Value, 2)) * 100;
 				}
 			}
 			else if(Information.IsNumeric(TextBoxEx1.Value))
@@ -358,7 +359,8 @@ namespace mirevik
 			if((txtCustomerPrice.Value > 0))
 			{
 				nupProfitPerc.Value = (((Math.Round(txtCustomerPrice.Value, 2) - Math.Round(txtCost.Value, 2)) / Math.Round(txtCustomerPrice.Value, 2)) * 100);
-				TextBoxEx1.Value = ((1 - (Math.Round(txtCost.Value, 2) / Math.Round(txtCustomerPrice.Value, 2))) * 100);
+				if (Math.Round(txtCost.Value, 2) != 0)
+					TextBoxEx1.Value = (((Math.Round(txtCustomerPrice.Value, 2) - Math.Round(txtCost.Value, 2)) / Math.Round(txtCost.Value, 2)) * 100);
 			}
 			
 			
