@@ -121,8 +121,8 @@ namespace mirevik
             if (e.Cell.Column.Key == "Assign")
             {
                 // Assign is checked against NotYetAssigned on the edited row only. The loop below
-                // then uses each selected row's full NotYetAssigned value, not the typed Assign
-                // amount.
+                // then uses the typed Assign amount for the edited row and the full
+                // NotYetAssigned value for any other selected row.
                 if (Convert.ToInt32(e.Cell.Value) > Convert.ToInt32(e.Cell.Row.Cells["NotYetAssigned"].Value))
                 {
                     XtraMessageBox.Show("You may not assign more than is available", "Invalid Quantity", MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -151,7 +151,7 @@ namespace mirevik
                         {
                             foreach (object id in MultipleDayIDs)
                             {
-                                dCom.CommandText = string.Format("AddInvPartsToInstallItem {0}, {1}, {2}, {3}, {4}", id, curOrderId, row.Cells["PartID"].Value, row.Cells["NotYetAssigned"].Value, Globals.LoggedInUser.ID);
+                                dCom.CommandText = string.Format("AddInvPartsToInstallItem {0}, {1}, {2}, {3}, {4}", id, curOrderId, row.Cells["PartID"].Value, row == e.Cell.Row ? e.Cell.Value : row.Cells["NotYetAssigned"].Value, Globals.LoggedInUser.ID);
                                 dCom.ExecuteNonQuery();
                             }
 
@@ -200,22 +200,20 @@ namespace mirevik
                                                 // list, its statements run twice.
                                                 if (i == 0)
                                                 {
-                                                    cmd.CommandText = string.Format("Delete from ProjectInstallationInstallers where ProjectInstallationID = {0} and installer = '{1}'",
-                                                                                        CurrentInstID, curInstaller.Installer.ToString().Replace("'", "''"));
-                                                    subs.PerformUpdateQry(cmd);
                                                     // EmployeeTime is matched through
-                                                    // ProjectInstallationInstallers, but that row was
-                                                    // deleted by the previous statement. The subquery
-                                                    // then finds no TimeClockID for this installer, and
-                                                    // the same happens at lines 175 and 197.
+                                                    // ProjectInstallationInstallers, so the time
+                                                    // entries are deleted before that row is removed.
                                                     cmd.CommandText = string.Format("DELETE FROM EmployeeTime WHERE TimeCLockID = (SELECT TimeClockID From ProjectInstallationInstallers WHERE ProjectInstallationID = {0} and installer = '{1}')",
                                                                                         CurrentInstID, curInstaller.Installer.ToString().Replace("'", "''"));
                                                     subs.PerformUpdateQry(cmd);
+                                                    cmd.CommandText = string.Format("Delete from ProjectInstallationInstallers where ProjectInstallationID = {0} and installer = '{1}'",
+                                                                                        CurrentInstID, curInstaller.Installer.ToString().Replace("'", "''"));
+                                                    subs.PerformUpdateQry(cmd);
                                                 }
-                                                cmd.CommandText = string.Format("Delete from ProjectInstallationInstallers where ProjectInstallationID = {0} and installer = '{1}'",
+                                                cmd.CommandText = string.Format("DELETE FROM EmployeeTime WHERE TimeCLockID = (SELECT TimeClockID From ProjectInstallationInstallers WHERE ProjectInstallationID = {0} and installer = '{1}')",
                                                                                     MultiDaySaveIDs[i], curInstaller.Installer.ToString().Replace("'", "''"));
                                                 subs.PerformUpdateQry(cmd);
-                                                cmd.CommandText = string.Format("DELETE FROM EmployeeTime WHERE TimeCLockID = (SELECT TimeClockID From ProjectInstallationInstallers WHERE ProjectInstallationID = {0} and installer = '{1}')",
+                                                cmd.CommandText = string.Format("Delete from ProjectInstallationInstallers where ProjectInstallationID = {0} and installer = '{1}'",
                                                                                     MultiDaySaveIDs[i], curInstaller.Installer.ToString().Replace("'", "''"));
                                                 subs.PerformUpdateQry(cmd);
                                             }
@@ -235,9 +233,9 @@ namespace mirevik
                                     EMProjectInstaller curInstaller = viewScheduledInstallers.GetRow(row) as EMProjectInstaller; 
                                     if (curInstaller != null && (int?)curInstaller.PayrollCreated == 0)
                                     {
-                                        cmd.CommandText = string.Format("DeleteInstaller {0}", curInstaller.ID);
-                                        subs.PerformUpdateQry(cmd);
                                         cmd.CommandText = string.Format("DELETE FROM EmployeeTime WHERE TimeCLockID = (SELECT TimeClockID From ProjectInstallationInstallers WHERE ProjectInstallationInstallerID = {0})", curInstaller.ID);
+                                        subs.PerformUpdateQry(cmd);
+                                        cmd.CommandText = string.Format("DeleteInstaller {0}", curInstaller.ID);
                                         subs.PerformUpdateQry(cmd);
                                     }
                                     else if (curInstaller != null && (int?)curInstaller.PayrollCreated == 1)
@@ -376,9 +374,8 @@ namespace mirevik
 
                     // The order list is loaded only when the project ID is positive. An existing
                     // order is preselected only when the box is empty, no order ID is held and at
-                    // least one order exists. Because it matches on curOrderId, which is 0 here,
-                    // the lookup only finds an order whose ID is 0. Otherwise it sets null.
-                    if (cboOrder.EditValue == null && curOrderId == 0 && Orders?.Count > 0) cboOrder.EditValue = Orders.FirstOrDefault(o => o.ID.Equals(curOrderId));
+                    // least one order exists. The first order in the list is then selected.
+                    if (cboOrder.EditValue == null && curOrderId == 0 && Orders?.Count > 0) cboOrder.EditValue = Orders.FirstOrDefault();
                     // Orders is dereferenced here without the null check used on the line above.
                     // The base order is created only when the project has no orders at all, and
                     // the returned object, not its ID, becomes the edit value.
