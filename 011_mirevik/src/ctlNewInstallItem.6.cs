@@ -74,7 +74,10 @@ namespace mirevik
 						// save new entry
 						var installItem = BuildInstallationToSave(startdatetime, endatetime);
 						installItem.ID = CurrentInstID;
+						bool curTimeChanged = await installRepo.CheckInstallationDateChanged(Convert.ToDateTime(startdatetime), Convert.ToDateTime(endatetime), CurrentInstID);
 						await installRepo.SaveAsync(installItem, false);
+						if (curTimeChanged)
+							await installRepo.UpdateInstallerTimesFromInstallItem(Convert.ToDateTime(startdatetime), Convert.ToDateTime(endatetime), CurrentInstID);
 
 						// Update Multidays connections
 						// if I reload installers im supposed to update multi days time table installers
@@ -93,7 +96,7 @@ namespace mirevik
 
 							// update hours
 							if (timechanged == true)
-								await installRepo.UpdateInstallerTimesFromInstallItem(Convert.ToDateTime(startdatetime), Convert.ToDateTime(endatetime), CurrentInstID);
+								await installRepo.UpdateInstallerTimesFromInstallItem(Convert.ToDateTime(startdatetime), Convert.ToDateTime(endatetime), Convert.ToInt32(MultiDaySaveIDs[counter]));
 						}
 					}
 				}
