@@ -58,7 +58,10 @@ namespace mirevik
         {
             // The selected value must be an EMProject. Its ID becomes currentProjectID, and the
             // order and phase loading further down read that field.
-            var ProjID = (cboProjectsDropDown.EditValue as EMProject).ID;
+            var selProj = cboProjectsDropDown.EditValue as EMProject;
+            if (selProj == null)
+                return;
+            var ProjID = selProj.ID;
             currentProjectID = ProjID;
 
             using (var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
