@@ -1625,6 +1625,7 @@ namespace mirevik
                 tabDocuments.PageEnabled = true;
                 // A new document module is built for each selected contact and scoped to the
                 // current division.
+                docModule?.Dispose();
                 docModule = new DocumentModule(HistoryType.Contact, _ContactID, CorporateDivisionID);
                 tabDocuments.Controls.Add(docModule);
                 docModule.Dock = DockStyle.Fill;
@@ -1738,6 +1739,8 @@ namespace mirevik
 
         private void btnPlaceOnHold_Click(object sender, EventArgs e)
         {
+            // The hold window needs the lead's contact and company; a new lead has none yet.
+            if (Lead.Contact == null) return;
             // The button is disabled while the hold window opens and re-enabled in finally, even
             // if opening throws.
             btnPlaceOnHold.Enabled = false;
@@ -1782,7 +1785,7 @@ namespace mirevik
 
             var name = sFirst + " (" + sWorkEmail + ")";
 
-            if (string.IsNullOrEmpty(name) && em7User.CurrentUser.IntegrateOutlookEmail)
+            if (!string.IsNullOrEmpty(sWorkEmail) && em7User.CurrentUser.IntegrateOutlookEmail)
             {
                 s.radTo.Text = s.radTo.Text + name + ";";
                 if (Functions.ProjectDrop > 0)
