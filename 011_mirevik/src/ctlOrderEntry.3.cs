@@ -140,6 +140,7 @@ namespace mirevik
         /// </summary>
         private async void btnMoveToAnotherOrder_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (this.CurrentOrder == null) return;
             // At least two orders are needed, so the list that excludes the current order has at
             // least one entry and moveOrders[0] can serve as the default.
             if (Orders.Count < 2)
@@ -311,10 +312,14 @@ namespace mirevik
                 cboQuote.Properties.DataSource = quotes;
                 cboQuote.EditValue = emQuote;
             }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("An error occured while creating a blank Quote:\n\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 // The finally block re-enables the button and restores its caption even when
-                // creation throws. The exception itself is not handled here.
+                // creation throws. The exception is reported by the catch above.
                 e.Button.Properties.Enabled = true;
                 e.Button.Properties.Caption = "Create Blank Quote";
             }
