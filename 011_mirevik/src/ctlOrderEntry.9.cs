@@ -97,9 +97,9 @@ namespace mirevik
 
             var curQuote = cboQuote.EditValue as EMQuote;
 
-            // CurrentOrder is also a member of Orders, so an order that is already linked to the
-            // quote being saved matches itself and also raises this warning.
-            if (curQuote != null && Orders.Any(x => x.ProjectQuoteID == curQuote.ID))
+            // CurrentOrder is also a member of Orders, so it is excluded and only other orders
+            // linked to the quote being saved raise this warning.
+            if (curQuote != null && Orders.Any(x => x != CurrentOrder && x.ID != CurrentOrder.ID && x.ProjectQuoteID == curQuote.ID))
             {
                 if (XtraMessageBox.Show("The selected Quote is already associated with another Order on this project.\n\nAre you sure you want to continue?",
                     "Reuse Quote", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
