@@ -664,8 +664,10 @@ namespace mirevik
                                 "You can not changed the quantity on this item as it was added from Inventory.\n\n" +
                                 "Please Reserve the correct quantity in the BOM and re-process.",
                                 "Can Not Edit", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            // Unlike the multi-mapping case, the edited quantity is not reverted
-                            // here, so the grid keeps the new value while nothing is saved.
+                            // As in the multi-mapping case, the edited quantity is reverted.
+                            isRunning = true;
+                            try { view.SetRowCellValue(e.RowHandle, e.Column, e.OldValue); }
+                            finally { isRunning = false; }
                             return;
                         }
 
