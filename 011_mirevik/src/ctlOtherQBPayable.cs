@@ -300,9 +300,8 @@ namespace mirevik
                 SqlCommand cmd = new SqlCommand();
                 cmd.Connection = conn;
                 conn.Open();
-                // For a saved invoice, the delete matches on invoice and account together. Every
-                // split for that account is removed, including splits that differ only by class or
-                // amount.
+                // For a saved invoice, the delete matches on invoice, account, amount and class,
+                // and removes one stored split for each selected row.
                 foreach (UltraGridRow Row_loopVariable in aListGrid.Selected.Rows)
                 {
                     Row = Row_loopVariable;
@@ -312,10 +311,12 @@ namespace mirevik
                         {
                             if (Row.IsDataRow)
                             {
-                                cmd.CommandText = "DELETE FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = @VendorInvoiceID AND AccountID = @AccountID";
+                                cmd.CommandText = "DELETE TOP (1) FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = @VendorInvoiceID AND AccountID = @AccountID AND Amount = @Amount AND (ClassID = @ClassID OR (ClassID IS NULL AND @ClassID IS NULL))";
                                 cmd.Parameters.Clear();
                                 cmd.Parameters.AddWithValue("@VendorInvoiceID", POInvoiceID);
                                 cmd.Parameters.AddWithValue("@AccountID", Row.Cells["AccountID"].Value ?? DBNull.Value);
+                                cmd.Parameters.AddWithValue("@Amount", Row.Cells["Amount"].Value ?? DBNull.Value);
+                                cmd.Parameters.AddWithValue("@ClassID", Row.Cells["ClassID"].Value ?? DBNull.Value);
                                 cmd.ExecuteNonQuery();
                             }
                         }
@@ -434,7 +435,7 @@ namespace mirevik
                 Interaction.MsgBox("You have not mapped the invoice to accounts. Save aborted.");
                 return false;
             }
-            else if (glAccount.Items.Count > 0 && glTotalAmount.Value > 0M)
+            else if (glAccount.Items.Count > 0 && glTotalAmount.Value != 0M)
             {
                 Interaction.MsgBox("You have not accounted for all of the money on this invoice. Please map the entire amount and try again.");
                 return false;
@@ -535,9 +536,11 @@ namespace mirevik
                         if (!(rdr["RemitAttention"] == DBNull.Value))
                             RemitLabel.txtBillToAttention.Text = Conversions.ToString(rdr["RemitAttention"]);
                     }
-                    // Terms is read without a null check, so a null Terms value in the lookup
-                    // would make this conversion throw.
-                    Terms = Conversions.ToShort(rdr["Terms"]);
+                    // Terms falls back to 0 when the lookup has no value for it.
+                    if (!(rdr["Terms"] == DBNull.Value))
+                        Terms = Conversions.ToShort(rdr["Terms"]);
+                    else
+                        Terms = 0;
                     // The vendor's default account is preselected only when it exists in the
                     // loaded account list for the current division.
                     if (!(rdr["DefaultAPAccount"] == DBNull.Value))
