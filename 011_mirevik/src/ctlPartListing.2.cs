@@ -33,7 +33,7 @@ namespace mirevik
 
                 // Option lines always use the no-picture view. Only the parts query honours the
                 // user's picture setting.
-                sifSQL = sifSQL.Replace(BOMPartsView ?? "", "ProjectBOMItemsViewNoPic");
+                sifSQL = sifSQL?.Replace(BOMPartsView ?? "", "ProjectBOMItemsViewNoPic");
 
                 if (em7User.CurrentUser.ShowBOMPictures)
                 {
@@ -47,7 +47,11 @@ namespace mirevik
                 // An empty "()" in the query means there is no id list to search, so nothing is
                 // loaded.
                 if (STDSQL.Contains("()"))
+                {
+                    grid.EndUpdate();
+                    GetLeadTimes();
                     return;
+                }
                 // clear any previously loaded rows before filling again
                 if (dtSifOptions.Rows.Count > 0)
                 {
