@@ -131,6 +131,10 @@ namespace mirevik
 							{
 								val = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, 100));
 							}
+							else if (!(e.Cell.Column.Key == "Discount" | e.Cell.Column.Key == "MFGDisc"))
+							{
+								val = Conversions.ToDecimal(e.Cell.Value);
+							}
 						}
 
 						break;
@@ -144,6 +148,10 @@ namespace mirevik
 						if (Conversions.ToDecimal(e.Cell.Value) > 1)
 						{
 							val = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, 100));
+						}
+						else
+						{
+							val = Conversions.ToDecimal(e.Cell.Value);
 						}
 
 						break;
@@ -983,7 +991,7 @@ namespace mirevik
 						break;
 					}
 
-				case "PartNumber":
+				case "partnumber":
 					{
 						// Make sure to run the after grid edit mode section.
 						runAfterExitEditMode = true;
