@@ -102,9 +102,12 @@ namespace mirevik
                     cmd.CommandText = "Delete from ProjectQuoteBOMItems where BOMItemID in (" + ids + ")";
                     cmd.ExecuteNonQuery();
 
-                    cmd.CommandText = "Update Top (" + r.Cells["Qty"].Value + ")InventoryStockItems set ReservedForProject = Null, ReservedDate = Null, ReservedBy = Null, Type = Received, PhaseName = Null, Tag = Null, ProjectID = Null, ProjectPhaseID = Null where ReservedForProject = " + Functions.ProjectID + " and PartID = " + r.Cells["PartID"].Value;
+                    foreach (UltraGridRow row in PartsListingGrid.Selected.Rows)
+                    {
+                        cmd.CommandText = "Update Top (" + row.Cells["Qty"].Value + ")InventoryStockItems set ReservedForProject = Null, ReservedDate = Null, ReservedBy = Null, Type = 'Received', PhaseName = Null, Tag = Null, ProjectID = Null, ProjectPhaseID = Null where ReservedForProject = " + Functions.ProjectID + " and PartID = " + row.Cells["PartID"].Value;
 
-                    cmd.ExecuteNonQuery();
+                        cmd.ExecuteNonQuery();
+                    }
                 }
                 c.Close();
 
@@ -374,6 +377,8 @@ namespace mirevik
 
                     foreach (UltraGridRow foundPartsRow in this.FoundPartsGrid.Selected.Rows)
                     {
+                        qtyToAdd = Convert.ToDecimal(this.txtAddQty.EditValue);
+
                         if (foundPartsRow.Band.Columns.Exists("QtyMultiplyFactor") && foundPartsRow.Cells["QtyMultiplyFactor"].Value != DBNull.Value)
                             qtyToAdd = Convert.ToDecimal(Operators.MultiplyObject(qtyToAdd, foundPartsRow.Cells["QtyMultiplyFactor"].Value));
 
