@@ -155,13 +155,15 @@ namespace mirevik
         {
             this.SaveSnippet();
             // Clearing the id puts the form back in new-snippet mode for the next entry.
-            this.SnippetID = 0;
+            if (txtName.TextLength > 0)
+                this.SnippetID = 0;
         }
         private void btnSaveClose_Click(object sender, EventArgs e)
         {
             this.SaveSnippet();
-            // The host form is closed after SaveSnippet returns, whether or not a row was written.
-            ParentForm.Close();
+            // The host form is closed after SaveSnippet returns, only when the name allowed a save.
+            if (txtName.TextLength > 0)
+                ParentForm.Close();
         }
         private void btnNew_Click(object sender, EventArgs e)
         {
