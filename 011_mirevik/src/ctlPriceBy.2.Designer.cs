@@ -111,11 +111,14 @@ namespace mirevik
 
                 var connection = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                 var command = new System.Data.SqlClient.SqlCommand("", connection);
+                System.Data.SqlClient.SqlDataReader dataReader = null;
+                try
+                {
                 connection.Open();
                 command.CommandText = current;
                 command.Parameters.AddWithValue("@Key", keyValue);
                 command.Parameters.AddWithValue("@Vendor", Conversions.ToString(r.Cells["Vendor"].Value));
-                System.Data.SqlClient.SqlDataReader dataReader = command.ExecuteReader();
+                dataReader = command.ExecuteReader();
                 if (dataReader.Read())
                 {
                     int num;
@@ -135,9 +138,16 @@ namespace mirevik
                     }
                     row.Table.AcceptChanges();
                 }
-                dataReader.Close();
-                connection.Close();
-                PriceByGrid.EndUpdate();
+                }
+                finally
+                {
+                    if (dataReader != null)
+                    {
+                        dataReader.Close();
+                    }
+                    connection.Close();
+                    PriceByGrid.EndUpdate();
+                }
             }
         }
 
