@@ -147,6 +147,7 @@ namespace mirevik
             }
             PriceByGrid.AfterCellUpdate -= new Infragistics.Win.UltraWinGrid.CellEventHandler(PriceByGrid_AfterCellUpdate);
             PriceByGrid.AfterEnterEditMode -= new EventHandler(PriceByGrid_AfterEnterEditMode);
+            PriceByGrid.AfterExitEditMode -= new EventHandler(PriceByGrid_AfterExitEditMode);
             System.Data.SqlClient.SqlConnection con = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(sql, con);
             cmd.Parameters.AddWithValue("@KeyValue", keyValue ?? "");
