@@ -207,7 +207,7 @@ namespace mirevik
 					}
 				}
 				MainProjectForm.State = ParentProject?.Company?.ZipCodeInfo?.State;
-				pSales.PrjID = ParentProject.ID;
+				if (pSales != null) pSales.PrjID = ParentProject.ID;
 				MainProjectForm.Exempt = chkTaxExempt.Checked;
 				MainProjectForm.ThisProject = ParentProject;
 				MainProjectForm.GetSalesTaxRate();
@@ -240,7 +240,7 @@ namespace mirevik
 			emdataContext = null;
 			if (pSales != null)
 			{
-				pSales.CorpDivID = ParentProject.CorporateDivision.ID;
+				pSales.CorpDivID = ParentProject.CorporateDivision?.ID ?? 0;
 			}
 			EnableDisableOriginTax();
 		}
