@@ -13,6 +13,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using System.Windows.Forms;
 using System.Drawing.Printing;
+using System.Globalization;
 using DevExpress.Utils;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.Printing;
@@ -309,6 +310,7 @@ namespace mirevik
             this.UltraGroupBox4.Size = new System.Drawing.Size(336, 120);
             this.UltraGroupBox4.TabIndex = 578;
             this.UltraGroupBox4.Text = "Vendor Invoice Date";
+            this.UltraGroupBox4.Visible = false;
             // 
             // UltraOptionSet2
             // 
@@ -1046,6 +1048,18 @@ namespace mirevik
                                 break;
                             }
 
+                        case "LastQuarter":
+                            {
+                                SQLString = "select * from ProjectPayablesSearch where datepart(quarter,DueDate) = datepart(quarter,dateadd(quarter,-1,getdate())) and Year(DueDate) = year(dateadd(quarter,-1,getdate()))";
+                                break;
+                            }
+
+                        case "Last2Years":
+                            {
+                                SQLString = "select * from ProjectPayablesSearch where DueDate >= dateadd(year, -2, getdate())";
+                                break;
+                            }
+
                         case "GreaterThanToday":
                             {
                                 SQLString = "select * from ProjectPayablesSearch where DueDate >= CONVERT (datetime, CONVERT (varchar(11), GETDATE()))";
@@ -1144,6 +1158,18 @@ namespace mirevik
                         case "NextYear":
                             {
                                 SQLString = SQLString + " and Year(DueDate) = Year(getdate()) + 1";
+                                break;
+                            }
+
+                        case "LastQuarter":
+                            {
+                                SQLString = SQLString + " and datepart(quarter,DueDate) = datepart(quarter,dateadd(quarter,-1,getdate())) and Year(DueDate) = year(dateadd(quarter,-1,getdate()))";
+                                break;
+                            }
+
+                        case "Last2Years":
+                            {
+                                SQLString = SQLString + " and DueDate >= dateadd(year, -2, getdate())";
                                 break;
                             }
 
@@ -1367,31 +1393,31 @@ namespace mirevik
                 {
                     if (string.IsNullOrEmpty(SQLString))
                     {
-                        SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where CreateDate between '", dtCr8Start.Value), "' and '"), dtCr8End.Value), "'"));
+                        SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where CreateDate between '", SqlDate(dtCr8Start.Value)), "' and '"), SqlDate(dtCr8End.Value)), "'"));
                     }
                     else
                     {
-                        SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" and CreateDate between '", dtCr8Start.Value), "' and '"), dtCr8End.Value), "'")?.ToString());
+                        SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" and CreateDate between '", SqlDate(dtCr8Start.Value)), "' and '"), SqlDate(dtCr8End.Value)), "'")?.ToString());
                     }
                 }
                 else if (string.IsNullOrEmpty(SQLString))
                 {
-                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where CreateDate >= '", dtCr8Start.Value), "'"));
+                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where CreateDate >= '", SqlDate(dtCr8Start.Value)), "'"));
                 }
                 else
                 {
-                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and CreateDate >= '", dtCr8Start.Value), "'")?.ToString());
+                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and CreateDate >= '", SqlDate(dtCr8Start.Value)), "'")?.ToString());
                 }
             }
             else if (dtCr8End.Value is not null)
             {
                 if (string.IsNullOrEmpty(SQLString))
                 {
-                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where CreateDate <= '", dtCr8End.Value), "'"));
+                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where CreateDate <= '", SqlDate(dtCr8End.Value)), "'"));
                 }
                 else
                 {
-                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and CreateDate  <= '", dtCr8End.Value), "'")?.ToString());
+                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and CreateDate  <= '", SqlDate(dtCr8End.Value)), "'")?.ToString());
                 }
             }
 
@@ -1421,31 +1447,31 @@ namespace mirevik
                 {
                     if (string.IsNullOrEmpty(SQLString))
                     {
-                        SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where DueDate between '", dtDueStart.Value), "' and '"), dtDueEnd.Value), "'"));
+                        SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where DueDate between '", SqlDate(dtDueStart.Value)), "' and '"), SqlDate(dtDueEnd.Value)), "'"));
                     }
                     else
                     {
-                        SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" and DueDate between '", dtDueStart.Value), "' and '"), dtDueEnd.Value), "'")?.ToString());
+                        SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" and DueDate between '", SqlDate(dtDueStart.Value)), "' and '"), SqlDate(dtDueEnd.Value)), "'")?.ToString());
                     }
                 }
                 else if (string.IsNullOrEmpty(SQLString))
                 {
-                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where DueDate >= '", dtDueStart.Value), "'"));
+                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where DueDate >= '", SqlDate(dtDueStart.Value)), "'"));
                 }
                 else
                 {
-                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and DueDate >= '", dtDueStart.Value), "'")?.ToString());
+                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and DueDate >= '", SqlDate(dtDueStart.Value)), "'")?.ToString());
                 }
             }
             else if (dtDueEnd.Value is not null)
             {
                 if (string.IsNullOrEmpty(SQLString))
                 {
-                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where DueDate <= '", dtDueEnd.Value), "'"));
+                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where DueDate <= '", SqlDate(dtDueEnd.Value)), "'"));
                 }
                 else
                 {
-                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and DueDate  <= '", dtDueEnd.Value), "'")?.ToString());
+                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and DueDate  <= '", SqlDate(dtDueEnd.Value)), "'")?.ToString());
                 }
             }
 
@@ -1455,31 +1481,31 @@ namespace mirevik
                 {
                     if (string.IsNullOrEmpty(SQLString))
                     {
-                        SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where PaidOn between '", dtPaidStart.Value), "' and '"), dtPaidEnd.Value), "'"));
+                        SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where PaidOn between '", SqlDate(dtPaidStart.Value)), "' and '"), SqlDate(dtPaidEnd.Value)), "'"));
                     }
                     else
                     {
-                        SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" and PaidOn between '", dtPaidStart.Value), "' and '"), dtPaidEnd.Value), "'")?.ToString());
+                        SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" and PaidOn between '", SqlDate(dtPaidStart.Value)), "' and '"), SqlDate(dtPaidEnd.Value)), "'")?.ToString());
                     }
                 }
                 else if (string.IsNullOrEmpty(SQLString))
                 {
-                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where PaidOn >= '", dtPaidStart.Value), "'"));
+                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where PaidOn >= '", SqlDate(dtPaidStart.Value)), "'"));
                 }
                 else
                 {
-                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and PaidOn >= '", dtPaidStart.Value), "'")?.ToString());
+                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and PaidOn >= '", SqlDate(dtPaidStart.Value)), "'")?.ToString());
                 }
             }
             else if (dtPaidEnd.Value is not null)
             {
                 if (string.IsNullOrEmpty(SQLString))
                 {
-                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where PaidOn <= '", dtPaidEnd.Value), "'"));
+                    SQLString = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from ProjectPayablesSearch where PaidOn <= '", SqlDate(dtPaidEnd.Value)), "'"));
                 }
                 else
                 {
-                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and PaidOn  <= '", dtPaidEnd.Value), "'")?.ToString());
+                    SQLString = Conversions.ToString(SQLString + Operators.ConcatenateObject(Operators.ConcatenateObject(" and PaidOn  <= '", SqlDate(dtPaidEnd.Value)), "'")?.ToString());
                 }
             }
 
@@ -1565,6 +1591,11 @@ namespace mirevik
 
         private void UltraOptionSet1_ValueChanged(object sender, EventArgs e)
         {
+        }
+
+        private static string SqlDate(object value)
+        {
+            return Conversions.ToDate(value).ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture);
         }
     }
 }
