@@ -164,12 +164,13 @@ namespace mirevik
         }
 
         /// <summary>
-        /// The value passed in is not stored here. The ticket ID set in the constructor is the one
-        /// used.
+        /// The value passed in is stored as the ticket ID before the grid's rows are saved against
+        /// it.
         /// </summary>
         public int ServTicketID
         {
             set {
+                _STID = value;
                 InsertSalespeopleFromID("Service Ticket");
                 LoadExistingSalespeople();
                 isNew = false;
@@ -421,7 +422,7 @@ namespace mirevik
                 for (int i = 0; i < viewSalespeople.DataRowCount; i++)
                 {
                     int row = viewSalespeople.GetRowHandle(i);
-                    int salesID = Convert.ToInt32(viewSalespeople.GetRowCellValue(i, "ProjectSalespersonID"));
+                    int salesID = Convert.ToInt32(viewSalespeople.GetRowCellValue(row, "ProjectSalespersonID"));
                     var salesperson = db.ProjectSalesPeople.Find(salesID);
                     var repo = new EMDropDownValues(db);
                     var salespersonDropDown = repo.GetSalesperson(viewSalespeople.GetRowCellValue(row, "Salesperson").ToString(), this.cDivID);
@@ -626,7 +627,7 @@ namespace mirevik
         }
 
         /// <summary>
-        /// This sums all grid rows in whole percent: a fraction below 1 is multiplied by 100 and a
+        /// This sums all grid rows in whole percent: a value of 1 or below is multiplied by 100 and a
         /// larger value is taken as is. So 0.25 and 40 give 65. The result is also pushed to the
         /// owning project window when there is one.
         /// </summary>
@@ -639,7 +640,7 @@ namespace mirevik
                 {
                     var row = viewSalespeople.GetRowHandle(i);
                     var credit = Convert.ToDecimal(viewSalespeople.GetRowCellValue(row, "SalesCredit"));
-                    TotalCredit += (credit < 1) ? credit * 100 : credit;
+                    TotalCredit += (credit <= 1) ? credit * 100 : credit;
                 }
             }
 
@@ -748,7 +749,7 @@ namespace mirevik
             {
                 using (var db = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
                 {
-                    string sales = e.Value.ToString().TrimEnd();
+                    string sales = Convert.ToString(e.OldValue).TrimEnd();
                     var salesComms = db.ProjectCommissions.Count(pc => pc.ProjectId == this._PrID && pc.Salesperson.TrimEnd() == sales);
                     if (salesComms > 0)
                     {
@@ -806,7 +807,7 @@ namespace mirevik
                     if (String.IsNullOrEmpty(sales))
                     {
                         var selectedRows = viewSalespeople.GetSelectedRows();
-                        foreach (var selectedRow in selectedRows)
+                        foreach (var selectedRow in selectedRows.OrderByDescending(r => r))
                         {
                             int salesID = Convert.ToInt32(viewSalespeople.GetRowCellValue(selectedRow, "ProjectSalespersonID"));
                             if (salesID > 0)
