@@ -1209,8 +1209,8 @@ namespace mirevik
 
         /// <summary>
         /// Lookup waits until the zip text is longer than four characters, for example "9021" is
-        /// skipped and "90210" is looked up. The ZipCode object is created once and then reused for
-        /// later lookups. Saving relies on its ZipCodeID being non-zero.
+        /// skipped and "90210" is looked up. The ZipCode object is created when needed and reused for
+        /// later lookups, and a shorter zip clears it. Saving relies on its ZipCodeID being non-zero.
         /// </summary>
         public void LoadZip()
         {
@@ -1222,18 +1222,22 @@ namespace mirevik
                 }
                 zcode.LookupZip(txtZipCode.Text,  zcode);
             }
+            else
+            {
+                zcode = null;
+            }
         }
 
         /// <summary>
         /// Saves the new company after checking required fields in a fixed order, and only the
         /// first failing check shows a message. A field counts as required when its label text
         /// contains " *", so whatever sets those labels for the company type decides what gets
-        /// checked here. The connection is opened before validation and is closed only on the path
-        /// that reaches the insert. The duplicate prompt returns early and leaves it open.
+        /// checked here. The connection is opened before validation and is disposed when the method
+        /// exits on any path, including the early return from the duplicate prompt.
         /// </summary>
         private void Button3_Click(object sender, EventArgs e)
         {
-            SqlConnection cn = new (Functions.ADONet);
+            using SqlConnection cn = new (Functions.ADONet);
             SqlCommand cmd = new ("", cn);
             cn.Open();
 
