@@ -304,7 +304,7 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl
 				}
 
 				// The ShowDiscount column drives the tax-on-each-line box, not the discount box.
-				if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(rdr["ShowDiscount"], -1, false)))
+				if (rdr["ShowDiscount"] is not DBNull && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(rdr["ShowDiscount"], -1, false)))
 					chkTaxOnEachLine.CheckState = (CheckState)Conversions.ToInteger(rdr["ShowDiscount"]);
 				else
 					chkTaxOnEachLine.CheckState = CheckState.Unchecked;
