@@ -224,7 +224,7 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl {
                     }
                 }
 
-                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(reader["ShowDiscount"], -1, false))) {
+                if ((reader["ShowDiscount"] != DBNull.Value) && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(reader["ShowDiscount"], -1, false))) {
                     chkTaxOnEachLine.CheckState = (CheckState)Conversions.ToInteger(reader["ShowDiscount"]);
                 }
                 else {
