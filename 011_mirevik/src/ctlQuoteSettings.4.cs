@@ -182,7 +182,10 @@ namespace mirevik
                         sqlParameter = new SqlParameter("@SavedQuoteID", System.DBNull.Value);
                     }
 
-                    scm.Parameters.Add(sqlParameter);
+                    if (!scm.Parameters.Contains("@SavedQuoteID"))
+                    {
+                        scm.Parameters.Add(sqlParameter);
+                    }
 
                     if (cboTandC.SelectedIndex > -1)
                     {
