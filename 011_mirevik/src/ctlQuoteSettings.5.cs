@@ -217,6 +217,11 @@ namespace mirevik
             // footer editor. The next click writes the footer back to the row kept in BuilderID.
             if (Button3.Text == "Edit Selected")
             {
+                if (BuilderGrid.ActiveRow == null)
+                {
+                    conn.Close();
+                    return;
+                }
                 Button3.Text = "Save Changes";
                 // This needs an active row, and BuilderID keeps it until the save click.
                 BuilderID = Conversions.ToInteger(BuilderGrid.ActiveRow.Cells["ScopeBuilderID"].Value);
@@ -245,10 +250,16 @@ namespace mirevik
             {
                 cmd.CommandText = "update ScopeBuilder set rtfScopeItem = @rtfScopeItem, ScopeItem = @ScopeItem where scopeBuilderID = " + BuilderID.ToString();
                 cmd.Parameters.AddWithValue("@rtfScopeItem", QuoteFooter.BodyHtml);
-                cmd.Parameters.AddWithValue("@ScopeItem", Interaction.IIf(QuoteFooter.Content.GetFormattedPlainText().Length <= 2499, QuoteFooter.Content.GetFormattedPlainText(), QuoteFooter.Content.GetFormattedPlainText().Substring(0, 2499)));
+                cmd.Parameters.AddWithValue("@ScopeItem", QuoteFooter.Content.GetFormattedPlainText().Length <= 2499 ? QuoteFooter.Content.GetFormattedPlainText() : QuoteFooter.Content.GetFormattedPlainText().Substring(0, 2499));
                 cmd.ExecuteNonQuery();
-                BuilderGrid.Selected.Rows[0].Cells["ScopeItem"].Value = QuoteFooter.Content.GetFormattedPlainText();
-                BuilderGrid.Selected.Rows[0].Update();
+                foreach (UltraGridRow row in BuilderGrid.Rows)
+                {
+                    if (row.IsDataRow && Conversions.ToInteger(row.Cells["ScopeBuilderID"].Value) == BuilderID)
+                    {
+                        row.Cells["ScopeItem"].Value = QuoteFooter.Content.GetFormattedPlainText();
+                        row.Update();
+                    }
+                }
                 // Zero marks that no item is being edited.
                 BuilderID = 0;
                 Button3.Text = "Edit Selected";
@@ -274,12 +285,13 @@ namespace mirevik
             {
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(row.Cells["Apply"].Value, 1, false)))
                 {
-                    cmd.CommandText = "Select rtfScopeItem from ScopeBuilder where ScopeBuilderID = @ScopeBuilderID";
+                    cmd.CommandText = "Select isnull(rtfScopeItem, scopeItem) from ScopeBuilder where ScopeBuilderID = @ScopeBuilderID";
                     // The command is reused for each row, so the previous row's parameter must go
                     // first.
                     cmd.Parameters.Clear();
                     cmd.Parameters.AddWithValue("@ScopeBuilderID", row.Cells["ScopeBuilderID"].Value);
-                    string val = Conversions.ToString(cmd.ExecuteScalar());
+                    object scalar = cmd.ExecuteScalar();
+                    string val = scalar is DBNull ? "" : Conversions.ToString(scalar);
                     // Two line breaks separate consecutive scope items.
                     QuoteFooter.Content.InsertHtml(val + "<br /><br />", false);
                 }
