@@ -199,6 +199,7 @@ namespace mirevik
                     var nameString = e.Value?.ToString();
                     if (string.IsNullOrEmpty(nameString))
                     {
+                        viewQuotesTab.SetRowCellValue(e.RowHandle, e.Column, e.OldValue);
                         DevExpress.XtraEditors.XtraMessageBox.Show("A Name must be supplied for the quote.", "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     }
