@@ -170,7 +170,7 @@ namespace mirevik
                 return;
             }
 
-            ApplyFontColor((RadialMenuColorTool)e.Tool);
+            ProcessToolClick(e.Tool);
         }
 
         private void UltraRadialMenu1ListToolSelectedValueChanged(object sender, RadialMenuListToolSelectedValueChangedEventArgs e)
@@ -441,8 +441,8 @@ namespace mirevik
                 return;
             }
 
-            // The new style is built from _toolsFontStyle, which keeps flags from earlier calls on
-            // this control. It is not read from the selection's current style.
+            // The new style is built from the selection's current style, so its other flags are kept.
+            _toolsFontStyle = RichTextBox1.SelectionFont.Style;
             if (isChecked) {
                 _toolsFontStyle |= FontStyle.Bold;
             }
@@ -501,6 +501,7 @@ namespace mirevik
                 return;
             }
 
+            _toolsFontStyle = RichTextBox1.SelectionFont.Style;
             if (isChecked) {
                 _toolsFontStyle |= FontStyle.Italic;
             }
@@ -522,6 +523,7 @@ namespace mirevik
                 return;
             }
 
+            _toolsFontStyle = RichTextBox1.SelectionFont.Style;
             if (isChecked) {
                 _toolsFontStyle |= FontStyle.Underline;
             }
@@ -598,7 +600,7 @@ namespace mirevik
                 return;
             }
 
-            switch (rmTool.Text)
+            switch (rmTool.Key)
             {
                 case "Indent":
                     // SelectionIndent is in pixels. Each step adds or removes 15 pixels for the
