@@ -190,7 +190,7 @@ namespace mirevik
 				dr_Function = cmd.ExecuteReader(CommandBehavior.SingleResult);
 				if (dr_Function.Read())
 				{
-					fs = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + AxAeEntryBox1.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+					fs = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + AxAeEntryBox1.Text, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
 					BinaryWriter bw = new BinaryWriter(fs);
 
 					bw.Write((byte[])dr_Function["Document"]);
@@ -213,7 +213,7 @@ namespace mirevik
 			Ext = Strings.Mid(AxAeEntryBox1.Text, Strings.Len(AxAeEntryBox1.Text) - 3, 4);
 			if (Ext == ".xml")
 			{
-				if (string.IsNullOrEmpty(SSPrice.FileName))
+				if (AxAeEntryBox1.SelectedIndex > -1 && AxAeEntryBox1.Value != null && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(AxAeEntryBox1.Value, 0, false)))
 				{
 					doc.Load(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + AxAeEntryBox1.Text);
 				}
@@ -596,7 +596,7 @@ namespace mirevik
 												{
 													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateMfgDiscountaRedesign ", dr_Update["BOMItemID"]), ",1,'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
-													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), dr_Function["P%"]), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
+													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), Operators.DivideObject(dr_Function["P%"], 100)), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
 													break;
 												}
@@ -604,7 +604,7 @@ namespace mirevik
 												{
 													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateMfgDiscount3aRedesign ", dr_Update["BOMItemID"]), ",1,'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
-													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), dr_Function["P%"]), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
+													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), Operators.DivideObject(dr_Function["P%"], 100)), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
 													break;
 												}
@@ -612,7 +612,7 @@ namespace mirevik
 												{
 													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateMfgDiscount2aRedesign ", dr_Update["BOMItemID"]), ",1,'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
-													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), dr_Function["P%"]), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
+													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), Operators.DivideObject(dr_Function["P%"], 100)), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
 													break;
 												}
@@ -620,7 +620,7 @@ namespace mirevik
 												{
 													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateMfgDiscount4aRedesign ", dr_Update["BOMItemID"]), ",1,'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
-													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), dr_Function["P%"]), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
+													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), Operators.DivideObject(dr_Function["P%"], 100)), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
 													break;
 												}
@@ -668,7 +668,7 @@ namespace mirevik
 												{
 													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateMfgDiscountaRedesign ", dr_Update["BOMItemID"]), ",1,'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
-													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), dr_Function["D%"]), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
+													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), Operators.DivideObject(dr_Function["D%"], 100)), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
 													break;
 												}
@@ -676,7 +676,7 @@ namespace mirevik
 												{
 													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateMfgDiscount3aRedesign ", dr_Update["BOMItemID"]), ",1,'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
-													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), dr_Function["D%"]), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
+													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), Operators.DivideObject(dr_Function["D%"], 100)), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
 													break;
 												}
@@ -684,7 +684,7 @@ namespace mirevik
 												{
 													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateMfgDiscount2aRedesign ", dr_Update["BOMItemID"]), ",1,'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
-													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), dr_Function["D%"]), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
+													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), Operators.DivideObject(dr_Function["D%"], 100)), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
 													break;
 												}
@@ -692,7 +692,7 @@ namespace mirevik
 												{
 													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateMfgDiscount4aRedesign ", dr_Update["BOMItemID"]), ",1,'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
-													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), dr_Function["D%"]), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
+													cmdIndex.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdateCustomerDiscount2aRedesign ", dr_Update["BOMItemID"]), ","), Operators.DivideObject(dr_Function["D%"], 100)), ",'"), Strings.Replace(em7User.CurrentUser.FullName, "'", "''", 1, -1, Constants.vbBinaryCompare)), "'"));
 													cmdIndex.ExecuteNonQuery();
 													break;
 												}
