@@ -635,6 +635,11 @@ namespace mirevik
             {
                 // Get information fom drop
                 var destination = UltraTree1.GetNodeFromPoint(this.UltraTree1.PointToClient(new Point(e.X, e.Y)));
+                if (destination == null)
+                {
+                    return;
+                }
+
                 DocumentMapping dType = null;
                 // Only group nodes carry these keys, so dropping onto a record node leaves dType
                 // null. The branches below then do nothing.
@@ -687,10 +692,10 @@ namespace mirevik
                 if (e.Data.GetDataPresent(" System.Windows.Forms.TreeNode"))
                 {
                     // Get the node being dragged
-                    var node = (UltraTreeNode)e.Data.GetData("Infragistics.Win.UltraWinTree.UltraTreeNode");
+                    var node = (UltraTreeNode)e.Data.GetData(" System.Windows.Forms.TreeNode");
                     if (node.Tag.GetType() == Type.GetType("mirevik.Document"))
                     {
-                        Document doc = (Document)destination.Tag;
+                        Document doc = (Document)node.Tag;
                         if (dType is object)
                         {
                             // The id is read from the active node's Tag, not from the drop target.
@@ -1326,7 +1331,7 @@ namespace mirevik
         private void BackgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
             // Runs the per-group reload only when a category is set.
-            if (CurrentCategory != DragRecordType.None && !BackgroundWorker1.IsBusy && !BackgroundWorker2.IsBusy)
+            if (CurrentCategory != DragRecordType.None && !BackgroundWorker1.IsBusy)
             {
                 LoadRecentByCategory();
             }
