@@ -28,9 +28,11 @@ namespace mirevik
             ResultsCTL.Dock = DockStyle.Fill;
             pnlResults.Controls.Add(ResultsCTL);
             ResultsGrid = ResultsCTL.grid;
-            // Starts with the unfiltered query, so Run Query works before any criterion is
-            // touched.
+            // Starts limited to the divisions granted to the current user, so Run Query works
+            // before any criterion is touched.
             QString = "Select * from ReferencesAnalysis";
+            cDiv = "CorporateDivisionID IN (" + em7User.CurrentUser.GrantedInCorpDivs + ") AND ";
+            BuildSubClause();
             imGal = new ReferenceImageGallery() { Dock = DockStyle.Bottom };
             pnlDetails.Controls.Add(imGal);
 
@@ -283,6 +285,7 @@ namespace mirevik
             instRat = "";
             saleRat = "";
             overRat = "";
+            BuildSubClause();
         }
 
         private void chkHasPicture_CheckedChanged(object sender, EventArgs e)
