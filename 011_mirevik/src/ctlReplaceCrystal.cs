@@ -304,7 +304,7 @@ namespace mirevik
 					// Checking the box clears IsDefault on every mapping with the same
 					// OriginalFileName before setting it on this row, so each original report
 					// keeps at most one default.
-					if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(e.Cell.Value, 1, false)))
+					if (Conversions.ToBoolean(e.Cell.Value))
 					{
 						cmd.CommandText = "Update CrystalReportsReplacements Set IsDefault = 0 where OriginalFileName = @OriginalFileName";
 						cmd.Parameters.AddWithValue("@OriginalFileName", Conversions.ToString(e.Cell.Row.Cells["OriginalFileName"].Value) ?? "");
