@@ -258,10 +258,20 @@ namespace mirevik
                                 if (docIds.Count > 0)
                                 {
                                     progDeleting.Visible = true;
-                                    await docRepo.DeleteMultiFromDBByIDs(docIds, TableName, cBox?.Value?.ToString());
+                                    try
+                                    {
+                                        await docRepo.DeleteMultiFromDBByIDs(docIds, TableName, cBox?.Value?.ToString());
 
-                                    RetentionGrid.DeleteSelectedRows();
-                                    progDeleting.Visible = false;
+                                        RetentionGrid.DeleteSelectedRows();
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
+                                    }
+                                    finally
+                                    {
+                                        progDeleting.Visible = false;
+                                    }
                                 }
                             }
                         }
