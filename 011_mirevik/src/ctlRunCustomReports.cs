@@ -135,6 +135,7 @@ namespace mirevik
 
             while (iRead.Read())
             {
+              if (iRead.IsDBNull(0)) continue;
               UltraTreeNode iRow = new UltraTreeNode(Conversions.ToString(iRead[0]));
               iRow.Text = Conversions.ToString(iRead[0]);
               this.UltraTree1.Nodes.Add(iRow);
@@ -151,9 +152,12 @@ namespace mirevik
               iRow.Tag = iRead["ReportName"];
               iRow.Text = Conversions.ToString(iRead["FriendlyName"]);
               // Report nodes go under the category node keyed by ReportCategory, so this lookup
-              // depends on the first query having created every category; a null category would
-              // find no parent node.
-              this.UltraTree1.Nodes[iRead["ReportCategory"].ToString()].Nodes.Add(iRow);
+              // depends on the first query having created every category; a report with a null
+              // category has no parent node and is added at the top level.
+              if (iRead["ReportCategory"] is DBNull)
+                this.UltraTree1.Nodes.Add(iRow);
+              else
+                this.UltraTree1.Nodes[iRead["ReportCategory"].ToString()].Nodes.Add(iRow);
             }
               iRead.Close();
               iCon.Close();
@@ -171,9 +175,9 @@ namespace mirevik
 
             if(e.NewSelections.Count>0)
             {
-                // Val of a category name is usually 0, so selecting a category skips the reload; a
-                // category name starting with a positive number would be treated as a report.
-                if(Conversion.Val(e.NewSelections[0].Key) > 0)
+                // Category nodes carry no Tag and Val of a category name is usually 0, so selecting a
+                // category skips the reload, even when its name starts with a positive number.
+                if(e.NewSelections[0].Tag != null && Conversion.Val(e.NewSelections[0].Key) > 0)
                 {
                 SqlConnection iCon = new SqlConnection(Functions.ADONet);
                 SqlCommand iCmd = new SqlCommand("", iCon);
@@ -224,19 +228,19 @@ namespace mirevik
                 }
                 iRead.Close();
                 iCon.Close();
-                }
-                // When a category is selected, the collection and panel are left as they were, so
-                // this loop can add a second set of inputs for the last report's parameters.
+                // When a category is selected, the collection and panel are left as they were and
+                // no inputs are added.
                 if (ParameterCollection.Count > 0)
                 {
                     ctlCustomParameter iCtl;
 
-                    foreach (TelerikReportParameter iParam in ParameterCollection)
+                    foreach (TelerikReportParameter iReportParam in ParameterCollection)
                     {
-                        iCtl = new ctlCustomParameter(iParam);
+                        iCtl = new ctlCustomParameter(iReportParam);
                         iCtl.Dock = DockStyle.Top;
                         pnlParameters.Controls.Add(iCtl);
                     }
+                }
                 }
             }
         }
@@ -247,7 +251,7 @@ namespace mirevik
             {
               Interaction.MsgBox("No Report Selected To Run");
             }
-            else if(Conversion.Val(UltraTree1.SelectedNodes[0].Key) == 0)
+            else if(UltraTree1.SelectedNodes[0].Tag == null || Conversion.Val(UltraTree1.SelectedNodes[0].Key) == 0)
             {
               Interaction.MsgBox("No Report Selected To Run");
             }
