@@ -23,6 +23,7 @@ namespace mirevik
             {
                 Qry = Q;
                 RecordType = rType;
+                cboDragRecordType.Value = (short)RecordType;
                 lblQuery.Text = Q;
                 txtQueryName.Text = rWind.cboQueries.Text;
             }
