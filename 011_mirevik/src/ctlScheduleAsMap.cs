@@ -318,7 +318,7 @@ namespace mirevik
                 // calls the unit miles.
                 if (dist > 0)
                 {
-                    m.ToolTipText = m.ToolTipText + "\r\n\r\nDistance From Target: " + Math.Round(dist, 2).ToString() + " Miles";
+                    m.ToolTipText = m.ToolTipText + "\r\n\r\nDistance From Target: " + Math.Round(dist / 1.609344, 2).ToString() + " Miles";
                 }
 
                 if (chkShowToolTipAlways.Checked)
@@ -342,7 +342,7 @@ namespace mirevik
                     UsedLats[geoloc] = daisy;
                     // The offset is set after the marker joins the overlay, and the tooltip gets
                     // the same offset so it stays with the shifted pin.
-                    m.Offset = new Point(m.LocalPosition.X + daisy, m.LocalPosition.Y - daisy);
+                    m.Offset = new Point(m.Offset.X + daisy, m.Offset.Y - daisy);
                     m.ToolTip.Offset = m.Offset;
                 }
                 else
@@ -463,7 +463,7 @@ namespace mirevik
                 m.Tag = PrjID;
                 if (dist > 0)
                 {
-                    m.ToolTipText = m.ToolTipText + "\r\n\r\nDistance From Start: " + Math.Round(dist, 2).ToString() + " Miles";
+                    m.ToolTipText = m.ToolTipText + "\r\n\r\nDistance From Start: " + Math.Round(dist / 1.609344, 2).ToString() + " Miles";
                 }
 
                 if (chkShowToolTipAlways.Checked)
