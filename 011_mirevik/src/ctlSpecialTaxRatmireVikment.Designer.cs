@@ -378,7 +378,6 @@ public class ctlSpecialTaxratmireVikment : global::System.Windows.Forms.UserCont
 		cboChooseCounty.SelectedIndex = -1;
 		cboChooseCounty.Items.Clear();
 		cboChooseState.SelectedIndex = -1;
-		cboChooseState.Items.Clear();
 		optFindWhat.CheckedIndex = -1;
 	}
 
@@ -446,6 +445,10 @@ public class ctlSpecialTaxratmireVikment : global::System.Windows.Forms.UserCont
 						strSQL += "Select * from SpecialTaxBaseView Where SpecialTaxRateID is null";
 						break;
 				}
+			}
+			else if ((optFindWhat.CheckedItem.DataValue as string) == "Specials")
+			{
+				strSQL = "Select * from SpecialTaxBaseView Where SpecialTaxRateID is not null";
 			}
 		}
 
