@@ -153,7 +153,6 @@ namespace mirevik
                 }
 
                 rs.Close();
-                sqlcon.Close();
             }
             else if (!MainProjectForm.ThisProject.Company.DefaultBillToRemitTo.HasValue)
             {
@@ -165,6 +164,7 @@ namespace mirevik
                 btLabel.RecordID = Conversions.ToInteger(MainProjectForm.ThisProject.Company.DefaultBillToRemitTo);
                 btLabel.txtBillToAttention.Text = MainProjectForm.ThisProject.Company.DefaultBillToAttention;
             }
+            sqlcon.Close();
             HTMLEditor1.SpellCheckOptions.CurlyUnderlineImageFilePath = Application.StartupPath + @"\curly_underline_for_spell_checker.gif";
             HTMLEditor1.SpellCheckOptions.DictionaryFile.UserDictionaryFilePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\Dictionary.txt";
             Footer.SpellCheckOptions.CurlyUnderlineImageFilePath = Application.StartupPath + @"\curly_underline_for_spell_checker.gif";
@@ -218,9 +218,9 @@ namespace mirevik
                     sqlcmd.Parameters.AddWithValue("@QuotePrintType", PrintType);
                     sqlcmd.Parameters.AddWithValue("@ShowPartNumber", (int)CheckBoxEx1.CheckState);
                     sqlcmd.Parameters.AddWithValue("@ShowHeaderOnSeparatePage", (int)CheckBoxEx8.CheckState);
-                    // MostLikely is written as 1 when the project already has a most-likely quote
-                    // ID above zero, and 0 otherwise.
-                    sqlcmd.Parameters.AddWithValue("@MostLikely", MainProjectForm.ThisProject.MLQuoteID > 0 ? 1 : 0);
+                    // MostLikely is written as 0 when the project already has a most-likely quote
+                    // ID above zero, and 1 otherwise.
+                    sqlcmd.Parameters.AddWithValue("@MostLikely", MainProjectForm.ThisProject.MLQuoteID > 0 ? 0 : 1);
                     this.QuoteID = Conversions.ToInteger(sqlcmd.ExecuteScalar());
                     sqlcmd.Parameters.Clear();
                     // A new quote is linked to its budget, and then the budget list is reloaded so
