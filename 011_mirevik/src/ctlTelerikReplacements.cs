@@ -121,9 +121,9 @@ namespace mirevik
             switch ((e.Cell.Column.Key))
             {
                 case "IsDefault":
-                    // Compared loosely with Visual Basic rules, so a checked box stored as 1 or as
+                    // Converted with Visual Basic rules, so a checked box stored as 1 or as
                     // true both count as set.
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(e.Cell.Value, 1, false)))
+                    if (Conversions.ToBoolean(e.Cell.Value))
                     {
                         // ' Only one row per original report can have this setting
                         cmd.CommandText = "Update TelerikReportReplacements Set IsDefault = 0 where OriginalFileName = @OriginalFileName";
@@ -156,7 +156,7 @@ namespace mirevik
                     return;
                 case "Description":
                     cmd.CommandText = "Update TelerikReportReplacements Set Description = @Description where TelerikReportID = @TelerikReportID";
-                    cmd.Parameters.AddWithValue("@Description", Conversions.ToString(e.Cell.Value) ?? "");
+                    cmd.Parameters.AddWithValue("@Description", Convert.ToString(e.Cell.Value) ?? "");
                     cmd.Parameters.AddWithValue("@TelerikReportID", e.Cell.Row.Cells["TelerikReportID"].Value);
                     subs.PerformUpdateQry(cmd);
                     return;
