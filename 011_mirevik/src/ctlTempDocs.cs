@@ -126,6 +126,11 @@ namespace mirevik
 
 			if (Operators.CompareString(comps, "", false) > 0)
 				comps = comps.TrimEnd(',');
+			else
+			{
+				con.Close();
+				return;
+			}
 
 			// get the root level documents
 			Com.CommandText = "SELECT MyCompanyDocumentID, DocumentName, CompanyID FROM MyCompanyDocuments Where Companyid in (" + comps + ") and parentid = 0";
@@ -163,19 +168,26 @@ namespace mirevik
 						newRow1[0] = dr["MyCompanyDocumentID"];
 						newRow1[1] = dr["ParentID"];
 						newRow1[2] = newNode;
+						LeftOvers.Rows.Add(newRow1);
 					}
 				}
 
 				dr.Close();
 				con.Close();
-				while (LeftOvers.Rows.Count != 0)
+				int leftCount = -1;
+				while (LeftOvers.Rows.Count != 0 && LeftOvers.Rows.Count != leftCount)
+				{
+					leftCount = LeftOvers.Rows.Count;
 					DealWithLeftOvers();
+				}
+
+				LeftOvers.Clear();
 			}
 		}
 
 		public void DealWithLeftOvers()
 		{
-			foreach (DataRow r in LeftOvers.Rows)
+			foreach (DataRow r in LeftOvers.Select())
 			{
 				if (tvMyCompDocFolders.GetNodeByKey(Conversions.ToString(r["ParentID"])) is not null)
 				{
@@ -771,7 +783,7 @@ namespace mirevik
 
 						tDocsGrid.AfterCellUpdate += tDocsGrid_AfterCellUpdate;
 						Functions.ShowExplorer.TempDocsWatcher.Changed += Functions.ShowExplorer.TempDocsWatcher_Changed;
-						Functions.ShowExplorer.TempDocsWatcher.Created -= Functions.ShowExplorer.TempDocsWatcher_Created;
+						Functions.ShowExplorer.TempDocsWatcher.Created += Functions.ShowExplorer.TempDocsWatcher_Created;
 						con.Close();
 						break;
 					}
@@ -1168,11 +1180,6 @@ namespace mirevik
 							isCheckedOut = false;
 							break;
 						}
-						else
-						{
-							com.CommandText = subs.BuildIntegerPassingInsertQry("MoveTempDocs", Conversions.ToInteger(row.Cells["TempDocumentID"].Value));
-							subs.PerformUpdateQry(com);
-						}
 					}
 
 					if (!isCheckedOut)
@@ -1181,6 +1188,12 @@ namespace mirevik
 					}
 					else
 					{
+						foreach (UltraGridRow row in tDocsGrid.Selected.Rows)
+						{
+							com.CommandText = subs.BuildIntegerPassingInsertQry("MoveTempDocs", Conversions.ToInteger(row.Cells["TempDocumentID"].Value));
+							subs.PerformUpdateQry(com);
+						}
+
 						com.CommandText = "MoveTempDocToMyCompanyDocs " + tvMyCompDocFolders.ActiveNode.Key + "," + tvMyCompDocFolders.ActiveNode.RootNode.Key.Replace("C", "") + ",'" + cboMyCompanyDocumentType.Text.Replace("'", "''") + "','" + cboMyCompanyDocumentsSecurity.Text.Replace("'", "''") + "'," + em7User.CurrentUser.UserID.ToString();
 						subs.PerformUpdateQry(com);
 						ReloadGrid();
