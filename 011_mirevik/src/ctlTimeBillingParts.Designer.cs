@@ -25,6 +25,7 @@ namespace mirevik
         public ctlTimeBillingParts(object TEntryID)
         {
             this.InitializeComponent();
+            this._TimeEntryID = Conversions.ToInteger(TEntryID);
             this.PCTL = new GridTemplate((DataSet)null, "", DragRecordType.None);
             this.PCTL.Dock = DockStyle.Fill;
             this.pnlPartListingGrid.Controls.Add(this.PCTL);
@@ -190,9 +191,14 @@ namespace mirevik
                     case "CustomerDiscount":
                     case "Discount":
                     case "MFGDiscount":
+                    case "MFGDisc":
                         if (Conversions.ToDecimal(e.Cell.Value) > 1M)
                         {
                             num = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, 100));
+                        }
+                        else
+                        {
+                            num = Conversions.ToDecimal(e.Cell.Value);
                         }
                         break;
                     case "TaxRate":
@@ -235,7 +241,7 @@ namespace mirevik
                         command.Parameters.AddWithValue("@Value", Conversions.ToString(this.cboVendor.Value));
                         command.ExecuteNonQuery();
                         break;
-                    case "UOM":
+                    case "UnitOfMeasure":
                         command.CommandText = "Update TempQQParts set UnitOfMeasure = @Value where TempQQPartID = @TempQQPartID";
                         command.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value));
                         command.ExecuteNonQuery();
