@@ -381,7 +381,7 @@ namespace mirevik
 
         private void cboPunchTypes_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
-            Reload();
+            UltraButton1_Click(sender, EventArgs.Empty);
         }
 
         private void UltraButton1_Click(object sender, EventArgs e)
