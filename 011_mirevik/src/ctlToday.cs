@@ -320,6 +320,7 @@ namespace mirevik
             itmOpenServiceProposals.Text = "Open Service Proposals";
             itmExpiredServiceProposals.Key = "tpExpiredServiceProposals";
             itmExpiredServiceProposals.Text = "Expired Service Proposals";
+            itmPMSchedule.Key = "tpPMSchedule";
             itmPMSchedule.Tag = "3";
             itmPMSchedule.Text = "Preventative Maintenance Schedule";
             itmOpenSAInvoices.Key = "tpOpenSAInvoices";
