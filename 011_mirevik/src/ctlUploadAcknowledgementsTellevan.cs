@@ -90,15 +90,16 @@ namespace mirevik {
 					POID = Conversions.ToInteger(adoCmdQ.ExecuteScalar());
 					// ExecuteScalar returns null when nothing matches, and that converts to 0, so
 					// the manual-choice dialog opens. That dialog is expected to set POIDtoUse on
-					// this control; otherwise the value kept from an earlier file is used.
+					// this control; otherwise it stays 0 and the file is not imported.
 					if (POID > 0) {
 						POIDtoUse = POID;
 					} else {
+						POIDtoUse = 0;
 						ctlChoosePOForUpload choosepo = new ctlChoosePOForUpload(null, this, Conversions.ToString(cloneHeader.Rows[0]["CUSTOMER_PO_NO"]), null, null, null);
 						subs.AddV7ToolWindowDialog(choosepo, "No PO Matches Found. Manual Choice.");
 					}
-					// POIDtoUse is a field and is never reset between files, so a file with no
-					// match and no choice falls back on the previous file's PO.
+					// POIDtoUse is cleared before the manual choice, so a file with no match and
+					// no choice is not imported.
 					if (POIDtoUse > 0) {
             POID = POIDtoUse;
             CommissionResult = false;
@@ -233,6 +234,8 @@ namespace mirevik {
 					fs.Close();
 					this.Cursor = Cursors.Default;
 					o = null;
+          } else {
+            aRow.Cells["Process"].Value = false;
           }
 				}
 			}
@@ -259,8 +262,8 @@ namespace mirevik {
 				}
 			}
 			AckProcessGrid.Selected.Rows.Clear();
-			// Every checked file is deleted and its row removed, including files that found no PO
-			// and were never imported.
+			// Every checked file is deleted and its row removed; files that found no PO were
+			// unchecked above and stay listed.
 			foreach(UltraGridRow aRow in AckProcessGrid.Rows) {
 				if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(aRow.Cells["Process"].Value, true, false))) {
 					System.IO.File.Delete(Conversions.ToString(aRow.Cells["FullPath"].Value));
@@ -324,13 +327,13 @@ namespace mirevik {
             AckRefReturned = (AckRefID ?? "").Replace("/", "").Replace(@"\", "").Replace(".", "").Replace("%", "").Replace("+","");
             xdoc.Save(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\e-manage One Tellevan Acknowledgments\\" + "PO Num " + POIDReturned + " Ack Num " + AckRefReturned + ".xml");
           }
-						// Every file in the folder is appended, so rows already in the grid are
-						// listed again.
+						// Files in the folder that are not yet in the grid are appended.
 						string[] fl = System.IO.Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\e-manage One Tellevan Acknowledgments", "*.xml");
 						int z;
 						int loopTo1 = fl.GetUpperBound(0);
 						for (z = 0; z <= loopTo1; z++) {
 							System.IO.FileInfo fi = new System.IO.FileInfo(Conversions.ToString(fl[z]));
+							if (dtAcks.Rows.Cast<DataRow>().Any(r => Conversions.ToString(r["FullPath"]) == fi.FullName)) continue;
 							DataRow dr = dtAcks.NewRow();
 							dr["Process"] = true;
 							dr["FileName"] = fi.Name;
