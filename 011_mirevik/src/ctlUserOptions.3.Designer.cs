@@ -61,14 +61,15 @@ namespace mirevik
                         command.Parameters.Clear();
                         if (!((row.Cells["Division"].Value != RuntimeHelpers.GetObjectValue(System.DBNull.Value)) && Conversions.ToBoolean(RuntimeHelpers.GetObjectValue(Operators.ConditionalCompareObjectGreater(row.Cells["Division"].Value, "", false)))))
                         {
-                            command.CommandText = "Delete from ProjectImplementationLegend where ImplementationType = @ImplementationType";
+                            command.CommandText = "Delete from ProjectImplementationLegend where ImplementationType = @ImplementationType and CorporateDivisionID = @CorporateDivisionID";
                             command.Parameters.AddWithValue("@ImplementationType", row.Cells["ImplementationType"].Value.ToString());
                         }
                         else
                         {
-                            command.CommandText = "Delete from ProjectImplementationLegend where Division = @Division";
+                            command.CommandText = "Delete from ProjectImplementationLegend where Division = @Division and CorporateDivisionID = @CorporateDivisionID";
                             command.Parameters.AddWithValue("@Division", row.Cells["Division"].Value.ToString());
                         }
+                        command.Parameters.AddWithValue("@CorporateDivisionID", row.Cells["CorporateDivisionID"].Value);
                         subs.PerformUpdateQry(command);
                     }
                     this.ColorGrid.DeleteSelectedRows(false);
@@ -142,8 +143,11 @@ namespace mirevik
                     SqlConnection selectConnection = new SqlConnection(Functions.ADONet);
                     SqlCommand command = new SqlCommand("", selectConnection);
                     selectConnection.Open();
-                    command.CommandText = Conversions.ToString(Operators.ConcatenateObject("Delete from QBCompanyFiles where QBFileID = ", this.qbGrid.Selected.Rows[0].Cells["QBFileID"].Value));
-                    command.ExecuteNonQuery();
+                    foreach (UltraGridRow row in this.qbGrid.Selected.Rows)
+                    {
+                        command.CommandText = Conversions.ToString(Operators.ConcatenateObject("Delete from QBCompanyFiles where QBFileID = ", row.Cells["QBFileID"].Value));
+                        command.ExecuteNonQuery();
+                    }
                     selectConnection.Close();
                     subs.LoadCorporateDivisionsInfra(this.cboDivision);
                     this.LoadQBCompanies();
@@ -152,6 +156,11 @@ namespace mirevik
         }
         private void Button9_Click(object sender, EventArgs e)
         {
+            if ((this.ColorComboBox4.Value == null) || (this.ColorComboBox2.Value == null) || (this.cboInstallCorpDiv.SelectedIndex == -1))
+            {
+                Interaction.MsgBox("Please supply a corporate division and colors to continue", MsgBoxStyle.OkOnly, null);
+                return;
+            }
             SqlCommand cmd = new SqlCommand();
             if ((this.UltraOptionSet1.CheckedIndex == 0))
             {
