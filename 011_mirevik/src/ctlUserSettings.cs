@@ -157,8 +157,8 @@ namespace mirevik
                 subs.LoadDevExpressDropDown(cboStartingLocation, comps, compCols, "ID", "Name");
                 // A MapStartingLocation of zero or less means none is chosen and the lookup is
                 // left empty. The editor is given the company object, not its ID, and
-                // cboStartingLocation_EditValueChanged reads it back with "as EMCompany". An ID
-                // missing from the active list gives null.
+                // cboStartingLocation_EditValueChanged reads the chosen company back as the
+                // lookup's selected row. An ID missing from the active list gives null.
                 if (em7User.CurrentUser.MapStartingLocation > 0)
                     cboStartingLocation.EditValue = comps.Where(c => c.ID == em7User.CurrentUser.MapStartingLocation).FirstOrDefault();
 
@@ -172,8 +172,8 @@ namespace mirevik
 
                 subs.LoadDevExpressDropDown(cboDefaultSIFImport, templates, tempCols, "ID", "Name");
                 // Same rule as the starting location: zero means no default template, and the
-                // editor holds the template object that cboDefaultSIFImport_EditValueChanged casts
-                // back.
+                // editor holds the template object that cboDefaultSIFImport_EditValueChanged reads
+                // back as the selected row.
                 if (em7User.CurrentUser.sImport > 0)
                     cboDefaultSIFImport.EditValue = templates.Where(t => t.ID == em7User.CurrentUser.sImport).FirstOrDefault();
 
@@ -307,18 +307,19 @@ namespace mirevik
             if (isRunning) return;
             // Any empty or invalid address is rejected before saving, so the stored address keeps
             // its last valid value while the box shows the rejected text. Because the handler runs
-            // on every edit, these messages can appear while the user is still typing.
+            // on every edit, the reason is shown as the box's error text, not a message box.
             if (string.IsNullOrEmpty(txtEmail.Text))
             {
-                XtraMessageBox.Show("Email Address is Required.", "Email Rquired");
+                txtEmail.ErrorText = "Email Address is Required.";
                 return;
             }
             else if (subs.ValidateEmailAddressBoolean(txtEmail.Text) == false)
             {
-                XtraMessageBox.Show("This does not appear to be a valid e-mail address. Please try again.");
+                txtEmail.ErrorText = "This does not appear to be a valid e-mail address. Please try again.";
                 return;
             }
 
+            txtEmail.ErrorText = string.Empty;
             await UpdateUsersTable("EmailAddress", txtEmail.Text);
         }
 
@@ -508,7 +509,7 @@ namespace mirevik
         private async void cboDefaultSIFImport_EditValueChanged(object sender, EventArgs e)
         {
             if (isRunning) return;
-            EMProductImportTemplates temp = cboDefaultSIFImport.EditValue as EMProductImportTemplates;
+            EMProductImportTemplates temp = cboDefaultSIFImport.GetSelectedDataRow() as EMProductImportTemplates;
             // A cleared selection saves null to the database and 0 in memory, the same "none"
             // value the load treats as unset.
             await UpdateUsersTable("SifImportType", temp?.ID.ToString());
@@ -568,7 +569,7 @@ namespace mirevik
         private async void cboStartingLocation_EditValueChanged(object sender, EventArgs e)
         {
             if (isRunning) return;
-            EMCompany comp = cboStartingLocation.EditValue as EMCompany;
+            EMCompany comp = cboStartingLocation.GetSelectedDataRow() as EMCompany;
             // No company selected saves null in the database and 0 in memory, matching the "> 0
             // means set" rule at load.
             await UpdateUsersTable("MapStartingLocation", comp == null ? null : comp.ID.ToString());
