@@ -33,9 +33,12 @@ namespace mirevik
                 var existingInv = AllInvoices.Where(i => i.ID == inv.ID).First();
                 var idx = AllInvoices.IndexOf(existingInv);
                 AllInvoices[idx] = inv;
-                var poInv = curPo.Invoices.Where(i => i.ID == inv.ID).First();
-                var poIdx = curPo.Invoices.IndexOf(poInv);
-                curPo.Invoices[poIdx] = inv;
+                var poInv = curPo?.Invoices.Where(i => i.ID == inv.ID).FirstOrDefault();
+                if (poInv != null)
+                {
+                    var poIdx = curPo.Invoices.IndexOf(poInv);
+                    curPo.Invoices[poIdx] = inv;
+                }
             }
             else
             {
@@ -45,7 +48,7 @@ namespace mirevik
 
             // Runs only after the lists are updated. UpdateActualTotals re-sums every invoice on
             // the PO, including the one just added or replaced.
-            await UpdateActualTotals(curPo, inv);
+            if (curPo != null) await UpdateActualTotals(curPo, inv);
             ReloadPOValues(curPo);
             viewInvoices.RefreshData();
             viewPOs.RefreshData();
@@ -152,9 +155,12 @@ namespace mirevik
                 ack.InvoiceNumber = existingAck.InvoiceNumber;
                 var idx = AllAcks.IndexOf(existingAck);
                 AllAcks[idx] = ack;
-                var poAck = curPo.Acknowledgements.Where(a => a.ID == ack.ID).First();
-                var poIdx = curPo.Acknowledgements.IndexOf(poAck);
-                curPo.Acknowledgements[poIdx] = ack;
+                var poAck = curPo?.Acknowledgements.Where(a => a.ID == ack.ID).FirstOrDefault();
+                if (poAck != null)
+                {
+                    var poIdx = curPo.Acknowledgements.IndexOf(poAck);
+                    curPo.Acknowledgements[poIdx] = ack;
+                }
             }
             else
             {
