@@ -379,7 +379,7 @@ namespace mirevik {
             // Only the first two characters, upper-cased, pick the carrier. For example,
             // "1z999..." becomes "1Z" and goes to UPS, "79..." goes to FedEx, and anything else
             // falls through to USPS.
-            string trackingNumberPrefix = curAck.TrackingNumber.Substring(0, 2).ToUpper();
+            string trackingNumberPrefix = curAck.TrackingNumber.Substring(0, Math.Min(2, curAck.TrackingNumber.Length)).ToUpper();
 
             if (trackingNumberPrefix == "1Z") {
                 // UPS Tracking: Tracking numbers start with "1Z"
