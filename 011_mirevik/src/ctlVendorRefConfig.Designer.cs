@@ -822,7 +822,7 @@ namespace mirevik
                     if (!(nupMFGDisc.Value == DBNull.Value))
                     {
                         updateQry = ", MFGDiscount = @MFGDiscount";
-                        cmd1.Parameters.AddWithValue("@MFGDiscount", Interaction.IIf(Conversions.ToDouble(nupMFGDisc.Value) > 1, Conversions.ToDouble(nupMFGDisc.Value) / 100, nupMFGDisc.Value));
+                        cmd1.Parameters.AddWithValue("@MFGDiscount", Conversions.ToDouble(nupMFGDisc.Value) / 100);
                     }
 
                     updateQry = updateQry + ", HideOpts = @HideOpts";
@@ -831,7 +831,7 @@ namespace mirevik
                     if (((StateEditorButton)nupMFGCodeCustDisc.ButtonsRight[0]).Checked)
                     {
                         updateQry = updateQry + ", CustomerDiscount = @CustomerDiscount";
-                        cmd1.Parameters.AddWithValue("@CustomerDiscount", nupMFGCodeCustDisc.Value);
+                        cmd1.Parameters.AddWithValue("@CustomerDiscount", ToStoredFraction(nupMFGCodeCustDisc.Value));
                     }
                     else
                     {
@@ -841,7 +841,7 @@ namespace mirevik
                     if (((StateEditorButton)nupMFGCodeMargin.ButtonsRight[0]).Checked)
                     {
                         updateQry = updateQry + ", ProfitMargin = @ProfitMargin";
-                        cmd1.Parameters.AddWithValue("@ProfitMargin", nupMFGCodeMargin.Value);
+                        cmd1.Parameters.AddWithValue("@ProfitMargin", ToStoredFraction(nupMFGCodeMargin.Value));
                     }
                     else
                     {
@@ -851,7 +851,7 @@ namespace mirevik
                     if (((StateEditorButton)nupMFGCodeMarkup.ButtonsRight[0]).Checked)
                     {
                         updateQry = updateQry + ", Markup = @Markup";
-                        cmd1.Parameters.AddWithValue("@Markup", nupMFGCodeMarkup.Value);
+                        cmd1.Parameters.AddWithValue("@Markup", ToStoredFraction(nupMFGCodeMarkup.Value));
                     }
                     else
                     {
@@ -890,7 +890,7 @@ namespace mirevik
                                 if (!(nupMFGDisc.Value == DBNull.Value))
                                 {
                                     updateQry = ", MFGDiscount = @MFGDiscount";
-                                    cmd1.Parameters.AddWithValue("@MFGDiscount", Interaction.IIf(Conversions.ToDouble(nupMFGDisc.Value) > 1, Conversions.ToDouble(nupMFGDisc.Value) / 100, nupMFGDisc.Value));
+                                    cmd1.Parameters.AddWithValue("@MFGDiscount", Conversions.ToDouble(nupMFGDisc.Value) / 100);
                                 }
 
                                 updateQry = updateQry + ", HideOpts = @HideOpts";
@@ -899,7 +899,7 @@ namespace mirevik
                                 if (((StateEditorButton)nupMFGCodeCustDisc.ButtonsRight[0]).Checked)
                                 {
                                     updateQry = updateQry + ", CustomerDiscount = @CustomerDiscount";
-                                    cmd1.Parameters.AddWithValue("@CustomerDiscount", nupMFGCodeCustDisc.Value);
+                                    cmd1.Parameters.AddWithValue("@CustomerDiscount", ToStoredFraction(nupMFGCodeCustDisc.Value));
                                 }
                                 else
                                 {
@@ -909,7 +909,7 @@ namespace mirevik
                                 if (((StateEditorButton)nupMFGCodeMargin.ButtonsRight[0]).Checked)
                                 {
                                     updateQry = updateQry + ", ProfitMargin = @ProfitMargin";
-                                    cmd1.Parameters.AddWithValue("@ProfitMargin", nupMFGCodeMargin.Value);
+                                    cmd1.Parameters.AddWithValue("@ProfitMargin", ToStoredFraction(nupMFGCodeMargin.Value));
                                 }
                                 else
                                 {
@@ -919,7 +919,7 @@ namespace mirevik
                                 if (((StateEditorButton)nupMFGCodeMarkup.ButtonsRight[0]).Checked)
                                 {
                                     updateQry = updateQry + ", Markup = @Markup";
-                                    cmd1.Parameters.AddWithValue("@Markup", nupMFGCodeMarkup.Value);
+                                    cmd1.Parameters.AddWithValue("@Markup", ToStoredFraction(nupMFGCodeMarkup.Value));
                                 }
                                 else
                                 {
@@ -1049,7 +1049,14 @@ namespace mirevik
                             cboMFGCategory.Text = Conversions.ToString(rstReader["PartsCategory"] + "");
                             cboProductLine.Text = Conversions.ToString(rstReader["ProductLine"] + "");
                             cboManufacturer.Text = Conversions.ToString(rstReader["Manufacturer"] + "");
-                            nupMFGDisc.Value = Conversions.ToDouble(rstReader["MFGDiscount"]) * 100;
+                            if (!(rstReader["MFGDiscount"] == DBNull.Value))
+                            {
+                                nupMFGDisc.Value = Conversions.ToDouble(rstReader["MFGDiscount"]) * 100;
+                            }
+                            else
+                            {
+                                nupMFGDisc.Value = DBNull.Value;
+                            }
 
                             currentMFGAccountRow = null;
 
@@ -1101,6 +1108,13 @@ namespace mirevik
                 subs.AddV7ToolWindow(adminTool, "Import CAT Codes", null);
             }
 
+            private static object ToStoredFraction(object value)
+            {
+                if (value == null || value == DBNull.Value)
+                    return DBNull.Value;
+                return Conversions.ToDouble(value) / 100;
+            }
+
             private void txtMFGCode_Leave(object sender, EventArgs e)
             {
                 if (txtVendorRef.TextLength > 0)
@@ -1108,9 +1122,10 @@ namespace mirevik
                     SqlConnection cnn1 = new SqlConnection(Functions.ADONet);
                     SqlCommand cmd1 = new SqlCommand("", cnn1);
                     cnn1.Open();
-                    cmd1.CommandText = "Select Count(VendorRefID) from VendorRefConfig where VendorRef = @VendorRef and corporateDivisionID = @CorporateDivisionID";
+                    cmd1.CommandText = "Select Count(VendorRefID) from VendorRefConfig where VendorRef = @VendorRef and corporateDivisionID = @CorporateDivisionID and VendorRefID <> @VendorRefID";
                     cmd1.Parameters.AddWithValue("@VendorRef", txtVendorRef.Text);
                     cmd1.Parameters.AddWithValue("@CorporateDivisionID", cboCorporateDivision.Value);
+                    cmd1.Parameters.AddWithValue("@VendorRefID", VendorRefID);
                     if (Conversions.ToInteger(cmd1.ExecuteScalar()) > 0)
                     {
                         Interaction.MsgBox("This Vendor Ref already exists. You may not duplicate Vendor Ref's, even for different vendors", Constants.vbOKOnly);
