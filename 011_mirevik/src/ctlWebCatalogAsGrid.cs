@@ -38,6 +38,7 @@ namespace mirevik
 			SqlDataAdapter SubAccountAdapter4 = new SqlDataAdapter(cmd4);
 			cmd4.Connection = cn4;
 			cmd.Connection = cn;
+			cmd.CommandText = "SELECT * FROM Accounts Where parentid is null or parentid not in (SELECT AccountID FROM Accounts)";
 
 			// IDs starts null; if the master fill returns no rows it stays null, the comparison
 			// below treats null as empty, and no sub-level query runs.
