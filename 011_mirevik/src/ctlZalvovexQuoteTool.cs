@@ -453,19 +453,18 @@ namespace mirevik
 
             var vendorId = 0;
             int.TryParse(VendorID, out vendorId);
-            // The contract value is split on spaces and the first two pieces become the contract
-            // number and type. A value holding no space leaves only one piece, and reading
-            // contractInfo[1] then throws.
-            var contractInfo = cboContractType.EditValue.ToString().Split(' ');
+            // The displayed contract text is split at its first " - " into the contract number
+            // and type.
+            var contractInfo = cboContractType.Text.Split(new[] { " - " }, 2, StringSplitOptions.None);
             var webQuote = new EMWebServiceQuote()
             {
                 VendorID = vendorId,
                 ProjectID = project.ID,
                 ProjectName = project.ProjectName?.Trim(),
                 SoldToNumber = cboSoldTo.ItemIndex > -1 ? cboSoldTo.EditValue.ToString() : string.Empty,
-                SoldToName = cboSoldTo.ItemIndex > -1 ? cboSoldTo.Text.Split('-')[0].Trim() : string.Empty,
+                SoldToName = cboSoldTo.ItemIndex > -1 ? cboSoldTo.Text.Split(new[] { " - " }, StringSplitOptions.None)[1].Trim() : string.Empty,
                 ShipToNumber = cboShipTo.ItemIndex > -1 ? cboShipTo.EditValue.ToString() : string.Empty,
-                ShipToName = cboShipTo.ItemIndex > -1 ? cboShipTo.Text.Split('-')[0].Trim() : string.Empty,
+                ShipToName = cboShipTo.ItemIndex > -1 ? cboShipTo.Text.Split(new[] { " - " }, StringSplitOptions.None)[1].Trim() : string.Empty,
                 PricingContractNumber = contractInfo[0],
                 PricingContractType = contractInfo[1],
                 PricingOrderType = cboOrderType.EditValue?.ToString(),
@@ -530,13 +529,15 @@ namespace mirevik
                 else if (ex.Message.Contains("Order Line Items is missing"))
                 {
                     // When line items are missing, the quote items are rebuilt and submission is
-                    // tried once more. The same XML and saved file are sent again, so the retry
-                    // carries no newly generated content.
+                    // tried once more. The XML is generated and saved again before the retry.
                     try
                     {
                         using var _context = new EMDataContext();
                         var quoteRepo = new EMQuoteRepository(_context);
                         await quoteRepo.RebuildQuoteItemsAsync(quote); //rebuild quote items
+                        quoteXml = await ofdaService.GenerateQuoteXML(webQuote);
+                        if (chkMockUp.Checked) MockupInfoControl.AddMockupInfoToXML(quoteXml, PQuoteID);
+                        quoteXml.Save(path);
                         await SubmitWebServiceQuote(quoteXml, path, priceDate);
                     }
                     catch
