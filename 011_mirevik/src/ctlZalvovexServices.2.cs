@@ -393,11 +393,10 @@ namespace mirevik
                                                         waitingForm.Hide();
                                                     }
 
-                                                    // This clears the attached documents for every PO,
-                                                    // not only the one just sent. Documents picked for
-                                                    // later selected rows are dropped, so their uploads
-                                                    // do not happen.
-                                                    AttachedDocuments.Clear();
+                                                    // This clears the attached documents for the PO
+                                                    // just sent only, so documents picked for later
+                                                    // selected rows are still uploaded.
+                                                    AttachedDocuments.Remove(Conversions.ToInteger(r.GetCellValue("POID")));
                                                 }
                                             }
                                         }
@@ -532,32 +531,38 @@ namespace mirevik
             List<Task> tasks = new List<Task>();
             foreach (DataRow row in dtCurr.Rows)
             {
-                // Each row is checked on a thread-pool task, so these writes go to the shared
-                // DataTable from several threads at once. A failed write is swallowed and that row
-                // keeps the status it was loaded with.
+                // Each row is checked on a thread-pool task, and access to the shared DataTable is
+                // locked. A failed check or write is swallowed and that row keeps the status it
+                // was loaded with.
                 tasks.Add(Task.Run(async () =>
                 {
                     // A null or non-string LynxID skips the status call entirely. This covers
                     // orders saved as manual XML before anyone typed in their Lynx ID.
-                    var lynxId = row["LynxID"] as string;
+                    string lynxId;
+                    lock (dtCurr)
+                    {
+                        lynxId = row["LynxID"] as string;
+                    }
                     if (!string.IsNullOrEmpty(lynxId))
                     {
-                        var response = await ZalvovexLynxService.CheckStatusAsync(lynxId, "ORDER");
-                        var status = response.CheckStatusResult;
-                        if (!string.IsNullOrEmpty(status))
+                        try
                         {
-                            try
+                            var response = await ZalvovexLynxService.CheckStatusAsync(lynxId, "ORDER");
+                            var status = response.CheckStatusResult;
+                            if (!string.IsNullOrEmpty(status))
                             {
-                                row["OFDAStatus"] = status;
+                                lock (dtCurr)
+                                {
+                                    row["OFDAStatus"] = status;
+                                }
                             }
-                            catch { }
                         }
+                        catch { }
                     }
                 }));
             }
-            // The grid is bound only after every status check finishes. If any check throws,
-            // WhenAll rethrows, and because this method is async void the grid is never bound and
-            // the wait cursor is never reset.
+            // The grid is bound only after every status check finishes. A check that throws
+            // leaves its row with the status it was loaded with.
             await Task.WhenAll(tasks.ToArray());
             // The table name becomes the band key that the column lookups below depend on. Rename
             // one and you must rename the other.
