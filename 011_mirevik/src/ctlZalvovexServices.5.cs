@@ -227,7 +227,7 @@ namespace mirevik
 			// This first looks for a Value element equal to the shipment's first line number. If
 			// that lookup yields null, it falls back to a ShippingLineItemNumber element with that
 			// value. Each Single throws when there is no match or more than one.
-			string deliveryGroup = dgXml.Descendants(ns + "Value").SingleOrDefault(elem => elem.Value == firstLineNumber)?.Parent.Elements(ns + "UserDefine").Single(elem => elem.Attribute("Type").Value == "DeliveryGroup").Value
+			string deliveryGroup = dgXml.Descendants(ns + "Value").SingleOrDefault(elem => elem.Value == firstLineNumber)?.Parent.Elements(ns + "UserDefined").Single(elem => elem.Attribute("Type").Value == "DeliveryGroup").Value
 				?? dgXml.Descendants(ns + "ShippingLineItemNumber").Single(elem => elem.Value == firstLineNumber).Parent.Elements(ns + "UserDefined").Single(elem => elem.Attribute("Type").Value == "DeliveryGroup").Value;
 			return (shipment.Item1, shipment.Item2, int.Parse(deliveryGroup));
 		}
