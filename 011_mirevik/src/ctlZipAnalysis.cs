@@ -20,8 +20,8 @@ namespace mirevik
 
 		/// <summary>
 		/// Looks up ZipCode; on a hit it stores its city, state and region for the two buttons and
-		/// shows the row as a card. On a miss only a message is shown and the grid is never
-		/// created.
+		/// shows the row as a card. On a miss a message is shown, both buttons are disabled and
+		/// the grid is never created.
 		/// </summary>
 		public ctlZipAnalysis(string ZipCode)
 		{
@@ -55,6 +55,8 @@ namespace mirevik
 			}
 			else
 			{
+				UltraButton1.Enabled = false;
+				UltraButton2.Enabled = false;
 				Interaction.MsgBox("Zip Code Not Found!", MsgBoxStyle.OkOnly, null);
 			}
 			dr.Close();
