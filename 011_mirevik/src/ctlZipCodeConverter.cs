@@ -226,14 +226,16 @@ namespace mirevik
 
         private void zipGrid_AfterEnterEditMode(object sender, EventArgs e)
         {
-            // Adds a subscription on top of the one made in the zipGrid setter. AfterExitEditMode
-            // removes it again.
+            // Keeps the single subscription made in the zipGrid setter while editing.
+            // AfterExitEditMode leaves one subscription in place as well.
+            zipGrid.AfterCellUpdate -= zipGrid_AfterCellUpdate;
             zipGrid.AfterCellUpdate += zipGrid_AfterCellUpdate;
         }
 
         private void zipGrid_AfterExitEditMode(object sender, EventArgs e)
         {
             zipGrid.AfterCellUpdate -= zipGrid_AfterCellUpdate;
+            zipGrid.AfterCellUpdate += zipGrid_AfterCellUpdate;
         }
     }
 }
