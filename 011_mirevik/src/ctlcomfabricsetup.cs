@@ -806,9 +806,9 @@ namespace mirevik {
 		}
 
 		private async void btnSaveCOMM_Click(object sender, EventArgs e) {
-			// The save stops when EditValue is not an EMCompany, which includes when nothing is
-			// selected.
-			var comp = cboShipToMFG.EditValue as EMCompany;
+			// The save stops when the selected row is not an EMCompany, which includes when nothing
+			// is selected.
+			var comp = cboShipToMFG.GetSelectedDataRow() as EMCompany;
 			if (comp == null) {
 				XtraMessageBox.Show("Please select a Manufacturer to send to.", "Save Aborted", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
