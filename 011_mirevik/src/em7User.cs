@@ -570,9 +570,11 @@ namespace mirevik
             DocumentSecurityLevel = userSettings.DocumentSecurityLevel;
             DefaultShipTo = userSettings.DefaultShipToCompany;
             FiscalYearStart = (short) userSettings.FiscalMonthNumber;
-            // This assignment always replaces ActCostHr, so the ActualCostHrNew value set earlier
-            // only survives if ActualCostHr carries the same number.
-            ActCostHr = userSettings.ActualCostHr;
+            // ActualCostHr is only used when no positive ActualCostHrNew was taken earlier.
+            if (userSettings.ActualCostHrNew <= 0)
+            {
+                ActCostHr = userSettings.ActualCostHr;
+            }
             PMSifPath = userSettings.PMSifPath;
             // PMSifPath is overwritten by Functions.pth right after being read from the settings,
             // so the stored user value never survives Initialize.
