@@ -720,12 +720,12 @@ namespace mirevik
 				if ((dtInvStart.Value != null) & (dtInvEnd.Value != null)) {
 					// BETWEEN includes both ends; for example, 1 Mar to 31 Mar returns rows dated
 					// on either day.
-					sSQL = "Select * from qbPostListing where TransactionDate between '" + dtInvStart.Value + "' and '" + dtInvEnd.Value + "'";
+					sSQL = "Select * from qbPostListing where TransactionDate between '" + Convert.ToDateTime(dtInvStart.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + Convert.ToDateTime(dtInvEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
 				} else if ((dtInvStart.Value != null) & (dtInvEnd.Value == null)) {
-					sSQL = "Select * from qbPostListing where TransactionDate >= '" + dtInvStart.Value + "'";
+					sSQL = "Select * from qbPostListing where TransactionDate >= '" + Convert.ToDateTime(dtInvStart.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
 					
 				} else if ((dtInvStart.Value == null) & (dtInvEnd.Value != null)) {
-                    sSQL = "Select * from qbPostListing where TransactionDate <= '" + dtInvEnd.Value + "'";
+                    sSQL = "Select * from qbPostListing where TransactionDate <= '" + Convert.ToDateTime(dtInvEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
 					
 				}
 				// Each search rebinds the grid, which replaces the previous results rather than
