@@ -1013,9 +1013,9 @@ public class frmAcknowledgement : UserControl
 			}
 			else
 			{
-				// On a new acknowledgement, rows with a null AckQty get no item line and claim no
-				// stock.
-				if (!(ultraGridRow2.Cells["AckQty"].Value != DBNull.Value) || !(ultraGridRow2.Cells["AckQty"].Value != DBNull.Value))
+				// On a new acknowledgement, rows with a null or zero AckQty get no item line and
+				// claim no stock. A negative AckQty gets its item line but claims no stock.
+				if (!(ultraGridRow2.Cells["AckQty"].Value != DBNull.Value) || !Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(ultraGridRow2.Cells["AckQty"].Value, 0, TextCompare: false)))
 				{
 					continue;
 				}
@@ -1026,6 +1026,10 @@ public class frmAcknowledgement : UserControl
 				connection.Parameters.AddWithValue("@AckQty", Interaction.IIf(ultraGridRow2.Cells["AckQty"].Value == DBNull.Value, 0, ultraGridRow2.Cells["AckQty"].Value));
 				connection.Parameters.AddWithValue("@AckPrice", Interaction.IIf(ultraGridRow2.Cells["AckPrice"].Value == DBNull.Value, 0, ultraGridRow2.Cells["AckPrice"].Value));
 				connection.ExecuteScalar();
+				if (!Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow2.Cells["AckQty"].Value, 0, TextCompare: false)))
+				{
+					continue;
+				}
 				connection.Parameters.Clear();
 				// On a new acknowledgement an AcknowledgementID of 0 counts as unclaimed as well
 				// as null.
