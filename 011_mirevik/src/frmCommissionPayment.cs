@@ -76,7 +76,7 @@ namespace mirevik
             LoadDropDown(cboCommissionPlan, commissionPlans, CommissionPlanDisplayColumns, "Name", "Name", 0);
 
             var salespeople = CommPayment.ParentProject.ProjectSalespeople;
-            if (salespeople.Count > 0)
+            if (salespeople.Count > 0 && CommPayment.Salesperson == null)
                 CommPayment.Salesperson = salespeople[0];
             LookUpColumnInfo[] SalespersonDisplayColumns = { new LookUpColumnInfo("Name"), new LookUpColumnInfo("Division") };
             LoadDropDown(cboSalesperson, salespeople, SalespersonDisplayColumns, "Name", "Name", 0);
@@ -294,13 +294,13 @@ namespace mirevik
             if (chkUseEstimatedCost.Checked && CommPayment.Salesperson != null && 
                 CommPayment.OtherUser == null && !chkCalculateForProject.Checked)
             {
-                if (CommPayment.CommissionPlan.UseProfitMargin)
+                if (CommPayment.CommissionPlan?.UseProfitMargin == true)
                 {
                     // Profit subtracts journal cost, but the margin does not. For example, sale
                     // 1000, estimated cost 600 and journal cost 50 give a profit of 350 and a
                     // margin of 40%.
                     txtCommissionableProfit.EditValue = Math.Round(Selected.ActualCommissionableSale - Selected.EstimatedCost - Selected.JournalCost);
-                    txtProfitMargin.EditValue = Math.Round(((Selected.ActualCommissionableSale - Selected.EstimatedCost) / Selected.ActualCommissionableSale) * 100, 2);
+                    txtProfitMargin.EditValue = Selected.ActualCommissionableSale == 0 ? 0m : Math.Round(((Selected.ActualCommissionableSale - Selected.EstimatedCost) / Selected.ActualCommissionableSale) * 100, 2);
                     decimal profit = Convert.ToDecimal(txtCommissionableProfit.EditValue);
                     decimal pct = Convert.ToDecimal(txtProfitMargin.EditValue) / 100;
                     // PayUsing 0 is "% Paid" and uses paid × invoiced × credit percent. PayUsing 1
