@@ -342,7 +342,7 @@ namespace mirevik
 
             // Users who can't assign rights keep the dashboard's current right. When adding a new
             // dashboard, settingsDashboard is null, so this gives null, meaning no right.
-            int? newRightId = canAssignDashboardRights ? (cboDashRight.EditValue as EMApplicationRight)?.ID : settingsDashboard?.ApplicationRightId;
+            int? newRightId = canAssignDashboardRights ? cboDashRight.EditValue as int? : settingsDashboard?.ApplicationRightId;
 
             // The warning shows only when the right is being changed to one the user lacks.
             // Keeping an existing right never asks.
@@ -432,7 +432,7 @@ namespace mirevik
         {
             // When the right is null or not in the cached list, nothing is selected and the lookup
             // shows its "(None - everyone can view)" text.
-            cboDashRight.EditValue = applicationRights.FirstOrDefault(r => r.ID == rightId);
+            cboDashRight.EditValue = applicationRights.FirstOrDefault(r => r.ID == rightId)?.ID;
 
             cboDashRight.Properties.ReadOnly = !canAssignDashboardRights;
             cboDashRight.ToolTip = canAssignDashboardRights ? null : "You need the \"Can Assign User Rights to Dashboards\" user right to change this.";
