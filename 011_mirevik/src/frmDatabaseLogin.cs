@@ -45,6 +45,7 @@ namespace mirevik
         private List<EncryptedConnection> profiles = new List<EncryptedConnection>();
         private bool OptionsVisited;
         public string JWT;
+        private bool loginInProgress;
 
         #endregion
 
@@ -305,6 +306,7 @@ namespace mirevik
             // cursor, even on success.
             try
             {
+                loginInProgress = true;
                 btnLogin.Enabled = false;
                 // Each single quote in the username and password is doubled before they are passed
                 // to Authenticate, so the values sent differ from what was typed whenever a quote
@@ -384,6 +386,7 @@ namespace mirevik
                 this.txtPassword.Focus();
                 this.Cursor = Cursors.Default;
                 btnLogin.Enabled = true;
+                loginInProgress = false;
             }
 
             // The rights check runs after the session is started, because it reads
@@ -598,7 +601,7 @@ namespace mirevik
 
         private void txtUserName_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && !this.loginInProgress)
             {
                 this.Login();
             }
@@ -606,7 +609,7 @@ namespace mirevik
 
         private void cboProfiles_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && !this.loginInProgress)
             {
                 this.Login();
             }
@@ -614,7 +617,7 @@ namespace mirevik
 
         private void txtPassword_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && !this.loginInProgress)
             {
                 this.Login();
             }
