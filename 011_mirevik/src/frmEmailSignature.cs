@@ -69,12 +69,12 @@ namespace mirevik
 
                 // Saved HTML is kept as an empty "MsgText" div followed by a "Signature" div. When
                 // "Signature" exists but "MsgText" does not, the empty div is inserted into the
-                // stored text, not the editor text.
+                // editor text.
                 if (HtmlEditor1.Content.ElementExists("Signature"))
                 {
                     if (!HtmlEditor1.Content.ElementExists("MsgText"))
                     {
-                        signature.Signature = Strings.Replace(signature.Signature, "<div id=\"Signature\">", "<div id=\"MsgText\"><p>&nbsp;</p></div><div id=\"Signature\">");
+                        signature.Signature = Strings.Replace(HtmlEditor1.BodyHtml, "<div id=\"Signature\">", "<div id=\"MsgText\"><p>&nbsp;</p></div><div id=\"Signature\">");
                         HtmlEditor1.BodyHtml = signature.Signature;
                     }
                 }
