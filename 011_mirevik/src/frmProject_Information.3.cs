@@ -249,10 +249,9 @@ namespace mirevik
                         mySQLCommand.Parameters.AddWithValue("@ProjectContactID", e.Cell.Row.Cells["ProjectContactID"].Value);
                         foreach (UltraGridRow myRow in ContactGrid.Selected.Rows)
                         {
-                            // Whether the flag becomes 0 or 1 depends on whether the
-                            // IsInstallationContact column exists in band 0, not on the value in
-                            // the cell.
-                            if (cIC == null)
+                            // The flag becomes 1 only when the IsInstallationContact column exists
+                            // in band 0 and the edited row's cell in it is checked.
+                            if (cIC == null || !Conversions.ToBoolean(e.Cell.Row.Cells["IsInstallationContact"].Value))
                             {
                                 mySQLCommand.CommandText = "Update ProjectContacts SET IsInstallationContact = 0 WHERE ProjectID = @ProjectID and ProjectContactID = @ProjectContactID";
                             }
@@ -524,8 +523,7 @@ namespace mirevik
         private void textEdit1_TextChanged(object sender, EventArgs e)
         {
             // The name is saved straight to the database with the colon removed, but only for an
-            // existing project (non-blank ID). A new project only gets the warning, and its text
-            // keeps the colon.
+            // existing project (non-blank ID). The text has the colon removed in both cases.
             if (projectNameTextEdit.Text.Contains(":"))
             {
                 subs.GenerateShowInfo("Illegal Character Entry Detected", "You may not use ':' in the name of a project as it will interfere with integrating with QuickBooks.  Your Project Name has been updated automatically with the ':' removed", true);
@@ -539,10 +537,10 @@ namespace mirevik
                     cmd.CommandText = "Update Projects set ProjectName = @ProjectName where projectid = @ProjectID";
                     cmd.ExecuteNonQuery();
                     cn.Close();
-                    // Setting Text raises this handler again, but the new text has no colon, so it
-                    // does not recurse.
-                    projectNameTextEdit.Text = projectNameTextEdit.Text.Replace(":", "");
                 }
+                // Setting Text raises this handler again, but the new text has no colon, so it
+                // does not recurse.
+                projectNameTextEdit.Text = projectNameTextEdit.Text.Replace(":", "");
             }
         }
 
