@@ -657,7 +657,7 @@ namespace mirevik{
             }
             set
             {
-                _EndUserID = pCompanyLabel._EndUserID;
+                _EndUserID = value;
             }
         }
 
