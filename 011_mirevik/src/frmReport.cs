@@ -751,6 +751,7 @@ namespace mirevik
             }
 
             this.OptionID = OptionID;
+            this.entityID = entityID;
             this.FromDate = FromDate;
             toDate = ToDate;
             Show();
