@@ -503,9 +503,9 @@ namespace mirevik
                 SqlCmd.Parameters.AddWithValue("@TandCName", txtName.Text);
                 SqlCmd.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
                 SqlCmd.Parameters.AddWithValue("@TandCDescription", txtDescription.Text);
-                // Browse.FileName holds the same path as txtSubreport after browsing. It is stored
-                // as the original path that Upload Changes later reads from.
-                SqlCmd.Parameters.AddWithValue("@TandCOriginalPath", Browse.FileName);
+                // The path in txtSubreport is stored as the original path that Upload Changes
+                // later reads from.
+                SqlCmd.Parameters.AddWithValue("@TandCOriginalPath", txtSubreport.Text);
                 // The VarBinary size is set to the exact byte count, so the whole document is
                 // sent. For example, a 20,000-byte file gives a size of 20000.
                 var File = new System.Data.SqlClient.SqlParameter("@TandCDocument", SqlDbType.VarBinary, Data.Length);
@@ -614,7 +614,7 @@ namespace mirevik
                     try
                     {
                         conn = new SqlConnection(jalvoTec.BusinessObjects.Globals.ConnectionString);
-                        await conn.OpenAsync(ct).ConfigureAwait(false);
+                        await conn.OpenAsync(ct);
 
                         // CommandBehavior.SequentialAccess = stream row data instead of buffering (recommended for large BLOBs) 
                         cmd = conn.CreateCommand();
@@ -625,12 +625,12 @@ namespace mirevik
                         // GetStream instead of being loaded into memory whole. Columns must then
                         // be read in order; here there is only column 0. SingleRow matches the
                         // lookup by a single ID.
-                        reader = await cmd.ExecuteReaderAsync(CommandBehavior.SequentialAccess | CommandBehavior.SingleRow, ct).ConfigureAwait(false);
+                        reader = await cmd.ExecuteReaderAsync(CommandBehavior.SequentialAccess | CommandBehavior.SingleRow, ct);
 
                         // If the ID has no row, this throws. The catch below removes the target
                         // file and rethrows, so the exception leaves this async void handler and
                         // the rest of the selected rows are not downloaded.
-                        if (!await reader.ReadAsync(ct).ConfigureAwait(false))
+                        if (!await reader.ReadAsync(ct))
                             throw new InvalidOperationException("Document not found. Document ID =" + id.ToString());
 
                         // 1 MB write buffer
@@ -642,10 +642,10 @@ namespace mirevik
 
                         using (Stream sqlStream = reader.GetStream(0))
                         {
-                            await sqlStream.CopyToAsync(fs, bufferSize, ct).ConfigureAwait(false);
+                            await sqlStream.CopyToAsync(fs, bufferSize, ct);
                         }
 
-                        await fs.FlushAsync(ct).ConfigureAwait(false);
+                        await fs.FlushAsync(ct);
                     }
                     catch
                     {
