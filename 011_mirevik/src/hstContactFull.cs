@@ -271,9 +271,10 @@ namespace mirevik
         {
             if (this.hstGrid.ActiveRow != null)
             {
-                // AssignedTo is unboxed directly as int, so a DBNull in that column throws here
-                // instead of passing a null assignee.
-                ctlFollowUp control = new ctlFollowUp(this.hType, Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), this.MyRecord, new int?((int)this.hstGrid.ActiveRow.Cells["AssignedTo"].Value));
+                // AssignedTo is unboxed as int when present; a DBNull in that column is passed as a
+                // null assignee.
+                object assignedTo = this.hstGrid.ActiveRow.Cells["AssignedTo"].Value;
+                ctlFollowUp control = new ctlFollowUp(this.hType, Conversions.ToInteger(this.hstGrid.ActiveRow.Cells["RecordID"].Value), this.MyRecord, (assignedTo == null || assignedTo == DBNull.Value) ? null : new int?((int)assignedTo));
                 subs.AddDXToolWindow(control, "Follow-Up", null);
             }
         }
