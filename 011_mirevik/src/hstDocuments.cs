@@ -1311,7 +1311,7 @@ namespace mirevik
                 if (doc.DocumentMap.DocumentID > 0)
                 {
                     var cn1 = new SqlConnection(Functions.ADONet);
-                    var cmd1 = new SqlCommand("SELECT DocumentType FROM " + f.TableMapping + " WHERE " + f.ColumnMapping + " = " + doc.DocumentMap.DocumentID.ToString(), cn1);
+                    var cmd1 = new SqlCommand("SELECT DocumentType FROM " + f.TableMapping + " WHERE " + doc.DocumentMap.Column + " = " + doc.DocumentMap.DocumentID.ToString(), cn1);
                     cn1.Open();
                     f.Type = Conversions.ToString(cmd1.ExecuteScalar());
                     cn1.Close();
@@ -1322,11 +1322,10 @@ namespace mirevik
             else
             {
                 var Cn = new SqlConnection(Functions.ADONet);
-                string tableName = null;
-                string column = null;
-                // tableName and column are null here, so the statement text contains "Insert  ("
-                // with no target. New rows get type 'General' and are made public and not
-                // customer-viewable.
+                string tableName = doc.DocumentMap.Table;
+                string column = doc.DocumentMap.MapColumn;
+                // tableName and column come from the document's mapping. New rows get type
+                // 'General' and are made public and not customer-viewable.
                 var cmd = new SqlCommand("Insert " + tableName + " (UserID, CreatedBy, CreateDate, " + column + ", DocumentName, DocumentType, OriginalFileName, Pub, CustomerViewable, Document) Select " + Functions.UserID.ToString() + ", @CreatedBy, @CreateDate," + mapId.ToString() + ", @DocumentName, 'General', @DocumentName,1,0, Document From BriefcaseDocuments WHERE BriefcaseDocumentID = " + doc.BriefcaseDocumentID.ToString(), Cn);
                 cmd.Parameters.AddWithValue("@CreatedBy", em7User.CurrentUser.FullName ?? "");
                 cmd.Parameters.AddWithValue("@CreateDate", DateTime.Now);
@@ -1412,10 +1411,11 @@ namespace mirevik
                             cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject("Update " + TableName + " set DocumentName = @Value where " + DBCol + "DocumentID = ", e.Cell.Row.Cells["Ident"].Value));
                             cmd.Parameters.AddWithValue("@Value", name);
                             subs.PerformUpdateQry(cmd);
-                            // The cast throws if the row was never selected, because the
-                            // "Document" cell still holds DBNull.
-                            var doc = (Document)e.Cell.Row.Cells["Document"].Value;
-                            doc.DocumentName = Conversions.ToString(e.Cell.Value);
+                            // The cached Document is updated only if the row was selected before,
+                            // since otherwise the "Document" cell still holds DBNull.
+                            var doc = e.Cell.Row.Cells["Document"].Value as Document;
+                            if (doc != null)
+                                doc.DocumentName = Conversions.ToString(e.Cell.Value);
                         }
 
                         break;
@@ -1646,9 +1646,8 @@ namespace mirevik
 
         private void hstGrid_BeforeEnterEditMode(object sender, CancelEventArgs e)
         {
-            // allow is never set, so the gallery-image check below always runs. e.Cancel is also
-            // only ever set to true by the security checks, and the gallery branch can set it back
-            // to false.
+            // allow is never set, so the gallery-image check below runs whenever the security
+            // checks have not already cancelled the edit.
             bool allow = false;
             // This uses the same tiered rule as AfterSelectChange: "Medium" cannot edit "High",
             // "Low" can edit only "Low", and a null level is editable.
@@ -1667,7 +1666,7 @@ namespace mirevik
                 }
             }
 
-            if (!allow)
+            if (!allow && !e.Cancel)
             {
                 // The gallery flag can be edited only on Project images whose extension is .jpg or
                 // .png in one of the listed casings. Other casings, such as ".jPg", are refused.
