@@ -143,6 +143,10 @@ namespace mirevik
                 hstGrid.DisplayLayout.Bands[0].Columns["Pub"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
                 hstGrid.DisplayLayout.Bands[0].Columns["Pub"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
             }
+            else
+            {
+                hstGrid.DisplayLayout.Bands[0].Columns["Pub"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            }
 
             hstGrid.DisplayLayout.Bands[0].Columns["PopUpOnChild"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
             hstGrid.DisplayLayout.Bands[0].Columns["PopUpOnChild"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
