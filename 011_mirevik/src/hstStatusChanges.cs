@@ -21,6 +21,10 @@ namespace mirevik
         {
             try
             {
+                if (disposing)
+                {
+                    ctlNewHistoryItem.HistoryItemChanged -= HistoryItemChanged;
+                }
                 if (disposing && components is not null)
                 {
                     components.Dispose();
