@@ -357,10 +357,10 @@ namespace mirevik
         private void Button1_Click(System.Object sender, System.EventArgs e)
         {
             string in_str2 = null;
-            string rArticles = null;
-            // Splitting on single spaces means consecutive spaces yield empty entries, which also
+            string rArticles = "";
+            // Empty entries from consecutive or trailing spaces are dropped, so only real words
             // end up in the search terms.
-            string[] arrKeyword = this.txtFor.Text.Split(' ');
+            string[] arrKeyword = this.txtFor.Text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             short j;
 
             SqlConnection cnRelated = new SqlConnection(Functions.ADONet);
