@@ -876,6 +876,10 @@ namespace mirevik
             {
                 text = text + " AND IncidentType = '" + cboIncidentType.Text.Replace("'", "''") + "'";
             }
+            if (Operators.CompareString(cboIncidentLevel.Text, "", TextCompare: false) > 0)
+            {
+                text = text + " AND IncidentLevel = @IncidentLevel";
+            }
             if (Operators.CompareString(cboIncidentStatus.Text, "", TextCompare: false) > 0)
             {
                 text = text + " AND IncidentStatus = '" + cboIncidentStatus.Text.Replace("'", "''") + "'";
@@ -934,13 +938,20 @@ namespace mirevik
                     case "Last2Years":
                         text += " AND ClosedDate >= dateadd(year, -2, getdate())";
                         break;
+                    case "Never":
+                        text += " AND ClosedDate is null";
+                        break;
                 }
             }
             if (string.IsNullOrEmpty(text))
             {
                 text = "and Closed = 0";
             }
-            IncidentGrid.DataSource = subs.CreateDataTable("SELECT * FROM HelpDeskIncidentView WHERE IncidentType in (Select DropDownListItemText from DropDownListItems where DropDownListItemID in (Select HelpDeskTypeID from HelpDeskIncidentGroupJoin where HelpDeskGroupID in (Select HelpDeskGroupID from HelpDeskIncidentGroupMembers where UserID = " + Functions.UserID.ToString() + "))) and IncidentLevel in (Select HelpDeskIncidentLevel from HelpDeskIncidentGroups where HelpDeskGroupID in (Select HelpDeskGroupID from HelpDeskIncidentGroupMembers where Userid = " + Functions.UserID.ToString() + ")) " + text + " or AssignedToUserID = " + Functions.UserID.ToString() + " " + text + " order by AssignedToUserText, CreateDate");
+            var cmd = new System.Data.SqlClient.SqlCommand("SELECT * FROM HelpDeskIncidentView WHERE IncidentType in (Select DropDownListItemText from DropDownListItems where DropDownListItemID in (Select HelpDeskTypeID from HelpDeskIncidentGroupJoin where HelpDeskGroupID in (Select HelpDeskGroupID from HelpDeskIncidentGroupMembers where UserID = " + Functions.UserID.ToString() + "))) and IncidentLevel in (Select HelpDeskIncidentLevel from HelpDeskIncidentGroups where HelpDeskGroupID in (Select HelpDeskGroupID from HelpDeskIncidentGroupMembers where Userid = " + Functions.UserID.ToString() + ")) " + text + " or AssignedToUserID = " + Functions.UserID.ToString() + " " + text + " order by AssignedToUserText, CreateDate", new System.Data.SqlClient.SqlConnection(Functions.ADONet)) { CommandTimeout = 3600 };
+            cmd.Parameters.AddWithValue("@IncidentLevel", cboIncidentLevel.Text);
+            var tbl = new System.Data.DataTable();
+            new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(tbl);
+            IncidentGrid.DataSource = tbl;
             IncidentCTL.GridName = "Help Desk Incidents";
         }
 
