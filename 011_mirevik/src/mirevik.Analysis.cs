@@ -89,7 +89,7 @@ namespace mirevik
                 // Run main query async directly off the EF DbContext connection.
                 using (var context = new jalvoTec.EMDataContext())
                 {
-                    var dt = new DataTable();
+                    var dt = new DataTable(tableName);
                     var conn = context.Database.GetDbConnection();
                     bool shouldClose = false;
                     // The connection belongs to the EF context. It is opened only if closed and,
