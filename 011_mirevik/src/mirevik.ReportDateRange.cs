@@ -282,7 +282,7 @@ namespace mirevik
 					}
 					frmReport frmReport = new frmReport();
 					frmReport.Initialize();
-					frmReport.RunReport2("UnProcessed", Functions.UserID.ToString(), null, "", Conversions.ToDate(""), vDt);
+					frmReport.RunReport2("UnProcessed", Functions.UserID.ToString(), null, "", Conversions.ToDate(dtBegin.Value), vDt);
 					frmReport.AccessibleDescription = "Unprocessed Jobs Report";
 					subs.AddNewMDIWindow(frmReport);
 					break;
