@@ -263,7 +263,10 @@ namespace mirevik
                         // On failure CurrentDocument is set back to 1 and the alert stays open, so
                         // the upload can be retried.
                         Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
-                        conn.Open();
+                        if (conn.State != System.Data.ConnectionState.Open)
+                        {
+                            conn.Open();
+                        }
                         cmd.CommandText = @"Update " + docRow[@"TableMapping"] + @" set CurrentDocument = 1 where " + docRow[@"IDColumnMapping"] + @" = @RecordID";
                         // Clear is needed because the try block may already have added @Document
                         // or @RecordID to this command.
