@@ -472,7 +472,7 @@ namespace mirevik
             nRetVal = mixerGetControlDetailsA(hMixer, ref mxcd, MIXER_GETCONTROLDETAILSF_VALUE);
 
             /* '.... copying structure to type */
-            CopyStructFromPtr(CntrlDetails, mxcd.paDetails, Marshal.SizeOf(CntrlDetails));
+            CntrlDetails = (MIXERCONTROLDETAILS_UNSIGNED)Marshal.PtrToStructure(mxcd.paDetails, typeof(MIXERCONTROLDETAILS_UNSIGNED));
 
             if (mxc.lMaximum > 100)
             {
@@ -504,10 +504,10 @@ namespace mirevik
             mxline.cbStruct = Marshal.SizeOf(mxline);
             mxline.dwComponentType = componentType;
 
-            int lRetVal = mixerGetLineInfo(hMixer, mxline, MIXER_GETLINEINFOF_COMPONENTTYPE);
-            if (lRetVal != MMSYSERR_NOERROR)
+            int lRetVal = mixerGetLineInfoA(hMixer, ref mxline, MIXER_GETLINEINFOF_COMPONENTTYPE);
+            if (lRetVal == MMSYSERR_NOERROR)
             {
-                mxlctrl.cbStruct = Marshal.SizeOf(mxline);
+                mxlctrl.cbStruct = Marshal.SizeOf(typeof(MIXERLINECONTROLS));
                 mxlctrl.dwLineID = mxline.dwLineID;
                 mxlctrl.dwControl = ctrlType;
                 mxlctrl.cControls = 1;
@@ -521,11 +521,11 @@ namespace mirevik
                 MIXERCONTROL localMXC;
                 localMXC = default(MIXERCONTROL);
 
-                lRetVal = mixerGetLineControls(hMixer, mxlctrl, MIXER_GETLINECONTROLSF_ONEBYTYPE);
-                if (lRetVal != MMSYSERR_NOERROR)
+                lRetVal = mixerGetLineControlsA(hMixer, ref mxlctrl, MIXER_GETLINECONTROLSF_ONEBYTYPE);
+                if (lRetVal == MMSYSERR_NOERROR)
                 {
                     bReturn = Conversions.ToInteger(true);
-                    CopyStructFromPtr(mxc, mxlctrl.pamxctrl, Marshal.SizeOf(mxc));
+                    mxc = (MIXERCONTROL)Marshal.PtrToStructure(mxlctrl.pamxctrl, typeof(MIXERCONTROL));
                 }
                 else
                 {
@@ -549,9 +549,9 @@ namespace mirevik
         {
             bool functionReturnValue = false;
 
-            // The Visual Basic conversion maps true to -1 and false to 0. SetControlValue then
-            // clamps this to the control's lMinimum and lMaximum.
-            int nState = Conversions.ToInteger(MuteState);
+            // The Visual Basic conversion maps true to -1 and false to 0, so the sign is flipped
+            // to give 1 or 0. SetControlValue then clamps this to the control's lMinimum and lMaximum.
+            int nState = -Conversions.ToInteger(MuteState);
             functionReturnValue = SetControlValue(hMixerHandle, uMixerControls[(int)Control], nState);
             return functionReturnValue;
         }
