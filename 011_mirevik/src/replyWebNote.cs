@@ -176,11 +176,11 @@ namespace mirevik
                     // The reply is valid for five days: ValidTo is today's date plus 5, written as
                     // a quoted string that SQL Server parses, so the literal must be in a date
                     // format the server accepts.
-                    myCommand.CommandText = "Insert CustomerWebNotes(Name, NonPoolCustomer, CustomerWebNote, UserID, ValidFrom, ValidTo, ProjectNoteID) VALUES('Reply',1,@Note," + em7User.CurrentUser.UserID.ToString() + ",getdate(), '" + Conversions.ToString(DateAndTime.Today.AddDays(5)) + "', " + replyNoteID.ToString() + "); Select @@IDENTITY";
+                    myCommand.CommandText = "Insert CustomerWebNotes(Name, NonPoolCustomer, CustomerWebNote, UserID, ValidFrom, ValidTo, ProjectNoteID) VALUES('Reply',1,@Note," + em7User.CurrentUser.UserID.ToString() + ",getdate(), '" + DateAndTime.Today.AddDays(5).ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "', " + replyNoteID.ToString() + "); Select @@IDENTITY";
                 }
                 else
                 {
-                    myCommand.CommandText = "Insert CustomerWebNotes(Name, NonPoolCustomer, CustomerWebNote, UserID, ValidFrom, ValidTo, ServiceTicketNoteID) VALUES('Reply',1,@Note," + em7User.CurrentUser.UserID.ToString() + ",getdate(), '" + Conversions.ToString(DateAndTime.Today.AddDays(5)) + "', " + replyNoteID.ToString() + "); Select @@IDENTITY";
+                    myCommand.CommandText = "Insert CustomerWebNotes(Name, NonPoolCustomer, CustomerWebNote, UserID, ValidFrom, ValidTo, ServiceTicketNoteID) VALUES('Reply',1,@Note," + em7User.CurrentUser.UserID.ToString() + ",getdate(), '" + DateAndTime.Today.AddDays(5).ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "', " + replyNoteID.ToString() + "); Select @@IDENTITY";
                 }
                 myCommand.Parameters.AddWithValue("@Note", txtReply.Text);
                 // ExecuteScalar returns the identity of the new note; it becomes the
@@ -257,12 +257,12 @@ namespace mirevik
 
                 string strEmail = null;
                 myCommand.CommandText = "Select WorkEmail from contacts where contactID = " + ReplyCont.ToString();
-                // A contact with a null WorkEmail fails on Conversions.ToString, and a missing
-                // contact leaves strEmail null, which skips the e-mail.
+                // A contact with a null WorkEmail gives an empty string, and a missing contact
+                // leaves strEmail null; either skips the e-mail.
                 myReader = myCommand.ExecuteReader(CommandBehavior.SingleResult);
                 if (myReader.Read())
                 {
-                    strEmail = Conversions.ToString(myReader[0]);
+                    strEmail = Conversions.ToString(myReader[0] + "");
                 }
                 myReader.Close();
 
