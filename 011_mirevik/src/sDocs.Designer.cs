@@ -287,6 +287,8 @@ namespace mirevik
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
                 cmd.Connection = cn;
                 cn.Open();
+                try
+                {
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(UltraOptionSet1.Value, "Individually", false)))
                 {
                     foreach (UltraGridRow row in dGrid.Rows)
@@ -346,6 +348,11 @@ namespace mirevik
 
                         System.IO.File.WriteAllBytes(txtFileLocation.Text, ms.ToArray());
                     }
+                }
+                }
+                finally
+                {
+                    cn.Dispose();
                 }
 
                 Cursor = Cursors.Default;
