@@ -45,6 +45,7 @@ namespace torlaNor
         public ApplySnapshot Observe(TimeSpan elapsed, bool readVersion)
         {
             List<DirectoryInfo> fresh = NewTempDirs();
+            string installed = readVersion ? ReadInstalledVersion() : null;
 
             return new ApplySnapshot
             {
@@ -55,9 +56,9 @@ namespace torlaNor
                 CurrentBytes = CurrentBytes,
                 CurrentPresent = Directory.Exists(_currentDir),
                 NewTempDirs = fresh.Count,
-                InstalledVersion = readVersion ? ReadInstalledVersion() : null,
+                InstalledVersion = installed,
                 AppShown = _appShown != null && _appShown.WaitOne(0),
-                VersionRead = readVersion,
+                VersionRead = readVersion && installed != null,
             };
         }
 
