@@ -97,6 +97,10 @@ namespace mirevik.Mirevik
                                 {
                                     tempDiscount = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, 100));
                                 }
+                                else if (!(e.Cell.Column.Key == "Discount" | e.Cell.Column.Key == "MFGDisc"))
+                                {
+                                    tempDiscount = Conversions.ToDecimal(e.Cell.Value);
+                                }
 
                                 break;
                             case "TaxRate":
