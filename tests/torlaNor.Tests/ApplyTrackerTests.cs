@@ -51,6 +51,31 @@ public class ApplyTrackerTests
     }
 
     [Fact]
+    public void VersionFileMissingForOneTickIsReadOnTheNext()
+    {
+        // sq.version is not there yet on the first tick that asks for it.
+        var root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+        Directory.CreateDirectory(Path.Combine(root, "current"));
+        int pid;
+        using (var gone = Process.Start(new ProcessStartInfo("true") { UseShellExecute = false }))
+        {
+            gone.WaitForExit();
+            pid = gone.Id;
+        }
+        var args = DialogArgs.Parse(new[] { "--root", root, "--from", "7.3.9", "--to", "7.4.0", "--pid", pid.ToString() });
+        var watcher = new ApplyWatcher(args, DateTime.UtcNow, null);
+        var tracker = new ApplyTracker(args.To, args.Restart);
+
+        foreach (var at in new[] { 0.25, 10.5, 10.75 })
+            Assert.False(tracker.Next(watcher.Observe(S(at), tracker.NeedsInstalledVersion)).Close);
+        File.WriteAllText(Path.Combine(root, "current", "sq.version"),
+            "<package><metadata><version>7.4.0</version></metadata></package>");
+
+        Assert.Equal(DialogPhase.Updated, tracker.Next(watcher.Observe(S(11), tracker.NeedsInstalledVersion)).Phase);
+        Directory.Delete(root, true);
+    }
+
+    [Fact]
     public void VersionThatDidNotArriveClosesAsNotApplied()
     {
         var t = new ApplyTracker("7.4.0", false);
