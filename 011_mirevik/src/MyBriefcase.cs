@@ -1488,12 +1488,14 @@ public class MyBriefcase : UserControl
             // dSource is the node under the drop point, raised to its folder when it is a
             // document. dDest is the node being dragged. dSource's Tag becomes the new parent id.
             var dSource = UltraTree2.GetNodeFromPoint(UltraTree2.PointToClient(new Point(e.X, e.Y)));
+            if (dSource is null)
+                return;
             if (dSource.Tag.GetType() == Type.GetType("mirevik.Document"))
             {
                 dSource = dSource.Parent;
             }
 
-            var dDest = (UltraTreeNode)e.Data.GetData("Infragistics.Win.UltraWinTree.UltraTreeNode");
+            var dDest = (UltraTreeNode)e.Data.GetData(" System.Windows.Forms.TreeNode");
             // Dropping onto the dragged node's own folder, or dragging the root, is ignored.
             if (dSource.Tag == dDest.Tag | dDest.Text == "My Briefcase")
                 return;
