@@ -350,10 +350,13 @@ public partial class ctlQuoteSettings : System.Windows.Forms.UserControl {
                 ProcessScope();
             }
             else {
-                // An update edits the selected grid row in place instead of reloading, so this row
-                // must be the one being edited.
-                BuilderGrid.Selected.Rows[0].Cells["item"].Value = strScopeItem;
-                BuilderGrid.Selected.Rows[0].Update();
+                // An update edits the row being edited (BuilderID) in place instead of reloading.
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in BuilderGrid.Rows) {
+                    if (row.IsDataRow && Conversions.ToInteger(row.Cells["ScopeBuilderID"].Value) == BuilderID) {
+                        row.Cells["item"].Value = strScopeItem;
+                        row.Update();
+                    }
+                }
                 Button2.Text = "Add To Saved Items";
                 btnHeaderBuilder.Visible = false;
                 // Returns the panel to add mode, so the next save inserts a new row.
