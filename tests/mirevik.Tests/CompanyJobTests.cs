@@ -220,6 +220,26 @@ public class CompanyJobTests : IDisposable
             Assert.Equal("High", context.NapkinLeads.Single().Priority);
     }
 
+    // A new lead, as the open leads' "New Lead" opens it, has no contact yet: its Place / Remove On Hold opens no hold
+    // window (the hold needs the lead's contact and company) and does not throw. The lead's load ends by reading its
+    // follow-ups from SQL Server (raw T-SQL), which is not here: it is kept past that read.
+    [Fact]
+    public void A_new_leads_hold_button_opens_no_hold_window()
+    {
+        var lead = new ctlNewLead(1, 0, 0);
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(() => subs.AddDXToolWindow(lead, "Add / Edit Lead Record", null))));
+        try
+        {
+            ScreenRunner.Invoke(lead, "btnPlaceOnHold_Click", null, EventArgs.Empty);
+            Assert.Empty(Application.OpenForms.Cast<Form>().SelectMany(Hosted).OfType<mirevik.CompaniesAndContacts.Leads.ctlPlaceLeadOnHold>());
+        }
+        finally
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Text.StartsWith("Place / Remove Hold")).ToList()) form.Dispose();
+            lead.ParentForm.Dispose();
+        }
+    }
+
     // The contact import as the explorer's "Import Contacts" opens it (NewMenuStuff.OpenTab), with the user's second
     // division picked in its division box: the salesperson list becomes that division's. Its constructor ends by
     // reading the user's saved layout from SQL Server, which is not here: it is kept past that read, as OpenEntry does.
