@@ -629,11 +629,11 @@ namespace mirevik.Integrations.OFDA.Zalvovex
                 // that, so a shipment spanning groups goes under the first line's group.
                 string firstLineNumber = shipment.Item2.Descendants("{http://www.ofdaxml.org/schema}ShippingLineItemNumber").First().Value;
 
-                // This lookup reads elements named "UserDefine", not "UserDefined". It runs only
-                // when a Value element matches the line number.
+                // This lookup reads the matching line's UserDefined elements. It runs only when a
+                // Value element matches the line number.
                 string dgNumberStr = dgXml.Descendants("{http://www.ofdaxml.org/schema}Value")
                     .SingleOrDefault(elem => elem.Value == firstLineNumber)?.Parent
-                    .Elements("{http://www.ofdaxml.org/schema}UserDefine").Single(elem => elem.Attribute("Type").Value == "DeliveryGroup").Value;
+                    .Elements("{http://www.ofdaxml.org/schema}UserDefined").Single(elem => elem.Attribute("Type").Value == "DeliveryGroup").Value;
 
                 // When no Value element matches, the delivery group is taken from the line whose
                 // ShippingLineItemNumber equals the first line number.
