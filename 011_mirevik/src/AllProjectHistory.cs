@@ -130,9 +130,10 @@ namespace mirevik
                     subs.OpenNote(HistoryType.Project, recordId, projectId);
                     break;
                 case "Follow-Up":
-                    // The cast unboxes directly, so AssignedTo must hold an int value in the
-                    // focused row.
-                    ctlFollowUp ctlFollowUp = new ctlFollowUp(HistoryType.Project, recordId, projectId, (int)viewFullProjectHistory.GetFocusedRowCellValue("AssignedTo"));
+                    // AssignedTo is unboxed as int when present; a DBNull in the focused row is
+                    // passed as a null assignee.
+                    object assignedTo = viewFullProjectHistory.GetFocusedRowCellValue("AssignedTo");
+                    ctlFollowUp ctlFollowUp = new ctlFollowUp(HistoryType.Project, recordId, projectId, (assignedTo == null || assignedTo == DBNull.Value) ? null : new int?((int)assignedTo));
                     subs.AddDXToolWindow(ctlFollowUp, "Follow-Up");
                     break;
                 case "Document":
