@@ -64,6 +64,35 @@ public class OfdaShipmentTests
         }
     }
 
+    // The Process Documents tab hands a PO's shipments to the Zalvovex service's ProcessShipments. A shipment goes
+    // to the delivery group that its first line has in the latest DG acknowledgment, read from the line's
+    // UserDefined "DeliveryGroup".
+    [Fact]
+    public async Task A_Zalvovex_shipment_ships_the_open_acknowledgment_of_its_lines_delivery_group()
+    {
+        using (var db = new TestDatabase())
+        {
+            const string ofda = "http://www.ofdaxml.org/schema";
+            db.AddRows(new SavedOfdaxml { Ofdaxmlid = 40, Xmltype = "DG Acknowledgment", Ponumber = "P-100", Message = "Processed", CreateDate = new DateTime(2026, 3, 1), ProcessedDate = new DateTime(2026, 3, 1), VendorId = "9",
+                                          Xmlstring = "<Envelope xmlns='" + ofda + "'><OrderLineItem><Value>1</Value><UserDefined Type='DeliveryGroup'>2</UserDefined></OrderLineItem></Envelope>" },
+                       new SavedOfdaxml { Ofdaxmlid = 41, Xmltype = "Shipment", Ponumber = "P-100", AcknowledgmentNumber = "A-1", Message = "New", CreateDate = new DateTime(2026, 3, 4), VendorId = "9",
+                                          Xmlstring = "<Envelope xmlns='" + ofda + "'><Shipment><ShipmentNumber>S-1</ShipmentNumber><ShipDate>2026-03-04</ShipDate><Shipping><ShipType>LTL</ShipType><Carrier>Roadway</Carrier></Shipping>" +
+                                                      "<OrderLineItem><ShippingLineItemNumber>1</ShippingLineItemNumber><Quantity>1</Quantity></OrderLineItem></Shipment></Envelope>" });
+            db.AddRows(new ProjectPurchaseOrderAcknowledgements { ProjectPoacknowledgementId = 1, Poid = 3, AcknowledgementNumber = "A-1", AckNote = "DG 2", DeliveryGroup = 2, CreateDate = new DateTime(2026, 3, 1) });
+            db.AddRows(new ProjectPoitemsAckQty { PoackItemId = 1, ProjectPoitemId = 11, ProjectPoacknowledgementId = 1, AcknowledgedQty = 1 });
+            db.AddRows(new ProjectPOItemsAckQtyParts { AckPartID = 1, POAckItemID = 1, ChildLineNumber = 1, Quantity = 1 });
+
+            Assert.True(await new mirevik.Integrations.OFDA.Zalvovex.Zalvovex(null, null).ProcessShipments("P-100"));
+
+            using (var context = db.Context())
+            {
+                var ack = context.ProjectPurchaseOrderAcknowledgements.Single();
+                Assert.Equal((true, (DateTime?)new DateTime(2026, 3, 4), "Roadway"), (ack.Shipped, ack.ShipDate, ack.ShippedBy));
+                Assert.Equal("Processed", context.SavedOfdaxml.Single(sox => sox.Ofdaxmlid == 41).Message);
+            }
+        }
+    }
+
     private static ShipmentType Shipment(string po, DateTime shipped, string carrier) => new ShipmentType { Header = new ShipmentHeaderType {
         OrderCode = new OrderReferenceType { PONumber = po },
         ShipDate = new ShipmentHeaderTypeShipDate { Value = shipped },
