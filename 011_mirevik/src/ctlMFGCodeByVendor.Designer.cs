@@ -1118,13 +1118,13 @@ namespace mirevik
 
             if (!(nupMFGDisc.Value == DBNull.Value))
             {
-                propsData = ", MFGDiscount = " + Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(nupMFGDisc.Value, 1, false)), Operators.DivideObject(nupMFGDisc.Value, 100), nupMFGDisc.Value);
+                propsData = ", MFGDiscount = " + Operators.DivideObject(nupMFGDisc.Value, 100);
             }
 
             propsData = propsData + ", HideOpts = " + ((int)chkHideOpts.CheckState).ToString();
             if (((Infragistics.Win.UltraWinEditors.StateEditorButton)nupMFGCodeCustDisc.ButtonsRight[0]).Checked)
             {
-                propsData = Conversions.ToString(propsData + ", CustomerDiscount = " + nupMFGCodeCustDisc.Value);
+                propsData = Conversions.ToString(propsData + ", CustomerDiscount = " + Operators.DivideObject(nupMFGCodeCustDisc.Value, 100));
             }
             else
             {
@@ -1133,7 +1133,7 @@ namespace mirevik
 
             if (((Infragistics.Win.UltraWinEditors.StateEditorButton)nupMFGCodeMargin.ButtonsRight[0]).Checked)
             {
-                propsData = Conversions.ToString(propsData + ", ProfitMargin = " + nupMFGCodeMargin.Value);
+                propsData = Conversions.ToString(propsData + ", ProfitMargin = " + Operators.DivideObject(nupMFGCodeMargin.Value, 100));
             }
             else
             {
@@ -1142,7 +1142,7 @@ namespace mirevik
 
             if (((Infragistics.Win.UltraWinEditors.StateEditorButton)nupMFGCodeMarkup.ButtonsRight[0]).Checked)
             {
-                propsData = Conversions.ToString(propsData + ", Markup = " + nupMFGCodeMarkup.Value);
+                propsData = Conversions.ToString(propsData + ", Markup = " + Operators.DivideObject(nupMFGCodeMarkup.Value, 100));
             }
             else
             {
@@ -1176,13 +1176,13 @@ namespace mirevik
                         propsData = null;
                         if (!(nupMFGDisc.Value == DBNull.Value))
                         {
-                            propsData = Conversions.ToString(Operators.ConcatenateObject(", MFGDiscount = ", Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(nupMFGDisc.Value, 1, false)), Operators.DivideObject(nupMFGDisc.Value, 100), nupMFGDisc.Value)));
+                            propsData = Conversions.ToString(Operators.ConcatenateObject(", MFGDiscount = ", Operators.DivideObject(nupMFGDisc.Value, 100)));
                         }
 
                         propsData = propsData + ", HideOpts = " + ((int)chkHideOpts.CheckState).ToString();
                         if (((Infragistics.Win.UltraWinEditors.StateEditorButton)nupMFGCodeCustDisc.ButtonsRight[0]).Checked)
                         {
-                            propsData = Conversions.ToString(propsData + ", CustomerDiscount = " + nupMFGCodeCustDisc.Value);
+                            propsData = Conversions.ToString(propsData + ", CustomerDiscount = " + Operators.DivideObject(nupMFGCodeCustDisc.Value, 100));
                         }
                         else
                         {
@@ -1191,7 +1191,7 @@ namespace mirevik
 
                         if (((Infragistics.Win.UltraWinEditors.StateEditorButton)nupMFGCodeMargin.ButtonsRight[0]).Checked)
                         {
-                            propsData = Conversions.ToString(propsData + ", ProfitMargin = " + nupMFGCodeMargin.Value);
+                            propsData = Conversions.ToString(propsData + ", ProfitMargin = " + Operators.DivideObject(nupMFGCodeMargin.Value, 100));
                         }
                         else
                         {
@@ -1200,7 +1200,7 @@ namespace mirevik
 
                         if (((Infragistics.Win.UltraWinEditors.StateEditorButton)nupMFGCodeMarkup.ButtonsRight[0]).Checked)
                         {
-                            propsData = Conversions.ToString(propsData + ", Markup = " + nupMFGCodeMarkup.Value);
+                            propsData = Conversions.ToString(propsData + ", Markup = " + Operators.DivideObject(nupMFGCodeMarkup.Value, 100));
                         }
                         else
                         {
@@ -1345,7 +1345,7 @@ namespace mirevik
                         cboMFGCategory.Text = Conversions.ToString(Operators.ConcatenateObject(pRead["PartsCategory"], ""));
                         cboProductLine.Text = Conversions.ToString(Operators.ConcatenateObject(pRead["ProductLine"], ""));
                         cboManufacturer.Text = Conversions.ToString(Operators.ConcatenateObject(pRead["Manufacturer"], ""));
-                        nupMFGDisc.Value = Operators.MultiplyObject(pRead["MFGDiscount"], 100);
+                        nupMFGDisc.Value = pRead["MFGDiscount"] == DBNull.Value ? DBNull.Value : Operators.MultiplyObject(pRead["MFGDiscount"], 100);
                         currentMFGAccountRow = null;
                         if (!(pRead["ProfitMargin"] == DBNull.Value))
                         {
