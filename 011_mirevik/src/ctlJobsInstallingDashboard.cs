@@ -397,7 +397,7 @@ namespace mirevik
                         myCMD.CommandText = "Update ProjectOrderEntry set OrderStatus = @Value where projectorderid = @ProjectOrderID";
                         // OrderStatus is written as text, and an empty string is used when the
                         // conversion gives null.
-                        myCMD.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+                        myCMD.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
                         myCMD.Parameters.AddWithValue("@ProjectOrderID", e.Cell.Row.Cells["ProjectOrderID"].Value ?? DBNull.Value);
                         subs.PerformUpdateQry(myCMD);
                         break;
