@@ -25,7 +25,7 @@ namespace mirevik
                 case "Name":
                     {
                         dCom.CommandText = "Update ProjectOrderEntry set Name = @Value where projectorderid = @ProjectOrderID";
-                        dCom.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+                        dCom.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
                         subs.PerformUpdateQry(dCom);
                         foreach (BaseDocument tDoc in ((ProjectMainForm)ParentForm).TabbedView1.Documents)
                         {
@@ -210,7 +210,7 @@ namespace mirevik
                 case "OrderStatus":
                     {
                         dCom.CommandText = "Update ProjectOrderEntry set OrderStatus = @Value where projectorderid = @ProjectOrderID";
-                        dCom.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+                        dCom.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
                         subs.PerformUpdateQry(dCom);
                         break;
                     }
