@@ -554,7 +554,7 @@ namespace mirevik
                     {
                         cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject(
                             "Update CustomReports set FriendlyName = @FriendlyName where CustomReportID = ", e.Cell.Row.Cells["CustomReportID"].Value));
-                        cmd.Parameters.AddWithValue("@FriendlyName", Conversions.ToString(e.Cell.Value) ?? "");
+                        cmd.Parameters.AddWithValue("@FriendlyName", Convert.ToString(e.Cell.Value) ?? "");
                         subs.PerformUpdateQry(cmd);
                         break;
                     }
@@ -573,7 +573,7 @@ namespace mirevik
                     {
                         cmd.CommandText = Conversions.ToString(Operators.ConcatenateObject(
                             "Update CustomReports set ReportCategory = @ReportCategory where CustomReportID = ", e.Cell.Row.Cells["CustomReportID"].Value));
-                        cmd.Parameters.AddWithValue("@ReportCategory", Conversions.ToString(e.Cell.Value) ?? "");
+                        cmd.Parameters.AddWithValue("@ReportCategory", Convert.ToString(e.Cell.Value) ?? "");
                         subs.PerformUpdateQry(cmd);
                         break;
                     }
