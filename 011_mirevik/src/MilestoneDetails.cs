@@ -3051,7 +3051,7 @@ namespace mirevik
 					case "FriendlyName":
 						{
 							command.CommandText = "Update ProjectDocuments set DocumentName = @Value where ProjectDocumentID = @DocumentID";
-							command.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+							command.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
 							subs.PerformUpdateQry(command);
 							break;
 						}
@@ -3059,7 +3059,7 @@ namespace mirevik
 					case "DocumentType":
 						{
 							command.CommandText = "Update ProjectDocuments set DocumentType = @Value where ProjectDocumentID = @DocumentID";
-							command.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+							command.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
 							subs.PerformUpdateQry(command);
 							break;
 						}
