@@ -374,7 +374,7 @@ namespace mirevik
                     break;
                 case "QueryName":
                     cmd.CommandText = "Update SavedQueriesV7 set QueryName = @QueryName where SavedQueryID = @SavedQueryID";
-                    cmd.Parameters.AddWithValue("@QueryName", Conversions.ToString(e.Cell.Value) ?? "");
+                    cmd.Parameters.AddWithValue("@QueryName", Convert.ToString(e.Cell.Value) ?? "");
                     cmd.Parameters.AddWithValue("@SavedQueryID", e.Cell.Row.Cells["SavedQueryID"].Value);
                     subs.PerformUpdateQry(cmd);
                     break;
