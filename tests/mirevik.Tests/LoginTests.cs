@@ -44,4 +44,13 @@ public class LoginTests : IDisposable
             Assert.Equal(new[] { ": Please select a profile, or create one by clicking on 'Manage Profiles'" }, ScreenRunner.Messages);
         }
     }
+
+    // The session user's hourly cost, which time logs and action items record, is the user's new
+    // actual cost rate when one is set.
+    [Fact]
+    public void The_login_takes_the_users_new_hourly_cost()
+    {
+        using (new TestDatabase())
+            Assert.Equal(45m, SignIn.As(new jalvoTec.Models.InitUserSettingsV7 { Userid = 1, FullName = "Pat Lee", ActualCostHr = 30m, ActualCostHrNew = 45m }).ActualCostHour);
+    }
 }
