@@ -390,8 +390,12 @@ namespace mirevik
 
                 if (!chkCombine.Checked) // If not combining then process sheets individually.
                 {
+                    float baseRegrate = regrate;
+                    float baseOtrate = otrate;
                     foreach (UltraGridRow r in SheetGrid.Selected.Rows)
                     {
+                        regrate = baseRegrate;
+                        otrate = baseOtrate;
                         if (UseEmpRates == 1) // Get employee rates.
                         {
                             cn1.Open();
@@ -429,9 +433,9 @@ namespace mirevik
                         {
                             if (Overrun == 0) // Do not allow overruns.
                             {
-                                // ReviewReq 0 makes the entry carry ApprovedBy set to the current
-                                // user and the approved flag set to 1.
-                                ReviewReq = 0; // Force sheet for approval.
+                                // ReviewReq 1 leaves ApprovedBy empty and the approved flag set
+                                // to 0.
+                                ReviewReq = 1; // Force sheet for approval.
                                 subs.OpenNote(HistoryType.Project, 0, Functions.ProjectID, "The time entry exceeds the pre-set budget by " + Strings.FormatCurrency(TotalBudgetUsed - Budget) + ". Please ensure the entry is correct by approving this time entry.");
                             }
                             // Allow overrun.
@@ -466,6 +470,8 @@ namespace mirevik
                             }
                         }
 
+                        BudgetUsed = (float)TotalBudgetUsed;
+
                         /// Split Included hours with regular hours if needed.
                         decimal RegularHours;
                         decimal IncludedHoursUsed;
@@ -489,6 +495,8 @@ namespace mirevik
                             IncludedHoursUsed = 0m;
                         }
                         /// End Split Included hours with regular hours.
+
+                        RemainingIncHours -= IncludedHoursUsed;
 
                         // Create Billable Time Sheet ROW
                         var cmd3 = new SqlCommand();
@@ -574,8 +582,6 @@ namespace mirevik
                         TotalOverTime += Conversions.ToDecimal(r.Cells["Overtime"].Value);
                     }
 
-                    // Check Budget And process accordingly.
-                    double TotalBudgetUsed = (double)((float)TotalHours * regrate) + (double)((float)TotalOverTime * otrate) + BudgetUsed;
                     if (UseEmpRates == 1) // Get employee rates.
                     {
                         cn1.Open();
@@ -604,13 +610,14 @@ namespace mirevik
                         cn1.Close();
                     }
 
+                    // Check Budget And process accordingly.
+                    double TotalBudgetUsed = (double)((float)TotalHours * regrate) + (double)((float)TotalOverTime * otrate) + BudgetUsed;
                     if (TotalBudgetUsed > Budget) // As per above, handle budget issue VERY IMPORTANT
                     {
                         if (Overrun == 0) // Do not allow overruns.
                         {
-                            // ReviewReq 0 puts the current user and dtSheetDate into ApprovedBy
-                            // and ApprovedDate below.
-                            ReviewReq = 0; // Force sheet for approval.
+                            // ReviewReq 1 leaves ApprovedBy and ApprovedDate empty below.
+                            ReviewReq = 1; // Force sheet for approval.
                             subs.OpenNote(HistoryType.Project, 0, Functions.ProjectID, "The time entry exceeds the pre-set budget by " + Strings.FormatCurrency(TotalBudgetUsed - Budget) + ". Please ensure the entry is correct by approving this time entry.");
                         }
                         // Allow overrun.
