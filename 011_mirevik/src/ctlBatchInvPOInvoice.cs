@@ -1163,12 +1163,13 @@ namespace mirevik
                         {
                             if (row.IsDataRow)
                             {
-                                // This deletes every line for this account on the invoice,
-                                // regardless of class.
-                                Recordset.CommandText = "DELETE FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = @VendorInvoiceID AND AccountID = @AccountID";
+                                // This deletes one line of this account, amount and class.
+                                Recordset.CommandText = "DELETE TOP (1) FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = @VendorInvoiceID AND AccountID = @AccountID AND Amount = @Amount AND (ClassID = @ClassID OR (ClassID IS NULL AND @ClassID IS NULL))";
                                 Recordset.Parameters.Clear();
                                 Recordset.Parameters.AddWithValue("@VendorInvoiceID", POInvoiceID);
                                 Recordset.Parameters.AddWithValue("@AccountID", row.Cells["AccountID"].Value);
+                                Recordset.Parameters.AddWithValue("@Amount", row.Cells["Amount"].Value ?? DBNull.Value);
+                                Recordset.Parameters.AddWithValue("@ClassID", row.Cells["ClassID"].Value ?? DBNull.Value);
                                 Recordset.ExecuteNonQuery();
                             }
                         }
