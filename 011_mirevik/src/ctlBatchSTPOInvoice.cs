@@ -200,8 +200,9 @@ namespace mirevik
                     {
                         if (currentRow.IsDataRow)
                         {
-                            com.CommandText = "DELETE FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = " + POInvoiceID + " AND AccountID = " + currentRow.Cells["AccountID"].Value + " AND (ClassID = @ClassID OR (ClassID IS NULL AND @ClassID IS NULL))";
+                            com.CommandText = "DELETE TOP (1) FROM ProjectVendorInvoiceItemAccount WHERE VendorInvoiceID = " + POInvoiceID + " AND AccountID = " + currentRow.Cells["AccountID"].Value + " AND Amount = @Amount AND (ClassID = @ClassID OR (ClassID IS NULL AND @ClassID IS NULL))";
                             com.Parameters.Clear();
+                            com.Parameters.AddWithValue("@Amount", currentRow.Cells["Amount"].Value ?? DBNull.Value);
                             com.Parameters.AddWithValue("@ClassID", currentRow.Cells["ClassID"].Value ?? DBNull.Value);
                             com.ExecuteNonQuery();
                         }
@@ -486,7 +487,7 @@ namespace mirevik
                 return false;
             }
 
-            if (glAccount.Items.Count > 0 & glTotalAmount.Value > 0m)
+            if (glAccount.Items.Count > 0 & glTotalAmount.Value != 0m)
             {
                 Interaction.MsgBox("You have not accounted for all of the money on this Bill. Please map the entire amount and try again.");
                 return false;
