@@ -25,7 +25,7 @@ namespace mirevik
 
             if (dtInstallStart.Value != null)
             {
-                strCriteria = "StartTime >= '" + dtInstallStart.Value + "'";
+                strCriteria = "StartTime >= '" + Convert.ToDateTime(dtInstallStart.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
             }
             if (dtInstallEnd.Value != null)
             {
@@ -34,11 +34,11 @@ namespace mirevik
                 // first pass takes the else branch.
                 if (Operators.CompareString((string)strCriteria, "", false) > 0)
                 {
-                    strCriteria = strCriteria + " and EndTime <= '" + dtInstallEnd.Value + "'";
+                    strCriteria = strCriteria + " and EndTime <= '" + Convert.ToDateTime(dtInstallEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 }
                 else
                 {
-                    strCriteria = "EndTime <= '" + dtInstallEnd.Value + "'";
+                    strCriteria = "EndTime <= '" + Convert.ToDateTime(dtInstallEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 }
             }
 
