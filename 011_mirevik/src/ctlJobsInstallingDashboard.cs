@@ -116,7 +116,7 @@ namespace mirevik
                         // Both dates are needed because they form the BETWEEN range. If either is
                         // missing, the user is warned and nothing below runs.
                         if (dtStart.Value != null && dtEnd.Value != null)
-                            selected = "InstallingCustomViewForDesktop" + Interaction.IIf(cboDivision.Text == "All Divisions", " Where AuditDateStart between '" + dtStart.Value + "' and '" + dtEnd.Value + "'", " Where CorporateDivisionID = " + cboDivision.Value + " and AuditDateStart between '" + dtStart.Value + "' and '" + dtEnd.Value + "'");
+                            selected = "InstallingCustomViewForDesktop" + Interaction.IIf(cboDivision.Text == "All Divisions", " Where AuditDateStart between '" + Convert.ToDateTime(dtStart.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + Convert.ToDateTime(dtEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'", " Where CorporateDivisionID = " + cboDivision.Value + " and AuditDateStart between '" + Convert.ToDateTime(dtStart.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + Convert.ToDateTime(dtEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'");
                         else
                         {
                             Interaction.MsgBox("You must supply start and end dates to run custom queries on the map data");
@@ -204,7 +204,7 @@ namespace mirevik
                         // This check repeats the one made for the map query, so dt2 is never used
                         // unset on the Custom path.
                         if (dtStart.Value != null && dtEnd.Value != null)
-                            dt2 = subs.CreateDataTable(Conversions.ToString("Select * from InstallSelectedDates" + Interaction.IIf(cboDivision.Text == "All Divisions", " Where AuditDateStart between '" + dtStart.Value + "' and '" + dtEnd.Value + "'", " Where CorporateDivisionID = " + cboDivision.Value + " and AuditDateStart between '" + dtStart.Value + "' and '" + dtEnd.Value + "'")));
+                            dt2 = subs.CreateDataTable(Conversions.ToString("Select * from InstallSelectedDates" + Interaction.IIf(cboDivision.Text == "All Divisions", " Where AuditDateStart between '" + Convert.ToDateTime(dtStart.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + Convert.ToDateTime(dtEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'", " Where CorporateDivisionID = " + cboDivision.Value + " and AuditDateStart between '" + Convert.ToDateTime(dtStart.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + Convert.ToDateTime(dtEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'")));
                         else
                         {
                             Interaction.MsgBox("You must supply start and end dates to run custom queries on the map data");
@@ -252,7 +252,7 @@ namespace mirevik
                     {
                         // The Custom branch has no date check of its own. It relies on the earlier
                         // return when either date is missing.
-                        dt = subs.CreateDataTable(Conversions.ToString("Select * from TBSAcknowledgements where ProjectOrderID in (Select ProjectOrderID from InstallSelectedDates" + Interaction.IIf(cboDivision.Text == "All Divisions", " Where AuditDateStart between '" + dtStart.Value + "' and '" + dtEnd.Value + "'", " Where CorporateDivisionID = " + cboDivision.Value + " and AuditDateStart between '" + dtStart.Value + "' and '" + dtEnd.Value + "'") + ")"));
+                        dt = subs.CreateDataTable(Conversions.ToString("Select * from TBSAcknowledgements where ProjectOrderID in (Select ProjectOrderID from InstallSelectedDates" + Interaction.IIf(cboDivision.Text == "All Divisions", " Where AuditDateStart between '" + Convert.ToDateTime(dtStart.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + Convert.ToDateTime(dtEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'", " Where CorporateDivisionID = " + cboDivision.Value + " and AuditDateStart between '" + Convert.ToDateTime(dtStart.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + Convert.ToDateTime(dtEnd.Value).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") + ")"));
                         break;
                     }
             }
