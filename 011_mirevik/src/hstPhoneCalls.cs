@@ -53,5 +53,11 @@ namespace mirevik
         {
             if (hType == type && MyRecord == parentID) LoadPhoneCalls();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) ctlNewHistoryItem.HistoryItemChanged -= HistoryItemChanged;
+            base.Dispose(disposing);
+        }
     }
 }
