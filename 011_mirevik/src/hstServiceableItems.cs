@@ -51,5 +51,11 @@ namespace mirevik
         {
             if (hType == type && MyRecord == parentID) LoadServiceableItems();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) ctlNewHistoryItem.HistoryItemChanged -= HistoryItemChanged;
+            base.Dispose(disposing);
+        }
     }
 }
