@@ -52,5 +52,11 @@ namespace mirevik
         {
             if (hType == type && MyRecord == parentID) LoadProjects();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) ctlNewHistoryItem.HistoryItemChanged -= HistoryItemChanged;
+            base.Dispose(disposing);
+        }
     }
 }
