@@ -47,5 +47,11 @@ namespace mirevik
         {
             if (hType == type && MyRecord == parentID) LoadServiceAgreements();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) ctlNewHistoryItem.HistoryItemChanged -= HistoryItemChanged;
+            base.Dispose(disposing);
+        }
     }
 }
