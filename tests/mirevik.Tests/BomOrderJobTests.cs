@@ -173,6 +173,27 @@ public class BomOrderJobTests : IDisposable
         }
     }
 
+    [Fact]
+    public void A_quantity_edited_on_an_item_added_from_inventory_is_refused_and_put_back()
+    {
+        ctlOrderEntry entry = EnterOrder();
+        ScreenRunner.Invoke(entry, "btnSave_ItemClick", null, null);
+        ScreenRunner.Invoke(entry, "btnAddUnMappedPart_ItemClick", null, null);
+        var items = ScreenRunner.Field<GridView>(entry, "viewItems");
+        ScreenRunner.Run(() => items.SetRowCellValue(0, items.Columns["Qty"], 3.0));
+        var item = (EMOrderItem)items.GetRow(0);
+        item.FromInventory = true;  // as an item reserved from inventory comes
+
+        // The user types 5 in its quantity: the grid writes the cell, then tells of the change with the old value.
+        item.Qty = 5.0;
+        ScreenRunner.Invoke(entry, "viewItems_CellValueChanged", items, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(0, items.Columns["Qty"], 5.0, 3.0));
+
+        Assert.Equal(new[] { "Can Not Edit: You can not changed the quantity on this item as it was added from Inventory.\n\nPlease Reserve the correct quantity in the BOM and re-process." }, ScreenRunner.Messages);
+        Assert.Equal(3.0, Convert.ToDouble(items.GetRowCellValue(0, "Qty")));
+        using (var db = new EMDataContext())
+            Assert.Equal(3.0, db.ProjectOrderItems.Single().Qty);
+    }
+
     // Rules and error paths of the two jobs: a part added with no BOM chosen, an order saved without a
     // required field.
     [Fact]
