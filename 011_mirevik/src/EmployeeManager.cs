@@ -289,20 +289,20 @@ namespace mirevik
 			// reaches this line.
 			cnn.Close();
 
-			// This subscribes to the HistoryItemChanged event on ctlNewHistoryItem. The handler is
-			// not removed in Dispose, so the subscription lasts as long as that event source holds
-			// it.
+			// This subscribes to the HistoryItemChanged event on ctlNewHistoryItem. Dispose removes
+			// the handler.
 			ctlNewHistoryItem.HistoryItemChanged += RefreshNotes;
 		}
 
 		/// <summary>
-		/// Only the designer components container is disposed here. The connection and readers used
-		/// in the constructor have already been closed there.
+		/// The history handler is removed and the designer components container is disposed here.
+		/// The connection and readers used in the constructor have already been closed there.
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
+				ctlNewHistoryItem.HistoryItemChanged -= RefreshNotes;
 				if (components != null)
 				{
 					components.Dispose();
