@@ -733,8 +733,11 @@ namespace mirevik {
             queryText = "Select * from EmployeesByDivision";
 
             subs.LoadCorporateDivisionsInfra(cboCorporateDivision);
-            // Starts with no division chosen.
+            // Starts with no division chosen, so limited to the divisions granted to the current
+            // user.
             cboCorporateDivision.SelectedIndex = -1;
+            cDiv = "CorporateDivisionID IN (" + em7User.CurrentUser.GrantedInCorpDivs + ") AND ";
+            BuildSubClause();
         }
 
         /// <summary>
