@@ -1,5 +1,8 @@
 using System;
+using System.Data;
 using System.Linq;
+using DevExpress.XtraGrid.Views.Grid;
+using evneNix.Tests;
 using jalvoTec;
 using jalvoTec.BusinessObjects;
 using mirevik;
@@ -81,5 +84,27 @@ public class ProjectJobTests : IDisposable
 
         Assert.Equal(message, refused?.Message);
         using (var db = BehindLogin.Db()) Assert.Empty(db.Projects);
+    }
+
+    // The salespeople of a new project (ctlProjectSalespeople, kept in memory until the project is saved): the user
+    // selects the first two of three and confirms their delete; the one not selected stays.
+    [Fact]
+    public void Deleting_two_selected_salespeople_of_a_new_project_leaves_the_one_not_selected()
+    {
+        using (var sales = new ctlProjectSalespeople(true, "Project", 0))
+        {
+            ScreenRunner.Invoke(sales, "ctlProjectSalespeople_Load", sales, EventArgs.Empty);
+            foreach (string name in new[] { "Dana Cole", "Jordan Fox", "Sam Reed" })
+                sales.AddSalesperson(name, 30, "", "Sales");
+            var view = ScreenRunner.Field<GridView>(sales, "viewSalespeople");
+            view.SelectRow(0);
+            view.SelectRow(1);
+
+            ScreenRunner.Answer = "Yes";
+            try { ScreenRunner.Invoke(sales, "btnRemove_Click", null, EventArgs.Empty); }
+            finally { ScreenRunner.Answer = null; }
+
+            Assert.Equal(new[] { "Sam Reed" }, sales.dtSalespeople.Rows.Cast<DataRow>().Select(r => (string)r["Salesperson"]));
+        }
     }
 }
