@@ -338,6 +338,7 @@ namespace mirevik
                         case "Name":
                             if (string.IsNullOrEmpty(e.Value?.ToString()))
                             {
+                                viewQuotesTab.SetRowCellValue(e.RowHandle, e.Column, e.OldValue);
                                 XtraMessageBox.Show("A Name must be supplied for the quote.", "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                             }
                             else
@@ -353,6 +354,7 @@ namespace mirevik
                             {
                                 quote.MostLikely = Convert.ToBoolean(e.Value);
 
+                                await new EMQuoteRepository(context).UpdateValuesFromQuoteTabGrid(quote);
                                 EMProjectRepository projRepo = new EMProjectRepository(context);
 
                                 EMProject proj = await projRepo.UpdateProjectApproxValuesAsync(PrID);
@@ -378,6 +380,7 @@ namespace mirevik
                                 if (!Convert.ToBoolean(e.Value))
                                     quote.MostLikely = false;
 
+                                await new EMQuoteRepository(context).UpdateValuesFromQuoteTabGrid(quote);
                                 EMProjectRepository projRepo = new EMProjectRepository(context);
 
                                 EMProject proj = await projRepo.UpdateProjectApproxValuesAsync(PrID);
@@ -416,6 +419,7 @@ namespace mirevik
             }
             catch (Exception ex)
             {
+                cellupdating = false;
                 XtraMessageBox.Show(ex.Message);
             }
         }
@@ -661,6 +665,8 @@ namespace mirevik
                                 EMQuoteRepository quoteRepo = new EMQuoteRepository(context);
 
                                 int[] quotes = viewQuotesTab.GetSelectedRows();
+                                Array.Sort(quotes);
+                                Array.Reverse(quotes);
 
                                 for (int i = 0; i < quotes.Length; ++i)
                                 {
