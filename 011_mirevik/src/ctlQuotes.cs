@@ -193,6 +193,8 @@ namespace mirevik
 
             var columnName = e.Column.FieldName;
 
+            try
+            {
             switch (columnName)
             {
                 case "Name":
@@ -226,6 +228,7 @@ namespace mirevik
                     // A quote that is not valid cannot stay most likely, so clearing Valid also
                     // clears MostLikely before the project totals are recomputed.
                     if (!Convert.ToBoolean(e.Value)) thisQuote.MostLikely = false;
+                    await new EMQuoteRepository(context).UpdateValuesFromQuoteTabGrid(thisQuote);
                     var repo = new EMProjectRepository(context);
                     // PrID is read here, while the totals on the non-cell paths use
                     // MainBOMForm.ThisProject.ID.
@@ -246,6 +249,7 @@ namespace mirevik
                     break;
                 case "MostLikely":
                     thisQuote.MostLikely = Convert.ToBoolean(e.Value);
+                    await new EMQuoteRepository(context).UpdateValuesFromQuoteTabGrid(thisQuote);
                     var repository = new EMProjectRepository(context);
                     var thisValue = await repository.UpdateProjectApproxValuesAsync(PrID);
                     if (MainBOMForm != null && thisValue != null)
@@ -255,9 +259,11 @@ namespace mirevik
                     }
                     break;
             }
-            // Cleared here rather than in a finally, so an exception thrown from the awaits above
-            // leaves cellupdating true and later cell edits are then ignored.
-            this.cellupdating = false;
+            }
+            finally
+            {
+                this.cellupdating = false;
+            }
 
             thisQuote.LastModifiedBy = em7User.CurrentUser.FullName;
             thisQuote.LastModifiedDate = DateTime.Now;
