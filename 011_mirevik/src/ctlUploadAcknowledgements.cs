@@ -304,6 +304,7 @@ namespace mirevik
                             }
                             else
                             {
+                                POIDToUse = 0;
                                 var chooseacknowledgement = new ctlChoosePOForUpload(this, null, PONumber, null, null, null);
                                 subs.AddV7ToolWindowDialog(chooseacknowledgement, "No PO Matches Found. Manual Choice.");
                             }
@@ -518,6 +519,10 @@ namespace mirevik
                                     AckDate = default;
                                 }
                             }
+                            else
+                            {
+                                Row.Cells["Process"].Value = false;
+                            }
 
                             // Delete Previous Non-Accepted Changes
                             cmd1.Parameters.Clear();
@@ -617,6 +622,7 @@ namespace mirevik
                             }
                             else
                             {
+                                POIDToUse = 0;
                                 var chooseacknowledgement = new ctlChoosePOForUpload(this, null, PONumber, null, null, null);
                                 subs.AddV7ToolWindowDialog(chooseacknowledgement, "No PO Matches Found. Manual Choice.");
                             }
@@ -822,6 +828,10 @@ namespace mirevik
                                     price = 0d;
                                     AckDate = default;
                                 }
+                            }
+                            else
+                            {
+                                Row.Cells["Process"].Value = false;
                             }
 
                             // Delete Previous Non-Accepted Changes
