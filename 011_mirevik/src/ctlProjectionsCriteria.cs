@@ -327,6 +327,7 @@ namespace mirevik
             // Restored because BuildSubClause may have blanked it for users with the view-all
             // right.
             UserManagerOf = " Salesperson in (Select Salesperson from UserManagerOf where UserID = " + em7User.CurrentUser.UserID.ToString() + ") AND ";
+            BuildSubClause();
         }
 
 
