@@ -2346,7 +2346,7 @@ namespace mirevik
                 var myCommand = new System.Data.SqlClient.SqlCommand();
                 myCommand.Connection = myConnection;
                 myConnection.Open();
-                myCommand.CommandText = Conversions.ToString("UPDATE HelpDeskIncidentAssignments SET ReleasedDate = '" + Conversions.ToString(DateTime.Now) + "' WHERE HelpDeskIncidentID = " + TodayGrid.ActiveRow.Cells["HelpDeskIncidentID"].Value + " AND ReleasedDate is null");
+                myCommand.CommandText = Conversions.ToString("UPDATE HelpDeskIncidentAssignments SET ReleasedDate = '" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' WHERE HelpDeskIncidentID = " + TodayGrid.ActiveRow.Cells["HelpDeskIncidentID"].Value + " AND ReleasedDate is null");
                 myCommand.ExecuteNonQuery();
                 myConnection.Close();
                 RefreshToday();
