@@ -34,7 +34,7 @@ public partial class Invitation
 		System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
 		cmd.Connection = con;
 		con.Open();
-		cmd.CommandText = "AddScheduleInviteV7 " + EVID + "," + Functions.UserID + ",'" + Conversions.ToString(DateTime.Now) + "'";
+		cmd.CommandText = "AddScheduleInviteV7 " + EVID + "," + Functions.UserID + ",'" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
 		System.Data.SqlClient.SqlDataReader reader;
 		// Create event
 		int eventScheduleID = (int)Conversions.ToInteger(cmd.ExecuteScalar());
