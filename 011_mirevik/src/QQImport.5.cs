@@ -329,7 +329,7 @@ namespace mirevik
             SqlCommand cmd2025 = new SqlCommand("", cn2025);
 
             cn2025.Open();
-            cmd2025.CommandText = "InsertNewOptionImportedV7 " + PrID + ",'" + cboPricingType.Text.Replace("'", "''") + "'," + Functions.UserID + ",'" + Conversions.ToString(DateTime.Now).Replace("'", "''") + "','" + (string.IsNullOrEmpty(DefaultName) == true ? "Imported By " + em7User.CurrentUser.FullName + " on " + DateTime.Today.ToShortDateString() : DefaultName).Replace("'", "''") + "'";
+            cmd2025.CommandText = "InsertNewOptionImportedV7 " + PrID + ",'" + cboPricingType.Text.Replace("'", "''") + "'," + Functions.UserID + ",'" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''") + "','" + (string.IsNullOrEmpty(DefaultName) == true ? "Imported By " + em7User.CurrentUser.FullName + " on " + DateTime.Today.ToShortDateString() : DefaultName).Replace("'", "''") + "'";
             functionReturnValue = Conversions.ToInteger(cmd2025.ExecuteScalar());
             cn2025.Close();
 
