@@ -397,7 +397,7 @@ namespace mirevik
 			SqlCommand cmd = new SqlCommand("", cn);
 			cn.Open();
 
-			cmd.CommandText = "Update PhoneMessages set CalbackUser = " + em7User.CurrentUser.UserID + ", CallbackDatetime = '" + Conversions.ToString(DateTime.Now ) + "', InTransit = 0 where PhoneMessageID = " + MsgID;
+			cmd.CommandText = "Update PhoneMessages set CalbackUser = " + em7User.CurrentUser.UserID + ", CallbackDatetime = '" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', InTransit = 0 where PhoneMessageID = " + MsgID;
 			cmd.ExecuteNonQuery();
 			cn.Close();
 			InTransit = false;
@@ -562,7 +562,7 @@ namespace mirevik
 			SqlConnection cn = new SqlConnection(Functions.ADONet);
 			SqlCommand cmd = new SqlCommand("", cn);
 			cn.Open();
-			cmd.CommandText = "Update PhoneMessages set CalbackUser = " + em7User.CurrentUser.UserID + ", CallbackDatetime = '" + Conversions.ToString(DateTime.Now) + "', InTransit = 0 where PhoneMessageID = " + MsgID;
+			cmd.CommandText = "Update PhoneMessages set CalbackUser = " + em7User.CurrentUser.UserID + ", CallbackDatetime = '" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', InTransit = 0 where PhoneMessageID = " + MsgID;
 			cmd.ExecuteNonQuery();
 			cn.Close();
 
