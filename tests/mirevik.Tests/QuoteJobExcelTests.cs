@@ -97,6 +97,23 @@ public class QuoteJobExcelTests : IDisposable
         Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Text.StartsWith("Excel Quote"));
     }
 
+    [Fact]
+    public void Clearing_a_quotes_name_in_the_grid_is_refused_and_the_saved_name_is_kept()
+    {
+        var quotesTab = ScreenRunner.Field<DevExpress.XtraBars.Docking2010.DocumentManager>(bom, "docManagerBOM").View.Documents.Single(d => d.Control is ctlQuotes).Control;
+        using (var db = new EMDataContext())
+            ScreenRunner.Field<DevExpress.XtraGrid.GridControl>(quotesTab, "gridQuotesTab").DataSource = new EMQuoteRepository(db).GetQuotesOnProjectForGridAsync(bom.ThisProject).Result;
+        var view = ScreenRunner.Field<DevExpress.XtraGrid.Views.Grid.GridView>(quotesTab, "viewQuotesTab");
+        // The grid puts the edited value into the quote before it raises CellValueChanged.
+        ((EMQuote)view.GetRow(0)).Name = "";
+        ScreenRunner.Invoke(quotesTab, "viewQuotesTab_CellValueChanged", view, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(0, view.Columns["Name"], "", "Lobby furniture"));
+
+        Assert.Equal(new[] { "Invalid Value: A Name must be supplied for the quote." }, ScreenRunner.Messages);
+        Assert.Equal("Lobby furniture", ((EMQuote)view.GetRow(0)).Name);
+        using (var db = new EMDataContext())
+            Assert.Equal("Lobby furniture", db.ProjectQuotes.Single(q => q.ProjectQuoteId == 20).QuoteName);
+    }
+
     /// <summary>Clicks "Fill Excel Quote" on the BOM window's ribbon.</summary>
     private void ClickFill()
     {
