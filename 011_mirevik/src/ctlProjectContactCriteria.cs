@@ -309,7 +309,7 @@ namespace mirevik
 			{
 				jExternalType = Conversions.ToString(Operators.AddObject(jExternalType, Operators.ConcatenateObject(Operators.ConcatenateObject(" ArchitectID = ", TextComboBox2.Value), " AND ")));
 			}
-            QuerySubClause = (sIncludeDeleted + sBirthday + sAnniversary + sMailingList + sLastOrderDate + sHasEmail + sLastOrderDateStart + sLastOrderDateEnd + sLastOrderDateEmpty + sContactCreateDateStart + sContactCreateDateEnd + jQuoteStart + jQuoteEnd + jDecisionStart + jDecisionEnd + jApproxValStart + jApproxValEnd + jCreatedStart + jCreatedEnd + jBookingStart + jBookingEnd + jInvoiceStart + jInvoiceEnd + jRShipStart + jRShipEnd + jRInstallStart + jRInstallEnd + jRCompleteStart + jRCompleteEnd + jIncludeCancelled + jCOCH + jGSA + jProjectsOnly + jJobsOnly + jExternalType + CorpDivQuery + CurrReceivables);
+            QuerySubClause = (sIncludeDeleted + sBirthday + sAnniversary + sMailingList + sLastOrderDate + sHasEmail + sLastOrderDateStart + sLastOrderDateEnd + sLastOrderDateEmpty + sContactCreateDateStart + sContactCreateDateEnd + jQuoteStart + jQuoteEnd + jDecisionStart + jDecisionEnd + jApproxValStart + jApproxValEnd + jCreatedStart + jCreatedEnd + jBookingStart + jBookingEnd + jInvoiceStart + jInvoiceEnd + jRShipStart + jRShipEnd + jRInstallStart + jRInstallEnd + jRCompleteStart + jRCompleteEnd + jIncludeCancelled + jIncludeInstall + jCOCH + jGSA + jProjectsOnly + jJobsOnly + jExternalType + CorpDivQuery + CurrReceivables);
 			if (Operators.CompareString(QuerySubClause, "", false) > 0)
 			{
 				if (Strings.InStr(QuerySubClause, " AND", CompareMethod.Binary) > 0)
@@ -996,8 +996,8 @@ namespace mirevik
 				chkInvoiced.Checked = false;
 				chkCompleted.Checked = false;
 				chkCancelled.Checked = false;
-				BuildSubClause();
 			}
+			BuildSubClause();
 		}
 
 		private void chkBooked_CheckedChanged(object sender, EventArgs e)
@@ -1008,8 +1008,8 @@ namespace mirevik
 				chkInvoiced.Checked = false;
 				chkCompleted.Checked = false;
 				chkCancelled.Checked = false;
-				BuildSubClause();
 			}
+			BuildSubClause();
 		}
 
 		private void chkInvoiced_CheckedChanged(object sender, EventArgs e)
@@ -1020,8 +1020,8 @@ namespace mirevik
 				chkBooked.Checked = false;
 				chkCompleted.Checked = false;
 				chkCancelled.Checked = false;
-				BuildSubClause();
 			}
+			BuildSubClause();
 		}
 
 		private void chkCompleted_CheckedChanged(object sender, EventArgs e)
@@ -1032,8 +1032,8 @@ namespace mirevik
 				chkBooked.Checked = false;
 				chkInvoiced.Checked = false;
 				chkCancelled.Checked = false;
-				BuildSubClause();
 			}
+			BuildSubClause();
 		}
 
 		private void chkHasReceivables_CheckedChanged(object sender, EventArgs e)
