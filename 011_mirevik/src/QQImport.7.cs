@@ -41,7 +41,7 @@ namespace mirevik
 					if (dr.Read())
 					{
 						// File to write to, then we'll read stream on our new file just created.
-						objfilestream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + this.AxAeEntryBox1.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+						objfilestream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + this.AxAeEntryBox1.Text, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
 						BinaryWriter objbinaryreader = new BinaryWriter(objfilestream);
 
 						objbinaryreader.Write((byte[])dr["Document"]);
