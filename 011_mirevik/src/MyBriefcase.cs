@@ -1040,10 +1040,10 @@ public class MyBriefcase : UserControl
 
                             fname = GetDocumentFileName(fname);
                             // The document blob is written to AppData\mirevik\Documents under the
-                            // checked name. OpenOrCreate with FileShare.None means a file already
+                            // checked name. Create with FileShare.None means a file already
                             // open elsewhere throws here, and the catch reports that as "file in
                             // use".
-                            var FS = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + fname, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                            var FS = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + fname, FileMode.Create, FileAccess.ReadWrite, FileShare.None);
                             var BW = new BinaryWriter(FS);
                             BW.Write((byte[])DR["Document"]);
                             BW.Close();
@@ -1241,7 +1241,7 @@ public class MyBriefcase : UserControl
                             SaveFileDialog1.RestoreDirectory = true;
                             if (SaveFileDialog1.ShowDialog(this) == DialogResult.OK)
                             {
-                                var FS = new FileStream(SaveFileDialog1.FileName, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                                var FS = new FileStream(SaveFileDialog1.FileName, FileMode.Create, FileAccess.ReadWrite, FileShare.None);
                                 var BW = new BinaryWriter(FS);
                                 BW.Write((byte[])DR["Document"]);
                                 BW.Close();
@@ -1330,7 +1330,7 @@ public class MyBriefcase : UserControl
                             // in OpenDocument.
                             fname = Strings.Mid(fname, fname.LastIndexOf(@"\") + 2);
                             fname = GetDocumentFileName(fname);
-                            var FS = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + fname, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                            var FS = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\emanage\Documents\" + fname, FileMode.Create, FileAccess.ReadWrite, FileShare.None);
                             var BW = new BinaryWriter(FS);
                             BW.Write((byte[])DR["Document"]);
                             BW.Close();
