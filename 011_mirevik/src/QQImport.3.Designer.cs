@@ -32,7 +32,7 @@ namespace mirevik
                             {
                                 var fs = new System.IO.FileStream(
                                     System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\mirevik\\Documents\\" + AxAeEntryBox1.Text,
-                                    System.IO.FileMode.OpenOrCreate,
+                                    System.IO.FileMode.Create,
                                     System.IO.FileAccess.ReadWrite,
                                     System.IO.FileShare.ReadWrite);
                                 var bw = new System.IO.BinaryWriter(fs);
