@@ -1502,7 +1502,7 @@ namespace mirevik
             {
                 this.jExternalType = Conversions.ToString(this.jExternalType + Operators.ConcatenateObject(Operators.ConcatenateObject(" ArchitectID = ", this.TextComboBox2.Value), " AND "));
             }
-            this.QuerySubClause = this.jFinalPaymentReceived + this.jJobBookDate + this.jImpComplete + this.jQuoteStart + this.jInvoiceDate + this.jQuoteEnd + this.jOrderCompleted + this.jDecisionStart + this.jDecisionEnd + this.jApproxValStart + this.jApproxValEnd + this.jCreatedStart + this.jCreatedEnd + this.jBookingStart + this.jBookingEnd + this.jInvoiceStart + this.jInvoiceEnd + this.jRShipStart + this.jRShipEnd + this.jRInstallStart + this.jRInstallEnd + this.jRCompleteStart + this.jRCompleteEnd + this.jIncludeCancelled + this.jCOCH + this.jGSA + this.jProjectsOnly + this.jJobsOnly + this.jExternalType + this.CorpDivQuery + this.CurrReceivables;
+            this.QuerySubClause = this.jFinalPaymentReceived + this.jJobBookDate + this.jImpComplete + this.jQuoteStart + this.jInvoiceDate + this.jQuoteEnd + this.jOrderCompleted + this.jDecisionStart + this.jDecisionEnd + this.jApproxValStart + this.jApproxValEnd + this.jCreatedStart + this.jCreatedEnd + this.jBookingStart + this.jBookingEnd + this.jInvoiceStart + this.jInvoiceEnd + this.jRShipStart + this.jRShipEnd + this.jRInstallStart + this.jRInstallEnd + this.jRCompleteStart + this.jRCompleteEnd + this.jIncludeCancelled + this.jIncludeInstall + this.jCOCH + this.jGSA + this.jProjectsOnly + this.jJobsOnly + this.jExternalType + this.CorpDivQuery + this.CurrReceivables;
             if (Operators.CompareString(this.QuerySubClause, "", false) > 0)
             {
                 if (Strings.InStr(this.QuerySubClause, " AND", CompareMethod.Binary) > 0) this.QuerySubClause = Strings.Mid(this.QuerySubClause, 1, Strings.Len(this.QuerySubClause) - 4);
@@ -1574,7 +1574,7 @@ namespace mirevik
 
         private void ChkImp_CheckStateChanged(object sender, EventArgs e)
         {
-            if (chkImp.CheckState == CheckState.Checked)
+            if (chkImp.CheckState != CheckState.Checked)
             {
                 this.jIncludeInstall = "";
             }
