@@ -319,7 +319,7 @@ namespace mirevik
                 jExternalType = Conversions.ToString(jExternalType + Operators.ConcatenateObject(Operators.ConcatenateObject(" ArchitectID = ", TextComboBox2.Value), " AND "));
             }
 
-            QuerySubClause = jCreateDate + jDecisionDate + jJobBookDate + jQuoteDate + jImpComplete + jQuoteStart + jInvoiceDate + jQuoteEnd + jDecisionStart + jDecisionEnd + jApproxValStart + jApproxValEnd + jCreatedStart + jCreatedEnd + jBookingStart + jBookingEnd + jInvoiceStart + jInvoiceEnd + jRShipStart + jRShipEnd + jRInstallStart + jRInstallEnd + jRCompleteStart + jRCompleteEnd + jIncludeCancelled + jCOCH + jGSA + jBid + jProjectsOnly + jJobsOnly + jExternalType + CorpDivQuery + CurrReceivables;
+            QuerySubClause = jCreateDate + jDecisionDate + jJobBookDate + jQuoteDate + jImpComplete + jQuoteStart + jInvoiceDate + jQuoteEnd + jDecisionStart + jDecisionEnd + jApproxValStart + jApproxValEnd + jCreatedStart + jCreatedEnd + jBookingStart + jBookingEnd + jInvoiceStart + jInvoiceEnd + jRShipStart + jRShipEnd + jRInstallStart + jRInstallEnd + jRCompleteStart + jRCompleteEnd + jIncludeCancelled + jIncludeInstall + jCOCH + jGSA + jBid + jProjectsOnly + jJobsOnly + jExternalType + CorpDivQuery + CurrReceivables;
 
             if (CheckBox2.Checked)
             {
@@ -473,7 +473,7 @@ namespace mirevik
 
         private void ChkImp_CheckStateChanged(object sender, EventArgs e)
         {
-            if (chkImp.CheckState == CheckState.Checked)
+            if (chkImp.CheckState != CheckState.Checked)
             {
                 jIncludeInstall = "";
             }
@@ -862,8 +862,8 @@ namespace mirevik
                 chkInvoiced.Checked = false;
                 chkCompleted.Checked = false;
                 chkCancelled.Checked = false;
-                BuildSubClause();
             }
+            BuildSubClause();
         }
 
         private void chkBooked_CheckedChanged(object sender, EventArgs e)
@@ -874,8 +874,8 @@ namespace mirevik
                 chkInvoiced.Checked = false;
                 chkCompleted.Checked = false;
                 chkCancelled.Checked = false;
-                BuildSubClause();
             }
+            BuildSubClause();
         }
 
         private void chkInvoiced_CheckedChanged(object sender, EventArgs e)
@@ -886,8 +886,8 @@ namespace mirevik
                 chkBooked.Checked = false;
                 chkCompleted.Checked = false;
                 chkCancelled.Checked = false;
-                BuildSubClause();
             }
+            BuildSubClause();
         }
 
         private void chkCompleted_CheckedChanged(object sender, EventArgs e)
@@ -898,8 +898,8 @@ namespace mirevik
                 chkBooked.Checked = false;
                 chkInvoiced.Checked = false;
                 chkCancelled.Checked = false;
-                BuildSubClause();
             }
+            BuildSubClause();
         }
 
         private void chkHasReceivables_CheckedChanged(object sender, EventArgs e)
