@@ -194,6 +194,23 @@ public class BomOrderJobTests : IDisposable
             Assert.Equal(3.0, db.ProjectOrderItems.Single().Qty);
     }
 
+    [Fact]
+    public void An_order_saved_again_on_its_own_quote_is_saved_without_the_reuse_warning()
+    {
+        ctlOrderEntry entry = EnterOrder();
+        ScreenRunner.Invoke(entry, "btnSave_ItemClick", null, null);
+        ScreenRunner.Field<TextEdit>(entry, "txtName").EditValue = "Lobby desks, floor 1";
+
+        ScreenRunner.Invoke(entry, "btnSave_ItemClick", null, null);
+
+        Assert.Empty(ScreenRunner.Messages);
+        using (var db = new EMDataContext())
+        {
+            ProjectOrderEntry order = db.ProjectOrderEntry.Single();
+            Assert.Equal(("Lobby desks, floor 1", 5), (order.Name, order.ProjectQuoteId));
+        }
+    }
+
     // Rules and error paths of the two jobs: a part added with no BOM chosen, an order saved without a
     // required field.
     [Fact]
