@@ -339,7 +339,7 @@ namespace mirevik
 				case "Description":
 				{
 					cmd.CommandText = "Update CrystalReportsReplacements Set Description = @Description where CrystalReportID = @CrystalReportID";
-					cmd.Parameters.AddWithValue("@Description", Conversions.ToString(e.Cell.Value) ?? "");
+					cmd.Parameters.AddWithValue("@Description", Convert.ToString(e.Cell.Value) ?? "");
 					cmd.Parameters.AddWithValue("@CrystalReportID", e.Cell.Row.Cells["CrystalReportID"].Value ?? DBNull.Value);
 
 					subs.PerformUpdateQry(cmd);
