@@ -126,7 +126,7 @@ public partial class InstallCalendarv7 : System.Windows.Forms.UserControl
                     withVar.CommandText = "Update ProjectOrderEntry set OrderStatus = @Value where projectorderid = @ProjectOrderID";
                     // Unlike the numeric columns, a cleared status is stored as an empty string,
                     // not NULL.
-                    withVar.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+                    withVar.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
                     withVar.Parameters.AddWithValue("@ProjectOrderID", e.Cell.Row.Cells["ProjectOrderID"].Value ?? DBNull.Value);
                     subs.PerformUpdateQry(withVar);
                     break;
