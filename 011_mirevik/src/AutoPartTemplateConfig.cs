@@ -179,7 +179,7 @@ namespace mirevik
                     {
                         var myCommand = new SqlCommand();
                         myCommand.CommandText = "Update AutoPartTemplates set Category = @Value where AutoPartTemplateID = @AutoPartTemplateID";
-                        myCommand.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+                        myCommand.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
                         myCommand.Parameters.AddWithValue("@AutoPartTemplateID", e.Cell.Row.Cells["AutoPartTemplateID"].Value ?? DBNull.Value);
                         subs.PerformUpdateQry(myCommand);
                         break;
@@ -189,7 +189,7 @@ namespace mirevik
                     {
                         var myCommand = new SqlCommand();
                         myCommand.CommandText = "Update AutoPartTemplates set TemplateName = @Value where AutoPartTemplateID = @AutoPartTemplateID";
-                        myCommand.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+                        myCommand.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
                         myCommand.Parameters.AddWithValue("@AutoPartTemplateID", e.Cell.Row.Cells["AutoPartTemplateID"].Value ?? DBNull.Value);
                         subs.PerformUpdateQry(myCommand);
                         break;
@@ -199,7 +199,7 @@ namespace mirevik
                     {
                         var myCommand = new SqlCommand();
                         myCommand.CommandText = "Update AutoPartTemplates set TemplateDescription = @Value where AutoPartTemplateID = @AutoPartTemplateID";
-                        myCommand.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+                        myCommand.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
                         myCommand.Parameters.AddWithValue("@AutoPartTemplateID", e.Cell.Row.Cells["AutoPartTemplateID"].Value ?? DBNull.Value);
                         subs.PerformUpdateQry(myCommand);
                         break;
@@ -482,7 +482,7 @@ namespace mirevik
                 // String columns store an empty string for null. Other types store DBNull.
                 if (e.Cell.Column.DataType == typeof(string))
                 {
-                    myCommand.Parameters.AddWithValue("@Value", Conversions.ToString(e.Cell.Value) ?? "");
+                    myCommand.Parameters.AddWithValue("@Value", Convert.ToString(e.Cell.Value) ?? "");
                 }
                 else
                 {
