@@ -368,19 +368,19 @@ namespace mirevik
 				case "Category":
 					SqlCommand categoryCmd = new SqlCommand("Update AutoPartTemplates set Category = @Category where AutoPartTemplateID = @AutoPartTemplateID");
 					// A null cell becomes an empty string rather than a database null.
-					categoryCmd.Parameters.AddWithValue("@Category", Conversions.ToString(e.Cell.Value) ?? "");
+					categoryCmd.Parameters.AddWithValue("@Category", Convert.ToString(e.Cell.Value) ?? "");
 					categoryCmd.Parameters.AddWithValue("@AutoPartTemplateID", e.Cell.Row.Cells["AutoPartTemplateID"].Value ?? DBNull.Value);
 					subs.PerformUpdateQry(categoryCmd);
 					break;
 				case "TemplateName":
 					SqlCommand nameCmd = new SqlCommand("Update AutoPartTemplates set TemplateName = @TemplateName where AutoPartTemplateID = @AutoPartTemplateID");
-					nameCmd.Parameters.AddWithValue("@TemplateName", Conversions.ToString(e.Cell.Value) ?? "");
+					nameCmd.Parameters.AddWithValue("@TemplateName", Convert.ToString(e.Cell.Value) ?? "");
 					nameCmd.Parameters.AddWithValue("@AutoPartTemplateID", e.Cell.Row.Cells["AutoPartTemplateID"].Value ?? DBNull.Value);
 					subs.PerformUpdateQry(nameCmd);
 					break;
 				case "TemplateDescription":
 					SqlCommand descriptionCmd = new SqlCommand("Update AutoPartTemplates set TemplateDescription = @TemplateDescription where AutoPartTemplateID = @AutoPartTemplateID");
-					descriptionCmd.Parameters.AddWithValue("@TemplateDescription", Conversions.ToString(e.Cell.Value) ?? "");
+					descriptionCmd.Parameters.AddWithValue("@TemplateDescription", Convert.ToString(e.Cell.Value) ?? "");
 					descriptionCmd.Parameters.AddWithValue("@AutoPartTemplateID", e.Cell.Row.Cells["AutoPartTemplateID"].Value ?? DBNull.Value);
 					subs.PerformUpdateQry(descriptionCmd);
 					break;
