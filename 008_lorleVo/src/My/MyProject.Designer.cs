@@ -525,7 +525,7 @@ namespace lorleVo.My {
                     }
             }
             try {
-                Infragistics.Win.AppStyling.StylmireVikr.Load(string.Format(@"{0}\Styles\{1}", this.Info.DirectoryPath, loc));
+                Infragistics.Win.AppStyling.StyleManager.Load(string.Format(@"{0}\Styles\{1}", this.Info.DirectoryPath, loc));
             }
             catch (System.Exception) {
                 Microsoft.VisualBasic.Interaction.MsgBox(string.Format(@"Could not find the file {0}\Styles\{1}", this.Info.DirectoryPath, loc), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
