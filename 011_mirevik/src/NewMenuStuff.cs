@@ -450,7 +450,7 @@ namespace mirevik
                     subs.AddDXToolWindow(new ctlBatchProjectInvoice(), "Batch Customer Invoicing Window");
                     break;
                 case "mnuDiscretionary":
-                    subs.AddV7ToolWindow(new ctlSpecialTaxratmireVikment(), "Discretionary Tax Rates");
+                    subs.AddV7ToolWindow(new ctlSpecialTaxRateManagement(), "Discretionary Tax Rates");
                     break;
                 case "mnuClientAgingReceivables":
                     OpenTab("Client Aging Receivables", () => new ReceivablesAging306090());

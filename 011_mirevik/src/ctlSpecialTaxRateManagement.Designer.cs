@@ -4,7 +4,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace mirevik;
 
 [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
-public class ctlSpecialTaxratmireVikment : global::System.Windows.Forms.UserControl
+public class ctlSpecialTaxRateManagement : global::System.Windows.Forms.UserControl
 {
 	private global::System.ComponentModel.IContainer components;
 
@@ -266,7 +266,7 @@ public class ctlSpecialTaxratmireVikment : global::System.Windows.Forms.UserCont
 		this.Controls.Add(this.UltraSplitter1);
 		this.Controls.Add(this.Panel1);
 		this.Font = new global::System.Drawing.Font("Segoe UI", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-		this.Name = "ctlSpecialTaxratmireVikment";
+		this.Name = "ctlSpecialTaxRateManagement";
 		this.Size = new global::System.Drawing.Size(974, 418);
 		this.Panel1.ResumeLayout(false);
 		((global::System.ComponentModel.ISupportInitialize)this.optFindWhat).EndInit();
@@ -308,7 +308,7 @@ public class ctlSpecialTaxratmireVikment : global::System.Windows.Forms.UserCont
 	internal global::Infragistics.Win.Misc.UltraButton btnRemove;
 	internal global::Infragistics.Win.UltraWinEditors.UltraCheckEditor chkTotal;
 	internal global::Infragistics.Win.Misc.UltraButton UltraButton2;
-	public ctlSpecialTaxratmireVikment()
+	public ctlSpecialTaxRateManagement()
 	{
 		this.InitializeComponent();
 		using (var connLORROVIK = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
