@@ -33,14 +33,12 @@ namespace mirevik
                 {
                     dt = Convert.ToDateTime(dtStart.EditValue);
                     string startDate = dt.ToShortDateString();
-                    string t = " ";
                     dt = Convert.ToDateTime(teStart.Time);
-                    string StartTimeText = startDate + t + dt.ToLongTimeString();
+                    string StartTimeText = startDate + " " + dt.ToLongTimeString();
                     dt = Convert.ToDateTime(dtEnd.EditValue);
                     string endDate = dt.ToShortDateString();
-                    string t2 = " ";
                     dt = Convert.ToDateTime(teEnd.Time);
-                    string EndTimeText = endDate + t2 + dt.ToLongTimeString();
+                    string EndTimeText = endDate + " " + dt.ToLongTimeString();
                     DateTime currentStartTime = Convert.ToDateTime(StartTimeText);
                     // The save stops before any database work when the end is earlier than the
                     // start.
