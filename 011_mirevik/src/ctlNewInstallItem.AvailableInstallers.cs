@@ -35,12 +35,12 @@ namespace mirevik
                     var dr = new EMDropDownValues(cn);
                     var repo = new EMProjectInstallationRepository(cn);
 
-                    List<EMProjectInstaller> vall;
+                    List<EMProjectInstaller> installers;
                     // get the corporate division's installers first
                     if (string.IsNullOrEmpty(cboInstallerDivisions.Text) || cboInstallerDivisions.Text == "All")
                     {
                         // We know the corporate division, so we need to get the installers for that division and not any inactive ones
-                        vall = await cn.DropDownListItems
+                        installers = await cn.DropDownListItems
                         .AsNoTracking()
                         .Where(d => d.CorporateDivisionDropDown.CorporateDivisionId == corpDivId &&
                                                d.ParentList.DropDownListText.TrimEnd(new char[0]) == "Installers" &&
@@ -53,7 +53,7 @@ namespace mirevik
                         .ToListAsync();
                     }
                     else
-                        vall = await dr.GetInstallersByDivisionAsync("Installers", corpDivId, cboInstallerDivisions.Text);
+                        installers = await dr.GetInstallersByDivisionAsync("Installers", corpDivId, cboInstallerDivisions.Text);
 
                     // Counts are keyed by installer name for the start date; installers absent
                     // from the result show 0.
@@ -67,11 +67,11 @@ namespace mirevik
 
                         // Names are trimmed before the membership test because the installer names
                         // from the installation are compared to the set without padding.
-                        vall = vall
+                        installers = installers
                             .Where(i => i.Installer != null && !alreadyOnSet.Contains(i.Installer.Trim()))
                             .ToList();
 
-                        vall.RemoveAll(i => i.Installer != null && alreadyOnSet.Contains(i.Installer.Trim()));
+                        installers.RemoveAll(i => i.Installer != null && alreadyOnSet.Contains(i.Installer.Trim()));
 
                         // When editing an existing installation the one-per-day option is forced
                         // off and locked.
@@ -79,7 +79,7 @@ namespace mirevik
                         chkOnePerDay.Enabled = false;
                     }
 
-                    foreach (var inst in vall)
+                    foreach (var inst in installers)
                     {
                         // Names are trimmed before the lookup, and the same trimmed text is what
                         // the grid shows, so keys from the job-count lookup only match when they
@@ -91,7 +91,7 @@ namespace mirevik
 
                     // The list is fully materialized, so the grid keeps its data after the context
                     // is disposed.
-                    gridAvailableInstallers.DataSource = vall;
+                    gridAvailableInstallers.DataSource = installers;
                     gridAvailableInstallers.Refresh();
                 }
             }
