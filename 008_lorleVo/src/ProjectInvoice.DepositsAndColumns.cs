@@ -191,14 +191,14 @@ namespace lorleVo
         {
             if (_InvoiceID > 0)
             {
-                int num3;
+                int projectOrderId;
                 SqlCommand sqlCommand2 = new SqlCommand();
                 sqlCommand2.CommandText = "Select isnull(ProjectOrderID,0) from ProjectPayments where ProjectPaymentID = @ProjectPaymentID";
                 sqlCommand2.Parameters.AddWithValue("@ProjectPaymentID", _InvoiceID);
-                num3 = Conversions.ToInteger(Subs.PerformScalarQry(sqlCommand2));
-                if (num3 > 0)
+                projectOrderId = Conversions.ToInteger(Subs.PerformScalarQry(sqlCommand2));
+                if (projectOrderId > 0)
                 {
-                    VendorAccountViewer contents = new VendorAccountViewer(num3);
+                    VendorAccountViewer contents = new VendorAccountViewer(projectOrderId);
                     Subs.AddV7ToolWindow(contents, "Vendor QB Payable Account Postings");
                 }
             }
