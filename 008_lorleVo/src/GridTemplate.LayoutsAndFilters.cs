@@ -49,8 +49,7 @@ namespace lorleVo
                         this.FullColList.ValueListItems.Clear();
                         this.FullColList.ValueListItems.Add(null, "");
                         var pcVl = pCol.ValueList;
-                        var _with4 = pcVl.ValueListItems;
-                        _with4.Add(null, "");
+                        pcVl.ValueListItems.Add(null, "");
                         int i, loopTo;
                         var loopTo1 = Conversions.ToInteger(this.grid.DisplayLayout.Bands.Count) - 1;
                         for (i = 0; i <= loopTo1; i++)
