@@ -17,7 +17,7 @@ using jalvoTec.BusinessObjects;
 using jalvoTec.Repositories;
 
 namespace evneNix.Configuration {
-    /// <summary>AM-77 full previous-version parity.
+    /// <summary>
     /// Action items: sorting, the tabbed editor and per-project-type pre-requisites and completion tasks.</summary>
     public partial class ActionItemConfiguration : XtraUserControl, IConfirmLeave {
 
@@ -42,7 +42,7 @@ namespace evneNix.Configuration {
             return !String.IsNullOrEmpty(find) && group.Members.Any(member => member.FullName?.IndexOf(find, StringComparison.OrdinalIgnoreCase) >= 0);
 		}
 
-        #region AM-77 previous-version project type availability rules
+        #region Project type availability rules
 
         //unticking a custom project type discards its own lists, so that is confirmed first
         void repoCheckAvailable_EditValueChanging(object sender, ChangingEventArgs e) {
@@ -239,7 +239,7 @@ namespace evneNix.Configuration {
             tabGeneral.Enabled = tabGroups.Enabled = tabProjectTypes.Enabled = tabSurveys.Enabled = !sorting;
         }
 
-        #region AM-78 in-product guide over the real window
+        #region In-product guide over the real window
 
         void btnHelpGuide_ItemClick(object sender, ItemClickEventArgs e) {
             System.Diagnostics.Process.Start("https://docs.example/wiki/x/BQDdaQ");
