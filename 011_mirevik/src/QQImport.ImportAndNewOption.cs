@@ -18,26 +18,26 @@ namespace mirevik
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                 cboPricingType.Text = "Discount From List";
-                SqlConnection cn2022 = new SqlConnection(Functions.ADONet);
-                SqlCommand cmd2022 = new SqlCommand();
-                cmd2022.Connection = cn2022;
-                cn2022.Open();
+                SqlConnection connection = new SqlConnection(Functions.ADONet);
+                SqlCommand command = new SqlCommand();
+                command.Connection = connection;
+                connection.Open();
 
-                cmd2022.CommandText = "ImportDiscountQQStateV72 " + TempQQID + "," + ((taxrate > 1) ? (taxrate / 100) : taxrate) + "," + CDivID + "," + ImportQueueID + ",'" + (qqState + "").Replace("'", "''") + "'";
-                cmd2022.ExecuteNonQuery();
+                command.CommandText = "ImportDiscountQQStateV72 " + TempQQID + "," + ((taxrate > 1) ? (taxrate / 100) : taxrate) + "," + CDivID + "," + ImportQueueID + ",'" + (qqState + "").Replace("'", "''") + "'";
+                command.ExecuteNonQuery();
 
-                cmd2022.CommandText = "MoveImporItemSifOptionsQQ2 " + TempQQID;
-                cmd2022.ExecuteNonQuery();
+                command.CommandText = "MoveImporItemSifOptionsQQ2 " + TempQQID;
+                command.ExecuteNonQuery();
 
                 if (em7User.CurrentUser.UseGST == true)
                 {
-                    cmd2022.CommandText = "updatePSTGSTTempQQ " + TempQQID + "," + GSTTaxRate / 100 + ", " + PSTTaxRate / 100;
-                    cmd2022.ExecuteNonQuery();
+                    command.CommandText = "updatePSTGSTTempQQ " + TempQQID + "," + GSTTaxRate / 100 + ", " + PSTTaxRate / 100;
+                    command.ExecuteNonQuery();
                 }
 
                 ImportCompleted?.Invoke(TempQQID, 0);
 
-                cn2022.Close();
+                connection.Close();
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 this.ParentForm.Close();
             }
@@ -325,13 +325,13 @@ namespace mirevik
 		public int InsertNewOption(string DefaultName)
         {
             int functionReturnValue;
-            SqlConnection cn2025 = new SqlConnection(Functions.ADONet);
-            SqlCommand cmd2025 = new SqlCommand("", cn2025);
+            SqlConnection connection = new SqlConnection(Functions.ADONet);
+            SqlCommand command = new SqlCommand("", connection);
 
-            cn2025.Open();
-            cmd2025.CommandText = "InsertNewOptionImportedV7 " + PrID + ",'" + cboPricingType.Text.Replace("'", "''") + "'," + Functions.UserID + ",'" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''") + "','" + (string.IsNullOrEmpty(DefaultName) == true ? "Imported By " + em7User.CurrentUser.FullName + " on " + DateTime.Today.ToShortDateString() : DefaultName).Replace("'", "''") + "'";
-            functionReturnValue = Conversions.ToInteger(cmd2025.ExecuteScalar());
-            cn2025.Close();
+            connection.Open();
+            command.CommandText = "InsertNewOptionImportedV7 " + PrID + ",'" + cboPricingType.Text.Replace("'", "''") + "'," + Functions.UserID + ",'" + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''") + "','" + (string.IsNullOrEmpty(DefaultName) == true ? "Imported By " + em7User.CurrentUser.FullName + " on " + DateTime.Today.ToShortDateString() : DefaultName).Replace("'", "''") + "'";
+            functionReturnValue = Conversions.ToInteger(command.ExecuteScalar());
+            connection.Close();
 
             return functionReturnValue;
         }
