@@ -449,7 +449,7 @@ namespace mirevik
 			} else {
 				int newItemID = 0;
 				// find the proper number to be invoiced based on the amount
-				decimal perc = (decimal)((double)(double)AxAeEntryBox3.Value/System.Math.Round(TotalPOAmount, 2));
+				decimal perc = (decimal)((double)AxAeEntryBox3.Value/System.Math.Round(TotalPOAmount, 2));
 				// A ratio above 1 means the bill is larger than the order. Unless billRemainder is
 				// nonzero, nothing is saved and the user is asked to mark the bill as final.
 				if (perc > 1 && billRemainder == 0.0)

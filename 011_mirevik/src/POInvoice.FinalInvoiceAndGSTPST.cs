@@ -19,7 +19,7 @@ namespace mirevik
             {
                 // The remainder is the entered total less the auto-calculated balance, for example
                 // 1000.00 - 850.00 = 150.00.
-                billRemainder = (double)(double)AxAeEntryBox3.Value - autoQtyBalance;
+                billRemainder = (double)AxAeEntryBox3.Value - autoQtyBalance;
                 if (chkIsFinalInvoice.Checked)
                 {
                     // The flag stays raised while the loop edits grid cells in bulk and is lowered
