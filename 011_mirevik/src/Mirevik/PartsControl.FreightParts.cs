@@ -33,9 +33,8 @@ namespace mirevik.Mirevik
 
             LoadValuesFromParentForm();
 
-            var _with1 = FrtCmd;
-            _with1.CommandText = "loadfreightpartsQQ " + TempQQID;
-            FrtReader = _with1.ExecuteReader();
+            FrtCmd.CommandText = "loadfreightpartsQQ " + TempQQID;
+            FrtReader = FrtCmd.ExecuteReader();
 
             //The next section handles any preexisting freight parts and checks
             //to see if any need to be added.
@@ -246,8 +245,7 @@ namespace mirevik.Mirevik
             FrtConn.Open();
 
             //The main section starts off pulling the freightparts
-            var _with5 = FrtCmd;
-            _with5.CommandText = "LoadFreightParts3QQ " + TempQQID;
+            FrtCmd.CommandText = "LoadFreightParts3QQ " + TempQQID;
             FrtReader = FrtCmd.ExecuteReader();
 
             while ((FrtReader.Read()))
