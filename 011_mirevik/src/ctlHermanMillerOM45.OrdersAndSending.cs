@@ -145,18 +145,18 @@ namespace mirevik
                     }
                 }
             }
-            var _with1 = cboDealer.Properties;
-            _with1.DataSource = cd1;
-            _with1.DisplayMember = "Value";
-            _with1.ValueMember = "Key";
-            var _with2 = cboDocsCombo.Properties;
-            _with2.DataSource = cd2;
-            _with2.DisplayMember = "Value";
-            _with2.ValueMember = "Key";
-            var _with3 = cboCurrentOrders.Properties;
-            _with3.DataSource = cd3;
-            _with3.DisplayMember = "Value";
-            _with3.ValueMember = "Key";
+            var dealerProperties = cboDealer.Properties;
+            dealerProperties.DataSource = cd1;
+            dealerProperties.DisplayMember = "Value";
+            dealerProperties.ValueMember = "Key";
+            var docsProperties = cboDocsCombo.Properties;
+            docsProperties.DataSource = cd2;
+            docsProperties.DisplayMember = "Value";
+            docsProperties.ValueMember = "Key";
+            var currentOrdersProperties = cboCurrentOrders.Properties;
+            currentOrdersProperties.DataSource = cd3;
+            currentOrdersProperties.DisplayMember = "Value";
+            currentOrdersProperties.ValueMember = "Key";
 
             if (cd1.Count > 0)
                 cboDealer.EditValue = cd1.Keys.ElementAtOrDefault(0);
@@ -191,9 +191,9 @@ namespace mirevik
             ZalvebexOrderGrid.DataSource = dtbl;
             zalvebexOrderCtl.GridName = "ZALVEBEX Orders Grid";
             zalvebexOrderCtl.RecordType = DragRecordType.OFDA;
-            var _with4 = ZalvebexOrderGrid.DisplayLayout.Bands["ZALVEBEXSendOrds"].Columns;
-            _with4["SentOFDA"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
-            _with4["SentOFDA"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
+            var orderColumns = ZalvebexOrderGrid.DisplayLayout.Bands["ZALVEBEXSendOrds"].Columns;
+            orderColumns["SentOFDA"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
+            orderColumns["SentOFDA"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
         }
 
         private void ZalvebexOrderGrid_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
@@ -229,9 +229,9 @@ namespace mirevik
         {
             AckInvGrid.DataSource = subs.CreateDataTable("Select * from SavedOFDAXMLViewZALVEBEX where XMLType in ('Acknowledgment', 'Invoice', 'Shipment') and VendorID in ('ZALVEBEX','GEI','NEM','CHM','CGE','CNE')");
             ackInvCtl.GridName = "Herman Miller Acknowledgments";
-            var _with5 = AckInvGrid.DisplayLayout.Bands[0].Columns;
-            _with5["xmlType"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
-            _with5["xmltype"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            var ackInvColumns = AckInvGrid.DisplayLayout.Bands[0].Columns;
+            ackInvColumns["xmlType"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
+            ackInvColumns["xmltype"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
         }
 
         private void ZalvebexOrderGrid_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
