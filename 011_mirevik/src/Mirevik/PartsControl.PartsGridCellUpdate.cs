@@ -473,7 +473,7 @@ namespace mirevik.Mirevik
                                                 SQLCommand.ExecuteNonQuery();
                                                 break;
                                             }
-                                        // Issue iF8-350 - To enable and edit Priority column.
+                                        // Saves an edit of the Priority column.
                                         case "Priority":
                                             {
                                                 SQLCommand.CommandText = $"Update TempQQParts SET Priority = {e.Cell.Value} WHERE TempQQPartID = {e.Cell.Row.Cells["TempQQPartID"].Value}";
