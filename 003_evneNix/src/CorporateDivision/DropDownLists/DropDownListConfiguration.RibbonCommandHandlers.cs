@@ -62,8 +62,7 @@ namespace evneNix.CorporateDivision.DropDownLists
 		private async void cboDivision_EditValueChanged(object sender, EventArgs e)
 		{
 			if (_suppressFocusChange) return;
-			var modelValue = cboDivision.EditValue;
-			var model = modelValue as EMCorporateDivision;
+			var model = cboDivision.EditValue as EMCorporateDivision;
 			if (model == null) return;
 			// Re-selecting the current division does not reload the list; only the load version is
 			// advanced.
