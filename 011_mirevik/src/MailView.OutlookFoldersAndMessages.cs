@@ -576,17 +576,17 @@ namespace mirevik
 			SqlConn.Close();
 
 			newMessage.HTMLBody = itemLID.HTMLBody;
-			var metw = new MailItemSend(newMessage, 1);
-			subs.AddV7ToolWindow(metw, "Reply To e-mail");
+			var sendWindow = new MailItemSend(newMessage, 1);
+			subs.AddV7ToolWindow(sendWindow, "Reply To e-mail");
 
 			// Entries in the To text end with ';', which separates recipients.
 			if (string.IsNullOrEmpty(name))
 			{
-				metw.radTo.Text = senderEmail + ";";
+				sendWindow.radTo.Text = senderEmail + ";";
 			}
 			else
 			{
-				metw.radTo.Text = name + ";";
+				sendWindow.radTo.Text = name + ";";
 			}
 
 
@@ -761,10 +761,10 @@ namespace mirevik
 
 			}
 
-			var metw = new MailItemSend(newMessage, 3);
+			var sendWindow = new MailItemSend(newMessage, 3);
 
-			subs.AddV7ToolWindow(metw, "Forward e-mail");
-			metw.radTo.Focus();
+			subs.AddV7ToolWindow(sendWindow, "Forward e-mail");
+			sendWindow.radTo.Focus();
 
 		}
 
