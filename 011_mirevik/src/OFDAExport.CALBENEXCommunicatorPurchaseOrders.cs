@@ -91,13 +91,13 @@ namespace mirevik
                     // 0. No salespeople are then matched later.
                     ProjectID = Conversions.ToInteger(cmd2.ExecuteScalar());
                     cmd2.CommandText = "SELECT OFDADeliveryApptContactID FROM ProjectPurchaseOrders WHERE POID = @POID";
-                    var ot = cmd2.ExecuteScalar();
+                    var deliveryApptContact = cmd2.ExecuteScalar();
                     // Both null (no row) and DBNull (a null column) become "", and an empty string
                     // means no contact lookup is made later.
-                    OFDADeliveryApptContactID = !Information.IsDBNull(ot) && ot is object ? Convert.ToString(ot) : "";
+                    OFDADeliveryApptContactID = !Information.IsDBNull(deliveryApptContact) && deliveryApptContact is object ? Convert.ToString(deliveryApptContact) : "";
                     cmd2.CommandText = "SELECT OFDADeliverySiteContactID FROM ProjectPurchaseOrders WHERE POID = @POID";
-                    var dk = cmd2.ExecuteScalar();
-                    OFDADeliverySiteContactID = !Information.IsDBNull(dk) && dk is object ? Convert.ToString(dk) : "";
+                    var deliverySiteContact = cmd2.ExecuteScalar();
+                    OFDADeliverySiteContactID = !Information.IsDBNull(deliverySiteContact) && deliverySiteContact is object ? Convert.ToString(deliverySiteContact) : "";
                     // get customerpo# stored in customerorderentry
                     CustomerPO = null;
                     cmd.CommandText = "Select isnull(CustomerPO,'') from ProjectOrderEntry where ProjectOrderID = (Select ProjectOrderID from ProjectPurchaseOrders where POID = @POID)";

@@ -119,7 +119,7 @@ namespace mirevik
             // This is the sum of list prices over all items on the PO, rounded to 2 places.
             // Conversions.ToInteger then rounds it to a whole number, so 1234.56 becomes 1235.
             // With no items the sum is 0.
-            int sv = Conversions.ToInteger(PerformScalarQry("SELECT ROUND(ISNULL(SUM(ListEach), 0),2) FROM ProjectPurchaseOrderItems WHERE POID = " + POID.ToString()));
+            int salesVolume = Conversions.ToInteger(PerformScalarQry("SELECT ROUND(ISNULL(SUM(ListEach), 0),2) FROM ProjectPurchaseOrderItems WHERE POID = " + POID.ToString()));
             // If no project row matches, ProjectName stays null and the Project Title is written
             // with that null value.
             cmdPO.CommandText = "Select ProjectID, rtrim(ProjectName) As ProjectName from Projects where ProjectID = (Select ProjectID from ProjectPurchaseOrders where POID = " + POID.ToString() + ")";
@@ -283,12 +283,12 @@ namespace mirevik
                 objTempChild.AppendChild(CreateElement(objXML, "Code", Conversions.ToString(rsPO["ContractType"])));
                 // The sales volume is never reported below 1000. A PO with a list total of 250
                 // reports 1000.
-                if (sv < 1000)
+                if (salesVolume < 1000)
                 {
-                    sv = 1000;
+                    salesVolume = 1000;
                 }
 
-                objTempChild.AppendChild(CreateElement(objXML, "SalesVolume", sv.ToString()));
+                objTempChild.AppendChild(CreateElement(objXML, "SalesVolume", salesVolume.ToString()));
 
                 // Sold to
                 objTempParent = objXMLPurchaseOrder.AppendChild(CreateElement(objXML, "Profile", ""));
