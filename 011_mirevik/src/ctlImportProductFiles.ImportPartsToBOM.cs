@@ -56,7 +56,7 @@ namespace mirevik
 
                 List<EMPhase> phases = new List<EMPhase>();
 
-                var pDal = new EMProductImportRepository(context);
+                var importRepository = new EMProductImportRepository(context);
                 var pPartsDal = new EMPartRepository(context);
 
                 var sifPartNumbers = SIFPartsToAdd
@@ -65,7 +65,7 @@ namespace mirevik
                     .ToHashSet();
 
                 //Create a list of all the parts that already exist. We need this to know what mfg code to provide for parts that already exist and would be a duplicate
-                var existingParts = await pDal.GetExistingPartsForImportAsync(sifPartNumbers);
+                var existingParts = await importRepository.GetExistingPartsForImportAsync(sifPartNumbers);
 
                 var dbMfgCodes = new Dictionary<string, EMMFGCodeInfo>();
 
@@ -662,7 +662,7 @@ namespace mirevik
                     }
                 }
 
-                await pDal.QueuePartPictureUpdatesAsync(pictureUpdates);
+                await importRepository.QueuePartPictureUpdatesAsync(pictureUpdates);
 
                 // Everything queued on the context, including the new MFG codes, is written by
                 // this one save.

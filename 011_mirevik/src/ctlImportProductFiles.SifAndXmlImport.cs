@@ -269,7 +269,7 @@ namespace mirevik
                     // An option is flagged as an error (1) when its description contains
                     // UNDECIDED, SKIPPED or UNSELECTED in any case. For example, "Fabric -
                     // Undecided" gives 1.
-                    short erro = new string[] { "UNDECIDED", "SKIPPED", "UNSELECTED" }.Any(t => desc.ToUpper().Contains(t)) ? (short)1 : (short)0;
+                    short isError = new string[] { "UNDECIDED", "SKIPPED", "UNSELECTED" }.Any(t => desc.ToUpper().Contains(t)) ? (short)1 : (short)0;
 
                     part.SifOpts.Add(new ImportPartOptions
                     {
@@ -279,7 +279,7 @@ namespace mirevik
                         OptNum = opt.Code ?? "",
                         OptDescription = desc,
                         OptList = (double)opt.Price,
-                        IsError = erro,
+                        IsError = isError,
                         OptGroup = opt.Prompt ?? "",
                         GroupDescription = opt.Prompt ?? ""
                     });
