@@ -27,22 +27,17 @@ namespace mirevik
 		{
 			if (ParentProject.Cancelled)
 			{
-				TextEdit obj = txtCancelled;
-				string[] obj2 = new string[8] { "Cancelled by ", null, null, null, null, null, null, null };
-				obj2[1] = ParentProject.CancelledBy;
-				obj2[2] = " on ";
-				string[] obj3 = obj2;
-				int num = 3;
+				string[] cancelledTextParts = new string[8] { "Cancelled by ", null, null, null, null, null, null, null };
+				cancelledTextParts[1] = ParentProject.CancelledBy;
+				cancelledTextParts[2] = " on ";
 				DateTime? cancelledDate = ParentProject.CancelledDate;
-				obj3[num] = cancelledDate.HasValue ? cancelledDate.GetValueOrDefault().ToShortDateString() : null;
-				obj2[4] = " at ";
-				string[] obj4 = obj2;
-				int num2 = 5;
+				cancelledTextParts[3] = cancelledDate.HasValue ? cancelledDate.GetValueOrDefault().ToShortDateString() : null;
+				cancelledTextParts[4] = " at ";
 				cancelledDate = ParentProject.CancelledDate;
-				obj4[num2] = cancelledDate.HasValue ? cancelledDate.GetValueOrDefault().ToShortTimeString() : null;
-				obj2[6] = " : ";
-				obj2[7] = ParentProject.CancelledReason?.TrimEnd(Array.Empty<char>());
-				obj.Text = string.Concat(obj2);
+				cancelledTextParts[5] = cancelledDate.HasValue ? cancelledDate.GetValueOrDefault().ToShortTimeString() : null;
+				cancelledTextParts[6] = " : ";
+				cancelledTextParts[7] = ParentProject.CancelledReason?.TrimEnd(Array.Empty<char>());
+				txtCancelled.Text = string.Concat(cancelledTextParts);
 				layoutItemCancelled.Visibility = LayoutVisibility.Always;
 				txtCancelled.BackColor = Color.Firebrick;
 				txtCancelled.Properties.AppearanceDisabled.BackColor = Color.Firebrick;
