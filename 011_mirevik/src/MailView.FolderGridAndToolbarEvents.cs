@@ -313,13 +313,13 @@ namespace mirevik
 				}
 				else
 				{
-					int num = CurrentContactID;
+					int contactId = CurrentContactID;
 					MailItem mailItem = (MailItem)Functions.olApp.Session.GetItemFromID(Conversions.ToString(MailGrid.ActiveRow.Cells["eItem"].Value));
 					string senderName = Strings.Replace(Strings.Replace(mailItem.SenderName, "/", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary), "\\", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
 					string filePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\mirevik\\Documents\\email from " + senderName + ".msg";
 					mailItem.SaveAs(filePath, OlSaveAsType.olMSG);
 					DocumentMapping documentMap = new DocumentMapping(DocumentMapping.DocumentTypes.Contact);
-					documentMap.MapID = num;
+					documentMap.MapID = contactId;
 					documentMap.ApplyMappings(DocumentMapping.DocumentTypes.Contact);
 					Document documentFromFilePath = DocumentManager.GetDocumentFromFilePath(filePath);
 					documentFromFilePath.DocumentSource = Document.DocumentSources.External;
@@ -354,8 +354,8 @@ namespace mirevik
 		{
 			ContextMenu contextMenu = new ContextMenu();
 			MailItem mailItem = (MailItem)Functions.olApp.Session.GetItemFromID(Conversions.ToString(MailGrid.ActiveRow.Cells["eItem"].Value));
-			int num = mailItem.Attachments.Count;
-			for (int i = 1; i <= num; i++)
+			int attachmentCount = mailItem.Attachments.Count;
+			for (int i = 1; i <= attachmentCount; i++)
 			{
 				MenuItem menuItem = new MenuItem(mailItem.Attachments[i].FileName, AttachmentMenuClick);
 				menuItem.Tag = mailItem.Attachments[i];
