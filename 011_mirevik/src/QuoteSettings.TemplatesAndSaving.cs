@@ -668,10 +668,10 @@ namespace mirevik
 
             foreach (int i in selectedRows)
             {
-                object eo = gvAvailableOptions.GetRow(i);
-                if (!thisQuote.SelectedOptions.Contains((jalvoTec.BusinessObjects.EMOption)eo))
+                object option = gvAvailableOptions.GetRow(i);
+                if (!thisQuote.SelectedOptions.Contains((jalvoTec.BusinessObjects.EMOption)option))
                 {
-                    thisQuote.SelectedOptions.Add((jalvoTec.BusinessObjects.EMOption)eo);
+                    thisQuote.SelectedOptions.Add((jalvoTec.BusinessObjects.EMOption)option);
                 }
             }
         }
