@@ -294,8 +294,8 @@ namespace mirevik
                         {
                             // Dependent rows, meaning calculating parts and product types, are
                             // deleted before the PartAssociationChoices row they belong to.
-                            var lol = new string[] { "PartAssociationCalcParts", "AssociatedPartProductTypes", "PartAssociationChoices" };
-                            foreach (var s in lol)
+                            var tableNames = new string[] { "PartAssociationCalcParts", "AssociatedPartProductTypes", "PartAssociationChoices" };
+                            foreach (var s in tableNames)
                             {
                                 cmnd.CommandText = string.Format("Delete from {0} where AssociatedPartID = {1}", s, hre.Cells["AssociatedPartID"].Value);
                                 cmnd.ExecuteNonQuery();
