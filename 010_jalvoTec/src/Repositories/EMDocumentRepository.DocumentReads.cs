@@ -142,7 +142,7 @@ namespace jalvoTec.Repositories
         {
             // Only ID and Document are filled. The task completes with null when no project
             // document has this ID.
-            var projectDotc =  _context.ProjectDocuments
+            var documentQuery =  _context.ProjectDocuments
                 .Where(p => p.ProjectDocumentId == docId)
                 .Select(p => new EMDocument
                 {
@@ -150,7 +150,7 @@ namespace jalvoTec.Repositories
                     Document = p.Document
                 });
            
-            return projectDotc.FirstOrDefaultAsync();
+            return documentQuery.FirstOrDefaultAsync();
         }
 
         /// <summary>
