@@ -484,9 +484,9 @@ namespace jalvoTec.Repositories
                 var deposits = invoiceDeposits.FirstOrDefault(d => d.InvoiceId == inv.ProjectPaymentId)?.Sum ?? decimal.Zero;
                 var adjustments = invoiceAdjustments.FirstOrDefault(d => d.InvoiceId == inv.ProjectPaymentId)?.Sum ?? decimal.Zero;
 
-                var rowDependendData = paymentDistributions.FirstOrDefault(p => p.InvoiceId == inv.ProjectPaymentId);
+                var invoiceDistribution = paymentDistributions.FirstOrDefault(p => p.InvoiceId == inv.ProjectPaymentId);
 
-                var distSum = rowDependendData?.Sum
+                var distSum = invoiceDistribution?.Sum
                     ?? decimal.Zero;
 
                 // This repeats the coverage check with the in-memory sums. An amount exactly equal
