@@ -312,7 +312,7 @@ namespace mirevik
 
                         var accruedLiabilitiesAccount = accountRepo.GetAccruedLiabilitiesAccount(CorpDivID);
                         var expectedTotalCostPostings = orderRepo.GetExpectedCostAccountPostings(_PendingInvoiceID);
-                        var accruedLiabiltiiesList = new Hashtable();
+                        var accruedLiabilitiesList = new Hashtable();
                         foreach (var expectedCostAccount in expectedTotalCostPostings.Keys)
                         {
                             // currentAmount is the net WIP/COGS amount already collected for this
@@ -323,18 +323,18 @@ namespace mirevik
                                 // The cost side and the accrued liabilities side are both keyed
                                 // into one hashtable. Several cost accounts therefore sum into one
                                 // accrued liabilities row.
-                                AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, expectedCostAccount, -Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) - currentAmount);
-                                AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, accruedLiabilitiesAccount.ID, Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) + currentAmount);
+                                AddToOrCreateHashtableRow(ref accruedLiabilitiesList, expectedCostAccount, -Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) - currentAmount);
+                                AddToOrCreateHashtableRow(ref accruedLiabilitiesList, accruedLiabilitiesAccount.ID, Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) + currentAmount);
                             }
                             else
                             {
                             }
                         }
-                        foreach (var k in accruedLiabiltiiesList.Keys)
+                        foreach (var k in accruedLiabilitiesList.Keys)
                         {
                             DataRow drow = GLList.NewRow();
                             drow["AccountID"] = k;
-                            drow["Amount"] = accruedLiabiltiiesList[k];
+                            drow["Amount"] = accruedLiabilitiesList[k];
                             drow["ClassID"] = DefClass > 0 ? (object)DefClass : DBNull.Value;
                             drow["Taxable"] = 0;
                             drow["TaxCode"] = "Non";
@@ -631,7 +631,7 @@ namespace mirevik
                     {
                         var accruedLiabilitiesAccount = accountRepo.GetAccruedLiabilitiesAccount(CorpDivID);
                         var expectedTotalCostPostings = orderRepo.GetExpectedCostAccountPostings(_PendingInvoiceID);
-                        var accruedLiabiltiiesList = new Hashtable();
+                        var accruedLiabilitiesList = new Hashtable();
 
                         //Scan Order Total Cost Postings for any balances left
                         foreach (var expectedCostAccount in expectedTotalCostPostings.Keys)
@@ -639,18 +639,18 @@ namespace mirevik
                             decimal currentAmount = accountList.ContainsKey(expectedCostAccount) ? (decimal)accountList[expectedCostAccount] : 0;
                             if ((decimal)expectedTotalCostPostings[expectedCostAccount] > currentAmount)
                             {
-                                AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, expectedCostAccount, -Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) - currentAmount);
-                                AddToOrCreateHashtableRow(ref accruedLiabiltiiesList, accruedLiabilitiesAccount.ID, Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) + currentAmount);
+                                AddToOrCreateHashtableRow(ref accruedLiabilitiesList, expectedCostAccount, -Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) - currentAmount);
+                                AddToOrCreateHashtableRow(ref accruedLiabilitiesList, accruedLiabilitiesAccount.ID, Convert.ToDecimal(expectedTotalCostPostings[expectedCostAccount]) * (txtPercentOfOrder.Value / 100) + currentAmount);
                             }
                             else
                             {
                             }
                         }
-                        foreach (var k in accruedLiabiltiiesList.Keys)
+                        foreach (var k in accruedLiabilitiesList.Keys)
                         {
                             DataRow drow = GLList.NewRow();
                             drow["AccountID"] = k;
-                            drow["Amount"] = accruedLiabiltiiesList[k];
+                            drow["Amount"] = accruedLiabilitiesList[k];
                             drow["ClassID"] = DefClass > 0 ? (object)DefClass : DBNull.Value;
                             drow["Taxable"] = 0;
                             drow["TaxCode"] = "Non";
