@@ -147,30 +147,30 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 				cboDivision.SelectedIndex = 0;
 			}
 			otherColLabel = "";
-			bool flag = false;
-			string text = SQLwithPlaceHolders;
+			bool hasWhereCriteria = false;
+			string sql = SQLwithPlaceHolders;
 			if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(TopN.Value, 0, false)))
 			{
-				text = text.Replace("#TopN#", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Top (", TopN.Value), ")")));
+				sql = sql.Replace("#TopN#", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Top (", TopN.Value), ")")));
 			}
 			else
 			{
-				text = text.Replace("#TopN# ", "");
+				sql = sql.Replace("#TopN# ", "");
 			}
 
 			if (cboBacklogBy.SelectedIndex > -1)
 			{
-				text = text.Replace("#GroupByColumn#", "[" + cboBacklogBy.Text + "]");
+				sql = sql.Replace("#GroupByColumn#", "[" + cboBacklogBy.Text + "]");
 			}
 
 			if (cboIncludeColumns.SelectedIndex > -1 & string.Compare(cboIncludeColumns.Text, "", false) > 0)
 			{
-				text = text.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
+				sql = sql.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
 			}
 
 			if (string.Compare(TableName, "", false) > 0)
 			{
-				text = text.Replace("#TableName#", TableName);
+				sql = sql.Replace("#TableName#", TableName);
 			}
 			if (HasCorpDiv)
 			{
@@ -178,46 +178,46 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 				{
 					if (string.Compare(txtCustomSQL.Text, "", false) > 0)
 					{
-						text = text.Replace("#CorpDivCriteria# ", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision.Value), " And ")));
-						flag = true;
+						sql = sql.Replace("#CorpDivCriteria# ", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision.Value), " And ")));
+						hasWhereCriteria = true;
 					}
 					else if (string.Compare(SPersonField, "", false) > 0 & string.Compare(Functions.DashboarSalesFilter, "", false) > 0)
 					{
-						text = text.Replace("#CorpDivCriteria# ", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision.Value), " And ")));
-						flag = true;
+						sql = sql.Replace("#CorpDivCriteria# ", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision.Value), " And ")));
+						hasWhereCriteria = true;
 					}
 					else
 					{
-						text = text.Replace("#CorpDivCriteria#", Conversions.ToString(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision.Value)));
-						flag = true;
+						sql = sql.Replace("#CorpDivCriteria#", Conversions.ToString(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision.Value)));
+						hasWhereCriteria = true;
 					}
 				}
 				else
 				{
-					text = text.Replace("#CorpDivCriteria#", "");
+					sql = sql.Replace("#CorpDivCriteria#", "");
 				}
 			}
 			else
 			{
-				text = text.Replace("#CorpDivCriteria#", "");
+				sql = sql.Replace("#CorpDivCriteria#", "");
 			}
 
 			if (string.Compare(txtCustomSQL.Text, "", false) > 0)
 			{
 				if (string.Compare(SPersonField, "", false) > 0 & string.Compare(Functions.DashboarSalesFilter, "", false) > 0)
 				{
-					text = text.Replace("#CustomSQL# ", txtCustomSQL.Text + " And ");
-					flag = true;
+					sql = sql.Replace("#CustomSQL# ", txtCustomSQL.Text + " And ");
+					hasWhereCriteria = true;
 				}
 				else
 				{
-					text = text.Replace("#CustomSQL#", txtCustomSQL.Text);
-					flag = true;
+					sql = sql.Replace("#CustomSQL#", txtCustomSQL.Text);
+					hasWhereCriteria = true;
 				}
 			}
 			else
 			{
-				text = text.Replace("#CustomSQL#", "");
+				sql = sql.Replace("#CustomSQL#", "");
 			}
 
 			if (string.Compare(SPersonField, "", false) > 0)
@@ -226,7 +226,7 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 				{
 					if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
 					{
-						text = text.Replace("#SalespersonCriteria#", "");
+						sql = sql.Replace("#SalespersonCriteria#", "");
 					}
 					else
 					{
@@ -236,40 +236,40 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 				}
 				else
 				{
-					text = text.Replace("#SalespersonCriteria#", SPersonField + " In (" + Functions.DashboarSalesFilter + ")");
-					flag = true;
+					sql = sql.Replace("#SalespersonCriteria#", SPersonField + " In (" + Functions.DashboarSalesFilter + ")");
+					hasWhereCriteria = true;
 				}
 			}
 			else
 			{
-				text = text.Replace("#SalespersonCriteria#", "");
+				sql = sql.Replace("#SalespersonCriteria#", "");
 			}
 
 			if (cboBacklogBy.SelectedIndex > -1)
 			{
-				text = text.Replace("#GroupByClause#", "Group By [" + cboBacklogBy.Text + "]");
+				sql = sql.Replace("#GroupByClause#", "Group By [" + cboBacklogBy.Text + "]");
 			}
 
 			if (string.Compare(txtCustomSortBy.Text.Trim(), "", false) > 0)
 			{
 				if (chkCustomOrderbyDesc.Checked)
 				{
-					text = text.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " DESC");
+					sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " DESC");
 				}
 				else
 				{
-					text = text.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " ASC");
+					sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " ASC");
 				}
 			}
 			else
 			{
-				text = text.Replace(" #OrderByClause#", "");
+				sql = sql.Replace(" #OrderByClause#", "");
 			}
 
-			if (!flag)
+			if (!hasWhereCriteria)
 			{
-				text = text.Replace(" Where", "");
-				txtFullSQLQuery.Text = text;
+				sql = sql.Replace(" Where", "");
+				txtFullSQLQuery.Text = sql;
 				if (!txtFullSQLQuery.Text.Contains("#"))
 				{
 					LoadData1();
@@ -277,7 +277,7 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 			}
 			else
 			{
-				txtFullSQLQuery.Text = text;
+				txtFullSQLQuery.Text = sql;
 				if (!txtFullSQLQuery.Text.Contains("#"))
 				{
 					LoadData1();
@@ -294,30 +294,30 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 			{
 				cboDivision2.SelectedIndex = 0;
 			}
-			string text = SQLwithPlaceHolders;
-			bool flag = false;
+			string sql = SQLwithPlaceHolders;
+			bool hasWhereCriteria = false;
 			if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(TopN2.Value, 0, false)))
 			{
-				text = text.Replace("#TopN#", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Top (", TopN2.Value), ")")));
+				sql = sql.Replace("#TopN#", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Top (", TopN2.Value), ")")));
 			}
 			else
 			{
-				text = text.Replace("#TopN# ", "");
+				sql = sql.Replace("#TopN# ", "");
 			}
 
 			if (cboBacklogBy2.SelectedIndex > -1)
 			{
-				text = text.Replace("#GroupByColumn#", "[" + cboBacklogBy2.Text + "]");
+				sql = sql.Replace("#GroupByColumn#", "[" + cboBacklogBy2.Text + "]");
 			}
 
 			if (cboIncludeColumns2.SelectedIndex > -1 & string.Compare(cboIncludeColumns2.Text, "", false) > 0)
 			{
-				text = text.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
+				sql = sql.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
 			}
 
 			if (string.Compare(TableName2, "", false) > 0)
 			{
-				text = text.Replace("#TableName#", TableName2);
+				sql = sql.Replace("#TableName#", TableName2);
 			}
 			if (hasCorpDiv2)
 			{
@@ -325,40 +325,40 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 				{
 					if (string.Compare(txtCustomSQL2.Text, "", false) > 0 | (string.Compare(SPersonField2, "", false) > 0 & string.Compare(Functions.DashboarSalesFilter, "", false) > 0))
 					{
-						text = text.Replace("#CorpDivCriteria# ", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision2.Value), " And ")));
-						flag = true;
+						sql = sql.Replace("#CorpDivCriteria# ", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision2.Value), " And ")));
+						hasWhereCriteria = true;
 					}
 					else
 					{
-						text = text.Replace("#CorpDivCriteria# ", Conversions.ToString(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision2.Value)));
-						flag = true;
+						sql = sql.Replace("#CorpDivCriteria# ", Conversions.ToString(Operators.ConcatenateObject("CorporateDivisionID = ", cboDivision2.Value)));
+						hasWhereCriteria = true;
 					}
 				}
 				else
 				{
-					text = text.Replace("#CorpDivCriteria#", "");
+					sql = sql.Replace("#CorpDivCriteria#", "");
 				}
 			}
 			else
 			{
-				text = text.Replace("#CorpDivCriteria#", "");
+				sql = sql.Replace("#CorpDivCriteria#", "");
 			}
 
 			if (string.Compare(txtCustomSQL2.Text, "", false) > 0)
 			{
 				if (string.Compare(SPersonField2, "", false) > 0 & string.Compare(Functions.DashboarSalesFilter, "", false) > 0)
 				{
-					text = text.Replace("#CustomSQL#", txtCustomSQL2.Text + " And ");
+					sql = sql.Replace("#CustomSQL#", txtCustomSQL2.Text + " And ");
 				}
 				else
 				{
-					text = text.Replace("#CustomSQL#", txtCustomSQL2.Text);
+					sql = sql.Replace("#CustomSQL#", txtCustomSQL2.Text);
 				}
-				flag = true;
+				hasWhereCriteria = true;
 			}
 			else
 			{
-				text = text.Replace("#CustomSQL#", "");
+				sql = sql.Replace("#CustomSQL#", "");
 			}
 
 			if (string.Compare(SPersonField2, "", false) > 0)
@@ -367,7 +367,7 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 				{
 					if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
 					{
-						text = text.Replace("#SalespersonCriteria# ", "");
+						sql = sql.Replace("#SalespersonCriteria# ", "");
 					}
 					else
 					{
@@ -377,40 +377,40 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 				}
 				else
 				{
-					text = text.Replace("#SalespersonCriteria#", SPersonField2 + " In (" + Functions.DashboarSalesFilter + ")");
-					flag = true;
+					sql = sql.Replace("#SalespersonCriteria#", SPersonField2 + " In (" + Functions.DashboarSalesFilter + ")");
+					hasWhereCriteria = true;
 				}
 			}
 			else
 			{
-				text = text.Replace("#SalespersonCriteria#", "");
+				sql = sql.Replace("#SalespersonCriteria#", "");
 			}
 
 			if (cboBacklogBy2.SelectedIndex > -1)
 			{
-				text = text.Replace("#GroupByClause#", "Group By [" + cboBacklogBy2.Text + "]");
+				sql = sql.Replace("#GroupByClause#", "Group By [" + cboBacklogBy2.Text + "]");
 			}
 
 			if (string.Compare(txtCustomSortBy2.Text.Trim(), "", false) > 0)
 			{
 				if (chkCustomOrderbyDesc2.Checked)
 				{
-					text = text.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " DESC");
+					sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " DESC");
 				}
 				else
 				{
-					text = text.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " ASC");
+					sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " ASC");
 				}
 			}
 			else
 			{
-				text = text.Replace(" #OrderByClause#", "");
+				sql = sql.Replace(" #OrderByClause#", "");
 			}
 
-			if (!flag)
+			if (!hasWhereCriteria)
 			{
-				text = text.Replace(" Where", "");
-				txtFullSQLQuery2.Text = text;
+				sql = sql.Replace(" Where", "");
+				txtFullSQLQuery2.Text = sql;
 				if (!txtFullSQLQuery2.Text.Contains("#"))
 				{
 					LoadData2();
@@ -418,7 +418,7 @@ public partial class ctlFunnelChartNoDates : System.Windows.Forms.UserControl
 			}
 			else
 			{
-				txtFullSQLQuery2.Text = text;
+				txtFullSQLQuery2.Text = sql;
 				if (!txtFullSQLQuery2.Text.Contains("#"))
 				{
 					LoadData2();
