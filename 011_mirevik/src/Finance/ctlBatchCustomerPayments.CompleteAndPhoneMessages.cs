@@ -238,23 +238,23 @@ namespace mirevik.Finance
                         // Project invoices require a corporate division
                         if (row.CorporateDivisionID > 0)
                         {
-                            var list1 = new mirevik.Project.Modules.Accounting.CustomerCredit(row.InvoiceID, row.ParentID.GetValueOrDefault(), row.CorporateDivisionID, 0);
+                            var customerCredit = new mirevik.Project.Modules.Accounting.CustomerCredit(row.InvoiceID, row.ParentID.GetValueOrDefault(), row.CorporateDivisionID, 0);
                             // The reload is attached before Show so the grid refreshes whenever
                             // this credit window closes, whether or not a credit was saved.
-                            list1.FormClosed += async (_, __) => await ReloadAfterProcessAsync();
-                            list1.Show();
+                            customerCredit.FormClosed += async (_, __) => await ReloadAfterProcessAsync();
+                            customerCredit.Show();
                         }
                         break;
                     case CollectionsParentType.ServiceTicket:
-                        var list2 = new STCredit(row.InvoiceID, row.ParentID.GetValueOrDefault(), null);
-                        subs.AddDXToolWindow(list2, "Add Service Ticket Credit", async (_, __) => await ReloadAfterProcessAsync());
+                        var ticketCredit = new STCredit(row.InvoiceID, row.ParentID.GetValueOrDefault(), null);
+                        subs.AddDXToolWindow(ticketCredit, "Add Service Ticket Credit", async (_, __) => await ReloadAfterProcessAsync());
                         break;
                     case CollectionsParentType.ServiceAgreement:
                         // For Service Agreement rows, ParentID is passed as the third argument and
                         // 0 as the second, unlike the other credit constructors, which take
                         // ParentID second.
-                        var list3 = new mirevik.ProjectCredit(row.InvoiceID, 0, row.ParentID.GetValueOrDefault(), null);
-                        subs.AddDXToolWindow(list3, "Add Service Agreement Credit", async (_, __) => await ReloadAfterProcessAsync());
+                        var agreementCredit = new mirevik.ProjectCredit(row.InvoiceID, 0, row.ParentID.GetValueOrDefault(), null);
+                        subs.AddDXToolWindow(agreementCredit, "Add Service Agreement Credit", async (_, __) => await ReloadAfterProcessAsync());
                         break;
                 }
             }
