@@ -12,7 +12,7 @@ namespace mirevik
 		/// <summary>
 		/// Returns null when phase breakout is off.
 		/// </summary>
-		private EMPhase erg(EMAssociatedPart p) =>
+		private EMPhase BreakoutPhaseOf(EMAssociatedPart p) =>
 	    btnBreakoutByPhase.Checked ? p.Phase : null;
 
 private static void LockGridView<T>(GridView gridView, Func<T, int> idSelector, HashSet<int> lockedIds)

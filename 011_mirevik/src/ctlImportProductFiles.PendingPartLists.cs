@@ -17,7 +17,7 @@ namespace mirevik
         /// chkDoNotUseTypeAsPhase is checked, else "Default Phase"; whitespace-only values count as
         /// empty.
         /// </summary>
-        string ern(SifPart p) => !string.IsNullOrWhiteSpace(p.Phase) ? p.Phase.Trim() : (!chkDoNotUseTypeAsPhase.Checked && !string.IsNullOrWhiteSpace(p.ProductType) ? p.ProductType.Trim() : "Default Phase");
+        string PhaseNameOf(SifPart p) => !string.IsNullOrWhiteSpace(p.Phase) ? p.Phase.Trim() : (!chkDoNotUseTypeAsPhase.Checked && !string.IsNullOrWhiteSpace(p.ProductType) ? p.ProductType.Trim() : "Default Phase");
         static string Specifier = string.Empty;
     }
 }
