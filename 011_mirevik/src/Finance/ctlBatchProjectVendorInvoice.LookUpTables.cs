@@ -114,8 +114,8 @@ namespace mirevik.Finance
                     if (em7User.CurrentUser.UseGST)
                     {
                         layoutItemGSTPSTTemplate.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                        EMCanadianTaxProfileRepository taxProfilmireVik = new EMCanadianTaxProfileRepository(dc);
-                        CADTaxProfiles = await taxProfilmireVik.GetAllWithRatesAndAccountsAsync(CorpDivID);
+                        EMCanadianTaxProfileRepository taxProfileRepository = new EMCanadianTaxProfileRepository(dc);
+                        CADTaxProfiles = await taxProfileRepository.GetAllWithRatesAndAccountsAsync(CorpDivID);
                         LookUpColumnInfo[] columnsProfile =
                             {
                             new LookUpColumnInfo("Name"),
