@@ -21,11 +21,11 @@ namespace mirevik
     {
         private void UltraToolbarsManager1_BeforeToolDropdown(object sender, Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventArgs e)
         {
-            PopupMenuTool stagenData;
+            PopupMenuTool listMenu;
             SqlConnection conn;
             SqlCommand cmd;
             SqlDataReader reader;
-            ButtonTool tnBoolData;
+            ButtonTool listButton;
             // A null tool key becomes an empty string, which matches no case, so a drop-down
             // without a key is ignored instead of throwing.
             switch (e.Tool.Key ?? "")
@@ -103,13 +103,13 @@ namespace mirevik
 
                 case "STCustomLists":
                     {
-                        stagenData = (PopupMenuTool)e.Tool;
+                        listMenu = (PopupMenuTool)e.Tool;
                         conn = new SqlConnection(Functions.ADONet);
                         cmd = new SqlCommand("", conn);
                         // Every entry added on the last opening is removed from the manager and
                         // disposed before the list is rebuilt, so renamed, deleted or newly shared
                         // lists show up as they are now in the database.
-                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
+                        foreach (ToolBase iTool in listMenu.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
@@ -117,7 +117,7 @@ namespace mirevik
 
                         // The menu's own tool list is cleared only after the shared instances are
                         // gone, so the menu never keeps links to disposed tools.
-                        stagenData.ResetTools();
+                        listMenu.ResetTools();
                         conn.Open();
                         // AND binds tighter than OR, so the list type is repeated in both
                         // branches. Rows are the current user's own lists of this type plus any
@@ -130,14 +130,14 @@ namespace mirevik
                             // The tool key is the prefix plus the list id, e.g. id 42 gives
                             // "STlist42". The prefix keeps the keys apart from the other list
                             // menus, which share the same manager.
-                            tnBoolData = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject("STlist", reader["CustomListID"])));
-                            tnBoolData.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
+                            listButton = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject("STlist", reader["CustomListID"])));
+                            listButton.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
                             // A list owned by someone else gets its creator appended in brackets,
                             // e.g. "Open jobs" becomes "Open jobs  (creator)", with two spaces
                             // before the bracket.
                             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(reader["UserID"], em7User.CurrentUser.UserID, false)))
                             {
-                                tnBoolData.SharedProps.Caption = Conversions.ToString(Operators.ConcatenateObject(tnBoolData.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")")));
+                                listButton.SharedProps.Caption = Conversions.ToString(Operators.ConcatenateObject(listButton.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")")));
                             }
 
                             // Manager keys must be unique. The button is added only when no tool
@@ -145,8 +145,8 @@ namespace mirevik
                             // added twice.
                             if (!UltraToolbarsManager1.Tools.Exists(Conversions.ToString(Operators.ConcatenateObject("STlist", reader["CustomListID"]))))
                             {
-                                UltraToolbarsManager1.Tools.Add(tnBoolData);
-                                stagenData.Tools.AddTool(Conversions.ToString(Operators.ConcatenateObject("STlist", reader["CustomListID"])));
+                                UltraToolbarsManager1.Tools.Add(listButton);
+                                listMenu.Tools.AddTool(Conversions.ToString(Operators.ConcatenateObject("STlist", reader["CustomListID"])));
                             }
                         }
 
@@ -158,16 +158,16 @@ namespace mirevik
 
                 case "SAGCustomLists":
                     {
-                        stagenData = (PopupMenuTool)e.Tool;
+                        listMenu = (PopupMenuTool)e.Tool;
                         conn = new SqlConnection(Functions.ADONet);
                         cmd = new SqlCommand("", conn);
-                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
+                        foreach (ToolBase iTool in listMenu.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
                         }
 
-                        stagenData.ResetTools();
+                        listMenu.ResetTools();
                         conn.Open();
                         // Same rule as the ticket lists: own or public, limited to this type by
                         // both branches, sorted by name.
@@ -177,16 +177,16 @@ namespace mirevik
                         {
                             // The "SAGlist" prefix plus the id forms a key that cannot clash with
                             // the other list menus.
-                            tnBoolData = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject
+                            listButton = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject
                             (
                                 "SAGlist",
                                 reader["CustomListID"]
                                 )));
-                            tnBoolData.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
+                            listButton.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
                             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(reader["UserID"], em7User.CurrentUser.UserID, false)))
                             {
-                                tnBoolData.SharedProps.Caption = Conversions.ToString(
-                                    Operators.ConcatenateObject(tnBoolData.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")"))
+                                listButton.SharedProps.Caption = Conversions.ToString(
+                                    Operators.ConcatenateObject(listButton.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")"))
                                     );
                             }
 
@@ -196,8 +196,8 @@ namespace mirevik
                                 (
                                 Conversions.ToString(Operators.ConcatenateObject("SAGlist", reader["CustomListID"]))))
                             {
-                                UltraToolbarsManager1.Tools.Add(tnBoolData);
-                                stagenData.Tools.AddTool
+                                UltraToolbarsManager1.Tools.Add(listButton);
+                                listMenu.Tools.AddTool
                                 (
                                     Conversions.ToString(Operators.ConcatenateObject("SAGlist", reader["CustomListID"]))
                                     );
@@ -227,16 +227,16 @@ namespace mirevik
 
                 case "ContactCustomLists":
                     {
-                        stagenData = (PopupMenuTool)e.Tool;
+                        listMenu = (PopupMenuTool)e.Tool;
                         conn = new SqlConnection(Functions.ADONet);
                         cmd = new SqlCommand("", conn);
-                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
+                        foreach (ToolBase iTool in listMenu.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
                         }
 
-                        stagenData.ResetTools();
+                        listMenu.ResetTools();
                         conn.Open();
                         // Own or public contact lists; the type test sits in both OR branches
                         // because AND binds first.
@@ -246,18 +246,18 @@ namespace mirevik
                         {
                             // The "contlist" prefix plus the id keeps these keys apart from the
                             // other list menus.
-                            tnBoolData = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject("contlist", reader["CustomListID"])));
-                            tnBoolData.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
+                            listButton = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject("contlist", reader["CustomListID"])));
+                            listButton.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
                             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(reader["UserID"], em7User.CurrentUser.UserID, false)))
                             {
-                                tnBoolData.SharedProps.Caption = Conversions.ToString(Operators.ConcatenateObject(tnBoolData.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")")));
+                                listButton.SharedProps.Caption = Conversions.ToString(Operators.ConcatenateObject(listButton.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")")));
                             }
 
                             // A repeated id is skipped, so no key is added to the manager twice.
                             if (!UltraToolbarsManager1.Tools.Exists(Conversions.ToString(Operators.ConcatenateObject("contlist", reader["CustomListID"]))))
                             {
-                                UltraToolbarsManager1.Tools.Add(tnBoolData);
-                                stagenData.Tools.AddTool(Conversions.ToString(Operators.ConcatenateObject("contlist", reader["CustomListID"])));
+                                UltraToolbarsManager1.Tools.Add(listButton);
+                                listMenu.Tools.AddTool(Conversions.ToString(Operators.ConcatenateObject("contlist", reader["CustomListID"])));
                             }
                         }
 
@@ -268,16 +268,16 @@ namespace mirevik
 
                 case "CompanyCustomLists":
                     {
-                        stagenData = (PopupMenuTool)e.Tool;
+                        listMenu = (PopupMenuTool)e.Tool;
                         conn = new SqlConnection(Functions.ADONet);
                         cmd = new SqlCommand("", conn);
-                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
+                        foreach (ToolBase iTool in listMenu.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
                         }
 
-                        stagenData.ResetTools();
+                        listMenu.ResetTools();
                         conn.Open();
                         // Own or public company lists; the type test sits in both OR branches
                         // because AND binds first.
@@ -285,18 +285,18 @@ namespace mirevik
                         reader = cmd.ExecuteReader(System.Data.CommandBehavior.Default);
                         while (reader.Read())
                         {
-                            tnBoolData = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject("complist", reader["CustomListID"])));
-                            tnBoolData.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
+                            listButton = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject("complist", reader["CustomListID"])));
+                            listButton.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
                             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(reader["UserID"], em7User.CurrentUser.UserID, false)))
                             {
-                                tnBoolData.SharedProps.Caption = Conversions.ToString(Operators.ConcatenateObject(tnBoolData.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")")));
+                                listButton.SharedProps.Caption = Conversions.ToString(Operators.ConcatenateObject(listButton.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")")));
                             }
 
                             // A repeated id is skipped, so no key is added to the manager twice.
                             if (!UltraToolbarsManager1.Tools.Exists(Conversions.ToString(Operators.ConcatenateObject("complist", reader["CustomListID"]))))
                             {
-                                UltraToolbarsManager1.Tools.Add(tnBoolData);
-                                stagenData.Tools.AddTool(Conversions.ToString(Operators.ConcatenateObject("complist", reader["CustomListID"])));
+                                UltraToolbarsManager1.Tools.Add(listButton);
+                                listMenu.Tools.AddTool(Conversions.ToString(Operators.ConcatenateObject("complist", reader["CustomListID"])));
                             }
                         }
 
@@ -307,16 +307,16 @@ namespace mirevik
 
                 case "ProjectCustomLists":
                     {
-                        stagenData = (PopupMenuTool)e.Tool;
+                        listMenu = (PopupMenuTool)e.Tool;
                         conn = new SqlConnection(Functions.ADONet);
                         cmd = new SqlCommand("", conn);
-                        foreach (ToolBase iTool in stagenData.Tools.Cast<ToolBase>().ToList())
+                        foreach (ToolBase iTool in listMenu.Tools.Cast<ToolBase>().ToList())
                         {
                             UltraToolbarsManager1.Tools.Remove(iTool);
                             iTool.Dispose();
                         }
 
-                        stagenData.ResetTools();
+                        listMenu.ResetTools();
                         conn.Open();
                         // Own or public project lists; the type test sits in both OR branches
                         // because AND binds first.
@@ -324,18 +324,18 @@ namespace mirevik
                         reader = cmd.ExecuteReader(System.Data.CommandBehavior.Default);
                         while (reader.Read())
                         {
-                            ButtonTool tnMomentData = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject("projlist", reader["CustomListID"])));
-                            tnMomentData.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
+                            ButtonTool projectListButton = new ButtonTool(Conversions.ToString(Operators.ConcatenateObject("projlist", reader["CustomListID"])));
+                            projectListButton.SharedProps.Caption = Conversions.ToString(reader["CustomListName"]);
                             if (Conversions.ToBoolean(Operators.ConditionalCompareObjectNotEqual(reader["UserID"], em7User.CurrentUser.UserID, false)))
                             {
-                                tnMomentData.SharedProps.Caption = Conversions.ToString(Operators.ConcatenateObject(tnMomentData.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")")));
+                                projectListButton.SharedProps.Caption = Conversions.ToString(Operators.ConcatenateObject(projectListButton.SharedProps.Caption, Operators.ConcatenateObject(Operators.ConcatenateObject("  (", reader["CreatedBy"]), ")")));
                             }
 
                             // A repeated id is skipped, so no key is added to the manager twice.
                             if (!UltraToolbarsManager1.Tools.Exists(Conversions.ToString(Operators.ConcatenateObject("projlist", reader["CustomListID"]))))
                             {
-                                UltraToolbarsManager1.Tools.Add(tnMomentData);
-                                stagenData.Tools.AddTool(Conversions.ToString(Operators.ConcatenateObject("projlist", reader["CustomListID"])));
+                                UltraToolbarsManager1.Tools.Add(projectListButton);
+                                listMenu.Tools.AddTool(Conversions.ToString(Operators.ConcatenateObject("projlist", reader["CustomListID"])));
                             }
                         }
 
