@@ -358,16 +358,16 @@ namespace mirevik
                         }
                         else
                         {
-                            var ec = Functions.RecordArray.GetEnumerator();
+                            var recordEnum = Functions.RecordArray.GetEnumerator();
                             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-                            while (ec.MoveNext())
+                            while (recordEnum.MoveNext())
                             {
                                 // In the single-selection path, only the record whose id equals
                                 // Functions.ProjectID is changed. If the selection is not the
                                 // current project, nothing happens.
-                                if (Conversions.ToDouble(ec.Key.ToString().Replace("prj", "")) == Functions.ProjectID)
+                                if (Conversions.ToDouble(recordEnum.Key.ToString().Replace("prj", "")) == Functions.ProjectID)
                                 {
-                                    subs.changeNextTouchType(Conversions.ToString(tmpComboBox.Value), Conversions.ToInteger(ec.Key.ToString().Replace("prj", "")));
+                                    subs.changeNextTouchType(Conversions.ToString(tmpComboBox.Value), Conversions.ToInteger(recordEnum.Key.ToString().Replace("prj", "")));
                                 }
 
                             }
@@ -397,22 +397,22 @@ namespace mirevik
 
                         if (tmpAns)
                         {
-                            var cz = Functions.RecordArray.GetEnumerator();
+                            var recordEnum = Functions.RecordArray.GetEnumerator();
                             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                             var d = new System.Data.SqlClient.SqlCommand();
-                            while (cz.MoveNext())
+                            while (recordEnum.MoveNext())
                             {
                                 // Quotes in the status are doubled as for tickets. The key is used
                                 // as the contact id.
-                                d.CommandText = "Update Contacts set ContactStatus = '" + Strings.Replace(Conversions.ToString(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)e.Tool).Value), "'", "''") + "' where contactid = " + cz.Key;
+                                d.CommandText = "Update Contacts set ContactStatus = '" + Strings.Replace(Conversions.ToString(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)e.Tool).Value), "'", "''") + "' where contactid = " + recordEnum.Key;
                                 subs.PerformUpdateQry(d);
                                 {
                                     // The grid row is only refreshed when the value is an
                                     // UltraGridRow that has a ContactStatus column. The database
                                     // is updated either way.
-                                    if (cz.Value.GetType() == typeof(Infragistics.Win.UltraWinGrid.UltraGridRow))
+                                    if (recordEnum.Value.GetType() == typeof(Infragistics.Win.UltraWinGrid.UltraGridRow))
                                     {
-                                        var sRow = (Infragistics.Win.UltraWinGrid.UltraGridRow)cz.Value;
+                                        var sRow = (Infragistics.Win.UltraWinGrid.UltraGridRow)recordEnum.Value;
                                         if (Conversions.ToBoolean(sRow.Band.Columns.Exists("ContactStatus")))
                                         {
                                             sRow.Cells["ContactStatus"].Value = ((Infragistics.Win.UltraWinToolbars.ComboBoxTool)e.Tool).Value;
@@ -457,18 +457,18 @@ namespace mirevik
                         }
                         else
                         {
-                            var edb = Functions.RecordArray.GetEnumerator();
+                            var recordEnum = Functions.RecordArray.GetEnumerator();
                             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-                            while (edb.MoveNext())
+                            while (recordEnum.MoveNext())
                             {
                                 // This path only applies when the selected key matches the current
                                 // Functions.ProjectID.
-                                if (Conversions.ToDouble(edb.Key.ToString().Replace("prj", "")) == Functions.ProjectID)
+                                if (Conversions.ToDouble(recordEnum.Key.ToString().Replace("prj", "")) == Functions.ProjectID)
                                 {
-                                    subs.changeProjectProbability(Conversions.ToString(tmpComboBox.Value), Conversions.ToInteger(edb.Key.ToString().Replace("prj", "")));
-                                    if (edb.Value.GetType() == typeof(Infragistics.Win.UltraWinGrid.UltraGridRow))
+                                    subs.changeProjectProbability(Conversions.ToString(tmpComboBox.Value), Conversions.ToInteger(recordEnum.Key.ToString().Replace("prj", "")));
+                                    if (recordEnum.Value.GetType() == typeof(Infragistics.Win.UltraWinGrid.UltraGridRow))
                                     {
-                                        var probRow = (Infragistics.Win.UltraWinGrid.UltraGridRow)edb.Value;
+                                        var probRow = (Infragistics.Win.UltraWinGrid.UltraGridRow)recordEnum.Value;
                                         if (probRow.Cells.Exists("Probability"))
                                         {
                                             probRow.Cells["Probability"].Value = tmpComboBox.Value;
