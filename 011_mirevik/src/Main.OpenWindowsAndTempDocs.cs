@@ -172,13 +172,13 @@ namespace mirevik
                 // refreshed.
                 if (UploadQueue.ContainsKey(e.Name))
                 {
-                    DataRow xu = (DataRow)UploadQueue[e.Name];
-                    if (xu is object)
+                    DataRow uploadRow = (DataRow)UploadQueue[e.Name];
+                    if (uploadRow is object)
                     {
-                        var t = (System.Windows.Forms.Timer)xu[3];
-                        xu[9] = DateTime.Now;
+                        var t = (System.Windows.Forms.Timer)uploadRow[3];
+                        uploadRow[9] = DateTime.Now;
                         var ft = new FileInfo(e.FullPath);
-                        Console.WriteLine(e.Name + "  -  New Size: " + ft.Length.ToString() + "  -  Old Size: " + xu["LastSize"]);
+                        Console.WriteLine(e.Name + "  -  New Size: " + ft.Length.ToString() + "  -  Old Size: " + uploadRow["LastSize"]);
                     }
                 }
                 else
@@ -187,13 +187,13 @@ namespace mirevik
                     var alreadyExists = false;
                     // A row can still be in UploadQ after it has left UploadQueue, so the table is
                     // searched by name in column 1.
-                    foreach (DataRow xu in UploadQ.Rows)
+                    foreach (DataRow uploadRow in UploadQ.Rows)
                     {
-                        if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(xu[1], e.Name, false)))
+                        if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(uploadRow[1], e.Name, false)))
                         {
                             alreadyExists = true;
-                            xu[9] = DateTime.Now;
-                            existingRow = xu;
+                            uploadRow[9] = DateTime.Now;
+                            existingRow = uploadRow;
                             break;
                         }
                     }
@@ -281,17 +281,17 @@ namespace mirevik
                 UploadTimer.Enabled = false;
                 if (UploadQueue.ContainsKey(e.Name))
                 {
-                    var xu = (DataRow)UploadQueue[e.Name];
-                    if (xu is object)
+                    var uploadRow = (DataRow)UploadQueue[e.Name];
+                    if (uploadRow is object)
                     {
-                        xu[9] = DateTime.Now;
+                        uploadRow[9] = DateTime.Now;
                         var ft = new FileInfo(e.FullPath);
-                        Console.WriteLine(e.Name + "  -  New Size: " + ft.Length.ToString() + "  -  Old Size: " + xu["LastSize"]);
+                        Console.WriteLine(e.Name + "  -  New Size: " + ft.Length.ToString() + "  -  Old Size: " + uploadRow["LastSize"]);
                     }
                 }
                 else
                 {
-                    DataRow xu = null;
+                    DataRow uploadRow = null;
                     var alreadyExists = false;
                     foreach (DataRow row in UploadQ.Rows)
                     {
@@ -299,7 +299,7 @@ namespace mirevik
                         {
                             alreadyExists = true;
                             row[9] = DateTime.Now;
-                            xu = row;
+                            uploadRow = row;
                             break;
                         }
                     }
@@ -341,21 +341,21 @@ namespace mirevik
                             stab.Start();
                         }
                     }
-                    else if (xu is object)
+                    else if (uploadRow is object)
                     {
-                        if (Functions.TemporaryDocsEditing.ContainsKey(xu[1]))
+                        if (Functions.TemporaryDocsEditing.ContainsKey(uploadRow[1]))
                         {
-                            Functions.TemporaryDocsEditing.Remove(xu[1]);
+                            Functions.TemporaryDocsEditing.Remove(uploadRow[1]);
                         }
 
-                        if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(xu[5], false, false)))
+                        if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(uploadRow[5], false, false)))
                         {
-                            UploadQueue.Add(xu[1], xu);
+                            UploadQueue.Add(uploadRow[1], uploadRow);
                             // The stopped upload timer is restarted so the re-queued row is picked
                             // up again.
-                            if (!((System.Windows.Forms.Timer)xu[3]).Enabled)
+                            if (!((System.Windows.Forms.Timer)uploadRow[3]).Enabled)
                             {
-                                ((System.Windows.Forms.Timer)xu[3]).Start();
+                                ((System.Windows.Forms.Timer)uploadRow[3]).Start();
                             }
                         }
                     }
@@ -371,18 +371,18 @@ namespace mirevik
         {
             if (!e.Name.EndsWith(".tmp") && !e.Name.EndsWith(".TMP") && !e.Name.Contains("~"))
             {
-                DataRow xu = null;
+                DataRow uploadRow = null;
                 // While the file is waiting for its first upload, only the touch time and size are
                 // recorded.
                 if (UploadQueue.ContainsKey(e.Name))
                 {
                     UploadTimer.Enabled = false;
-                    xu = (DataRow)UploadQueue[e.Name];
-                    xu.BeginEdit();
-                    xu[9] = DateTime.Now;
-                    var fi = (FileInfo)xu["FileInfo"];
-                    xu["LastSize"] = fi.Length;
-                    xu.EndEdit();
+                    uploadRow = (DataRow)UploadQueue[e.Name];
+                    uploadRow.BeginEdit();
+                    uploadRow[9] = DateTime.Now;
+                    var fi = (FileInfo)uploadRow["FileInfo"];
+                    uploadRow["LastSize"] = fi.Length;
+                    uploadRow.EndEdit();
                     UploadQ.AcceptChanges();
                 }
                 else
@@ -391,19 +391,19 @@ namespace mirevik
                     var alreadyExists = false;
                     foreach (DataRow row in UploadQ.Rows)
                     {
-                        xu = row;
-                        if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(xu[1], e.Name, false)))
+                        uploadRow = row;
+                        if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(uploadRow[1], e.Name, false)))
                         {
                             alreadyExists = true;
-                            xu.BeginEdit();
-                            xu[9] = DateTime.Now;
-                            xu.EndEdit();
+                            uploadRow.BeginEdit();
+                            uploadRow[9] = DateTime.Now;
+                            uploadRow.EndEdit();
                             // Once a row exists in UploadQ, later changes go through
                             // TemporaryDocsEditing. This is the update path rather than a fresh
                             // insert.
-                            if (!Functions.TemporaryDocsEditing.Contains(xu[1]))
+                            if (!Functions.TemporaryDocsEditing.Contains(uploadRow[1]))
                             {
-                                Functions.TemporaryDocsEditing.Add(xu[1], xu);
+                                Functions.TemporaryDocsEditing.Add(uploadRow[1], uploadRow);
                                 UploadQ.AcceptChanges();
                             }
 
@@ -416,57 +416,57 @@ namespace mirevik
                         if (Functions.TemporaryDocsEditing.ContainsKey(e.Name))
                         {
                             UploadTimer.Enabled = false;
-                            xu = (DataRow)Functions.TemporaryDocsEditing[e.Name];
+                            uploadRow = (DataRow)Functions.TemporaryDocsEditing[e.Name];
                             var fi = new FileInfo(e.FullPath);
                             if (fi.Exists)
                             {
-                                xu.BeginEdit();
-                                xu[9] = DateTime.Now;
-                                Console.WriteLine(fi.Name + "  -  New Size: " + fi.Length.ToString() + "  -  Old Size: " + xu["LastSize"]);
-                                xu["LastSize"] = fi.Length;
-                                xu.EndEdit();
+                                uploadRow.BeginEdit();
+                                uploadRow[9] = DateTime.Now;
+                                Console.WriteLine(fi.Name + "  -  New Size: " + fi.Length.ToString() + "  -  Old Size: " + uploadRow["LastSize"]);
+                                uploadRow["LastSize"] = fi.Length;
+                                uploadRow.EndEdit();
                             }
 
                             // A re-upload is scheduled only for rows that have a database ID
                             // (column 0 greater than 0) and were inserted (column 12 true).
-                            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(xu[0], 0, false)) && Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(xu[12], true, false)))
+                            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(uploadRow[0], 0, false)) && Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(uploadRow[12], true, false)))
                             {
                                 // A running update timer is restarted, so a burst of saves results
                                 // in only one re-upload after things go quiet.
-                                if (((System.Windows.Forms.Timer)xu[6]).Enabled)
+                                if (((System.Windows.Forms.Timer)uploadRow[6]).Enabled)
                                 {
-                                    ((System.Windows.Forms.Timer)xu[6]).Stop();
+                                    ((System.Windows.Forms.Timer)uploadRow[6]).Stop();
                                     // Files over 2 MB wait 20000 ms, and smaller files wait 8000
                                     // ms.
                                     if (fi.Exists && fi.Length / 1024d / 1024d > 2d)
-                                        ((System.Windows.Forms.Timer)xu[6]).Interval = 20000;
+                                        ((System.Windows.Forms.Timer)uploadRow[6]).Interval = 20000;
                                     else
-                                        ((System.Windows.Forms.Timer)xu[6]).Interval = 8000;
-                                    ((System.Windows.Forms.Timer)xu[6]).Start();
+                                        ((System.Windows.Forms.Timer)uploadRow[6]).Interval = 8000;
+                                    ((System.Windows.Forms.Timer)uploadRow[6]).Start();
                                 }
                                 else
                                 {
                                     if (fi.Exists && Operators.CompareString(fi.Extension, "", false) > 0 && fi.Length / 1024d / 1024d > 2d)
-                                        ((System.Windows.Forms.Timer)xu[6]).Interval = 20000;
+                                        ((System.Windows.Forms.Timer)uploadRow[6]).Interval = 20000;
                                     else
-                                        ((System.Windows.Forms.Timer)xu[6]).Interval = 8000;
-                                    xu.BeginEdit();
+                                        ((System.Windows.Forms.Timer)uploadRow[6]).Interval = 8000;
+                                    uploadRow.BeginEdit();
                                     // Column 8 marks the row for the "changes uploaded" notice.
                                     // Column 13 marks it for TempDocsWorker2.
-                                    xu[8] = true;
-                                    xu[13] = true;
+                                    uploadRow[8] = true;
+                                    uploadRow[13] = true;
                                     if (fi.Exists)
-                                        xu["LastSize"] = fi.Length;
-                                    xu.EndEdit();
+                                        uploadRow["LastSize"] = fi.Length;
+                                    uploadRow.EndEdit();
                                     UploadQ.AcceptChanges();
-                                    ((System.Windows.Forms.Timer)xu[6]).Start();
+                                    ((System.Windows.Forms.Timer)uploadRow[6]).Start();
                                 }
                             }
                         }
                     }
                     else
                     {
-                        ((System.Windows.Forms.Timer)xu[6]).Start();
+                        ((System.Windows.Forms.Timer)uploadRow[6]).Start();
                     }
                 }
             }
@@ -481,13 +481,13 @@ namespace mirevik
             var cmd = new SqlCommand("", new SqlConnection(Functions.ADONet));
             // A very long command timeout lets large file contents finish sending.
             cmd.CommandTimeout = 9000000;
-            foreach (DataRow xu in UploadQ.Rows)
+            foreach (DataRow uploadRow in UploadQ.Rows)
             {
                 // A row is picked only when its upload timer has stopped, column 10 still requests
                 // an upload, and column 12 shows it has not been inserted.
-                if (!((System.Windows.Forms.Timer)xu[3]).Enabled && Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(xu[10], true, false)) && Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(xu[12], false, false)))
+                if (!((System.Windows.Forms.Timer)uploadRow[3]).Enabled && Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(uploadRow[10], true, false)) && Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(uploadRow[12], false, false)))
                 {
-                    var fi = (FileInfo)xu[2];
+                    var fi = (FileInfo)uploadRow[2];
                     // Files with no extension are skipped.
                     if (fi.Exists && Operators.CompareString(fi.Extension.Trim(), "", false) > 0)
                     {
@@ -500,7 +500,7 @@ namespace mirevik
                         }
                         catch
                         {
-                            BeginInvoke(new Action(() => ((System.Windows.Forms.Timer)xu[3]).Start()));
+                            BeginInvoke(new Action(() => ((System.Windows.Forms.Timer)uploadRow[3]).Start()));
                             continue;
                         }
 
@@ -538,21 +538,21 @@ namespace mirevik
                             // TempDocumentID.
                             var newID = Conversions.ToInteger(cmd.ExecuteScalar());
                             Console.WriteLine(newID + " - Create");
-                            xu.BeginEdit();
-                            xu[5] = true;
-                            xu[9] = DateTime.Now;
-                            xu[10] = false;
-                            xu[0] = newID;
+                            uploadRow.BeginEdit();
+                            uploadRow[5] = true;
+                            uploadRow[9] = DateTime.Now;
+                            uploadRow[10] = false;
+                            uploadRow[0] = newID;
                             // Column 7 tells TempDocsWorker_RunWorkerCompleted to include this
                             // file in the upload notice.
-                            xu[7] = true; // Upload Succeeded!
-                            xu[12] = true;
-                            xu.EndEdit();
+                            uploadRow[7] = true; // Upload Succeeded!
+                            uploadRow[12] = true;
+                            uploadRow.EndEdit();
                             // Registering the name here routes later Changed events to the update
                             // path.
                             if (!Functions.TemporaryDocsEditing.ContainsKey(fi.Name))
                             {
-                                Functions.TemporaryDocsEditing.Add(fi.Name, xu);
+                                Functions.TemporaryDocsEditing.Add(fi.Name, uploadRow);
                             }
                             // Parameters are cleared before the check-out statement reuses the
                             // same command.
@@ -576,14 +576,14 @@ namespace mirevik
         /// </summary>
         private void TempDocsWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
-            foreach (DataRow xu in UploadQ.Rows)
+            foreach (DataRow uploadRow in UploadQ.Rows)
             {
-                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(xu[13], true, false)))
+                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(uploadRow[13], true, false)))
                 {
-                    var fi = (FileInfo)xu[2];
+                    var fi = (FileInfo)uploadRow[2];
                     if (fi.Exists)
                     {
-                        var newID = Conversions.ToInteger(xu[0]);
+                        var newID = Conversions.ToInteger(uploadRow[0]);
                         var fs = new FileStream(fi.FullName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                         var br = new BinaryReader(fs);
                         var fb = br.ReadBytes((int)fs.Length);
@@ -593,7 +593,7 @@ namespace mirevik
                         // update timer instead of overwriting the stored contents.
                         if (fb.Length == 0)
                         {
-                            BeginInvoke(new Action(() => ((System.Windows.Forms.Timer)xu[6]).Start()));
+                            BeginInvoke(new Action(() => ((System.Windows.Forms.Timer)uploadRow[6]).Start()));
                         }
                         else
                         {
@@ -610,13 +610,13 @@ namespace mirevik
                             subs.PerformUpdateQry(cmd);
                             cmd.Parameters.Clear();
                             Console.WriteLine(fi.Name);
-                            xu.BeginEdit();
-                            xu[9] = DateTime.Now;
-                            xu[11] = false;
+                            uploadRow.BeginEdit();
+                            uploadRow[9] = DateTime.Now;
+                            uploadRow[11] = false;
                             // Clearing column 13 stops this row being uploaded again until the
                             // next change sets it.
-                            xu[13] = false;
-                            xu.EndEdit();
+                            uploadRow[13] = false;
+                            uploadRow.EndEdit();
                         }
                     }
                 }
