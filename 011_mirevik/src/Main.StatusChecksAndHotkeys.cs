@@ -34,7 +34,7 @@ namespace mirevik
             cn.Open();
             SqlDataReader rs;
             rs = cmd.ExecuteReader();
-            string gos = "";
+            string notifiedIds = "";
             while (rs.Read())
             {
                 // Concatenating with "" turns a DBNull URL or manufacturer into an empty string.
@@ -96,17 +96,17 @@ namespace mirevik
                 
                 // Builds a comma-separated ID list with a trailing comma, for example "12,15,".
                 // The comma is trimmed before the UPDATE.
-                gos = Conversions.ToString(gos + Operators.ConcatenateObject(rs[0], ",")?.ToString());
+                notifiedIds = Conversions.ToString(notifiedIds + Operators.ConcatenateObject(rs[0], ",")?.ToString());
             }
 
             rs.Close();
             // A nonempty list compares greater than "", so the UPDATE runs only when at least one
             // row raised an alert.
-            if (Operators.CompareString(gos, "", false) > 0)
+            if (Operators.CompareString(notifiedIds, "", false) > 0)
             {
-                gos = gos.TrimEnd(',');
+                notifiedIds = notifiedIds.TrimEnd(',');
                 // Only the rows just shown are stamped, so each finished request alerts once.
-                cmd.CommandText = "Update OFDAAutoQuotePricing SET UserNotificationDate = getdate() where AutoQuotePricingID in (" + gos + ")";
+                cmd.CommandText = "Update OFDAAutoQuotePricing SET UserNotificationDate = getdate() where AutoQuotePricingID in (" + notifiedIds + ")";
                 cmd.ExecuteNonQuery();
             }
 
