@@ -49,7 +49,7 @@ namespace mirevik
 
                     // Captured before the data context opens so that the validation, rebuild and
                     // print steps below all work on one quote object.
-                    var qleaModern = frm.ParentQuote;
+                    var quote = frm.ParentQuote;
                     
                     using (var modernEdc = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
                     {
@@ -60,7 +60,7 @@ namespace mirevik
                         if (!frm.ParentQuote.LastModifiedDate.HasValue)
                         {
                             _ = DevExpress.XtraEditors.XtraMessageBox.Show(
-                                string.Format("Quote {0} has not been configured yet. Please configure the Quote Settings then hit Save and Print.", qleaModern.ID),
+                                string.Format("Quote {0} has not been configured yet. Please configure the Quote Settings then hit Save and Print.", quote.ID),
                                 "Quote Not Configured",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
@@ -70,7 +70,7 @@ namespace mirevik
                         }
 
                         //## Dictionary-Based Pre-Check for Counts and Errors
-                        var dictValuesModern = await modernQuoteRepo.GetProductionErrorCounts(qleaModern);
+                        var dictValuesModern = await modernQuoteRepo.GetProductionErrorCounts(quote);
                         // A null dictionary skips every pre-check and goes straight to the rebuild
                         // and print.
                         if (dictValuesModern != null)
@@ -93,7 +93,7 @@ namespace mirevik
                             if (dictValuesModern["BomCount"] > dictValuesModern["QuoteItemCount"])
                             {
                                 _ = DevExpress.XtraEditors.XtraMessageBox.Show(
-                                    string.Format("Quote {0} does not have the same amount of items as the BOM. Please open the quote settings and uncheck & check the selected options to refresh the items.", qleaModern.ID));
+                                    string.Format("Quote {0} does not have the same amount of items as the BOM. Please open the quote settings and uncheck & check the selected options to refresh the items.", quote.ID));
                             }
 
                             if (dictValuesModern["VendorErrors"] > 0)
@@ -109,12 +109,12 @@ namespace mirevik
                         // Quote items are rebuilt inside the same context as the validation,
                         // before the context is disposed, so the print that follows reads the
                         // rebuilt items.
-                        await modernQuoteRepo.RebuildQuoteItemsAsync(qleaModern);
+                        await modernQuoteRepo.RebuildQuoteItemsAsync(quote);
                     }
 
                     // Called after the using block has closed, so printing does not rely on the
                     // disposed context.
-                    subs.PrintMostLikelyQuoteTelerik(qleaModern.ID, ThisProject.ID);
+                    subs.PrintMostLikelyQuoteTelerik(quote.ID, ThisProject.ID);
 
                     break;
 
