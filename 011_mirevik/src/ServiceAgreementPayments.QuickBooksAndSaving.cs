@@ -199,7 +199,7 @@ namespace mirevik
             var ado = new SqlConnection(Functions.ADONet);
             var cmd = new SqlCommand("LoadOneProjectPayment " + invoiceID, ado);
             SqlDataReader dr;
-            string tempSAX = "";
+            string salesTaxItem = "";
             ado.Open();
             dr = cmd.ExecuteReader(CommandBehavior.SingleRow);
             if (dr.Read())
@@ -213,7 +213,7 @@ namespace mirevik
                 chkQB.CheckState = (CheckState)Conversions.ToInteger(dr["QBInvoice"]);
                 if (dr["QBSalesTaxItem"] is not DBNull)
                 {
-                    tempSAX = Conversions.ToString(dr["QBSalesTaxItem"]);
+                    salesTaxItem = Conversions.ToString(dr["QBSalesTaxItem"]);
                 }
 
                 CheckBoxEx1.CheckedChanged -= CheckBoxEx1_CheckedChanged;
@@ -237,9 +237,9 @@ namespace mirevik
                 EnablePayment();
                 EnableBilling();
                 LoadAccounts();
-                if (Operators.CompareString(tempSAX, "", false) > 0)
+                if (Operators.CompareString(salesTaxItem, "", false) > 0)
                 {
-                    cboSalesTaxItem.Value = tempSAX;
+                    cboSalesTaxItem.Value = salesTaxItem;
                 }
             }
             else
