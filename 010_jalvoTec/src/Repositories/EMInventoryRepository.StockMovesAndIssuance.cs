@@ -262,23 +262,23 @@ namespace jalvoTec.Repositories
             var tktIds     = rows.SelectMany(r => new[] { r.ServiceTicketId, r.ReservedForTicket }).Where(x => x != null).Select(x => x!.Value).Distinct().ToList();
             var poeIds     = rows.Where(r => r.ProjectOrderId      != null).Select(r => r.ProjectOrderId!.Value).Distinct().ToList();
 
-            var memds = await _context.Members.AsNoTracking()
+            var memberNames = await _context.Members.AsNoTracking()
                 .Where(m => memberIds.Contains(m.MemberId))
                 .ToDictionaryAsync(m => m.MemberId, m => m.FullName);
 
-            var projds = await _context.Projects.AsNoTracking()
+            var projectNames = await _context.Projects.AsNoTracking()
                 .Where(p => projIds.Contains(p.ProjectId))
                 .ToDictionaryAsync(p => p.ProjectId, p => p.Name);
 
-            var compds = await _context.Companies.AsNoTracking()
+            var companyNames = await _context.Companies.AsNoTracking()
                 .Where(c => compIds.Contains(c.CompanyId))
                 .ToDictionaryAsync(c => c.CompanyId, c => c.Name);
 
-            var tktds = await _context.ServiceTickets.AsNoTracking()
+            var ticketNames = await _context.ServiceTickets.AsNoTracking()
                 .Where(t => tktIds.Contains(t.ServiceTicketId))
                 .ToDictionaryAsync(t => t.ServiceTicketId, t => t.Name);
 
-            var poeds = await _context.ProjectOrderEntry.AsNoTracking()
+            var orderEntryNames = await _context.ProjectOrderEntry.AsNoTracking()
                 .Where(o => poeIds.Contains(o.ProjectOrderId))
                 .ToDictionaryAsync(o => o.ProjectOrderId, o => o.Name);
 
@@ -294,14 +294,14 @@ namespace jalvoTec.Repositories
                     type = r.Issued ? "Issued" : "Pending Issuance";
                     // A null ProjectId makes the comparison false, so the lookup is skipped and
                     // the name stays empty.
-                    name = r.ProjectId > 0 && projds.TryGetValue(r.ProjectId.Value, out var pn) ? pn : "";
+                    name = r.ProjectId > 0 && projectNames.TryGetValue(r.ProjectId.Value, out var pn) ? pn : "";
                     // When both an order and a project name exist the result reads "order -
                     // project"; with no project match it ends in "order - ".
-                    if (r.ProjectOrderId > 0 && poeds.TryGetValue(r.ProjectOrderId.Value, out var on))
+                    if (r.ProjectOrderId > 0 && orderEntryNames.TryGetValue(r.ProjectOrderId.Value, out var on))
                         name = $"{on} - {name}";
                 }
                 else if (r.ServiceTicketId != null && r.ServiceTicketId > 0
-                         && tktds.TryGetValue(r.ServiceTicketId.Value, out var tn))
+                         && ticketNames.TryGetValue(r.ServiceTicketId.Value, out var tn))
                 {
                     type = "Issued";
                     name = tn;
@@ -312,12 +312,12 @@ namespace jalvoTec.Repositories
                     name = "";
                 }
                 else if (r.ReservedForProject != null && r.ReservedForProject.Value > 0
-                         && projds.TryGetValue(r.ReservedForProject.Value, out name!))
+                         && projectNames.TryGetValue(r.ReservedForProject.Value, out name!))
                 {
                     type = "Reserved for Project";
                 }
                 else if (r.ReservedForTicket != null && r.ReservedForTicket.Value > 0
-                         && tktds.TryGetValue(r.ReservedForTicket.Value, out name!))
+                         && ticketNames.TryGetValue(r.ReservedForTicket.Value, out name!))
                 {
                     type = "Reserved for Ticket";
                 }
@@ -327,18 +327,18 @@ namespace jalvoTec.Repositories
                     name = "";
                 }
                 else if (r.OnHoldForProjectId != null && r.OnHoldForProjectId.Value > 0
-                         && projds.TryGetValue(r.OnHoldForProjectId.Value, out name!))
+                         && projectNames.TryGetValue(r.OnHoldForProjectId.Value, out name!))
                 {
                     type = "On Hold for Project";
                 }
                 else if (r.OnHoldForWarehouse == 1
-                         && compds.TryGetValue((r.CompanyId ?? r.WarehouseForCompanyId) ?? 0, out var cn))
+                         && companyNames.TryGetValue((r.CompanyId ?? r.WarehouseForCompanyId) ?? 0, out var cn))
                 {
                     type = "On Hold for Warehouse";
                     name = $"for {cn}";
                 }
                 else if (r.OnHoldForMemberId != null && r.OnHoldForMemberId.Value > 0
-                         && memds.TryGetValue(r.OnHoldForMemberId.Value, out name!))
+                         && memberNames.TryGetValue(r.OnHoldForMemberId.Value, out name!))
                 {
                     type = "On Hold for Checkout";
                 }
