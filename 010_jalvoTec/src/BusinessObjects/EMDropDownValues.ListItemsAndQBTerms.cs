@@ -230,7 +230,7 @@ namespace jalvoTec.BusinessObjects
         {
             // Not filtered by division: the first active Terms of Sale row with this name from any
             // division is used, so divisions with different day counts can give either value.
-            short? rslt = await _context.CorporateDivisionDropDown
+            short? termDays = await _context.CorporateDivisionDropDown
                 .AsNoTracking()
                 .Where(c => c.ParentDropDownItem.ParentList.DropDownListText.Trim() == "Terms of Sale" &&
                             c.ParentDropDownItem.DropDownListItemText.Trim() == tosName.Trim())
@@ -239,7 +239,7 @@ namespace jalvoTec.BusinessObjects
                 .FirstOrDefaultAsync();
 
             // Null stays null so callers can tell an unset day count from 0.
-            return rslt == null ? (int?)null : rslt.Value;
+            return termDays;
         }
 
         public async System.Threading.Tasks.Task<int?> GetTermOfSaleDaysForOrderAsync(int orderId, int corpDivId)
