@@ -18,7 +18,7 @@ public partial class EMActionItemRepository : IEMActionItemRepository, IEMObject
         public async Task SaveMilestoneActionConfigAsync(EMActionItemConfig config, string actionItemName = "Milestone Submittal")
         {
             // GROUPS
-            var akaReallyCoolGroupRelationship = await _context.MilestoneGroupJoin
+            var groupJoins = await _context.MilestoneGroupJoin
                 .AsNoTracking()
                 .Join(
                     _context.UserGroups,
@@ -37,7 +37,7 @@ public partial class EMActionItemRepository : IEMActionItemRepository, IEMObject
 
 
             (List<int> deletedGroupRelationshipIds, List<int> addedGroups) = DiffJoinRows(
-                akaReallyCoolGroupRelationship.Select(g => (g.MilestoneGroupsJoinId, g.UserGroupId)),
+                groupJoins.Select(g => (g.MilestoneGroupsJoinId, g.UserGroupId)),
                 config.GroupIDs
             );
         
