@@ -715,16 +715,16 @@ where ProjectID = {projectId} and CorporateDivisionID in (Select CorporateDivisi
 
         // Disabled users are left out, so this list can be shorter than GetProjectTeamMemberIDs,
         // which returns every team row.
-        var humans = await _context.Users
+        var activeUsers = await _context.Users
             .AsNoTracking()
             .Where(u => userIds.Contains(u.UserId) && u.Disabled == 0)
             .ToListAsync();
-        List<EMUser> emHumans = new List<EMUser>();
-        foreach (var human in humans)
+        List<EMUser> emUsers = new List<EMUser>();
+        foreach (var user in activeUsers)
         {
-            emHumans.Add(EMUser.ConvertBaseProperties(human));
+            emUsers.Add(EMUser.ConvertBaseProperties(user));
         }
-        return emHumans;
+        return emUsers;
     }
 
     public async Task<List<int>> GetProjectTeamMemberIDs(int projId)
