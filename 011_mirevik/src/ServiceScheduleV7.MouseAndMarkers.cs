@@ -154,11 +154,11 @@ namespace mirevik
                                 break;
                             }
 
-                            frmReport cctl = new frmReport();
-                            cctl.Initialize();
-                            cctl.RunReport2("ServiceTicket", Functions.UserID.ToString(), null, ((ServiceEvent)app.Tag).STID.ToString());
-                            cctl.AccessibleDescription = "Service Ticket Report " + ((ServiceEvent)app.Tag).STID.ToString();
-                            subs.AddNewMDIWindow(cctl);
+                            frmReport reportForm = new frmReport();
+                            reportForm.Initialize();
+                            reportForm.RunReport2("ServiceTicket", Functions.UserID.ToString(), null, ((ServiceEvent)app.Tag).STID.ToString());
+                            reportForm.AccessibleDescription = "Service Ticket Report " + ((ServiceEvent)app.Tag).STID.ToString();
+                            subs.AddNewMDIWindow(reportForm);
                         }
                     }
                     else if (app.Tag != null && app.Tag.GetType() == typeof(PreventativeMaintenanceEvent))

@@ -165,12 +165,12 @@ namespace mirevik
                 {
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(dr2["PayrollCreated"], 1, false)))
                         appoint.Locked = true;
-                    System.DateTime ssdt = Conversions.ToDate("1/1/1900 " + Conversions.ToDate(dr2["StartTime"]).ToLongTimeString());
-                    System.DateTime sess = Conversions.ToDate("1/1/1900 " + Conversions.ToDate(dr2["EndTime"]).ToLongTimeString());
+                    System.DateTime shiftStart = Conversions.ToDate("1/1/1900 " + Conversions.ToDate(dr2["StartTime"]).ToLongTimeString());
+                    System.DateTime shiftEnd = Conversions.ToDate("1/1/1900 " + Conversions.ToDate(dr2["EndTime"]).ToLongTimeString());
 
-                    short eggs = (short)NumDays;
-                    for (short cntr = 1; cntr <= eggs; cntr++)
-                        TotalHours = (float)(TotalHours + DateAndTime.DateDiff(DateInterval.Minute, ssdt, sess, Microsoft.VisualBasic.FirstDayOfWeek.Sunday, Microsoft.VisualBasic.FirstWeekOfYear.Jan1) / 60d);
+                    short dayCount = (short)NumDays;
+                    for (short cntr = 1; cntr <= dayCount; cntr++)
+                        TotalHours = (float)(TotalHours + DateAndTime.DateDiff(DateInterval.Minute, shiftStart, shiftEnd, Microsoft.VisualBasic.FirstDayOfWeek.Sunday, Microsoft.VisualBasic.FirstWeekOfYear.Jan1) / 60d);
                     str = str + Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(dr2["ServiceTechnician"], ""))) + " [" + Conversions.ToDate(dr2["StartTime"]).ToShortTimeString() + "-" + Conversions.ToDate(dr2["EndTime"]).ToShortTimeString() + "]\r\n";
                 }
 
