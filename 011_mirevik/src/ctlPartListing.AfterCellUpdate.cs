@@ -104,11 +104,11 @@ namespace mirevik
 								if (pdarr != null && pdarr.Length > 0)
 								{
 
-									for (short xoop = 0, loopTo = Conversions.ToShort((int)(pdarr.Length - 1)); xoop <= loopTo; xoop++)
+									for (short discountIndex = 0, loopTo = Conversions.ToShort((int)(pdarr.Length - 1)); discountIndex <= loopTo; discountIndex++)
 									{
-										if (Conversions.ToDouble(pdarr[Conversions.ToInteger(xoop)]) > 0)
+										if (Conversions.ToDouble(pdarr[Conversions.ToInteger(discountIndex)]) > 0)
 										{
-											tempdiscount *= (decimal)((100d - Conversions.ToDouble(pdarr[Conversions.ToInteger(xoop)])) / 100d);
+											tempdiscount *= (decimal)((100d - Conversions.ToDouble(pdarr[Conversions.ToInteger(discountIndex)])) / 100d);
 										}
 										else
 											break;
