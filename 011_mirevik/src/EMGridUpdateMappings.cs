@@ -659,9 +659,9 @@ public static class EMGridUpdateMappings
                 entry.Property(x => x.Qty).IsModified = true;
                 entry.Property(x => x.TaxedTotal).CurrentValue = dto.EndCustomerPriceExt;
                 entry.Property(x => x.TaxedTotal).IsModified = true;
-                entry.Property(x => x.TotalCost).CurrentValue = (double)(double)dto.OrderDealerPriceExt;
+                entry.Property(x => x.TotalCost).CurrentValue = (double)dto.OrderDealerPriceExt;
                 entry.Property(x => x.TotalCost).IsModified = true;
-                entry.Property(x => x.TotalList).CurrentValue = (double)(double)dto.PublishedPriceExt;
+                entry.Property(x => x.TotalList).CurrentValue = (double)dto.PublishedPriceExt;
                 entry.Property(x => x.TotalList).IsModified = true;
 
                 await db.SaveChangesAsync();

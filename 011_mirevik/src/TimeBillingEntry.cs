@@ -166,10 +166,10 @@ namespace mirevik
         /// </summary>
         private void CalculateOverrun()
         {
-            var regularBillable = _regularHours * (double)(double)_BillableRate;
-            var otBillable = _overtimeHours * (double)(double)_OTBillableRate;
-            if ((!(regularBillable + otBillable + (double)(double)_currentDollarAmount >
-                   (double)(double)_currentBudgetAmount)))
+            var regularBillable = _regularHours * (double)_BillableRate;
+            var otBillable = _overtimeHours * (double)_OTBillableRate;
+            if ((!(regularBillable + otBillable + (double)_currentDollarAmount >
+                   (double)_currentBudgetAmount)))
                 return;
             // When overrun is not allowed, the entry is left unapproved and a project note records
             // the excess. For example, budget 1000, booked 900 and 2 h at 80 gives 160 - 1000 = 60
@@ -180,8 +180,8 @@ namespace mirevik
                 _RequiresApproval = false;
                 subs.OpenNote(HistoryType.Project, 0, projectID,
                     "The time entry exceeds the pre-set budget by " + Strings.FormatCurrency(regularBillable + otBillable +
-                                                                                             (double)(double)_currentDollarAmount -
-                                                                                             (double)(double)_currentBudgetAmount) +
+                                                                                             (double)_currentDollarAmount -
+                                                                                             (double)_currentBudgetAmount) +
                     ". Please ensure the entry is correct by approving this time entry.");
                 return;
             }
@@ -189,24 +189,24 @@ namespace mirevik
             // When the customer is billed for the overrun, the full rates stay as they are.
             if (_ChargeCustomerOverrun)
                 return;
-            var regBillable = (double)(double)_BillableRate;
+            var regBillable = (double)_BillableRate;
             // Otherwise the regular rate is cut to spread the remaining budget over the regular
             // hours. With 100 left and 4 h, the rate becomes 25, and it never goes below 0.
             _BillableRate = Convert.ToDecimal(Interaction.IIf(_regularHours == 0, _BillableRate,
-                (double)(double)(_currentBudgetAmount - _currentDollarAmount) / _regularHours));
+                (double)(_currentBudgetAmount - _currentDollarAmount) / _regularHours));
             if (_BillableRate < 0)
                 _BillableRate = 0;
             // If the regular rate changed, the remaining budget is used up, so overtime is billed
             // at 0. The overtime rate is spread over the remainder only when the regular rate
             // stayed the same.
-            if (!(regBillable == (double)(double)_BillableRate))
+            if (!(regBillable == (double)_BillableRate))
             {
                 _OTBillableRate = 0;
                 return;
             }
 
             _OTBillableRate = Convert.ToDecimal(Interaction.IIf(_overtimeHours == 0, _OTBillableRate,
-                (double)(double)(_currentBudgetAmount - _currentDollarAmount) / _overtimeHours));
+                (double)(_currentBudgetAmount - _currentDollarAmount) / _overtimeHours));
             if (_OTBillableRate < 0)
                 _OTBillableRate = 0;
         }
@@ -269,7 +269,7 @@ namespace mirevik
                     // Tax is the rate in percent applied to the regular plus overtime billable
                     // amount, e.g. 8 % of 200 gives 16.
                     comm.Parameters.Add(new SqlParameter("@Tax", (_taxRate / 100 * (_regularHours *
-                        (double)(double)_BillableRate + _overtimeHours * (double)(double)_OTBillableRate))));
+                        (double)_BillableRate + _overtimeHours * (double)_OTBillableRate))));
                 }
                 else
                 {
