@@ -143,7 +143,7 @@ namespace mirevik {
                     // second time to get the ID to load.
                     if (cmd.ExecuteScalar() != null) {
                         // MsgBox returns 6 when the user presses Yes.
-                        if (Conversions.ToShort(Interaction.MsgBox("Employee with this SS # already exists in the database, would you like to load it now?", MsgBoxStyle.YesNo)) == 6) {
+                        if (Conversions.ToShort(Interaction.MsgBox("Employee with this SS # already exists in the database, would you like to load it now?", MsgBoxStyle.YesNo)) == (short)MsgBoxResult.Yes) {
                             EmployeeID = Conversions.ToInteger(cmd.ExecuteScalar());
                         }
                     }
@@ -156,7 +156,7 @@ namespace mirevik {
             // Nothing happens when no contact row is selected. The first cell of the row holds the
             // contact ID.
             if (EMGrid.ActiveRow == null) return;
-            if (Conversions.ToShort(Interaction.MsgBox("Are you sure you want to delete this emergency contact?", MsgBoxStyle.YesNo, "Confirm Delete")) == 6) {
+            if (Conversions.ToShort(Interaction.MsgBox("Are you sure you want to delete this emergency contact?", MsgBoxStyle.YesNo, "Confirm Delete")) == (short)MsgBoxResult.Yes) {
                 SqlConnection cnn = new SqlConnection(Functions.ADONet);
                 SqlCommand cmd = new SqlCommand {
                     Connection = cnn
@@ -211,7 +211,7 @@ namespace mirevik {
         private void Button2_Click(object sender, EventArgs e) {
             // A _SalaryID of 0 or less means no pay record is selected, so nothing is deleted.
             if (_SalaryID > 0) {
-                if (Conversions.ToShort(Interaction.MsgBox("Are you sure you want to delete the selected record?", MsgBoxStyle.YesNo, "Confirm Deletion")) == 6) {
+                if (Conversions.ToShort(Interaction.MsgBox("Are you sure you want to delete the selected record?", MsgBoxStyle.YesNo, "Confirm Deletion")) == (short)MsgBoxResult.Yes) {
                     SqlConnection cnn = new SqlConnection(Functions.ADONet);
                     SqlCommand cmd = new SqlCommand("", cnn);
                     cnn.Open();

@@ -189,7 +189,7 @@ public partial class MainTicketWindow : Form, IUIElementCreationFilter
                     {
                         // MsgBox returns 6 for Yes, so only a Yes answer deletes the ticket.
                         short iresult = Conversions.ToShort(Interaction.MsgBox("Are you sure you want to delete this service ticket?", MsgBoxStyle.YesNo, "Confirm Delete"));
-                        if (iresult == 6)
+                        if (iresult == (short)MsgBoxResult.Yes)
                         {
                             var cn = new SqlConnection(Functions.ADONet);
                             var cm = new SqlCommand();

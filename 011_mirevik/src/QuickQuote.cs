@@ -1938,7 +1938,7 @@ namespace mirevik
 
             short pResponse = Conversions.ToShort(Interaction.MsgBox("Create Quote Now?", MsgBoxStyle.YesNo, "Confirm Create Quote"));
             // if they answer with a No, exit the function
-            if (pResponse == 7)
+            if (pResponse == (short)MsgBoxResult.No)
             {
                 return;
             }

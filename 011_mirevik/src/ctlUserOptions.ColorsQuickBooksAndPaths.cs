@@ -284,7 +284,7 @@ namespace mirevik
         private void UltraFormattedLinkLabel1_Click(object sender, EventArgs e)
         {
             short num = Conversions.ToShort(Interaction.MsgBox("e-manageONE will need to close QuickBooks in order to perform this operation.  Continue?", MsgBoxStyle.YesNo, "Confirm Automatic Close of QuickBooks"));
-            if (num != 7)
+            if (num != (short)MsgBoxResult.No)
             {
                 Process[] processes = Process.GetProcesses();
                 short num2 = Conversions.ToShort(processes.Length - 1);
