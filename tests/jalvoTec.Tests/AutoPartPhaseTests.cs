@@ -8,6 +8,7 @@ using jalvoTec.Repositories;
 using Xunit;
 
 // The BOM workspace adds auto-part phases to an option on the quote (EMAutoPartRepository.CreatePhasesForAutoPartsAsync).
+[Collection("Globals")]
 public class AutoPartPhaseTests
 {
     [Fact]

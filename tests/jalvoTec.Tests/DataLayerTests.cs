@@ -131,6 +131,7 @@ public class OrderHistoryTests
     }
 }
 
+[Collection("Globals")]
 public class RepositoryTests
 {
     [Fact]
