@@ -485,21 +485,20 @@ namespace evneNix
             // 
             // _Label11
             // 
-            var _with1 = _Label11;
-            _with1.Appearance.BackColor = Color.DarkRed;
-            _with1.Appearance.ForeColor = Color.White;
-            _with1.Appearance.AlphaLevel = 253;
-            _with1.Appearance.ForegroundAlpha = Alpha.Opaque;
-            _with1.Location = new Point(467, 369);
-            _with1.Name = "_Label11";
-            _with1.Padding = new Size(4, 4);
-            _with1.Size = new Size(323, 54);
-            _with1.StyleLibraryName = "CancelledStyle";
-            _with1.StyleSetName = "CancelledStyle";
-            _with1.TabIndex = 307;
-            _with1.Text = "If you are unable to work because of this error, please call \r\n(555) 555-0100 to speak with a support agent between 7 am and 4 pm Pacific Time";
-            _with1.UseAppStyling = false;
-            _with1.UseOsThemes = DefaultableBoolean.False;
+            _Label11.Appearance.BackColor = Color.DarkRed;
+            _Label11.Appearance.ForeColor = Color.White;
+            _Label11.Appearance.AlphaLevel = 253;
+            _Label11.Appearance.ForegroundAlpha = Alpha.Opaque;
+            _Label11.Location = new Point(467, 369);
+            _Label11.Name = "_Label11";
+            _Label11.Padding = new Size(4, 4);
+            _Label11.Size = new Size(323, 54);
+            _Label11.StyleLibraryName = "CancelledStyle";
+            _Label11.StyleSetName = "CancelledStyle";
+            _Label11.TabIndex = 307;
+            _Label11.Text = "If you are unable to work because of this error, please call \r\n(555) 555-0100 to speak with a support agent between 7 am and 4 pm Pacific Time";
+            _Label11.UseAppStyling = false;
+            _Label11.UseOsThemes = DefaultableBoolean.False;
             // 
             // helpRequest
             // 
