@@ -60,7 +60,7 @@ namespace lorleVo
                                 gCol.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
                                 if (gCol.IsVisibleInLayout == true)
                                 {
-                                    var _with5 = this.cboCaptionList.Items.Add(gCol, gCol.Header.Caption);
+                                    this.cboCaptionList.Items.Add(gCol, gCol.Header.Caption);
                                     // Add this column to the list of available columns
                                     this.FullColList.ValueListItems.Add(gCol, gCol.Header.Caption);
 
@@ -147,8 +147,7 @@ namespace lorleVo
                         ExportRights = new ctlGridExportRights(value);
                     }
 
-                    var _with10 = (PopupControlContainerTool)this.UltraToolbarsManager1.Tools["popSetExportRights"];
-                    _with10.Control = ExportRights;
+                    ((PopupControlContainerTool)this.UltraToolbarsManager1.Tools["popSetExportRights"]).Control = ExportRights;
                     this.UltraGrid1.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
                     if (this.ExpandRows)
                     {
