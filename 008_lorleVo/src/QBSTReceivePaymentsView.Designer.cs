@@ -330,14 +330,13 @@ namespace lorleVo
         #region Ticket RelatedInvoices Corp Division
         public void LoadOrders()
         {
-            var _with1 = cboCorp;
-            if (_with1.SelectedIndex > -1)
+            if (cboCorp.SelectedIndex > -1)
             {
                 Cursor = Cursors.WaitCursor;
                 var c = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                 var ta = new DataTable("Payments");
                 var da = new System.Data.SqlClient.SqlDataAdapter("SELECT * FROM QBSTReceivedPaymentsViewV7 Where CorporateDivisionID = @CorporateDivisionID", c);
-                da.SelectCommand.Parameters.AddWithValue("@CorporateDivisionID", _with1.Value);
+                da.SelectCommand.Parameters.AddWithValue("@CorporateDivisionID", cboCorp.Value);
                 da.Fill(ta);
                 QBGrid.DataSource = ta;
                 QBControl.GridName = "New QBST Received Payments";
