@@ -30,10 +30,9 @@ namespace lorleVo
             Subs.ReccursiveColorChanger(this);
             if (Functions.ShowExplorer is not null)
             {
-                var _with1 = this;
                 // Manual is required or Windows ignores the Location set below. Example: 1920x1040
                 // area, 477x351 form gives (721, 344).
-                _with1.StartPosition = FormStartPosition.Manual;
+                StartPosition = FormStartPosition.Manual;
                 var screen = Screen.FromControl(Functions.ShowExplorer).WorkingArea;
                 int x = screen.Left + (screen.Width - Width) / 2;
                 int y = screen.Top + (screen.Height - Height) / 2;
