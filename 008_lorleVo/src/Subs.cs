@@ -45,9 +45,8 @@ namespace lorleVo
         /// </summary>
         public static bool ActivateTab(MdiTabGroup tgroup, string WindowName)
         {
-            var _with1 = tgroup;
             var ActivateTab = false;
-            foreach (MdiTab tg in _with1.Tabs)
+            foreach (MdiTab tg in tgroup.Tabs)
             {
                 // GetType().ToString() gives the namespace-qualified name, so callers must pass a
                 // name like "lorleVo.SomeForm", not the bare class name.
@@ -402,12 +401,11 @@ namespace lorleVo
         public static void LoadCorporateDivisionsInfra(UltraComboEditor box)
         {
             box.Items.Clear();
-            var _with3 = box.Items;
             ValueListItem listItem;
             foreach (CorporateDivision cdiv in em7User.CurrentUser.GrantedCorporateDivisions)
             {
                 listItem = new ValueListItem(cdiv.CorporateDivisionID, cdiv.Name);
-                _with3.Add(listItem);
+                box.Items.Add(listItem);
             }
 
             box.DropDownStyle = DropDownStyle.DropDownList;
@@ -1042,29 +1040,27 @@ namespace lorleVo
         // Sub to load LookUpEdit DropDown for DevExpress
         public static void LoadDevExpressDropDownProperties(LookUpEdit cbo, System.Collections.Generic.IEnumerable<object> datalist, LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn = 0)
         {
-            var _with10 = cbo.Properties;
-            _with10.Columns.Clear();
-            _with10.DataSource = datalist;
-            _with10.DisplayMember = Display;
-            _with10.KeyMember = Key;
-            _with10.Columns.AddRange(ColumnList);
-            _with10.SortColumnIndex = SortColumn;
+            cbo.Properties.Columns.Clear();
+            cbo.Properties.DataSource = datalist;
+            cbo.Properties.DisplayMember = Display;
+            cbo.Properties.KeyMember = Key;
+            cbo.Properties.Columns.AddRange(ColumnList);
+            cbo.Properties.SortColumnIndex = SortColumn;
             // SortColumn must be a valid index into ColumnList, otherwise the indexer throws.
-            _with10.Columns[SortColumn].SortOrder = ColumnSortOrder.Ascending;
+            cbo.Properties.Columns[SortColumn].SortOrder = ColumnSortOrder.Ascending;
             cbo.Properties.BestFit(); // Auto fit column lengths
             cbo.Properties.PopupWidth = 600; // Set the width of the dropdown
         }
 
         public static void LoadRepositoryDevExpressDropDownProperties(DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cbo, System.Collections.Generic.IEnumerable<object> datalist, DevExpress.XtraEditors.Controls.LookUpColumnInfo[] ColumnList, string Key, string Display, int SortColumn = 0)
         {
-            var _with10 = cbo;
-            _with10.Columns.Clear();
-            _with10.DataSource = datalist;
-            _with10.DisplayMember = Display;
-            _with10.KeyMember = Key;
-            _with10.Columns.AddRange(ColumnList);
-            _with10.SortColumnIndex = SortColumn;
-            _with10.Columns[SortColumn].SortOrder = ColumnSortOrder.Ascending;
+            cbo.Columns.Clear();
+            cbo.DataSource = datalist;
+            cbo.DisplayMember = Display;
+            cbo.KeyMember = Key;
+            cbo.Columns.AddRange(ColumnList);
+            cbo.SortColumnIndex = SortColumn;
+            cbo.Columns[SortColumn].SortOrder = ColumnSortOrder.Ascending;
             cbo.BestFit(); // Auto fit column lengths
             cbo.PopupWidth = 600; // Set the width of the dropdown
         }
