@@ -1156,22 +1156,21 @@ namespace mirevik
         // txtLarge
         // 
         _txtLarge.AutoSize = false;
-        var _with1 = _txtLarge.ButtonsRight;
         {
             EditorButton argitem = new EditorButton("Clear");
-            _with1.Add(argitem);
+            _txtLarge.ButtonsRight.Add(argitem);
             argitem.Key = "Clear";
             argitem.Text = "Clear";
         }
         {
             EditorButton argitem1 = new EditorButton("Browse");
-            _with1.Add(argitem1);
+            _txtLarge.ButtonsRight.Add(argitem1);
             argitem1.Key = "Browse";
             argitem1.Text = "Browse";
         }
         {
             EditorButton argitem2 = new EditorButton("Apply");
-            _with1.Add(argitem2);
+            _txtLarge.ButtonsRight.Add(argitem2);
             argitem2.Key = "Apply";
             argitem2.Text = "Apply";
         }
