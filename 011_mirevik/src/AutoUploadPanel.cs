@@ -97,11 +97,10 @@ namespace mirevik
             //lblFileSize
             //
             lblFileSize.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
-            var _with1 = lblFileSize.Appearance;
-            _with1.BackColor = Color.Gainsboro;
-            _with1.FontData.BoldAsString = "True";
-            _with1.TextHAlignAsString = "Right";
-            _with1.TextTrimming = Infragistics.Win.TextTrimming.Word;
+            lblFileSize.Appearance.BackColor = Color.Gainsboro;
+            lblFileSize.Appearance.FontData.BoldAsString = "True";
+            lblFileSize.Appearance.TextHAlignAsString = "Right";
+            lblFileSize.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Word;
             lblFileSize.Location = new Point(211, 1);
             lblFileSize.Name = "lblFileSize";
             lblFileSize.Size = new Size(93, 19);
@@ -111,10 +110,9 @@ namespace mirevik
             //lblFilename
             //
             lblFilename.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
-            var _with2 = lblFilename.Appearance;
-            _with2.BackColor = Color.Gainsboro;
-            _with2.FontData.BoldAsString = "True";
-            _with2.TextTrimming = Infragistics.Win.TextTrimming.EllipsisWord;
+            lblFilename.Appearance.BackColor = Color.Gainsboro;
+            lblFilename.Appearance.FontData.BoldAsString = "True";
+            lblFilename.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisWord;
             lblFilename.Location = new Point(1, 1);
             lblFilename.Name = "lblFilename";
             lblFilename.Size = new Size(210, 19);
@@ -202,30 +200,29 @@ namespace mirevik
         int recID;
         private void btnCommit_Click(object sender, EventArgs e)
         {
-            var _with3 = DocRow;
-            _with3.BeginEdit();
-            _with3["DocumentType"] = ctlSrch.DocumentType;
-            _with3["ParentRecordID"] = recID;
-            _with3["TableMapping"] = ctlSrch.DocTable;
-            _with3["ColumnMapping"] = ctlSrch.KeyName;
-            _with3["SecurityLevel"] = ctlSrch.SecurityLevel;
-            _with3["ParentType"] = ctlSrch.cboAttachTo.Value;
+            DocRow.BeginEdit();
+            DocRow["DocumentType"] = ctlSrch.DocumentType;
+            DocRow["ParentRecordID"] = recID;
+            DocRow["TableMapping"] = ctlSrch.DocTable;
+            DocRow["ColumnMapping"] = ctlSrch.KeyName;
+            DocRow["SecurityLevel"] = ctlSrch.SecurityLevel;
+            DocRow["ParentType"] = ctlSrch.cboAttachTo.Value;
             if (ctlSrch.RetentionDate != Conversions.ToDate("#12:00:00 AM#"))
             {
-                _with3["RetentionDate"] = ctlSrch.RetentionDate;
+                DocRow["RetentionDate"] = ctlSrch.RetentionDate;
             }
             else
             {
-                _with3["RetentionDate"] = DBNull.Value;
+                DocRow["RetentionDate"] = DBNull.Value;
             }
             if (((FileInfo)((DataRow)DocRow)["FileInfo"]).Exists)
             {
-                _with3["Size"] = Math.Round(((FileInfo)((DataRow)DocRow)["FileInfo"]).Length / 1024d, 0);
+                DocRow["Size"] = Math.Round(((FileInfo)((DataRow)DocRow)["FileInfo"]).Length / 1024d, 0);
             }
             ((AutoUploadPanel)((DataRow)DocRow)["UploadPanel"]).Height = 117;
             ((AutoUploadPanel)((DataRow)DocRow)["UploadPanel"]).Enabled = false;
-            _with3.EndEdit();
-            _with3.AcceptChanges();
+            DocRow.EndEdit();
+            DocRow.AcceptChanges();
         }
 
         private void btnAll_Click(object sender, EventArgs e)
