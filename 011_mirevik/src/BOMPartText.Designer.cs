@@ -35,7 +35,7 @@ namespace mirevik
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
-            var _with1 = new EditorButton();
+            var updateButton = new EditorButton();
             UltraButton7 = new UltraButton();
             UltraButton7.Click += new EventHandler(UltraButton7_Click);
             UltraButton6 = new UltraButton();
@@ -91,23 +91,21 @@ namespace mirevik
             // 
             // UltraButton7
             // 
-            var _with2 = (UltraButton)UltraButton7;
-            ((AppearanceBase)_with2.Appearance).FontData.SizeInPoints = 7.75f;
-            _with2.Location = new System.Drawing.Point(349, 395);
-            _with2.Name = "UltraButton7";
-            _with2.Size = new System.Drawing.Size(50, 21);
-            _with2.TabIndex = 1186;
-            _with2.Text = "Update";
+            ((AppearanceBase)UltraButton7.Appearance).FontData.SizeInPoints = 7.75f;
+            UltraButton7.Location = new System.Drawing.Point(349, 395);
+            UltraButton7.Name = "UltraButton7";
+            UltraButton7.Size = new System.Drawing.Size(50, 21);
+            UltraButton7.TabIndex = 1186;
+            UltraButton7.Text = "Update";
             // 
             // UltraButton6
             // 
-            var _with3 = (UltraButton)UltraButton6;
-            ((AppearanceBase)_with3.Appearance).FontData.SizeInPoints = 7.75f;
-            _with3.Location = new System.Drawing.Point(349, 111);
-            _with3.Name = "UltraButton6";
-            _with3.Size = new System.Drawing.Size(50, 21);
-            _with3.TabIndex = 1185;
-            _with3.Text = "Update";
+            ((AppearanceBase)UltraButton6.Appearance).FontData.SizeInPoints = 7.75f;
+            UltraButton6.Location = new System.Drawing.Point(349, 111);
+            UltraButton6.Name = "UltraButton6";
+            UltraButton6.Size = new System.Drawing.Size(50, 21);
+            UltraButton6.TabIndex = 1185;
+            UltraButton6.Text = "Update";
             // 
             // chkRepExtDesc
             // 
@@ -119,29 +117,25 @@ namespace mirevik
             // 
             // chkRepDesc
             // 
-            var _with4 = (UltraCheckEditor)this.chkRepDesc;
-            var _with5 = _with4.Appearance;
-            _with5.FontData.Name = "Tahoma";
-            _with5.FontData.SizeInPoints = 7.5f;
-            ((System.Windows.Forms.Control)_with4).Name = "chkRepDesc";
-            _with4.TabIndex = 1;
-            _with4.Text = "Replace";
-            _with4.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
-            _with4.Location = new System.Drawing.Point(299, 7);
-            _with4.Size = new System.Drawing.Size(76, 13);
+            this.chkRepDesc.Appearance.FontData.Name = "Tahoma";
+            this.chkRepDesc.Appearance.FontData.SizeInPoints = 7.5f;
+            ((System.Windows.Forms.Control)this.chkRepDesc).Name = "chkRepDesc";
+            this.chkRepDesc.TabIndex = 1;
+            this.chkRepDesc.Text = "Replace";
+            this.chkRepDesc.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
+            this.chkRepDesc.Location = new System.Drawing.Point(299, 7);
+            this.chkRepDesc.Size = new System.Drawing.Size(76, 13);
             // 
             // UltraLabel11
             // 
-            var _with6 = (UltraLabel)UltraLabel11;
-            var _with7 = _with6.Appearance;
-            _with7.FontData.Name = "Tahoma";
-            _with7.FontData.SizeInPoints = 8.0f;
-            _with7.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            _with6.Location = new System.Drawing.Point(9, 278);
-            _with6.Name = "UltraLabel11";
-            _with6.Size = new System.Drawing.Size(80, 16);
-            _with6.TabIndex = 1181;
-            _with6.Text = "Append To The";
+            UltraLabel11.Appearance.FontData.Name = "Tahoma";
+            UltraLabel11.Appearance.FontData.SizeInPoints = 8.0f;
+            UltraLabel11.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            UltraLabel11.Location = new System.Drawing.Point(9, 278);
+            UltraLabel11.Name = "UltraLabel11";
+            UltraLabel11.Size = new System.Drawing.Size(80, 16);
+            UltraLabel11.TabIndex = 1181;
+            UltraLabel11.Text = "Append To The";
             // 
             // chkEndExtDesc
             // 
@@ -161,68 +155,58 @@ namespace mirevik
             // 
             // chkEndDesc
             // 
-            var _with8 = (UltraCheckEditor)this.chkEndDesc;
-            var _with9 = _with8.Appearance;
-            _with9.FontData.Name = "Tahoma";
-            _with9.FontData.SizeInPoints = 7.5f;
-            ((System.Windows.Forms.Control)_with8).Name = "chkEndDesc";
-            _with8.TabIndex = 0;
-            _with8.Text = "Ending";
-            _with8.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
-            _with8.Location = new System.Drawing.Point(232, 7);
-            _with8.Size = new System.Drawing.Size(56, 13);
+            this.chkEndDesc.Appearance.FontData.Name = "Tahoma";
+            this.chkEndDesc.Appearance.FontData.SizeInPoints = 7.5f;
+            ((System.Windows.Forms.Control)this.chkEndDesc).Name = "chkEndDesc";
+            this.chkEndDesc.TabIndex = 0;
+            this.chkEndDesc.Text = "Ending";
+            this.chkEndDesc.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
+            this.chkEndDesc.Location = new System.Drawing.Point(232, 7);
+            this.chkEndDesc.Size = new System.Drawing.Size(56, 13);
             // 
             // chkBegDesc
             // 
-            var _with10 = (UltraCheckEditor)this.chkBegDesc;
-            var _with11 = _with10.Appearance;
-            _with11.FontData.Name = "Tahoma";
-            _with11.FontData.SizeInPoints = 7.5f;
-            ((System.Windows.Forms.Control)_with10).Name = "chkBegDesc";
-            _with10.TabIndex = 1170;
-            _with10.Text = "Beginning";
-            _with10.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
-            _with10.Location = new System.Drawing.Point(155, 7);
-            _with10.Size = new System.Drawing.Size(76, 13);
+            this.chkBegDesc.Appearance.FontData.Name = "Tahoma";
+            this.chkBegDesc.Appearance.FontData.SizeInPoints = 7.5f;
+            ((System.Windows.Forms.Control)this.chkBegDesc).Name = "chkBegDesc";
+            this.chkBegDesc.TabIndex = 1170;
+            this.chkBegDesc.Text = "Beginning";
+            this.chkBegDesc.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
+            this.chkBegDesc.Location = new System.Drawing.Point(155, 7);
+            this.chkBegDesc.Size = new System.Drawing.Size(76, 13);
             // 
             // UltraLabel5
             // 
-            var _with12 = (UltraLabel)UltraLabel5;
-            var _with13 = _with12.Appearance;
-            _with13.FontData.Name = "Tahoma";
-            _with13.FontData.SizeInPoints = 8.0f;
-            _with13.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            _with12.Location = new System.Drawing.Point(9, 163);
-            _with12.Name = "UltraLabel5";
-            _with12.Size = new System.Drawing.Size(83, 16);
-            _with12.TabIndex = 1169;
-            _with12.Text = "Product Type";
+            UltraLabel5.Appearance.FontData.Name = "Tahoma";
+            UltraLabel5.Appearance.FontData.SizeInPoints = 8.0f;
+            UltraLabel5.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            UltraLabel5.Location = new System.Drawing.Point(9, 163);
+            UltraLabel5.Name = "UltraLabel5";
+            UltraLabel5.Size = new System.Drawing.Size(83, 16);
+            UltraLabel5.TabIndex = 1169;
+            UltraLabel5.Text = "Product Type";
             // 
             // UltraLabel3
             // 
-            var _with14 = (UltraLabel)this.UltraLabel3;
-            var _with15 = _with14.Appearance;
-            _with15.FontData.Name = "Tahoma";
-            _with15.FontData.SizeInPoints = 8.0f;
-            _with15.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            _with14.Location = new System.Drawing.Point(9, 139);
-            _with14.Name = "UltraLabel3";
-            _with14.Size = new System.Drawing.Size(87, 16);
-            _with14.TabIndex = 1167;
-            _with14.Text = "Unit of Measure";
+            this.UltraLabel3.Appearance.FontData.Name = "Tahoma";
+            this.UltraLabel3.Appearance.FontData.SizeInPoints = 8.0f;
+            this.UltraLabel3.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.UltraLabel3.Location = new System.Drawing.Point(9, 139);
+            this.UltraLabel3.Name = "UltraLabel3";
+            this.UltraLabel3.Size = new System.Drawing.Size(87, 16);
+            this.UltraLabel3.TabIndex = 1167;
+            this.UltraLabel3.Text = "Unit of Measure";
             // 
             // UltraLabel4
             // 
-            var _with16 = (UltraLabel)UltraLabel4;
-            var _with17 = _with16.Appearance;
-            _with17.FontData.Name = "Tahoma";
-            _with17.FontData.SizeInPoints = 8.0f;
-            _with17.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            _with16.Location = new System.Drawing.Point(9, 185);
-            _with16.Name = "UltraLabel4";
-            _with16.Size = new System.Drawing.Size(83, 16);
-            _with16.TabIndex = 1168;
-            _with16.Text = "Part Category";
+            UltraLabel4.Appearance.FontData.Name = "Tahoma";
+            UltraLabel4.Appearance.FontData.SizeInPoints = 8.0f;
+            UltraLabel4.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            UltraLabel4.Location = new System.Drawing.Point(9, 185);
+            UltraLabel4.Name = "UltraLabel4";
+            UltraLabel4.Size = new System.Drawing.Size(83, 16);
+            UltraLabel4.TabIndex = 1168;
+            UltraLabel4.Text = "Part Category";
             // 
             // cboProductType
             // 
@@ -256,16 +240,14 @@ namespace mirevik
             // 
             // UltraLabel6
             // 
-            var _with18 = (UltraLabel)UltraLabel6;
-            var _with19 = _with18.Appearance;
-            _with19.FontData.Name = "Tahoma";
-            _with19.FontData.SizeInPoints = 8.0f;
-            _with19.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            _with18.Location = new System.Drawing.Point(9, 305);
-            _with18.Name = "UltraLabel6";
-            _with18.Size = new System.Drawing.Size(83, 16);
-            _with18.TabIndex = 1161;
-            _with18.Text = "Ext Description";
+            UltraLabel6.Appearance.FontData.Name = "Tahoma";
+            UltraLabel6.Appearance.FontData.SizeInPoints = 8.0f;
+            UltraLabel6.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            UltraLabel6.Location = new System.Drawing.Point(9, 305);
+            UltraLabel6.Name = "UltraLabel6";
+            UltraLabel6.Size = new System.Drawing.Size(83, 16);
+            UltraLabel6.TabIndex = 1161;
+            UltraLabel6.Text = "Ext Description";
             // 
             // txtExtendedDescription
             // 
@@ -281,24 +263,22 @@ namespace mirevik
             // 
             // UltraLabel1
             // 
-            var _with20 = (UltraLabel)UltraLabel1;
-            var _with21 = _with20.Appearance;
-            _with21.FontData.Name = "Tahoma";
-            _with21.FontData.SizeInPoints = 8.0f;
-            _with21.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            _with20.Location = new System.Drawing.Point(9, 245);
-            _with20.Name = "UltraLabel1";
-            _with20.Size = new System.Drawing.Size(83, 16);
-            _with20.TabIndex = 1159;
-            _with20.Text = "Ext Part #";
+            UltraLabel1.Appearance.FontData.Name = "Tahoma";
+            UltraLabel1.Appearance.FontData.SizeInPoints = 8.0f;
+            UltraLabel1.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            UltraLabel1.Location = new System.Drawing.Point(9, 245);
+            UltraLabel1.Name = "UltraLabel1";
+            UltraLabel1.Size = new System.Drawing.Size(83, 16);
+            UltraLabel1.TabIndex = 1159;
+            UltraLabel1.Text = "Ext Part #";
             // 
             // txtExtPart
             // 
             this.txtExtPart.Appearance.FontData.Name = "Tahoma";
             this.txtExtPart.Appearance.FontData.SizeInPoints = 8.0f;
             ((System.Windows.Forms.Control)this.txtExtPart).AutoSize = false;
-            _with1.Text = "Update";
-            this.txtExtPart.ButtonsRight.Add(_with1);
+            updateButton.Text = "Update";
+            this.txtExtPart.ButtonsRight.Add(updateButton);
             this.txtExtPart.Location = new System.Drawing.Point(129, 242);
             this.txtExtPart.Multiline = true;
             this.txtExtPart.Name = "txtExtPart";
@@ -307,16 +287,14 @@ namespace mirevik
             // 
             // UltraLabel2
             // 
-            var _with22 = this.UltraLabel2;
-            var _with23 = _with22.Appearance;
-            _with23.FontData.Name = "Tahoma";
-            _with23.FontData.SizeInPoints = 8.0f;
-            _with23.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            _with22.Location = new System.Drawing.Point(9, 35);
-            _with22.Name = "UltraLabel2";
-            _with22.Size = new System.Drawing.Size(83, 16);
-            _with22.TabIndex = 1155;
-            _with22.Text = "Description";
+            this.UltraLabel2.Appearance.FontData.Name = "Tahoma";
+            this.UltraLabel2.Appearance.FontData.SizeInPoints = 8.0f;
+            this.UltraLabel2.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.UltraLabel2.Location = new System.Drawing.Point(9, 35);
+            this.UltraLabel2.Name = "UltraLabel2";
+            this.UltraLabel2.Size = new System.Drawing.Size(83, 16);
+            this.UltraLabel2.TabIndex = 1155;
+            this.UltraLabel2.Text = "Description";
             // 
             // txtPartDescription
             // 
@@ -332,68 +310,58 @@ namespace mirevik
             // 
             // UltraLabel8
             // 
-            var _with24 = (UltraLabel)this.UltraLabel8;
-            var _with25 = _with24.Appearance;
-            _with25.FontData.Name = "Tahoma";
-            _with25.FontData.SizeInPoints = 8.0f;
-            _with25.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            _with24.Location = new System.Drawing.Point(9, 7);
-            _with24.Name = "UltraLabel8";
-            _with24.Size = new System.Drawing.Size(80, 13);
-            _with24.TabIndex = 1173;
-            _with24.Text = "Append To The";
+            this.UltraLabel8.Appearance.FontData.Name = "Tahoma";
+            this.UltraLabel8.Appearance.FontData.SizeInPoints = 8.0f;
+            this.UltraLabel8.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.UltraLabel8.Location = new System.Drawing.Point(9, 7);
+            this.UltraLabel8.Name = "UltraLabel8";
+            this.UltraLabel8.Size = new System.Drawing.Size(80, 13);
+            this.UltraLabel8.TabIndex = 1173;
+            this.UltraLabel8.Text = "Append To The";
             // 
             // chkRepExtPart
             // 
-            var _with26 = (UltraCheckEditor)this.chkRepExtPart;
-            var _with27 = _with26.Appearance;
-            _with27.FontData.Name = "Tahoma";
-            _with27.FontData.SizeInPoints = 7.5f;
-            _with26.Location = new System.Drawing.Point(295, 216);
-            ((System.Windows.Forms.Control)_with26).Name = "chkRepExtPart";
-            ((System.Windows.Forms.Control)_with26).Size = new System.Drawing.Size(76, 13);
-            ((System.Windows.Forms.Control)_with26).TabIndex = 1183;
-            _with26.Text = "Replace";
-            _with26.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
+            this.chkRepExtPart.Appearance.FontData.Name = "Tahoma";
+            this.chkRepExtPart.Appearance.FontData.SizeInPoints = 7.5f;
+            this.chkRepExtPart.Location = new System.Drawing.Point(295, 216);
+            ((System.Windows.Forms.Control)this.chkRepExtPart).Name = "chkRepExtPart";
+            ((System.Windows.Forms.Control)this.chkRepExtPart).Size = new System.Drawing.Size(76, 13);
+            ((System.Windows.Forms.Control)this.chkRepExtPart).TabIndex = 1183;
+            this.chkRepExtPart.Text = "Replace";
+            this.chkRepExtPart.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
             // 
             // UltraLabel9
             // 
-            var _with28 = (UltraLabel)this.UltraLabel9;
-            var _with29 = _with28.Appearance;
-            _with29.FontData.Name = "Tahoma";
-            _with29.FontData.SizeInPoints = 8.0f;
-            _with29.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            _with28.Location = new System.Drawing.Point(9, 218);
-            _with28.Name = "UltraLabel9";
-            _with28.Size = new System.Drawing.Size(80, 16);
-            _with28.TabIndex = 1177;
-            _with28.Text = "Append To The";
+            this.UltraLabel9.Appearance.FontData.Name = "Tahoma";
+            this.UltraLabel9.Appearance.FontData.SizeInPoints = 8.0f;
+            this.UltraLabel9.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.UltraLabel9.Location = new System.Drawing.Point(9, 218);
+            this.UltraLabel9.Name = "UltraLabel9";
+            this.UltraLabel9.Size = new System.Drawing.Size(80, 16);
+            this.UltraLabel9.TabIndex = 1177;
+            this.UltraLabel9.Text = "Append To The";
             // 
             // chkEndExtPart
             // 
-            var _with30 = (UltraCheckEditor)this.chkEndExtPart;
-            var _with31 = _with30.Appearance;
-            _with31.FontData.Name = "Tahoma";
-            _with31.FontData.SizeInPoints = 7.5f;
-            _with30.Location = new System.Drawing.Point(228, 216);
-            ((System.Windows.Forms.Control)_with30).Name = "chkEndExtPart";
-            ((System.Windows.Forms.Control)_with30).Size = new System.Drawing.Size(56, 13);
-            ((System.Windows.Forms.Control)_with30).TabIndex = 1175;
-            _with30.Text = "Ending";
-            _with30.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
+            this.chkEndExtPart.Appearance.FontData.Name = "Tahoma";
+            this.chkEndExtPart.Appearance.FontData.SizeInPoints = 7.5f;
+            this.chkEndExtPart.Location = new System.Drawing.Point(228, 216);
+            ((System.Windows.Forms.Control)this.chkEndExtPart).Name = "chkEndExtPart";
+            ((System.Windows.Forms.Control)this.chkEndExtPart).Size = new System.Drawing.Size(56, 13);
+            ((System.Windows.Forms.Control)this.chkEndExtPart).TabIndex = 1175;
+            this.chkEndExtPart.Text = "Ending";
+            this.chkEndExtPart.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
             // 
             // chkBegExtPart
             // 
-            var _with32 = (UltraCheckEditor)this.chkBegExtPart;
-            var _with33 = _with32.Appearance;
-            _with33.FontData.Name = "Tahoma";
-            _with33.FontData.SizeInPoints = 7.5f;
-            _with32.Location = new System.Drawing.Point(151, 216);
-            ((System.Windows.Forms.Control)_with32).Name = "chkBegExtPart";
-            ((System.Windows.Forms.Control)_with32).Size = new System.Drawing.Size(76, 13);
-            ((System.Windows.Forms.Control)_with32).TabIndex = 1174;
-            _with32.Text = "Beginning";
-            _with32.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
+            this.chkBegExtPart.Appearance.FontData.Name = "Tahoma";
+            this.chkBegExtPart.Appearance.FontData.SizeInPoints = 7.5f;
+            this.chkBegExtPart.Location = new System.Drawing.Point(151, 216);
+            ((System.Windows.Forms.Control)this.chkBegExtPart).Name = "chkBegExtPart";
+            ((System.Windows.Forms.Control)this.chkBegExtPart).Size = new System.Drawing.Size(76, 13);
+            ((System.Windows.Forms.Control)this.chkBegExtPart).TabIndex = 1174;
+            this.chkBegExtPart.Text = "Beginning";
+            this.chkBegExtPart.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDIPlus;
             // 
             // BOMPartText
             // 
