@@ -221,10 +221,9 @@ namespace mirevik
 
         private void cboProductType_ValueChanged(object sender, EventArgs e)
         {
-            var _with1 = this.cboProductType;
             // Acts only when an actual list item is selected, so a value cleared to null
             // (SelectedIndex -1) writes nothing.
-            if (_with1.SelectedIndex > -1 && plisting is object)
+            if (this.cboProductType.SelectedIndex > -1 && plisting is object)
             {
                 if (this.cboProductType.Value is object)
                 {
