@@ -849,60 +849,60 @@ namespace mirevik
 				con.Open();
 				// The id is a plain int, so adding it to the text can only produce a number.
 				cmd.CommandText = "LoadExistingPO3 " + POID;
-				SqlDataReader _with1 = cmd.ExecuteReader(CommandBehavior.SingleResult);
-				if (_with1.Read())
+				SqlDataReader reader = cmd.ExecuteReader(CommandBehavior.SingleResult);
+				if (reader.Read())
 				{
-					AxAeEntryBox3.Text = Strings.RTrim(Conversions.ToString(RuntimeHelpers.GetObjectValue(_with1["ProjectName"])));
-					AxAeEntryBox7.Text = Strings.RTrim(Conversions.ToString(RuntimeHelpers.GetObjectValue(_with1["CompanyName"])));
+					AxAeEntryBox3.Text = Strings.RTrim(Conversions.ToString(RuntimeHelpers.GetObjectValue(reader["ProjectName"])));
+					AxAeEntryBox7.Text = Strings.RTrim(Conversions.ToString(RuntimeHelpers.GetObjectValue(reader["CompanyName"])));
 					// The stored value is cast straight to CheckState, so 0, 1 and 2 map to
 					// Unchecked, Checked and Indeterminate.
-					CheckBox1.CheckState = (CheckState)Conversions.ToInteger(_with1["Commissionable"]);
+					CheckBox1.CheckState = (CheckState)Conversions.ToInteger(reader["Commissionable"]);
 
-					if (_with1["Total"] is DBNull)
+					if (reader["Total"] is DBNull)
 					{
 						AxAeEntryBox13.Value = Conversions.ToDecimal(0);
 					}
 					else
 					{
-						AxAeEntryBox13.Value = Conversions.ToDecimal(_with1["Total"]);
+						AxAeEntryBox13.Value = Conversions.ToDecimal(reader["Total"]);
 					}
 
-					if (_with1["Tax"] is DBNull)
+					if (reader["Tax"] is DBNull)
 					{
 						AxAeEntryBox14.Value = Conversions.ToDecimal(0);
 					}
 					else
 					{
-						AxAeEntryBox14.Value = Conversions.ToDecimal(_with1["Tax"]);
+						AxAeEntryBox14.Value = Conversions.ToDecimal(reader["Tax"]);
 					}
 
 					// Actual figures are loaded only when the user may edit them. Otherwise they
 					// keep the zeros set by ClearPO.
 					if (AxAeEntryBox16.Enabled)
 					{
-						if (_with1["ActualTotal"] is DBNull)
+						if (reader["ActualTotal"] is DBNull)
 						{
 							AxAeEntryBox16.Value = Conversions.ToDecimal(0);
 						}
 						else
 						{
-							AxAeEntryBox16.Value = Conversions.ToDecimal(_with1["ActualTotal"]);
+							AxAeEntryBox16.Value = Conversions.ToDecimal(reader["ActualTotal"]);
 						}
 
-						if (_with1["actualTax"] is DBNull)
+						if (reader["actualTax"] is DBNull)
 						{
 							AxAeEntryBox15.Value = Conversions.ToDecimal(0);
 						}
 						else
 						{
-							AxAeEntryBox15.Value = Conversions.ToDecimal(_with1["ActualTax"]);
+							AxAeEntryBox15.Value = Conversions.ToDecimal(reader["ActualTax"]);
 						}
 
 						// A null commissionable cost leaves the zero that ClearPO set at the start
 						// of the setter.
-						if (_with1["CommissionableCost"] is not DBNull)
+						if (reader["CommissionableCost"] is not DBNull)
 						{
-							AxAeEntryBox12.Value = Conversions.ToDecimal(_with1["CommissionableCost"]);
+							AxAeEntryBox12.Value = Conversions.ToDecimal(reader["CommissionableCost"]);
 						}
 					}
 
@@ -916,7 +916,7 @@ namespace mirevik
 					ClearPO();
 				}
 
-				_with1.Close();
+				reader.Close();
 				con.Close();
 			}
 		}
