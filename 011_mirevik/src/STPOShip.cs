@@ -1190,11 +1190,11 @@ namespace mirevik
                 // when the actual editors are enabled, so a user without that right sees the zeros
                 // left by ClearPO.
                 SqlConnection conn = new SqlConnection(Functions.ADONet);
-                var _with1 = new SqlCommand();
-                _with1.Connection = conn;
+                var cmd = new SqlCommand();
+                cmd.Connection = conn;
                 conn.Open();
-                _with1.CommandText = "LoadExistingPOST " + POID.ToString();
-                var dr = _with1.ExecuteReader(CommandBehavior.SingleResult);
+                cmd.CommandText = "LoadExistingPOST " + POID.ToString();
+                var dr = cmd.ExecuteReader(CommandBehavior.SingleResult);
                 if (dr.Read())
                 {
                     AxAeEntryBox3.Text = Strings.RTrim(Conversions.ToString(dr["ServiceTicketType"]));
@@ -1361,24 +1361,24 @@ namespace mirevik
             else
             {
                 SqlConnection conn = new SqlConnection(Functions.ADONet);
-                var _with3 = new SqlCommand("", conn);
+                var cmd = new SqlCommand("", conn);
                 conn.Open();
 
-                _with3.CommandText = "update projectpurchaseorders set ActualTotal = @ActualTotal, ActualTax = @ActualTax, CommissionableCost = @CommissionableCost, Commissionable = @Commissionable where poid = " + POID.ToString();
+                cmd.CommandText = "update projectpurchaseorders set ActualTotal = @ActualTotal, ActualTax = @ActualTax, CommissionableCost = @CommissionableCost, Commissionable = @Commissionable where poid = " + POID.ToString();
 
-                var _with4 = new SqlParameter("@ActualTotal", AxAeEntryBox16.Value);
-                _with3.Parameters.Add(_with4);
-                _with4 = new SqlParameter("@ActualTax", AxAeEntryBox15.Value);
-                _with3.Parameters.Add(_with4);
-                _with4 = new SqlParameter("@CommissionableCost", AxAeEntryBox12.Value);
-                _with3.Parameters.Add(_with4);
+                var param = new SqlParameter("@ActualTotal", AxAeEntryBox16.Value);
+                cmd.Parameters.Add(param);
+                param = new SqlParameter("@ActualTax", AxAeEntryBox15.Value);
+                cmd.Parameters.Add(param);
+                param = new SqlParameter("@CommissionableCost", AxAeEntryBox12.Value);
+                cmd.Parameters.Add(param);
                 // CheckState is sent as a short, 0, 1 or 2, which matches the integer read back
                 // into CheckState in the POID setter.
-                _with4 = new SqlParameter("@Commissionable", (short)CheckBox1.CheckState);
-                _with3.Parameters.Add(_with4);
+                param = new SqlParameter("@Commissionable", (short)CheckBox1.CheckState);
+                cmd.Parameters.Add(param);
 
-                _with3.ExecuteNonQuery();
-                _with3.Parameters.Clear();
+                cmd.ExecuteNonQuery();
+                cmd.Parameters.Clear();
                 conn.Close();
                 ClearPO();
                 Button1.Enabled = false;
