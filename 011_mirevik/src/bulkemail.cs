@@ -416,18 +416,16 @@ namespace mirevik
 				lvItem = new Infragistics.Win.UltraWinListView.UltraListViewItem();
 				lvItem.Value = mcDoc.DocumentName.ToString().Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "");
 				File File1 = new File();
-				var _with1 = File1;
-				_with1.TableMapping = mcDoc.DocumentMap.Table;
-				_with1.ColumnMapping = mcDoc.DocumentMap.Column;
-				_with1.ColumnMappingID = mcDoc.DocumentMap.DocumentID;
+				File1.TableMapping = mcDoc.DocumentMap.Table;
+				File1.ColumnMapping = mcDoc.DocumentMap.Column;
+				File1.ColumnMappingID = mcDoc.DocumentMap.DocumentID;
 				SqlConnection conDB = new SqlConnection(Functions.ADONet);
 				SqlCommand cmdDB = new SqlCommand();
-				var _with2 = cmdDB;
-				_with2.Connection = conDB;
-				_with2.CommandText = "SELECT Document FROM " + File1.TableMapping + " WHERE " + File1.ColumnMapping + " = @DocumentID";
-				_with2.Parameters.AddWithValue("@DocumentID", File1.ColumnMappingID);
+				cmdDB.Connection = conDB;
+				cmdDB.CommandText = "SELECT Document FROM " + File1.TableMapping + " WHERE " + File1.ColumnMapping + " = @DocumentID";
+				cmdDB.Parameters.AddWithValue("@DocumentID", File1.ColumnMappingID);
 				conDB.Open();
-				SqlDataReader dtrDB = _with2.ExecuteReader(CommandBehavior.SingleRow);
+				SqlDataReader dtrDB = cmdDB.ExecuteReader(CommandBehavior.SingleRow);
 				if (dtrDB.Read())
 				{
 					// The extension is removed from the cleaned name and then added once at the
@@ -498,19 +496,17 @@ namespace mirevik
 
 						lvwAttachments.Items.Add(lvItem);
 						File File1 = new File();
-						var _with3 = File1;
-						_with3.TableMapping = doc.DocumentMap.Table;
-						_with3.ColumnMapping = doc.DocumentMap.Column;
-						_with3.ColumnMappingID = doc.DocumentMap.DocumentID;
+						File1.TableMapping = doc.DocumentMap.Table;
+						File1.ColumnMapping = doc.DocumentMap.Column;
+						File1.ColumnMappingID = doc.DocumentMap.DocumentID;
 						SqlConnection conDB = new SqlConnection(Functions.ADONet);
 						SqlCommand cmdDB = new SqlCommand();
-						var _with4 = cmdDB;
-						_with4.CommandTimeout = 3300;
-						_with4.Connection = conDB;
-						_with4.CommandText = "SELECT Document FROM " + File1.TableMapping + " WHERE " + File1.ColumnMapping + " = @DocumentID";
-						_with4.Parameters.AddWithValue("@DocumentID", File1.ColumnMappingID);
+						cmdDB.CommandTimeout = 3300;
+						cmdDB.Connection = conDB;
+						cmdDB.CommandText = "SELECT Document FROM " + File1.TableMapping + " WHERE " + File1.ColumnMapping + " = @DocumentID";
+						cmdDB.Parameters.AddWithValue("@DocumentID", File1.ColumnMappingID);
 						conDB.Open();
-						SqlDataReader dtrDB = _with4.ExecuteReader(CommandBehavior.SingleRow);
+						SqlDataReader dtrDB = cmdDB.ExecuteReader(CommandBehavior.SingleRow);
 						if (dtrDB.Read())
 						{
 							FileStream stream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Documents\\" + doc.DocumentName.Replace("/", "").Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "").Replace(doc.FileExtension, "") + doc.FileExtension, FileMode.Create, FileAccess.ReadWrite, FileShare.None);
@@ -556,10 +552,9 @@ namespace mirevik
 					lvItem = new Infragistics.Win.UltraWinListView.UltraListViewItem();
 					lvItem.Value = doc.DocumentName.ToString().Replace("\\", "").Replace("?", "").Replace(":", "").Replace("*", "").Replace("'", "").Replace("<", "").Replace(">", "").Replace("|", "");
 					File File1 = new File();
-					var _with5 = File1;
-                    _with5.TableMapping = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(doc.DocumentMap.Table);
-					_with5.ColumnMapping = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(doc.DocumentMap.Column);
-                    _with5.ColumnMappingID = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(doc.DocumentMap.DocumentID);
+                    File1.TableMapping = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(doc.DocumentMap.Table);
+					File1.ColumnMapping = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(doc.DocumentMap.Column);
+                    File1.ColumnMappingID = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(doc.DocumentMap.DocumentID);
                     
                     SqlConnection conDB = new SqlConnection(Functions.ADONet);
 					SqlCommand cmdDB = new SqlCommand();
