@@ -117,10 +117,9 @@ namespace mirevik
             // cboType
             // 
             cboType.AutoSize = false;
-            var _with2 = cboType.CheckedListSettings;
-            _with2.CheckBoxStyle = Infragistics.Win.CheckStyle.CheckBox;
-            _with2.EditorValueSource = Infragistics.Win.EditorWithComboValueSource.CheckedItems;
-            _with2.ListSeparator = "|";
+            cboType.CheckedListSettings.CheckBoxStyle = Infragistics.Win.CheckStyle.CheckBox;
+            cboType.CheckedListSettings.EditorValueSource = Infragistics.Win.EditorWithComboValueSource.CheckedItems;
+            cboType.CheckedListSettings.ListSeparator = "|";
             cboType.Location = new System.Drawing.Point(108, 58);
             cboType.Name = "cboType";
             cboType.Size = new System.Drawing.Size(250, 21);
@@ -483,29 +482,28 @@ namespace mirevik
         public void BuildProspectingGrid()
         {
             FinalizedDataTable = new DataTable("Prospecting");
-            var _with3 = FinalizedDataTable.Columns;
-            _with3.Add("CompanyName", typeof(string));
-            _with3.Add("LocationName", typeof(string));
-            _with3.Add("Address", typeof(string));
-            _with3.Add("Address2", typeof(string));
-            _with3.Add("City", typeof(string));
-            _with3.Add("State", typeof(string));
-            _with3.Add("Zip", typeof(string));
-            _with3.Add("zip+4", typeof(string));
-            _with3.Add("Phone", typeof(string));
-            _with3.Add("Web", typeof(string));
-            _with3.Add("FirstName", typeof(string));
-            _with3.Add("LastName", typeof(string));
-            _with3.Add("Title", typeof(string));
-            _with3.Add("Department", typeof(string));
-            _with3.Add("DirectPhone", typeof(string));
-            _with3.Add("MobilePhone", typeof(string));
-            _with3.Add("EMail", typeof(string));
-            _with3.Add("GooglePlus", typeof(string));
-            _with3.Add("PlaceID", typeof(string));
-            _with3.Add("Latitude", typeof(string));
-            _with3.Add("Longitude", typeof(string));
-            _with3.Add("CopiedCompany", typeof(CopiedCompany));
+            FinalizedDataTable.Columns.Add("CompanyName", typeof(string));
+            FinalizedDataTable.Columns.Add("LocationName", typeof(string));
+            FinalizedDataTable.Columns.Add("Address", typeof(string));
+            FinalizedDataTable.Columns.Add("Address2", typeof(string));
+            FinalizedDataTable.Columns.Add("City", typeof(string));
+            FinalizedDataTable.Columns.Add("State", typeof(string));
+            FinalizedDataTable.Columns.Add("Zip", typeof(string));
+            FinalizedDataTable.Columns.Add("zip+4", typeof(string));
+            FinalizedDataTable.Columns.Add("Phone", typeof(string));
+            FinalizedDataTable.Columns.Add("Web", typeof(string));
+            FinalizedDataTable.Columns.Add("FirstName", typeof(string));
+            FinalizedDataTable.Columns.Add("LastName", typeof(string));
+            FinalizedDataTable.Columns.Add("Title", typeof(string));
+            FinalizedDataTable.Columns.Add("Department", typeof(string));
+            FinalizedDataTable.Columns.Add("DirectPhone", typeof(string));
+            FinalizedDataTable.Columns.Add("MobilePhone", typeof(string));
+            FinalizedDataTable.Columns.Add("EMail", typeof(string));
+            FinalizedDataTable.Columns.Add("GooglePlus", typeof(string));
+            FinalizedDataTable.Columns.Add("PlaceID", typeof(string));
+            FinalizedDataTable.Columns.Add("Latitude", typeof(string));
+            FinalizedDataTable.Columns.Add("Longitude", typeof(string));
+            FinalizedDataTable.Columns.Add("CopiedCompany", typeof(CopiedCompany));
 
             FinalizedDataTable.Columns["FirstName"].DefaultValue = "";
             FinalizedDataTable.Columns["LastName"].DefaultValue = "";
