@@ -45,10 +45,9 @@ namespace mirevik
             var editorButton3 = new Infragistics.Win.UltraWinEditors.EditorButton("Load");
             var appearance4 = new Infragistics.Win.Appearance();
             cboPresets1 = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            var _with1 = cboPresets1;
-            _with1.SelectionChanged += cboPresets1_SelectionChanged;
-            _with1.KeyDown += cboPresets1_KeyDown;
-            _with1.EditorButtonClick += cboPresets1_EditorButtonClick;
+            cboPresets1.SelectionChanged += cboPresets1_SelectionChanged;
+            cboPresets1.KeyDown += cboPresets1_KeyDown;
+            cboPresets1.EditorButtonClick += cboPresets1_EditorButtonClick;
             ((System.ComponentModel.ISupportInitialize)cboPresets1).BeginInit();
             SuspendLayout();
             // 
