@@ -59,17 +59,16 @@ namespace mirevik
             // 
             // UltraLabel1
             // 
-            var _with1 = UltraLabel1;
             {
-                var withBlock = _with1.Appearance;
+                var withBlock = UltraLabel1.Appearance;
                 withBlock.TextHAlignAsString = "Right";
             }
-            _with1.AutoSize = true;
-            _with1.Location = new global::System.Drawing.Point(6, 8);
-            _with1.Name = "UltraLabel1";
-            _with1.Size = new global::System.Drawing.Size(33, 14);
-            _with1.TabIndex = 7;
-            _with1.Text = "Zoom";
+            UltraLabel1.AutoSize = true;
+            UltraLabel1.Location = new global::System.Drawing.Point(6, 8);
+            UltraLabel1.Name = "UltraLabel1";
+            UltraLabel1.Size = new global::System.Drawing.Size(33, 14);
+            UltraLabel1.TabIndex = 7;
+            UltraLabel1.Text = "Zoom";
             // 
             // UltraTrackBar1
             // 
@@ -84,42 +83,39 @@ namespace mirevik
             // 
             // UltraLabel9
             // 
-            var _with2 = UltraLabel9;
             {
-                var withBlock1 = _with2.Appearance;
+                var withBlock1 = UltraLabel9.Appearance;
                 withBlock1.TextHAlignAsString = "Right";
             }
-            _with2.AutoSize = true;
-            _with2.Location = new global::System.Drawing.Point(258, 9);
-            _with2.Name = "UltraLabel9";
-            _with2.Size = new global::System.Drawing.Size(54, 14);
-            _with2.TabIndex = 5;
-            _with2.Text = "Map Type";
+            UltraLabel9.AutoSize = true;
+            UltraLabel9.Location = new global::System.Drawing.Point(258, 9);
+            UltraLabel9.Name = "UltraLabel9";
+            UltraLabel9.Size = new global::System.Drawing.Size(54, 14);
+            UltraLabel9.TabIndex = 5;
+            UltraLabel9.Text = "Map Type";
             // 
             // cboMapProvider
             // 
-            var _with3 = cboMapProvider;
-            _with3.DropDownResizeHandleStyle = global::Infragistics.Win.DropDownResizeHandleStyle.DiagonalResize;
-            _with3.DropDownStyle = global::Infragistics.Win.DropDownStyle.DropDown;
-            _with3.Location = new global::System.Drawing.Point(318, 5);
-            _with3.Name = "cboMapProvider";
-            _with3.Size = new global::System.Drawing.Size(137, 21);
-            _with3.TabIndex = 4;
+            cboMapProvider.DropDownResizeHandleStyle = global::Infragistics.Win.DropDownResizeHandleStyle.DiagonalResize;
+            cboMapProvider.DropDownStyle = global::Infragistics.Win.DropDownStyle.DropDown;
+            cboMapProvider.Location = new global::System.Drawing.Point(318, 5);
+            cboMapProvider.Name = "cboMapProvider";
+            cboMapProvider.Size = new global::System.Drawing.Size(137, 21);
+            cboMapProvider.TabIndex = 4;
             // 
             // chkShowToolTipAlways
             // 
-            var _with4 = chkShowToolTipAlways;
             {
-                var withBlock2 = _with4.Appearance;
+                var withBlock2 = chkShowToolTipAlways.Appearance;
                 withBlock2.TextHAlignAsString = "Center";
             }
-            _with4.ButtonStyle = global::Infragistics.Win.UIElementButtonStyle.VisualStudio2005ToggleButton;
-            _with4.Location = new global::System.Drawing.Point(198, 4);
-            _with4.Name = "chkShowToolTipAlways";
-            _with4.Size = new global::System.Drawing.Size(57, 24);
-            _with4.Style = global::Infragistics.Win.EditCheckStyle.Check;
-            _with4.TabIndex = 3;
-            _with4.Text = "Tooltips";
+            chkShowToolTipAlways.ButtonStyle = global::Infragistics.Win.UIElementButtonStyle.VisualStudio2005ToggleButton;
+            chkShowToolTipAlways.Location = new global::System.Drawing.Point(198, 4);
+            chkShowToolTipAlways.Name = "chkShowToolTipAlways";
+            chkShowToolTipAlways.Size = new global::System.Drawing.Size(57, 24);
+            chkShowToolTipAlways.Style = global::Infragistics.Win.EditCheckStyle.Check;
+            chkShowToolTipAlways.TabIndex = 3;
+            chkShowToolTipAlways.Text = "Tooltips";
             // 
             // pmap
             // 
