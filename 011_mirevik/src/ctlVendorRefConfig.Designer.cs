@@ -201,10 +201,9 @@ namespace mirevik
             // btnImport
             // 
             { var withBlock = btnImport;
-                var _with1 = withBlock.Appearance;
                 
-                _with1.FontData.Name = "Tahoma";
-                _with1.FontData.SizeInPoints = 7.75F;
+                withBlock.Appearance.FontData.Name = "Tahoma";
+                withBlock.Appearance.FontData.SizeInPoints = 7.75F;
 
                 withBlock.ImageSize = new Size(11, 11);
                 withBlock.Location = new Point(266, 166);
@@ -277,10 +276,9 @@ namespace mirevik
             // UltraButton3
             // 
             { var withBlock1 = UltraButton3;
-                var _with2 = withBlock1.Appearance;
                 
-                _with2.FontData.Name = "Tahoma";
-                _with2.FontData.SizeInPoints = 7.75F;
+                withBlock1.Appearance.FontData.Name = "Tahoma";
+                withBlock1.Appearance.FontData.SizeInPoints = 7.75F;
 
                 withBlock1.ImageSize = new Size(11, 11);
                 withBlock1.Location = new Point(193, 330);
@@ -404,10 +402,9 @@ namespace mirevik
             // UltraButton2
             // 
             { var withBlock4 = UltraButton2;
-                var _with3 = withBlock4.Appearance;
                 
-                _with3.FontData.Name = "Tahoma";
-                _with3.FontData.SizeInPoints = 7.75F;
+                withBlock4.Appearance.FontData.Name = "Tahoma";
+                withBlock4.Appearance.FontData.SizeInPoints = 7.75F;
 
                 withBlock4.ImageSize = new Size(11, 11);
                 withBlock4.Location = new Point(239, 330);
@@ -420,10 +417,9 @@ namespace mirevik
             // UltraButton8
             // 
             { var withBlock5 = UltraButton8;
-                var _with4 = withBlock5.Appearance;
                 
-                _with4.FontData.Name = "Tahoma";
-                _with4.FontData.SizeInPoints = 7.75F;
+                withBlock5.Appearance.FontData.Name = "Tahoma";
+                withBlock5.Appearance.FontData.SizeInPoints = 7.75F;
 
                 withBlock5.ImageSize = new Size(11, 11);
                 withBlock5.Location = new Point(277, 330);
