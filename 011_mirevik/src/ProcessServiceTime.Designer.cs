@@ -166,8 +166,7 @@ namespace mirevik
             // dtInstallStart
             // 
             dtInstallStart.BorderStyle = Infragistics.Win.UIElementBorderStyle.Default;
-            var _with1 = dtInstallStart.ButtonAppearance;
-            _with1.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            dtInstallStart.ButtonAppearance.ImageAlpha = Infragistics.Win.Alpha.Opaque;
             dtInstallStart.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
             dtInstallStart.Location = new System.Drawing.Point(129, 8);
             dtInstallStart.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
@@ -207,8 +206,7 @@ namespace mirevik
             // dtInstallEnd
             // 
             dtInstallEnd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Default;
-            var _with2 = dtInstallEnd.ButtonAppearance;
-            _with2.ImageAlpha = Infragistics.Win.Alpha.Opaque;
+            dtInstallEnd.ButtonAppearance.ImageAlpha = Infragistics.Win.Alpha.Opaque;
             dtInstallEnd.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
             dtInstallEnd.Location = new System.Drawing.Point(254, 9);
             dtInstallEnd.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
@@ -221,9 +219,8 @@ namespace mirevik
             // 
             // UltraLabel8
             // 
-            var _with3 = UltraLabel8.Appearance;
-            _with3.ForeColor = System.Drawing.Color.LightSteelBlue;
-            _with3.TextTrimming = Infragistics.Win.TextTrimming.EllipsisRight;
+            UltraLabel8.Appearance.ForeColor = System.Drawing.Color.LightSteelBlue;
+            UltraLabel8.Appearance.TextTrimming = Infragistics.Win.TextTrimming.EllipsisRight;
             UltraLabel8.AutoSize = true;
             UltraLabel8.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             UltraLabel8.Location = new System.Drawing.Point(251, 12);
