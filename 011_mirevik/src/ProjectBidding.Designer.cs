@@ -21,8 +21,7 @@ namespace mirevik
 			bool disposing2 = disposing;
 			if (disposing2)
 			{
-				bool flag = this.components != null;
-				if (flag)
+				if (this.components != null)
 				{
 					this.components.Dispose();
 				}
@@ -250,14 +249,12 @@ namespace mirevik
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._chkWeWon != null;
-				if (flag)
+				if (this._chkWeWon != null)
 				{
 					this._chkWeWon.AfterCheckStateChanged -= new ToggleEditorBase.AfterCheckStateChangedHandler(this.chkWeWon_AfterCheckStateChanged);
 				}
 				this._chkWeWon = value;
-				bool flag2 = this._chkWeWon != null;
-				if (flag2)
+				if (this._chkWeWon != null)
 				{
 					this._chkWeWon.AfterCheckStateChanged += new ToggleEditorBase.AfterCheckStateChangedHandler(this.chkWeWon_AfterCheckStateChanged);
 				}
@@ -316,14 +313,12 @@ namespace mirevik
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._btnSaveTheirs != null;
-				if (flag)
+				if (this._btnSaveTheirs != null)
 				{
 					this._btnSaveTheirs.Click -= new EventHandler(this.btnSaveTheirs_Click);
 				}
 				this._btnSaveTheirs = value;
-				bool flag2 = this._btnSaveTheirs != null;
-				if (flag2)
+				if (this._btnSaveTheirs != null)
 				{
 					this._btnSaveTheirs.Click += new EventHandler(this.btnSaveTheirs_Click);
 				}
@@ -340,14 +335,12 @@ namespace mirevik
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._btnSaveOurs != null;
-				if (flag)
+				if (this._btnSaveOurs != null)
 				{
 					this._btnSaveOurs.Click -= new EventHandler(this.btnSaveOurs_Click);
 				}
 				this._btnSaveOurs = value;
-				bool flag2 = this._btnSaveOurs != null;
-				if (flag2)
+				if (this._btnSaveOurs != null)
 				{
 					this._btnSaveOurs.Click += new EventHandler(this.btnSaveOurs_Click);
 				}
@@ -364,14 +357,12 @@ namespace mirevik
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._cboCompile != null;
-				if (flag)
+				if (this._cboCompile != null)
 				{
 					this._cboCompile.SelectionChanged -= new EventHandler(this.cboCompile_SelectionChanged);
 				}
 				this._cboCompile = value;
-				bool flag2 = this._cboCompile != null;
-				if (flag2)
+				if (this._cboCompile != null)
 				{
 					this._cboCompile.SelectionChanged += new EventHandler(this.cboCompile_SelectionChanged);
 				}
@@ -444,14 +435,12 @@ namespace mirevik
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._btnNew != null;
-				if (flag)
+				if (this._btnNew != null)
 				{
 					this._btnNew.Click -= new EventHandler(this.btnNew_Click);
 				}
 				this._btnNew = value;
-				bool flag2 = this._btnNew != null;
-				if (flag2)
+				if (this._btnNew != null)
 				{
 					this._btnNew.Click += new EventHandler(this.btnNew_Click);
 				}
@@ -830,16 +819,14 @@ namespace mirevik
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._SearchUltraGrid != null;
-				if (flag)
+				if (this._SearchUltraGrid != null)
 				{
 					this._SearchUltraGrid.AfterSelectChange -= new AfterSelectChangeEventHandler(this.SearchUltraGrid_AfterSelectChange);
 					this._SearchUltraGrid.DoubleClickRow -= new DoubleClickRowEventHandler(this.SearchUltraGrid_DoubleClickRow);
 					this._SearchUltraGrid.KeyDown -= new KeyEventHandler(this.SearchUltraGrid_KeyDown);
 				}
 				this._SearchUltraGrid = value;
-				bool flag2 = this._SearchUltraGrid != null;
-				if (flag2)
+				if (this._SearchUltraGrid != null)
 				{
 					this._SearchUltraGrid.AfterSelectChange += new AfterSelectChangeEventHandler(this.SearchUltraGrid_AfterSelectChange);
 					this._SearchUltraGrid.DoubleClickRow += new DoubleClickRowEventHandler(this.SearchUltraGrid_DoubleClickRow);
@@ -851,8 +838,7 @@ namespace mirevik
 		public void BidCompetitors()
 		{
 			this.dtCompetitors.Rows.Clear();
-			bool flag = this.BidID > 0;
-			if (flag)
+			if (this.BidID > 0)
 			{
 				SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
 				SqlCommand sqlCommand = new SqlCommand();
@@ -869,21 +855,17 @@ namespace mirevik
 					DataRow dataRow = this.dtCompetitors.NewRow();
 					dataRow[1] = Strings.RTrim(Conversions.ToString(sqlDataReader["BidCompetitor"]));
 					dataRow[0] = sqlDataReader["ProjectBidCompetitorID"];
-					bool flag2 = sqlDataReader["WinningBid"] is DBNull;
-					if (flag2)
+					if (sqlDataReader["WinningBid"] is DBNull)
 					{
 						dataRow["WinningBid"] = false;
 					}
-					object value = sqlDataReader["WinningBid"];
-					object obj = value;
-					bool flag3 = obj is int;
-					if (flag3)
+					object winningBidValue = sqlDataReader["WinningBid"];
+					if (winningBidValue is int)
 					{
-						int num = (int)obj;
-						int num2 = num;
-						if (num2 != 0)
+						int winningBid = (int)winningBidValue;
+						if (winningBid != 0)
 						{
-							if (num2 == 1)
+							if (winningBid == 1)
 							{
 								dataRow["WinningBid"] = true;
 							}
@@ -893,8 +875,7 @@ namespace mirevik
 							dataRow["WinningBid"] = false;
 						}
 					}
-					bool flag4 = sqlDataReader["CompetitorBid"] is DBNull;
-					if (flag4)
+					if (sqlDataReader["CompetitorBid"] is DBNull)
 					{
 						dataRow["CompetitorBid"] = 0;
 					}
@@ -902,8 +883,7 @@ namespace mirevik
 					{
 						dataRow["CompetitorBid"] = sqlDataReader["CompetitorBid"];
 					}
-					bool flag5 = sqlDataReader["Difference"] is DBNull;
-					if (flag5)
+					if (sqlDataReader["Difference"] is DBNull)
 					{
 						dataRow["Difference"] = 0;
 					}
@@ -918,11 +898,9 @@ namespace mirevik
 					sqlCommand2.Parameters.AddWithValue("@ToDate", DateTime.Now);
 					sqlCommand2.Parameters.AddWithValue("@ProductType", this.cboProductType.Text);
 					SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader(CommandBehavior.SingleRow);
-					bool flag6 = sqlDataReader2.Read();
-					if (flag6)
+					if (sqlDataReader2.Read())
 					{
-						bool flag7 = sqlDataReader2["Compete"] is DBNull;
-						if (flag7)
+						if (sqlDataReader2["Compete"] is DBNull)
 						{
 							dataRow["NumCompete"] = 0;
 						}
@@ -930,8 +908,7 @@ namespace mirevik
 						{
 							dataRow["NumCompete"] = sqlDataReader2["Compete"];
 						}
-						bool flag8 = sqlDataReader2["Won"] is DBNull;
-						if (flag8)
+						if (sqlDataReader2["Won"] is DBNull)
 						{
 							dataRow["NumWon"] = 0;
 						}
@@ -939,8 +916,7 @@ namespace mirevik
 						{
 							dataRow["NumWon"] = sqlDataReader2["Won"];
 						}
-						bool flag9 = sqlDataReader2["WonAvg"] is DBNull;
-						if (flag9)
+						if (sqlDataReader2["WonAvg"] is DBNull)
 						{
 							dataRow["AVGWonDiff"] = 0;
 						}
@@ -948,8 +924,7 @@ namespace mirevik
 						{
 							dataRow["AVGWonDiff"] = sqlDataReader2["WonAvg"];
 						}
-						bool flag10 = sqlDataReader2["Lost"] is DBNull;
-						if (flag10)
+						if (sqlDataReader2["Lost"] is DBNull)
 						{
 							dataRow["NumLost"] = 0;
 						}
@@ -957,8 +932,7 @@ namespace mirevik
 						{
 							dataRow["NumLost"] = sqlDataReader2["Lost"];
 						}
-						bool flag11 = sqlDataReader2["LostAvg"] is DBNull;
-						if (flag11)
+						if (sqlDataReader2["LostAvg"] is DBNull)
 						{
 							dataRow["AVGLostDiff"] = 0;
 						}
@@ -987,8 +961,7 @@ namespace mirevik
 			set
 			{
 				this._ProjID = value;
-				bool flag = this._ProjID > 0;
-				if (flag)
+				if (this._ProjID > 0)
 				{
 					this.LoadBid();
 				}
@@ -1017,8 +990,7 @@ namespace mirevik
 			set
 			{
 				this._BidCompetitorID = value;
-				bool flag = value > 0;
-				if (flag)
+				if (value > 0)
 				{
 					SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
 					SqlCommand sqlCommand = new SqlCommand();
@@ -1026,12 +998,10 @@ namespace mirevik
 					sqlConnection.Open();
 					sqlCommand.CommandText = "LoadOneCompetitor " + this.BidCompetitorID.ToString();
 					SqlDataReader sqlDataReader = sqlCommand.ExecuteReader(CommandBehavior.SingleRow);
-					bool flag2 = sqlDataReader.Read();
-					if (flag2)
+					if (sqlDataReader.Read())
 					{
 						this.cboCompetitor.Value = Strings.RTrim(Conversions.ToString(sqlDataReader["BidCompetitor"]));
-						bool flag3 = sqlDataReader["CompetitorBid"] is DBNull;
-						if (flag3)
+						if (sqlDataReader["CompetitorBid"] is DBNull)
 						{
 							this.txtTheirBid.Value = decimal.Zero;
 						}
@@ -1039,8 +1009,7 @@ namespace mirevik
 						{
 							this.txtTheirBid.Value = Conversions.ToDecimal(sqlDataReader["CompetitorBid"]);
 						}
-						bool flag4 = sqlDataReader["WinningBid"] is DBNull;
-						if (!flag4)
+						if (!(sqlDataReader["WinningBid"] is DBNull))
 						{
 							this.chkTheyWon.CheckState = (CheckState)Conversions.ToInteger(sqlDataReader["WinningBid"]);
 						}
@@ -1065,8 +1034,7 @@ namespace mirevik
 			sqlConnection.Open();
 			sqlCommand.CommandText = "ProjectBidStart " + this.ProjID.ToString();
 			SqlDataReader sqlDataReader = sqlCommand.ExecuteReader(CommandBehavior.SingleRow);
-			bool flag = sqlDataReader.Read();
-			if (flag)
+			if (sqlDataReader.Read())
 			{
 				this._BidID = Conversions.ToInteger(sqlDataReader["ProjectBidID"]);
 				this.btnSaveOurs.Enabled = true;
@@ -1075,13 +1043,11 @@ namespace mirevik
 				this.dtSpecs.Value = Conversions.ToDate(sqlDataReader["SpecificationsAvailable"]);
 				this.cboProductType.Value = Strings.RTrim(Conversions.ToString(sqlDataReader["ProductType"]));
 				this.chkWeWon.Enabled = true;
-				bool flag2 = sqlDataReader["BidSubmitted"] is DBNull;
-				if (!flag2)
+				if (!(sqlDataReader["BidSubmitted"] is DBNull))
 				{
 					this.dtSubmitted.Value = Conversions.ToDate(sqlDataReader["BidSubmitted"]);
 				}
-				bool flag3 = sqlDataReader["BidAmount"] is DBNull;
-				if (flag3)
+				if (sqlDataReader["BidAmount"] is DBNull)
 				{
 					this.txtOurBid.Value = decimal.Zero;
 				}
@@ -1089,13 +1055,11 @@ namespace mirevik
 				{
 					this.txtOurBid.Value = Conversions.ToDecimal(sqlDataReader["BidAmount"]);
 				}
-				bool flag4 = sqlDataReader["AwardedDate"] is DBNull;
-				if (!flag4)
+				if (!(sqlDataReader["AwardedDate"] is DBNull))
 				{
 					this.dtAwarded.Value = Conversions.ToDate(sqlDataReader["AwardedDate"]);
 				}
-				bool flag5 = sqlDataReader["WinningBid"] is DBNull;
-				if (!flag5)
+				if (!(sqlDataReader["WinningBid"] is DBNull))
 				{
 					this.chkWeWon.AfterCheckStateChanged -= new ToggleEditorBase.AfterCheckStateChangedHandler(this.chkWeWon_AfterCheckStateChanged);
 					this.chkWeWon.CheckState = (CheckState)Conversions.ToInteger(sqlDataReader["WinningBid"]);
@@ -1110,8 +1074,7 @@ namespace mirevik
 
 		private void btnSaveOurs_Click(object sender, EventArgs e)
 		{
-			bool flag = Information.IsDate(this.dtBidDue.Value) && Information.IsDate(this.dtSpecs.Value);
-			if (!flag)
+			if (!(Information.IsDate(this.dtBidDue.Value) && Information.IsDate(this.dtSpecs.Value)))
 			{
 				Interaction.MsgBox("You must supply the Bid Due, Specifications Available, and Product Type fields to save.", MsgBoxStyle.OkOnly, null);
 				return;
@@ -1143,8 +1106,7 @@ namespace mirevik
 				sqlCommand.ExecuteNonQuery();
 			}
 			sqlCommand.Parameters.Clear();
-			bool flag2 = Information.IsDate(this.dtSubmitted.Value);
-			if (flag2)
+			if (Information.IsDate(this.dtSubmitted.Value))
 			{
 				sqlCommand.CommandText = "Update Projectbids set BidSubmitted = @BidSubmitted where projectbidid = " + this.BidID.ToString();
 				sqlCommand.Parameters.AddWithValue("@BidSubmitted", this.dtSubmitted.Value);
@@ -1154,8 +1116,7 @@ namespace mirevik
 				sqlCommand.CommandText = "Update Projectbids set BidSubmitted = null where projectbidid = " + this.BidID.ToString();
 			}
 			sqlCommand.ExecuteNonQuery();
-			bool flag3 = this.txtOurBid.Value > decimal.Zero;
-			if (flag3)
+			if (this.txtOurBid.Value > decimal.Zero)
 			{
 				sqlCommand.Parameters.Clear();
 				sqlCommand.Parameters.AddWithValue("@BidAmount", this.txtOurBid.Value);
@@ -1165,8 +1126,7 @@ namespace mirevik
 				sqlCommand.ExecuteNonQuery();
 			}
 			sqlCommand.Parameters.Clear();
-			bool flag4 = this.dtAwarded.Value != null;
-			if (flag4)
+			if (this.dtAwarded.Value != null)
 			{
 				sqlCommand.CommandText = "Update Projectbids set awardedDate = @AwardedDate where projectbidid = " + this.BidID.ToString();
 				sqlCommand.Parameters.AddWithValue("@AwardedDate", this.dtAwarded.Value);
@@ -1192,8 +1152,7 @@ namespace mirevik
 		private void chkWeWon_AfterCheckStateChanged(object sender, EventArgs e)
 		{
 			SqlCommand sqlCommand = new SqlCommand();
-			bool flag = this.chkWeWon.Checked;
-			if (flag)
+			if (this.chkWeWon.Checked)
 			{
 				sqlCommand.CommandText = "UpdateWinningBid " + this.BidID.ToString();
 			}
@@ -1212,8 +1171,7 @@ namespace mirevik
 
 		private void btnSaveTheirs_Click(object sender, EventArgs e)
 		{
-			bool flag = Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(this.cboCompetitor.Value, "", false));
-			if (flag)
+			if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(this.cboCompetitor.Value, "", false)))
 			{
 				Interaction.MsgBox("Competitor is a required Field", MsgBoxStyle.OkOnly, null);
 			}
@@ -1228,8 +1186,7 @@ namespace mirevik
 				int bidCompetitorID = this.BidCompetitorID;
 				if (bidCompetitorID > 0)
 				{
-					bool flag2 = this.txtTheirBid.Value > decimal.Zero && this.txtOurBid.Value > decimal.Zero;
-					if (flag2)
+					if (this.txtTheirBid.Value > decimal.Zero && this.txtOurBid.Value > decimal.Zero)
 					{
 						sqlCommand.CommandText = string.Concat(new string[]
 						{
@@ -1257,8 +1214,7 @@ namespace mirevik
 				}
 				else
 				{
-					bool flag3 = this.txtTheirBid.Value > decimal.Zero && this.txtOurBid.Value > decimal.Zero;
-					if (flag3)
+					if (this.txtTheirBid.Value > decimal.Zero && this.txtOurBid.Value > decimal.Zero)
 					{
 						sqlCommand.CommandText = string.Concat(new string[]
 						{
@@ -1288,8 +1244,7 @@ namespace mirevik
 				}
 				object newCompetitorID = sqlCommand.ExecuteScalar();
 				sqlCommand.Parameters.Clear();
-				bool flag4 = this.chkTheyWon.Checked;
-				if (flag4)
+				if (this.chkTheyWon.Checked)
 				{
 					sqlCommand.CommandText = "Update ProjectBids set WinningBid = 0 where ProjectBidID = " + this.BidID.ToString();
 					sqlCommand.ExecuteNonQuery();
@@ -1313,8 +1268,7 @@ namespace mirevik
 
 		private void SearchUltraGrid_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
 		{
-			bool flag = this.SearchUltraGrid.Selected.Rows.Count > 0;
-			if (flag)
+			if (this.SearchUltraGrid.Selected.Rows.Count > 0)
 			{
 				this.BidCompetitorID = Conversions.ToInteger(this.SearchUltraGrid.Selected.Rows[0].Cells["ProjectBidCompetitorID"].Value);
 			}
@@ -1333,8 +1287,7 @@ namespace mirevik
 
 		private void SearchUltraGrid_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = this.SearchUltraGrid.ActiveRow != null;
-			if (flag)
+			if (this.SearchUltraGrid.ActiveRow != null)
 			{
 				Keys keyCode = e.KeyCode;
 				if (keyCode == Keys.Delete)
@@ -1358,8 +1311,7 @@ namespace mirevik
 
 		private void cboCompile_SelectionChanged(object sender, EventArgs e)
 		{
-			bool flag = this.cboCompile.SelectedIndex > -1;
-			if (flag)
+			if (this.cboCompile.SelectedIndex > -1)
 			{
 				this.BidCompetitors();
 			}
