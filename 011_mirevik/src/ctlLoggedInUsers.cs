@@ -79,8 +79,7 @@ namespace mirevik
 
         private void tvwUsers_DoubleClick(object sender, EventArgs e)
         {
-            bool flag = this.tvwUsers.ActiveNode == null;
-            if (flag)
+            if (this.tvwUsers.ActiveNode == null)
             {
                 this.tvwUsers.ContextMenu = null;
             }
@@ -89,11 +88,9 @@ namespace mirevik
                 UltraTreeNode activeNode = this.tvwUsers.ActiveNode;
                 // Asset nodes do nothing on double-click; help-desk nodes open the window for the
                 // id held in the node's Tag.
-                bool flag2 = activeNode.GetType() == typeof(AssetNode);
-                if (!flag2)
+                if (!(activeNode.GetType() == typeof(AssetNode)))
                 {
-                    bool flag3 = activeNode.GetType() == typeof(HelpDeskNode);
-                    if (flag3)
+                    if (activeNode.GetType() == typeof(HelpDeskNode))
                     {
                         subs.OpenHDSubWindow(Conversions.ToInteger(activeNode.Tag), "");
                     }
@@ -121,11 +118,9 @@ namespace mirevik
             // The node under the pointer is stored in Functions.activeNode so toolbar menu
             // handlers can act on the user that was clicked.
             Functions.activeNode = this.tvwUsers.GetNodeFromPoint(new Point(e.X, e.Y));
-            bool flag = Functions.activeNode != null;
-            if (flag)
+            if (Functions.activeNode != null)
             {
-                bool flag2 = Functions.activeNode.GetType() == typeof(UserNode);
-                if (flag2)
+                if (Functions.activeNode.GetType() == typeof(UserNode))
                 {
                     UserNode activeNode = (UserNode)Functions.activeNode;
                     // The ToolClick handler is detached while captions and visibility are changed
@@ -151,8 +146,7 @@ namespace mirevik
                     }
                     // The e-mail and SMS entries are shown only when the address or mobile number
                     // compares greater than an empty string, i.e. is not blank.
-                    bool flag3 = Operators.CompareString(activeNode.email, "", false) > 0;
-                    if (flag3)
+                    if (Operators.CompareString(activeNode.email, "", false) > 0)
                     {
                         Functions.ShowExplorer.UltraToolbarsManager1.Tools["btnEmailUser"].SharedProps.Visible = true;
                     }
@@ -160,8 +154,7 @@ namespace mirevik
                     {
                         Functions.ShowExplorer.UltraToolbarsManager1.Tools["btnEmailUser"].SharedProps.Visible = false;
                     }
-                    bool flag4 = Operators.CompareString(activeNode.Mobile, "", false) > 0;
-                    if (flag4)
+                    if (Operators.CompareString(activeNode.Mobile, "", false) > 0)
                     {
                         Functions.ShowExplorer.UltraToolbarsManager1.Tools["btnUserSMS"].SharedProps.Visible = true;
                     }
@@ -173,8 +166,7 @@ namespace mirevik
                 }
                 // The menu is shown on a right-click on any node, but its captions and visibility
                 // are only updated when that node is a user.
-                bool flag5 = e.Button == MouseButtons.Right;
-                if (flag5)
+                if (e.Button == MouseButtons.Right)
                 {
                     Functions.ShowExplorer.UltraToolbarsManager1.ShowPopup("UserContextMenu", this.tvwUsers);
                 }
@@ -201,8 +193,7 @@ namespace mirevik
             // existing nodes and only refresh their state, so profiles or users added after the
             // first build do not appear until the tree is emptied.
             bool newTree = false;
-            bool flag = this.tvwUsers.Nodes.Count == 0;
-            if (flag)
+            if (this.tvwUsers.Nodes.Count == 0)
             {
                 SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
                 SqlCommand sqlCommand = new SqlCommand("", sqlConnection);
@@ -223,7 +214,7 @@ namespace mirevik
             {
                 ddlists.CheckLoggedUsers();
             }
-            short num = 0;
+            short loggedInCount = 0;
             foreach (DataRow dataRow in ddlists.mirevikUsers.Rows)
             {
                 UserNode userNode;
@@ -261,15 +252,13 @@ namespace mirevik
                 // A positive SessionID is what counts as logged in here, overriding the LoggedIn
                 // column read just above; login and logout times are cleared so only the one
                 // matching the current state is shown.
-                bool flag2 = userNode.SessionID > 0;
-                if (flag2)
+                if (userNode.SessionID > 0)
                 {
                     // The count is a short, so it matches the type of CurrentLoggedInUsers and
                     // Functions.uLoggedIn.
-                    num += 1;
+                    loggedInCount += 1;
                     userNode.LoggedIn = true;
-                    bool flag3 = dataRow["LoginTime"] != DBNull.Value;
-                    if (flag3)
+                    if (dataRow["LoginTime"] != DBNull.Value)
                     {
                         userNode.LoginTime = Conversions.ToString(dataRow["LoginTime"]);
                     }
@@ -283,8 +272,7 @@ namespace mirevik
                 {
                     userNode.LoggedIn = false;
                     userNode.LoginTime = null;
-                    bool flag5 = dataRow["LogoutTime"] != DBNull.Value;
-                    if (flag5)
+                    if (dataRow["LogoutTime"] != DBNull.Value)
                     {
                         userNode.LogoutTime = Conversions.ToString(dataRow["LogoutTime"]);
                     }
@@ -303,20 +291,18 @@ namespace mirevik
                 }
                 userNode.BuildText();
             }
-            this.CurrentLoggedInUsers = num;
+            this.CurrentLoggedInUsers = loggedInCount;
             // Alerts run in a second pass, after every node and the logged-in count are updated.
             // Columns 13 and 14 act as one-shot login and logout flags: each is reset to false
             // after its alert so the same event is not shown again on the next tick.
             foreach (DataRow dataRow in ddlists.mirevikUsers.Rows)
             {
-                bool flag4 = Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(dataRow[13], true, false));
-                if (flag4)
+                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(dataRow[13], true, false)))
                 {
                     Functions.ShowExplorer.UltraDesktopAlert1.Show("e-manage|ONE Login Notification", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\r\n", dataRow[1]), " Logged In at "), dataRow["LoginTime"])));
                     dataRow[13] = false;
                 }
-                bool flag6 = Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(dataRow[14], true, false));
-                if (flag6)
+                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(dataRow[14], true, false)))
                 {
                     Functions.ShowExplorer.UltraDesktopAlert1.Show("e-manage|ONE Logout Notification", Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\r\n", dataRow[1]), " Logout Out at "), dataRow["LogoutTime"])));
                     dataRow[14] = false;
