@@ -85,8 +85,7 @@ namespace mirevik
 				// Detach from the current control first. Otherwise a replaced combo would still
 				// raise into TextComboBox2_SelectedIndexChanged, and its event would keep a
 				// reference to this instance.
-				bool flag = this._TextComboBox2 != null;
-				if (flag)
+				if (this._TextComboBox2 != null)
 				{
 					// The event hooked here is SelectionChanged, whatever the handler's name
 					// suggests. Renaming the handler means changing both the -= and += lines
@@ -96,8 +95,7 @@ namespace mirevik
 				// Null is accepted. The field is cleared and nothing is attached, which leaves the
 				// handler detached for good.
 				this._TextComboBox2 = value;
-				bool flag2 = this._TextComboBox2 != null;
-				if (flag2)
+				if (this._TextComboBox2 != null)
 				{
 					// Assigning the same instance again removes and then re-adds the handler, so
 					// it stays subscribed exactly once.
@@ -163,14 +161,12 @@ namespace mirevik
 			{
 				// This uses the same detach-then-attach order as TextComboBox2, so
 				// AxAeEntryBox9_SelectionChanged fires only for the instance currently held.
-				bool flag = this._AxAeEntryBox9 != null;
-				if (flag)
+				if (this._AxAeEntryBox9 != null)
 				{
 					this._AxAeEntryBox9.SelectionChanged -= this.AxAeEntryBox9_SelectionChanged;
 				}
 				this._AxAeEntryBox9 = value;
-				bool flag2 = this._AxAeEntryBox9 != null;
-				if (flag2)
+				if (this._AxAeEntryBox9 != null)
 				{
 					this._AxAeEntryBox9.SelectionChanged += this.AxAeEntryBox9_SelectionChanged;
 				}
@@ -329,14 +325,12 @@ namespace mirevik
 			{
 				// AxAeEntryBox12_Leave runs each time focus moves off the editor. Swapping the
 				// editor through this setter moves that hook along with it.
-				bool flag = this._AxAeEntryBox12 != null;
-				if (flag)
+				if (this._AxAeEntryBox12 != null)
 				{
 					this._AxAeEntryBox12.Leave -= this.AxAeEntryBox12_Leave;
 				}
 				this._AxAeEntryBox12 = value;
-				bool flag2 = this._AxAeEntryBox12 != null;
-				if (flag2)
+				if (this._AxAeEntryBox12 != null)
 				{
 					this._AxAeEntryBox12.Leave += this.AxAeEntryBox12_Leave;
 				}
@@ -398,15 +392,13 @@ namespace mirevik
 				// Both drag handlers are removed as a pair before the field changes and added as a
 				// pair afterwards. This way the drop area never has DragEnter without DragDrop, or
 				// the reverse.
-				bool flag = this._Label3 != null;
-				if (flag)
+				if (this._Label3 != null)
 				{
 					this._Label3.DragEnter -= this.Label13_DragEnter;
 					this._Label3.DragDrop -= this.Label13_DragDrop;
 				}
 				this._Label3 = value;
-				bool flag2 = this._Label3 != null;
-				if (flag2)
+				if (this._Label3 != null)
 				{
 					// Label3 raises into the handlers named Label13_DragEnter and
 					// Label13_DragDrop. Those are the names bound here, so look for them when
@@ -724,14 +716,12 @@ namespace mirevik
 				// Button6, Button5 and Button3 each get their Click handler through this pattern.
 				// A handler added directly on _Button6 would not be removed when the button is
 				// replaced.
-				bool flag = this._Button6 != null;
-				if (flag)
+				if (this._Button6 != null)
 				{
 					this._Button6.Click -= this.Button6_Click;
 				}
 				this._Button6 = value;
-				bool flag2 = this._Button6 != null;
-				if (flag2)
+				if (this._Button6 != null)
 				{
 					this._Button6.Click += this.Button6_Click;
 				}
@@ -748,14 +738,12 @@ namespace mirevik
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._Button5 != null;
-				if (flag)
+				if (this._Button5 != null)
 				{
 					this._Button5.Click -= this.Button5_Click;
 				}
 				this._Button5 = value;
-				bool flag2 = this._Button5 != null;
-				if (flag2)
+				if (this._Button5 != null)
 				{
 					this._Button5.Click += this.Button5_Click;
 				}
@@ -772,14 +760,12 @@ namespace mirevik
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._Button3 != null;
-				if (flag)
+				if (this._Button3 != null)
 				{
 					this._Button3.Click -= this.Button3_Click;
 				}
 				this._Button3 = value;
-				bool flag2 = this._Button3 != null;
-				if (flag2)
+				if (this._Button3 != null)
 				{
 					this._Button3.Click += this.Button3_Click;
 				}
