@@ -111,48 +111,48 @@ namespace QBPIntegration
 							{
 								
 
-								string str = "";
-								string text = "";
-								string str4 = "";
-								string str5 = "";
-								string str6 = "";
-								string str8 = "";
-								string str9 = "";
-								string str12 = "";
-								string str13 = "";
-								string str14 = "";
-								string str18 = "";
-								string str19 = "";
-								string cn = "";
-								string text3 = "";
-								int num = 0;
-								int num5;
+								string line1 = "";
+								string mainPhone = "";
+								string fax = "";
+								string address = "";
+								string address2 = "";
+								string line2 = "";
+								string locationName = "";
+								string zip = "";
+								string line3 = "";
+								string line4 = "";
+								string zipBase = "";
+								string extZip = "";
+								string postalCode = "";
+								string companyName = "";
+								int companyId = 0;
+								int zipCodeId;
 
 								// line1
-								str = objCustomer.BillAddr.Line1 ?? "";
+								line1 = objCustomer.BillAddr.Line1 ?? "";
 
 								// postal code
 								if (objCustomer.BillAddr.PostalCode != null
 									&& (object)objCustomer.BillAddr.PostalCode != DBNull.Value
 								)
 								{
-									cn = objCustomer.BillAddr.PostalCode ?? "";
+									postalCode = objCustomer.BillAddr.PostalCode ?? "";
 								}
 
-								num = 0;
+								companyId = 0;
 
 								// prefer DisplayName; fallback to CompanyName
 								if (objCustomer.DisplayName != null
 									&& (object)objCustomer.DisplayName != DBNull.Value
 								)
 								{
-									text3 = objCustomer.DisplayName;
+									companyName = objCustomer.DisplayName;
 								}
 								else if (objCustomer.CompanyName != null
 									&& (object)objCustomer.CompanyName != DBNull.Value
 								)
 								{
-									text3 = objCustomer.CompanyName;
+									companyName = objCustomer.CompanyName;
 								}
 
 								// phone
@@ -161,7 +161,7 @@ namespace QBPIntegration
 									&& (object)objCustomer.PrimaryPhone.FreeFormNumber != DBNull.Value
 								)
 								{
-									text = objCustomer.PrimaryPhone.FreeFormNumber;
+									mainPhone = objCustomer.PrimaryPhone.FreeFormNumber;
 								}
 
 								// the rest of Line2, Line3, Line4
@@ -169,7 +169,7 @@ namespace QBPIntegration
 									&& (object)objCustomer.BillAddr.Line2 != DBNull.Value
 								)
 								{
-									str8 = objCustomer.BillAddr.Line2;
+									line2 = objCustomer.BillAddr.Line2;
 								}
 
 								// fax
@@ -178,134 +178,134 @@ namespace QBPIntegration
 									&& (object)objCustomer.Fax.FreeFormNumber != DBNull.Value
 								)
 								{
-									str4 = objCustomer.Fax.FreeFormNumber;
+									fax = objCustomer.Fax.FreeFormNumber;
 								}
 
 								if (objCustomer.BillAddr.Line3 != null
 									&& (object)objCustomer.BillAddr.Line3 != DBNull.Value
 								)
 								{
-									str13 = objCustomer.BillAddr.Line3;
+									line3 = objCustomer.BillAddr.Line3;
 								}
 
 								if (objCustomer.BillAddr.Line4 != null
 									&& (object)objCustomer.BillAddr.Line4 != DBNull.Value
 								)
 								{
-									str14 = objCustomer.BillAddr.Line4;
+									line4 = objCustomer.BillAddr.Line4;
 								}
 
 								// Work out "address" vs "address2":
-								if (string.IsNullOrEmpty(str5)  // str5 is often “address”
-									&& Operators.CompareString(str, "", false) > 0
-									&& str.ToUpper().Contains("BOX ")
+								if (string.IsNullOrEmpty(address)
+									&& Operators.CompareString(line1, "", false) > 0
+									&& line1.ToUpper().Contains("BOX ")
 								)
 								{
-									str5 = str;
-									// If str8 is not empty and doesn't contain zip => store in address2
-									if (Operators.CompareString(str8, "", false) > 0
-										&& !str8.Contains(cn)
+									address = line1;
+									// If line2 is not empty and doesn't contain zip => store in address2
+									if (Operators.CompareString(line2, "", false) > 0
+										&& !line2.Contains(postalCode)
 									)
 									{
-										str6 = str8;
+										address2 = line2;
 									}
 
 								}
-								else if (string.IsNullOrEmpty(str5)
-									&& Operators.CompareString(str, "", false) > 0
-									&& str.Split(new char[1] { ' ' }).Length > 1
+								else if (string.IsNullOrEmpty(address)
+									&& Operators.CompareString(line1, "", false) > 0
+									&& line1.Split(new char[1] { ' ' }).Length > 1
 								)
 								{
 									// If line1 is numeric first token => that’s the address line
-									if (Information.IsNumeric(str.Split(new char[1] { ' ' })[0])
-										&& (str ?? "") != (text3 ?? "")
+									if (Information.IsNumeric(line1.Split(new char[1] { ' ' })[0])
+										&& (line1 ?? "") != (companyName ?? "")
 									)
 									{
-										str5 = str;
+										address = line1;
 										// If line2 is not empty and doesn't contain zip => address2
-										if (Operators.CompareString(str8, "", false) > 0
-											&& !str8.Contains(cn)
+										if (Operators.CompareString(line2, "", false) > 0
+											&& !line2.Contains(postalCode)
 										)
 										{
-											str6 = str8;
+											address2 = line2;
 										}
 									}
 									else
 									{
-										// If line1 != displayName => str9 = line1
-										if ((str ?? "") != (text3 ?? "")
-											&& !text3.StartsWith(str, StringComparison.OrdinalIgnoreCase)
+										// If line1 != displayName => locationName = line1
+										if ((line1 ?? "") != (companyName ?? "")
+											&& !companyName.StartsWith(line1, StringComparison.OrdinalIgnoreCase)
 										)
 										{
-											str9 = str;
+											locationName = line1;
 										}
 
-										// Now if address (str5) is still empty
-										if (string.IsNullOrEmpty(str5)
-											&& Operators.CompareString(str8, "", false) > 0
-											&& str8.Split(new char[1] { ' ' }).Length > 1
+										// Now if address is still empty
+										if (string.IsNullOrEmpty(address)
+											&& Operators.CompareString(line2, "", false) > 0
+											&& line2.Split(new char[1] { ' ' }).Length > 1
 										)
 										{
 											// if line2 numeric or has "BOX " => that is address, and line3 => address2
 											if (
 												(
-													string.IsNullOrEmpty(str5)
-													&& Information.IsNumeric(str8.Split(new char[1] { ' ' })[0])
+													string.IsNullOrEmpty(address)
+													&& Information.IsNumeric(line2.Split(new char[1] { ' ' })[0])
 												)
-												|| str8.ToUpper().Contains("BOX ")
+												|| line2.ToUpper().Contains("BOX ")
 											)
 											{
-												str5 = str8;
-												if (Operators.CompareString(str13, "", false) > 0
-													&& !str13.Contains(cn)
+												address = line2;
+												if (Operators.CompareString(line3, "", false) > 0
+													&& !line3.Contains(postalCode)
 												)
 												{
-													str6 = str13;
+													address2 = line3;
 												}
 											}
 											else if (
-												string.IsNullOrEmpty(str5)
-												&& Operators.CompareString(str13, "", false) > 0
-												&& str13.Split(new char[1] { ' ' }).Length > 1
-												&& Information.IsNumeric(str13.Split(new char[1] { ' ' })[0])
-												| str13.ToUpper().Contains("BOX ")
+												string.IsNullOrEmpty(address)
+												&& Operators.CompareString(line3, "", false) > 0
+												&& line3.Split(new char[1] { ' ' }).Length > 1
+												&& Information.IsNumeric(line3.Split(new char[1] { ' ' })[0])
+												| line3.ToUpper().Contains("BOX ")
 											)
 											{
-												str5 = str13;
-												if (Operators.CompareString(str14, "", false) > 0
-													&& !str14.Contains(cn)
+												address = line3;
+												if (Operators.CompareString(line4, "", false) > 0
+													&& !line4.Contains(postalCode)
 												)
 												{
-													str6 = str14;
+													address2 = line4;
 												}
 											}
 										}
 										else
 										{
-											// else if we never set str9 => store line2 in str9
-											if (string.IsNullOrEmpty(str9)
-												&& Operators.CompareString(str8, "", false) > 0
-												&& (str8 ?? "") != (text3 ?? "")
-												&& !text3.StartsWith(str8, StringComparison.OrdinalIgnoreCase)
+											// else if we never set locationName => store line2 in locationName
+											if (string.IsNullOrEmpty(locationName)
+												&& Operators.CompareString(line2, "", false) > 0
+												&& (line2 ?? "") != (companyName ?? "")
+												&& !companyName.StartsWith(line2, StringComparison.OrdinalIgnoreCase)
 											)
 											{
-												str9 = str8;
+												locationName = line2;
 											}
 
 											// if line3 ...
-											if (string.IsNullOrEmpty(str5)
-												&& Operators.CompareString(str13, "", false) > 0
-												&& str13.Split(new char[1] { ' ' }).Length > 1
-												&& Information.IsNumeric(str13.Split(new char[1] { ' ' })[0])
-												| str13.ToUpper().Contains("BOX ")
+											if (string.IsNullOrEmpty(address)
+												&& Operators.CompareString(line3, "", false) > 0
+												&& line3.Split(new char[1] { ' ' }).Length > 1
+												&& Information.IsNumeric(line3.Split(new char[1] { ' ' })[0])
+												| line3.ToUpper().Contains("BOX ")
 											)
 											{
-												str5 = str13;
-												if (Operators.CompareString(str14, "", false) > 0
-													&& !str14.Contains(cn)
+												address = line3;
+												if (Operators.CompareString(line4, "", false) > 0
+													&& !line4.Contains(postalCode)
 												)
 												{
-													str6 = str14;
+													address2 = line4;
 												}
 											}
 										}
@@ -313,132 +313,132 @@ namespace QBPIntegration
 								}
 								else
 								{
-									// line1 was empty or not recognized => store line1 in str9
-									if (string.IsNullOrEmpty(str9)
-										&& Operators.CompareString(str, "", false) > 0
-										&& (str9 ?? "") != (text3 ?? "")
-										&& !text3.StartsWith(str, StringComparison.OrdinalIgnoreCase)
+									// line1 was empty or not recognized => store line1 in locationName
+									if (string.IsNullOrEmpty(locationName)
+										&& Operators.CompareString(line1, "", false) > 0
+										&& (locationName ?? "") != (companyName ?? "")
+										&& !companyName.StartsWith(line1, StringComparison.OrdinalIgnoreCase)
 									)
 									{
-										str9 = str;
+										locationName = line1;
 									}
 
-									if (string.IsNullOrEmpty(str5)
-										&& Operators.CompareString(str8, "", false) > 0
-										&& str8.Split(new char[1] { ' ' }).Length > 1
+									if (string.IsNullOrEmpty(address)
+										&& Operators.CompareString(line2, "", false) > 0
+										&& line2.Split(new char[1] { ' ' }).Length > 1
 									)
 									{
-										if (Information.IsNumeric(str8.Split(new char[1] { ' ' })[0])
-											| str8.ToUpper().Contains("BOX ")
+										if (Information.IsNumeric(line2.Split(new char[1] { ' ' })[0])
+											| line2.ToUpper().Contains("BOX ")
 										)
 										{
-											str5 = str8;
-											if (Operators.CompareString(str13, "", false) > 0
-												&& !str13.Contains(cn)
+											address = line2;
+											if (Operators.CompareString(line3, "", false) > 0
+												&& !line3.Contains(postalCode)
 											)
 											{
-												str6 = str13;
+												address2 = line3;
 											}
 										}
-										else if (string.IsNullOrEmpty(str5)
-											&& Operators.CompareString(str13, "", false) > 0
-											&& str13.Split(new char[1] { ' ' }).Length > 1
-											&& Information.IsNumeric(str13.Split(new char[1] { ' ' })[0])
-											| str13.ToUpper().Contains("BOX ")
+										else if (string.IsNullOrEmpty(address)
+											&& Operators.CompareString(line3, "", false) > 0
+											&& line3.Split(new char[1] { ' ' }).Length > 1
+											&& Information.IsNumeric(line3.Split(new char[1] { ' ' })[0])
+											| line3.ToUpper().Contains("BOX ")
 										)
 										{
-											str5 = str13;
-											if (Operators.CompareString(str14, "", false) > 0
-												&& !str14.Contains(cn)
+											address = line3;
+											if (Operators.CompareString(line4, "", false) > 0
+												&& !line4.Contains(postalCode)
 											)
 											{
-												str6 = str14;
+												address2 = line4;
 											}
 										}
 									}
 									else
 									{
-										// else if str9 not set => if line2 != displayName => store line2
-										if (string.IsNullOrEmpty(str9)
-											&& Operators.CompareString(str8, "", false) > 0
-											&& !text3.StartsWith(str8, StringComparison.OrdinalIgnoreCase)
+										// else if locationName not set => if line2 != displayName => store line2
+										if (string.IsNullOrEmpty(locationName)
+											&& Operators.CompareString(line2, "", false) > 0
+											&& !companyName.StartsWith(line2, StringComparison.OrdinalIgnoreCase)
 										)
 										{
-											str9 = str8;
+											locationName = line2;
 										}
 
-										if (string.IsNullOrEmpty(str5)
-											&& Operators.CompareString(str13, "", false) > 0
-											&& str13.Split(new char[1] { ' ' }).Length > 1
-											&& Information.IsNumeric(str13.Split(new char[1] { ' ' })[0])
-											| str13.ToUpper().Contains("BOX ")
+										if (string.IsNullOrEmpty(address)
+											&& Operators.CompareString(line3, "", false) > 0
+											&& line3.Split(new char[1] { ' ' }).Length > 1
+											&& Information.IsNumeric(line3.Split(new char[1] { ' ' })[0])
+											| line3.ToUpper().Contains("BOX ")
 										)
 										{
-											str5 = str13;
-											if (Operators.CompareString(str14, "", false) > 0
-												&& !str14.Contains(cn)
+											address = line3;
+											if (Operators.CompareString(line4, "", false) > 0
+												&& !line4.Contains(postalCode)
 											)
 											{
-												str6 = str14;
+												address2 = line4;
 											}
 										}
 									}
 								}
 
 								// Clear the location name if it matches the display name:
-								if (Operators.CompareString(str9, "", false) > 0)
+								if (Operators.CompareString(locationName, "", false) > 0)
 								{
-									string temp = str9.Replace(", ", " ").Replace(",", "").Replace("&", "and");
-									string disp = text3.Replace(", ", " ").Replace(",", "").Replace("&", "and");
+									string temp = locationName.Replace(", ", " ").Replace(",", "").Replace("&", "and");
+									string disp = companyName.Replace(", ", " ").Replace(",", "").Replace("&", "and");
 									if ((temp.ToUpper() ?? "") == (disp.ToUpper() ?? ""))
 									{
-										str9 = "";
+										locationName = "";
 									}
 									else if (temp.ToUpper().Contains(Strings.Mid(disp.ToUpper(), 1, (int)Math.Round(disp.Length / 3.0))))
 									{
-										str9 = "";
+										locationName = "";
 									}
 									else
 									{
-										str9 = qbfunc.ReplaceVals(Strings.StrConv(str9, VbStrConv.ProperCase, 0));
+										locationName = qbfunc.ReplaceVals(Strings.StrConv(locationName, VbStrConv.ProperCase, 0));
 									}
 								}
 
 								// Address2 never keeps a PO box line, since the box line is
 								// already used as the address.
-								if (Operators.CompareString(str6, "", false) > 0
-									&& str6.ToUpper().Contains("BOX ")
+								if (Operators.CompareString(address2, "", false) > 0
+									&& address2.ToUpper().Contains("BOX ")
 								)
 								{
-									str6 = "";
+									address2 = "";
 								}
 								else
 								{
-									str6 = qbfunc.ReplaceVals(Strings.StrConv(str6, VbStrConv.ProperCase, 0));
+									address2 = qbfunc.ReplaceVals(Strings.StrConv(address2, VbStrConv.ProperCase, 0));
 								}
 
 								// Now if we have a display name + a zip, do the insert
-								if (text3 != null && Operators.CompareString(text3, "", false) > 0
-									&& cn != null && Operators.CompareString(cn, "", false) > 0
+								if (companyName != null && Operators.CompareString(companyName, "", false) > 0
+									&& postalCode != null && Operators.CompareString(postalCode, "", false) > 0
 								)
 								{
-									text3 = qbfunc.ReplaceVals(Strings.StrConv(text3, VbStrConv.ProperCase, 0));
-									str5 = qbfunc.ReplaceVals(Strings.StrConv(str5, VbStrConv.ProperCase, 0));
-									num = Conversions.ToInteger(dr["CompanyID"]);
-									str12 = cn;
-									if (Operators.CompareString(str12, "", false) > 0)
+									companyName = qbfunc.ReplaceVals(Strings.StrConv(companyName, VbStrConv.ProperCase, 0));
+									address = qbfunc.ReplaceVals(Strings.StrConv(address, VbStrConv.ProperCase, 0));
+									companyId = Conversions.ToInteger(dr["CompanyID"]);
+									zip = postalCode;
+									if (Operators.CompareString(zip, "", false) > 0)
 									{
 										// A ZIP+4 such as "12345-6789" splits into "12345" for the
-										// lookup and "6789" for @ExtZip. With no dash, str19 stays
+										// lookup and "6789" for @ExtZip. With no dash, extZip stays
 										// "" and an empty extension is sent.
-										if (str12.Contains("-"))
+										if (zip.Contains("-"))
 										{
-											str18 = str12.Split(new char[1] { '-' })[0];
-											str19 = str12.Split(new char[1] { '-' })[1];
+											zipBase = zip.Split(new char[1] { '-' })[0];
+											extZip = zip.Split(new char[1] { '-' })[1];
 										}
 										else
 										{
-											str18 = str12;
+											zipBase = zip;
 										}
 
 										dCom2.CommandType = CommandType.Text;
@@ -446,12 +446,12 @@ namespace QBPIntegration
 										// row, ExecuteScalar returns null, which converts to 0,
 										// and the company is skipped without notice.
 										dCom2.CommandText = "Select isnull(ZipCodeID,0) from ZipCodes where ZipCode = @ZipCode";
-										dCom2.Parameters.AddWithValue("@ZipCode", str18);
-										num5 = Conversions.ToInteger(dCom2.ExecuteScalar());
+										dCom2.Parameters.AddWithValue("@ZipCode", zipBase);
+										zipCodeId = Conversions.ToInteger(dCom2.ExecuteScalar());
 										// Parameters are cleared after each use because dCom2 is
 										// reused for every company.
 										dCom2.Parameters.Clear();
-										if (num5 > 0)
+										if (zipCodeId > 0)
 										{
 											// Most parameters are declared but only some are given
 											// a value; dParam numbering does not follow the order
@@ -461,15 +461,15 @@ namespace QBPIntegration
 											dCom2.CommandType = CommandType.StoredProcedure;
 											dCom2.CommandText = "InsertRecoveredCompanyLocationVersionQB";
 
-											dParam5 = new SqlParameter("@CompanyID", num);
+											dParam5 = new SqlParameter("@CompanyID", companyId);
 											dCom2.Parameters.Add(dParam5);
 
 											dParam6 = new SqlParameter("@UserID", UserID);
 											dCom2.Parameters.Add(dParam6);
 
-											if (text3 != null && Operators.CompareString(text3, "", false) > 0)
+											if (companyName != null && Operators.CompareString(companyName, "", false) > 0)
 											{
-												dParam7 = new SqlParameter("@CompanyName", text3);
+												dParam7 = new SqlParameter("@CompanyName", companyName);
 											}
 											else
 											{
@@ -477,9 +477,9 @@ namespace QBPIntegration
 											}
 											dCom2.Parameters.Add(dParam7);
 
-											if (str9 != null && Operators.CompareString(str9, "", false) > 0)
+											if (locationName != null && Operators.CompareString(locationName, "", false) > 0)
 											{
-												dParam15 = new SqlParameter("@LocationName", str9);
+												dParam15 = new SqlParameter("@LocationName", locationName);
 											}
 											else
 											{
@@ -487,9 +487,9 @@ namespace QBPIntegration
 											}
 											dCom2.Parameters.Add(dParam15);
 
-											if (str5 != null && Operators.CompareString(str5, "", false) > 0)
+											if (address != null && Operators.CompareString(address, "", false) > 0)
 											{
-												dParam8 = new SqlParameter("@Address", str5);
+												dParam8 = new SqlParameter("@Address", address);
 											}
 											else
 											{
@@ -497,9 +497,9 @@ namespace QBPIntegration
 											}
 											dCom2.Parameters.Add(dParam8);
 
-											if (str6 != null && Operators.CompareString(str6, "", false) > 0)
+											if (address2 != null && Operators.CompareString(address2, "", false) > 0)
 											{
-												dParam9 = new SqlParameter("@Address2", str6);
+												dParam9 = new SqlParameter("@Address2", address2);
 											}
 											else
 											{
@@ -507,7 +507,7 @@ namespace QBPIntegration
 											}
 											dCom2.Parameters.Add(dParam9);
 
-											dParam10 = new SqlParameter("@ZipCodeID", num5);
+											dParam10 = new SqlParameter("@ZipCodeID", zipCodeId);
 											dCom2.Parameters.Add(dParam10);
 
 											dParam11 = new SqlParameter("@TaxExempt", (object)0);
@@ -516,15 +516,15 @@ namespace QBPIntegration
 											dParam12 = new SqlParameter("@InstallationVendor", (object)0);
 											dCom2.Parameters.Add(dParam12);
 
-											dParam13 = new SqlParameter("@ExtZip", str19);
+											dParam13 = new SqlParameter("@ExtZip", extZip);
 											dCom2.Parameters.Add(dParam13);
 
 											dParam14 = new SqlParameter("@SIC", "");
 											dCom2.Parameters.Add(dParam14);
 
-											if (text != null && Operators.CompareString(text, "", false) > 0)
+											if (mainPhone != null && Operators.CompareString(mainPhone, "", false) > 0)
 											{
-												dParam16 = new SqlParameter("@MainPhone", text);
+												dParam16 = new SqlParameter("@MainPhone", mainPhone);
 											}
 											else
 											{
@@ -532,9 +532,9 @@ namespace QBPIntegration
 											}
 											dCom2.Parameters.Add(dParam16);
 
-											if (str4 != null && Operators.CompareString(str4, "", false) > 0)
+											if (fax != null && Operators.CompareString(fax, "", false) > 0)
 											{
-												dParam17 = new SqlParameter("@MainFax", str4);
+												dParam17 = new SqlParameter("@MainFax", fax);
 											}
 											else
 											{
