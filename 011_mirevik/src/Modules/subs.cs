@@ -1730,15 +1730,15 @@ namespace mirevik
         /// <summary>The accounts of a division, shown number first or name first as the user prefers.</summary>
         public static void LoadChartofAccounts(UltraComboEditor cbo, int corpDivID)
         {
-            string text = em7User.CurrentUser.AccountDisplay ? "rtrim(AccountNumber) + ' - ' + rtrim(Name)" : "rtrim(Name) + ' - ' + rtrim(AccountNumber)";
-            FillBox(cbo, "Select AccountID, " + text + " from Accounts where CorporateDivisionID = @CorporateDivisionID order by AccountNumber", "@CorporateDivisionID", corpDivID);
+            string accountColumns = em7User.CurrentUser.AccountDisplay ? "rtrim(AccountNumber) + ' - ' + rtrim(Name)" : "rtrim(Name) + ' - ' + rtrim(AccountNumber)";
+            FillBox(cbo, "Select AccountID, " + accountColumns + " from Accounts where CorporateDivisionID = @CorporateDivisionID order by AccountNumber", "@CorporateDivisionID", corpDivID);
         }
 
         /// <summary>An account's number and name as the user prefers to see them ("" when there is none).</summary>
         public static string LoadAccountName(int accountID)
         {
-            string text = em7User.CurrentUser.AccountDisplay ? "rtrim(AccountNumber) + ' - ' + rtrim(Name)" : "rtrim(Name) + ' - ' + rtrim(AccountNumber)";
-            return Convert.ToString(Scalar("Select " + text + " from Accounts where AccountID = @AccountID", "@AccountID", accountID)) ?? "";
+            string accountColumns = em7User.CurrentUser.AccountDisplay ? "rtrim(AccountNumber) + ' - ' + rtrim(Name)" : "rtrim(Name) + ' - ' + rtrim(AccountNumber)";
+            return Convert.ToString(Scalar("Select " + accountColumns + " from Accounts where AccountID = @AccountID", "@AccountID", accountID)) ?? "";
         }
 
         /// <summary>The tax codes; the label shows the chosen code's description.</summary>
