@@ -136,13 +136,13 @@ public partial class ReportLogoSettings
         if (item != null)
         {
             using var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
-            var obj = context.SurveyNames.Find(item.ID);
-            if (obj != null)
+            var surveyName = context.SurveyNames.Find(item.ID);
+            if (surveyName != null)
             {
                 // ItemCheckEventArgs.State is a CheckState: Unchecked is 0, Checked is 1, and
                 // Indeterminate is 2. Convert.ToBoolean maps 0 to false and any other value to
                 // true.
-                obj.PrintOnReports = Convert.ToBoolean(e.State);
+                surveyName.PrintOnReports = Convert.ToBoolean(e.State);
                 context.SaveChanges();
             }
         }
@@ -154,11 +154,11 @@ public partial class ReportLogoSettings
         if (item != null)
         {
             using var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
-            var obj = context.DefaultInstallNotes.Find(item.ID);
-            if (obj != null)
+            var installNote = context.DefaultInstallNotes.Find(item.ID);
+            if (installNote != null)
             {
                 // OnOff is stored as a number. Checked stores 1 and unchecked stores 0.
-                obj.OnOff = Convert.ToInt16(e.State);
+                installNote.OnOff = Convert.ToInt16(e.State);
                 context.SaveChanges();
             }
         }
@@ -174,8 +174,8 @@ public partial class ReportLogoSettings
         if (row == null) return;
 
         using var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
-        var obj = context.DefaultInstallNotes.Find(row.ID);
-        if (obj == null) return;
+        var installNote = context.DefaultInstallNotes.Find(row.ID);
+        if (installNote == null) return;
 
         // Column field names pick the database column. The grid's "OnDesktop" column is stored in
         // OnOff as 0 or 1. Other columns, such as Name or ID, change nothing, and SaveChanges then
@@ -183,16 +183,16 @@ public partial class ReportLogoSettings
         switch (e.Column.FieldName)
         {
             case "OnDesktop":
-                obj.OnOff = Convert.ToInt16(e.Value);
+                installNote.OnOff = Convert.ToInt16(e.Value);
                 break;
             case "OnGoApp":
-                obj.OnGoApp = Convert.ToBoolean(e.Value);
+                installNote.OnGoApp = Convert.ToBoolean(e.Value);
                 break;
             case "OnCrewApp":
-                obj.OnCrewApp = Convert.ToBoolean(e.Value);
+                installNote.OnCrewApp = Convert.ToBoolean(e.Value);
                 break;
             case "OnPartnerApp":
-                obj.OnPartnerApp = Convert.ToBoolean(e.Value);
+                installNote.OnPartnerApp = Convert.ToBoolean(e.Value);
                 break;
         }
 
@@ -205,22 +205,22 @@ public partial class ReportLogoSettings
         if (row == null) return;
 
         using var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
-        var obj = context.DefaultInstallNotes.Find(row.ID);
-        if (obj == null) return;
+        var installNote = context.DefaultInstallNotes.Find(row.ID);
+        if (installNote == null) return;
 
         switch (e.Column.FieldName)
         {
             case "OnDesktop":
-                obj.OnOff = Convert.ToInt16(e.Value);
+                installNote.OnOff = Convert.ToInt16(e.Value);
                 break;
             case "OnGoApp":
-                obj.OnGoApp = Convert.ToBoolean(e.Value);
+                installNote.OnGoApp = Convert.ToBoolean(e.Value);
                 break;
             case "OnCrewApp":
-                obj.OnCrewApp = Convert.ToBoolean(e.Value);
+                installNote.OnCrewApp = Convert.ToBoolean(e.Value);
                 break;
             case "OnPartnerApp":
-                obj.OnPartnerApp = Convert.ToBoolean(e.Value);
+                installNote.OnPartnerApp = Convert.ToBoolean(e.Value);
                 break;
         }
 
@@ -237,8 +237,8 @@ public partial class ReportLogoSettings
         if (row == null) return;
 
         using var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID);
-        var obj = context.MyCompanyLogos.Find(row.ID);
-        if (obj == null) return;
+        var companyLogo = context.MyCompanyLogos.Find(row.ID);
+        if (companyLogo == null) return;
 
         switch (e.Column.FieldName)
         {
@@ -246,11 +246,11 @@ public partial class ReportLogoSettings
                 // The company is stored both as its key and as a "Name - Location" text snapshot,
                 // trimmed, e.g. "Acme - North". Both must be set together or reports reading the
                 // text disagree with the key.
-                obj.MyCompanyId = row.MyCompany.ID;
-                obj.MyCompanyText = row.MyCompany.Name?.Trim() + " - " + row.MyCompany.Location?.Trim();
+                companyLogo.MyCompanyId = row.MyCompany.ID;
+                companyLogo.MyCompanyText = row.MyCompany.Name?.Trim() + " - " + row.MyCompany.Location?.Trim();
                 break;
             case "Description":
-                obj.Description = e.Value as string;
+                companyLogo.Description = e.Value as string;
                 break;
             case "UseInApp":
                 if (Convert.ToBoolean(e.Value))
@@ -269,12 +269,12 @@ public partial class ReportLogoSettings
                 // Runs after the loop so this row's value is the last one written. Example: logos
                 // 1, 2 and 3 with logo 2 marked; checking logo 3 sets all three to 0, then sets
                 // logo 3 to 1.
-                obj.UseInApp = Convert.ToInt16(e.Value);
-                context.Update(obj);
+                companyLogo.UseInApp = Convert.ToInt16(e.Value);
+                context.Update(companyLogo);
                 break;
         }
 
-        if (obj != null) context.SaveChanges();
+        if (companyLogo != null) context.SaveChanges();
     }
 
     private void viewConfiguredLogos_InitNewRow(object sender, InitNewRowEventArgs e)
@@ -354,11 +354,11 @@ public partial class ReportLogoSettings
             {
                 using (var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
                 {
-                    var obj = context.MyCompanyLogos.Find(selectedLogo.ID);
+                    var companyLogo = context.MyCompanyLogos.Find(selectedLogo.ID);
 
-                    if (obj != null)
+                    if (companyLogo != null)
                     {
-                        context.MyCompanyLogos.Remove(obj);
+                        context.MyCompanyLogos.Remove(companyLogo);
                         context.SaveChanges();
                     }
                 }
@@ -402,12 +402,12 @@ public partial class ReportLogoSettings
                             using (var context =
                                    new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
                             {
-                                var obj = context.MyCompanyLogos.Find(selectedLogoImage.ID);
+                                var companyLogo = context.MyCompanyLogos.Find(selectedLogoImage.ID);
 
-                                if (obj != null)
+                                if (companyLogo != null)
                                 {
-                                    obj.Logo = imgByte;
-                                    context.MyCompanyLogos.Update(obj);
+                                    companyLogo.Logo = imgByte;
+                                    context.MyCompanyLogos.Update(companyLogo);
                                     context.SaveChanges();
                                     // Updates the bound row too, so focusing this row again shows
                                     // the new image without a reload.
@@ -428,12 +428,12 @@ public partial class ReportLogoSettings
                         peReportLogo.EditValue = null;
                         using (var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
                         {
-                            var obj = context.MyCompanyLogos.Find(selectedLogoImage.ID);
+                            var companyLogo = context.MyCompanyLogos.Find(selectedLogoImage.ID);
 
-                            if (obj != null)
+                            if (companyLogo != null)
                             {
-                                obj.Logo = null;
-                                context.MyCompanyLogos.Update(obj);
+                                companyLogo.Logo = null;
+                                context.MyCompanyLogos.Update(companyLogo);
                                 context.SaveChanges();
                                 selectedLogoImage.Logo = null;
                             }
@@ -464,13 +464,13 @@ public partial class ReportLogoSettings
                             using (var context =
                                    new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
                             {
-                                var obj = context.MyCompanyLogos.Find(selectedLogoImage.ID);
+                                var companyLogo = context.MyCompanyLogos.Find(selectedLogoImage.ID);
 
-                                if (obj != null)
+                                if (companyLogo != null)
                                 {
                                     // Logo256 holds the quote cover image.
-                                    obj.Logo256 = imgByte;
-                                    context.MyCompanyLogos.Update(obj);
+                                    companyLogo.Logo256 = imgByte;
+                                    context.MyCompanyLogos.Update(companyLogo);
                                     context.SaveChanges();
                                     selectedLogoImage.Logo256 = imgByte;
                                 }
@@ -487,12 +487,12 @@ public partial class ReportLogoSettings
                         peQuoteLogo.EditValue = null;
                         using (var context = new EMDataContext(Globals.ConnectionString, Globals.LoggedInUser.ID))
                         {
-                            var obj = context.MyCompanyLogos.Find(selectedLogoImage.ID);
+                            var companyLogo = context.MyCompanyLogos.Find(selectedLogoImage.ID);
 
-                            if (obj != null)
+                            if (companyLogo != null)
                             {
-                                obj.Logo256 = null;
-                                context.MyCompanyLogos.Update(obj);
+                                companyLogo.Logo256 = null;
+                                context.MyCompanyLogos.Update(companyLogo);
                                 context.SaveChanges();
                                 selectedLogoImage.Logo256 = null;
                             }
@@ -509,25 +509,25 @@ public partial class ReportLogoSettings
         if (viewConfigEmployeeDocTypes.GetRow(e.RowHandle) is EMDefaultInstallNote item)
             using (var context = new EMDataContext())
             {
-                var obj = context.DefaultInstallNotes.Find(item.ID);
+                var installNote = context.DefaultInstallNotes.Find(item.ID);
 
-                if (obj != null)
+                if (installNote != null)
                     switch (e.Column.FieldName)
                     {
                         case "OnDesktop":
-                            obj.OnOff = Convert.ToInt16(e.Value);
+                            installNote.OnOff = Convert.ToInt16(e.Value);
                             context.SaveChanges();
                             break;
                         case "OnGoApp":
-                            obj.OnGoApp = Convert.ToBoolean(e.Value);
+                            installNote.OnGoApp = Convert.ToBoolean(e.Value);
                             context.SaveChanges();
                             break;
                         case "OnCrewApp":
-                            obj.OnCrewApp = Convert.ToBoolean(e.Value);
+                            installNote.OnCrewApp = Convert.ToBoolean(e.Value);
                             context.SaveChanges();
                             break;
                         case "OnPartnerApp":
-                            obj.OnPartnerApp = Convert.ToBoolean(e.Value);
+                            installNote.OnPartnerApp = Convert.ToBoolean(e.Value);
                             context.SaveChanges();
                             break;
                     }
