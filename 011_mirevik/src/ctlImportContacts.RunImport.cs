@@ -31,7 +31,7 @@ namespace mirevik {
             } else if (importGrid.Selected.Rows.Count == 0) {
                 XtraMessageBox.Show("Please ensure you have selected at least 1 row to import in the grid above.", "No Selection", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand);
             } else {
-                var flag = false;
+                var isNewCompany = false;
                 // Fixed en-US casing rules with user overrides off, so title-casing gives the same
                 // result whatever the machine's regional settings.
                 var textInfo = new global::System.Globalization.CultureInfo("en-US", false).TextInfo;
@@ -47,21 +47,21 @@ namespace mirevik {
                 var sqlConnection3 = new SqlConnection(Functions.ADONet);
                 var sqlCommand3 = new SqlCommand("", sqlConnection3);
                 sqlCommand3.CommandText = "Insert Contacts(CompanyID,ContactStatus,WorkEmail,MobilePhone,DirectFax,Extension,DirectPhone,Department,Title,LastName,MiddleName,FirstName,Salultation,ContactType,NickName,MobileCarrier,PagerPhone,HomePhone,OtherEmail,AccountingID,MailStop,TaxCode,PagerPin,AcceptsSMS) VALUES(@CompanyID,@ContactStatus,@WorkEmail,@MobilePhone,@DirectFax,@Extension,@DirectPhone,@Department,@Title,@LastName,@MiddleName,@FirstName,@Salultation,@ContactType,@NickName,@MobileCarrier,@PagerPhone,@HomePhone,@OtherEmail,@AccountingID,@MailStop,@TaxCode,@PagerPin,@AcceptsSMS)";
-                int num, NewID;
+                int companyId, NewID;
                 SqlParameter sqlParameter;
                 var sqlConnection4 = new SqlConnection(Functions.ADONet);
                 var sqlCommand4 = new SqlCommand("", sqlConnection4);
                 sqlConnection2.Open();
-                object obj;
-                // num2 totals rows skipped and num3 totals rows added, for the closing summary.
-                var num2 = 0;
-                var num3 = 0;
+                object contactId;
+                // skippedCount totals rows skipped and addedCount totals rows added, for the closing summary.
+                var skippedCount = 0;
+                var addedCount = 0;
                 sqlConnection4.Open();
                 sqlConnection3.Open();
                 UltraProgressBar1.Maximum = importGrid.Selected.Rows.Count;
                 UltraProgressBar1.Value = 0;
-                string text2, text3;
-                string text4;
+                string webSite, text3;
+                string interestedIn;
                 int zipid;
                 SqlDataReader dataReader;
                 UltraGridRow ultraGridRow;
@@ -73,14 +73,14 @@ namespace mirevik {
                 // from there. The grid must carry columns with these keys.
                 foreach (UltraGridRow localRow in importGrid.Selected.Rows) {
                     ultraGridRow = localRow;
-                    obj = null;
+                    contactId = null;
                     // The geocode pass also runs when prospecting, even with the checkbox off.
                     if ((isProspecting | chkGeoCode.Checked) && cboAddress1.SelectedIndex > -1) {
                         // Only the text before the first comma is sent as the street. For example,
                         // "12 Main St, Suite 4" is looked up as "12 Main St".
-                        var array = ultraGridRow.Cells[cboAddress1.Text].Value.ToString().Split(',');
+                        var addressParts = ultraGridRow.Cells[cboAddress1.Text].Value.ToString().Split(',');
                         copiedCompany = new CopiedCompany();
-                        copiedCompany.Address = array[0];
+                        copiedCompany.Address = addressParts[0];
                         copiedCompany.City = Conversions.ToString(ultraGridRow.Cells[cboCity.Text].Value);
                         copiedCompany.State = Conversions.ToString(ultraGridRow.Cells[cboState.Text].Value);
                         copiedCompany = localSearch.LookupZip2(copiedCompany);
@@ -102,16 +102,16 @@ namespace mirevik {
                 }
                 foreach (UltraGridRow localRow2 in importGrid.Selected.Rows) {
                     ultraGridRow = localRow2;
-                    flag = false;
+                    isNewCompany = false;
                     // The geocode update further down replaces this command's text with an Update
                     // statement. The Insert text has to be restored at the top of every row, or
                     // the next company would run that Update instead.
                     sqlCommand2.CommandText = "Insert Companies(User4,User2,User3,User1,ReferredBy,MarketType,SalesTerritory,TollFree,MainFax,MainPhone,ZipCodeID,Address2,Address,LocationName,CompanyName,WebSite,Number_of_Employees,CreditAmount,RegisteredAccount,DefaultTerms,DefaultMarkup,CustDisc,isFarm,CorporateDivisionID,CompanyType,Status,userid,AllSalespeople,TaxExempt) VALUES(@User4,@User2,@User3,@User1,@ReferredBy,@MarketType,@SalesTerritory,@TollFree,@MainFax,@MainPhone,@ZipCodeID,@Address2,@Address1,@LocationName,@CompanyName,@WebSite,@Number_of_Employees,@CreditAmount,@RegisteredAccount,@DefaultTerms,@DefaultMarkup,@CustDisc,@isFarm,@CorporateDivisionID,@CompanyType,@Status,@UserID,@AllSalespeople,@TaxExempt); Select @@Identity";
-                    // num carries the company ID for the rest of the row. It must start at 0 so a
+                    // companyId carries the company ID for the rest of the row. It must start at 0 so a
                     // previous row's ID is never reused.
-                    num = 0;
+                    companyId = 0;
                     sqlCommand4.CommandText = "";
-                    text4 = "";
+                    interestedIn = "";
                     zipid = 0;
                     // flag3 has two roles within one row. First it records that the contact
                     // already exists, which skips the row. Later it is set again when this row
@@ -166,18 +166,18 @@ namespace mirevik {
                             sqlCommand4.Parameters.AddWithValue("@MainPhone", mainPhone_);
                         }
 
-                        // flag starts true, meaning the company will be created by this row. A
+                        // isNewCompany starts true, meaning the company will be created by this row. A
                         // match in the lookup below clears it. Only a company created here gets
                         // salespeople assigned.
-                        flag = true;
+                        isNewCompany = true;
                         if (Operators.CompareString(sqlCommand4.CommandText, "", false) > 0) {
                             dataReader = sqlCommand4.ExecuteReader(global::System.Data.CommandBehavior.SingleRow);
                             if (dataReader.Read()) {
                                 // Existing company: its ID is reused and the contact is added to
                                 // it. No company fields are written and no salespeople are
                                 // assigned.
-                                num = Conversions.ToInteger(dataReader[0]);
-                                flag = false;
+                                companyId = Conversions.ToInteger(dataReader[0]);
+                                isNewCompany = false;
                             }
 
                             dataReader.Close();
@@ -185,8 +185,8 @@ namespace mirevik {
 
                         // Zip resolution and the company insert only happen when no existing
                         // company was found. Without a ZipCodeID greater than zero, no company is
-                        // inserted and num stays 0.
-                        if (num == 0) {
+                        // inserted and companyId stays 0.
+                        if (companyId == 0) {
                             // An unmapped or null zip cell leaves zipid at 0, so no company is
                             // created for the row.
                             if (cboZipCode.SelectedIndex > -1 && ultraGridRow.Cells[cboZipCode.Text].Value != global::System.DBNull.Value) {
@@ -263,7 +263,7 @@ namespace mirevik {
                                 } else {
                                     // Any other length is counted as skipped for a bad ZipCode /
                                     // PostalCode format. zipid stays 0, so no company is created.
-                                    num2++;
+                                    skippedCount++;
                                 }
                             }
 
@@ -472,14 +472,14 @@ namespace mirevik {
                                 // The web site is only written when it is non-blank after trailing
                                 // spaces are trimmed.
                                 if (cboWebSite.SelectedIndex > -1 && ultraGridRow.Cells[cboWebSite.Text].Value != global::System.DBNull.Value && Operators.CompareString(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboWebSite.Text].Value, ""))), "", false) > 0) {
-                                    text2 = Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboWebSite.Text].Value, ""));
-                                    sqlParameter.Value = text2;
+                                    webSite = Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboWebSite.Text].Value, ""));
+                                    sqlParameter.Value = webSite;
                                 } else {
                                     sqlParameter.Value = "";
                                 }
 
                                 sqlCommand2.Parameters.Add(sqlParameter);
-                                text2 = "";
+                                webSite = "";
                                 // Fields with no mapping get fixed defaults: no employee count,
                                 // zero credit, not registered, no terms, zero markup and discount,
                                 // not a farm.
@@ -559,8 +559,8 @@ namespace mirevik {
                                 // The batch ends with Select @@Identity, so the scalar is the new
                                 // CompanyID. A positive result marks this row as having created a
                                 // company.
-                                num = Conversions.ToInteger(sqlCommand2.ExecuteScalar());
-                                if (num > 0) flag3 = true;
+                                companyId = Conversions.ToInteger(sqlCommand2.ExecuteScalar());
+                                if (companyId > 0) flag3 = true;
                                 // Parameters are rebuilt for every row, so they are cleared after
                                 // each use. The next command then starts from an empty collection.
                                 sqlCommand2.Parameters.Clear();
@@ -568,7 +568,7 @@ namespace mirevik {
                                     // Geocode data is written only when the Latitude cell holds a
                                     // value, which the first pass sets when its lookup succeeds.
                                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow.Cells["latitude"].Value, "", false))) {
-                                        sqlCommand2.CommandText = "Update Companies set CrossStreets = @CrossStreets, Latitude = @Latitude, Longitude = @Longitude, ExtZip = @ExtZip where CompanyID = " + num.ToString();
+                                        sqlCommand2.CommandText = "Update Companies set CrossStreets = @CrossStreets, Latitude = @Latitude, Longitude = @Longitude, ExtZip = @ExtZip where CompanyID = " + companyId.ToString();
                                         sqlCommand2.Parameters.AddWithValue("@CrossStreets", Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells["CrossStreets"].Value, "")));
                                         sqlCommand2.Parameters.AddWithValue("@Latitude", Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells["Latitude"].Value, "")));
                                         sqlCommand2.Parameters.AddWithValue("@Longitude", Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells["Longitude"].Value, "")));
@@ -580,19 +580,19 @@ namespace mirevik {
                             }
                         }
 
-                        if (num > 0) {
-                            if (flag) {
+                        if (companyId > 0) {
+                            if (isNewCompany) {
                                 // All salespeople: one non-primary CompanySalespeople row is added
                                 // for each salesperson list item of the selected corporate
                                 // division. Otherwise the chosen salesperson is added as primary.
                                 if (chkAllSalepeople.CheckState == global::System.Windows.Forms.CheckState.Checked) {
                                     sqlCommand4.Parameters.Clear();
-                                    sqlCommand4.CommandText = "Insert CompanySalespeople(CompanyID, Salesperson, PrimarySalesperson) Select " + num.ToString() + ", rtrim(DropDownListItemText),0 from CorporateDivisionDropdownListItemView2 where corporatedivisionid = @CorporateDivisionID and DropdownListText = 'Salespeople'";
+                                    sqlCommand4.CommandText = "Insert CompanySalespeople(CompanyID, Salesperson, PrimarySalesperson) Select " + companyId.ToString() + ", rtrim(DropDownListItemText),0 from CorporateDivisionDropdownListItemView2 where corporatedivisionid = @CorporateDivisionID and DropdownListText = 'Salespeople'";
                                     sqlCommand4.Parameters.AddWithValue("@CorporateDivisionID", cboCorporateDivision.Value);
                                     sqlCommand4.ExecuteNonQuery();
                                 } else {
                                     sqlCommand4.Parameters.Clear();
-                                    sqlCommand4.CommandText = "Insert CompanySalespeople(CompanyID, Salesperson, PrimarySalesperson) Values(" + num.ToString() + ", @Salesperson,1)";
+                                    sqlCommand4.CommandText = "Insert CompanySalespeople(CompanyID, Salesperson, PrimarySalesperson) Values(" + companyId.ToString() + ", @Salesperson,1)";
                                     sqlCommand4.Parameters.AddWithValue("@Salesperson", Conversions.ToString(Operators.ConcatenateObject(cboSalesperson.Value, "")));
                                     sqlCommand4.ExecuteNonQuery();
                                 }
@@ -601,19 +601,19 @@ namespace mirevik {
                             // A contact is only added when the first-name column is mapped and
                             // both first and last name are non-blank after trailing spaces are
                             // trimmed.
-                            if (num > 0 && cboFirstName.SelectedIndex > -1 && Operators.CompareString(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboFirstName.Text].Value, ""))), "", false) > 0 && cboLastName.SelectedIndex > -1 && Operators.CompareString(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboLastName.Text].Value, ""))), "", false) > 0) {
+                            if (companyId > 0 && cboFirstName.SelectedIndex > -1 && Operators.CompareString(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboFirstName.Text].Value, ""))), "", false) > 0 && cboLastName.SelectedIndex > -1 && Operators.CompareString(Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboLastName.Text].Value, ""))), "", false) > 0) {
                                 // A contact counts as already present when the company has any
                                 // contact with the same last name, whatever the first name.
-                                sqlCommand3.CommandText = "Select ContactID from contacts where companyID = " + num.ToString() + " and LastName = @LastName";
+                                sqlCommand3.CommandText = "Select ContactID from contacts where companyID = " + companyId.ToString() + " and LastName = @LastName";
                                 sqlCommand3.Parameters.AddWithValue("@LastName", Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboLastName.Text].Value, "")));
                                 // ExecuteScalar returns null when no row matches, and that is the
                                 // only case that inserts.
-                                obj = sqlCommand3.ExecuteScalar();
+                                contactId = sqlCommand3.ExecuteScalar();
                                 sqlCommand3.Parameters.Clear();
-                                if (obj == null) {
+                                if (contactId == null) {
                                     sqlCommand3.CommandText = "Insert Contacts(UserID,CompanyID,ContactStatus,WorkEmail,MobilePhone,DirectFax,Extension,DirectPhone,Department,Title,LastName,MiddleName,FirstName,Salutation,ContactType,NickName,MobileCarrier,PagerPhone,HomePhone,OtherEmail,AccountingID,MailStop,TaxCode,PagerPin,AcceptsSMS) VALUES(" + em7User.CurrentUser.UserID.ToString() + ",@CompanyID,@ContactStatus,@WorkEmail,@MobilePhone,@DirectFax,@Extension,@DirectPhone,@Department,@Title,@LastName,@MiddleName,@FirstName,@Salutation,@ContactType,@NickName,@MobileCarrier,@PagerPhone,@HomePhone,@OtherEmail,@AccountingID,@MailStop,@TaxCode,@PagerPin,@AcceptsSMS); Select @@Identity";
                                     sqlParameter = new SqlParameter("@CompanyID", global::System.Data.SqlDbType.Int);
-                                    sqlParameter.Value = num;
+                                    sqlParameter.Value = companyId;
                                     sqlCommand3.Parameters.Add(sqlParameter);
                                     sqlParameter = new SqlParameter("@ContactStatus", global::System.Data.SqlDbType.VarChar);
                                     if (cboContactStatus.SelectedIndex > -1) {
@@ -764,11 +764,11 @@ namespace mirevik {
                                     // it.
                                     try {
                                         NewID = Conversions.ToInteger(sqlCommand3.ExecuteScalar());
-                                        num3++;
+                                        addedCount++;
                                     } catch (Exception ex3) {
                                         Interaction.MsgBox(ex3.Message.ToString(), MsgBoxStyle.OkOnly);
                                         NewID = 0;
-                                        num2++;
+                                        skippedCount++;
                                     }
 
                                     sqlCommand3.Parameters.Clear();
@@ -776,13 +776,13 @@ namespace mirevik {
                                     // InsertNewLead4 with the selected campaign ID as the extra
                                     // argument otherwise.
                                     if (NewID > 0 && chkLead.Checked) {
-                                        text4 = "";
+                                        interestedIn = "";
                                         if (cboInterestedIn.SelectedIndex > -1) {
                                             // The interested-in text comes from the mapped column,
                                             // or is empty when that column is unmapped.
-                                            text4 = Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboInterestedIn.Text].Value, ""));
+                                            interestedIn = Conversions.ToString(Operators.ConcatenateObject(ultraGridRow.Cells[cboInterestedIn.Text].Value, ""));
                                         } else {
-                                            text4 = "";
+                                            interestedIn = "";
                                         }
 
                                         if (cboCampaigns.SelectedIndex == -1) {
@@ -795,7 +795,7 @@ namespace mirevik {
                                         // The lead's salesperson is the combo's text, not a grid
                                         // column.
                                         sqlCommand3.Parameters.AddWithValue("@Salesperson", cboSalesperson.Text);
-                                        sqlCommand3.Parameters.AddWithValue("@InterestedIn", text4);
+                                        sqlCommand3.Parameters.AddWithValue("@InterestedIn", interestedIn);
                                         sqlCommand3.ExecuteNonQuery();
                                         sqlCommand3.Parameters.Clear();
                                     }
@@ -808,33 +808,33 @@ namespace mirevik {
                                         sqlCommand3.Parameters.Clear();
                                     }
                                 }
-                            } else if (flag3 && num > 0) {
-                                num3++;
+                            } else if (flag3 && companyId > 0) {
+                                addedCount++;
                             } else {
-                                num2++;
+                                skippedCount++;
                             }
                         }
 
                         // The ship-to link is made for new and existing companies alike. The cell
                         // holds the CompanyID of the company that gets this row's company as a
                         // ship-to, and it must be greater than zero.
-                        if (num > 0 && cboShipTo.SelectedIndex > -1 && ultraGridRow.Cells[cboShipTo.Text].Value != global::System.DBNull.Value && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow.Cells[cboShipTo.Text].Value, 0, false))) {
+                        if (companyId > 0 && cboShipTo.SelectedIndex > -1 && ultraGridRow.Cells[cboShipTo.Text].Value != global::System.DBNull.Value && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow.Cells[cboShipTo.Text].Value, 0, false))) {
                             sqlCommand4.Parameters.Clear();
-                            sqlCommand4.CommandText = "Insert companyShipTo(CompanyID, ShipToID,UserID, AllCompanies) VALUES(@ShipToCompanyID," + num.ToString() + "," + em7User.CurrentUser.UserID.ToString() + ",0)";
+                            sqlCommand4.CommandText = "Insert companyShipTo(CompanyID, ShipToID,UserID, AllCompanies) VALUES(@ShipToCompanyID," + companyId.ToString() + "," + em7User.CurrentUser.UserID.ToString() + ",0)";
                             sqlCommand4.Parameters.AddWithValue("@ShipToCompanyID", ultraGridRow.Cells[cboShipTo.Text].Value);
                             sqlCommand4.ExecuteNonQuery();
                         }
 
                         // Bill-to: every company whose name equals the cell text, other than this
                         // one, gets this row's company as its default bill-to/remit-to.
-                        if (num > 0 && cboBillTo.SelectedIndex > -1 && ultraGridRow.Cells[cboBillTo.Text].Value != global::System.DBNull.Value && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow.Cells[cboBillTo.Text].Value, "", false))) {
+                        if (companyId > 0 && cboBillTo.SelectedIndex > -1 && ultraGridRow.Cells[cboBillTo.Text].Value != global::System.DBNull.Value && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(ultraGridRow.Cells[cboBillTo.Text].Value, "", false))) {
                             sqlCommand4.Parameters.Clear();
-                            sqlCommand4.CommandText = "Update companies set DefaultBillToRemitTo = " + num.ToString() + " Where companyname = @BillToName and companyid <> " + num.ToString();
+                            sqlCommand4.CommandText = "Update companies set DefaultBillToRemitTo = " + companyId.ToString() + " Where companyname = @BillToName and companyid <> " + companyId.ToString();
                             sqlCommand4.Parameters.AddWithValue("@BillToName", Conversions.ToString(ultraGridRow.Cells[cboBillTo.Text].Value));
                             sqlCommand4.ExecuteNonQuery();
                         }
                     } else {
-                        num2++;
+                        skippedCount++;
                     }
 
                     // Reset so the next row's lead and group steps never see this row's contact
@@ -858,10 +858,10 @@ namespace mirevik {
                     importGrid.DeleteSelectedRows(false);
                 }
 
-                // num3 counts companies and contacts added. num2 counts rows skipped for an
+                // addedCount counts companies and contacts added. skippedCount counts rows skipped for an
                 // existing contact, a bad zip format, a failed contact insert, or an existing
                 // company with no new contact.
-                XtraMessageBox.Show($"{num3} Contacts/Companies succesfully added\n\n{num2} Contacts/Companies skipped as they already exist or the ZipCode / PostalCode format was incorrect.", "Import Complete");
+                XtraMessageBox.Show($"{addedCount} Contacts/Companies succesfully added\n\n{skippedCount} Contacts/Companies skipped as they already exist or the ZipCode / PostalCode format was incorrect.", "Import Complete");
             }
         }
     }

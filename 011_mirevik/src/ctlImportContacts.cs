@@ -121,21 +121,21 @@ public partial class ctlImportContacts : UserControl
 	{
 		SavedCities = "";
 		cboCity.Items.Clear();
-		short num = default(short);
-		string[] array = Interaction.GetSetting("mirevik", "Startup", "RecentCities", "").Split(new char[1] { '!' });
+		short firstIndex = default(short);
+		string[] recentCities = Interaction.GetSetting("mirevik", "Startup", "RecentCities", "").Split(new char[1] { '!' });
 		// Only the last 23 '!'-separated entries are kept. With 30 stored entries, reading starts
 		// at index 7. Empty pieces, including the one after a trailing '!', are skipped.
-		num = ((array.Length <= 23) ? ((short)0) : ((short)(array.Length - 23)));
+		firstIndex = ((recentCities.Length <= 23) ? ((short)0) : ((short)(recentCities.Length - 23)));
 		short num3 = default(short);
-		short num2 = (short)(array.Length - 1);
-		num3 = num;
-		while (num3 <= num2)
+		short lastIndex = (short)(recentCities.Length - 1);
+		num3 = firstIndex;
+		while (num3 <= lastIndex)
 		{
-			if (!string.IsNullOrEmpty(array[num3]))
+			if (!string.IsNullOrEmpty(recentCities[num3]))
 			{
-				cboYahooCity.Items.Add(array[num3]);
+				cboYahooCity.Items.Add(recentCities[num3]);
 				// SavedCities is rebuilt in the same '!'-terminated form it was read in.
-				SavedCities = SavedCities + array[num3] + "!";
+				SavedCities = SavedCities + recentCities[num3] + "!";
 			}
 			checked
 			{
@@ -278,7 +278,7 @@ public partial class ctlImportContacts : UserControl
 			((Control)btnLoadData).Visible = true;
 			((Control)chkHeader).Visible = true;
 			OleDbConnection oleDbConnection = null;
-			bool flag = false;
+			bool openFailed = false;
 			switch (((Control)cboDatasource).Text ?? "")
 			{
 			case "Access":
@@ -302,10 +302,10 @@ public partial class ctlImportContacts : UserControl
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				flag = true;
+				openFailed = true;
 				ProjectData.ClearProjectError();
 			}
-			if (!flag)
+			if (!openFailed)
 			{
 				// The fourth restriction is TABLE_TYPE. "TABLE" leaves views and system tables out
 				// of the list.
@@ -429,7 +429,7 @@ public partial class ctlImportContacts : UserControl
 			string connection = null;
 			string text = null;
 			string Key = null;
-			string text2 = null;
+			string folderPath = null;
 			short num = default(short);
 			OleDbConnection oleDbConnection = null;
 			OleDbDataAdapter oleDbDataAdapter = null;
@@ -439,15 +439,15 @@ public partial class ctlImportContacts : UserControl
 			dataTable.Columns.Add("CapitalCase", typeof(short));
 			dataTable.Columns["CapitalCase"].DefaultValue = 1;
 			// Scan backwards for the last backslash and keep the folder part without it. For
-			// "C:\data\list.txt" (length 16) the backslash is at position 8, so text2 becomes
-			// "C:\data". If no file was picked, text2 stays null.
+			// "C:\data\list.txt" (length 16) the backslash is at position 8, so folderPath becomes
+			// "C:\data". If no file was picked, folderPath stays null.
 			num = (short)((OpenFileDialog1.FileName ?? "").Length);
 			while (num >= 1)
 			{
 				if ((Strings.Mid(OpenFileDialog1.FileName, num, 1) ?? "") == "\\")
 				{
 					num = (short)(num - 1);
-					text2 = Strings.Left(OpenFileDialog1.FileName, num);
+					folderPath = Strings.Left(OpenFileDialog1.FileName, num);
 					break;
 				}
 				num = (short)(num - 1);
@@ -619,26 +619,26 @@ public partial class ctlImportContacts : UserControl
 					// schema.ini from the file's own folder and matches sections by file name.
 					// ColNameHeader is "True" or "False" from chkHeader, and only the first 25
 					// rows are scanned to guess column types.
-					sqlQuery = "[" + Strings.Replace(Strings.Right(OpenFileDialog1.FileName, checked(Strings.Len(OpenFileDialog1.FileName) - Strings.Len(text2))), "\\", "") + "]\r\nColNameHeader = " + text + "\r\nFormat = TabDelimited\r\nMaxScanRows = 25\r\nCharacterSet = OEM\r\n";
+					sqlQuery = "[" + Strings.Replace(Strings.Right(OpenFileDialog1.FileName, checked(Strings.Len(OpenFileDialog1.FileName) - Strings.Len(folderPath))), "\\", "") + "]\r\nColNameHeader = " + text + "\r\nFormat = TabDelimited\r\nMaxScanRows = 25\r\nCharacterSet = OEM\r\n";
 					break;
 				default:
-					sqlQuery = "[" + Strings.Replace(Strings.Right(OpenFileDialog1.FileName, checked(Strings.Len(OpenFileDialog1.FileName) - Strings.Len(text2))), "\\", "") + "]\r\nColNameHeader = " + text + "\r\nFormat = Delimited(" + ((Control)txtDelimeter).Text + ")\r\nMaxScanRows = 25\r\nCharacterSet = OEM\r\n";
+					sqlQuery = "[" + Strings.Replace(Strings.Right(OpenFileDialog1.FileName, checked(Strings.Len(OpenFileDialog1.FileName) - Strings.Len(folderPath))), "\\", "") + "]\r\nColNameHeader = " + text + "\r\nFormat = Delimited(" + ((Control)txtDelimeter).Text + ")\r\nMaxScanRows = 25\r\nCharacterSet = OEM\r\n";
 					break;
 				}
 				// Any schema.ini already in that folder is deleted and rewritten with this one
 				// section, so sections it held for other files are lost.
-				text = FileSystem.Dir(text2 + "\\schema.ini", FileAttribute.Normal);
+				text = FileSystem.Dir(folderPath + "\\schema.ini", FileAttribute.Normal);
 				if ((text ?? "") != "")
 				{
-					FileSystem.Kill(text2 + "\\schema.ini");
+					FileSystem.Kill(folderPath + "\\schema.ini");
 				}
-				FileSystem.FileOpen(1, text2 + "\\schema.ini", OpenMode.Output);
+				FileSystem.FileOpen(1, folderPath + "\\schema.ini", OpenMode.Output);
 				FileSystem.Print(1, sqlQuery);
 				FileSystem.FileClose(1);
-				oleDbConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + text2 + ";Extended Properties='text;HDR=NO;FMT=Delimited'");
+				oleDbConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + folderPath + ";Extended Properties='text;HDR=NO;FMT=Delimited'");
 				// The table name is the bare file name. The extra -1 drops the leading backslash,
 				// so "list.txt" is used, wrapped in brackets.
-				oleDbDataAdapter = new OleDbDataAdapter("SElect * from [" + Strings.Right(OpenFileDialog1.FileName, checked(Strings.Len(OpenFileDialog1.FileName) - Strings.Len(text2)) - 1) + "]", oleDbConnection);
+				oleDbDataAdapter = new OleDbDataAdapter("SElect * from [" + Strings.Right(OpenFileDialog1.FileName, checked(Strings.Len(OpenFileDialog1.FileName) - Strings.Len(folderPath)) - 1) + "]", oleDbConnection);
 				break;
 			}
 			// Only this branch builds a table with CapitalCase. A query result has no such column,
