@@ -108,7 +108,7 @@ namespace mirevik
             {
                 // BillingIncrement may come back null. Concatenating it with an empty string turns
                 // null into "" before the trim.
-                string text = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(sqlDataReader["BillingIncrement"], "")));
+                string billingIncrement = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(sqlDataReader["BillingIncrement"], "")));
                 if (sqlDataReader["AgreementStart"] == DBNull.Value)
                 {
                     Interaction.MsgBox("This agreement does not have an agreement start date, this is required to create an invoice.  Please open the service agreement and add the start date of the agreement to continue", MsgBoxStyle.OkOnly);
@@ -136,7 +136,7 @@ namespace mirevik
                         // Non-monthly agreements use stored procedures. Their payment filter keeps
                         // invoices dated up to 89 days before the agreement start. Monthly
                         // agreements use a 29-day window for both invoices and payments.
-                        if (text.TrimEnd(new char[0]) != "Monthly")
+                        if (billingIncrement.TrimEnd(new char[0]) != "Monthly")
                         {
                             sqlCommand.CommandText = "LoadServiceAgreementInvoiceCurrent3 " + serviceAgreementID.ToString();
                             sqlCommand2.CommandText = $"SELECT PPR.ProjectPaymentReceivedID, PP.ProjectPaymentID, PPR.PaymentAmount, PPR.CreditAmount, PPR.PaidBy, PPR.ReferenceNumber, PPR.Received, PPR.ReceivedBy, PPR.CreditReason, PPR.IsCredit, PP.ServiceAgreementID FROM ProjectPayments PP INNER JOIN ProjectPaymentsReceived PPR ON PP.ProjectPaymentID = PPR.ProjectPaymentID WHERE PP.ServiceAgreementID = {serviceAgreementID} AND PP.ProjectPaymentID IN (Select ProjectPaymentID FROM ServiceAgreementPaymentview2 WHERE InvoiceDate >= DATEADD(d, -89, AgreementStart))";
@@ -177,7 +177,7 @@ namespace mirevik
                 if (dataTable.Rows.Count == 0)
                 {
                     LoadTotals(false, AgreementStartDate);
-                    if (Interaction.MsgBox("There are currently no invoices for this service agreement. Would you like to generate the invoice for the current billing cycle (" + Strings.RTrim(text) + ")?", MsgBoxStyle.YesNo, "Generate Service Agreement Invoices") == MsgBoxResult.Yes)
+                    if (Interaction.MsgBox("There are currently no invoices for this service agreement. Would you like to generate the invoice for the current billing cycle (" + Strings.RTrim(billingIncrement) + ")?", MsgBoxStyle.YesNo, "Generate Service Agreement Invoices") == MsgBoxResult.Yes)
                     {
                         // The ref table is not refilled here. The grid is refreshed by
                         // LoadSAPaymentsHistory inside GenerateInvoices.
@@ -321,8 +321,8 @@ namespace mirevik
             SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
             SqlCommand sqlCommand = new SqlCommand("", sqlConnection);
             sqlConnection.Open();
-            double num = 0.0;
-            double num2 = 0.0;
+            double total = 0.0;
+            double tax = 0.0;
             sqlCommand.CommandText = "loadServiceAgreementValues2 " + ServiceAgreementID;
             SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
             if (!sqlDataReader.Read())
@@ -335,14 +335,14 @@ namespace mirevik
             // zero amounts.
             if (!sqlDataReader[0].Equals(DBNull.Value))
             {
-                num = Conversions.ToDouble(sqlDataReader[0]);
-                num2 = Conversions.ToDouble(sqlDataReader[1]);
+                total = Conversions.ToDouble(sqlDataReader[0]);
+                tax = Conversions.ToDouble(sqlDataReader[1]);
             }
 
             sqlDataReader.Close();
             // This stores the total that LoadTotals checks before it queries for values again.
-            this.AgreementTotal = (decimal)num;
-            this.AgreementTax = (decimal)num2;
+            this.AgreementTotal = (decimal)total;
+            this.AgreementTax = (decimal)tax;
             SqlConnection sqlConnection2 = new SqlConnection(Functions.ADONet);
             SqlCommand sqlCommand2 = new SqlCommand("LoadOneServiceAgreement " + ServiceAgreementID.ToString(), sqlConnection2);
             sqlConnection2.Open();
@@ -390,14 +390,14 @@ namespace mirevik
                 sqlCommand3.Parameters.AddWithValue("@BillingType", billingType);
                 sqlCommand3.Parameters.AddWithValue("@BillToCompany", sqlDataReader2["BilltoCompany"]);
 
-                short num3 = short.Parse(Conversions.ToString(sqlDataReader2["BillingIncrementMonths"]));
-                short num4 = short.Parse(Conversions.ToString(sqlDataReader2["agreementlength"]));
+                short incrementMonths = short.Parse(Conversions.ToString(sqlDataReader2["BillingIncrementMonths"]));
+                short agreementMonths = short.Parse(Conversions.ToString(sqlDataReader2["agreementlength"]));
                 // Instalment count is the agreement length divided by the billing cycle, rounded
                 // to the nearest whole number. For example, 12 months on a 3-month cycle gives 4
                 // invoices. 10 months on a 3-month cycle gives 3.33, so 3 invoices. A zero cycle
                 // parses without error and then divides by zero here.
-                short num5 = (short)Math.Round((double)num4 / (double)num3);
-                for (short num6 = 1; num6 <= num5; num6++)
+                short invoiceCount = (short)Math.Round((double)agreementMonths / (double)incrementMonths);
+                for (short num6 = 1; num6 <= invoiceCount; num6++)
                 {
                     stringBuilder.Append("InsertServiceAgreementInvoice ");
                     stringBuilder.Append(ServiceAgreementID);
@@ -405,7 +405,7 @@ namespace mirevik
                     // Each instalment is the total divided by the instalment count. For
                     // example, 1200 over 12 months on a 3-month cycle gives 300 per invoice. For
                     // 1000 over 10 months on a 3-month cycle, 3 invoices of 333.33 each.
-                    stringBuilder.Append((double)this.AgreementTotal / num5);
+                    stringBuilder.Append((double)this.AgreementTotal / invoiceCount);
                     stringBuilder.Append(",@BillingType,");
                     // Every instalment carries tax. The whole tax is spread by the same
                     // divisor as the amount.
@@ -418,7 +418,7 @@ namespace mirevik
                         stringBuilder.Append("','");
                         stringBuilder.Append(DateAndTime.DateAdd(DateInterval.Day, 0.0, DateTime.Parse(Conversions.ToString(sqlDataReader2["AgreementStart"]))).ToShortDateString());
                         stringBuilder.Append("',");
-                        stringBuilder.Append((double)this.AgreementTax / num5);
+                        stringBuilder.Append((double)this.AgreementTax / invoiceCount);
                         stringBuilder.Append(",");
                     }
 
@@ -436,7 +436,7 @@ namespace mirevik
                         stringBuilder.Append(DateAndTime.DateAdd(DateInterval.Day, 0.0,
                             DateAndTime.DateAdd(DateInterval.Month, num6 * short.Parse(Conversions.ToString(sqlDataReader2["billingincrementmonths"])), DateTime.Parse(Conversions.ToString(sqlDataReader2["AgreementStart"])))).ToShortDateString());
                         stringBuilder.Append("',");
-                        stringBuilder.Append((double)this.AgreementTax / num5);
+                        stringBuilder.Append((double)this.AgreementTax / invoiceCount);
                         stringBuilder.Append(",");
                     }
 
