@@ -1067,10 +1067,10 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                     // The auto number suffix is the ticket's existing payment count plus one.
                     // Example: two prior invoices give "3".
                     sqlCommand.CommandText = "select count(ProjectPaymentID) + 1 from Projectpayments where ServiceTicketID = " + this._ServiceTicketID.ToString();
-                    string str = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sqlCommand.ExecuteScalar());
+                    string nextPaymentNumber = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sqlCommand.ExecuteScalar());
                     // format is null here, and C# concatenation turns it into an empty quoted
                     // string.
-                    sqlCommand.CommandText = "InsertBillingAutoInvNum " + this._ServiceTicketID.ToString() + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox9.Value).ToShortDateString() + "',@BillingType," + this.AxAeEntryBox8.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + "," + this.AxAeEntryBox10.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox6.Value).ToShortDateString() + "'," + Functions.UserID.ToString() + ",@SpecialText,'" + format + "','" + str + "', " + showAsReceivable + "," + fullPercent;
+                    sqlCommand.CommandText = "InsertBillingAutoInvNum " + this._ServiceTicketID.ToString() + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox9.Value).ToShortDateString() + "',@BillingType," + this.AxAeEntryBox8.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + "," + this.AxAeEntryBox10.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + ",'" + global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(this.AxAeEntrybox6.Value).ToShortDateString() + "'," + Functions.UserID.ToString() + ",@SpecialText,'" + format + "','" + nextPaymentNumber + "', " + showAsReceivable + "," + fullPercent;
                     sqlCommand.Parameters.AddWithValue("@BillingType", this.AxAeEntryBox7.Text);
                     sqlCommand.Parameters.AddWithValue("@SpecialText", this.TextBoxEx2.Text);
                     int invoiceID = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(sqlCommand.ExecuteScalar());
@@ -1103,8 +1103,8 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                 if (this.TextBoxEx1.Text == "[Use Job Number]")
                 {
                     sqlCommand.CommandText = "select count(ProjectPaymentID) from Projectpayments where ServiceTicketID = " + this._ServiceTicketID.ToString();
-                    string str = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sqlCommand.ExecuteScalar());
-                    sqlCommand.CommandText = "Update ProjectPayments set InvoiceNumber = '" + format + "-" + str + "' where projectpaymentID = " + this._InvoiceID.ToString();
+                    string paymentCount = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sqlCommand.ExecuteScalar());
+                    sqlCommand.CommandText = "Update ProjectPayments set InvoiceNumber = '" + format + "-" + paymentCount + "' where projectpaymentID = " + this._InvoiceID.ToString();
                     sqlCommand.ExecuteNonQuery();
                 }
             }
@@ -1245,15 +1245,15 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
             ultraGridBase.DataSource = (object)this.GLList;
             global::mirevik.GridTemplate gridTemplate = this.aList;
             gridTemplate.GridName = "New Applied Accounts";
-            double num = 0.0;
+            double appliedAmount = 0.0;
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row1 in this.aListGrid.Rows)
             {
                 if (row1.IsDataRow)
-                    num += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(row1.Cells["Amount"].Value);
+                    appliedAmount += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(row1.Cells["Amount"].Value);
             }
             this.glAccount.SelectedIndex = -1;
             this.glAmount.Value = Decimal.Zero;
-            this.glAppliedAmount.Value = (decimal)num;
+            this.glAppliedAmount.Value = (decimal)appliedAmount;
             this.UpdateBalance();
             this.RemovedColumns();
             this.glAccount.Focus();
@@ -1303,7 +1303,7 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
         sqlCommand.CommandText = "SELECT * From ProjectInvoiceItemAccountViewV7 WHERE InvoiceID = " + this._InvoiceID.ToString();
         global::System.Data.SqlClient.SqlDataReader sqlDataReader;
         System.Data.DataRow row;
-        decimal num = new decimal();
+        decimal appliedAmount = new decimal();
         this.GLList.Rows.Clear();
         sqlConnection.Open();
         sqlDataReader = sqlCommand.ExecuteReader(System.Data.CommandBehavior.Default);
@@ -1315,7 +1315,7 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
             row["AccountNum"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(sqlDataReader["AccountNumber"], "")));
             row["Name"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(sqlDataReader["Name"], "")));
             row["AccountType"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(sqlDataReader["AccountType"], "")));
-            num += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(sqlDataReader["Amount"]);
+            appliedAmount += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(sqlDataReader["Amount"]);
             row["ClassName"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(sqlDataReader["ClassFullName"], "")));
             if (sqlDataReader["ClassID"] is global::System.DBNull)
                 row["ClassID"] = global::System.DBNull.Value;
@@ -1338,7 +1338,7 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
         gridTemplate.GridName = "New Applied Accounts";
         this.RemovedColumns();
         sqlConnection.Close();
-        this.glAppliedAmount.Value = num;
+        this.glAppliedAmount.Value = appliedAmount;
         this.UpdateBalance();
     }
 
@@ -1370,13 +1370,13 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
             sqlConnection.Close();
             Infragistics.Win.UltraWinGrid.UltraGridBase ultraGridBase = (Infragistics.Win.UltraWinGrid.UltraGridBase)this.aListGrid;
             ultraGridBase.DataBind();
-            double num2 = 0.0;
+            double appliedAmount = 0.0;
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in this.aListGrid.Rows)
             {
                 if (row.IsDataRow)
-                    num2 += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(row.Cells["Amount"].Value);
+                    appliedAmount += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(row.Cells["Amount"].Value);
             }
-            this.glAppliedAmount.Value = (decimal)num2;
+            this.glAppliedAmount.Value = (decimal)appliedAmount;
             this.UpdateBalance();
         }
         this.dolApplyBreakout = true;
@@ -1401,29 +1401,29 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                 sqlConnection.Open();
                 sqlCommand.CommandText = "Select isnull(UseProjectTypesForQBAccounts,0), isnull(QBSalesTax,0) from CorporateDivision where CorporateDivisionID = (Select CorporateDivisionID from ServiceTickets where ServiceTicketID = " + this._ServiceTicketID.ToString() + ")";
                 global::System.Data.SqlClient.SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
-                bool flag1 = false;
-                bool flag2 = false;
+                bool qbSalesTax = false;
+                bool useProjectTypes = false;
                 if (sqlDataReader.Read())
                 {
                     // Column 1 is the package-tax flag and column 0 the project-type flag. The
                     // reversed order is deliberate to the query above.
-                    flag1 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(sqlDataReader[1]);
-                    flag2 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(sqlDataReader[0]);
+                    qbSalesTax = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(sqlDataReader[1]);
+                    useProjectTypes = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(sqlDataReader[0]);
                 }
                 sqlDataReader.Close();
-                if (!flag2)
+                if (!useProjectTypes)
                     sqlCommand.CommandText = "select amount, accountnumber, name, accounttype, accountid, Tax, TaxAccountNumber, TaxAccountName, TaxAccountType from ServiceTicketInvoiceQBBreakDownProductType WHERE ServiceTicketID = " + this._ServiceTicketID.ToString();
                 else
                     sqlCommand.CommandText = "select amount, accountnumber, name, accounttype, accountid, Tax, TaxAccountNumber, TaxAccountName, TaxAccountType from QBAccountBreakDownServiceTicketType WHERE ServiceTicketID = " + this._ServiceTicketID.ToString();
                 global::System.Data.SqlClient.SqlDataReader dataReader1 = sqlCommand.ExecuteReader();
                 double val = 0.0;
-                Decimal num1;
-                // num1 is the percent of the ticket not yet invoiced. Example: invoiced 300 out of
+                Decimal uninvoicedPercent;
+                // uninvoicedPercent is the percent of the ticket not yet invoiced. Example: invoiced 300 out of
                 // sale 800 + tax 200 gives 100 - 30 = 70.
                 if (this._TotalSale > 0.0)
-                    num1 = (Decimal)(100.0 - Math.Round(this._InvoiceTotal / (this._TotalSale + this._TotalTax) * 100.0, 7));
+                    uninvoicedPercent = (Decimal)(100.0 - Math.Round(this._InvoiceTotal / (this._TotalSale + this._TotalTax) * 100.0, 7));
                 else
-                    num1 = new Decimal();
+                    uninvoicedPercent = new Decimal();
                 while (dataReader1.Read())
                 {
                     if (dataReader1["AccountID"] != global::System.DBNull.Value)
@@ -1432,16 +1432,16 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                         // Each breakdown amount is scaled by the uninvoiced share and by the
                         // chosen percent, then rounded to cents. Example: 500 × 0.70 × 50/100 =
                         // 175.00.
-                        if (Decimal.Divide(num1, new Decimal(100)) > Decimal.Zero)
-                            row["Amount"] = Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Amount"], Decimal.Divide(num1, new Decimal(100))), global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2);
+                        if (Decimal.Divide(uninvoicedPercent, new Decimal(100)) > Decimal.Zero)
+                            row["Amount"] = Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Amount"], Decimal.Divide(uninvoicedPercent, new Decimal(100))), global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2);
                         else
                             row["Amount"] = Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Amount"], global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2);
                         row["AccountID"] = dataReader1["AccountID"];
                         row["AccountNum"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(dataReader1["AccountNumber"], "")));
                         row["Name"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(dataReader1["Name"], "")));
                         row["AccountType"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(dataReader1["AccountType"], "")));
-                        if (Decimal.Divide(num1, new Decimal(100)) > Decimal.Zero)
-                            val += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Amount"], Decimal.Divide(num1, new Decimal(100))), global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2));
+                        if (Decimal.Divide(uninvoicedPercent, new Decimal(100)) > Decimal.Zero)
+                            val += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Amount"], Decimal.Divide(uninvoicedPercent, new Decimal(100))), global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2));
                         else
                             val += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Amount"], global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2));
                         if (this.DefClass > 0)
@@ -1456,7 +1456,7 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                         }
                         // With package tax, tax rides on each row as a taxable flag and the
                         // default code. Without it, separate tax-account rows are added below.
-                        if (flag1)
+                        if (qbSalesTax)
                         {
                             if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(dataReader1["Tax"], 0, false)))
                             {
@@ -1475,9 +1475,9 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                 dataReader1.Close();
                 // Tax rows are grouped per tax account, and only positive sums become rows. They
                 // are scaled the same way as the amounts.
-                if (!flag1)
+                if (!qbSalesTax)
                 {
-                    if (!flag2)
+                    if (!useProjectTypes)
                         sqlCommand.CommandText = "select Sum(Tax) as Tax, TaxAccountNumber, TaxAccountName, TaxAccountType, TaxAccountID from ServiceTicketInvoiceQBBreakDownProductType WHERE ServiceTicketID = " + this._ServiceTicketID.ToString() + " Group by TaxAccountID, TaxAccountNumber, TaxAccountName, TaxAccountType";
                     else
                         sqlCommand.CommandText = "select Sum(Tax) as Tax, TaxAccountNumber, TaxAccountName, TaxAccountType, TaxAccountID from QBAccountBreakDownServiceTicketType WHERE ServiceTicketID = " + this._ServiceTicketID.ToString() + " Group by TaxAccountID, TaxAccountNumber, TaxAccountName, TaxAccountType";
@@ -1487,16 +1487,16 @@ public partial class ctlBatchSTInvoice : System.Windows.Forms.UserControl
                         if (global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(dataReader1["Tax"], 0, false)))
                         {
                             System.Data.DataRow row = this.GLList.NewRow();
-                            if (Decimal.Divide(num1, new Decimal(100)) > Decimal.Zero)
-                                row["Amount"] = Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Tax"], Decimal.Divide(num1, new Decimal(100))), global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2);
+                            if (Decimal.Divide(uninvoicedPercent, new Decimal(100)) > Decimal.Zero)
+                                row["Amount"] = Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Tax"], Decimal.Divide(uninvoicedPercent, new Decimal(100))), global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2);
                             else
                                 row["Amount"] = Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Tax"], global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2);
                             row["AccountID"] = dataReader1["TaxAccountID"];
                             row["AccountNum"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(dataReader1["TaxAccountNumber"], "")));
                             row["Name"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(dataReader1["TaxAccountName"], "")));
                             row["AccountType"] = (object)global::Microsoft.VisualBasic.Strings.RTrim(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(global::Microsoft.VisualBasic.CompilerServices.Operators.ConcatenateObject(dataReader1["TaxAccountType"], "")));
-                            if (Decimal.Divide(num1, new Decimal(100)) > Decimal.Zero)
-                                val += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Tax"], Decimal.Divide(num1, new Decimal(100))), global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2));
+                            if (Decimal.Divide(uninvoicedPercent, new Decimal(100)) > Decimal.Zero)
+                                val += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Tax"], Decimal.Divide(uninvoicedPercent, new Decimal(100))), global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2));
                             else
                                 val += global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Math.Round(global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(global::Microsoft.VisualBasic.CompilerServices.Operators.MultiplyObject(dataReader1["Tax"], global::Microsoft.VisualBasic.CompilerServices.Operators.DivideObject(this.AxAeEntryBox3.Value, 100))), 2));
                             if (this.DefClass > 0)
