@@ -293,10 +293,10 @@ namespace mirevik
 				Functions.DefNonTaxableTaxCode = "Non";
 			}
 			sqlCommand.CommandText = "Select count(BOMItemID) from  ProjectBOMItems where ProjectOptionID In (select ProjectOptionID from projectQuotesView2 where QuoteID = " + ProjectQuoteID + ") and ProjectOrderID is null and VendorCommission is not null";
-			short num = Conversions.ToShort(sqlCommand.ExecuteScalar());
+			short commissionItemCount = Conversions.ToShort(sqlCommand.ExecuteScalar());
 			sqlCommand.CommandText = "Select count(ProjectPhaseID) from  ProjectPhases where ProjectOptionID In (select ProjectOptionID from projectQuotesView2 where QuoteID = " + ProjectQuoteID + ") and PhaseQty > 0 and PhaseUOM is null";
-			short num2 = Conversions.ToShort(sqlCommand.ExecuteScalar());
-			if (num2 > 0)
+			short phasesWithoutUom = Conversions.ToShort(sqlCommand.ExecuteScalar());
+			if (phasesWithoutUom > 0)
 			{
 				Interaction.MsgBox("You have at least one phase associated with the chosen quote that is setup as a hybrid phase, but has no Phase UOM. Please correct and try again", MsgBoxStyle.Critical);
 				sqlConnection.Close();
@@ -332,7 +332,7 @@ namespace mirevik
 			sqlCommand.Parameters.Clear();
 			if (Conversions.ToBoolean(Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(OptProcessBy.EditValue, "LineItem", TextCompare: false)))
 			{
-				if (num == 0)
+				if (commissionItemCount == 0)
 				{
 					if (chkDoNotProcessZeroPrice.Checked)
 					{
@@ -394,7 +394,7 @@ namespace mirevik
 			}
 			else
 			{
-				if (num == 0)
+				if (commissionItemCount == 0)
 				{
 					sqlCommand.CommandText = "ProcessBOMPhaseWithSortingV7 " + Conversions.ToString(ProjectID) + "," + Conversions.ToString(ProjectOrderID) + "," + Conversions.ToString(ProjectQuoteID);
 				}
@@ -415,23 +415,23 @@ namespace mirevik
 			SqlCommand sqlCommand3 = new SqlCommand("", sqlConnection2);
 			sqlConnection2.Open();
 			sqlCommand.CommandText = "Select isnull(UseProjectTypesForQBAccounts,0), isnull(QBSalesTax,0) from CorporateDivision where CorporateDivisionID = (Select CorporateDivisionID from ProjectOrderEntry where ProjectOrderID = " + Conversions.ToString(ProjectOrderID) + ")";
-			bool flag = false;
-			bool flag2 = false;
+			bool qbSalesTax = false;
+			bool useProjectTypes = false;
 			SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 			if (sqlDataReader.Read())
 			{
-				flag = Conversions.ToBoolean(sqlDataReader[1]);
-				flag2 = Conversions.ToBoolean(sqlDataReader[0]);
+				qbSalesTax = Conversions.ToBoolean(sqlDataReader[1]);
+				useProjectTypes = Conversions.ToBoolean(sqlDataReader[0]);
 			}
 			sqlDataReader.Close();
 			sqlCommand.CommandText = "Select Count(ProjectPhaseID) from projectphases where ProjectPhaseID In (Select projectphaseid from projectquotephases where projectquoteid = " + Conversions.ToString(ProjectQuoteID) + ") And phaseQty > 0 And projectphaseID In (Select distinct projectphaseID from projectbomitems where projectorderID = " + Conversions.ToString(ProjectOrderID) + ")";
 			short num3 = Conversions.ToShort(sqlCommand.ExecuteScalar());
-			if (flag2)
+			if (useProjectTypes)
 			{
 				sqlCommand.CommandText = "update ProjectOrderItemAccount Set AccountID = (Select AccountID from CorporateDivisionDropDownListItemView2 where CorporateDivisionID = " + Conversions.ToString(CDivID) + " And DropDownListText = 'Project Types' and DropDownListItemText = (select ProjectType from Projects where ProjectID = " + Conversions.ToString(ProjectID) + ")) where ProjectOrderID = " + Conversions.ToString(ProjectOrderID);
 				sqlCommand.ExecuteNonQuery();
 			}
-			if (num > 0)
+			if (commissionItemCount > 0)
 			{
 				if (em7User.CurrentUser.UseGST)
 				{
