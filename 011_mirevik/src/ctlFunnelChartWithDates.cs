@@ -145,62 +145,62 @@ namespace mirevik
             {
                 if (this.cboDivision.SelectedIndex == -1) { this.cboDivision.SelectedIndex = 0; }
 
-                string str = SQLwithPlaceHolders;
-                bool flag = false;
+                string sql = SQLwithPlaceHolders;
+                bool hasCriteria = false;
 
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(TopN.Value, 0, false)))
                 {
-                    str = str.Replace("#TopN#", "Top (" + TopN.Value + ")");
+                    sql = sql.Replace("#TopN#", "Top (" + TopN.Value + ")");
                 }
                 else
                 {
-                    str = str.Replace("#TopN# ", "");
+                    sql = sql.Replace("#TopN# ", "");
                 }
 
                 if (this.cboBacklogBy.SelectedIndex > -1)
                 {
-                    str = str.Replace("#GroupByColumn#", "[" + this.cboBacklogBy.Text + "]");
+                    sql = sql.Replace("#GroupByColumn#", "[" + this.cboBacklogBy.Text + "]");
                 }
 
                 if (this.cboIncludeColumns.SelectedIndex > -1)
                 {
                     if ((cboIncludeColumns.Text ?? "") != (""))
                     {
-                        str = str.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
+                        sql = sql.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
                     }
                 }
 
                 if ((TableName ?? "") != (""))
                 {
-                    str = str.Replace("#TableName#", TableName);
+                    sql = sql.Replace("#TableName#", TableName);
                 }
 
                 if ((DateQuery ?? "") != (""))
                 {
                     if ((txtCustomSQL.Text ?? "") != (""))
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery + " And ");
-                        flag = true;
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery + " And ");
+                        hasCriteria = true;
                     }
                     else if ((string.IsNullOrEmpty(txtCustomSQL.Text)) & (SPersonField ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery + " And ");
-                        flag = true;
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery + " And ");
+                        hasCriteria = true;
                     }
                     else if (HasCorpDiv & this.cboDivision.Text != "All Divisions")
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery + " And ");
-                        flag = true;
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery + " And ");
+                        hasCriteria = true;
                     }
                     else
                     {
-                        str = str.Replace("#DateRangeCriteria#", DateQuery);
-                        flag = true;
+                        sql = sql.Replace("#DateRangeCriteria#", DateQuery);
+                        hasCriteria = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#DateRangeCriteria#", "");
+                    sql = sql.Replace("#DateRangeCriteria#", "");
                 }
 
                 if (HasCorpDiv)
@@ -209,46 +209,46 @@ namespace mirevik
                     {
                         if ((txtCustomSQL.Text ?? "") != (""))
                         {
-                            str = str.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision.Value + " And ");
-                            flag = true;
+                            sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision.Value + " And ");
+                            hasCriteria = true;
                         }
                         else if ((SPersonField ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                         {
-                            str = str.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision.Value + " And ");
-                            flag = true;
+                            sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision.Value + " And ");
+                            hasCriteria = true;
                         }
                         else
                         {
-                            str = str.Replace("#CorpDivCriteria#", "CorporateDivisionID = " + cboDivision.Value);
-                            flag = true;
+                            sql = sql.Replace("#CorpDivCriteria#", "CorporateDivisionID = " + cboDivision.Value);
+                            hasCriteria = true;
                         }
                     }
                     else
                     {
-                        str = str.Replace("#CorpDivCriteria#", "");
+                        sql = sql.Replace("#CorpDivCriteria#", "");
                     }
                 }
                 else
                 {
-                    str = str.Replace("#CorpDivCriteria#", "");
+                    sql = sql.Replace("#CorpDivCriteria#", "");
                 }
 
                 if ((txtCustomSQL.Text ?? "") != (""))
                 {
                     if ((SPersonField ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                     {
-                        str = str.Replace("#CustomSQL# ", txtCustomSQL.Text + " And ");
-                        flag = true;
+                        sql = sql.Replace("#CustomSQL# ", txtCustomSQL.Text + " And ");
+                        hasCriteria = true;
                     }
                     else
                     {
-                        str = str.Replace("#CustomSQL#", txtCustomSQL.Text);
-                        flag = true;
+                        sql = sql.Replace("#CustomSQL#", txtCustomSQL.Text);
+                        hasCriteria = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#CustomSQL#", "");
+                    sql = sql.Replace("#CustomSQL#", "");
                 }
 
                 if ((SPersonField ?? "") != (""))
@@ -257,7 +257,7 @@ namespace mirevik
                     {
                         if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
-                            str = str.Replace("#SalespersonCriteria#", "");
+                            sql = sql.Replace("#SalespersonCriteria#", "");
                         }
                         else
                         {
@@ -267,40 +267,40 @@ namespace mirevik
                     }
                     else
                     {
-                        str = str.Replace("#SalespersonCriteria#", SPersonField + " In (" + Functions.DashboarSalesFilter + ")");
-                        flag = true;
+                        sql = sql.Replace("#SalespersonCriteria#", SPersonField + " In (" + Functions.DashboarSalesFilter + ")");
+                        hasCriteria = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#SalespersonCriteria#", "");
+                    sql = sql.Replace("#SalespersonCriteria#", "");
                 }
 
                 if (this.cboBacklogBy.SelectedIndex > -1)
                 {
-                    str = str.Replace("#GroupByClause#", "Group By [" + this.cboBacklogBy.Text + "]");
+                    sql = sql.Replace("#GroupByClause#", "Group By [" + this.cboBacklogBy.Text + "]");
                 }
 
                 if ((txtCustomSortBy.Text.Trim() ?? "") != (""))
                 {
                     if (chkCustomOrderbyDesc.Checked)
                     {
-                        str = str.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " DESC");
+                        sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " DESC");
                     }
                     else
                     {
-                        str = str.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " ASC");
+                        sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " ASC");
                     }
                 }
                 else
                 {
-                    str = str.Replace(" #OrderByClause#", "");
+                    sql = sql.Replace(" #OrderByClause#", "");
                 }
 
-                if (flag == false)
+                if (hasCriteria == false)
                 {
-                    str = str.Replace(" Where", "");
-                    txtFullSQLQuery.Text = str;
+                    sql = sql.Replace(" Where", "");
+                    txtFullSQLQuery.Text = sql;
                     if (!(txtFullSQLQuery.Text.Contains("#")))
                     {
                         LoadData1();
@@ -308,7 +308,7 @@ namespace mirevik
                 }
                 else
                 {
-                    txtFullSQLQuery.Text = str;
+                    txtFullSQLQuery.Text = sql;
                     if (!(txtFullSQLQuery.Text.Contains("#")))
                     {
                         LoadData1();
