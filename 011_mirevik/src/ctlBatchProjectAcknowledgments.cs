@@ -380,13 +380,13 @@ namespace mirevik
         public static event AcknowledgementUpdatedHandler AcknowledgementUpdated;
         public void LoadExisting()
         {
-            System.Data.SqlClient.SqlConnection obj = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
+            System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
-            cmd.Connection = obj;
+            cmd.Connection = connection;
             // AckID is an int, so the procedure call text can only hold a number.
             cmd.CommandText = "LoadOnePOAcknowledgement " + AckID;
 
-            obj.Open();
+            connection.Open();
             System.Data.SqlClient.SqlDataReader rdr = cmd.ExecuteReader(CommandBehavior.Default);
             if (rdr.Read())
             {
@@ -407,7 +407,7 @@ namespace mirevik
                     dtPlannedDelDate.Value = rdr["PlannedDeliveryDate"];
             }
             rdr.Close();
-            obj.Close();
+            connection.Close();
         }
         #endregion
         #region Controls
@@ -543,9 +543,9 @@ namespace mirevik
             // Either the ack ship date or the planned delivery date is enough to save.
             if ((txtAckShipDate.Value != null) | (dtPlannedDelDate.Value != null))
             {
-                var obj = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
+                var connection = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                 var cmd = new System.Data.SqlClient.SqlCommand();
-                cmd.Connection = obj;
+                cmd.Connection = connection;
                 bool bIsNewPO = false;
 
                 {
@@ -608,7 +608,7 @@ namespace mirevik
                         param1 = new System.Data.SqlClient.SqlParameter("@PlannedDeliveryDate", DBNull.Value);
                     }
                     withBlock1.Parameters.Add(param1);
-                    obj.Open();
+                    connection.Open();
                     if (AckID == 0)
                     {
                         // The insert procedure returns the new acknowledgement id, which every
@@ -702,7 +702,7 @@ namespace mirevik
                 // non-project ack invoice fix
                 cmd.CommandText = "Update FixDepositPOInvoices set POAckItemID = AttachAckItemID, ProjectPOAcknowledgementID = attachackid where AttachAckItemID is not null and AttachAckID is not null";
                 cmd.ExecuteNonQuery();
-                obj.Close();
+                connection.Close();
                 // The static event goes to every listener with the id and order just saved, before
                 // both are reset.
                 AcknowledgementUpdated?.Invoke(AckID, POID); // raise event so project can refresh acks grid etc
@@ -745,15 +745,15 @@ namespace mirevik
                         // existing ack items, which carry POAckItemID.
                         if (e.Cell.Row.Band.Columns.Exists("POAckItemID"))
                         {
-                            var obj = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
+                            var connection = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                             var cmd = new System.Data.SqlClient.SqlCommand();
-                            cmd.Connection = obj;
-                            obj.Open();
+                            cmd.Connection = connection;
+                            connection.Open();
                             cmd.CommandText = "Update ProjectPOItemsAckQty set AcknowledgedPrice = @AcknowledgedPrice where POAckItemID = @POAckItemID";
                             cmd.Parameters.AddWithValue("@AcknowledgedPrice", e.Cell.Row.Cells["AckPrice"].Value);
                             cmd.Parameters.AddWithValue("@POAckItemID", e.Cell.Row.Cells["POAckItemID"].Value);
                             cmd.ExecuteNonQuery();
-                            obj.Close();
+                            connection.Close();
                         }
                         // Same total as above, but priced at the entered AckPrice instead of the
                         // list PriceEA.
@@ -765,10 +765,10 @@ namespace mirevik
                 }
                 else if (e.Cell.Column.Key == "Verified")
                 {
-                    var obj = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
+                    var connection = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                     var cmd = new System.Data.SqlClient.SqlCommand();
-                    cmd.Connection = obj;
-                    obj.Open();
+                    cmd.Connection = connection;
+                    connection.Open();
                     // A Verified value of 1 stamps the current time and user. Any other value
                     // clears both.
                     if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(e.Cell.Row.Cells["Verified"].Value, 1, false)))
@@ -787,7 +787,7 @@ namespace mirevik
                         cmd.Parameters.AddWithValue("@ProjectPOItemID", e.Cell.Row.Cells["ProjectPOItemID"].Value);
                         cmd.ExecuteNonQuery();
                     }
-                    obj.Close();
+                    connection.Close();
                 }
                 else if (e.Cell.Column.Key == "Adjust")
                 {
@@ -881,9 +881,9 @@ namespace mirevik
         {
             if (Interaction.MsgBox("Are you sure you want to zero out the entire acknowledged cost? You should only do this on Direct Bill / GSA Jobs?", MsgBoxStyle.YesNo, "Confirm Zero Acknowledged Price") == MsgBoxResult.No)
                 return;
-            var obj = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
-            var cmd = new System.Data.SqlClient.SqlCommand("", obj);
-            obj.Open();
+            var connection = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
+            var cmd = new System.Data.SqlClient.SqlCommand("", connection);
+            connection.Open();
             {
                 var withBlock = ackGrid.Rows;
                 foreach (UltraGridRow rItem in withBlock)
@@ -909,7 +909,7 @@ namespace mirevik
                     }
                 }
             }
-            obj.Close();
+            connection.Close();
         }
         private void cboOrder_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
