@@ -323,60 +323,60 @@ namespace mirevik
             {
                 if (this.cboDivision2.SelectedIndex == -1) { this.cboDivision2.SelectedIndex = 0; }
 
-                string str = SQLwithPlaceHolders;
+                string sql = SQLwithPlaceHolders;
                 bool flag1 = false;
 
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(TopN2.Value, 0, false)))
                 {
-                    str = str.Replace("#TopN#", "Top (" + TopN2.Value + ")");
+                    sql = sql.Replace("#TopN#", "Top (" + TopN2.Value + ")");
                 }
                 else
                 {
-                    str = str.Replace("#TopN# ", "");
+                    sql = sql.Replace("#TopN# ", "");
                 }
 
                 if (this.cboBacklogBy2.SelectedIndex > -1)
                 {
-                    str = str.Replace("#GroupByColumn#", "[" + this.cboBacklogBy2.Text + "]");
+                    sql = sql.Replace("#GroupByColumn#", "[" + this.cboBacklogBy2.Text + "]");
                 }
 
                 if (this.cboIncludeColumns2.SelectedIndex > -1)
                 {
                     if ((cboIncludeColumns2.Text ?? "") != (""))
                     {
-                        str = str.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
+                        sql = sql.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
                     }
                 }
 
                 if ((TableName2 ?? "") != (""))
                 {
-                    str = str.Replace("#TableName#", TableName2);
+                    sql = sql.Replace("#TableName#", TableName2);
                 }
 
                 if ((DateQuery2 ?? "") != (""))
                 {
                     if ((txtCustomSQL2.Text ?? "") != (""))
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
                     }
                     else if ((string.IsNullOrEmpty(txtCustomSQL2.Text)) & (SPersonField2 ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
                     }
                     else if (hasCorpDiv2 & this.cboDivision2.Text != "All Divisions")
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
                     }
                     else
                     {
-                        str = str.Replace("#DateRangeCriteria#", DateQuery2);
+                        sql = sql.Replace("#DateRangeCriteria#", DateQuery2);
                     }
 
                     flag1 = true;
                 }
                 else
                 {
-                    str = str.Replace("#DateRangeCriteria#", "");
+                    sql = sql.Replace("#DateRangeCriteria#", "");
                 }
 
                 if (hasCorpDiv2)
@@ -385,47 +385,47 @@ namespace mirevik
                     {
                         if ((txtCustomSQL2.Text ?? "") != (""))
                         {
-                            str = str.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
+                            sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
                             flag1 = true;
                         }
                         else if ((SPersonField2 ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                         {
                             flag1 = true;
-                            str = str.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
+                            sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
                             flag1 = true;
                         }
                         else
                         {
-                            str = str.Replace("#CorpDivCriteria#", "CorporateDivisionID = " + cboDivision2.Value);
+                            sql = sql.Replace("#CorpDivCriteria#", "CorporateDivisionID = " + cboDivision2.Value);
                             flag1 = true;
                         }
                     }
                     else
                     {
-                        str = str.Replace("#CorpDivCriteria#", "");
+                        sql = sql.Replace("#CorpDivCriteria#", "");
                     }
                 }
                 else
                 {
-                    str = str.Replace("#CorpDivCriteria#", "");
+                    sql = sql.Replace("#CorpDivCriteria#", "");
                 }
 
                 if ((txtCustomSQL2.Text ?? "") != (""))
                 {
                     if ((SPersonField2 ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                     {
-                        str = str.Replace("#CustomSQL# ", txtCustomSQL2.Text + " And ");
+                        sql = sql.Replace("#CustomSQL# ", txtCustomSQL2.Text + " And ");
                         flag1 = true;
                     }
                     else
                     {
-                        str = str.Replace("#CustomSQL#", txtCustomSQL2.Text);
+                        sql = sql.Replace("#CustomSQL#", txtCustomSQL2.Text);
                         flag1 = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#CustomSQL#", "");
+                    sql = sql.Replace("#CustomSQL#", "");
                 }
 
                 if ((SPersonField2 ?? "") != (""))
@@ -434,7 +434,7 @@ namespace mirevik
                     {
                         if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
-                            str = str.Replace("#SalespersonCriteria#", "");
+                            sql = sql.Replace("#SalespersonCriteria#", "");
                         }
                         else
                         {
@@ -444,40 +444,40 @@ namespace mirevik
                     }
                     else
                     {
-                        str = str.Replace("#SalespersonCriteria#", SPersonField2 + " In (" + Functions.DashboarSalesFilter + ")");
+                        sql = sql.Replace("#SalespersonCriteria#", SPersonField2 + " In (" + Functions.DashboarSalesFilter + ")");
                         flag1 = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#SalespersonCriteria#", "");
+                    sql = sql.Replace("#SalespersonCriteria#", "");
                 }
 
                 if (this.cboBacklogBy2.SelectedIndex > -1)
                 {
-                    str = str.Replace("#GroupByClause#", "Group By [" + this.cboBacklogBy2.Text + "]");
+                    sql = sql.Replace("#GroupByClause#", "Group By [" + this.cboBacklogBy2.Text + "]");
                 }
 
                 if ((txtCustomSortBy2.Text.Trim() ?? "") != (""))
                 {
                     if (chkCustomOrderbyDesc2.Checked)
                     {
-                        str = str.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " DESC");
+                        sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " DESC");
                     }
                     else
                     {
-                        str = str.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " ASC");
+                        sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " ASC");
                     }
                 }
                 else
                 {
-                    str = str.Replace(" #OrderByClause#", "");
+                    sql = sql.Replace(" #OrderByClause#", "");
                 }
 
                 if (flag1 == false)
                 {
-                    str = str.Replace(" Where", "");
-                    txtFullSQLQuery2.Text = str;
+                    sql = sql.Replace(" Where", "");
+                    txtFullSQLQuery2.Text = sql;
                     if (!(txtFullSQLQuery2.Text.Contains("#")))
                     {
                         LoadData2();
@@ -485,7 +485,7 @@ namespace mirevik
                 }
                 else
                 {
-                    txtFullSQLQuery2.Text = str;
+                    txtFullSQLQuery2.Text = sql;
                     if (!(txtFullSQLQuery2.Text.Contains("#")))
                     {
                         LoadData2();
