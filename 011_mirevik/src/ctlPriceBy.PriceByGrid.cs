@@ -123,9 +123,9 @@ namespace mirevik
                 {
                     int num;
                     DataRow row = (DataRow)((DataRowView)r.ListObject).Row;
-                    int num2 = (int)(dataReader.FieldCount - 1);
+                    int lastField = (int)(dataReader.FieldCount - 1);
                     num = 0;
-                    while (!(num > num2))
+                    while (!(num > lastField))
                     {
                         if (row.Table.Columns.Contains(dataReader.GetName(num)))
                         {
@@ -283,24 +283,24 @@ namespace mirevik
         {
             if (!PriceByGrid.IsUpdating && PriceByCellUpdated)
             {
-                bool flag;
+                bool missingCost;
                 switch (e.Cell.Column.Key ?? "")
                 {
                     case "Markup":
                     case "Margin":
                         {
-                            flag = Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(e.Cell.Row.Cells["TotalCost"].Value, 0, false)) && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(e.Cell.OriginalValue, 0, false));
+                            missingCost = Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(e.Cell.Row.Cells["TotalCost"].Value, 0, false)) && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(e.Cell.OriginalValue, 0, false));
                             break;
                         }
 
                     default:
                         {
-                            flag = false;
+                            missingCost = false;
                             break;
                         }
                 }
 
-                if (flag)
+                if (missingCost)
                 {
                     Interaction.MsgBox((object)"You cannot use Margin or Markup without a cost.");
                     e.Cancel = true;
