@@ -66,7 +66,7 @@ namespace mirevik
         {
             if (e.Column.FieldName != "VendorID")
                 return;
-            bool flag = false;
+            bool isKnownVendor = false;
             int key = 0;
             object rowCellValue = viewBOMParts.GetRowCellValue(e.RowHandle, e.Column);
             if (rowCellValue is int)
@@ -74,11 +74,11 @@ namespace mirevik
                 key = (int)rowCellValue;
             }
 
-            // A null or non-int value is never looked up. Such cells keep flag false and get the
+            // A null or non-int value is never looked up. Such cells keep isKnownVendor false and get the
             // unknown-vendor colors.
             if (rowCellValue is int)
-                flag = VendorNamesAndIDs.ContainsKey(key);
-            if (flag)
+                isKnownVendor = VendorNamesAndIDs.ContainsKey(key);
+            if (isKnownVendor)
                 return;
             e.Appearance.BackColor = Color.LightCoral;
             e.Appearance.ForeColor = Color.DarkRed;
