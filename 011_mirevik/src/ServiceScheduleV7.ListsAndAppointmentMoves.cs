@@ -30,8 +30,8 @@ public partial class ServiceScheduleV7 : UserControl
             return;
         }
         // These stay null when nothing is ticked, so the restore steps below are skipped.
-        string text = null;
-        string text2 = null;
+        string checkedDivisions = null;
+        string checkedTypes = null;
         if (ListViewEx1.Items.Count > 0)
         {
             UltraListViewStateSpecificItemsCollectionBase.UltraListViewItemEnumerator ultraListViewItemEnumerator = ListViewEx1.CheckedItems.GetEnumerator();
@@ -40,7 +40,7 @@ public partial class ServiceScheduleV7 : UserControl
                 while (ultraListViewItemEnumerator.MoveNext())
                 {
                     UltraListViewItem checkedItem = ultraListViewItemEnumerator.Current;
-                    text += checkedItem.Text + " ";
+                    checkedDivisions += checkedItem.Text + " ";
                 }
             }
             finally
@@ -59,7 +59,7 @@ public partial class ServiceScheduleV7 : UserControl
                 while (ultraListViewItemEnumerator2.MoveNext())
                 {
                     UltraListViewItem checkedItem2 = ultraListViewItemEnumerator2.Current;
-                    text2 += checkedItem2.Text + " ";
+                    checkedTypes += checkedItem2.Text + " ";
                 }
             }
             finally
@@ -74,7 +74,7 @@ public partial class ServiceScheduleV7 : UserControl
         // captured first and re-applied afterwards.
         subs.NewLoadDropDownCorpLVICorp(ListViewEx1, "Service Schedule Divisions", blankRow: false, Conversions.ToInteger(TextComboBox2.Value));
         subs.NewLoadDropDownCorpLVICorp(ListViewEx2, "Service Types", blankRow: false, Conversions.ToInteger(TextComboBox2.Value));
-        if (!string.IsNullOrEmpty(text))
+        if (!string.IsNullOrEmpty(checkedDivisions))
         {
             UltraListViewItemsCollection.UltraListViewItemEnumerator ultraListViewItemEnumerator3 = ListViewEx1.Items.GetEnumerator();
             try
@@ -85,7 +85,7 @@ public partial class ServiceScheduleV7 : UserControl
                     // Matching is a substring test against the space-joined old texts. An item is
                     // re-ticked if its text appears anywhere in a previously ticked text, not only
                     // on an exact match.
-                    if (text.Contains(ultraListViewItem.Text))
+                    if (checkedDivisions.Contains(ultraListViewItem.Text))
                     {
                         ultraListViewItem.CheckState = CheckState.Checked;
                     }
@@ -99,7 +99,7 @@ public partial class ServiceScheduleV7 : UserControl
                 }
             }
         }
-        if (!string.IsNullOrEmpty(text2))
+        if (!string.IsNullOrEmpty(checkedTypes))
         {
             UltraListViewItemsCollection.UltraListViewItemEnumerator ultraListViewItemEnumerator4 = ListViewEx2.Items.GetEnumerator();
             try
@@ -107,7 +107,7 @@ public partial class ServiceScheduleV7 : UserControl
                 while (ultraListViewItemEnumerator4.MoveNext())
                 {
                     UltraListViewItem ultraListViewItem2 = ultraListViewItemEnumerator4.Current;
-                    if (text2.Contains(ultraListViewItem2.Text))
+                    if (checkedTypes.Contains(ultraListViewItem2.Text))
                     {
                         ultraListViewItem2.CheckState = CheckState.Checked;
                     }
@@ -301,7 +301,7 @@ public partial class ServiceScheduleV7 : UserControl
         SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(selectCommand);
         // CDivID is always appended, so this clause is never empty.
         string whereClause = " Where CorporateDivisionID = " + CDivID;
-        string text = "";
+        string scheduleTypeList = "";
         if (em7User.CurrentUser.CustomizationType == 2)
         {
             UltraListViewStateSpecificItemsCollectionBase.UltraListViewItemEnumerator ultraListViewItemEnumerator = ListViewEx2.CheckedItems.GetEnumerator();
@@ -311,7 +311,7 @@ public partial class ServiceScheduleV7 : UserControl
                 {
                     UltraListViewItem checkedItem = ultraListViewItemEnumerator.Current;
                     // Single quotes are doubled so each text stays one SQL string literal.
-                    text = text + "'" + Strings.Replace(checkedItem.Text, "'", "''") + "',";
+                    scheduleTypeList = scheduleTypeList + "'" + Strings.Replace(checkedItem.Text, "'", "''") + "',";
                 }
             }
             finally
@@ -322,10 +322,10 @@ public partial class ServiceScheduleV7 : UserControl
                 }
             }
         }
-        if (Operators.CompareString(text, "", TextCompare: false) > 0)
+        if (Operators.CompareString(scheduleTypeList, "", TextCompare: false) > 0)
         {
             // Drops the trailing comma, e.g. "'A','B'," becomes "'A','B'".
-            text = text.TrimEnd(',');
+            scheduleTypeList = scheduleTypeList.TrimEnd(',');
         }
         if (em7User.CurrentUser.CustomizationType != 2)
         {
@@ -333,7 +333,7 @@ public partial class ServiceScheduleV7 : UserControl
         }
         else
         {
-            selectCommand.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from TBSServiceView " + whereClause, Interaction.IIf(Operators.CompareString(whereClause, "", TextCompare: false) > 0, Interaction.IIf(Operators.CompareString(text, "", TextCompare: false) > 0, " and ServiceScheduleType in (" + text + ") ", ""), Interaction.IIf(Operators.CompareString(text, "", TextCompare: false) > 0, " ServiceScheduleType in (" + text + ")", ""))), " Order by ServiceTicketID"));
+            selectCommand.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("Select * from TBSServiceView " + whereClause, Interaction.IIf(Operators.CompareString(whereClause, "", TextCompare: false) > 0, Interaction.IIf(Operators.CompareString(scheduleTypeList, "", TextCompare: false) > 0, " and ServiceScheduleType in (" + scheduleTypeList + ") ", ""), Interaction.IIf(Operators.CompareString(scheduleTypeList, "", TextCompare: false) > 0, " ServiceScheduleType in (" + scheduleTypeList + ")", ""))), " Order by ServiceTicketID"));
         }
         // Fill opens and closes the connection itself when it is closed.
         sqlDataAdapter.Fill(dataTable);
