@@ -112,18 +112,18 @@ public class ctlAdjustSerializedInventory : UserControl
 
 	public void LoadInventoryItems()
 	{
-		string text = null;
-		string text2 = null;
+		string partCriteria = null;
+		string binCriteria = null;
 		if (Operators.CompareString(FullPartNum, "", TextCompare: false) > 0)
 		{
-			text = " and FullPartNumber = '" + FullPartNum.Replace("'", "''") + "'";
+			partCriteria = " and FullPartNumber = '" + FullPartNum.Replace("'", "''") + "'";
 		}
 		if (Operators.CompareString(BinLoc, "", TextCompare: false) > 0)
 		{
-			text2 = " and BinLocation = '" + BinLoc.Replace("'", "''") + "'";
+			binCriteria = " and BinLocation = '" + BinLoc.Replace("'", "''") + "'";
 		}
-		string text3 = "Select Top (" + Qty.ToString() + ") * from ApplySerialsWhileAdjusting where PartID = " + PartID.ToString() + " and InvWarehouseID = " + InvWarehouseID.ToString() + text + text2;
-		DataTable dataSource = subs.CreateDataTable(text3);
+		string sql = "Select Top (" + Qty.ToString() + ") * from ApplySerialsWhileAdjusting where PartID = " + PartID.ToString() + " and InvWarehouseID = " + InvWarehouseID.ToString() + partCriteria + binCriteria;
+		DataTable dataSource = subs.CreateDataTable(sql);
 		sGrid.DataSource = dataSource;
 		sCTL.GridName = "Apply Serials Adjusting";
 		sGrid.DisplayLayout.Bands[0].Columns["SerialNumber"].CellActivation = Activation.AllowEdit;
