@@ -217,13 +217,13 @@ namespace mirevik.Project.Modules.PuchList
         /// </summary>
         private byte[] GetResizedImageBytes(Image original, int maxWidth, int maxHeight)
         {
-            double num = (double)maxWidth / (double)original.Width;
-            double num2 = (double)maxHeight / (double)original.Height;
-            double num3 = Math.Min(num, num2);
+            double widthRatio = (double)maxWidth / (double)original.Width;
+            double heightRatio = (double)maxHeight / (double)original.Height;
+            double scale = Math.Min(widthRatio, heightRatio);
             // The cast truncates toward zero, so a very thin picture can come out with a width or
             // height of 0, and the Bitmap constructor throws in that case.
-            int width = (int)((double)original.Width * num3);
-            int height = (int)((double)original.Height * num3);
+            int width = (int)((double)original.Width * scale);
+            int height = (int)((double)original.Height * scale);
             using Bitmap bitmap = new Bitmap(width, height);
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
