@@ -128,11 +128,11 @@ namespace bribeRia.ExcelQuotes {
                 }
                 if (l.FillColor.HasValue) { mods.Add("F#" + FormatColor(l.FillColor.Value)); }
                 if (l.FontColor.HasValue) { mods.Add("T#" + FormatColor(l.FontColor.Value)); }
-                var text = string.Join(",", mods);
+                var modifiers = string.Join(",", mods);
                 // An empty flag slot with modifiers yields text such as ",B0", and the leading
                 // comma keeps B0 out of the flag slot. Only a level with no flags and no modifiers
                 // is written as the bare kind.
-                return text.Length == 0 ? l.Kind.ToString() : l.Kind + ":" + text;
+                return modifiers.Length == 0 ? l.Kind.ToString() : l.Kind + ":" + modifiers;
             });
             var value = string.Join(";", pieces);
             // An empty level list gives null rather than "".
