@@ -239,8 +239,7 @@ public class ImportClasses : System.Windows.Forms.UserControl
         short value;
         SqlCommand Qcom = new();
         string key;
-        string text = e.Cell.Column.Key ?? "";
-        key = text;
+        key = e.Cell.Column.Key ?? "";
         if (key == "UseInMirevik")
         {
             // A true cell value is stored as 1 and anything else as 0, so the column holds 0 or 1
@@ -577,8 +576,7 @@ public class ImportClasses : System.Windows.Forms.UserControl
     private async void UltraToolbarsManager1_ToolValueChanged(object sender, ToolEventArgs e)
     {
         string key;
-        string text = e.Tool.Key ?? "";
-        key = text;
+        key = e.Tool.Key ?? "";
         if (key == "Corporate Division")
         {
             // SelectedIndex is -1 when nothing is chosen, and then no query runs.
