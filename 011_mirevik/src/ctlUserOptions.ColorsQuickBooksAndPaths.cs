@@ -283,13 +283,13 @@ namespace mirevik
         }
         private void UltraFormattedLinkLabel1_Click(object sender, EventArgs e)
         {
-            short num = Conversions.ToShort(Interaction.MsgBox("e-manageONE will need to close QuickBooks in order to perform this operation.  Continue?", MsgBoxStyle.YesNo, "Confirm Automatic Close of QuickBooks"));
-            if (num != (short)MsgBoxResult.No)
+            short answer = Conversions.ToShort(Interaction.MsgBox("e-manageONE will need to close QuickBooks in order to perform this operation.  Continue?", MsgBoxStyle.YesNo, "Confirm Automatic Close of QuickBooks"));
+            if (answer != (short)MsgBoxResult.No)
             {
                 Process[] processes = Process.GetProcesses();
-                short num2 = Conversions.ToShort(processes.Length - 1);
+                short lastIndex = Conversions.ToShort(processes.Length - 1);
                 short index = 0;
-                while (index <= num2)
+                while (index <= lastIndex)
                 {
                     if (processes[index].ProcessName == "QBW32")
                     {
