@@ -174,7 +174,7 @@ namespace mirevik
 
         public void PGrid_AfterCellUpdate(object sender, CellEventArgs e)
         {
-            decimal num;
+            decimal cellValue;
             Console.WriteLine(sender.GetType().ToString());
             if (this.Reloading)
             {
@@ -185,7 +185,7 @@ namespace mirevik
                 SqlConnection selectConnection = new SqlConnection(Functions.ADONet);
                 SqlCommand command = new SqlCommand("", selectConnection);
                 selectConnection.Open();
-                num = 0M;
+                cellValue = 0M;
                 switch (e.Cell.Column.Key ?? "")
                 {
                     case "CustomerDiscount":
@@ -194,15 +194,15 @@ namespace mirevik
                     case "MFGDisc":
                         if (Conversions.ToDecimal(e.Cell.Value) > 1M)
                         {
-                            num = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, 100));
+                            cellValue = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, 100));
                         }
                         else
                         {
-                            num = Conversions.ToDecimal(e.Cell.Value);
+                            cellValue = Conversions.ToDecimal(e.Cell.Value);
                         }
                         break;
                     case "TaxRate":
-                        num = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, 100));
+                        cellValue = Conversions.ToDecimal(Operators.DivideObject(e.Cell.Value, 100));
                         break;
                     default:
                         break;
@@ -248,7 +248,7 @@ namespace mirevik
                         break;
                     case "TaxRate":
                         command.CommandText = "UpdateTaxRateQuickQuoteV7 @TempQQPartID,@Value,@UpdatedBy";
-                        command.Parameters.AddWithValue("@Value", num);
+                        command.Parameters.AddWithValue("@Value", cellValue);
                         command.ExecuteNonQuery();
                         break;
                     case "ExtPartNum":
@@ -276,12 +276,12 @@ namespace mirevik
                         break;
                     case "MFGDisc":
                         command.CommandText = "UpdateMfgDiscountQuickQuoteV7 @TempQQPartID,@Value,@UpdatedBy";
-                        command.Parameters.AddWithValue("@Value", num);
+                        command.Parameters.AddWithValue("@Value", cellValue);
                         command.ExecuteNonQuery();
                         break;
                     case "Discount":
                         command.CommandText = "UpdateMfgDiscountQuickQuoteV7 @TempQQPartID,@Value,@UpdatedBy";
-                        command.Parameters.AddWithValue("@Value", num);
+                        command.Parameters.AddWithValue("@Value", cellValue);
                         command.ExecuteNonQuery();
                         break;
                     case "ListEach":
@@ -298,7 +298,7 @@ namespace mirevik
                         break;
                     case "CustomerDiscount":
                         command.CommandText = "UpdateCustomerDiscountQuickQuoteV7 @TempQQPartID,@Value,@UpdatedBy";
-                        command.Parameters.AddWithValue("@Value", num);
+                        command.Parameters.AddWithValue("@Value", cellValue);
                         command.ExecuteNonQuery();
                         break;
                     case "ProductType":
@@ -333,19 +333,19 @@ namespace mirevik
                         break;
                     case "PriceEa":
                         string[] strArray2 = e.Cell.Value.ToString().Split(new char[] { '.' });
-                        bool flag2 = false;
+                        bool hasMoreThanTwoDecimals = false;
                         if (strArray2.Count<string>() > 1)
                         {
                             if (strArray2[1].Length > 2)
                             {
-                                flag2 = true;
+                                hasMoreThanTwoDecimals = true;
                             }
                             else
                             {
-                                flag2 = false;
+                                hasMoreThanTwoDecimals = false;
                             }
                         }
-                        if (flag2)
+                        if (hasMoreThanTwoDecimals)
                         {
                             command.CommandText = "UpdateSalePriceQuickQuoteV73dec @TempQQPartID,@Value,@UpdatedBy";
                         }
