@@ -342,11 +342,11 @@ namespace mirevik
             if (Conversions.ToDouble(this.ContactGrid.Selected.Rows.Count) > 0.0 & this.cboProjectContactTypes.SelectedIndex > -1)
             {
                 SqlCommand cmd = new SqlCommand();
-                foreach (object obj in this.ContactGrid.Selected.Rows)
+                foreach (object contactRow in this.ContactGrid.Selected.Rows)
                 {
-                    cmd.CommandText = "Update ServiceAgreementContacts set SAGContactType = '" + this.cboProjectContactTypes.Text.Replace("'", "''") + "' where ServiceAgreementContactID = " + Conversions.ToString(((UltraGridRow)obj).Cells["ServiceAgreementContactID"].Value);
+                    cmd.CommandText = "Update ServiceAgreementContacts set SAGContactType = '" + this.cboProjectContactTypes.Text.Replace("'", "''") + "' where ServiceAgreementContactID = " + Conversions.ToString(((UltraGridRow)contactRow).Cells["ServiceAgreementContactID"].Value);
                     subs.PerformUpdateQry(cmd);
-                    ((UltraGridRow)obj).Cells["SAGContactType"].Value = this.cboProjectContactTypes.Text;
+                    ((UltraGridRow)contactRow).Cells["SAGContactType"].Value = this.cboProjectContactTypes.Text;
                 }
             }
         }
@@ -478,18 +478,18 @@ namespace mirevik
 
         private void pnlTab_ActiveTabChanged(object sender, ActiveTabChangedEventArgs e)
         {
-            string text = e.Tab.Text;
-            if (text == "Items Covered")
+            string tabText = e.Tab.Text;
+            if (tabText == "Items Covered")
                 LoadEquipment();
-            else if (text == "Contacts")
+            else if (tabText == "Contacts")
                 LoadSAGContacts();
-            else if (text == "Service Tickets")
+            else if (tabText == "Service Tickets")
                 LoadServiceTickets();
-            else if (text == "PM")
+            else if (tabText == "PM")
                 LoadPM();
-            else if (text == "Help Desk")
+            else if (tabText == "Help Desk")
                 LoadHelpDeskIncidents();
-            else if (text == "Proposals")
+            else if (tabText == "Proposals")
                 LoadProposals();
         }
 
@@ -520,8 +520,8 @@ namespace mirevik
         {
             foreach (UltraGridRow selectedRow in (IEnumerable)this.ProposalsGrid.Selected.Rows)
             {
-                string str = Conversions.ToString(selectedRow.Cells["ServiceAgreementProposalID"].Value);
-                subs.OpenReport("ServiceAgreementProposal", em7User.CurrentUser.UserID.ToString(), str, this.ServiceAgreementID.ToString(), "Service Proposal " + str, "Service Proposal " + str);
+                string proposalId = Conversions.ToString(selectedRow.Cells["ServiceAgreementProposalID"].Value);
+                subs.OpenReport("ServiceAgreementProposal", em7User.CurrentUser.UserID.ToString(), proposalId, this.ServiceAgreementID.ToString(), "Service Proposal " + proposalId, "Service Proposal " + proposalId);
             }
         }
 
