@@ -62,19 +62,18 @@ namespace mirevik
             XmlDocument xmlDocument = new XmlDocument();
             xmlDocument.LoadXml("<?xml version=\"1.0\"?><ORDERS></ORDERS>");
             envelope = xmlDocument.LastChild;
-            string[] purchaseOrderIds2 = purchaseOrderIds;
-            foreach (string text in purchaseOrderIds2)
+            foreach (string purchaseOrderId in purchaseOrderIds)
             {
                 // Skips empty IDs; a comparison with "" greater than zero holds only for non-empty
                 // strings.
-                if (Operators.CompareString(text, "", false) > 0)
+                if (Operators.CompareString(purchaseOrderId, "", false) > 0)
                 {
                     xmlNode2 = null;
                     // The same command object is reused for each query, so its parameters are
                     // cleared before each new text is set.
                     sqlCommand.Parameters.Clear();
                     sqlCommand.CommandText = "Select * from KnollPOsView where POID = @POID";
-                    sqlCommand.Parameters.AddWithValue("@POID", text);
+                    sqlCommand.Parameters.AddWithValue("@POID", purchaseOrderId);
                     sqlDataReader = sqlCommand.ExecuteReader();
                     if (sqlDataReader.Read())
                     {
@@ -273,30 +272,30 @@ namespace mirevik
                     xmlNode4 = xmlNode2.AppendChild(xmlDocument.CreateNode(XmlNodeType.Element, "DETAIL", ""));
                     sqlCommand.Parameters.Clear();
                     sqlCommand.CommandText = "Select * from IxrelinPOItems where POID = @POID";
-                    sqlCommand.Parameters.AddWithValue("@POID", text);
+                    sqlCommand.Parameters.AddWithValue("@POID", purchaseOrderId);
                     sqlDataReader = sqlCommand.ExecuteReader(CommandBehavior.Default);
                     // Position counter for the item rows of this order, in the order the query
                     // returns them. It counts every row, including rows that already have a line
                     // number, so a missing number is filled from the row's position. For example,
                     // if row 1 has 5 and row 2 has none, row 2 gets 2.
-                    short num = 0;
+                    short itemPosition = 0;
                     while (sqlDataReader.Read())
                     {
-                        num += 1;
+                        itemPosition += 1;
                         XmlNode xmlNode7 = xmlNode4.AppendChild(xmlDocument.CreateNode(XmlNodeType.Element, "ITEM", ""));
-                        short num2;
+                        short lineNumber;
                         if (!(sqlDataReader["LineNumber"] is DBNull))
                         {
                             xmlNode7.AppendChild(CreateElement(xmlDocument, "LineNum", Conversions.ToString(sqlDataReader["LineNumber"])));
-                            num2 = Conversions.ToShort(sqlDataReader["LineNumber"]);
+                            lineNumber = Conversions.ToShort(sqlDataReader["LineNumber"]);
                         }
                         else
                         {
-                            xmlNode7.AppendChild(CreateElement(xmlDocument, "LineNum", num.ToString()));
-                            num2 = num;
+                            xmlNode7.AppendChild(CreateElement(xmlDocument, "LineNum", itemPosition.ToString()));
+                            lineNumber = itemPosition;
                             sqlCommand2.Parameters.Clear();
                             sqlCommand2.CommandText = "Update ProjectPurchaseOrderItems Set LineNumber = @LineNumber where ProjectPOItemID = @ProjectPOItemID";
-                            sqlCommand2.Parameters.AddWithValue("@LineNumber", num);
+                            sqlCommand2.Parameters.AddWithValue("@LineNumber", itemPosition);
                             // The first column of the item row is used as the key for the update,
                             // so the item query must keep the item ID as its first column. The new
                             // number is saved at once, row by row, so it is already stored even if
