@@ -144,7 +144,7 @@ namespace mirevik
 		/// </summary>
 		public static void EventSchedule(int CID, int PID, int incidentID)
 		{
-			int num = 0;
+			int scheduleUserId = 0;
 			SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
 			SqlCommand sqlCommand = new SqlCommand();
 			sqlCommand.Connection = sqlConnection;
@@ -153,25 +153,25 @@ namespace mirevik
 			sqlCommand.Parameters.AddWithValue("@fullname", (object)Functions.ScheduleUser ?? "");
 			// No matching user returns null from ExecuteScalar, which converts to 0 and triggers
 			// the fallback.
-			num = Conversions.ToInteger(sqlCommand.ExecuteScalar());
+			scheduleUserId = Conversions.ToInteger(sqlCommand.ExecuteScalar());
 			sqlConnection.Close();
-			if (num == 0)
+			if (scheduleUserId == 0)
 			{
-				num = Functions.UserID;
+				scheduleUserId = Functions.UserID;
 			}
 			if (!subs.CheckIfSingletonWindow(typeof(EventsV7).ToString()))
 			{
-				EventsV7 Events = new EventsV7(num);
+				EventsV7 Events = new EventsV7(scheduleUserId);
 				subs.AddNewMDIWindow(Events);
 				// These shared fields are set after the window is added, so the new window's setup
 				// must not depend on them.
 				Functions.Schedcont = CID;
 				Functions.SchedprojID = PID;
 				Functions.SchedhDID = incidentID;
-				Events.UID = num;
+				Events.UID = scheduleUserId;
 				// GetNodeByKey returns null if the owner tree has no node for this user, which
 				// makes this line throw.
-				Events.tvwOwners.GetNodeByKey(num.ToString()).CheckedState = CheckState.Checked;
+				Events.tvwOwners.GetNodeByKey(scheduleUserId.ToString()).CheckedState = CheckState.Checked;
 				return;
 			}
 			// Relies on the singleton window being the active tab with the events control at this
@@ -185,8 +185,8 @@ namespace mirevik
 					ultraTreeNode.CheckedState = CheckState.Unchecked;
 				}
 			}
-			Events2.UID = num;
-			Events2.tvwOwners.GetNodeByKey(num.ToString()).CheckedState = CheckState.Checked;
+			Events2.UID = scheduleUserId;
+			Events2.tvwOwners.GetNodeByKey(scheduleUserId.ToString()).CheckedState = CheckState.Checked;
 			Functions.Schedcont = CID;
 			Functions.SchedprojID = PID;
 			Functions.SchedhDID = incidentID;
@@ -196,30 +196,30 @@ namespace mirevik
 		/// </summary>
 		public static void EventSchedule(int CID, int PID, int incidentID, int SalesLeadID)
 		{
-			int num = 0;
+			int scheduleUserId = 0;
 			SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
 			SqlCommand sqlCommand = new SqlCommand();
 			sqlCommand.Connection = sqlConnection;
 			sqlConnection.Open();
 			sqlCommand.CommandText = "Select isnull(UserID,0) from users where fullname = @fullname and disabled = 0";
 			sqlCommand.Parameters.AddWithValue("@fullname", (object)Functions.ScheduleUser ?? "");
-			num = Conversions.ToInteger(sqlCommand.ExecuteScalar());
+			scheduleUserId = Conversions.ToInteger(sqlCommand.ExecuteScalar());
 			sqlConnection.Close();
-			if (num == 0)
+			if (scheduleUserId == 0)
 			{
-				num = Functions.UserID;
+				scheduleUserId = Functions.UserID;
 			}
 			if (!subs.CheckIfSingletonWindow(typeof(EventsV7).ToString()))
 			{
-				EventsV7 Events = new EventsV7(num);
+				EventsV7 Events = new EventsV7(scheduleUserId);
 				// Set before the window is added so the lead is present when it loads.
 				Events.SalesLeadID = SalesLeadID;
 				subs.AddNewMDIWindow(Events);
 				Functions.Schedcont = CID;
 				Functions.SchedprojID = PID;
 				Functions.SchedhDID = incidentID;
-				Events.UID = num;
-				Events.tvwOwners.GetNodeByKey(num.ToString()).CheckedState = CheckState.Checked;
+				Events.UID = scheduleUserId;
+				Events.tvwOwners.GetNodeByKey(scheduleUserId.ToString()).CheckedState = CheckState.Checked;
 				return;
 			}
 			EventsV7 Events2 = (EventsV7)((frmGenericMDI)Functions.ShowExplorer.UltraTabbedMdiManager1.ActiveTab.Form).Controls[3].Controls[0];
@@ -230,8 +230,8 @@ namespace mirevik
 					ultraTreeNode.CheckedState = CheckState.Unchecked;
 				}
 			}
-			Events2.UID = num;
-			Events2.tvwOwners.GetNodeByKey(num.ToString()).CheckedState = CheckState.Checked;
+			Events2.UID = scheduleUserId;
+			Events2.tvwOwners.GetNodeByKey(scheduleUserId.ToString()).CheckedState = CheckState.Checked;
 			Events2.SalesLeadID = SalesLeadID;
 			Functions.Schedcont = CID;
 			Functions.SchedprojID = PID;
