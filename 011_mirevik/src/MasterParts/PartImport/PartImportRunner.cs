@@ -435,9 +435,9 @@ namespace mirevik.MasterParts.PartImport
 
             foreach (var row in rows)
             {
-                string text = (row.VendorText ?? "").Trim();
+                string vendorText = (row.VendorText ?? "").Trim();
 
-                if (text == "")
+                if (vendorText == "")
                 {
                     row.Flag(EMPartImportStatus.MissingData, "Vendor is required");
                     continue;
@@ -445,7 +445,7 @@ namespace mirevik.MasterParts.PartImport
 
                 // A number that is not a known ID falls through to name matching, since a company
                 // name may itself be numeric.
-                if (int.TryParse(text, out int id) && vendors.ContainsKey(id))
+                if (int.TryParse(vendorText, out int id) && vendors.ContainsKey(id))
                 {
                     row.VendorID = id;
                     continue;
@@ -453,14 +453,14 @@ namespace mirevik.MasterParts.PartImport
 
                 // A fixed vendor is never matched by name, so an unknown ID falls through to "not
                 // found".
-                var matches = fixedVendor ? new List<int>() : byName[text].ToList();
+                var matches = fixedVendor ? new List<int>() : byName[vendorText].ToList();
 
                 if (matches.Count == 1)
                     row.VendorID = matches[0];
                 else if (matches.Count > 1)
-                    row.Flag(EMPartImportStatus.MissingData, "Vendor '" + text + "' matches more than one company");
+                    row.Flag(EMPartImportStatus.MissingData, "Vendor '" + vendorText + "' matches more than one company");
                 else
-                    row.Flag(EMPartImportStatus.MissingData, "Vendor '" + text + "' was not found");
+                    row.Flag(EMPartImportStatus.MissingData, "Vendor '" + vendorText + "' was not found");
             }
         }
 
