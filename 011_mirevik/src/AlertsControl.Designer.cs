@@ -103,8 +103,7 @@ namespace mirevik
                 if (AlertsGrid.ActiveRow.IsDataRow)
                 {
                     HistoryType rt = HistoryType.Contact;
-                    object obj = AlertsGrid.ActiveRow.Cells[6].Value;
-                    string key = obj as string;
+                    string key = AlertsGrid.ActiveRow.Cells[6].Value as string;
                     if (key != null)
                     {
                         switch (key)
@@ -163,8 +162,7 @@ namespace mirevik
             while (recordArray.MoveNext())
             {
                 UltraGridRow current = (UltraGridRow)recordArray.Value;
-                object obj = current.Cells["Type"].Value;
-                string key = obj as string;
+                string key = current.Cells["Type"].Value as string;
                 if (key != null)
                 {
                     switch (key)
