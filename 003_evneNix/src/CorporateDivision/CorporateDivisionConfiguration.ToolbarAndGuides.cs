@@ -268,10 +268,10 @@ namespace evneNix.CorporateDivision
                 return;
             }
             int step = _currentGuideStep;
-            var text = _guideText[_guideSteps[step]];
-            _lblGuideTitle.Text = text.Title;
+            var guide = _guideText[_guideSteps[step]];
+            _lblGuideTitle.Text = guide.Title;
             _lblGuideStep.Text = $"Step {step + 1} of {_guideSteps.Length}";
-            _lblGuideDescription.Text = text.Description;
+            _lblGuideDescription.Text = guide.Description;
             _btnGuideBack.Enabled = step > 0;
             // On the last step, for example step 9 of 9, the button reads Finish; a click there
             // passes index 9 and closes the guides.
