@@ -392,11 +392,11 @@ namespace mirevik
 
             var stepIndex = _currentGuideStep;
             // Every step must have an entry in _guideText, or this lookup throws.
-            var text = _guideText[_guideSteps[stepIndex]];
+            var guide = _guideText[_guideSteps[stepIndex]];
 
-            _lblGuideTitle.Text = text.Title;
+            _lblGuideTitle.Text = guide.Title;
             _lblGuideStep.Text = $"Step {stepIndex + 1} of {_guideSteps.Length}";
-            _lblGuideDescription.Text = text.Description;
+            _lblGuideDescription.Text = guide.Description;
             _btnGuideBack.Enabled = stepIndex > 0;
             _btnGuideNext.Text = stepIndex == _guideSteps.Length - 1 ? "Finish" : "Next";
 
