@@ -424,10 +424,10 @@ namespace mirevik
             // before SelectElement, so the flyout shows the step being moved to, not the one being
             // left.
             int index = _currentGuideStep;
-            var text = _guideText[_guideSteps[index]];
-            _lblGuideTitle.Text = text.Title;
+            var guide = _guideText[_guideSteps[index]];
+            _lblGuideTitle.Text = guide.Title;
             _lblGuideStep.Text = string.Format("Step {0} of {1}", index + 1, _guideSteps.Length);
-            _lblGuideDescription.Text = text.Description;
+            _lblGuideDescription.Text = guide.Description;
             _btnGuideBack.Enabled = index > 0;
             _btnGuideNext.Text = index == _guideSteps.Length - 1 ? "Finish" : "Next";
             _guideFlyout.PerformLayout();
