@@ -73,10 +73,10 @@ namespace evneNix
 		{
 			// The selected group id is remembered because clearing Items drops the selection; it
 			// is reselected after the reload, and 0 means there was none to restore.
-			int num = 0;
+			int groupId = 0;
 			if (this.cboGroups.SelectedIndex > -1)
 			{
-				num = Conversions.ToInteger(this.cboGroups.Value);
+				groupId = Conversions.ToInteger(this.cboGroups.Value);
 			}
 			this.cboGroups.Items.Clear();
 			SqlConnection sqlConnection = new SqlConnection(AdminFunctions.AdoNet);
@@ -92,9 +92,9 @@ namespace evneNix
 			}
 			sqlDataReader.Close();
 			sqlConnection.Close();
-			if (num > 0)
+			if (groupId > 0)
 			{
-				this.cboGroups.Value = num;
+				this.cboGroups.Value = groupId;
 			}
 		}
 
