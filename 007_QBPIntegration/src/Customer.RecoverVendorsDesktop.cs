@@ -87,7 +87,7 @@ namespace QBPIntegration
 						string strFax = "";
 						string strPhone = "";
 						string zipExt = "";
-						int num = 0;
+						int companyId = 0;
 						customerName = "";
 						// A record needs a non-empty first address line to be considered at all.
 						// Without one, nothing is written for that row.
@@ -99,7 +99,7 @@ namespace QBPIntegration
 								zipCode = cust.VendorAddress.PostalCode.GetValue() ?? "";
 							}
 							bool active = cust.IsActive.GetValue();
-							num = 0;
+							companyId = 0;
 							if (cust.Name != null && RuntimeHelpers.GetObjectValue(cust.Name.GetValue()) != RuntimeHelpers.GetObjectValue(DBNull.Value))
 							{
 								customerName = cust.Name.GetValue();
@@ -296,7 +296,7 @@ namespace QBPIntegration
 								// The recovered company is created under its original CompanyID
 								// from the link row, so existing references to that ID line up
 								// again.
-								num = Conversions.ToInteger(sqlDataReader["CompanyID"]);
+								companyId = Conversions.ToInteger(sqlDataReader["CompanyID"]);
 								zipFull = zipCode;
 								if (Operators.CompareString(zipFull, "", false) > 0)
 								{
@@ -326,7 +326,7 @@ namespace QBPIntegration
 										// accounting record does not hold.
 										sqlCommand.CommandType = CommandType.StoredProcedure;
 										sqlCommand.CommandText = "InsertRecoveredCompanyLocationVersionQB";
-										sqlCommand.Parameters.Add(new SqlParameter("@CompanyID", num));
+										sqlCommand.Parameters.Add(new SqlParameter("@CompanyID", companyId));
 										sqlCommand.Parameters.Add(new SqlParameter("@UserID", UserID));
 										if (customerName != null && Operators.CompareString(customerName, "", false) > 0)
 										{
