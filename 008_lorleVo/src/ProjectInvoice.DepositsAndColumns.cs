@@ -94,7 +94,7 @@ namespace lorleVo
         /// </summary>
         private void chkApplyDeposit_CheckedChanged(object sender, EventArgs e)
         {
-            double num;
+            double nonDepositTotal;
             if (chkApplyDeposit.CheckState == CheckState.Unchecked)
             {
                 // Only the first row with the deposit account is removed, because of the break.
@@ -162,7 +162,7 @@ namespace lorleVo
             }
             // Sums every account except the deposit, reading the grid before it is rebound. The
             // total is not used afterwards in this method.
-            num = 0.0;
+            nonDepositTotal = 0.0;
             foreach (UltraGridRow ultraGridRow in aListGrid.Rows)
             {
                 if (!ultraGridRow.IsDataRow)
@@ -171,7 +171,7 @@ namespace lorleVo
                 }
                 if (!(Conversions.ToInteger(ultraGridRow.Cells["AccountID"].Value) == DepositAccountID))
                 {
-                    num += Conversions.ToDouble(ultraGridRow.Cells["Amount"].Value);
+                    nonDepositTotal += Conversions.ToDouble(ultraGridRow.Cells["Amount"].Value);
                 }
             }
             // Clearing the data source first forces a full rebind to GLList. RemovedColumns must
