@@ -76,10 +76,10 @@ public partial class frmAccountPostings : UserControl
 			// Both dates are written with the invariant culture in a sortable pattern, so the text
 			// reads the same under any user locale. Both ends are inclusive, and rows with amount
 			// zero or less are dropped before grouping, so each sum covers only positive postings.
-			string text = "Select Division, AccountNumber, Name, Sum(Amount) as Amount from AccountDivisionBreakdownView where InvoiceDate >= '" + Convert.ToDateTime(dtInvStart.Value).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and InvoiceDate <= '" + Convert.ToDateTime(dtInvEnd.Value).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and amount > 0 Group By Division, AccountNumber, Name";
-			PostingGrid.DataSource = Subs.CreateDataTable(text);
+			string sql = "Select Division, AccountNumber, Name, Sum(Amount) as Amount from AccountDivisionBreakdownView where InvoiceDate >= '" + Convert.ToDateTime(dtInvStart.Value).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and InvoiceDate <= '" + Convert.ToDateTime(dtInvEnd.Value).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and amount > 0 Group By Division, AccountNumber, Name";
+			PostingGrid.DataSource = Subs.CreateDataTable(sql);
 			PostingCTL.GridName = "Account Postings V7";
-			PostingCTL.qryText.Text = text;
+			PostingCTL.qryText.Text = sql;
 		}
 		else
 		{
