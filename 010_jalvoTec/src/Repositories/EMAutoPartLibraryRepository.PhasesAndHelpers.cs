@@ -46,12 +46,12 @@ namespace jalvoTec.Repositories
                     "This phase name already exists. Each phase name must be unique.");
             }
 
-            string text = phase.DescriptionText;
+            string descriptionText = phase.DescriptionText;
             // Description text is capped at 2499 characters; longer text is silently cut, and the
             // cut value is written back to the caller's object.
-            if (text != null && text.Length > 2499)
+            if (descriptionText != null && descriptionText.Length > 2499)
             {
-                text = text.Substring(0, 2499);
+                descriptionText = descriptionText.Substring(0, 2499);
             }
 
             // ID 0 marks a new phase; any other value is updated in place without first checking
@@ -61,7 +61,7 @@ namespace jalvoTec.Repositories
                 var dbPhase = new AutoPartPhases
                 {
                     PhaseName = name,
-                    PhaseDescriptionText = text,
+                    PhaseDescriptionText = descriptionText,
                     PhaseDescriptionHTML = phase.DescriptionHTML,
                     PhaseDescriptionCombined = phase.DescriptionCombined,
                     PhaseQty = qty,
@@ -84,7 +84,7 @@ namespace jalvoTec.Repositories
                 {
                     AutoPartPhaseID = phase.ID,
                     PhaseName = name,
-                    PhaseDescriptionText = text,
+                    PhaseDescriptionText = descriptionText,
                     PhaseDescriptionHTML = phase.DescriptionHTML,
                     PhaseDescriptionCombined = phase.DescriptionCombined,
                     PhaseQty = qty,
@@ -107,7 +107,7 @@ namespace jalvoTec.Repositories
             // The caller gets back the normalized values that were actually written: trimmed name,
             // capped text, null quantity for zero, null UOM for blank.
             phase.Name = name;
-            phase.DescriptionText = text;
+            phase.DescriptionText = descriptionText;
             phase.Qty = qty;
             phase.UOM = uom;
             return phase;
