@@ -73,8 +73,8 @@ namespace mirevik
 
         private void onReopenClick(object sender, EventArgs e)
         {
-            var obj = sender as DXMenuCheckItem;
-            var incident = GridView1.GetRow(Conversions.ToInteger(obj.Tag)) as ClosedIncidentGridDisplay;
+            var menuItem = sender as DXMenuCheckItem;
+            var incident = GridView1.GetRow(Conversions.ToInteger(menuItem.Tag)) as ClosedIncidentGridDisplay;
             this.CloseIncident(incident.HelpDeskIncidentID);
         }
 
