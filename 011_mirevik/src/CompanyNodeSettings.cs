@@ -67,10 +67,10 @@ public class CompanyNodeSettings
         while (sqlDataReader.Read())
         {
             // A DBNull name becomes null here and matches no case.
-            string text = sqlDataReader[0] as string;
+            string settingName = sqlDataReader[0] as string;
             // Names not listed below are ignored. When the same name appears in several rows, the
             // last row read wins.
-            switch (text)
+            switch (settingName)
             {
                 case "AddressVisible":
                     // Conversions.ToBoolean treats any nonzero number as true and also accepts
