@@ -110,24 +110,24 @@ namespace mirevik
                     {
                         // The returned text is split on "%": [0] latitude, [1] longitude, [2]
                         // accuracy level, [3] the level the address was resolved to.
-                        string text = GeoCoding.GeocodeByAddressForMap(value, companyID);
-                        if (string.Compare(text, "") > 0 && Strings.Split(text, "%").Count() > 1)
+                        string geocodeResult = GeoCoding.GeocodeByAddressForMap(value, companyID);
+                        if (string.Compare(geocodeResult, "") > 0 && Strings.Split(geocodeResult, "%").Count() > 1)
                         {
-                            AccuracyLevel = Conversions.ToShort(Strings.Split(text, "%")[2]);
-                            ResolveLevel = Strings.Split(text, "%")[3];
+                            AccuracyLevel = Conversions.ToShort(Strings.Split(geocodeResult, "%")[2]);
+                            ResolveLevel = Strings.Split(geocodeResult, "%")[3];
                             // Below accuracy 8 the coordinates are not stored, so Latitude stays
                             // empty and the next Leave geocodes again.
-                            if (Conversions.ToDouble(Strings.Split(text, "%")[2]) < 8.0)
+                            if (Conversions.ToDouble(Strings.Split(geocodeResult, "%")[2]) < 8.0)
                             {
-                                Interaction.MsgBox("The address you supplied does not appear to be valid according to Google Maps. Google was only able to resolve your entry to the: " + Strings.Split(text, "%")[3] + " level.\r\n\r\nYou should double check the address before continuing.", Microsoft.VisualBasic.MsgBoxStyle.Information, "Double Check Address Information");
+                                Interaction.MsgBox("The address you supplied does not appear to be valid according to Google Maps. Google was only able to resolve your entry to the: " + Strings.Split(geocodeResult, "%")[3] + " level.\r\n\r\nYou should double check the address before continuing.", Microsoft.VisualBasic.MsgBoxStyle.Information, "Double Check Address Information");
                             }
                             else
                             {
-                                string[] array = Strings.Split(text, "%");
-                                if (array.Count() > 1)
+                                string[] geocodeParts = Strings.Split(geocodeResult, "%");
+                                if (geocodeParts.Count() > 1)
                                 {
-                                    Latitude = array[0];
-                                    Longitude = array[1];
+                                    Latitude = geocodeParts[0];
+                                    Longitude = geocodeParts[1];
                                 }
                             }
                         }
