@@ -254,8 +254,8 @@ namespace mirevik
         }
         // Only a reply value of exactly 1 gets the "REPLY: " prefix. For example, type "Call"
         // shows as "REPLY: Call".
-        int num4 = Conversions.ToInteger(sqlDataReader1["reply"]);
-        if (num4 != 1)
+        int reply = Conversions.ToInteger(sqlDataReader1["reply"]);
+        if (reply != 1)
         {
           dataRow1[10] = (object) Strings.RTrim(Conversions.ToString(sqlDataReader1["FollowUpType"]));
         }
