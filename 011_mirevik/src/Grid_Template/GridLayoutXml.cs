@@ -198,14 +198,14 @@ namespace mirevik.Grid_Template
             {
                 // The BOM that ToBytes writes is decoded as U+FEFF and trimmed here, so saved
                 // output parses again.
-                var text = new UTF8Encoding(false).GetString(layout).TrimStart('\uFEFF', ' ', '\t', '\r', '\n');
+                var xmlText = new UTF8Encoding(false).GetString(layout).TrimStart('\uFEFF', ' ', '\t', '\r', '\n');
                 // Input that does not start with markup is rejected without throwing, so non-XML
                 // layouts simply return false.
-                if (text.Length == 0 || text[0] != '<') return false;
+                if (xmlText.Length == 0 || xmlText[0] != '<') return false;
 
                 // Whitespace is preserved so that saving changes only the edited values and not
                 // the file's formatting.
-                var document = XDocument.Parse(text, LoadOptions.PreserveWhitespace);
+                var document = XDocument.Parse(xmlText, LoadOptions.PreserveWhitespace);
                 if (document.Root == null || document.Root.Name.LocalName != RootElementName) return false;
 
                 result = new GridLayoutXml(document);
