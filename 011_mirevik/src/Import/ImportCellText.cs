@@ -19,10 +19,10 @@ public static class ImportCellText
         if (trimmedText.Length > 1 && trimmedText[0] == '0' && Char.IsDigit(trimmedText[1]))
             return displayText;
 
-        decimal num;
+        decimal decimalValue;
         try
         {
-            num = Convert.ToDecimal(number);
+            decimalValue = Convert.ToDecimal(number);
         }
         catch (OverflowException)
         {
@@ -31,8 +31,8 @@ public static class ImportCellText
         }
 
         if ((numberFormat ?? "").Contains("%"))
-            return ((num * 100).ToString("G29", CultureInfo.InvariantCulture) + "%");
+            return ((decimalValue * 100).ToString("G29", CultureInfo.InvariantCulture) + "%");
 
-        return num.ToString("G29", CultureInfo.InvariantCulture);
+        return decimalValue.ToString("G29", CultureInfo.InvariantCulture);
     }
 }
