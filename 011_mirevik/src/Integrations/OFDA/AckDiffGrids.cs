@@ -438,12 +438,12 @@ namespace mirevik.Integrations.OFDA
             {
                 // Targets unmatched PO lines that exist on the order but have no XML counterpart.
                 // Each delete removes a qualifying row, so the loop ends.
-                int num = LastNotMatchedRow((poItem, xmlItem) => xmlItem?.PartNumber == null && poItem.POItem != null);
-                if (num < 0)
+                int unmatchedRow = LastNotMatchedRow((poItem, xmlItem) => xmlItem?.PartNumber == null && poItem.POItem != null);
+                if (unmatchedRow < 0)
                 {
                     break;
                 }
-                poItemsGridView.FocusedRowHandle = (xmlItemsGridView.FocusedRowHandle = num);
+                poItemsGridView.FocusedRowHandle = (xmlItemsGridView.FocusedRowHandle = unmatchedRow);
                 DeletePOItem();
             }
         }
