@@ -22,19 +22,19 @@ public partial class InventoryVendorInvoice : XtraUserControl
         // invalid-control check below sees nothing else.
         ValidateControls(RequiredFields, layoutControlInventoryVendorInvoice);
 
-        decimal num = txtAmount.Value;
+        decimal invoiceAmount = txtAmount.Value;
 
         if (dxValidator.GetInvalidControls().Count() > 0)
             return false;
 
         // The sign must match the credit toggle. Zero passes both checks.
-        if (num > 0M && tglIsCredit.IsOn)
+        if (invoiceAmount > 0M && tglIsCredit.IsOn)
         {
             XtraMessageBox.Show("You can not have a positive amount on a credit. Please change the amount to be negative and try again.", "Invalid Amount for Credit", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return false;
         }
 
-        if (num < 0M && !tglIsCredit.IsOn)
+        if (invoiceAmount < 0M && !tglIsCredit.IsOn)
         {
             XtraMessageBox.Show("You can not have a negative amount on an invoice. Please change the amount to be positive and try again.", "Invalid Amount for Invoice", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return false;
@@ -42,7 +42,7 @@ public partial class InventoryVendorInvoice : XtraUserControl
 
         // Allows up to 0.05 of rounding drift between the invoice total and the applied amount.
         // Only positive amounts are checked, so credits and zero amounts skip the balance check.
-        if (Math.Abs(Convert.ToDecimal(txtRemaining.EditValue)) > 0.05M && num > 0M)
+        if (Math.Abs(Convert.ToDecimal(txtRemaining.EditValue)) > 0.05M && invoiceAmount > 0M)
         {
             // The displayed invoice total is amount plus tax, each rounded to 2 places away from
             // zero. For example, 100.005 + 13.004 shows as 100.01 + 13.00 = 113.01.
