@@ -170,16 +170,16 @@ namespace mirevik;
                 purchaseOrderIdsToBringBackToWebServicesWindow.Add(item.ID);
                 // A fresh GUID gives each notice a unique ID, which also keys its payload in
                 // _toastPayloads for the click handler.
-                string text = $"PO_ERRORED_{Guid.NewGuid()}";
+                string toastId = $"PO_ERRORED_{Guid.NewGuid()}";
                 string txt = $"You can click here or open project # {item.Project?.ID} and view the errors on the Purchase Order. The Purchase Order has been automatically added back to the Web Services window.";
                 purchaseOrderIdsToBringBackToWebServicesWindow.Add(item.ID);
-                _toastPayloads[text] = new ToastPayload(ToastNotificationType.OrderErrored, item.Project?.ID, null, item.Vendor?.OFDAType);
+                _toastPayloads[toastId] = new ToastPayload(ToastNotificationType.OrderErrored, item.Project?.ID, null, item.Vendor?.OFDAType);
                 // Vendor is dereferenced here without a null check; the filter above already
                 // required a non-empty OFDA type.
                 string vendorType = item.Vendor.OFDAType.Trim();
                 ToastNotification notification = new ToastNotification
                 {
-                    ID = text,
+                    ID = toastId,
                     Header = vendorType + " Order errored for PO " + item.Number?.Trim(),
                     Body = txt,
                     Template = ToastNotificationTemplate.Generic
