@@ -443,10 +443,10 @@ namespace mirevik.Project.Action_Items
             // Past one day the total days show first, with hours inside the day. For example 1 day
             // 3 h 5 m shows "1d 3h 5m", and 5 h 5 m shows "5h 5m". Elapsed time is counted from
             // when the item was opened.
-            string text = elapsed.TotalDays >= 1 ? string.Format("{0}d {1}h {2}m", (int)elapsed.TotalDays, elapsed.Hours, elapsed.Minutes)
+            string timeOpen = elapsed.TotalDays >= 1 ? string.Format("{0}d {1}h {2}m", (int)elapsed.TotalDays, elapsed.Hours, elapsed.Minutes)
                 : string.Format("{0}h {1}m", (int)elapsed.TotalHours, elapsed.Minutes);
 
-            layoutGroupSubmittedNotes.Text = "Request Details (Time Open:" + text + ")";
+            layoutGroupSubmittedNotes.Text = "Request Details (Time Open:" + timeOpen + ")";
 
         }
 
