@@ -225,10 +225,10 @@ namespace mirevik
                     var accounts = new List<ProjectInvoiceItemAccount>();
                     for(var i = 0; i < viewGLAccounts.DataController.ListSourceRowCount; i++)
                     {
-                        var obj = viewGLAccounts.GetListSourceRowCellValue(i, "AccountID");
+                        var accountIdValue = viewGLAccounts.GetListSourceRowCellValue(i, "AccountID");
                         // Grid rows with no account are not saved; a missing amount is saved as 0
                         // and a missing class as null.
-                        if (obj == null || obj == DBNull.Value) continue;
+                        if (accountIdValue == null || accountIdValue == DBNull.Value) continue;
 
                         var amt = viewGLAccounts.GetListSourceRowCellValue(i, "Amount");
                         var cls = viewGLAccounts.GetListSourceRowCellValue(i, "ClassID");
@@ -237,7 +237,7 @@ namespace mirevik
                         var acc = new ProjectInvoiceItemAccount
                         {
                             InvoiceId = _InvoiceID,
-                            AccountId = Convert.ToInt32(obj),
+                            AccountId = Convert.ToInt32(accountIdValue),
                             Amount = amt == null || amt == DBNull.Value ? 0 : Convert.ToDecimal(amt),
                             ClassId = cls == null || cls == DBNull.Value ? (int?) null : Convert.ToInt32(cls),
                             Taxable = tax == null || tax == DBNull.Value ? (short)0 : Convert.ToInt16(tax),
