@@ -845,18 +845,18 @@ public class frmAcknowledgement : UserControl
 
 	private void Button5_Click(object sender, EventArgs e)
 	{
-		bool flag = true;
+		bool nothingAcknowledged = true;
 		// Saving is refused unless at least one data row has a non-null AckQty.
 		foreach (UltraGridRow row in ackGrid.Rows)
 		{
 			UltraGridRow ultraGridRow = row;
 			if (ultraGridRow.IsDataRow && ultraGridRow.Cells["AckQty"].Value != DBNull.Value)
 			{
-				flag = false;
+				nothingAcknowledged = false;
 				break;
 			}
 		}
-		if (flag)
+		if (nothingAcknowledged)
 		{
 			Interaction.MsgBox("You have not set anything to be acknowledged. Please either use the Acknowledge All and Save button or set the acknowleded qty on at least one of the items in order to save this acknowledgment");
 			return;
