@@ -88,13 +88,13 @@ namespace mirevik
 
         private void viewBOMParts_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            string value2;
+            string vendorName;
             if (e.Column.FieldName == "VendorID")
             {
                 // Any value that is not an int, or an ID missing from VendorNamesAndIDs, shows as
                 // "No Vendor". This matches the red cells from RowCellStyle.
-                if (e.Value is int vendorID && VendorNamesAndIDs.TryGetValue(vendorID, out value2))
-                    e.DisplayText = value2;
+                if (e.Value is int vendorID && VendorNamesAndIDs.TryGetValue(vendorID, out vendorName))
+                    e.DisplayText = vendorName;
                 else
                     e.DisplayText = "No Vendor";
             }
