@@ -358,12 +358,12 @@ namespace mirevik
             {
                 string phaseSort = phaseName.Substring(0, delimIndex).Trim();
                 string displayName = (delimIndex + 1 < phaseName.Length) ? phaseName.Substring(delimIndex + 1).Trim() : string.Empty;
-                decimal num;
+                decimal sortNumber;
                 // This parse uses the current culture, unlike TryParseDecimalInvariant.
-                if (decimal.TryParse(phaseSort, out num))
+                if (decimal.TryParse(phaseSort, out sortNumber))
                 {
-                    decimal whole = decimal.Truncate(num);
-                    decimal fraction = num - whole;
+                    decimal whole = decimal.Truncate(sortNumber);
+                    decimal fraction = sortNumber - whole;
                     // The whole part is zero-padded to three digits and the fraction is appended.
                     // For example, "3.5) Wiring" gives sort "003.5" and name "Wiring", and "12)"
                     // gives "012" with an empty name.
