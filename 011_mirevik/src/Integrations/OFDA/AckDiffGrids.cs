@@ -253,9 +253,9 @@ namespace mirevik.Integrations.OFDA
                 {
                     // Long option lists are cut to 19 lines plus "..." so rows stay a usable
                     // height. The full text is still available in the tooltip.
-                    if (e.Column.FieldName == "Options" && (e.Value as string)?.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries) is string[] array && array.Length > 20)
+                    if (e.Column.FieldName == "Options" && (e.Value as string)?.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries) is string[] optionLines && optionLines.Length > 20)
                     {
-                        e.DisplayText = string.Join(Environment.NewLine, new List<string>(array.Take(19))
+                        e.DisplayText = string.Join(Environment.NewLine, new List<string>(optionLines.Take(19))
                         {
                             "..."
                         }
