@@ -324,7 +324,7 @@ namespace mirevik
                 if (this.cboDivision2.SelectedIndex == -1) { this.cboDivision2.SelectedIndex = 0; }
 
                 string sql = SQLwithPlaceHolders;
-                bool flag1 = false;
+                bool hasCriteria = false;
 
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(TopN2.Value, 0, false)))
                 {
@@ -372,7 +372,7 @@ namespace mirevik
                         sql = sql.Replace("#DateRangeCriteria#", DateQuery2);
                     }
 
-                    flag1 = true;
+                    hasCriteria = true;
                 }
                 else
                 {
@@ -386,18 +386,18 @@ namespace mirevik
                         if ((txtCustomSQL2.Text ?? "") != (""))
                         {
                             sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
-                            flag1 = true;
+                            hasCriteria = true;
                         }
                         else if ((SPersonField2 ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                         {
-                            flag1 = true;
+                            hasCriteria = true;
                             sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
-                            flag1 = true;
+                            hasCriteria = true;
                         }
                         else
                         {
                             sql = sql.Replace("#CorpDivCriteria#", "CorporateDivisionID = " + cboDivision2.Value);
-                            flag1 = true;
+                            hasCriteria = true;
                         }
                     }
                     else
@@ -415,12 +415,12 @@ namespace mirevik
                     if ((SPersonField2 ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                     {
                         sql = sql.Replace("#CustomSQL# ", txtCustomSQL2.Text + " And ");
-                        flag1 = true;
+                        hasCriteria = true;
                     }
                     else
                     {
                         sql = sql.Replace("#CustomSQL#", txtCustomSQL2.Text);
-                        flag1 = true;
+                        hasCriteria = true;
                     }
                 }
                 else
@@ -445,7 +445,7 @@ namespace mirevik
                     else
                     {
                         sql = sql.Replace("#SalespersonCriteria#", SPersonField2 + " In (" + Functions.DashboarSalesFilter + ")");
-                        flag1 = true;
+                        hasCriteria = true;
                     }
                 }
                 else
@@ -474,7 +474,7 @@ namespace mirevik
                     sql = sql.Replace(" #OrderByClause#", "");
                 }
 
-                if (flag1 == false)
+                if (hasCriteria == false)
                 {
                     sql = sql.Replace(" Where", "");
                     txtFullSQLQuery2.Text = sql;
