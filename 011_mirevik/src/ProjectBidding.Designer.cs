@@ -18,8 +18,7 @@ namespace mirevik
 		[DebuggerNonUserCode]
 		protected override void Dispose(bool disposing)
 		{
-			bool disposing2 = disposing;
-			if (disposing2)
+			if (disposing)
 			{
 				if (this.components != null)
 				{
