@@ -145,62 +145,62 @@ namespace mirevik
             {
                 if (this.cboDivision.SelectedIndex == -1) { this.cboDivision.SelectedIndex = 0; }
 
-                string str = SQLwithPlaceHolders;
-                bool flag = false;
+                string sql = SQLwithPlaceHolders;
+                bool hasCriteria = false;
 
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(TopN.Value, 0, false)))
                 {
-                    str = str.Replace("#TopN#", "Top (" + TopN.Value + ")");
+                    sql = sql.Replace("#TopN#", "Top (" + TopN.Value + ")");
                 }
                 else
                 {
-                    str = str.Replace("#TopN# ", "");
+                    sql = sql.Replace("#TopN# ", "");
                 }
 
                 if (this.cboBacklogBy.SelectedIndex > -1)
                 {
-                    str = str.Replace("#GroupByColumn#", "[" + this.cboBacklogBy.Text + "]");
+                    sql = sql.Replace("#GroupByColumn#", "[" + this.cboBacklogBy.Text + "]");
                 }
 
                 if (this.cboIncludeColumns.SelectedIndex > -1)
                 {
                     if ((cboIncludeColumns.Text ?? "") != (""))
                     {
-                        str = str.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
+                        sql = sql.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount.Checked, "Count([" + cboIncludeColumns.Text + "]) as [" + cboIncludeColumns.Text + "]", "isnull(Sum([" + cboIncludeColumns.Text + "]),0) as [" + cboIncludeColumns.Text + "]")));
                     }
                 }
 
                 if ((TableName ?? "") != (""))
                 {
-                    str = str.Replace("#TableName#", TableName);
+                    sql = sql.Replace("#TableName#", TableName);
                 }
 
                 if ((DateQuery ?? "") != (""))
                 {
                     if ((txtCustomSQL.Text ?? "") != (""))
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery + " And ");
-                        flag = true;
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery + " And ");
+                        hasCriteria = true;
                     }
                     else if ((string.IsNullOrEmpty(txtCustomSQL.Text)) & (SPersonField ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery + " And ");
-                        flag = true;
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery + " And ");
+                        hasCriteria = true;
                     }
                     else if (HasCorpDiv & this.cboDivision.Text != "All Divisions")
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery + " And ");
-                        flag = true;
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery + " And ");
+                        hasCriteria = true;
                     }
                     else
                     {
-                        str = str.Replace("#DateRangeCriteria#", DateQuery);
-                        flag = true;
+                        sql = sql.Replace("#DateRangeCriteria#", DateQuery);
+                        hasCriteria = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#DateRangeCriteria#", "");
+                    sql = sql.Replace("#DateRangeCriteria#", "");
                 }
 
                 if (HasCorpDiv)
@@ -209,46 +209,46 @@ namespace mirevik
                     {
                         if ((txtCustomSQL.Text ?? "") != (""))
                         {
-                            str = str.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision.Value + " And ");
-                            flag = true;
+                            sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision.Value + " And ");
+                            hasCriteria = true;
                         }
                         else if ((SPersonField ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                         {
-                            str = str.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision.Value + " And ");
-                            flag = true;
+                            sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision.Value + " And ");
+                            hasCriteria = true;
                         }
                         else
                         {
-                            str = str.Replace("#CorpDivCriteria#", "CorporateDivisionID = " + cboDivision.Value);
-                            flag = true;
+                            sql = sql.Replace("#CorpDivCriteria#", "CorporateDivisionID = " + cboDivision.Value);
+                            hasCriteria = true;
                         }
                     }
                     else
                     {
-                        str = str.Replace("#CorpDivCriteria#", "");
+                        sql = sql.Replace("#CorpDivCriteria#", "");
                     }
                 }
                 else
                 {
-                    str = str.Replace("#CorpDivCriteria#", "");
+                    sql = sql.Replace("#CorpDivCriteria#", "");
                 }
 
                 if ((txtCustomSQL.Text ?? "") != (""))
                 {
                     if ((SPersonField ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                     {
-                        str = str.Replace("#CustomSQL# ", txtCustomSQL.Text + " And ");
-                        flag = true;
+                        sql = sql.Replace("#CustomSQL# ", txtCustomSQL.Text + " And ");
+                        hasCriteria = true;
                     }
                     else
                     {
-                        str = str.Replace("#CustomSQL#", txtCustomSQL.Text);
-                        flag = true;
+                        sql = sql.Replace("#CustomSQL#", txtCustomSQL.Text);
+                        hasCriteria = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#CustomSQL#", "");
+                    sql = sql.Replace("#CustomSQL#", "");
                 }
 
                 if ((SPersonField ?? "") != (""))
@@ -257,7 +257,7 @@ namespace mirevik
                     {
                         if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
-                            str = str.Replace("#SalespersonCriteria#", "");
+                            sql = sql.Replace("#SalespersonCriteria#", "");
                         }
                         else
                         {
@@ -267,40 +267,40 @@ namespace mirevik
                     }
                     else
                     {
-                        str = str.Replace("#SalespersonCriteria#", SPersonField + " In (" + Functions.DashboarSalesFilter + ")");
-                        flag = true;
+                        sql = sql.Replace("#SalespersonCriteria#", SPersonField + " In (" + Functions.DashboarSalesFilter + ")");
+                        hasCriteria = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#SalespersonCriteria#", "");
+                    sql = sql.Replace("#SalespersonCriteria#", "");
                 }
 
                 if (this.cboBacklogBy.SelectedIndex > -1)
                 {
-                    str = str.Replace("#GroupByClause#", "Group By [" + this.cboBacklogBy.Text + "]");
+                    sql = sql.Replace("#GroupByClause#", "Group By [" + this.cboBacklogBy.Text + "]");
                 }
 
                 if ((txtCustomSortBy.Text.Trim() ?? "") != (""))
                 {
                     if (chkCustomOrderbyDesc.Checked)
                     {
-                        str = str.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " DESC");
+                        sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " DESC");
                     }
                     else
                     {
-                        str = str.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " ASC");
+                        sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy.Text + " ASC");
                     }
                 }
                 else
                 {
-                    str = str.Replace(" #OrderByClause#", "");
+                    sql = sql.Replace(" #OrderByClause#", "");
                 }
 
-                if (flag == false)
+                if (hasCriteria == false)
                 {
-                    str = str.Replace(" Where", "");
-                    txtFullSQLQuery.Text = str;
+                    sql = sql.Replace(" Where", "");
+                    txtFullSQLQuery.Text = sql;
                     if (!(txtFullSQLQuery.Text.Contains("#")))
                     {
                         LoadData1();
@@ -308,7 +308,7 @@ namespace mirevik
                 }
                 else
                 {
-                    txtFullSQLQuery.Text = str;
+                    txtFullSQLQuery.Text = sql;
                     if (!(txtFullSQLQuery.Text.Contains("#")))
                     {
                         LoadData1();
@@ -323,60 +323,60 @@ namespace mirevik
             {
                 if (this.cboDivision2.SelectedIndex == -1) { this.cboDivision2.SelectedIndex = 0; }
 
-                string str = SQLwithPlaceHolders;
-                bool flag1 = false;
+                string sql = SQLwithPlaceHolders;
+                bool hasCriteria = false;
 
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(TopN2.Value, 0, false)))
                 {
-                    str = str.Replace("#TopN#", "Top (" + TopN2.Value + ")");
+                    sql = sql.Replace("#TopN#", "Top (" + TopN2.Value + ")");
                 }
                 else
                 {
-                    str = str.Replace("#TopN# ", "");
+                    sql = sql.Replace("#TopN# ", "");
                 }
 
                 if (this.cboBacklogBy2.SelectedIndex > -1)
                 {
-                    str = str.Replace("#GroupByColumn#", "[" + this.cboBacklogBy2.Text + "]");
+                    sql = sql.Replace("#GroupByColumn#", "[" + this.cboBacklogBy2.Text + "]");
                 }
 
                 if (this.cboIncludeColumns2.SelectedIndex > -1)
                 {
                     if ((cboIncludeColumns2.Text ?? "") != (""))
                     {
-                        str = str.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
+                        sql = sql.Replace("#ValuesColumn1#", Conversions.ToString(Interaction.IIf(this.chkPreferCount2.Checked, "Count([" + cboIncludeColumns2.Text + "]) as [" + cboIncludeColumns2.Text + "]", "isnull(Sum([" + cboIncludeColumns2.Text + "]),0) as [" + cboIncludeColumns2.Text + "]")));
                     }
                 }
 
                 if ((TableName2 ?? "") != (""))
                 {
-                    str = str.Replace("#TableName#", TableName2);
+                    sql = sql.Replace("#TableName#", TableName2);
                 }
 
                 if ((DateQuery2 ?? "") != (""))
                 {
                     if ((txtCustomSQL2.Text ?? "") != (""))
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
                     }
                     else if ((string.IsNullOrEmpty(txtCustomSQL2.Text)) & (SPersonField2 ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
                     }
                     else if (hasCorpDiv2 & this.cboDivision2.Text != "All Divisions")
                     {
-                        str = str.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
+                        sql = sql.Replace("#DateRangeCriteria# ", DateQuery2 + " And ");
                     }
                     else
                     {
-                        str = str.Replace("#DateRangeCriteria#", DateQuery2);
+                        sql = sql.Replace("#DateRangeCriteria#", DateQuery2);
                     }
 
-                    flag1 = true;
+                    hasCriteria = true;
                 }
                 else
                 {
-                    str = str.Replace("#DateRangeCriteria#", "");
+                    sql = sql.Replace("#DateRangeCriteria#", "");
                 }
 
                 if (hasCorpDiv2)
@@ -385,47 +385,47 @@ namespace mirevik
                     {
                         if ((txtCustomSQL2.Text ?? "") != (""))
                         {
-                            str = str.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
-                            flag1 = true;
+                            sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
+                            hasCriteria = true;
                         }
                         else if ((SPersonField2 ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                         {
-                            flag1 = true;
-                            str = str.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
-                            flag1 = true;
+                            hasCriteria = true;
+                            sql = sql.Replace("#CorpDivCriteria# ", "CorporateDivisionID = " + cboDivision2.Value + " And ");
+                            hasCriteria = true;
                         }
                         else
                         {
-                            str = str.Replace("#CorpDivCriteria#", "CorporateDivisionID = " + cboDivision2.Value);
-                            flag1 = true;
+                            sql = sql.Replace("#CorpDivCriteria#", "CorporateDivisionID = " + cboDivision2.Value);
+                            hasCriteria = true;
                         }
                     }
                     else
                     {
-                        str = str.Replace("#CorpDivCriteria#", "");
+                        sql = sql.Replace("#CorpDivCriteria#", "");
                     }
                 }
                 else
                 {
-                    str = str.Replace("#CorpDivCriteria#", "");
+                    sql = sql.Replace("#CorpDivCriteria#", "");
                 }
 
                 if ((txtCustomSQL2.Text ?? "") != (""))
                 {
                     if ((SPersonField2 ?? "") != ("") & (Functions.DashboarSalesFilter ?? "") != (""))
                     {
-                        str = str.Replace("#CustomSQL# ", txtCustomSQL2.Text + " And ");
-                        flag1 = true;
+                        sql = sql.Replace("#CustomSQL# ", txtCustomSQL2.Text + " And ");
+                        hasCriteria = true;
                     }
                     else
                     {
-                        str = str.Replace("#CustomSQL#", txtCustomSQL2.Text);
-                        flag1 = true;
+                        sql = sql.Replace("#CustomSQL#", txtCustomSQL2.Text);
+                        hasCriteria = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#CustomSQL#", "");
+                    sql = sql.Replace("#CustomSQL#", "");
                 }
 
                 if ((SPersonField2 ?? "") != (""))
@@ -434,7 +434,7 @@ namespace mirevik
                     {
                         if (jalvoTec.BusinessObjects.Globals.LoggedInUser.CheckRight("View All Projects"))
                         {
-                            str = str.Replace("#SalespersonCriteria#", "");
+                            sql = sql.Replace("#SalespersonCriteria#", "");
                         }
                         else
                         {
@@ -444,40 +444,40 @@ namespace mirevik
                     }
                     else
                     {
-                        str = str.Replace("#SalespersonCriteria#", SPersonField2 + " In (" + Functions.DashboarSalesFilter + ")");
-                        flag1 = true;
+                        sql = sql.Replace("#SalespersonCriteria#", SPersonField2 + " In (" + Functions.DashboarSalesFilter + ")");
+                        hasCriteria = true;
                     }
                 }
                 else
                 {
-                    str = str.Replace("#SalespersonCriteria#", "");
+                    sql = sql.Replace("#SalespersonCriteria#", "");
                 }
 
                 if (this.cboBacklogBy2.SelectedIndex > -1)
                 {
-                    str = str.Replace("#GroupByClause#", "Group By [" + this.cboBacklogBy2.Text + "]");
+                    sql = sql.Replace("#GroupByClause#", "Group By [" + this.cboBacklogBy2.Text + "]");
                 }
 
                 if ((txtCustomSortBy2.Text.Trim() ?? "") != (""))
                 {
                     if (chkCustomOrderbyDesc2.Checked)
                     {
-                        str = str.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " DESC");
+                        sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " DESC");
                     }
                     else
                     {
-                        str = str.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " ASC");
+                        sql = sql.Replace("#OrderByClause#", "Order By " + txtCustomSortBy2.Text + " ASC");
                     }
                 }
                 else
                 {
-                    str = str.Replace(" #OrderByClause#", "");
+                    sql = sql.Replace(" #OrderByClause#", "");
                 }
 
-                if (flag1 == false)
+                if (hasCriteria == false)
                 {
-                    str = str.Replace(" Where", "");
-                    txtFullSQLQuery2.Text = str;
+                    sql = sql.Replace(" Where", "");
+                    txtFullSQLQuery2.Text = sql;
                     if (!(txtFullSQLQuery2.Text.Contains("#")))
                     {
                         LoadData2();
@@ -485,7 +485,7 @@ namespace mirevik
                 }
                 else
                 {
-                    txtFullSQLQuery2.Text = str;
+                    txtFullSQLQuery2.Text = sql;
                     if (!(txtFullSQLQuery2.Text.Contains("#")))
                     {
                         LoadData2();
