@@ -74,16 +74,14 @@ namespace lorleVo
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._PaymentGrid != null;
-				if (flag)
+				if (this._PaymentGrid != null)
 				{
 					this._PaymentGrid.AfterEnterEditMode -= new global::System.EventHandler(this.PaymentGrid_AfterEnterEditMode);
 					this._PaymentGrid.AfterExitEditMode -= new global::System.EventHandler(this.PaymentGrid_AfterExitEditMode);
 					this._PaymentGrid.AfterCellUpdate -= new global::Infragistics.Win.UltraWinGrid.CellEventHandler(this.PaymentGrid_AfterCellUpdate);
 				}
 				this._PaymentGrid = value;
-				bool flag2 = this._PaymentGrid != null;
-				if (flag2)
+				if (this._PaymentGrid != null)
 				{
 					this._PaymentGrid.AfterEnterEditMode += new global::System.EventHandler(this.PaymentGrid_AfterEnterEditMode);
 					this._PaymentGrid.AfterExitEditMode += new global::System.EventHandler(this.PaymentGrid_AfterExitEditMode);
@@ -256,14 +254,12 @@ namespace lorleVo
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._CheckBoxEx2 != null;
-				if (flag)
+				if (this._CheckBoxEx2 != null)
 				{
 					((global::Infragistics.Win.UltraWinEditors.UltraToggleEditorBase)this._CheckBoxEx2).CheckedChanged -= new global::System.EventHandler(this.CheckBoxEx2_CheckedChanged);
 				}
 				this._CheckBoxEx2 = value;
-				bool flag2 = this._CheckBoxEx2 != null;
-				if (flag2)
+				if (this._CheckBoxEx2 != null)
 				{
 					((global::Infragistics.Win.UltraWinEditors.UltraToggleEditorBase)this._CheckBoxEx2).CheckedChanged += new global::System.EventHandler(this.CheckBoxEx2_CheckedChanged);
 				}
@@ -280,14 +276,12 @@ namespace lorleVo
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._CheckBoxEx1 != null;
-				if (flag)
+				if (this._CheckBoxEx1 != null)
 				{
 					((global::Infragistics.Win.UltraWinEditors.UltraToggleEditorBase)this._CheckBoxEx1).CheckedChanged -= new global::System.EventHandler(this.CheckBoxEx1_CheckedChanged);
 				}
 				this._CheckBoxEx1 = value;
-				bool flag2 = this._CheckBoxEx1 != null;
-				if (flag2)
+				if (this._CheckBoxEx1 != null)
 				{
 					((global::Infragistics.Win.UltraWinEditors.UltraToggleEditorBase)this._CheckBoxEx1).CheckedChanged += new global::System.EventHandler(this.CheckBoxEx1_CheckedChanged);
 				}
@@ -346,14 +340,12 @@ namespace lorleVo
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._Button5 != null;
-				if (flag)
+				if (this._Button5 != null)
 				{
 					this._Button5.Click -= new global::System.EventHandler(this.Button5_Click);
 				}
 				this._Button5 = value;
-				bool flag2 = this._Button5 != null;
-				if (flag2)
+				if (this._Button5 != null)
 				{
 					this._Button5.Click += new global::System.EventHandler(this.Button5_Click);
 				}
@@ -386,15 +378,13 @@ namespace lorleVo
 			global::System.Data.SqlClient.SqlCommand sqlCommand = new global::System.Data.SqlClient.SqlCommand("Select Balance From ProjectInvoicesView WHERE ProjectPaymentID = " + InvoiceID.ToString(), sqlConnection);
 			sqlConnection.Open();
 			sqlDataReader = sqlCommand.ExecuteReader(global::System.Data.CommandBehavior.SingleRow);
-			bool flag = sqlDataReader.Read();
-			if (flag)
+			if (sqlDataReader.Read())
 			{
 				this.AxAeEntryBox3.Value = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(sqlDataReader["Balance"]);
 			}
 			sqlDataReader.Close();
 			sqlCommand.CommandText = "";
-			bool flag2 = em7User.CurrentUser.CustomizationType == 2;
-			if (flag2)
+			if (em7User.CurrentUser.CustomizationType == 2)
 			{
 				this.CheckBoxEx1.Visible = true;
 			}
@@ -402,8 +392,7 @@ namespace lorleVo
 			{
 				this.CheckBoxEx1.Visible = false;
 			}
-			bool flag3 = em7User.CurrentUser.CustomizationType == 2;
-			if (flag3)
+			if (em7User.CurrentUser.CustomizationType == 2)
 			{
 				sqlCommand.CommandText = string.Concat(new string[]
 				{
@@ -411,33 +400,30 @@ namespace lorleVo
 					this._ProjectID.ToString(),
 					") and dropdownlistid = (select dropdownlistid from dropdownlists where dropdownlisttext = 'Contract Types')"
 				});
-				bool flag4;
+				bool contractIsTaxable;
 				if (sqlCommand.ExecuteScalar() != null)
 				{
-					bool flag5 = Conversions.ToShort(sqlCommand.ExecuteScalar()) == 1;
-					if (flag5)
+					if (Conversions.ToShort(sqlCommand.ExecuteScalar()) == 1)
 					{
-						flag4 = true;
+						contractIsTaxable = true;
 					}
 					else
 					{
-						flag4 = false;
+						contractIsTaxable = false;
 					}
 				}
 				else
 				{
-					flag4 = false;
+					contractIsTaxable = false;
 				}
-				bool flag6 = !flag4;
-				if (flag6)
+				if (!contractIsTaxable)
 				{
 					this.CheckBoxEx1.Visible = true;
 					sqlCommand.CommandText = "Select count(ProjectCommissionID) from projectcommissions where projectid = " + this._ProjectID.ToString();
-					short num = Conversions.ToShort(sqlCommand.ExecuteScalar());
+					short commissionCount = Conversions.ToShort(sqlCommand.ExecuteScalar());
 					sqlCommand.CommandText = "Select Count(ProjectsalespersonID) from projectsalespeople where projectid = " + this._ProjectID.ToString() + " and salescredit > 0";
-					short num2 = Conversions.ToShort(sqlCommand.ExecuteScalar());
-					bool flag7 = num < num2;
-					if (flag7)
+					short creditedSalespersonCount = Conversions.ToShort(sqlCommand.ExecuteScalar());
+					if (commissionCount < creditedSalespersonCount)
 					{
 						this.CheckBoxEx1.Enabled = true;
 					}
@@ -489,16 +475,14 @@ namespace lorleVo
 			global::System.Data.SqlClient.SqlDataReader sqlDataReader = sqlCommand.ExecuteReader(global::System.Data.CommandBehavior.SingleRow);
 			checked
 			{
-				bool flag = sqlDataReader.Read();
-				if (flag)
+				if (sqlDataReader.Read())
 				{
 					this.AxAeEntryBox3.Value = Conversions.ToDecimal(sqlDataReader["PaymentAmount"]);
 					this.AxAeEntryBox8.Value = Strings.RTrim(sqlDataReader["PaidBy"].ToString());
 					this.AxAeEntryBox10.Text = Strings.RTrim(sqlDataReader["ReferenceNumber"].ToString());
 					this.AxAeEntrybox6.Value = Strings.RTrim(sqlDataReader["Received"].ToString());
 					this.CheckBoxEx2.Visible = true;
-					bool flag2 = this.CheckBoxEx2.Enabled && !(sqlDataReader["SentToAccounting"] is global::System.DBNull);
-					if (flag2)
+					if (this.CheckBoxEx2.Enabled && !(sqlDataReader["SentToAccounting"] is global::System.DBNull))
 					{
 						((global::Infragistics.Win.UltraWinEditors.UltraToggleEditorBase)this.CheckBoxEx2).CheckedChanged -= new global::System.EventHandler(this.CheckBoxEx2_CheckedChanged);
 						((global::Infragistics.Win.UltraWinEditors.UltraToggleEditorBase)this.CheckBoxEx2).CheckState = ((global::System.Windows.Forms.CheckState)Conversions.ToInteger(sqlDataReader["SentToAccounting"]));
@@ -506,8 +490,7 @@ namespace lorleVo
 					}
 				}
 				sqlDataReader.Close();
-				bool flag3 = em7User.CurrentUser.CustomizationType == 2;
-				if (flag3)
+				if (em7User.CurrentUser.CustomizationType == 2)
 				{
 					sqlCommand.CommandText = string.Concat(new string[]
 					{
@@ -515,34 +498,31 @@ namespace lorleVo
 						this._ProjectID.ToString(),
 						") and dropdownlistid = (select dropdownlistid from dropdownlists where dropdownlisttext = 'Contract Types')"
 					});
-					bool flag4;
+					bool contractIsTaxable;
 					if (sqlCommand.ExecuteScalar() != null)
 					{
-						bool flag5 = Conversions.ToShort(sqlCommand.ExecuteScalar()) == 1;
-						if (flag5)
+						if (Conversions.ToShort(sqlCommand.ExecuteScalar()) == 1)
 						{
-							flag4 = true;
+							contractIsTaxable = true;
 						}
 						else
 						{
-							flag4 = false;
+							contractIsTaxable = false;
 						}
 					}
 					else
 					{
-						flag4 = false;
+						contractIsTaxable = false;
 					}
-					bool flag6 = !flag4;
-					if (flag6)
+					if (!contractIsTaxable)
 					{
 						this.Height = 174;
 						this.CheckBoxEx1.Visible = true;
 						sqlCommand.CommandText = "Select count(ProjectCommissionID) from projectcommissions where projectid = " + this._ProjectID.ToString();
-						short num = Conversions.ToShort(sqlCommand.ExecuteScalar());
+						short commissionCount = Conversions.ToShort(sqlCommand.ExecuteScalar());
 						sqlCommand.CommandText = "Select Count(ProjectsalespersonID) from projectsalespeople where projectid = " + this._ProjectID.ToString() + " and salescredit > 0";
-						short num2 = Conversions.ToShort(sqlCommand.ExecuteScalar());
-						bool flag7 = num < num2;
-						if (flag7)
+						short creditedSalespersonCount = Conversions.ToShort(sqlCommand.ExecuteScalar());
+						if (commissionCount < creditedSalespersonCount)
 						{
 							this.CheckBoxEx1.Enabled = true;
 						}
@@ -567,10 +547,9 @@ namespace lorleVo
 			this.InitializeComponent();
 			this._ProjectID = PID;
 			this._ServiceTicketID = ServiceTicketID;
-			bool flag = stPayments != null;
 			checked
 			{
-				if (flag)
+				if (stPayments != null)
 				{
 					this.StPayments = stPayments;
 				}
@@ -581,10 +560,9 @@ namespace lorleVo
 				global::System.Data.SqlClient.SqlCommand sqlCommand = new global::System.Data.SqlClient.SqlCommand("Select isnull((isnull(InvoiceAmount,0) + isnull(Tax,0)),0), (Select isnull(sum((isnull(PaymentAmount,0))),0) From ProjectPaymentsReceived WHERE ProjectPaymentID = " + InvoiceID.ToString() + "), (Select isnull(sum((isnull(CreditAmount,0))),0) From ProjectPaymentsReceived WHERE ProjectPaymentID = " + InvoiceID.ToString() + ") From ProjectPayments WHERE ProjectPaymentID = " + InvoiceID.ToString(), sqlConnection);
 				sqlConnection.Open();
 				global::System.Data.SqlClient.SqlDataReader sqlDataReader = sqlCommand.ExecuteReader(global::System.Data.CommandBehavior.SingleRow);
-				bool flag2 = sqlDataReader.Read();
 				checked
 				{
-					if (flag2)
+					if (sqlDataReader.Read())
 					{
 						this.AxAeEntryBox3.Value = Conversions.ToDecimal(sqlDataReader[0]) - Conversions.ToDecimal(sqlDataReader[1]) - Conversions.ToDecimal(sqlDataReader[2]);
 					}
@@ -600,10 +578,9 @@ namespace lorleVo
 			this.InitializeComponent();
 			this._ProjectID = PID;
 			this._ServiceTicketID = STID;
-			bool flag = stForm != null;
 			checked
 			{
-				if (flag)
+				if (stForm != null)
 				{
 					this.StPayments = stForm;
 				}
@@ -615,16 +592,14 @@ namespace lorleVo
 				global::System.Data.SqlClient.SqlCommand sqlCommand = new global::System.Data.SqlClient.SqlCommand("Select * From ProjectPaymentsReceived WHERE ProjectPaymentReceivedID = " + PaymentID.ToString(), sqlConnection);
 				sqlConnection.Open();
 				global::System.Data.SqlClient.SqlDataReader sqlDataReader = sqlCommand.ExecuteReader(global::System.Data.CommandBehavior.SingleRow);
-				bool flag2 = sqlDataReader.Read();
-				if (flag2)
+				if (sqlDataReader.Read())
 				{
 					this.AxAeEntryBox3.Value = Conversions.ToDecimal(sqlDataReader["PaymentAmount"]);
 					this.AxAeEntryBox8.Value = Strings.RTrim(sqlDataReader["PaidBy"].ToString());
 					this.AxAeEntryBox10.Text = Strings.RTrim(sqlDataReader["ReferenceNumber"].ToString());
 					this.AxAeEntrybox6.Value = Strings.RTrim(sqlDataReader["Received"].ToString());
 					this.CheckBoxEx2.Visible = true;
-					bool flag3 = this.CheckBoxEx2.Enabled && !(sqlDataReader["SentToAccounting"] is global::System.DBNull);
-					if (flag3)
+					if (this.CheckBoxEx2.Enabled && !(sqlDataReader["SentToAccounting"] is global::System.DBNull))
 					{
 						((global::Infragistics.Win.UltraWinEditors.UltraToggleEditorBase)this.CheckBoxEx2).CheckedChanged -= new global::System.EventHandler(this.CheckBoxEx2_CheckedChanged);
 						((global::Infragistics.Win.UltraWinEditors.UltraToggleEditorBase)this.CheckBoxEx2).CheckState = ((global::System.Windows.Forms.CheckState)Conversions.ToInteger(sqlDataReader["SentToAccounting"]));
@@ -638,8 +613,7 @@ namespace lorleVo
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -881,8 +855,7 @@ namespace lorleVo
 			sqlConnection.Open();
 			checked
 			{
-				bool flag3 = this.AxAeEntryBox3.Value > 0m & !string.IsNullOrEmpty(this.AxAeEntryBox10.Text) & this.AxAeEntrybox6.Value != null & this.AxAeEntryBox8.TextLength > 0;
-				if (flag3)
+				if (this.AxAeEntryBox3.Value > 0m & !string.IsNullOrEmpty(this.AxAeEntryBox10.Text) & this.AxAeEntrybox6.Value != null & this.AxAeEntryBox8.TextLength > 0)
 				{
 					string fullName = em7User.CurrentUser.FullName ?? "";
 					sqlCommand.Parameters.AddWithValue("@PaymentAmount", this.AxAeEntryBox3.Value);
@@ -890,11 +863,9 @@ namespace lorleVo
 					sqlCommand.Parameters.AddWithValue("@ReferenceNumber", this.AxAeEntryBox10.Text);
 					sqlCommand.Parameters.AddWithValue("@Received", this.AxAeEntrybox6.Value.ToString());
 					sqlCommand.Parameters.AddWithValue("@ReceivedBy", fullName);
-					bool flag5 = this.StPayments == null;
-					if (flag5)
+					if (this.StPayments == null)
 					{
-						bool flag6 = this._PaymentID > 0;
-						if (flag6)
+						if (this._PaymentID > 0)
 						{
 							sqlCommand.CommandText = "UPDATE ProjectPaymentsReceived SET PaymentAmount = @PaymentAmount, PaidBy = @PaidBy, ReferenceNumber = @ReferenceNumber, Received = @Received WHERE ProjectPaymentReceivedID = " + this._PaymentID.ToString();
 						}
@@ -913,8 +884,7 @@ namespace lorleVo
 						}
 						sqlCommand.ExecuteNonQuery();
 						sqlCommand.CommandText = "CheckPayment3 " + this._ProjectID.ToString();
-						bool flag7 = Conversions.ToInteger(sqlCommand.ExecuteScalar()) == 0;
-						if (flag7)
+						if (Conversions.ToInteger(sqlCommand.ExecuteScalar()) == 0)
 						{
 							sqlCommand.CommandText = "UpdatePaymentZero " + this._ProjectID.ToString();
 						}
@@ -928,8 +898,7 @@ namespace lorleVo
 					}
 					else
 					{
-						bool flag9 = this._PaymentID > 0;
-						if (flag9)
+						if (this._PaymentID > 0)
 						{
 							sqlCommand.CommandText = "UPDATE ProjectPaymentsReceived SET PaymentAmount = @PaymentAmount, PaidBy = @PaidBy, ReferenceNumber = @ReferenceNumber, Received = @Received WHERE ProjectPaymentReceivedID = " + this._PaymentID.ToString();
 						}
@@ -949,8 +918,7 @@ namespace lorleVo
 						sqlCommand.ExecuteNonQuery();
 						this.StPayments.StartMe();
 					}
-					bool flag10 = this.StPayments == null;
-					if (flag10)
+					if (this.StPayments == null)
 					{
 						sqlCommand.CommandText = string.Concat(new string[]
 						{
@@ -1020,11 +988,9 @@ namespace lorleVo
 							{
 								if (Operators.CompareString(key, "CollectedAmount", false) == 0)
 								{
-									bool flag7 = !(e.Cell.Row.Cells["CollectedAmount"].Value is global::System.DBNull);
-									if (flag7)
+									if (!(e.Cell.Row.Cells["CollectedAmount"].Value is global::System.DBNull))
 									{
-										bool flag8 = Conversions.ToInteger(e.Cell.Row.Cells["CollectedAmount"].Value) > 0;
-										if (flag8)
+										if (Conversions.ToInteger(e.Cell.Row.Cells["CollectedAmount"].Value) > 0)
 										{
 											sqlCommand.CommandText = "Update ProjectInstallationSchedule set PaymentCollected = 1, CollectedAmount = @CollectedAmount where ProjectInstallationID = @ProjectInstallationID";
 										}
@@ -1040,8 +1006,7 @@ namespace lorleVo
 							}
 							else
 							{
-								bool flag = !(e.Cell.Row.Cells["Redo"].Value is global::System.DBNull);
-								if (flag)
+								if (!(e.Cell.Row.Cells["Redo"].Value is global::System.DBNull))
 								{
 									sqlCommand.CommandText = "Update ProjectInstallationSchedule set Redo = @Redo where ProjectInstallationID = @ProjectInstallationID";
 									sqlCommand.Parameters.AddWithValue("@Redo", e.Cell.Row.Cells["Redo"].Value);
@@ -1052,13 +1017,11 @@ namespace lorleVo
 						}
 						else
 						{
-							bool flag2 = !(e.Cell.Row.Cells["PaymentCollected"].Value is global::System.DBNull);
-							if (flag2)
+							if (!(e.Cell.Row.Cells["PaymentCollected"].Value is global::System.DBNull))
 							{
 								sqlCommand.Parameters.AddWithValue("@CollectPayment", e.Cell.Row.Cells["PaymentCollected"].Value);
 								sqlCommand.Parameters.AddWithValue("@ProjectInstallationID", e.Cell.Row.Cells["ProjectInstallationID"].Value);
-								bool flag3 = Conversions.ToInteger(e.Cell.Row.Cells["PaymentCollected"].Value) == 1;
-								if (flag3)
+								if (Conversions.ToInteger(e.Cell.Row.Cells["PaymentCollected"].Value) == 1)
 								{
 									sqlCommand.CommandText = "Update ProjectInstallationSchedule set PaymentCollected = @CollectPayment, CollectedAmount = @PaymentAmount where ProjectInstallationID = @ProjectInstallationID";
 									sqlCommand.Parameters.AddWithValue("@PaymentAmount", e.Cell.Row.Cells["PaymentAmount"].Value);
@@ -1075,16 +1038,13 @@ namespace lorleVo
 					}
 					else
 					{
-						bool flag4 = !(e.Cell.Row.Cells["ProjectInstallationID"].Value is global::System.DBNull);
-						if (flag4)
+						if (!(e.Cell.Row.Cells["ProjectInstallationID"].Value is global::System.DBNull))
 						{
-							bool flag5 = !(e.Cell.Row.Cells["CollectPayment"].Value is global::System.DBNull);
-							if (flag5)
+							if (!(e.Cell.Row.Cells["CollectPayment"].Value is global::System.DBNull))
 							{
 								sqlCommand.Parameters.AddWithValue("@CollectPayment", e.Cell.Row.Cells["CollectPayment"].Value);
 								sqlCommand.Parameters.AddWithValue("@ProjectInstallationID", e.Cell.Row.Cells["ProjectInstallationID"].Value);
-								bool flag6 = Conversions.ToInteger(e.Cell.Row.Cells["CollectPayment"].Value) == 1;
-								if (flag6)
+								if (Conversions.ToInteger(e.Cell.Row.Cells["CollectPayment"].Value) == 1)
 								{
 									sqlCommand.Parameters.AddWithValue("@ProjectPhaseID", e.Cell.Row.Cells["projectphaseID"].Value);
 									sqlCommand.CommandText = "Update ProjectInstallationSchedule set CollectPayment = @CollectPayment, PaymentAmount = (Select isnull(PaymentAmount,0) from Projectphases where projectphaseid = @ProjectPhaseID) where ProjectInstallationID = @ProjectInstallationID";
