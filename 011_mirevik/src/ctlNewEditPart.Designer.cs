@@ -20,11 +20,9 @@ namespace mirevik
 			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged -= this.nupMFGDisc_ValueChanged;
 			((UltraNumericEditorBase)this.TextBoxEx1).ValueChanged -= this.TextBoxEx1_ValueChanged;
 			((UltraNumericEditorBase)this.txtList).ValueChanged -= this.txtList_ValueChanged;
-			bool flag = Versioned.IsNumeric(this.txtCost.Value);
-			if (flag)
+			if (Versioned.IsNumeric(this.txtCost.Value))
 			{
-				bool flag2 = Versioned.IsNumeric(this.txtList.Value);
-				if (flag2)
+				if (Versioned.IsNumeric(this.txtList.Value))
 				{
 					if (this.txtList.Value <= 0m)
 					{
@@ -37,8 +35,7 @@ namespace mirevik
 					{
 						this.nupMFGDisc.Value = (Math.Round(this.txtList.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtList.Value, 2) * 100m;
 					}
-					bool flag3 = Versioned.IsNumeric(this.nupProfitPerc.Value);
-					if (flag3)
+					if (Versioned.IsNumeric(this.nupProfitPerc.Value))
 					{
 						if (Conversions.ToBoolean((Operators.CompareObjectLess(this.nupProfitPerc.Value, 100, false))))
 						{
@@ -47,8 +44,7 @@ namespace mirevik
 					}
 					else
 					{
-						bool flag5 = Versioned.IsNumeric(this.TextBoxEx1.Value);
-						if (flag5)
+						if (Versioned.IsNumeric(this.TextBoxEx1.Value))
 						{
 							this.txtCustomerPrice.Value = Math.Round((decimal)Operators.MultiplyObject(Math.Round(this.txtCost.Value, 2), Operators.AddObject(1, Operators.DivideObject(this.TextBoxEx1.Value, 100))), 2);
 						}
@@ -58,8 +54,7 @@ namespace mirevik
 						}
 					}
 				}
-				bool flag6 = this.txtCustomerPrice.Value > 0m;
-				if (flag6)
+				if (this.txtCustomerPrice.Value > 0m)
 				{
 					this.nupProfitPerc.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCustomerPrice.Value, 2) * 100m;
 					if (Math.Round(this.txtCost.Value, 2) != 0m)
@@ -83,17 +78,14 @@ namespace mirevik
 			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged -= this.nupMFGDisc_ValueChanged;
 			((UltraNumericEditorBase)this.TextBoxEx1).ValueChanged -= this.TextBoxEx1_ValueChanged;
 			((UltraNumericEditorBase)this.txtList).ValueChanged -= this.txtList_ValueChanged;
-			bool flag = Versioned.IsNumeric(this.nupProfitPerc.Value);
-			if (flag)
+			if (Versioned.IsNumeric(this.nupProfitPerc.Value))
 			{
 				if (Conversions.ToBoolean((Operators.CompareObjectLess(this.nupProfitPerc.Value, 100, false))))
 				{
-					bool flag2 = Versioned.IsNumeric(this.txtCost.Value);
-					if (flag2)
+					if (Versioned.IsNumeric(this.txtCost.Value))
 					{
 						this.txtCustomerPrice.Value = Math.Round((decimal)Operators.DivideObject(Math.Round(this.txtCost.Value, 2), Operators.DivideObject(Operators.SubtractObject(100, this.nupProfitPerc.Value), 100)), 2);
-						bool flag3 = this.txtCustomerPrice.Value > 0m;
-						if (flag3 && Math.Round(this.txtCost.Value, 2) != 0m)
+						if (this.txtCustomerPrice.Value > 0m && Math.Round(this.txtCost.Value, 2) != 0m)
 						{
 							this.TextBoxEx1.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCost.Value, 2) * 100m;
 						}
@@ -122,12 +114,10 @@ namespace mirevik
 			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged -= this.nupMFGDisc_ValueChanged;
 			((UltraNumericEditorBase)this.nupProfitPerc).ValueChanged -= this.nupProfitPerc_ValueChanged;
 			((UltraNumericEditorBase)this.txtList).ValueChanged -= this.txtList_ValueChanged;
-			bool flag = Versioned.IsNumeric(this.TextBoxEx1.Value);
-			if (flag)
+			if (Versioned.IsNumeric(this.TextBoxEx1.Value))
 			{
 				this.txtCustomerPrice.Value = Math.Round((decimal)Operators.MultiplyObject(Math.Round(this.txtCost.Value, 2), Operators.AddObject(1, Operators.DivideObject(this.TextBoxEx1.Value, 100))), 2);
-				bool flag2 = this.txtCustomerPrice.Value > 0m;
-				if (flag2)
+				if (this.txtCustomerPrice.Value > 0m)
 				{
 					this.nupProfitPerc.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCustomerPrice.Value, 2) * 100m;
 				}
@@ -146,8 +136,7 @@ namespace mirevik
 			((UltraNumericEditorBase)this.nupMFGDisc).ValueChanged -= this.nupMFGDisc_ValueChanged;
 			((UltraNumericEditorBase)this.nupProfitPerc).ValueChanged -= this.nupProfitPerc_ValueChanged;
 			((UltraNumericEditorBase)this.txtList).ValueChanged -= this.txtList_ValueChanged;
-			bool flag = this.txtCustomerPrice.Value > 0m;
-			if (flag)
+			if (this.txtCustomerPrice.Value > 0m)
 			{
 				this.nupProfitPerc.Value = (Math.Round(this.txtCustomerPrice.Value, 2) - Math.Round(this.txtCost.Value, 2)) / Math.Round(this.txtCustomerPrice.Value, 2) * 100m;
 				if (Math.Round(this.txtCost.Value, 2) != 0m)
@@ -164,21 +153,19 @@ namespace mirevik
 
 		private void txtSmall_EditorButtonClick(object sender, EditorButtonEventArgs e)
 		{
-			string text;
+			string buttonKey;
 			if (((e.Button == null) ? null : e.Button.Key) != null)
 			{
-				text = e.Button.Key;
+				buttonKey = e.Button.Key;
 			}
 			else
 			{
-				text = "";
+				buttonKey = "";
 			}
-			string b = text;
-			bool flag = b == "Clear";
-			if (flag)
+			string b = buttonKey;
+			if (b == "Clear")
 			{
-				bool flag2 = DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you want to permanently clear this picture?", "Picture Removal Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes;
-				if (flag2)
+				if (DevExpress.XtraEditors.XtraMessageBox.Show("Are you sure you want to permanently clear this picture?", "Picture Removal Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 				{
 					using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
 					{
@@ -198,12 +185,10 @@ namespace mirevik
 			}
 			else
 			{
-				bool flag3 = b == "Browse";
-				if (flag3)
+				if (b == "Browse")
 				{
 					this.LoadPicSmall.ShowDialog();
-					bool flag4 = Operators.CompareString(this.LoadPicSmall.FileName, "", false) > 0;
-					if (flag4)
+					if (Operators.CompareString(this.LoadPicSmall.FileName, "", false) > 0)
 					{
 						this.smallPic.Image = Image.FromFile(this.LoadPicSmall.FileName);
 						this.txtSmall.Text = this.LoadPicSmall.FileName;
@@ -211,11 +196,9 @@ namespace mirevik
 				}
 				else
 				{
-					bool flag5 = b == "Apply";
-					if (flag5)
+					if (b == "Apply")
 					{
-						bool flag6 = Operators.CompareString(this.LoadPicSmall.FileName, "", false) > 0;
-						if (flag6)
+						if (Operators.CompareString(this.LoadPicSmall.FileName, "", false) > 0)
 						{
 							using (System.Data.SqlClient.SqlConnection sqlConnection2 = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
 							{
@@ -242,21 +225,19 @@ namespace mirevik
 
 		private void txtLarge_EditorButtonClick(object sender, EditorButtonEventArgs e)
 		{
-			string text;
+			string buttonKey;
 			if (((e.Button == null) ? null : e.Button.Key) != null)
 			{
-				text = e.Button.Key;
+				buttonKey = e.Button.Key;
 			}
 			else
 			{
-				text = "";
+				buttonKey = "";
 			}
-			string b = text;
-			bool flag = b == "Clear";
-			if (flag)
+			string b = buttonKey;
+			if (b == "Clear")
 			{
-				bool flag2 = Interaction.MsgBox("Are you sure you want to permanently clear this picture?", MsgBoxStyle.YesNo, "Picture Removal Confirmation") == MsgBoxResult.Yes;
-				if (flag2)
+				if (Interaction.MsgBox("Are you sure you want to permanently clear this picture?", MsgBoxStyle.YesNo, "Picture Removal Confirmation") == MsgBoxResult.Yes)
 				{
 					using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
 					{
@@ -276,12 +257,10 @@ namespace mirevik
 			}
 			else
 			{
-				bool flag3 = b == "Browse";
-				if (flag3)
+				if (b == "Browse")
 				{
 					this.LoadPicLarge.ShowDialog();
-					bool flag4 = this.LoadPicLarge.FileName != "";
-					if (flag4)
+					if (this.LoadPicLarge.FileName != "")
 					{
 						this.largePic.Image = Image.FromFile(this.LoadPicLarge.FileName);
 						this.txtLarge.Text = this.LoadPicLarge.FileName;
@@ -289,11 +268,9 @@ namespace mirevik
 				}
 				else
 				{
-					bool flag5 = b == "Apply";
-					if (flag5)
+					if (b == "Apply")
 					{
-						bool flag6 = this.LoadPicLarge.FileName != "";
-						if (flag6)
+						if (this.LoadPicLarge.FileName != "")
 						{
 							using (System.Data.SqlClient.SqlConnection sqlConnection2 = new System.Data.SqlClient.SqlConnection(Functions.ADONet))
 							{
@@ -320,18 +297,18 @@ namespace mirevik
 		private byte[] FileToByteArray(string fileName)
 		{
 			FileSystem.FileOpen(1, fileName, OpenMode.Binary, OpenAccess.Read, OpenShare.Shared, -1);
-			byte[] array = new byte[(int)(FileSystem.LOF(1) + 1L)];
+			byte[] fileBytes = new byte[(int)(FileSystem.LOF(1) + 1L)];
 			int num = 0;
 			while (!FileSystem.EOF(1))
 			{
-				FileSystem.FileGet(1, ref array[num], -1L);
+				FileSystem.FileGet(1, ref fileBytes[num], -1L);
 				num++;
 			}
 			FileSystem.FileClose(new int[]
 			{
 			1
 			});
-			return array;
+			return fileBytes;
 		}
 
 		
