@@ -41,8 +41,7 @@ namespace mirevik
 		{
 			try
 			{
-				bool flag = disposing && this.components != null;
-				if (flag)
+				if (disposing && this.components != null)
 				{
 					this.components.Dispose();
 				}
@@ -137,16 +136,14 @@ namespace mirevik
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				bool flag = this._RouteGrid != null;
-				if (flag)
+				if (this._RouteGrid != null)
 				{
 					this._RouteGrid.AfterCellUpdate -= new CellEventHandler(this.RouteGrid_AfterCellUpdate);
 					this._RouteGrid.DoubleClickRow -= new DoubleClickRowEventHandler(this.RouteGrid_DoubleClickRow);
 					this._RouteGrid.KeyDown -= new KeyEventHandler(this.RouteGrid_KeyDown);
 				}
 				this._RouteGrid = value;
-				bool flag2 = this._RouteGrid != null;
-				if (flag2)
+				if (this._RouteGrid != null)
 				{
 					this._RouteGrid.AfterCellUpdate += new CellEventHandler(this.RouteGrid_AfterCellUpdate);
 					this._RouteGrid.DoubleClickRow += new DoubleClickRowEventHandler(this.RouteGrid_DoubleClickRow);
@@ -168,14 +165,11 @@ namespace mirevik
 
 		private void RouteGrid_AfterCellUpdate(object sender, CellEventArgs e)
 		{
-			bool flag = e.Cell.Value != DBNull.Value;
-			if (flag)
+			if (e.Cell.Value != DBNull.Value)
 			{
 				SqlCommand sqlCommand = new SqlCommand();
-				string text = e.Cell.Column.Key;
-				string columnKey = text;
-				bool flag2 = columnKey != null;
-				if (flag2)
+				string columnKey = e.Cell.Column.Key;
+				if (columnKey != null)
 				{
 					if (columnKey == "IsPublic")
 					{
@@ -195,14 +189,13 @@ namespace mirevik
 
 		private void RouteGrid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
 		{
-			string text = Conversions.ToString(e.Row.Cells["RoutePlanLink"].Value);
-			this.RetForm.WebBrowser1.Navigate(text);
+			string routePlanLink = Conversions.ToString(e.Row.Cells["RoutePlanLink"].Value);
+			this.RetForm.WebBrowser1.Navigate(routePlanLink);
 		}
 
 		private void RouteGrid_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.Delete && this.RouteGrid.Selected.Rows.Count > 0;
-			if (flag)
+			if (e.KeyCode == Keys.Delete && this.RouteGrid.Selected.Rows.Count > 0)
 			{
 				bool canDeletePublic = Globals.LoggedInUser.CheckRight("User Can Create and Delete Public Saved Route Plans");
 				foreach (UltraGridRow checkRow in this.RouteGrid.Selected.Rows)
@@ -214,8 +207,7 @@ namespace mirevik
 						return;
 					}
 				}
-				bool flag2 = Interaction.MsgBox("Are you sure you want to delete the selected Saved Route Plans?", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes;
-				if (flag2)
+				if (Interaction.MsgBox("Are you sure you want to delete the selected Saved Route Plans?", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes)
 				{
 					SqlCommand sqlCommand = new SqlCommand();
 					foreach (UltraGridRow row in this.RouteGrid.Selected.Rows)
@@ -232,8 +224,7 @@ namespace mirevik
 
 		private void UltraButton1_Click(object sender, EventArgs e)
 		{
-			bool flag = this.txtRouteName.TextLength > 0 && this.txtAddress.TextLength > 0;
-			if (flag)
+			if (this.txtRouteName.TextLength > 0 && this.txtAddress.TextLength > 0)
 			{
 				SqlCommand sqlCommand = new SqlCommand();
 				sqlCommand.CommandText = "Insert SavedRoutePlans(RouteName, RoutePlanLink, UserID, ForDate, RouteType,IsPublic) VALUES(@RouteName,@RoutePlanLink,@UserID,@ForDate,@RouteType,@IsPublic)";
