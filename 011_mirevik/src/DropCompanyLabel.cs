@@ -681,10 +681,9 @@ namespace mirevik
 		/// </summary>
 		public void CompanyAddress(int CompID)
 		{
-			bool flag = CompID > 0;
-			if (flag)
+			if (CompID > 0)
 			{
-				string text = null;
+				string labelText = null;
 				SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
 				SqlCommand sqlCommand = new SqlCommand();
 				sqlCommand.Connection = sqlConnection;
@@ -695,44 +694,44 @@ namespace mirevik
 				{
 					CorporateDivisionID = Conversions.ToInteger(sqlDataReader["CorporateDivisionID"]);
 					CompNm = Strings.RTrim(Conversions.ToString(sqlDataReader["CompanyName"]));
-										text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(sqlDataReader["CompanyName"], ""), "\r\n"));
+										labelText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(sqlDataReader["CompanyName"], ""), "\r\n"));
 										// Concatenating with "" turns DBNull into "", so "> ''"
 										// means the column is present and non-empty.
 										if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Operators.ConcatenateObject(sqlDataReader["LocationName"], (object)""), (object)"", false)))
 					{
-												text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(text, sqlDataReader["LocationName"]), ""), "\r\n"));
+												labelText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(labelText, sqlDataReader["LocationName"]), ""), "\r\n"));
 					}
 										// Example of the finished text: "Name\r\nSite\r\n1 Road,
 										// Unit 2\r\nCity, ST 12345\r\nPhone : 555". Empty optional
 										// parts and their line breaks are left out.
-										text = Conversions.ToString(text + Operators.ConcatenateObject(sqlDataReader["Address"], "")?.ToString());
+										labelText = Conversions.ToString(labelText + Operators.ConcatenateObject(sqlDataReader["Address"], "")?.ToString());
 										if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Operators.ConcatenateObject(sqlDataReader["Address2"], (object)""), (object)"", false)))
 										{
 												// Address2 goes on the same line after ", ". Either
 												// way the line ends here, so city, state and zip
 												// always start a new line.
-												text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(text + ", ", sqlDataReader["Address2"]), ""), "\r\n"));
+												labelText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(labelText + ", ", sqlDataReader["Address2"]), ""), "\r\n"));
 										}
 										else
 										{
-											text += "\r\n";
+											labelText += "\r\n";
 										}
 					State = Conversions.ToString(sqlDataReader["State"]);
 					zCode.ZipCodeID = Conversions.ToInteger(sqlDataReader["ZipCodeID"]);
 					// City, state and zip text are read from zCode after its ZipCodeID is set from
 					// the row.
-					text = text + zCode.City + ", " + zCode.State + " " + zCode.ZipCodeAsText;
+					labelText = labelText + zCode.City + ", " + zCode.State + " " + zCode.ZipCodeAsText;
 										if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Operators.ConcatenateObject(sqlDataReader["MainPhone"], (object)""), (object)"", false)))
 										{
-												text = Conversions.ToString(text + Operators.ConcatenateObject(Operators.ConcatenateObject("\r\nPhone : ", sqlDataReader["mainPhone"]), "")?.ToString());
+												labelText = Conversions.ToString(labelText + Operators.ConcatenateObject(Operators.ConcatenateObject("\r\nPhone : ", sqlDataReader["mainPhone"]), "")?.ToString());
 										}
 										if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Operators.ConcatenateObject(sqlDataReader["MainFax"], (object)""), (object)"", false)))
 										{
-												text = Conversions.ToString(text + Operators.ConcatenateObject(Operators.ConcatenateObject("\r\nFax : ", sqlDataReader["mainFax"]), "")?.ToString());
+												labelText = Conversions.ToString(labelText + Operators.ConcatenateObject(Operators.ConcatenateObject("\r\nFax : ", sqlDataReader["mainFax"]), "")?.ToString());
 										}
 										if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Operators.ConcatenateObject(sqlDataReader["TollFree"], (object)""), (object)"", false)))
 										{
-												text = Conversions.ToString(text + Operators.ConcatenateObject(Operators.ConcatenateObject("\r\nToll Free : ", sqlDataReader["TollFree"]), "")?.ToString());
+												labelText = Conversions.ToString(labelText + Operators.ConcatenateObject(Operators.ConcatenateObject("\r\nToll Free : ", sqlDataReader["TollFree"]), "")?.ToString());
 										}
 					Lat = Conversions.ToString(Operators.ConcatenateObject(sqlDataReader["Lat"], ""));
 					Lng = Conversions.ToString(Operators.ConcatenateObject(sqlDataReader["Lng"], ""));
@@ -793,7 +792,7 @@ namespace mirevik
 				sqlDataReader.Close();
 				sqlConnection.Close();
 				((Control)Label17).Tag = CompID;
-				((Control)Label17).Text = text;
+				((Control)Label17).Text = labelText;
 					// The user's map start is stored only on the first assignment, when the label
 					// goes from no company to a company. Later changes go through ChangeCompany.
 					if (RecordType == "User Starting Location" & oldRecordID == 0)
@@ -884,14 +883,14 @@ namespace mirevik
 		/// </summary>
 		private void UltraButton1_Click(object sender, EventArgs e)
 		{
-			string text = ((Control)Label17).Text;
-			if (!string.IsNullOrEmpty(text))
-				Clipboard.SetText(text);
+			string labelText = ((Control)Label17).Text;
+			if (!string.IsNullOrEmpty(labelText))
+				Clipboard.SetText(labelText);
 		}
 
 		private void Label17_DragDrop(object sender, DragEventArgs e)
 		{
-			int num = 0;
+			int droppedCompanyID = 0;
 			if (e.Data.GetDataPresent(DataFormats.Text))
 			{
 					// A text drag carries a numeric ID followed by a three-letter kind. Val reads
@@ -899,12 +898,12 @@ namespace mirevik
 					switch (Strings.Right(Conversions.ToString(e.Data.GetData(DataFormats.Text, true)), 3) ?? "")
 				{
 					case "cmp":
-						num = (int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true)));
+						droppedCompanyID = (int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true)));
 						break;
 					case "cnt":
 					{
 						PassContactID = (int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true)));
-						num = subs.GetCompanyIDFromContact((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true))));
+						droppedCompanyID = subs.GetCompanyIDFromContact((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true))));
 						((Control)txtBillToAttention).Text = subs.GetContactTitle((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true))));
 						if (ParentID > 0)
 						{
@@ -918,7 +917,7 @@ namespace mirevik
 					{
 						int contactID = subs.GetContactIDFromSalesLead((int)Math.Round(Conversion.Val(e.Data.GetData(DataFormats.Text, true))));
 						PassContactID = contactID;
-						num = subs.GetCompanyIDFromContact(contactID);
+						droppedCompanyID = subs.GetCompanyIDFromContact(contactID);
 						((Control)txtBillToAttention).Text = subs.GetContactTitle(contactID);
 						if (ParentID > 0)
 						{
@@ -942,23 +941,23 @@ namespace mirevik
 						while (enumerator.MoveNext())
 						{
 							Infragistics.Win.UltraWinTree.UltraTreeNode current = enumerator.Current;
-							bool flag = false;
-							bool flag2 = false;
+							bool companyDropped = false;
+							bool contactDropped = false;
 							switch (Functions.PublicDragType)
 							{
 								case DragRecordType.Company:
 								{
 									CompanyNode item = (CompanyNode)selectedNodesCollection[0];
-									num = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(((Infragistics.Shared.SubObjectBase)item).Tag));
+									droppedCompanyID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(((Infragistics.Shared.SubObjectBase)item).Tag));
 									((Control)txtBillToAttention).Text = "";
-									flag = true;
+									companyDropped = true;
 									break;
 								}
 								case DragRecordType.Contact:
 								{
 									ContactNode item2 = (ContactNode)selectedNodesCollection[0];
 									PassContactID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(((Infragistics.Shared.SubObjectBase)item2).Tag));
-									num = item2.CompanyID;
+									droppedCompanyID = item2.CompanyID;
 									int contactID2 = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(((Infragistics.Shared.SubObjectBase)item2).Tag));
 									if (((Control)txtBillToAttention).Visible)
 									{
@@ -968,13 +967,13 @@ namespace mirevik
 											UpdateAttention();
 										}
 									}
-									flag2 = true;
+									contactDropped = true;
 									break;
 								}
 							}
-							if (!flag)
+							if (!companyDropped)
 							{
-								if (flag2)
+								if (contactDropped)
 								{
 									break;
 								}
@@ -1004,11 +1003,11 @@ namespace mirevik
 					switch (Functions.PublicDragType)
 					{
 						case DragRecordType.Company:
-							num = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow.Cells["CompanyID"].Value));
+							droppedCompanyID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow.Cells["CompanyID"].Value));
 							break;
 						case DragRecordType.Contact:
 						{
-							num = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow.Cells["CompanyID"].Value));
+							droppedCompanyID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow.Cells["CompanyID"].Value));
 							int contactID2 = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow.Cells["ContactID"].Value));
 							PassContactID = contactID2;
 							if (((Control)txtBillToAttention).Visible)
@@ -1019,7 +1018,7 @@ namespace mirevik
 						}
 						case DragRecordType.Lead:
 						{
-							num = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow.Cells["CompanyID"].Value));
+							droppedCompanyID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow.Cells["CompanyID"].Value));
 							int contactID2 = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow.Cells["ContactID"].Value));
 							PassContactID = contactID2;
 							if (((Control)txtBillToAttention).Visible)
@@ -1049,12 +1048,12 @@ namespace mirevik
 									RuntimeHelpers.GetObjectValue(enumerator2.Value);
 								if (Functions.PublicDragType == DragRecordType.Company)
 								{
-									num = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(enumerator2.Key));
+									droppedCompanyID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(enumerator2.Key));
 									break;
 								}
 								if (Functions.PublicDragType == DragRecordType.Lead)
 								{
-									num = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow2.Cells["CompanyID"].Value));
+									droppedCompanyID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow2.Cells["CompanyID"].Value));
 									int contactID3 = (PassContactID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow2.Cells["ContactID"].Value)));
 									((Control)txtBillToAttention).Text = subs.GetContactTitle(Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow2.Cells["ContactID"].Value)));
 									if (ParentID > 0)
@@ -1065,7 +1064,7 @@ namespace mirevik
 								}
 								if (Functions.PublicDragType == DragRecordType.Contact)
 								{
-									num = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow2.Cells["CompanyID"].Value));
+									droppedCompanyID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow2.Cells["CompanyID"].Value));
 									int contactID3 = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow2.Cells["ContactID"].Value));
 									PassContactID = contactID3;
 									((Control)txtBillToAttention).Text = subs.GetContactTitle(Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ultraGridRow2.Cells["ContactID"].Value)));
@@ -1078,11 +1077,11 @@ namespace mirevik
 							}
 							else if (Functions.PublicDragType == DragRecordType.Company)
 							{
-								num = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(enumerator2.Key));
+								droppedCompanyID = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(enumerator2.Key));
 							}
 							else if (Functions.PublicDragType == DragRecordType.Contact)
 							{
-								num = ((ContactNode)RuntimeHelpers.GetObjectValue(enumerator2.Value)).CompanyID;
+								droppedCompanyID = ((ContactNode)RuntimeHelpers.GetObjectValue(enumerator2.Value)).CompanyID;
 								int contactID3 = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(((Infragistics.Shared.SubObjectBase)(ContactNode)RuntimeHelpers.GetObjectValue(enumerator2.Value)).Tag));
 								PassContactID = contactID3;
 								((Control)txtBillToAttention).Text = ((ContactNode)RuntimeHelpers.GetObjectValue(enumerator2.Value)).ContactName;
@@ -1104,11 +1103,11 @@ namespace mirevik
 			}
 			// Drops that produce no positive company ID do nothing further. Any attention text
 			// already saved above stays saved.
-			if (num > 0)
+			if (droppedCompanyID > 0)
 			{
 				if (ParentID > 0)
 				{
-					if (RecordID > 0 && RecordID != num)
+					if (RecordID > 0 && RecordID != droppedCompanyID)
 					{
 						// Choosing No keeps the current company, even though the attention may
 						// already have been written by the branches above.
@@ -1116,11 +1115,11 @@ namespace mirevik
 						{
 							return;
 						}
-						RecordID = num;
+						RecordID = droppedCompanyID;
 						ChangeCompany();
 					}
 				}
-				RecordID = num;
+				RecordID = droppedCompanyID;
 			}
 		}
 
