@@ -122,7 +122,7 @@ namespace mirevik {
         }
 
         private void btnSave_Click(object sender, EventArgs e) {
-            object obj;
+            object mergeFieldName;
             // Printing is refused when the location text is blank or the quantity is zero. No
             // pallets are inserted in either case.
             if (Conversions.ToBoolean(Operators.OrObject(string.IsNullOrEmpty(this.cboFarms.Text), Operators.ConditionalCompareObjectEqual(this.txtBoxQty.Value, 0, false)))) {
@@ -132,16 +132,16 @@ namespace mirevik {
                 SqlCommand sqlCommand = new SqlCommand(string.Empty, sqlConnection);
                 sqlConnection.Open();
                 sqlCommand.CommandTimeout = 22000;
-                string text = null;
-                string[] array;
+                string palletIdList = null;
+                string[] palletIds;
                 checked {
                     // The quantity is reduced by one because the loop bound is inclusive. For
-                    // example, 3 labels gives num2 = 2, so the loop runs for 0, 1 and 2 and
+                    // example, 3 labels gives lastPalletIndex = 2, so the loop runs for 0, 1 and 2 and
                     // inserts three pallets. A quantity above the short range fails the conversion
                     // instead of wrapping.
-                    short num2 = Conversions.ToShort(Operators.SubtractObject(this.txtBoxQty.Value, 1));
+                    short lastPalletIndex = Conversions.ToShort(Operators.SubtractObject(this.txtBoxQty.Value, 1));
                     short num3 = 0;
-                    while (num3 <= num2) {
+                    while (num3 <= lastPalletIndex) {
                         // The parameters are cleared on every pass because the same command object
                         // is reused for each insert.
                         sqlCommand.CommandText = "Insert Pallets(UserID, LocationID) VALUES(@UserID, @LocationID); Select @@Identity";
@@ -152,14 +152,14 @@ namespace mirevik {
                         // Each insert returns its new identity, and the identities build up as a
                         // comma list such as "101,102,103,". This same string is later used as the
                         // IN list that marks the pallets as printed.
-                        text = text + Conversions.ToString(Operators.ConcatenateObject(sqlCommand.ExecuteScalar(), ","));
+                        palletIdList = palletIdList + Conversions.ToString(Operators.ConcatenateObject(sqlCommand.ExecuteScalar(), ","));
                         num3 += 1;
                     }
-                    if (!string.IsNullOrEmpty(text)) {
+                    if (!string.IsNullOrEmpty(palletIdList)) {
                         // Drops the trailing comma so the split yields no empty entry. For
                         // example, "101,102," becomes ["101","102"].
-                        text = text.TrimEnd(new char[] { ',' });
-                        array = text.Split(new char[] { ',' });
+                        palletIdList = palletIdList.TrimEnd(new char[] { ',' });
+                        palletIds = palletIdList.Split(new char[] { ',' });
                     } else {
                         // This branch is reached only if no insert produced an identity. In that
                         // case nothing is printed and the connection is closed.
@@ -174,11 +174,11 @@ namespace mirevik {
                 application.Visible = true;
                 Microsoft.Office.Interop.Word.Documents documents = application.Documents;
                 // The label template is loaded from the application's startup folder.
-                object obj3 = Application.StartupPath + "\\TableBarcodes.dot";
+                object templatePath = Application.StartupPath + "\\TableBarcodes.dot";
                 object missing = Type.Missing;
                 object missing2 = Type.Missing;
                 object missing3 = Type.Missing;
-                documents.Add(ref obj3, ref missing, ref missing2, ref missing3);
+                documents.Add(ref templatePath, ref missing, ref missing2, ref missing3);
                 application.Activate();
                 VBMath.Randomize();
                 if (application.ActiveWindow.View.SplitSpecial == Microsoft.Office.Interop.Word.WdSpecialPane.wdPaneNone) {
@@ -191,21 +191,21 @@ namespace mirevik {
                     // Rnd returns a value in [0, 1), so the merge file name is a whole number from
                     // 1 to 14923. Randomize is called beforehand so that separate runs do not
                     // repeat the same sequence.
-                    int num5 = (int)Math.Round(Conversion.Int(VBMath.Rnd() * 14923f + 1f));
+                    int mergeFileNumber = (int)Math.Round(Conversion.Int(VBMath.Rnd() * 14923f + 1f));
                     // File number 1 is used for the data file, which has a header row of field
                     // names followed by one row per pallet. Its Merging folder must already exist
                     // under the user's application-data folder.
-                    FileSystem.FileOpen(1, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Merging\\" + num5.ToString() + ".txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
+                    FileSystem.FileOpen(1, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Merging\\" + mergeFileNumber.ToString() + ".txt", OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
                     FileSystem.Write(1, new object[] { "bcode" });
                     FileSystem.Write(1, new object[] { "tnm" });
                     FileSystem.WriteLine(1, new object[0]);
-                    short num6 = (short)(array.Length - 1);
+                    short lastIdIndex = (short)(palletIds.Length - 1);
                     short num3 = 0;
-                    while (num3 <= num6) {
+                    while (num3 <= lastIdIndex) {
                         // The first column holds the pallet id wrapped in the prefix and suffix
                         // the label template expects. The second column holds the bare id.
-                        FileSystem.Write(1, new object[] { "!012" + array[(int)num3] + "!" });
-                        FileSystem.Write(1, new object[] { array[(int)num3] });
+                        FileSystem.Write(1, new object[] { "!012" + palletIds[(int)num3] + "!" });
+                        FileSystem.Write(1, new object[] { palletIds[(int)num3] });
                         FileSystem.WriteLine(1, new object[0]);
                         num3 += 1;
                     }
@@ -217,7 +217,7 @@ namespace mirevik {
                     }
                     application.ActiveDocument.MailMerge.MainDocumentType = Microsoft.Office.Interop.Word.WdMailMergeMainDocType.wdFormLetters;
                     Microsoft.Office.Interop.Word.MailMerge mailMerge = application.ActiveDocument.MailMerge;
-                    string text2 = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Merging\\" + num5.ToString() + ".txt";
+                    string mergeFilePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\emanage\\Merging\\" + mergeFileNumber.ToString() + ".txt";
                     object missing4 = Type.Missing;
                     object missing5 = Type.Missing;
                     object missing6 = Type.Missing;
@@ -235,15 +235,15 @@ namespace mirevik {
                     object missing18 = Type.Missing;
                     // The data source is the file just closed, so it must be fully written and
                     // released before this call.
-                    mailMerge.OpenDataSource(text2, ref missing4, ref missing5, ref missing6, ref missing7, ref missing8, ref missing9, ref missing10, ref missing11, ref missing12, ref missing13, ref missing14, ref missing15, ref missing16, ref missing17, ref missing18);
+                    mailMerge.OpenDataSource(mergeFilePath, ref missing4, ref missing5, ref missing6, ref missing7, ref missing8, ref missing9, ref missing10, ref missing11, ref missing12, ref missing13, ref missing14, ref missing15, ref missing16, ref missing17, ref missing18);
                     application.ActiveDocument.MailMerge.EditMainDocument();
                     // The template holds the literal words bcode and tnm as placeholders. Each
                     // whole-word match is replaced with a merge field of the same name. Find stops
                     // at the end of the document rather than wrapping, so the loop ends after the
                     // last placeholder and never meets the names shown by the inserted fields.
-                    obj = "bcode";
+                    mergeFieldName = "bcode";
                     selection.Find.ClearFormatting();
-                    selection.Find.Text = (string)obj;
+                    selection.Find.Text = (string)mergeFieldName;
                     selection.Find.Forward = true;
                     selection.Find.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindStop;
                     selection.Find.Format = false;
@@ -253,12 +253,12 @@ namespace mirevik {
                     selection.Find.MatchSoundsLike = false;
                     selection.Find.MatchAllWordForms = false;
                     while (selection.Find.Execute(ref missing17, ref missing16, ref missing15, ref missing14, ref missing13, ref missing12, ref missing11, ref missing10, ref missing9, ref missing8, ref missing7, ref missing6, ref missing5, ref missing4, ref missing18)) {
-                        application.ActiveDocument.MailMerge.Fields.Add(selection.Range, (string)obj);
+                        application.ActiveDocument.MailMerge.Fields.Add(selection.Range, (string)mergeFieldName);
                     }
-                    obj = "tnm";
+                    mergeFieldName = "tnm";
                     selection.HomeKey(Microsoft.Office.Interop.Word.WdUnits.wdStory);
                     selection.Find.ClearFormatting();
-                    selection.Find.Text = (string)obj;
+                    selection.Find.Text = (string)mergeFieldName;
                     selection.Find.Forward = true;
                     selection.Find.Wrap = Microsoft.Office.Interop.Word.WdFindWrap.wdFindStop;
                     selection.Find.Format = false;
@@ -268,23 +268,23 @@ namespace mirevik {
                     selection.Find.MatchSoundsLike = false;
                     selection.Find.MatchAllWordForms = false;
                     while (selection.Find.Execute(ref missing4, ref missing5, ref missing6, ref missing7, ref missing8, ref missing9, ref missing10, ref missing11, ref missing12, ref missing13, ref missing14, ref missing15, ref missing16, ref missing17, ref missing18)) {
-                        application.ActiveDocument.MailMerge.Fields.Add(selection.Range, (string)obj);
+                        application.ActiveDocument.MailMerge.Fields.Add(selection.Range, (string)mergeFieldName);
                     }
                     Microsoft.Office.Interop.Word.MailMerge mailMerge2 = application.ActiveDocument.MailMerge;
                     mailMerge2.Destination = Microsoft.Office.Interop.Word.WdMailMergeDestination.wdSendToNewDocument;
                     mailMerge2.MailAddressFieldName = string.Empty;
                     mailMerge2.SuppressBlankLines = true;
-                    object obj5;
+                    object pause;
                     Microsoft.Office.Interop.Word.MailMergeDataSource dataSource = mailMerge2.DataSource;
                     // The merge starts at the first record, which is the first pallet, because the
                     // header row supplies the field names.
                     dataSource.FirstRecord = 1;
                     dataSource.LastRecord = -16;
-                    obj5 = false;
-                    mailMerge2.Execute(ref obj5);
+                    pause = false;
+                    mailMerge2.Execute(ref pause);
                     // The printed flag is set only after the merge has executed. If Word throws
                     // earlier, the pallets stay in the table unmarked.
-                    sqlCommand.CommandText = "Update Pallets set printed = 1 where palletid in (" + text + ")";
+                    sqlCommand.CommandText = "Update Pallets set printed = 1 where palletid in (" + palletIdList + ")";
                     sqlCommand.ExecuteNonQuery();
                     sqlConnection.Close();
                 }
@@ -357,8 +357,8 @@ namespace mirevik {
             // A proposal must be chosen first. Otherwise the user is prompted and the form stays
             // open.
             if (this.cboProposalList.EditValue != null) {
-                string text = Conversions.ToString(this.cboProposalList.EditValue);
-                subs.OpenReport("ServiceAgreementProposal", em7User.CurrentUser.UserID.ToString(), text, this._serviceAgreementID.ToString(), "Service Proposal " + text, "Service Proposal " + text);
+                string selectedProposal = Conversions.ToString(this.cboProposalList.EditValue);
+                subs.OpenReport("ServiceAgreementProposal", em7User.CurrentUser.UserID.ToString(), selectedProposal, this._serviceAgreementID.ToString(), "Service Proposal " + selectedProposal, "Service Proposal " + selectedProposal);
                 // After the report opens, the hosting form is disposed, which closes this panel as
                 // well.
                 base.ParentForm.Dispose();
