@@ -688,9 +688,8 @@ namespace mirevik
 			if (this.BudgetGrid.Selected.Rows.Count == 1)
 			{
 				// Any answer other than No goes ahead with the delete.
-				short num = (short)Interaction.MsgBox("Are you sure you want to delete the selected budget?", MsgBoxStyle.YesNo, "Confirm Deletion");
-				short num2 = num;
-				if (num2 != (short)MsgBoxResult.No)
+				short answer = (short)Interaction.MsgBox("Are you sure you want to delete the selected budget?", MsgBoxStyle.YesNo, "Confirm Deletion");
+				if (answer != (short)MsgBoxResult.No)
 				{
 					SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
 					SqlCommand sqlCommand = new SqlCommand();
@@ -885,11 +884,11 @@ namespace mirevik
 			SqlCommand sqlCommand = new SqlCommand();
 			sqlCommand.Connection = sqlConnection;
 			sqlConnection.Open();
-			foreach (string text in ids)
+			foreach (string projectServiceId in ids)
 			{
 				sqlCommand.Parameters.Clear();
 				sqlCommand.CommandText = "DeleteBudgetService @ProjectServiceID, @User";
-				sqlCommand.Parameters.AddWithValue("@ProjectServiceID", text);
+				sqlCommand.Parameters.AddWithValue("@ProjectServiceID", projectServiceId);
 				sqlCommand.Parameters.AddWithValue("@User", em7User.CurrentUser.FullName);
 				sqlCommand.ExecuteNonQuery();
 			}
@@ -1090,15 +1089,15 @@ namespace mirevik
 			sqlCommand.Connection = sqlConnection;
 			sqlConnection.Open();
 			sqlCommand.CommandText = "GetTaxRate " + this._projectID.ToString();
-			object obj = sqlCommand.ExecuteScalar();
-			if (obj == DBNull.Value || obj == null)
+			object projectTaxRate = sqlCommand.ExecuteScalar();
+			if (projectTaxRate == DBNull.Value || projectTaxRate == null)
 			{
-				obj = 0;
+				projectTaxRate = 0;
 			}
 			sqlConnection.Close();
 			// This reads the selected budget row directly, so a budget must be selected when the
 			// button is clicked.
-			BillingBudgetTemplate billingBudgetTemplate = new BillingBudgetTemplate(Conversions.ToInteger(this.BudgetGrid.Selected.Rows[0].Cells["ProjectBudgetID"].Value), Conversions.ToSingle(obj));
+			BillingBudgetTemplate billingBudgetTemplate = new BillingBudgetTemplate(Conversions.ToInteger(this.BudgetGrid.Selected.Rows[0].Cells["ProjectBudgetID"].Value), Conversions.ToSingle(projectTaxRate));
 			subs.AddV7ToolWindow(billingBudgetTemplate, "Billable Time Budget Template", null);
 			billingBudgetTemplate.TemplatesUpdated += new BillingBudgetTemplate.TemplatesUpdatedEventHandler(this.FowardLoadServiceTypes);
 		}
@@ -1187,9 +1186,9 @@ namespace mirevik
 			SqlCommand sqlCommand = new SqlCommand();
 			sqlCommand.Connection = sqlConnection;
 			sqlConnection.Open();
-			string text = null;
-			short num = (short)(parts.Length - 1);
-			for (short num2 = 0; num2 <= num; num2 += 1)
+			string usedPartNumbers = null;
+			short lastPartIndex = (short)(parts.Length - 1);
+			for (short num2 = 0; num2 <= lastPartIndex; num2 += 1)
 			{
 				if (parts[(int)num2] is TimeBillingPart)
 				{
@@ -1198,7 +1197,7 @@ namespace mirevik
 					{
 						// Names build up as "A, B, ". The trailing ", " is cut off below, which
 						// gives "A, B".
-						text = text + parts[(int)num2].PartNumber + ", ";
+						usedPartNumbers = usedPartNumbers + parts[(int)num2].PartNumber + ", ";
 					}
 					else
 					{
@@ -1209,10 +1208,10 @@ namespace mirevik
 			}
 			sqlConnection.Close();
 			// The message form appears only when at least one part was kept. When no part was
-			// kept, text stays null, which compares equal to the empty string.
-			if (Operators.CompareString(text, "", false) > 0)
+			// kept, usedPartNumbers stays null, which compares equal to the empty string.
+			if (Operators.CompareString(usedPartNumbers, "", false) > 0)
 			{
-				text = Strings.Mid(text, 1, text.Length - 2);
+				usedPartNumbers = Strings.Mid(usedPartNumbers, 1, usedPartNumbers.Length - 2);
 				Form form = new Form();
 				form.Size = new Size(200, 200);
 				form.FormBorderStyle = FormBorderStyle.FixedToolWindow;
@@ -1220,7 +1219,7 @@ namespace mirevik
 				RichTextBox richTextBox = new RichTextBox();
 				richTextBox.BorderStyle = BorderStyle.None;
 				richTextBox.Dock = DockStyle.Fill;
-				richTextBox.Text = "The following Parts could not be deleted because they have been used on this service.\r\n" + text + ".";
+				richTextBox.Text = "The following Parts could not be deleted because they have been used on this service.\r\n" + usedPartNumbers + ".";
 				form.Controls.Add(richTextBox);
 				form.ShowDialog(this);
 			}
@@ -1506,17 +1505,17 @@ namespace mirevik
 		{
 			if (this.BudgetGrid.Selected.Rows.Count > 0)
 			{
-				int num;
+				int projectQuoteId;
 				if (this.BudgetGrid.Selected.Rows[0].Cells["ProjectQuoteID"].Value != DBNull.Value)
 				{
-					num = Conversions.ToInteger(this.BudgetGrid.Selected.Rows[0].Cells["ProjectQuoteID"].Value);
+					projectQuoteId = Conversions.ToInteger(this.BudgetGrid.Selected.Rows[0].Cells["ProjectQuoteID"].Value);
 				}
 				else
 				{
-					num = 0;
+					projectQuoteId = 0;
 				}
-				int num2 = Conversions.ToInteger(this.BudgetGrid.Selected.Rows[0].Cells["ProjectBudgetID"].Value);
-				subs.AddV7ToolWindow(new ctlTandMQuote(num, num2, this._projectID, (ProjectMainForm)this.ParentForm, this), "Print Quote for Selected Budget", null);
+				int projectBudgetId = Conversions.ToInteger(this.BudgetGrid.Selected.Rows[0].Cells["ProjectBudgetID"].Value);
+				subs.AddV7ToolWindow(new ctlTandMQuote(projectQuoteId, projectBudgetId, this._projectID, (ProjectMainForm)this.ParentForm, this), "Print Quote for Selected Budget", null);
 			}
 		}
 
