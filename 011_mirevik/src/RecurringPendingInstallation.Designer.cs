@@ -1722,11 +1722,11 @@ namespace mirevik
                             return;
                         }
 
-                        var flag = true;
+                        var keepScheduling = true;
                         int occurences = Conversions.ToInteger(AxAeEntryBox4.Value);
                         DateTime holddate = StartTime;
                         holddate = holddate.AddDays(occurences);
-                        while (flag)
+                        while (keepScheduling)
                         {
                             try
                             {
@@ -1744,7 +1744,7 @@ namespace mirevik
                             }
                             catch
                             {
-                                flag = false;
+                                keepScheduling = false;
                             }
                         }
 
@@ -1798,12 +1798,12 @@ namespace mirevik
                             return;
                         }
 
-                        var flag = true;
+                        var keepScheduling = true;
                         DateTime holddate = StartTime;
                         holddate = StartTime.AddDays(1d);
                         while (holddate.DayOfWeek == DayOfWeek.Saturday | holddate.DayOfWeek == DayOfWeek.Sunday)
                             holddate = holddate.AddDays(1d);
-                        while (flag)
+                        while (keepScheduling)
                         {
                             try
                             {
@@ -1825,7 +1825,7 @@ namespace mirevik
                             }
                             catch
                             {
-                                flag = false;
+                                keepScheduling = false;
                             }
                         }
 
@@ -1993,17 +1993,17 @@ namespace mirevik
                         return;
                     }
 
-                    var flag = true;
+                    var keepScheduling = true;
                     int weeks = Conversions.ToInteger(AxAeEntryBox5.Value);
                     holddate = StartTime;
-                    while (flag)
+                    while (keepScheduling)
                     {
                         try
                         {
                             if (holddate > DateTime.Parse(Conversions.ToString(AxAeEntrybox18.Value)))
                             {
                                 Close();
-                                flag = false;
+                                keepScheduling = false;
                                 break;
                             }
 
@@ -2102,7 +2102,7 @@ namespace mirevik
                         }
                         catch
                         {
-                            flag = false;
+                            keepScheduling = false;
                         }
                     }
 
@@ -2199,8 +2199,8 @@ namespace mirevik
                             ok = false;
                         }
 
-                        var flag = true;
-                        while (flag)
+                        var keepScheduling = true;
+                        while (keepScheduling)
                         {
                             try
                             {
@@ -2229,7 +2229,7 @@ namespace mirevik
                             catch
                             {
                                 ok = false;
-                                flag = false;
+                                keepScheduling = false;
                             }
                         }
 
@@ -2516,8 +2516,8 @@ namespace mirevik
                             ok = false;
                         }
 
-                        var flag = true;
-                        while (flag)
+                        var keepScheduling = true;
+                        while (keepScheduling)
                         {
                             try
                             {
@@ -2546,7 +2546,7 @@ namespace mirevik
                             catch
                             {
                                 ok = false;
-                                flag = false;
+                                keepScheduling = false;
                             }
                         }
 
@@ -2630,8 +2630,8 @@ namespace mirevik
                             ok = false;
                         }
 
-                        var flag = true;
-                        while (flag)
+                        var keepScheduling = true;
+                        while (keepScheduling)
                         {
                             try
                             {
@@ -2658,7 +2658,7 @@ namespace mirevik
                             catch
                             {
                                 ok = false;
-                                flag = false;
+                                keepScheduling = false;
                             }
                         }
 
@@ -2902,8 +2902,8 @@ namespace mirevik
                             ok = false;
                         }
 
-                        var flag = true;
-                        while (flag)
+                        var keepScheduling = true;
+                        while (keepScheduling)
                         {
                             try
                             {
@@ -2932,7 +2932,7 @@ namespace mirevik
                             catch
                             {
                                 ok = false;
-                                flag = false;
+                                keepScheduling = false;
                             }
                         }
 
