@@ -307,9 +307,9 @@ namespace mirevik
                 // above leaves the document shared with no one. The checked block makes more than
                 // 32,767 checked items throw OverflowException, either on this cast or on the
                 // increment.
-                short num = (short)((int)CheckedListBox1.CheckedItems.Count - 1);
+                short lastCheckedIndex = (short)((int)CheckedListBox1.CheckedItems.Count - 1);
                 short num2 = 0;
-                while (num2 <= num)
+                while (num2 <= lastCheckedIndex)
                 {
                     sqlCommand.CommandText = "Insert SharedUserDocuments (DocumentID, UserID) VALUES (@DocumentID, @UserID)";
                     // The command still holds @DocumentID from the delete or the previous pass, so
@@ -359,9 +359,9 @@ namespace mirevik
             {
                 // For an empty list, Count - 1 is -1 and nothing is checked. The short index
                 // limits the list to 32,767 items before overflow.
-                short num = (short)((int)CheckedListBox1.Items.Count - 1);
+                short lastItemIndex = (short)((int)CheckedListBox1.Items.Count - 1);
                 short num2 = 0;
-                while (num2 <= num)
+                while (num2 <= lastItemIndex)
                 {
                     CheckedListBox1.SetItemChecked(num2, true);
                     num2 = (short)(num2 + 1);
@@ -374,9 +374,9 @@ namespace mirevik
             checked
             {
                 // Same bounds as Check All, but setting every item unchecked.
-                short num = (short)((int)CheckedListBox1.Items.Count - 1);
+                short lastItemIndex = (short)((int)CheckedListBox1.Items.Count - 1);
                 short num2 = 0;
-                while (num2 <= num)
+                while (num2 <= lastItemIndex)
                 {
                     CheckedListBox1.SetItemChecked(num2, false);
                     num2 = (short)(num2 + 1);
