@@ -49,13 +49,13 @@ namespace mirevik
 						oleDbConnection = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + AxAeEntryBox6.Text);
 						break;
 					case "Excel":
-						object obj2;
+						object headerSetting;
 						if (!CheckBox1.Checked) {
-							obj2 = "No";
+							headerSetting = "No";
 						} else {
-							obj2 = "Yes";
+							headerSetting = "Yes";
 						}
-						oleDbConnection = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + AxAeEntryBox6.Text + ";Extended Properties='Excel 8.0;HDR=" + Conversions.ToString(obj2) + ";'");
+						oleDbConnection = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + AxAeEntryBox6.Text + ";Extended Properties='Excel 8.0;HDR=" + Conversions.ToString(headerSetting) + ";'");
 						break;
 					}
 
@@ -79,8 +79,7 @@ namespace mirevik
 			case "Excel":
 				OpenFileDialog1.ShowDialog();
 				object fileName2;
-				object obj3 = OpenFileDialog1.FileName ?? "";
-				fileName2 = obj3;
+				fileName2 = OpenFileDialog1.FileName ?? "";
 				if ((string)fileName2 != "") {
 					AxAeEntryBox6.Text = OpenFileDialog1.FileName;
 					try {
@@ -131,35 +130,35 @@ namespace mirevik
 				cboMax.Items.Clear();
 				System.Data.DataTable dt = new System.Data.DataTable();
 				string schemaText = null;
-				int num = Strings.Len(OpenFileDialog1.FileName);
+				int scanPosition = Strings.Len(OpenFileDialog1.FileName);
 				string directory = null;
 				System.Data.OleDb.OleDbConnection selectConnection = null;
 				System.Data.OleDb.OleDbDataAdapter oleDbDataAdapter = null;
 				// Scans backwards for the last backslash. The directory is everything before it,
 				// with no trailing slash; for C:\data\parts.txt it is C:\data. It stays null when
 				// the file name has no backslash.
-				while (num >= 1) {
-					if (Strings.Mid(OpenFileDialog1.FileName, num, 1) == @"\") {
-						num--;
-						directory = Strings.Left(OpenFileDialog1.FileName, num);
+				while (scanPosition >= 1) {
+					if (Strings.Mid(OpenFileDialog1.FileName, scanPosition, 1) == @"\") {
+						scanPosition--;
+						directory = Strings.Left(OpenFileDialog1.FileName, scanPosition);
 						break;
 					}
-					num += -1;
+					scanPosition += -1;
 				}
 
 				switch (AxAeEntryBox1.Text) {
 				case "Text": {
 					// Conversions.ToString of a Boolean gives "True" or "False", which goes
 					// straight into the ColNameHeader setting.
-					string text = Conversions.ToString(CheckBox1.Checked);
+					string colNameHeader = Conversions.ToString(CheckBox1.Checked);
 					if (AxAeEntryBox2.Text == "Tab") {
 						// Jet's text driver reads schema.ini from the folder named as Data Source,
 						// so the settings for this file must sit beside it. The section header is
 						// the bare file name, the file path minus the folder and its leading
 						// backslash.
-						schemaText = "[" + Strings.Replace(Strings.Right(OpenFileDialog1.FileName, Strings.Len(OpenFileDialog1.FileName) - Strings.Len(directory)), @"\", "") + "]\r\nColNameHeader = " + text + "\r\nFormat = TabDelimited\r\nMaxScanRows = 25\r\nCharacterSet = OEM\r\n";
+						schemaText = "[" + Strings.Replace(Strings.Right(OpenFileDialog1.FileName, Strings.Len(OpenFileDialog1.FileName) - Strings.Len(directory)), @"\", "") + "]\r\nColNameHeader = " + colNameHeader + "\r\nFormat = TabDelimited\r\nMaxScanRows = 25\r\nCharacterSet = OEM\r\n";
 					} else {
-						schemaText = "[" + Strings.Replace(Strings.Right(OpenFileDialog1.FileName, Strings.Len(OpenFileDialog1.FileName) - Strings.Len(directory)), @"\", "") + "]\r\nColNameHeader = " + text + "\r\nFormat = Delimited(" + AxAeEntryBox2.Text + ")\r\nMaxScanRows = 25\r\nCharacterSet = OEM\r\n";
+						schemaText = "[" + Strings.Replace(Strings.Right(OpenFileDialog1.FileName, Strings.Len(OpenFileDialog1.FileName) - Strings.Len(directory)), @"\", "") + "]\r\nColNameHeader = " + colNameHeader + "\r\nFormat = Delimited(" + AxAeEntryBox2.Text + ")\r\nMaxScanRows = 25\r\nCharacterSet = OEM\r\n";
 					}
 
 					// Any schema.ini already in the folder is deleted and rewritten, so this
@@ -180,8 +179,7 @@ namespace mirevik
 				}
 				case "Access": {
 					object fileName;
-					object obj = AxAeEntryBox3.Text ?? "";
-					fileName = obj;
+					fileName = AxAeEntryBox3.Text ?? "";
 					if ((string)fileName != "") {
 						selectConnection = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + AxAeEntryBox6.Text);
 						oleDbDataAdapter = new System.Data.OleDb.OleDbDataAdapter("SElect * from [" + AxAeEntryBox3.Text + "]", selectConnection);
