@@ -141,7 +141,7 @@ namespace mirevik
 			{
 				stream = new FileStream(fileName, FileMode.Create, FileAccess.Write, FileShare.None);
 			}
-			string text = null;
+			string errorMessage = null;
 			try
 			{
 				if (load)
@@ -161,7 +161,7 @@ namespace mirevik
 			}
 			catch (Exception ex)
 			{
-				text = ex.Message;
+				errorMessage = ex.Message;
 			}
 			finally
 			{
@@ -170,11 +170,11 @@ namespace mirevik
 			}
 			// Errors from either direction end up here after the stream is closed. They are shown
 			// in one message, worded by the load flag.
-			if (text != null)
+			if (errorMessage != null)
 			{
-				string text2 = string.Format("An error occurred while {0} '{1}'.\r\n{2}", Interaction.IIf(load, "loading", "saving"), fileName, text);
-				string text3 = Conversions.ToString(Interaction.IIf(load, "Import", "Export"));
-				MessageBox.Show(this, text2, text3, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				string messageText = string.Format("An error occurred while {0} '{1}'.\r\n{2}", Interaction.IIf(load, "loading", "saving"), fileName, errorMessage);
+				string caption = Conversions.ToString(Interaction.IIf(load, "Import", "Export"));
+				MessageBox.Show(this, messageText, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
 
@@ -219,15 +219,15 @@ namespace mirevik
 				return "";
 			}
 			UltraListViewStateSpecificItemsCollectionBase.UltraListViewItemEnumerator ultraListViewItemEnumerator = this.lvwSalespeople.CheckedItems.GetEnumerator();
-			string text = null;
+			string salespersonFilter = null;
 			try
 			{
 				while (ultraListViewItemEnumerator.MoveNext())
 				{
 					UltraListViewItem item = ultraListViewItemEnumerator.Current;
-					text = string.Concat(new string[]
+					salespersonFilter = string.Concat(new string[]
 					{
-						text,
+						salespersonFilter,
 						"'",
 						Strings.Replace(item.Text, "'", "''", 1, -1, CompareMethod.Binary),
 						"',"
@@ -241,16 +241,16 @@ namespace mirevik
 					((IDisposable)ultraListViewItemEnumerator).Dispose();
 				}
 			}
-			if (!string.IsNullOrEmpty(text))
+			if (!string.IsNullOrEmpty(salespersonFilter))
 			{
-				text = text.TrimEnd(new char[]
+				salespersonFilter = salespersonFilter.TrimEnd(new char[]
 				{
 					','
 				});
 				// Only checked salespeople reach here, and the trailing comma is already trimmed.
-				text = " and ServiceTicketID in (Select ServiceTicketID from projectsalespeople where salesperson in (" + text + ") and serviceticketid is not null) ";
+				salespersonFilter = " and ServiceTicketID in (Select ServiceTicketID from projectsalespeople where salesperson in (" + salespersonFilter + ") and serviceticketid is not null) ";
 			}
-			return text;
+			return salespersonFilter;
 		}
 
 		public void ReloadCalendar()
