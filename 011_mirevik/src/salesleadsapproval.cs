@@ -336,16 +336,16 @@ namespace mirevik
 		private void cboAssignTo_EditorButtonClick(object sender, EditorButtonEventArgs e)
 		{
 			string text = null;
-			string text2 = null;
+			string companyIdList = null;
 			ArrayList arrayList = new ArrayList();
 			foreach (UltraGridRow row in LeadGrid.Selected.Rows)
 			{
 				if (row.IsDataRow)
 				{
 					text = Conversions.ToString(text + Conversions.ToString(Operators.ConcatenateObject(row.Cells["SalesLeadID"].Value, (object)",")));
-					text2 = Conversions.ToString(text2 + Conversions.ToString(Operators.ConcatenateObject(row.Cells["CompanyID"].Value, (object)",")));
+					companyIdList = Conversions.ToString(companyIdList + Conversions.ToString(Operators.ConcatenateObject(row.Cells["CompanyID"].Value, (object)",")));
 					// Companies are deduplicated here so a company with several selected leads
-					// gets only one insert. The ID string in text2 keeps duplicates, which are
+					// gets only one insert. The ID string in companyIdList keeps duplicates, which are
 					// harmless inside the IN list.
 					if (!arrayList.Contains(row.Cells["CompanyID"].Value))
 					{
@@ -371,7 +371,7 @@ namespace mirevik
 				// add the new link alongside the existing ones.
 				if (em7User.CurrentUser.CustomizationType == 2)
 				{
-					text = "DELETE FROM CompanySalesPeople WHERE CompanyID IN (" + text2.Substring(0, text2.Length - 1) + ")";
+					text = "DELETE FROM CompanySalesPeople WHERE CompanyID IN (" + companyIdList.Substring(0, companyIdList.Length - 1) + ")";
 					sqlCommand.CommandText = text;
 					sqlCommand.ExecuteNonQuery();
 				}
@@ -379,8 +379,8 @@ namespace mirevik
 				// @CompanyID is added once and only its value changes on each pass.
 				SqlParameter companyParameter = sqlCommand.Parameters.AddWithValue("@CompanyID", DBNull.Value);
 				int index = 0;
-				int num = arrayList.Count - 1;
-				while (index <= num)
+				int lastCompanyIndex = arrayList.Count - 1;
+				while (index <= lastCompanyIndex)
 				{
 					text = "INSERT INTO CompanySalesPeople (CompanyID, Salesperson) VALUES (@CompanyID, @SalesPerson)";
 					companyParameter.Value = arrayList[index] ?? DBNull.Value;
