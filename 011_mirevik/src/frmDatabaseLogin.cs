@@ -708,17 +708,17 @@ namespace mirevik
             try
             {
                 int dc = frmDatabaseLogin.CreateDC("DISPLAY", "", "", "");
-                int num1 = frmDatabaseLogin.CreateCompatibleDC(dc);
+                int memoryDc = frmDatabaseLogin.CreateCompatibleDC(dc);
                 FW = frmDatabaseLogin.GetDeviceCaps(dc, 8);
                 FH = frmDatabaseLogin.GetDeviceCaps(dc, 10);
                 int hBitmap1 = frmDatabaseLogin.CreateCompatibleBitmap(dc, FW, FH);
-                int hObject = frmDatabaseLogin.SelectObject(num1, hBitmap1);
-                int hBitmap2 = frmDatabaseLogin.BitBlt(num1, 0, 0, FW, FH, dc, 0, 0, 13369376);
+                int hObject = frmDatabaseLogin.SelectObject(memoryDc, hBitmap1);
+                int hBitmap2 = frmDatabaseLogin.BitBlt(memoryDc, 0, 0, FW, FH, dc, 0, 0, 13369376);
                 // Selecting the original object back detaches the captured bitmap from the memory
                 // DC, and the detached handle is what gets converted.
-                int hBitmap3 = frmDatabaseLogin.SelectObject(num1, hObject);
+                int hBitmap3 = frmDatabaseLogin.SelectObject(memoryDc, hObject);
                 int num2 = frmDatabaseLogin.DeleteDC(dc);
-                int num3 = frmDatabaseLogin.DeleteDC(num1);
+                int num3 = frmDatabaseLogin.DeleteDC(memoryDc);
                 oBackground = Image.FromHbitmap(new IntPtr(hBitmap3));
                 frmDatabaseLogin.DeleteObject(hBitmap3);
                 // The random number names the file and is also added to subs.ErrorList, so the
