@@ -169,8 +169,8 @@ public partial class ctlImportSurveys : UserControl
 				UltraListViewItem current = ultraListViewItemEnumerator.Current;
 				// A zero result means the survey row was no longer found in the source, and no
 				// message is shown for it.
-				int num = InsertSurvey(Conversions.ToInteger(((Infragistics.Shared.KeyedSubObjectBase)current).Key));
-				if (num > 0)
+				int newSurveyId = InsertSurvey(Conversions.ToInteger(((Infragistics.Shared.KeyedSubObjectBase)current).Key));
+				if (newSurveyId > 0)
 				{
 					_ = Interaction.MsgBox(Operators.ConcatenateObject(current.Value, " Imported Successfully"), MsgBoxStyle.OkOnly);
 				}
@@ -194,12 +194,12 @@ public partial class ctlImportSurveys : UserControl
 		string connectionString = Functions.strKey.Decrypt(Strings.RTrim(Functions.profile.encr));
 		SqlConnection sqlConnection = new SqlConnection(connectionString);
 		SqlCommand sqlCommand = new SqlCommand("", sqlConnection);
-		int num = 0;
+		int newSurveyId = 0;
 		sqlConnection.Open();
 		sqlCommand.CommandText = "Select * from SurveyNames where SurveyID = @SurveyID";
 		sqlCommand.Parameters.Add(new SqlParameter("@SurveyID", SID));
 		SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
-		// If the survey is missing, num stays 0 and nothing is copied.
+		// If the survey is missing, newSurveyId stays 0 and nothing is copied.
 		if (sqlDataReader.Read())
 		{
 			SqlConnection sqlConnection2 = new SqlConnection(Functions.ADONet);
@@ -218,17 +218,17 @@ public partial class ctlImportSurveys : UserControl
 			sqlConnection2.Open();
 			// Select @@Identity returns the identity created by the insert, which becomes the new
 			// SurveyID in the current database.
-			num = Conversions.ToInteger(sqlCommand2.ExecuteScalar());
+			newSurveyId = Conversions.ToInteger(sqlCommand2.ExecuteScalar());
 			// Questions are looked up by the source SurveyID (column 0) and written under the new
 			// SurveyID, so each copied question points at the copied survey.
-			InsertSurveyQuestions(Conversions.ToInteger(sqlDataReader[0]), num);
+			InsertSurveyQuestions(Conversions.ToInteger(sqlDataReader[0]), newSurveyId);
 			sqlConnection2.Close();
 		}
 		sqlConnection.Close();
 		// Any result that is not positive is reported as 0.
-		if (num > 0)
+		if (newSurveyId > 0)
 		{
-			return num;
+			return newSurveyId;
 		}
 		return 0;
 	}
