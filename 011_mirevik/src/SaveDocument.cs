@@ -658,33 +658,32 @@ public class SaveDocument : UserControl
 		// The wait cursor stays on until one of the resets below. Every exit path after this point
 		// must restore it.
 		this.Cursor = Cursors.WaitCursor;
-		string text = "";
+		string extension = "";
 		// The extension is chosen by matching the display text, so these strings must stay
 		// identical to the item texts in the constructor. A text that matches no case leaves the
 		// extension empty, and the document is saved with the bare name.
 		switch (this.txtFileType.Text)
 		{
 		case "Adobe Acrobat (.pdf)":
-			text = ".pdf";
+			extension = ".pdf";
 			break;
 		case "Microsoft Excel (.xls)":
-			text = ".xls";
+			extension = ".xls";
 			break;
 		case "Microsoft Word (.doc)":
-			text = ".doc";
+			extension = ".doc";
 			break;
 		case "Rich Text Format (.rtf)":
-			text = ".rtf";
+			extension = ".rtf";
 			break;
 		}
 		string tableName = "";
-		string text2 = "";
+		string keyColumn = "";
 		string reportName = this._reportName;
-		string text3 = reportName;
 		// The report name alone decides which document table and which key column the export is
 		// attached to. The entity ID is then written into that column, so a name must be listed
 		// under the table whose key matches the ID the caller passed in.
-		switch (text3)
+		switch (reportName)
 		{
 		case "NewBOM":
 		case "telviriaLetter":
@@ -734,36 +733,36 @@ public class SaveDocument : UserControl
 		case "ServiceTicketHTML":
 		case "InstallationInformationHTML":
 			tableName = "ProjectDocuments";
-			text2 = "ProjectID";
+			keyColumn = "ProjectID";
 			break;
 		case "kbArticle":
 			tableName = "KDocuments";
-			text2 = "ID";
+			keyColumn = "ID";
 			break;
 		case "ContactReport":
 			tableName = "ContactDocuments";
-			text2 = "ContactID";
+			keyColumn = "ContactID";
 			break;
 		case "EmployeeReview":
 		case "Anniversary":
 		case "Birthday":
 			tableName = "EmployeeDocuments";
-			text2 = "EmployeeID";
+			keyColumn = "EmployeeID";
 			break;
 		case "IncidentReport":
 		case "HelpDeskSurvey":
 			tableName = "HelpDeskIncidentDocuments";
-			text2 = "HelpDeskIncidentID";
+			keyColumn = "HelpDeskIncidentID";
 			break;
 		case "ServiceItem":
 			tableName = "EquipmentDocuments";
-			text2 = "EquipmentID";
+			keyColumn = "EquipmentID";
 			break;
 		case "PM":
 		case "ServiceAgreement":
 		case "ServiceAgreementInvoice":
 			tableName = "ServiceAgreementDocuments";
-			text2 = "ServiceAgreementID";
+			keyColumn = "ServiceAgreementID";
 			break;
 		case "OneSTPO":
 		case "STPurchaseOrder":
@@ -772,7 +771,7 @@ public class SaveDocument : UserControl
 		case "TelviriaServiceTicket":
 		case "ServiceTicketInvoiceOne":
 			tableName = "ServiceTicketDocuments";
-			text2 = "ServiceTicketID";
+			keyColumn = "ServiceTicketID";
 			break;
 		}
 		// Reports not listed in the switch are refused before anything is exported. The cursor is
@@ -802,38 +801,38 @@ public class SaveDocument : UserControl
 			// Only the user's full name is looked up here. It is stored as CreatedBy alongside the
 			// numeric UserID.
 			sqlCommand.Parameters.AddWithValue("@CurrentUserID", em7User.CurrentUser.UserID);
-			string value = Conversions.ToString(sqlCommand.ExecuteScalar());
+			string userFullName = Conversions.ToString(sqlCommand.ExecuteScalar());
 			// Table and column names cannot be SQL parameters, so they are concatenated into the
 			// statement. Both come only from the literals set in the report-name switch above.
-			sqlCommand.CommandText = "INSERT INTO " + tableName + " (UserID, CreatedBy, CreateDate, " + text2 + ", Document, DocumentName, DocumentType, OriginalFileName, pub, CustomerViewable, Keywords) VALUES (@UserID, @CreatedBy, @CreateDate, @" + text2 + ", @Document, @DocumentName, @DocumentType, @OriginalFileName, @pub, @CustomerViewable, @Keywords); SELECT @@IDENTITY";
-			SqlParameter value2 = new SqlParameter("@UserID", em7User.CurrentUser.UserID);
-			sqlCommand.Parameters.Add(value2);
-			value2 = new SqlParameter("@CreatedBy", value);
-			sqlCommand.Parameters.Add(value2);
-			value2 = new SqlParameter("@CreateDate", DateTime.Now);
-			sqlCommand.Parameters.Add(value2);
+			sqlCommand.CommandText = "INSERT INTO " + tableName + " (UserID, CreatedBy, CreateDate, " + keyColumn + ", Document, DocumentName, DocumentType, OriginalFileName, pub, CustomerViewable, Keywords) VALUES (@UserID, @CreatedBy, @CreateDate, @" + keyColumn + ", @Document, @DocumentName, @DocumentType, @OriginalFileName, @pub, @CustomerViewable, @Keywords); SELECT @@IDENTITY";
+			SqlParameter parameter = new SqlParameter("@UserID", em7User.CurrentUser.UserID);
+			sqlCommand.Parameters.Add(parameter);
+			parameter = new SqlParameter("@CreatedBy", userFullName);
+			sqlCommand.Parameters.Add(parameter);
+			parameter = new SqlParameter("@CreateDate", DateTime.Now);
+			sqlCommand.Parameters.Add(parameter);
 			// The parameter name is built from the same column text as the "@" placeholder in the
 			// statement, so the two always match.
-			value2 = new SqlParameter("@" + text2, this._entityID);
-			sqlCommand.Parameters.Add(value2);
-			value2 = new SqlParameter("@Document", data);
-			sqlCommand.Parameters.Add(value2);
-			value2 = new SqlParameter("@Keywords", this.txtKeywords.Text);
-			sqlCommand.Parameters.Add(value2);
+			parameter = new SqlParameter("@" + keyColumn, this._entityID);
+			sqlCommand.Parameters.Add(parameter);
+			parameter = new SqlParameter("@Document", data);
+			sqlCommand.Parameters.Add(parameter);
+			parameter = new SqlParameter("@Keywords", this.txtKeywords.Text);
+			sqlCommand.Parameters.Add(parameter);
 			// The stored name and the original file name are both the friendly name plus the
 			// chosen extension. For example, "Invoice" with PDF gives "Invoice.pdf".
-			value2 = new SqlParameter("@DocumentName", this.txtName.Text + text);
-			sqlCommand.Parameters.Add(value2);
-			value2 = new SqlParameter("@DocumentType", this.txtType.Text);
-			sqlCommand.Parameters.Add(value2);
-			value2 = new SqlParameter("@OriginalFileName", this.txtName.Text + text);
-			sqlCommand.Parameters.Add(value2);
-			value2 = new SqlParameter("@pub", SqlDbType.SmallInt);
-			value2.Value = 1;
-			sqlCommand.Parameters.Add(value2);
-			value2 = new SqlParameter("@CustomerViewable", SqlDbType.SmallInt);
-			value2.Value = this.chCustomerViewable.Checked ? 1 : 0;
-			sqlCommand.Parameters.Add(value2);
+			parameter = new SqlParameter("@DocumentName", this.txtName.Text + extension);
+			sqlCommand.Parameters.Add(parameter);
+			parameter = new SqlParameter("@DocumentType", this.txtType.Text);
+			sqlCommand.Parameters.Add(parameter);
+			parameter = new SqlParameter("@OriginalFileName", this.txtName.Text + extension);
+			sqlCommand.Parameters.Add(parameter);
+			parameter = new SqlParameter("@pub", SqlDbType.SmallInt);
+			parameter.Value = 1;
+			sqlCommand.Parameters.Add(parameter);
+			parameter = new SqlParameter("@CustomerViewable", SqlDbType.SmallInt);
+			parameter.Value = this.chCustomerViewable.Checked ? 1 : 0;
+			sqlCommand.Parameters.Add(parameter);
 			sqlCommand.ExecuteNonQuery();
 			sqlConnection.Close();
 			Interaction.MsgBox("Your document has been saved.", MsgBoxStyle.OkOnly);
