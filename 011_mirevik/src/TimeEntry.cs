@@ -560,26 +560,26 @@ namespace mirevik
 				// The date is sent to the stored procedures as ISO 8601 text, read alike in any language.
 				var Command = new System.Data.SqlClient.SqlCommand("LoadOverTime " + _employeeID.ToString() + ",'" + auditDate.ToString("s") + "'", T);
 				T.Open();
-				object obj = Command.ExecuteScalar();
-				if (obj is DBNull)
+				object overtimeResult = Command.ExecuteScalar();
+				if (overtimeResult is DBNull)
 					overtimeThisDay = 0.0f;
 				else
-					overtimeThisDay = (float)(Conversions.ToSingle(obj));
+					overtimeThisDay = (float)(Conversions.ToSingle(overtimeResult));
 				Command.CommandText = "LoadWeekHours " + _employeeID.ToString() + ",'" + DateAndTime.DateAdd("d", dow, auditDate).ToString("s") + "','" + auditDate.ToString("s") + "'";
-				object obj1 = Command.ExecuteScalar();
-				if (obj1 is DBNull)
+				object weekHoursResult = Command.ExecuteScalar();
+				if (weekHoursResult is DBNull)
 					overtimethisweek = 0.0f;
 				else
-					overtimethisweek = (float)(Conversions.ToSingle(obj1));
+					overtimethisweek = (float)(Conversions.ToSingle(weekHoursResult));
 
 				// This is other hours already logged for the day, in hours. It is added to this
 				// entry's span to get the day total.
 				Command.CommandText = "LoadOtherHoursTotal " + _employeeID.ToString() + ",'" + auditDate.ToString("s") + "'";
-				object obj2 = Command.ExecuteScalar();
-				if (obj2 is DBNull)
+				object otherHoursResult = Command.ExecuteScalar();
+				if (otherHoursResult is DBNull)
 					overtimeToday = 0.0f;
 				else
-					overtimeToday = (float)(Conversions.ToSingle(obj2));
+					overtimeToday = (float)(Conversions.ToSingle(otherHoursResult));
 				T.Close();
 
 				// Hours are computed only when both clock-in and clock-out are set. Otherwise the
