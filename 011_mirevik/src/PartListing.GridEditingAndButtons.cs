@@ -107,27 +107,27 @@ public partial class PartListing : global::System.Windows.Forms.UserControl
 				val2.Parameters.AddWithValue("@PartID", ultraGridRow.Cells["PartId"].Value);
 				val2.CommandText = "FindPartIDAcrossAllTables @PartID";
 				val3 = val2.ExecuteReader();
-				int num = 0;
-				string text = "";
+				int referenceCount = 0;
+				string tableNames = "";
 				while (val3.Read())
 				{
 					// Each result row is one table and its reference count; tables with a count of
 					// zero are left out of the total and the list.
 					if (global::System.Convert.ToBoolean(global::Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectGreater(val3["PartCount"], 0, false)))
 					{
-						num += Conversions.ToInteger(val3["PartCount"]);
-						text = text + val3["TableName"].ToString() + ",";
+						referenceCount += Conversions.ToInteger(val3["PartCount"]);
+						tableNames = tableNames + val3["TableName"].ToString() + ",";
 					}
 				}
 				val3.Close();
 				// Trims the trailing comma, so "Jobs,Quotes," becomes "Jobs,Quotes".
-				if (Operators.CompareString(text, "", false) > 0)
+				if (Operators.CompareString(tableNames, "", false) > 0)
 				{
-					text = text.TrimEnd(new char[] { ',' });
+					tableNames = tableNames.TrimEnd(new char[] { ',' });
 				}
-				if (num > 0)
+				if (referenceCount > 0)
 				{
-					Interaction.MsgBox("This part cannot be deleted because it is being used elsewhere in the system.\r\n\r\nFor Support Use:\r\nID was found in the following tables: " + text, global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+					Interaction.MsgBox("This part cannot be deleted because it is being used elsewhere in the system.\r\n\r\nFor Support Use:\r\nID was found in the following tables: " + tableNames, global::Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				}
 				else
 				{
@@ -193,14 +193,14 @@ public partial class PartListing : global::System.Windows.Forms.UserControl
 	private void UltraOptionSet1_ValueChanged(object sender, global::System.EventArgs e)
 	{
 		
-		string text = this.UltraOptionSet1.Value as string;
-		if (text != null)
+		string selectedOption = this.UltraOptionSet1.Value as string;
+		if (selectedOption != null)
 		{
 			// Dollar enables TextBoxEx2 and Percentage enables TextBoxEx1; any other value, or a
 			// non-string value, leaves both boxes as they are.
-			if (!(text == "Dollar"))
+			if (!(selectedOption == "Dollar"))
 			{
-				if (text == "Percentage")
+				if (selectedOption == "Percentage")
 				{
 					this.TextBoxEx1.Enabled = true;
 					this.TextBoxEx2.Enabled = false;
