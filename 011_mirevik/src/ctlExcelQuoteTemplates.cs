@@ -460,10 +460,10 @@ namespace mirevik {
             // supplied then.
             if (_guideSteps == null) return;
             int index = _currentGuideStep;
-            var text = _guideText[_guideSteps[index]];
-            _lblGuideTitle.Text = text.title;
+            var guideStep = _guideText[_guideSteps[index]];
+            _lblGuideTitle.Text = guideStep.title;
             _lblGuideStep.Text = $"Step {index + 1} of {_guideSteps.Length}";
-            _lblGuideDescription.Text = text.text;
+            _lblGuideDescription.Text = guideStep.text;
             _btnGuideBack.Enabled = index > 0;
             _btnGuideNext.Text = index == _guideSteps.Length - 1 ? "Finish" : "Next";
             // The labels size to their wrapped text only during layout, so layout must run before
@@ -1005,18 +1005,18 @@ namespace mirevik {
             // A copy of the stored file, so a mistyped formula doesn't change what's there already.
             using (SpreadsheetControl sheet = new SpreadsheetControl()) {
                 sheet.LoadDocument(_template.TemplateFile, DevExpress.Spreadsheet.DocumentFormat.Xlsx);
-                string text = ExcelQuoteTemplateCells.GetInput(sheet.Document, sheetName, cell.RowIndex, cell.ColumnIndex);
+                string cellInput = ExcelQuoteTemplateCells.GetInput(sheet.Document, sheetName, cell.RowIndex, cell.ColumnIndex);
                 // Repeats until the input is accepted or the box is cancelled. The rejected text
                 // is offered again to correct.
                 while (true) {
-                    using (frmExcelQuoteCellEdit edit = new frmExcelQuoteCellEdit(sheetName + "!" + reference, text)) {
+                    using (frmExcelQuoteCellEdit edit = new frmExcelQuoteCellEdit(sheetName + "!" + reference, cellInput)) {
                         // Cancelling leaves the stored file as it was.
                         if (edit.ShowDialog(this) != DialogResult.OK) return;
-                        text = edit.Input;
+                        cellInput = edit.Input;
                     }
                     try {
                         ExcelQuoteTemplateCells.SetInput(sheet.Document, sheetName, cell.RowIndex,
-                            cell.ColumnIndex, text);
+                            cell.ColumnIndex, cellInput);
                         break;
                     }
                     catch (Exception ex) {
