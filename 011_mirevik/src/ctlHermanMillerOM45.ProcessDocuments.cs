@@ -108,11 +108,10 @@ namespace mirevik
 
             foreach (UltraGridRow r in AckInvGrid.Selected.Rows)
             {
-                string text = r.Cells["XMLType"].Value as string;
-                if (text != null)
+                string xmlDocumentType = r.Cells["XMLType"].Value as string;
+                if (xmlDocumentType != null)
                 {
-                    string text2 = text;
-                    if (text2 == "Acknowledgment")
+                    if (xmlDocumentType == "Acknowledgment")
                     {
                         // 1) Check if AckNumber is new in ProjectPurchaseOrderAcknowledgements (using ZALVEBEXAckID)
                         AcknoNote = "";
@@ -650,7 +649,7 @@ namespace mirevik
                             }
                         }
                     }
-                    else if (text2 == "Invoice")
+                    else if (xmlDocumentType == "Invoice")
                     {
                         // For Invoices
                         object cid = r.Cells["InvoiceNumber"].Value;
@@ -675,7 +674,7 @@ namespace mirevik
                             }
                         }
                     }
-                    else if(text2 == "Shipment")
+                    else if(xmlDocumentType == "Shipment")
                     {
                         // Check if the shipment is new in ProjectAckShipNotifications (using HMIID)
                         bool skipme = false;
