@@ -98,14 +98,14 @@ namespace jalvoTec.Repositories
             }
 
             // Type-specific children for the detail panel (read-only here).
-            var text = item.DropDownListItemText.Trim();
+            var itemText = item.DropDownListItemText.Trim();
             // Lists are matched by exact name; any other list has no child rows.
             switch (list.Name)
             {
                 case "Parts Categories":
                 {
                     var stored = await _context.TaxableByCategoryAndState.AsNoTracking()
-                        .Where(t => t.PartsCategory.Trim() == text).ToListAsync();
+                        .Where(t => t.PartsCategory.Trim() == itemText).ToListAsync();
                     var states = await new EMZipCodeRepository(_context).GetDistinctStatesAsync();
                     // One row per state: the stored flag, or a blank entry when unset.
                     item.StateTaxes = states.Select(s =>
@@ -113,7 +113,7 @@ namespace jalvoTec.Repositories
                         // Stored state names are trimmed and compared without regard to case.
                         var t = stored.FirstOrDefault(v => string.Equals(v.State.Trim(), s, StringComparison.OrdinalIgnoreCase));
                         return t == null
-                            ? new EMTaxableByCategoryAndState { PartsCategory = text, State = s }
+                            ? new EMTaxableByCategoryAndState { PartsCategory = itemText, State = s }
                             : EMTaxableByCategoryAndState.ConvertBaseProperties(t);
                     }).OrderBy(s => s.State).ToList();
                     break;
@@ -121,7 +121,7 @@ namespace jalvoTec.Repositories
                 case "Terms of Sale":
                 {
                     var rows = await _context.ProjectQuotePreDefinedPaymentTerms.AsNoTracking()
-                        .Where(p => p.Terms.Trim() == text).ToListAsync();
+                        .Where(p => p.Terms.Trim() == itemText).ToListAsync();
                     item.PaymentSchedule = rows.Select(EMPaymentTerms.ConvertBaseProperties)
                                                .OrderByDescending(p => p.IsDeposit)
                                                .ThenBy(p => p.SortOrder).ToList();
@@ -129,10 +129,10 @@ namespace jalvoTec.Repositories
                 }
                 case "Salespeople":
                     item.ManagerUserIDs = await _context.UserManagerOf.AsNoTracking()
-                        .Where(u => u.Salesperson.Trim() == text)
+                        .Where(u => u.Salesperson.Trim() == itemText)
                         .Select(u => u.UserId).Distinct().ToListAsync();
                     item.ActionItemUserIDs = await _context.UserActionItems.AsNoTracking()
-                        .Where(u => u.Salesperson.Trim() == text)
+                        .Where(u => u.Salesperson.Trim() == itemText)
                         .Select(u => u.UserId).Distinct().ToListAsync();
                     break;
             }
@@ -142,10 +142,10 @@ namespace jalvoTec.Repositories
         public async Task<EMDropDownListItem> SaveItemAsync(EMDropDownListItem item, EMDropDownList list, int corpDivId)
         {
             // A null name becomes empty and is rejected below.
-            var text = item.DropDownListItemText?.Trim() ?? "";
-            if (text.Length == 0)
+            var itemText = item.DropDownListItemText?.Trim() ?? "";
+            if (itemText.Length == 0)
                 throw new InvalidOperationException("Enter a name for the item.");
-            if (text.Length > MaxNameLength(list))
+            if (itemText.Length > MaxNameLength(list))
                 throw new InvalidOperationException($"Item names can be at most {MaxNameLength(list)} characters.");
             if (item.ActiveDivisionIDs == null || item.ActiveDivisionIDs.Count == 0)
                 throw new InvalidOperationException("Make the item active in at least one division.");
@@ -153,13 +153,13 @@ namespace jalvoTec.Repositories
             // The duplicate check compares trimmed text without regard to case and skips deleted
             // items. It excludes the item itself, so saving it again under the same name is
             // allowed.
-            var lowered = text.ToLower();
+            var lowered = itemText.ToLower();
             var duplicate = await _context.DropDownListItems.AsNoTracking()
                 .AnyAsync(i => i.DropDownListId == list.ID && i.Deleted == 0
                             && i.DropDownListItemId != item.ID
                             && i.DropDownListItemText.Trim().ToLower() == lowered);
             if (duplicate)
-                throw new InvalidOperationException($"\"{text}\" already exists in {list.Name}.");
+                throw new InvalidOperationException($"\"{itemText}\" already exists in {list.Name}.");
 
             // Relational only — InMemory doesn't support transactions.
             using var tx = _context.Database.IsInMemory() ? null
@@ -185,8 +185,8 @@ namespace jalvoTec.Repositories
             try
             {
                 divisionRows = isNew
-                    ? await InsertNewItemAsync(item, list, text, corpDivId)
-                    : await UpdateExistingItemAsync(item, list, text, corpDivId);
+                    ? await InsertNewItemAsync(item, list, itemText, corpDivId)
+                    : await UpdateExistingItemAsync(item, list, itemText, corpDivId);
 
                 await _context.SaveChangesAsync();
                 if (tx != null) await tx.CommitAsync();
@@ -212,7 +212,7 @@ namespace jalvoTec.Repositories
                 item.Priority = active.Priority;
                 item.DivisionSettings = EMCorporateDivisionDropDown.ConvertBaseProperties(active);
             }
-            item.DropDownListItemText = text;
+            item.DropDownListItemText = itemText;
             return item;
         }
 
@@ -700,20 +700,20 @@ namespace jalvoTec.Repositories
             // The item's current text must be non-null. Child rows are found by the trimmed old
             // text.
             var oldText = item.DropDownListItemText.Trim();
-            var text = newText?.Trim() ?? "";
+            var newItemText = newText?.Trim() ?? "";
 
             if (item.Required)
                 throw new InvalidOperationException($"{oldText} is a required item and can't be renamed.");
-            if (text.Length == 0 || text.Length > MaxNameLength(list))
+            if (newItemText.Length == 0 || newItemText.Length > MaxNameLength(list))
                 throw new InvalidOperationException($"Enter a new name of up to {MaxNameLength(list)} characters.");
 
-            var lowered = text.ToLower();
+            var lowered = newItemText.ToLower();
             var duplicate = await _context.DropDownListItems.AsNoTracking()
                 .AnyAsync(i => i.DropDownListId == list.ID && i.Deleted == 0
                             && i.DropDownListItemId != item.ID
                             && i.DropDownListItemText.Trim().ToLower() == lowered);
             if (duplicate)
-                throw new InvalidOperationException($"\"{text}\" already exists in {list.Name}.");
+                throw new InvalidOperationException($"\"{newItemText}\" already exists in {list.Name}.");
 
             using var tx = _context.Database.IsInMemory() ? null
                                       : await _context.Database.BeginTransactionAsync();
@@ -724,7 +724,7 @@ namespace jalvoTec.Repositories
                 var terms = await _context.ProjectQuotePreDefinedPaymentTerms
                     .Where(p => p.Terms.Trim() == oldText).ToListAsync();
                 foreach (var p in terms)
-                    p.Terms = text;
+                    p.Terms = newItemText;
             }
 
             if (list.Name == "Parts Categories")
@@ -733,19 +733,19 @@ namespace jalvoTec.Repositories
                     .Where(t => t.PartsCategory.Trim() == oldText).ToListAsync();
                 // If the new category already has tax rows, the old rows are deleted instead of
                 // renamed, so one category never holds two sets of state rows.
-                if (await _context.TaxableByCategoryAndState.AnyAsync(t => t.PartsCategory.Trim() == text))
+                if (await _context.TaxableByCategoryAndState.AnyAsync(t => t.PartsCategory.Trim() == newItemText))
                     _context.TaxableByCategoryAndState.RemoveRange(old);
                 else
                     foreach (var t in old)
-                        t.PartsCategory = text;
+                        t.PartsCategory = newItemText;
             }
 
             if (list.Name == "Salespeople")
             {
                 foreach (var u in await _context.UserManagerOf.Where(u => u.Salesperson.Trim() == oldText).ToListAsync())
-                    u.Salesperson = text;
+                    u.Salesperson = newItemText;
                 foreach (var u in await _context.UserActionItems.Where(u => u.Salesperson.Trim() == oldText).ToListAsync())
-                    u.Salesperson = text;
+                    u.Salesperson = newItemText;
             }
 
             // The tracked child changes are saved before the raw SQL, and both run in the same
@@ -755,20 +755,20 @@ namespace jalvoTec.Repositories
             if (!_context.Database.IsInMemory())
             {
                 await _context.Database.ExecuteSqlInterpolatedAsync(
-                    $"UPDATE DropDownListItems SET DropDownListItemText = {text} WHERE DropDownListItemID = {item.ID}");
+                    $"UPDATE DropDownListItems SET DropDownListItemText = {newItemText} WHERE DropDownListItemID = {item.ID}");
 
                 // Cascade the rename through the list's stored procedure when asked.
                 var proc = GetRenameCascadeProc(list.Name);
                 if (cascade && proc != null)
                     await _context.Database.ExecuteSqlRawAsync($"EXEC dbo.{proc} {{0}}, {{1}}",
-                                                               oldText, text);
+                                                               oldText, newItemText);
             }
 
             // If anything above throws, this commit never runs and disposing the transaction rolls
             // back every step.
             if (tx != null) await tx.CommitAsync();
 
-            item.DropDownListItemText = text;
+            item.DropDownListItemText = newItemText;
         }
 
         public async Task DeactivateAsync(EMDropDownListItem item, EMDropDownList list)
