@@ -550,10 +550,10 @@ public class ctlAttachDocuments : XtraForm
         // Security levels build on each other. Low is always offered, Medium adds Medium, and High
         // adds Medium and High. A null or unrecognised user level leaves only Low.
         List<string> securityLevelValues = new List<string> { "Low" };
-        string text = em7User.CurrentUser.DocumentSecurityLevel ?? "";
-        if (!(text == "Medium"))
+        string userSecurityLevel = em7User.CurrentUser.DocumentSecurityLevel ?? "";
+        if (!(userSecurityLevel == "Medium"))
         {
-            if (text == "High")
+            if (userSecurityLevel == "High")
             {
                 securityLevelValues.Add("Medium");
                 securityLevelValues.Add("High");
@@ -569,12 +569,12 @@ public class ctlAttachDocuments : XtraForm
         withBlock.AutoSearchColumnIndex = 1;
         ddlSecurityLevel.Properties.BestFit();
         // The popup is sized to the total width of the fitted columns, plus 4 pixels of margin.
-        int num = 0;
+        int totalColumnWidth = 0;
         foreach (LookUpColumnInfo column in ddlSecurityLevel.Properties.Columns)
         {
-            num += column.Width;
+            totalColumnWidth += column.Width;
         }
-        ddlSecurityLevel.Properties.PopupWidth = num + 4;
+        ddlSecurityLevel.Properties.PopupWidth = totalColumnWidth + 4;
         if (myCompanyDocs)
         {
             LoadMyCompanies();
