@@ -498,9 +498,9 @@ namespace mirevik
 
 			if (message != null)
 			{
-				string text1 = string.Format("An error occurred while {0} '{1}'.\r\n{2}", load ? "loading" : "saving", fileName, message);
-				string text2 = load ? "Import" : "Export";
-				MessageBox.Show(this, text1, text2, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				string messageText = string.Format("An error occurred while {0} '{1}'.\r\n{2}", load ? "loading" : "saving", fileName, message);
+				string caption = load ? "Import" : "Export";
+				MessageBox.Show(this, messageText, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
 
