@@ -157,14 +157,14 @@ public static class EmDragDrop
         if (!data.GetDataPresent(DataFormats.Text))
             return false;
 
-        var text = data.GetData(DataFormats.Text, true)?.ToString();
+        var dragText = data.GetData(DataFormats.Text, true)?.ToString();
         // Fewer than three characters cannot hold the kind suffix.
-        if (string.IsNullOrEmpty(text) || text.Length < 3)
+        if (string.IsNullOrEmpty(dragText) || dragText.Length < 3)
             return false;
 
         // The last three characters name the kind, case-insensitively; "svc" and "stk" both mean a
         // service ticket.
-        var suffix = text.Substring(text.Length - 3).ToLowerInvariant();
+        var suffix = dragText.Substring(dragText.Length - 3).ToLowerInvariant();
         var actual = suffix switch
         {
             "cmp" => EmKind.Company,
@@ -184,7 +184,7 @@ public static class EmDragDrop
 
         // The id is the run of leading digits and minus signs, so "42cmp" gives 42. A leading "-"
         // with no digits, or a value past int range, fails TryParse.
-        var idText = new string(text.TakeWhile(c => char.IsDigit(c) || c == '-').ToArray());
+        var idText = new string(dragText.TakeWhile(c => char.IsDigit(c) || c == '-').ToArray());
         if (!int.TryParse(idText, out var id))
             return false;
 
@@ -362,7 +362,7 @@ public static class EmDragDrop
                             {
                                 // Null and DBNull become empty strings; "c" and "p" column formats
                                 // are rendered as currency and percent using the current culture.
-                                var text = cell.Value switch
+                                var cellText = cell.Value switch
                                 {
                                     null or DBNull => string.Empty,
                                     _ when cell.Column.Format == "c" => string.Format("{0:C}", cell.Value),
@@ -372,7 +372,7 @@ public static class EmDragDrop
 
                                 // Newlines become HTML line breaks so multi-line cell text keeps
                                 // its breaks in the e-mail body.
-                                return (object)text.Replace("\n", "<br />");
+                                return (object)cellText.Replace("\n", "<br />");
                             }),
                 _ => new Dictionary<string, object>()
             };
