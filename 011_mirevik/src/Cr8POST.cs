@@ -100,14 +100,14 @@ public partial class Cr8POST : global::System.Windows.Forms.UserControl
 		{
 			// This is taken fresh for each supplier and passed to both the insert and
 			// GetNewServiceTicketPONumber, which rely on receiving the same value.
-			string text = Conversions.ToString(global::System.DateTime.Now);
+			string poTimestamp = Conversions.ToString(global::System.DateTime.Now);
 			sqlCommand2.CommandText = "GetSTAssignedPONext " + STID;
 			SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader(CommandBehavior.SingleRow);
 			if (sqlDataReader2.Read())
 			{
 				// The command text is only replaced when a next number row comes back; with no
 				// row, this supplier is skipped and no order is created for it.
-				sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("InsertProcessedSTPO ", sqlDataReader["CompanyID"]), ",'"), text), "',"), shST.RecordID), ","), Functions.UserID), ",'ST-"), Strings.Replace(Strings.RTrim(Conversions.ToString(sqlDataReader2[0])), "'", "''")), "',1,"), STID));
+				sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("InsertProcessedSTPO ", sqlDataReader["CompanyID"]), ",'"), poTimestamp), "',"), shST.RecordID), ","), Functions.UserID), ",'ST-"), Strings.Replace(Strings.RTrim(Conversions.ToString(sqlDataReader2[0])), "'", "''")), "',1,"), STID));
 			}
 			else
 			{
@@ -120,11 +120,11 @@ public partial class Cr8POST : global::System.Windows.Forms.UserControl
 			sqlCommand2.ExecuteNonQuery();
 			// The integer this returns is the id that every later update in this pass, and
 			// ProcessPOItemsST, is keyed to.
-			sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("GetNewServiceTicketPONumber " + STID + ",", sqlDataReader["CompanyID"]), ",'"), text), "',"), Functions.UserID));
-			int num = Conversions.ToInteger(sqlCommand2.ExecuteScalar());
+			sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("GetNewServiceTicketPONumber " + STID + ",", sqlDataReader["CompanyID"]), ",'"), poTimestamp), "',"), Functions.UserID));
+			int poId = Conversions.ToInteger(sqlCommand2.ExecuteScalar());
 			if (shST.txtBillToAttention.TextLength > 0)
 			{
-				sqlCommand2.CommandText = "UpdatePOAtten " + num + ",@Attention";
+				sqlCommand2.CommandText = "UpdatePOAtten " + poId + ",@Attention";
 				sqlCommand2.Parameters.AddWithValue("@Attention", shST.txtBillToAttention.Text);
 				sqlCommand2.ExecuteNonQuery();
 				// The parameters are cleared so the next command on this shared object does not
@@ -135,31 +135,31 @@ public partial class Cr8POST : global::System.Windows.Forms.UserControl
 			// whatever date it was created with.
 			if (dtSendPOOnDate.Value != DBNull.Value)
 			{
-				sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdatePOProcessDate " + num + ",'", dtSendPOOnDate.Value), "'"));
+				sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdatePOProcessDate " + poId + ",'", dtSendPOOnDate.Value), "'"));
 				sqlCommand2.ExecuteNonQuery();
 			}
 			if (dtReqShipDate.Value != DBNull.Value)
 			{
-				sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdatePOReqShipDate " + num + ",'", dtReqShipDate.Value), "'"));
+				sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("UpdatePOReqShipDate " + poId + ",'", dtReqShipDate.Value), "'"));
 				sqlCommand2.ExecuteNonQuery();
 			}
 			if (txtSpecialInstructions.TextLength > 0)
 			{
-				sqlCommand2.CommandText = "UpdatePOSpecial " + num + ",@Special";
+				sqlCommand2.CommandText = "UpdatePOSpecial " + poId + ",@Special";
 				sqlCommand2.Parameters.AddWithValue("@Special", txtSpecialInstructions.Text);
 				sqlCommand2.ExecuteNonQuery();
 				sqlCommand2.Parameters.Clear();
 			}
 			if (txtMarkFor.TextLength > 0)
 			{
-				sqlCommand2.CommandText = "UpdatePOMarkFor " + num + ",@MarkFor";
+				sqlCommand2.CommandText = "UpdatePOMarkFor " + poId + ",@MarkFor";
 				sqlCommand2.Parameters.AddWithValue("@MarkFor", txtMarkFor.Text);
 				sqlCommand2.ExecuteNonQuery();
 				sqlCommand2.Parameters.Clear();
 			}
 			if (_cboShipVia.TextLength > 0)
 			{
-				sqlCommand2.CommandText = $"Update ProjectPurchaseOrders SET ShipVia = @ShipVia WHERE POID = {num}";
+				sqlCommand2.CommandText = $"Update ProjectPurchaseOrders SET ShipVia = @ShipVia WHERE POID = {poId}";
 				sqlCommand2.Parameters.AddWithValue("@ShipVia", _cboShipVia.Text.TrimEnd());
 				sqlCommand2.ExecuteNonQuery();
 				sqlCommand2.Parameters.Clear();
@@ -167,9 +167,9 @@ public partial class Cr8POST : global::System.Windows.Forms.UserControl
 			// processTime is captured once per click, while text is taken again for each supplier,
 			// so every order from one click shares the same process time even though the creation
 			// times differ.
-			sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("ProcessPOItemsST " + STID + "," + num + ",", sqlDataReader["CompanyID"]), ",'"), processTime), "'"));
+			sqlCommand2.CommandText = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("ProcessPOItemsST " + STID + "," + poId + ",", sqlDataReader["CompanyID"]), ",'"), processTime), "'"));
 			sqlCommand2.ExecuteNonQuery();
-			sqlCommand2.CommandText = "UpdateEstPO " + num;
+			sqlCommand2.CommandText = "UpdateEstPO " + poId;
 			sqlCommand2.ExecuteNonQuery();
 		}
 		sqlDataReader.Close();
