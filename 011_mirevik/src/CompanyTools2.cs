@@ -124,59 +124,59 @@ namespace mirevik
         /// </summary>
         public object GetValueFromOverViewDT(string ColumnName)
         {
-            object obj1;
+            object cellValue;
             if (OverViewDT.Rows.Count == 1)
             {
                 // A column name missing from colHash gives a null entry, which
                 // Conversions.ToInteger turns into 0, so the first column is read.
                 int colIndex = Conversions.ToInteger(colHash[ColumnName]);
-                obj1 = OverViewDT.Rows[0][colIndex];
-                if (obj1 != DBNull.Value)
+                cellValue = OverViewDT.Rows[0][colIndex];
+                if (cellValue != DBNull.Value)
                 {
-                    var obj2 = OverViewDT.Columns[colIndex].DataType;
+                    var columnType = OverViewDT.Columns[colIndex].DataType;
                     object val;
-                    if (obj2 == typeof(string))
+                    if (columnType == typeof(string))
                     {
-                        val = Strings.RTrim(Conversions.ToString(obj1));
-                        obj1 = val;
+                        val = Strings.RTrim(Conversions.ToString(cellValue));
+                        cellValue = val;
                     }
-                    else if (obj2 == typeof(int))
+                    else if (columnType == typeof(int))
                     {
-                        val = Conversions.ToInteger(obj1);
-                        obj1 = val;
+                        val = Conversions.ToInteger(cellValue);
+                        cellValue = val;
                     }
-                    else if (obj2 == typeof(short))
+                    else if (columnType == typeof(short))
                     {
-                        val = Conversions.ToShort(obj1);
-                        obj1 = val;
+                        val = Conversions.ToShort(cellValue);
+                        cellValue = val;
                     }
-                    else if (obj2 == typeof(double))
+                    else if (columnType == typeof(double))
                     {
-                        val = Conversions.ToDouble(obj1);
-                        obj1 = val;
+                        val = Conversions.ToDouble(cellValue);
+                        cellValue = val;
                     }
-                    else if (obj2 == typeof(byte[]))
+                    else if (columnType == typeof(byte[]))
                     {
-                        val = (byte[])obj1;
-                        obj1 = val;
+                        val = (byte[])cellValue;
+                        cellValue = val;
                     }
-                    else if (obj2 == typeof(DateTime))
+                    else if (columnType == typeof(DateTime))
                     {
-                        val = Conversions.ToDate(obj1);
-                        obj1 = val;
+                        val = Conversions.ToDate(cellValue);
+                        cellValue = val;
                     }
                 }
                 else
                 {
-                    obj1 = DBNull.Value;
+                    cellValue = DBNull.Value;
                 }
             }
             else
             {
-                obj1 = DBNull.Value;
+                cellValue = DBNull.Value;
             }
 
-            return obj1;
+            return cellValue;
         }
 
         public void ToggleAllRibbonItems(bool enableButtons)
