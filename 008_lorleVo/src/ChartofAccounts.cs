@@ -1153,11 +1153,9 @@ namespace lorleVo
         /// </summary>
         private void UltraToolbarsManager1_ToolValueChanged(System.Object sender, Infragistics.Win.UltraWinToolbars.ToolEventArgs e)
         {
-            string str;
-            string text = e.Tool.Key ?? "";
-            str = text;
+            string toolKey = e.Tool.Key ?? "";
             // Any tool other than the division combo returns here.
-            if (!(str == "Corporate Division"))       return ;
+            if (!(toolKey == "Corporate Division"))       return ;
                 if (((Infragistics.Win.UltraWinToolbars.ComboBoxTool)e.Tool).SelectedIndex > -1)
                 {
                     // The list is cleared first so accounts from the previous division don't
@@ -1195,8 +1193,8 @@ namespace lorleVo
             System.Data.SqlClient.SqlCommand com = new System.Data.SqlClient.SqlCommand("", conn);
             com.Parameters.AddWithValue("@AccountID", e.Cell.Row.Cells["AccountID"].Value);
 
-            string text = e.Cell.Column.Key ?? "";
-            switch (text)
+            string columnKey = e.Cell.Column.Key ?? "";
+            switch (columnKey)
             {
                 case "UseInEmanage":
                     com.CommandText = "Update Accounts set UseInEmanage = @Value where accountid = @AccountID";
