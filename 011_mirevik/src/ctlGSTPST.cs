@@ -560,14 +560,14 @@ namespace mirevik {
                 case "PayableDefault": {
                         // The cell value must be a boolean. Checked becomes 1 and unchecked
                         // becomes 0 for the bit column.
-                        int obj = System.Convert.ToInt32((bool)e.Cell.Value);
+                        int payableDefault = System.Convert.ToInt32((bool)e.Cell.Value);
                         var CSQL = new SqlConnection( Functions.ADONet );
                         var CMDSQL = new SqlCommand( "", CSQL );
 
                         CSQL.Open();
                         // When a template is checked, every other checked row in the grid is
                         // cleared, so at most one row in the grid shows as the payables default.
-                        if (obj == 1)
+                        if (payableDefault == 1)
                         {
                             foreach (UltraGridRow dvr in GSTTemplateGrid.Rows)
                             {
@@ -584,7 +584,7 @@ namespace mirevik {
                         // Only the edited template's row is written here, for both checking and
                         // unchecking.
                         CMDSQL.CommandText = "Update GSTPSTTemplates Set PayableDefault = @PayableDefault where GSTPSTTemplateID = @GSTPSTTemplateID";
-                        CMDSQL.Parameters.AddWithValue("@PayableDefault", obj);
+                        CMDSQL.Parameters.AddWithValue("@PayableDefault", payableDefault);
                         CMDSQL.Parameters.AddWithValue("@GSTPSTTemplateID", e.Cell.Row.Cells["GSTPSTTemplateID"].Value ?? DBNull.Value);
                         CMDSQL.ExecuteNonQuery();
                         CSQL.Close();
