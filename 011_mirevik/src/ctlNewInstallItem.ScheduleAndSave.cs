@@ -176,8 +176,8 @@ namespace mirevik
                         // wrapping.
                         checked
                         {
-                            int num = this.MultiDaySaveIDs.Count - 1;
-                            for (int i = 0; i <= num; i++)
+                            int lastSaveIdIndex = this.MultiDaySaveIDs.Count - 1;
+                            for (int i = 0; i <= lastSaveIdIndex; i++)
                             {
                                 // Each saved day gets its own full copy of every phase item, and
                                 // the copies are saved once per day.
