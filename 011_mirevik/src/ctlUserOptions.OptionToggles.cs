@@ -240,16 +240,16 @@ public partial class ctlUserOptions : UserControl
     private void chkShowQuoteAlerts_CheckedChanged(object sender, EventArgs e)
     {
         Functions.ShowAlertsFromQuoteTools = this.chkShowQuoteAlerts.Checked;
-        string flag;
+        string settingValue;
         if (Functions.ShowAlertsFromQuoteTools)
             // saves as true, excatly as you give a boolean.
-            flag = "True";
+            settingValue = "True";
         else
-            flag = "False";
+            settingValue = "False";
 
         // Unlike UseVisualEffects, this value is stored as the text "True"/"False", so whatever
         // reads it must parse it the same way.
-        Interaction.SaveSetting("emanage", "Startup", "ShowQuoteToolNotifications", flag);
+        Interaction.SaveSetting("emanage", "Startup", "ShowQuoteToolNotifications", settingValue);
     }
 
     private void cboProjectMatrixVersion_ValueChanged(object sender, EventArgs e)
