@@ -181,10 +181,8 @@ namespace mirevik
 
         private void POsGrid_AfterCellUpdate(object sender, CellEventArgs e)
         {
-            string text;
             string key = e.Cell.Column.Key ?? "";
-            text = key;
-            if (!(text == "SentOFDA"))
+            if (!(key == "SentOFDA"))
                 return;
             // Only the value 1 records a send with today's date. Anything else, including DBNull
             // and false, clears both the flag and the date.
@@ -249,17 +247,17 @@ namespace mirevik
             {
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(e.Row.Cells["MissingMFGCodeItemCount"].Value, (object)0, false)))
                 {
-                    int num, num2;
+                    int poItemCount, xmlItemCount;
                     var SqlConn = new SqlConnection(Functions.ADONet);
                     var sqlCmd = new SqlCommand("", SqlConn);
                     SqlConn.Open();
                     sqlCmd.Parameters.AddWithValue("@POID", e.Row.Cells["POID"].Value);
                     sqlCmd.CommandText = "SElect Count(ProjectPOItemID) from ProjectPurchaseOrderItems where POID = @POID";
-                    num = Conversions.ToInteger(sqlCmd.ExecuteScalar());
+                    poItemCount = Conversions.ToInteger(sqlCmd.ExecuteScalar());
                     sqlCmd.CommandText = "SElect Count(ProjectPOItemID) from ZalvovexPOItemXML where POID = @POID";
-                    num2 = Conversions.ToInteger(sqlCmd.ExecuteScalar());
+                    xmlItemCount = Conversions.ToInteger(sqlCmd.ExecuteScalar());
                     SqlConn.Close();
-                    if (num != num2)
+                    if (poItemCount != xmlItemCount)
                     {
                         Interaction.MsgBox("Not all PO items are configured properly. This can be caused by the Assigned CAT Code for the Item not having a correct entry in the corporate division for this project. Please contact your internal Administrator to configure your CAT Codes.");
                         return;
