@@ -322,8 +322,7 @@ namespace mirevik
             // dispatched.
             if (e.Row.IsDataRow)
             {
-                object obj2 = e.Row.Cells["Type"].Value;
-                string type = obj2 as string;
+                string type = e.Row.Cells["Type"].Value as string;
                 // A null or DBNull Type fails the string cast and the row is ignored. Types that
                 // match no branch are also ignored silently.
                 if (type != null)
