@@ -871,40 +871,40 @@ namespace mirevik
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            string text = null;
+            string filterCriteria = null;
             if (Operators.CompareString(cboIncidentType.Text, "", TextCompare: false) > 0)
             {
-                text = text + " AND IncidentType = '" + cboIncidentType.Text.Replace("'", "''") + "'";
+                filterCriteria = filterCriteria + " AND IncidentType = '" + cboIncidentType.Text.Replace("'", "''") + "'";
             }
             if (Operators.CompareString(cboIncidentLevel.Text, "", TextCompare: false) > 0)
             {
-                text = text + " AND IncidentLevel = @IncidentLevel";
+                filterCriteria = filterCriteria + " AND IncidentLevel = @IncidentLevel";
             }
             if (Operators.CompareString(cboIncidentStatus.Text, "", TextCompare: false) > 0)
             {
-                text = text + " AND IncidentStatus = '" + cboIncidentStatus.Text.Replace("'", "''") + "'";
+                filterCriteria = filterCriteria + " AND IncidentStatus = '" + cboIncidentStatus.Text.Replace("'", "''") + "'";
             }
             if (Operators.CompareString(cboIncidentPriority.Text, "", TextCompare: false) > 0)
             {
-                text = text + " AND IncidentPriority = '" + cboIncidentPriority.Text.Replace("'", "''") + "'";
+                filterCriteria = filterCriteria + " AND IncidentPriority = '" + cboIncidentPriority.Text.Replace("'", "''") + "'";
             }
             if (Operators.CompareString(cboCreatedBy.Text, "", TextCompare: false) > 0)
             {
-                text = text + " AND CreatedBy = '" + cboCreatedBy.Text.Replace("'", "''") + "'";
+                filterCriteria = filterCriteria + " AND CreatedBy = '" + cboCreatedBy.Text.Replace("'", "''") + "'";
             }
             if (optStatus.CheckedIndex > -1)
             {
                 if (optStatus.CheckedIndex == 0)
                 {
-                    text += " AND ClosedDate is null";
+                    filterCriteria += " AND ClosedDate is null";
                 }
                 else if (optStatus.CheckedIndex == 1)
                 {
-                    text += " AND not ClosedDate is null";
+                    filterCriteria += " AND not ClosedDate is null";
                 }
                 else if (optStatus.CheckedIndex == 2)
                 {
-                    text += " AND AssignedDate is null";
+                    filterCriteria += " AND AssignedDate is null";
                 }
             }
             if (OptClosedDate.CheckedIndex > -1)
@@ -912,42 +912,42 @@ namespace mirevik
                 switch (Conversions.ToString(OptClosedDate.Value))
                 {
                     case "Today":
-                        text += " AND ClosedDate = CONVERT (datetime, CONVERT (varchar(11), GETDATE()))";
+                        filterCriteria += " AND ClosedDate = CONVERT (datetime, CONVERT (varchar(11), GETDATE()))";
                         break;
                     case "Yesterday":
-                        text += " AND ClosedDate = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE())))";
+                        filterCriteria += " AND ClosedDate = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE())))";
                         break;
                     case "ThisWeek":
-                        text += " AND datepart(week, ClosedDate) = datepart(week, getdate()) and Year(ClosedDate) = year(getdate())";
+                        filterCriteria += " AND datepart(week, ClosedDate) = datepart(week, getdate()) and Year(ClosedDate) = year(getdate())";
                         break;
                     case "LastWeek":
-                        text += " AND datediff(week, ClosedDate, getdate()) = 1";
+                        filterCriteria += " AND datediff(week, ClosedDate, getdate()) = 1";
                         break;
                     case "ThisMonth":
-                        text += " AND month(ClosedDate) = month(getdate()) and Year(ClosedDate) = year(getdate())";
+                        filterCriteria += " AND month(ClosedDate) = month(getdate()) and Year(ClosedDate) = year(getdate())";
                         break;
                     case "LastMonth":
-                        text += " AND datediff(month, ClosedDate, getdate()) = 1";
+                        filterCriteria += " AND datediff(month, ClosedDate, getdate()) = 1";
                         break;
                     case "ThisYear":
-                        text += " AND Year(ClosedDate) = Year(getdate())";
+                        filterCriteria += " AND Year(ClosedDate) = Year(getdate())";
                         break;
                     case "LastYear":
-                        text += " AND Year(ClosedDate) = Year(getdate()) -1";
+                        filterCriteria += " AND Year(ClosedDate) = Year(getdate()) -1";
                         break;
                     case "Last2Years":
-                        text += " AND ClosedDate >= dateadd(year, -2, getdate())";
+                        filterCriteria += " AND ClosedDate >= dateadd(year, -2, getdate())";
                         break;
                     case "Never":
-                        text += " AND ClosedDate is null";
+                        filterCriteria += " AND ClosedDate is null";
                         break;
                 }
             }
-            if (string.IsNullOrEmpty(text))
+            if (string.IsNullOrEmpty(filterCriteria))
             {
-                text = "and Closed = 0";
+                filterCriteria = "and Closed = 0";
             }
-            var cmd = new System.Data.SqlClient.SqlCommand("SELECT * FROM HelpDeskIncidentView WHERE IncidentType in (Select DropDownListItemText from DropDownListItems where DropDownListItemID in (Select HelpDeskTypeID from HelpDeskIncidentGroupJoin where HelpDeskGroupID in (Select HelpDeskGroupID from HelpDeskIncidentGroupMembers where UserID = " + Functions.UserID.ToString() + "))) and IncidentLevel in (Select HelpDeskIncidentLevel from HelpDeskIncidentGroups where HelpDeskGroupID in (Select HelpDeskGroupID from HelpDeskIncidentGroupMembers where Userid = " + Functions.UserID.ToString() + ")) " + text + " or AssignedToUserID = " + Functions.UserID.ToString() + " " + text + " order by AssignedToUserText, CreateDate", new System.Data.SqlClient.SqlConnection(Functions.ADONet)) { CommandTimeout = 3600 };
+            var cmd = new System.Data.SqlClient.SqlCommand("SELECT * FROM HelpDeskIncidentView WHERE IncidentType in (Select DropDownListItemText from DropDownListItems where DropDownListItemID in (Select HelpDeskTypeID from HelpDeskIncidentGroupJoin where HelpDeskGroupID in (Select HelpDeskGroupID from HelpDeskIncidentGroupMembers where UserID = " + Functions.UserID.ToString() + "))) and IncidentLevel in (Select HelpDeskIncidentLevel from HelpDeskIncidentGroups where HelpDeskGroupID in (Select HelpDeskGroupID from HelpDeskIncidentGroupMembers where Userid = " + Functions.UserID.ToString() + ")) " + filterCriteria + " or AssignedToUserID = " + Functions.UserID.ToString() + " " + filterCriteria + " order by AssignedToUserText, CreateDate", new System.Data.SqlClient.SqlConnection(Functions.ADONet)) { CommandTimeout = 3600 };
             cmd.Parameters.AddWithValue("@IncidentLevel", cboIncidentLevel.Text);
             var tbl = new System.Data.DataTable();
             new System.Data.SqlClient.SqlDataAdapter(cmd).Fill(tbl);
