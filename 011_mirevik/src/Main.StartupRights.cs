@@ -61,7 +61,7 @@ namespace mirevik
 
             UltraToolbarsManager1.Tools["btnConfigureAutoParts"].SharedProps.Visible = Globals.LoggedInUser.CheckRight("User Can Configure Auto-Parts In BOM Window");
 
-            string text2 = Microsoft.VisualBasic.Interaction.GetSetting("mirevik", "Startup", "TypeAccount", "1");
+            string typeAccountSetting = Microsoft.VisualBasic.Interaction.GetSetting("mirevik", "Startup", "TypeAccount", "1");
             Functions.CanEditBOM = Globals.LoggedInUser.CheckRight("Create And Price Bills Of Materials");
             Functions.ShouldNotLock = Globals.LoggedInUser.CheckRight("Schedule Project Installation");
             Functions.APartRight = Globals.LoggedInUser.CheckRight("User Can Configure Auto-Parts In BOM Window");
