@@ -91,12 +91,12 @@ namespace mirevik.MasterParts.AutoParts
         /// </summary>
         private string AssignmentValueCaption(object row)
         {
-            string text = ValueText(row);
+            string valueCaption = ValueText(row);
             // The division suffix is left off when a single division is chosen, or when the row's
             // division has no known name.
             return (cboAssignmentDivision.EditValue as EMCorporateDivision)?.ID > 0 || !_divisionNames.TryGetValue(ValueDivisionId(row), out var divisionCode)
-                ? text
-                : $"{text} ({divisionCode})";
+                ? valueCaption
+                : $"{valueCaption} ({divisionCode})";
         }
 
         /// <summary>
