@@ -29,13 +29,13 @@ namespace mirevik.MasterParts.PartImport
             if (_guideSteps == null) return;
 
             int step = _currentGuideStep;
-            var text = _guideText[_guideSteps[step]];
+            var guideStep = _guideText[_guideSteps[step]];
 
-            _lblGuideTitle.Text = text.Item1;
+            _lblGuideTitle.Text = guideStep.Item1;
             // Shown one-based, e.g. index 2 of 5 steps reads "Step 3 of 5".
             _lblGuideStep.Text = string.Format(
                 "Step {0} of {1}", step + 1, _guideSteps.Length);
-            _lblGuideDescription.Text = text.Item2;
+            _lblGuideDescription.Text = guideStep.Item2;
             _btnGuideBack.Enabled = step > 0;
             _btnGuideNext.Text = step == _guideSteps.Length - 1
                 ? "Finish"
