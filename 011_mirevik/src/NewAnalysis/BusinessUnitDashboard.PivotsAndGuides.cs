@@ -319,10 +319,10 @@ namespace mirevik.NewAnalysis
         {
             if (_guideSteps == null) return;
             int index = _currentGuideStep;
-            var text = _guideText[_guideSteps[index]];
-            _lblGuideTitle.Text = text.Title;
+            var guideStep = _guideText[_guideSteps[index]];
+            _lblGuideTitle.Text = guideStep.Title;
             _lblGuideStep.Text = $"Step {index + 1} of {_guideSteps.Length}";
-            _lblGuideDescription.Text = text.Description;
+            _lblGuideDescription.Text = guideStep.Description;
             _btnGuideBack.Enabled = index > 0;
             _btnGuideNext.Text = index == _guideSteps.Length - 1 ? "Finish" : "Next";
             // The labels size themselves to their new text only after layout, and the flyout
