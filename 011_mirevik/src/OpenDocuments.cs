@@ -327,8 +327,7 @@ namespace mirevik
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            var obj = new OpenDocsConfig();
-            subs.AddV7ToolWindow(obj, "Configure Editable Document Types", null);
+            subs.AddV7ToolWindow(new OpenDocsConfig(), "Configure Editable Document Types", null);
         }
 
         private void Button2_Click(object sender, EventArgs e)
