@@ -727,8 +727,7 @@ public partial class dxQuickQuote
                         // appended by the validate branch. Any other trailing text containing "*"
                         // would be cut wrongly, so the marker text in both branches must change
                         // together.
-                        string text = layoutItem.Text.Substring(0, layoutItem.Text.Length - 21);
-                        layoutItem.Text = text;
+                        layoutItem.Text = layoutItem.Text.Substring(0, layoutItem.Text.Length - 21);
                         layoutItem.AllowHide = true;
                     }
                 }
