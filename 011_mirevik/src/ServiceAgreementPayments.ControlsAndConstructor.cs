@@ -687,7 +687,7 @@ public partial class ServiceAgreementPayments : UserControl
 				Connection = sqlConnection
 			};
 			selectCommand.Parameters.AddWithValue("@InvoiceID", currentInvoiceID);
-			decimal num = 0m;
+			decimal appliedTotal = 0m;
 			// Cleared before reading so that calling this again replaces the rows instead of
 			// adding duplicates.
 			GLList.Rows.Clear();
@@ -706,7 +706,7 @@ public partial class ServiceAgreementPayments : UserControl
 				dataRow["AccountType"] = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(sqlDataReader["AccountType"], "")));
 				// The running sum covers every row returned for the invoice. It becomes the
 				// applied amount shown below the grid.
-				num += Conversions.ToDecimal(sqlDataReader["Amount"]);
+				appliedTotal += Conversions.ToDecimal(sqlDataReader["Amount"]);
 				dataRow["ClassName"] = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(sqlDataReader["ClassFullName"], "")));
 				// A missing class stays DBNull in the table instead of becoming an empty string,
 				// so a null class can still be told apart.
@@ -732,7 +732,7 @@ public partial class ServiceAgreementPayments : UserControl
 			aListGrid.DisplayLayout.Bands[0].Columns["TaxCode"].EditorComponent = cboTaxCode;
 			sqlConnection.Close();
 			// The applied total must be set before UpdateBalance, which reads it.
-			glAppliedAmount.Value = num;
+			glAppliedAmount.Value = appliedTotal;
 			UpdateBalance();
 		}
 	}
