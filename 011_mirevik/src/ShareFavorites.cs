@@ -360,14 +360,14 @@ namespace mirevik
 			var dr = default(SqlDataReader);
 			// Resolves the favourite to its saved query. If no row matches, the list stays empty
 			// and _savedQueryID is reset to 0.
-			var obj = cmd.ExecuteScalar();
+			var savedQueryId = cmd.ExecuteScalar();
 			
-			if ((obj != null && ! (Convert.IsDBNull(obj))))
+			if ((savedQueryId != null && ! (Convert.IsDBNull(savedQueryId))))
 			{
 				// The subquery yields 0 when a user has no copy, which becomes an unticked item.
 				// The current user and disabled users are left out.
 				cmd.CommandText = "SELECT FullName, UserID, ISNULL((SELECT SavedQUeryFavoriteID FROM SavedQueryFavoritesV7 WHERE SavedQueryID = @SavedQueryID" + " AND SavedQueryFavoritesV7.UserID = Users.UserID), 0) AS SavedQueryFavoriteID FROM USERS WHERE Disabled = 0 and not UserID = @UserID";
-				cmd.Parameters.AddWithValue("@SavedQueryID", obj);
+				cmd.Parameters.AddWithValue("@SavedQueryID", savedQueryId);
 				cmd.Parameters.AddWithValue("@UserID", Functions.UserID);
 				dr = cmd.ExecuteReader(CommandBehavior.Default);
 				while (dr.Read())
@@ -390,7 +390,7 @@ namespace mirevik
 					}
 				}
 				dr.Close();
-				_savedQueryID = Conversions.ToInteger(obj);
+				_savedQueryID = Conversions.ToInteger(savedQueryId);
 			}
 			else
 			{
