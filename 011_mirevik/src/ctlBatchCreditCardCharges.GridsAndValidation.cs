@@ -237,8 +237,7 @@ namespace mirevik
                             // Removal assumes the marker was appended by this method as "
                             // <color=red>*</color>", which is exactly 21 characters; a caption
                             // containing "*" from any other source would be cut wrongly.
-                            var text = item.Text.Substring(0, item.Text.Length - 21);
-                            item.Text = text;
+                            item.Text = item.Text.Substring(0, item.Text.Length - 21);
                             item.AllowHide = true;
                         }
                     }
