@@ -372,9 +372,9 @@ namespace mirevik
             // existing entry.
             if (this.BillableServiceLookupID > 0)
             {
-                short num = (short)Interaction.MsgBox("Are you sure you want to delete the configured Billable Rate?", MsgBoxStyle.YesNo, "Confirm Delete");
+                short answer = (short)Interaction.MsgBox("Are you sure you want to delete the configured Billable Rate?", MsgBoxStyle.YesNo, "Confirm Delete");
                 // MsgBox returns 6 for Yes. Any other answer leaves the row in place.
-                if (num == 6)
+                if (answer == 6)
                 {
                     SqlConnection connection = new SqlConnection(Functions.ADONet);
                     SqlCommand command = new SqlCommand
