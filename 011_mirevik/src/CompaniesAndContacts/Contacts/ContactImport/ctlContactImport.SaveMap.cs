@@ -32,17 +32,17 @@ namespace mirevik.CompaniesAndContacts.Contacts.ContactImport {
             return;
           }
           try {
-            int num;
+            int savedMapId;
             using (EMDataContext ctx = new EMDataContext()) {
               EMImportContactMapRepository mapRepo = new EMImportContactMapRepository(ctx);
               // A null ID makes the repository save a new map instead of updating one.
               int? savedID = picked?.ID;
               string name1 = mapName;
               List<EMImportContactMapField> src = this.BuildColumnMap().ToSavedFields();
-              num = await mapRepo.SaveAsync(savedID, name1, (IEnumerable<EMImportContactMapField>) src);
+              savedMapId = await mapRepo.SaveAsync(savedID, name1, (IEnumerable<EMImportContactMapField>) src);
             }
             // Reloads the list with the returned ID so the saved map is selected.
-            await this.LoadMapsAsync(num);
+            await this.LoadMapsAsync(savedMapId);
           }
           catch (Exception ex) {
             this.ShowError("Saving the map failed", ex);
