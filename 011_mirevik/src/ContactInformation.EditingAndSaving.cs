@@ -631,9 +631,7 @@ namespace mirevik
                     {
                         if (li.Text.Contains("*"))
                         {
-                            var text = li.Text.Substring(0, li.Text.Length - 21);
-
-                            li.Text = text;
+                            li.Text = li.Text.Substring(0, li.Text.Length - 21);
                             li.AllowHide = true;
                         }
                     }
