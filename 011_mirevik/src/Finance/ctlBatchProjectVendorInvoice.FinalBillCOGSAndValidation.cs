@@ -132,8 +132,7 @@ namespace mirevik.Finance
             {
                 // The removed length matches the " <color=red>*</color>" suffix added above, so
                 // this assumes any "*" in the caption came from that suffix.
-                var text = item.Text.Substring(0, item.Text.Length - 21);
-                item.Text = text;
+                item.Text = item.Text.Substring(0, item.Text.Length - 21);
                 item.AllowHide = true;
             }
         }
