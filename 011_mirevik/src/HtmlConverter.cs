@@ -14,10 +14,10 @@ namespace mirevik
         /// </summary>
         public static string ConvertToRtf(string html)
         {
-            string text = Regex.Replace(html ?? "", @"<\s*(br|/p|/div)\b[^>]*>", "\n", RegexOptions.IgnoreCase);
-            text = WebUtility.HtmlDecode(Regex.Replace(text, "<[^>]*>", ""));
+            string plainText = Regex.Replace(html ?? "", @"<\s*(br|/p|/div)\b[^>]*>", "\n", RegexOptions.IgnoreCase);
+            plainText = WebUtility.HtmlDecode(Regex.Replace(plainText, "<[^>]*>", ""));
             var rtf = new StringBuilder(@"{\rtf1\ansi ");
-            foreach (char c in text.Replace("\r\n", "\n"))
+            foreach (char c in plainText.Replace("\r\n", "\n"))
             {
                 if (c == '\\' || c == '{' || c == '}') rtf.Append('\\').Append(c);
                 else if (c == '\n') rtf.Append(@"\par ");
