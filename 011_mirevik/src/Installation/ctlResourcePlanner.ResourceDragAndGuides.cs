@@ -332,10 +332,10 @@ namespace mirevik.Installation
             if (guideSteps == null) return;
 
             int step = currentGuideStep;
-            var text = guideText[guideSteps[step]];
-            lblGuideTitle.Text = text.Item1;
+            var guideStep = guideText[guideSteps[step]];
+            lblGuideTitle.Text = guideStep.Item1;
             lblGuideStep.Text = $"Step {step + 1} of {guideSteps.Length}";
-            lblGuideDescription.Text = text.Item2;
+            lblGuideDescription.Text = guideStep.Item2;
 
             btnGuideBack.Enabled = step > 0;
             btnGuideNext.Text = step == guideSteps.Length - 1 ? "Finish" : "Next";
