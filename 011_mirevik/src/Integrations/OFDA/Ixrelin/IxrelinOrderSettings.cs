@@ -766,10 +766,10 @@ namespace mirevik.Integrations.OFDA.Ixrelin {
         private static bool IsBlank(BaseEdit edit) => string.IsNullOrWhiteSpace(edit.Text);
 
         private static string EditText(BaseEdit edit, string original) {
-            string text = edit.Text?.Trim();
+            string trimmed = edit.Text?.Trim();
             // Same rule as ReadServices: blank becomes "" when a value existed, null when none
             // did.
-            return string.IsNullOrEmpty(text) ? (original == null ? null : "") : text;
+            return string.IsNullOrEmpty(trimmed) ? (original == null ? null : "") : trimmed;
         }
 
         private static EMOFDAOrderSettings Copy(EMOFDAOrderSettings source) {
