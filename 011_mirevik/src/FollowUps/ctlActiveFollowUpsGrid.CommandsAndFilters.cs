@@ -176,16 +176,16 @@ namespace mirevik.FollowUps
         private void DrawDuePill(TileView view, TileViewItemCustomDrawEventArgs e)
         {
             var fUp = view.GetRow(e.RowHandle) as EMFollowUpRecipient;
-            string text = fUp?.DueStatusText;
-            if (string.IsNullOrEmpty(text)) return;
+            string dueStatusText = fUp?.DueStatusText;
+            if (string.IsNullOrEmpty(dueStatusText)) return;
             var font = new Font("Tahoma", 8F, FontStyle.Bold);
-            Size size = System.Windows.Forms.TextRenderer.MeasureText(text, font);
+            Size size = System.Windows.Forms.TextRenderer.MeasureText(dueStatusText, font);
             var pill = new Rectangle(e.Bounds.Right - size.Width - 24, e.Bounds.Top + 10, size.Width + 12, size.Height + 4);
             var color = e.Item.GetElementByName("elementDueDate")?.Appearance.Normal.ForeColor ?? Color.Gray;
             using (var path = RoundedRect(pill, pill.Height / 2))
             using (var pen = new Pen(color))
                 e.Cache.DrawPath(pen, path);
-            System.Windows.Forms.TextRenderer.DrawText(e.Cache.Graphics, text, font, pill, color, System.Windows.Forms.TextFormatFlags.HorizontalCenter | System.Windows.Forms.TextFormatFlags.VerticalCenter);
+            System.Windows.Forms.TextRenderer.DrawText(e.Cache.Graphics, dueStatusText, font, pill, color, System.Windows.Forms.TextFormatFlags.HorizontalCenter | System.Windows.Forms.TextFormatFlags.VerticalCenter);
         }
 
         /// <summary>A bar along the tile's foot showing the share of the follow-up's tasks done.</summary>
