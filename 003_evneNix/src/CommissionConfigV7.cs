@@ -401,7 +401,7 @@ public partial class CommissionConfigV7 : UserControl
 
 	private void btnSave_Click(object sender, EventArgs e)
 	{
-		int num = 0;
+		int newPlanId = 0;
 		string str;
 		// The basis is stored as the text "Profit" or "Sale", which cboProfiles_SelectionChanged
 		// compares when reading it back.
@@ -509,16 +509,16 @@ public partial class CommissionConfigV7 : UserControl
 				sqlParameter = new SqlParameter("@MarginCeiling", DBNull.Value);
 				sqlCommand.Parameters.Add(sqlParameter);
 			}
-			num = Conversions.ToInteger(sqlCommand.ExecuteScalar());
+			newPlanId = Conversions.ToInteger(sqlCommand.ExecuteScalar());
 			sqlCommand.Parameters.Clear();
 		}
 		sqlConnection.Close();
 		LoadCommissionPlanDropDown();
-		// num stays 0 on the update path, so only a newly inserted plan is reselected after the
+		// newPlanId stays 0 on the update path, so only a newly inserted plan is reselected after the
 		// list reloads.
-		if (num > 0)
+		if (newPlanId > 0)
 		{
-			cboProfiles.Value = num;
+			cboProfiles.Value = newPlanId;
 		}
 	}
 
