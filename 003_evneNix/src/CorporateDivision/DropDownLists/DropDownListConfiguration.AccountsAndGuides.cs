@@ -344,11 +344,11 @@ namespace evneNix.CorporateDivision.DropDownLists
             if (_guideSteps == null) return;
 
             int index = _currentGuideStep;
-            (string Title, string Description) text = _guideText[_guideSteps[index]];
+            (string Title, string Description) guideStep = _guideText[_guideSteps[index]];
 
-            _lblGuideTitle.Text = text.Title;
+            _lblGuideTitle.Text = guideStep.Title;
             _lblGuideStep.Text = string.Format("Step {0} of {1}", index + 1, _guideSteps.Length);
-            _lblGuideDescription.Text = text.Description;
+            _lblGuideDescription.Text = guideStep.Description;
             _btnGuideBack.Enabled = index > 0;
             _btnGuideNext.Text = index == _guideSteps.Length - 1 ? "Finish" : "Next";
 
