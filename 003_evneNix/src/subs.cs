@@ -500,9 +500,9 @@ namespace evneNix
             {
                 var item = layout?.GetItemByControl(editor);
                 if (item == null) continue;
-                string text = item.Text ?? "";
-                if (text.EndsWith(RequiredMark)) text = text.Substring(0, text.Length - RequiredMark.Length);
-                item.Text = required ? text + RequiredMark : text;
+                string caption = item.Text ?? "";
+                if (caption.EndsWith(RequiredMark)) caption = caption.Substring(0, caption.Length - RequiredMark.Length);
+                item.Text = required ? caption + RequiredMark : caption;
             }
         }
 
