@@ -329,8 +329,8 @@ namespace bribeRia.Conversion
 				var args = Args();
 				if (parts.Count == 1)
 					return Postfix(MapCall(parts[0], args));
-				string obj = MapPath(parts.Take(parts.Count - 1).ToList());
-				return Postfix(MapMethod(obj, parts.Last(), args));
+				string target = MapPath(parts.Take(parts.Count - 1).ToList());
+				return Postfix(MapMethod(target, parts.Last(), args));
 			}
 			return Postfix(MapPath(parts));
 		}
