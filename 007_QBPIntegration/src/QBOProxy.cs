@@ -489,8 +489,7 @@ namespace QBPIntegration
                     {
                         var serializer = new XmlSerializer(innerType, QboNs);
                         using var reader = element.CreateReader();
-                        var obj = serializer.Deserialize(reader);
-                        list.Add(obj);
+                        list.Add(serializer.Deserialize(reader));
                     }
 
                     return (TResponse)list;
