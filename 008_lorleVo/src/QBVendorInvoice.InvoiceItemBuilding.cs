@@ -312,8 +312,7 @@ namespace lorleVo
                         // Removing the marker drops the last 21 characters, which is the length of
                         // " <color=red>*</color>" as appended by ApplyRequiredFields; a caption
                         // whose asterisk came from anywhere else loses text instead.
-                        var text = item.Text.Substring(0, item.Text.Length - 21);
-                        item.Text = text;
+                        item.Text = item.Text.Substring(0, item.Text.Length - 21);
                         // The type parameter is not used; a null layout control or an unlaid
                         // control is ignored.
                         item.AllowHide = true;
