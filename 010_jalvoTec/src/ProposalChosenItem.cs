@@ -16,8 +16,8 @@ namespace jalvoTec
         /// a manually priced or costed item is marked "(manual)".</summary>
         public static string ConcatName(string name, string description, decimal manualPrice, decimal manualCost)
         {
-            string text = string.Join(" - ", new[] { name, description }.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => s.Trim()));
-            return manualPrice != 0 || manualCost != 0 ? text + " (manual)" : text;
+            string joinedName = string.Join(" - ", new[] { name, description }.Where(s => !string.IsNullOrWhiteSpace(s)).Select(s => s.Trim()));
+            return manualPrice != 0 || manualCost != 0 ? joinedName + " (manual)" : joinedName;
         }
 
         // Columns, links and values the data layer's callers use.
