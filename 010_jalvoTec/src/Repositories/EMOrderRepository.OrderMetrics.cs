@@ -131,9 +131,9 @@ namespace jalvoTec.Repositories
                             p.Value = selectedOrder.ID;
                             cmd.Parameters.Add(p);
 
-                            var obj = await cmd.ExecuteScalarAsync();
+                            var unbilledCost = await cmd.ExecuteScalarAsync();
                             // When the view has no row or holds NULL, the unbilled cost is 0.
-                            selectedOrder.UnbilledCost = (obj == null || obj == DBNull.Value) ? 0m : Convert.ToDecimal(obj);
+                            selectedOrder.UnbilledCost = (unbilledCost == null || unbilledCost == DBNull.Value) ? 0m : Convert.ToDecimal(unbilledCost);
                         }
                     }
                     finally
