@@ -126,7 +126,7 @@ namespace mirevik {
             // Printing is refused when the location text is blank or the quantity is zero. No
             // pallets are inserted in either case.
             if (Conversions.ToBoolean(Operators.OrObject(string.IsNullOrEmpty(this.cboFarms.Text), Operators.ConditionalCompareObjectEqual(this.txtBoxQty.Value, 0, false)))) {
-                int num = (int)Interaction.MsgBox("You must supply a location for the pallet(s) to print.  Please fill out the form appropriately and try again.", MsgBoxStyle.Exclamation, "Print Aborted");
+                Interaction.MsgBox("You must supply a location for the pallet(s) to print.  Please fill out the form appropriately and try again.", MsgBoxStyle.Exclamation, "Print Aborted");
             } else {
                 SqlConnection sqlConnection = new SqlConnection(Functions.ADONet);
                 SqlCommand sqlCommand = new SqlCommand(string.Empty, sqlConnection);
@@ -163,7 +163,7 @@ namespace mirevik {
                     } else {
                         // This branch is reached only if no insert produced an identity. In that
                         // case nothing is printed and the connection is closed.
-                        int num = (int)Interaction.MsgBox("There was an error creating the Pallet(s) you requested.  Please try again.", MsgBoxStyle.OkOnly, null);
+                        Interaction.MsgBox("There was an error creating the Pallet(s) you requested.  Please try again.", MsgBoxStyle.OkOnly, null);
                         sqlConnection.Close();
                         return;
                     }
@@ -364,7 +364,7 @@ namespace mirevik {
                 base.ParentForm.Dispose();
                 return;
             }
-            int num = (int)Interaction.MsgBox("Please select a Proposal to print.", MsgBoxStyle.OkOnly, null);
+            Interaction.MsgBox("Please select a Proposal to print.", MsgBoxStyle.OkOnly, null);
         }
     }
 }
