@@ -93,7 +93,7 @@ public partial class ctlImportSurveys : UserControl
 	public void LoadProfiles()
 	{
 		cboProfiles.Items.Clear();
-		string text = jalvoTec.Services.ConnectionProfiles.ConnectionProfileService.GetLastConnectionProfile();
+		string lastProfileName = jalvoTec.Services.ConnectionProfiles.ConnectionProfileService.GetLastConnectionProfile();
 		List<jalvoTec.Services.ConnectionProfiles.EncryptedConnection> list = jalvoTec.Services.ConnectionProfiles.ConnectionProfileService.GetConnectionProfiles();
 		if (list != null)
 		{
@@ -105,11 +105,11 @@ public partial class ctlImportSurveys : UserControl
 			// in ascending order.
 			cboProfiles.SortStyle = Infragistics.Win.ValueListSortStyle.Ascending;
 		}
-		if (!string.IsNullOrEmpty(text))
+		if (!string.IsNullOrEmpty(lastProfileName))
 		{
 			// Setting the text to the last-used profile can select it, which raises
 			// SelectionChanged and loads that profile's surveys.
-			cboProfiles.Text = text;
+			cboProfiles.Text = lastProfileName;
 		}
 	}
 
