@@ -717,8 +717,8 @@ namespace mirevik
                 // Selecting the original object back detaches the captured bitmap from the memory
                 // DC, and the detached handle is what gets converted.
                 int hBitmap3 = frmDatabaseLogin.SelectObject(memoryDc, hObject);
-                int num2 = frmDatabaseLogin.DeleteDC(dc);
-                int num3 = frmDatabaseLogin.DeleteDC(memoryDc);
+                frmDatabaseLogin.DeleteDC(dc);
+                frmDatabaseLogin.DeleteDC(memoryDc);
                 oBackground = Image.FromHbitmap(new IntPtr(hBitmap3));
                 frmDatabaseLogin.DeleteObject(hBitmap3);
                 // The random number names the file and is also added to subs.ErrorList, so the
