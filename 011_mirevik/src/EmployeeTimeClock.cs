@@ -179,8 +179,8 @@ namespace mirevik
             // Detach BeforeActivate while the nodes are rebuilt. Otherwise activating a node would
             // toggle its check state as a side effect.
             UltraTree1.BeforeActivate -= UltraTree1_BeforeActivate;
-            var withBlock = UltraTree1.GetNodeByKey("Employees").Nodes;
-            foreach (UltraTreeNode Node in withBlock)
+            var employeeNodes = UltraTree1.GetNodeByKey("Employees").Nodes;
+            foreach (UltraTreeNode Node in employeeNodes)
                 Node?.Remove();
             using (EMDataContext context = new(Functions.ADONet, em7User.CurrentUser.UserID))
             {
