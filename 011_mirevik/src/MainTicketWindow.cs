@@ -90,8 +90,7 @@ public partial class MainTicketWindow : Form, IUIElementCreationFilter
             // this form.
             currentclosedTile.VisibleChanged -= itile_VisibleChanged;
             {
-                var withBlock = UltraTilePanel1;
-                withBlock.Tiles.Remove(currentclosedTile);
+                UltraTilePanel1.Tiles.Remove(currentclosedTile);
                 currentclosedTile = null;
             }
         }
