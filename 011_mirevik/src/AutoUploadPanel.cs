@@ -230,29 +230,28 @@ namespace mirevik
             var _table = DocRow.Table;
             foreach (DataRow dr in _table.Rows)
             {
-                var _withBlock = dr;
-                _withBlock.BeginEdit();
-                _withBlock["DocumentType"] = ctlSrch.DocumentType;
-                _withBlock["ParentRecordID"] = recID;
-                _withBlock["TableMapping"] = ctlSrch.DocTable;
-                _withBlock["ColumnMapping"] = ctlSrch.KeyName;
-                _withBlock["SecurityLevel"] = ctlSrch.SecurityLevel;
-                _withBlock["ParentType"] = ctlSrch.cboAttachTo.Value;
+                dr.BeginEdit();
+                dr["DocumentType"] = ctlSrch.DocumentType;
+                dr["ParentRecordID"] = recID;
+                dr["TableMapping"] = ctlSrch.DocTable;
+                dr["ColumnMapping"] = ctlSrch.KeyName;
+                dr["SecurityLevel"] = ctlSrch.SecurityLevel;
+                dr["ParentType"] = ctlSrch.cboAttachTo.Value;
                 if (ctlSrch.RetentionDate != Conversions.ToDate("#12:00:00 AM#"))
                 {
-                    _withBlock["RetentionDate"] = ctlSrch.RetentionDate;
+                    dr["RetentionDate"] = ctlSrch.RetentionDate;
                 }
                 else
                 {
-                    _withBlock["RetentionDate"] = DBNull.Value;
+                    dr["RetentionDate"] = DBNull.Value;
                 }
-                if (((FileInfo)_withBlock["FileInfo"]).Exists)
+                if (((FileInfo)dr["FileInfo"]).Exists)
                 {
-                    _withBlock["Size"] = Math.Round(((FileInfo)_withBlock["FileInfo"]).Length / 1024d, 0);
+                    dr["Size"] = Math.Round(((FileInfo)dr["FileInfo"]).Length / 1024d, 0);
                 }
-                ((AutoUploadPanel)_withBlock["UploadPanel"]).Height = 117;
-                ((AutoUploadPanel)_withBlock["UploadPanel"]).Enabled = false;
-                _withBlock.EndEdit();
+                ((AutoUploadPanel)dr["UploadPanel"]).Height = 117;
+                ((AutoUploadPanel)dr["UploadPanel"]).Enabled = false;
+                dr.EndEdit();
             }
             DocRow.Table.AcceptChanges();
         }

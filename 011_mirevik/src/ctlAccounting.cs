@@ -20,14 +20,13 @@ public partial class ctlAccounting : DevExpress.XtraEditors.XtraUserControl
         InitializeComponent();
         ParentProject = parent;
         cboOrders.Properties.DataSource = ParentProject.Orders;
-        var withBlock = cboOrders.Properties;
-        withBlock.DisplayMember = "Name";
-        withBlock.KeyMember = "ID";
-        withBlock.Columns.AddRange(new[] { new LookUpColumnInfo("ID"), new LookUpColumnInfo("Name") });
-        withBlock.SearchMode = SearchMode.AutoFilter;
-        withBlock.AutoSearchColumnIndex = 1;
-        withBlock.SortColumnIndex = 0;
-        withBlock.Columns[0].SortOrder = ColumnSortOrder.Ascending;
+        cboOrders.Properties.DisplayMember = "Name";
+        cboOrders.Properties.KeyMember = "ID";
+        cboOrders.Properties.Columns.AddRange(new[] { new LookUpColumnInfo("ID"), new LookUpColumnInfo("Name") });
+        cboOrders.Properties.SearchMode = SearchMode.AutoFilter;
+        cboOrders.Properties.AutoSearchColumnIndex = 1;
+        cboOrders.Properties.SortColumnIndex = 0;
+        cboOrders.Properties.Columns[0].SortOrder = ColumnSortOrder.Ascending;
         // Setting EditValue here can already raise EditValueChanged, so the following lines must
         // leave the grids in the same state the handler would.
         cboOrders.EditValue = ParentProject.Orders[0];

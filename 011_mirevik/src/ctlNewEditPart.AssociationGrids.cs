@@ -31,56 +31,55 @@ namespace mirevik
                 UltraButton2.BringToFront();
             }
             {
-                var withBlock = AssGrid;
                 // Rebinding on every call replaces the whole data source, so the column setup
                 // below has to be applied again each time.
-                withBlock.DataSource = subs.CreateDataTable(string.Format("Select * from PartAssociationsView where UseWithPartID = {0}", PartID));
+                AssGrid.DataSource = subs.CreateDataTable(string.Format("Select * from PartAssociationsView where UseWithPartID = {0}", PartID));
                 AssCTL.GridName = "Associated Parts Wind";
                 // Each key must exist in PartAssociationsView, or the column indexer throws. Edits
                 // made in these columns are saved by AssGrid_AfterCellUpdate, matched on the same
                 // keys.
-                withBlock.DisplayLayout.Bands[0].Columns["PartAssociationDescription"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["PartAssociationDescription"].CellClickAction = CellClickAction.EditAndSelectText;
-                withBlock.DisplayLayout.Bands[0].Columns["AutoAddQty"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["AutoAddQty"].CellClickAction = CellClickAction.EditAndSelectText;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromCost"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromCost"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromList"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromList"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromWeight"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromWeight"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromManhours"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromManhours"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromQty"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromQty"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcFromBaseQty"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcFromBaseQty"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromPrice"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromPrice"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromCubes"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromCubes"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["AutoAdd"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["AutoAdd"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["PartAssociationDescription"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["PartAssociationDescription"].CellClickAction = CellClickAction.EditAndSelectText;
+                AssGrid.DisplayLayout.Bands[0].Columns["AutoAddQty"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["AutoAddQty"].CellClickAction = CellClickAction.EditAndSelectText;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromCost"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromCost"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromList"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromList"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromWeight"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromWeight"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromManhours"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromManhours"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromQty"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromQty"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcFromBaseQty"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcFromBaseQty"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromPrice"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromPrice"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromCubes"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromCubes"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["AutoAdd"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["AutoAdd"].CellClickAction = CellClickAction.Edit;
    
-                withBlock.DisplayLayout.Bands[0].Columns["CalculatePhase"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalculatePhase"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalculateOption"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalculateOption"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["Factor"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["Factor"].CellClickAction = CellClickAction.EditAndSelectText;
-                withBlock.DisplayLayout.Bands[0].Columns["Priority"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["Priority"].CellClickAction = CellClickAction.EditAndSelectText;
-                withBlock.DisplayLayout.Bands[0].Columns["RoundToWholeNumber"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["RoundToWholeNumber"].CellClickAction = CellClickAction.EditAndSelectText;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalculatePhase"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalculatePhase"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalculateOption"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalculateOption"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["Factor"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["Factor"].CellClickAction = CellClickAction.EditAndSelectText;
+                AssGrid.DisplayLayout.Bands[0].Columns["Priority"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["Priority"].CellClickAction = CellClickAction.EditAndSelectText;
+                AssGrid.DisplayLayout.Bands[0].Columns["RoundToWholeNumber"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["RoundToWholeNumber"].CellClickAction = CellClickAction.EditAndSelectText;
                 AssCTL.RecordType = DragRecordType.UnattachedPart;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromSquareFoot"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromSquareFoot"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromSquareFootAdd"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromSquareFootAdd"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromLinealFoot"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromLinealFoot"].CellClickAction = CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromLinealFootAdd"].CellActivation = Activation.AllowEdit;
-                withBlock.DisplayLayout.Bands[0].Columns["CalcQtyFromLinealFootAdd"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromSquareFoot"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromSquareFoot"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromSquareFootAdd"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromSquareFootAdd"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromLinealFoot"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromLinealFoot"].CellClickAction = CellClickAction.Edit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromLinealFootAdd"].CellActivation = Activation.AllowEdit;
+                AssGrid.DisplayLayout.Bands[0].Columns["CalcQtyFromLinealFootAdd"].CellClickAction = CellClickAction.Edit;
             }
         }
 
