@@ -37,18 +37,17 @@ namespace mirevik
                 conn.Open();
                 SqlDataReader dr;
                 {
-                    var withBlock = comm;
                     // Sum of approved and unapproved billable amounts already booked against the
                     // service. When no row or a NULL comes back, _currentDollarAmount stays 0.
-                    object b = withBlock.ExecuteScalar();
+                    object b = comm.ExecuteScalar();
                     if (b != null)
                     {
                         if ((b != DBNull.Value))
                             _currentDollarAmount = Convert.ToDecimal(comm.ExecuteScalar());
                     }
 
-                    withBlock.CommandText = "Select * from BudgetServicesView where ProjectServiceID = @ServiceID";
-                    dr = withBlock.ExecuteReader(CommandBehavior.SingleRow);
+                    comm.CommandText = "Select * from BudgetServicesView where ProjectServiceID = @ServiceID";
+                    dr = comm.ExecuteReader(CommandBehavior.SingleRow);
                     if (dr.Read())
                     {
                         _budgetID = Convert.ToInt32(dr["ProjectBudgetID"]);
@@ -72,8 +71,8 @@ namespace mirevik
                     dr.Close();
                     if (!_UseIndiRate)
                     {
-                        withBlock.CommandText = "Select * from ProjectServices where ProjectServiceID = @ServiceID";
-                        dr = withBlock.ExecuteReader();
+                        comm.CommandText = "Select * from ProjectServices where ProjectServiceID = @ServiceID";
+                        dr = comm.ExecuteReader();
                         if (dr.Read())
                         {
                             _BillableRate = Convert.ToDecimal(dr["BillingRate"]);
@@ -98,10 +97,10 @@ namespace mirevik
                         // Per-employee rates are keyed by the billable service behind this project
                         // service. Without a matching row both billing rates drop to 0, and the
                         // cost rates are not set on this path.
-                        withBlock.CommandText =
+                        comm.CommandText =
                             "Select * from TimeBillingRatesView where BillableServiceID = (Select BillableServiceID from ProjectServices where ProjectServiceID = @ServiceID) and employeeid = @EmployeeID";
-                        withBlock.Parameters.AddWithValue("@EmployeeID", _employeeID);
-                        dr = withBlock.ExecuteReader();
+                        comm.Parameters.AddWithValue("@EmployeeID", _employeeID);
+                        dr = comm.ExecuteReader();
                         if (dr.Read())
                         {
                             _BillableRate = Convert.ToDecimal(dr["BillableRateHR"]);
