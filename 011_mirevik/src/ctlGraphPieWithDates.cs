@@ -699,10 +699,9 @@ namespace mirevik
                         if (cboPeriodType.SelectedIndex > -1)
                         {
                             {
-                                var withBlock = OptPeriodDate;
-                                if (withBlock.Value is string)
+                                if (OptPeriodDate.Value is string)
                                 {
-                                    switch (Conversions.ToString(withBlock.Value ?? ""))
+                                    switch (Conversions.ToString(OptPeriodDate.Value ?? ""))
                                     {
                                         case "Today":
                                             {
