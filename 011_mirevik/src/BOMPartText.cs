@@ -23,9 +23,8 @@ namespace mirevik
             plisting = pGrid;
             nEst = NewEst;
             {
-                var withBlock = this;
-                withBlock.txtPartDescription.Enabled = true;
-                withBlock.txtPartDescription.Text = Conversions.ToString(plisting.PartsListingGrid.ActiveRow.Cells["Description"].Value);
+                this.txtPartDescription.Enabled = true;
+                this.txtPartDescription.Text = Conversions.ToString(plisting.PartsListingGrid.ActiveRow.Cells["Description"].Value);
                 this.txtExtPart.Text = (string)(plisting.PartsListingGrid.ActiveRow.Cells["ExtPartNum"].Value + "");
                 this.txtExtendedDescription.Text = (string)(plisting.PartsListingGrid.ActiveRow.Cells["ExtendedDescription"].Value + "");
                 // Each combo value is cleared and its NullText is set to the active row's current
