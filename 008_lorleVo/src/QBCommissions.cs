@@ -70,20 +70,17 @@ namespace lorleVo
             {
                 case "Projects":
                          {
-                var withBlock = QBGrid;
-                withBlock.DataSource = Subs.CreateDataTable("Select * from QBCommissionView where CorporateDivisionID = " + ((ComboBoxTool)UltraToolbarsManager1.Tools ["Corporate Division"]).Value.ToString());
+                QBGrid.DataSource = Subs.CreateDataTable("Select * from QBCommissionView where CorporateDivisionID = " + ((ComboBoxTool)UltraToolbarsManager1.Tools ["Corporate Division"]).Value.ToString());
                         break;
                     }
                 case "Service Tickets":
                         {
-                var withBlock1 = QBGrid;
-                withBlock1.DataSource = Subs.CreateDataTable("Select * from QBSTCommissionView where CorporateDivisionID = " + ((ComboBoxTool)UltraToolbarsManager1.Tools ["Corporate Division"]).Value.ToString());
+                QBGrid.DataSource = Subs.CreateDataTable("Select * from QBSTCommissionView where CorporateDivisionID = " + ((ComboBoxTool)UltraToolbarsManager1.Tools ["Corporate Division"]).Value.ToString());
                         break;
                     }
                 case "Service Agreements":
                         {
-                var withBlock2 = QBGrid;
-                withBlock2.DataSource = Subs.CreateDataTable("Select * from QBSAGCommissionView where CorporateDivisionID = " + ((ComboBoxTool)UltraToolbarsManager1.Tools ["Corporate Division"]).Value.ToString());
+                QBGrid.DataSource = Subs.CreateDataTable("Select * from QBSAGCommissionView where CorporateDivisionID = " + ((ComboBoxTool)UltraToolbarsManager1.Tools ["Corporate Division"]).Value.ToString());
                         break;
                     }
             }
