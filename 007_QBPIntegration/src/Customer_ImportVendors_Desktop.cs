@@ -573,12 +573,11 @@ namespace QBPIntegration
                                     SqlConnection sendsackConn = new SqlConnection(QBPIntegration.qbfunc.ConnStr);
                                     SqlCommand sendsackcomm = new SqlCommand("", sendsackConn);
                                     {
-                                        var withBlock = sendsackcomm;
-                                        withBlock.Connection = sendsackConn;
+                                        sendsackcomm.Connection = sendsackConn;
                                         // The update also filters on CorporateDivisionID, so it
                                         // only affects the new company if that row carries the
                                         // current division ID.
-                                        withBlock.CommandText = string.Format("UPDATE Companies SET SendsAcknowledgement = {0} WHERE CompanyID = {1} AND CorporateDivisionID = {2}", SendAcknowledgements == true ? 1 : 0, cid, QBPIntegration.qbfunc.CorporateDivisionID);
+                                        sendsackcomm.CommandText = string.Format("UPDATE Companies SET SendsAcknowledgement = {0} WHERE CompanyID = {1} AND CorporateDivisionID = {2}", SendAcknowledgements == true ? 1 : 0, cid, QBPIntegration.qbfunc.CorporateDivisionID);
                                     }
                                     sendsackConn.Open();
                                     sendsackcomm.ExecuteNonQuery();
