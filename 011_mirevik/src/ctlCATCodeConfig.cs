@@ -174,37 +174,37 @@ namespace mirevik
 				else
 				{
 					{
-						var withBlock = new SqlConnection(Functions.ADONet);
-						var withBlock1 = new SqlCommand("", withBlock);
+						var connection = new SqlConnection(Functions.ADONet);
+						var command = new SqlCommand("", connection);
 						string strSQL = "";
-						withBlock.Open();
+						connection.Open();
 						// A zero ID means the form holds a new code. The duplicate check is per
 						// division and compares the right-trimmed text, so "ABC " counts as a
 						// duplicate of "ABC".
 						if (CurrentMFGCodeID == 0)
 						{
-							withBlock1.CommandText = "select Count(MFGCodeID) from MFGCodes where MFGCode = @MFGCode and CorporateDivisionID = @CorporateDivisionID";
-							withBlock1.Parameters.AddWithValue("@MFGCode", Strings.RTrim(txtMFGCode.Text));
-							withBlock1.Parameters.AddWithValue("@CorporateDivisionID", cboCorporateDivision.Value);
-							short CheckForDuplicate = Conversions.ToShort(withBlock1.ExecuteScalar());
+							command.CommandText = "select Count(MFGCodeID) from MFGCodes where MFGCode = @MFGCode and CorporateDivisionID = @CorporateDivisionID";
+							command.Parameters.AddWithValue("@MFGCode", Strings.RTrim(txtMFGCode.Text));
+							command.Parameters.AddWithValue("@CorporateDivisionID", cboCorporateDivision.Value);
+							short CheckForDuplicate = Conversions.ToShort(command.ExecuteScalar());
 							if (CheckForDuplicate > 0)
 							{
 								Interaction.MsgBox("This CAT Code Already Exists. Please use a different CAT Code or delete the existing CAT Code first.", MsgBoxStyle.Critical, "Duplicate CAT Code");
-								withBlock.Close();
+								connection.Close();
 								return;
 							}
 
-							withBlock1.Parameters.Clear();
+							command.Parameters.Clear();
 							// The insert stores only the key columns. Select @@IDENTITY returns
 							// the new ID, and the update below fills in every other column.
-							withBlock1.CommandText = "Insert MFGCodes(MFGCode, UserID, CorporateDivisionID) VALUES(@MFGCode, @UserID, @CorporateDivisionID); Select @@IDENTITY";
-							withBlock1.Parameters.AddWithValue("@MFGCode", txtMFGCode.Text);
-							withBlock1.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
-							withBlock1.Parameters.AddWithValue("@CorporateDivisionID", cboCorporateDivision.Value);
-							CurrentMFGCodeID = Conversions.ToInteger(withBlock1.ExecuteScalar());
+							command.CommandText = "Insert MFGCodes(MFGCode, UserID, CorporateDivisionID) VALUES(@MFGCode, @UserID, @CorporateDivisionID); Select @@IDENTITY";
+							command.Parameters.AddWithValue("@MFGCode", txtMFGCode.Text);
+							command.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
+							command.Parameters.AddWithValue("@CorporateDivisionID", cboCorporateDivision.Value);
+							CurrentMFGCodeID = Conversions.ToInteger(command.ExecuteScalar());
 						}
 
-						withBlock1.Parameters.Clear();
+						command.Parameters.Clear();
 						// An empty discount field leaves MFGDiscount untouched rather than
 						// clearing it.
 						if (!(nupMFGDisc.Value == System.DBNull.Value))
@@ -213,7 +213,7 @@ namespace mirevik
 							// The discount is stored as a fraction. Entries above 1 are read as
 							// percents and divided by 100: 15 becomes 0.15, while 0.15 is kept as
 							// 0.15. Loading multiplies by 100, so a stored 0.15 shows as 15.
-							withBlock1.Parameters.AddWithValue("@MFGDiscount", Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(nupMFGDisc.Value, 1, false)), Operators.DivideObject(nupMFGDisc.Value, 100), nupMFGDisc.Value));
+							command.Parameters.AddWithValue("@MFGDiscount", Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(nupMFGDisc.Value, 1, false)), Operators.DivideObject(nupMFGDisc.Value, 100), nupMFGDisc.Value));
 						}
 
 						// HideOpts stores the CheckState as an integer: 0 for unchecked, 1 for
@@ -226,7 +226,7 @@ namespace mirevik
 						if (((StateEditorButton)nupMFGCodeCustDisc.ButtonsRight[0]).Checked)
 						{
 							strSQL += ", CustomerDiscount = @CustomerDiscount";
-							withBlock1.Parameters.AddWithValue("@CustomerDiscount", nupMFGCodeCustDisc.Value ?? System.DBNull.Value);
+							command.Parameters.AddWithValue("@CustomerDiscount", nupMFGCodeCustDisc.Value ?? System.DBNull.Value);
 						}
 						else
 						{
@@ -236,7 +236,7 @@ namespace mirevik
 						if (((StateEditorButton)nupMFGCodeMargin.ButtonsRight[0]).Checked)
 						{
 							strSQL += ", ProfitMargin = @ProfitMargin";
-							withBlock1.Parameters.AddWithValue("@ProfitMargin", nupMFGCodeMargin.Value ?? System.DBNull.Value);
+							command.Parameters.AddWithValue("@ProfitMargin", nupMFGCodeMargin.Value ?? System.DBNull.Value);
 						}
 						else
 						{
@@ -246,7 +246,7 @@ namespace mirevik
 						if (((StateEditorButton)nupMFGCodeMarkup.ButtonsRight[0]).Checked)
 						{
 							strSQL += ", Markup = @Markup";
-							withBlock1.Parameters.AddWithValue("@Markup", nupMFGCodeMarkup.Value ?? System.DBNull.Value);
+							command.Parameters.AddWithValue("@Markup", nupMFGCodeMarkup.Value ?? System.DBNull.Value);
 						}
 						else
 						{
@@ -255,25 +255,25 @@ namespace mirevik
 
 						// Every save resets AutoGroupContract to 0.
 						strSQL += ", AutoGroupContract = 0";
-						withBlock1.CommandText = "Update MFGCodes set UOM = @UOM, Manufacturer = @Manufacturer, ProductLine = @ProductLine, ProductType = @ProductType, PartsCategory = @PartsCategory, VendorRef = @VendorRef, CompanyID = @CompanyID" + strSQL + " where MFGCodeID = @MFGCodeID";
-						withBlock1.Parameters.AddWithValue("@UOM", cboMFGCodeUOM.Text);
-						withBlock1.Parameters.AddWithValue("@Manufacturer", cboManufacturer.Text);
-						withBlock1.Parameters.AddWithValue("@ProductLine", cboProductLine.Text);
-						withBlock1.Parameters.AddWithValue("@ProductType", cboMFGCodeProductType.Text);
-						withBlock1.Parameters.AddWithValue("@PartsCategory", cboMFGCategory.Text);
-						withBlock1.Parameters.AddWithValue("@VendorRef", cboVendorRef.Text);
-						withBlock1.Parameters.AddWithValue("@CompanyID", cboMFGCodeVendor.Value);
-						withBlock1.Parameters.AddWithValue("@MFGCodeID", CurrentMFGCodeID);
-						withBlock1.ExecuteNonQuery();
+						command.CommandText = "Update MFGCodes set UOM = @UOM, Manufacturer = @Manufacturer, ProductLine = @ProductLine, ProductType = @ProductType, PartsCategory = @PartsCategory, VendorRef = @VendorRef, CompanyID = @CompanyID" + strSQL + " where MFGCodeID = @MFGCodeID";
+						command.Parameters.AddWithValue("@UOM", cboMFGCodeUOM.Text);
+						command.Parameters.AddWithValue("@Manufacturer", cboManufacturer.Text);
+						command.Parameters.AddWithValue("@ProductLine", cboProductLine.Text);
+						command.Parameters.AddWithValue("@ProductType", cboMFGCodeProductType.Text);
+						command.Parameters.AddWithValue("@PartsCategory", cboMFGCategory.Text);
+						command.Parameters.AddWithValue("@VendorRef", cboVendorRef.Text);
+						command.Parameters.AddWithValue("@CompanyID", cboMFGCodeVendor.Value);
+						command.Parameters.AddWithValue("@MFGCodeID", CurrentMFGCodeID);
+						command.ExecuteNonQuery();
 						// Hidden options are pushed to bill-of-materials items only when the box
 						// is checked. Unchecking it never clears HideOptions on existing BOM
 						// items.
 						if (chkHideOpts.Checked)
 						{
-							withBlock1.Parameters.Clear();
-							withBlock1.CommandText = "Update ProjectBOMItems set HideOptions = " + ((int)chkHideOpts.CheckState).ToString() + " where  MFGCode = @MFGCode";
-							withBlock1.Parameters.AddWithValue("@MFGCode", txtMFGCode.Text);
-							withBlock1.ExecuteNonQuery();
+							command.Parameters.Clear();
+							command.CommandText = "Update ProjectBOMItems set HideOptions = " + ((int)chkHideOpts.CheckState).ToString() + " where  MFGCode = @MFGCode";
+							command.Parameters.AddWithValue("@MFGCode", txtMFGCode.Text);
+							command.ExecuteNonQuery();
 						}
 
 						// Copies go only to divisions that do not already have this code.
@@ -286,36 +286,36 @@ namespace mirevik
 							short io = (short)(cboOtherDivisions.ValueList.CheckedItems.Count - 1);
 							for (var i = 0; i <= io; i++)
 							{
-								withBlock1.Parameters.Clear();
-								withBlock1.CommandText = "select Count(MFGCodeID) from MFGCodes where MFGCode = @MFGCode and CorporateDivisionID = @CorporateDivisionID";
-								withBlock1.Parameters.AddWithValue("@MFGCode", Strings.RTrim(txtMFGCode.Text));
-								withBlock1.Parameters.AddWithValue("@CorporateDivisionID", otherDivisions[i]);
-								short CheckForDuplicate = Conversions.ToShort(withBlock1.ExecuteScalar());
+								command.Parameters.Clear();
+								command.CommandText = "select Count(MFGCodeID) from MFGCodes where MFGCode = @MFGCode and CorporateDivisionID = @CorporateDivisionID";
+								command.Parameters.AddWithValue("@MFGCode", Strings.RTrim(txtMFGCode.Text));
+								command.Parameters.AddWithValue("@CorporateDivisionID", otherDivisions[i]);
+								short CheckForDuplicate = Conversions.ToShort(command.ExecuteScalar());
 								if (CheckForDuplicate == 0)
 								{
-									withBlock1.Parameters.Clear();
-									withBlock1.CommandText = "Insert MFGCodes(MFGCode, UserID, CorporateDivisionID) VALUES(@MFGCode, @UserID, @CorporateDivisionID); Select @@IDENTITY";
-									withBlock1.Parameters.AddWithValue("@MFGCode", txtMFGCode.Text);
-									withBlock1.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
-									withBlock1.Parameters.AddWithValue("@CorporateDivisionID", otherDivisions[i]);
+									command.Parameters.Clear();
+									command.CommandText = "Insert MFGCodes(MFGCode, UserID, CorporateDivisionID) VALUES(@MFGCode, @UserID, @CorporateDivisionID); Select @@IDENTITY";
+									command.Parameters.AddWithValue("@MFGCode", txtMFGCode.Text);
+									command.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
+									command.Parameters.AddWithValue("@CorporateDivisionID", otherDivisions[i]);
 									// After this loop CurrentMFGCodeID holds the last ID inserted.
 									// The New click after the loop sets it back to 0.
-									CurrentMFGCodeID = Conversions.ToInteger(withBlock1.ExecuteScalar());
-									withBlock1.Parameters.Clear();
+									CurrentMFGCodeID = Conversions.ToInteger(command.ExecuteScalar());
+									command.Parameters.Clear();
 									// strSQL is rebuilt for each copy. Each division gets the same
 									// column values as the saved code.
 									strSQL = "";
 									if (!(nupMFGDisc.Value == System.DBNull.Value))
 									{
 										strSQL = ", MFGDiscount = @MFGDiscount";
-										withBlock1.Parameters.AddWithValue("@MFGDiscount", Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(nupMFGDisc.Value, 1, false)), Operators.DivideObject(nupMFGDisc.Value, 100), nupMFGDisc.Value));
+										command.Parameters.AddWithValue("@MFGDiscount", Interaction.IIf(Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(nupMFGDisc.Value, 1, false)), Operators.DivideObject(nupMFGDisc.Value, 100), nupMFGDisc.Value));
 									}
 
 									strSQL = strSQL + ", HideOpts = " + ((int)chkHideOpts.CheckState).ToString();
 									if (((StateEditorButton)nupMFGCodeCustDisc.ButtonsRight[0]).Checked)
 									{
 										strSQL += ", CustomerDiscount = @CustomerDiscount";
-										withBlock1.Parameters.AddWithValue("@CustomerDiscount", nupMFGCodeCustDisc.Value ?? System.DBNull.Value);
+										command.Parameters.AddWithValue("@CustomerDiscount", nupMFGCodeCustDisc.Value ?? System.DBNull.Value);
 									}
 									else
 									{
@@ -325,7 +325,7 @@ namespace mirevik
 									if (((StateEditorButton)nupMFGCodeMargin.ButtonsRight[0]).Checked)
 									{
 										strSQL += ", ProfitMargin = @ProfitMargin";
-										withBlock1.Parameters.AddWithValue("@ProfitMargin", nupMFGCodeMargin.Value ?? System.DBNull.Value);
+										command.Parameters.AddWithValue("@ProfitMargin", nupMFGCodeMargin.Value ?? System.DBNull.Value);
 									}
 									else
 									{
@@ -335,7 +335,7 @@ namespace mirevik
 									if (((StateEditorButton)nupMFGCodeMarkup.ButtonsRight[0]).Checked)
 									{
 										strSQL += ", Markup = @Markup";
-										withBlock1.Parameters.AddWithValue("@Markup", nupMFGCodeMarkup.Value ?? System.DBNull.Value);
+										command.Parameters.AddWithValue("@Markup", nupMFGCodeMarkup.Value ?? System.DBNull.Value);
 									}
 									else
 									{
@@ -343,21 +343,21 @@ namespace mirevik
 									}
 
 									strSQL += ", AutoGroupContract = 0";
-									withBlock1.CommandText = "Update MFGCodes set UOM = @UOM, Manufacturer = @Manufacturer, ProductLine = @ProductLine, ProductType = @ProductType, PartsCategory = @PartsCategory, VendorRef = @VendorRef, CompanyID = @CompanyID" + strSQL + " where MFGCodeID = @MFGCodeID";
-									withBlock1.Parameters.AddWithValue("@UOM", cboMFGCodeUOM.Text);
-									withBlock1.Parameters.AddWithValue("@Manufacturer", cboManufacturer.Text);
-									withBlock1.Parameters.AddWithValue("@ProductLine", cboProductLine.Text);
-									withBlock1.Parameters.AddWithValue("@ProductType", cboMFGCodeProductType.Text);
-									withBlock1.Parameters.AddWithValue("@PartsCategory", cboMFGCategory.Text);
-									withBlock1.Parameters.AddWithValue("@VendorRef", cboVendorRef.Text);
-									withBlock1.Parameters.AddWithValue("@CompanyID", cboMFGCodeVendor.Value);
-									withBlock1.Parameters.AddWithValue("@MFGCodeID", CurrentMFGCodeID);
-									withBlock1.ExecuteNonQuery();
+									command.CommandText = "Update MFGCodes set UOM = @UOM, Manufacturer = @Manufacturer, ProductLine = @ProductLine, ProductType = @ProductType, PartsCategory = @PartsCategory, VendorRef = @VendorRef, CompanyID = @CompanyID" + strSQL + " where MFGCodeID = @MFGCodeID";
+									command.Parameters.AddWithValue("@UOM", cboMFGCodeUOM.Text);
+									command.Parameters.AddWithValue("@Manufacturer", cboManufacturer.Text);
+									command.Parameters.AddWithValue("@ProductLine", cboProductLine.Text);
+									command.Parameters.AddWithValue("@ProductType", cboMFGCodeProductType.Text);
+									command.Parameters.AddWithValue("@PartsCategory", cboMFGCategory.Text);
+									command.Parameters.AddWithValue("@VendorRef", cboVendorRef.Text);
+									command.Parameters.AddWithValue("@CompanyID", cboMFGCodeVendor.Value);
+									command.Parameters.AddWithValue("@MFGCodeID", CurrentMFGCodeID);
+									command.ExecuteNonQuery();
 								}
 							}
 						}
 
-						withBlock.Close();
+						connection.Close();
 					}
 
 					// Running New clears the form and sets the ID to 0, so the next Save creates a
