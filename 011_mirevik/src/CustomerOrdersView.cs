@@ -134,17 +134,17 @@ namespace mirevik
 				if (Interaction.MsgBox("Are you sure you want to delete the selected web orders", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "Confirm Delete") == Microsoft.VisualBasic.MsgBoxResult.Yes)
 				{
 					{
-						var withBlock = new SqlCommand();
+						var deleteCommand = new SqlCommand();
 						foreach (UltraGridRow row in OrderGrid.Selected.Rows)
 						{
 							// One command is reused for every row, so its parameters are cleared
 							// each pass; otherwise a second @QuickQuoteOrderID would be added.
-							withBlock.Parameters.Clear();
-							withBlock.CommandText = "Delete from QuickQuoteOrders where QuickQuoteOrderID = @QuickQuoteOrderID";
+							deleteCommand.Parameters.Clear();
+							deleteCommand.CommandText = "Delete from QuickQuoteOrders where QuickQuoteOrderID = @QuickQuoteOrderID";
 							// A null cell value is sent as DBNull, because AddWithValue with null
 							// would leave the parameter without a value.
-							withBlock.Parameters.AddWithValue("@QuickQuoteOrderID", row.Cells["QuickQuoteOrderID"].Value ?? DBNull.Value);
-							subs.PerformUpdateQry(withBlock);
+							deleteCommand.Parameters.AddWithValue("@QuickQuoteOrderID", row.Cells["QuickQuoteOrderID"].Value ?? DBNull.Value);
+							subs.PerformUpdateQry(deleteCommand);
 						}
 					}
 					// The grid rows are removed only after every database delete has run. Passing
