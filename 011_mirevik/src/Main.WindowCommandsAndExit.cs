@@ -390,15 +390,15 @@ namespace mirevik
                 // the comma is added only once strT is non-empty, so no leading comma appears and
                 // an empty table writes "".
                 string strT = "";
-                var withBlock = Functions.ChosenTemplates.GetEnumerator();
-                while (withBlock.MoveNext())
+                var templateEnumerator = Functions.ChosenTemplates.GetEnumerator();
+                while (templateEnumerator.MoveNext())
                 {
                     if (strT.CompareTo("") > 0)
                     {
                         strT += ",";
                     }
 
-                    strT += withBlock.Key;
+                    strT += templateEnumerator.Key;
                 }
 
                 SqlCommand cmdTemplates = new SqlCommand("Update Users set ChosenTemplates = @ChosenTemplates where UserID = " + mirevik.em7User.CurrentUser.UserID.ToString());
