@@ -57,14 +57,13 @@ namespace mirevik
             var data = new byte[(int)(FileSystem.LOF(1) + 1)];
 
             {
-                var withBlock = data;
                 int i;
                 i = 0;
                 // Each FileGet on a byte reads one byte at the current position, filling the
                 // buffer sequentially until the file ends.
                 while (!FileSystem.EOF(1))
                 {
-                    FileSystem.FileGet(1, ref withBlock[i], -1);
+                    FileSystem.FileGet(1, ref data[i], -1);
                     i += 1;
                 }
             }
