@@ -133,12 +133,12 @@ namespace mirevik
                     {
                         if (cboUpdateType.Items.Count == 0)
                         {
-                            var withBlock = cboUpdateType;
-                            subs.LoadDropDownInfra(Conversions.ToInteger(TextComboBox2.Value), ref withBlock, "Service Types");
-                            cboUpdateType = withBlock;
-                            var withBlock1 = cboUpdateDivision;
-                            subs.LoadDropDownInfra(Conversions.ToInteger(TextComboBox2.Value), ref withBlock1, "Service Schedule Divisions");
-                            cboUpdateDivision = withBlock1;
+                            var updateTypeCombo = cboUpdateType;
+                            subs.LoadDropDownInfra(Conversions.ToInteger(TextComboBox2.Value), ref updateTypeCombo, "Service Types");
+                            cboUpdateType = updateTypeCombo;
+                            var updateDivisionCombo = cboUpdateDivision;
+                            subs.LoadDropDownInfra(Conversions.ToInteger(TextComboBox2.Value), ref updateDivisionCombo, "Service Schedule Divisions");
+                            cboUpdateDivision = updateDivisionCombo;
                         }
 
                         break;
