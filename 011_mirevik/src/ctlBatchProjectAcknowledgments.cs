@@ -522,9 +522,8 @@ namespace mirevik
             bool bAllBlank = true;
 
             {
-                var withBlock = ackGrid.Rows;
                 // check  if any rows contain data
-                foreach (UltraGridRow currentRow in withBlock)
+                foreach (UltraGridRow currentRow in ackGrid.Rows)
                 {
                     row = currentRow;
                     // Only data rows count. One non-null AckQty is enough to allow saving.
@@ -549,25 +548,24 @@ namespace mirevik
                 bool bIsNewPO = false;
 
                 {
-                    var withBlock1 = cmd;
-                    withBlock1.CommandType = System.Data.CommandType.StoredProcedure;
+                    cmd.CommandType = System.Data.CommandType.StoredProcedure;
                     if (AckID == 0)
                     {
                         bIsNewPO = true;
-                        withBlock1.CommandText = "InsertNewAcknowledgement";
+                        cmd.CommandText = "InsertNewAcknowledgement";
                         var param = new System.Data.SqlClient.SqlParameter("@POID", POID);
-                        withBlock1.Parameters.Add(param);
+                        cmd.Parameters.Add(param);
                         var p = new System.Data.SqlClient.SqlParameter("@UserID", em7User.CurrentUser.UserID);
-                        withBlock1.Parameters.Add(p);
+                        cmd.Parameters.Add(p);
                     }
                     else
                     {
-                        withBlock1.CommandText = "UpdateAcknowledgement";
+                        cmd.CommandText = "UpdateAcknowledgement";
                         var param = new System.Data.SqlClient.SqlParameter("@POAckID", AckID);
-                        withBlock1.Parameters.Add(param);
+                        cmd.Parameters.Add(param);
                     }
                     var param1 = new System.Data.SqlClient.SqlParameter("@AcknowledgementNumber", txtAckNum.Text);
-                    withBlock1.Parameters.Add(param1);
+                    cmd.Parameters.Add(param1);
                     if (txtAckShipDate.Value != null)
                     {
                         param1 = new System.Data.SqlClient.SqlParameter("@AckShipDate", txtAckShipDate.Value);
@@ -576,7 +574,7 @@ namespace mirevik
                     {
                         param1 = new System.Data.SqlClient.SqlParameter("@AckShipDate", DBNull.Value);
                     }
-                    withBlock1.Parameters.Add(param1);
+                    cmd.Parameters.Add(param1);
                     if (txtShipDate.Value != null)
                     {
                         param1 = new System.Data.SqlClient.SqlParameter("@ShipDate", txtShipDate.Value);
@@ -585,7 +583,7 @@ namespace mirevik
                     {
                         param1 = new System.Data.SqlClient.SqlParameter("@ShipDate", DBNull.Value);
                     }
-                    withBlock1.Parameters.Add(param1);
+                    cmd.Parameters.Add(param1);
                     if (txtReceivedDate.Value != null)
                     {
                         param1 = new System.Data.SqlClient.SqlParameter("@ReceivedDate", txtReceivedDate.Value);
@@ -594,11 +592,11 @@ namespace mirevik
                     {
                         param1 = new System.Data.SqlClient.SqlParameter("@ReceivedDate", DBNull.Value);
                     }
-                    withBlock1.Parameters.Add(param1);
+                    cmd.Parameters.Add(param1);
                     param1 = new System.Data.SqlClient.SqlParameter("@AckNote", txtAckNotes.Text + "");
-                    withBlock1.Parameters.Add(param1);
+                    cmd.Parameters.Add(param1);
                     var param2 = new System.Data.SqlClient.SqlParameter("@TrackingNumber", txtTrackingNum.Text + "");
-                    withBlock1.Parameters.Add(param2);
+                    cmd.Parameters.Add(param2);
                     if (dtPlannedDelDate.Value != null)
                     {
                         param1 = new System.Data.SqlClient.SqlParameter("@PlannedDeliveryDate", dtPlannedDelDate.Value);
@@ -607,29 +605,28 @@ namespace mirevik
                     {
                         param1 = new System.Data.SqlClient.SqlParameter("@PlannedDeliveryDate", DBNull.Value);
                     }
-                    withBlock1.Parameters.Add(param1);
+                    cmd.Parameters.Add(param1);
                     connection.Open();
                     if (AckID == 0)
                     {
                         // The insert procedure returns the new acknowledgement id, which every
                         // following statement uses.
-                        AckID = Conversions.ToInteger(withBlock1.ExecuteScalar());
+                        AckID = Conversions.ToInteger(cmd.ExecuteScalar());
                     }
                     else
                     {
-                        withBlock1.ExecuteNonQuery();
+                        cmd.ExecuteNonQuery();
                     }
-                    withBlock1.CommandType = System.Data.CommandType.Text;
+                    cmd.CommandType = System.Data.CommandType.Text;
                     // Every save, new or existing, sets TrackOnReceiving on this acknowledgement.
-                    withBlock1.CommandText = "UPDATE ProjectPurchaseOrderAcknowledgements SET TrackOnReceiving = 1 WHERE ProjectPOAcknowledgementID = " + AckID;
-                    withBlock1.ExecuteNonQuery();
+                    cmd.CommandText = "UPDATE ProjectPurchaseOrderAcknowledgements SET TrackOnReceiving = 1 WHERE ProjectPOAcknowledgementID = " + AckID;
+                    cmd.ExecuteNonQuery();
                 }
 
                 // can't group by while we change the acknowledge qty
                 ackGrid.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.False;
                 {
-                    var withBlock2 = ackGrid.Rows;
-                    foreach (UltraGridRow currentRow1 in withBlock2)
+                    foreach (UltraGridRow currentRow1 in ackGrid.Rows)
                     {
                         row = currentRow1;
                         if (row.IsDataRow)
@@ -807,8 +804,7 @@ namespace mirevik
 
                     // grid and sql table are not the same via grid formulas so you can't just move the balance
                     {
-                        var withBlock = ackGrid.Rows;
-                        foreach (UltraGridRow currentRow in withBlock)
+                        foreach (UltraGridRow currentRow in ackGrid.Rows)
                         {
                             if (currentRow.IsDataRow)
                             {
@@ -885,8 +881,7 @@ namespace mirevik
             var cmd = new System.Data.SqlClient.SqlCommand("", connection);
             connection.Open();
             {
-                var withBlock = ackGrid.Rows;
-                foreach (UltraGridRow rItem in withBlock)
+                foreach (UltraGridRow rItem in ackGrid.Rows)
                 {
                     if (rItem.IsDataRow)
                     {
