@@ -815,11 +815,11 @@ namespace mirevik
             // reloaded, and AxAeEntryBox3 keeps its last list.
             if (TextComboBox2.SelectedIndex > -1)
             {
-                var _withBlock = AxAeEntryBox3;
+                var installationTypeBox = AxAeEntryBox3;
                 // The helper takes the editor by ref, so a local copy is passed. The result is
                 // then assigned back through the property.
-                subs.LoadDropDownInfra(Conversions.ToInteger(TextComboBox2.Value), ref _withBlock, "Installation Types");
-                AxAeEntryBox3 = _withBlock;
+                subs.LoadDropDownInfra(Conversions.ToInteger(TextComboBox2.Value), ref installationTypeBox, "Installation Types");
+                AxAeEntryBox3 = installationTypeBox;
             }
         }
 
@@ -866,8 +866,7 @@ namespace mirevik
                         }
 
                         {
-                            var withBlock = UltraToolbarsManager1;
-                            withBlock.SetContextMenuUltra(ImpGrid, "");
+                            UltraToolbarsManager1.SetContextMenuUltra(ImpGrid, "");
                         }
 
                         // Reload the grid after the deletes so it no longer shows the removed
@@ -906,8 +905,7 @@ namespace mirevik
                             }
 
                             {
-                                var withBlock = UltraToolbarsManager1;
-                                withBlock.SetContextMenuUltra(ImpGrid, "");
+                                UltraToolbarsManager1.SetContextMenuUltra(ImpGrid, "");
                             }
 
                             ReloadData();
@@ -932,8 +930,7 @@ namespace mirevik
                             }
 
                             {
-                                var withBlock = UltraToolbarsManager1;
-                                withBlock.SetContextMenuUltra(ImpGrid, "");
+                                UltraToolbarsManager1.SetContextMenuUltra(ImpGrid, "");
                             }
 
                             ReloadData();
@@ -956,8 +953,7 @@ namespace mirevik
                             }
 
                             {
-                                var withBlock = UltraToolbarsManager1;
-                                withBlock.SetContextMenuUltra(ImpGrid, "");
+                                UltraToolbarsManager1.SetContextMenuUltra(ImpGrid, "");
                             }
 
                             ReloadData();
