@@ -807,8 +807,7 @@ public class PickingSlips : System.Windows.Forms.UserControl
             SqlDataReader slipReader;
             int slipProjID;
             {
-                var withBlock = slipGrid;
-                foreach (UltraGridRow tempLoopVar_Row in withBlock.Selected.Rows)
+                foreach (UltraGridRow tempLoopVar_Row in slipGrid.Selected.Rows)
                 {
                     var Row = tempLoopVar_Row;
                     // The project charged is the one on each pick list row, not ProjID. A date
@@ -974,8 +973,7 @@ public class PickingSlips : System.Windows.Forms.UserControl
         if (availReader.Read())
         {
             {
-                var withBlock = AvailableGrid.DisplayLayout.Bands[0].Columns;
-                foreach (UltraGridColumn Col in withBlock)
+                foreach (UltraGridColumn Col in AvailableGrid.DisplayLayout.Bands[0].Columns)
                 {
                     if (Operators.CompareString(Col.Key, "AddToPickList", false) > 0)
                     {
