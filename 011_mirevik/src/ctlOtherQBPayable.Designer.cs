@@ -108,148 +108,137 @@ namespace mirevik
             // 
             // UltraLabel8
             // 
-            var _withBlock = this.UltraLabel8;
-            _withBlock.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock.AutoSize = true;
-            _withBlock.Location = new System.Drawing.Point(10, 291);
-            _withBlock.Name = "UltraLabel8";
-            _withBlock.Size = new System.Drawing.Size(30, 14);
-            _withBlock.TabIndex = 302;
-            _withBlock.Text = "Tax *";
-            _withBlock.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.UltraLabel8.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel8.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel8.AutoSize = true;
+            this.UltraLabel8.Location = new System.Drawing.Point(10, 291);
+            this.UltraLabel8.Name = "UltraLabel8";
+            this.UltraLabel8.Size = new System.Drawing.Size(30, 14);
+            this.UltraLabel8.TabIndex = 302;
+            this.UltraLabel8.Text = "Tax *";
+            this.UltraLabel8.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // AxAeEntryBox4
             // 
-            var _withBlock1 = this.AxAeEntryBox4;
-            _withBlock1.AutoSize = false;
-            _withBlock1.Location = new System.Drawing.Point(102, 289);
-            _withBlock1.MaskInput = "{currency:-9.2}";
-            _withBlock1.Name = "AxAeEntryBox4";
-            _withBlock1.Size = new System.Drawing.Size(158, 20);
-            _withBlock1.TabIndex = 292;
-            _withBlock1.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.AxAeEntryBox4.AutoSize = false;
+            this.AxAeEntryBox4.Location = new System.Drawing.Point(102, 289);
+            this.AxAeEntryBox4.MaskInput = "{currency:-9.2}";
+            this.AxAeEntryBox4.Name = "AxAeEntryBox4";
+            this.AxAeEntryBox4.Size = new System.Drawing.Size(158, 20);
+            this.AxAeEntryBox4.TabIndex = 292;
+            this.AxAeEntryBox4.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // UltraLabel7
             // 
-            var _withBlock2 = this.UltraLabel7;
-            _withBlock2.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock2.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock2.AutoSize = true;
-            _withBlock2.Location = new System.Drawing.Point(10, 269);
-            _withBlock2.Name = "UltraLabel7";
-            _withBlock2.Size = new System.Drawing.Size(51, 14);
-            _withBlock2.TabIndex = 301;
-            _withBlock2.Text = "Amount *";
-            _withBlock2.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.UltraLabel7.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel7.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel7.AutoSize = true;
+            this.UltraLabel7.Location = new System.Drawing.Point(10, 269);
+            this.UltraLabel7.Name = "UltraLabel7";
+            this.UltraLabel7.Size = new System.Drawing.Size(51, 14);
+            this.UltraLabel7.TabIndex = 301;
+            this.UltraLabel7.Text = "Amount *";
+            this.UltraLabel7.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // AxAeEntryBox3
             // 
-            var _withBlock3 = this.AxAeEntryBox3;
-            _withBlock3.AutoSize = false;
-            _withBlock3.Location = new System.Drawing.Point(102, 267);
-            _withBlock3.MaskInput = "{currency:-9.2}";
-            _withBlock3.Name = "AxAeEntryBox3";
-            _withBlock3.Size = new System.Drawing.Size(158, 20);
-            _withBlock3.TabIndex = 291;
-            _withBlock3.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.AxAeEntryBox3.AutoSize = false;
+            this.AxAeEntryBox3.Location = new System.Drawing.Point(102, 267);
+            this.AxAeEntryBox3.MaskInput = "{currency:-9.2}";
+            this.AxAeEntryBox3.Name = "AxAeEntryBox3";
+            this.AxAeEntryBox3.Size = new System.Drawing.Size(158, 20);
+            this.AxAeEntryBox3.TabIndex = 291;
+            this.AxAeEntryBox3.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // AxAeEntrybox6
             // 
-            var _withBlock4 = this.AxAeEntrybox6;
-            _withBlock4.AutoSize = false;
-            _withBlock4.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
-            _withBlock4.Location = new System.Drawing.Point(102, 245);
-            _withBlock4.Name = "AxAeEntrybox6";
-            _withBlock4.Size = new System.Drawing.Size(158, 20);
-            _withBlock4.TabIndex = 290;
-            _withBlock4.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
-            _withBlock4.Value = null;
+            this.AxAeEntrybox6.AutoSize = false;
+            this.AxAeEntrybox6.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
+            this.AxAeEntrybox6.Location = new System.Drawing.Point(102, 245);
+            this.AxAeEntrybox6.Name = "AxAeEntrybox6";
+            this.AxAeEntrybox6.Size = new System.Drawing.Size(158, 20);
+            this.AxAeEntrybox6.TabIndex = 290;
+            this.AxAeEntrybox6.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.AxAeEntrybox6.Value = null;
             // 
             // UltraLabel2
             // 
-            var _withBlock5 = this.UltraLabel2;
-            _withBlock5.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock5.AutoSize = true;
-            _withBlock5.Location = new System.Drawing.Point(10, 247);
-            _withBlock5.Name = "UltraLabel2";
-            _withBlock5.Size = new System.Drawing.Size(59, 14);
-            _withBlock5.TabIndex = 300;
-            _withBlock5.Text = "Due Date *";
-            _withBlock5.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.UltraLabel2.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel2.AutoSize = true;
+            this.UltraLabel2.Location = new System.Drawing.Point(10, 247);
+            this.UltraLabel2.Name = "UltraLabel2";
+            this.UltraLabel2.Size = new System.Drawing.Size(59, 14);
+            this.UltraLabel2.TabIndex = 300;
+            this.UltraLabel2.Text = "Due Date *";
+            this.UltraLabel2.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // AxAeEntrybox2
             // 
-            var _withBlock6 = this.AxAeEntrybox2;
-            _withBlock6.AutoSize = false;
-            _withBlock6.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
-            _withBlock6.Location = new System.Drawing.Point(102, 223);
-            _withBlock6.Name = "AxAeEntrybox2";
-            _withBlock6.Size = new System.Drawing.Size(158, 20);
-            _withBlock6.TabIndex = 289;
-            _withBlock6.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
-            _withBlock6.Value = null;
+            this.AxAeEntrybox2.AutoSize = false;
+            this.AxAeEntrybox2.DateTime = new System.DateTime(1753, 1, 1, 0, 0, 0, 0);
+            this.AxAeEntrybox2.Location = new System.Drawing.Point(102, 223);
+            this.AxAeEntrybox2.Name = "AxAeEntrybox2";
+            this.AxAeEntrybox2.Size = new System.Drawing.Size(158, 20);
+            this.AxAeEntrybox2.TabIndex = 289;
+            this.AxAeEntrybox2.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.AxAeEntrybox2.Value = null;
             // 
             // UltraLabel4
             // 
-            var _withBlock7 = this.UltraLabel4;
-            _withBlock7.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock7.AutoSize = true;
-            _withBlock7.Location = new System.Drawing.Point(10, 225);
-            _withBlock7.Name = "UltraLabel4";
-            _withBlock7.Size = new System.Drawing.Size(74, 14);
-            _withBlock7.TabIndex = 299;
-            _withBlock7.Text = "Invoice Date *";
-            _withBlock7.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.UltraLabel4.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel4.AutoSize = true;
+            this.UltraLabel4.Location = new System.Drawing.Point(10, 225);
+            this.UltraLabel4.Name = "UltraLabel4";
+            this.UltraLabel4.Size = new System.Drawing.Size(74, 14);
+            this.UltraLabel4.TabIndex = 299;
+            this.UltraLabel4.Text = "Invoice Date *";
+            this.UltraLabel4.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // AxAeEntryBox1
             // 
-            var _withBlock8 = this.AxAeEntryBox1;
-            _withBlock8.AutoSize = false;
-            _withBlock8.Location = new System.Drawing.Point(102, 200);
-            _withBlock8.Name = "AxAeEntryBox1";
-            _withBlock8.Size = new System.Drawing.Size(158, 21);
-            _withBlock8.TabIndex = 288;
-            _withBlock8.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.AxAeEntryBox1.AutoSize = false;
+            this.AxAeEntryBox1.Location = new System.Drawing.Point(102, 200);
+            this.AxAeEntryBox1.Name = "AxAeEntryBox1";
+            this.AxAeEntryBox1.Size = new System.Drawing.Size(158, 21);
+            this.AxAeEntryBox1.TabIndex = 288;
+            this.AxAeEntryBox1.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // UltraLabel1
             // 
-            var _withBlock9 = this.UltraLabel1;
-            _withBlock9.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock9.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock9.AutoSize = true;
-            _withBlock9.Location = new System.Drawing.Point(10, 204);
-            _withBlock9.Name = "UltraLabel1";
-            _withBlock9.Size = new System.Drawing.Size(57, 14);
-            _withBlock9.TabIndex = 298;
-            _withBlock9.Text = "Invoice # *";
-            _withBlock9.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.UltraLabel1.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel1.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel1.AutoSize = true;
+            this.UltraLabel1.Location = new System.Drawing.Point(10, 204);
+            this.UltraLabel1.Name = "UltraLabel1";
+            this.UltraLabel1.Size = new System.Drawing.Size(57, 14);
+            this.UltraLabel1.TabIndex = 298;
+            this.UltraLabel1.Text = "Invoice # *";
+            this.UltraLabel1.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // Panel1
             // 
-            var _withBlock10 = this.Panel1;
-            _withBlock10.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock10.Controls.Add(this.cboClass);
-            _withBlock10.Controls.Add(this.glDelete);
-            _withBlock10.Controls.Add(this.glApply);
-            _withBlock10.Controls.Add(this.UltraLabel15);
-            _withBlock10.Controls.Add(this.glAmount);
-            _withBlock10.Controls.Add(this.cboClassList);
-            _withBlock10.Controls.Add(this.UltraLabel14);
-            _withBlock10.Controls.Add(this.glAccount);
-            _withBlock10.Controls.Add(this.UltraLabel13);
-            _withBlock10.Controls.Add(this.UltraLabel12);
-            _withBlock10.Controls.Add(this.glTotalAmount);
-            _withBlock10.Controls.Add(this.UltraLabel11);
-            _withBlock10.Controls.Add(this.glAppliedAmount);
-            _withBlock10.Controls.Add(this.CheckBoxEx1);
-            _withBlock10.Controls.Add(this.chkQB);
-            _withBlock10.Controls.Add(this.Panel2);
-            _withBlock10.Enabled = false;
-            _withBlock10.Location = new System.Drawing.Point(270, 3);
-            _withBlock10.Name = "Panel1";
-            _withBlock10.Size = new System.Drawing.Size(514, 306);
-            _withBlock10.TabIndex = 296;
+            this.Panel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.Panel1.Controls.Add(this.cboClass);
+            this.Panel1.Controls.Add(this.glDelete);
+            this.Panel1.Controls.Add(this.glApply);
+            this.Panel1.Controls.Add(this.UltraLabel15);
+            this.Panel1.Controls.Add(this.glAmount);
+            this.Panel1.Controls.Add(this.cboClassList);
+            this.Panel1.Controls.Add(this.UltraLabel14);
+            this.Panel1.Controls.Add(this.glAccount);
+            this.Panel1.Controls.Add(this.UltraLabel13);
+            this.Panel1.Controls.Add(this.UltraLabel12);
+            this.Panel1.Controls.Add(this.glTotalAmount);
+            this.Panel1.Controls.Add(this.UltraLabel11);
+            this.Panel1.Controls.Add(this.glAppliedAmount);
+            this.Panel1.Controls.Add(this.CheckBoxEx1);
+            this.Panel1.Controls.Add(this.chkQB);
+            this.Panel1.Controls.Add(this.Panel2);
+            this.Panel1.Enabled = false;
+            this.Panel1.Location = new System.Drawing.Point(270, 3);
+            this.Panel1.Name = "Panel1";
+            this.Panel1.Size = new System.Drawing.Size(514, 306);
+            this.Panel1.TabIndex = 296;
             // 
             // cboClass
             // 
@@ -291,164 +280,151 @@ namespace mirevik
             // 
             // UltraLabel15
             // 
-            var _withBlock11 = this.UltraLabel15;
-            _withBlock11.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock11.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock11.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock11.Location = new System.Drawing.Point(218, 57);
-            _withBlock11.Name = "UltraLabel15";
-            _withBlock11.Size = new System.Drawing.Size(95, 15);
-            _withBlock11.TabIndex = 389;
-            _withBlock11.Text = "Amount To Post *";
-            _withBlock11.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.UltraLabel15.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.UltraLabel15.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel15.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel15.Location = new System.Drawing.Point(218, 57);
+            this.UltraLabel15.Name = "UltraLabel15";
+            this.UltraLabel15.Size = new System.Drawing.Size(95, 15);
+            this.UltraLabel15.TabIndex = 389;
+            this.UltraLabel15.Text = "Amount To Post *";
+            this.UltraLabel15.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // glAmount
             // 
-            var _withBlock12 = this.glAmount;
-            _withBlock12.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock12.AutoSize = false;
-            _withBlock12.Location = new System.Drawing.Point(318, 52);
-            _withBlock12.MaskInput = "{currency:-9.2}";
-            _withBlock12.Name = "glAmount";
-            _withBlock12.Size = new System.Drawing.Size(101, 20);
-            _withBlock12.TabIndex = 2;
-            _withBlock12.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.glAmount.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.glAmount.AutoSize = false;
+            this.glAmount.Location = new System.Drawing.Point(318, 52);
+            this.glAmount.MaskInput = "{currency:-9.2}";
+            this.glAmount.Name = "glAmount";
+            this.glAmount.Size = new System.Drawing.Size(101, 20);
+            this.glAmount.TabIndex = 2;
+            this.glAmount.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // cboClassList
             // 
-            var _withBlock13 = this.cboClassList;
-            _withBlock13.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock13.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
-            _withBlock13.AutoSize = false;
-            _withBlock13.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
-            _withBlock13.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
-            _withBlock13.Location = new System.Drawing.Point(318, 28);
-            _withBlock13.Name = "cboClassList";
-            _withBlock13.Size = new System.Drawing.Size(190, 21);
-            _withBlock13.TabIndex = 1;
-            _withBlock13.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.cboClassList.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.cboClassList.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
+            this.cboClassList.AutoSize = false;
+            this.cboClassList.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
+            this.cboClassList.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cboClassList.Location = new System.Drawing.Point(318, 28);
+            this.cboClassList.Name = "cboClassList";
+            this.cboClassList.Size = new System.Drawing.Size(190, 21);
+            this.cboClassList.TabIndex = 1;
+            this.cboClassList.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // UltraLabel14
             // 
-            var _withBlock14 = this.UltraLabel14;
-            _withBlock14.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock14.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock14.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock14.Location = new System.Drawing.Point(218, 33);
-            _withBlock14.Name = "UltraLabel14";
-            _withBlock14.Size = new System.Drawing.Size(95, 15);
-            _withBlock14.TabIndex = 387;
-            _withBlock14.Text = "Class";
+            this.UltraLabel14.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.UltraLabel14.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel14.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel14.Location = new System.Drawing.Point(218, 33);
+            this.UltraLabel14.Name = "UltraLabel14";
+            this.UltraLabel14.Size = new System.Drawing.Size(95, 15);
+            this.UltraLabel14.TabIndex = 387;
+            this.UltraLabel14.Text = "Class";
             // 
             // glAccount
             // 
-            var _withBlock15 = this.glAccount;
-            _withBlock15.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock15.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
-            _withBlock15.AutoSize = false;
-            _withBlock15.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
-            _withBlock15.Location = new System.Drawing.Point(318, 4);
-            _withBlock15.Name = "glAccount";
-            _withBlock15.Size = new System.Drawing.Size(190, 21);
-            _withBlock15.TabIndex = 0;
-            _withBlock15.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.glAccount.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.glAccount.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
+            this.glAccount.AutoSize = false;
+            this.glAccount.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
+            this.glAccount.Location = new System.Drawing.Point(318, 4);
+            this.glAccount.Name = "glAccount";
+            this.glAccount.Size = new System.Drawing.Size(190, 21);
+            this.glAccount.TabIndex = 0;
+            this.glAccount.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // UltraLabel13
             // 
-            var _withBlock16 = this.UltraLabel13;
-            _withBlock16.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock16.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock16.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock16.Location = new System.Drawing.Point(218, 9);
-            _withBlock16.Name = "UltraLabel13";
-            _withBlock16.Size = new System.Drawing.Size(95, 15);
-            _withBlock16.TabIndex = 385;
-            _withBlock16.Text = "Account *";
+            this.UltraLabel13.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.UltraLabel13.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel13.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel13.Location = new System.Drawing.Point(218, 9);
+            this.UltraLabel13.Name = "UltraLabel13";
+            this.UltraLabel13.Size = new System.Drawing.Size(95, 15);
+            this.UltraLabel13.TabIndex = 385;
+            this.UltraLabel13.Text = "Account *";
             // 
             // UltraLabel12
             // 
-            var _withBlock17 = this.UltraLabel12;
-            _withBlock17.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock17.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock17.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock17.Location = new System.Drawing.Point(146, 276);
-            _withBlock17.Name = "UltraLabel12";
-            _withBlock17.Size = new System.Drawing.Size(87, 15);
-            _withBlock17.TabIndex = 383;
-            _withBlock17.Text = "Remaining";
-            _withBlock17.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.UltraLabel12.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.UltraLabel12.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel12.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel12.Location = new System.Drawing.Point(146, 276);
+            this.UltraLabel12.Name = "UltraLabel12";
+            this.UltraLabel12.Size = new System.Drawing.Size(87, 15);
+            this.UltraLabel12.TabIndex = 383;
+            this.UltraLabel12.Text = "Remaining";
+            this.UltraLabel12.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // glTotalAmount
             // 
-            var _withBlock18 = this.glTotalAmount;
-            _withBlock18.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock18.AutoSize = false;
-            _withBlock18.Location = new System.Drawing.Point(239, 274);
-            _withBlock18.MaskInput = "{currency:-9.2}";
-            _withBlock18.Name = "glTotalAmount";
-            _withBlock18.ReadOnly = true;
-            _withBlock18.Size = new System.Drawing.Size(101, 20);
-            _withBlock18.TabIndex = 4;
-            _withBlock18.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.glTotalAmount.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.glTotalAmount.AutoSize = false;
+            this.glTotalAmount.Location = new System.Drawing.Point(239, 274);
+            this.glTotalAmount.MaskInput = "{currency:-9.2}";
+            this.glTotalAmount.Name = "glTotalAmount";
+            this.glTotalAmount.ReadOnly = true;
+            this.glTotalAmount.Size = new System.Drawing.Size(101, 20);
+            this.glTotalAmount.TabIndex = 4;
+            this.glTotalAmount.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // UltraLabel11
             // 
-            var _withBlock19 = this.UltraLabel11;
-            _withBlock19.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock19.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock19.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock19.Location = new System.Drawing.Point(146, 249);
-            _withBlock19.Name = "UltraLabel11";
-            _withBlock19.Size = new System.Drawing.Size(87, 15);
-            _withBlock19.TabIndex = 381;
-            _withBlock19.Text = "Applied Amount";
-            _withBlock19.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.UltraLabel11.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.UltraLabel11.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel11.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel11.Location = new System.Drawing.Point(146, 249);
+            this.UltraLabel11.Name = "UltraLabel11";
+            this.UltraLabel11.Size = new System.Drawing.Size(87, 15);
+            this.UltraLabel11.TabIndex = 381;
+            this.UltraLabel11.Text = "Applied Amount";
+            this.UltraLabel11.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // glAppliedAmount
             // 
-            var _withBlock20 = this.glAppliedAmount;
-            _withBlock20.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock20.AutoSize = false;
-            _withBlock20.Location = new System.Drawing.Point(239, 247);
-            _withBlock20.Name = "glAppliedAmount";
-            _withBlock20.ReadOnly = true;
-            _withBlock20.Size = new System.Drawing.Size(101, 20);
-            _withBlock20.TabIndex = 380;
-            _withBlock20.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.glAppliedAmount.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.glAppliedAmount.AutoSize = false;
+            this.glAppliedAmount.Location = new System.Drawing.Point(239, 247);
+            this.glAppliedAmount.Name = "glAppliedAmount";
+            this.glAppliedAmount.ReadOnly = true;
+            this.glAppliedAmount.Size = new System.Drawing.Size(101, 20);
+            this.glAppliedAmount.TabIndex = 380;
+            this.glAppliedAmount.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // CheckBoxEx1
             // 
-            var _withBlock21 = this.CheckBoxEx1;
-            _withBlock21.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock21.Location = new System.Drawing.Point(350, 276);
-            _withBlock21.Name = "CheckBoxEx1";
-            _withBlock21.Size = new System.Drawing.Size(143, 19);
-            _withBlock21.TabIndex = 379;
-            _withBlock21.Text = "Sent To Accounting";
-            _withBlock21.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.CheckBoxEx1.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.CheckBoxEx1.Location = new System.Drawing.Point(350, 276);
+            this.CheckBoxEx1.Name = "CheckBoxEx1";
+            this.CheckBoxEx1.Size = new System.Drawing.Size(143, 19);
+            this.CheckBoxEx1.TabIndex = 379;
+            this.CheckBoxEx1.Text = "Sent To Accounting";
+            this.CheckBoxEx1.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // chkQB
             // 
-            var _withBlock22 = this.chkQB;
-            _withBlock22.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock22.Checked = true;
-            _withBlock22.CheckState = System.Windows.Forms.CheckState.Checked;
-            _withBlock22.Location = new System.Drawing.Point(350, 249);
-            _withBlock22.Name = "chkQB";
-            _withBlock22.Size = new System.Drawing.Size(143, 19);
-            _withBlock22.TabIndex = 378;
-            _withBlock22.Text = "Show As QB Payable";
-            _withBlock22.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.chkQB.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.chkQB.Checked = true;
+            this.chkQB.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkQB.Location = new System.Drawing.Point(350, 249);
+            this.chkQB.Name = "chkQB";
+            this.chkQB.Size = new System.Drawing.Size(143, 19);
+            this.chkQB.TabIndex = 378;
+            this.chkQB.Text = "Show As QB Payable";
+            this.chkQB.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // Panel2
             // 
-            var _withBlock23 = this.Panel2;
-            _withBlock23.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            _withBlock23.Controls.Add(this.cboAccount);
-            _withBlock23.Location = new System.Drawing.Point(5, 80);
-            _withBlock23.Name = "Panel2";
-            _withBlock23.Size = new System.Drawing.Size(504, 158);
-            _withBlock23.TabIndex = 153;
+            this.Panel2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.Panel2.Controls.Add(this.cboAccount);
+            this.Panel2.Location = new System.Drawing.Point(5, 80);
+            this.Panel2.Name = "Panel2";
+            this.Panel2.Size = new System.Drawing.Size(504, 158);
+            this.Panel2.TabIndex = 153;
             // 
             // cboAccount
             // 
@@ -462,43 +438,39 @@ namespace mirevik
             // 
             // pnlRemitTo
             // 
-            var _withBlock24 = this.pnlRemitTo;
-            _withBlock24.Location = new System.Drawing.Point(4, 26);
-            _withBlock24.Name = "pnlRemitTo";
-            _withBlock24.Size = new System.Drawing.Size(256, 147);
-            _withBlock24.TabIndex = 297;
+            this.pnlRemitTo.Location = new System.Drawing.Point(4, 26);
+            this.pnlRemitTo.Name = "pnlRemitTo";
+            this.pnlRemitTo.Size = new System.Drawing.Size(256, 147);
+            this.pnlRemitTo.TabIndex = 297;
             // 
             // cboVendor
             // 
-            var _withBlock25 = this.cboVendor;
-            _withBlock25.Location = new System.Drawing.Point(4, 3);
-            _withBlock25.Name = "cboVendor";
-            _withBlock25.NullText = "CHOOSE VENDOR";
-            _withBlock25.Size = new System.Drawing.Size(256, 21);
-            _withBlock25.TabIndex = 306;
+            this.cboVendor.Location = new System.Drawing.Point(4, 3);
+            this.cboVendor.Name = "cboVendor";
+            this.cboVendor.NullText = "CHOOSE VENDOR";
+            this.cboVendor.Size = new System.Drawing.Size(256, 21);
+            this.cboVendor.TabIndex = 306;
             // 
             // cboDivision
             // 
-            var _withBlock26 = this.cboDivision;
-            _withBlock26.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
-            _withBlock26.AutoSize = false;
-            _withBlock26.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
-            _withBlock26.Location = new System.Drawing.Point(102, 177);
-            _withBlock26.Name = "cboDivision";
-            _withBlock26.Size = new System.Drawing.Size(158, 21);
-            _withBlock26.TabIndex = 386;
-            _withBlock26.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.cboDivision.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
+            this.cboDivision.AutoSize = false;
+            this.cboDivision.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
+            this.cboDivision.Location = new System.Drawing.Point(102, 177);
+            this.cboDivision.Name = "cboDivision";
+            this.cboDivision.Size = new System.Drawing.Size(158, 21);
+            this.cboDivision.TabIndex = 386;
+            this.cboDivision.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // UltraLabel3
             // 
-            var _withBlock27 = this.UltraLabel3;
-            _withBlock27.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock27.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock27.Location = new System.Drawing.Point(10, 182);
-            _withBlock27.Name = "UltraLabel3";
-            _withBlock27.Size = new System.Drawing.Size(87, 15);
-            _withBlock27.TabIndex = 387;
-            _withBlock27.Text = "Division *";
+            this.UltraLabel3.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel3.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel3.Location = new System.Drawing.Point(10, 182);
+            this.UltraLabel3.Name = "UltraLabel3";
+            this.UltraLabel3.Size = new System.Drawing.Size(87, 15);
+            this.UltraLabel3.TabIndex = 387;
+            this.UltraLabel3.Text = "Division *";
             // 
             // btnSave
             // 
@@ -518,26 +490,24 @@ namespace mirevik
             // 
             // txtMemo
             // 
-            var _withBlock28 = this.txtMemo;
-            _withBlock28.AutoSize = false;
-            _withBlock28.Location = new System.Drawing.Point(102, 315);
-            _withBlock28.Name = "txtMemo";
-            _withBlock28.Size = new System.Drawing.Size(454, 21);
-            _withBlock28.TabIndex = 390;
-            _withBlock28.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.txtMemo.AutoSize = false;
+            this.txtMemo.Location = new System.Drawing.Point(102, 315);
+            this.txtMemo.Name = "txtMemo";
+            this.txtMemo.Size = new System.Drawing.Size(454, 21);
+            this.txtMemo.TabIndex = 390;
+            this.txtMemo.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // UltraLabel5
             // 
-            var _withBlock29 = this.UltraLabel5;
-            _withBlock29.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
-            _withBlock29.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
-            _withBlock29.AutoSize = true;
-            _withBlock29.Location = new System.Drawing.Point(10, 319);
-            _withBlock29.Name = "UltraLabel5";
-            _withBlock29.Size = new System.Drawing.Size(36, 14);
-            _withBlock29.TabIndex = 391;
-            _withBlock29.Text = "Memo";
-            _withBlock29.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
+            this.UltraLabel5.Appearance.ForeColor = System.Drawing.Color.LightSlateGray;
+            this.UltraLabel5.Appearance.TextTrimming = Infragistics.Win.TextTrimming.Character;
+            this.UltraLabel5.AutoSize = true;
+            this.UltraLabel5.Location = new System.Drawing.Point(10, 319);
+            this.UltraLabel5.Name = "UltraLabel5";
+            this.UltraLabel5.Size = new System.Drawing.Size(36, 14);
+            this.UltraLabel5.TabIndex = 391;
+            this.UltraLabel5.Text = "Memo";
+            this.UltraLabel5.TextRenderingMode = Infragistics.Win.TextRenderingMode.Auto;
             // 
             // ctlOtherQBPayable
             // 
