@@ -91,33 +91,31 @@ namespace mirevik
             // 
             // UltraLabel12
             // 
-            var withBlock = this.UltraLabel12;
             Infragistics.Win.Appearance appearance9X = new Infragistics.Win.Appearance();
             appearance9X.ForeColor = System.Drawing.SystemColors.ControlText;
-            withBlock.Appearance = appearance9X;
-            withBlock.AutoSize = true;
-            withBlock.Font = new System.Drawing.Font("Tahoma", 8.25f);
-            withBlock.Location = new System.Drawing.Point(400, 53);
-            withBlock.Name = "UltraLabel12";
-            withBlock.Size = new System.Drawing.Size(40, 15);
-            withBlock.TabIndex = 1262;
-            withBlock.Text = "% Paid";
-            withBlock.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.UltraLabel12.Appearance = appearance9X;
+            this.UltraLabel12.AutoSize = true;
+            this.UltraLabel12.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.UltraLabel12.Location = new System.Drawing.Point(400, 53);
+            this.UltraLabel12.Name = "UltraLabel12";
+            this.UltraLabel12.Size = new System.Drawing.Size(40, 15);
+            this.UltraLabel12.TabIndex = 1262;
+            this.UltraLabel12.Text = "% Paid";
+            this.UltraLabel12.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
             // 
             // Button3
             // 
-            var withBlock1 = this.Button3;
-            withBlock1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
-            withBlock1.Enabled = false;
-            withBlock1.Font = new System.Drawing.Font("Tahoma", 7.75f);
-            withBlock1.Location = new System.Drawing.Point(242, 98);
-            withBlock1.Name = "Button3";
-            withBlock1.ShowFocusRect = false;
-            withBlock1.Size = new System.Drawing.Size(100, 19);
-            withBlock1.TabIndex = 291;
-            withBlock1.TabStop = false;
-            withBlock1.Text = "Schedule Payment";
-            withBlock1.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.Button3.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
+            this.Button3.Enabled = false;
+            this.Button3.Font = new System.Drawing.Font("Tahoma", 7.75f);
+            this.Button3.Location = new System.Drawing.Point(242, 98);
+            this.Button3.Name = "Button3";
+            this.Button3.ShowFocusRect = false;
+            this.Button3.Size = new System.Drawing.Size(100, 19);
+            this.Button3.TabIndex = 291;
+            this.Button3.TabStop = false;
+            this.Button3.Text = "Schedule Payment";
+            this.Button3.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
 
             // 
             // ListView2
@@ -158,13 +156,12 @@ namespace mirevik
             this.ListView2.UseFlatMode = Infragistics.Win.DefaultableBoolean.Default;
             this.ListView2.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.ListView2.View = Infragistics.Win.UltraWinListView.UltraListViewStyle.Details;
-            var withBlock2 = this.ListView2.ViewSettingsDetails;
-            withBlock2.FullRowSelect = true;
+            this.ListView2.ViewSettingsDetails.FullRowSelect = true;
             Infragistics.Win.Appearance appearance12X = new Infragistics.Win.Appearance();
             appearance12X.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)150))), ((int)(((byte)150))), ((int)(((byte)150))));
             appearance12X.ForegroundAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
-            withBlock2.SubItemAppearance = appearance12X;
-            withBlock2.SubItemTipStyle = Infragistics.Win.UltraWinListView.SubItemTipStyle.ShowTruncatedText;
+            this.ListView2.ViewSettingsDetails.SubItemAppearance = appearance12X;
+            this.ListView2.ViewSettingsDetails.SubItemTipStyle = Infragistics.Win.UltraWinListView.SubItemTipStyle.ShowTruncatedText;
             // 
             // UltraLabel7
             // 
@@ -188,23 +185,22 @@ namespace mirevik
             // 
             // AxAeEntryBox7
             // 
-            var withBlock3 = this.AxAeEntryBox7;
             Infragistics.Win.Appearance appearance15X = new Infragistics.Win.Appearance();
             appearance15X.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance15X.TextHAlignAsString = "Right";
-            withBlock3.Appearance = appearance15X;
-            withBlock3.AutoSize = false;
-            withBlock3.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            withBlock3.Font = new System.Drawing.Font("Tahoma", 8.25f);
-            withBlock3.Location = new System.Drawing.Point(488, 50);
-            withBlock3.Name = "AxAeEntryBox7";
-            withBlock3.ReadOnly = true;
-            withBlock3.ShowOverflowIndicator = false;
-            withBlock3.Size = new System.Drawing.Size(105, 20);
-            withBlock3.TabIndex = 1261;
-            withBlock3.TabStop = false;
-            withBlock3.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
-            withBlock3.UseFlatMode = Infragistics.Win.DefaultableBoolean.False;
+            this.AxAeEntryBox7.Appearance = appearance15X;
+            this.AxAeEntryBox7.AutoSize = false;
+            this.AxAeEntryBox7.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.AxAeEntryBox7.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.AxAeEntryBox7.Location = new System.Drawing.Point(488, 50);
+            this.AxAeEntryBox7.Name = "AxAeEntryBox7";
+            this.AxAeEntryBox7.ReadOnly = true;
+            this.AxAeEntryBox7.ShowOverflowIndicator = false;
+            this.AxAeEntryBox7.Size = new System.Drawing.Size(105, 20);
+            this.AxAeEntryBox7.TabIndex = 1261;
+            this.AxAeEntryBox7.TabStop = false;
+            this.AxAeEntryBox7.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.AxAeEntryBox7.UseFlatMode = Infragistics.Win.DefaultableBoolean.False;
             // 
             // AxAeEntryBox10
             // 
@@ -228,38 +224,36 @@ namespace mirevik
             // 
             // AxAeEntryBox6
             // 
-            var withBlock4 = this.AxAeEntryBox6;
             Infragistics.Win.Appearance appearance11X = new Infragistics.Win.Appearance();
             appearance11X.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance11X.TextHAlignAsString = "Right";
-            withBlock4.Appearance = appearance11X;
-            withBlock4.AutoSize = false;
-            withBlock4.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            withBlock4.Font = new System.Drawing.Font("Tahoma", 8.25f);
-            withBlock4.Location = new System.Drawing.Point(488, 28);
-            withBlock4.Name = "AxAeEntryBox6";
-            withBlock4.ReadOnly = true;
-            withBlock4.ShowOverflowIndicator = false;
-            withBlock4.Size = new System.Drawing.Size(105, 20);
-            withBlock4.TabIndex = 1251;
-            withBlock4.TabStop = false;
-            withBlock4.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
-            withBlock4.UseFlatMode = Infragistics.Win.DefaultableBoolean.False;
+            this.AxAeEntryBox6.Appearance = appearance11X;
+            this.AxAeEntryBox6.AutoSize = false;
+            this.AxAeEntryBox6.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.AxAeEntryBox6.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.AxAeEntryBox6.Location = new System.Drawing.Point(488, 28);
+            this.AxAeEntryBox6.Name = "AxAeEntryBox6";
+            this.AxAeEntryBox6.ReadOnly = true;
+            this.AxAeEntryBox6.ShowOverflowIndicator = false;
+            this.AxAeEntryBox6.Size = new System.Drawing.Size(105, 20);
+            this.AxAeEntryBox6.TabIndex = 1251;
+            this.AxAeEntryBox6.TabStop = false;
+            this.AxAeEntryBox6.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.AxAeEntryBox6.UseFlatMode = Infragistics.Win.DefaultableBoolean.False;
             // 
             // UltraLabel6
             // 
-            var withBlock5 = this.UltraLabel6;
             Infragistics.Win.Appearance appearance2X = new Infragistics.Win.Appearance();
             appearance2X.ForeColor = System.Drawing.SystemColors.ControlText;
-            withBlock5.Appearance = appearance2X;
-            withBlock5.AutoSize = true;
-            withBlock5.Font = new System.Drawing.Font("Tahoma", 8.25f);
-            withBlock5.Location = new System.Drawing.Point(400, 9);
-            withBlock5.Name = "UltraLabel6";
-            withBlock5.Size = new System.Drawing.Size(81, 15);
-            withBlock5.TabIndex = 1260;
-            withBlock5.Text = "% Cost Applied";
-            withBlock5.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.UltraLabel6.Appearance = appearance2X;
+            this.UltraLabel6.AutoSize = true;
+            this.UltraLabel6.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.UltraLabel6.Location = new System.Drawing.Point(400, 9);
+            this.UltraLabel6.Name = "UltraLabel6";
+            this.UltraLabel6.Size = new System.Drawing.Size(81, 15);
+            this.UltraLabel6.TabIndex = 1260;
+            this.UltraLabel6.Text = "% Cost Applied";
+            this.UltraLabel6.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
             // 
             // UltraLabel1
             // 
@@ -283,38 +277,36 @@ namespace mirevik
             // 
             // UltraLabel14
             // 
-            var withBlock6 = this.UltraLabel14;
             Infragistics.Win.Appearance appearance16X = new Infragistics.Win.Appearance();
             appearance16X.ForeColor = System.Drawing.SystemColors.ControlText;
-            withBlock6.Appearance = appearance16X;
-            withBlock6.AutoSize = true;
-            withBlock6.Font = new System.Drawing.Font("Tahoma", 8.25f);
-            withBlock6.Location = new System.Drawing.Point(400, 31);
-            withBlock6.Name = "UltraLabel14";
-            withBlock6.Size = new System.Drawing.Size(61, 15);
-            withBlock6.TabIndex = 1252;
-            withBlock6.Text = "% Invoiced";
-            withBlock6.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.UltraLabel14.Appearance = appearance16X;
+            this.UltraLabel14.AutoSize = true;
+            this.UltraLabel14.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.UltraLabel14.Location = new System.Drawing.Point(400, 31);
+            this.UltraLabel14.Name = "UltraLabel14";
+            this.UltraLabel14.Size = new System.Drawing.Size(61, 15);
+            this.UltraLabel14.TabIndex = 1252;
+            this.UltraLabel14.Text = "% Invoiced";
+            this.UltraLabel14.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
             // 
             // AxAeEntryBox14
             // 
-            var withBlock7 = this.AxAeEntryBox14;
             Infragistics.Win.Appearance appearance10X = new Infragistics.Win.Appearance();
             appearance10X.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance10X.TextHAlignAsString = "Right";
-            withBlock7.Appearance = appearance10X;
-            withBlock7.AutoSize = false;
-            withBlock7.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            withBlock7.Font = new System.Drawing.Font("Tahoma", 8.25f);
-            withBlock7.Location = new System.Drawing.Point(488, 6);
-            withBlock7.Name = "AxAeEntryBox14";
-            withBlock7.ReadOnly = true;
-            withBlock7.ShowOverflowIndicator = false;
-            withBlock7.Size = new System.Drawing.Size(105, 20);
-            withBlock7.TabIndex = 1259;
-            withBlock7.TabStop = false;
-            withBlock7.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
-            withBlock7.UseFlatMode = Infragistics.Win.DefaultableBoolean.False;
+            this.AxAeEntryBox14.Appearance = appearance10X;
+            this.AxAeEntryBox14.AutoSize = false;
+            this.AxAeEntryBox14.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.AxAeEntryBox14.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.AxAeEntryBox14.Location = new System.Drawing.Point(488, 6);
+            this.AxAeEntryBox14.Name = "AxAeEntryBox14";
+            this.AxAeEntryBox14.ReadOnly = true;
+            this.AxAeEntryBox14.ShowOverflowIndicator = false;
+            this.AxAeEntryBox14.Size = new System.Drawing.Size(105, 20);
+            this.AxAeEntryBox14.TabIndex = 1259;
+            this.AxAeEntryBox14.TabStop = false;
+            this.AxAeEntryBox14.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.AxAeEntryBox14.UseFlatMode = Infragistics.Win.DefaultableBoolean.False;
             // 
             // UltraLabel2
             // 
@@ -338,23 +330,22 @@ namespace mirevik
             // 
             // AxAeEntryBox9
             // 
-            var withBlock8 = this.AxAeEntryBox9;
             Infragistics.Win.Appearance appearance8X = new Infragistics.Win.Appearance();
             appearance8X.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance8X.TextHAlignAsString = "Right";
-            withBlock8.Appearance = appearance8X;
-            withBlock8.AutoSize = false;
-            withBlock8.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            withBlock8.Font = new System.Drawing.Font("Tahoma", 8.25f);
-            withBlock8.Location = new System.Drawing.Point(488, 72);
-            withBlock8.Name = "AxAeEntryBox9";
-            withBlock8.ReadOnly = true;
-            withBlock8.ShowOverflowIndicator = false;
-            withBlock8.Size = new System.Drawing.Size(105, 20);
-            withBlock8.TabIndex = 1253;
-            withBlock8.TabStop = false;
-            withBlock8.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
-            withBlock8.UseFlatMode = Infragistics.Win.DefaultableBoolean.False;
+            this.AxAeEntryBox9.Appearance = appearance8X;
+            this.AxAeEntryBox9.AutoSize = false;
+            this.AxAeEntryBox9.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.AxAeEntryBox9.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.AxAeEntryBox9.Location = new System.Drawing.Point(488, 72);
+            this.AxAeEntryBox9.Name = "AxAeEntryBox9";
+            this.AxAeEntryBox9.ReadOnly = true;
+            this.AxAeEntryBox9.ShowOverflowIndicator = false;
+            this.AxAeEntryBox9.Size = new System.Drawing.Size(105, 20);
+            this.AxAeEntryBox9.TabIndex = 1253;
+            this.AxAeEntryBox9.TabStop = false;
+            this.AxAeEntryBox9.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.AxAeEntryBox9.UseFlatMode = Infragistics.Win.DefaultableBoolean.False;
             // 
             // UltraLabel5
             // 
@@ -386,18 +377,17 @@ namespace mirevik
             // 
             // UltraLabel3
             // 
-            var withBlock9 = this.UltraLabel3;
             Infragistics.Win.Appearance appearance1X = new Infragistics.Win.Appearance();
             appearance1X.ForeColor = System.Drawing.SystemColors.ControlText;
-            withBlock9.Appearance = appearance1X;
-            withBlock9.AutoSize = true;
-            withBlock9.Font = new System.Drawing.Font("Tahoma", 8.25f);
-            withBlock9.Location = new System.Drawing.Point(400, 74);
-            withBlock9.Name = "UltraLabel3";
-            withBlock9.Size = new System.Drawing.Size(41, 15);
-            withBlock9.TabIndex = 1254;
-            withBlock9.Text = "% Cost";
-            withBlock9.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.UltraLabel3.Appearance = appearance1X;
+            this.UltraLabel3.AutoSize = true;
+            this.UltraLabel3.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.UltraLabel3.Location = new System.Drawing.Point(400, 74);
+            this.UltraLabel3.Name = "UltraLabel3";
+            this.UltraLabel3.Size = new System.Drawing.Size(41, 15);
+            this.UltraLabel3.TabIndex = 1254;
+            this.UltraLabel3.Text = "% Cost";
+            this.UltraLabel3.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
             // 
             // AxAeEntryBox3
             // 
@@ -444,14 +434,13 @@ namespace mirevik
             // 
             // UltraLabel4
             // 
-            var withBlock11 = this.UltraLabel4;
-            withBlock11.AutoSize = true;
-            withBlock11.Location = new System.Drawing.Point(400, 97);
-            withBlock11.Name = "UltraLabel4";
-            withBlock11.Size = new System.Drawing.Size(68, 14);
-            withBlock11.TabIndex = 1255;
-            withBlock11.Text = "Profit Margin";
-            withBlock11.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
+            this.UltraLabel4.AutoSize = true;
+            this.UltraLabel4.Location = new System.Drawing.Point(400, 97);
+            this.UltraLabel4.Name = "UltraLabel4";
+            this.UltraLabel4.Size = new System.Drawing.Size(68, 14);
+            this.UltraLabel4.TabIndex = 1255;
+            this.UltraLabel4.Text = "Profit Margin";
+            this.UltraLabel4.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
             // 
             // ServiceTicketCommissions
             // 
