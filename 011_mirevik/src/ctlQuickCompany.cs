@@ -1079,19 +1079,18 @@ namespace mirevik
         private void QuickCompany_Load(object sender, EventArgs e)
         {
             {
-                ref var withBlock = ref Functions.curCop;
-                if (!string.IsNullOrEmpty(withBlock.CompanyName))
+                if (!string.IsNullOrEmpty(Functions.curCop.CompanyName))
                 {
-                    txtCompanyName.Text = withBlock.CompanyName;
-                    txtLocationName.Text = withBlock.LocationName;
-                    txtAddress.Text = withBlock.Address;
-                    txtAddress2.Text = withBlock.Address2;
-                    txtZipCode.Text = withBlock.Zip;
-                    txtExtZip.Text = withBlock.zip4;
-                    txtPhone.Text = withBlock.Phone;
-                    txtURL.Text = withBlock.Web;
+                    txtCompanyName.Text = Functions.curCop.CompanyName;
+                    txtLocationName.Text = Functions.curCop.LocationName;
+                    txtAddress.Text = Functions.curCop.Address;
+                    txtAddress2.Text = Functions.curCop.Address2;
+                    txtZipCode.Text = Functions.curCop.Zip;
+                    txtExtZip.Text = Functions.curCop.zip4;
+                    txtPhone.Text = Functions.curCop.Phone;
+                    txtURL.Text = Functions.curCop.Web;
                     LoadZip();
-                    if (string.IsNullOrEmpty(withBlock.LocationName))
+                    if (string.IsNullOrEmpty(Functions.curCop.LocationName))
                     {
                         txtLocationName.Focus();
                         txtLocationName.Select();
@@ -1100,7 +1099,7 @@ namespace mirevik
                     {
                         txtAddress.Focus();
                     }
-                    withBlock.CompanyName = "";
+                    Functions.curCop.CompanyName = "";
 
                 }
             }
@@ -1298,14 +1297,13 @@ namespace mirevik
             else
             {
                 {
-                    var withBlock3 = cmd;
-                    withBlock3.CommandText = "CheckExistingCompany3 @CompanyName, @Address";
-                    withBlock3.Parameters.AddWithValue("@CompanyName", txtCompanyName.Text);
-                    withBlock3.Parameters.AddWithValue("@Address", txtAddress.Text);
+                    cmd.CommandText = "CheckExistingCompany3 @CompanyName, @Address";
+                    cmd.Parameters.AddWithValue("@CompanyName", txtCompanyName.Text);
+                    cmd.Parameters.AddWithValue("@Address", txtAddress.Text);
                     // CheckExistingCompany3 is treated as finding a duplicate whenever it returns
                     // any first value that is not null. A yes answer goes on to insert anyway, and
                     // a no answer stops without saving.
-                    if (withBlock3.ExecuteScalar() != null)
+                    if (cmd.ExecuteScalar() != null)
                     {
                         if (Interaction.MsgBox("There appears to be another company with the same name and address, would you like to add this one anyway?", MsgBoxStyle.YesNo, "Confirm Duplicate Entry") == MsgBoxResult.No)
                             return;
@@ -1313,93 +1311,93 @@ namespace mirevik
                     // The command is reused, so the duplicate-check parameters must be cleared
                     // before the stored procedure parameters are added. Otherwise the procedure
                     // would receive the stale @CompanyName and @Address a second time.
-                    withBlock3.Parameters.Clear();
-                    withBlock3.CommandText = "InsertNewCompanyLocationVersion7";
+                    cmd.Parameters.Clear();
+                    cmd.CommandText = "InsertNewCompanyLocationVersion7";
                     SqlParameter param = new ("@UserID", Functions.UserID);
                     cmd.Parameters.Add(param);
 
-                    withBlock3.CommandType = CommandType.StoredProcedure;
+                    cmd.CommandType = CommandType.StoredProcedure;
 
-                    withBlock3.CommandType = CommandType.StoredProcedure;
+                    cmd.CommandType = CommandType.StoredProcedure;
 
                     param = new SqlParameter("@CompanyName", txtCompanyName.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@LocationName", txtLocationName.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@Address", txtAddress.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@Address2", txtAddress2.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@ZipCodeID", zcode.ZipCodeID);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     // CheckState is cast to short, so Unchecked becomes 0, Checked 1 and
                     // Indeterminate 2. The same mapping applies to every checkbox flag below.
                     param = new SqlParameter("@TaxExempt", (short)((Infragistics.Win.UltraWinEditors.StateEditorButton)txtTaxRate.ButtonsRight["Exempt"]).CheckState);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@InstallationVendor", (short)chkSub.CheckState);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@ExtZip", txtExtZip.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@SIC", "");
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@MainPhone", txtPhone.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@MainFax", txtFax.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@CompanyType", cboCompanyType.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@WebSite", txtURL.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@SalesTerritory", cboSalesTerritory.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@ReferredBy", cboReferred.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@Status", cboStatus.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@Number_of_Employees", cboNumEmployees.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@MarketType", cboMarketType.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@User1", txtUser1.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@User2", txtUser2.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@User3", txtUser3.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@User4", txtUser4.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@CorporateDivisionID", cboCorporateDivision.Value);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@TollFree", txtTollFree.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@DefaultTerms", cboDefTerms.Text);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@AllSalespeople", (object)(short)0);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@IsArchitect", (short)chkArch.CheckState);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@IsFurnitureDealer", (short)chkFurn.CheckState);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@RegisteredAccount", (short)chkReg.CheckState);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@DefaultBillToRemitTo", DBNull.Value);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@IsWarehouse", (short)chkWarehouse.CheckState);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@DefaultBillToAttention", "");
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@AllowOtherDivisions", (short)chkAllDivisions.CheckState);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     param = new SqlParameter("@DefaultAPAccount", DBNull.Value);
-                    withBlock3.Parameters.Add(param);
+                    cmd.Parameters.Add(param);
                     // The procedure's scalar result is taken as the new company ID.
                     // Conversions.ToInteger turns a DBNull or null result into 0, and the zero
                     // check below then skips the salesperson setup and the caller link.
-                    int compID = Conversions.ToInteger(withBlock3.ExecuteScalar());
-                    withBlock3.Parameters.Clear();
+                    int compID = Conversions.ToInteger(cmd.ExecuteScalar());
+                    cmd.Parameters.Clear();
                     // The command goes back to text mode with no parameters, because the follow-up
                     // statements are built as SQL strings and run on the same command object.
-                    withBlock3.CommandType = CommandType.Text;
+                    cmd.CommandType = CommandType.Text;
 
                     // The salesperson, barcode and caller-link updates run only when a positive ID
                     // comes back. The form still closes when the ID is zero, so the user sees no
@@ -1409,30 +1407,29 @@ namespace mirevik
                         Functions.CompanyID = compID;
                         Functions.CompName = txtCompanyName.Text;
                         {
-                            var withBlock5 = cmd;
                             // The literal "All Salespeople" entry is the only choice that triggers
                             // the bulk procedures. Any other text is passed as a salesperson name
                             // to AddSalespersontoCompany.
                             if ((cboSalesperson.Text ?? "") == "All Salespeople")
                             {
-                                withBlock5.CommandText = Conversions.ToString("AddAllSalespeopletoCompany " + Functions.CompanyID.ToString() + "," + cboCorporateDivision.Value);
-                                withBlock5.ExecuteNonQuery();
+                                cmd.CommandText = Conversions.ToString("AddAllSalespeopletoCompany " + Functions.CompanyID.ToString() + "," + cboCorporateDivision.Value);
+                                cmd.ExecuteNonQuery();
                                 // AddAllSalespeopletoCompany has already run at this point. The
                                 // ExecuteNonQuery after the if/else then runs AllSalesOnCompany,
                                 // so this branch executes two statements in sequence.
-                                withBlock5.CommandText = "AllSalesOnCompany " + Functions.CompanyID.ToString();
+                                cmd.CommandText = "AllSalesOnCompany " + Functions.CompanyID.ToString();
                             }
                             else
                             {
-                                withBlock5.CommandText = "AddSalespersontoCompany " + Functions.CompanyID.ToString() + ", @Salesperson";
-                                withBlock5.Parameters.AddWithValue("@Salesperson", cboSalesperson.Text);
+                                cmd.CommandText = "AddSalespersontoCompany " + Functions.CompanyID.ToString() + ", @Salesperson";
+                                cmd.Parameters.AddWithValue("@Salesperson", cboSalesperson.Text);
                             }
-                            withBlock5.ExecuteNonQuery();
-                            withBlock5.Parameters.Clear();
+                            cmd.ExecuteNonQuery();
+                            cmd.Parameters.Clear();
                             // Conversions.ToString on a CheckState yields its numeric value, so
                             // isfarm is set to 0, 1 or 2 to match the barcode box.
-                            withBlock5.CommandText = "Update Companies set isfarm = " + Conversions.ToString(chkBarcode.CheckState) + " where companyid = " + Functions.CompanyID.ToString();
-                            withBlock5.ExecuteNonQuery();
+                            cmd.CommandText = "Update Companies set isfarm = " + Conversions.ToString(chkBarcode.CheckState) + " where companyid = " + Functions.CompanyID.ToString();
+                            cmd.ExecuteNonQuery();
 
 
 
@@ -1444,76 +1441,76 @@ namespace mirevik
                             {
                                 case "Project End User":
                                     {
-                                        withBlock5.CommandText = "Update Projects set CompanyID = " + compID + " where ProjectID = " + CallerID;
+                                        cmd.CommandText = "Update Projects set CompanyID = " + compID + " where ProjectID = " + CallerID;
                                         break;
                                     }
 
                                 case "Project Bill To":
                                     {
-                                        withBlock5.CommandText = "Update ProjectOrderEntry set CompanyID = " + compID + " where ProjectOrderID = " + CallerID;
+                                        cmd.CommandText = "Update ProjectOrderEntry set CompanyID = " + compID + " where ProjectOrderID = " + CallerID;
                                         break;
                                     }
 
                                 case "Project Ship To":
                                     {
-                                        withBlock5.CommandText = "Update ProjectOrderEntry set ShipTo = " + compID + " where ProjectOrderID = " + CallerID;
+                                        cmd.CommandText = "Update ProjectOrderEntry set ShipTo = " + compID + " where ProjectOrderID = " + CallerID;
                                         break;
                                     }
 
                                 case "PO Ship To":
                                     {
-                                        withBlock5.CommandText = "Update ProjectPurchaseOrders set CompanyID = " + compID + " where POID = " + CallerID;
+                                        cmd.CommandText = "Update ProjectPurchaseOrders set CompanyID = " + compID + " where POID = " + CallerID;
                                         break;
                                     }
 
                                 case "Help Desk End User":
                                     {
-                                        withBlock5.CommandText = "Update HelpDeskIncidents set CompanyID = " + compID + " where HelpDeskIncidentID = " + CallerID;
+                                        cmd.CommandText = "Update HelpDeskIncidents set CompanyID = " + compID + " where HelpDeskIncidentID = " + CallerID;
                                         break;
                                     }
 
                                 case "Service Ticket End User":
                                     {
-                                        withBlock5.CommandText = "Update ServiceTickets set CompanyID = " + compID + " where ServiceTicketID = " + CallerID;
+                                        cmd.CommandText = "Update ServiceTickets set CompanyID = " + compID + " where ServiceTicketID = " + CallerID;
                                         break;
                                     }
 
                                 case "Service Ticket Bill To":
                                     {
-                                        withBlock5.CommandText = "Update ServiceTickets set BillToCompanyID = " + compID + " where ServiceTicketID = " + CallerID;
+                                        cmd.CommandText = "Update ServiceTickets set BillToCompanyID = " + compID + " where ServiceTicketID = " + CallerID;
                                         break;
                                     }
 
                                 case "Service Agreement End User":
                                     {
-                                        withBlock5.CommandText = "Update ServiceAgreements set CompanyID = " + compID + " where ServiceAgreementID = " + CallerID;
+                                        cmd.CommandText = "Update ServiceAgreements set CompanyID = " + compID + " where ServiceAgreementID = " + CallerID;
                                         break;
                                     }
 
                                 case "Service Agreement Bill To":
                                     {
-                                        withBlock5.CommandText = "Update ServiceAgreements set BillToCompany = " + compID + " where ServiceAgreementID = " + CallerID;
+                                        cmd.CommandText = "Update ServiceAgreements set BillToCompany = " + compID + " where ServiceAgreementID = " + CallerID;
                                         break;
                                     }
 
                                 case "Serviceable Item End User":
                                     {
-                                        withBlock5.CommandText = "Update Equipment set CompanyID = " + compID + " where EquipmentID = " + CallerID;
+                                        cmd.CommandText = "Update Equipment set CompanyID = " + compID + " where EquipmentID = " + CallerID;
                                         break;
                                     }
 
                                 case "Company Bill To":
                                     {
-                                        withBlock5.CommandText = "Update Companies set DefaultBillToRemitTo = " + compID + " where CompanyID = " + CallerID;
+                                        cmd.CommandText = "Update Companies set DefaultBillToRemitTo = " + compID + " where CompanyID = " + CallerID;
                                         break;
                                     }
                             }
 
                             // Linking needs a positive CallerID, so the parameterless constructor,
                             // which leaves CallerID at 0, never links.
-                            if (CallerID > 0 && !string.IsNullOrEmpty(withBlock5.CommandText))
+                            if (CallerID > 0 && !string.IsNullOrEmpty(cmd.CommandText))
                             {
-                                withBlock5.ExecuteNonQuery();
+                                cmd.ExecuteNonQuery();
                             }
                         }
                         // Subscribers get the new ID before the parent form closes, so they can
