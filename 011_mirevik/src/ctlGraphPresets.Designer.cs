@@ -322,20 +322,20 @@ namespace mirevik
         private void cboPresets1_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             {
-                var withBlock = new System.Data.SqlClient.SqlCommand();
+                var cmd = new System.Data.SqlClient.SqlCommand();
                 switch (e.Button.Key ?? "")
                 {
                     case "Pub":
                         {
                             if (cboPresets1.SelectedIndex > -1)
                             {
-                                withBlock.Parameters.AddWithValue("@PresetGraphID", cboPresets1.Value);
-                                withBlock.CommandText = Conversions.ToString("Update GraphPresets Set Pub = " + ((int)(e.Button as Infragistics.Win.UltraWinEditors.StateEditorButton).CheckState).ToString() + " where PresetGraphID = @PresetGraphID");
-                                subs.PerformUpdateQry(withBlock);
+                                cmd.Parameters.AddWithValue("@PresetGraphID", cboPresets1.Value);
+                                cmd.CommandText = Conversions.ToString("Update GraphPresets Set Pub = " + ((int)(e.Button as Infragistics.Win.UltraWinEditors.StateEditorButton).CheckState).ToString() + " where PresetGraphID = @PresetGraphID");
+                                subs.PerformUpdateQry(cmd);
                                 if (Conversions.ToBoolean((int)(e.Button as Infragistics.Win.UltraWinEditors.StateEditorButton).CheckState))
                                 {
-                                    withBlock.CommandText = Conversions.ToString("update GraphPresets set ApplicationRightID = Null where PresetGraphID = @PresetGraphID");
-                                    subs.PerformUpdateQry(withBlock);
+                                    cmd.CommandText = Conversions.ToString("update GraphPresets set ApplicationRightID = Null where PresetGraphID = @PresetGraphID");
+                                    subs.PerformUpdateQry(cmd);
                                 }
                                 else
                                 {
@@ -351,9 +351,9 @@ namespace mirevik
                         {
                             if (Interaction.MsgBox("Are you sure you want To delete the selected Preset Graph?", MsgBoxStyle.YesNo, "Confirm Preset Delete") == MsgBoxResult.Yes)
                             {
-                                withBlock.CommandText = Conversions.ToString("delete from GraphPresets where PresetGraphID = @PresetGraphID");
-                                withBlock.Parameters.AddWithValue("@PresetGraphID", cboPresets1.Value);
-                                subs.PerformUpdateQry(withBlock);
+                                cmd.CommandText = Conversions.ToString("delete from GraphPresets where PresetGraphID = @PresetGraphID");
+                                cmd.Parameters.AddWithValue("@PresetGraphID", cboPresets1.Value);
+                                subs.PerformUpdateQry(cmd);
                                 cboPresets1.ValueList.ValueListItems.Remove(cboPresets1.SelectedItem);
                             }
 
@@ -364,14 +364,14 @@ namespace mirevik
                         {
                             System.Data.SqlClient.SqlParameter myData;
                             var conn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
-                            withBlock.Connection = conn;
+                            cmd.Connection = conn;
                             conn.Open();
                             if (cboPresets1.SelectedIndex > -1)
                             {
-                                withBlock.CommandText = Conversions.ToString("Update GraphPresets Set CustomOrderBy = @CustomOrderBy, CustomDescending = @CustomDescending, Pub = @Pub, " + "CorporateDivisionID = @CorporateDivisionID, " + "ByColumn = @ByColumn, " + "OtherValues = @OtherValues, " + "Thumbnail = @Thumbnail, DateColumn = @DateColumn, " + "DateRange = @DateRange, sDate = @sdate, " + "eDate = @edate, GraphLayout = @GraphLayout, " + "TableName = @PresetTableName, SQLQuery = @SQLQuery, CustomSQL = @CustomSQL, TopN = @TopN, " + "OrderBy = @OrderBy, PreferCount = @PreferCount, Descending = @Descending, UseCustom = @UseCustom where PresetGraphID = @PresetGraphID");
-                                withBlock.Parameters.AddWithValue("@PresetGraphID", cboPresets1.Value);
-                                withBlock.Parameters.Add(new System.Data.SqlClient.SqlParameter("@UseCustom", (short)UseCustom.CheckState));
-                                withBlock.Parameters.AddWithValue("@PresetTableName", TableName ?? "");
+                                cmd.CommandText = Conversions.ToString("Update GraphPresets Set CustomOrderBy = @CustomOrderBy, CustomDescending = @CustomDescending, Pub = @Pub, " + "CorporateDivisionID = @CorporateDivisionID, " + "ByColumn = @ByColumn, " + "OtherValues = @OtherValues, " + "Thumbnail = @Thumbnail, DateColumn = @DateColumn, " + "DateRange = @DateRange, sDate = @sdate, " + "eDate = @edate, GraphLayout = @GraphLayout, " + "TableName = @PresetTableName, SQLQuery = @SQLQuery, CustomSQL = @CustomSQL, TopN = @TopN, " + "OrderBy = @OrderBy, PreferCount = @PreferCount, Descending = @Descending, UseCustom = @UseCustom where PresetGraphID = @PresetGraphID");
+                                cmd.Parameters.AddWithValue("@PresetGraphID", cboPresets1.Value);
+                                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@UseCustom", (short)UseCustom.CheckState));
+                                cmd.Parameters.AddWithValue("@PresetTableName", TableName ?? "");
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     myData = new System.Data.SqlClient.SqlParameter("@CorporateDivisionID", cDivBox.Value);
@@ -381,7 +381,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@CorporateDivisionID", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     myData = new System.Data.SqlClient.SqlParameter("@ByColumn", cgroupbyBox.Value);
@@ -391,7 +391,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@ByColumn", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (cDataValues.CheckedListSettings.CheckBoxStyle == Infragistics.Win.CheckStyle.None)
@@ -408,7 +408,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@OtherValues", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
 
                                 // Create a temporary memory stream and save it in there
                                 var ms = new System.IO.MemoryStream();
@@ -418,7 +418,7 @@ namespace mirevik
                                 var tmpImgMS = new System.IO.MemoryStream();
                                 tmpImg.Save(tmpImgMS, System.Drawing.Imaging.ImageFormat.Jpeg);
                                 myData.Value = tmpImgMS.GetBuffer();
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     myData = new System.Data.SqlClient.SqlParameter("@TableName", TableName);
@@ -428,7 +428,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@TableName", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (cDateColumn is not null)
@@ -445,7 +445,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@DateColumn", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (optSet is not null)
@@ -462,7 +462,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@DateRange", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (dStart is not null && Operators.ConditionalCompareObjectEqual(optSet.Value, "Custom", false))
@@ -486,7 +486,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@sDate", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (dEnd is not null && Operators.ConditionalCompareObjectEqual(optSet.Value, "Custom", false))
@@ -510,11 +510,11 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@eDate", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 myData = new System.Data.SqlClient.SqlParameter("@Pub", (short)(cboPresets1.ButtonsRight["Pub"] as Infragistics.Win.UltraWinEditors.StateEditorButton).CheckState);
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 myData = new System.Data.SqlClient.SqlParameter("@SQLQuery", QueryTextBox.Text);
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     myData = new System.Data.SqlClient.SqlParameter("@CustomSQL", CustomQueryTextBox.Text);
@@ -524,7 +524,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@CustomSQL", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (TopNBox is not null)
@@ -541,7 +541,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@TopN", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (OrderByBox is not null)
@@ -558,37 +558,37 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@OrderBy", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (DescendingBox2 is not null)
                                     {
                                         myData = new System.Data.SqlClient.SqlParameter("@CustomDescending", (short)DescendingBox2.CheckState);
-                                        withBlock.Parameters.Add(myData);
+                                        cmd.Parameters.Add(myData);
                                     }
                                     else
                                     {
                                         myData = new System.Data.SqlClient.SqlParameter("@CustomDescending", DBNull.Value);
-                                        withBlock.Parameters.Add(myData);
+                                        cmd.Parameters.Add(myData);
                                     }
 
                                     if (txtCustomOrderBy is not null)
                                     {
                                         myData = new System.Data.SqlClient.SqlParameter("@CustomOrderBy", txtCustomOrderBy.Text);
-                                        withBlock.Parameters.Add(myData);
+                                        cmd.Parameters.Add(myData);
                                     }
                                     else
                                     {
                                         myData = new System.Data.SqlClient.SqlParameter("@CustomOrderBy", DBNull.Value);
-                                        withBlock.Parameters.Add(myData);
+                                        cmd.Parameters.Add(myData);
                                     }
                                 }
                                 else
                                 {
                                     myData = new System.Data.SqlClient.SqlParameter("@CustomOrderBy", DBNull.Value);
-                                    withBlock.Parameters.Add(myData);
+                                    cmd.Parameters.Add(myData);
                                     var myData2 = new System.Data.SqlClient.SqlParameter("@CustomDescending", DBNull.Value);
-                                    withBlock.Parameters.Add(myData2);
+                                    cmd.Parameters.Add(myData2);
                                 }
 
                                 if (UseCustom.CheckState == CheckState.Unchecked)
@@ -607,7 +607,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@PreferCount", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (DescendingBox is not null)
@@ -624,13 +624,13 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@Descending", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 var ms2 = new System.IO.MemoryStream();
                                 chrt.SavePreset(ms2, GraphName, "", (Infragistics.Win.UltraWinChart.WinChartHelper.PresetType)(-1));
                                 myData = new System.Data.SqlClient.SqlParameter("@GraphLayout", ms2.ToArray());
                                 myData.DbType = System.Data.DbType.Binary;
-                                withBlock.Parameters.Add(myData);
-                                withBlock.ExecuteNonQuery();
+                                cmd.Parameters.Add(myData);
+                                cmd.ExecuteNonQuery();
                                 if ((cboPresets1.ButtonsRight["Pub"] as Infragistics.Win.UltraWinEditors.StateEditorButton).CheckState == CheckState.Checked)
                                 {
                                     var chkRight = new PresetApplicationRight((int)Conversions.ToInteger(cboPresets1.Value), ApplicationRightID);
@@ -639,17 +639,17 @@ namespace mirevik
                             }
                             else
                             {
-                                withBlock.CommandText = "Insert GraphPresets(UserID, Pub, GraphName, PresetName, CorporateDivisionID, ByColumn, " + "OtherValues, DateColumn, DateRange, sDate, eDate, GraphLayout, TableName, " + "IsPivot, SQLQuery, CustomSQL, TopN, OrderBy, PreferCount, Descending, UseCustom, " + "Thumbnail, CustomOrderBy, CustomDescending) " + "VALUES(@UserID, @Pub, @GraphName, @PresetName, @CorporateDivisionID, @ByColumn, " + "@OtherValues, @DateColumn, @DateRange, @sDate, @eDate, @GraphLayout, @TableName,0, " + "@SQLQuery, @CustomSQL, @TopN, @OrderBy, @PreferCount, @Descending, @UseCustom, " + "@Thumbnail, @CustomOrderBy, @CustomDescending); Select @@Identity";
+                                cmd.CommandText = "Insert GraphPresets(UserID, Pub, GraphName, PresetName, CorporateDivisionID, ByColumn, " + "OtherValues, DateColumn, DateRange, sDate, eDate, GraphLayout, TableName, " + "IsPivot, SQLQuery, CustomSQL, TopN, OrderBy, PreferCount, Descending, UseCustom, " + "Thumbnail, CustomOrderBy, CustomDescending) " + "VALUES(@UserID, @Pub, @GraphName, @PresetName, @CorporateDivisionID, @ByColumn, " + "@OtherValues, @DateColumn, @DateRange, @sDate, @eDate, @GraphLayout, @TableName,0, " + "@SQLQuery, @CustomSQL, @TopN, @OrderBy, @PreferCount, @Descending, @UseCustom, " + "@Thumbnail, @CustomOrderBy, @CustomDescending); Select @@Identity";
                                 myData = new System.Data.SqlClient.SqlParameter("@UserID", em7User.CurrentUser.UserID);
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 myData = new System.Data.SqlClient.SqlParameter("@Pub", (short)(cboPresets1.ButtonsRight["Pub"] as Infragistics.Win.UltraWinEditors.StateEditorButton).CheckState);
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 myData = new System.Data.SqlClient.SqlParameter("@GraphName", GraphName);
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 myData = new System.Data.SqlClient.SqlParameter("@PresetName", cboPresets1.Text);
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 myData = new System.Data.SqlClient.SqlParameter("@UseCustom", (short)UseCustom.CheckState);
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
 
                                 // Create a temporary memory stream and save it in there
                                 var ms = new System.IO.MemoryStream();
@@ -659,7 +659,7 @@ namespace mirevik
                                 var tmpImgMS = new System.IO.MemoryStream();
                                 tmpImg.Save(tmpImgMS, System.Drawing.Imaging.ImageFormat.Jpeg);
                                 myData.Value = tmpImgMS.GetBuffer();
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     myData = new System.Data.SqlClient.SqlParameter("@TableName", TableName);
@@ -669,37 +669,37 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@TableName", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (DescendingBox2 is not null)
                                     {
                                         myData = new System.Data.SqlClient.SqlParameter("@CustomDescending", (short)DescendingBox2.CheckState);
-                                        withBlock.Parameters.Add(myData);
+                                        cmd.Parameters.Add(myData);
                                     }
                                     else
                                     {
                                         myData = new System.Data.SqlClient.SqlParameter("@CustomDescending", DBNull.Value);
-                                        withBlock.Parameters.Add(myData);
+                                        cmd.Parameters.Add(myData);
                                     }
 
                                     if (txtCustomOrderBy is not null)
                                     {
                                         myData = new System.Data.SqlClient.SqlParameter("@CustomOrderBy", txtCustomOrderBy.Text);
-                                        withBlock.Parameters.Add(myData);
+                                        cmd.Parameters.Add(myData);
                                     }
                                     else
                                     {
                                         myData = new System.Data.SqlClient.SqlParameter("@CustomOrderBy", DBNull.Value);
-                                        withBlock.Parameters.Add(myData);
+                                        cmd.Parameters.Add(myData);
                                     }
                                 }
                                 else
                                 {
                                     myData = new System.Data.SqlClient.SqlParameter("@CustomOrderBy", DBNull.Value);
-                                    withBlock.Parameters.Add(myData);
+                                    cmd.Parameters.Add(myData);
                                     var myData2 = new System.Data.SqlClient.SqlParameter("@CustomDescending", DBNull.Value);
-                                    withBlock.Parameters.Add(myData2);
+                                    cmd.Parameters.Add(myData2);
                                 }
 
                                 if (UseCustom.CheckState == CheckState.Unchecked)
@@ -711,7 +711,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@CorporateDivisionID", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     myData = new System.Data.SqlClient.SqlParameter("@ByColumn", cgroupbyBox.Value);
@@ -721,7 +721,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@ByColumn", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (cDataValues.CheckedListSettings.CheckBoxStyle == Infragistics.Win.CheckStyle.None)
@@ -738,7 +738,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@OtherValues", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (cDateColumn is not null)
@@ -755,7 +755,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@DateColumn", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (optSet is not null)
@@ -772,7 +772,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@DateRange", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (dStart is not null && Operators.ConditionalCompareObjectEqual(optSet.Value, "Custom", false))
@@ -796,7 +796,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@sDate", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (dEnd is not null && Operators.ConditionalCompareObjectEqual(optSet.Value, "Custom", false))
@@ -820,9 +820,9 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@eDate", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 myData = new System.Data.SqlClient.SqlParameter("@SQLQuery", QueryTextBox.Text);
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     myData = new System.Data.SqlClient.SqlParameter("@CustomSQL", CustomQueryTextBox.Text);
@@ -832,7 +832,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@CustomSQL", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (TopNBox is not null)
@@ -849,7 +849,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@TopN", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (OrderByBox is not null)
@@ -866,7 +866,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@OrderBy", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (PreferCountBox is not null)
@@ -883,7 +883,7 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@PreferCount", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 if (UseCustom.CheckState == CheckState.Unchecked)
                                 {
                                     if (DescendingBox is not null)
@@ -900,13 +900,13 @@ namespace mirevik
                                     myData = new System.Data.SqlClient.SqlParameter("@Descending", DBNull.Value);
                                 }
 
-                                withBlock.Parameters.Add(myData);
+                                cmd.Parameters.Add(myData);
                                 var ms2 = new System.IO.MemoryStream();
                                 chrt.SavePreset(ms2, GraphName, "", (Infragistics.Win.UltraWinChart.WinChartHelper.PresetType)(-1));
                                 myData = new System.Data.SqlClient.SqlParameter("@GraphLayout", ms2.ToArray());
                                 myData.DbType = System.Data.DbType.Binary;
-                                withBlock.Parameters.Add(myData);
-                                int NewID = Convert.ToInt32(withBlock.ExecuteScalar());
+                                cmd.Parameters.Add(myData);
+                                int NewID = Convert.ToInt32(cmd.ExecuteScalar());
                                 var listItem = new Infragistics.Win.ValueListItem();
                                 listItem.DataValue = NewID;
                                 listItem.Tag = em7User.CurrentUser.UserID + "^" + ((int)(cboPresets1.ButtonsRight["Pub"] as Infragistics.Win.UltraWinEditors.StateEditorButton).CheckState).ToString();
@@ -935,12 +935,12 @@ namespace mirevik
                             if (cboPresets1.SelectedIndex > -1)
                             {
                                 var conn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
-                                withBlock.Connection = conn;
+                                cmd.Connection = conn;
                                 conn.Open();
                                 txtCustomOrderBy.Text = "";
-                                withBlock.CommandText = Conversions.ToString("Select * from GraphPresets where PresetGraphID = @PresetGraphID");
-                                withBlock.Parameters.AddWithValue("@PresetGraphID", cboPresets1.Value);
-                                var drd = withBlock.ExecuteReader(CommandBehavior.SingleRow);
+                                cmd.CommandText = Conversions.ToString("Select * from GraphPresets where PresetGraphID = @PresetGraphID");
+                                cmd.Parameters.AddWithValue("@PresetGraphID", cboPresets1.Value);
+                                var drd = cmd.ExecuteReader(CommandBehavior.SingleRow);
                                 if (drd.Read())
                                 {
                                     if (Operators.ConditionalCompareObjectEqual(drd["UseCustom"], 1, false))
