@@ -120,18 +120,17 @@ namespace mirevik
                         // Concatenating with "" turns a database null into an empty string before
                         // the trailing spaces are trimmed.
                         mrgval = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(rs[f], "")));
-                        var withBlock = wrd.Selection.Find;
-                        withBlock.Text = fieldName;
-                        withBlock.Forward = true;
+                        wrd.Selection.Find.Text = fieldName;
+                        wrd.Selection.Find.Forward = true;
                         // Each successful Execute leaves the match selected, and typing over it
                         // removes that placeholder, so the loop ends once no copies remain.
-                        withBlock.Wrap = WdFindWrap.wdFindContinue;
-                        withBlock.Format = false;
-                        withBlock.MatchCase = false;
-                        withBlock.MatchWholeWord = false;
-                        withBlock.MatchWildcards = false;
-                        withBlock.MatchSoundsLike = false;
-                        withBlock.MatchAllWordForms = false;
+                        wrd.Selection.Find.Wrap = WdFindWrap.wdFindContinue;
+                        wrd.Selection.Find.Format = false;
+                        wrd.Selection.Find.MatchCase = false;
+                        wrd.Selection.Find.MatchWholeWord = false;
+                        wrd.Selection.Find.MatchWildcards = false;
+                        wrd.Selection.Find.MatchSoundsLike = false;
+                        wrd.Selection.Find.MatchAllWordForms = false;
                         while (wrd.Selection.Find.Execute())
                         {
                             switch (mrgval ?? "")
@@ -249,26 +248,25 @@ namespace mirevik
                         fieldName = rs.GetName(f);
                         wrdBOL.Selection.Find.ClearFormatting();
                         mrgval = Strings.RTrim(Conversions.ToString(Operators.ConcatenateObject(rs[f], "")));
-                        var withBlock = wrdBOL.Selection.Find;
-                        withBlock.Text = fieldName;
-                        withBlock.Forward = true;
-                        withBlock.Wrap = WdFindWrap.wdFindContinue;
-                        withBlock.Format = false;
-                        withBlock.MatchCase = false;
+                        wrdBOL.Selection.Find.Text = fieldName;
+                        wrdBOL.Selection.Find.Forward = true;
+                        wrdBOL.Selection.Find.Wrap = WdFindWrap.wdFindContinue;
+                        wrdBOL.Selection.Find.Format = false;
+                        wrdBOL.Selection.Find.MatchCase = false;
                         // Every field except mrgBarcode must match as a whole word, so that a
                         // shorter field name does not replace part of a longer placeholder.
                         if (rs.GetName(f) != "mrgBarcode")
                         {
-                            withBlock.MatchWholeWord = true;
+                            wrdBOL.Selection.Find.MatchWholeWord = true;
                         }
                         else
                         {
-                            withBlock.MatchWholeWord = false;
+                            wrdBOL.Selection.Find.MatchWholeWord = false;
                         }
 
-                        withBlock.MatchWildcards = false;
-                        withBlock.MatchSoundsLike = false;
-                        withBlock.MatchAllWordForms = false;
+                        wrdBOL.Selection.Find.MatchWildcards = false;
+                        wrdBOL.Selection.Find.MatchSoundsLike = false;
+                        wrdBOL.Selection.Find.MatchAllWordForms = false;
                         while (wrdBOL.Selection.Find.Execute())
                         {
                             switch (mrgval ?? "")
@@ -347,16 +345,15 @@ namespace mirevik
                 fieldName = "mrgBoxes";
                 wrdBOL.Selection.Find.ClearFormatting();
                 mrgval = mrgb;
-                var withBlock1 = wrdBOL.Selection.Find;
-                withBlock1.Text = fieldName;
-                withBlock1.Forward = true;
-                withBlock1.Wrap = WdFindWrap.wdFindContinue;
-                withBlock1.Format = false;
-                withBlock1.MatchCase = false;
-                withBlock1.MatchWholeWord = false;
-                withBlock1.MatchWildcards = false;
-                withBlock1.MatchSoundsLike = false;
-                withBlock1.MatchAllWordForms = false;
+                wrdBOL.Selection.Find.Text = fieldName;
+                wrdBOL.Selection.Find.Forward = true;
+                wrdBOL.Selection.Find.Wrap = WdFindWrap.wdFindContinue;
+                wrdBOL.Selection.Find.Format = false;
+                wrdBOL.Selection.Find.MatchCase = false;
+                wrdBOL.Selection.Find.MatchWholeWord = false;
+                wrdBOL.Selection.Find.MatchWildcards = false;
+                wrdBOL.Selection.Find.MatchSoundsLike = false;
+                wrdBOL.Selection.Find.MatchAllWordForms = false;
                 while (wrdBOL.Selection.Find.Execute())
                 {
                     switch (mrgval ?? "")
@@ -378,18 +375,17 @@ namespace mirevik
                 fieldName = "mrgPlants";
                 wrdBOL.Selection.Find.ClearFormatting();
                 mrgval = mrgp;
-                var withBlock2 = wrdBOL.Selection.Find;
-                withBlock2.Text = fieldName;
-                withBlock2.Forward = true;
-                withBlock2.Wrap = WdFindWrap.wdFindContinue;
-                withBlock2.Format = false;
-                withBlock2.MatchCase = false;
+                wrdBOL.Selection.Find.Text = fieldName;
+                wrdBOL.Selection.Find.Forward = true;
+                wrdBOL.Selection.Find.Wrap = WdFindWrap.wdFindContinue;
+                wrdBOL.Selection.Find.Format = false;
+                wrdBOL.Selection.Find.MatchCase = false;
                 // Only mrgPlants matches as a whole word here, so that it does not hit the start
                 // of mrgPlantsBox, which is merged last.
-                withBlock2.MatchWholeWord = true;
-                withBlock2.MatchWildcards = false;
-                withBlock2.MatchSoundsLike = false;
-                withBlock2.MatchAllWordForms = false;
+                wrdBOL.Selection.Find.MatchWholeWord = true;
+                wrdBOL.Selection.Find.MatchWildcards = false;
+                wrdBOL.Selection.Find.MatchSoundsLike = false;
+                wrdBOL.Selection.Find.MatchAllWordForms = false;
                 while (wrdBOL.Selection.Find.Execute())
                 {
                     switch (mrgval ?? "")
@@ -411,16 +407,15 @@ namespace mirevik
                 fieldName = "mrgVariety";
                 wrdBOL.Selection.Find.ClearFormatting();
                 mrgval = mrgv;
-                var withBlock3 = wrdBOL.Selection.Find;
-                withBlock3.Text = fieldName;
-                withBlock3.Forward = true;
-                withBlock3.Wrap = WdFindWrap.wdFindContinue;
-                withBlock3.Format = false;
-                withBlock3.MatchCase = false;
-                withBlock3.MatchWholeWord = false;
-                withBlock3.MatchWildcards = false;
-                withBlock3.MatchSoundsLike = false;
-                withBlock3.MatchAllWordForms = false;
+                wrdBOL.Selection.Find.Text = fieldName;
+                wrdBOL.Selection.Find.Forward = true;
+                wrdBOL.Selection.Find.Wrap = WdFindWrap.wdFindContinue;
+                wrdBOL.Selection.Find.Format = false;
+                wrdBOL.Selection.Find.MatchCase = false;
+                wrdBOL.Selection.Find.MatchWholeWord = false;
+                wrdBOL.Selection.Find.MatchWildcards = false;
+                wrdBOL.Selection.Find.MatchSoundsLike = false;
+                wrdBOL.Selection.Find.MatchAllWordForms = false;
                 while (wrdBOL.Selection.Find.Execute())
                 {
                     switch (mrgval ?? "")
@@ -442,16 +437,15 @@ namespace mirevik
                 fieldName = "mrgPlantsBox";
                 wrdBOL.Selection.Find.ClearFormatting();
                 mrgval = mrgpb;
-                var withBlock4 = wrdBOL.Selection.Find;
-                withBlock4.Text = fieldName;
-                withBlock4.Forward = true;
-                withBlock4.Wrap = WdFindWrap.wdFindContinue;
-                withBlock4.Format = false;
-                withBlock4.MatchCase = false;
-                withBlock4.MatchWholeWord = false;
-                withBlock4.MatchWildcards = false;
-                withBlock4.MatchSoundsLike = false;
-                withBlock4.MatchAllWordForms = false;
+                wrdBOL.Selection.Find.Text = fieldName;
+                wrdBOL.Selection.Find.Forward = true;
+                wrdBOL.Selection.Find.Wrap = WdFindWrap.wdFindContinue;
+                wrdBOL.Selection.Find.Format = false;
+                wrdBOL.Selection.Find.MatchCase = false;
+                wrdBOL.Selection.Find.MatchWholeWord = false;
+                wrdBOL.Selection.Find.MatchWildcards = false;
+                wrdBOL.Selection.Find.MatchSoundsLike = false;
+                wrdBOL.Selection.Find.MatchAllWordForms = false;
                 while (wrdBOL.Selection.Find.Execute())
                 {
                     switch (mrgval ?? "")
