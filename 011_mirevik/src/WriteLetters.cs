@@ -1385,10 +1385,10 @@ namespace mirevik
             if (e.Button.Key == "New")
             {
                 {
-                    var withBlock = new GroupManager();
-                    subs.AddV7ToolWindow(withBlock, "Create / Edit and Share Groups");
-                    withBlock.btnAddToGroup.Visible = false;
-                    withBlock.chkSelectedOnly.Visible = false;
+                    var groupManager = new GroupManager();
+                    subs.AddV7ToolWindow(groupManager, "Create / Edit and Share Groups");
+                    groupManager.btnAddToGroup.Visible = false;
+                    groupManager.chkSelectedOnly.Visible = false;
                 }
             }
             else
@@ -1764,49 +1764,44 @@ namespace mirevik
                                 if (Conversions.ToDouble(ListView1.Items[(int)0].SubItems["LeadID"].Text) == 0d)
                                 {
                                     {
-                                        var withBlock = cmdSf;
-                                        withBlock.CommandText = "Select * from wordmerge1 where contactid = @ContactID";
-                                        withBlock.Parameters.Clear();
-                                        withBlock.Parameters.AddWithValue("@ContactID", ListView1.Items[(int)0].Tag);
+                                        cmdSf.CommandText = "Select * from wordmerge1 where contactid = @ContactID";
+                                        cmdSf.Parameters.Clear();
+                                        cmdSf.Parameters.AddWithValue("@ContactID", ListView1.Items[(int)0].Tag);
                                     }
                                 }
                                 else
                                 {
                                     {
-                                        var withBlock1 = cmdSf;
-                                        withBlock1.CommandText = "Select * from wordmerge3 where SalesLeadID = @SalesLeadID";
-                                        withBlock1.Parameters.Clear();
-                                        withBlock1.Parameters.AddWithValue("@SalesLeadID", ListView1.Items[(int)0].SubItems["LeadID"].Text);
+                                        cmdSf.CommandText = "Select * from wordmerge3 where SalesLeadID = @SalesLeadID";
+                                        cmdSf.Parameters.Clear();
+                                        cmdSf.Parameters.AddWithValue("@SalesLeadID", ListView1.Items[(int)0].SubItems["LeadID"].Text);
                                     }
                                 }
                             }
                             else if (Conversions.ToDouble(ListView1.Items[(int)0].SubItems["Project"].Text) > 0)
                             {
                                 {
-                                    var withBlock2 = cmdSf;
-                                    withBlock2.CommandText = "Select * from wordmerge2 where contactID = @ContactID and mrgprojectid = @ProjectID";
-                                    withBlock2.Parameters.Clear();
-                                    withBlock2.Parameters.AddWithValue("@ContactID", ListView1.Items[(int)0].Tag);
-                                    withBlock2.Parameters.AddWithValue("@ProjectID", ListView1.Items[(int)0].SubItems["Project"].Text);
+                                    cmdSf.CommandText = "Select * from wordmerge2 where contactID = @ContactID and mrgprojectid = @ProjectID";
+                                    cmdSf.Parameters.Clear();
+                                    cmdSf.Parameters.AddWithValue("@ContactID", ListView1.Items[(int)0].Tag);
+                                    cmdSf.Parameters.AddWithValue("@ProjectID", ListView1.Items[(int)0].SubItems["Project"].Text);
                                 }
                             }
                             else if (Conversions.ToDouble(ListView1.Items[(int)0].SubItems["LeadID"].Text) > 0d)
                             {
                                 {
-                                    var withBlock3 = cmdSf;
-                                    withBlock3.CommandText = "Select * from wordmerge3 where SalesLeadID = @SalesLeadID";
-                                    withBlock3.Parameters.Clear();
-                                    withBlock3.Parameters.AddWithValue("@SalesLeadID", ListView1.Items[(int)0].SubItems["LeadID"].Text);
+                                    cmdSf.CommandText = "Select * from wordmerge3 where SalesLeadID = @SalesLeadID";
+                                    cmdSf.Parameters.Clear();
+                                    cmdSf.Parameters.AddWithValue("@SalesLeadID", ListView1.Items[(int)0].SubItems["LeadID"].Text);
                                 }
                             }
                             else if (Conversions.ToDouble(ListView1.Items[(int)0].SubItems["ServiceID"].Text) > 0d)
                             {
                                 {
-                                    var withBlock4 = cmdSf;
-                                    withBlock4.CommandText = "Select * from ServiceAgreementContactView where ContactID = @ContactID and MrgServiceAgreementID = @ServiceAgreementID";
-                                    withBlock4.Parameters.Clear();
-                                    withBlock4.Parameters.AddWithValue("@ContactID", ListView1.Items[(int)0].Tag);
-                                    withBlock4.Parameters.AddWithValue("@ServiceAgreementID", ListView1.Items[0].SubItems["ServiceID"].Text);
+                                    cmdSf.CommandText = "Select * from ServiceAgreementContactView where ContactID = @ContactID and MrgServiceAgreementID = @ServiceAgreementID";
+                                    cmdSf.Parameters.Clear();
+                                    cmdSf.Parameters.AddWithValue("@ContactID", ListView1.Items[(int)0].Tag);
+                                    cmdSf.Parameters.AddWithValue("@ServiceAgreementID", ListView1.Items[0].SubItems["ServiceID"].Text);
                                 }
                             }
                             
@@ -1877,19 +1872,18 @@ namespace mirevik
                             }
                             rdr.Close();
                             {
-                                var withBlock5 = cmdSf;
                                 // The trailing 1 marks this history row as a single-recipient
                                 // merge. The bulk path passes 0.
-                                withBlock5.CommandText = "InsertMailMergeHistory1 @ContactID, @TemplateName, @SendAsEmail, @MailAsAttachment, @SendAsHtml, @UserID, @Author ,1";
-                                withBlock5.Parameters.Clear();
-                                withBlock5.Parameters.AddWithValue("@ContactID", ListView1.Items[0].Tag);
-                                withBlock5.Parameters.AddWithValue("@TemplateName", ltuItem.Text ?? "");
-                                withBlock5.Parameters.AddWithValue("@SendAsEmail", Convert.ToInt16(CheckBox2.Checked));
-                                withBlock5.Parameters.AddWithValue("@MailAsAttachment", Convert.ToInt16(CheckBox1.Checked));
-                                withBlock5.Parameters.AddWithValue("@SendAsHtml", Convert.ToInt16(CheckBox3.Checked));
-                                withBlock5.Parameters.AddWithValue("@UserID", Functions.UserID);
-                                withBlock5.Parameters.AddWithValue("@Author", AxAeEntryBox1.Text ?? "");
-                                withBlock5.ExecuteNonQuery();
+                                cmdSf.CommandText = "InsertMailMergeHistory1 @ContactID, @TemplateName, @SendAsEmail, @MailAsAttachment, @SendAsHtml, @UserID, @Author ,1";
+                                cmdSf.Parameters.Clear();
+                                cmdSf.Parameters.AddWithValue("@ContactID", ListView1.Items[0].Tag);
+                                cmdSf.Parameters.AddWithValue("@TemplateName", ltuItem.Text ?? "");
+                                cmdSf.Parameters.AddWithValue("@SendAsEmail", Convert.ToInt16(CheckBox2.Checked));
+                                cmdSf.Parameters.AddWithValue("@MailAsAttachment", Convert.ToInt16(CheckBox1.Checked));
+                                cmdSf.Parameters.AddWithValue("@SendAsHtml", Convert.ToInt16(CheckBox3.Checked));
+                                cmdSf.Parameters.AddWithValue("@UserID", Functions.UserID);
+                                cmdSf.Parameters.AddWithValue("@Author", AxAeEntryBox1.Text ?? "");
+                                cmdSf.ExecuteNonQuery();
                             }
 
                             // A campaign is chosen, so the recipient is added as a new lead in it.
@@ -2558,10 +2552,9 @@ namespace mirevik
             else
             {
                 {
-                    var withBlock = TreeView1.ActiveNode;
                     // New folders are refused when the selected node is a folder object or is not
                     // at the root level.
-                    if (withBlock.GetType() == typeof(MergeFolderNode) | withBlock.IsRootLevelNode == false)
+                    if (TreeView1.ActiveNode.GetType() == typeof(MergeFolderNode) | TreeView1.ActiveNode.IsRootLevelNode == false)
                     {
                         Interaction.MsgBox("Templates may only be added to Folders.  Please select a folder to add a template");
                     }
@@ -2636,17 +2629,17 @@ namespace mirevik
         {
             LoadTemplates();
             {
-                var withBlock = new SqlConnection(Functions.ADONet);
+                var conn = new SqlConnection(Functions.ADONet);
                 var cmd = new SqlCommand();
-                cmd.Connection = withBlock;
-                withBlock.Open();
+                cmd.Connection = conn;
+                conn.Open();
                 cmd.CommandText = "ListScheduleUsers";
                 SqlDataReader rdr;
                 rdr = cmd.ExecuteReader(CommandBehavior.Default);
                 while (rdr.Read())
                     AxAeEntryBox3.Items.Add(rdr["UserID"], Strings.RTrim(Conversions.ToString(rdr["FullName"])));
                 rdr.Close();
-                withBlock.Close();
+                conn.Close();
             }
         }
 
@@ -2660,10 +2653,10 @@ namespace mirevik
             SqlDataReader rResults;
             SqlCommand myResults;
             {
-                var withBlock = new SqlConnection(Functions.ADONet);
+                var conn = new SqlConnection(Functions.ADONet);
                 myResults = new SqlCommand();
-                myResults.Connection = withBlock;
-                withBlock.Open();
+                myResults.Connection = conn;
+                conn.Open();
                 // Data from grid drags is identified by the type name of RecordArray.
                 if (e.Data.GetDataPresent(Functions.RecordArray.GetType().ToString()))
                 {
@@ -2709,7 +2702,7 @@ namespace mirevik
                         }
                     }
 
-                    withBlock.Close();
+                    conn.Close();
                 }
                 else if (e.Data.GetDataPresent("Infragistics.Win.UltraWinTree.SelectedNodesCollection"))
                 {
@@ -2759,8 +2752,8 @@ namespace mirevik
                     newDoc.FID = Conversions.ToInteger(TreeView1.ActiveNode.Tag);
                     subs.AddV7ToolWindow(newDoc, "Add Mail Merge Template");
                     {
-                        var withBlock = (MergeFolderNode)TreeView1.ActiveNode;
-                        if(withBlock.FolderIsPublic)
+                        var folderNode = (MergeFolderNode)TreeView1.ActiveNode;
+                        if(folderNode.FolderIsPublic)
                         {
                             // Public templates are allowed only in public folders and only for
                             // users with the AddNewMailMergeLocations right.
@@ -2949,8 +2942,8 @@ namespace mirevik
             if (e.Button.Key == "New")
             {
                 {
-                    var withBlock = new CampaignManager();
-                    subs.AddV7ToolWindow(withBlock, "Marketing Campaign Manager");
+                    var campaignManager = new CampaignManager();
+                    subs.AddV7ToolWindow(campaignManager, "Marketing Campaign Manager");
                 }
             }
             else
