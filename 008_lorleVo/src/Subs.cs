@@ -374,15 +374,14 @@ namespace lorleVo
             for (int i = 0, loopTo1 = loopTo, loopToStep = 1; i <= loopTo1; i += loopToStep)
             {
                 {
-                    var withBlock = lbox;
-                    withBlock.Items.Add(myRow[i]["DropDownListItemtext"], myRow[i]["DropDownListItemText"].ToString());
+                    lbox.Items.Add(myRow[i]["DropDownListItemtext"], myRow[i]["DropDownListItemText"].ToString());
                     // If any single row is marked FreeForm = 1, the whole box accepts typed text
                     // with Contains-based suggestions.
                     if (Conversions.ToShort(myRow[i]["FreeForm"]) == 1)
                     {
-                        withBlock.DropDownStyle = DropDownStyle.DropDown;
-                        withBlock.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
-                        withBlock.AutoSuggestFilterMode = AutoSuggestFilterMode.Contains;
+                        lbox.DropDownStyle = DropDownStyle.DropDown;
+                        lbox.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
+                        lbox.AutoSuggestFilterMode = AutoSuggestFilterMode.Contains;
                     }
                 }
             }
@@ -558,10 +557,9 @@ namespace lorleVo
             var cn = new SqlConnection(Functions.ADONet);
             var da = new SqlDataAdapter(SQL, cn);
             {
-                var withBlock = da;
-                withBlock.SelectCommand.CommandTimeout = 3600000;
+                da.SelectCommand.CommandTimeout = 3600000;
                 var dt = new DataTable();
-                withBlock.Fill(dt);
+                da.Fill(dt);
                 return dt;
             }
         }
@@ -625,16 +623,15 @@ namespace lorleVo
             int capBarHeight = SystemInformation.CaptionHeight + SystemInformation.FrameBorderSize.Height;
             int borderWidth = f.Width - f.ClientSize.Width;
             {
-                var withBlock = f;
-                withBlock.NewToolWindow_Fill_Panel.Width = x.Width;
-                withBlock.NewToolWindow_Fill_Panel.Height = x.Height;
-                withBlock.Width = x.Width + borderWidth;
-                withBlock.Height = x.Height + capBarHeight + 4;
-                withBlock.NewToolWindow_Fill_Panel.ClientArea.Controls.Add(x);
+                f.NewToolWindow_Fill_Panel.Width = x.Width;
+                f.NewToolWindow_Fill_Panel.Height = x.Height;
+                f.Width = x.Width + borderWidth;
+                f.Height = x.Height + capBarHeight + 4;
+                f.NewToolWindow_Fill_Panel.ClientArea.Controls.Add(x);
                 x.Dock = DockStyle.Fill;
-                withBlock.Show();
-                withBlock.Invalidate();
-                withBlock.BringToFront();
+                f.Show();
+                f.Invalidate();
+                f.BringToFront();
             }
         }
 
@@ -654,19 +651,18 @@ namespace lorleVo
             int capBarHeight = SystemInformation.CaptionHeight + SystemInformation.FrameBorderSize.Height;
             int borderWidth = f.Width - f.ClientSize.Width;
             {
-                var withBlock = f;
-                withBlock.NewToolWindow_Fill_Panel.Width = x.Width;
-                withBlock.NewToolWindow_Fill_Panel.Height = x.Height;
-                withBlock.Width = x.Width + borderWidth;
-                withBlock.Height = x.Height + capBarHeight + 4;
-                withBlock.NewToolWindow_Fill_Panel.ClientArea.Controls.Add(x);
+                f.NewToolWindow_Fill_Panel.Width = x.Width;
+                f.NewToolWindow_Fill_Panel.Height = x.Height;
+                f.Width = x.Width + borderWidth;
+                f.Height = x.Height + capBarHeight + 4;
+                f.NewToolWindow_Fill_Panel.ClientArea.Controls.Add(x);
                 x.Dock = DockStyle.Fill;
                 // ShowDialog blocks until the window closes, so the Invalidate and BringToFront
                 // calls after it run on a closed form.
-                withBlock.Hide();
-                withBlock.ShowDialog(Functions.ShowExplorer);
-                withBlock.Invalidate();
-                withBlock.BringToFront();
+                f.Hide();
+                f.ShowDialog(Functions.ShowExplorer);
+                f.Invalidate();
+                f.BringToFront();
             }
         }
 
@@ -919,8 +915,7 @@ namespace lorleVo
                 cmd.CommandText = "Insert UserDictionary(DictionaryItem, UserID) VALUES(@DictionaryItem, @UserID)";
                 cmd.Parameters.AddWithValue("@UserID", em7User.CurrentUser.UserID);
                 {
-                    var withBlock = cmd;
-                    withBlock.ExecuteNonQuery();
+                    cmd.ExecuteNonQuery();
                 }
             }
             cn.Close();
@@ -950,10 +945,9 @@ namespace lorleVo
             // literals. An empty or null SQL string does nothing.
             cmd.CommandText = SQL.Replace("Total Time", "TotalTime");
             {
-                var withBlock = cmd;
                 // 93000 seconds is about 25.8 hours.
-                withBlock.CommandTimeout = 93000;
-                withBlock.ExecuteNonQuery();
+                cmd.CommandTimeout = 93000;
+                cmd.ExecuteNonQuery();
             }
             cn.Close();
             cn = null;
@@ -972,9 +966,8 @@ namespace lorleVo
             sqlCommand.CommandText = sqlCommand.CommandText.Replace("Total Time", "TotalTime");
             sqlCommand.Connection = cn;
             {
-                var withBlock = sqlCommand;
-                withBlock.CommandTimeout = 93000;
-                withBlock.ExecuteNonQuery();
+                sqlCommand.CommandTimeout = 93000;
+                sqlCommand.ExecuteNonQuery();
             }
             cn.Close();
             cn = null;
