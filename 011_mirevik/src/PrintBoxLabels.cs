@@ -285,16 +285,15 @@ namespace mirevik
                         // merge field of the same name. Matching ignores case.
                         FieldName = em7reader.GetName(i);
                         objSel.Find.ClearFormatting();
-                        var withBlock = objSel.Find;
-                        withBlock.Text = FieldName;
-                        withBlock.Forward = true;
-                        withBlock.Wrap = Word.WdFindWrap.wdFindContinue;
-                        withBlock.Format = false;
-                        withBlock.MatchCase = false;
-                        withBlock.MatchWholeWord = true;
-                        withBlock.MatchWildcards = false;
-                        withBlock.MatchSoundsLike = false;
-                        withBlock.MatchAllWordForms = false;
+                        objSel.Find.Text = FieldName;
+                        objSel.Find.Forward = true;
+                        objSel.Find.Wrap = Word.WdFindWrap.wdFindContinue;
+                        objSel.Find.Format = false;
+                        objSel.Find.MatchCase = false;
+                        objSel.Find.MatchWholeWord = true;
+                        objSel.Find.MatchWildcards = false;
+                        objSel.Find.MatchSoundsLike = false;
+                        objSel.Find.MatchAllWordForms = false;
                         while (objSel.Find.Execute())
                             objWrd.ActiveDocument.MailMerge.Fields.Add(objSel.Range, FieldName);
                     }
@@ -302,15 +301,15 @@ namespace mirevik
 
                 em7reader.Close();
                 // The merge goes to a new document, and blank lines from empty fields are dropped.
-                var withBlock1 = objWrd.ActiveDocument.MailMerge;
-                withBlock1.Destination = Word.WdMailMergeDestination.wdSendToNewDocument;
-                withBlock1.MailAddressFieldName = "";
-                withBlock1.SuppressBlankLines = true;
-                var withBlock2 = withBlock1.DataSource;
-                withBlock2.FirstRecord = 1;
-                withBlock2.LastRecord = -16;
+                var mailMerge = objWrd.ActiveDocument.MailMerge;
+                mailMerge.Destination = Word.WdMailMergeDestination.wdSendToNewDocument;
+                mailMerge.MailAddressFieldName = "";
+                mailMerge.SuppressBlankLines = true;
+                var dataSource = mailMerge.DataSource;
+                dataSource.FirstRecord = 1;
+                dataSource.LastRecord = -16;
                 object xy = false;
-                withBlock1.Execute(ref xy);
+                mailMerge.Execute(ref xy);
                 // This marks every unprinted box of the current user, not only the ids created in
                 // this run.
                 em7Cmd.CommandText = "Update Boxes set printed = 1 where userid = " + em7User.CurrentUser.UserID +
