@@ -395,38 +395,38 @@ namespace mirevik
                         {
                             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in e.Cell.Row.ChildBands[0].Rows)
                             {
-                                var withBlock = r;
+                                var row = r;
                                 // Defaults are filled only for unapplied lines with an open
                                 // balance and no quantity yet. The quantity becomes the whole
                                 // balance, so a balance of 12 gives 12. The price becomes the
                                 // acknowledged price when it is empty or zero. A quantity the user
                                 // already typed is kept.
-                                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(withBlock.Cells["ApplyToInvoice"].Value, false, false)) && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(withBlock.Cells["Balance"].Value, 0, false)))
+                                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(row.Cells["ApplyToInvoice"].Value, false, false)) && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(row.Cells["Balance"].Value, 0, false)))
                                 {
-                                    if (withBlock.Cells["InvoiceThisQty"].Value == DBNull.Value || Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(withBlock.Cells["InvoiceThisQty"].Value, 0, false)))
+                                    if (row.Cells["InvoiceThisQty"].Value == DBNull.Value || Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(row.Cells["InvoiceThisQty"].Value, 0, false)))
                                     {
-                                        withBlock.Cells["InvoiceThisQty"].Value = withBlock.Cells["Balance"].Value;
-                                        if (withBlock.Cells["InvoiceAmtEach"].Value == DBNull.Value || Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(withBlock.Cells["InvoiceAmtEach"].Value, 0, false)))
+                                        row.Cells["InvoiceThisQty"].Value = row.Cells["Balance"].Value;
+                                        if (row.Cells["InvoiceAmtEach"].Value == DBNull.Value || Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(row.Cells["InvoiceAmtEach"].Value, 0, false)))
                                         {
-                                            withBlock.Cells["InvoiceAmtEach"].Value = withBlock.Cells["AcknowledgedPrice"].Value;
+                                            row.Cells["InvoiceAmtEach"].Value = row.Cells["AcknowledgedPrice"].Value;
                                         }
-                                        withBlock.Update();
+                                        row.Update();
                                     }
                                 }
                                 // Every child row goes to SaveItemsToDatabase. A positive ID marks
                                 // the line as stored on the invoice, and later quantity and price
                                 // edits update that stored line.
-                                POInvoiceItemID = SaveItemsToDatabase(ref withBlock);
+                                POInvoiceItemID = SaveItemsToDatabase(ref row);
                                 if (POInvoiceItemID > 0)
                                 {
-                                    withBlock.Cells["POInvoiceItemID"].Value = POInvoiceItemID;
+                                    row.Cells["POInvoiceItemID"].Value = POInvoiceItemID;
 
-                                    withBlock.Update();
-                                    ReloadanItemRow(ref withBlock);
+                                    row.Update();
+                                    ReloadanItemRow(ref row);
                                 }
                                 // Set after saving. The guard flag keeps this change from
                                 // re-entering the handler.
-                                withBlock.Cells["ApplyToInvoice"].Value = true;
+                                row.Cells["ApplyToInvoice"].Value = true;
                             }
                         }
                         else
@@ -441,7 +441,7 @@ namespace mirevik
                                     {
                                         if (r.Cells["POInvoiceItemID"].Value != DBNull.Value)
                                         {
-                                            { var withBlock = r; RemoveItemsFromInvoice(ref withBlock); }
+                                            { var row = r; RemoveItemsFromInvoice(ref row); }
                                             // QtyCalculated on the order is cleared at most once,
                                             // because QtyCalc is set false after the first
                                             // removal.
@@ -490,19 +490,19 @@ namespace mirevik
                         // stays 0, so nothing is written back.
                         if (e.Cell.Row.Cells["InvoiceThisQty"].Value != DBNull.Value && Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(e.Cell.Row.Cells["InvoiceThisQty"].Value, 0, false)) && e.Cell.Row.Cells["InvoiceAmtEach"].Value != DBNull.Value)
                         {
-                            { var withBlock = e.Cell.Row; POInvoiceItemID = SaveItemsToDatabase(ref withBlock); }
+                            { var row = e.Cell.Row; POInvoiceItemID = SaveItemsToDatabase(ref row); }
                         }
 
                         if (POInvoiceItemID > 0)
                         {
                             e.Cell.Row.Cells["POInvoiceItemID"].Value = POInvoiceItemID;
                             e.Cell.Row.Update();
-                            { var withBlock = e.Cell.Row; ReloadanItemRow(ref withBlock); }
+                            { var row = e.Cell.Row; ReloadanItemRow(ref row); }
                         }
                     }
                     else if (e.Cell.Row.Cells["POInvoiceItemID"].Value != DBNull.Value)
                     {
-                        { var withBlock = e.Cell.Row; RemoveItemsFromInvoice(ref withBlock); }
+                        { var row = e.Cell.Row; RemoveItemsFromInvoice(ref row); }
 
                         // Same one-time reset of QtyCalculated as for the whole acknowledgement.
                         if (QtyCalc)
@@ -518,14 +518,14 @@ namespace mirevik
                     // other lines take effect when the line is applied.
                     if ((e.Cell.Row.Cells["POInvoiceItemID"].Value != DBNull.Value))
                     {
-                        { var withBlock = e.Cell.Row; UpdatePOInvoiceItem(ref withBlock, "InvoiceQty", "InvoiceThisQty"); }
+                        { var row = e.Cell.Row; UpdatePOInvoiceItem(ref row, "InvoiceQty", "InvoiceThisQty"); }
                     }
                 }
                 else if (e.Cell.Column.Key == "InvoiceAmtEach")
                 {
                     if ((e.Cell.Row.Cells["POInvoiceItemID"].Value != DBNull.Value))
                     {
-                        { var withBlock = e.Cell.Row; UpdatePOInvoiceItem(ref withBlock, "CostEach", "InvoiceAmtEach"); }
+                        { var row = e.Cell.Row; UpdatePOInvoiceItem(ref row, "CostEach", "InvoiceAmtEach"); }
                     }
                 }
 
