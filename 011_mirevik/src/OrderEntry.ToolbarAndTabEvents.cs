@@ -120,13 +120,13 @@ namespace mirevik
                         if (LineItemGrid.Selected.Rows.Count > 0)
                         {
                             {
-                                var withBlock = new SqlCommand();
+                                var cmd = new SqlCommand();
                                 foreach (UltraGridRow item in LineItemGrid.Selected.Rows)
                                 {
-                                    withBlock.Parameters.Clear();
-                                    withBlock.CommandText = "Insert ProjectOrderItemsSifOptions(ProjectOrderItemID, Priority) Select @ProjectOrderItemID, Max(Priority) + 10 from ProjectOrderItemsSifOptions where ProjectOrderItemID = @ProjectOrderItemID";
-                                    withBlock.Parameters.AddWithValue("@ProjectOrderItemID", item.Cells["ProjectOrderItemID"].Value ?? DBNull.Value);
-                                    subs.PerformUpdateQry(withBlock);
+                                    cmd.Parameters.Clear();
+                                    cmd.CommandText = "Insert ProjectOrderItemsSifOptions(ProjectOrderItemID, Priority) Select @ProjectOrderItemID, Max(Priority) + 10 from ProjectOrderItemsSifOptions where ProjectOrderItemID = @ProjectOrderItemID";
+                                    cmd.Parameters.AddWithValue("@ProjectOrderItemID", item.Cells["ProjectOrderItemID"].Value ?? DBNull.Value);
+                                    subs.PerformUpdateQry(cmd);
                                 }
                             }
                             if (OrderListingGrid.Selected.Rows.Count > 0)
@@ -145,13 +145,13 @@ namespace mirevik
                             if (Interaction.MsgBox("Are you sure you want to delete the selected option(s)?", MsgBoxStyle.YesNo, "Confirm Delete") == MsgBoxResult.Yes)
                             {
                                 {
-                                    var withBlock1 = new SqlCommand();
+                                    var cmd = new SqlCommand();
                                     foreach (UltraGridRow item in LineItemGrid.Selected.Rows)
                                     {
-                                        withBlock1.Parameters.Clear();
-                                        withBlock1.CommandText = "Delete From ProjectOrderItemsSifOptions where ProjectOrderItemSifOptionsID = @ProjectOrderItemSifOptionsID";
-                                        withBlock1.Parameters.AddWithValue("@ProjectOrderItemSifOptionsID", item.Cells["ProjectOrderItemSifOptionsID"].Value ?? DBNull.Value);
-                                        subs.PerformUpdateQry(withBlock1);
+                                        cmd.Parameters.Clear();
+                                        cmd.CommandText = "Delete From ProjectOrderItemsSifOptions where ProjectOrderItemSifOptionsID = @ProjectOrderItemSifOptionsID";
+                                        cmd.Parameters.AddWithValue("@ProjectOrderItemSifOptionsID", item.Cells["ProjectOrderItemSifOptionsID"].Value ?? DBNull.Value);
+                                        subs.PerformUpdateQry(cmd);
                                     }
                                 }
 
