@@ -505,7 +505,7 @@ namespace lorleVo
                 dCon.Open();
 
                 {
-                    var withBlock = new Bill(((Infragistics.Win.UltraWinToolbars.StateButtonTool)UltraToolbarsManager1.Toolbars[0].Tools["chkDoNotUpdate"]).Checked);
+                    var bill = new Bill(((Infragistics.Win.UltraWinToolbars.StateButtonTool)UltraToolbarsManager1.Toolbars[0].Tools["chkDoNotUpdate"]).Checked);
                 }
 
                 dCon.Close();
@@ -525,7 +525,7 @@ namespace lorleVo
             try
             {
                 await Subs.GetQBPath(Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
-                var withBlock = new Bill(((Infragistics.Win.UltraWinToolbars.StateButtonTool)UltraToolbarsManager1.Toolbars[0].Tools["chkDoNotUpdate"]).Checked);
+                var bill = new Bill(((Infragistics.Win.UltraWinToolbars.StateButtonTool)UltraToolbarsManager1.Toolbars[0].Tools["chkDoNotUpdate"]).Checked);
                 var dCon = new SqlConnection(Functions.ADONet);
                 var dCom = new SqlCommand("", dCon);
                 dCon.Open();
@@ -536,7 +536,7 @@ namespace lorleVo
                     {
                         try
                         {
-                            if (await withBlock.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
+                            if (await bill.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
                             {
                                 dCom.CommandText = "UPDATE POInvoices Set SendToAccounting = 1 WHERE POInvoiceID = " + x.Cells["POInvoiceID"].Value;
                                 Subs.PerformUpdateQry(dCom);
@@ -577,7 +577,7 @@ namespace lorleVo
                 await Subs.GetQBPath(Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
                 var dCOm = new SqlCommand();
                 {
-                    var withBlock = new Bill(((Infragistics.Win.UltraWinToolbars.StateButtonTool)UltraToolbarsManager1.Toolbars[0].Tools["chkDoNotUpdate"]).Checked);
+                    var bill = new Bill(((Infragistics.Win.UltraWinToolbars.StateButtonTool)UltraToolbarsManager1.Toolbars[0].Tools["chkDoNotUpdate"]).Checked);
                     if (x.IsDataRow)
                     {
                         if (x.ChildBands.Count > 0)
@@ -585,7 +585,7 @@ namespace lorleVo
                             try
                             {
                                 {
-                                    if (await withBlock.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
+                                    if (await bill.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
                                     {
                                         dCOm.CommandText = "UPDATE POInvoices Set SendToAccounting = 1 WHERE POInvoiceID = " + x.Cells["POInvoiceID"].Value;
                                         Subs.PerformUpdateQry(dCOm);
@@ -619,7 +619,7 @@ namespace lorleVo
                 await Subs.GetQBPath(Conversions.ToInteger(((ComboBoxTool)UltraToolbarsManager1.Tools["Corporate Division"]).Value));
                 var dCOm = new SqlCommand();
                 {
-                    var withBlock = new Bill(((Infragistics.Win.UltraWinToolbars.StateButtonTool)UltraToolbarsManager1.Toolbars[0].Tools["chkDoNotUpdate"]).Checked);
+                    var bill = new Bill(((Infragistics.Win.UltraWinToolbars.StateButtonTool)UltraToolbarsManager1.Toolbars[0].Tools["chkDoNotUpdate"]).Checked);
                     if (x.IsDataRow)
                     {
                         if (x.ChildBands.Count > 0)
@@ -627,7 +627,7 @@ namespace lorleVo
                             try
                             {
                                 {
-                                    if (await withBlock.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
+                                    if (await bill.AddBillAsync(ResaleNumPopUpStr, await Subs.GetVendorInvoiceAsync(Conversions.ToInteger(x.Cells["POInvoiceID"].Value))))
                                     {
                                         dCOm.CommandText = "UPDATE POInvoices Set SendToAccounting = 1 WHERE POInvoiceID = " + x.Cells["POInvoiceID"].Value;
                                         Subs.PerformUpdateQry(dCOm);
