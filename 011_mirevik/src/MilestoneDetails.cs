@@ -432,9 +432,9 @@ namespace mirevik
 				result.Close();
 				CorpDivID = subs.getDivisionFromRecord(HistoryType.Project, projectID);
 				{
-					var withBlock = cboGridDocType;
-					subs.LoadDropDownInfra(CorpDivID, ref withBlock, "Project Document Types");
-					cboGridDocType = withBlock;
+					var docTypeCombo = cboGridDocType;
+					subs.LoadDropDownInfra(CorpDivID, ref docTypeCombo, "Project Document Types");
+					cboGridDocType = docTypeCombo;
 				}
 
 				// Completion tasks are seeded from the project type and item name only when none
@@ -472,10 +472,9 @@ namespace mirevik
 				{
 					var surveys = new Project.Modules.Surveys(projectID, null);
 					{
-						var withBlock1 = surveys;
-						withBlock1.AutoSize = true;
-						withBlock1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-						withBlock1.Dock = DockStyle.Fill;
+						surveys.AutoSize = true;
+						surveys.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+						surveys.Dock = DockStyle.Fill;
 					}
 
 					UltraTabControl1.Tabs[2].TabPage.Controls.Add(surveys);
