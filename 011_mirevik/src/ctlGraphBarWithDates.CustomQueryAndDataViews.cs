@@ -53,10 +53,10 @@ namespace mirevik
             {
                 case "New":
                     {
-                        var withBlock = new ctlAddTableOption(0);
-                        subs.AddV7ToolWindow(withBlock, "Configure Table / View", null);
+                        var tableOption = new ctlAddTableOption(0);
+                        subs.AddV7ToolWindow(tableOption, "Configure Table / View", null);
 
-                        withBlock.dBoard = DashWind;
+                        tableOption.dBoard = DashWind;
                         break;
                     }
 
@@ -71,9 +71,9 @@ namespace mirevik
                     {
                         if (cboDataViews2.SelectedRow != null)
                         {
-                            var withBlock1 = new ctlAddTableOption(Conversions.ToInteger(cboDataViews2.SelectedRow.Cells["UseableDataViewID"].Value));
-                            subs.AddV7ToolWindow(withBlock1, "Edit Table / View", null);
-                            withBlock1.dBoard = DashWind;
+                            var tableOption = new ctlAddTableOption(Conversions.ToInteger(cboDataViews2.SelectedRow.Cells["UseableDataViewID"].Value));
+                            subs.AddV7ToolWindow(tableOption, "Edit Table / View", null);
+                            tableOption.dBoard = DashWind;
                         }
 
                         break;
