@@ -156,16 +156,16 @@ namespace mirevik
                         foreach (DataRow r in dt.Rows)
                         {
                             {
-                                var withBlock = FinalizedDataTable.NewRow();
+                                var newRow = FinalizedDataTable.NewRow();
                                 var copiedCompany = new CopiedCompany();
-                                withBlock["PlaceID"] = r["place_id"];
+                                newRow["PlaceID"] = r["place_id"];
                                 copiedCompany.GooglePlaceID = Conversions.ToString(r["place_id"]);
                                 // Each search result costs one more details request. A page of 20
                                 // places makes 21 calls to the service in total, all run one after
                                 // another on the UI thread.
-                                LoadPlaceDetails(ref withBlock, add2, ref copiedCompany, r);
-                                withBlock["CopiedCompany"] = copiedCompany;
-                                FinalizedDataTable.Rows.Add(withBlock);
+                                LoadPlaceDetails(ref newRow, add2, ref copiedCompany, r);
+                                newRow["CopiedCompany"] = copiedCompany;
+                                FinalizedDataTable.Rows.Add(newRow);
                             }
                         }
 
