@@ -28,8 +28,7 @@ namespace mirevik
                 var cn = new SqlConnection(Functions.ADONet);
                 var cmd = new SqlCommand("", cn);
                 cn.Open();
-                const string withBlock = "Select * from CustomLists where customlistid = ";
-                cmd.CommandText = withBlock + CustomListID;
+                cmd.CommandText = "Select * from CustomLists where customlistid = " + CustomListID;
                 var reader = cmd.ExecuteReader(CommandBehavior.SingleRow);
                 if (reader.Read() == true)
                 {
