@@ -563,10 +563,9 @@ public class ctlAttachDocuments : XtraForm
         {
             securityLevelValues.Add("Medium");
         }
-        RepositoryItemLookUpEdit withBlock = ddlSecurityLevel.Properties;
-        withBlock.DataSource = securityLevelValues;
-        withBlock.SearchMode = (SearchMode)2;
-        withBlock.AutoSearchColumnIndex = 1;
+        ddlSecurityLevel.Properties.DataSource = securityLevelValues;
+        ddlSecurityLevel.Properties.SearchMode = (SearchMode)2;
+        ddlSecurityLevel.Properties.AutoSearchColumnIndex = 1;
         ddlSecurityLevel.Properties.BestFit();
         // The popup is sized to the total width of the fitted columns, plus 4 pixels of margin.
         int totalColumnWidth = 0;
