@@ -363,9 +363,8 @@ namespace mirevik
                                         case 0:
                                             {
                                                 {
-                                                    var withBlock1 = com4;
-                                                    withBlock1.CommandText = "InsertProcessedPOV7 " + ProjID + ",\'" + Strings.Replace(Strings.RTrim(Conversions.ToString(dr1["PhaseName"])), "\'", "\'\'", 1, -1) + "\',\'\',@ProjectOrderID," + dr2["CompanyID"] + ",\'" + insertDate + "\'," + shToLabel.RecordID + "," + Functions.UserID + ",\'\'," + dr2["Commissionable"];
-                                                    iPO = Conversions.ToInteger(withBlock1.ExecuteScalar());
+                                                    com4.CommandText = "InsertProcessedPOV7 " + ProjID + ",\'" + Strings.Replace(Strings.RTrim(Conversions.ToString(dr1["PhaseName"])), "\'", "\'\'", 1, -1) + "\',\'\',@ProjectOrderID," + dr2["CompanyID"] + ",\'" + insertDate + "\'," + shToLabel.RecordID + "," + Functions.UserID + ",\'\'," + dr2["Commissionable"];
+                                                    iPO = Conversions.ToInteger(com4.ExecuteScalar());
                                                     break;
                                                 }
                                             }
