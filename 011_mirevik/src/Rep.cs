@@ -404,9 +404,9 @@ namespace mirevik
                 {
                     // A property cannot be passed by ref, so the editor is copied to a local and
                     // assigned back after loading.
-                    var withBlock = AxAeEntrybox1;
-                    subs.LoadDropDownInfra(Conversions.ToInteger(TextComboBox1.Value), ref withBlock, e.Item.Text);
-                    AxAeEntrybox1 = withBlock;
+                    var entryBox = AxAeEntrybox1;
+                    subs.LoadDropDownInfra(Conversions.ToInteger(TextComboBox1.Value), ref entryBox, e.Item.Text);
+                    AxAeEntrybox1 = entryBox;
                 }
             }
             else
