@@ -212,9 +212,9 @@ namespace mirevik
 			{
 				// A property cannot be passed by ref, so the combo goes through a local and is
 				// assigned back.
-				var withBlock = cboEventTypes;
-				subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref withBlock, "Event Types");
-				cboEventTypes = withBlock;
+				var eventTypesCombo = cboEventTypes;
+				subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref eventTypesCombo, "Event Types");
+				cboEventTypes = eventTypesCombo;
 			}
 			// The stored integer maps onto CheckState: 0 is Unchecked, 1 is Checked and 2 is
 			// Indeterminate.
