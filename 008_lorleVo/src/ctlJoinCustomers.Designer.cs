@@ -64,9 +64,8 @@ namespace lorleVo
 			//
 			UltraToolbarsManager1.AlwaysShowMenusExpanded = Infragistics.Win.DefaultableBoolean.True;
 			{
-				var withBlock = UltraToolbarsManager1.Appearance;
-				withBlock.FontData.Name = "Tahoma";
-				withBlock.FontData.SizeInPoints = 8.25f;
+				UltraToolbarsManager1.Appearance.FontData.Name = "Tahoma";
+				UltraToolbarsManager1.Appearance.FontData.SizeInPoints = 8.25f;
 			}
 			UltraToolbarsManager1.DesignerFlags = 1;
 			UltraToolbarsManager1.DockWithinContainer = this;
