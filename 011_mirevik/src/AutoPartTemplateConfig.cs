@@ -407,7 +407,6 @@ namespace mirevik
             }
 
             {
-                var withBlock = PartsFoundGrid;
                 Cursor = Cursors.Default;
                 var cn = new SqlConnection(Functions.ADONet);
                 var cm = new SqlCommand(q, cn);
@@ -426,10 +425,10 @@ namespace mirevik
                 var ad = new SqlDataAdapter(cm);
                 ad.Fill(tb);
                 tb.Columns["Favorite"].ReadOnly = false;
-                withBlock.DataSource = tb;
+                PartsFoundGrid.DataSource = tb;
                 PartsFound.GridName = "Auto Part Search V7";
-                withBlock.DisplayLayout.Bands[0].Columns["Favorite"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
-                withBlock.DisplayLayout.Bands[0].Columns["Favorite"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
+                PartsFoundGrid.DisplayLayout.Bands[0].Columns["Favorite"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
+                PartsFoundGrid.DisplayLayout.Bands[0].Columns["Favorite"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
             }
         }
 
