@@ -145,8 +145,7 @@ namespace mirevik
 
                             var pnl = (AutoUploadPanel)r["UploadPanel"];
                             {
-                                var withBlock = f;
-                                withBlock.OnFileSaved += pnl.RecordDocUploaded;
+                                f.OnFileSaved += pnl.RecordDocUploaded;
                                 pnl.ReadyForDeletion += RemovePanel;
                                 // Marking the panel in transit keeps it from being cleared on
                                 // close and keeps q_RowChanged from restarting the timer for this
