@@ -896,10 +896,9 @@ namespace mirevik
             // spellChecker1
             // 
             spellChecker1.CheckAsYouTypeOptions.CheckControlsInParentContainer = true;
-            var withBlock = spellChecker1;
-            withBlock.Culture = new System.Globalization.CultureInfo("en-US");
-            withBlock.ParentContainer = this;
-            withBlock.SpellCheckMode = DevExpress.XtraSpellChecker.SpellCheckMode.AsYouType;
+            spellChecker1.Culture = new System.Globalization.CultureInfo("en-US");
+            spellChecker1.ParentContainer = this;
+            spellChecker1.SpellCheckMode = DevExpress.XtraSpellChecker.SpellCheckMode.AsYouType;
             AutoScaleMode = AutoScaleMode.None;
             Controls.Add(_UltraLabel3);
             Controls.Add(_cboCostToOrder);
