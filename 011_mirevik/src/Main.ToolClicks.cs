@@ -314,11 +314,10 @@ namespace mirevik
                             while (recordEnum.MoveNext())
                             {
                                 {
-                                    var withBlock = h;
                                     // Single quotes in the status are doubled so the value stays
                                     // inside the SQL string literal. The key is appended as-is as
                                     // the ticket id.
-                                    withBlock.CommandText = "Update ServiceTickets set ServiceTicketStatus = '" + Strings.Replace(Conversions.ToString(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)e.Tool).Value), "'", "''") + "' where ServiceTicketID = " + recordEnum.Key;
+                                    h.CommandText = "Update ServiceTickets set ServiceTicketStatus = '" + Strings.Replace(Conversions.ToString(((Infragistics.Win.UltraWinToolbars.ComboBoxTool)e.Tool).Value), "'", "''") + "' where ServiceTicketID = " + recordEnum.Key;
                                     subs.PerformUpdateQry(h);
                                     // Only entries whose value is exactly an UltraGridRow get
                                     // their grid cells refreshed. The database update above runs
