@@ -247,8 +247,8 @@ namespace mirevik
 
             if (htmlEditor1.Content is not null && htmlEditor1.Content.GetFormattedPlainText() is not null && htmlEditor1.Content.GetFormattedPlainText().Length > 0)
             {
-                { var withBlock = BuilderGrid.Rows;
-                    foreach (UltraGridRow r in withBlock)
+                {
+                    foreach (UltraGridRow r in BuilderGrid.Rows)
                     {
                         if (r.IsDataRow)
                         {
