@@ -382,8 +382,7 @@ namespace mirevik
         private void optFinalinvoice_ValueChanged(object sender, EventArgs e)
         {
             {
-                var withBlock = optFinalinvoice;
-                switch (Conversions.ToString(withBlock.Value))
+                switch (Conversions.ToString(optFinalinvoice.Value))
                 {
                     case "Today":
                         {
@@ -481,8 +480,7 @@ namespace mirevik
         private void optImpCompleted_ValueChanged(object sender, EventArgs e)
         {
             {
-                var withBlock = optImpCompleted;
-                switch (Conversions.ToString(withBlock.Value))
+                switch (Conversions.ToString(optImpCompleted.Value))
                 {
                     case "Today":
                         {
