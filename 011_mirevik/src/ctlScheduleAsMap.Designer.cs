@@ -60,8 +60,7 @@ namespace mirevik
             // UltraLabel1
             // 
             {
-                var withBlock = UltraLabel1.Appearance;
-                withBlock.TextHAlignAsString = "Right";
+                UltraLabel1.Appearance.TextHAlignAsString = "Right";
             }
             UltraLabel1.AutoSize = true;
             UltraLabel1.Location = new global::System.Drawing.Point(6, 8);
@@ -84,8 +83,7 @@ namespace mirevik
             // UltraLabel9
             // 
             {
-                var withBlock1 = UltraLabel9.Appearance;
-                withBlock1.TextHAlignAsString = "Right";
+                UltraLabel9.Appearance.TextHAlignAsString = "Right";
             }
             UltraLabel9.AutoSize = true;
             UltraLabel9.Location = new global::System.Drawing.Point(258, 9);
@@ -106,8 +104,7 @@ namespace mirevik
             // chkShowToolTipAlways
             // 
             {
-                var withBlock2 = chkShowToolTipAlways.Appearance;
-                withBlock2.TextHAlignAsString = "Center";
+                chkShowToolTipAlways.Appearance.TextHAlignAsString = "Center";
             }
             chkShowToolTipAlways.ButtonStyle = global::Infragistics.Win.UIElementButtonStyle.VisualStudio2005ToggleButton;
             chkShowToolTipAlways.Location = new global::System.Drawing.Point(198, 4);
