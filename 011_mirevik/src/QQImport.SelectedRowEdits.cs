@@ -110,21 +110,21 @@ namespace mirevik
                 {
                     // The combo is passed by ref through a local and assigned back, so any
                     // replacement made by the loader takes effect.
-                    var withBlock = cboPartPartsCategory;
-                    subs.LoadDropDownInfra(CDivID, ref withBlock, "Parts Categories");
-                    cboPartPartsCategory = withBlock;
+                    var partsCategoryCombo = cboPartPartsCategory;
+                    subs.LoadDropDownInfra(CDivID, ref partsCategoryCombo, "Parts Categories");
+                    cboPartPartsCategory = partsCategoryCombo;
                 }
 
                 {
-                    var withBlock1 = cboProductType;
-                    subs.LoadDropDownInfra(CDivID, ref withBlock1, "Product Types");
-                    cboProductType = withBlock1;
+                    var productTypeCombo = cboProductType;
+                    subs.LoadDropDownInfra(CDivID, ref productTypeCombo, "Product Types");
+                    cboProductType = productTypeCombo;
                 }
 
                 {
-                    var withBlock2 = cboUOM;
-                    subs.LoadDropDownInfra(CDivID, ref withBlock2, "Units of Measure");
-                    cboUOM = withBlock2;
+                    var uomCombo = cboUOM;
+                    subs.LoadDropDownInfra(CDivID, ref uomCombo, "Units of Measure");
+                    cboUOM = uomCombo;
                 }
 
                 ddlists.LoadVendorDropDown(cboPartVendor);
