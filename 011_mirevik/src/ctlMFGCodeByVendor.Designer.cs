@@ -1252,21 +1252,21 @@ namespace mirevik
                 }
 
                 {
-                    var withBlock = cboMFGCategory;
-                    subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref withBlock, "Parts Categories");
-                    cboMFGCategory = withBlock;
+                    var partsCategoryCombo = cboMFGCategory;
+                    subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref partsCategoryCombo, "Parts Categories");
+                    cboMFGCategory = partsCategoryCombo;
                 }
 
                 {
-                    var withBlock = cboMFGCodeProductType;
-                    subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref withBlock, "Product Types");
-                    cboMFGCodeProductType = withBlock;
+                    var productTypeCombo = cboMFGCodeProductType;
+                    subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref productTypeCombo, "Product Types");
+                    cboMFGCodeProductType = productTypeCombo;
                 }
 
                 {
-                    var withBlock = cboMFGCodeUOM;
-                    subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref withBlock, "Units of Measure");
-                    cboMFGCodeUOM = withBlock;
+                    var uomCombo = cboMFGCodeUOM;
+                    subs.LoadDropDownInfra(Conversions.ToInteger(cboCorporateDivision.Value), ref uomCombo, "Units of Measure");
+                    cboMFGCodeUOM = uomCombo;
                 }
 
                 ReloadMFGCodes();
