@@ -109,17 +109,17 @@ namespace mirevik
 			while (vfnd.Execute().Equals(true))
 				oWord.ActiveDocument.MailMerge.Fields.Add(vsel.Range, sFindString);
 			{
-				var withBlock = oWord.ActiveDocument.MailMerge;
-				withBlock.Destination = WdMailMergeDestination.wdSendToNewDocument;
-				withBlock.MailAddressFieldName = "";
-				withBlock.SuppressBlankLines = true;
+				var mailMerge = oWord.ActiveDocument.MailMerge;
+				mailMerge.Destination = WdMailMergeDestination.wdSendToNewDocument;
+				mailMerge.MailAddressFieldName = "";
+				mailMerge.SuppressBlankLines = true;
 				object missing2 = false;
-				var vMailMergeDataSource = withBlock.DataSource;
+				var vMailMergeDataSource = mailMerge.DataSource;
 				vMailMergeDataSource.FirstRecord = (int)1;
 				vMailMergeDataSource.LastRecord = (int)WdMailMergeDefaultRecord.wdDefaultLastRecord;
 				// Passing false to Execute merges all records into a new document without pausing
 				// on errors.
-				withBlock.Execute(ref missing2);
+				mailMerge.Execute(ref missing2);
 			}
 		}
 	}
