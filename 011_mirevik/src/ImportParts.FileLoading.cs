@@ -283,8 +283,8 @@ namespace mirevik
 			{
 				// Every mapping combo gets the same list of import column keys. The list is
 				// cleared first so a reload does not append duplicates.
-				var withBlock = new List<UltraComboEditor>() { cboInternalPartNum, cboDescription, cboUnit, cboWeight, cboCostEach, cboListEach, cboGSA, cboMFGDisc, cboPriceEach, cboMargin, cboMarkup, cboCustDisc, cboWebPartNum, cboMFGPartNum, TextComboBox3, TextComboBox4, TextComboBox5, TextComboBox6, TextComboBox7, cboSerialNumber, cboBinLoc, cboMin, cboMax };
-				withBlock.ForEach(delegate (UltraComboEditor cbo)
+				var mappingCombos = new List<UltraComboEditor>() { cboInternalPartNum, cboDescription, cboUnit, cboWeight, cboCostEach, cboListEach, cboGSA, cboMFGDisc, cboPriceEach, cboMargin, cboMarkup, cboCustDisc, cboWebPartNum, cboMFGPartNum, TextComboBox3, TextComboBox4, TextComboBox5, TextComboBox6, TextComboBox7, cboSerialNumber, cboBinLoc, cboMin, cboMax };
+				mappingCombos.ForEach(delegate (UltraComboEditor cbo)
 				{
 					cbo.Items.Clear();
 				});
@@ -292,7 +292,7 @@ namespace mirevik
 					UltraGridColumn column = gridColumn;
 					column.CellActivation = Activation.AllowEdit;
 					column.CellClickAction = CellClickAction.CellSelect;
-					withBlock.ForEach(delegate (UltraComboEditor cbo)
+					mappingCombos.ForEach(delegate (UltraComboEditor cbo)
 					{
 						cbo.Items.Add(1, column.Key);
 					});
