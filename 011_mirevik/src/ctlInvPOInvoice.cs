@@ -35,18 +35,18 @@ namespace mirevik
 			GLList = new DataTable();
 			GLList.Columns.Add("Amount", typeof(decimal));
 			DataColumnCollection argcols = GLList.Columns;
-			DataColumn withBlock = new DataColumn();
-			withBlock.ColumnName = "AccountID";
-			withBlock.DataType = typeof(int);
-			withBlock.ReadOnly = false;
-			argcols.Add(withBlock);
+			DataColumn column = new DataColumn();
+			column.ColumnName = "AccountID";
+			column.DataType = typeof(int);
+			column.ReadOnly = false;
+			argcols.Add(column);
 			DataColumnCollection argcols1 = GLList.Columns;
-			withBlock = new DataColumn();
+			column = new DataColumn();
 
-			withBlock.ColumnName = "ClassID";
-			withBlock.DataType = typeof(int);
-			withBlock.ReadOnly = false;
-			argcols1.Add(withBlock);
+			column.ColumnName = "ClassID";
+			column.DataType = typeof(int);
+			column.ReadOnly = false;
+			argcols1.Add(column);
 
 			if ((aList == null)) {
 				aList = new GridTemplate(null, "", DragRecordType.None);
@@ -355,17 +355,17 @@ namespace mirevik
 				GLList = new DataTable();
 				GLList.Columns.Add("Amount", typeof(decimal));
 				DataColumnCollection argcols = GLList.Columns;
-				DataColumn withBlock = new DataColumn();
-				withBlock.ColumnName = "AccountID";
-				withBlock.DataType = typeof(int);
-				withBlock.ReadOnly = false;
-				argcols.Add(withBlock);
+				DataColumn column = new DataColumn();
+				column.ColumnName = "AccountID";
+				column.DataType = typeof(int);
+				column.ReadOnly = false;
+				argcols.Add(column);
 				DataColumnCollection argcols1 = GLList.Columns;
-				withBlock = new DataColumn();
-				withBlock.ColumnName = "ClassID";
-				withBlock.DataType = typeof(int);
-				withBlock.ReadOnly = false;
-				argcols1.Add(withBlock);
+				column = new DataColumn();
+				column.ColumnName = "ClassID";
+				column.DataType = typeof(int);
+				column.ReadOnly = false;
+				argcols1.Add(column);
 			}
 
 			GLList.Rows.Clear();
