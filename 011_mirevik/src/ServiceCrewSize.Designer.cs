@@ -69,9 +69,9 @@ namespace mirevik
             // btnSave
             // 
             {
-                Infragistics.Win.Appearance withBlock = new Appearance();
-                withBlock.FontData.SizeInPoints = 7.75f;
-                _btnSave.Appearance = withBlock;
+                Infragistics.Win.Appearance saveAppearance = new Appearance();
+                saveAppearance.FontData.SizeInPoints = 7.75f;
+                _btnSave.Appearance = saveAppearance;
                 _btnSave.Location = new Point(108, 33);
                 _btnSave.Name = "_btnSave";
                 _btnSave.Size = new Size(36, 20);
