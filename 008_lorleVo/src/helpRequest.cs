@@ -552,51 +552,51 @@ namespace lorleVo
 		{
 			var cnApp = new SqlConnection(Functions.ADOHelp);
 			{
-				var withBlock = new SqlCommand("", cnApp);
-				withBlock.CommandType = CommandType.Text;
+				var cmd = new SqlCommand("", cnApp);
+				cmd.CommandType = CommandType.Text;
 
 				cnApp.Open();
 				// Parameter names are matched without regard to case, so @Username in the text
 				// binds to the @UserName parameter.
-				withBlock.CommandText = "Insert HelpRequests(UserName, CompanyName, ContactPhone, ContactEmail, UserID, ContactVia, ContactMe, Subject, Question, ErrorMessage, HelpType, ScreenShot, OtherInformation) VALUES(@Username, @CompanyName, @ContactPhone, @ContactEmail, @UserID, @ContactVia, @ContactMe, @Subject, @Question, @ErrorMessage, @HelpType, @ScreenShot, @OtherInformation)";
+				cmd.CommandText = "Insert HelpRequests(UserName, CompanyName, ContactPhone, ContactEmail, UserID, ContactVia, ContactMe, Subject, Question, ErrorMessage, HelpType, ScreenShot, OtherInformation) VALUES(@Username, @CompanyName, @ContactPhone, @ContactEmail, @UserID, @ContactVia, @ContactMe, @Subject, @Question, @ErrorMessage, @HelpType, @ScreenShot, @OtherInformation)";
 				var withParam = new SqlParameter("@UserID", Functions.UserID);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				withParam = new SqlParameter("@UserName", em7User.CurrentUser.FullName);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				withParam = new SqlParameter("@CompanyName", Subs.GetMyCompany2());
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				// The masked editor's Text includes its literal characters, so the stored phone
 				// keeps the mask's formatting.
 				withParam = new SqlParameter("@ContactPhone", TextBoxEx1.Text);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				withParam = new SqlParameter("@ContactEmail", TextBoxEx2.Text);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				withParam = new SqlParameter("@ErrorMessage", TextBoxEx3.Text);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				// ContactMe and ContactVia are always stored as 0 and an empty string.
 				withParam = new SqlParameter("@ContactMe", (object)0);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				withParam = new SqlParameter("@ContactVia", "");
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				withParam = new SqlParameter("@Subject", txtSubject.Text);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				withParam = new SqlParameter("@HelpType", HelpType);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				withParam = new SqlParameter("@Question", txtDescription.Text);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				withParam = new SqlParameter("@OtherInformation", txtMachineInfo.Text);
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
 				if (CheckBox1.Checked)
 				{
@@ -615,9 +615,9 @@ namespace lorleVo
 					withParam.Value = DBNull.Value;
 				}
 
-				withBlock.Parameters.Add(withParam);
+				cmd.Parameters.Add(withParam);
 
-				withBlock.ExecuteNonQuery();
+				cmd.ExecuteNonQuery();
 				cnApp.Close();
 			}
 			var addCN = new SqlConnection(Functions.ADONet);
