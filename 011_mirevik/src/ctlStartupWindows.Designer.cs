@@ -77,54 +77,51 @@ namespace mirevik
 			//UltraButton2
 			//
 			{
-				var withBlock = this.UltraButton2;
-				((Infragistics.Win.AppearanceBase)withBlock.Appearance).FontData.SizeInPoints = 7.75f;
-				((Infragistics.Win.AppearanceBase)withBlock.Appearance).ImageAlpha = Alpha.Opaque;
-				withBlock.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-				((System.Windows.Forms.Control)withBlock).Location = new System.Drawing.Point(69, 234);
-				withBlock.Name = "UltraButton2";
-				withBlock.Padding = new System.Drawing.Size(1, 0);
-				withBlock.ShowFocusRect = false;
-				((System.Windows.Forms.Control)withBlock).Size = new System.Drawing.Size(71, 24);
-				((System.Windows.Forms.Control)withBlock).TabIndex = 349;
-				((System.Windows.Forms.Control)withBlock).TabStop = false;
-				((System.Windows.Forms.Control)withBlock).Text = "Move Down";
-				withBlock.UseFlatMode = DefaultableBoolean.False;
+				((Infragistics.Win.AppearanceBase)this.UltraButton2.Appearance).FontData.SizeInPoints = 7.75f;
+				((Infragistics.Win.AppearanceBase)this.UltraButton2.Appearance).ImageAlpha = Alpha.Opaque;
+				this.UltraButton2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+				((System.Windows.Forms.Control)this.UltraButton2).Location = new System.Drawing.Point(69, 234);
+				this.UltraButton2.Name = "UltraButton2";
+				this.UltraButton2.Padding = new System.Drawing.Size(1, 0);
+				this.UltraButton2.ShowFocusRect = false;
+				((System.Windows.Forms.Control)this.UltraButton2).Size = new System.Drawing.Size(71, 24);
+				((System.Windows.Forms.Control)this.UltraButton2).TabIndex = 349;
+				((System.Windows.Forms.Control)this.UltraButton2).TabStop = false;
+				((System.Windows.Forms.Control)this.UltraButton2).Text = "Move Down";
+				this.UltraButton2.UseFlatMode = DefaultableBoolean.False;
 			}
 			//
 			//btnProfiles
 			//
 			{
-				var withBlock = this.btnProfiles;
-				((Infragistics.Win.AppearanceBase)withBlock.Appearance).FontData.SizeInPoints = 7.75f;
-				withBlock.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-				((System.Windows.Forms.Control)withBlock).Location = new System.Drawing.Point(5, 234);
-				withBlock.Name = "btnProfiles";
-				withBlock.Padding = new System.Drawing.Size(2, 0);
-				withBlock.ShowFocusRect = false;
-				((System.Windows.Forms.Control)withBlock).Size = new System.Drawing.Size(60, 24);
-				((System.Windows.Forms.Control)withBlock).TabIndex = 347;
-				((System.Windows.Forms.Control)withBlock).TabStop = false;
-				((System.Windows.Forms.Control)withBlock).Text = "Move Up";
-				withBlock.UseFlatMode = DefaultableBoolean.False;
+				((Infragistics.Win.AppearanceBase)this.btnProfiles.Appearance).FontData.SizeInPoints = 7.75f;
+				this.btnProfiles.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+				((System.Windows.Forms.Control)this.btnProfiles).Location = new System.Drawing.Point(5, 234);
+				this.btnProfiles.Name = "btnProfiles";
+				this.btnProfiles.Padding = new System.Drawing.Size(2, 0);
+				this.btnProfiles.ShowFocusRect = false;
+				((System.Windows.Forms.Control)this.btnProfiles).Size = new System.Drawing.Size(60, 24);
+				((System.Windows.Forms.Control)this.btnProfiles).TabIndex = 347;
+				((System.Windows.Forms.Control)this.btnProfiles).TabStop = false;
+				((System.Windows.Forms.Control)this.btnProfiles).Text = "Move Up";
+				this.btnProfiles.UseFlatMode = DefaultableBoolean.False;
 			}
 			//
 			//btnLogin
 			//
 			{
-				var withBlock = this.btnLogin;
-				((Infragistics.Win.AppearanceBase)withBlock.Appearance).FontData.SizeInPoints = 7.75f;
-				((Infragistics.Win.AppearanceBase)withBlock.Appearance).ImageAlpha = Alpha.Opaque;
-				withBlock.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-				((System.Windows.Forms.Control)withBlock).Location = new System.Drawing.Point(219, 234);
-				withBlock.Name = "btnLogin";
-				withBlock.Padding = new System.Drawing.Size(1, 0);
-				withBlock.ShowFocusRect = false;
-				((System.Windows.Forms.Control)withBlock).Size = new System.Drawing.Size(42, 24);
-				((System.Windows.Forms.Control)withBlock).TabIndex = 348;
-				((System.Windows.Forms.Control)withBlock).TabStop = false;
-				((System.Windows.Forms.Control)withBlock).Text = "&Login";
-				withBlock.UseFlatMode = DefaultableBoolean.False;
+				((Infragistics.Win.AppearanceBase)this.btnLogin.Appearance).FontData.SizeInPoints = 7.75f;
+				((Infragistics.Win.AppearanceBase)this.btnLogin.Appearance).ImageAlpha = Alpha.Opaque;
+				this.btnLogin.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+				((System.Windows.Forms.Control)this.btnLogin).Location = new System.Drawing.Point(219, 234);
+				this.btnLogin.Name = "btnLogin";
+				this.btnLogin.Padding = new System.Drawing.Size(1, 0);
+				this.btnLogin.ShowFocusRect = false;
+				((System.Windows.Forms.Control)this.btnLogin).Size = new System.Drawing.Size(42, 24);
+				((System.Windows.Forms.Control)this.btnLogin).TabIndex = 348;
+				((System.Windows.Forms.Control)this.btnLogin).TabStop = false;
+				((System.Windows.Forms.Control)this.btnLogin).Text = "&Login";
+				this.btnLogin.UseFlatMode = DefaultableBoolean.False;
 			}
 			//
 			//UltraPanel1
