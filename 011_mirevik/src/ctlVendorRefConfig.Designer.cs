@@ -200,17 +200,17 @@ namespace mirevik
             // 
             // btnImport
             // 
-            { var withBlock = btnImport;
+            {
                 
-                withBlock.Appearance.FontData.Name = "Tahoma";
-                withBlock.Appearance.FontData.SizeInPoints = 7.75F;
+                btnImport.Appearance.FontData.Name = "Tahoma";
+                btnImport.Appearance.FontData.SizeInPoints = 7.75F;
 
-                withBlock.ImageSize = new Size(11, 11);
-                withBlock.Location = new Point(266, 166);
-                withBlock.Name = "btnImport";
-                withBlock.Size = new Size(47, 22);
-                withBlock.TabIndex = 1144;
-                withBlock.Text = "Import";
+                btnImport.ImageSize = new Size(11, 11);
+                btnImport.Location = new Point(266, 166);
+                btnImport.Name = "btnImport";
+                btnImport.Size = new Size(47, 22);
+                btnImport.TabIndex = 1144;
+                btnImport.Text = "Import";
             }
             // 
             // cboGridProductLine
@@ -275,17 +275,17 @@ namespace mirevik
             // 
             // UltraButton3
             // 
-            { var withBlock1 = UltraButton3;
+            {
                 
-                withBlock1.Appearance.FontData.Name = "Tahoma";
-                withBlock1.Appearance.FontData.SizeInPoints = 7.75F;
+                UltraButton3.Appearance.FontData.Name = "Tahoma";
+                UltraButton3.Appearance.FontData.SizeInPoints = 7.75F;
 
-                withBlock1.ImageSize = new Size(11, 11);
-                withBlock1.Location = new Point(193, 330);
-                withBlock1.Name = "UltraButton3";
-                withBlock1.Size = new Size(44, 22);
-                withBlock1.TabIndex = 14;
-                withBlock1.Text = "Delete";
+                UltraButton3.ImageSize = new Size(11, 11);
+                UltraButton3.Location = new Point(193, 330);
+                UltraButton3.Name = "UltraButton3";
+                UltraButton3.Size = new Size(44, 22);
+                UltraButton3.TabIndex = 14;
+                UltraButton3.Text = "Delete";
             }
             // 
             // UltraLabel18
@@ -298,21 +298,21 @@ namespace mirevik
             // 
             // nupMFGCodeMarkup
             // 
-            { var withBlock2 = nupMFGCodeMarkup;
-                withBlock2.AutoSize = false;
+            {
+                nupMFGCodeMarkup.AutoSize = false;
                 StateEditorButton argEditorButton = new StateEditorButton();
-                withBlock2.ButtonsRight.Add(argEditorButton);
-                withBlock2.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-                withBlock2.Font = new Font("Tahoma", 8F);
-                withBlock2.Location = new Point(129, 236);
-                withBlock2.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-                withBlock2.MaskInput = "{double:-3.2}";
-                withBlock2.Name = "nupMFGCodeMarkup";
-                withBlock2.Nullable = true;
-                withBlock2.NumericType = NumericType.Double;
-                withBlock2.Size = new Size(103, 20);
-                withBlock2.TabIndex = 11;
-                withBlock2.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+                nupMFGCodeMarkup.ButtonsRight.Add(argEditorButton);
+                nupMFGCodeMarkup.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+                nupMFGCodeMarkup.Font = new Font("Tahoma", 8F);
+                nupMFGCodeMarkup.Location = new Point(129, 236);
+                nupMFGCodeMarkup.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+                nupMFGCodeMarkup.MaskInput = "{double:-3.2}";
+                nupMFGCodeMarkup.Name = "nupMFGCodeMarkup";
+                nupMFGCodeMarkup.Nullable = true;
+                nupMFGCodeMarkup.NumericType = NumericType.Double;
+                nupMFGCodeMarkup.Size = new Size(103, 20);
+                nupMFGCodeMarkup.TabIndex = 11;
+                nupMFGCodeMarkup.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             }
             // 
             // UltraLabel17
@@ -374,21 +374,21 @@ namespace mirevik
             // 
             // nupMFGCodeCustDisc
             // 
-            { var withBlock3 = nupMFGCodeCustDisc;
-                withBlock3.AutoSize = false;
+            {
+                nupMFGCodeCustDisc.AutoSize = false;
                 StateEditorButton argEditorButton1 = new StateEditorButton();
-                withBlock3.ButtonsRight.Add(argEditorButton1);
-                withBlock3.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-                withBlock3.Font = new Font("Tahoma", 8F);
-                withBlock3.Location = new Point(129, 190);
-                withBlock3.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-                withBlock3.MaskInput = "{double:-3.2}";
-                withBlock3.Name = "nupMFGCodeCustDisc";
-                withBlock3.Nullable = true;
-                withBlock3.NumericType = NumericType.Double;
-                withBlock3.Size = new Size(103, 20);
-                withBlock3.TabIndex = 9;
-                withBlock3.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+                nupMFGCodeCustDisc.ButtonsRight.Add(argEditorButton1);
+                nupMFGCodeCustDisc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+                nupMFGCodeCustDisc.Font = new Font("Tahoma", 8F);
+                nupMFGCodeCustDisc.Location = new Point(129, 190);
+                nupMFGCodeCustDisc.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+                nupMFGCodeCustDisc.MaskInput = "{double:-3.2}";
+                nupMFGCodeCustDisc.Name = "nupMFGCodeCustDisc";
+                nupMFGCodeCustDisc.Nullable = true;
+                nupMFGCodeCustDisc.NumericType = NumericType.Double;
+                nupMFGCodeCustDisc.Size = new Size(103, 20);
+                nupMFGCodeCustDisc.TabIndex = 9;
+                nupMFGCodeCustDisc.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             }
             // 
             // UltraLabel16
@@ -401,67 +401,67 @@ namespace mirevik
             // 
             // UltraButton2
             // 
-            { var withBlock4 = UltraButton2;
+            {
                 
-                withBlock4.Appearance.FontData.Name = "Tahoma";
-                withBlock4.Appearance.FontData.SizeInPoints = 7.75F;
+                UltraButton2.Appearance.FontData.Name = "Tahoma";
+                UltraButton2.Appearance.FontData.SizeInPoints = 7.75F;
 
-                withBlock4.ImageSize = new Size(11, 11);
-                withBlock4.Location = new Point(239, 330);
-                withBlock4.Name = "UltraButton2";
-                withBlock4.Size = new Size(36, 22);
-                withBlock4.TabIndex = 13;
-                withBlock4.Text = "New";
+                UltraButton2.ImageSize = new Size(11, 11);
+                UltraButton2.Location = new Point(239, 330);
+                UltraButton2.Name = "UltraButton2";
+                UltraButton2.Size = new Size(36, 22);
+                UltraButton2.TabIndex = 13;
+                UltraButton2.Text = "New";
             }
             // 
             // UltraButton8
             // 
-            { var withBlock5 = UltraButton8;
+            {
                 
-                withBlock5.Appearance.FontData.Name = "Tahoma";
-                withBlock5.Appearance.FontData.SizeInPoints = 7.75F;
+                UltraButton8.Appearance.FontData.Name = "Tahoma";
+                UltraButton8.Appearance.FontData.SizeInPoints = 7.75F;
 
-                withBlock5.ImageSize = new Size(11, 11);
-                withBlock5.Location = new Point(277, 330);
-                withBlock5.Name = "UltraButton8";
-                withBlock5.Size = new Size(36, 22);
-                withBlock5.TabIndex = 12;
-                withBlock5.Text = "Save";
+                UltraButton8.ImageSize = new Size(11, 11);
+                UltraButton8.Location = new Point(277, 330);
+                UltraButton8.Name = "UltraButton8";
+                UltraButton8.Size = new Size(36, 22);
+                UltraButton8.TabIndex = 12;
+                UltraButton8.Text = "Save";
             }
             // 
             // nupMFGCodeMargin
             // 
-            { var withBlock6 = nupMFGCodeMargin;
-                withBlock6.AutoSize = false;
+            {
+                nupMFGCodeMargin.AutoSize = false;
                 StateEditorButton argEditorButton2 = new StateEditorButton();
-                withBlock6.ButtonsRight.Add(argEditorButton2);
-                withBlock6.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-                withBlock6.Font = new Font("Tahoma", 8F);
-                withBlock6.Location = new Point(129, 213);
-                withBlock6.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-                withBlock6.MaskInput = "{double:-3.2}";
-                withBlock6.Name = "nupMFGCodeMargin";
-                withBlock6.Nullable = true;
-                withBlock6.NumericType = NumericType.Double;
-                withBlock6.Size = new Size(103, 20);
-                withBlock6.TabIndex = 10;
-                withBlock6.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+                nupMFGCodeMargin.ButtonsRight.Add(argEditorButton2);
+                nupMFGCodeMargin.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+                nupMFGCodeMargin.Font = new Font("Tahoma", 8F);
+                nupMFGCodeMargin.Location = new Point(129, 213);
+                nupMFGCodeMargin.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+                nupMFGCodeMargin.MaskInput = "{double:-3.2}";
+                nupMFGCodeMargin.Name = "nupMFGCodeMargin";
+                nupMFGCodeMargin.Nullable = true;
+                nupMFGCodeMargin.NumericType = NumericType.Double;
+                nupMFGCodeMargin.Size = new Size(103, 20);
+                nupMFGCodeMargin.TabIndex = 10;
+                nupMFGCodeMargin.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             }
             // 
             // nupMFGDisc
             // 
-            { var withBlock7 = nupMFGDisc;
-                withBlock7.AutoSize = false;
-                withBlock7.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-                withBlock7.Font = new Font("Tahoma", 8F);
-                withBlock7.Location = new Point(129, 167);
-                withBlock7.MaskInput = "{double:-3.4}";
-                withBlock7.Name = "nupMFGDisc";
-                withBlock7.Nullable = true;
-                withBlock7.NumericType = NumericType.Double;
-                withBlock7.Size = new Size(103, 20);
-                withBlock7.TabIndex = 8;
-                withBlock7.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            {
+                nupMFGDisc.AutoSize = false;
+                nupMFGDisc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+                nupMFGDisc.Font = new Font("Tahoma", 8F);
+                nupMFGDisc.Location = new Point(129, 167);
+                nupMFGDisc.MaskInput = "{double:-3.4}";
+                nupMFGDisc.Name = "nupMFGDisc";
+                nupMFGDisc.Nullable = true;
+                nupMFGDisc.NumericType = NumericType.Double;
+                nupMFGDisc.Size = new Size(103, 20);
+                nupMFGDisc.TabIndex = 8;
+                nupMFGDisc.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             }
             // 
             // UltraLabel15
