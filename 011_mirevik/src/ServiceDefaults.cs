@@ -87,14 +87,14 @@ namespace mirevik
             {
                 // LoadDropDownInfra takes the combo by ref, so it is passed through a local and
                 // the result written back through the property.
-                var withBlock = cboProductType;
-                subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref withBlock, "Serviceable Item Product Types");
-                cboProductType = withBlock;
+                var productTypeCombo = cboProductType;
+                subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref productTypeCombo, "Serviceable Item Product Types");
+                cboProductType = productTypeCombo;
             }
             {
-                var withBlock = cboItemModel;
-                subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref withBlock, "Serviceable Item Model");
-                cboItemModel = withBlock;
+                var itemModelCombo = cboItemModel;
+                subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref itemModelCombo, "Serviceable Item Model");
+                cboItemModel = itemModelCombo;
             }
             // The three unit lists must use the same codes, d, w, m and y, because each code is
             // sent to the database next to its count.
@@ -602,45 +602,41 @@ namespace mirevik
             _UltraLabel16.TextRenderingMode = TextRenderingMode.GDIPlus;
 
             {
-                var withBlock = _nuDefPrice;
-                withBlock.AutoSize = false;
-                withBlock.Location = new Point(462, 73);
-                withBlock.Name = "_nuDefPrice";
-                withBlock.Size = new Size(82, 20);
-                withBlock.TabIndex = 321;
+                _nuDefPrice.AutoSize = false;
+                _nuDefPrice.Location = new Point(462, 73);
+                _nuDefPrice.Name = "_nuDefPrice";
+                _nuDefPrice.Size = new Size(82, 20);
+                _nuDefPrice.TabIndex = 321;
             }
 
             {
-                var withBlock = _nuNonMoveParts;
-                withBlock.AutoSize = false;
-                withBlock.Location = new Point(462, 51);
-                withBlock.MaskInput = "nn";
-                withBlock.Name = "_nuNonMoveParts";
-                withBlock.Size = new Size(51, 20);
-                withBlock.SpinButtonDisplayStyle = ButtonDisplayStyle.OnMouseEnter;
-                withBlock.TabIndex = 320;
+                _nuNonMoveParts.AutoSize = false;
+                _nuNonMoveParts.Location = new Point(462, 51);
+                _nuNonMoveParts.MaskInput = "nn";
+                _nuNonMoveParts.Name = "_nuNonMoveParts";
+                _nuNonMoveParts.Size = new Size(51, 20);
+                _nuNonMoveParts.SpinButtonDisplayStyle = ButtonDisplayStyle.OnMouseEnter;
+                _nuNonMoveParts.TabIndex = 320;
             }
 
             {
-                var withBlock = _nuMoveParts;
-                withBlock.AutoSize = false;
-                withBlock.Location = new Point(462, 29);
-                withBlock.MaskInput = "nn";
-                withBlock.Name = "_nuMoveParts";
-                withBlock.Size = new Size(51, 20);
-                withBlock.SpinButtonDisplayStyle = ButtonDisplayStyle.OnMouseEnter;
-                withBlock.TabIndex = 319;
+                _nuMoveParts.AutoSize = false;
+                _nuMoveParts.Location = new Point(462, 29);
+                _nuMoveParts.MaskInput = "nn";
+                _nuMoveParts.Name = "_nuMoveParts";
+                _nuMoveParts.Size = new Size(51, 20);
+                _nuMoveParts.SpinButtonDisplayStyle = ButtonDisplayStyle.OnMouseEnter;
+                _nuMoveParts.TabIndex = 319;
             }
 
             {
-                var withBlock = _nuLabor;
-                withBlock.AutoSize = false;
-                withBlock.Location = new Point(462, 7);
-                withBlock.MaskInput = "nn";
-                withBlock.Name = "_nuLabor";
-                withBlock.Size = new Size(51, 20);
-                withBlock.SpinButtonDisplayStyle = ButtonDisplayStyle.OnMouseEnter;
-                withBlock.TabIndex = 318;
+                _nuLabor.AutoSize = false;
+                _nuLabor.Location = new Point(462, 7);
+                _nuLabor.MaskInput = "nn";
+                _nuLabor.Name = "_nuLabor";
+                _nuLabor.Size = new Size(51, 20);
+                _nuLabor.SpinButtonDisplayStyle = ButtonDisplayStyle.OnMouseEnter;
+                _nuLabor.TabIndex = 318;
             }
 
             _UltraLabel2.AutoSize = true;
@@ -652,14 +648,13 @@ namespace mirevik
             _UltraLabel2.TextRenderingMode = TextRenderingMode.GDIPlus;
 
             {
-                var withBlock = _cboNonMoveParts;
-                withBlock.AutoSize = false;
-                withBlock.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
-                withBlock.Location = new Point(519, 51);
-                withBlock.Name = "_cboNonMoveParts";
-                withBlock.Size = new Size(96, 20);
-                withBlock.TabIndex = 314;
-                withBlock.TextRenderingMode = TextRenderingMode.GDIPlus;
+                _cboNonMoveParts.AutoSize = false;
+                _cboNonMoveParts.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
+                _cboNonMoveParts.Location = new Point(519, 51);
+                _cboNonMoveParts.Name = "_cboNonMoveParts";
+                _cboNonMoveParts.Size = new Size(96, 20);
+                _cboNonMoveParts.TabIndex = 314;
+                _cboNonMoveParts.TextRenderingMode = TextRenderingMode.GDIPlus;
             }
 
             _UltraLabel3.AutoSize = true;
@@ -671,14 +666,13 @@ namespace mirevik
             _UltraLabel3.TextRenderingMode = TextRenderingMode.GDIPlus;
 
             {
-                var withBlock = _cboMoveParts;
-                withBlock.AutoSize = false;
-                withBlock.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
-                withBlock.Location = new Point(519, 29);
-                withBlock.Name = "_cboMoveParts";
-                withBlock.Size = new Size(96, 20);
-                withBlock.TabIndex = 313;
-                withBlock.TextRenderingMode = TextRenderingMode.GDIPlus;
+                _cboMoveParts.AutoSize = false;
+                _cboMoveParts.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
+                _cboMoveParts.Location = new Point(519, 29);
+                _cboMoveParts.Name = "_cboMoveParts";
+                _cboMoveParts.Size = new Size(96, 20);
+                _cboMoveParts.TabIndex = 313;
+                _cboMoveParts.TextRenderingMode = TextRenderingMode.GDIPlus;
             }
 
             _UltraLabel4.AutoSize = true;
@@ -690,14 +684,13 @@ namespace mirevik
             _UltraLabel4.TextRenderingMode = TextRenderingMode.GDIPlus;
 
             {
-                var withBlock = _cboLabor;
-                withBlock.AutoSize = false;
-                withBlock.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
-                withBlock.Location = new Point(519, 7);
-                withBlock.Name = "_cboLabor";
-                withBlock.Size = new Size(96, 20);
-                withBlock.TabIndex = 312;
-                withBlock.TextRenderingMode = TextRenderingMode.GDIPlus;
+                _cboLabor.AutoSize = false;
+                _cboLabor.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
+                _cboLabor.Location = new Point(519, 7);
+                _cboLabor.Name = "_cboLabor";
+                _cboLabor.Size = new Size(96, 20);
+                _cboLabor.TabIndex = 312;
+                _cboLabor.TextRenderingMode = TextRenderingMode.GDIPlus;
             }
 
             _UltraLabel1.AutoSize = true;
@@ -709,21 +702,19 @@ namespace mirevik
             _UltraLabel1.TextRenderingMode = TextRenderingMode.GDIPlus;
 
             {
-                var withBlock = _OptBasedOn;
-                withBlock.BorderStyle = UIElementBorderStyle.None;
-                withBlock.CheckedIndex = 0;
+                _OptBasedOn.BorderStyle = UIElementBorderStyle.None;
+                _OptBasedOn.CheckedIndex = 0;
                 {
-                    var withBlock1 = withBlock.Items;
-                    withBlock1.Add(new ValueListItem("Install Date", ""));
-                    withBlock1.Add(new ValueListItem("Invoice Date"));
+                    _OptBasedOn.Items.Add(new ValueListItem("Install Date", ""));
+                    _OptBasedOn.Items.Add(new ValueListItem("Invoice Date"));
                 }
 
-                withBlock.ItemSpacingHorizontal = 8;
-                withBlock.Location = new Point(86, 78);
-                withBlock.Name = "_OptBasedOn";
-                withBlock.Size = new Size(180, 16);
-                withBlock.TabIndex = 310;
-                withBlock.Text = "Install Date";
+                _OptBasedOn.ItemSpacingHorizontal = 8;
+                _OptBasedOn.Location = new Point(86, 78);
+                _OptBasedOn.Name = "_OptBasedOn";
+                _OptBasedOn.Size = new Size(180, 16);
+                _OptBasedOn.TabIndex = 310;
+                _OptBasedOn.Text = "Install Date";
             }
 
             _UltraLabel8.AutoSize = true;
@@ -735,14 +726,13 @@ namespace mirevik
             _UltraLabel8.TextRenderingMode = TextRenderingMode.GDIPlus;
 
             {
-                var withBlock = _cboItemModel;
-                withBlock.AutoSize = false;
-                withBlock.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
-                withBlock.Location = new Point(84, 51);
-                withBlock.Name = "_cboItemModel";
-                withBlock.Size = new Size(214, 20);
-                withBlock.TabIndex = 306;
-                withBlock.TextRenderingMode = TextRenderingMode.GDIPlus;
+                _cboItemModel.AutoSize = false;
+                _cboItemModel.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
+                _cboItemModel.Location = new Point(84, 51);
+                _cboItemModel.Name = "_cboItemModel";
+                _cboItemModel.Size = new Size(214, 20);
+                _cboItemModel.TabIndex = 306;
+                _cboItemModel.TextRenderingMode = TextRenderingMode.GDIPlus;
             }
 
             _UltraLabel5.AutoSize = true;
@@ -754,14 +744,13 @@ namespace mirevik
             _UltraLabel5.TextRenderingMode = TextRenderingMode.GDIPlus;
 
             {
-                var withBlock = _cboProductType;
-                withBlock.AutoSize = false;
-                withBlock.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
-                withBlock.Location = new Point(84, 29);
-                withBlock.Name = "_cboProductType";
-                withBlock.Size = new Size(214, 20);
-                withBlock.TabIndex = 305;
-                withBlock.TextRenderingMode = TextRenderingMode.GDIPlus;
+                _cboProductType.AutoSize = false;
+                _cboProductType.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
+                _cboProductType.Location = new Point(84, 29);
+                _cboProductType.Name = "_cboProductType";
+                _cboProductType.Size = new Size(214, 20);
+                _cboProductType.TabIndex = 305;
+                _cboProductType.TextRenderingMode = TextRenderingMode.GDIPlus;
             }
 
             _lblProjMgr.AutoSize = true;
@@ -773,24 +762,22 @@ namespace mirevik
             _lblProjMgr.TextRenderingMode = TextRenderingMode.GDIPlus;
 
             {
-                var withBlock = _cboMFG;
-                withBlock.AutoSize = false;
-                withBlock.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
-                withBlock.Location = new Point(84, 7);
-                withBlock.Name = "_cboMFG";
-                withBlock.Size = new Size(214, 20);
-                withBlock.TabIndex = 304;
-                withBlock.TextRenderingMode = TextRenderingMode.GDIPlus;
+                _cboMFG.AutoSize = false;
+                _cboMFG.DropDownResizeHandleStyle = DropDownResizeHandleStyle.DiagonalResize;
+                _cboMFG.Location = new Point(84, 7);
+                _cboMFG.Name = "_cboMFG";
+                _cboMFG.Size = new Size(214, 20);
+                _cboMFG.TabIndex = 304;
+                _cboMFG.TextRenderingMode = TextRenderingMode.GDIPlus;
             }
 
             {
-                var withBlock = _btnAdd;
-                withBlock.Appearance.FontData.SizeInPoints = 7.75f;
-                withBlock.Location = new Point(547, 72);
-                withBlock.Name = "_btnAdd";
-                withBlock.Size = new Size(67, 21);
-                withBlock.TabIndex = 0;
-                withBlock.Text = "Add To List";
+                _btnAdd.Appearance.FontData.SizeInPoints = 7.75f;
+                _btnAdd.Location = new Point(547, 72);
+                _btnAdd.Name = "_btnAdd";
+                _btnAdd.Size = new Size(67, 21);
+                _btnAdd.TabIndex = 0;
+                _btnAdd.Text = "Add To List";
             }
 
             Controls.Add(_Panel1);
