@@ -233,15 +233,14 @@ namespace mirevik
             // UltraLabel2
             // 
             {
-                var withBlock = UltraLabel2;
-                withBlock.Appearance.ForeColor = System.Drawing.Color.Black;
-                withBlock.Appearance.TextHAlignAsString = "Center";
-                withBlock.Appearance.TextVAlignAsString = "Middle";
-                withBlock.Location = new System.Drawing.Point(0, -2);
-                withBlock.Name = "UltraLabel2";
-                withBlock.Size = new System.Drawing.Size(213, 87);
-                withBlock.TabIndex = 61;
-                withBlock.Text = "Will recalulate the Regular Hours, OverTime and Double Time hours for all timesheet entries in the last 60 days that have not been sent to QuickBooks.  ";
+                UltraLabel2.Appearance.ForeColor = System.Drawing.Color.Black;
+                UltraLabel2.Appearance.TextHAlignAsString = "Center";
+                UltraLabel2.Appearance.TextVAlignAsString = "Middle";
+                UltraLabel2.Location = new System.Drawing.Point(0, -2);
+                UltraLabel2.Name = "UltraLabel2";
+                UltraLabel2.Size = new System.Drawing.Size(213, 87);
+                UltraLabel2.TabIndex = 61;
+                UltraLabel2.Text = "Will recalulate the Regular Hours, OverTime and Double Time hours for all timesheet entries in the last 60 days that have not been sent to QuickBooks.  ";
             }
 
             // 
@@ -410,16 +409,14 @@ namespace mirevik
             {
                 txtTimeInTime.AutoSize = false;
                 {
-                    var withBlock = txtTimeInTime.ButtonsRight;
-                    var withBlock1 = new Infragistics.Win.UltraWinEditors.EditorButton();
+                    var button = new Infragistics.Win.UltraWinEditors.EditorButton();
                     {
-                        var withBlock2 = withBlock1.Appearance;
-                        withBlock2.FontData.SizeInPoints = 7.75f;
-                        withBlock2.TextHAlignAsString = "Center";
+                        button.Appearance.FontData.SizeInPoints = 7.75f;
+                        button.Appearance.TextHAlignAsString = "Center";
                     }
 
-                    withBlock1.Text = "Current";
-                    withBlock.Add(withBlock1);
+                    button.Text = "Current";
+                    txtTimeInTime.ButtonsRight.Add(button);
                 }
 
                 txtTimeInTime.DateTime = new System.DateTime(2010, 5, 12, 0, 0, 0, 0);
@@ -481,16 +478,14 @@ namespace mirevik
             {
                 txtLunchOutDate.AutoSize = false;
                 {
-                    var withBlock3 = txtLunchOutDate.ButtonsRight;
-                    var withBlock4 = new Infragistics.Win.UltraWinEditors.EditorButton();
+                    var button = new Infragistics.Win.UltraWinEditors.EditorButton();
                     {
-                        var withBlock5 = withBlock4.Appearance;
-                        withBlock5.FontData.SizeInPoints = 7.75f;
-                        withBlock5.TextHAlignAsString = "Center";
+                        button.Appearance.FontData.SizeInPoints = 7.75f;
+                        button.Appearance.TextHAlignAsString = "Center";
                     }
 
-                    withBlock4.Text = "+ 1";
-                    withBlock3.Add(withBlock4);
+                    button.Text = "+ 1";
+                    txtLunchOutDate.ButtonsRight.Add(button);
                 }
 
                 txtLunchOutDate.DateTime = new System.DateTime(2010, 5, 12, 0, 0, 0, 0);
@@ -543,16 +538,14 @@ namespace mirevik
             {
                 txtLunchInDate.AutoSize = false;
                 {
-                    var withBlock6 = txtLunchInDate.ButtonsRight;
-                    var withBlock7 = new Infragistics.Win.UltraWinEditors.EditorButton();
+                    var button = new Infragistics.Win.UltraWinEditors.EditorButton();
                     {
-                        var withBlock8 = withBlock7.Appearance;
-                        withBlock8.FontData.SizeInPoints = 7.75f;
-                        withBlock8.TextHAlignAsString = "Center";
+                        button.Appearance.FontData.SizeInPoints = 7.75f;
+                        button.Appearance.TextHAlignAsString = "Center";
                     }
 
-                    withBlock7.Text = "+ 1";
-                    withBlock6.Add(withBlock7);
+                    button.Text = "+ 1";
+                    txtLunchInDate.ButtonsRight.Add(button);
                 }
 
                 txtLunchInDate.DateTime = new System.DateTime(2010, 5, 12, 0, 0, 0, 0);
@@ -592,19 +585,17 @@ namespace mirevik
                 cboTicket.AutoSize = false;
                 cboTicket.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
                 {
-                    var withBlock9 = cboTicket.ButtonsRight;
-                    var withBlock10 = new Infragistics.Win.UltraWinEditors.EditorButton();
+                    var button = new Infragistics.Win.UltraWinEditors.EditorButton();
                     {
-                        var withBlock11 = withBlock10.Appearance;
-                        withBlock11.FontData.SizeInPoints = 7.75f;
-                        withBlock11.Image = global::mirevik.My.Resources.Resources.Refresh_16x16;
-                        withBlock11.TextHAlignAsString = "Center";
-                        withBlock10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
-                        withBlock10.Text = "";
+                        button.Appearance.FontData.SizeInPoints = 7.75f;
+                        button.Appearance.Image = global::mirevik.My.Resources.Resources.Refresh_16x16;
+                        button.Appearance.TextHAlignAsString = "Center";
+                        button.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+                        button.Text = "";
                     }
 
-                    withBlock9.Add(new Infragistics.Win.UltraWinEditors.StateEditorButton("All") { Text = "All" });
-                    withBlock9.Add(withBlock10);
+                    cboTicket.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.StateEditorButton("All") { Text = "All" });
+                    cboTicket.ButtonsRight.Add(button);
                 }
 
                 cboTicket.Location = new System.Drawing.Point(397, 192);
@@ -619,16 +610,14 @@ namespace mirevik
             {
                 txtTimeOutDate.AutoSize = false;
                 {
-                    var withBlock12 = txtTimeOutDate.ButtonsRight;
-                    var withBlock13 = new Infragistics.Win.UltraWinEditors.EditorButton();
+                    var button = new Infragistics.Win.UltraWinEditors.EditorButton();
                     {
-                        var withBlock14 = withBlock13.Appearance;
-                        withBlock14.FontData.SizeInPoints = 7.75f;
-                        withBlock14.TextHAlignAsString = "Center";
+                        button.Appearance.FontData.SizeInPoints = 7.75f;
+                        button.Appearance.TextHAlignAsString = "Center";
                     }
 
-                    withBlock13.Text = "+ 1";
-                    withBlock12.Add(withBlock13);
+                    button.Text = "+ 1";
+                    txtTimeOutDate.ButtonsRight.Add(button);
                 }
 
                 txtTimeOutDate.DateTime = new System.DateTime(2010, 5, 12, 0, 0, 0, 0);
@@ -668,19 +657,17 @@ namespace mirevik
                 cboProject.AutoSize = false;
                 cboProject.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
                 {
-                    var withBlock15 = cboProject.ButtonsRight;
-                    var withBlock16 = new Infragistics.Win.UltraWinEditors.EditorButton();
+                    var button = new Infragistics.Win.UltraWinEditors.EditorButton();
                     {
-                        var withBlock17 = withBlock16.Appearance;
-                        withBlock17.FontData.SizeInPoints = 7.75f;
-                        withBlock17.Image = global::mirevik.My.Resources.Resources.Refresh_16x16;
-                        withBlock17.TextHAlignAsString = "Center";
-                        withBlock16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
-                        withBlock16.Text = "";
+                        button.Appearance.FontData.SizeInPoints = 7.75f;
+                        button.Appearance.Image = global::mirevik.My.Resources.Resources.Refresh_16x16;
+                        button.Appearance.TextHAlignAsString = "Center";
+                        button.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+                        button.Text = "";
                     }
 
-                    withBlock15.Add(new Infragistics.Win.UltraWinEditors.StateEditorButton("All") { Text = "All" });
-                    withBlock15.Add(withBlock16);
+                    cboProject.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.StateEditorButton("All") { Text = "All" });
+                    cboProject.ButtonsRight.Add(button);
                 }
 
                 cboProject.Location = new System.Drawing.Point(397, 28);
@@ -695,16 +682,14 @@ namespace mirevik
             {
                 txtLunchOutTime.AutoSize = false;
                 {
-                    var withBlock18 = txtLunchOutTime.ButtonsRight;
-                    var withBlock19 = new Infragistics.Win.UltraWinEditors.EditorButton();
+                    var button = new Infragistics.Win.UltraWinEditors.EditorButton();
                     {
-                        var withBlock20 = withBlock19.Appearance;
-                        withBlock20.FontData.SizeInPoints = 7.75f;
-                        withBlock20.TextHAlignAsString = "Center";
+                        button.Appearance.FontData.SizeInPoints = 7.75f;
+                        button.Appearance.TextHAlignAsString = "Center";
                     }
 
-                    withBlock19.Text = "Current";
-                    withBlock18.Add(withBlock19);
+                    button.Text = "Current";
+                    txtLunchOutTime.ButtonsRight.Add(button);
                 }
 
                 txtLunchOutTime.DateTime = new System.DateTime(2010, 5, 12, 0, 0, 0, 0);
@@ -732,16 +717,14 @@ namespace mirevik
             {
                 txtLunchInTime.AutoSize = false;
                 {
-                    var withBlock21 = txtLunchInTime.ButtonsRight;
-                    var withBlock22 = new Infragistics.Win.UltraWinEditors.EditorButton();
+                    var button = new Infragistics.Win.UltraWinEditors.EditorButton();
                     {
-                        var withBlock23 = withBlock22.Appearance;
-                        withBlock23.FontData.SizeInPoints = 7.75f;
-                        withBlock23.TextHAlignAsString = "Center";
+                        button.Appearance.FontData.SizeInPoints = 7.75f;
+                        button.Appearance.TextHAlignAsString = "Center";
                     }
 
-                    withBlock22.Text = "Current";
-                    withBlock21.Add(withBlock22);
+                    button.Text = "Current";
+                    txtLunchInTime.ButtonsRight.Add(button);
                 }
 
                 txtLunchInTime.DateTime = new System.DateTime(2010, 5, 12, 0, 0, 0, 0);
@@ -760,16 +743,14 @@ namespace mirevik
             {
                 txtTimeOutTime.AutoSize = false;
                 {
-                    var withBlock24 = txtTimeOutTime.ButtonsRight;
-                    var withBlock25 = new Infragistics.Win.UltraWinEditors.EditorButton();
+                    var button = new Infragistics.Win.UltraWinEditors.EditorButton();
                     {
-                        var withBlock26 = withBlock25.Appearance;
-                        withBlock26.FontData.SizeInPoints = 7.75f;
-                        withBlock26.TextHAlignAsString = "Center";
+                        button.Appearance.FontData.SizeInPoints = 7.75f;
+                        button.Appearance.TextHAlignAsString = "Center";
                     }
 
-                    withBlock25.Text = "Current";
-                    withBlock24.Add(withBlock25);
+                    button.Text = "Current";
+                    txtTimeOutTime.ButtonsRight.Add(button);
                 }
 
                 txtTimeOutTime.DateTime = new System.DateTime(2010, 5, 12, 0, 0, 0, 0);
