@@ -777,8 +777,7 @@ namespace mirevik
                     {
                         {
                             CurrentTemplateID = 0;
-                            var withBlock = cboTemplates;
-                            if (withBlock.SelectedIndex > -1)
+                            if (cboTemplates.SelectedIndex > -1)
                             {
                                 string[] Values;
                                 bool ok = false;
@@ -787,7 +786,7 @@ namespace mirevik
                                 // "42@1@7" gives ID 42, Public checked and owner 7. Edit and
                                 // Delete index Values[2] directly, so a value with fewer than
                                 // three parts throws here.
-                                Values = withBlock.Value.ToString().Split(new[] { '@' });
+                                Values = cboTemplates.Value.ToString().Split(new[] { '@' });
                                 // The Public button's Enabled flag stands in for the
                                 // enterprise-wide right set in the constructor. Either owning the
                                 // template or holding that right allows the edit. The
@@ -822,8 +821,8 @@ namespace mirevik
                                     Interaction.MsgBox("You do not have the authority to edit this template. Ask your administrator for the proper right.", MsgBoxStyle.OkOnly);
                                     // Clearing the selection and text stops a refused template
                                     // from staying selected for a later Save.
-                                    withBlock.SelectedIndex = -1;
-                                    withBlock.Text = "";
+                                    cboTemplates.SelectedIndex = -1;
+                                    cboTemplates.Text = "";
                                 }
                             }
 
@@ -835,8 +834,7 @@ namespace mirevik
                     {
                         {
                             CurrentTemplateID = 0;
-                            var withBlock1 = cboTemplates;
-                            withBlock1.Text = "";
+                            cboTemplates.Text = "";
                             templatedHTML.BodyHtml = "";
                             ((Infragistics.Win.UltraWinEditors.StateEditorButton)cboTemplates.ButtonsRight["Public"]).CheckState = CheckState.Unchecked;
                             break;
@@ -854,10 +852,9 @@ namespace mirevik
                             // always inserted as new.
                             CurrentTemplateID = 0;
                             {
-                                var withBlock2 = cboTemplates;
-                                if (withBlock2.SelectedIndex > -1)
+                                if (cboTemplates.SelectedIndex > -1)
                                 {
-                                    string[] Values = withBlock2.Value.ToString().Split(new[] { '@' });
+                                    string[] Values = cboTemplates.Value.ToString().Split(new[] { '@' });
                                     if (!(Conversions.ToDouble(Values[2]) == (double)em7User.CurrentUser.UserID | cboTemplates.ButtonsRight["Public"].Enabled == true))
                                     {
                                         Interaction.MsgBox("You do not have the authority to edit this template. Ask your administrator for the proper right.", MsgBoxStyle.OkOnly);
@@ -911,12 +908,11 @@ namespace mirevik
                     {
                         {
                             CurrentTemplateID = 0;
-                            var withBlock3 = cboTemplates;
-                            if (withBlock3.SelectedIndex > -1)
+                            if (cboTemplates.SelectedIndex > -1)
                             {
                                 string[] Values;
                                 bool ok = false;
-                                Values = withBlock3.Value.ToString().Split(new[] { '@' });
+                                Values = cboTemplates.Value.ToString().Split(new[] { '@' });
                                 // Same ownership-or-right rule as Edit. Keep the two checks
                                 // identical so delete is never looser than edit.
                                 if (Conversions.ToDouble(Values[2]) == (double)em7User.CurrentUser.UserID | cboTemplates.ButtonsRight["Public"].Enabled == true)
@@ -936,8 +932,8 @@ namespace mirevik
                                 else
                                 {
                                     Interaction.MsgBox("You do not have the authority to edit this template. Ask your administrator for the proper right.", MsgBoxStyle.OkOnly);
-                                    withBlock3.SelectedIndex = -1;
-                                    withBlock3.Text = "";
+                                    cboTemplates.SelectedIndex = -1;
+                                    cboTemplates.Text = "";
                                 }
 
                                 // The list is reloaded whether or not the delete ran. This also
