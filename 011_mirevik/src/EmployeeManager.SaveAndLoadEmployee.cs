@@ -155,18 +155,17 @@ namespace mirevik
                 }
 
                 {
-                    var withBlock = this;
-                    if (!string.IsNullOrEmpty(withBlock.AxAeEntryBox1.Text) & withBlock.TextComboBox1.SelectedIndex > -1 & !string.IsNullOrEmpty(withBlock.AxAeEntrybox3.Text) & withBlock.AxAeEntryBox7.SelectedIndex > -1)
+                    if (!string.IsNullOrEmpty(this.AxAeEntryBox1.Text) & this.TextComboBox1.SelectedIndex > -1 & !string.IsNullOrEmpty(this.AxAeEntrybox3.Text) & this.AxAeEntryBox7.SelectedIndex > -1)
                     {
-                        if ((withBlock.axaeentrybox18.Value != null) & withBlock.AxAeEntryBox22.SelectedIndex > -1)
+                        if ((this.axaeentrybox18.Value != null) & this.AxAeEntryBox22.SelectedIndex > -1)
                         {
-                            if (withBlock.AxAeEntryBox23.SelectedIndex > -1)
+                            if (this.AxAeEntryBox23.SelectedIndex > -1)
                             {
                                 var cn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                                 var cm = new System.Data.SqlClient.SqlCommand("", cn);
                                 cm.CommandType = CommandType.Text;
                                 cn.Open();
-                                if (withBlock.EmployeeID == 0)
+                                if (this.EmployeeID == 0)
                                 {
                                     cm.CommandText = "Insert Employees(UserID, FirstName, MiddleName, LastName, Address, PayRate, SickDays, PTO, BasePTO, CorporateDivisionID, CurrentTableNumber, Title, Gender, Ethnicity, Supervisor, SupervisorID, BillableTime, Installer, Tech, emanageUserID, UseDayRate, CurrentLocation, EmployeeNumber, DLClass, Address2, City, State, Zip, Phone1, OvertimeType, Phone2, SS, DLNumber, Birthday, HireDate, InsuranceStartDate, EmployeeCoverage, ShowTime, RequireSS, RequireProject, EmployeeTypeText, EmployeeType, LastReviewDate, ReviewIncrement, NextReviewDate, PTOAccrues, PaidLunch, HolidayPay, SystemTime, Salesperson, PersonalEmail) VALUES(@UserID, @FirstName, @MiddleName, @LastName, @Address, 0, 0, 0, 0, @CorporateDivisionID, @CurrentTableNumber, @Title, @Gender, @Ethnicity, @Supervisor, @SupervisorID, @BillableTime, @Installer, @Tech, @emanageUserID, @UseDayRate, @CurrentLocation, @EmployeeNumber, @DLClass, @Address2, @City, @State, @Zip, @Phone1, @OvertimeType, @Phone2, @SS, @DLNumber, @Birthday, @HireDate, @InsuranceStartDate, @EmployeeCoverage, @ShowTime, @RequireSS, @RequireProject, @EmployeeTypeText, @EmployeeType, @LastReviewDate, @ReviewIncrement, @NextReviewDate, @PTOAccrues, @PaidLunch, @HolidayPay, @SystemTime, @Salesperson, @PersonalEmail); SELECT @@IDENTITY";
                                     var w = new System.Data.SqlClient.SqlParameter("@UserID", SqlDbType.Int);
@@ -175,11 +174,11 @@ namespace mirevik
                                 }
                                 else
                                 {
-                                    cm.CommandText = "Update Employees set TerminationDate = @TerminationDate, FirstName = @FirstName, MiddleName = @MiddleName, LastName = @LastName, Address = @Address, CorporateDivisionID = @CorporateDivisionID, CurrentTableNumber = @CurrentTableNumber, Title = @Title, Gender = @Gender, Ethnicity = @Ethnicity, Supervisor = @Supervisor, SupervisorID = @SupervisorID, BillableTime = @BillableTime, Installer = @Installer, Tech = @Tech, emanageUserID = @emanageUserID, UseDayRate = @UseDayRate, CurrentLocation = @CurrentLocation, EmployeeNumber = @EmployeeNumber, DLClass = @DLClass, Address2 = @Address2, City = @City, State = @State, Zip = @Zip, Phone1 = @Phone1, OvertimeType = @OvertimeType, Phone2 = @Phone2, SS = @SS, DLNumber = @DLNumber, Birthday = @Birthday, HireDate = @HireDate, InsuranceStartDate = @InsuranceStartDate, EmployeeCoverage = @EmployeeCoverage, ShowTime = @ShowTime, RequireSS = @RequireSS, RequireProject = @RequireProject, EmployeeTypeText = @EmployeeTypeText, EmployeeType = @EmployeeType, LastReviewDate = @LastReviewDate, ReviewIncrement = @ReviewIncrement, NextReviewDate = @NextReviewDate, PTOAccrues = @PTOAccrues, PaidLunch = @PaidLunch, HolidayPay = @HolidayPay, SystemTime = @SystemTime, Salesperson = @Salesperson, PersonalEmail = @PersonalEmail where employeeID = " + withBlock.EmployeeID;
+                                    cm.CommandText = "Update Employees set TerminationDate = @TerminationDate, FirstName = @FirstName, MiddleName = @MiddleName, LastName = @LastName, Address = @Address, CorporateDivisionID = @CorporateDivisionID, CurrentTableNumber = @CurrentTableNumber, Title = @Title, Gender = @Gender, Ethnicity = @Ethnicity, Supervisor = @Supervisor, SupervisorID = @SupervisorID, BillableTime = @BillableTime, Installer = @Installer, Tech = @Tech, emanageUserID = @emanageUserID, UseDayRate = @UseDayRate, CurrentLocation = @CurrentLocation, EmployeeNumber = @EmployeeNumber, DLClass = @DLClass, Address2 = @Address2, City = @City, State = @State, Zip = @Zip, Phone1 = @Phone1, OvertimeType = @OvertimeType, Phone2 = @Phone2, SS = @SS, DLNumber = @DLNumber, Birthday = @Birthday, HireDate = @HireDate, InsuranceStartDate = @InsuranceStartDate, EmployeeCoverage = @EmployeeCoverage, ShowTime = @ShowTime, RequireSS = @RequireSS, RequireProject = @RequireProject, EmployeeTypeText = @EmployeeTypeText, EmployeeType = @EmployeeType, LastReviewDate = @LastReviewDate, ReviewIncrement = @ReviewIncrement, NextReviewDate = @NextReviewDate, PTOAccrues = @PTOAccrues, PaidLunch = @PaidLunch, HolidayPay = @HolidayPay, SystemTime = @SystemTime, Salesperson = @Salesperson, PersonalEmail = @PersonalEmail where employeeID = " + this.EmployeeID;
                                     var w = new System.Data.SqlClient.SqlParameter("@TerminationDate", SqlDbType.DateTime);
-                                    if (withBlock.AxAeEntrybox21.Value != null)
+                                    if (this.AxAeEntrybox21.Value != null)
                                     {
-                                        w.Value = withBlock.AxAeEntrybox21.Value;
+                                        w.Value = this.AxAeEntrybox21.Value;
                                     }
                                     else
                                     {
@@ -190,12 +189,12 @@ namespace mirevik
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@FirstName", withBlock.AxAeEntryBox1.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@FirstName", this.AxAeEntryBox1.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@MiddleName", withBlock.AxAeEntryBox2.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@MiddleName", this.AxAeEntryBox2.Text);
                                     cm.Parameters.Add(w);
                                 }
 
@@ -212,17 +211,17 @@ namespace mirevik
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@LastName", withBlock.AxAeEntrybox3.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@LastName", this.AxAeEntrybox3.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Title", withBlock.AxAeEntrybox4.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Title", this.AxAeEntrybox4.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Gender", withBlock.AxAeEntryBox5.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Gender", this.AxAeEntryBox5.Text);
                                     cm.Parameters.Add(w);
                                 }
 
@@ -232,46 +231,46 @@ namespace mirevik
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Ethnicity", withBlock.AxAeEntryBox6.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Ethnicity", this.AxAeEntryBox6.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Supervisor", withBlock.AxAeEntryBox7.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Supervisor", this.AxAeEntryBox7.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@SupervisorID", SqlDbType.Int);
-                                    w.Value = withBlock.AxAeEntryBox7.Value;
+                                    w.Value = this.AxAeEntryBox7.Value;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Address", withBlock.AxAeEntryBox8.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Address", this.AxAeEntryBox8.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@BillableTime", SqlDbType.SmallInt);
-                                    w.Value = (short)withBlock.CheckBoxEx2.CheckState;
+                                    w.Value = (short)this.CheckBoxEx2.CheckState;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Installer", withBlock.TextComboBox2.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Installer", this.TextComboBox2.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Tech", withBlock.TextComboBox3.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Tech", this.TextComboBox3.Text);
                                     cm.Parameters.Add(w);
                                 }
 
-                                if (withBlock.TextComboBox4.SelectedIndex > -1)
+                                if (this.TextComboBox4.SelectedIndex > -1)
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@emanageUserID", SqlDbType.Int);
-                                    w.Value = withBlock.TextComboBox4.Value;
+                                    w.Value = this.TextComboBox4.Value;
                                     cm.Parameters.Add(w);
                                 }
                                 else
@@ -287,10 +286,10 @@ namespace mirevik
                                     cm.Parameters.Add(w);
                                 }
 
-                                if (withBlock.cboLocation.SelectedIndex > -1)
+                                if (this.cboLocation.SelectedIndex > -1)
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@CurrentLocation", SqlDbType.Int);
-                                    w.Value = withBlock.cboLocation.Value;
+                                    w.Value = this.cboLocation.Value;
                                     cm.Parameters.Add(w);
                                 }
                                 else
@@ -301,71 +300,71 @@ namespace mirevik
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@EmployeeNumber", withBlock.TextBoxEx8.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@EmployeeNumber", this.TextBoxEx8.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@DLClass", withBlock.TextBoxEx9.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@DLClass", this.TextBoxEx9.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Address2", withBlock.AxAeEntrybox9.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Address2", this.AxAeEntrybox9.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@City", withBlock.AxAeEntryBox10.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@City", this.AxAeEntryBox10.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@State", withBlock.AxAeEntryBox11.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@State", this.AxAeEntryBox11.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Zip", withBlock.AxAeEntryBox12.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Zip", this.AxAeEntryBox12.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Phone1", withBlock.AxAeEntryBox13.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Phone1", this.AxAeEntryBox13.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@PersonalEmail", withBlock.tbPersonalEmail.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@PersonalEmail", this.tbPersonalEmail.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@OvertimeType", SqlDbType.SmallInt);
-                                    w.Value = withBlock.TextComboBox1.Value;
+                                    w.Value = this.TextComboBox1.Value;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@Phone2", withBlock.AxAeEntryBox14.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@Phone2", this.AxAeEntryBox14.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@SS", withBlock.AxAeEntryBox15.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@SS", this.AxAeEntryBox15.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@DLNumber", withBlock.AxAeEntryBox16.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@DLNumber", this.AxAeEntryBox16.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@Birthday", SqlDbType.DateTime);
-                                    if (withBlock.AxAeEntrybox17.Value != null)
+                                    if (this.AxAeEntrybox17.Value != null)
                                     {
-                                        w.Value = withBlock.AxAeEntrybox17.Value;
+                                        w.Value = this.AxAeEntrybox17.Value;
                                     }
                                     else
                                     {
@@ -377,15 +376,15 @@ namespace mirevik
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@HireDate", SqlDbType.DateTime);
-                                    w.Value = withBlock.axaeentrybox18.Value;
+                                    w.Value = this.axaeentrybox18.Value;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@InsuranceStartDate", SqlDbType.DateTime);
-                                    if (withBlock.AxAeEntrybox19.Value != null)
+                                    if (this.AxAeEntrybox19.Value != null)
                                     {
-                                        w.Value = withBlock.AxAeEntrybox19.Value;
+                                        w.Value = this.AxAeEntrybox19.Value;
                                     }
                                     else
                                     {
@@ -396,44 +395,44 @@ namespace mirevik
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@EmployeeCoverage", withBlock.AxAeEntryBox22.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@EmployeeCoverage", this.AxAeEntryBox22.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@ShowTime", SqlDbType.SmallInt);
-                                    w.Value = (short)withBlock.Checkbox2.CheckState;
+                                    w.Value = (short)this.Checkbox2.CheckState;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@RequireSS", SqlDbType.SmallInt);
-                                    w.Value = (short)withBlock.Checkbox3.CheckState;
+                                    w.Value = (short)this.Checkbox3.CheckState;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@RequireProject", SqlDbType.SmallInt);
-                                    w.Value = (short)withBlock.CheckBox4.CheckState;
+                                    w.Value = (short)this.CheckBox4.CheckState;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
-                                    var w = new System.Data.SqlClient.SqlParameter("@EmployeeTypeText", withBlock.AxAeEntryBox23.Text);
+                                    var w = new System.Data.SqlClient.SqlParameter("@EmployeeTypeText", this.AxAeEntryBox23.Text);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@EmployeeType", SqlDbType.SmallInt);
-                                    w.Value = Conversions.ToShort(withBlock.AxAeEntryBox23.Value);
+                                    w.Value = Conversions.ToShort(this.AxAeEntryBox23.Value);
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@LastReviewDate", SqlDbType.DateTime);
-                                    if (withBlock.AxAeEntrybox25.Value != null)
+                                    if (this.AxAeEntrybox25.Value != null)
                                     {
-                                        w.Value = withBlock.AxAeEntrybox25.Value;
+                                        w.Value = this.AxAeEntrybox25.Value;
                                     }
                                     else
                                     {
@@ -445,9 +444,9 @@ namespace mirevik
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@ReviewIncrement", SqlDbType.SmallInt);
-                                    if (withBlock.AxAeEntryBox24.SelectedIndex > -1)
+                                    if (this.AxAeEntryBox24.SelectedIndex > -1)
                                     {
-                                        w.Value = Conversions.ToShort(withBlock.AxAeEntryBox24.Value);
+                                        w.Value = Conversions.ToShort(this.AxAeEntryBox24.Value);
                                     }
                                     else
                                     {
@@ -459,9 +458,9 @@ namespace mirevik
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@NextReviewDate", SqlDbType.DateTime);
-                                    if (withBlock.AxAeEntryBox39.Value != null)
+                                    if (this.AxAeEntryBox39.Value != null)
                                     {
-                                        w.Value = withBlock.AxAeEntryBox39.Value;
+                                        w.Value = this.AxAeEntryBox39.Value;
                                     }
                                     else
                                     {
@@ -473,29 +472,29 @@ namespace mirevik
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@PTOAccrues", SqlDbType.SmallInt);
-                                    w.Value = (short)withBlock.CheckBox5.CheckState;
+                                    w.Value = (short)this.CheckBox5.CheckState;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@PaidLunch", SqlDbType.SmallInt);
-                                    w.Value = (short)withBlock.CheckBox6.CheckState;
+                                    w.Value = (short)this.CheckBox6.CheckState;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@HolidayPay", SqlDbType.SmallInt);
-                                    w.Value = (short)withBlock.CheckBox7.CheckState;
+                                    w.Value = (short)this.CheckBox7.CheckState;
                                     cm.Parameters.Add(w);
                                 }
 
                                 {
                                     var w = new System.Data.SqlClient.SqlParameter("@SystemTime", SqlDbType.SmallInt);
-                                    w.Value = (short)withBlock.CheckBox8.CheckState;
+                                    w.Value = (short)this.CheckBox8.CheckState;
                                     cm.Parameters.Add(w);
                                 }
 
-                                if (withBlock.EmployeeID == 0)
+                                if (this.EmployeeID == 0)
                                 {
                                     _employeeID = Conversions.ToInteger(cm.ExecuteScalar());
                                 }
@@ -506,31 +505,30 @@ namespace mirevik
 
                                 cm.Parameters.Clear();
                                 cm.CommandType = CommandType.Text;
-                                cm.CommandText = "Update Employees set SickDays = @SickDays, BasePTO = @BasePTO, PTO = @PTO where employeeid = " + withBlock._employeeID;
-                                cm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@SickDays", withBlock.AxAeEntryBox26.Text));
-                                cm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@BasePTO", withBlock.AxAeEntryBox38.Text));
-                                cm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@PTO", withBlock.AxAeEntryBox37.Text));
+                                cm.CommandText = "Update Employees set SickDays = @SickDays, BasePTO = @BasePTO, PTO = @PTO where employeeid = " + this._employeeID;
+                                cm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@SickDays", this.AxAeEntryBox26.Text));
+                                cm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@BasePTO", this.AxAeEntryBox38.Text));
+                                cm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@PTO", this.AxAeEntryBox37.Text));
                                 cm.ExecuteNonQuery();
-                                if (withBlock.UltraTimeZoneEditor1.Value != null)
+                                if (this.UltraTimeZoneEditor1.Value != null)
                                 {
-                                    var tz = (Infragistics.Win.TimeZoneInfo)withBlock.UltraTimeZoneEditor1.Value;
+                                    var tz = (Infragistics.Win.TimeZoneInfo)this.UltraTimeZoneEditor1.Value;
                                     decimal h = (decimal)(Functions.ServerTimeZoneOffset - tz.UtcOffset.TotalHours);
-                                    cm.CommandText = "Update Employees set TimeClockHourOffset = " + h + ", CurrentTimeZoneOffset = " + tz.UtcOffset.TotalHours + ", TimeZoneValue = " + withBlock.UltraTimeZoneEditor1.SelectedIndex + " where employeeid = " + withBlock._employeeID;
+                                    cm.CommandText = "Update Employees set TimeClockHourOffset = " + h + ", CurrentTimeZoneOffset = " + tz.UtcOffset.TotalHours + ", TimeZoneValue = " + this.UltraTimeZoneEditor1.SelectedIndex + " where employeeid = " + this._employeeID;
                                     cm.ExecuteNonQuery();
                                 }
 
-                                if (withBlock.UltraDateTimeEditor2.Value != null)
+                                if (this.UltraDateTimeEditor2.Value != null)
                                 {
-                                    cm.CommandText = "Update Employees Set PTOStartDate = @PTOStartDate where employeeid = " + withBlock._employeeID;
+                                    cm.CommandText = "Update Employees Set PTOStartDate = @PTOStartDate where employeeid = " + this._employeeID;
                                     var w = new System.Data.SqlClient.SqlParameter("@PTOStartDate", SqlDbType.DateTime);
-                                    w.Value = withBlock.UltraDateTimeEditor2.Value;
+                                    w.Value = this.UltraDateTimeEditor2.Value;
                                     cm.Parameters.Add(w);
                                     cm.ExecuteNonQuery();
                                 }
 
                                 {
-                                    var withBlock1 = cn;
-                                    withBlock1.Close();
+                                    cn.Close();
                                 }
                             }
                             else
