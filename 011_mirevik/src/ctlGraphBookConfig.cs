@@ -334,9 +334,9 @@ namespace mirevik
         {
             InitializeComponent();
             {
-                var withBlock = new SqlConnection(Functions.ADONet);
-                var Cmd = new SqlCommand("", withBlock);
-                withBlock.Open();
+                var cn = new SqlConnection(Functions.ADONet);
+                var Cmd = new SqlCommand("", cn);
+                cn.Open();
 
                 // AddToBook, Priority and GraphBookJoinID are placeholder columns that start as 0,
                 // 0 and Null. They are filled per book when a tab is opened. The rows are the
@@ -435,14 +435,14 @@ namespace mirevik
                     {
                         // The tab Key holds the first column of GraphBooks and is later read back
                         // as the book ID.
-                        var withBlock1 = new Infragistics.Win.UltraWinTabControl.UltraTab();
-                        withBlock1.Key = Conversions.ToString(Rdr[0]);
-                        withBlock1.Text = Conversions.ToString(Rdr["BookName"]);
-                        UltraTabStripControl1.Tabs.Add(withBlock1);
+                        var tab = new Infragistics.Win.UltraWinTabControl.UltraTab();
+                        tab.Key = Conversions.ToString(Rdr[0]);
+                        tab.Text = Conversions.ToString(Rdr["BookName"]);
+                        UltraTabStripControl1.Tabs.Add(tab);
                     }
                 }
                 Rdr.Close();
-                withBlock.Close();
+                cn.Close();
             }
             subs.ListAppRights(cboApplicationRightID);
         }
@@ -499,11 +499,10 @@ namespace mirevik
                 foreach (UltraGridRow Row in BookConfigGrid.DisplayLayout.Bands["Presets"].GetRowEnumerator(GridRowType.DataRow))
                 {
                     {
-                        var withBlock1 = Row;
-                        withBlock1.Cells["AddToBook"].Value = 0;
-                        withBlock1.Cells["Priority"].Value = System.DBNull.Value;
-                        withBlock1.Cells["GraphBookJoinID"].Value = System.DBNull.Value;
-                        withBlock1.Update();
+                        Row.Cells["AddToBook"].Value = 0;
+                        Row.Cells["Priority"].Value = System.DBNull.Value;
+                        Row.Cells["GraphBookJoinID"].Value = System.DBNull.Value;
+                        Row.Update();
                     }
                 }
                 foreach (Control ctl in pnlContent.Controls)
@@ -524,16 +523,15 @@ namespace mirevik
                         if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(Row.Cells["PresetGraphID"].Value, Rw["PresetGraphID"], false)))
                         {
                             {
-                                var withBlock2 = Row;
-                                withBlock2.Cells["AddToBook"].Value = 1;
+                                Row.Cells["AddToBook"].Value = 1;
                                 // A join row with a null Priority leaves the cell DBNull, which
                                 // the reset loop above already set.
                                 if (Rw["Priority"] != System.DBNull.Value)
                                 {
-                                    withBlock2.Cells["Priority"].Value = Rw["Priority"];
+                                    Row.Cells["Priority"].Value = Rw["Priority"];
                                 }
-                                withBlock2.Cells["GraphBookJoinID"].Value = Rw["GraphBookJoinID"];
-                                withBlock2.Update();
+                                Row.Cells["GraphBookJoinID"].Value = Rw["GraphBookJoinID"];
+                                Row.Update();
                             }
                             // Only the first grid row with a matching PresetGraphID is marked.
                             break;
@@ -556,11 +554,10 @@ namespace mirevik
             foreach (UltraGridRow Row in BookConfigGrid.DisplayLayout.Bands["Presets"].GetRowEnumerator(GridRowType.DataRow))
             {
                 {
-                    var withBlock = Row;
-                    withBlock.Cells["AddToBook"].Value = 0;
-                    withBlock.Cells["Priority"].Value = System.DBNull.Value;
-                    withBlock.Cells["GraphBookJoinID"].Value = System.DBNull.Value;
-                    withBlock.Update();
+                    Row.Cells["AddToBook"].Value = 0;
+                    Row.Cells["Priority"].Value = System.DBNull.Value;
+                    Row.Cells["GraphBookJoinID"].Value = System.DBNull.Value;
+                    Row.Update();
                 }
             }
         }
@@ -578,9 +575,9 @@ namespace mirevik
             }
             else
             {
-                var withBlock = new SqlConnection(Functions.ADONet);
-                var Cmd = new SqlCommand("", withBlock);
-                withBlock.Open();
+                var cn = new SqlConnection(Functions.ADONet);
+                var Cmd = new SqlCommand("", cn);
+                cn.Open();
                 SqlParameter prm;
                 // A positive CurrentBookID means an existing book is updated. Zero means a new
                 // book is inserted with the current user as owner.
@@ -610,9 +607,9 @@ namespace mirevik
                     {
                         // There may be no active tab, for example when the book was loaded without
                         // one, so the caption is only renamed when a tab exists.
-                        var withBlock1 = UltraTabStripControl1.ActiveTab;
-                        if (withBlock1 is object)
-                            withBlock1.Text = txtBookName.Text;
+                        var activeTab = UltraTabStripControl1.ActiveTab;
+                        if (activeTab is object)
+                            activeTab.Text = txtBookName.Text;
                     }
                 }
                 else
@@ -649,7 +646,7 @@ namespace mirevik
                     // one.
                     UltraTabStripControl1.SelectedTab = tbo;
                 }
-                withBlock.Close();
+                cn.Close();
             }
         }
 
@@ -659,9 +656,9 @@ namespace mirevik
             // is the one for CurrentBookID.
             if (UltraTabStripControl1.SelectedTab is object && Interaction.MsgBox("Are you sure you want to delete the selected Book?", MsgBoxStyle.YesNo, "Confirm Book Removal") == MsgBoxResult.Yes)
             {
-                var withBlock = new SqlConnection(Functions.ADONet);
-                var Cmd = new SqlCommand("", withBlock);
-                withBlock.Open();
+                var cn = new SqlConnection(Functions.ADONet);
+                var Cmd = new SqlCommand("", cn);
+                cn.Open();
 
                 Cmd.CommandText = "Delete from GraphBooks where GraphBookID = " + CurrentBookID.ToString();
                 Cmd.ExecuteNonQuery();
@@ -669,7 +666,7 @@ namespace mirevik
                 // After the delete, the screen returns to the blank new-book state and the grid's
                 // book columns are cleared.
                 btnNew.PerformClick();
-                withBlock.Close();
+                cn.Close();
             }
         }
 
@@ -879,9 +876,9 @@ namespace mirevik
                 cBookID = value;
                 if (cBookID > 0)
                 {
-                    var withBlock = new SqlConnection(Functions.ADONet);
-                    var Cmd = new SqlCommand("", withBlock);
-                    withBlock.Open();
+                    var cn = new SqlConnection(Functions.ADONet);
+                    var Cmd = new SqlCommand("", cn);
+                    cn.Open();
                     Cmd.CommandText = "Select * from GraphBooks where GraphBookID = " + cBookID.ToString();
                     SqlDataReader Rdr = Cmd.ExecuteReader();
                     if (Rdr.Read())
@@ -913,7 +910,7 @@ namespace mirevik
                         }
                     }
                     Rdr.Close();
-                    withBlock.Close();
+                    cn.Close();
                 }
                 else
                 {
