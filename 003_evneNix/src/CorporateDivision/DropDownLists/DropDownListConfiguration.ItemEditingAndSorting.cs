@@ -221,6 +221,7 @@ namespace evneNix.CorporateDivision.DropDownLists
                 using Database.AsyncTransaction async = resort ? await bll.BeginTransactionAsync() : null;
                 try
                 {
+                    string oldName = saving.DropDownListItemText;                       // the rename below overwrites it; the master entry is still under this name
                     await bll.RenameItemAsync(saving, _division, name);                 // renames the item plus its custom ("C"-suffixed) copies; dirties the context
 
                     // This block is skipped for Account Types items in the QbCustom category.
@@ -230,7 +231,7 @@ namespace evneNix.CorporateDivision.DropDownLists
                         // For Account Types outside QbCustom, the matching entry's name carries a
                         // trailing "C". Example: renaming "Sales" matches "SalesC" and writes the
                         // new name plus "C".
-                        string match = saving.Name == "Account Types" && saving.DropDownListItemCategoryOrClassID != (int)nct.Common.enumAccountCategories.QbCustom ? saving.DropDownListItemText + "C" : saving.DropDownListItemText;
+                        string match = saving.Name == "Account Types" && saving.DropDownListItemCategoryOrClassID != (int)nct.Common.enumAccountCategories.QbCustom ? oldName + "C" : oldName;
                         // Rename the matching masterItems entry without altering the ID of this item,
                         // so it is updated rather than deleted.
                         EMDropDownListItem custom = (await db.GetListOfInstances(new EMDropDownListItem { SystemGenerated = true, DB_ID = list.ID, Name = match })).SingleOrDefault();
