@@ -142,8 +142,7 @@ namespace evneNix
             AdminFunctions.AdoNet = AdminFunctions.strKey.Decrypt(con.encr);
             AdminFunctions.ADOLiveUpdate = AdminFunctions.strKey.Decrypt("");
 
-            if (Globals.ConnectionString == null)
-                Globals.ConnectionString = AdminFunctions.AdoNet;
+            Globals.ConnectionString = AdminFunctions.AdoNet;
 
             EMDataContext context = new EMDataContext(AdminFunctions.AdoNet, -1);
 
