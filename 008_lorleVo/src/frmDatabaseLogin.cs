@@ -229,7 +229,7 @@ namespace lorleVo
                 Functions.profile = con;
                 // get the connections string for ADO
                 Functions.ADONet = Functions.strKey.Decrypt(Functions.profile.encr?.TrimEnd());
-                if (jalvoTec.BusinessObjects.Globals.ConnectionString == null) jalvoTec.BusinessObjects.Globals.ConnectionString = Functions.ADONet;
+                jalvoTec.BusinessObjects.Globals.ConnectionString = Functions.ADONet;
 
 
                 // try to login first with password
