@@ -254,7 +254,7 @@ namespace lorleVo
 
                 if (this.CheckLicensing(context) == false) return;
                 jalvoTec.BusinessObjects.EMUser user = await userRepo.InitalizeUser(em7User.CurrentUser.UserID);
-                if (jalvoTec.BusinessObjects.Globals.LoggedInUser == null) jalvoTec.BusinessObjects.Globals.LoggedInUser = user;
+                jalvoTec.BusinessObjects.Globals.LoggedInUser = user;
 
 
 
