@@ -32,5 +32,27 @@ namespace evneNix.Tests
                     Assert.Equal(3, context.UserGroupMembers.Single(m => m.UserGroupId == 1).UserId);
             }
         }
+
+        [Fact]
+        public void A_failed_save_when_switching_groups_is_warned_and_keeps_the_edited_group_selected()
+        {
+            using (var db = new TestDatabase())
+            using (var screen = new evneNix.Users.Groups())
+            {
+                db.Add(new UserGroups { UserGroupId = 1, GroupName = "Installers" },
+                       new UserGroups { UserGroupId = 2, GroupName = "Painters" });
+                Invoke(screen, "Groups_Load", screen, EventArgs.Empty);
+
+                var groups = Field<GridView>(screen, "viewGroups");
+                int Row(int id) => Enumerable.Range(0, groups.RowCount).Single(r => ((jalvoTec.BusinessObjects.EMUserGroup)groups.GetRow(r)).ID == id);
+                Run(() => groups.FocusedRowHandle = Row(1));
+                Run(() => groups.SetRowCellValue(Row(1), groups.Columns["Name"], "Painters"));
+                Answer = "Yes";
+                try { Run(() => groups.FocusedRowHandle = Row(2)); } finally { Answer = null; }
+
+                Assert.Contains(Messages, m => m.Contains("already exists"));
+                Assert.Equal(Row(1), groups.FocusedRowHandle);
+            }
+        }
     }
 }

@@ -163,14 +163,10 @@ namespace evneNix.Users
                 : string.Format("Users ({0} member{1} of {2})", members, Plural(members), _users.Count);
         }
 
-        /// <summary>Warns the user, then rethrows.</summary>
+        /// <summary>Warns the user.</summary>
         private void ShowWarning(Exception ex)
         {
-            // The exception is rethrown after the message box, so callers' code after the call
-            // does not run. In async void handlers the exception reaches the synchronization
-            // context.
             XtraMessageBox.Show(ex.Message, Caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            throw ex;
         }
 
         /// <summary>Shows a flyout just under its button, clamped to this control's bounds.</summary>
@@ -550,8 +546,6 @@ namespace evneNix.Users
             }
             catch (Exception ex)
             {
-                // ShowWarning rethrows, so the return after it is not reached. The exception
-                // leaves this method after the finally block resets _saving.
                 ShowWarning(ex);
                 return false;
             }
