@@ -26,7 +26,7 @@ namespace evneNix.Tests
                     Field<TextEdit>(screen, "txtNewGroupName").Text = name;
                     Field<ComboBoxEdit>(screen, "cboNewGroupLevel").SelectedItem = "Tier 1";
                     if (name == "Printers") Invoke(screen, "btnApplyNewGroup_Click", screen, EventArgs.Empty);
-                    else Assert.Throws<InvalidOperationException>(() => Invoke(screen, "btnApplyNewGroup_Click", screen, EventArgs.Empty));
+                    else { Invoke(screen, "btnApplyNewGroup_Click", screen, EventArgs.Empty); Assert.Contains(Messages, m => m.Contains("already exists")); }
                 }
 
                 using (var context = db.Context())

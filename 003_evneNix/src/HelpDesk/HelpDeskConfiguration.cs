@@ -296,7 +296,6 @@ namespace evneNix.HelpDesk
         private void ShowWarning(Exception ex)
         {
             XtraMessageBox.Show(ex.Message, Caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            throw ex;
         }
     
         // ------------------------------------------------------------------
