@@ -20,6 +20,8 @@ namespace evneNix
 	public class ZipCodes : UserControl
 	{
 		private jalvoTec.EMDataContext dbContext;
+		// One load at a time on dbContext: a later state selection or search waits for the earlier one.
+		private readonly System.Threading.SemaphoreSlim dbLock = new System.Threading.SemaphoreSlim(1, 1);
 		private BindingList<jalvoTec.ZipCodes> displayList;
 		private System.ComponentModel.IContainer components;
 
@@ -787,8 +789,10 @@ namespace evneNix
 
 			// Load them up
 			displayList.Clear();
+			await dbLock.WaitAsync();
 			GridView1.ShowLoadingPanel();
-			List<jalvoTec.ZipCodes> properlist = await dbContext.ZipCodes.Where(x => selectedStates.Contains(x.State)).ToListAsync();
+			List<jalvoTec.ZipCodes> properlist;
+			try { properlist = await dbContext.ZipCodes.Where(x => selectedStates.Contains(x.State)).ToListAsync(); } finally { dbLock.Release(); }
 			ShowGridData(properlist);
 			GridView1.HideLoadingPanel();
 		}
@@ -803,6 +807,7 @@ namespace evneNix
 		{
 			if (e.KeyCode == Keys.Return)
 			{
+				await dbLock.WaitAsync();
 				GridView1.ShowLoadingPanel();
 
 				// Deselect State Rows
@@ -813,7 +818,8 @@ namespace evneNix
 
 				// Get Data
 				jalvoTec.Repositories.EMZipCodeRepository zipCodeRepo = new jalvoTec.Repositories.EMZipCodeRepository(dbContext);
-				List<jalvoTec.ZipCodes> properlist = await zipCodeRepo.FindZipCodesByStringAsync(TextEdit1.Text);
+				List<jalvoTec.ZipCodes> properlist;
+				try { properlist = await zipCodeRepo.FindZipCodesByStringAsync(TextEdit1.Text); } finally { dbLock.Release(); }
 				ShowGridData(properlist);
 				GridView1.HideLoadingPanel();
 				SearchControl1.Text = (sender as DevExpress.XtraEditors.TextEdit).Text;
