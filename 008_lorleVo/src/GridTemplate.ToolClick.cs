@@ -35,7 +35,7 @@ namespace lorleVo
             else if (e.Tool.Key == "btnMultiColumnSorting")
             {
                 var a = (Infragistics.Win.UltraWinToolbars.StateButtonTool)e.Tool;
-                if (a.Checked == false)
+                if (a.Checked)
                 {
                     grid.DisplayLayout.Override.HeaderClickAction = HeaderClickAction.SortMulti;
                 }
