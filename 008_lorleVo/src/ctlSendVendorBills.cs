@@ -354,15 +354,15 @@ namespace lorleVo
                 // Update QB Vendor box.
                 var bill = new QBPIntegration.Bill(true);
                 // FullCheckForBills is set by the two ribbon buttons right before this call. When
-                // it is true the date-based update runs, and when it is false the "All" update
+                // it is true the "All" update runs, and when it is false the date-based update
                 // runs.
                 if (FullCheckForBills)
                 {
-                    paidCount = await bill.UpdatePaidBillsForDateAsync(CorpDivID);
+                    paidCount = await bill.UpdatePaidBillsAllAsync(CorpDivID);
                 }
                 else
                 {
-                    paidCount = await bill.UpdatePaidBillsAllAsync(CorpDivID);
+                    paidCount = await bill.UpdatePaidBillsForDateAsync(CorpDivID);
                 }
 
                 XtraMessageBox.Show($"Check Complete.\n\n{paidCount} Payments in QuickBooks were added to e-manage.", "Check Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
