@@ -840,9 +840,9 @@ namespace mirevik
             else if (e.Tool.Key == "btnMultiColumnSorting")
             {
                 var obj_Multi = (StateButtonTool)e.Tool;
-                // When the button is unchecked, header clicks add to a multi-column sort. When it
-                // is checked, a header click sorts by that column alone.
-                if (!(obj_Multi.Checked))
+                // When the button is checked, header clicks add to a multi-column sort. When it
+                // is unchecked, a header click sorts by that column alone.
+                if (obj_Multi.Checked)
                 {
                     grid.DisplayLayout.Override.HeaderClickAction = HeaderClickAction.SortMulti;
                 }

@@ -386,4 +386,15 @@ public class RestoredLogicTests : IDisposable
             Assert.All(items, i => Assert.IsType<mirevik.DragRecordType>(i.DataValue));
         }
     }
+
+    [Fact]
+    public void Checking_multi_column_sorting_lets_header_clicks_sort_by_several_columns()
+    {
+        var grid = new GridTemplate(null, "", DragRecordType.None);
+        var toolbars = ScreenRunner.Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(grid, "UltraToolbarsManager1");
+        var button = (Infragistics.Win.UltraWinToolbars.StateButtonTool)toolbars.Tools["btnMultiColumnSorting"];
+        button.Checked = true;
+        ScreenRunner.Invoke(grid, "UltraToolbarsManager1_ToolClick", toolbars, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(button, null));
+        Assert.Equal(Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti, grid.grid.DisplayLayout.Override.HeaderClickAction);
+    }
 }
