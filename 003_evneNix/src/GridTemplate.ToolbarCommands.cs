@@ -44,7 +44,7 @@ namespace evneNix
 			{
 				StateButtonTool _switchTool = (StateButtonTool)e.Tool;
 				
-				if (_switchTool.Checked == false)
+				if (_switchTool.Checked)
 				{
 					grid.DisplayLayout.Override.HeaderClickAction = HeaderClickAction.SortMulti;
 				}
