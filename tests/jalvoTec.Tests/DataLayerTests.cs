@@ -353,6 +353,16 @@ public class RepositoryTests
             Globals.LoggedInUser = saved;
         }
     }
+
+    [Fact]
+    public void A_new_contact_gets_a_stored_web_password_not_made_of_its_id_and_last_name()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        var added = new EMContactRepository(context).Add(new EMContact { Company = new EMCompany { ID = 4 }, Name = "Ada Lovelace", FirstName = "Ada", LastName = "Lovelace", Type = "Customer" });
+
+        Assert.Equal(context.Contacts.Single().WebPassword, added.WebPassword);
+        Assert.NotEqual($"{added.ID}Lovelace", added.WebPassword);
+    }
 }
 
 public class ConnectionProfileTests

@@ -75,12 +75,15 @@ namespace jalvoTec.Repositories
             dbContact.AcceptsSms = 0;
             dbContact.WebDisclaimer = 0;
             dbContact.OfdadeliveryContact = 0;
+            byte[] webPassword = new byte[9];
+            using (var rng = System.Security.Cryptography.RandomNumberGenerator.Create()) rng.GetBytes(webPassword);
+            dbContact.WebPassword = Convert.ToBase64String(webPassword);
             _context.Contacts.Add(dbContact);
             _context.SaveChanges();
             entity.ID = dbContact.ContactId;
             entity.CreateDate = dbContact.Createdate;
             entity.Status = dbContact.ContactStatus;
-            entity.WebPassword = $"{dbContact.ContactId}{dbContact.LastName?.Trim()}";
+            entity.WebPassword = dbContact.WebPassword;
             return entity;
         }
 
