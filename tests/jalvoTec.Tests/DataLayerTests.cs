@@ -363,6 +363,21 @@ public class RepositoryTests
         Assert.Equal(context.Contacts.Single().WebPassword, added.WebPassword);
         Assert.NotEqual($"{added.ID}Lovelace", added.WebPassword);
     }
+
+    [Fact]
+    public void A_campaign_is_read_with_its_categorys_id()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var seed = TestDb.Open(db))
+        {
+            seed.Add(new MarketingCampaignCategories { MarketingCampaignCategoryId = 5, CategoryName = "Shows", Userid = 7 });
+            seed.Add(new MarketingCampaigns { MarketingCampaignId = 9, MarketingCampaignName = "Expo", MarketingCampaignCategoryId = 5 });
+            seed.SaveChanges();
+        }
+        using var context = TestDb.Open(db);
+
+        Assert.Equal(5, new EMMarketingCampaignRepository(context).Get(9).Category.ID);
+    }
 }
 
 public class ConnectionProfileTests

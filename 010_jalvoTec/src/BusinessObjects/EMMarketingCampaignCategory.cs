@@ -14,7 +14,7 @@ namespace jalvoTec.BusinessObjects
 
         #region Conversion Methods
         /// <summary>
-        /// Throws on null input. ID is never copied, so the result keeps the default ID.
+        /// Throws on null input.
         /// </summary>
         public static EMMarketingCampaignCategory ConvertBaseProperties(MarketingCampaignCategories input)
         {
@@ -24,6 +24,7 @@ namespace jalvoTec.BusinessObjects
             }
 
             EMMarketingCampaignCategory output = new EMMarketingCampaignCategory();
+            output.ID = input.MarketingCampaignCategoryId;
             output.Name = input.CategoryName;
             output.CreateDate = input.CreateDate;
 
