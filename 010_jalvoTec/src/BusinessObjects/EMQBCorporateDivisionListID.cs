@@ -22,7 +22,7 @@ namespace jalvoTec.BusinessObjects
 
         public static EMQBCorporateDivisionListID ConvertBaseProperties(QbcorporateDivisionListId input)
         {
-            // Only the columns listed here are copied. IsVendor keeps its default of 0.
+            // Only the columns listed here are copied. A null IsVendor reads as 0.
             EMQBCorporateDivisionListID returnValue = new()
             {
                 CompanyQBListID = input.CompanyQblistId,
@@ -30,6 +30,7 @@ namespace jalvoTec.BusinessObjects
                 QBListID = input.QblistId,
                 QBListIDQBO = input.QblistIdqbo,
                 CorporateDivisionID = input.CorporateDivisionId == null ? 0 : (int)input.CorporateDivisionId,
+                IsVendor = input.IsVendor ?? 0,
                 CreateDate = input.CreateDate == null ? DateTime.Now : (DateTime)input.CreateDate,
             };
             return returnValue;
