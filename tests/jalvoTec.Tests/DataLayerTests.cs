@@ -378,6 +378,22 @@ public class RepositoryTests
 
         Assert.Equal(5, new EMMarketingCampaignRepository(context).Get(9).Category.ID);
     }
+
+    [Fact]
+    public void A_help_desk_incident_is_read_with_its_id()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var seed = TestDb.Open(db))
+        {
+            seed.Add(new Users { UserId = 7, FullName = "Pat Lee", UserName = "pat", Password = "x", UserType = "User" });
+            seed.Add(new Companies { CompanyId = 4, CompanyName = "Acme" });
+            seed.Add(new HelpDeskIncidents { HelpDeskIncidentId = 12, UserId = 7, CompanyId = 4, IncidentStatus = "Open" });
+            seed.SaveChanges();
+        }
+        using var context = TestDb.Open(db);
+
+        Assert.Equal(12, new EMSupportIncidentRepository(context).Get(12).ID);
+    }
 }
 
 public class ConnectionProfileTests

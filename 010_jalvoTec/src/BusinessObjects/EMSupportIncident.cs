@@ -51,12 +51,10 @@ namespace jalvoTec.BusinessObjects
             Documents = new List<EMDocument>();
         }
 
-        /// <summary>
-        /// The incident's ID is not mapped here and stays 0.
-        /// </summary>
         public static EMSupportIncident ConvertBaseProperties(HelpDeskIncidents input)
         {
             EMSupportIncident returnIncident = new EMSupportIncident();
+            returnIncident.ID = input.HelpDeskIncidentId;
             returnIncident.Type = input.IncidentType;
             returnIncident.Level = input.IncidentLevel;
             returnIncident.Status = input.IncidentStatus;
