@@ -353,6 +353,47 @@ public class RepositoryTests
             Globals.LoggedInUser = saved;
         }
     }
+
+    [Fact]
+    public void A_new_contact_gets_a_stored_web_password_not_made_of_its_id_and_last_name()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        var added = new EMContactRepository(context).Add(new EMContact { Company = new EMCompany { ID = 4 }, Name = "Ada Lovelace", FirstName = "Ada", LastName = "Lovelace", Type = "Customer" });
+
+        Assert.Equal(context.Contacts.Single().WebPassword, added.WebPassword);
+        Assert.NotEqual($"{added.ID}Lovelace", added.WebPassword);
+    }
+
+    [Fact]
+    public void A_campaign_is_read_with_its_categorys_id()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var seed = TestDb.Open(db))
+        {
+            seed.Add(new MarketingCampaignCategories { MarketingCampaignCategoryId = 5, CategoryName = "Shows", Userid = 7 });
+            seed.Add(new MarketingCampaigns { MarketingCampaignId = 9, MarketingCampaignName = "Expo", MarketingCampaignCategoryId = 5 });
+            seed.SaveChanges();
+        }
+        using var context = TestDb.Open(db);
+
+        Assert.Equal(5, new EMMarketingCampaignRepository(context).Get(9).Category.ID);
+    }
+
+    [Fact]
+    public void A_help_desk_incident_is_read_with_its_id()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var seed = TestDb.Open(db))
+        {
+            seed.Add(new Users { UserId = 7, FullName = "Pat Lee", UserName = "pat", Password = "x", UserType = "User" });
+            seed.Add(new Companies { CompanyId = 4, CompanyName = "Acme" });
+            seed.Add(new HelpDeskIncidents { HelpDeskIncidentId = 12, UserId = 7, CompanyId = 4, IncidentStatus = "Open" });
+            seed.SaveChanges();
+        }
+        using var context = TestDb.Open(db);
+
+        Assert.Equal(12, new EMSupportIncidentRepository(context).Get(12).ID);
+    }
 }
 
 public class ConnectionProfileTests
