@@ -271,9 +271,13 @@ namespace jalvoTec.BusinessObjects
 
                 foreach (ProjectBom bom in input.BOMs)
                 {
+                    ProjectPhases sourcePhase = bom.ParentPhase;
+                    ProjectOptions sourceOption = bom.ParentOption;
                     bom.ParentPhase = output;
                     bom.ParentOption = input.ParentOption;
                     output.BOMs.Add(EMBillOfMaterials.DuplicateBOM(bom));
+                    bom.ParentPhase = sourcePhase;
+                    bom.ParentOption = sourceOption;
                 }
             }
 
