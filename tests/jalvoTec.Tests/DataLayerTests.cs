@@ -353,6 +353,31 @@ public class RepositoryTests
             Globals.LoggedInUser = saved;
         }
     }
+
+    [Fact]
+    public void An_option_duplicated_from_tracked_rows_leaves_its_phase_and_list_on_the_source()
+    {
+        var saved = Globals.LoggedInUser;
+        Globals.LoggedInUser = new EMUser { ID = 7 };
+        try
+        {
+            using var context = TestDb.Open(Guid.NewGuid().ToString());
+            context.Add(new ProjectOptions { ProjectOptionId = 5, ProjectId = 3, Phases = new List<ProjectPhases> {
+                new ProjectPhases { ProjectPhaseId = 6, ProjectId = 3, BOMs = new List<ProjectBom> { new ProjectBom { ProjectBomid = 8, ProjectId = 3, ProjectOptionId = 5 } } } } });
+            context.SaveChanges();
+
+            context.Add(EMOption.DuplicateOption(context.ProjectOptions.Include(o => o.Phases).ThenInclude(p => p.BOMs).Single()));
+            context.SaveChanges();
+
+            ProjectBom list = context.ProjectBom.Find(8);
+            Assert.Equal((5, 6, 5), (context.ProjectPhases.Find(6).ProjectOptionId, list.ProjectPhaseId, list.ProjectOptionId));
+            Assert.Equal(2, context.ProjectPhases.Count());
+        }
+        finally
+        {
+            Globals.LoggedInUser = saved;
+        }
+    }
 }
 
 public class ConnectionProfileTests

@@ -225,10 +225,12 @@ namespace jalvoTec.BusinessObjects
                 }
                 foreach (ProjectPhases phase in input.Phases)
                 {
-                    // Each source phase is pointed at the new option before duplication; this
-                    // changes the input's phases too.
+                    // Each source phase is pointed at the new option only while it is duplicated,
+                    // so the input's phases keep their own option.
+                    ProjectOptions sourceOption = phase.ParentOption;
                     phase.ParentOption = props;
                     props.Phases.Add(EMPhase.DuplicatePhase(phase));
+                    phase.ParentOption = sourceOption;
                 }
             }
 
