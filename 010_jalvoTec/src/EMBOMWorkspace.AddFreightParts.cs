@@ -44,7 +44,7 @@ namespace jalvoTec
             // Totals leave out the freight parts themselves so that freight does not count toward
             // its own cap or base.
             var vendorTotals = Parts
-                .Where(p => !freightPartIds.Contains(p.ID))
+                .Where(p => !freightPartIds.Contains(p.MasterPartID))
                 .GroupBy(p => p.VendorID)
                 .ToDictionary(
                     g => g.Key,
