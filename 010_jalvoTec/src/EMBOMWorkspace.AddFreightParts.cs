@@ -79,11 +79,13 @@ namespace jalvoTec
 
                 foreach (var freightPartInfo in freightPartInfos)
                 {
-                    // A vendor that already has parts in the BOM only has those parts registered
-                    // for recalculation, and no new freight part is added for it.
+                    // A vendor that already has its freight part on this option only has that part
+                    // registered for recalculation, and no new freight part is added for it.
                     var partsMatchingFreightPartVendor =
                         Parts
-                        .Where(p => p.VendorID ==
+                        .Where(p => p.OptionID == optionId &&
+                                    p.FreightPartID == freightPartInfo.FreightPartID &&
+                                    p.VendorID ==
                                     freightPartInfo.FreightPart.VendorID)
                         .ToList();
 

@@ -109,6 +109,32 @@ public class BomOrderJobTests : IDisposable
     }
 
     [Fact]
+    public void Parts_of_a_vendor_that_charges_freight_get_one_freight_line_on_their_own_total()
+    {
+        // The desk's vendor charges 5% of list as freight, through its freight part 21 on auto-part phase 4.
+        using (var db = new EMDataContext())
+        {
+            db.AddRange(new Companies { CompanyId = 30, CompanyName = "Desk Maker", ChargesFreight = 1, FreightPartId = 21, ChangeVendor = 0, AutoPartPhaseId = 4, CalcFreightPerc = 5 },
+                        new Parts { PartId = 21, MfgpartNum = "FRT", PartNumber = "FRT", Description = "Freight", List = 1, Cost = 1, CompanyId = 30, UserId = 1, CreateDate = DateTime.Today },
+                        new AutoPartPhases { AutoPartPhaseID = 4, PhaseName = "Freight", CreateDate = DateTime.Today });
+            db.Parts.Find(20).CompanyId = 30;
+            db.SaveChanges();
+        }
+        ctlBOMParts parts = OpenNewBOMParts();
+        ScreenRunner.Field<TextEdit>(parts, "txtQty").EditValue = 3m;
+
+        AddSearchedDesk(parts);
+        AddSearchedDesk(parts);
+
+        using (var db = new EMDataContext())
+        {
+            Assert.Equal(new[] { 3.0, 3.0 }, db.ProjectBomitems.Where(i => i.PartId == 20).Select(i => i.Qty2));
+            ProjectBomitems freight = db.ProjectBomitems.Single(i => i.PartId == 21);
+            Assert.Equal((21, 150.0), (freight.FreightPartId ?? 0, freight.Qty2));
+        }
+    }
+
+    [Fact]
     public void A_parts_category_cleared_on_the_new_BOM_tab_is_saved_with_the_line()
     {
         ctlBOMParts parts = OpenNewBOMParts();
