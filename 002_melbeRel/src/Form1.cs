@@ -439,6 +439,7 @@ namespace melbeRel
                     KillProcesses();
                     var timer2 = new System.Timers.Timer(10000);
                     timer2.Elapsed += HandleTimerMove;
+                    timer2.SynchronizingObject = this;
                     timer2.Enabled = true;
                     timer2.Start();
                 }

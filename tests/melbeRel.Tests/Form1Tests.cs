@@ -107,6 +107,30 @@ public sealed class Form1Tests : IDisposable
         Assert.False(emanage.HasExited);
     }
 
+    [Fact]
+    public void UpdateMovesTheFilesOnTheFormsThread()
+    {
+        Directory.CreateDirectory(Path.Combine(root, "config", "emanage", "LiveUpdate"));
+        bool onFormsThread = false;
+        using (var closer = new Timer { Interval = 200 })
+        {
+            closer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { messages++; onFormsThread = !box.InvokeRequired; box.Close(); }
+            };
+            // Ten seconds after the click the files are moved, and the copy's error is the first message.
+            // A process of the machine that ends while the names are read stops the move: click again.
+            for (int i = 0; messages == 0 && i < 3; i++)
+            {
+                var form = ClickUpdate();
+                closer.Start();
+                for (var until = DateTime.Now.AddSeconds(12); messages == 0 && DateTime.Now < until; System.Threading.Thread.Sleep(50)) Application.DoEvents();
+                form.Dispose();
+            }
+        }
+        Assert.True(onFormsThread);
+    }
+
     public void Dispose()
     {
         foreach (var p in started.Where(p => !p.HasExited)) p.Kill();
