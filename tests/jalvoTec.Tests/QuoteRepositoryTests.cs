@@ -53,4 +53,44 @@ public class QuoteRepositoryTests
             await new EMQuoteRepository(context).DeleteQuoteAsync(new EMQuote { ID = 1 });
         AssertSecondQuoteKept(db);
     }
+
+    [Fact]
+    public async Task A_new_option_added_to_a_quote_links_its_quote_phase_and_quote_BOM_to_its_new_phase_and_BOM()
+    {
+        string db = Guid.NewGuid().ToString();
+        var option = new ProjectOptions { ProjectId = 3, OptionName = "New Option", UserId = 7, PricingType = "Discount From List", CreateDate = DateTime.Now,
+            Phases = new List<ProjectPhases>(), QuoteOptions = new List<ProjectQuoteOptions>(), QuotePhases = new List<ProjectQuotePhases>(), QuoteBOMs = new List<ProjectQuoteBom>() };
+        var phase = new ProjectPhases { ProjectId = 3, UserId = 7, PhaseName = "New Phase", PhaseUom = "", BOMs = new List<ProjectBom>() };
+        phase.BOMs.Add(new ProjectBom { Bomname = "New BOM", ProjectId = 3, UserId = 7, ParentOption = option, ParentPhase = phase });
+        option.Phases.Add(phase);
+        using (var context = TestDb.Open(db))
+            await new EMOptionRepository(context).AddFromBOMAsync(option, 1);
+
+        using (var context = TestDb.Open(db))
+        {
+            var (savedPhase, bom) = (Assert.Single(context.ProjectPhases.ToList()), Assert.Single(context.ProjectBom.ToList()));
+            var quotePhase = Assert.Single(context.ProjectQuotePhases.ToList());
+            var quoteBom = Assert.Single(context.ProjectQuoteBom.ToList());
+            Assert.Equal((1, savedPhase.ProjectOptionId, savedPhase.ProjectPhaseId), (quotePhase.ProjectQuoteId, quotePhase.ProjectOptionId, quotePhase.ProjectPhaseId));
+            Assert.Equal((1, bom.ProjectOptionId, bom.ProjectPhaseId, bom.ProjectBomid), (quoteBom.ProjectQuoteId, quoteBom.ProjectOptionId, quoteBom.ProjectPhaseId, quoteBom.ProjectBomid));
+        }
+    }
+
+    [Fact]
+    public async Task A_new_phase_added_to_a_quote_links_its_quote_BOM_to_its_option_and_new_BOM()
+    {
+        string db = Guid.NewGuid().ToString();
+        var phase = new ProjectPhases { ProjectId = 3, UserId = 7, PhaseName = "New Phase", PhaseUom = "", ProjectOptionId = 5,
+            BOMs = new List<ProjectBom>(), QuotePhases = new List<ProjectQuotePhases>(), QuoteBOMs = new List<ProjectQuoteBom>() };
+        phase.BOMs.Add(new ProjectBom { Bomname = "New BOM", ProjectId = 3, UserId = 7, ProjectOptionId = 5 });
+        using (var context = TestDb.Open(db))
+            await new EMPhaseRepository(context).AddFromBOMAsync(phase, 1, true);
+
+        using (var context = TestDb.Open(db))
+        {
+            var bom = Assert.Single(context.ProjectBom.ToList());
+            var quoteBom = Assert.Single(context.ProjectQuoteBom.ToList());
+            Assert.Equal((1, 5, bom.ProjectPhaseId, bom.ProjectBomid), (quoteBom.ProjectQuoteId, quoteBom.ProjectOptionId, quoteBom.ProjectPhaseId, quoteBom.ProjectBomid));
+        }
+    }
 }

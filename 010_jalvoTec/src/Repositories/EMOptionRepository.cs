@@ -73,8 +73,9 @@ namespace jalvoTec.Repositories
             }
 
             // The quote rows are attached to the option's own collections, so they are inserted in
-            // the same save as the option and pick up its generated ID. A quoteId of zero or less
-            // saves the option alone.
+            // the same save as the option and pick up its generated ID; the phase and BOM are
+            // linked by reference for the same reason. A quoteId of zero or less saves the option
+            // alone.
             if( quoteId > 0 )
             {
                 //create the option in a quote (the option must have an id after being saved)
@@ -95,7 +96,7 @@ namespace jalvoTec.Repositories
                 {
                     ProjectQuotePhases qphs = new ProjectQuotePhases()
                     {
-                        ProjectPhaseId = phs.ProjectPhaseId,
+                        ProjectPhase = phs,
                         PhaseSort = 0,
                         ProjectQuoteId = quoteId
                     };
@@ -109,9 +110,9 @@ namespace jalvoTec.Repositories
                     {
                         ProjectQuoteBom qbomq = new ProjectQuoteBom()
                         {
-                            ProjectBomid = qbom.ProjectBomid,
+                            Bom = qbom,
                             ProjectQuoteId = quoteId,
-                            ProjectPhaseId = phs.ProjectPhaseId,
+                            ProjectPhase = phs,
                             Bomsort = 0
                         };
                         entity.QuoteBOMs.Add( qbomq );

@@ -300,7 +300,8 @@ namespace jalvoTec.Repositories
 				{
 					var quoteBom = new ProjectQuoteBom
 					{
-						ProjectBomid = bom.ProjectBomid,
+						Bom = bom,
+						ProjectOptionId = entity.ProjectOptionId,
 						ProjectQuoteId = quoteId,
 						ProjectPhaseId = entity.ProjectPhaseId,
 						Bomsort = 0
@@ -349,7 +350,8 @@ namespace jalvoTec.Repositories
 					{
 						var quoteBom = new ProjectQuoteBom
 						{
-							ProjectBomid = bom.ProjectBomid,
+							Bom = bom,
+							ProjectOptionId = phase.ProjectOptionId,
 							ProjectQuoteId = quoteId,
 							ProjectPhaseId = phase.ProjectPhaseId,
 							Bomsort = 0
