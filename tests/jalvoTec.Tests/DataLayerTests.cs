@@ -209,6 +209,17 @@ public class RepositoryTests
     }
 
     [Fact]
+    public void A_document_added_to_a_support_incident_is_saved_with_the_incidents_documents()
+    {
+        using var context = TestDb.Open(Guid.NewGuid().ToString());
+        EMDocument added = new EMDocumentRepository(context).Add(new EMDocument { ParentObject = new EMSupportIncident { ID = 9 }, Name = "Screenshot",
+            OriginalFileName = "error.png", FileExtension = ".png", Document = new byte[] { 1 }, CreatedBy = new EMUser { ID = 7, FullName = "Ann Lee" } });
+
+        var row = Assert.Single(context.HelpDeskIncidentDocuments.ToList());
+        Assert.Equal((9, "Screenshot", "Ann Lee", row.HelpDeskIncidentDocumentId), (row.HelpDeskIncidentId, row.DocumentName, row.CreatedBy, added.ID));
+    }
+
+    [Fact]
     public async Task Deleting_a_selected_top_level_order_line_removes_it_with_its_child_lines()
     {
         var saved = Globals.LoggedInUser;

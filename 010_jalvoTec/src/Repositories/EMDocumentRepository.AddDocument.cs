@@ -35,8 +35,10 @@ namespace jalvoTec.Repositories
 
             dynamic document = EMDocument.ConvertBaseProperties(entity);
 
-            // The parent's type name after its last "M" selects the matching document set and key.
-            dynamic objectType = entity.ParentObject.GetType().ToString().Substring(entity.ParentObject.GetType().ToString().LastIndexOf("M") + 1);
+            // The parent's type name after its last "M" selects the matching document set and key;
+            // support incidents and serviceable items keep theirs under HelpDeskIncident and Equipment.
+            dynamic objectType = entity.ParentObject.GetType().ToString().Substring(entity.ParentObject.GetType().ToString().LastIndexOf("M") + 1)
+                .Replace("SupportIncident", "HelpDeskIncident").Replace("ServiceableItem", "Equipment");
 
             // The parent's ID goes into the property named from its type, e.g. "Project" gives
             // "ProjectId"; if no such property exists, GetProperty returns null and the call
