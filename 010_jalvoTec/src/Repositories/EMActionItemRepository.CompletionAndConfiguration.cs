@@ -378,23 +378,23 @@ WHERE [DropDownListItems].[DropDownListID] = 5
                             ID = reader.GetInt32(0),
                             Name = SafeString(reader, 1),
                             Description = SafeString(reader, 2),
-                            Priority = SafeInt(reader, 3) ?? 0,
+                            Priority = reader.IsDBNull(3) ? 0 : reader.GetDouble(3),
                             InUse = SafeInt(reader, 4) == 1,
                             AllUsers = SafeInt(reader, 5) == 1,
                             IsMultiple = SafeInt(reader, 6) == 1,
-                            IsWindow = SafeInt(reader, 7) == 1,
+                            Window = SafeString(reader, 7).Trim(),
                             NumberWindowsToCreate = SafeInt(reader, 8) ?? 0,
                             IsMilestone = SafeInt(reader, 9) == 1,
                             StatusId = SafeInt(reader, 10) ?? 0,
                             StatusName = SafeString(reader, 11).Trim(),
-                            CheckoutProjectStatusId = SafeInt(reader, 12),
-                            CheckoutOrderStatusId = SafeInt(reader, 13),
+                            ProjectCheckOutStatus = SafeString(reader, 12).Trim(),
+                            OrderCheckOutStatus = SafeString(reader, 13).Trim(),
                             RequireOrderChoice = SafeInt(reader, 14) == 1,
-                            OrderStatusId = SafeInt(reader, 15),
+                            OrderStatus = SafeString(reader, 15).Trim(),
                             Alert = SafeInt(reader, 16) == 1,
                             EmailUponCompletion = SafeInt(reader, 17) == 1,
-                            IsCommissionable = SafeInt(reader, 18) == 1,
-                            CommissionThreshold = (int?)SafeDecimal(reader, 19),
+                            Commissionable = SafeInt(reader, 18) == 1,
+                            CommissionThreshold = SafeInt(reader, 19),
                             ShowVendorPaymentDetails = SafeInt(reader, 20) == 1,
                             DoNotAllowIfCreditHold = SafeInt(reader, 21) == 1
                         });
@@ -1125,10 +1125,10 @@ UPDATE DropDownListItems SET DropDownListItemText = {name} WHERE DropDownListIte
         private static string SafeString(IDataRecord r, int ord) => r.IsDBNull(ord) ? string.Empty : r.GetString(ord);
 
         /// <summary>
-        /// These read the column with its exact type. A column of another type, such as a smallint
-        /// read as int, throws.
+        /// SafeInt takes any whole-number or bit column (the flags are smallint); the others read
+        /// the column with its exact type, and a column of another type throws.
         /// </summary>
-        private static int? SafeInt(IDataRecord r, int ord) => r.IsDBNull(ord) ? (int?)null : r.GetInt32(ord);
+        private static int? SafeInt(IDataRecord r, int ord) => r.IsDBNull(ord) ? (int?)null : Convert.ToInt32(r.GetValue(ord));
 
         private static decimal? SafeDecimal(IDataRecord r, int ord) => r.IsDBNull(ord) ? (decimal?)null : r.GetDecimal(ord);
 
