@@ -419,6 +419,107 @@ public class RepositoryTests
             Globals.LoggedInUser = saved;
         }
     }
+
+    [Fact]
+    public async Task Moving_part_of_a_lines_quantity_to_a_new_order_keeps_the_rest_on_the_original_order()
+    {
+        var saved = Globals.LoggedInUser;
+        Globals.LoggedInUser = new EMUser { ID = 7 };
+        try
+        {
+            string db = Guid.NewGuid().ToString();
+            using (var context = TestDb.Open(db))
+            {
+                context.Add(new Users { UserId = 7, FullName = "Pat Lee" });
+                context.Add(new Projects { ProjectId = 3, CompanyId = 2, JobNumber = "3" });
+                context.Add(new ProjectOrderEntry { ProjectOrderId = 10, ProjectId = 3, Name = "Main" });
+                context.Add(new ProjectOrderItems { ProjectOrderLineItemId = 40, ProjectId = 3, ProjectOrderId = 10, PartNumber = "DESK-1", Qty = 10, PriceEach = 50m, LineTotal = 500m, BookingCredit = 500m });
+                context.SaveChanges();
+            }
+            // The order entry's item grid gives the line's own ID with its Move Qty, 4 of 10.
+            jalvoTec.BusinessObjects.EMOrder moved;
+            using (var context = TestDb.Open(db))
+                moved = await new EMOrderRepository(context).MoveToNewOrderAsync(
+                    new jalvoTec.BusinessObjects.EMOrder { ID = 10, ProjectID = 3, Name = "Main", BillTo = new EMCompany { ID = 2 } },
+                    new HashSet<int>(), new Dictionary<int, decimal> { [40] = 4m });
+            using (var context = TestDb.Open(db))
+            {
+                var lines = context.ProjectOrderItems.OrderBy(i => i.ProjectOrderLineItemId).ToList();
+                Assert.Equal(new[] { (10, 6.0, 300m), (moved.ID, 4.0, 200m) },
+                    lines.Select(i => (i.ProjectOrderId ?? 0, i.Qty, i.LineTotal ?? 0)));
+            }
+        }
+        finally
+        {
+            Globals.LoggedInUser = saved;
+        }
+    }
+
+    [Fact]
+    public async Task Refreshing_a_US_projects_taxes_taxes_the_parts_its_state_taxes()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var context = TestDb.Open(db))
+        {
+            context.Add(new ProjectOptions { ProjectOptionId = 5, ProjectId = 3 });
+            context.Add(new ProjectPhases { ProjectPhaseId = 6, ProjectId = 3, ProjectOptionId = 5 });
+            context.Add(new ProjectBom { ProjectBomid = 8, ProjectId = 3, ProjectOptionId = 5, ProjectPhaseId = 6 });
+            context.Add(new ProjectBomitems { BomitemId = 9, ProjectBomid = 8, ProjectPhaseId = 6, ProjectOptionId = 5, PartNumber = "DESK-1", PartsCategory = "Desks", TaxedTotal = 100m });
+            context.Add(new jalvoTec.Models.TaxableByCategoryAndState { State = "TX", PartsCategory = "Desks", Taxable = 1 });
+            context.SaveChanges();
+        }
+        using (var context = TestDb.Open(db))
+            await new EMPartRepository(context).UpdateAllItemTaxRatesForProjectAsync(3, 0.08m, false, "TX", "Markup", null, 4, true);
+        using (var context = TestDb.Open(db))
+        {
+            var part = context.ProjectBomitems.Single();
+            Assert.Equal((0.08, 8m), (Math.Round(part.TaxRate, 4), Math.Round(part.Tax ?? 0, 2)));
+        }
+    }
+
+    [Fact]
+    public async Task An_acknowledged_line_received_in_part_is_installed_once_though_the_ack_lists_it_twice()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var context = TestDb.Open(db))
+        {
+            context.Add(new DropDownLists { DropDownListId = 1, DropDownListText = "Parts Categories" });
+            context.Add(new DropDownListItems { DropDownListItemId = 2, DropDownListId = 1, DropDownListItemText = "Desks" });
+            context.Add(new CorporateDivisionDropDown { CorporateDivisionDropDownId = 4, DropDownListItemId = 2, CorporateDivisionId = 3, Active = 1, IsReceivable = 1 });
+            context.Add(new ProjectPurchaseOrders { Poid = 20, ProjectId = 1, VendorId = 6 });
+            context.Add(new ProjectPurchaseOrderItems { ProjectPoitemId = 30, Poid = 20, ProjectId = 1, PartNumber = "DESK-1", PartsCategory = "Desks" });
+            // Ack 5 gives the line 10 twice; 4 of them were received into bin A.
+            context.AddRange(new ProjectPoitemsAckQty { PoackItemId = 50, ProjectPoitemId = 30, ProjectPoacknowledgementId = 5, AcknowledgedQty = 10 },
+                             new ProjectPoitemsAckQty { PoackItemId = 51, ProjectPoitemId = 30, ProjectPoacknowledgementId = 5, AcknowledgedQty = 10 });
+            context.Add(new ProjectPurchaseOrderItemsAckQtyReceived { PoackItemRecId = 60, PoackItemId = 50, ProjectPoacknowledgementId = 5, ProjectPoitemId = 30, ReceivedQty = 4, BinLocation = "A" });
+            context.SaveChanges();
+        }
+        using (var context = TestDb.Open(db))
+            await new EMProjectInstallationRepository(context).PopulatePartsForInstallationFromAckAsync(5, 3, 70);
+        using (var context = TestDb.Open(db))
+        {
+            var parts = context.ImplementationParts.OrderBy(p => p.ImpPOItemID).ToList();
+            Assert.Equal(new[] { ("A", 4m), ((string)null, 6m) }, parts.Select(p => (p.BinLoc, p.Qty)));
+        }
+    }
+
+    [Fact]
+    public async Task A_single_digit_truck_is_stored_under_its_zero_padded_number()
+    {
+        string db = Guid.NewGuid().ToString();
+        using (var context = TestDb.Open(db))
+        {
+            context.Add(new ProjectInstallationSchedule { OrderId = 30, ProjectInstallationId = 30, ProjectId = 3 });
+            context.SaveChanges();
+        }
+        using (var context = TestDb.Open(db))
+            await new EMProjectInstallationRepository(context).AddTrucksToInstallItem(new List<EMInstallTruck> { new EMInstallTruck { TruckID = 12, TruckNumber = "7", InstallationID = 30 } }, 30);
+        using (var context = TestDb.Open(db))
+        {
+            var install = context.ProjectInstallationSchedule.Single();
+            Assert.Equal((true, "T07"), (install.Truck1, install.Truck1No));
+        }
+    }
 }
 
 public class ConnectionProfileTests

@@ -181,8 +181,9 @@ namespace jalvoTec.Repositories
             try
             {
                 // The new base order bills the customer of the order its items come from, on its
-                // terms of sale.
+                // terms of sale, on the same project.
                 var newOrder = await CreateBaseOrder(project.ID);
+                newOrder.ProjectID = project.ID;
                 newOrder.BillTo = order.BillTo ?? project.Company;
                 newOrder.TermsOfSale = order.TermsOfSale;
                 // The value is computed but not read anywhere in this method.
@@ -216,7 +217,8 @@ namespace jalvoTec.Repositories
             HashSet<int> fullMoveItemIds,
             Dictionary<int, decimal> partialMoveItemMoveQty)
         {
-            // Unified query — full and partial move items in one pass
+            // Unified query — full and partial move items in one pass. The IDs are the order
+            // lines' own IDs, as the order entry's item grid gives them.
             var projectBomItemIds = fullMoveItemIds.Concat(partialMoveItemMoveQty.Keys).ToHashSet();
             // Quote-level rows are matched by the negated ID, so item 42 is looked for as
             // QuoteBomitemId -42; this only matches when quote rows store the negative of the
@@ -226,25 +228,33 @@ namespace jalvoTec.Repositories
             var items = await _context.ProjectOrderItems
                 .Where(i => i.ProjectOrderId == oldOrderId && i.IsService == 0)
                 .Where(i =>
-                    (i.ProjectBomitemId != null && projectBomItemIds.Contains(i.ProjectBomitemId.Value)) ||
+                    projectBomItemIds.Contains(i.ProjectOrderLineItemId) ||
                     (i.ProjectBomitemId == null && i.QuoteBomitemId != null && quoteBomItemIds.Contains(i.QuoteBomitemId.Value)))
                 .ToListAsync();
 
             foreach (var item in items)
             {
-                // For partial moves, reduce the original item's qty and strip commissionable
-                // amounts proportionally
-                if (partialMoveItemMoveQty.TryGetValue(item.ProjectBomitemId ?? 0, out decimal moveQty))
+                // For partial moves, a copy of the item takes the moved qty to the new order, and
+                // the original keeps the rest on its order, amounts split proportionally
+                if (partialMoveItemMoveQty.TryGetValue(item.ProjectOrderLineItemId, out decimal moveQty))
                 {
                     decimal originalQty = (decimal)item.Qty;
+                    var movedItem = (ProjectOrderItems)_context.Entry(item).CurrentValues.ToObject();
+                    movedItem.ProjectOrderLineItemId = 0;
+                    AdjustOriginalOrderItemAfterSplit(movedItem, originalQty, moveQty);
+                    movedItem.SplitFrom = oldOrderId;
+                    movedItem.SplitTo = null;
+                    movedItem.ProjectOrderId = newOrderId;
+                    _context.ProjectOrderItems.Add(movedItem);
                     // The remaining quantity is original minus moved, e.g. 10 on the order with 4
-                    // moved leaves 6. A move quantity equal to or above the original leaves zero
-                    // or a negative quantity.
+                    // moved leaves 6 here and puts 4 on the new order. A move quantity equal to
+                    // or above the original leaves zero or a negative quantity.
                     AdjustOriginalOrderItemAfterSplit(item, originalQty, originalQty - moveQty);
+                    item.SplitTo = newOrderId;
+                    continue;
                 }
 
-                // Every matched item ends up on the new order, including partially moved ones,
-                // whose quantity was just reduced to the remaining amount.
+                // Fully moved items go to the new order as they are.
                 item.ProjectOrderId = newOrderId;
             }
 
@@ -262,8 +272,9 @@ namespace jalvoTec.Repositories
             // DivideByZeroException here. Example: credit 100 at Qty 10 with 6 remaining becomes
             // 60.
             item.BookingCredit = item.BookingCredit / originalQty * remainingQty;
-            // This is set while ProjectOrderId still holds the old order ID, because the caller
-            // reassigns it only after this method returns.
+            item.LineTotal = item.LineTotal / originalQty * remainingQty;
+            // This is the order ID the item holds when it is called; the caller then sets the
+            // split links of the original and its copy to each other's orders.
             item.SplitTo = item.ProjectOrderId;
             // Tax is recomputed from the new quantity and falls back to 0 when the price or the
             // rate is null.

@@ -147,9 +147,9 @@ namespace jalvoTec.Repositories
 
 
             List<ProjectBomitems> impactedItems = await _context.ProjectBomitems
-                .Include(p => p.Bomname.ParentOption)
-                .Include(p => p.Bomname.ParentPhase)
-                .Where(p => p.Bomname.ParentOption.ProjectId == projectId &&
+                .Include(p => p.ParentBOM.ParentOption)
+                .Include(p => p.ParentBOM.ParentPhase)
+                .Where(p => p.ParentBOM.ParentOption.ProjectId == projectId &&
                     (updateOrdered || p.Ordered == null || p.Ordered == 0))
                 .ToListAsync();
 
@@ -162,12 +162,13 @@ namespace jalvoTec.Repositories
             {
                 // The GST flag only matters for Canadian tax in a state starting with "Ont". A
                 // part-level GstoverrideC wins over the category lookup, and a category that is
-                // not found counts as not taxable (0).
+                // not found counts as not taxable (0). Without Canadian tax it is the part's own
+                // Taxable flag.
                 short taxable = cadTax && state.StartsWith("Ont")
                     ? (part.GstoverrideC.HasValue
                         ? part.GstoverrideC.Value
                         : gstLookUp.TryGetValue(part.PartsCategory ?? string.Empty, out short val) ? val : (short)0)
-                    : (short)0;
+                    : cadTax ? (short)0 : part.Taxable ?? 0;
 
                 if (cadTax)
                 {
@@ -180,16 +181,17 @@ namespace jalvoTec.Repositories
 
                     if (pt == "Markup" || pt == "Discount From List")
                     {
-                        ProjectBom parent = part.Bomname;
-                        // The parent BOM comes from the Include above, so Bomname is already
+                        ProjectBom parent = part.ParentBOM;
+                        // The parent BOM comes from the Include above, so ParentBOM is already
                         // loaded here.
                         await GetTaxableByState(state, part, cDivID, parent);
 
                         part.UseTaxRate = 0d;
                         part.UseTax = 0m;
-                        // Markup and Discount From List put tax on the sell side only. For
-                        // example, taxable 1, rate 0.08 and TaxedTotal 100 gives Tax 8.
-                        part.TaxRate = taxable * (double)taxRate;
+                        // Markup and Discount From List put tax on the sell side only, by the
+                        // Taxable flag the state lookup just set. For example, taxable 1, rate
+                        // 0.08 and TaxedTotal 100 gives Tax 8.
+                        part.TaxRate = part.Taxable.GetValueOrDefault() * (double)taxRate;
                         part.Tax = Convert.ToDecimal(part.TaxRate) * part.TaxedTotal;
                         _context.ProjectBomitems.Update(part);
                     }

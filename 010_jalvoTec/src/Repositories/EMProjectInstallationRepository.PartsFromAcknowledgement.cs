@@ -192,8 +192,8 @@ namespace jalvoTec.Repositories
 
                     recordsToInsert.Add(rec);
 
-                    totalRequested = 0;
                     insertedInThisRun += totalRequested;
+                    totalRequested = 0;
                     remainingInstalledByPOItem[poItem.ID] = insertedInThisRun;
                 }
             }

@@ -483,7 +483,7 @@ namespace jalvoTec.Repositories
             for (int i = 0; i < takeTrucks.Count; i++)
             {
                 string current = takeTrucks[i].TruckNumber;
-                // Short numbers get a prefix: "7" becomes "T17" and "12" becomes "T12". Empty
+                // Short numbers get a prefix: "7" becomes "T07" and "12" becomes "T12". Empty
                 // strings and numbers of three or more characters are kept as they are. A null
                 // TruckNumber throws on Length.
                 switch (current.Length)
@@ -491,7 +491,7 @@ namespace jalvoTec.Repositories
                     case 0:
                         break;
                     case 1:
-                        current = "T1" + current;
+                        current = "T0" + current;
                         break;
                     case 2:
                         current = "T" + current;
