@@ -37,7 +37,7 @@ namespace mirevik
 			}
 
 			// An empty name means no signature file was chosen in this session. Save then writes
-			// DBNull to DigitalSignature rather than keeping any stored image.
+			// DBNull to DigitalSignature for a new author and keeps an existing author's image.
 			SignatureFileName = "";
 
 		}
@@ -849,8 +849,9 @@ namespace mirevik
 					default:
 						{
 							// The id goes into the text directly; it is an int, so only digits and
-							// a sign can appear there.
-							cm.CommandText = "update TemplateAuthor set FirstName = @FirstName,LastName = @LastName,Title = @Title, Department = @Department,Phone = @Phone,Ext = @Ext,Fax = @Fax,Closing = @Closing,Email = @Email,DigitalSignature = @DigitalSignature where AuthorID = " + AuthorID;
+							// a sign can appear there. The signature is set only when a file was
+							// picked in this session, so a stored image is otherwise kept.
+							cm.CommandText = "update TemplateAuthor set FirstName = @FirstName,LastName = @LastName,Title = @Title, Department = @Department,Phone = @Phone,Ext = @Ext,Fax = @Fax,Closing = @Closing,Email = @Email" + (string.IsNullOrEmpty(SignatureFileName) ? "" : ",DigitalSignature = @DigitalSignature") + " where AuthorID = " + AuthorID;
 							break;
 						}
 				}
@@ -906,8 +907,8 @@ namespace mirevik
 				}
 				else
 				{
-					// With no file picked in this session, the column is written as NULL on both
-					// insert and update.
+					// With no file picked in this session, the insert writes the column as NULL;
+					// the update does not name it.
 					parm = new System.Data.SqlClient.SqlParameter("@DigitalSignature", System.Data.SqlDbType.Image);
 					parm.Value = DBNull.Value;
 					cm.Parameters.Add(parm);
