@@ -489,14 +489,16 @@ namespace mirevik
 			cmd.Parameters.Add(objparameter);
 			objparameter = new SqlParameter("@MailingList", (int)chkMailingList.CheckState);
 			cmd.Parameters.Add(objparameter);
-			// Only a new contact (contactID 0) reads the returned identity; otherwise the
-			// statement runs without using its result.
+			// Only a new contact (contactID 0) is inserted and reads the returned identity; a
+			// contact this form already saved is updated with the form's fields instead.
 			if (contactID == 0)
 			{
 				ConNumber = Conversions.ToInteger(cmd.ExecuteScalar());
 			}
 			else
 			{
+				cmd.CommandText = "UPDATE Contacts SET CompanyID = @CompanyID, Salutation = @Salutation, FirstName = @FirstName, LastName = @LastName, Title = @Title, Department = @Department, Extension = @Extension, DirectPhone = @DirectPhone, MobilePhone = @MobilePhone, MobileCarrier = @MobileCarrier, HomePhone = @HomePhone, Workemail = @Workemail, otheremail = @otheremail, ContactType = @ContactType, MailingList = @MailingList, AcceptsSMS = @AcceptsSMS, ContactStatus = @ContactStatus WHERE ContactID = @ContactID";
+				cmd.Parameters.AddWithValue("@ContactID", contactID);
 				cmd.ExecuteNonQuery();
 			}
 
