@@ -753,7 +753,7 @@ namespace mirevik
                     .SingleOrDefault();
                 // NoDTHours is a shared flag that FigureHours reads. It must be set for this
                 // employee's division before the costing update.
-                Functions.NoDTHours = Conversions.ToBoolean(context.CorporateDivision.Where(corpdiv => corpdiv.CorporateDivisionId == CurrentEmployee.CorporateDivisionId).Select(corpdiv => corpdiv.NoDoubleTime).SingleOrDefault().Value);
+                Functions.NoDTHours = Conversions.ToBoolean(context.CorporateDivision.Where(corpdiv => corpdiv.CorporateDivisionId == CurrentEmployee.CorporateDivisionId).Select(corpdiv => corpdiv.NoDoubleTime).SingleOrDefault() ?? 0);
 
                 DateTime endTime = default;
 
@@ -802,7 +802,7 @@ namespace mirevik
                 var CurrentEmployee = context.Employees
                     .Where(emp => emp.EmployeeId == employeeTimeRecord.EmployeeId)
                     .SingleOrDefault();
-                Functions.NoDTHours = Conversions.ToBoolean(context.CorporateDivision.Where(corpdiv => corpdiv.CorporateDivisionId == CurrentEmployee.CorporateDivisionId).Select(corpdiv => corpdiv.NoDoubleTime).SingleOrDefault().Value);
+                Functions.NoDTHours = Conversions.ToBoolean(context.CorporateDivision.Where(corpdiv => corpdiv.CorporateDivisionId == CurrentEmployee.CorporateDivisionId).Select(corpdiv => corpdiv.NoDoubleTime).SingleOrDefault() ?? 0);
                 employeeTimeRecord = PopulateEmployeeTimeRecord(ref employeeTimeRecord, employeeTimeRecord.EmployeeId.ToString(), ref LunchHour, ref endTime);
                 context.SaveChanges();
                 UpdateCostingTable(employeeTimeRecord.TimeClockId, employeeTimeRecord.EmployeeId.ToString(), ref LunchHour, ref endTime, (int)CurrentEmployee.OvertimeType);

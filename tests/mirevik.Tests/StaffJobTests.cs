@@ -75,6 +75,25 @@ public class StaffJobTests : IDisposable
         }
     }
 
+    // A division that leaves its no-double-time flag unset allows double time, as the recalculation takes it: the entry
+    // is saved as for any other division.
+    [Fact]
+    public void A_time_clock_entry_is_saved_for_an_employee_whose_division_leaves_no_double_time_unset()
+    {
+        using (var context = new EMDataContext())
+        {
+            context.CorporateDivision.Single().NoDoubleTime = null;
+            context.SaveChanges();
+        }
+        EmployeeTimeClock clock = OpenTimeClock();
+        ScreenRunner.Run(() => ScreenRunner.Field<UltraTree>(clock, "UltraTree1").Nodes["Employees"].Nodes[0].CheckedState = CheckState.Checked);
+        Enter(clock, "8:00", "12:00", "12:30", "16:30");
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(ScreenRunner.Field<UltraButton>(clock, "btnSave").PerformClick)));
+
+        using (var context = new EMDataContext())
+            Assert.Equal((4, (DateTime?)DateTime.Today.AddHours(16.5)), (context.EmployeeTime.Single().EmployeeId, context.EmployeeTime.Single().TimeOut));
+    }
+
     // The employee import as the explorer's "Import Employees" opens it, kept past its constructor's read of the
     // supervisors from SQL Server. The sheet chosen after browsing is previewed: a repeated header is one column, and a
     // zip code keeps its leading zero.
