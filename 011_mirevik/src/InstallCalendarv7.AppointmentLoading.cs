@@ -26,6 +26,8 @@ namespace mirevik
         private void LoadCorporateDivisions()
         {
             TextComboBox2.SelectionChanged -= TextComboBox2_SelectedIndexChanged;
+            // Refilled on every load of the lists, so the division is listed once.
+            TextComboBox2.Items.Clear();
 
             var division = Globals.LoggedInUser.CorporateDivisions
                 .Where(c => c.ID == CDivID)
@@ -45,7 +47,7 @@ namespace mirevik
             var saleAndItemLists = await Globals.API.NewGetEMPendingImplementationSaleAndItemLists(Conversions.ToInteger(TextComboBox2.Value), em7User.CurrentUser.CustomizationType, false);
             var installerLists = await Globals.API.NewGetEMPendingImplementationInstallerLists(Conversions.ToInteger(TextComboBox2.Value));
 
-            LoadComboEditor(TextComboBox2, dropDownData.intendedDateItem);
+            LoadComboEditor(cboIntendedDate, dropDownData.intendedDateItem);
             LoadComboEditor(cboSales, dropDownData.salesTypeItem);
             LoadComboEditor(cboItem, dropDownData.itemItem);
 

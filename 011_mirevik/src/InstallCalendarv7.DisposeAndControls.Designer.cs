@@ -217,6 +217,7 @@ namespace mirevik
         bool wasPrintDialogRequested;
         // Filters of another version's pending-implementation criteria that LoadDropDownsAndLists fills;
         // they stand here, off the form.
+        internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboIntendedDate = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
         internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboSales = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
         internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboItem = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
         internal Infragistics.Win.UltraWinEditors.UltraComboEditor cboUpgradeType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();

@@ -13,13 +13,15 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using jalvoTec;
 using mirevik;
+using mirevik.HumanResources.Employees;
 using mirevik.Tests;
 using Xunit;
 
 // The time clock (EmployeeTimeClock, opened by NewMenuStuff.OpenTimeClock as the start-up window list does) on the main
 // window as the login opens it: its employees are read through the data layer, its projects and tickets from SQL Server,
 // which is not here; a saved entry's costing is figured on SQL Server too and stops there. The installation calendar
-// (InstallCalendarv7) as the start-up window list opens it for a division.
+// (InstallCalendarv7) as the start-up window list opens it for a division. The employee manager's grid
+// (EmployeeManagerGrid), which reads and saves its employees through the data layer.
 [Collection("Screens")]
 public class StaffJobTests : IDisposable
 {
@@ -154,6 +156,65 @@ public class StaffJobTests : IDisposable
 
         Assert.Contains(message, ScreenRunner.Messages.Last());
         using (var context = new EMDataContext()) Assert.Empty(context.ProjectInstallationSchedule);
+    }
+
+    // The installation calendar opened for its division loads that division's lists (the time-bound list stops at SQL
+    // Server): the division box still holds the division, once, and no item of the division's intended dates; for the
+    // user of a pool company (customization 2), who gets the pool lists, as for any other.
+    [Theory]
+    [InlineData(0)]
+    [InlineData(2)]
+    public void Loading_the_calendars_lists_leaves_its_division_box_holding_the_division_alone(short customizationType)
+    {
+        SignIn.As(new jalvoTec.Models.InitUserSettingsV7 { Userid = 1, FullName = "Test User", Istellevancustomer = customizationType });
+        using (var context = new EMDataContext())
+        {
+            context.AddRange(new DropDownLists { DropDownListId = 3, DropDownListText = "Intended Date" },
+                new DropDownListItems { DropDownListItemId = 30, DropDownListId = 3, DropDownListItemText = "Next Week", InUse = 1 },
+                new CorporateDivisionDropDown { CorporateDivisionDropDownId = 4, CorporateDivisionId = 1, DropDownListItemId = 30, Active = 1 });
+            context.SaveChanges();
+        }
+        Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Run(() => calendar = new InstallCalendarv7(1))));
+
+        var divisions = ScreenRunner.Field<UltraComboEditor>(calendar, "TextComboBox2");
+        Assert.Equal(new[] { "Main" }, divisions.Items.Select(i => i.DisplayText));
+        Assert.Equal(1, divisions.Value);
+    }
+
+    // The employee manager's grid (EmployeeManagerGrid): a user picked in an employee's User cell is saved as the
+    // employee's linked user.
+    [Fact]
+    public void A_user_picked_in_the_employee_grids_user_cell_is_saved_as_the_employees_user()
+    {
+        using (EmployeeManagerGrid manager = OpenEmployeeManager())
+        {
+            var view = ScreenRunner.Field<DevExpress.XtraGrid.Views.Grid.GridView>(manager, "gridAllEmployees");
+            var users = ScreenRunner.Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(manager, "cboGridUser");
+            ScreenRunner.Run(() =>
+            {
+                view.FocusedRowHandle = 0;
+                // The lookup gives the value of the row picked by its name, as its popup does.
+                view.SetRowCellValue(0, ScreenRunner.Field<DevExpress.XtraGrid.Columns.GridColumn>(manager, "colEmployeesUser"), users.GetValueByDisplayText("Pat Lee"));
+            });
+            using (var context = new EMDataContext()) Assert.Equal(5, context.Employees.Single().EmanageUserId);
+        }
+    }
+
+    /// <summary>Sam's record as the employee manager lists it (its text columns filled), users to link, and the manager shown.</summary>
+    private static EmployeeManagerGrid OpenEmployeeManager()
+    {
+        using (var context = new EMDataContext())
+        {
+            Employees sam = context.Employees.Single();
+            sam.Title = sam.PersonalEmail = sam.Address = sam.City = sam.State = sam.EmployeeCoverage = sam.Installer = "";
+            sam.Phone1 = "555-0100";
+            context.AddRange(new Users { UserId = 1, FullName = "Test User", UserName = "test", Password = "x", UserType = "User" },
+                new Users { UserId = 5, FullName = "Pat Lee", UserName = "pat", Password = "x", UserType = "User" });
+            context.SaveChanges();
+        }
+        var manager = new EmployeeManagerGrid();
+        ScreenRunner.Run(manager.Show);
+        return manager;
     }
 
     /// <summary>Opens division 1's installation calendar, chooses the day and clicks New Appointment: the new item's screen.</summary>

@@ -212,6 +212,7 @@ namespace mirevik.Grid_Template
             var layout = await ctx.GridLayout.SingleAsync(gl => gl.GridLayoutId == gridLayoutId);
 
             using var stream = new MemoryStream(layout.Layout);
+            SetZoomedFonts(view as GridView, false);
             view.RestoreLayoutFromStream(stream, OptionsLayoutBase.FullLayout);
             ReapplyZoom(view as GridView);
 
@@ -248,6 +249,7 @@ namespace mirevik.Grid_Template
             if (data != null)
             {
                 using var stream = new MemoryStream(data);
+                SetZoomedFonts(view as GridView, false);
                 view.RestoreLayoutFromStream(stream, OptionsLayoutBase.FullLayout);
                 ReapplyZoom(view as GridView);
                 RestoreNewColumns(view);
@@ -999,9 +1001,9 @@ namespace mirevik.Grid_Template
         {
             if (view == null || !zoomBaselines.TryGetValue(view, out var baseline)) return;
 
-            // The freshly restored layout carries its own fonts, so they become the new unzoomed
-            // baseline; resetting RowHeight to 0 makes the next measured row set the height
-            // baseline again.
+            // The fonts are unzoomed before a restore, so the fonts now held, the layout's own or
+            // the unzoomed ones it left, become the new unzoomed baseline; resetting RowHeight to 0
+            // makes the next measured row set the height baseline again.
             baseline.RowFont = view.Appearance.Row.Font;
             baseline.HeaderFont = view.Appearance.HeaderPanel.Font;
             baseline.RowHeight = 0;
@@ -1011,8 +1013,8 @@ namespace mirevik.Grid_Template
 
         private void SetZoomedFonts(GridView view, bool zoomed)
         {
-            // A layout is saved with the unzoomed fonts, so that restoring it does not take the
-            // zoomed fonts as the new baseline.
+            // A layout is saved, and restored, over the unzoomed fonts, so that restoring it does
+            // not take the zoomed fonts as the new baseline.
             if (view == null || !zoomBaselines.TryGetValue(view, out var baseline)) return;
             if (zoomed)
             {

@@ -578,6 +578,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
         using var stream = new MemoryStream(layout.Layout);
         // FullLayout restores columns, appearance and options. The zoom and the missing designer
         // columns are then applied on top, in that order.
+        SetZoomedFonts(grid.FocusedView as GridView, false);
         grid.FocusedView.RestoreLayoutFromStream(stream, OptionsLayoutBase.FullLayout);
         ReapplyZoom(grid.FocusedView as GridView);
         RestoreNewColumns();
@@ -619,6 +620,7 @@ public partial class SQLGridTemplateControl : XtraUserControl
             if (layout != null)
             {
                 using var stream = new MemoryStream(layout);
+                SetZoomedFonts(grid.FocusedView as GridView, false);
                 grid.FocusedView.RestoreLayoutFromStream(stream, OptionsLayoutBase.FullLayout);
                 ReapplyZoom(grid.FocusedView as GridView);
                 RestoreNewColumns();
@@ -1492,7 +1494,8 @@ public partial class SQLGridTemplateControl : XtraUserControl
         // GridView.
         if (view == null || !zoomBaselines.TryGetValue(view, out var baseline)) return;
         // A layout restore can replace the appearance fonts, so the baselines are taken again from
-        // what the layout just set. RowHeight is cleared so that CalcRowHeight records it afresh.
+        // what the layout just set over the unzoomed fonts. RowHeight is cleared so that
+        // CalcRowHeight records it afresh.
         baseline.RowFont = view.Appearance.Row.Font;
         baseline.HeaderFont = view.Appearance.HeaderPanel.Font;
         baseline.RowHeight = 0;

@@ -86,8 +86,8 @@ namespace mirevik.HumanResources.Employees
                 var userRepo = new EMUserRepository(dbContext);
                 var userList = await userRepo.GetAllActiveUserTypesForDropDownAsync();
 
-                // The user lookup shows ID and Name; ID is stored as the value and FullName is
-                // shown as the text.
+                // The user lookup shows ID and Name, with FullName as the text; its value is the user
+                // itself, found by its ID key, as the column's RelatedUser holds it.
                 LookUpColumnInfo[] lookupInfo =
                 {
                     new LookUpColumnInfo("ID"),
@@ -95,6 +95,7 @@ namespace mirevik.HumanResources.Employees
                 };
 
                 subs.LoadDevExpressRepositoryLookUpEdit(cboGridUser, userList, lookupInfo, "ID", "FullName");
+                cboGridUser.ValueMember = "";
 
                 // Using Async/Await for faster Load times
                 var dropDowns = new EMDropDownValues(dbContext);

@@ -30,6 +30,8 @@ namespace mirevik.HumanResources.Employees
 			};
 
 			subs.LoadDevExpressDropDown(cboUser, users, lookUpColumnInfos, nameof(jalvoTec.BusinessObjects.EMUser.ID), nameof(jalvoTec.BusinessObjects.EMUser.FullName), 1);
+			// The value is the user itself, found by its ID key, as the load sets it and the save reads it.
+			cboUser.Properties.ValueMember = "";
 
 			// Clearing first keeps repeated loads from duplicating supervisor entries.
 			this.cboSupervisors.Properties.Items.Clear();
@@ -124,7 +126,7 @@ namespace mirevik.HumanResources.Employees
 			employee.Tech = this.cboTech.Text ?? "";
 			employee.Salesperson = this.cboSalesperson.Text ?? "";
 			employee.Gender =  this.cboGender.Text ?? "";
-			employee.Ethnicity = this.Text ?? "";
+			employee.Ethnicity = this.cboEthnicity.Text ?? "";
 			// Convert.ToDateTime(null) yields DateTime.MinValue, so an empty birthday or hire date
 			// is stored as that value, not as null.
 			employee.Birthday = Convert.ToDateTime(this.dtBirthday.EditValue);  

@@ -432,8 +432,8 @@ namespace mirevik.HumanResources.Employees
 
         /// <summary>
         /// Binds cboCorpDiv to the corporate divisions available to the logged-in user, showing ID
-        /// and Name columns. Name is what the user sees and ID is the stored value, so the value
-        /// assigned to the editor must be a division ID.
+        /// and Name columns. Name is what the user sees, and the value is the division itself, found
+        /// by its ID key, as the load assigns it and the save reads it.
         /// </summary>
         private void LoadCorporateDivisions()
         {
@@ -446,6 +446,7 @@ namespace mirevik.HumanResources.Employees
             // If the user has no corporate divisions, the lookup is left with nothing to choose.
             // The record then cannot satisfy the required-field rule on cboCorpDiv.
             subs.LoadDevExpressDropDown<EMCorporateDivision>(cboCorpDiv, divisions, properties, displayMember: "Name", valueMember: "ID");
+            cboCorpDiv.Properties.ValueMember = "";
         }
     }
 }
