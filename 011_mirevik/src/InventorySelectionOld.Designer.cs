@@ -781,7 +781,7 @@ namespace mirevik
 					cmd.Parameters.AddWithValue("@CompanyID", cboVendor.Value);
 					cmd.Parameters.AddWithValue("@ProcessPOID", rw.Cells["ProcessPOID"].Value ?? DBNull.Value);
 					subs.PerformUpdateQry(cmd);
-					rw.Cells["VendorID"].Value = cboVendor.Value;
+					rw.Cells["CompanyID"].Value = cboVendor.Value;
 					rw.Cells["Vendor"].Value = cboVendor.Text;
 					rw.Update();
 				}
