@@ -481,7 +481,9 @@ namespace mirevik
             var cmd = new SqlCommand("", new SqlConnection(Functions.ADONet));
             // A very long command timeout lets large file contents finish sending.
             cmd.CommandTimeout = 9000000;
-            foreach (DataRow uploadRow in UploadQ.Rows)
+            // The rows are listed, and below written, on the window's thread, where the file
+            // handlers add and edit them while this worker runs.
+            foreach (DataRow uploadRow in (DataRow[])Invoke(new Func<DataRow[]>(() => UploadQ.Select())))
             {
                 // A row is picked only when its upload timer has stopped, column 10 still requests
                 // an upload, and column 12 shows it has not been inserted.
@@ -538,22 +540,25 @@ namespace mirevik
                             // TempDocumentID.
                             var newID = Conversions.ToInteger(cmd.ExecuteScalar());
                             Console.WriteLine(newID + " - Create");
-                            uploadRow.BeginEdit();
-                            uploadRow[5] = true;
-                            uploadRow[9] = DateTime.Now;
-                            uploadRow[10] = false;
-                            uploadRow[0] = newID;
-                            // Column 7 tells TempDocsWorker_RunWorkerCompleted to include this
-                            // file in the upload notice.
-                            uploadRow[7] = true; // Upload Succeeded!
-                            uploadRow[12] = true;
-                            uploadRow.EndEdit();
-                            // Registering the name here routes later Changed events to the update
-                            // path.
-                            if (!Functions.TemporaryDocsEditing.ContainsKey(fi.Name))
+                            Invoke(new Action(() =>
                             {
-                                Functions.TemporaryDocsEditing.Add(fi.Name, uploadRow);
-                            }
+                                uploadRow.BeginEdit();
+                                uploadRow[5] = true;
+                                uploadRow[9] = DateTime.Now;
+                                uploadRow[10] = false;
+                                uploadRow[0] = newID;
+                                // Column 7 tells TempDocsWorker_RunWorkerCompleted to include this
+                                // file in the upload notice.
+                                uploadRow[7] = true; // Upload Succeeded!
+                                uploadRow[12] = true;
+                                uploadRow.EndEdit();
+                                // Registering the name here routes later Changed events to the
+                                // update path.
+                                if (!Functions.TemporaryDocsEditing.ContainsKey(fi.Name))
+                                {
+                                    Functions.TemporaryDocsEditing.Add(fi.Name, uploadRow);
+                                }
+                            }));
                             // Parameters are cleared before the check-out statement reuses the
                             // same command.
                             cmd.Parameters.Clear();
@@ -576,7 +581,8 @@ namespace mirevik
         /// </summary>
         private void TempDocsWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
-            foreach (DataRow uploadRow in UploadQ.Rows)
+            // As in TempDocsWorker_DoWork, the rows are listed and written on the window's thread.
+            foreach (DataRow uploadRow in (DataRow[])Invoke(new Func<DataRow[]>(() => UploadQ.Select())))
             {
                 if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(uploadRow[13], true, false)))
                 {
@@ -610,13 +616,16 @@ namespace mirevik
                             subs.PerformUpdateQry(cmd);
                             cmd.Parameters.Clear();
                             Console.WriteLine(fi.Name);
-                            uploadRow.BeginEdit();
-                            uploadRow[9] = DateTime.Now;
-                            uploadRow[11] = false;
-                            // Clearing column 13 stops this row being uploaded again until the
-                            // next change sets it.
-                            uploadRow[13] = false;
-                            uploadRow.EndEdit();
+                            Invoke(new Action(() =>
+                            {
+                                uploadRow.BeginEdit();
+                                uploadRow[9] = DateTime.Now;
+                                uploadRow[11] = false;
+                                // Clearing column 13 stops this row being uploaded again until the
+                                // next change sets it.
+                                uploadRow[13] = false;
+                                uploadRow.EndEdit();
+                            }));
                         }
                     }
                 }
