@@ -266,11 +266,12 @@ namespace mirevik.MasterParts
                 // A null EditValue converts to 0, so an empty quantity adds zero.
                 addQty = System.Convert.ToDecimal(txtQty.EditValue);
 
-                // Rows that are not EMMasterPart are dropped. Only ID, QtyMultiplyFactor and
-                // QuantityToAdd are set on each copy. With quantity 3 and factor 2.5 the part gets
-                // 7.5; a factor of 0 or less leaves it at 3.
+                // An Inventory row is a data-row view and gives the part of its PartID, with no
+                // factor; other rows that are not EMMasterPart are dropped. Only ID,
+                // QtyMultiplyFactor and QuantityToAdd are set on each copy. With quantity 3 and
+                // factor 2.5 the part gets 7.5; a factor of 0 or less leaves it at 3.
                 var parts = rows
-                    .Select(h => view.GetRow(h) as EMMasterPart)
+                    .Select(h => view.GetRow(h) is DataRowView inventoryRow ? new EMMasterPart() { ID = System.Convert.ToInt32(inventoryRow["PartID"]) } : view.GetRow(h) as EMMasterPart)
                     .Where(p => p != null)
                     .Select(p => new EMMasterPart()
                     {
