@@ -294,7 +294,7 @@ namespace mirevik {
         }
 
         private void NewToolWindow_Shown(object sender, System.EventArgs e) {
-            if (MdiParent != null) {
+            if (MdiParent == null && Owner == null) {
                 UltraButton13.Visible = true;
                 UltraButton13.Top = 11;
             }

@@ -106,6 +106,21 @@ public class MainWindowTests
         }
     }
 
+    // A tool window first shown inside the main window's tabs offers to undock, not to redock.
+    [Fact]
+    public void A_tool_window_shown_inside_the_main_window_hides_its_redock_button()
+    {
+        Main main = MainWindow.Open();
+        try
+        {
+            var window = new NewToolWindow { MdiParent = main };
+            ScreenRunner.Run(window.Show);
+            Assert.True(ScreenRunner.Field<Infragistics.Win.Misc.UltraButton>(window, "UltraButton1").Visible);
+            Assert.False(ScreenRunner.Field<Infragistics.Win.Misc.UltraButton>(window, "UltraButton13").Visible);
+        }
+        finally { MainWindow.Dispose(main); }
+    }
+
     [Fact]
     public void Showing_the_main_window_tells_a_waiting_update_dialog()
     {
