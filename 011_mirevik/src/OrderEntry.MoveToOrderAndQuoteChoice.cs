@@ -62,11 +62,10 @@ namespace mirevik
 								mycom.ExecuteNonQuery();
 								mycom.Parameters.Clear();
 								mycom.Parameters.AddWithValue("@ToOrderID", cboMoveToOrder.Value);
-								mycom.Parameters.AddWithValue("@FromOrderID", OrderListingGrid.Selected.Rows[0].Cells["ProjectOrderID"].Value);
-								// This moves every parts-list item of the source order, not only
-								// those of the selected line, and runs once for each fully moved
-								// row.
-								mycom.CommandText = "Update ProjectBOMItems set ProjectOrderID = @ToOrderID where ProjectOrderID = @FromOrderID";
+								mycom.Parameters.AddWithValue("@LineItemID", i.Cells["ProjectOrderLineItemID"].Value);
+								// Only the parts-list items of the moved line follow it, found
+								// through its account rows by item id.
+								mycom.CommandText = "Update ProjectBOMItems set ProjectOrderID = @ToOrderID where BOMItemID in (Select BOMItemID from ProjectOrderItemAccount where ProjectOrderItemID = @LineItemID)";
 								mycom.ExecuteNonQuery();
 								mycom.Parameters.Clear();
 							}
