@@ -1354,6 +1354,7 @@ namespace mirevik
 				var con = new SqlConnection(Functions.ADONet);
 				var cmd = new SqlCommand("", con);
 				con.Open();
+				var deleted = new System.Collections.Generic.List<UltraGridRow>();
 				// Each row is confirmed on its own. Rows with received quantity are refused,
 				// because their received items must be deleted first.
 				foreach (UltraGridRow r in AckGrid.Selected.Rows)
@@ -1377,6 +1378,7 @@ namespace mirevik
 								DELETE FROM ProjectPurchaseOrderAcknowledgements WHERE ProjectPOAcknowledgementID = @AckID;
 							";
 							cmd.ExecuteNonQuery();
+							deleted.Add(r);
 						}
 					}
 					else
@@ -1386,8 +1388,9 @@ namespace mirevik
 				}
 
 				con.Close();
-				// Passing false removes the selected rows from the grid without another prompt.
-				AckGrid.DeleteSelectedRows(false);
+				// Only the rows deleted above leave the grid. GridTemplate turns off the grid's own prompt.
+				foreach (UltraGridRow r in deleted)
+					r.Delete();
 			}
 		}
 

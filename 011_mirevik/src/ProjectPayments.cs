@@ -2658,17 +2658,16 @@ namespace mirevik
                                     {
                                         ProjMainForm.ThisProject.TotalInvoiceCount -= 1;
                                     }
+
+                                    // Only a deleted invoice gives its order lines back.
+                                    jalvoTec.EMDataContext context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
+                                    jalvoTec.Repositories.EMCustomerInvoiceRepository invoiceRepo = new jalvoTec.Repositories.EMCustomerInvoiceRepository(context);
+                                    invoiceRepo.FreeLineItemsWhenDeleteInvoice(_CurrentPendingInvoiceID, Convert.ToInt32(Row.Cells["ProjectPaymentID"].Value));
                                 }
                                 else
                                 {
                                     Interaction.MsgBox($"Invoice #: {Strings.RTrim(Conversions.ToString(Row.Cells["InvoiceNumber"].Value))} has already been sent to quickbooks and can only be deleted by an e-manage User with the 'Manage Users' right", MsgBoxStyle.OkOnly);
                                 }
-
-                                // This runs for every selected row, whether or not the branch
-                                // above deleted it.
-                                jalvoTec.EMDataContext context = new jalvoTec.EMDataContext(Functions.ADONet, em7User.CurrentUser.UserID);
-                                jalvoTec.Repositories.EMCustomerInvoiceRepository invoiceRepo = new jalvoTec.Repositories.EMCustomerInvoiceRepository(context);
-                                invoiceRepo.FreeLineItemsWhenDeleteInvoice(_CurrentPendingInvoiceID, Convert.ToInt32(Row.Cells["ProjectPaymentID"].Value));
                             }
 
                             DBConn.Close();
@@ -2712,7 +2711,7 @@ namespace mirevik
                                 {
                                     if (Convert.ToInt32(Row.Cells["IsCredit"].Value) == 0)
                                     {
-                                        var PayWin = new ProjectPayment(Conversions.ToInteger(Row.Cells["ProjectOrderID"].Value), Conversions.ToInteger(Row.Cells["ProjectPaymentReceivedID"].Value), _ProjectID);
+                                        var PayWin = new ProjectPayment(Conversions.ToInteger(Row.Cells["ProjectPaymentID"].Value), Conversions.ToInteger(Row.Cells["ProjectPaymentReceivedID"].Value), _ProjectID, CorporateDivisionID);
                                         subs.AddDXToolWindow(PayWin, "View / Edit Received Payment");
                                         PayWin.Button5.Text = "Update";
                                     }
@@ -2906,7 +2905,7 @@ namespace mirevik
             }
             else
             {
-                var PayWin = new ProjectPayment(Conversions.ToInteger(e.Row.Cells["ProjectOrderID"].Value), Conversions.ToInteger(e.Row.Cells["ProjectPaymentReceivedID"].Value), _ProjectID, CorporateDivisionID);
+                var PayWin = new ProjectPayment(Conversions.ToInteger(e.Row.Cells["ProjectPaymentID"].Value), Conversions.ToInteger(e.Row.Cells["ProjectPaymentReceivedID"].Value), _ProjectID, CorporateDivisionID);
                 subs.AddDXToolWindow(PayWin, "View / Edit Received Payment");
                 PayWin.Button5.Text = "Update";
             }

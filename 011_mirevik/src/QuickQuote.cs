@@ -2481,8 +2481,10 @@ namespace mirevik
             sComm.CommandText = "Update AutoAndFreightPartCountsByProjectOption set AutoPartPhaseID = Null where FreightPartCount + AutoPartCount = 0 and ProjectOptionID = " + Conversions.ToString(tmpOption);
             sComm.ExecuteNonQuery();
 
-            // Runs sComm1 again after its reader is closed, and its command text is still the
-            // phase query, so the first column of the first row is taken as QuoteID.
+            // The project was created above, so its newest quote is the one this quick quote
+            // fills; no quote gives 0.
+            sComm1.CommandText = "Select Top (1) ProjectQuoteID from ProjectQuotes where ProjectID = @ProjectID order by ProjectQuoteID desc";
+            sComm1.Parameters.AddWithValue("@ProjectID", PrID);
             QuoteID = Conversions.ToInteger(sComm1.ExecuteScalar());
 
             // A saved default quote setup, when one exists, is recorded on the quote and its
