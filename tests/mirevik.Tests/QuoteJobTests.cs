@@ -87,6 +87,24 @@ public class QuoteJobTests : IDisposable
         }
     }
 
+    // With "adjust MFG discount" on, a new list price carries the line's discount through to its cost: 40% off a list
+    // of 200 is a cost of 120.
+    [Fact]
+    public void A_new_list_price_sets_the_cost_from_the_lines_discount()
+    {
+        Globals.LoggedInUser.AdjustMFGDiscount = true;
+        var (_, parts) = NewQuickQuote();
+        AddFavorite(parts, 1);
+        ScreenRunner.Invoke(parts, "btnRefresh_Click", null, EventArgs.Empty);
+        var view = ScreenRunner.Field<GridView>(parts, "viewParts");
+
+        ScreenRunner.Run(() => view.SetRowCellValue(0, ScreenRunner.Field<GridColumn>(parts, "viewPartsDiscount"), 0.4));
+        ScreenRunner.Run(() => view.SetRowCellValue(0, ScreenRunner.Field<GridColumn>(parts, "viewPartsListEach"), 200m));
+
+        using (var db = BehindLogin.Db())
+            Assert.Equal((200m, 120m), (db.TempQQParts.Single().ListEach, db.TempQQParts.Single().CostEach));
+    }
+
     // Ticking "Process Order" makes the order's fields required: the save is then refused while the contract type is
     // empty, with the field's message, before anything is asked or stored.
     [Fact]

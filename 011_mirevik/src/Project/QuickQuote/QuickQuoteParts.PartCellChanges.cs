@@ -67,9 +67,9 @@ namespace mirevik.Project.QuickQuote
                         // cell is derived again from it.
                         if (changeCostFromList == true)
                         {
-                            // The cost here is list × Discount cell, so a list of 100 with a
-                            // Discount cell of 0.6 gives a cost of 60.
-                            decimal calcCostEach = System.Convert.ToDecimal(e.Value) * System.Convert.ToDecimal(viewParts.GetRowCellValue(e.RowHandle, "Discount"));
+                            // Cost = (1 - discount) × list, as in the Discount case, so a list of
+                            // 100 with a discount of 0.4 gives a cost of 60.
+                            decimal calcCostEach = System.Convert.ToDecimal(e.Value) * (1 - System.Convert.ToDecimal(viewParts.GetRowCellValue(e.RowHandle, "Discount")));
                             viewParts.SetRowCellValue(e.RowHandle, "CostEach", calcCostEach);
 
                             decimal calcTotalCost = calcCostEach * System.Convert.ToDecimal(viewParts.GetRowCellValue(e.RowHandle, "Qty2"));
