@@ -480,11 +480,12 @@ namespace mirevik.Project.QuickQuote
                             PNCount++;
                         }
                     }
-                    else if (tag.StartsWith("ON") && SifPartImportID > 0)
+                    else if (tag.StartsWith("OG") && SifPartImportID > 0)
                     {
                         sifPartsImportOptionID = 0;
-                        // The ON= value goes into a column named by the tag itself. Each option
-                        // gets the next Priority within its part.
+                        // Each OG= starts a new option row, as in the final-line block below. The
+                        // value goes into a column named by the tag itself. Each option gets the
+                        // next Priority within its part.
                         dInsertSifPartOptionCom.CommandText = $"Insert SifPartImportOptions ([{tag.Replace("]", "]]")}], sifImportID, Priority) VALUES('{value.Replace("'", "''")}'," + SifPartImportID.ToString() + "," + ONCount.ToString() + "); SELECT @@IDENTITY";
 
                         sifPartsImportOptionID = Convert.ToInt32(dInsertSifPartOptionCom.ExecuteScalar());
