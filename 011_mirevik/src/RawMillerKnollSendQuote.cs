@@ -16,9 +16,9 @@ namespace mirevik {
         [XmlElement("FunctionalAcknowledgment")]
         public MillerKnollRSendQuoteFunctionalAcknowledgmentWrapper FunctionalAcknowledgment { get; set; }
 
-        /// <summary>OFDA XML schema version of the response.</summary>
+        /// <summary>OFDA XML schema version of the response, kept as text (e.g. "1.2").</summary>
         [XmlElement("SchemaVersion")]
-        public int SchemaVersion { get; set; }
+        public string SchemaVersion { get; set; }
     }
 
     public class MillerKnollRSendQuoteHeader {
