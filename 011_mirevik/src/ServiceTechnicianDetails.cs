@@ -17,9 +17,10 @@ namespace mirevik{
 		/// </summary>
 		public ServiceTechnicianDetails(object StartDate, object EndDate, ServiceScheduleItem pSheets, int ServiceScheduleID, int TechnicianID, int CorpDivID): base(){
 			InitializeComponent();
-			subs.LoadDropDownInfra(CorpDivID, ref this.cboPaySchedule, "Employee Pay Schedules");
 			subs.LoadDropDownInfra(CorpDivID, ref this.cboOTPaySchedule, "Employee Pay Schedules");
 			subs.LoadDropDownInfra(CorpDivID, ref this.cboTravelPaySchedule, "Employee Pay Schedules");
+			// The pay schedule is loaded after the other two, as its selection is copied to them by index.
+			subs.LoadDropDownInfra(CorpDivID, ref this.cboPaySchedule, "Employee Pay Schedules");
 			subs.LoadDropDownInfra(CorpDivID, ref this.cboInstaller, "Service Technicians");
 			if(ServiceScheduleID > 0){
 				this.ServiceScheduleID = ServiceScheduleID;
@@ -264,6 +265,12 @@ namespace mirevik{
 			Infragistics.Win.ValueListItem ValueListItem146 = new Infragistics.Win.ValueListItem();
 			Infragistics.Win.ValueListItem ValueListItem147 = new Infragistics.Win.ValueListItem();
 			Infragistics.Win.ValueListItem ValueListItem148 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.ValueListItem ValueListItem149 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.ValueListItem ValueListItem150 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.ValueListItem ValueListItem151 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.ValueListItem ValueListItem152 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.ValueListItem ValueListItem153 = new Infragistics.Win.ValueListItem();
+			Infragistics.Win.ValueListItem ValueListItem154 = new Infragistics.Win.ValueListItem();
 			Infragistics.Win.Appearance Appearance49 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance Appearance23 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance Appearance24 = new Infragistics.Win.Appearance();
@@ -522,7 +529,7 @@ namespace mirevik{
 			ValueListItem14.DataValue = "ValueListItem13";
 			ValueListItem14.DisplayText = "7:15 AM";
 			ValueListItem15.DataValue = "ValueListItem14";
-			ValueListItem15.DisplayText = "7:30  AM";
+			ValueListItem15.DisplayText = "7:30 AM";
 			ValueListItem16.DataValue = "ValueListItem15";
 			ValueListItem16.DisplayText = "7:45 AM";
 			ValueListItem17.DataValue = "ValueListItem16";
@@ -593,12 +600,18 @@ namespace mirevik{
 			ValueListItem48.DisplayText = "4:00 PM";
 			ValueListItem49.DataValue = "ValueListItem48";
 			ValueListItem49.DisplayText = "4:15 PM";
+			ValueListItem149.DataValue = "ValueListItem149";
+			ValueListItem149.DisplayText = "4:30 PM";
 			ValueListItem50.DataValue = "ValueListItem49";
 			ValueListItem50.DisplayText = "4:45 PM";
 			ValueListItem51.DataValue = "ValueListItem50";
 			ValueListItem51.DisplayText = "5:00 PM";
 			ValueListItem52.DataValue = "ValueListItem51";
 			ValueListItem52.DisplayText = "5:15 PM";
+			ValueListItem150.DataValue = "ValueListItem150";
+			ValueListItem150.DisplayText = "5:30 PM";
+			ValueListItem151.DataValue = "ValueListItem151";
+			ValueListItem151.DisplayText = "5:45 PM";
 			ValueListItem53.DataValue = "ValueListItem52";
 			ValueListItem53.DisplayText = "6:00 PM";
 			ValueListItem54.DataValue = "ValueListItem53";
@@ -641,7 +654,7 @@ namespace mirevik{
 			ValueListItem71.DisplayText = "10:45 PM";
 			ValueListItem74.DataValue = "ValueListItem71";
 			ValueListItem74.DisplayText = "11:00 PM";
-			this.txtStartTime.Items.AddRange(new Infragistics.Win.ValueListItem[] {ValueListItem1, ValueListItem2, ValueListItem3, ValueListItem4, ValueListItem5, ValueListItem6, ValueListItem7, ValueListItem8, ValueListItem9, ValueListItem10, ValueListItem11, ValueListItem12, ValueListItem13, ValueListItem14, ValueListItem15, ValueListItem16, ValueListItem17, ValueListItem18, ValueListItem19, ValueListItem20, ValueListItem21, ValueListItem22, ValueListItem23, ValueListItem24, ValueListItem25, ValueListItem26, ValueListItem27, ValueListItem28, ValueListItem29, ValueListItem30, ValueListItem31, ValueListItem32, ValueListItem33, ValueListItem34, ValueListItem35, ValueListItem36, ValueListItem37, ValueListItem38, ValueListItem39, ValueListItem40, ValueListItem72, ValueListItem41, ValueListItem42, ValueListItem43, ValueListItem44, ValueListItem45, ValueListItem46, ValueListItem47, ValueListItem48, ValueListItem49, ValueListItem50, ValueListItem51, ValueListItem52, ValueListItem53, ValueListItem54, ValueListItem55, ValueListItem56, ValueListItem57, ValueListItem58, ValueListItem59, ValueListItem60, ValueListItem61, ValueListItem62, ValueListItem73, ValueListItem63, ValueListItem64, ValueListItem65, ValueListItem66, ValueListItem67, ValueListItem68, ValueListItem69, ValueListItem70, ValueListItem71, ValueListItem74});
+			this.txtStartTime.Items.AddRange(new Infragistics.Win.ValueListItem[] {ValueListItem1, ValueListItem2, ValueListItem3, ValueListItem4, ValueListItem5, ValueListItem6, ValueListItem7, ValueListItem8, ValueListItem9, ValueListItem10, ValueListItem11, ValueListItem12, ValueListItem13, ValueListItem14, ValueListItem15, ValueListItem16, ValueListItem17, ValueListItem18, ValueListItem19, ValueListItem20, ValueListItem21, ValueListItem22, ValueListItem23, ValueListItem24, ValueListItem25, ValueListItem26, ValueListItem27, ValueListItem28, ValueListItem29, ValueListItem30, ValueListItem31, ValueListItem32, ValueListItem33, ValueListItem34, ValueListItem35, ValueListItem36, ValueListItem37, ValueListItem38, ValueListItem39, ValueListItem40, ValueListItem72, ValueListItem41, ValueListItem42, ValueListItem43, ValueListItem44, ValueListItem45, ValueListItem46, ValueListItem47, ValueListItem48, ValueListItem49, ValueListItem149, ValueListItem50, ValueListItem51, ValueListItem52, ValueListItem150, ValueListItem151, ValueListItem53, ValueListItem54, ValueListItem55, ValueListItem56, ValueListItem57, ValueListItem58, ValueListItem59, ValueListItem60, ValueListItem61, ValueListItem62, ValueListItem73, ValueListItem63, ValueListItem64, ValueListItem65, ValueListItem66, ValueListItem67, ValueListItem68, ValueListItem69, ValueListItem70, ValueListItem71, ValueListItem74});
 			this.txtStartTime.Location = new System.Drawing.Point(206, 79);
 			this.txtStartTime.Name = "txtStartTime";
 			this.txtStartTime.Size = new System.Drawing.Size(96, 20);
@@ -690,7 +703,7 @@ namespace mirevik{
 			ValueListItem88.DataValue = "ValueListItem13";
 			ValueListItem88.DisplayText = "7:15 AM";
 			ValueListItem89.DataValue = "ValueListItem14";
-			ValueListItem89.DisplayText = "7:30  AM";
+			ValueListItem89.DisplayText = "7:30 AM";
 			ValueListItem90.DataValue = "ValueListItem15";
 			ValueListItem90.DisplayText = "7:45 AM";
 			ValueListItem91.DataValue = "ValueListItem16";
@@ -761,12 +774,18 @@ namespace mirevik{
 			ValueListItem123.DisplayText = "4:00 PM";
 			ValueListItem124.DataValue = "ValueListItem48";
 			ValueListItem124.DisplayText = "4:15 PM";
+			ValueListItem152.DataValue = "ValueListItem149";
+			ValueListItem152.DisplayText = "4:30 PM";
 			ValueListItem125.DataValue = "ValueListItem49";
 			ValueListItem125.DisplayText = "4:45 PM";
 			ValueListItem126.DataValue = "ValueListItem50";
 			ValueListItem126.DisplayText = "5:00 PM";
 			ValueListItem127.DataValue = "ValueListItem51";
 			ValueListItem127.DisplayText = "5:15 PM";
+			ValueListItem153.DataValue = "ValueListItem150";
+			ValueListItem153.DisplayText = "5:30 PM";
+			ValueListItem154.DataValue = "ValueListItem151";
+			ValueListItem154.DisplayText = "5:45 PM";
 			ValueListItem128.DataValue = "ValueListItem52";
 			ValueListItem128.DisplayText = "6:00 PM";
 			ValueListItem129.DataValue = "ValueListItem53";
@@ -809,7 +828,7 @@ namespace mirevik{
 			ValueListItem147.DisplayText = "10:45 PM";
 			ValueListItem148.DataValue = "ValueListItem71";
 			ValueListItem148.DisplayText = "11:00 PM";
-			this.txtEndTime.Items.AddRange(new Infragistics.Win.ValueListItem[] {ValueListItem75, ValueListItem76, ValueListItem77, ValueListItem78, ValueListItem79, ValueListItem80, ValueListItem81, ValueListItem82, ValueListItem83, ValueListItem84, ValueListItem85, ValueListItem86, ValueListItem87, ValueListItem88, ValueListItem89, ValueListItem90, ValueListItem91, ValueListItem92, ValueListItem93, ValueListItem94, ValueListItem95, ValueListItem96, ValueListItem97, ValueListItem98, ValueListItem99, ValueListItem100, ValueListItem101, ValueListItem102, ValueListItem103, ValueListItem104, ValueListItem105, ValueListItem106, ValueListItem107, ValueListItem108, ValueListItem109, ValueListItem110, ValueListItem111, ValueListItem112, ValueListItem113, ValueListItem114, ValueListItem115, ValueListItem116, ValueListItem117, ValueListItem118, ValueListItem119, ValueListItem120, ValueListItem121, ValueListItem122, ValueListItem123, ValueListItem124, ValueListItem125, ValueListItem126, ValueListItem127, ValueListItem128, ValueListItem129, ValueListItem130, ValueListItem131, ValueListItem132, ValueListItem133, ValueListItem134, ValueListItem135, ValueListItem136, ValueListItem137, ValueListItem138, ValueListItem139, ValueListItem140, ValueListItem141, ValueListItem142, ValueListItem143, ValueListItem144, ValueListItem145, ValueListItem146, ValueListItem147, ValueListItem148});
+			this.txtEndTime.Items.AddRange(new Infragistics.Win.ValueListItem[] {ValueListItem75, ValueListItem76, ValueListItem77, ValueListItem78, ValueListItem79, ValueListItem80, ValueListItem81, ValueListItem82, ValueListItem83, ValueListItem84, ValueListItem85, ValueListItem86, ValueListItem87, ValueListItem88, ValueListItem89, ValueListItem90, ValueListItem91, ValueListItem92, ValueListItem93, ValueListItem94, ValueListItem95, ValueListItem96, ValueListItem97, ValueListItem98, ValueListItem99, ValueListItem100, ValueListItem101, ValueListItem102, ValueListItem103, ValueListItem104, ValueListItem105, ValueListItem106, ValueListItem107, ValueListItem108, ValueListItem109, ValueListItem110, ValueListItem111, ValueListItem112, ValueListItem113, ValueListItem114, ValueListItem115, ValueListItem116, ValueListItem117, ValueListItem118, ValueListItem119, ValueListItem120, ValueListItem121, ValueListItem122, ValueListItem123, ValueListItem124, ValueListItem152, ValueListItem125, ValueListItem126, ValueListItem127, ValueListItem153, ValueListItem154, ValueListItem128, ValueListItem129, ValueListItem130, ValueListItem131, ValueListItem132, ValueListItem133, ValueListItem134, ValueListItem135, ValueListItem136, ValueListItem137, ValueListItem138, ValueListItem139, ValueListItem140, ValueListItem141, ValueListItem142, ValueListItem143, ValueListItem144, ValueListItem145, ValueListItem146, ValueListItem147, ValueListItem148});
 			this.txtEndTime.Location = new System.Drawing.Point(206, 103);
 			this.txtEndTime.Name = "txtEndTime";
 			this.txtEndTime.Size = new System.Drawing.Size(96, 20);

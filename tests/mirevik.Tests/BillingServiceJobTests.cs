@@ -263,4 +263,36 @@ public class BillingServiceJobTests : IDisposable
         Assert.Equal((4, 5, 0), (window.thisIncident.CompanyId, window.thisIncident.ContactId, window.thisIncident.ServiceAgreementId));
         Assert.Equal(4, company.EditValue);
     }
+
+    // A technician set on a ticket's schedule item from 4:30 PM to 5:45 PM in the panel its Add Technician opens:
+    // both times are chosen from the lists and the assignment goes on to its save (InsertTechnician3V7, on SQL
+    // Server, which is not here), its technician and pay schedules from the division's drop-down lists.
+    [Fact]
+    public void A_technician_is_scheduled_from_half_past_four_to_a_quarter_to_six()
+    {
+        var kept = (ddlists.emLists, ddlists.DDListIDs, ddlists.LoadedLists);
+        ddlists.emLists = new System.Data.DataTable();
+        foreach (string column in new[] { "DropDownListID", "CorporateDivisionID", "Priority", "FreeForm" }) ddlists.emLists.Columns.Add(column, typeof(int));
+        ddlists.emLists.Columns.Add("DropDownListItemText");
+        ddlists.emLists.Rows.Add(1, 1, 1, 0, "Sam Cole");
+        ddlists.emLists.Rows.Add(2, 1, 1, 0, "Regular");
+        ddlists.DDListIDs = new System.Collections.Hashtable { ["SERVICE TECHNICIANS"] = 1, ["EMPLOYEE PAY SCHEDULES"] = 2 };
+        ddlists.LoadedLists = new System.Collections.Hashtable { ["1:1"] = 1, ["2:1"] = 1 };
+        try
+        {
+            ServiceTechnicianDetails panel = null;
+            ScreenRunner.Run(() => panel = new ServiceTechnicianDetails(null, null, null, 5, 0, 1));
+            ScreenRunner.Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(panel, "txtStartDate").Value = new DateTime(2026, 3, 2);
+            ScreenRunner.Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(panel, "txEndDate").Value = new DateTime(2026, 3, 2);
+            foreach (var (list, time) in new[] { ("txtStartTime", "4:30 PM"), ("txtEndTime", "5:45 PM") })
+            {
+                var times = ScreenRunner.Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(panel, list);
+                times.SelectedIndex = times.FindStringExact(time);
+            }
+
+            Assert.Throws<SqlException>(() => ScreenRunner.Invoke(panel, "Button4_Click", null, EventArgs.Empty));
+            Assert.Empty(ScreenRunner.Messages);
+        }
+        finally { (ddlists.emLists, ddlists.DDListIDs, ddlists.LoadedLists) = kept; }
+    }
 }
