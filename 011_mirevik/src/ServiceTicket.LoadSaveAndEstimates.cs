@@ -102,9 +102,9 @@ namespace mirevik
                     // required on save.
                     EULabel.RecordID = Convert.ToInt32(rd["CompanyID"]);
 
+                    taxrate = (float)EULabel.TxRate;
                     ServiceParts.TaxRate = (decimal)taxrate;
                     ServiceParts.UpdateTaxRate();
-                    taxrate = (float)EULabel.TxRate;
 
 
                     AxAeEntryBox2.Text = Conversions.ToString(rd["FullName"]);
