@@ -848,7 +848,7 @@ namespace mirevik {
 
                     case "LastWeek":
                         {
-                            InstCriteria = "datepart(week, InstallationDate) = datepart(week, getdate()) -1 and Year(InstallationDate) = year(getdate()) AND ";
+                            InstCriteria = "datepart(week, InstallationDate) = datepart(week, dateadd(week, -1, getdate())) and Year(InstallationDate) = year(dateadd(week, -1, getdate())) AND ";
                             break;
                         }
 
@@ -933,7 +933,7 @@ namespace mirevik {
 
                     case "LastWeek":
                         {
-                            PurchCriteria = "datepart(week, PurchaseDate) = datepart(week, getdate()) -1 and Year(PurchaseDate) = year(getdate()) AND ";
+                            PurchCriteria = "datepart(week, PurchaseDate) = datepart(week, dateadd(week, -1, getdate())) and Year(PurchaseDate) = year(dateadd(week, -1, getdate())) AND ";
                             break;
                         }
 
@@ -1000,97 +1000,97 @@ namespace mirevik {
                 {
                     case "Yesterday":
                         {
-                            PartsCriteria = "LaborWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE()))) AND ";
+                            PartsCriteria = "MoveablePartsWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, -1, GETDATE()))) AND ";
                             break;
                         }
 
                     case "LastWeek":
                         {
-                            PartsCriteria = "datepart(week, LaborWarrantyEnd) = datepart(week, dateadd(week, -1, getdate())) and Year(LaborWarrantyEnd) = year(dateadd(week, -1, getdate())) AND ";
+                            PartsCriteria = "datepart(week, MoveablePartsWarrantyEnd) = datepart(week, dateadd(week, -1, getdate())) and Year(MoveablePartsWarrantyEnd) = year(dateadd(week, -1, getdate())) AND ";
                             break;
                         }
 
                     case "ThisQuarter":
                         {
-                            PartsCriteria = "datepart(quarter, LaborWarrantyEnd) = datepart(quarter, getdate()) and Year(LaborWarrantyEnd) = year(getdate()) AND ";
+                            PartsCriteria = "datepart(quarter, MoveablePartsWarrantyEnd) = datepart(quarter, getdate()) and Year(MoveablePartsWarrantyEnd) = year(getdate()) AND ";
                             break;
                         }
 
                     case "NextQuarter":
                         {
-                            PartsCriteria = "datepart(quarter, LaborWarrantyEnd) = datepart(quarter, dateadd(quarter, 1, getdate())) and Year(LaborWarrantyEnd) = year(dateadd(quarter, 1, getdate())) AND ";
+                            PartsCriteria = "datepart(quarter, MoveablePartsWarrantyEnd) = datepart(quarter, dateadd(quarter, 1, getdate())) and Year(MoveablePartsWarrantyEnd) = year(dateadd(quarter, 1, getdate())) AND ";
                             break;
                         }
 
                     case "Today":
                         {
-                            PartsCriteria = "LaborWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), GETDATE())) AND ";
+                            PartsCriteria = "MoveablePartsWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), GETDATE())) AND ";
                             break;
                         }
 
                     case "Tomorrow":
                         {
-                            PartsCriteria = "LaborWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, 1, GETDATE()))) AND ";
+                            PartsCriteria = "MoveablePartsWarrantyEnd = CONVERT (datetime, CONVERT (varchar(11), dateadd(d, 1, GETDATE()))) AND ";
                             break;
                         }
 
                     case "ThisWeek":
                         {
-                            PartsCriteria = "datepart(week, LaborWarrantyEnd) = datepart(week, getdate()) and Year(LaborWarrantyEnd) = year(getdate()) AND ";
+                            PartsCriteria = "datepart(week, MoveablePartsWarrantyEnd) = datepart(week, getdate()) and Year(MoveablePartsWarrantyEnd) = year(getdate()) AND ";
                             break;
                         }
 
                     case "NextWeek":
                         {
-                            PartsCriteria = "datepart(week, LaborWarrantyEnd) = datepart(week, getdate()) +1 and Year(LaborWarrantyEnd) = year(getdate()) AND ";
+                            PartsCriteria = "datepart(week, MoveablePartsWarrantyEnd) = datepart(week, dateadd(week, 1, getdate())) and Year(MoveablePartsWarrantyEnd) = year(dateadd(week, 1, getdate())) AND ";
                             break;
                         }
 
                     case "ThisMonth":
                         {
-                            PartsCriteria = "month(LaborWarrantyEnd) = month(getdate()) and Year(LaborWarrantyEnd) = year(getdate()) AND ";
+                            PartsCriteria = "month(MoveablePartsWarrantyEnd) = month(getdate()) and Year(MoveablePartsWarrantyEnd) = year(getdate()) AND ";
                             break;
                         }
 
                     case "LastMonth":
                         {
-                            PartsCriteria = "month(LaborWarrantyEnd) = month(dateadd(m, -1,getdate())) and year(LaborWarrantyEnd) = year(dateadd(m, -1, getdate())) AND ";
+                            PartsCriteria = "month(MoveablePartsWarrantyEnd) = month(dateadd(m, -1,getdate())) and year(MoveablePartsWarrantyEnd) = year(dateadd(m, -1, getdate())) AND ";
                             break;
                         }
 
                     case "NextMonth":
                         {
-                            PartsCriteria = "month(LaborWarrantyEnd) = Month(dateadd(month, 1, getdate())) and year(LaborWarrantyEnd)= year(dateadd(month, 1, getdate())) AND ";
+                            PartsCriteria = "month(MoveablePartsWarrantyEnd) = Month(dateadd(month, 1, getdate())) and year(MoveablePartsWarrantyEnd)= year(dateadd(month, 1, getdate())) AND ";
                             break;
                         }
 
                     case "LastYear":
                         {
-                            PartsCriteria = "Year(LaborWarrantyEnd) = Year(getdate()) -1 AND ";
+                            PartsCriteria = "Year(MoveablePartsWarrantyEnd) = Year(getdate()) -1 AND ";
                             break;
                         }
 
                     case "ThisYear":
                         {
-                            PartsCriteria = "Year(LaborWarrantyEnd) = Year(getdate()) AND ";
+                            PartsCriteria = "Year(MoveablePartsWarrantyEnd) = Year(getdate()) AND ";
                             break;
                         }
 
                     case "NextYear":
                         {
-                            PartsCriteria = "Year(LaborWarrantyEnd) = Year(getdate()) + 1 AND ";
+                            PartsCriteria = "Year(MoveablePartsWarrantyEnd) = Year(getdate()) + 1 AND ";
                             break;
                         }
 
                     case "GreaterThanToday":
                         {
-                            PartsCriteria = "LaborWarrantyEnd >= CONVERT (datetime, CONVERT (varchar(11), GETDATE())) AND ";
+                            PartsCriteria = "MoveablePartsWarrantyEnd >= CONVERT (datetime, CONVERT (varchar(11), GETDATE())) AND ";
                             break;
                         }
 
                     case "LessThanToday":
                         {
-                            PartsCriteria = "LaborWarrantyEnd <= CONVERT (datetime, CONVERT (varchar(11), GETDATE())) AND ";
+                            PartsCriteria = "MoveablePartsWarrantyEnd <= CONVERT (datetime, CONVERT (varchar(11), GETDATE())) AND ";
                             break;
                         }
                 }
@@ -1151,7 +1151,7 @@ namespace mirevik {
 
                     case "NextWeek":
                         {
-                            LaborCriteria = "datepart(week, LaborWarrantyEnd) = datepart(week, getdate()) +1 and Year(LaborWarrantyEnd) = year(getdate()) AND ";
+                            LaborCriteria = "datepart(week, LaborWarrantyEnd) = datepart(week, dateadd(week, 1, getdate())) and Year(LaborWarrantyEnd) = year(dateadd(week, 1, getdate())) AND ";
                             break;
                         }
 
