@@ -558,9 +558,9 @@ namespace mirevik
             object projectID, tsID;
             foreach (UltraGridRow Row in PasteGrid.Rows)
             {
-                // A null MessageData counts as an empty string in this comparison, so rows with no
-                // message are skipped.
-                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Row.Cells["MessageData"].Value, "", false)))
+                // An empty MessageData cell (DBNull) counts as an empty string in this comparison,
+                // so rows with no message are skipped.
+                if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Convert.ToString(Row.Cells["MessageData"].Value), "", false)))
                 {
                     // MessageData is split at single spaces and must give exactly five tokens.
                     // Token 0 selects start ("1") or end ("2"). Token 1 selects travel ("1") or
