@@ -227,7 +227,7 @@ namespace mirevik
             subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref uom, "Units of Measure");
             cboUOM = uom;
 
-            if (((KeyedSubObjectBase)e.Tab).Key != "New/Edit Part")
+            if (((KeyedSubObjectBase)e.Tab).Key != "New / Edit Part")
                 partSelected = false;
             switch (((KeyedSubObjectBase)e.Tab).Key ?? "")
             {

@@ -2305,7 +2305,7 @@ namespace mirevik
             subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref cboProductType, "Product Types");
             subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref cboPartWebCategory, "Web Categories");
             subs.LoadDropDownInfra(em7User.CurrentUser.DefaultCorporateDivisionID, ref cboUOM, "Units of Measure");
-            if ((e.Tab.Key ?? "") != "New/Edit Part")
+            if ((e.Tab.Key ?? "") != "New / Edit Part")
                 partSelected = false;
             switch (e.Tab.Key ?? "")
             {
