@@ -50,6 +50,7 @@ namespace mirevik
         btnWebsite = new Infragistics.Win.Misc.UltraButton();
             btnWebsite.Click += new System.EventHandler(btnWebsite_Click);
         btnMap = new Infragistics.Win.Misc.UltraButton();
+            btnMap.Click += new System.EventHandler(btnMap_Click);
             UltraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             UltraButton1 = new Infragistics.Win.Misc.UltraButton();
             UltraButton1.Click += new System.EventHandler(UltraButton1_Click);
@@ -219,6 +220,11 @@ namespace mirevik
         private void btnWebsite_Click(object sender, EventArgs e)
         {
             subs.CreateALink("Web", nComp.Web, "Map");
+        }
+
+        private void btnMap_Click(object sender, EventArgs e)
+        {
+            subs.CreateALink("Web", nComp.map, "Map");
         }
 
         /// <summary>

@@ -269,6 +269,21 @@ public class CompanyJobTests : IDisposable
         Assert.Equal(new[] { "Kim Day" }, salespeople.Cast<object>().Select(i => i.GetType().GetProperty("Item").GetValue(i)));
     }
 
+    // A company listing's Map button opens the listing's map page: the link is kept as the user's "Map" shortcut, then
+    // handed to the browser (none here, so that start fails after the shortcut is written).
+    [Fact]
+    public void A_company_listings_Map_button_opens_its_map()
+    {
+        string shortcut = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "emanage", "Links", "Map.url");
+        if (System.IO.File.Exists(shortcut)) System.IO.File.Delete(shortcut);
+        using (var listing = new YahooVerifyCompanyInfoPanel(null) { newCompany = new CopiedCompany { CompanyName = "Acme", map = "maps.example.com/?id=1" } })
+        {
+            Record.Exception(() => ScreenRunner.Run(ScreenRunner.Field<Infragistics.Win.Misc.UltraButton>(listing, "btnMap").PerformClick));
+
+            Assert.Contains("URL=http://maps.example.com/?id=1", System.IO.File.ReadAllText(shortcut));
+        }
+    }
+
     private static List<EMUser> Users(ctlFollowUp followUp) => (List<EMUser>)ScreenRunner.Field<TokenEdit>(followUp, "tknAssignTo").Properties.DataSource;
 
     private static IEnumerable<Control> Hosted(Control control)
