@@ -352,10 +352,13 @@ namespace mirevik
                                 if (--remainingSurcharges == 0)
                                 {
                                     await LoadFullBOM(true);
-                                    // Directory.Delete without the recursive flag throws if the
-                                    // folder still holds option subfolders or files, so the folder
-                                    // is removed only when the handlers have already emptied it.
-                                    System.IO.Directory.Delete(projectSurchargesPath);
+                                    // The handlers delete only their files: the emptied option
+                                    // subfolders go here, and the project folder goes when nothing
+                                    // else (a CSV file lying directly in it) is left.
+                                    foreach (string emptiedPath in System.IO.Directory.GetDirectories(projectSurchargesPath).Where(d => !System.IO.Directory.EnumerateFileSystemEntries(d).Any()))
+                                        System.IO.Directory.Delete(emptiedPath);
+                                    if (!System.IO.Directory.EnumerateFileSystemEntries(projectSurchargesPath).Any())
+                                        System.IO.Directory.Delete(projectSurchargesPath);
                                 }
                             },
                             optionNumber);

@@ -151,6 +151,30 @@ public class BomOrderJobTests : IDisposable
         }
     }
 
+    // A surcharge the acknowledgement left in the option's folder is opened with the tab; once it is dismissed, the
+    // project's surcharge folder, its emptied option folder included, is removed.
+    [Fact]
+    public void A_dismissed_surcharge_of_an_option_removes_the_projects_surcharge_folder()
+    {
+        string folder = System.IO.Path.Combine(mirevik.Project.Modules.BOM.ZalvovexSurchargeHandler.SURCHARGESFOLDERPATH, "7");
+        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "11"));
+        System.IO.File.WriteAllLines(System.IO.Path.Combine(folder, "11", "5_1.csv"), new[] { "QuoteID,PartNumber", "5,SC-1" });
+        try
+        {
+            OpenNewBOMParts();
+            var handler = Application.OpenForms.OfType<mirevik.Project.Modules.BOM.ZalvovexSurchargeHandler>().Single();
+            var dismiss = handler.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().Single(b => b.Text == "Dismiss");
+
+            ScreenRunner.Run(dismiss.PerformClick);
+
+            Assert.False(System.IO.Directory.Exists(folder));
+        }
+        finally
+        {
+            if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+        }
+    }
+
     /// <summary>The order entry tab, its project's first order filled in as the user fills it.</summary>
     private ctlOrderEntry EnterOrder()
     {
