@@ -52,6 +52,7 @@ namespace mirevik
             txtScan.TabIndex = 362;
             txtScan.TextRenderingMode = Infragistics.Win.TextRenderingMode.Default;
             txtScan.UseFlatMode = Infragistics.Win.DefaultableBoolean.Default;
+            txtScan.KeyDown += new System.Windows.Forms.KeyEventHandler(txtScan_KeyDown);
             // 
             // ctlBarcodeScanner
             // 

@@ -297,6 +297,11 @@ namespace mirevik
         {
             ValidateControls(requiredChargeFields, layoutControlCreditCardCharges);
             if (dxValidationProvider1.GetInvalidControls().Count() > 0) { return; }
+            if (cboAccount.EditValue != null)
+            {
+                ValidateControls(requiredDetailFields, layoutControlCreditCardCharges);
+                if (dxValidationProvider1.GetInvalidControls().Count() > 0) { return; }
+            }
 
             var creditCharge = new jalvoTec.CreditCardCharges
             {
@@ -318,9 +323,6 @@ namespace mirevik
 
                 if (cboAccount.EditValue != null)
                 {
-                    ValidateControls(requiredDetailFields, layoutControlCreditCardCharges);
-                    if (dxValidationProvider1.GetInvalidControls().Count() > 0) { return; }
-
                     await SaveCreditCardDetail();
                 }
             }

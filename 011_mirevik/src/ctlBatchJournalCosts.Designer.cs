@@ -444,7 +444,7 @@ namespace mirevik
                 {
                     int[] selectedRows = viewExistingJournalCosts.GetSelectedRows();
                     {
-                        foreach (int row in selectedRows)
+                        foreach (int row in selectedRows.OrderByDescending(r => r))
                         {
                             if (viewExistingJournalCosts.GetRow(row) is EMJournalCost journalCost)
                             {

@@ -263,7 +263,7 @@ namespace mirevik
                     myCommand.CommandText = "UPdate ProjectVendorInvoiceItemAccount Set Accountid = NULL where VendorInvoiceID = @VendorInvoiceID And AccountID = @AccountID";
                 }
                 myCommand.Parameters.AddWithValue("@VendorInvoiceID", POInvoiceID);
-                myCommand.Parameters.AddWithValue("@AccountID", e.Cell.Row.Cells["AccountID"].Value ?? DBNull.Value);
+                myCommand.Parameters.AddWithValue("@AccountID", e.Cell.OriginalValue ?? DBNull.Value);
                 subs.PerformUpdateQry(myCommand);
             }
 

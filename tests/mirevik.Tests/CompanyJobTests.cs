@@ -138,6 +138,20 @@ public class CompanyJobTests : IDisposable
             Assert.Equal(new[] { "Acme" }, context.Companies.Select(c => c.CompanyName));
     }
 
+    // A company's barcode ("058" and its id) scanned into the launching pad's scanner, then Return: the company's window
+    // opens, stopping at its first SQL Server read.
+    [Fact]
+    public void A_scanned_company_barcode_opens_the_companys_window()
+    {
+        Globals.LoggedInUser.GrantedUserRights.Add("View All Companies");
+        using (var scanner = new ctlBarcodeScanner())
+        {
+            var box = ScreenRunner.Field<Control>(scanner, "txtScan");
+            box.Text = "0582";
+            Assert.IsType<SqlException>(Record.Exception(() => ScreenRunner.Invoke(box, "OnKeyDown", new KeyEventArgs(Keys.Return))));
+        }
+    }
+
     // The project window's follow-up button opens a new follow-up on the project; saved, it is listed among the
     // user's active follow-ups, which the explorer's Follow-Ups item opens.
     [Fact]

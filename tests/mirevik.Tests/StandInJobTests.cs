@@ -16,7 +16,8 @@ using Xunit;
 using static evneNix.Tests.ScreenRunner;
 
 // The main program's screens where the work is done by an outside control: the card-charge
-// screen's amount rule, the business-unit dashboard's margin % and its grid template's export.
+// screen's amount rule, the journal costs grid's delete of selected rows, the business-unit
+// dashboard's margin % and its grid template's export.
 [Collection("Screens")]
 public class StandInJobTests
 {
@@ -57,9 +58,36 @@ public class StandInJobTests
             }
             using (var context = db.Context())
             {
-                Assert.Equal(new[] { 100m, 100m }, context.CreditCardCharges.Select(c => c.Amount).ToArray());
+                // The zero detail stops the first save before its charge is stored.
+                Assert.Equal(new[] { 100m }, context.CreditCardCharges.Select(c => c.Amount).ToArray());
                 Assert.Equal(new[] { 40m }, context.CreditCardChargeDetails.Select(d => d.Amount).ToArray());
             }
+        }
+    }
+
+    [Fact]
+    public void Deleting_two_selected_journal_costs_deletes_those_two_and_keeps_the_third()
+    {
+        using (var db = SignIn())
+        {
+            db.Add(new Users { UserId = 1, FullName = "Test User", UserName = "test", Password = "x", UserType = "User" },
+                new DropDownLists { DropDownListId = 1, DropDownListText = "Journal Cost Types" });
+            foreach (int id in new[] { 1, 2, 3 })
+                db.Add(new JournalCosts { JournalCostId = id, JournalCostType = "Freight", JournalCost = 10m * id, ProjectId = 5, UserId = 1 });
+            // Opened on project 5, as a project's window opens it: the project's journal costs are listed.
+            ctlBatchJournalCosts screen = null;
+            Run(() => screen = new ctlBatchJournalCosts(5, 1, 0));
+            using (screen)
+            {
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "viewExistingJournalCosts");
+                view.SelectRow(0);
+                view.SelectRow(1);
+                Answer = "Yes";
+                try { Invoke(screen, "viewExistingJournalCosts_KeyDown", view, new KeyEventArgs(Keys.Delete)); }
+                finally { Answer = null; }
+            }
+            using (var context = db.Context())
+                Assert.Equal(new[] { 3 }, context.JournalCosts.Select(j => j.JournalCostId).ToArray());
         }
     }
 
