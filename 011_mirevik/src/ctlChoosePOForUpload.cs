@@ -97,6 +97,10 @@ namespace mirevik
                 {
                     CALBENEXWind.POIDToUse = Conversions.ToInteger(POGrid.Selected.Rows[0].Cells["POID"].Value);
                 }
+                else if (ZALVEBEXWind is not null)
+                {
+                    ZALVEBEXWind.POIDToUse = Conversions.ToInteger(POGrid.Selected.Rows[0].Cells["POID"].Value);
+                }
 
                 // The hosting form closes only after a valid pick; the message branch leaves it
                 // open for another try.

@@ -1909,7 +1909,7 @@ namespace mirevik
                     InsertNewLevel("InsertNewLevel ", "LoadNewLevel ", "New Folder", tvwCatalog);
                     break;
                 case "Library":
-                    InsertNewLevel("InsertNewLevel ", "LoadNewLevel ", "New Folder", tvwCatalog);
+                    InsertNewLevel("InsertNewLibraryLevel ", "LoadNewLibraryLevel ", "New Library Level", tvwCatalog);
                     break;
             }
         }
