@@ -741,9 +741,13 @@ namespace mirevik {
         }
 
         /// <summary>
-        /// Resets every control to its empty state, then shows queryText in the preview.
+        /// Resets every control to its empty state, then rebuilds the preview, which keeps only the
+        /// granted-division restriction.
         /// </summary>
         private void Button2_Click(object sender, System.EventArgs e) {
+            foreach (Infragistics.Win.UltraWinTree.UltraTreeNode mainNode in UltraTree1.Nodes) {
+                foreach (Infragistics.Win.UltraWinTree.UltraTreeNode node in mainNode.Nodes) node.CheckedState = System.Windows.Forms.CheckState.Unchecked;
+            }
             chkIsInstaller.CheckState = System.Windows.Forms.CheckState.Unchecked;
             chkIsSalesperson.CheckState = System.Windows.Forms.CheckState.Unchecked;
             chkIsServiceTech.CheckState = System.Windows.Forms.CheckState.Unchecked;
@@ -760,7 +764,9 @@ namespace mirevik {
             optTerminationDate.CheckedIndex = -1;
             UltraTimeZoneEditor1.SelectedIndex = -1;
 
-            TextBox1.Text = queryText;
+            // A cleared option set matches no case in its handler, so its fragment is cleared here.
+            CreDate = hireDate = TermDate = NextRev = LastRev = "";
+            BuildSubClause();
         }
 
         /// <summary>

@@ -424,6 +424,11 @@ namespace mirevik {
                 Interaction.MsgBox( "You must supply a template name in order to save" );
                 return;
             }
+            // Templates are kept and reloaded per division, so one must be chosen.
+            if ( cboCorporateDivision.SelectedIndex == -1 ) {
+                Interaction.MsgBox( "You must select a corporate division in order to save" );
+                return;
+            }
             var C = new SqlConnection( Functions.ADONet );
             var CMD = new SqlCommand( "", C );
 

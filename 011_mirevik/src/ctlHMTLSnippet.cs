@@ -496,10 +496,8 @@ namespace mirevik
 				}
 				else
 				{
-					// The update takes category and type parameters but does not set those
-					// columns, so changing either combo has no effect on an existing row. UserID
-					// and InternalType are also left unchanged.
-					cm.CommandText = "Update Snippets set SnippetName = @SnippetName, SnippetType = @SnippetType, SnippetDescription = @SnippetDescription, IsPublic = @IsPublic, EmbedImages = @EmbedImages, IsEmailTemplate = @IsEmailTemplate, Snippet = @Snippet where SnippetID = @SnippetID";
+					// UserID and InternalType are left unchanged.
+					cm.CommandText = "Update Snippets set SnippetName = @SnippetName, SnippetCategory = @SnippetCategory, SnippetType = @SnippetType, SnippetDescription = @SnippetDescription, IsPublic = @IsPublic, EmbedImages = @EmbedImages, IsEmailTemplate = @IsEmailTemplate, Snippet = @Snippet where SnippetID = @SnippetID";
 
 					SqlParameter prm = new SqlParameter("@SnippetName", txtName.Text);
 					cm.Parameters.Add(prm);

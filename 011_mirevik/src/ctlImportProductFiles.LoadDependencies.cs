@@ -76,15 +76,6 @@ namespace mirevik
                 };
                 cboSpecifier.Properties.Items.AddRange(specArray);
 
-                // Category and manufacturer codes are loaded for the project's corporate division
-                // and receive the vendor dictionary as it stands at this point.
-                ConfiguredCATCodes = await GetConfiguredCATCodes(context
-                    , mainBOMWindow.ThisProject.CorporateDivision.ID
-                    , VendorNamesByID);
-                ConfiguredMFGCodes = await GetConfiguredMFGCodes(context
-                    , mainBOMWindow.ThisProject.CorporateDivision.ID
-                    , VendorNamesByID);
-
                 // Vendor names are fetched only when the dictionary is missing or empty, so a
                 // dictionary that is already filled is kept.
                 if (VendorNamesByID == null || VendorNamesByID.Count == 0)
@@ -94,6 +85,15 @@ namespace mirevik
                     // null when the name is null.
                     VendorNamesByID = vendors.ToDictionary(v => v.ID, v => v.Name?.Trim());
                 }
+
+                // Category and manufacturer codes are loaded for the project's corporate division
+                // and receive the vendor dictionary filled above.
+                ConfiguredCATCodes = await GetConfiguredCATCodes(context
+                    , mainBOMWindow.ThisProject.CorporateDivision.ID
+                    , VendorNamesByID);
+                ConfiguredMFGCodes = await GetConfiguredMFGCodes(context
+                    , mainBOMWindow.ThisProject.CorporateDivision.ID
+                    , VendorNamesByID);
             }
         }
     }
