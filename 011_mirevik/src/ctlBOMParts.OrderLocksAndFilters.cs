@@ -240,10 +240,11 @@ public partial class ctlBOMParts : DevExpress.XtraEditors.XtraUserControl
 
     public async Task<bool> TryClose()
     {
-        // Waits only once, for one second. Parts still loading after that are treated like any
-        // others in the checks below.
+        // Waits only once, for one second, on this thread, so the answer is ready before the tab's
+        // closing event returns. Parts still loading after that are treated like any others in the
+        // checks below.
         if (BOMWorkspace.Parts.Any(p => p.CalculatedStackedDiscountStatus == "Loading..."))
-            await Task.Delay(1000);
+            Task.Delay(1000).Wait();
 
         // A BOM referenced by an order skips the stacked-discount error prompt.
         if (!BOMWorkspace.ReferencedByOrder && BOMWorkspace.Parts.Any(p => p.CalculatedStackedDiscountStatus == "Error"))

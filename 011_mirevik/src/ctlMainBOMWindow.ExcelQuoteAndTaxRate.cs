@@ -30,9 +30,10 @@ namespace mirevik
                 return await repo.GetFilledFormsForQuoteAsync(quote.ID);
             }
 
-            // Blocks the UI thread on the async query; the context is disposed inside GetForms
-            // before the forms are used.
-            var forms = GetForms().Result;
+            // Blocks the UI thread on the async query, run on a thread-pool thread so its awaited
+            // continuations do not wait for the blocked UI thread; the context is disposed inside
+            // GetForms before the forms are used.
+            var forms = Task.Run(GetForms).Result;
             foreach (var form in forms)
             {
                 // One menu button per filled form; each handler captures its own form, so every
