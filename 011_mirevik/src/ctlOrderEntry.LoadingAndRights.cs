@@ -139,10 +139,10 @@ namespace mirevik
 
                 subs.LoadDevExpressRepositoryLookUpEdit(cboGridVendor, vendors, compCols, "ID", "Name");
 
-                subs.LoadDevExpressDropDown(cboBillTo, comps, compCols, "ID", "Name");
-                subs.LoadDevExpressDropDown(cboShipTo, comps, compCols, "ID", "Name");
-                subs.LoadDevExpressDropDown(cboDeliverTo, comps, compCols, "ID", "Name");
-                subs.LoadDevExpressDropDown(cboEndUser, comps, compCols, "ID", "Name");
+                subs.LoadDevExpressDropDown(cboBillTo, comps, compCols, "", "Name");
+                subs.LoadDevExpressDropDown(cboShipTo, comps, compCols, "", "Name");
+                subs.LoadDevExpressDropDown(cboDeliverTo, comps, compCols, "", "Name");
+                subs.LoadDevExpressDropDown(cboEndUser, comps, compCols, "", "Name");
             }
         }
 
@@ -160,7 +160,7 @@ namespace mirevik
                     new("TotalSalePrice", "Total Amount")
                 };
 
-                subs.LoadDevExpressDropDown(cboQuote, quotes, quoteCols, "ID", "IDAndName");
+                subs.LoadDevExpressDropDown(cboQuote, quotes, quoteCols, "", "IDAndName");
 
                 // Same rule as companies: a repeated quote ID throws here.
                 Quotes = quotes.ToDictionary(q => q.ID);

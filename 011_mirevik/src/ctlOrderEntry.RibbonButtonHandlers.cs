@@ -635,7 +635,7 @@ namespace mirevik
                             new LookUpColumnInfo("Name"),
                             new LookUpColumnInfo("TotalSalePrice", "Total Amount")
                         };
-                        subs.LoadDevExpressDropDown(cboQuote, quotes, quoteCols, "ID", "Name", 0);
+                        subs.LoadDevExpressDropDown(cboQuote, quotes, quoteCols, "", "Name", 0);
 
                         // The cached dictionary is rebuilt from the same list bound to the
                         // dropdown, so both stay in step after a refresh.

@@ -35,15 +35,17 @@ namespace mirevik
                     // 1. DETERMINE STATE FIRST
                     string zipCodeState = string.Empty;
                     var selectedCompany = cboShipTo.EditValue as EMCompany;
+                    var shipToZip = ParentProject.Company?.ZipCodeInfo;
 
-                    // The state is looked up again only when the ship-to company differs from the
-                    // project company; otherwise the project company's zip record gives it.
+                    // The ship-to zip record is looked up again only when the ship-to company differs
+                    // from the project company; otherwise the project company's zip record gives it.
                     if (selectedCompany != null && selectedCompany.ID != ParentProject.Company.ID)
                     {
                         using (var ctx = new EMDataContext())
                         {
                             var companyRepo = new EMCompanyRepository(ctx);
-                            zipCodeState = await companyRepo.GetCompanyStateAsync(selectedCompany.ID);
+                            shipToZip = (await companyRepo.GetCompanyWithZipAndTaxAsync(selectedCompany.ID))?.ZipCodeInfo;
+                            zipCodeState = shipToZip?.State;
                         }
                     }
                     else
@@ -52,7 +54,7 @@ namespace mirevik
                     }
 
                     // 2. CALCULATE TAX PREREQUISITES
-                    var activeItems = gridOrderEntryItems.DataSource as List<EMOrderItem>;
+                    var activeItems = gridOrderEntryItems.DataSource as IList<EMOrderItem>;
                     // A missing grid source or null line totals add nothing, so the subtotal is
                     // zero and the tax is zero.
                     decimal orderSubTotal = activeItems?.Sum(i => i.LineTotal) ?? 0m;
@@ -67,11 +69,11 @@ namespace mirevik
 
                     if (zipCodeState == "FL")
                     {
-                        // The Florida rate is always read from the project company's zip record,
-                        // even when the order ships to another company.
-                        decimal flStateTaxRate = (decimal)(ParentProject.Company.ZipCodeInfo.StateTaxRate > 1
-                            ? ParentProject.Company.ZipCodeInfo.StateTaxRate / 100
-                            : ParentProject.Company.ZipCodeInfo.StateTaxRate);
+                        // The Florida rate is read from the ship-to zip record, the one that gave
+                        // the state.
+                        decimal flStateTaxRate = (decimal)(shipToZip.StateTaxRate > 1
+                            ? shipToZip.StateTaxRate / 100
+                            : shipToZip.StateTaxRate);
 
                         // Only the first 5,000 of the subtotal takes the base rate and the
                         // remainder takes the Florida state rate; a 7,000 subtotal at 0.01 and

@@ -468,11 +468,12 @@ namespace mirevik
                                 {
                                     // All three fields are re-read and checked together whichever
                                     // one changed, so an invalid e-mail blocks saving a phone edit
-                                    // as well. The reload throws away the pending edit.
-                                    string phoneNumber = viewProjContacts.GetRowCellValue(e.RowHandle, "Contact.PhoneNumber").ToString().Trim();
-                                    string cellNumber = viewProjContacts.GetRowCellValue(e.RowHandle, "Contact.MobilePhone").ToString().Trim();
-                                    string email = viewProjContacts.GetRowCellValue(e.RowHandle, "Contact.WorkEmail").ToString().Trim();
-                                    if (!subs.ValidateEmailAddressBoolean(email))
+                                    // as well; an empty one is allowed. The reload throws away the
+                                    // pending edit.
+                                    string phoneNumber = viewProjContacts.GetRowCellValue(e.RowHandle, "Contact.PhoneNumber")?.ToString().Trim();
+                                    string cellNumber = viewProjContacts.GetRowCellValue(e.RowHandle, "Contact.MobilePhone")?.ToString().Trim();
+                                    string email = viewProjContacts.GetRowCellValue(e.RowHandle, "Contact.WorkEmail")?.ToString().Trim();
+                                    if (!string.IsNullOrEmpty(email) && !subs.ValidateEmailAddressBoolean(email))
                                     {
                                         XtraMessageBox.Show("The email addressed " + email + " is not in the correct format or contains illegal characters", "Invalid Email");
                                         await LoadContactsGrid();
@@ -499,7 +500,7 @@ namespace mirevik
 
                                     if (contact != null)
                                     {
-                                        contact.WorkEmail = viewProjContacts.GetRowCellValue(e.RowHandle, "Contact.WorkEmail").ToString().Trim();
+                                        contact.WorkEmail = viewProjContacts.GetRowCellValue(e.RowHandle, "Contact.WorkEmail")?.ToString().Trim();
                                         contact.PhoneNumber = phoneNumber;
                                         contact.MobilePhone = cellNumber;
                                     }

@@ -460,10 +460,11 @@ namespace mirevik
             EnableDisableOriginTax();
             using (EMDataContext context = new EMDataContext())
             {
-                // The drop-down and state loads are started here and awaited together before the
-                // team member list is built.
+                // The drop-down load is awaited here, since the inventory and salesperson queries
+                // below use the same context; the state load is awaited before the team member
+                // list is built.
                 List<Task> taskList = new List<Task>();
-                taskList.Add(LoadProjectDropDowns(context));
+                await LoadProjectDropDowns(context);
                 taskList.Add(InitStateIDCombo());
 
                 EMInventoryLocationRepository invRepo = new EMInventoryLocationRepository(context);

@@ -261,6 +261,74 @@ public class BomOrderJobTests : IDisposable
         }
     }
 
+    [Fact]
+    public void A_quote_and_bill_to_picked_from_their_lists_are_shown_and_saved_with_the_order()
+    {
+        var entry = OpenTab<ctlOrderEntry>("accNewOrderEntry_Click");
+        var quote = ScreenRunner.Field<LookUpEdit>(entry, "cboQuote");
+        ScreenRunner.Answer = "Yes";
+        try { ScreenRunner.Run(() => quote.Text = "5 - Base quote"); }  // picked by the text its list shows
+        finally { ScreenRunner.Answer = null; }
+        var billTo = ScreenRunner.Field<LookUpEdit>(entry, "cboBillTo");
+        ScreenRunner.Run(() => billTo.Text = "Acme");
+        ScreenRunner.Field<TextEdit>(entry, "txtName").EditValue = "Lobby desks";
+        foreach (string list in new[] { "cboOrderType", "cboContractType", "cboTermsOfSale", "cboShipVia" })
+            ScreenRunner.Field<LookUpEdit>(entry, list).EditValue = "Standard";
+        foreach (string date in new[] { "dtJobBooked", "dtOrderBooked", "dtExpectedComplete" })
+            ScreenRunner.Field<DateEdit>(entry, date).EditValue = DateTime.Today;
+
+        // The quote's text as the editor asks for it when it shows the picked value.
+        var shown = new DevExpress.XtraEditors.Controls.CustomDisplayTextEventArgs { Value = quote.EditValue };
+        ScreenRunner.Invoke(entry, "cboQuote_CustomDisplayText", quote, shown);
+        ScreenRunner.Invoke(entry, "btnSave_ItemClick", null, null);
+
+        Assert.Equal(string.Format("Base quote - {0:C}", 0m), shown.DisplayText);
+        Assert.Empty(ScreenRunner.Messages);
+        using (var db = new EMDataContext())
+        {
+            ProjectOrderEntry order = db.ProjectOrderEntry.Single();
+            Assert.Equal((2, 5), (order.CompanyId, order.ProjectQuoteId));
+        }
+    }
+
+    [Fact]
+    public void Special_tax_of_an_order_shipped_to_Florida_takes_the_ship_to_companys_state_rate()
+    {
+        // The project's company (Acme) has no state rate; the order ships to a Florida company taxed at 6%.
+        using (var db = new EMDataContext())
+        {
+            db.AddRange(new ZipCodes { ZipCodeId = 2, ZipCode = "33101", State = "FL", StateTax = 6 },
+                        new Companies { CompanyId = 3, CompanyName = "Miami Office", ZipCodeId = 2, CorporateDivisionId = 1 });
+            db.SaveChanges();
+        }
+        ctlOrderEntry entry = EnterOrder();
+        var shipTo = ScreenRunner.Field<LookUpEdit>(entry, "cboShipTo");
+        ScreenRunner.Run(() => shipTo.EditValue = ((IEnumerable<object>)shipTo.Properties.DataSource).Cast<EMCompany>().Single(c => c.ID == 3));
+        ScreenRunner.Invoke(entry, "btnSave_ItemClick", null, null);
+        ScreenRunner.Invoke(entry, "btnAddUnMappedPart_ItemClick", null, null);
+        var items = ScreenRunner.Field<GridView>(entry, "viewItems");
+        ScreenRunner.Run(() =>
+        {
+            items.SetRowCellValue(0, items.Columns["PriceEach"], 7000m);
+            items.SetRowCellValue(0, items.Columns["Qty"], 1.0);
+        });
+        using (var db = new EMDataContext())
+        {
+            // The order's tax line, as processing the order adds it.
+            db.ProjectOrderItems.Add(new ProjectOrderItems { ProjectOrderLineItemId = 99, ProjectOrderId = db.ProjectOrderEntry.Single().ProjectOrderId, ProjectId = 7, ProjectOrderLineItem = 786 });
+            db.SaveChanges();
+        }
+        var taxCodes = ScreenRunner.Field<LookUpEdit>(entry, "cboTaxCodes");
+        var special = taxCodes.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(b => (string)b.Tag == "btnSP");
+
+        ScreenRunner.Invoke(entry, "simpleCalcSpTax_ButtonClick", taxCodes, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(special));
+
+        Assert.Empty(ScreenRunner.Messages);
+        // Above the first 5,000 (at the project's base rate, 0 here) the remaining 2,000 takes Florida's 6%.
+        using (var db = new EMDataContext())
+            Assert.Equal(120m, db.ProjectOrderItems.Single(i => i.ProjectOrderLineItem == 786).Tax);
+    }
+
     // Rules and error paths of the two jobs: a part added with no BOM chosen, an order saved without a
     // required field.
     [Fact]
