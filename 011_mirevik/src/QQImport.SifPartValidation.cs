@@ -786,9 +786,9 @@ namespace mirevik
 							HoldAllParts.Add(tData.LineItemNumber, tData);
 						}
 					}
-					cn1.Close();
 				}
 			}
+			cn1.Close();
 
 			if (HoldAllParts.Count > 0)
 			{

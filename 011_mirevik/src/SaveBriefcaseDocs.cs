@@ -93,7 +93,8 @@ namespace mirevik
                 }
                 else
                 {
-                    System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
+                    // The connection is disposed when this block ends, also when a write throws.
+                    using System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection(Functions.ADONet);
                     System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
                     cmd.Connection = cnn;
                     cnn.Open();

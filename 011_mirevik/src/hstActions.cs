@@ -51,11 +51,11 @@ namespace mirevik
 		{
 			if (disposing)
 			{
+				// The unsubscribe runs whether or not components is set, so a disposed control
+				// never stays attached to the static event.
+				ctlNewHistoryItem.HistoryItemChanged -= new ctlNewHistoryItem.HistoryItemChangedHandler(this.HistoryItemChanged);
 				if (components != null)
 				{
-				    // The unsubscribe only runs when components is non-null, so a control with no
-				    // components stays attached to the static event.
-				    ctlNewHistoryItem.HistoryItemChanged -= new ctlNewHistoryItem.HistoryItemChangedHandler(this.HistoryItemChanged);
 					components.Dispose();
 				}
 			}

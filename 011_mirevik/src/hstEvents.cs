@@ -83,11 +83,10 @@ namespace mirevik
 		{
 			if (disposing)
 			{
+				// This detach runs on every dispose, whether or not the components container is set.
+				ctlNewHistoryItem.HistoryItemChanged-=new ctlNewHistoryItem.HistoryItemChangedHandler(this.HistoryItemChanged);
 				if (components != null) 
 				{
-					// This detach runs only when the components container is non-null, because it
-					// sits inside that check.
-					ctlNewHistoryItem.HistoryItemChanged-=new ctlNewHistoryItem.HistoryItemChangedHandler(this.HistoryItemChanged);
 					components.Dispose();
 				}
 			}

@@ -57,11 +57,11 @@ namespace mirevik
         {
             if (disposing)
             {
+                // The static event is released on every dispose, whether or not the components
+                // container is set.
+                ctlNewHistoryItem.HistoryItemChanged-=new ctlNewHistoryItem.HistoryItemChangedHandler(this.HistoryItemChanged);
                 if (components != null)
                 {
-                    // The static event is released only when the components container is non-null,
-                    // because the detach sits inside that check.
-                    ctlNewHistoryItem.HistoryItemChanged-=new ctlNewHistoryItem.HistoryItemChangedHandler(this.HistoryItemChanged);
                     components.Dispose();
                 }
             }
