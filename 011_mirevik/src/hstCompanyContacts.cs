@@ -30,8 +30,7 @@ namespace mirevik
 			this.MyRecord = objectID;
 
 			LoadCompanyContacts();
-            // This subscribes to a static event; Dispose removes it, but only when components is
-            // non-null.
+            // This subscribes to a static event; Dispose removes it.
             ctlNewHistoryItem.HistoryItemChanged += new ctlNewHistoryItem.HistoryItemChangedHandler(this.HistoryItemChanged);
 		}
 		#endregion
@@ -42,9 +41,9 @@ namespace mirevik
 		{
 			if (disposing)
 			{
+				ctlNewHistoryItem.HistoryItemChanged -= new ctlNewHistoryItem.HistoryItemChangedHandler(this.HistoryItemChanged);
 				if (components != null)
 				{
-				    ctlNewHistoryItem.HistoryItemChanged -= new ctlNewHistoryItem.HistoryItemChangedHandler(this.HistoryItemChanged);
 					components.Dispose();
 				}
 			}
