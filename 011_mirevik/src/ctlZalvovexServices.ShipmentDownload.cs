@@ -43,12 +43,12 @@ namespace mirevik
                 }
                 activeTasks.Add (task);
             }
+            await Task.WhenAll (activeTasks);
             var addedSoxes = ctx.ChangeTracker.Entries<SavedOfdaxml>().Where(entry => entry.State == EntityState.Added).Select(entry => entry.Entity);
             var existingZalvovexDocIds = from sox in ctx.SavedOfdaxml where addedSoxes.Select(sox => sox.ZalvovexDocId).Contains(sox.ZalvovexDocId) select sox.ZalvovexDocId;
             // Added rows whose document id already exists in the table are detached, so they are
             // not inserted again.
-            ctx.SavedOfdaxml.RemoveRange(addedSoxes.Where(sox => existingZalvovexDocIds.Contains(sox.ZalvovexDocId)));
-            await Task.WhenAll (activeTasks);
+            ctx.SavedOfdaxml.RemoveRange(addedSoxes.Where(sox => existingZalvovexDocIds.Contains(sox.ZalvovexDocId)).ToList());
             await ctx.SaveChangesAsync ();
             Downloaded += $"{Environment.NewLine}{resp.Count()} Shipments Downloaded";
         }

@@ -13,13 +13,12 @@ namespace mirevik
         ///</summary>
         private System.ComponentModel.IContainer components = null;
         /// <summary>
-        /// All three state buttons start hidden, so the window offers no state switching until
-        /// their visibility is changed.
+        /// The window starts docked, so only the pop-out button shows.
         /// </summary>
         public dxGenericMDIWindow()
         {
             InitializeComponent();
-            btnPopOut.Visibility = BarItemVisibility.Never;
+            btnPopOut.Visibility = BarItemVisibility.Always;
             btnAlwaysOnTop.Visibility = BarItemVisibility.Never;
             btnDock.Visibility = BarItemVisibility.Never;
             ControlBox = false;

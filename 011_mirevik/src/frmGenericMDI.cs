@@ -35,9 +35,9 @@ namespace mirevik
             FormBorderStyle = FormBorderStyle.Sizable;
             Functions.ShowExplorer.Controls.Remove(this);
             TopLevel = true;
-            btnBreakout.Visible = true;
+            btnBreakout.Visible = false;
             btntopmost.Visible = true;
-            btnBackToemanage.Visible = false;
+            btnBackToemanage.Visible = true;
         }
 
         private void UltraButton2_Click(object sender, System.EventArgs e)

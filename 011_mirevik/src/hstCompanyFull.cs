@@ -398,11 +398,12 @@ namespace mirevik
 
 		private void hstGrid_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			// The context menu is removed whenever the pointer is not over a column, so no stale
-			// menu appears on empty grid areas.
+			// Off a column header, the grid offers the document menu on a documentation row and
+			// no menu elsewhere.
 			if (this.hstControl.currentColumn == null)
 			{
 				hstControl.ContextMenu = null;
+				hstGrid.ContextMenu = hstGrid.ActiveRow != null && hstGrid.ActiveRow.IsDataRow && hstGrid.ActiveRow.Cells["Type"].Value as string == "Document" ? DocumentMenu : null;
 			}
 		}
         #endregion

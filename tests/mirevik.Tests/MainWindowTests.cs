@@ -121,6 +121,21 @@ public class MainWindowTests
         finally { MainWindow.Dispose(main); }
     }
 
+    // A screen opened as a document of the newer main window starts docked, so it offers to pop out and not to dock.
+    [Fact]
+    public void A_document_window_opens_docked_offering_to_pop_out()
+    {
+        Main main = MainWindow.Open();
+        try
+        {
+            ScreenRunner.Run(() => subs.AddNewMDIWindowDevExpress(new UserControl { Text = "Parts" }));
+            dxGenericMDIWindow window = Functions.NewMainForm.MdiChildren.OfType<dxGenericMDIWindow>().Single();
+            Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, ScreenRunner.Field<DevExpress.XtraBars.BarButtonItem>(window, "btnPopOut").Visibility);
+            Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, ScreenRunner.Field<DevExpress.XtraBars.BarButtonItem>(window, "btnDock").Visibility);
+        }
+        finally { MainWindow.Dispose(main); }
+    }
+
     [Fact]
     public void Showing_the_main_window_tells_a_waiting_update_dialog()
     {
