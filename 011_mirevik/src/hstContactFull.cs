@@ -361,11 +361,11 @@ namespace mirevik
 
         private void hstGrid_MouseDown(object sender, MouseEventArgs e)
         {
-            // With no current column reported by the template, the context menu is cleared so a
-            // right-click on empty space shows nothing. This handler never assigns DocumentMenu.
+            // Off a column header, the grid offers the document menu on a documentation row and
+            // no menu elsewhere.
             if (this.hstControl.currentColumn == null)
             {
-                this.hstGrid.ContextMenu = null;
+                this.hstGrid.ContextMenu = this.hstGrid.ActiveRow != null && this.hstGrid.ActiveRow.IsDataRow && this.hstGrid.ActiveRow.Cells["Type"].Value as string == "Document" ? this.DocumentMenu : null;
             }
         }
     }
