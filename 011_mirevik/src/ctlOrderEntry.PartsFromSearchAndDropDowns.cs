@@ -168,7 +168,7 @@ namespace mirevik
                 new LookUpColumnInfo("TaxRate"),
                         };
 
-                        subs.LoadDevExpressDropDown(cboTaxCodes, taxCodeList, lookupColumns, "ID", "TaxCode");
+                        subs.LoadDevExpressDropDown(cboTaxCodes, taxCodeList, lookupColumns, "", "TaxCode");
                         UseTaxCodes = true;
                     }
                 }

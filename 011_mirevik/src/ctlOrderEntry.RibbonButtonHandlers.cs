@@ -159,7 +159,7 @@ namespace mirevik
             // The current order is excluded so items cannot be moved onto the order they are
             // already on.
             var moveOrders = Orders.Where(o => o.ID != this.CurrentOrder.ID).ToList();
-            subs.LoadDevExpressDropDown(edit, moveOrders, orderCols, "ID", "Name", 0);
+            subs.LoadDevExpressDropDown(edit, moveOrders, orderCols, "", "Name", 0);
             edit.Width = 400;
 
             var args = new XtraInputBoxArgs

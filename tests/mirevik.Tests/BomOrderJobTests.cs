@@ -329,6 +329,37 @@ public class BomOrderJobTests : IDisposable
             Assert.Equal(120m, db.ProjectOrderItems.Single(i => i.ProjectOrderLineItem == 786).Tax);
     }
 
+    [Fact]
+    public void A_tax_code_picked_from_its_list_and_applied_taxes_the_orders_item_at_its_rate()
+    {
+        using (var db = new EMDataContext())
+        {
+            db.TaxCodeTable.Add(new TaxCodeTable { SalesTaxId = 1, TaxCode = "NYC", Description = "New York City", SalesTax = 0.07 });
+            db.SaveChanges();
+        }
+        ctlOrderEntry entry = EnterOrder();
+        var taxCodes = ScreenRunner.Field<LookUpEdit>(entry, "cboTaxCodes");
+        ScreenRunner.Run(() => taxCodes.Text = "NYC");  // picked by the text its list shows
+        ScreenRunner.Invoke(entry, "btnSave_ItemClick", null, null);
+        ScreenRunner.Invoke(entry, "btnAddUnMappedPart_ItemClick", null, null);
+        var items = ScreenRunner.Field<GridView>(entry, "viewItems");
+        ScreenRunner.Run(() =>
+        {
+            items.SetRowCellValue(0, items.Columns["PriceEach"], 200m);
+            items.SetRowCellValue(0, items.Columns["Qty"], 1.0);
+        });
+        var apply = taxCodes.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(b => (string)b.Tag == "btnApply");
+
+        ScreenRunner.Invoke(entry, "simpleCalcSpTax_ButtonClick", taxCodes, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(apply));
+
+        Assert.Empty(ScreenRunner.Messages);
+        using (var db = new EMDataContext())
+        {
+            Assert.Equal(14m, db.ProjectOrderItems.Single().Tax);
+            Assert.Equal("NYC", db.ProjectOrderEntry.Single().TaxCode);
+        }
+    }
+
     // Rules and error paths of the two jobs: a part added with no BOM chosen, an order saved without a
     // required field.
     [Fact]

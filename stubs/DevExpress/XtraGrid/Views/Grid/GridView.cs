@@ -102,7 +102,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void BestFitColumns() { }
         public event DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChanging;
         public event DevExpress.XtraGrid.Views.Base.RowObjectCustomDrawEventHandler CustomDrawRowPreview;
-        public object DataSource { get; set; }
+        /// <summary>The view's data source: its grid control's.</summary>
+        public object DataSource => GridControl?.DataSource;
         public void EndDataUpdate() { }
         public DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
         public object GetFocusedValue() => GetRowCellValue(FocusedRowHandle, FocusedColumn);
