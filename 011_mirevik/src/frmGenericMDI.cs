@@ -23,8 +23,8 @@ namespace mirevik
             TopLevel = false;
             MdiParent = Functions.ShowExplorer;
             btntopmost.Visible = false;
-            btnBackToemanage.Visible = true;
-            btnBreakout.Visible = false;
+            btnBackToemanage.Visible = false;
+            btnBreakout.Visible = true;
         }
 
         private void UltraButton1_Click(object sender, System.EventArgs e)
